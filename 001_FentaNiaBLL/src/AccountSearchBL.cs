@@ -1,0 +1,9 @@
+namespace FentaNia.BLL
+{
+    public class AccountSearchBL : BOProperties.AccountSearchBO
+    {
+        public AccountSearchBL()
+        {
+        }
+    }
+}

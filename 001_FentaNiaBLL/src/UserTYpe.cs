@@ -1,0 +1,13 @@
+namespace FentaNia.BLL
+{
+    public enum UserType
+    {
+        SuperAdmin = 1,
+        CompanyAdmin = 2,
+        Customer = 3,
+        User = 4,
+        CA = 5,
+        Accountant = 6,
+        Sales = 7
+    }
+}

@@ -1,0 +1,7 @@
+namespace FentaNia.BOProperties
+{
+    public class CarryForwardDeleteAccount
+    {
+
+    }
+}

@@ -1,0 +1,9 @@
+namespace FentaNia.BOProperties
+{
+    public class CreditDebit
+    {
+        public string CreditText { get; set; }
+        public string DebitText { get; set; }
+        public byte LanguageID { get; set; }
+    }
+}

@@ -1,0 +1,10 @@
+using System;
+
+namespace FentaNia.BOProperties
+{
+    public class GetDesignationDetails
+    {
+        public Int64 DESIGNATIONID { get; set; }
+        public string DESIGNATIONNAME { get; set; }
+    }
+}

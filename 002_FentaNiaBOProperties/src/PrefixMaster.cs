@@ -1,0 +1,10 @@
+namespace FentaNia.BOProperties
+{
+    public class PrefixMaster
+    {
+        public int TypeID { get; set; }
+        public string Prefix { get; set; }
+        public int FNo { get; set; }
+        public int CompanyID { get; set; }
+    }
+}

@@ -1,0 +1,8 @@
+namespace FentaNia.BOProperties
+{
+    public class TemplateMasterDetail
+    {
+        public long  TemplateID{get;set;}
+        public int ItemID{get;set;}
+    }
+}

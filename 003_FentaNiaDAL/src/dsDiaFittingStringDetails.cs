@@ -1,0 +1,18 @@
+using System.Data.Common;
+using FentaNiaLib.DAL;
+
+namespace FentaNia.DAL
+{
+    public class dsDiaFittingStringDetails
+    {
+        GenericDAL GenericDAL = new GenericDAL();
+        public void SaveDiaFittingStringDetails(DbParameter[] param, DbTransaction Trans)
+        {
+            GenericDAL.ExecuteNonQuery("USP_IU_SaveDiaFittingStringDetails", true, param, Trans);
+        }
+        public void DeleteDiaFittingStringDetails(DbParameter[] param, DbTransaction Trans)
+        {
+            GenericDAL.ExecuteNonQuery("USP_DeleteItemLessItem", true, param, Trans);
+        }
+    }
+}

@@ -1,0 +1,378 @@
+namespace FentaNia.LanvaRio.Reports
+{
+    partial class frmRptAgeWiseDueList1
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmRptAgeWiseDueList1));
+            this.tableBindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this.pnlPrint = new System.Windows.Forms.Panel();
+            this.txtDaysNew2 = new System.Windows.Forms.TextBox();
+            this.lblDays3 = new System.Windows.Forms.Label();
+            this.txtDaysNew = new System.Windows.Forms.TextBox();
+            this.label1 = new System.Windows.Forms.Label();
+            this.cmbCity = new System.Windows.Forms.ComboBox();
+            this.lblCity = new System.Windows.Forms.Label();
+            this.txtDays = new System.Windows.Forms.TextBox();
+            this.cmbAccountType = new System.Windows.Forms.ComboBox();
+            this.lblDays = new System.Windows.Forms.Label();
+            this.lblType = new System.Windows.Forms.Label();
+            this.btnSearch = new System.Windows.Forms.Button();
+            this.imgMin = new System.Windows.Forms.PictureBox();
+            this.imgIcon = new System.Windows.Forms.PictureBox();
+            this.lblFormCaption = new System.Windows.Forms.Label();
+            this.imgBottomLine = new System.Windows.Forms.PictureBox();
+            this.imgRightLine = new System.Windows.Forms.PictureBox();
+            this.imgBottomRightCorner = new System.Windows.Forms.PictureBox();
+            this.imgBottomLeftCorner = new System.Windows.Forms.PictureBox();
+            this.imgLeftLine = new System.Windows.Forms.PictureBox();
+            this.imgClose = new System.Windows.Forms.PictureBox();
+            this.imgTitle = new System.Windows.Forms.PictureBox();
+            this.dtECRBindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this.rptView = new CrystalDecisions.Windows.Forms.CrystalReportViewer();
+            ((System.ComponentModel.ISupportInitialize)(this.tableBindingSource)).BeginInit();
+            this.pnlPrint.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.imgMin)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.imgIcon)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.imgBottomLine)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.imgRightLine)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.imgBottomRightCorner)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.imgBottomLeftCorner)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.imgLeftLine)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.imgClose)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.imgTitle)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dtECRBindingSource)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // tableBindingSource
+            // 
+            this.tableBindingSource.DataMember = "table";
+            // 
+            // pnlPrint
+            // 
+            this.pnlPrint.Controls.Add(this.txtDaysNew2);
+            this.pnlPrint.Controls.Add(this.lblDays3);
+            this.pnlPrint.Controls.Add(this.txtDaysNew);
+            this.pnlPrint.Controls.Add(this.label1);
+            this.pnlPrint.Controls.Add(this.cmbCity);
+            this.pnlPrint.Controls.Add(this.lblCity);
+            this.pnlPrint.Controls.Add(this.txtDays);
+            this.pnlPrint.Controls.Add(this.cmbAccountType);
+            this.pnlPrint.Controls.Add(this.lblDays);
+            this.pnlPrint.Controls.Add(this.lblType);
+            this.pnlPrint.Controls.Add(this.btnSearch);
+            this.pnlPrint.Location = new System.Drawing.Point(5, 26);
+            this.pnlPrint.Name = "pnlPrint";
+            this.pnlPrint.Size = new System.Drawing.Size(919, 54);
+            this.pnlPrint.TabIndex = 2;
+            // 
+            // txtDaysNew2
+            // 
+            this.txtDaysNew2.Anchor = System.Windows.Forms.AnchorStyles.None;
+            this.txtDaysNew2.Location = new System.Drawing.Point(289, 8);
+            this.txtDaysNew2.Name = "txtDaysNew2";
+            this.txtDaysNew2.Size = new System.Drawing.Size(39, 20);
+            this.txtDaysNew2.TabIndex = 152;
+            // 
+            // lblDays3
+            // 
+            this.lblDays3.Anchor = System.Windows.Forms.AnchorStyles.None;
+            this.lblDays3.AutoSize = true;
+            this.lblDays3.Location = new System.Drawing.Point(252, 8);
+            this.lblDays3.Name = "lblDays3";
+            this.lblDays3.Size = new System.Drawing.Size(31, 13);
+            this.lblDays3.TabIndex = 151;
+            this.lblDays3.Tag = "*";
+            this.lblDays3.Text = "Days";
+            this.lblDays3.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // txtDaysNew
+            // 
+            this.txtDaysNew.Anchor = System.Windows.Forms.AnchorStyles.None;
+            this.txtDaysNew.Location = new System.Drawing.Point(375, 8);
+            this.txtDaysNew.Name = "txtDaysNew";
+            this.txtDaysNew.Size = new System.Drawing.Size(39, 20);
+            this.txtDaysNew.TabIndex = 149;
+            // 
+            // label1
+            // 
+            this.label1.Anchor = System.Windows.Forms.AnchorStyles.None;
+            this.label1.AutoSize = true;
+            this.label1.Location = new System.Drawing.Point(338, 8);
+            this.label1.Name = "label1";
+            this.label1.Size = new System.Drawing.Size(31, 13);
+            this.label1.TabIndex = 150;
+            this.label1.Tag = "*";
+            this.label1.Text = "Days";
+            this.label1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // cmbCity
+            // 
+            this.cmbCity.FormattingEnabled = true;
+            this.cmbCity.Location = new System.Drawing.Point(552, 11);
+            this.cmbCity.Name = "cmbCity";
+            this.cmbCity.Size = new System.Drawing.Size(194, 21);
+            this.cmbCity.TabIndex = 147;
+            // 
+            // lblCity
+            // 
+            this.lblCity.Anchor = System.Windows.Forms.AnchorStyles.None;
+            this.lblCity.AutoSize = true;
+            this.lblCity.Location = new System.Drawing.Point(509, 11);
+            this.lblCity.Name = "lblCity";
+            this.lblCity.Size = new System.Drawing.Size(24, 13);
+            this.lblCity.TabIndex = 148;
+            this.lblCity.Tag = "*";
+            this.lblCity.Text = "City";
+            this.lblCity.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // txtDays
+            // 
+            this.txtDays.Anchor = System.Windows.Forms.AnchorStyles.None;
+            this.txtDays.Location = new System.Drawing.Point(466, 8);
+            this.txtDays.Name = "txtDays";
+            this.txtDays.Size = new System.Drawing.Size(39, 20);
+            this.txtDays.TabIndex = 144;
+            // 
+            // cmbAccountType
+            // 
+            this.cmbAccountType.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cmbAccountType.FormattingEnabled = true;
+            this.cmbAccountType.Location = new System.Drawing.Point(80, 7);
+            this.cmbAccountType.Name = "cmbAccountType";
+            this.cmbAccountType.Size = new System.Drawing.Size(155, 21);
+            this.cmbAccountType.TabIndex = 143;
+            // 
+            // lblDays
+            // 
+            this.lblDays.Anchor = System.Windows.Forms.AnchorStyles.None;
+            this.lblDays.AutoSize = true;
+            this.lblDays.Location = new System.Drawing.Point(427, 8);
+            this.lblDays.Name = "lblDays";
+            this.lblDays.Size = new System.Drawing.Size(31, 13);
+            this.lblDays.TabIndex = 145;
+            this.lblDays.Tag = "*";
+            this.lblDays.Text = "Days";
+            this.lblDays.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // lblType
+            // 
+            this.lblType.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            this.lblType.AutoSize = true;
+            this.lblType.Location = new System.Drawing.Point(24, 7);
+            this.lblType.Name = "lblType";
+            this.lblType.Size = new System.Drawing.Size(31, 13);
+            this.lblType.TabIndex = 146;
+            this.lblType.Tag = "*";
+            this.lblType.Text = "Type";
+            this.lblType.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // btnSearch
+            // 
+            this.btnSearch.Location = new System.Drawing.Point(773, 3);
+            this.btnSearch.Name = "btnSearch";
+            this.btnSearch.Size = new System.Drawing.Size(75, 23);
+            this.btnSearch.TabIndex = 6;
+            this.btnSearch.Text = "Print";
+            this.btnSearch.UseVisualStyleBackColor = true;
+            this.btnSearch.Click += new System.EventHandler(this.btnPrint_Click);
+            // 
+            // imgMin
+            // 
+            this.imgMin.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
+            this.imgMin.Location = new System.Drawing.Point(73, 1);
+            this.imgMin.Margin = new System.Windows.Forms.Padding(0);
+            this.imgMin.Name = "imgMin";
+            this.imgMin.Size = new System.Drawing.Size(23, 23);
+            this.imgMin.TabIndex = 68;
+            this.imgMin.TabStop = false;
+            this.imgMin.Click += new System.EventHandler(this.imgMin_Click);
+            // 
+            // imgIcon
+            // 
+            this.imgIcon.Image = global::FentaNia.LanvaRio.Properties.Resources.Icon;
+            this.imgIcon.Location = new System.Drawing.Point(0, 1);
+            this.imgIcon.Margin = new System.Windows.Forms.Padding(0);
+            this.imgIcon.Name = "imgIcon";
+            this.imgIcon.Size = new System.Drawing.Size(23, 23);
+            this.imgIcon.TabIndex = 65;
+            this.imgIcon.TabStop = false;
+            // 
+            // lblFormCaption
+            // 
+            this.lblFormCaption.AutoSize = true;
+            this.lblFormCaption.Font = new System.Drawing.Font("Verdana", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblFormCaption.ForeColor = System.Drawing.Color.White;
+            this.lblFormCaption.Image = global::FentaNia.LanvaRio.Properties.Resources.TitleBar;
+            this.lblFormCaption.Location = new System.Drawing.Point(27, 5);
+            this.lblFormCaption.Name = "lblFormCaption";
+            this.lblFormCaption.Size = new System.Drawing.Size(52, 16);
+            this.lblFormCaption.TabIndex = 0;
+            this.lblFormCaption.Text = "label8";
+            this.lblFormCaption.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // imgBottomLine
+            // 
+            this.imgBottomLine.Location = new System.Drawing.Point(9, 12);
+            this.imgBottomLine.Margin = new System.Windows.Forms.Padding(0);
+            this.imgBottomLine.Name = "imgBottomLine";
+            this.imgBottomLine.Size = new System.Drawing.Size(5, 5);
+            this.imgBottomLine.TabIndex = 73;
+            this.imgBottomLine.TabStop = false;
+            // 
+            // imgRightLine
+            // 
+            this.imgRightLine.Location = new System.Drawing.Point(12, 2);
+            this.imgRightLine.Margin = new System.Windows.Forms.Padding(0);
+            this.imgRightLine.Name = "imgRightLine";
+            this.imgRightLine.Size = new System.Drawing.Size(5, 23);
+            this.imgRightLine.TabIndex = 72;
+            this.imgRightLine.TabStop = false;
+            // 
+            // imgBottomRightCorner
+            // 
+            this.imgBottomRightCorner.Location = new System.Drawing.Point(23, 12);
+            this.imgBottomRightCorner.Margin = new System.Windows.Forms.Padding(0);
+            this.imgBottomRightCorner.Name = "imgBottomRightCorner";
+            this.imgBottomRightCorner.Size = new System.Drawing.Size(5, 5);
+            this.imgBottomRightCorner.TabIndex = 71;
+            this.imgBottomRightCorner.TabStop = false;
+            // 
+            // imgBottomLeftCorner
+            // 
+            this.imgBottomLeftCorner.Location = new System.Drawing.Point(0, 12);
+            this.imgBottomLeftCorner.Margin = new System.Windows.Forms.Padding(0);
+            this.imgBottomLeftCorner.Name = "imgBottomLeftCorner";
+            this.imgBottomLeftCorner.Size = new System.Drawing.Size(5, 5);
+            this.imgBottomLeftCorner.TabIndex = 70;
+            this.imgBottomLeftCorner.TabStop = false;
+            // 
+            // imgLeftLine
+            // 
+            this.imgLeftLine.Location = new System.Drawing.Point(0, 2);
+            this.imgLeftLine.Margin = new System.Windows.Forms.Padding(0);
+            this.imgLeftLine.Name = "imgLeftLine";
+            this.imgLeftLine.Size = new System.Drawing.Size(5, 23);
+            this.imgLeftLine.TabIndex = 69;
+            this.imgLeftLine.TabStop = false;
+            // 
+            // imgClose
+            // 
+            this.imgClose.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
+            this.imgClose.Location = new System.Drawing.Point(94, 1);
+            this.imgClose.Margin = new System.Windows.Forms.Padding(0);
+            this.imgClose.Name = "imgClose";
+            this.imgClose.Size = new System.Drawing.Size(23, 23);
+            this.imgClose.TabIndex = 67;
+            this.imgClose.TabStop = false;
+            this.imgClose.Click += new System.EventHandler(this.imgClose_Click);
+            // 
+            // imgTitle
+            // 
+            this.imgTitle.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.imgTitle.ErrorImage = ((System.Drawing.Image)(resources.GetObject("imgTitle.ErrorImage")));
+            this.imgTitle.Location = new System.Drawing.Point(23, 1);
+            this.imgTitle.Margin = new System.Windows.Forms.Padding(0);
+            this.imgTitle.Name = "imgTitle";
+            this.imgTitle.Size = new System.Drawing.Size(335, 23);
+            this.imgTitle.TabIndex = 66;
+            this.imgTitle.TabStop = false;
+            // 
+            // dtECRBindingSource
+            // 
+            this.dtECRBindingSource.DataMember = "dsECR";
+            // 
+            // rptView
+            // 
+            this.rptView.ActiveViewIndex = -1;
+            this.rptView.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.rptView.Cursor = System.Windows.Forms.Cursors.Default;
+            this.rptView.DisplayStatusBar = false;
+            this.rptView.Location = new System.Drawing.Point(5, 85);
+            this.rptView.Name = "rptView";
+            this.rptView.Size = new System.Drawing.Size(915, 640);
+            this.rptView.TabIndex = 74;
+            this.rptView.ToolPanelView = CrystalDecisions.Windows.Forms.ToolPanelViewType.None;
+            // 
+            // frmRptAgeWiseDueList1
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(933, 728);
+            this.Controls.Add(this.rptView);
+            this.Controls.Add(this.pnlPrint);
+            this.Controls.Add(this.imgMin);
+            this.Controls.Add(this.imgIcon);
+            this.Controls.Add(this.lblFormCaption);
+            this.Controls.Add(this.imgBottomLine);
+            this.Controls.Add(this.imgRightLine);
+            this.Controls.Add(this.imgBottomRightCorner);
+            this.Controls.Add(this.imgBottomLeftCorner);
+            this.Controls.Add(this.imgLeftLine);
+            this.Controls.Add(this.imgClose);
+            this.Controls.Add(this.imgTitle);
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
+            this.KeyPreview = true;
+            this.Name = "frmRptAgeWiseDueList1";
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.Text = "frmRptECR";
+            this.Load += new System.EventHandler(this.frmRptAgeWiseDueList1_Load);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmRptAgeWiseDueList1_KeyDown);
+            this.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmRptAgeWiseDueList1_KeyPress);
+            ((System.ComponentModel.ISupportInitialize)(this.tableBindingSource)).EndInit();
+            this.pnlPrint.ResumeLayout(false);
+            this.pnlPrint.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.imgMin)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.imgIcon)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.imgBottomLine)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.imgRightLine)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.imgBottomRightCorner)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.imgBottomLeftCorner)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.imgLeftLine)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.imgClose)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.imgTitle)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dtECRBindingSource)).EndInit();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+
+        private System.Windows.Forms.BindingSource dtECRBindingSource;
+        private System.Windows.Forms.PictureBox imgMin;
+        private System.Windows.Forms.PictureBox imgIcon;
+        private System.Windows.Forms.Label lblFormCaption;
+        private System.Windows.Forms.PictureBox imgBottomLine;
+        private System.Windows.Forms.PictureBox imgRightLine;
+        private System.Windows.Forms.PictureBox imgBottomRightCorner;
+        private System.Windows.Forms.PictureBox imgBottomLeftCorner;
+        private System.Windows.Forms.PictureBox imgLeftLine;
+        private System.Windows.Forms.PictureBox imgClose;
+        private System.Windows.Forms.PictureBox imgTitle;
+        private System.Windows.Forms.Panel pnlPrint;
+        private System.Windows.Forms.Button btnSearch;
+        private System.Windows.Forms.BindingSource tableBindingSource;
+        private CrystalDecisions.Windows.Forms.CrystalReportViewer rptView;
+        private FentaNia.Report.Reports.rptStockSummary rptStockSummary1;
+        private System.Windows.Forms.ComboBox cmbCity;
+        private System.Windows.Forms.Label lblCity;
+        private System.Windows.Forms.TextBox txtDays;
+        private System.Windows.Forms.ComboBox cmbAccountType;
+        private System.Windows.Forms.Label lblDays;
+        private System.Windows.Forms.Label lblType;
+        private System.Windows.Forms.TextBox txtDaysNew;
+        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.TextBox txtDaysNew2;
+        private System.Windows.Forms.Label lblDays3;
+    }
+}

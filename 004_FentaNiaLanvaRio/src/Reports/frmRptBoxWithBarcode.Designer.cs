@@ -1,0 +1,367 @@
+namespace FentaNia.LanvaRio.Reports
+{
+    partial class frmRptBoxWithBarcode
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        private void InitializeComponent()
+        {
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmRptBoxWithBarcode));
+            Microsoft.Reporting.WinForms.ReportDataSource reportDataSource1 = new Microsoft.Reporting.WinForms.ReportDataSource();
+            this.dataGridViewImageColumn1 = new System.Windows.Forms.DataGridViewImageColumn();
+            this.imgMin = new System.Windows.Forms.PictureBox();
+            this.imgIcon = new System.Windows.Forms.PictureBox();
+            this.lblFormCaption = new System.Windows.Forms.Label();
+            this.imgBottomLine = new System.Windows.Forms.PictureBox();
+            this.imgRightLine = new System.Windows.Forms.PictureBox();
+            this.imgBottomRightCorner = new System.Windows.Forms.PictureBox();
+            this.imgBottomLeftCorner = new System.Windows.Forms.PictureBox();
+            this.imgLeftLine = new System.Windows.Forms.PictureBox();
+            this.imgClose = new System.Windows.Forms.PictureBox();
+            this.imgTitle = new System.Windows.Forms.PictureBox();
+            this.pnlMain = new System.Windows.Forms.Panel();
+            this.RptViewer = new CrystalDecisions.Windows.Forms.CrystalReportViewer();
+            this.pnlDetail = new System.Windows.Forms.Panel();
+            this.cmbItemName = new System.Windows.Forms.ComboBox();
+            this.lblItem = new System.Windows.Forms.Label();
+            this.cmbBox = new System.Windows.Forms.ComboBox();
+            this.lblBox = new System.Windows.Forms.Label();
+            this.lblFromCaption = new System.Windows.Forms.Label();
+            this.lblToCaption = new System.Windows.Forms.Label();
+            this.btnPrint = new System.Windows.Forms.Button();
+            this.rptView = new Microsoft.Reporting.WinForms.ReportViewer();
+            ((System.ComponentModel.ISupportInitialize)(this.imgMin)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.imgIcon)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.imgBottomLine)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.imgRightLine)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.imgBottomRightCorner)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.imgBottomLeftCorner)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.imgLeftLine)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.imgClose)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.imgTitle)).BeginInit();
+            this.pnlMain.SuspendLayout();
+            this.pnlDetail.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // dataGridViewImageColumn1
+            // 
+            this.dataGridViewImageColumn1.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
+            this.dataGridViewImageColumn1.FillWeight = 20F;
+            this.dataGridViewImageColumn1.HeaderText = "";
+            this.dataGridViewImageColumn1.Image = global::FentaNia.LanvaRio.Properties.Resources.Edit;
+            this.dataGridViewImageColumn1.Name = "dataGridViewImageColumn1";
+            this.dataGridViewImageColumn1.Width = 74;
+            // 
+            // imgMin
+            // 
+            this.imgMin.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
+            this.imgMin.Location = new System.Drawing.Point(74, 0);
+            this.imgMin.Margin = new System.Windows.Forms.Padding(0);
+            this.imgMin.Name = "imgMin";
+            this.imgMin.Size = new System.Drawing.Size(23, 23);
+            this.imgMin.TabIndex = 58;
+            this.imgMin.TabStop = false;
+            this.imgMin.Click += new System.EventHandler(this.imgMin_Click);
+            // 
+            // imgIcon
+            // 
+            this.imgIcon.Image = global::FentaNia.LanvaRio.Properties.Resources.Icon;
+            this.imgIcon.Location = new System.Drawing.Point(1, 0);
+            this.imgIcon.Margin = new System.Windows.Forms.Padding(0);
+            this.imgIcon.Name = "imgIcon";
+            this.imgIcon.Size = new System.Drawing.Size(23, 23);
+            this.imgIcon.TabIndex = 55;
+            this.imgIcon.TabStop = false;
+            // 
+            // lblFormCaption
+            // 
+            this.lblFormCaption.AutoSize = true;
+            this.lblFormCaption.Font = new System.Drawing.Font("Verdana", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblFormCaption.ForeColor = System.Drawing.Color.White;
+            this.lblFormCaption.Image = global::FentaNia.LanvaRio.Properties.Resources.TitleBar;
+            this.lblFormCaption.Location = new System.Drawing.Point(28, 4);
+            this.lblFormCaption.Name = "lblFormCaption";
+            this.lblFormCaption.Size = new System.Drawing.Size(52, 16);
+            this.lblFormCaption.TabIndex = 64;
+            this.lblFormCaption.Text = "label8";
+            this.lblFormCaption.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // imgBottomLine
+            // 
+            this.imgBottomLine.Location = new System.Drawing.Point(10, 11);
+            this.imgBottomLine.Margin = new System.Windows.Forms.Padding(0);
+            this.imgBottomLine.Name = "imgBottomLine";
+            this.imgBottomLine.Size = new System.Drawing.Size(5, 5);
+            this.imgBottomLine.TabIndex = 63;
+            this.imgBottomLine.TabStop = false;
+            // 
+            // imgRightLine
+            // 
+            this.imgRightLine.Location = new System.Drawing.Point(13, 1);
+            this.imgRightLine.Margin = new System.Windows.Forms.Padding(0);
+            this.imgRightLine.Name = "imgRightLine";
+            this.imgRightLine.Size = new System.Drawing.Size(5, 23);
+            this.imgRightLine.TabIndex = 62;
+            this.imgRightLine.TabStop = false;
+            // 
+            // imgBottomRightCorner
+            // 
+            this.imgBottomRightCorner.Location = new System.Drawing.Point(24, 11);
+            this.imgBottomRightCorner.Margin = new System.Windows.Forms.Padding(0);
+            this.imgBottomRightCorner.Name = "imgBottomRightCorner";
+            this.imgBottomRightCorner.Size = new System.Drawing.Size(5, 5);
+            this.imgBottomRightCorner.TabIndex = 61;
+            this.imgBottomRightCorner.TabStop = false;
+            // 
+            // imgBottomLeftCorner
+            // 
+            this.imgBottomLeftCorner.Location = new System.Drawing.Point(1, 11);
+            this.imgBottomLeftCorner.Margin = new System.Windows.Forms.Padding(0);
+            this.imgBottomLeftCorner.Name = "imgBottomLeftCorner";
+            this.imgBottomLeftCorner.Size = new System.Drawing.Size(5, 5);
+            this.imgBottomLeftCorner.TabIndex = 60;
+            this.imgBottomLeftCorner.TabStop = false;
+            // 
+            // imgLeftLine
+            // 
+            this.imgLeftLine.Location = new System.Drawing.Point(1, 1);
+            this.imgLeftLine.Margin = new System.Windows.Forms.Padding(0);
+            this.imgLeftLine.Name = "imgLeftLine";
+            this.imgLeftLine.Size = new System.Drawing.Size(5, 23);
+            this.imgLeftLine.TabIndex = 59;
+            this.imgLeftLine.TabStop = false;
+            // 
+            // imgClose
+            // 
+            this.imgClose.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
+            this.imgClose.Location = new System.Drawing.Point(95, 0);
+            this.imgClose.Margin = new System.Windows.Forms.Padding(0);
+            this.imgClose.Name = "imgClose";
+            this.imgClose.Size = new System.Drawing.Size(23, 23);
+            this.imgClose.TabIndex = 57;
+            this.imgClose.TabStop = false;
+            this.imgClose.Click += new System.EventHandler(this.imgClose_Click);
+            // 
+            // imgTitle
+            // 
+            this.imgTitle.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.imgTitle.ErrorImage = ((System.Drawing.Image)(resources.GetObject("imgTitle.ErrorImage")));
+            this.imgTitle.Location = new System.Drawing.Point(24, 0);
+            this.imgTitle.Margin = new System.Windows.Forms.Padding(0);
+            this.imgTitle.Name = "imgTitle";
+            this.imgTitle.Size = new System.Drawing.Size(335, 23);
+            this.imgTitle.TabIndex = 56;
+            this.imgTitle.TabStop = false;
+            // 
+            // pnlMain
+            // 
+            this.pnlMain.Controls.Add(this.RptViewer);
+            this.pnlMain.Controls.Add(this.pnlDetail);
+            this.pnlMain.Controls.Add(this.rptView);
+            this.pnlMain.Location = new System.Drawing.Point(10, 34);
+            this.pnlMain.Name = "pnlMain";
+            this.pnlMain.Size = new System.Drawing.Size(950, 570);
+            this.pnlMain.TabIndex = 65;
+            // 
+            // RptViewer
+            // 
+            this.RptViewer.ActiveViewIndex = -1;
+            this.RptViewer.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.RptViewer.Cursor = System.Windows.Forms.Cursors.Default;
+            this.RptViewer.Location = new System.Drawing.Point(2, 49);
+            this.RptViewer.Name = "RptViewer";
+            this.RptViewer.Size = new System.Drawing.Size(945, 501);
+            this.RptViewer.TabIndex = 19;
+            // 
+            // pnlDetail
+            // 
+            this.pnlDetail.Controls.Add(this.cmbItemName);
+            this.pnlDetail.Controls.Add(this.lblItem);
+            this.pnlDetail.Controls.Add(this.cmbBox);
+            this.pnlDetail.Controls.Add(this.lblBox);
+            this.pnlDetail.Controls.Add(this.lblFromCaption);
+            this.pnlDetail.Controls.Add(this.lblToCaption);
+            this.pnlDetail.Controls.Add(this.btnPrint);
+            this.pnlDetail.Location = new System.Drawing.Point(6, 4);
+            this.pnlDetail.Name = "pnlDetail";
+            this.pnlDetail.Size = new System.Drawing.Size(941, 39);
+            this.pnlDetail.TabIndex = 18;
+            // 
+            // cmbItemName
+            // 
+            this.cmbItemName.AutoCompleteCustomSource.AddRange(new string[] {
+            "1",
+            "2",
+            "3",
+            "4",
+            "5",
+            "6",
+            "7",
+            "8",
+            "9",
+            "10",
+            "11",
+            "12"});
+            this.cmbItemName.FormattingEnabled = true;
+            this.cmbItemName.Location = new System.Drawing.Point(266, 10);
+            this.cmbItemName.Name = "cmbItemName";
+            this.cmbItemName.Size = new System.Drawing.Size(127, 21);
+            this.cmbItemName.TabIndex = 124;
+            // 
+            // lblItem
+            // 
+            this.lblItem.AutoSize = true;
+            this.lblItem.Location = new System.Drawing.Point(183, 13);
+            this.lblItem.Name = "lblItem";
+            this.lblItem.Size = new System.Drawing.Size(33, 13);
+            this.lblItem.TabIndex = 123;
+            this.lblItem.Text = "Item :";
+            // 
+            // cmbBox
+            // 
+            this.cmbBox.FormattingEnabled = true;
+            this.cmbBox.Location = new System.Drawing.Point(47, 10);
+            this.cmbBox.Name = "cmbBox";
+            this.cmbBox.Size = new System.Drawing.Size(130, 21);
+            this.cmbBox.TabIndex = 122;
+            this.cmbBox.Visible = false;
+            // 
+            // lblBox
+            // 
+            this.lblBox.AutoSize = true;
+            this.lblBox.Location = new System.Drawing.Point(7, 13);
+            this.lblBox.Name = "lblBox";
+            this.lblBox.Size = new System.Drawing.Size(34, 13);
+            this.lblBox.TabIndex = 121;
+            this.lblBox.Tag = "";
+            this.lblBox.Text = "Box  :";
+            this.lblBox.TextAlign = System.Drawing.ContentAlignment.TopRight;
+            this.lblBox.Visible = false;
+            // 
+            // lblFromCaption
+            // 
+            this.lblFromCaption.AutoSize = true;
+            this.lblFromCaption.Location = new System.Drawing.Point(183, 13);
+            this.lblFromCaption.Name = "lblFromCaption";
+            this.lblFromCaption.Size = new System.Drawing.Size(39, 13);
+            this.lblFromCaption.TabIndex = 117;
+            this.lblFromCaption.Tag = "";
+            this.lblFromCaption.Text = "From  :";
+            this.lblFromCaption.TextAlign = System.Drawing.ContentAlignment.TopRight;
+            this.lblFromCaption.Visible = false;
+            // 
+            // lblToCaption
+            // 
+            this.lblToCaption.AutoSize = true;
+            this.lblToCaption.Location = new System.Drawing.Point(364, 13);
+            this.lblToCaption.Name = "lblToCaption";
+            this.lblToCaption.Size = new System.Drawing.Size(29, 13);
+            this.lblToCaption.TabIndex = 118;
+            this.lblToCaption.Tag = "";
+            this.lblToCaption.Text = "To  :";
+            this.lblToCaption.TextAlign = System.Drawing.ContentAlignment.TopRight;
+            this.lblToCaption.Visible = false;
+            // 
+            // btnPrint
+            // 
+            this.btnPrint.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.btnPrint.Location = new System.Drawing.Point(399, 8);
+            this.btnPrint.Name = "btnPrint";
+            this.btnPrint.Size = new System.Drawing.Size(93, 23);
+            this.btnPrint.TabIndex = 2;
+            this.btnPrint.Tag = "";
+            this.btnPrint.Text = "&Print";
+            this.btnPrint.UseVisualStyleBackColor = true;
+            this.btnPrint.Click += new System.EventHandler(this.btnPrint_Click);
+            // 
+            // rptView
+            // 
+            reportDataSource1.Name = "DataSet1";
+            reportDataSource1.Value = null;
+            this.rptView.LocalReport.DataSources.Add(reportDataSource1);
+            this.rptView.LocalReport.ReportEmbeddedResource = "FentaNia.Reports.Reports.rptBox.rdlc";
+            this.rptView.Location = new System.Drawing.Point(6, 50);
+            this.rptView.Name = "rptView";
+            this.rptView.Size = new System.Drawing.Size(806, 500);
+            this.rptView.TabIndex = 0;
+            this.rptView.Visible = false;
+            // 
+            // frmRptBoxWithBarcode
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(972, 596);
+            this.Controls.Add(this.pnlMain);
+            this.Controls.Add(this.imgMin);
+            this.Controls.Add(this.imgIcon);
+            this.Controls.Add(this.lblFormCaption);
+            this.Controls.Add(this.imgBottomLine);
+            this.Controls.Add(this.imgRightLine);
+            this.Controls.Add(this.imgBottomRightCorner);
+            this.Controls.Add(this.imgBottomLeftCorner);
+            this.Controls.Add(this.imgLeftLine);
+            this.Controls.Add(this.imgClose);
+            this.Controls.Add(this.imgTitle);
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
+            this.KeyPreview = true;
+            this.Name = "frmRptBoxWithBarcode";
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.Text = "frmEAAccountsummaryCMgmt";
+            this.Load += new System.EventHandler(this.frmEAAccountsummaryCMgmt_Load);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmRptBoxWithBarcode_KeyDown);
+            this.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmRptBoxWithBarcode_KeyPress);
+            ((System.ComponentModel.ISupportInitialize)(this.imgMin)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.imgIcon)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.imgBottomLine)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.imgRightLine)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.imgBottomRightCorner)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.imgBottomLeftCorner)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.imgLeftLine)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.imgClose)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.imgTitle)).EndInit();
+            this.pnlMain.ResumeLayout(false);
+            this.pnlDetail.ResumeLayout(false);
+            this.pnlDetail.PerformLayout();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+
+        }
+
+        #endregion
+
+        private System.Windows.Forms.PictureBox imgMin;
+        private System.Windows.Forms.PictureBox imgIcon;
+        private System.Windows.Forms.Label lblFormCaption;
+        private System.Windows.Forms.PictureBox imgBottomLine;
+        private System.Windows.Forms.PictureBox imgRightLine;
+        private System.Windows.Forms.PictureBox imgBottomRightCorner;
+        private System.Windows.Forms.PictureBox imgBottomLeftCorner;
+        private System.Windows.Forms.PictureBox imgLeftLine;
+        private System.Windows.Forms.PictureBox imgClose;
+        private System.Windows.Forms.PictureBox imgTitle;
+        private System.Windows.Forms.DataGridViewImageColumn dataGridViewImageColumn1;
+        private System.Windows.Forms.Panel pnlMain;
+        private Microsoft.Reporting.WinForms.ReportViewer rptView;
+        private System.Windows.Forms.Panel pnlDetail;
+        private System.Windows.Forms.ComboBox cmbBox;
+        private System.Windows.Forms.Label lblBox;
+        private System.Windows.Forms.Label lblFromCaption;
+        private System.Windows.Forms.Label lblToCaption;
+        private System.Windows.Forms.Button btnPrint;
+        private System.Windows.Forms.ComboBox cmbItemName;
+        private System.Windows.Forms.Label lblItem;
+        private FentaNia.Report.Reports.DSBox DSBox;
+        private CrystalDecisions.Windows.Forms.CrystalReportViewer RptViewer;
+    }
+}

@@ -1,0 +1,467 @@
+namespace FentaNia.LanvaRio.Reports
+{
+    partial class frmRptKarigarRegister
+    {
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        private System.Windows.Forms.PictureBox imgMin;
+        private System.Windows.Forms.PictureBox imgIcon;
+        private System.Windows.Forms.Label lblFormCaption;
+        private System.Windows.Forms.PictureBox imgBottomLine;
+        private System.Windows.Forms.PictureBox imgRightLine;
+        private System.Windows.Forms.PictureBox imgBottomRightCorner;
+        private System.Windows.Forms.PictureBox imgBottomLeftCorner;
+        private System.Windows.Forms.PictureBox imgLeftLine;
+        private System.Windows.Forms.PictureBox imgClose;
+        private System.Windows.Forms.PictureBox imgTitle;
+        
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmRptKarigarRegister));
+            this.pnlPrint = new System.Windows.Forms.Panel();
+            this.cmbPartyName = new System.Windows.Forms.ComboBox();
+            this.lblItemGroupName = new System.Windows.Forms.Label();
+            this.label1 = new System.Windows.Forms.Label();
+            this.dtpToDate = new System.Windows.Forms.DateTimePicker();
+            this.dtpFromDate = new System.Windows.Forms.DateTimePicker();
+            this.lblType = new System.Windows.Forms.Label();
+            this.btnSearch = new System.Windows.Forms.Button();
+            this.imgMin = new System.Windows.Forms.PictureBox();
+            this.imgIcon = new System.Windows.Forms.PictureBox();
+            this.lblFormCaption = new System.Windows.Forms.Label();
+            this.imgBottomLine = new System.Windows.Forms.PictureBox();
+            this.imgRightLine = new System.Windows.Forms.PictureBox();
+            this.imgBottomRightCorner = new System.Windows.Forms.PictureBox();
+            this.imgBottomLeftCorner = new System.Windows.Forms.PictureBox();
+            this.imgLeftLine = new System.Windows.Forms.PictureBox();
+            this.imgClose = new System.Windows.Forms.PictureBox();
+            this.imgTitle = new System.Windows.Forms.PictureBox();
+            this.RptRegisterDetails1 = new FentaNia.Report.Reports.RptRegisterDetails();
+            this.GrdSearch = new System.Windows.Forms.DataGridView();
+            this.No = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Name = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Type = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.ItemName = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Gross = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.BagWt = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.NetWt = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Touch = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Wastage = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Fine = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Qty = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Labor = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Per = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Amount = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.pnlPrint.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.imgMin)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.imgIcon)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.imgBottomLine)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.imgRightLine)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.imgBottomRightCorner)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.imgBottomLeftCorner)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.imgLeftLine)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.imgClose)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.imgTitle)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.GrdSearch)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // pnlPrint
+            // 
+            this.pnlPrint.Controls.Add(this.cmbPartyName);
+            this.pnlPrint.Controls.Add(this.lblItemGroupName);
+            this.pnlPrint.Controls.Add(this.label1);
+            this.pnlPrint.Controls.Add(this.dtpToDate);
+            this.pnlPrint.Controls.Add(this.dtpFromDate);
+            this.pnlPrint.Controls.Add(this.lblType);
+            this.pnlPrint.Controls.Add(this.btnSearch);
+            this.pnlPrint.Location = new System.Drawing.Point(12, 26);
+            this.pnlPrint.Name = "pnlPrint";
+            this.pnlPrint.Size = new System.Drawing.Size(878, 59);
+            this.pnlPrint.TabIndex = 2;
+            // 
+            // cmbPartyName
+            // 
+            this.cmbPartyName.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.Suggest;
+            this.cmbPartyName.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.ListItems;
+            this.cmbPartyName.FormattingEnabled = true;
+            this.cmbPartyName.Location = new System.Drawing.Point(130, 6);
+            this.cmbPartyName.Name = "cmbPartyName";
+            this.cmbPartyName.Size = new System.Drawing.Size(156, 21);
+            this.cmbPartyName.TabIndex = 308;
+            this.cmbPartyName.KeyUp += new System.Windows.Forms.KeyEventHandler(this.cmbPartyName_KeyUp);
+            // 
+            // lblItemGroupName
+            // 
+            this.lblItemGroupName.AutoSize = true;
+            this.lblItemGroupName.Location = new System.Drawing.Point(7, 9);
+            this.lblItemGroupName.Name = "lblItemGroupName";
+            this.lblItemGroupName.Size = new System.Drawing.Size(80, 13);
+            this.lblItemGroupName.TabIndex = 307;
+            this.lblItemGroupName.Text = "Customer/Party";
+            // 
+            // label1
+            // 
+            this.label1.AutoSize = true;
+            this.label1.Location = new System.Drawing.Point(317, 36);
+            this.label1.Name = "label1";
+            this.label1.Size = new System.Drawing.Size(52, 13);
+            this.label1.TabIndex = 306;
+            this.label1.Text = "To Date :";
+            this.label1.TextAlign = System.Drawing.ContentAlignment.TopRight;
+            this.label1.Visible = false;
+            // 
+            // dtpToDate
+            // 
+            this.dtpToDate.CustomFormat = "dd/MM/yyyy";
+            this.dtpToDate.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
+            this.dtpToDate.Location = new System.Drawing.Point(404, 32);
+            this.dtpToDate.Name = "dtpToDate";
+            this.dtpToDate.Size = new System.Drawing.Size(149, 20);
+            this.dtpToDate.TabIndex = 305;
+            this.dtpToDate.Visible = false;
+            // 
+            // dtpFromDate
+            // 
+            this.dtpFromDate.CustomFormat = "dd/MM/yyyy";
+            this.dtpFromDate.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
+            this.dtpFromDate.Location = new System.Drawing.Point(130, 32);
+            this.dtpFromDate.Name = "dtpFromDate";
+            this.dtpFromDate.Size = new System.Drawing.Size(156, 20);
+            this.dtpFromDate.TabIndex = 304;
+            this.dtpFromDate.Visible = false;
+            // 
+            // lblType
+            // 
+            this.lblType.AutoSize = true;
+            this.lblType.Location = new System.Drawing.Point(5, 36);
+            this.lblType.Name = "lblType";
+            this.lblType.Size = new System.Drawing.Size(59, 13);
+            this.lblType.TabIndex = 303;
+            this.lblType.Text = "From Date:";
+            this.lblType.TextAlign = System.Drawing.ContentAlignment.TopRight;
+            this.lblType.Visible = false;
+            // 
+            // btnSearch
+            // 
+            this.btnSearch.Location = new System.Drawing.Point(628, 31);
+            this.btnSearch.Name = "btnSearch";
+            this.btnSearch.Size = new System.Drawing.Size(75, 23);
+            this.btnSearch.TabIndex = 6;
+            this.btnSearch.Text = "Print";
+            this.btnSearch.UseVisualStyleBackColor = true;
+            this.btnSearch.Click += new System.EventHandler(this.btnPrint_Click);
+            // 
+            // imgMin
+            // 
+            this.imgMin.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
+            this.imgMin.Location = new System.Drawing.Point(73, 1);
+            this.imgMin.Margin = new System.Windows.Forms.Padding(0);
+            this.imgMin.Name = "imgMin";
+            this.imgMin.Size = new System.Drawing.Size(23, 23);
+            this.imgMin.TabIndex = 68;
+            this.imgMin.TabStop = false;
+            this.imgMin.Click += new System.EventHandler(this.imgMin_Click);
+            // 
+            // imgIcon
+            // 
+            this.imgIcon.Image = global::FentaNia.LanvaRio.Properties.Resources.Icon;
+            this.imgIcon.Location = new System.Drawing.Point(0, 1);
+            this.imgIcon.Margin = new System.Windows.Forms.Padding(0);
+            this.imgIcon.Name = "imgIcon";
+            this.imgIcon.Size = new System.Drawing.Size(23, 23);
+            this.imgIcon.TabIndex = 65;
+            this.imgIcon.TabStop = false;
+            // 
+            // lblFormCaption
+            // 
+            this.lblFormCaption.AutoSize = true;
+            this.lblFormCaption.Font = new System.Drawing.Font("Verdana", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblFormCaption.ForeColor = System.Drawing.Color.White;
+            this.lblFormCaption.Image = global::FentaNia.LanvaRio.Properties.Resources.TitleBar;
+            this.lblFormCaption.Location = new System.Drawing.Point(27, 5);
+            this.lblFormCaption.Name = "lblFormCaption";
+            this.lblFormCaption.Size = new System.Drawing.Size(52, 16);
+            this.lblFormCaption.TabIndex = 0;
+            this.lblFormCaption.Text = "label8";
+            this.lblFormCaption.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // imgBottomLine
+            // 
+            this.imgBottomLine.Location = new System.Drawing.Point(9, 12);
+            this.imgBottomLine.Margin = new System.Windows.Forms.Padding(0);
+            this.imgBottomLine.Name = "imgBottomLine";
+            this.imgBottomLine.Size = new System.Drawing.Size(5, 5);
+            this.imgBottomLine.TabIndex = 73;
+            this.imgBottomLine.TabStop = false;
+            // 
+            // imgRightLine
+            // 
+            this.imgRightLine.Location = new System.Drawing.Point(12, 2);
+            this.imgRightLine.Margin = new System.Windows.Forms.Padding(0);
+            this.imgRightLine.Name = "imgRightLine";
+            this.imgRightLine.Size = new System.Drawing.Size(5, 23);
+            this.imgRightLine.TabIndex = 72;
+            this.imgRightLine.TabStop = false;
+            // 
+            // imgBottomRightCorner
+            // 
+            this.imgBottomRightCorner.Location = new System.Drawing.Point(23, 12);
+            this.imgBottomRightCorner.Margin = new System.Windows.Forms.Padding(0);
+            this.imgBottomRightCorner.Name = "imgBottomRightCorner";
+            this.imgBottomRightCorner.Size = new System.Drawing.Size(5, 5);
+            this.imgBottomRightCorner.TabIndex = 71;
+            this.imgBottomRightCorner.TabStop = false;
+            // 
+            // imgBottomLeftCorner
+            // 
+            this.imgBottomLeftCorner.Location = new System.Drawing.Point(0, 12);
+            this.imgBottomLeftCorner.Margin = new System.Windows.Forms.Padding(0);
+            this.imgBottomLeftCorner.Name = "imgBottomLeftCorner";
+            this.imgBottomLeftCorner.Size = new System.Drawing.Size(5, 5);
+            this.imgBottomLeftCorner.TabIndex = 70;
+            this.imgBottomLeftCorner.TabStop = false;
+            // 
+            // imgLeftLine
+            // 
+            this.imgLeftLine.Location = new System.Drawing.Point(0, 2);
+            this.imgLeftLine.Margin = new System.Windows.Forms.Padding(0);
+            this.imgLeftLine.Name = "imgLeftLine";
+            this.imgLeftLine.Size = new System.Drawing.Size(5, 23);
+            this.imgLeftLine.TabIndex = 69;
+            this.imgLeftLine.TabStop = false;
+            // 
+            // imgClose
+            // 
+            this.imgClose.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
+            this.imgClose.Location = new System.Drawing.Point(94, 1);
+            this.imgClose.Margin = new System.Windows.Forms.Padding(0);
+            this.imgClose.Name = "imgClose";
+            this.imgClose.Size = new System.Drawing.Size(23, 23);
+            this.imgClose.TabIndex = 67;
+            this.imgClose.TabStop = false;
+            this.imgClose.Click += new System.EventHandler(this.imgClose_Click);
+            // 
+            // imgTitle
+            // 
+            this.imgTitle.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.imgTitle.ErrorImage = ((System.Drawing.Image)(resources.GetObject("imgTitle.ErrorImage")));
+            this.imgTitle.Location = new System.Drawing.Point(23, 1);
+            this.imgTitle.Margin = new System.Windows.Forms.Padding(0);
+            this.imgTitle.Name = "imgTitle";
+            this.imgTitle.Size = new System.Drawing.Size(335, 23);
+            this.imgTitle.TabIndex = 66;
+            this.imgTitle.TabStop = false;
+            // 
+            // GrdSearch
+            // 
+            this.GrdSearch.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.AllCells;
+            this.GrdSearch.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.GrdSearch.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.No,
+            this.Name,
+            this.Type,
+            this.ItemName,
+            this.Gross,
+            this.BagWt,
+            this.NetWt,
+            this.Touch,
+            this.Wastage,
+            this.Fine,
+            this.Qty,
+            this.Labor,
+            this.Per,
+            this.Amount});
+            this.GrdSearch.Location = new System.Drawing.Point(9, 91);
+            this.GrdSearch.Name = "GrdSearch";
+            this.GrdSearch.RowHeadersVisible = false;
+            this.GrdSearch.Size = new System.Drawing.Size(881, 301);
+            this.GrdSearch.TabIndex = 74;
+            // 
+            // No
+            // 
+            this.No.DataPropertyName = "KarigarIRNo";
+            this.No.HeaderText = "No";
+            this.No.Name = "No";
+            this.No.Width = 46;
+            // 
+            // Name
+            // 
+            this.Name.DataPropertyName = "Name";
+            this.Name.HeaderText = "Name";
+            this.Name.Name = "Name";
+            this.Name.Width = 60;
+            // 
+            // Type
+            // 
+            this.Type.DataPropertyName = "Type";
+            this.Type.HeaderText = "Type";
+            this.Type.Name = "Type";
+            this.Type.Width = 56;
+            // 
+            // ItemName
+            // 
+            this.ItemName.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
+            this.ItemName.DataPropertyName = "ItemName";
+            this.ItemName.HeaderText = "ItemName";
+            this.ItemName.Name = "ItemName";
+            // 
+            // Gross
+            // 
+            this.Gross.DataPropertyName = "Gross";
+            this.Gross.HeaderText = "Gross";
+            this.Gross.Name = "Gross";
+            this.Gross.Width = 59;
+            // 
+            // BagWt
+            // 
+            this.BagWt.DataPropertyName = "BagWt";
+            this.BagWt.HeaderText = "BagWt";
+            this.BagWt.Name = "BagWt";
+            this.BagWt.Width = 65;
+            // 
+            // NetWt
+            // 
+            this.NetWt.DataPropertyName = "NetWt";
+            this.NetWt.HeaderText = "NetWt";
+            this.NetWt.Name = "NetWt";
+            this.NetWt.Width = 63;
+            // 
+            // Touch
+            // 
+            this.Touch.DataPropertyName = "Touch";
+            this.Touch.HeaderText = "Touch";
+            this.Touch.Name = "Touch";
+            this.Touch.Width = 63;
+            // 
+            // Wastage
+            // 
+            this.Wastage.DataPropertyName = "Wastage";
+            this.Wastage.HeaderText = "Wastage";
+            this.Wastage.Name = "Wastage";
+            this.Wastage.Width = 75;
+            // 
+            // Fine
+            // 
+            this.Fine.DataPropertyName = "Fine";
+            this.Fine.HeaderText = "Fine";
+            this.Fine.Name = "Fine";
+            this.Fine.Width = 52;
+            // 
+            // Qty
+            // 
+            this.Qty.DataPropertyName = "Qty";
+            this.Qty.HeaderText = "Qty";
+            this.Qty.Name = "Qty";
+            this.Qty.Width = 48;
+            // 
+            // Labor
+            // 
+            this.Labor.DataPropertyName = "Labor";
+            this.Labor.HeaderText = "Labor";
+            this.Labor.Name = "Labor";
+            this.Labor.Width = 59;
+            // 
+            // Per
+            // 
+            this.Per.DataPropertyName = "Per";
+            this.Per.HeaderText = "Per";
+            this.Per.Name = "Per";
+            this.Per.Width = 48;
+            // 
+            // Amount
+            // 
+            this.Amount.DataPropertyName = "Amount";
+            this.Amount.HeaderText = "Amount";
+            this.Amount.Name = "Amount";
+            this.Amount.Width = 68;
+            // 
+            // frmRptKarigarRegister
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(904, 695);
+            this.Controls.Add(this.GrdSearch);
+            this.Controls.Add(this.pnlPrint);
+            this.Controls.Add(this.imgMin);
+            this.Controls.Add(this.imgIcon);
+            this.Controls.Add(this.lblFormCaption);
+            this.Controls.Add(this.imgBottomLine);
+            this.Controls.Add(this.imgRightLine);
+            this.Controls.Add(this.imgBottomRightCorner);
+            this.Controls.Add(this.imgBottomLeftCorner);
+            this.Controls.Add(this.imgLeftLine);
+            this.Controls.Add(this.imgClose);
+            this.Controls.Add(this.imgTitle);
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
+            this.KeyPreview = true;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.Text = "frmRptECR";
+            this.Load += new System.EventHandler(this.frmRptKarigarRegister_Load);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmRptKarigarRegister_KeyDown);
+            this.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmRptKarigarRegister_KeyPress);
+            this.pnlPrint.ResumeLayout(false);
+            this.pnlPrint.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.imgMin)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.imgIcon)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.imgBottomLine)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.imgRightLine)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.imgBottomRightCorner)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.imgBottomLeftCorner)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.imgLeftLine)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.imgClose)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.imgTitle)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.GrdSearch)).EndInit();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+
+        }
+
+        #endregion
+        private System.Windows.Forms.Panel pnlPrint;
+        private System.Windows.Forms.Button btnSearch;
+        private System.Windows.Forms.Label lblType;
+        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.DateTimePicker dtpToDate;
+        private System.Windows.Forms.DateTimePicker dtpFromDate;
+        private System.Windows.Forms.ComboBox cmbPartyName;
+        private System.Windows.Forms.Label lblItemGroupName;
+        private FentaNia.Report.Reports.RptRegisterDetails RptRegisterDetails1;
+        private System.Windows.Forms.DataGridView GrdSearch;
+        private System.Windows.Forms.DataGridViewTextBoxColumn No;
+        private System.Windows.Forms.DataGridViewTextBoxColumn Name;
+        private System.Windows.Forms.DataGridViewTextBoxColumn Type;
+        private System.Windows.Forms.DataGridViewTextBoxColumn ItemName;
+        private System.Windows.Forms.DataGridViewTextBoxColumn Gross;
+        private System.Windows.Forms.DataGridViewTextBoxColumn BagWt;
+        private System.Windows.Forms.DataGridViewTextBoxColumn NetWt;
+        private System.Windows.Forms.DataGridViewTextBoxColumn Touch;
+        private System.Windows.Forms.DataGridViewTextBoxColumn Wastage;
+        private System.Windows.Forms.DataGridViewTextBoxColumn Fine;
+        private System.Windows.Forms.DataGridViewTextBoxColumn Qty;
+        private System.Windows.Forms.DataGridViewTextBoxColumn Labor;
+        private System.Windows.Forms.DataGridViewTextBoxColumn Per;
+        private System.Windows.Forms.DataGridViewTextBoxColumn Amount;
+    }
+}

@@ -1,0 +1,874 @@
+/*
+ * Shows a GSTR-3B summary for a date range in a Crystal Reports viewer, using the company, year
+ * and user values read from GV. On load, the date pickers are set to the company year bounds.
+ * DateValidation runs when either picker loses focus and again before printing. Printing picks one
+ * of two GSTReports queries, copies the first table into the typed report dataset, fills the
+ * formula fields as quoted text and binds the report to the viewer. Ctrl+P prints, Escape closes,
+ * and the CSV button writes a fetched table to a comma-separated file through CreateCSVFile.
+ */
+using System;
+using System.Data;
+using System.Drawing;
+using System.Windows.Forms;
+using FentaNiaLib.Utilities;
+using FentaNia.Report.Reports;
+using CrystalDecisions.CrystalReports.Engine;
+using FentaNia.BLL;
+
+namespace FentaNia.LanvaRio
+{
+	/// <summary>
+	/// Summary description for frmCrptGSTR3.
+	/// </summary>
+	public class frmCrptGSTR3 : System.Windows.Forms.Form
+	{
+		#region Windows Control Variables
+
+		private System.ComponentModel.IContainer components;
+        private System.Windows.Forms.PictureBox imgMin;
+        private System.Windows.Forms.PictureBox imgIcon;
+        private System.Windows.Forms.Label lblFormCaption;
+        private System.Windows.Forms.PictureBox imgBottomLine;
+        private System.Windows.Forms.PictureBox imgRightLine;
+        private System.Windows.Forms.PictureBox imgBottomRightCorner;
+        private System.Windows.Forms.PictureBox imgBottomLeftCorner;
+        private System.Windows.Forms.PictureBox imgLeftLine;
+        private System.Windows.Forms.PictureBox imgClose;
+        private System.Windows.Forms.PictureBox imgTitle;
+        private FentaNia.CollapsiblePanel.CollapsiblePanel pnlSearch;
+        private System.Windows.Forms.Button btnSearch;
+        private System.Windows.Forms.Label lVehNoSearch;
+        private System.Windows.Forms.DataGridView grdSearch;
+        private System.Windows.Forms.Panel pnlMain;
+        private System.Windows.Forms.ComboBox cmbCompanySearch;
+        private System.Windows.Forms.ComboBox cStatusSearch;
+        private System.Windows.Forms.Label label18;
+        private System.Windows.Forms.DataGridViewImageColumn dataGridViewImageColumn1;
+        private System.Windows.Forms.DataGridViewTextBoxColumn gcUserID;
+        private System.Windows.Forms.DataGridViewImageColumn gcEdit;
+        private System.Windows.Forms.DataGridViewImageColumn gcIsActive;
+        private System.Windows.Forms.DataGridViewTextBoxColumn gcResourceName;
+        private System.Windows.Forms.DataGridViewTextBoxColumn gcMobileNo;
+        private System.Windows.Forms.DataGridViewTextBoxColumn gcPhone;
+        private System.Windows.Forms.DataGridViewTextBoxColumn gcCompName;
+        private System.Windows.Forms.DataGridViewTextBoxColumn gcSubDate;
+        private System.Windows.Forms.DataGridViewTextBoxColumn gcSubEndDate;
+        private System.Windows.Forms.Panel pnlDetail;
+        private System.Windows.Forms.Button btnPrint;
+        private System.Windows.Forms.DateTimePicker dtpToDate;
+        private System.Windows.Forms.DateTimePicker dtpFromDate;
+        private System.Windows.Forms.Label lblFromDate;
+        private System.Windows.Forms.Label lblToDate;
+        private System.Windows.Forms.Button btnCSV;
+        private CrystalDecisions.Windows.Forms.CrystalReportViewer rptViewer;
+
+		#endregion
+
+        #region Variables Declarations
+
+        /// <summary>
+        /// Set to "GSTR3-B" on load and used as the default file name in the CSV save dialog.
+        /// </summary>
+        private string Title = "";
+
+        #endregion
+
+        /// <summary>
+        /// Four flags passed to FormNavigation.EnableEditing; EnableDisableButtons overwrites them
+        /// element by element.
+        /// </summary>
+        bool[] ButtonUserRights = new bool[4];
+
+		#region Windows Constructor and Destructor
+
+        public frmCrptGSTR3()
+		{
+			InitializeComponent();
+		}
+
+		protected override void Dispose( bool disposing )
+		{
+			if( disposing )
+			{
+				if(components != null)
+				{
+					components.Dispose();
+				}
+			}
+			base.Dispose( disposing );
+		}
+
+		#endregion
+
+        #region Windows Form Designer generated code
+
+        private void InitializeComponent()
+        {
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle3 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle4 = new System.Windows.Forms.DataGridViewCellStyle();
+            this.pnlSearch = new FentaNia.CollapsiblePanel.CollapsiblePanel();
+            this.cStatusSearch = new System.Windows.Forms.ComboBox();
+            this.label18 = new System.Windows.Forms.Label();
+            this.cmbCompanySearch = new System.Windows.Forms.ComboBox();
+            this.grdSearch = new System.Windows.Forms.DataGridView();
+            this.gcUserID = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.gcEdit = new System.Windows.Forms.DataGridViewImageColumn();
+            this.gcIsActive = new System.Windows.Forms.DataGridViewImageColumn();
+            this.gcResourceName = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.gcMobileNo = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.gcPhone = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.gcCompName = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.gcSubDate = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.gcSubEndDate = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.btnSearch = new System.Windows.Forms.Button();
+            this.lVehNoSearch = new System.Windows.Forms.Label();
+            this.pnlMain = new System.Windows.Forms.Panel();
+            this.rptViewer = new CrystalDecisions.Windows.Forms.CrystalReportViewer();
+            this.pnlDetail = new System.Windows.Forms.Panel();
+            this.btnCSV = new System.Windows.Forms.Button();
+            this.lblToDate = new System.Windows.Forms.Label();
+            this.lblFromDate = new System.Windows.Forms.Label();
+            this.dtpToDate = new System.Windows.Forms.DateTimePicker();
+            this.dtpFromDate = new System.Windows.Forms.DateTimePicker();
+            this.btnPrint = new System.Windows.Forms.Button();
+            this.dataGridViewImageColumn1 = new System.Windows.Forms.DataGridViewImageColumn();
+            this.imgMin = new System.Windows.Forms.PictureBox();
+            this.imgIcon = new System.Windows.Forms.PictureBox();
+            this.lblFormCaption = new System.Windows.Forms.Label();
+            this.imgBottomLine = new System.Windows.Forms.PictureBox();
+            this.imgRightLine = new System.Windows.Forms.PictureBox();
+            this.imgBottomRightCorner = new System.Windows.Forms.PictureBox();
+            this.imgBottomLeftCorner = new System.Windows.Forms.PictureBox();
+            this.imgLeftLine = new System.Windows.Forms.PictureBox();
+            this.imgClose = new System.Windows.Forms.PictureBox();
+            this.imgTitle = new System.Windows.Forms.PictureBox();
+            this.pnlSearch.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.grdSearch)).BeginInit();
+            this.pnlMain.SuspendLayout();
+            this.pnlDetail.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.imgMin)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.imgIcon)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.imgBottomLine)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.imgRightLine)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.imgBottomRightCorner)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.imgBottomLeftCorner)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.imgLeftLine)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.imgClose)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.imgTitle)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // pnlSearch
+            // 
+            this.pnlSearch.BackColor = System.Drawing.Color.Transparent;
+            this.pnlSearch.Collapse = true;
+            this.pnlSearch.Controls.Add(this.cStatusSearch);
+            this.pnlSearch.Controls.Add(this.label18);
+            this.pnlSearch.Controls.Add(this.cmbCompanySearch);
+            this.pnlSearch.Controls.Add(this.grdSearch);
+            this.pnlSearch.Controls.Add(this.btnSearch);
+            this.pnlSearch.Controls.Add(this.lVehNoSearch);
+            this.pnlSearch.HeaderFont = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold);
+            this.pnlSearch.HeaderImage = null;
+            this.pnlSearch.HeaderText = "Search";
+            this.pnlSearch.HeaderTextColor = System.Drawing.Color.Black;
+            this.pnlSearch.Location = new System.Drawing.Point(3, 27);
+            this.pnlSearch.Name = "pnlSearch";
+            this.pnlSearch.Size = new System.Drawing.Size(849, 27);
+            this.pnlSearch.TabIndex = 102;
+            this.pnlSearch.UseAnimation = true;
+            this.pnlSearch.Visible = false;
+            // 
+            // cStatusSearch
+            // 
+            this.cStatusSearch.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.Suggest;
+            this.cStatusSearch.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.ListItems;
+            this.cStatusSearch.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cStatusSearch.FormattingEnabled = true;
+            this.cStatusSearch.Items.AddRange(new object[] {
+            "Active",
+            "Inactive",
+            "All"});
+            this.cStatusSearch.Location = new System.Drawing.Point(570, 33);
+            this.cStatusSearch.Name = "cStatusSearch";
+            this.cStatusSearch.Size = new System.Drawing.Size(87, 21);
+            this.cStatusSearch.TabIndex = 2;
+            this.cStatusSearch.Tag = "2";
+            // 
+            // label18
+            // 
+            this.label18.AutoSize = true;
+            this.label18.Location = new System.Drawing.Point(497, 37);
+            this.label18.Name = "label18";
+            this.label18.Size = new System.Drawing.Size(37, 13);
+            this.label18.TabIndex = 197;
+            this.label18.Text = "Status";
+            this.label18.TextAlign = System.Drawing.ContentAlignment.TopRight;
+            // 
+            // cmbCompanySearch
+            // 
+            this.cmbCompanySearch.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.Suggest;
+            this.cmbCompanySearch.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.ListItems;
+            this.cmbCompanySearch.FormattingEnabled = true;
+            this.cmbCompanySearch.Location = new System.Drawing.Point(152, 33);
+            this.cmbCompanySearch.Name = "cmbCompanySearch";
+            this.cmbCompanySearch.Size = new System.Drawing.Size(282, 21);
+            this.cmbCompanySearch.TabIndex = 0;
+            this.cmbCompanySearch.Tag = "1";
+            // 
+            // grdSearch
+            // 
+            this.grdSearch.AllowUserToAddRows = false;
+            this.grdSearch.AllowUserToDeleteRows = false;
+            dataGridViewCellStyle1.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(224)))), ((int)(((byte)(224)))), ((int)(((byte)(224)))));
+            this.grdSearch.AlternatingRowsDefaultCellStyle = dataGridViewCellStyle1;
+            this.grdSearch.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
+            dataGridViewCellStyle2.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
+            dataGridViewCellStyle2.BackColor = System.Drawing.SystemColors.Control;
+            dataGridViewCellStyle2.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            dataGridViewCellStyle2.ForeColor = System.Drawing.SystemColors.WindowText;
+            dataGridViewCellStyle2.SelectionBackColor = System.Drawing.SystemColors.Highlight;
+            dataGridViewCellStyle2.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
+            dataGridViewCellStyle2.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
+            this.grdSearch.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle2;
+            this.grdSearch.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.grdSearch.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.gcUserID,
+            this.gcEdit,
+            this.gcIsActive,
+            this.gcResourceName,
+            this.gcMobileNo,
+            this.gcPhone,
+            this.gcCompName,
+            this.gcSubDate,
+            this.gcSubEndDate});
+            dataGridViewCellStyle3.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
+            dataGridViewCellStyle3.BackColor = System.Drawing.SystemColors.Window;
+            dataGridViewCellStyle3.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            dataGridViewCellStyle3.ForeColor = System.Drawing.SystemColors.ControlText;
+            dataGridViewCellStyle3.SelectionBackColor = System.Drawing.SystemColors.Highlight;
+            dataGridViewCellStyle3.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
+            dataGridViewCellStyle3.WrapMode = System.Windows.Forms.DataGridViewTriState.False;
+            this.grdSearch.DefaultCellStyle = dataGridViewCellStyle3;
+            this.grdSearch.Location = new System.Drawing.Point(10, 62);
+            this.grdSearch.MultiSelect = false;
+            this.grdSearch.Name = "grdSearch";
+            this.grdSearch.ReadOnly = true;
+            dataGridViewCellStyle4.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
+            dataGridViewCellStyle4.BackColor = System.Drawing.SystemColors.Control;
+            dataGridViewCellStyle4.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            dataGridViewCellStyle4.ForeColor = System.Drawing.SystemColors.WindowText;
+            dataGridViewCellStyle4.SelectionBackColor = System.Drawing.SystemColors.Highlight;
+            dataGridViewCellStyle4.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
+            dataGridViewCellStyle4.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
+            this.grdSearch.RowHeadersDefaultCellStyle = dataGridViewCellStyle4;
+            this.grdSearch.RowHeadersWidth = 20;
+            this.grdSearch.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            this.grdSearch.Size = new System.Drawing.Size(795, 305);
+            this.grdSearch.TabIndex = 0;
+            // 
+            // gcUserID
+            // 
+            this.gcUserID.DataPropertyName = "CompID";
+            this.gcUserID.HeaderText = "CompID";
+            this.gcUserID.Name = "gcUserID";
+            this.gcUserID.ReadOnly = true;
+            this.gcUserID.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.gcUserID.Visible = false;
+            // 
+            // gcEdit
+            // 
+            this.gcEdit.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
+            this.gcEdit.FillWeight = 20F;
+            this.gcEdit.HeaderText = "";
+            this.gcEdit.Image = global::FentaNia.LanvaRio.Properties.Resources.Edit;
+            this.gcEdit.Name = "gcEdit";
+            this.gcEdit.ReadOnly = true;
+            this.gcEdit.Width = 25;
+            // 
+            // gcIsActive
+            // 
+            this.gcIsActive.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
+            this.gcIsActive.DataPropertyName = "IsActive";
+            this.gcIsActive.FillWeight = 20F;
+            this.gcIsActive.HeaderText = "";
+            this.gcIsActive.Name = "gcIsActive";
+            this.gcIsActive.ReadOnly = true;
+            this.gcIsActive.Resizable = System.Windows.Forms.DataGridViewTriState.False;
+            this.gcIsActive.Width = 25;
+            // 
+            // gcResourceName
+            // 
+            this.gcResourceName.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
+            this.gcResourceName.DataPropertyName = "CompName";
+            this.gcResourceName.HeaderText = "Company Name";
+            this.gcResourceName.Name = "gcResourceName";
+            this.gcResourceName.ReadOnly = true;
+            // 
+            // gcMobileNo
+            // 
+            this.gcMobileNo.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
+            this.gcMobileNo.DataPropertyName = "Mobile";
+            this.gcMobileNo.HeaderText = "Mobile No.";
+            this.gcMobileNo.Name = "gcMobileNo";
+            this.gcMobileNo.ReadOnly = true;
+            // 
+            // gcPhone
+            // 
+            this.gcPhone.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
+            this.gcPhone.DataPropertyName = "Phone";
+            this.gcPhone.HeaderText = "Phone";
+            this.gcPhone.Name = "gcPhone";
+            this.gcPhone.ReadOnly = true;
+            // 
+            // gcCompName
+            // 
+            this.gcCompName.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
+            this.gcCompName.DataPropertyName = "City";
+            this.gcCompName.HeaderText = "City";
+            this.gcCompName.Name = "gcCompName";
+            this.gcCompName.ReadOnly = true;
+            // 
+            // gcSubDate
+            // 
+            this.gcSubDate.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
+            this.gcSubDate.DataPropertyName = "SubStartDate";
+            this.gcSubDate.HeaderText = "Subcription Date";
+            this.gcSubDate.Name = "gcSubDate";
+            this.gcSubDate.ReadOnly = true;
+            // 
+            // gcSubEndDate
+            // 
+            this.gcSubEndDate.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
+            this.gcSubEndDate.DataPropertyName = "SubEndDate";
+            this.gcSubEndDate.HeaderText = "Subcription End Date";
+            this.gcSubEndDate.Name = "gcSubEndDate";
+            this.gcSubEndDate.ReadOnly = true;
+            // 
+            // btnSearch
+            // 
+            this.btnSearch.Location = new System.Drawing.Point(688, 32);
+            this.btnSearch.Name = "btnSearch";
+            this.btnSearch.Size = new System.Drawing.Size(75, 23);
+            this.btnSearch.TabIndex = 3;
+            this.btnSearch.Tag = "3";
+            this.btnSearch.Text = "Search";
+            this.btnSearch.UseVisualStyleBackColor = true;
+            // 
+            // lVehNoSearch
+            // 
+            this.lVehNoSearch.AutoSize = true;
+            this.lVehNoSearch.Location = new System.Drawing.Point(13, 37);
+            this.lVehNoSearch.Name = "lVehNoSearch";
+            this.lVehNoSearch.Size = new System.Drawing.Size(82, 13);
+            this.lVehNoSearch.TabIndex = 106;
+            this.lVehNoSearch.Tag = "";
+            this.lVehNoSearch.Text = "Company Name";
+            this.lVehNoSearch.TextAlign = System.Drawing.ContentAlignment.TopRight;
+            // 
+            // pnlMain
+            // 
+            this.pnlMain.Controls.Add(this.rptViewer);
+            this.pnlMain.Controls.Add(this.pnlDetail);
+            this.pnlMain.Location = new System.Drawing.Point(3, 60);
+            this.pnlMain.Name = "pnlMain";
+            this.pnlMain.Size = new System.Drawing.Size(849, 643);
+            this.pnlMain.TabIndex = 103;
+            // 
+            // rptViewer
+            // 
+            this.rptViewer.ActiveViewIndex = -1;
+            this.rptViewer.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.rptViewer.Cursor = System.Windows.Forms.Cursors.Default;
+            this.rptViewer.Location = new System.Drawing.Point(5, 44);
+            this.rptViewer.Name = "rptViewer";
+            this.rptViewer.Size = new System.Drawing.Size(838, 606);
+            this.rptViewer.TabIndex = 17;
+            this.rptViewer.ToolPanelView = CrystalDecisions.Windows.Forms.ToolPanelViewType.None;
+            // 
+            // pnlDetail
+            // 
+            this.pnlDetail.Controls.Add(this.btnCSV);
+            this.pnlDetail.Controls.Add(this.lblToDate);
+            this.pnlDetail.Controls.Add(this.lblFromDate);
+            this.pnlDetail.Controls.Add(this.dtpToDate);
+            this.pnlDetail.Controls.Add(this.dtpFromDate);
+            this.pnlDetail.Controls.Add(this.btnPrint);
+            this.pnlDetail.Location = new System.Drawing.Point(4, 4);
+            this.pnlDetail.Name = "pnlDetail";
+            this.pnlDetail.Size = new System.Drawing.Size(844, 35);
+            this.pnlDetail.TabIndex = 16;
+            // 
+            // btnCSV
+            // 
+            this.btnCSV.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.btnCSV.Location = new System.Drawing.Point(581, 8);
+            this.btnCSV.Name = "btnCSV";
+            this.btnCSV.Size = new System.Drawing.Size(107, 23);
+            this.btnCSV.TabIndex = 128;
+            this.btnCSV.Tag = "*";
+            this.btnCSV.Text = "&CSV";
+            this.btnCSV.UseVisualStyleBackColor = true;
+            this.btnCSV.Visible = false;
+            this.btnCSV.Click += new System.EventHandler(this.btnCSV_Click);
+            // 
+            // lblToDate
+            // 
+            this.lblToDate.AutoSize = true;
+            this.lblToDate.Location = new System.Drawing.Point(352, 12);
+            this.lblToDate.Name = "lblToDate";
+            this.lblToDate.Size = new System.Drawing.Size(52, 13);
+            this.lblToDate.TabIndex = 127;
+            this.lblToDate.Tag = "";
+            this.lblToDate.Text = "To Date :";
+            this.lblToDate.TextAlign = System.Drawing.ContentAlignment.TopRight;
+            // 
+            // lblFromDate
+            // 
+            this.lblFromDate.AutoSize = true;
+            this.lblFromDate.Location = new System.Drawing.Point(33, 11);
+            this.lblFromDate.Name = "lblFromDate";
+            this.lblFromDate.Size = new System.Drawing.Size(62, 13);
+            this.lblFromDate.TabIndex = 126;
+            this.lblFromDate.Tag = "";
+            this.lblFromDate.Text = "From Date :";
+            this.lblFromDate.TextAlign = System.Drawing.ContentAlignment.TopRight;
+            // 
+            // dtpToDate
+            // 
+            this.dtpToDate.Checked = false;
+            this.dtpToDate.CustomFormat = "dd/MM/yyyy";
+            this.dtpToDate.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
+            this.dtpToDate.Location = new System.Drawing.Point(430, 9);
+            this.dtpToDate.Name = "dtpToDate";
+            this.dtpToDate.Size = new System.Drawing.Size(130, 20);
+            this.dtpToDate.TabIndex = 2;
+            this.dtpToDate.Leave += new System.EventHandler(this.dtpFromDate_Leave);
+            // 
+            // dtpFromDate
+            // 
+            this.dtpFromDate.Checked = false;
+            this.dtpFromDate.CustomFormat = "dd/MM/yyyy";
+            this.dtpFromDate.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
+            this.dtpFromDate.Location = new System.Drawing.Point(149, 9);
+            this.dtpFromDate.Name = "dtpFromDate";
+            this.dtpFromDate.Size = new System.Drawing.Size(130, 20);
+            this.dtpFromDate.TabIndex = 1;
+            this.dtpFromDate.Leave += new System.EventHandler(this.dtpFromDate_Leave);
+            // 
+            // btnPrint
+            // 
+            this.btnPrint.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.btnPrint.Location = new System.Drawing.Point(715, 9);
+            this.btnPrint.Name = "btnPrint";
+            this.btnPrint.Size = new System.Drawing.Size(107, 23);
+            this.btnPrint.TabIndex = 3;
+            this.btnPrint.Tag = "";
+            this.btnPrint.Text = "&Print";
+            this.btnPrint.UseVisualStyleBackColor = true;
+            this.btnPrint.Click += new System.EventHandler(this.btnPrint_Click);
+            // 
+            // dataGridViewImageColumn1
+            // 
+            this.dataGridViewImageColumn1.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
+            this.dataGridViewImageColumn1.FillWeight = 20F;
+            this.dataGridViewImageColumn1.HeaderText = "";
+            this.dataGridViewImageColumn1.Image = global::FentaNia.LanvaRio.Properties.Resources.Edit;
+            this.dataGridViewImageColumn1.Name = "dataGridViewImageColumn1";
+            this.dataGridViewImageColumn1.Width = 74;
+            // 
+            // imgMin
+            // 
+            this.imgMin.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
+            this.imgMin.Location = new System.Drawing.Point(74, 0);
+            this.imgMin.Margin = new System.Windows.Forms.Padding(0);
+            this.imgMin.Name = "imgMin";
+            this.imgMin.Size = new System.Drawing.Size(23, 23);
+            this.imgMin.TabIndex = 58;
+            this.imgMin.TabStop = false;
+            this.imgMin.Click += new System.EventHandler(this.imgMin_Click);
+            // 
+            // imgIcon
+            // 
+            this.imgIcon.Image = global::FentaNia.LanvaRio.Properties.Resources.Icon;
+            this.imgIcon.Location = new System.Drawing.Point(1, 0);
+            this.imgIcon.Margin = new System.Windows.Forms.Padding(0);
+            this.imgIcon.Name = "imgIcon";
+            this.imgIcon.Size = new System.Drawing.Size(23, 23);
+            this.imgIcon.TabIndex = 55;
+            this.imgIcon.TabStop = false;
+            // 
+            // lblFormCaption
+            // 
+            this.lblFormCaption.AutoSize = true;
+            this.lblFormCaption.Font = new System.Drawing.Font("Verdana", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblFormCaption.ForeColor = System.Drawing.Color.White;
+            this.lblFormCaption.Image = global::FentaNia.LanvaRio.Properties.Resources.TitleBar;
+            this.lblFormCaption.Location = new System.Drawing.Point(28, 4);
+            this.lblFormCaption.Name = "lblFormCaption";
+            this.lblFormCaption.Size = new System.Drawing.Size(52, 16);
+            this.lblFormCaption.TabIndex = 64;
+            this.lblFormCaption.Text = "label8";
+            this.lblFormCaption.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // imgBottomLine
+            // 
+            this.imgBottomLine.Location = new System.Drawing.Point(10, 11);
+            this.imgBottomLine.Margin = new System.Windows.Forms.Padding(0);
+            this.imgBottomLine.Name = "imgBottomLine";
+            this.imgBottomLine.Size = new System.Drawing.Size(5, 5);
+            this.imgBottomLine.TabIndex = 63;
+            this.imgBottomLine.TabStop = false;
+            // 
+            // imgRightLine
+            // 
+            this.imgRightLine.Location = new System.Drawing.Point(13, 1);
+            this.imgRightLine.Margin = new System.Windows.Forms.Padding(0);
+            this.imgRightLine.Name = "imgRightLine";
+            this.imgRightLine.Size = new System.Drawing.Size(5, 23);
+            this.imgRightLine.TabIndex = 62;
+            this.imgRightLine.TabStop = false;
+            // 
+            // imgBottomRightCorner
+            // 
+            this.imgBottomRightCorner.Location = new System.Drawing.Point(24, 11);
+            this.imgBottomRightCorner.Margin = new System.Windows.Forms.Padding(0);
+            this.imgBottomRightCorner.Name = "imgBottomRightCorner";
+            this.imgBottomRightCorner.Size = new System.Drawing.Size(5, 5);
+            this.imgBottomRightCorner.TabIndex = 61;
+            this.imgBottomRightCorner.TabStop = false;
+            // 
+            // imgBottomLeftCorner
+            // 
+            this.imgBottomLeftCorner.Location = new System.Drawing.Point(1, 11);
+            this.imgBottomLeftCorner.Margin = new System.Windows.Forms.Padding(0);
+            this.imgBottomLeftCorner.Name = "imgBottomLeftCorner";
+            this.imgBottomLeftCorner.Size = new System.Drawing.Size(5, 5);
+            this.imgBottomLeftCorner.TabIndex = 60;
+            this.imgBottomLeftCorner.TabStop = false;
+            // 
+            // imgLeftLine
+            // 
+            this.imgLeftLine.Location = new System.Drawing.Point(1, 1);
+            this.imgLeftLine.Margin = new System.Windows.Forms.Padding(0);
+            this.imgLeftLine.Name = "imgLeftLine";
+            this.imgLeftLine.Size = new System.Drawing.Size(5, 23);
+            this.imgLeftLine.TabIndex = 59;
+            this.imgLeftLine.TabStop = false;
+            // 
+            // imgClose
+            // 
+            this.imgClose.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
+            this.imgClose.Location = new System.Drawing.Point(95, 0);
+            this.imgClose.Margin = new System.Windows.Forms.Padding(0);
+            this.imgClose.Name = "imgClose";
+            this.imgClose.Size = new System.Drawing.Size(23, 23);
+            this.imgClose.TabIndex = 57;
+            this.imgClose.TabStop = false;
+            this.imgClose.Click += new System.EventHandler(this.imgClose_Click);
+            // 
+            // imgTitle
+            // 
+            this.imgTitle.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.imgTitle.ErrorImage = null;
+            this.imgTitle.Location = new System.Drawing.Point(24, 0);
+            this.imgTitle.Margin = new System.Windows.Forms.Padding(0);
+            this.imgTitle.Name = "imgTitle";
+            this.imgTitle.Size = new System.Drawing.Size(335, 23);
+            this.imgTitle.TabIndex = 56;
+            this.imgTitle.TabStop = false;
+            // 
+            // frmCrptGSTR3
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(857, 713);
+            this.Controls.Add(this.pnlSearch);
+            this.Controls.Add(this.pnlMain);
+            this.Controls.Add(this.imgMin);
+            this.Controls.Add(this.imgIcon);
+            this.Controls.Add(this.lblFormCaption);
+            this.Controls.Add(this.imgBottomLine);
+            this.Controls.Add(this.imgRightLine);
+            this.Controls.Add(this.imgBottomRightCorner);
+            this.Controls.Add(this.imgBottomLeftCorner);
+            this.Controls.Add(this.imgLeftLine);
+            this.Controls.Add(this.imgClose);
+            this.Controls.Add(this.imgTitle);
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
+            this.KeyPreview = true;
+            this.Name = "frmCrptGSTR3";
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.Tag = "";
+            this.Text = "frmCrptGSTR3Mgmt";
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmCrptGSTR3_FormClosing);
+            this.Load += new System.EventHandler(this.frmCrptGSTR3_Load);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmCrptGSTR3_KeyDown);
+            this.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmCrptGSTR3_KeyPress);
+            this.pnlSearch.ResumeLayout(false);
+            this.pnlSearch.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.grdSearch)).EndInit();
+            this.pnlMain.ResumeLayout(false);
+            this.pnlDetail.ResumeLayout(false);
+            this.pnlDetail.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.imgMin)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.imgIcon)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.imgBottomLine)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.imgRightLine)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.imgBottomRightCorner)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.imgBottomLeftCorner)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.imgLeftLine)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.imgClose)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.imgTitle)).EndInit();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+
+        }
+
+        #endregion
+        
+        #region Windows Control Events
+
+        private void imgMin_Click(object sender, System.EventArgs e)
+        {
+            WindowState = FormWindowState.Minimized;
+        }
+
+        private void imgClose_Click(object sender, System.EventArgs e)
+        {
+            this.Close();
+        }        
+
+        private void btnCancel_Click(object sender, EventArgs e)
+        {
+            // Passes the stored rights with editing turned off.
+            FormNavigation.EnableEditing(this, false, ButtonUserRights);
+        }
+
+        private void btnPrint_Click(object sender, EventArgs e)
+        {
+            // A failed check has already shown its message and focused the bad picker, so nothing
+            // else runs.
+            if (DateValidation() == true)
+            {
+                try
+                {
+                    this.Cursor = Cursors.WaitCursor;
+                    DataSet dsProperty;
+                    // A GV.SubType of 11 selects the retail query. Both queries take the same
+                    // company, year, user and date-only range, so the time of day in the pickers
+                    // is dropped.
+                    if (GV.SubType == 11)
+                        dsProperty = new FentaNia.BLL.GSTReports().GetDataForGSTR3ForRetail(GV.CompanyID, GV.CompanyYearID, dtpFromDate.Value.Date, dtpToDate.Value.Date, GV.UserID);
+                    else
+                        dsProperty = new FentaNia.BLL.GSTReports().GetDataForGSTR3(GV.CompanyID, GV.CompanyYearID, dtpFromDate.Value.Date, dtpToDate.Value.Date, GV.UserID);
+                    // Only the first table is checked. When it is empty, a warning is shown and
+                    // the viewer keeps whatever report it showed before.
+                    if (dsProperty.Tables[0].Rows.Count <= 0)
+                        MessageBox.Show("No Record Matches with Selected Criteria", GV.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    else
+                    {                        
+                        FentaNia.Report.Reports.DsGSTR3New dsGSTR3 = new FentaNia.Report.Reports.DsGSTR3New();
+                        // Copies the rows into the typed table the report is built on; passing
+                        // false means incoming values replace any existing ones on merge.
+                        dsGSTR3.USP_EAGetDataForGSTR3B.Merge(dsProperty.Tables[0], false);
+                        CrptGSTR3B objReport = new CrptGSTR3B();
+                        rptViewer.ToolPanelView = CrystalDecisions.Windows.Forms.ToolPanelViewType.None;
+                        // Formula fields hold Crystal string literals, so free text goes through
+                        // QuoteFormulaText. The dates are wrapped in quotes directly because the
+                        // dd/MM/yyyy format has no apostrophes.
+                        objReport.DataDefinition.FormulaFields["Title"].Text = QuoteFormulaText(lblFormCaption.Text);
+                        objReport.DataDefinition.FormulaFields["CompanyName"].Text = QuoteFormulaText(GV.CompanyName);
+                        objReport.DataDefinition.FormulaFields["Header"].Text = QuoteFormulaText(GV.HeaderText);
+                        objReport.DataDefinition.FormulaFields["Address"].Text = QuoteFormulaText(GV.CompanyAddress);
+                        objReport.DataDefinition.FormulaFields["FromDate"].Text = "'" + dtpFromDate.Value.ToString("dd/MM/yyyy") + "'";
+                        objReport.DataDefinition.FormulaFields["ToDate"].Text = "'" + dtpToDate.Value.ToString("dd/MM/yyyy") + "'";
+
+                        // The data source is set after the formulas, and the viewer then shows the
+                        // report. Setting the local variable to null afterwards leaves the
+                        // viewer's reference untouched.
+                        objReport.SetDataSource(dsGSTR3);
+                        rptViewer.ReportSource = objReport;
+                        objReport = null;
+                    }
+                }
+                catch (Exception ex)
+                {
+                    // Any failure from the query or the report engine ends up here; the finally
+                    // block restores the cursor either way.
+                    MessageBox.Show(ex.Message, GV.MsgTitle, MessageBoxButtons.OK);
+                }
+                finally
+                {
+                    this.Cursor = Cursors.Arrow;
+                }
+            }
+        }
+        #endregion
+
+        private static string QuoteFormulaText(object value)
+        {
+            // Convert.ToString turns null into an empty string, and each apostrophe is doubled so
+            // the literal stays closed. For example, Kumar's becomes 'Kumar''s'.
+            return "'" + Convert.ToString(value).Replace("'", "''") + "'";
+        }
+
+        private void EnableDisableButtons(bool[] buttonEnable)
+        {
+            // An input longer than four elements throws IndexOutOfRangeException; a shorter one
+            // leaves the remaining flags unchanged.
+            for (int i = 0; i < buttonEnable.Length; i++)
+            {
+                ButtonUserRights[i] = buttonEnable[i];
+            }
+        }
+
+        #region User Defined Functions
+
+        private void FillComboBoxes()
+        {
+            
+        }
+
+        private void frmCrptGSTR3_Load(object sender, EventArgs e)
+        {
+            // Passes the page title and this page's user rights to FormBgSettings.SetBg.
+            FormBgSettings.SetBg(this, "GSTR3-B", FentaNia.BLL.UserMgmt.GetUserRightsforPage(GV.UserRights, 171));
+            Title = "GSTR3-B";
+            FillComboBoxes();
+            // The From date is cut to midnight, but the To date keeps the full year-end value, so
+            // the range covers the whole last day.
+            dtpFromDate.Value = GV.CompanyYearStartDate.Date;
+            dtpToDate.Value = GV.CompanyYearEndDate;
+        }
+
+        private bool DateValidation()
+        {            
+            // Both bounds are inclusive, and full DateTime values are compared, time of day
+            // included. A From date one day before the year start fails here. The From date is
+            // checked first, so only one message appears at a time. Nothing checks that From is on
+            // or before To.
+            if (dtpFromDate.Value < GV.CompanyYearStartDate || dtpFromDate.Value > GV.CompanyYearEndDate)
+            {
+                MessageBox.Show("Please Enter From Date Between Financial Year Start Date And Financial Year End Date", GV.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                dtpFromDate.Focus();
+                return false;
+            }
+            if (dtpToDate.Value < GV.CompanyYearStartDate || dtpToDate.Value > GV.CompanyYearEndDate)
+            {
+                MessageBox.Show("Please Enter To Date Between Financial Year Start Date And Financial Year End Date", GV.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                dtpToDate.Focus();
+                return false;
+            }
+
+            return true;
+        }
+
+        private void frmCrptGSTR3_KeyDown(object sender, KeyEventArgs e)
+        {
+            // KeyPreview is on, so the form sees Ctrl+P even while a picker has focus. The handler
+            // gets null arguments and ignores them.
+            if (e.Control == true && e.KeyCode == Keys.P)
+            {
+                this.btnPrint_Click(null, null);
+            }
+        }
+
+        private void frmCrptGSTR3_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            // Character 27 is Escape, which closes the form.
+            if (e.KeyChar == (Char)27)
+            {
+                this.imgClose_Click(sender, e);
+            }
+        }
+		#endregion
+
+        private void dtpFromDate_Leave(object sender, EventArgs e)
+        {
+            // Both pickers' Leave events come here, so leaving either one re-checks both dates.
+            // The result is ignored, so leaving only warns and refocuses.
+            DateValidation();
+        }
+        private void btnCSV_Click(object sender, EventArgs e)
+        {
+            // The query runs before the dialog opens, so cancelling the dialog discards data that
+            // was already fetched.
+            DataSet dsProperty = new FentaNia.BLL.GSTReports().GetDataForGSTR2(GV.CompanyID, GV.CompanyYearID, dtpFromDate.Value.Date, dtpToDate.Value.Date);
+            SaveFileDialog browseDlg = new SaveFileDialog();
+            browseDlg.Filter = "CSV File (*.csv)|*.csv";
+            browseDlg.Title = "Select Location";
+            browseDlg.FileName = Title;
+            if (browseDlg.ShowDialog() == DialogResult.OK)
+            {
+                CreateCSVFile(dsProperty.Tables[0], browseDlg.FileName);
+            }
+        }
+
+        public void CreateCSVFile(DataTable dtDataTablesList, string strFilePath)
+        {
+            // The first line lists the column names, and each row follows as one line. DBNull
+            // becomes an empty field, and other values are written by ToString with no quoting.
+            // With columns A and B and a row (1, DBNull), the file reads "A,B" then "1,". An
+            // existing file is overwritten. Any exception shows the close-the-file message,
+            // whatever its cause.
+            try
+            {
+                #region Export Grid to CSV
+                // Create the CSV file to which grid data will be exported.
+                System.IO.StreamWriter sw = new System.IO.StreamWriter(strFilePath, false);
+                // First we will write the headers.
+                int iColCount = dtDataTablesList.Columns.Count;
+                for (int i = 0; i < iColCount; i++)
+                {
+                    sw.Write(dtDataTablesList.Columns[i]);
+                    // Commas go only between columns, so no line ends with a separator.
+                    if (i < iColCount - 1)
+                    {
+                        sw.Write(",");
+                    }
+                }
+                sw.Write(sw.NewLine);
+                // Now write all the rows.
+                foreach (DataRow dr in dtDataTablesList.Rows)
+                {
+                    for (int i = 0; i < iColCount; i++)
+                    {
+                        if (!Convert.IsDBNull(dr[i]))
+                        {
+                            sw.Write(dr[i].ToString());
+                        }
+                        if (i < iColCount - 1)
+                        {
+                            sw.Write(",");
+                        }
+                    }
+                    sw.Write(sw.NewLine);
+                }
+                // Closing flushes the writer; the success message appears only after that.
+                sw.Close();
+                MessageBox.Show("CSV File Saved Successfully", GV.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Information);
+
+                #endregion
+            }
+            catch (Exception)
+            {
+                MessageBox.Show("Please Close Copy Of CSV File.", GV.MsgTitle, MessageBoxButtons.OK);
+            }
+            finally
+            {
+                this.Cursor = Cursors.Arrow;
+            }
+
+        }
+
+        private void frmCrptGSTR3_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            // Disposes the viewer and the report it holds, then forces a garbage collection while
+            // the form closes.
+            rptViewer.Dispose();
+            GC.Collect();
+        }
+	}
+}

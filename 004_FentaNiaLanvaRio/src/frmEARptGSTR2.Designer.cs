@@ -1,0 +1,589 @@
+namespace FentaNia.LanvaRio
+{
+    partial class frmEARptGSTR2
+    {
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle5 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle6 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle7 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle8 = new System.Windows.Forms.DataGridViewCellStyle();
+            this.pnlSearch = new FentaNia.CollapsiblePanel.CollapsiblePanel();
+            this.cStatusSearch = new System.Windows.Forms.ComboBox();
+            this.label18 = new System.Windows.Forms.Label();
+            this.cmbCompanySearch = new System.Windows.Forms.ComboBox();
+            this.grdSearch = new System.Windows.Forms.DataGridView();
+            this.gcUserID = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.gcEdit = new System.Windows.Forms.DataGridViewImageColumn();
+            this.gcIsActive = new System.Windows.Forms.DataGridViewImageColumn();
+            this.gcResourceName = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.gcMobileNo = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.gcPhone = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.gcCompName = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.gcSubDate = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.gcSubEndDate = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.btnSearch = new System.Windows.Forms.Button();
+            this.lVehNoSearch = new System.Windows.Forms.Label();
+            this.pnlMain = new System.Windows.Forms.Panel();
+            this.rptView = new Microsoft.Reporting.WinForms.ReportViewer();
+            this.pnlPrint = new System.Windows.Forms.Panel();
+            this.btnCSV = new System.Windows.Forms.Button();
+            this.lblToDate = new System.Windows.Forms.Label();
+            this.lblFromDate = new System.Windows.Forms.Label();
+            this.dtpToDate = new System.Windows.Forms.DateTimePicker();
+            this.dtpFromDate = new System.Windows.Forms.DateTimePicker();
+            this.btnPrint = new System.Windows.Forms.Button();
+            this.dataGridViewImageColumn1 = new System.Windows.Forms.DataGridViewImageColumn();
+            this.imgMin = new System.Windows.Forms.PictureBox();
+            this.imgIcon = new System.Windows.Forms.PictureBox();
+            this.lblFormCaption = new System.Windows.Forms.Label();
+            this.imgBottomLine = new System.Windows.Forms.PictureBox();
+            this.imgRightLine = new System.Windows.Forms.PictureBox();
+            this.imgBottomRightCorner = new System.Windows.Forms.PictureBox();
+            this.imgBottomLeftCorner = new System.Windows.Forms.PictureBox();
+            this.imgLeftLine = new System.Windows.Forms.PictureBox();
+            this.imgClose = new System.Windows.Forms.PictureBox();
+            this.imgTitle = new System.Windows.Forms.PictureBox();
+            this.pnlSearch.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.grdSearch)).BeginInit();
+            this.pnlMain.SuspendLayout();
+            this.pnlPrint.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.imgMin)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.imgIcon)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.imgBottomLine)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.imgRightLine)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.imgBottomRightCorner)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.imgBottomLeftCorner)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.imgLeftLine)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.imgClose)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.imgTitle)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // pnlSearch
+            // 
+            this.pnlSearch.BackColor = System.Drawing.Color.Transparent;
+            this.pnlSearch.Collapse = true;
+            this.pnlSearch.Controls.Add(this.cStatusSearch);
+            this.pnlSearch.Controls.Add(this.label18);
+            this.pnlSearch.Controls.Add(this.cmbCompanySearch);
+            this.pnlSearch.Controls.Add(this.grdSearch);
+            this.pnlSearch.Controls.Add(this.btnSearch);
+            this.pnlSearch.Controls.Add(this.lVehNoSearch);
+            this.pnlSearch.HeaderFont = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold);
+            this.pnlSearch.HeaderImage = null;
+            this.pnlSearch.HeaderText = "Search";
+            this.pnlSearch.HeaderTextColor = System.Drawing.Color.Black;
+            this.pnlSearch.Location = new System.Drawing.Point(3, 27);
+            this.pnlSearch.Name = "pnlSearch";
+            this.pnlSearch.Size = new System.Drawing.Size(1230, 27);
+            this.pnlSearch.TabIndex = 102;
+            this.pnlSearch.UseAnimation = true;
+            this.pnlSearch.Visible = false;
+            // 
+            // cStatusSearch
+            // 
+            this.cStatusSearch.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.Suggest;
+            this.cStatusSearch.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.ListItems;
+            this.cStatusSearch.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cStatusSearch.FormattingEnabled = true;
+            this.cStatusSearch.Items.AddRange(new object[] {
+            "Active",
+            "Inactive",
+            "All"});
+            this.cStatusSearch.Location = new System.Drawing.Point(570, 33);
+            this.cStatusSearch.Name = "cStatusSearch";
+            this.cStatusSearch.Size = new System.Drawing.Size(87, 21);
+            this.cStatusSearch.TabIndex = 2;
+            this.cStatusSearch.Tag = "2";
+            // 
+            // label18
+            // 
+            this.label18.AutoSize = true;
+            this.label18.Location = new System.Drawing.Point(497, 37);
+            this.label18.Name = "label18";
+            this.label18.Size = new System.Drawing.Size(37, 13);
+            this.label18.TabIndex = 197;
+            this.label18.Text = "Status";
+            this.label18.TextAlign = System.Drawing.ContentAlignment.TopRight;
+            // 
+            // cmbCompanySearch
+            // 
+            this.cmbCompanySearch.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.Suggest;
+            this.cmbCompanySearch.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.ListItems;
+            this.cmbCompanySearch.FormattingEnabled = true;
+            this.cmbCompanySearch.Location = new System.Drawing.Point(152, 33);
+            this.cmbCompanySearch.Name = "cmbCompanySearch";
+            this.cmbCompanySearch.Size = new System.Drawing.Size(282, 21);
+            this.cmbCompanySearch.TabIndex = 0;
+            this.cmbCompanySearch.Tag = "1";
+            // 
+            // grdSearch
+            // 
+            this.grdSearch.AllowUserToAddRows = false;
+            this.grdSearch.AllowUserToDeleteRows = false;
+            dataGridViewCellStyle5.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(224)))), ((int)(((byte)(224)))), ((int)(((byte)(224)))));
+            this.grdSearch.AlternatingRowsDefaultCellStyle = dataGridViewCellStyle5;
+            this.grdSearch.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
+            dataGridViewCellStyle6.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
+            dataGridViewCellStyle6.BackColor = System.Drawing.SystemColors.Control;
+            dataGridViewCellStyle6.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            dataGridViewCellStyle6.ForeColor = System.Drawing.SystemColors.WindowText;
+            dataGridViewCellStyle6.SelectionBackColor = System.Drawing.SystemColors.Highlight;
+            dataGridViewCellStyle6.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
+            dataGridViewCellStyle6.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
+            this.grdSearch.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle6;
+            this.grdSearch.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.grdSearch.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.gcUserID,
+            this.gcEdit,
+            this.gcIsActive,
+            this.gcResourceName,
+            this.gcMobileNo,
+            this.gcPhone,
+            this.gcCompName,
+            this.gcSubDate,
+            this.gcSubEndDate});
+            dataGridViewCellStyle7.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
+            dataGridViewCellStyle7.BackColor = System.Drawing.SystemColors.Window;
+            dataGridViewCellStyle7.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            dataGridViewCellStyle7.ForeColor = System.Drawing.SystemColors.ControlText;
+            dataGridViewCellStyle7.SelectionBackColor = System.Drawing.SystemColors.Highlight;
+            dataGridViewCellStyle7.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
+            dataGridViewCellStyle7.WrapMode = System.Windows.Forms.DataGridViewTriState.False;
+            this.grdSearch.DefaultCellStyle = dataGridViewCellStyle7;
+            this.grdSearch.Location = new System.Drawing.Point(10, 62);
+            this.grdSearch.MultiSelect = false;
+            this.grdSearch.Name = "grdSearch";
+            this.grdSearch.ReadOnly = true;
+            dataGridViewCellStyle8.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
+            dataGridViewCellStyle8.BackColor = System.Drawing.SystemColors.Control;
+            dataGridViewCellStyle8.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            dataGridViewCellStyle8.ForeColor = System.Drawing.SystemColors.WindowText;
+            dataGridViewCellStyle8.SelectionBackColor = System.Drawing.SystemColors.Highlight;
+            dataGridViewCellStyle8.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
+            dataGridViewCellStyle8.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
+            this.grdSearch.RowHeadersDefaultCellStyle = dataGridViewCellStyle8;
+            this.grdSearch.RowHeadersWidth = 20;
+            this.grdSearch.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            this.grdSearch.Size = new System.Drawing.Size(795, 305);
+            this.grdSearch.TabIndex = 0;
+            // 
+            // gcUserID
+            // 
+            this.gcUserID.DataPropertyName = "CompID";
+            this.gcUserID.HeaderText = "CompID";
+            this.gcUserID.Name = "gcUserID";
+            this.gcUserID.ReadOnly = true;
+            this.gcUserID.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.gcUserID.Visible = false;
+            // 
+            // gcEdit
+            // 
+            this.gcEdit.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
+            this.gcEdit.FillWeight = 20F;
+            this.gcEdit.HeaderText = "";
+            this.gcEdit.Image = global::FentaNia.LanvaRio.Properties.Resources.Edit;
+            this.gcEdit.Name = "gcEdit";
+            this.gcEdit.ReadOnly = true;
+            this.gcEdit.Width = 25;
+            // 
+            // gcIsActive
+            // 
+            this.gcIsActive.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
+            this.gcIsActive.DataPropertyName = "IsActive";
+            this.gcIsActive.FillWeight = 20F;
+            this.gcIsActive.HeaderText = "";
+            this.gcIsActive.Name = "gcIsActive";
+            this.gcIsActive.ReadOnly = true;
+            this.gcIsActive.Resizable = System.Windows.Forms.DataGridViewTriState.False;
+            this.gcIsActive.Width = 25;
+            // 
+            // gcResourceName
+            // 
+            this.gcResourceName.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
+            this.gcResourceName.DataPropertyName = "CompName";
+            this.gcResourceName.HeaderText = "Company Name";
+            this.gcResourceName.Name = "gcResourceName";
+            this.gcResourceName.ReadOnly = true;
+            // 
+            // gcMobileNo
+            // 
+            this.gcMobileNo.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
+            this.gcMobileNo.DataPropertyName = "Mobile";
+            this.gcMobileNo.HeaderText = "Mobile No.";
+            this.gcMobileNo.Name = "gcMobileNo";
+            this.gcMobileNo.ReadOnly = true;
+            // 
+            // gcPhone
+            // 
+            this.gcPhone.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
+            this.gcPhone.DataPropertyName = "Phone";
+            this.gcPhone.HeaderText = "Phone";
+            this.gcPhone.Name = "gcPhone";
+            this.gcPhone.ReadOnly = true;
+            // 
+            // gcCompName
+            // 
+            this.gcCompName.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
+            this.gcCompName.DataPropertyName = "City";
+            this.gcCompName.HeaderText = "City";
+            this.gcCompName.Name = "gcCompName";
+            this.gcCompName.ReadOnly = true;
+            // 
+            // gcSubDate
+            // 
+            this.gcSubDate.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
+            this.gcSubDate.DataPropertyName = "SubStartDate";
+            this.gcSubDate.HeaderText = "Subcription Date";
+            this.gcSubDate.Name = "gcSubDate";
+            this.gcSubDate.ReadOnly = true;
+            // 
+            // gcSubEndDate
+            // 
+            this.gcSubEndDate.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
+            this.gcSubEndDate.DataPropertyName = "SubEndDate";
+            this.gcSubEndDate.HeaderText = "Subcription End Date";
+            this.gcSubEndDate.Name = "gcSubEndDate";
+            this.gcSubEndDate.ReadOnly = true;
+            // 
+            // btnSearch
+            // 
+            this.btnSearch.Location = new System.Drawing.Point(688, 32);
+            this.btnSearch.Name = "btnSearch";
+            this.btnSearch.Size = new System.Drawing.Size(75, 23);
+            this.btnSearch.TabIndex = 3;
+            this.btnSearch.Tag = "3";
+            this.btnSearch.Text = "Search";
+            this.btnSearch.UseVisualStyleBackColor = true;
+            // 
+            // lVehNoSearch
+            // 
+            this.lVehNoSearch.AutoSize = true;
+            this.lVehNoSearch.Location = new System.Drawing.Point(13, 37);
+            this.lVehNoSearch.Name = "lVehNoSearch";
+            this.lVehNoSearch.Size = new System.Drawing.Size(82, 13);
+            this.lVehNoSearch.TabIndex = 106;
+            this.lVehNoSearch.Tag = "";
+            this.lVehNoSearch.Text = "Company Name";
+            this.lVehNoSearch.TextAlign = System.Drawing.ContentAlignment.TopRight;
+            // 
+            // pnlMain
+            // 
+            this.pnlMain.Controls.Add(this.rptView);
+            this.pnlMain.Controls.Add(this.pnlPrint);
+            this.pnlMain.Location = new System.Drawing.Point(3, 60);
+            this.pnlMain.Name = "pnlMain";
+            this.pnlMain.Size = new System.Drawing.Size(1233, 643);
+            this.pnlMain.TabIndex = 103;
+            // 
+            // rptView
+            // 
+            this.rptView.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+            | System.Windows.Forms.AnchorStyles.Left) 
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.rptView.LocalReport.ReportEmbeddedResource = "FentaNia.AEJewelSilverPro.Reports.rptDayBook.rdlc";
+            this.rptView.Location = new System.Drawing.Point(4, 45);
+            this.rptView.Name = "rptView";
+            this.rptView.Size = new System.Drawing.Size(1226, 590);
+            this.rptView.TabIndex = 17;
+            // 
+            // pnlPrint
+            // 
+            this.pnlPrint.Controls.Add(this.btnCSV);
+            this.pnlPrint.Controls.Add(this.lblToDate);
+            this.pnlPrint.Controls.Add(this.lblFromDate);
+            this.pnlPrint.Controls.Add(this.dtpToDate);
+            this.pnlPrint.Controls.Add(this.dtpFromDate);
+            this.pnlPrint.Controls.Add(this.btnPrint);
+            this.pnlPrint.Location = new System.Drawing.Point(4, 4);
+            this.pnlPrint.Name = "pnlPrint";
+            this.pnlPrint.Size = new System.Drawing.Size(1111, 35);
+            this.pnlPrint.TabIndex = 16;
+            // 
+            // btnCSV
+            // 
+            this.btnCSV.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.btnCSV.Location = new System.Drawing.Point(856, 7);
+            this.btnCSV.Name = "btnCSV";
+            this.btnCSV.Size = new System.Drawing.Size(107, 23);
+            this.btnCSV.TabIndex = 128;
+            this.btnCSV.Tag = "*";
+            this.btnCSV.Text = "&CSV";
+            this.btnCSV.UseVisualStyleBackColor = true;
+            this.btnCSV.Click += new System.EventHandler(this.btnCSV_Click);
+            // 
+            // lblToDate
+            // 
+            this.lblToDate.AutoSize = true;
+            this.lblToDate.Location = new System.Drawing.Point(508, 11);
+            this.lblToDate.Name = "lblToDate";
+            this.lblToDate.Size = new System.Drawing.Size(52, 13);
+            this.lblToDate.TabIndex = 127;
+            this.lblToDate.Tag = "";
+            this.lblToDate.Text = "To Date :";
+            this.lblToDate.TextAlign = System.Drawing.ContentAlignment.TopRight;
+            // 
+            // lblFromDate
+            // 
+            this.lblFromDate.AutoSize = true;
+            this.lblFromDate.Location = new System.Drawing.Point(33, 11);
+            this.lblFromDate.Name = "lblFromDate";
+            this.lblFromDate.Size = new System.Drawing.Size(62, 13);
+            this.lblFromDate.TabIndex = 126;
+            this.lblFromDate.Tag = "";
+            this.lblFromDate.Text = "From Date :";
+            this.lblFromDate.TextAlign = System.Drawing.ContentAlignment.TopRight;
+            // 
+            // dtpToDate
+            // 
+            this.dtpToDate.Checked = false;
+            this.dtpToDate.CustomFormat = "dd/MM/yyyy";
+            this.dtpToDate.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
+            this.dtpToDate.Location = new System.Drawing.Point(586, 8);
+            this.dtpToDate.Name = "dtpToDate";
+            this.dtpToDate.Size = new System.Drawing.Size(130, 20);
+            this.dtpToDate.TabIndex = 2;
+            this.dtpToDate.Leave += new System.EventHandler(this.dtpFromDate_Leave);
+            // 
+            // dtpFromDate
+            // 
+            this.dtpFromDate.Checked = false;
+            this.dtpFromDate.CustomFormat = "dd/MM/yyyy";
+            this.dtpFromDate.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
+            this.dtpFromDate.Location = new System.Drawing.Point(149, 9);
+            this.dtpFromDate.Name = "dtpFromDate";
+            this.dtpFromDate.Size = new System.Drawing.Size(130, 20);
+            this.dtpFromDate.TabIndex = 1;
+            this.dtpFromDate.Leave += new System.EventHandler(this.dtpFromDate_Leave);
+            // 
+            // btnPrint
+            // 
+            this.btnPrint.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.btnPrint.Location = new System.Drawing.Point(983, 7);
+            this.btnPrint.Name = "btnPrint";
+            this.btnPrint.Size = new System.Drawing.Size(107, 23);
+            this.btnPrint.TabIndex = 3;
+            this.btnPrint.Tag = "";
+            this.btnPrint.Text = "&Print";
+            this.btnPrint.UseVisualStyleBackColor = true;
+            this.btnPrint.Click += new System.EventHandler(this.btnPrint_Click);
+            // 
+            // dataGridViewImageColumn1
+            // 
+            this.dataGridViewImageColumn1.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
+            this.dataGridViewImageColumn1.FillWeight = 20F;
+            this.dataGridViewImageColumn1.HeaderText = "";
+            this.dataGridViewImageColumn1.Image = global::FentaNia.LanvaRio.Properties.Resources.Edit;
+            this.dataGridViewImageColumn1.Name = "dataGridViewImageColumn1";
+            this.dataGridViewImageColumn1.Width = 74;
+            // 
+            // imgMin
+            // 
+            this.imgMin.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
+            this.imgMin.Location = new System.Drawing.Point(74, 0);
+            this.imgMin.Margin = new System.Windows.Forms.Padding(0);
+            this.imgMin.Name = "imgMin";
+            this.imgMin.Size = new System.Drawing.Size(23, 23);
+            this.imgMin.TabIndex = 58;
+            this.imgMin.TabStop = false;
+            this.imgMin.Click += new System.EventHandler(this.imgMin_Click);
+            // 
+            // imgIcon
+            // 
+            this.imgIcon.Image = global::FentaNia.LanvaRio.Properties.Resources.Icon;
+            this.imgIcon.Location = new System.Drawing.Point(1, 0);
+            this.imgIcon.Margin = new System.Windows.Forms.Padding(0);
+            this.imgIcon.Name = "imgIcon";
+            this.imgIcon.Size = new System.Drawing.Size(23, 23);
+            this.imgIcon.TabIndex = 55;
+            this.imgIcon.TabStop = false;
+            // 
+            // lblFormCaption
+            // 
+            this.lblFormCaption.AutoSize = true;
+            this.lblFormCaption.Font = new System.Drawing.Font("Verdana", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblFormCaption.ForeColor = System.Drawing.Color.White;
+            this.lblFormCaption.Image = global::FentaNia.LanvaRio.Properties.Resources.TitleBar;
+            this.lblFormCaption.Location = new System.Drawing.Point(28, 4);
+            this.lblFormCaption.Name = "lblFormCaption";
+            this.lblFormCaption.Size = new System.Drawing.Size(52, 16);
+            this.lblFormCaption.TabIndex = 64;
+            this.lblFormCaption.Text = "label8";
+            this.lblFormCaption.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // imgBottomLine
+            // 
+            this.imgBottomLine.Location = new System.Drawing.Point(10, 11);
+            this.imgBottomLine.Margin = new System.Windows.Forms.Padding(0);
+            this.imgBottomLine.Name = "imgBottomLine";
+            this.imgBottomLine.Size = new System.Drawing.Size(5, 5);
+            this.imgBottomLine.TabIndex = 63;
+            this.imgBottomLine.TabStop = false;
+            // 
+            // imgRightLine
+            // 
+            this.imgRightLine.Location = new System.Drawing.Point(13, 1);
+            this.imgRightLine.Margin = new System.Windows.Forms.Padding(0);
+            this.imgRightLine.Name = "imgRightLine";
+            this.imgRightLine.Size = new System.Drawing.Size(5, 23);
+            this.imgRightLine.TabIndex = 62;
+            this.imgRightLine.TabStop = false;
+            // 
+            // imgBottomRightCorner
+            // 
+            this.imgBottomRightCorner.Location = new System.Drawing.Point(24, 11);
+            this.imgBottomRightCorner.Margin = new System.Windows.Forms.Padding(0);
+            this.imgBottomRightCorner.Name = "imgBottomRightCorner";
+            this.imgBottomRightCorner.Size = new System.Drawing.Size(5, 5);
+            this.imgBottomRightCorner.TabIndex = 61;
+            this.imgBottomRightCorner.TabStop = false;
+            // 
+            // imgBottomLeftCorner
+            // 
+            this.imgBottomLeftCorner.Location = new System.Drawing.Point(1, 11);
+            this.imgBottomLeftCorner.Margin = new System.Windows.Forms.Padding(0);
+            this.imgBottomLeftCorner.Name = "imgBottomLeftCorner";
+            this.imgBottomLeftCorner.Size = new System.Drawing.Size(5, 5);
+            this.imgBottomLeftCorner.TabIndex = 60;
+            this.imgBottomLeftCorner.TabStop = false;
+            // 
+            // imgLeftLine
+            // 
+            this.imgLeftLine.Location = new System.Drawing.Point(1, 1);
+            this.imgLeftLine.Margin = new System.Windows.Forms.Padding(0);
+            this.imgLeftLine.Name = "imgLeftLine";
+            this.imgLeftLine.Size = new System.Drawing.Size(5, 23);
+            this.imgLeftLine.TabIndex = 59;
+            this.imgLeftLine.TabStop = false;
+            // 
+            // imgClose
+            // 
+            this.imgClose.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
+            this.imgClose.Location = new System.Drawing.Point(95, 0);
+            this.imgClose.Margin = new System.Windows.Forms.Padding(0);
+            this.imgClose.Name = "imgClose";
+            this.imgClose.Size = new System.Drawing.Size(23, 23);
+            this.imgClose.TabIndex = 57;
+            this.imgClose.TabStop = false;
+            this.imgClose.Click += new System.EventHandler(this.imgClose_Click);
+            // 
+            // imgTitle
+            // 
+            this.imgTitle.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.imgTitle.ErrorImage = null;
+            this.imgTitle.Location = new System.Drawing.Point(24, 0);
+            this.imgTitle.Margin = new System.Windows.Forms.Padding(0);
+            this.imgTitle.Name = "imgTitle";
+            this.imgTitle.Size = new System.Drawing.Size(335, 23);
+            this.imgTitle.TabIndex = 56;
+            this.imgTitle.TabStop = false;
+            // 
+            // frmEARptGSTR2
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(1248, 713);
+            this.Controls.Add(this.pnlSearch);
+            this.Controls.Add(this.pnlMain);
+            this.Controls.Add(this.imgMin);
+            this.Controls.Add(this.imgIcon);
+            this.Controls.Add(this.lblFormCaption);
+            this.Controls.Add(this.imgBottomLine);
+            this.Controls.Add(this.imgRightLine);
+            this.Controls.Add(this.imgBottomRightCorner);
+            this.Controls.Add(this.imgBottomLeftCorner);
+            this.Controls.Add(this.imgLeftLine);
+            this.Controls.Add(this.imgClose);
+            this.Controls.Add(this.imgTitle);
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
+            this.KeyPreview = true;
+            this.Name = "frmEARptGSTR2";
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.Tag = "";
+            this.Text = "frmEARptGSTR2Mgmt";
+            this.Load += new System.EventHandler(this.frmEARptGSTR2_Load);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmEARptGSTR2_KeyDown);
+            this.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmEARptGSTR2_KeyPress);
+            this.pnlSearch.ResumeLayout(false);
+            this.pnlSearch.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.grdSearch)).EndInit();
+            this.pnlMain.ResumeLayout(false);
+            this.pnlPrint.ResumeLayout(false);
+            this.pnlPrint.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.imgMin)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.imgIcon)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.imgBottomLine)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.imgRightLine)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.imgBottomRightCorner)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.imgBottomLeftCorner)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.imgLeftLine)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.imgClose)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.imgTitle)).EndInit();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+
+        }
+
+        #endregion
+        private System.Windows.Forms.PictureBox imgMin;
+        private System.Windows.Forms.PictureBox imgIcon;
+        private System.Windows.Forms.Label lblFormCaption;
+        private System.Windows.Forms.PictureBox imgBottomLine;
+        private System.Windows.Forms.PictureBox imgRightLine;
+        private System.Windows.Forms.PictureBox imgBottomRightCorner;
+        private System.Windows.Forms.PictureBox imgBottomLeftCorner;
+        private System.Windows.Forms.PictureBox imgLeftLine;
+        private System.Windows.Forms.PictureBox imgClose;
+        private System.Windows.Forms.PictureBox imgTitle;
+        private FentaNia.CollapsiblePanel.CollapsiblePanel pnlSearch;
+        private System.Windows.Forms.Button btnSearch;
+        private System.Windows.Forms.Label lVehNoSearch;
+        private System.Windows.Forms.DataGridView grdSearch;
+        private System.Windows.Forms.Panel pnlMain;
+        private System.Windows.Forms.ComboBox cmbCompanySearch;
+        private System.Windows.Forms.ComboBox cStatusSearch;
+        private System.Windows.Forms.Label label18;
+        private System.Windows.Forms.DataGridViewImageColumn dataGridViewImageColumn1;
+        private System.Windows.Forms.DataGridViewTextBoxColumn gcUserID;
+        private System.Windows.Forms.DataGridViewImageColumn gcEdit;
+        private System.Windows.Forms.DataGridViewImageColumn gcIsActive;
+        private System.Windows.Forms.DataGridViewTextBoxColumn gcResourceName;
+        private System.Windows.Forms.DataGridViewTextBoxColumn gcMobileNo;
+        private System.Windows.Forms.DataGridViewTextBoxColumn gcPhone;
+        private System.Windows.Forms.DataGridViewTextBoxColumn gcCompName;
+        private System.Windows.Forms.DataGridViewTextBoxColumn gcSubDate;
+        private System.Windows.Forms.DataGridViewTextBoxColumn gcSubEndDate;
+        private System.Windows.Forms.Panel pnlPrint;
+        private System.Windows.Forms.Button btnPrint;        
+        private Microsoft.Reporting.WinForms.ReportViewer rptView;
+        private System.Windows.Forms.DateTimePicker dtpToDate;
+        private System.Windows.Forms.DateTimePicker dtpFromDate;
+        private System.Windows.Forms.Label lblFromDate;
+        private System.Windows.Forms.Label lblToDate;
+        private System.Windows.Forms.Button btnCSV;
+    }
+}

@@ -1,0 +1,93 @@
+using System;
+using System.Data;
+using System.Windows.Forms;
+using FentaNia.BLL;
+using FentaNiaLib.Utilities;
+using Newtonsoft.Json;
+using CrystalDecisions.CrystalReports.Engine;
+using CrystalDecisions.Windows.Forms;
+using FentaNia.Report;
+using Microsoft.Reporting.WinForms;
+using FentaNia.BOProperties;
+using Microsoft.VisualBasic;
+using WhatsApp;
+using PdfSharp.Pdf.Printing;
+
+namespace FentaNia.LanvaRio
+{
+    public partial class frmProcessNew : Form
+    {
+        #region Data Declaration:
+
+        public string ProcessNo = "";
+        string WtDecimal = "0";
+
+        bool IsExternal = true;
+
+        DataTable dtIssue = new DataTable();
+        DataTable dtReturn = new DataTable();
+        int OrderToIssueGridIndex = -1;
+        int OrderToExReGridIndex = -1;
+        Boolean[] ButtonUserRights = new Boolean[4];
+        String OrderDetailsIssue = "";
+        String OrderDetailsReturn = "";
+        DataTable dtOrder = new DataTable();
+        DataTable dtOrderJSon = new DataTable();
+        DataTable dtOrderAll = new DataTable();
+        DataTable dtOrderToIssue = new DataTable();
+        DataTable dtLessJSon = new DataTable();
+
+        string IssueLessADString = "";
+        DataTable dtIssueLessAD = new DataTable();
+        string ReturnLessADString = "";
+        DataTable dtReturnLessAD = new DataTable();
+
+
+        string IssueLessString = "";
+        DataTable dtIssueLess = new DataTable();
+        string ReturnLessString = "";
+        DataTable dtReturnLess = new DataTable();
+        DataTable dtReturnItem = new DataTable();
+        string MobileNumber = "";
+
+        bool IsOrderFromIssue = true;
+        string OldCustomer = "";
+        int SrNoBarcode = 1;
+
+        string MulLabourString = "";
+        DataTable dtMulLabour = new DataTable();
+        DataTable dtMulLabourJson = new DataTable();
+        string FileName = "";
+
+        #endregion
+
+        #region Constructor:
+
+        public frmProcessNew()
+        {
+            InitializeComponent();
+        }
+
+        private void imgMin_Click(object sender, EventArgs e)
+        {
+            this.WindowState = FormWindowState.Minimized;
+        }
+        private void imgClose_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+
+        #endregion
+
+        #region Event:
+        private void btnCancel_Click(object sender, EventArgs e)
+        {
+            if (MessageBox.Show("Are you sure you want to Cancel?", "Confirm exit", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No) return;
+            if (OnTheFly || OnTheFlyReceipt || OnTheFlyIssue)
+                this.Close();
+            else
+                FormNavigation.EnableEditing(this, false, ButtonUserRights);
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,6 @@
+namespace FentaNia.LanvaRio.Reports {
+    
+    
+    public class DSAccountSummary {
+    }
+}

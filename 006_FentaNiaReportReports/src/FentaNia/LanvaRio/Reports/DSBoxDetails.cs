@@ -1,0 +1,11 @@
+using System.Data.Odbc;
+namespace FentaNia.LanvaRio.Reports
+{
+    public class DSBoxDetails
+    {
+        public DSBoxDetails()
+        { 
+        
+        }
+    }
+}
