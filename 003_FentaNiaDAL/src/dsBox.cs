@@ -1,7 +1,6 @@
 using System.Data;
 using FentaNiaLib.DAL;
 using System.Data.Common;
-using FentaNia.ENTITY;
 
 namespace FentaNia.DAL
 {

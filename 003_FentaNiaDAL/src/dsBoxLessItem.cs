@@ -1,7 +1,6 @@
 #region USING DIRECTIVES
 using FentaNiaLib.DAL;
 using System.Data.Common;
-using FentaNia.ENTITY;
 #endregion
 
 namespace FentaNia.DAL

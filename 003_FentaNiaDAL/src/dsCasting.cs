@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using FentaNiaLib.DAL;
 using System.Data.Common;
-using FentaNia.ENTITY;
 #endregion
 
 namespace FentaNia.DAL

@@ -1,7 +1,6 @@
 using System.Data.Common;
 using System.Data.SqlClient;
 using FentaNiaLib.DAL;
-using FentaNiaLib.DBHelper;
 
 
 namespace FentaNia.DAL

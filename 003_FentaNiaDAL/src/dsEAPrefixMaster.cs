@@ -1,7 +1,6 @@
 using FentaNiaLib.DAL;
 using System.Data;
 using System.Data.Common;
-using static FentaNia.Common.Util;
 
 namespace FentaNia.DAL
 {

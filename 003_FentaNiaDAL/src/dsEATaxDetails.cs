@@ -1,6 +1,5 @@
 using FentaNiaLib.DAL;
 using System.Data.Common;
-using static FentaNia.Common.Util;
 
 namespace FentaNia.DAL
 {

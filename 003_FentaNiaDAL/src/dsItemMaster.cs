@@ -1,6 +1,5 @@
 using System.Data;
 using System.Data.Common;
-using FentaNiaLib.BLL;
 using FentaNiaLib.DAL;
 
 

@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Data.Common;
-using FentaNiaLib.BLL;
 using FentaNiaLib.DAL;
 
 namespace FentaNia.DAL

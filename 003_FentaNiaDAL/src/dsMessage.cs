@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Data.Common;
 using FentaNiaLib.DAL;
-using FentaNiaLib.BLL;
 
 namespace FentaNia.DAL
 {

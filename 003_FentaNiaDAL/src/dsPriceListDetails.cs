@@ -3,7 +3,6 @@ using System.Data.Common;
 using System.Data;
 using System.Data.SqlClient;
 using FentaNiaLib.DAL;
-using FentaNiaLib.DBHelper;
 
 namespace FentaNia.DAL
 {

@@ -2,7 +2,6 @@ using System;
 using System.Data.Common;
 using System.Data;
 using FentaNiaLib.DAL;
-using FentaNiaLib.DBHelper;
 
 namespace FentaNia.DAL
 {

@@ -2,7 +2,6 @@
 using System.Data;
 using FentaNiaLib.DAL;
 using System.Data.Common;
-using FentaNia.ENTITY;
 #endregion
 
 namespace FentaNia.DAL

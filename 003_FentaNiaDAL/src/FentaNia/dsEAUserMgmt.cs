@@ -1,7 +1,6 @@
 using FentaNiaLib.DAL;
 using System.Data.Common;
 using System.Data;
-using static FentaNia.Common.Util;
 
 namespace FentaNia
 {

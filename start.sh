@@ -1,0 +1,12 @@
+#!/usr/bin/env bash
+# Starts the program: MariaDB (and the database from Database/ when it is missing), the local stand-in servers,
+# then the exe under Mono with MONO_IOMAP=all on a display (Xvfb when there is none).
+set -euo pipefail
+cd "$(dirname "$0")"
+[ -f Database/load.sh ] && bash Database/load.sh --if-missing
+[ -f stubs/start-servers.sh ] && bash stubs/start-servers.sh
+exe=004_FentaNiaLanvaRio/bin/Debug/FentaNia.LanvaRio.exe
+[ -f "$exe" ] || dotnet build FentaNia.sln -nologo -v q
+export MONO_IOMAP=all
+if [ -z "${DISPLAY:-}" ]; then exec xvfb-run -a -s "-screen 0 1366x768x24" mono "$exe"; fi
+exec mono "$exe"

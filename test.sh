@@ -1,0 +1,32 @@
+#!/usr/bin/env bash
+# Installs what is missing (Debian), builds the solution, loads the database, starts the local stand-in servers
+# and runs the tests under Mono on an Xvfb display. Ends with a line "N passed, N failed".
+set -euo pipefail
+cd "$(dirname "$0")"
+need=()
+command -v mono >/dev/null || need+=(mono-complete)
+[ -e /usr/lib/libgdiplus.so ] || [ -e /usr/lib/libgdiplus.so.0 ] || ls /usr/lib/*/libgdiplus.so* >/dev/null 2>&1 || need+=(libgdiplus)
+command -v xvfb-run >/dev/null || need+=(xvfb xauth)
+command -v mysqld >/dev/null || [ -x /usr/sbin/mysqld ] || need+=(mariadb-server)
+if [ ${#need[@]} -gt 0 ]; then
+  apt-get update -qq
+  DEBIAN_FRONTEND=noninteractive apt-get install -y -qq "${need[@]}" >/dev/null
+fi
+dotnet build FentaNia.sln -nologo -v q
+[ -f Database/load.sh ] && bash Database/load.sh
+[ -f stubs/start-servers.sh ] && bash stubs/start-servers.sh
+export MONO_IOMAP=all
+runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
+rm -f tests/bin/Debug/results.xml
+set +e
+xvfb-run -a mono "$runner" tests/bin/Debug/FentaNia.Tests.dll -xml tests/bin/Debug/results.xml -noshadow
+set -e
+python3 - <<'PY'
+import sys, xml.etree.ElementTree as ET
+r = ET.parse("tests/bin/Debug/results.xml").getroot()
+p = sum(int(a.get("passed", 0)) for a in r.iter("assembly"))
+f = sum(int(a.get("failed", 0)) + int(a.get("errors", 0)) for a in r.iter("assembly"))
+s = sum(int(a.get("skipped", 0)) for a in r.iter("assembly"))
+print(f"{p} passed, {f} failed, {s} skipped")
+sys.exit(1 if f or not p else 0)
+PY
