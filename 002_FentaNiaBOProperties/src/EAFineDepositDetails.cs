@@ -1,0 +1,8 @@
+namespace FentaNia.BOProperties
+{
+    public class EAFineDepositDetails : FineDepositDetails
+    {
+        public decimal StockValue { get; set; }
+        public int PerID { get; set; }
+    }
+}

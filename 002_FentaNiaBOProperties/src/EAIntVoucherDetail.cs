@@ -1,0 +1,6 @@
+namespace FentaNia.BOProperties
+{
+    public class EAIntVoucherDetail : IntVoucherDetail
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace FentaNia.BOProperties
+{
+    public class EAInvoiceDetails : InvoiceDetails
+    {
+        public decimal StockValue { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace FentaNia.BOProperties
+{
+    public enum EARefType
+    {
+        Purchase = 15
+    }
+}

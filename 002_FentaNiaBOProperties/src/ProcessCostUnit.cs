@@ -1,0 +1,10 @@
+namespace FentaNia.BOProperties
+{
+    public class Process
+    {
+        public enum CostUnit
+        {
+            Pcs = 2
+        }
+    }
+}

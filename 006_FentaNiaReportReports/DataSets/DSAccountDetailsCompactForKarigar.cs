@@ -1,0 +1,12 @@
+// Typed DataSet DSAccountDetailsCompactForKarigar of frmRptAccountSummary, frmRptAccountSummaryForBranch: the code names no table of it and passes the set to a report as it is.
+using System.Data;
+
+namespace FentaNia.Report.Reports
+{
+    public class DSAccountDetailsCompactForKarigar : DataSet
+    {
+        public DSAccountDetailsCompactForKarigar() : base("DSAccountDetailsCompactForKarigar")
+        {
+        }
+    }
+}

@@ -1,0 +1,12 @@
+// Typed DataSet DSForAccountSummary of frmRptAccountSummary, frmRptAccountSummaryForBranch: the code names no table of it and passes the set to a report as it is.
+using System.Data;
+
+namespace FentaNia.Report.Reports
+{
+    public class DSForAccountSummary : DataSet
+    {
+        public DSForAccountSummary() : base("DSForAccountSummary")
+        {
+        }
+    }
+}

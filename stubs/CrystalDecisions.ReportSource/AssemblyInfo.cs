@@ -1,0 +1,2 @@
+// Stand-in for the Crystal Reports runtime: file version of the runtime the program checks for.
+[assembly: System.Reflection.AssemblyFileVersion("13.0.33")]
