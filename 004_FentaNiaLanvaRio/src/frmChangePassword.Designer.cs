@@ -18,7 +18,7 @@ namespace FentaNia.LanvaRio
 
         private void frmChangePassword_Load(object sender, EventArgs e)
         {
-            FentaNiaLib.Utilities.FormBgSettings.SetBg((Form)this, "Change Password", UserMgmt.GetUserRightsforPage(GV.UserRights, 9));
+            FentaNiaLib.Utilities.FormBgSettings.SetBg((Form)this, "Change Password", FentaNia.BLL.UserMgmt.GetUserRightsforPage(GV.UserRights, 9));
             this.btnChgPwd.Top = this.btnCancel.Top;
             this.btnChgPwd.Height = this.btnCancel.Height;
             txtUserName.Text = GV.UserName;
@@ -49,7 +49,7 @@ namespace FentaNia.LanvaRio
                         return;
                     }
 
-                    UserSecurity userSec = new UserSecurity();
+                    FentaNia.BLL.UserSecurity userSec = new FentaNia.BLL.UserSecurity();
                     userSec.ChangePassword(GV.UserID, txtCurrentPassword.Text.Trim(), txtNewPassword.Text.Trim());
 
                     MessageBox.Show("Password Change Successfully.", GV.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Information);

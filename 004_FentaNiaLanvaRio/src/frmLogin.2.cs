@@ -19,7 +19,7 @@ namespace FentaNia.LanvaRio
             {
                 this.Cursor = Cursors.WaitCursor;
 
-                UserMgmt objUserMgmt = new UserMgmt();
+                FentaNia.BLL.UserMgmt objUserMgmt = new FentaNia.BLL.UserMgmt();
                 objUser.Username = txtUserName.Text.Trim();
                 objUser.UserPass = txtPassword.Text.Trim();
                 objUser.RegistrationID = null;
@@ -32,7 +32,7 @@ namespace FentaNia.LanvaRio
                     GV.LoginAs = cmbKadaliFor.SelectedIndex;
                 }
 
-                string MyUUID = GetUUID();
+                string MyUUID = ""; try { MyUUID = GetUUID(); } catch (NotImplementedException) { } // WMI is not implemented on Mono
                 string MyMacAddress = GV.MacAddress = GetMacAddress();
 
                 objUser.LogNote = "MAC Address:" + MyMacAddress;
@@ -696,9 +696,9 @@ namespace FentaNia.LanvaRio
                     if (GV.SubType == 5)
                     {
 
-                        ProcessNew objProc = new ProcessNew();
+                        FentaNia.BLL.ProcessNew objProc = new FentaNia.BLL.ProcessNew();
                         DataTable dtProcess = objProc.GetCompProcessByCompID(GV.CompanyID, GV.UserID);
-                        GV.CompProcessList = GV.ToList<CompanyProcess>(dtProcess).OrderBy(a => a.No).ToList();
+                        GV.CompProcessList = GV.ToList<FentaNia.BOProperties.CompanyProcess>(dtProcess).OrderBy(a => a.No).ToList();
                         GV.IsInternalDieCutting = GV.CompProcessList.Where(m => m.ProcessTypeID == 2).FirstOrDefault().IsInternal;
                         GV.IsInternalWaxPiece = GV.CompProcessList.Where(m => m.ProcessTypeID == 3).FirstOrDefault().IsInternal;
                         GV.IsInternalMelting = GV.CompProcessList.Where(m => m.ProcessTypeID == 4).FirstOrDefault().IsInternal;
@@ -969,7 +969,7 @@ namespace FentaNia.LanvaRio
                     }
                 }
                 DataTable dtcomptRM = ds.Tables[3];
-                GV.CompTermList = GV.ToList<CompTerms>(dtcomptRM).ToList();
+                GV.CompTermList = GV.ToList<FentaNia.BOProperties.CompTerms>(dtcomptRM).ToList();
                 int AEJWID = GV.CompTermList.Where(m => m.TermID == 1).FirstOrDefault().CompID;
                 if (ds.Tables[3].Rows.Count > 0)
                 {
@@ -1051,7 +1051,7 @@ namespace FentaNia.LanvaRio
                 DataTable dt2 = ds.Tables[5].Copy();
                 if (dt2.Rows.Count > 0)
                 {
-                    GV.AEJewelCommonConnectionString = dt2.Rows[0]["ConnectionString"].ToString();
+                    GV.CymeTroCommonConnectionString = dt2.Rows[0]["ConnectionString"].ToString();
                 }
 
                 return true;

@@ -10,7 +10,6 @@ using FentaNia.BLL;
 using FentaNia.BOProperties;
 using CrystalDecisions.Shared;
 using CrystalDecisions.CrystalReports.Engine;
-using FentaNia.Report;
 using System.Text.RegularExpressions;
 using System.Configuration;
 using FentaNia.LanvaRio;

@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using System.Management;
 using FentaNia.BOProperties;
 using FentaNia.BLL;
-using FentaNia.Report;
 using CrystalDecisions.CrystalReports.Engine;
 using System.Drawing.Imaging;
 

@@ -3,9 +3,7 @@ using System.Data;
 using System.Windows.Forms;
 using FentaNiaLib.Utilities;
 using System.Security.Cryptography;
-using FentaNiaLib.LicenceModule;
 using System.Net.NetworkInformation;
-using FentaNia.ItemCategory;
 
 namespace FentaNia.LanvaRio
 {

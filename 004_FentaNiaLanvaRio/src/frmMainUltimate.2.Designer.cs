@@ -6,10 +6,6 @@ namespace FentaNia.LanvaRio
     using System.Windows.Forms;
     using FentaNia.LanvaRio.Properties;
     using FentaNia.BLL;
-    using FentaNia.BLL.Interface;
-    using FentaNia.BOProperty;
-    using FentaNiaChat;
-    using AEImitation;
     using System.Collections.Generic;
     using System.Diagnostics;
     using System.Dynamic;

@@ -5,8 +5,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.Diagnostics;
 using System.Net.NetworkInformation;
-using FentaNia.LanvaRio.Report;
-using FentaNia.LanvaRio.Popup_Form;
 using System.Data.SqlClient;
 using FentaNiaLib.Utilities;
 

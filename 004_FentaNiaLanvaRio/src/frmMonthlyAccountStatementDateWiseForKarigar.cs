@@ -117,7 +117,7 @@ namespace FentaNia.LanvaRio
             // so the process filter is sent to the query as the displayed name.
             FentaNiaLib.Utilities.ComboUtils.FillComboBox(cmbProcess, dt.Copy(), true, "ProcessNameE", "ProcessTypeID");
 
-            FentaNiaLib.Utilities.ComboUtils.FillComboBox(cmbName, FentaNia.BLL.GM.GetCustomerList(0, 0, "", GV.ShowCityWithAccName, 0), true, "CustName", "CustID");
+            FentaNiaLib.Utilities.ComboUtils.FillComboBox(cmbName, GM.GetCustomerList(0, 0, "", GV.ShowCityWithAccName, 0), true, "CustName", "CustID");
 
 
         }
@@ -215,8 +215,8 @@ namespace FentaNia.LanvaRio
 
 
 
-            FentaNiaLib.Utilities.ComboUtils.FillComboBox(cmbName, FentaNia.BLL.GM.GetCustomerList(0, 0, "", GV.ShowCityWithAccName, 0), true, "CustName", "CustID");
-            FentaNiaLib.Utilities.ComboUtils.FillComboBox(cmbName, FentaNia.BLL.GM.GetCustomerList(0, 0, "", GV.ShowCityWithAccName, 0), true, "CustName", "CustID");
+            FentaNiaLib.Utilities.ComboUtils.FillComboBox(cmbName, GM.GetCustomerList(0, 0, "", GV.ShowCityWithAccName, 0), true, "CustName", "CustID");
+            FentaNiaLib.Utilities.ComboUtils.FillComboBox(cmbName, GM.GetCustomerList(0, 0, "", GV.ShowCityWithAccName, 0), true, "CustName", "CustID");
 
         }
 

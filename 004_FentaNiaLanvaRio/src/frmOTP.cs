@@ -11,17 +11,10 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Text;
 using FentaNia.BLL;
-using FentaNiaLib.Collections;
-using FentaNiaLib.String;
 using FentaNiaLib.Utilities;
-using FentaNiaLib.UserControls;
-using FentaNiaLib.Helper;
-using FentaNiaLib.Security;
 using System.Drawing.Imaging;
 using CrystalDecisions.CrystalReports.Engine;
-using FentaNiaLib.Excel;
 using CrystalDecisions.Shared;
-using FentaNiaLib.Database;
 using System.Security.Cryptography;
 
 namespace FentaNia.LanvaRio

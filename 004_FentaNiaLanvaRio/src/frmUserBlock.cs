@@ -164,7 +164,7 @@ namespace FentaNia.LanvaRio
             UserMgmt objUser = new UserMgmt();
             // Table 0 must carry FullName and UserID columns for the list; table 1 must have at
             // least one row, or Rows[0] below throws and Load reports the error.
-            dsUsers = objUser.GetUsers(0, 2, FentaNia.BLL.GV.CompanyID); 
+            dsUsers = objUser.GetUsers(0, 2, GV.CompanyID); 
             ComboUtils.FillCheckListBox(chkUserList, dsUsers.Tables[0].Copy(), true, "FullName", "UserID");
             // Ticks the users whose IDs appear in the IDs field, so the list opens showing the
             // stored selection.

@@ -1,4 +1,4 @@
-namespace FentaNia.AlveVoPro
+namespace FentaNia.LanvaRio
 {
     public partial class frmMainPro : System.Windows.Forms.Form
     {

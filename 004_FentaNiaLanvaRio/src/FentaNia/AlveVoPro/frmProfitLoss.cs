@@ -15,6 +15,7 @@ using System.Data.SqlClient;
 using FentaNiaLib.Utilities;
 using FentaNia.BLL;
 using FentaNia.Report;
+using FentaNia.LanvaRio;
 
 namespace FentaNia.AlveVoPro
 {

@@ -20,6 +20,7 @@ using FentaNia.BOProperties;
 using System.Drawing.Printing;
 using DateTime = System.DateTime;
 using System.Data.Common;
+using FentaNia.LanvaRio;
 
 namespace FentaNia.AlveVoPro
 {

@@ -17,6 +17,7 @@ using FentaNia.BOProperties;
 using System.Collections.Generic;
 using FentaNia.CymeTroSilverPro;
 using Newtonsoft.Json;
+using FentaNia.LanvaRio;
 
 namespace FentaNia.CymeTro
 {

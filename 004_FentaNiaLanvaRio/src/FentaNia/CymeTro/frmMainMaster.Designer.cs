@@ -1,4 +1,4 @@
-namespace FentaNia.CymeTro
+namespace FentaNia.LanvaRio
 {
     partial class frmMainMaster
     {

@@ -15,10 +15,9 @@ using FentaNia.CymeTroSilverPro;
 using FentaNiaLib.Utilities;
 using FentaNia.CymeTroSilverPro.Properties;
 using FentaNia.BLL;
-using FentaNia.BOProperties;
 using System.Data;
 using System.Drawing;
-namespace FentaNia.CymeTro
+namespace FentaNia.LanvaRio
 {
     public partial class frmMainMaster : Form
     {

@@ -19,6 +19,7 @@ using FentaNia.BLL;
 using System.Runtime.InteropServices;
 using System.Web;
 using System.IO;
+using FentaNia.LanvaRio;
 
 namespace FentaNia.CymeTro
 {
@@ -74,7 +75,7 @@ namespace FentaNia.CymeTro
 
                 // For SubType 8 or a gold form the Fine column is hidden and GoldFine is shown
                 // instead, so each row shows only one fine figure.
-                if (FentaNia.CymeTroSilverPro.GV.SubType == 8 || IsGold)
+                if (GV.SubType == 8 || IsGold)
                 {
                     grdProcessIssue.Columns["gcFineU"].Visible = false;
                     grdProcessIssue.Columns["gcGoldFineU"].Visible = true;
@@ -96,7 +97,7 @@ namespace FentaNia.CymeTro
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message, FentaNia.CymeTroSilverPro.GV.MsgTitle, MessageBoxButtons.OK);
+                MessageBox.Show(ex.Message, GV.MsgTitle, MessageBoxButtons.OK);
             }
             finally
             {
@@ -111,7 +112,7 @@ namespace FentaNia.CymeTro
         /// </summary>
         private void SetDecimals()
         {
-            if (FentaNia.CymeTroSilverPro.GV.IsMg)
+            if (GV.IsMg)
                 WtDecimal = "0.000";
             if (IsGold)
                 WtDecimal = "0.000";
@@ -177,7 +178,7 @@ namespace FentaNia.CymeTro
         /// </summary>
         private void FillComboBoxes()
         {
-            FentaNiaLib.Utilities.ComboUtils.FillComboBox(cmbReturnProcessType, FentaNia.CymeTroSilverPro.GM.GetProcessList(Convert.ToInt32(1), "0"), true, "ProcName", "ProcID");
+            FentaNiaLib.Utilities.ComboUtils.FillComboBox(cmbReturnProcessType, GM.GetProcessList(Convert.ToInt32(1), "0"), true, "ProcName", "ProcID");
         }
         /// <summary>
         /// KeyPreview is set on the form, so these keys reach it before the focused control handles
@@ -239,12 +240,12 @@ namespace FentaNia.CymeTro
         /// </summary>
         public DataSet SetOpeningBalanceControlsInPanel(DateTime? DateN, Control ctl, byte LangID, long CustID, out decimal OpeningFine, out decimal OpeningGoldFine, out decimal OpeningCash, Int64 NotInRemID)
         {
-            if (FentaNia.CymeTroSilverPro.GV.IsMg)
+            if (GV.IsMg)
                 WtDecimal = "0.000";
 
             Customer BLLCustomer = new Customer();
             DataSet ds;
-            ds = BLLCustomer.GetAccountSumByDateAndAccountID(DateN, CustID, FentaNia.CymeTroSilverPro.GV.CompanyID, NotInRemID);
+            ds = BLLCustomer.GetAccountSumByDateAndAccountID(DateN, CustID, GV.CompanyID, NotInRemID);
             DataTable dt = ds.Tables[0];
             Decimal TotalCash = 0;
             Decimal TotalFine = 0;
@@ -267,7 +268,7 @@ namespace FentaNia.CymeTro
                     // Gold-fine labels are handled only for SubType 8, 9, 10, 13 or 14, and are
                     // made visible there. For other subtypes they keep whatever visibility they
                     // already had.
-                    if (FentaNia.CymeTroSilverPro.GV.SubType == 8 || FentaNia.CymeTroSilverPro.GV.SubType == 9 || FentaNia.CymeTroSilverPro.GV.SubType == 10 || FentaNia.CymeTroSilverPro.GV.SubType == 13 || FentaNia.CymeTroSilverPro.GV.SubType == 14)
+                    if (GV.SubType == 8 || GV.SubType == 9 || GV.SubType == 10 || GV.SubType == 13 || GV.SubType == 14)
                     {
                         if (c.Name.ToUpper() == "LBLGOLDRUNNINGFINE")
                         {
@@ -288,7 +289,7 @@ namespace FentaNia.CymeTro
                         }
                     }
                     {
-                        if (FentaNia.CymeTroSilverPro.GV.SubType != 8 || FentaNia.CymeTroSilverPro.GV.SubType != 9 || FentaNia.CymeTroSilverPro.GV.SubType != 13)
+                        if (GV.SubType != 8 || GV.SubType != 9 || GV.SubType != 13)
                         {
                             if (c.Name.ToUpper() == "LBLRUNNINGFINE")
                             {
@@ -320,7 +321,7 @@ namespace FentaNia.CymeTro
                             }
                         }
                     }
-                    if (FentaNia.CymeTroSilverPro.GV.SubType == 8 || FentaNia.CymeTroSilverPro.GV.SubType == 9 || FentaNia.CymeTroSilverPro.GV.SubType == 10 || FentaNia.CymeTroSilverPro.GV.SubType == 13 || FentaNia.CymeTroSilverPro.GV.SubType == 14)
+                    if (GV.SubType == 8 || GV.SubType == 9 || GV.SubType == 10 || GV.SubType == 13 || GV.SubType == 14)
                     {
                         if (c.Name.ToUpper() == "LBLRUNNINGGOLDFINECRDB")
                         {
@@ -347,7 +348,7 @@ namespace FentaNia.CymeTro
                         }
                     }
                     {
-                        if (FentaNia.CymeTroSilverPro.GV.SubType != 8 || FentaNia.CymeTroSilverPro.GV.SubType != 9 || FentaNia.CymeTroSilverPro.GV.SubType != 13)
+                        if (GV.SubType != 8 || GV.SubType != 9 || GV.SubType != 13)
                         {
                             if (c.Name.ToUpper() == "LBLRUNNINGFINECRDB")
                             {
@@ -408,12 +409,12 @@ namespace FentaNia.CymeTro
         /// </summary>
         public DataSet SetOpeningBalanceControlsInPanel(DateTime? DateN, Control ctl, byte LangID, long CustID, out decimal OpeningFine, out decimal OpeningGoldFine, out decimal OpeningCash, Int64 NotInRemID, decimal OpeningCashOntheFly, decimal OpeningFineOntheFly)
         {
-            if (FentaNia.CymeTroSilverPro.GV.IsMg)
+            if (GV.IsMg)
                 WtDecimal = "0.000";
 
             Customer BLLCustomer = new Customer();
             DataSet ds;
-            ds = BLLCustomer.GetAccountSumByDateAndAccountID(DateN, CustID, FentaNia.CymeTroSilverPro.GV.CompanyID, NotInRemID);
+            ds = BLLCustomer.GetAccountSumByDateAndAccountID(DateN, CustID, GV.CompanyID, NotInRemID);
             DataTable dt = ds.Tables[0];
             Decimal TotalCash = 0;
             Decimal TotalFine = 0;
@@ -443,7 +444,7 @@ namespace FentaNia.CymeTro
                 {
                     // The labelling below matches the first overload line for line, so a change to
                     // colours or formats there has to be repeated here.
-                    if (FentaNia.CymeTroSilverPro.GV.SubType == 8 || FentaNia.CymeTroSilverPro.GV.SubType == 9 || FentaNia.CymeTroSilverPro.GV.SubType == 10 || FentaNia.CymeTroSilverPro.GV.SubType == 13 || FentaNia.CymeTroSilverPro.GV.SubType == 14)
+                    if (GV.SubType == 8 || GV.SubType == 9 || GV.SubType == 10 || GV.SubType == 13 || GV.SubType == 14)
                     {
                         if (c.Name.ToUpper() == "LBLGOLDRUNNINGFINE")
                         {
@@ -462,7 +463,7 @@ namespace FentaNia.CymeTro
                         }
                     }
                     {
-                        if (FentaNia.CymeTroSilverPro.GV.SubType != 8 || FentaNia.CymeTroSilverPro.GV.SubType != 9 || FentaNia.CymeTroSilverPro.GV.SubType != 13)
+                        if (GV.SubType != 8 || GV.SubType != 9 || GV.SubType != 13)
                         {
                             if (c.Name.ToUpper() == "LBLRUNNINGFINE")
                             {
@@ -494,7 +495,7 @@ namespace FentaNia.CymeTro
                             }
                         }
                     }
-                    if (FentaNia.CymeTroSilverPro.GV.SubType == 8 || FentaNia.CymeTroSilverPro.GV.SubType == 9 || FentaNia.CymeTroSilverPro.GV.SubType == 10 || FentaNia.CymeTroSilverPro.GV.SubType == 13 || FentaNia.CymeTroSilverPro.GV.SubType == 14)
+                    if (GV.SubType == 8 || GV.SubType == 9 || GV.SubType == 10 || GV.SubType == 13 || GV.SubType == 14)
                     {
                         if (c.Name.ToUpper() == "LBLRUNNINGGOLDFINECRDB")
                         {
@@ -518,7 +519,7 @@ namespace FentaNia.CymeTro
                         }
                     }
                     {
-                        if (FentaNia.CymeTroSilverPro.GV.SubType != 8 || FentaNia.CymeTroSilverPro.GV.SubType != 9 || FentaNia.CymeTroSilverPro.GV.SubType != 13)
+                        if (GV.SubType != 8 || GV.SubType != 9 || GV.SubType != 13)
                         {
                             if (c.Name.ToUpper() == "LBLRUNNINGFINECRDB")
                             {
@@ -574,7 +575,7 @@ namespace FentaNia.CymeTro
         {
             // When GV.IsMg is true, weights switch to three decimals. When it is false, the whole
             // ctl is hidden, though the loop below still updates its labels.
-            if (FentaNia.CymeTroSilverPro.GV.IsMg)
+            if (GV.IsMg)
                 WtDecimal = "0.000";
             else
                 ctl.Visible = false;
@@ -582,7 +583,7 @@ namespace FentaNia.CymeTro
             {
                 if (c is Label)
                 {
-                    if (FentaNia.CymeTroSilverPro.GV.SubType == 8 || FentaNia.CymeTroSilverPro.GV.SubType == 9 || FentaNia.CymeTroSilverPro.GV.SubType == 10 || FentaNia.CymeTroSilverPro.GV.SubType == 13 || FentaNia.CymeTroSilverPro.GV.SubType == 14)
+                    if (GV.SubType == 8 || GV.SubType == 9 || GV.SubType == 10 || GV.SubType == 13 || GV.SubType == 14)
                     {
                         if (c.Name.ToUpper() == "LBLCLOSINGGOLDFINE")
                         {
@@ -627,7 +628,7 @@ namespace FentaNia.CymeTro
                             c.ForeColor = Color.Red;
                         }
                     }
-                    if (FentaNia.CymeTroSilverPro.GV.SubType == 8 || FentaNia.CymeTroSilverPro.GV.SubType == 9 || FentaNia.CymeTroSilverPro.GV.SubType == 10 || FentaNia.CymeTroSilverPro.GV.SubType == 13 || FentaNia.CymeTroSilverPro.GV.SubType == 14)
+                    if (GV.SubType == 8 || GV.SubType == 9 || GV.SubType == 10 || GV.SubType == 13 || GV.SubType == 14)
                     {
                         if (c.Name.ToUpper() == "LBLCLOSINGGOLDFINECRDB")
                         {
@@ -696,32 +697,32 @@ namespace FentaNia.CymeTro
         /// </summary>
         public string SetDbTerm()
         {
-            if (FentaNia.CymeTroSilverPro.GV.LanguageID == 0)
+            if (GV.LanguageID == 0)
             {
-                return FentaNia.CymeTroSilverPro.GV.DbTerm;
+                return GV.DbTerm;
             }
-            else if (FentaNia.CymeTroSilverPro.GV.LanguageID == 1)
+            else if (GV.LanguageID == 1)
             {
-                return FentaNia.CymeTroSilverPro.GV.DbTerm;
+                return GV.DbTerm;
             }
             else
             {
-                return FentaNia.CymeTroSilverPro.GV.DbTerm;
+                return GV.DbTerm;
             }
         }
         public string SetCrTerm()
         {
-            if (FentaNia.CymeTroSilverPro.GV.LanguageID == 0)
+            if (GV.LanguageID == 0)
             {
-                return FentaNia.CymeTroSilverPro.GV.DbTerm;
+                return GV.DbTerm;
             }
-            else if (FentaNia.CymeTroSilverPro.GV.LanguageID == 1)
+            else if (GV.LanguageID == 1)
             {
-                return FentaNia.CymeTroSilverPro.GV.DbTerm;
+                return GV.DbTerm;
             }
             else
             {
-                return FentaNia.CymeTroSilverPro.GV.DbTerm;
+                return GV.DbTerm;
             }
         }
         /// <summary>
@@ -736,7 +737,7 @@ namespace FentaNia.CymeTro
         {
             try
             {
-                if (FentaNia.CymeTroSilverPro.GV.IsMg)
+                if (GV.IsMg)
                     WtDecimal = "0.000";
 
                 Decimal AvgFine = 0;
@@ -1008,7 +1009,7 @@ namespace FentaNia.CymeTro
         {
             if (dtData.Rows.Count == 0)
             {
-                MessageBox.Show("Data Not Found", FentaNia.CymeTroSilverPro.GV.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show("Data Not Found", GV.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 return;
             }
             SaveFileDialog fd = new SaveFileDialog();
@@ -1047,7 +1048,7 @@ namespace FentaNia.CymeTro
             if (fd.FileName != "")
             {
                 Rpt.ExportToDisk(CrystalDecisions.Shared.ExportFormatType.PortableDocFormat, fd.FileName);
-                System.Windows.Forms.MessageBox.Show("Export Successfully", FentaNia.CymeTroSilverPro.GV.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                System.Windows.Forms.MessageBox.Show("Export Successfully", GV.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
         
         }
@@ -1150,7 +1151,7 @@ namespace FentaNia.CymeTro
                 xlWorkBook.Close(Type.Missing, Type.Missing, Type.Missing);
                 Export_App.Quit();
                 GC.Collect();
-                System.Windows.Forms.MessageBox.Show("Export Successfully", FentaNia.CymeTroSilverPro.GV.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                System.Windows.Forms.MessageBox.Show("Export Successfully", GV.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 
             }
             catch (Exception ex)
@@ -1170,24 +1171,24 @@ namespace FentaNia.CymeTro
         {
             if (cmbReturnProcessType.SelectedIndex < 0)
             {
-                MessageBox.Show("Please Select Return Process Type From List", FentaNia.CymeTroSilverPro.GV.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show("Please Select Return Process Type From List", GV.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 cmbReturnProcessType.Focus();
                 return;
             }
             else if (grdProcessIssue.Rows.Count == 0)
             {
-                MessageBox.Show("Details Are Not Available For Issue To Next Process", FentaNia.CymeTroSilverPro.GV.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show("Details Are Not Available For Issue To Next Process", GV.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 cmbReturnProcess.Focus();
                 return;
             }
             if (cmbIssueProcessType.SelectedIndex < 0)
             {
-                MessageBox.Show("Please Select Issue Process From List", FentaNia.CymeTroSilverPro.GV.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show("Please Select Issue Process From List", GV.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 cmbIssueProcessType.Focus();
             }
             else if (cmbKarigarIssue.SelectedIndex < 0 && cmbIssueProcess.SelectedIndex < 0)
             {
-                MessageBox.Show("Please Select Issue Process Or Karigar From List", FentaNia.CymeTroSilverPro.GV.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show("Please Select Issue Process Or Karigar From List", GV.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 cmbIssueProcess.Focus();
                 return;
             }
@@ -1246,12 +1247,12 @@ namespace FentaNia.CymeTro
                 }
                 else
                 {
-                    MessageBox.Show("Please Select At Least One Record To Issue", FentaNia.CymeTroSilverPro.GV.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                    MessageBox.Show("Please Select At Least One Record To Issue", GV.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 }
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message, FentaNia.CymeTroSilverPro.GV.MsgTitle, MessageBoxButtons.OK);
+                MessageBox.Show(ex.Message, GV.MsgTitle, MessageBoxButtons.OK);
             }
             finally
             {
@@ -1266,7 +1267,7 @@ namespace FentaNia.CymeTro
         /// </summary>
         private void cmbReturnProcess_Leave(object sender, EventArgs e)
         {
-            dtIssueMetal = new KarigarIR().GetReceiptItemsByRetProcessID(FentaNia.CymeTroSilverPro.GV.CompanyID, Convert.ToInt64(cmbReturnProcess.SelectedIndex < 0 ? 0 : cmbReturnProcess.SelectedValue));
+            dtIssueMetal = new KarigarIR().GetReceiptItemsByRetProcessID(GV.CompanyID, Convert.ToInt64(cmbReturnProcess.SelectedIndex < 0 ? 0 : cmbReturnProcess.SelectedValue));
             grdProcessIssue.DataSource = dtIssueMetal;
         }
 
@@ -1277,8 +1278,8 @@ namespace FentaNia.CymeTro
         /// </summary>
         private void cmReturnProcessType_Leave(object sender, EventArgs e)
         {
-            ComboUtils.FillComboBox(cmbReturnProcess, new KarigarIR().GetProcessNoListByProcessTypeIDForPro(Convert.ToInt32(cmbReturnProcessType.SelectedIndex < 0 ? 0 : cmbReturnProcessType.SelectedValue), FentaNia.CymeTroSilverPro.GV.CompanyID, 2), true, "ProcessNo", "ProcessID");
-            ComboUtils.FillComboBox(cmbIssueProcessType, FentaNia.CymeTroSilverPro.GM.GetProcessList(Convert.ToInt32(1), "0"), true, "ProcName", "ProcID");
+            ComboUtils.FillComboBox(cmbReturnProcess, new KarigarIR().GetProcessNoListByProcessTypeIDForPro(Convert.ToInt32(cmbReturnProcessType.SelectedIndex < 0 ? 0 : cmbReturnProcessType.SelectedValue), GV.CompanyID, 2), true, "ProcessNo", "ProcessID");
+            ComboUtils.FillComboBox(cmbIssueProcessType, GM.GetProcessList(Convert.ToInt32(1), "0"), true, "ProcName", "ProcID");
         }
 
         /// <summary>
@@ -1288,8 +1289,8 @@ namespace FentaNia.CymeTro
         /// </summary>
         private void cmbIssueProcessType_Leave(object sender, EventArgs e)
         {
-            ComboUtils.FillComboBox(cmbKarigarIssue, new ProcessMaster().GetKarigarListByProcessID(Convert.ToInt32(cmbIssueProcessType.SelectedIndex < 0 ? 0 : cmbIssueProcessType.SelectedValue), FentaNia.CymeTroSilverPro.GV.CompanyID, FentaNia.CymeTroSilverPro.GV.UserID), true, "CustName", "CustID");
-            ComboUtils.FillComboBox(cmbIssueProcess, new KarigarIR().GetProcessNoListByProcessTypeIDForPro(Convert.ToInt32(cmbIssueProcessType.SelectedIndex < 0 ? 0 : cmbIssueProcessType.SelectedValue), FentaNia.CymeTroSilverPro.GV.CompanyID, 2), true, "ProcessNo", "ProcessID");
+            ComboUtils.FillComboBox(cmbKarigarIssue, new ProcessMaster().GetKarigarListByProcessID(Convert.ToInt32(cmbIssueProcessType.SelectedIndex < 0 ? 0 : cmbIssueProcessType.SelectedValue), GV.CompanyID, GV.UserID), true, "CustName", "CustID");
+            ComboUtils.FillComboBox(cmbIssueProcess, new KarigarIR().GetProcessNoListByProcessTypeIDForPro(Convert.ToInt32(cmbIssueProcessType.SelectedIndex < 0 ? 0 : cmbIssueProcessType.SelectedValue), GV.CompanyID, 2), true, "ProcessNo", "ProcessID");
         }
 
         /// <summary>

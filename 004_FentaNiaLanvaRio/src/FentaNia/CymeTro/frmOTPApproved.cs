@@ -16,6 +16,7 @@ using FentaNia.CymeTro;
 using FentaNia.CymeTroSilverPro;
 using FentaNia.BLL;
 using FentaNiaLib.Utilities;
+using FentaNia.LanvaRio;
 
 namespace FentaNia.CymeTro
 {

@@ -13,6 +13,7 @@ using System.Windows.Forms;
 using FentaNiaLib.Utilities;
 using FentaNia.BLL;
 using FentaNia.CymeTroSilverPro;
+using FentaNia.LanvaRio;
 
 namespace FentaNia.CymeTro
 {
@@ -58,8 +59,8 @@ namespace FentaNia.CymeTro
         /// </summary>
         private void frmSampleMgmt_Load(object sender, EventArgs e)
         {
-            FormBgSettings.SetBg(this,"Add Mac Address", UserMgmt.GetUserRightsforPage(CymeTroSilverPro.GV.UserRights, 2));
-            EnableDisableButtons(UserRightsMgmt.UserRights(UserMgmt.GetUserRightsforPage(CymeTroSilverPro.GV.UserRights, 2)));
+            FormBgSettings.SetBg(this,"Add Mac Address", UserMgmt.GetUserRightsforPage(GV.UserRights, 2));
+            EnableDisableButtons(UserRightsMgmt.UserRights(UserMgmt.GetUserRightsforPage(GV.UserRights, 2)));
             FillComboBoxes();
             FormNavigation.EnableEditing(this, false, ButtonUserRights);
         }

@@ -1,7 +1,5 @@
 using FentaNia.BLL;
 using FentaNia.BOProperties;
-using FentaNia.Core;
-using FentaNia.Report;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -9,11 +7,10 @@ using System.Drawing;
 using System.Linq;
 using System.Configuration;
 using System.IO;
-using FentaNia.UI;
 
-namespace FentaNia.CymeTroSilverPro
+namespace FentaNia.LanvaRio
 {
-    public class GV
+    public partial class GV
     {
         public static DataSet dsInitial = new DataSet();
         public static string FileVersion = "";
@@ -1017,7 +1014,7 @@ namespace FentaNia.CymeTroSilverPro
         public static string Pin;
         public static int ItemCodeLength = 4;
         public static string QtyPerPackSeparator = "-";
-        public static List<CompTerms> CompTermList;
+        public static List<FentaNia.BOProperties.CompTerms> CompTermList;
         public static int ItemRateRoundOffMethodID = 0;
 
 
@@ -1050,7 +1047,7 @@ namespace FentaNia.CymeTroSilverPro
         public static DateTime SubEndDate;
 
 
-        public static List<CompanyProcess> CompProcessList;
+        public static List<FentaNia.BOProperties.CompanyProcess> CompProcessList;
         public static string SelectFromListMsg;
 
         //***** Terms Start *****

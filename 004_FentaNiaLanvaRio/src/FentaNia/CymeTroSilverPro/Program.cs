@@ -6,7 +6,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using System.Configuration;
 
-namespace FentaNia.CymeTroSilverPro {
+namespace FentaNia.LanvaRio {
     static class Program {
         public static string MsgTitle = "VelleVia Pro :: Calritix Software";
 

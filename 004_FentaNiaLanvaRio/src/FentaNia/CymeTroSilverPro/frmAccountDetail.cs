@@ -22,6 +22,7 @@ using System.Linq;
 using FentaNia.CymeTro.Account.Report;
 using FentaNia.CymeTro.Reports;
 using System.Data.SqlTypes;
+using FentaNia.LanvaRio;
 
 namespace FentaNia.CymeTroSilverPro
 {

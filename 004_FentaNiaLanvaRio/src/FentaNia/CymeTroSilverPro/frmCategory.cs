@@ -16,6 +16,7 @@ using System.Windows.Forms;
 using FentaNiaLib.Utilities;
 using FentaNia.BLL;
 using FentaNia.BOProperties;
+using FentaNia.LanvaRio;
 
 
 namespace FentaNia.CymeTroSilverPro

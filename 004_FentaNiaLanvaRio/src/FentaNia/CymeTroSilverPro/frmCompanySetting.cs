@@ -8,6 +8,7 @@ using FentaNia.BOProperties;
 using FentaNiaLib.Utilities;
 using CymeTro.Forms;
 using FentaNia.Report;
+using FentaNia.LanvaRio;
 
 namespace FentaNia.CymeTroSilverPro
 {

@@ -22,6 +22,7 @@ using CrystalDecisions.CrystalReports.Engine;
 using Newtonsoft.Json;
 using PdfSharp.Pdf;
 using WAPI;
+using FentaNia.LanvaRio;
 
 namespace FentaNia.CymeTroSilverPro
 {

@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using FentaNia.BLL;
 using FentaNiaLib.Utilities;
 using FentaNia.CymeTroSilverPro.EasyAccount.Report;
+using FentaNia.LanvaRio;
 namespace FentaNia.CymeTroSilverPro
 {
     public partial class frmEARptCrysDayBook : Form

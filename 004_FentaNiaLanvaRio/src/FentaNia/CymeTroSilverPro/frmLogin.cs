@@ -11,12 +11,12 @@ using System.Net.NetworkInformation;
 using System.Security.Principal;
 using System.Windows.Forms;
 
-namespace FentaNia.CymeTroSilverPro
+namespace FentaNia.LanvaRio
 {
     public partial class frmLogin : Form
     {
         BOProperties.MacAddress objMac = new MacAddress();
-        User objUser = new User();
+        FentaNia.BLL.User objUser = new FentaNia.BLL.User();
         SqlConnection con = new SqlConnection(GV.CallRegisterConnectionString);
         SqlDataAdapter da = new SqlDataAdapter();
 
@@ -68,15 +68,8 @@ namespace FentaNia.CymeTroSilverPro
                 }
 
                 DataSet ds = new DataSet();
-                using (con = new SqlConnection(GV.CymeTroCommonConnectionString))
                 {
-                    con.Open();
-                    SqlCommand com = new SqlCommand("USP_GetLetestTokenDetail", con);
-                    com.CommandType = CommandType.StoredProcedure;
-                    com.ExecuteNonQuery();
-                    con.Close();
-                    da = new SqlDataAdapter(com);
-                    da.Fill(ds);
+                    ds = new FentaNiaLib.DAL.GenericDAL().ExecuteDataSet("USP_GetLetestTokenDetail", true);
 
                     if (ds.Tables.Count > 0)
                     {

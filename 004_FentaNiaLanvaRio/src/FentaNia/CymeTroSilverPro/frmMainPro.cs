@@ -16,11 +16,8 @@ using System.Windows.Forms;
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Shared;
 using FentaNia.CymeTro;
-using FentaNia.Report;
-using FentaNia.CymeTroPro.Report;
-using FentaNia.CymeTroSilverPro.Reports;
 
-namespace FentaNia.CymeTroSilverPro
+namespace FentaNia.LanvaRio
 {
     public partial class frmMainPro : Form
     {
@@ -443,18 +440,5 @@ namespace FentaNia.CymeTroSilverPro
             frm.ShowDialog();
         }
 
-        /// <summary>
-        /// Designer-pattern disposal: components is disposed only on an explicit Dispose (disposing
-        /// true) and only when it exists. base.Dispose always runs so the form's own handle and
-        /// controls are released.
-        /// </summary>
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
    }
 }

@@ -17,6 +17,7 @@ using FentaNia.CymeTroSilver;
 using PdfSharp.Drawing;
 using PdfSharp.Pdf;
 using FentaNia.CymeTro;
+using FentaNia.LanvaRio;
 namespace FentaNia.CymeTroSilverPro
 {
     public partial class frmOrder : System.Windows.Forms.Form

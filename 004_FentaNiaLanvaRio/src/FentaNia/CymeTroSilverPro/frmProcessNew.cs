@@ -11,6 +11,7 @@ using CymeTro.Properties;
 using Microsoft.VisualBasic;
 using static FentaNia.CymeTroSilverPro.CommonMethodsUI;
 using DataColumn = System.Data.DataColumn;
+using FentaNia.LanvaRio;
 
 namespace FentaNia.CymeTroSilverPro
 {

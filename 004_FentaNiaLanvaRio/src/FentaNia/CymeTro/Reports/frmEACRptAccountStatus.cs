@@ -17,6 +17,7 @@ using Microsoft.Reporting.WinForms;
 using FentaNiaLib.Utilities;
 using System.Collections.Generic;
 using FentaNia.Report.Reports;
+using FentaNia.LanvaRio;
 
 namespace FentaNia.CymeTro.Reports
 {

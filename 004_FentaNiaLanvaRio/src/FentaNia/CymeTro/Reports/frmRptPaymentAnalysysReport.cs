@@ -17,6 +17,7 @@ using FentaNia.Report.Reports;
 using FentaNia.CymeTroSilverPro;
 using FentaNiaLib.Utilities;
 using Microsoft.Reporting.WinForms;
+using FentaNia.LanvaRio;
 
 namespace FentaNia.CymeTro.Reports
 {

@@ -23,6 +23,7 @@ using CrystalDecisions.Shared;
 
 using FentaNiaLib.Utilities;
 using System.Drawing.Drawing2D;
+using FentaNia.LanvaRio;
 
 namespace FentaNia.CymeTro.Account.Report
 {
@@ -64,7 +65,7 @@ namespace FentaNia.CymeTro.Account.Report
     {
       // The page-rights lookup is repeated with a different caption when the form runs in
       // report-only mode.
-      FormBgSettings.SetBg(this, "Ledger", UserMgmt.GetUserRightsforPage(FentaNia.CymeTroSilverPro.GV.UserRights, 85));
+      FormBgSettings.SetBg(this, "Ledger", UserMgmt.GetUserRightsforPage(GV.UserRights, 85));
       Title = "Ledger";
       KeyPreview = true;
       FillComboBoxes();
@@ -74,7 +75,7 @@ namespace FentaNia.CymeTro.Account.Report
       }
       if (ShowOnlyReport)
       {
-        FormBgSettings.SetBg(this, "Account Compact", UserMgmt.GetUserRightsforPage(FentaNia.CymeTroSilverPro.GV.UserRights, 85));
+        FormBgSettings.SetBg(this, "Account Compact", UserMgmt.GetUserRightsforPage(GV.UserRights, 85));
         Title = "Account Compact";
         pnlPrint.Visible = false;
         dtFromDate.Value = FromDate;

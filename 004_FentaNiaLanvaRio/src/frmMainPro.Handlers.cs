@@ -1,0 +1,1764 @@
+using System;
+using System.Data;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using FentaNia.BLL;
+using FentaNia.LanvaRio.Reports;
+using FentaNiaLib.Utilities;
+
+namespace FentaNia.LanvaRio
+{
+    // Menu, button and widget handlers the designer wires but the code lost, each written as the same-named
+    // handler of a sibling main form (named above it).
+    partial class frmMainPro
+    {
+        // as frmMainLiteV
+        private void allToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (KarigarPrint) { //Karigar A/c Stat
+                if (this.cmbKarigarName.SelectedIndex >= 0) {
+                    frmRptAccountSummary frm = new frmRptAccountSummary();
+                    frm.ShowOnlyReport = true;
+                    frm.ReportType = 2;
+                    frm.DetailType = 4;                 //With Transfers
+                    frm.AccountName = " A/c of : " + this.cmbKarigarName.Text.Trim();
+                    frm.IncludeOpening = true;
+                    frm.AccID = Convert.ToInt64(this.cmbKarigarName.SelectedValue);
+                    frm.FromDate = null;
+                    frm.ToDate = null;
+                    frm.ShowDialog();
+                }
+            } else {   // Account A/c
+                if (this.cmbAccountName.SelectedIndex >= 0) {
+                    frmRptAccountSummary frm = new frmRptAccountSummary();
+                    frm.ShowOnlyReport = true;
+                    frm.ReportType = 2;
+                    frm.DetailType = 4;                 //With Transfers
+                    frm.AccountName = " A/c of : " + this.cmbAccountName.Text.Trim();
+                    frm.IncludeOpening = true;
+                    frm.AccID = Convert.ToInt64(this.cmbAccountName.SelectedValue);
+                    frm.FromDate = null;
+                    frm.ToDate = null;
+                    frm.ShowDialog();
+                }
+            }
+        }
+
+        // as frmMainCasting
+        private void bankBookToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            frmRptCashBook frmRptCashBook = new frmRptCashBook();
+            frmRptCashBook.CB = false;
+            frmRptCashBook.ShowDialog();
+        }
+
+        // as frmMainEasy
+        private void btnAccountLedger_Click(object sender, EventArgs e)
+        {
+            frmCustomer a = new frmCustomer { AccountTypeID = 0, IsSystem = false };
+            a.ShowDialog();
+        }
+
+        // as frmMainLiteV
+        private void btnAccount_Click(object sender, EventArgs e)
+        {
+            frmAccount frm = new frmAccount();
+            frm.ShowDialog();
+        }
+
+        // as frmMainLiteV
+        private void btnAccount_MouseHover(object sender, EventArgs e)
+        {
+            ToolTip toolTip1 = new ToolTip();
+            toolTip1.SetToolTip(this.btnAccount, "Account (Ctrl + A)");
+        }
+
+        // as frmMainLiteV
+        private void btnAddLike_Click(object sender, EventArgs e)
+        {
+            Note NT = new Note();
+            NT.UpdateNote(txtNote.Text.Trim(), GV.CompanyID);
+            GV.IsChangeNote = true;
+        }
+
+        // as frmMainLiteV
+        private void btnAngadiaBill_Click(object sender, EventArgs e)
+        {
+            frmStockReconciliation frm = new frmStockReconciliation();
+            frm.ShowDialog();
+        }
+
+        // as frmMainEasy
+        private void btnAngadiya_Click(object sender, EventArgs e)
+        {
+            frmCustomer a = new frmCustomer { AccountTypeID = 3 };
+            a.ShowDialog();
+        }
+
+        // as frmMainEasy
+        private void btnBill_Click(object sender, EventArgs e)
+        {
+            frmBill a = new frmBill();
+            a.ShowDialog();
+        }
+
+        // as frmMainLiteV
+        private void btnContacts_MouseHover(object sender, EventArgs e)
+        {
+            ToolTip toolTip1 = new ToolTip();
+            toolTip1.SetToolTip(this.btnCustomer, "Customer(Ctrl + C)");
+        }
+
+        // as frmMainLiteV
+        private void btnCustomer_Click(object sender, EventArgs e)
+        {
+            frmCustomer2 frm = new frmCustomer2();
+            frm.ShowDialog();
+        }
+
+        // as frmMainLiteV
+        private void btnExit_Click(object sender, EventArgs e)
+        {
+            Application.Exit();
+        }
+
+        // as frmMainLiteV
+        private void btnExit_MouseHover(object sender, EventArgs e)
+        {
+            ToolTip toolTip1 = new ToolTip();
+            toolTip1.SetToolTip(this.btnExit, "Exit (Ctrl + X)");
+        }
+
+        // as frmMainLiteV
+        private void btnItem_Click(object sender, EventArgs e)
+        {
+            frmItem2 frm = new frmItem2();
+            frm.ShowDialog();
+        }
+
+        // as frmMainLiteV
+        private void btnItem_MouseHover(object sender, EventArgs e)
+        {
+            ToolTip toolTip1 = new ToolTip();
+            toolTip1.SetToolTip(this.btnItem, "Item (Ctrl + I)");
+        }
+
+        // as frmMainLiteV
+        private void btnJama_Click(object sender, EventArgs e)
+        {
+            try {
+                Cursor = Cursors.WaitCursor;
+                if (cmbKarigarName.SelectedIndex >= 0) {
+                    frmReceipt frm = new frmReceipt();
+                    frm.CustID = Convert.ToInt64(cmbKarigarName.SelectedValue);
+                    frm.PRType = 6;
+                    frm.OntheFlyAdd = true;
+                    frm.ShowDialog();
+                }
+            }
+            catch (Exception Ex) { System.Windows.Forms.MessageBox.Show(Ex.Message, GV.MsgTitle, MessageBoxButtons.OK); }
+            finally { Cursor = Cursors.Arrow; }
+        }
+
+        // as frmMainLiteV
+        private void btnPayment_Click(object sender, EventArgs e)
+        {
+            frmReceipt frmPayment = new frmReceipt();
+            frmPayment.PRType = (int)GV.ReceiptPaymentType.Payment;
+            frmPayment.ShowDialog();
+        }
+
+        // as frmMainLiteV
+        private void btnPayment_MouseHover(object sender, EventArgs e)
+        {
+            ToolTip toolTip1 = new ToolTip();
+            toolTip1.SetToolTip(this.btnPayment, "Payment (Ctrl + P)");
+        }
+
+        // as frmMainLiteV
+        private void btnPurchase_Click(object sender, EventArgs e)
+        {
+            frmBill f = new frmBill();
+            f.BillType = (int)GV.BillType.Purchase;
+            f.ShowDialog();
+        }
+
+        // as frmMainLiteV
+        private void btnPurchase_MouseHover(object sender, EventArgs e)
+        {
+            ToolTip toolTip1 = new ToolTip();
+            toolTip1.SetToolTip(this.btnPurchase, "Purchase (Ctrl + U)");
+        }
+
+        // as frmMainLiteV
+        private void btnReceipt_Click(object sender, EventArgs e)
+        {
+            frmReceipt frmReceipt = new frmReceipt();
+            frmReceipt.PRType = (int)GV.ReceiptPaymentType.Receipt;
+            frmReceipt.ShowDialog();
+        }
+
+        // as frmMainLiteV
+        private void btnReceipt_MouseHover(object sender, EventArgs e)
+        {
+            ToolTip toolTip1 = new ToolTip();
+            toolTip1.SetToolTip(this.btnReceipt, "Receipt (Ctrl + R)");
+        }
+
+        // as frmMainLiteV
+        private void btnReport_Click(object sender, EventArgs e)
+        {
+            frmReportsHome frm = new frmReportsHome();
+            frm.ShowDialog();
+        }
+
+        // as frmMainLiteV
+        private void btnReport_MouseHover(object sender, EventArgs e)
+        {
+            ToolTip toolTip1 = new ToolTip();
+            toolTip1.SetToolTip(this.btnReport, "Report (Ctrl + E)");
+        }
+
+        // as frmMainLiteV
+        private void btnSale_Click(object sender, EventArgs e)
+        {
+            frmBill f = new frmBill();
+            f.BillType = (int)GV.BillType.Sale;
+            f.ShowDialog();
+        }
+
+        // as frmMainLiteV
+        private void btnSale_MouseHover(object sender, EventArgs e)
+        {
+            ToolTip toolTip1 = new ToolTip();
+            toolTip1.SetToolTip(this.btnSale, "Sale Bill (Ctrl + B)");
+        }
+
+        // as frmMainEasy
+        private void btnSupplier_Click(object sender, EventArgs e)
+        {
+            frmCustomer a = new frmCustomer { AccountTypeID = 2 };
+            a.ShowDialog();
+        }
+
+        // as frmMainEasy
+        private void btnTouchLab_Click(object sender, EventArgs e)
+        {
+            frmCustomer a = new frmCustomer { AccountTypeID = 4 };
+            a.ShowDialog();
+        }
+
+        // as frmMainLiteV
+        private void btnUdhar_Click(object sender, EventArgs e)
+        {
+            try {
+                Cursor = Cursors.WaitCursor;
+                if (cmbKarigarName.SelectedIndex >= 0) {
+                    frmReceipt frm = new frmReceipt();
+                    frm.CustID = Convert.ToInt64(cmbKarigarName.SelectedValue);
+                    frm.PRType = 5; // For Udhar to Karigar
+                    frm.OntheFlyAdd = true;
+                    frm.ShowDialog();
+                }
+            }
+            catch (Exception Ex) { System.Windows.Forms.MessageBox.Show(Ex.Message, GV.MsgTitle, MessageBoxButtons.OK); }
+            finally { Cursor = Cursors.Arrow; }
+        }
+
+        // as frmMainLiteV
+        private void cmbKarigarName_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            if(e.KeyChar == '\r') {
+                this.btnAddKarigarAccount.Focus();
+            }
+        }
+
+        // as frmMainLiteV
+        private void cmbKarigarName_Leave(object sender, EventArgs e)
+        {
+            this.grdKarigarIssueReceipt.Visible = false;
+            if (this.cmbKarigarName.SelectedIndex >= 0) {
+                DataTable mKarigarIR = new KarigarIR().GetKarigarIRForWidget(Convert.ToInt64((object)this.cmbKarigarName.SelectedValue), true, (long)GV.UserID);
+                if (mKarigarIR.Rows.Count > 0) {
+                    this.grdKarigarIssueReceipt.Visible = true;
+                    this.grdKarigarIssueReceipt.DataSource = (object)mKarigarIR;
+                    this.grdKarigarIssueReceipt.ClearSelection();
+                }
+            }
+        }
+
+        // as frmMainLiteV
+        private void cmbName_KeyUp(object sender, KeyEventArgs e)
+        {
+            if (((ComboBox)sender).Text != "")
+            {
+                ComboUtils.AutoCompleteCombo((ComboBox)sender, e);
+            }
+        }
+
+        // as frmMainLiteV
+        private void companyYearToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            new frmEACompanyYear().ShowDialog();
+        }
+
+        // as frmMainLiteV
+        private void frmMain_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (GV.UserType == 2)
+            {
+                if (e.Control && e.Shift && e.KeyCode == Keys.B)
+                {
+                    frmUserBlock f = new frmUserBlock();
+                    f.ShowDialog();
+                }
+            }
+
+            if (e.Control && e.KeyCode == Keys.C)
+            {
+                btnCustomer.Focus();
+                btnCustomer_Click(sender, e);
+            }
+            else if (e.Control && e.KeyCode == Keys.I)
+            {
+                btnItem_Click(sender, e);
+            }
+            else if (e.KeyCode == Keys.Escape)
+            {
+                pnlSearchAccount.Visible = false;
+            }
+            else if (e.Control && e.KeyCode == Keys.B)
+            {
+                btnSale_Click(sender, e);
+            }
+            else if (e.Control && e.KeyCode == Keys.P)
+            {
+                btnPayment_Click(sender, e);
+            }
+            else if (e.Control && e.KeyCode == Keys.R)
+            {
+                btnReceipt_Click(sender, e);
+            }
+            else if (e.Control && e.KeyCode == Keys.A)
+            {
+                btnAccount_Click(sender, e);
+            }
+            else if (e.Control && e.KeyCode == Keys.X)
+            {
+                btnExit_Click(sender, e);
+            }
+            else if (e.Control && e.KeyCode == Keys.U)
+            {
+                btnPurchase_Click(sender, e);
+            }
+            else if (e.Control && e.KeyCode == Keys.E)
+            {
+                btnReport_Click(sender, e);
+            }
+            else if (e.Control && e.KeyCode == Keys.S)
+            {
+                btnSupplier_Click(sender, e);
+            }
+        }
+
+        // as frmMainEasy
+        private void frmMasterPage_MouseClick(object sender, MouseEventArgs e)
+        {
+            if (e.Button == MouseButtons.Right)
+            {
+                contextMenuStrip.Show(Control.MousePosition);
+            }
+        }
+
+        // as frmMainEasy
+        private void gSTR1CDNRToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            frmEAGSTR1 frmEGSTR = new frmEAGSTR1();
+            frmEGSTR.Type =5;
+            frmEGSTR.ShowDialog();
+        }
+
+        // as frmMainEasy
+        private void gSTR1CDNURToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            frmEAGSTR1 frmEGSTR = new frmEAGSTR1();
+            frmEGSTR.Type = 6;
+            frmEGSTR.ShowDialog();
+        }
+
+        // as frmMainEasy
+        private void gSTR1ToolStripMenuItem1_Click(object sender, EventArgs e)
+        {
+            frmEAGSTR1 frmEGSTR = new frmEAGSTR1();
+            frmEGSTR.Type = 1;
+            frmEGSTR.ShowDialog();
+        }
+
+        // as frmMainEasy
+        private void gSTR1ToolStripMenuItem2_Click(object sender, EventArgs e)
+        {
+            frmEAGSTR1 frmEGSTR = new frmEAGSTR1();
+            frmEGSTR.Type = 2;
+            frmEGSTR.ShowDialog();
+        }
+
+        // as frmMainEasy
+        private void gSTR1ToolStripMenuItem3_Click(object sender, EventArgs e)
+        {
+            frmEAGSTR1 frmEGSTR = new frmEAGSTR1();
+            frmEGSTR.Type = 3;
+            frmEGSTR.ShowDialog();
+        }
+
+        // as frmMainEasy
+        private void gSTR1ToolStripMenuItem4_Click(object sender, EventArgs e)
+        {
+            frmEAGSTR1 frmEGSTR = new frmEAGSTR1();
+            frmEGSTR.Type = 4;
+            frmEGSTR.ShowDialog();
+        }
+
+        // as frmMainEasy
+        private void gSTR2ToolStripMenuItem1_Click(object sender, EventArgs e)
+        {
+            frmEAGSTR2 frmEGSTR = new frmEAGSTR2();
+            frmEGSTR.Type = 1;
+            frmEGSTR.ShowDialog();
+        }
+
+        // as frmMainEasy
+        private void gSTR2ToolStripMenuItem2_Click(object sender, EventArgs e)
+        {
+            frmEAGSTR2 frmEGSTR = new frmEAGSTR2();
+            frmEGSTR.Type = 2;
+            frmEGSTR.ShowDialog();
+        }
+
+        // as frmMainEasy
+        private void gSTR2ToolStripMenuItem5_Click(object sender, EventArgs e)
+        {
+            frmEAGSTR2 frmEGSTR = new frmEAGSTR2();
+            frmEGSTR.Type = 5;
+            frmEGSTR.ShowDialog();
+        }
+
+        // as frmMainEasy
+        private void gSTR3BToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            frmEARptGSTR3 frmEReport = new frmEARptGSTR3();
+            frmEReport.ShowDialog();
+        }
+
+        // as frmMainLiteV
+        private void grdAccountSearch_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
+        {
+            this.cmbAccountName.SelectedValue = Convert.ToInt32(grdAccountSearch.CurrentRow.Cells["gcAccountID"].Value.ToString());
+            this.cmbAccountName.Focus();
+            pnlSearchAccount.Visible = false;
+        }
+
+        // as frmMainLiteV
+        private void grdReminder_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
+        {
+            try {
+                Cursor = Cursors.WaitCursor;
+                try {
+                    if (e.RowIndex >= 0) {
+                        if(grdReminder.Columns[e.ColumnIndex].Name == gcReminderAdd.Name) {
+                            frmReminder frm1 = new frmReminder();
+                            frm1.CustID = Convert.ToInt32(grdReminder.CurrentRow.Cells[this.gcReminderCustID.Name].Value.ToString());
+                            frm1.OntheFlyAdd = true;
+                            frm1.ShowDialog();
+                        } else {
+                            frmReminder frm1 = new frmReminder();
+                            frm1.ID = Convert.ToInt64(grdReminder.CurrentRow.Cells[this.gcReminderID.Name].Value.ToString());
+                            frm1.OntheFly = true;
+                            frm1.ShowDialog();
+                        }
+                    }
+                }
+                catch (Exception Ex) {
+                    System.Windows.Forms.MessageBox.Show(Ex.Message, GV.MsgTitle, MessageBoxButtons.OK);
+                }
+            }
+            catch (Exception Ex) {
+                System.Windows.Forms.MessageBox.Show(Ex.Message, GV.MsgTitle, MessageBoxButtons.OK);
+            }
+            finally { Cursor = Cursors.Arrow; }
+        }
+
+        // as frmMainLiteV
+        private void grdTodaysJamas_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
+        {
+            try {
+                Cursor = Cursors.WaitCursor;
+                try {
+                    if (e.RowIndex >= 0) {
+                        if(grdTodaysJamas.Columns[e.ColumnIndex].Name == gcReceiptPrint.Name) {
+                            frmRptPaymentReceipt frm = new frmRptPaymentReceipt();
+                            frm.RecID = Convert.ToInt64(grdTodaysJamas.CurrentRow.Cells[this.gcReceiptRecID.Name].Value.ToString());
+                            frm.PRType = 6;
+                            frm.ShowOnlyReport = true;
+                            frm.ShowDialog();
+                        }
+                    } else {
+                        frmReceipt frm = new frmReceipt();
+                        frm.CustID = 0L;
+                        frm.PRType = 6;
+                        frm.OntheFlyAdd = true;
+                        frm.ShowDialog();
+                    }
+                }
+                catch (Exception Ex) {
+                    System.Windows.Forms.MessageBox.Show(Ex.Message, GV.MsgTitle, MessageBoxButtons.OK);
+                }
+            }
+            catch (Exception Ex) {
+                System.Windows.Forms.MessageBox.Show(Ex.Message, GV.MsgTitle, MessageBoxButtons.OK);
+            }
+            finally { Cursor = Cursors.Arrow; }
+        }
+
+        // as frmMainEasy
+        private void hintTextMasterToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            frmEAHintTextMaster frmHint = new frmEAHintTextMaster();
+            frmHint.ShowDialog();
+        }
+
+        // as frmMainEasy
+        private void iTC4JBTOMFGToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            frmEAGSTR4 frmEGSTR = new frmEAGSTR4();
+            frmEGSTR.Type = 2;
+            frmEGSTR.ShowDialog();
+        }
+
+        // as frmMainEasy
+        private void iTC4MFGTOJBToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            frmEAGSTR4 frmEGSTR = new frmEAGSTR4();
+            frmEGSTR.Type = 1;
+            frmEGSTR.ShowDialog();
+        }
+
+        // as frmMainLiteV
+        private void imgClosePnlAccount_Click(object sender, EventArgs e)
+        {
+            pnlSearchAccount.Visible = false;
+        }
+
+        // as frmMainLiteV
+        private void imgClose_Click(object sender, EventArgs e)
+        {
+            Application.Exit();
+        }
+
+        // as frmMainLiteV
+        private void imgKarigarIssue_Click(object sender, EventArgs e)
+        {
+            if (pnlKarigarIssue.Visible) {
+                pnlKarigarIssue.Visible = false;
+            } else {
+                pnlKarigarIssue.Visible = true;
+            }
+            SetCenterWidgetLocation();
+        }
+
+        // as frmMainLiteV
+        private void imgMin_Click(object sender, EventArgs e)
+        {
+            WindowState = FormWindowState.Minimized;
+        }
+
+        // as frmMainLiteV
+        private void imgTodaysPurchase_Click(object sender, EventArgs e)
+        {
+            if (pnlTodayPurchase.Visible) {
+                pnlTodayPurchase.Visible = false;
+            } else {
+                pnlTodayPurchase.Visible = true;
+            }
+            SetLeftSideWidgetLocation();
+        }
+
+        // as frmMainLiteV
+        private void imgTodaysSales_Click(object sender, EventArgs e)
+        {
+            if (pnlTodaysSell.Visible) {
+                pnlTodaysSell.Visible = false;
+            } else {
+                pnlTodaysSell.Visible = true;
+            }
+            SetLeftSideWidgetLocation();
+        }
+
+        // as frmMainEasy
+        private void jobWorkReceiptToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            frmEAInvoice objfrmInvoice = new frmEAInvoice();
+            objfrmInvoice.InvoiceType = 11; //Job work receipt invoice
+            objfrmInvoice.ShowDialog();
+        }
+
+        // as frmMainLiteV
+        private void lblNarration_DoubleClick(object sender, EventArgs e)
+        {
+            frmRateCutDetail frm = new frmRateCutDetail();
+            frm.ShowDialog();
+        }
+
+        // as frmMainCasting
+        private void logReportToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            frmRptLog myForm = new frmRptLog();
+            myForm.ShowDialog();
+        }
+
+        // as frmMainCasting
+        private void mergeItemStockToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            frmMergeItemStock myForm = new frmMergeItemStock();
+            myForm.ShowDialog();
+        }
+
+        // as frmMainCasting
+        private void mnPaymentReceipt_Click(object sender, EventArgs e)
+        {
+            frmReceipt frReceipt = new frmReceipt();
+            frReceipt.ShowDialog();
+        }
+
+        // as frmMainCasting
+        private void mnuAskSilverRate_Click(object sender, EventArgs e)
+        {
+            frmSilverRate myForm = new frmSilverRate();
+            myForm.ShowDialog();
+        }
+
+        // as frmMainLiteV
+        private void mnuBullion_Click(object sender, EventArgs e)
+        {
+            frmRptAccountSummary objAccSummaryRpt = new frmRptAccountSummary();
+            objAccSummaryRpt.ShowOnlyReport = true;
+            objAccSummaryRpt.CustTypeID = 4;     // Bullion
+            objAccSummaryRpt.ReportType = 0;
+            objAccSummaryRpt.AccID = 0;
+            objAccSummaryRpt.FromDate = null;
+            objAccSummaryRpt.ToDate = null;
+            objAccSummaryRpt.ShowDialog();
+        }
+
+        // as frmMainCasting
+        private void mnuCarryForwardAll_Click(object sender, EventArgs e)
+        {
+            frmCarryForwardAll frmCF = new frmCarryForwardAll();
+            frmCF.ShowDialog();
+        }
+
+        // as frmMainLiteV
+        private void mnuCompanyMaster_Click(object sender, EventArgs e)
+        {
+            frmCompany frm = new frmCompany();
+            frm.ShowDialog();
+        }
+
+        // as frmMainLiteV
+        private void mnuCompanySetting_Click(object sender, EventArgs e)
+        {
+            frmCompanySetting frm = new frmCompanySetting();
+            frm.ShowDialog();
+        }
+
+        // as frmMainLiteV
+        private void mnuCustomerMaster_Click(object sender, EventArgs e)
+        {
+            frmCustomer2 frm = new frmCustomer2();
+            frm.ShowDialog();
+        }
+
+        // as frmMainLiteV
+        private void mnuCustomerSummary_Click(object sender, EventArgs e)
+        {
+            frmRptAccountSummary objAccSummaryRpt = new frmRptAccountSummary();
+            objAccSummaryRpt.ShowOnlyReport = true;
+            objAccSummaryRpt.CustTypeID = 1;     // Customer
+            objAccSummaryRpt.ReportType = 0;
+            objAccSummaryRpt.AccID = 0;
+            objAccSummaryRpt.FromDate = null;
+            objAccSummaryRpt.ToDate = null;
+            objAccSummaryRpt.ShowDialog();
+        }
+
+        // as frmMainLiteV
+        private void mnuFactoryExpenceSummary_Click(object sender, EventArgs e)
+        {
+            frmRptAccountSummary objAccSummaryRpt = new frmRptAccountSummary();
+            objAccSummaryRpt.ShowOnlyReport = true;
+            objAccSummaryRpt.CustTypeID = 5;    // FactoryExpences
+            objAccSummaryRpt.ReportType = 0;
+            objAccSummaryRpt.AccID = 0;
+            objAccSummaryRpt.FromDate = null;
+            objAccSummaryRpt.ToDate = null;
+            objAccSummaryRpt.ShowDialog();
+        }
+
+        // as frmMainCasting
+        private void mnuHelp_Click(object sender, EventArgs e)
+        {
+            frmHelp frm = new frmHelp();
+            frm.ShowDialog();
+        }
+
+        // as frmMainLiteV
+        private void mnuInquiry_Click(object sender, EventArgs e)
+        {
+            frmUser frm = new frmUser();
+            frm.ShowDialog();
+        }
+
+        // as frmMainLiteV
+        private void mnuItemMaster_Click(object sender, EventArgs e)
+        {
+            frmCategory f = new frmCategory();
+            f.IsItem = false;
+            f.ShowDialog();
+        }
+
+        // as frmMainLiteV
+        private void mnuItemStockSummary_Click(object sender, EventArgs e)
+        {
+            frmDueList f = new frmDueList();
+            f.ShowDialog();
+        }
+
+        // as frmMainLiteV
+        private void mnuKarigar_Click(object sender, EventArgs e)
+        {
+            frmRptAccountSummary objAccSummaryRpt = new frmRptAccountSummary();
+            objAccSummaryRpt.ShowOnlyReport = true;
+            objAccSummaryRpt.CustTypeID = 3;     // Karigar
+            objAccSummaryRpt.ReportType = 0;
+            objAccSummaryRpt.AccID = 0;
+            objAccSummaryRpt.FromDate = null;
+            objAccSummaryRpt.ToDate = null;
+            objAccSummaryRpt.ShowDialog();
+        }
+
+        // as frmMainCasting
+        private void mnuMergeAccounts_Click(object sender, EventArgs e)
+        {
+            frmMergeAccount frmMergeAccount = new frmMergeAccount();
+            frmMergeAccount.ShowDialog();
+        }
+
+        // as frmMainCasting
+        private void mnuMergeItems_Click(object sender, EventArgs e)
+        {
+            frmMergeItems objfrmMergeItems = new frmMergeItems();
+            objfrmMergeItems.ShowDialog();
+        }
+
+        // as frmMainCasting
+        private void mnuPoojan_Click(object sender, EventArgs e)
+        {
+            frmPoojan frmPoojan = new frmPoojan();
+
+            frmPoojan.ShowDialog();
+        }
+
+        // as frmMainLiteV
+        private void mnuPurchaseRegister_Click(object sender, EventArgs e)
+        {
+            frmRegister f = new frmRegister();
+            f.BillType = (int)GV.BillType.Sale;
+            f.Summory = true;
+            f.ShowDialog();
+        }
+
+        // as frmMainLiteV
+        private void mnuPurchaseReturn_Click(object sender, EventArgs e)
+        {
+            frmBill f = new frmBill();
+            f.BillType = (int)GV.BillType.PurchaseReturn;
+            f.ShowDialog();
+        }
+
+        // as frmMainLiteV
+        private void mnuSale_Click(object sender, EventArgs e)
+        {
+            frmBill f = new frmBill();
+            f.BillType = (int)GV.BillType.Sale;
+            f.ShowDialog();
+        }
+
+        // as frmMainLiteV
+        private void mnuSalesReturn_Click(object sender, EventArgs e)
+        {
+            frmBill f = new frmBill();
+            f.BillType = (int)GV.BillType.SaleReturn;
+            f.ShowDialog();
+        }
+
+        // as frmMainCasting
+        private void mnuStockReconciliation_Click(object sender, EventArgs e)
+        {
+            frmStockReconciliation obj = new frmStockReconciliation();
+            obj.ShowDialog();
+        }
+
+        // as frmMainLiteV
+        private void mnuSupplier_Click(object sender, EventArgs e)
+        {
+            frmItem2 frm = new frmItem2();
+            frm.ShowDialog();
+        }
+
+        // as frmMainLiteV
+        private void mnuSupplier_Click_1(object sender, EventArgs e)
+        {
+            frmRptAccountSummary objAccSummaryRpt = new frmRptAccountSummary();
+            objAccSummaryRpt.ShowOnlyReport = true;
+            objAccSummaryRpt.CustTypeID = 2;     // Supplier
+            objAccSummaryRpt.ReportType = 0;
+            objAccSummaryRpt.AccID = 0;
+            objAccSummaryRpt.FromDate = null;
+            objAccSummaryRpt.ToDate = null;
+            objAccSummaryRpt.ShowDialog();
+        }
+
+        // as frmMainLiteV
+        private void mnuUserMaster_Click(object sender, EventArgs e)
+        {
+            frmUser frm = new frmUser();
+            frm.ShowDialog();
+        }
+
+        // as frmMainLiteV
+        private void onlyJamaToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (KarigarPrint) { //Karigar A/c Stat
+                if (this.cmbKarigarName.SelectedIndex >= 0) {
+                    frmRptAccountSummary frm = new frmRptAccountSummary();
+                    frm.ShowOnlyReport = true;
+                    frm.ReportType = 2;
+                    frm.DetailType = 3;
+                    frm.AccountName = " A/c of : " + this.cmbKarigarName.Text.Trim();
+                    frm.IncludeOpening = true;
+                    frm.AccID = Convert.ToInt64(this.cmbKarigarName.SelectedValue);
+                    frm.FromDate = null;
+                    frm.ToDate = null;
+                    frm.ShowDialog();
+                }
+            } else {    //Account Stat
+                if (this.cmbAccountName.SelectedIndex >= 0) {
+                    frmRptAccountSummary frm = new frmRptAccountSummary();
+                    frm.ShowOnlyReport = true;
+                    frm.ReportType = 2;
+                    frm.DetailType = 3;                  //Only Jama
+                    frm.AccountName = " A/c of : " + this.cmbAccountName.Text.Trim();
+                    frm.IncludeOpening = true;
+                    frm.AccID = Convert.ToInt64(this.cmbAccountName.SelectedValue);
+                    frm.FromDate = null;
+                    frm.ToDate = null;
+                    frm.ShowDialog();
+                }
+            }
+        }
+
+        // as frmMainLiteV
+        private void onlyUdharToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (KarigarPrint) { //Karigar A/c Stat
+                if (this.cmbKarigarName.SelectedIndex >= 0) {
+                    frmRptAccountSummary frm = new frmRptAccountSummary();
+                    frm.ShowOnlyReport = true;
+                    frm.ReportType = 2;
+                    frm.DetailType = 2;                  //Only Udhar
+                    frm.AccountName = " A/c of : " + this.cmbKarigarName.Text.Trim();
+                    frm.IncludeOpening = true;
+                    frm.AccID = Convert.ToInt64(this.cmbKarigarName.SelectedValue);
+                    frm.FromDate = null;
+                    frm.ToDate = null;
+                    frm.ShowDialog();
+                }
+            } else {
+                if (this.cmbAccountName.SelectedIndex >= 0) {
+                    frmRptAccountSummary frm = new frmRptAccountSummary();
+                    frm.ShowOnlyReport = true;
+                    frm.ReportType = 2;
+                    frm.DetailType = 2;
+                    frm.AccountName = " A/c of : " + this.cmbAccountName.Text.Trim();
+                    frm.IncludeOpening = true;
+                    frm.AccID = Convert.ToInt64(this.cmbAccountName.SelectedValue);
+                    frm.FromDate = null;
+                    frm.ToDate = null;
+                    frm.ShowDialog();
+                }
+            }
+        }
+
+        // as frmMainLiteV
+        private void orderToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            new frmOrder {
+                OrderType = 2
+            }.ShowDialog();
+        }
+
+        // as frmMainEasy
+        private void purchaseToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            frmEAInvoice objfrmInvoice = new frmEAInvoice();
+            objfrmInvoice.InvoiceType = 12; //Purchase Invoice
+            objfrmInvoice.ShowDialog();
+        }
+
+        // as frmMainLiteV
+        private void reminderToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            frmReminder frm = new frmReminder();
+            frm.ShowDialog();
+        }
+
+        // as frmMainCasting
+        private void sMSReportToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            frmRptSMSService myForm = new frmRptSMSService();
+            myForm.ShowDialog();
+        }
+
+        // as frmMainEasy
+        private void salesRegisterToolStripMenuItem1_Click(object sender, EventArgs e)
+        {
+            FentaNia.LanvaRio.Account.Report.frmEARegister _frmEARegister = new FentaNia.LanvaRio.Account.Report.frmEARegister();
+            _frmEARegister.RegisterType = 1;
+            _frmEARegister.ShowDialog();
+        }
+
+        // as frmMainEasy
+        private void taxGroupToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            frmEATax _frmTax = new frmEATax();
+            _frmTax.ShowDialog();
+        }
+
+        // as frmMainCasting
+        private void toolStripMenuItem1_Click_1(object sender, EventArgs e)
+        {
+            try
+            {
+                Cursor = Cursors.WaitCursor;
+                if (cmbKarigarName.SelectedIndex >= 0)
+                {
+                    frmKarigarIRCombine myForm = new frmKarigarIRCombine();
+                    myForm.ProcessID = Convert.ToInt64(cmbProcess.SelectedIndex < 0?0:cmbProcess.SelectedValue);
+                    myForm.CustID = Convert.ToInt64(cmbKarigarName.SelectedValue);
+                    myForm.OntheFlyAdd = true;
+                    myForm.ShowDialog();
+                }
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, GV.MsgTitle, MessageBoxButtons.OK);
+            }
+            finally
+            {
+                Cursor = Cursors.Arrow;
+            }
+        }
+
+        // as frmMainLiteV
+        private void toolStripSplitButton1_MouseHover(object sender, EventArgs e)
+        {
+            toolStripSplitButton1.BackgroundImage = Properties.Resources.Contacts;
+        }
+
+        // as frmMainLiteV
+        private void txtNote_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            GV.IsChangeNote = true;
+        }
+
+        // as frmMainLiteV
+        private void viewAccountSummary_Click(object sender, EventArgs e)
+        {
+            IsVisibleStockSummaryPanel(false);
+        }
+
+        // as frmMainLiteV
+        private void viewItemStock_Click(object sender, EventArgs e)
+        {
+            IsVisibleTodaysPurchaseEstimate(false);
+        }
+
+        // as frmMainLiteV
+        private void viewPendingOrderforJWI_Click(object sender, EventArgs e)
+        {
+            IsVisibleKarigarIssue(false);
+        }
+
+        // as frmMainLiteV
+        private void viewPendingOrderforJWR_Click(object sender, EventArgs e)
+        {
+            IsVisibleTodaysjamma(false);
+        }
+
+        // as frmMainLiteV
+        private void viewTodaysPayment_Click(object sender, EventArgs e)
+        {
+            IsVisibleTodayUdhars(false);
+        }
+
+        // as frmMainLiteV
+        private void viewTodaysPurchaseBills_Click(object sender, EventArgs e)
+        {
+            IsVisibleReminder(false);
+        }
+
+        // as frmMainLiteV
+        private void viewTodaysReceipt_Click(object sender, EventArgs e)
+        {
+            IsVisibleRateCutAverages(false);
+        }
+
+        // as frmMainLiteV
+        private void viewTodaysSalesBills_Click(object sender, EventArgs e)
+        {
+            IsVisibleNotes(false);
+        }
+
+        // as frmMainEasy
+        private void voucherTaxAccountMappingToolStripMenuItem1_Click(object sender, EventArgs e)
+        {
+            frmEAVouTaxMap _frmEAVouTaxMap = new frmEAVouTaxMap();
+            _frmEAVouTaxMap.ShowDialog();
+        }
+
+        // as frmMainLiteV
+        private void withSubtotalToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (KarigarPrint) { //Karigar A/c Stat
+                if (this.cmbKarigarName.SelectedIndex >= 0) {
+                    frmRptAccountSummary frm = new frmRptAccountSummary();
+                    frm.ShowOnlyReport = true;
+                    frm.ReportType = 2;
+                    frm.DetailType = 0;
+                    frm.AccountName = " A/c of : " + this.cmbKarigarName.Text.Trim();
+                    frm.IncludeOpening = true;
+                    frm.AccID = Convert.ToInt64(this.cmbKarigarName.SelectedValue);
+                    frm.FromDate = null;
+                    frm.ToDate = null;
+                    frm.ShowDialog();
+                }
+            } else { //AccountName
+                if (this.cmbAccountName.SelectedIndex >= 0) {
+                    frmRptAccountSummary frm = new frmRptAccountSummary();
+                    frm.ShowOnlyReport = true;
+                    frm.ReportType = 2;
+                    frm.DetailType = 0;
+                    frm.AccountName = " A/c of : " + this.cmbAccountName.Text.Trim();
+                    frm.IncludeOpening = true;
+                    frm.AccID = Convert.ToInt64(this.cmbAccountName.SelectedValue);
+                    frm.FromDate = null;
+                    frm.ToDate = null;
+                    frm.ShowDialog();
+                }
+            }
+        }
+
+        // as frmMainLiteV
+        private void withoutSubtotalToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (KarigarPrint) { //Karigar A/c Stat
+                if (this.cmbKarigarName.SelectedIndex >= 0) {
+                    frmRptAccountSummary frm = new frmRptAccountSummary();
+                    frm.ShowOnlyReport = true;
+                    frm.ReportType = 2;
+                    frm.DetailType = 1;
+                    frm.AccountName = " A/c of : " + this.cmbKarigarName.Text.Trim();
+                    frm.IncludeOpening = true;
+                    frm.AccID = Convert.ToInt64(this.cmbKarigarName.SelectedValue);
+                    frm.FromDate = null;
+                    frm.ToDate = null;
+                    frm.ShowDialog();
+                }
+            } else {
+                if (this.cmbAccountName.SelectedIndex >= 0) {
+                    frmRptAccountSummary frm = new frmRptAccountSummary();
+                    frm.ShowOnlyReport = true;
+                    frm.ReportType = 2;
+                    frm.DetailType = 1;
+                    frm.AccountName = " A/c of : " + this.cmbAccountName.Text.Trim();
+                    frm.IncludeOpening = true;
+                    frm.AccID = Convert.ToInt64(this.cmbAccountName.SelectedValue);
+                    frm.FromDate = null;
+                    frm.ToDate = null;
+                    frm.ShowDialog();
+                }
+            }
+        }
+
+        // by its menu text
+        private void accountDetailToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            Reports.frmRptAccountSummary f = new Reports.frmRptAccountSummary();
+            f.ReportType = 2;
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void accountToolStripMenuItem_Click_1(object sender, EventArgs e)
+        {
+            Reports.frmRptAccountSummary f = new Reports.frmRptAccountSummary();
+            f.CustTypeID = 0;
+            f.ReportType = 0;
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void cashBookToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            Reports.frmRptCashBook f = new Reports.frmRptCashBook();
+            f.CB = true;
+            f.IsBranch = false;
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void dayBookToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            Reports.frmRptDayBook f = new Reports.frmRptDayBook();
+            f.IsNoBranch = false;
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void itemStockSummeryToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            Reports.frmRptStockSummaryNew f = new Reports.frmRptStockSummaryNew();
+            f.IsNoBranch = true;
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void itemRegisterToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            frmRegister f = new frmRegister();
+            f.BillType = 0;
+            f.Summory = true;
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void ageWiseDueListToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            Reports.frmRptAgeWiseDueList f = new Reports.frmRptAgeWiseDueList();
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void dueReportToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            Reports.frmRptDueListReport f = new Reports.frmRptDueListReport();
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void profitReportToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            Reports.frmRptProfit f = new Reports.frmRptProfit();
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void profitToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            Reports.frmRptProfitPro f = new Reports.frmRptProfitPro();
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void rateCutToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            frmRateCutDetail f = new frmRateCutDetail();
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void nonMovingItemToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            frmNonMovingItem f = new frmNonMovingItem();
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void itemTransactionSummaryToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            Reports.frmRptItemTransactionSummary f = new Reports.frmRptItemTransactionSummary();
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void MinimumStockLevel_Click(object sender, EventArgs e)
+        {
+            Reports.frmRptStockLimit f = new Reports.frmRptStockLimit();
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void KarigarIssue_Click(object sender, EventArgs e)
+        {
+            Reports.frmRptKarigarIssue f = new Reports.frmRptKarigarIssue();
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void voucherRegisterToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            Reports.frmRptVoucherRegister f = new Reports.frmRptVoucherRegister();
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void transpoterReportToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            Reports.frmRptTranspoter f = new Reports.frmRptTranspoter();
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void mergeCategoryToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            frmMergeCategory f = new frmMergeCategory();
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void accountOpeningStockToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            frmAccOpeningStock f = new frmAccOpeningStock();
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void branchTransferToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            frmBill f = new frmBill();
+            f.BillType = (int)GV.BillType.BranchTransfer;
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void branchPurchaseToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            frmBill f = new frmBill();
+            f.BillType = (int)GV.BillType.BranchPurchase;
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void saleReturnToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            frmBill f = new frmBill();
+            f.BillType = (int)GV.BillType.SaleReturn;
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void salesEstimateToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            frmBill f = new frmBill();
+            f.BillType = (int)GV.BillType.SalesEstimate;
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void mnuPayment_Click(object sender, EventArgs e)
+        {
+            frmReceipt f = new frmReceipt();
+            f.PRType = (int)GV.ReceiptPaymentType.Payment;
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void mnuReceipt_Click(object sender, EventArgs e)
+        {
+            frmReceipt f = new frmReceipt();
+            f.PRType = (int)GV.ReceiptPaymentType.Receipt;
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void updateSpecialRateToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            frmUpdateCustomerWiseSpecialRate f = new frmUpdateCustomerWiseSpecialRate();
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void branchTransferReportToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            frmRegisterForBranch f = new frmRegisterForBranch();
+            f.BillType = (int)GV.BillType.Sale;
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void branchPurchaseReportToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            frmRegisterForBranch f = new frmRegisterForBranch();
+            f.BillType = (int)GV.BillType.Purchase;
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void lotWiseLossReportToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            frmRptMfgProcessWiseForPro f = new frmRptMfgProcessWiseForPro();
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void locationToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            frmLocationMaster f = new frmLocationMaster();
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void mnuItemType_Click(object sender, EventArgs e)
+        {
+            frmItemType f = new frmItemType();
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void priceListToolStripMenuItem_Click_1(object sender, EventArgs e)
+        {
+            frmPriceListNew f = new frmPriceListNew();
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void processToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            frmProcessMaster f = new frmProcessMaster();
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void toolStripMenuItem12_Click_1(object sender, EventArgs e)
+        {
+            frmEAPrefixMaster f = new frmEAPrefixMaster();
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void packingToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            Reports.frmPackingBarcode f = new Reports.frmPackingBarcode();
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void updateSpecialRateByContactToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            frmUpdateSpecialRateNew f = new frmUpdateSpecialRateNew();
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void mnuUser_Click(object sender, EventArgs e)
+        {
+            frmUser f = new frmUser();
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void appContactMappingToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            frmAppContactMapping f = new frmAppContactMapping();
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void mnuAppItemMapping_Click(object sender, EventArgs e)
+        {
+            frmAppItemMapping f = new frmAppItemMapping();
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void kasarReportToolStripMenuItem_Click_1(object sender, EventArgs e)
+        {
+            Reports.frmRptKasar f = new Reports.frmRptKasar();
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void salesDetailsReportToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            frmSalesDetailsReport f = new frmSalesDetailsReport();
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void karigarStockSummaryToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            frmProcessWiseKarigarStock f = new frmProcessWiseKarigarStock();
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void itemWiseKarigarStockToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            frmItemWiseKarigarStock f = new frmItemWiseKarigarStock();
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void itemWiseKarigarSummoryToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            frmItemSummoryForKarigar f = new frmItemSummoryForKarigar();
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void trasporterRegisterToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            Reports.frmRptTransporterRegister f = new Reports.frmRptTransporterRegister();
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void mnuTradingAccount_Click(object sender, EventArgs e)
+        {
+            frmTrading f = new frmTrading();
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void mnuProfitLoss_Click(object sender, EventArgs e)
+        {
+            FentaNia.AlveVoPro.frmProfitLoss f = new FentaNia.AlveVoPro.frmProfitLoss();
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void mnuBalanceSheet_Click_1(object sender, EventArgs e)
+        {
+            frmRptBalanceSheet f = new frmRptBalanceSheet();
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void mnuOtherGSTPurchase_Click(object sender, EventArgs e)
+        {
+            frmGSTPurchase f = new frmGSTPurchase();
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void mnuPurchaseOrderAnalysis_Click(object sender, EventArgs e)
+        {
+            frmPurchaseOrderAnalysis f = new frmPurchaseOrderAnalysis();
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void mnuSalesOrder_Click(object sender, EventArgs e)
+        {
+            frmOrder f = new frmOrder();
+            f.OrderType = 1;
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void mnuPurchase_Click(object sender, EventArgs e)
+        {
+            frmBill f = new frmBill();
+            f.BillType = (int)GV.BillType.Purchase;
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void vibratorToolStripMenuItem_Click_1(object sender, EventArgs e)
+        {
+            frmVibrator f = new frmVibrator();
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void stockSummaryToolStripMenuItem1_Click(object sender, EventArgs e)
+        {
+            Reports.frmRptStockSummary f = new Reports.frmRptStockSummary();
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void mnuBankVoucher_Click(object sender, EventArgs e)
+        {
+            frmVoucher f = new frmVoucher();
+            f.Type = (byte)FentaNia.BLL.Enumerations.VoucherType.Contra;
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void mnuJournalVoucher_Click(object sender, EventArgs e)
+        {
+            frmVoucher f = new frmVoucher();
+            f.Type = (byte)FentaNia.BLL.Enumerations.VoucherType.Journal;
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void mnuClosingVoucher_Click(object sender, EventArgs e)
+        {
+            frmVoucher f = new frmVoucher();
+            f.Type = (byte)FentaNia.BLL.Enumerations.VoucherType.Closing;
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void mnuAmountPayment_Click(object sender, EventArgs e)
+        {
+            frmVoucher f = new frmVoucher();
+            f.Type = (byte)FentaNia.BLL.Enumerations.VoucherType.Payment;
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void mnuAmountReceipt_Click(object sender, EventArgs e)
+        {
+            frmVoucher f = new frmVoucher();
+            f.Type = (byte)FentaNia.BLL.Enumerations.VoucherType.Receipt;
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void toolStripMenuItem16_Click(object sender, EventArgs e)
+        {
+            frmKarigarIRCombine f = new frmKarigarIRCombine();
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void toolStripMenuItem18_Click(object sender, EventArgs e)
+        {
+            frmVibrator f = new frmVibrator();
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void vibratoreToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            frmVibrator f = new frmVibrator();
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void toolStripMenuItem5_Click(object sender, EventArgs e)
+        {
+            frmCasting f = new frmCasting();
+            f.CastingType = 7;
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void toolStripMenuItem8_Click(object sender, EventArgs e)
+        {
+            frmCasting f = new frmCasting();
+            f.CastingType = 7;
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void toolStripMenuItem6_Click(object sender, EventArgs e)
+        {
+            frmCasting f = new frmCasting();
+            f.CastingType = 15;
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void toolStripMenuItem9_Click(object sender, EventArgs e)
+        {
+            frmCasting f = new frmCasting();
+            f.CastingType = 15;
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void saleToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            frmBill f = new frmBill();
+            f.BillType = (int)GV.BillType.Sale;
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void purchaseReturnToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            frmBill f = new frmBill();
+            f.BillType = (int)GV.BillType.PurchaseReturn;
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void sbPurchase_ButtonClick(object sender, EventArgs e)
+        {
+            frmBill f = new frmBill();
+            f.BillType = (int)GV.BillType.Purchase;
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void btnSaleOrder_Click(object sender, EventArgs e)
+        {
+            frmOrder f = new frmOrder();
+            f.OrderType = 1;
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void bankBookToolStripMenuItem2_Click(object sender, EventArgs e)
+        {
+            Reports.frmRptCashBook f = new Reports.frmRptCashBook();
+            f.CB = false;
+            f.IsBranch = true;
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void cashBookToolStripMenuItem2_Click(object sender, EventArgs e)
+        {
+            Reports.frmRptCashBook f = new Reports.frmRptCashBook();
+            f.CB = true;
+            f.IsBranch = true;
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void karigarAccountToolStripMenuItem_Click_1(object sender, EventArgs e)
+        {
+            frmAccountKarigar f = new frmAccountKarigar();
+            f.AccTypeIDOntheFly = 3;
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void mnuAccountLedger_Click_1(object sender, EventArgs e)
+        {
+            FentaNia.CymeTroSilverPro.frmAccountDetail f = new FentaNia.CymeTroSilverPro.frmAccountDetail();
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void toolStripMenuItemAccountLedger_Click(object sender, EventArgs e)
+        {
+            FentaNia.CymeTroSilverPro.frmAccountDetail f = new FentaNia.CymeTroSilverPro.frmAccountDetail();
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void accountCompactToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            long AccID = Convert.ToInt64(KarigarPrint ? cmbKarigarName.SelectedValue : cmbAccountName.SelectedValue);
+            if (AccID > 0)
+            {
+                Reports.frmRptAccountSummary f = new Reports.frmRptAccountSummary();
+                f.ShowOnlyReport = true;
+                f.ReportType = 1;
+                f.AccID = AccID;
+                f.IncludeOpening = false;
+                f.ShowDialog();
+            }
+        }
+
+        // by its menu text
+        private void purchaseRegisterToolStripMenuItem1_Click(object sender, EventArgs e)
+        {
+            frmRegisterForBranch f = new frmRegisterForBranch();
+            f.BillType = (int)GV.BillType.Purchase;
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void branchPurchaseReportToolStripMenuItem1_Click(object sender, EventArgs e)
+        {
+            frmRegisterForBranch f = new frmRegisterForBranch();
+            f.BillType = (int)GV.BillType.Purchase;
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void branchTransferReportToolStripMenuItem1_Click(object sender, EventArgs e)
+        {
+            frmRegisterForBranch f = new frmRegisterForBranch();
+            f.BillType = (int)GV.BillType.Sale;
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void branchWiseToolStripMenuItem1_Click(object sender, EventArgs e)
+        {
+            Reports.frmRptAccountSummaryForBranch f = new Reports.frmRptAccountSummaryForBranch();
+            f.ReportType = 0;
+            f.IsBranch = false;
+            f.IsBranchWise = true;
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void customerWiseToolStripMenuItem1_Click(object sender, EventArgs e)
+        {
+            Reports.frmRptAccountSummaryForBranch f = new Reports.frmRptAccountSummaryForBranch();
+            f.ReportType = 0;
+            f.IsBranch = false;
+            f.IsBranchWise = false;
+            f.ShowDialog();
+        }
+
+        // as frmMainLiteV
+        private void frmMain_KeyPress(object sender, KeyPressEventArgs e)
+        {
+        }
+
+        // as frmMainLiteV
+        private void label2_Click(object sender, EventArgs e)
+        {
+        }
+
+        // as frmMainLiteV
+        private void label4_Click(object sender, EventArgs e)
+        {
+        }
+
+        // as frmMainLiteV
+        private void mnuItemMetalRegister_Click(object sender, EventArgs e)
+        {
+        }
+
+        // as frmMainLiteV
+        private void mnuMaster_Click_1(object sender, EventArgs e)
+        {
+        }
+
+        // as frmMainLiteV
+        private void pnlSubRateCutAverages_Paint_1(object sender, PaintEventArgs e)
+        {
+        }
+
+        // as frmMainLiteV
+        private void toolStripDropDownButton1_Click(object sender, EventArgs e)
+        {
+        }
+
+        // as frmMainLiteV
+        private void txtContact_TextChanged(object sender, EventArgs e)
+        {
+        }
+    }
+}

@@ -1,0 +1,2076 @@
+using System;
+using System.Data;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using FentaNia.BLL;
+using FentaNia.LanvaRio.Reports;
+using FentaNiaLib.Utilities;
+
+namespace FentaNia.LanvaRio
+{
+    // Menu, button and widget handlers the designer wires but the code lost, each written as the same-named
+    // handler of a sibling main form (named above it).
+    partial class frmMainUltimate
+    {
+        // as frmMainPro
+        private void MnuAllSummary_Click(object sender, EventArgs e)
+        {
+            FentaNia.LanvaRio.Reports.frmRptAccountSummary frmRptAccountSummary = new FentaNia.LanvaRio.Reports.frmRptAccountSummary();
+            frmRptAccountSummary.ShowOnlyReport = true;
+            frmRptAccountSummary.CustTypeID = 0;
+            frmRptAccountSummary.ReportType = 0;
+            frmRptAccountSummary.AccID = 0L;
+            DateTime? dateTime=null;
+            frmRptAccountSummary.FromDate = dateTime;
+            DateTime? dateTime2 = null;
+            frmRptAccountSummary.ToDate = dateTime2;
+            frmRptAccountSummary.IsBranch = true;
+            frmRptAccountSummary.ShowDialog();
+        }
+
+        // as frmMainPro
+        private void accountSubGroupToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            frmAccountGroup frm = new frmAccountGroup();
+            frm.ShowDialog();
+        }
+
+        // as frmMainPro
+        private void allToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (KarigarPrint) { //Karigar A/c Stat
+                if (this.cmbKarigarName.SelectedIndex >= 0) {
+                    frmRptAccountSummary frm = new frmRptAccountSummary();
+                    frm.ShowOnlyReport = true;
+                    frm.ReportType = 2;
+                    frm.DetailType = 4;                 //With Transfers
+                    frm.AccountName = " A/c of : " + this.cmbKarigarName.Text.Trim();
+                    frm.IncludeOpening = true;
+                    frm.AccID = Convert.ToInt64(this.cmbKarigarName.SelectedValue);
+                    frm.FromDate = null;
+                    frm.ToDate = null;
+                    frm.ShowDialog();
+                }
+            } else {   // Account A/c
+                if (this.cmbAccountName.SelectedIndex >= 0) {
+                    frmRptAccountSummary frm = new frmRptAccountSummary();
+                    frm.ShowOnlyReport = true;
+                    frm.ReportType = 2;
+                    frm.DetailType = 4;                 //With Transfers
+                    frm.AccountName = " A/c of : " + this.cmbAccountName.Text.Trim();
+                    frm.IncludeOpening = true;
+                    frm.AccID = Convert.ToInt64(this.cmbAccountName.SelectedValue);
+                    frm.FromDate = null;
+                    frm.ToDate = null;
+                    frm.ShowDialog();
+                }
+            }
+        }
+
+        // as frmMainPro
+        private void bankBookToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            frmRptCashBook frmRptCashBook = new frmRptCashBook();
+            frmRptCashBook.CB = false;
+            frmRptCashBook.ShowDialog();
+        }
+
+        // as frmMainLiteV
+        private void btnAccountBill_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                Cursor = Cursors.WaitCursor;
+                if (cmbAccountName.SelectedIndex >= 0)
+                {
+                    frmBill f = new frmBill();
+                    f.CustID = Convert.ToInt64(cmbAccountName.SelectedValue);
+                    f.BillType = (int)GV.BillType.Sale;
+                    f.OntheFlyAdd = true;
+                    f.ShowDialog();
+
+                }
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, GV.MsgTitle, MessageBoxButtons.OK);
+            }
+            finally
+            {
+                Cursor = Cursors.Arrow;
+            }
+        }
+
+        // as frmMainCasting
+        private void btnAccountCasting_Click(object sender, EventArgs e)
+        {
+            if (cmbAccountName.SelectedIndex >= 0)
+            {
+                this.mnuAccountCasting.Show(Control.MousePosition);
+            }
+        }
+
+        // as frmMainLiteV
+        private void btnAccountPrint_Click_1(object sender, EventArgs e)
+        {
+            if (cmbAccountName.SelectedIndex >= 0)
+            {
+                KarigarPrint = false;
+                ContextAccount.Show(MousePosition);
+            }
+        }
+
+        // as frmMainLiteV
+        private void btnAccountPurchaseReturn_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                Cursor = Cursors.WaitCursor;
+                if (cmbAccountName.SelectedIndex >= 0)
+                {
+                    frmReceipt f = new frmReceipt();
+                    f.CustID = Convert.ToInt64(cmbAccountName.SelectedValue);
+                    f.PRType = (int)GV.ReceiptPaymentType.Receipt;
+                    f.OntheFlyAdd = true;
+                    f.ShowDialog();
+                }
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, GV.MsgTitle, MessageBoxButtons.OK);
+            }
+            finally
+            {
+                Cursor = Cursors.Arrow;
+            }
+        }
+
+        // as frmMainLiteV
+        private void btnAccountSaleReturn_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                Cursor = Cursors.WaitCursor;
+                if (cmbAccountName.SelectedIndex >= 0)
+                {
+                    frmBill f = new frmBill();
+                    f.CustID = Convert.ToInt64(cmbAccountName.SelectedValue);
+                    f.BillType = (int)GV.BillType.Purchase;
+                    f.OntheFlyAdd = true;
+                    f.ShowDialog();
+
+                }
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, GV.MsgTitle, MessageBoxButtons.OK);
+            }
+            finally
+            {
+                Cursor = Cursors.Arrow;
+            }
+        }
+
+        // as frmMainPro
+        private void btnAccount_Click(object sender, EventArgs e)
+        {
+            frmAccount frm = new frmAccount();
+            frm.ShowDialog();
+        }
+
+        // as frmMainPro
+        private void btnAccount_MouseHover(object sender, EventArgs e)
+        {
+            ToolTip toolTip1 = new ToolTip();
+            toolTip1.SetToolTip(this.btnAccount, "Account (Ctrl + A)");
+        }
+
+        // as frmMainLiteV
+        private void btnAddAccountSearch_MouseHover(object sender, EventArgs e)
+        {
+            ToolTip toolTip1 = new ToolTip();
+            toolTip1.SetToolTip(this.btnAddAccountSearch, "Account Search");
+        }
+
+        // as frmMainLiteV
+        private void btnAddDetail_Click(object sender, EventArgs e)
+        {
+            pnlSearchAccount.Width = 760;
+            pnlSearchAccount.Location = new Point((Screen.PrimaryScreen.WorkingArea.Width - pnlSearchAccount.Width) / 2,
+                                                     (Screen.PrimaryScreen.WorkingArea.Height - pnlSearchAccount.Height) / 2);
+            pnlSearchAccount.Visible = true;
+            txtName.Focus();
+        }
+
+        // as frmMainPro
+        private void btnAddLike_Click(object sender, EventArgs e)
+        {
+            Note NT = new Note();
+            NT.UpdateNote(txtNote.Text.Trim(), GV.CompanyID);
+            GV.IsChangeNote = true;
+        }
+
+        // as frmMainPro
+        private void btnContacts_MouseHover(object sender, EventArgs e)
+        {
+            ToolTip toolTip1 = new ToolTip();
+            toolTip1.SetToolTip(this.btnCustomer, "Customer(Ctrl + C)");
+        }
+
+        // as frmMainPro
+        private void btnCustomer_Click(object sender, EventArgs e)
+        {
+            frmCustomer2 frm = new frmCustomer2();
+            frm.ShowDialog();
+        }
+
+        // as frmMainPro
+        private void btnExit_Click(object sender, EventArgs e)
+        {
+            Application.Exit();
+        }
+
+        // as frmMainPro
+        private void btnExit_MouseHover(object sender, EventArgs e)
+        {
+            ToolTip toolTip1 = new ToolTip();
+            toolTip1.SetToolTip(this.btnExit, "Exit (Ctrl + X)");
+        }
+
+        // as frmMainPro
+        private void btnItem_Click(object sender, EventArgs e)
+        {
+            frmItem2 frm = new frmItem2();
+            frm.ShowDialog();
+        }
+
+        // as frmMainPro
+        private void btnItem_MouseHover(object sender, EventArgs e)
+        {
+            ToolTip toolTip1 = new ToolTip();
+            toolTip1.SetToolTip(this.btnItem, "Item (Ctrl + I)");
+        }
+
+        // as frmMainPro
+        private void btnKarigarAccount_Click(object sender, EventArgs e)
+        {
+            if (GV.IsDoubleEntryAccounting)
+            {
+                frmAccountDetail frmAccountDetail = new frmAccountDetail();
+                frmAccountDetail.ShowDialog();
+            }
+            else
+            {
+                frmAccountKarigar frmAccountKarigar = new frmAccountKarigar();
+                frmAccountKarigar.AccTypeIDOntheFly = 3;
+                frmAccountKarigar.ShowDialog();
+            }
+        }
+
+        // as frmMainPro
+        private void btnPayment_Click(object sender, EventArgs e)
+        {
+            frmReceipt frmPayment = new frmReceipt();
+            frmPayment.PRType = (int)GV.ReceiptPaymentType.Payment;
+            frmPayment.ShowDialog();
+        }
+
+        // as frmMainPro
+        private void btnPayment_MouseHover(object sender, EventArgs e)
+        {
+            ToolTip toolTip1 = new ToolTip();
+            toolTip1.SetToolTip(this.btnPayment, "Payment (Ctrl + P)");
+        }
+
+        // as frmMainPro
+        private void btnPurchase_Click(object sender, EventArgs e)
+        {
+            frmBill f = new frmBill();
+            f.BillType = (int)GV.BillType.Purchase;
+            f.ShowDialog();
+        }
+
+        // as frmMainPro
+        private void btnPurchase_MouseHover(object sender, EventArgs e)
+        {
+            ToolTip toolTip1 = new ToolTip();
+            toolTip1.SetToolTip(this.btnPurchase, "Purchase (Ctrl + U)");
+        }
+
+        // as frmMainPro
+        private void btnReceipt_Click(object sender, EventArgs e)
+        {
+            frmReceipt frmReceipt = new frmReceipt();
+            frmReceipt.PRType = (int)GV.ReceiptPaymentType.Receipt;
+            frmReceipt.ShowDialog();
+        }
+
+        // as frmMainPro
+        private void btnReceipt_MouseHover(object sender, EventArgs e)
+        {
+            ToolTip toolTip1 = new ToolTip();
+            toolTip1.SetToolTip(this.btnReceipt, "Receipt (Ctrl + R)");
+        }
+
+        // as frmMainPro
+        private void btnReport_Click(object sender, EventArgs e)
+        {
+            frmReportsHome frm = new frmReportsHome();
+            frm.ShowDialog();
+        }
+
+        // as frmMainPro
+        private void btnReport_MouseHover(object sender, EventArgs e)
+        {
+            ToolTip toolTip1 = new ToolTip();
+            toolTip1.SetToolTip(this.btnReport, "Report (Ctrl + E)");
+        }
+
+        // as frmMainPro
+        private void btnSale_Click(object sender, EventArgs e)
+        {
+            frmBill f = new frmBill();
+            f.BillType = (int)GV.BillType.Sale;
+            f.ShowDialog();
+        }
+
+        // as frmMainPro
+        private void btnSale_MouseHover(object sender, EventArgs e)
+        {
+            ToolTip toolTip1 = new ToolTip();
+            toolTip1.SetToolTip(this.btnSale, "Sale Bill (Ctrl + B)");
+        }
+
+        // as frmMainLiteV
+        private void btnShowAccount_MouseHover(object sender, EventArgs e)
+        {
+            ToolTip toolTip1 = new ToolTip();
+            toolTip1.SetToolTip(this.btnShowAccount, "Show Account");
+        }
+
+        // as frmMainEasy
+        private void cashBookToolStripMenuItem1_Click(object sender, EventArgs e)
+        {
+            frmEACashBooks _frmEACashBooks = new frmEACashBooks();
+            _frmEACashBooks.ShowDialog();
+        }
+
+        // as frmMainPro
+        private void castingReceiptToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            frmCasting frm = new frmCasting();
+            frm.CastingType = 15; //Casting Receipt .
+            frm.ShowDialog();
+        }
+
+        // as frmMainLiteV
+        private void cmbAccountName_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            if(e.KeyChar == '\r') {
+                this.btnShowAccount.Focus();
+            }
+        }
+
+        // as frmMainPro
+        private void cmbName_KeyUp(object sender, KeyEventArgs e)
+        {
+            if (((ComboBox)sender).Text != "")
+            {
+                ComboUtils.AutoCompleteCombo((ComboBox)sender, e);
+            }
+        }
+
+        // as frmMainEasy
+        private void companyYearToolStripMenuItem_Click_1(object sender, EventArgs e)
+        {
+            frmEACompanyYear frmECompanyYear = new frmEACompanyYear();
+            frmECompanyYear.ShowDialog();
+        }
+
+        // as frmMainPro
+        private void creditReportToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            frmCreditReportRGP frmCreditRpt = new frmCreditReportRGP();
+            frmCreditRpt.ShowDialog();
+        }
+
+        // as frmMainEasy
+        private void dayBookToolStripMenuItem1_Click(object sender, EventArgs e)
+        {
+            frmEARptCrysDayBook _frmEARptCrysDayBook = new frmEARptCrysDayBook();
+            _frmEARptCrysDayBook.ShowDialog();
+        }
+
+        // as frmMainPro
+        private void gSTR1CDNRToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            frmEAGSTR1 frmEGSTR = new frmEAGSTR1();
+            frmEGSTR.Type =5;
+            frmEGSTR.ShowDialog();
+        }
+
+        // as frmMainPro
+        private void gSTR1CDNURToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            frmEAGSTR1 frmEGSTR = new frmEAGSTR1();
+            frmEGSTR.Type = 6;
+            frmEGSTR.ShowDialog();
+        }
+
+        // as frmMainPro
+        private void gSTR1ToolStripMenuItem1_Click(object sender, EventArgs e)
+        {
+            frmEAGSTR1 frmEGSTR = new frmEAGSTR1();
+            frmEGSTR.Type = 1;
+            frmEGSTR.ShowDialog();
+        }
+
+        // as frmMainPro
+        private void gSTR1ToolStripMenuItem2_Click(object sender, EventArgs e)
+        {
+            frmEAGSTR1 frmEGSTR = new frmEAGSTR1();
+            frmEGSTR.Type = 2;
+            frmEGSTR.ShowDialog();
+        }
+
+        // as frmMainPro
+        private void gSTR1ToolStripMenuItem3_Click(object sender, EventArgs e)
+        {
+            frmEAGSTR1 frmEGSTR = new frmEAGSTR1();
+            frmEGSTR.Type = 3;
+            frmEGSTR.ShowDialog();
+        }
+
+        // as frmMainPro
+        private void gSTR1ToolStripMenuItem4_Click(object sender, EventArgs e)
+        {
+            frmEAGSTR1 frmEGSTR = new frmEAGSTR1();
+            frmEGSTR.Type = 4;
+            frmEGSTR.ShowDialog();
+        }
+
+        // as frmMainPro
+        private void generalAccountToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            frmAccount frmAccount = new frmAccount();
+            frmAccount.ShowDialog();
+        }
+
+        // as frmMainPro
+        private void grdAccountSearch_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
+        {
+            this.cmbAccountName.SelectedValue = Convert.ToInt32(grdAccountSearch.CurrentRow.Cells["gcAccountID"].Value.ToString());
+            this.cmbAccountName.Focus();
+            pnlSearchAccount.Visible = false;
+        }
+
+        // as frmMainPro
+        private void grdReminder_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
+        {
+            try {
+                Cursor = Cursors.WaitCursor;
+                try {
+                    if (e.RowIndex >= 0) {
+                        if(grdReminder.Columns[e.ColumnIndex].Name == gcReminderAdd.Name) {
+                            frmReminder frm1 = new frmReminder();
+                            frm1.CustID = Convert.ToInt32(grdReminder.CurrentRow.Cells[this.gcReminderCustID.Name].Value.ToString());
+                            frm1.OntheFlyAdd = true;
+                            frm1.ShowDialog();
+                        } else {
+                            frmReminder frm1 = new frmReminder();
+                            frm1.ID = Convert.ToInt64(grdReminder.CurrentRow.Cells[this.gcReminderID.Name].Value.ToString());
+                            frm1.OntheFly = true;
+                            frm1.ShowDialog();
+                        }
+                    }
+                }
+                catch (Exception Ex) {
+                    System.Windows.Forms.MessageBox.Show(Ex.Message, GV.MsgTitle, MessageBoxButtons.OK);
+                }
+            }
+            catch (Exception Ex) {
+                System.Windows.Forms.MessageBox.Show(Ex.Message, GV.MsgTitle, MessageBoxButtons.OK);
+            }
+            finally { Cursor = Cursors.Arrow; }
+        }
+
+        // as frmMainPro
+        private void grdTodaysJamas_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
+        {
+            try {
+                Cursor = Cursors.WaitCursor;
+                try {
+                    if (e.RowIndex >= 0) {
+                        if(grdTodaysJamas.Columns[e.ColumnIndex].Name == gcReceiptPrint.Name) {
+                            frmRptPaymentReceipt frm = new frmRptPaymentReceipt();
+                            frm.RecID = Convert.ToInt64(grdTodaysJamas.CurrentRow.Cells[this.gcReceiptRecID.Name].Value.ToString());
+                            frm.PRType = 6;
+                            frm.ShowOnlyReport = true;
+                            frm.ShowDialog();
+                        }
+                    } else {
+                        frmReceipt frm = new frmReceipt();
+                        frm.CustID = 0L;
+                        frm.PRType = 6;
+                        frm.OntheFlyAdd = true;
+                        frm.ShowDialog();
+                    }
+                }
+                catch (Exception Ex) {
+                    System.Windows.Forms.MessageBox.Show(Ex.Message, GV.MsgTitle, MessageBoxButtons.OK);
+                }
+            }
+            catch (Exception Ex) {
+                System.Windows.Forms.MessageBox.Show(Ex.Message, GV.MsgTitle, MessageBoxButtons.OK);
+            }
+            finally { Cursor = Cursors.Arrow; }
+        }
+
+        // as frmMainPro
+        private void hintTextMasterToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            frmEAHintTextMaster frmHint = new frmEAHintTextMaster();
+            frmHint.ShowDialog();
+        }
+
+        // as frmMainPro
+        private void imgClosePnlAccount_Click(object sender, EventArgs e)
+        {
+            pnlSearchAccount.Visible = false;
+        }
+
+        // as frmMainPro
+        private void imgClose_Click(object sender, EventArgs e)
+        {
+            Application.Exit();
+        }
+
+        // as frmMainPro
+        private void imgMin_Click(object sender, EventArgs e)
+        {
+            WindowState = FormWindowState.Minimized;
+        }
+
+        // as frmMainPro
+        private void jobWorkReceiptToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            frmEAInvoice objfrmInvoice = new frmEAInvoice();
+            objfrmInvoice.InvoiceType = 11; //Job work receipt invoice
+            objfrmInvoice.ShowDialog();
+        }
+
+        // as frmMainPro
+        private void karigarItemStockToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            frmRptKarigarStock frm = new frmRptKarigarStock();
+
+            frm.ShowDialog();
+        }
+
+        // as frmMainCasting
+        private void kasarReportToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            frmRptKasar frmrptkasar = new frmRptKasar();
+            frmrptkasar.ShowDialog();
+        }
+
+        // as frmMainPro
+        private void lblNarration_DoubleClick(object sender, EventArgs e)
+        {
+            frmRateCutDetail frm = new frmRateCutDetail();
+            frm.ShowDialog();
+        }
+
+        // as frmMainPro
+        private void logReportToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            frmRptLog myForm = new frmRptLog();
+            myForm.ShowDialog();
+        }
+
+        // as frmMainPro
+        private void logoutToolStripMenuItem_Click_1(object sender, EventArgs e)
+        {
+            DialogResult dialogResult;
+            if ((dialogResult = new frmLogin{IsMain = true}.ShowDialog()).ToString().ToUpper() == "OK" & GV.IsResetPassword)
+            {
+                GV.IsChangeContact = true;
+                GV.IsChangeProcess = true;
+                GV.IsChangeSales = true;
+                GV.IsChangePurchase = true;
+                GV.IsChangeKarigar = true;
+                GV.IsChangeReceipt = true;
+                GV.IsChangePayment = true;
+                GV.IsChangeRateCut = true;
+                GV.IsChangeNote = true;
+                GV.IsChangeReminder = true;
+                GV.IsChangeStock = true;
+                GV.IsChangeAgeWiseDueList = true;
+                if (GV.SubType == 1)
+                {
+                    Hide();
+                    GV.MsgTitle = "AEasy Imitation Lite";
+                    new frmMainPro().ShowDialog();
+                }
+                else if (GV.SubType == 2)
+                {
+                    Hide();
+                    GV.MsgTitle = "AEImitation Lite";
+                    new frmMainPro().ShowDialog();
+                }
+                else if (GV.SubType == 3)
+                {
+                    Hide();
+                    GV.MsgTitle = "AEImitation Pro";
+                    new frmMainPro().ShowDialog();
+                }
+                else if (GV.SubType == 4)
+                {
+                    Hide();
+                    GV.MsgTitle = "AEImitation Easy";
+                    new frmMainPro().ShowDialog();
+                }
+                else if (GV.SubType == 5)
+                {
+                    Hide();
+                    GV.MsgTitle = "AEImitation Ulti";
+                    new frmMainUltimate().ShowDialog();
+                }
+            }
+        }
+
+        // as frmMainPro
+        private void master4ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            frmMainMaster obj = new frmMainMaster();
+            obj.SubMenuItem = GV.Master.Master4;
+            obj.ShowDialog();
+        }
+
+        // as frmMainPro
+        private void master5ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            frmMainMaster obj = new frmMainMaster();
+            obj.SubMenuItem = GV.Master.Master5;
+            obj.ShowDialog();
+        }
+
+        // as frmMainPro
+        private void master6ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            frmMainMaster obj = new frmMainMaster();
+            obj.SubMenuItem = GV.Master.Master6;
+            obj.ShowDialog();
+        }
+
+        // as frmMainLiteV
+        private void mnuAccountDetail_Click(object sender, EventArgs e)
+        {
+            frmReportsHome f = new frmReportsHome();
+            f.ShowDialog();
+        }
+
+        // as frmMainLiteV
+        private void mnuAccountSubGroup_Click(object sender, EventArgs e)
+        {
+            frmAccountSubGroup frm = new frmAccountSubGroup();
+            frm.ShowDialog();
+        }
+
+        // as frmMainPro
+        private void mnuBalanceSheet_Click(object sender, EventArgs e)
+        {
+            frmRegister frmRegister = new frmRegister();
+            frmRegister.BillType = 0;
+            frmRegister.Summory = true;
+            frmRegister.ShowDialog();
+        }
+
+        // as frmMainPro
+        private void mnuBullion_Click(object sender, EventArgs e)
+        {
+            frmRptAccountSummary objAccSummaryRpt = new frmRptAccountSummary();
+            objAccSummaryRpt.ShowOnlyReport = true;
+            objAccSummaryRpt.CustTypeID = 4;     // Bullion
+            objAccSummaryRpt.ReportType = 0;
+            objAccSummaryRpt.AccID = 0;
+            objAccSummaryRpt.FromDate = null;
+            objAccSummaryRpt.ToDate = null;
+            objAccSummaryRpt.ShowDialog();
+        }
+
+        // as frmMainPro
+        private void mnuCarryForwardAll_Click(object sender, EventArgs e)
+        {
+            frmCarryForwardAll frmCF = new frmCarryForwardAll();
+            frmCF.ShowDialog();
+        }
+
+        // as frmMainPro
+        private void mnuCashBook_Click_1(object sender, EventArgs e)
+        {
+            Reports.frmRptCashBook frmRptCashBook = new Reports.frmRptCashBook();
+            frmRptCashBook.CB = true;
+            frmRptCashBook.IsBranch = false;
+            frmRptCashBook.ShowDialog();
+        }
+
+        // as frmMainPro
+        private void mnuChangeUser_Click_1(object sender, EventArgs e)
+        {
+            new frmChangePassword().ShowDialog();
+        }
+
+        // as frmMainPro
+        private void mnuCompName_Click_1(object sender, EventArgs e)
+        {
+            frmCompany frmCompany = new frmCompany();
+            frmCompany.ShowDialog();
+        }
+
+        // as frmMainPro
+        private void mnuCompanyMaster_Click(object sender, EventArgs e)
+        {
+            frmCompany frm = new frmCompany();
+            frm.ShowDialog();
+        }
+
+        // as frmMainPro
+        private void mnuCompanySetting_Click(object sender, EventArgs e)
+        {
+            frmCompanySetting frm = new frmCompanySetting();
+            frm.ShowDialog();
+        }
+
+        // as frmMainPro
+        private void mnuCustomerMaster_Click(object sender, EventArgs e)
+        {
+            frmCustomer2 frm = new frmCustomer2();
+            frm.ShowDialog();
+        }
+
+        // as frmMainPro
+        private void mnuCustomerSummary_Click(object sender, EventArgs e)
+        {
+            frmRptAccountSummary objAccSummaryRpt = new frmRptAccountSummary();
+            objAccSummaryRpt.ShowOnlyReport = true;
+            objAccSummaryRpt.CustTypeID = 1;     // Customer
+            objAccSummaryRpt.ReportType = 0;
+            objAccSummaryRpt.AccID = 0;
+            objAccSummaryRpt.FromDate = null;
+            objAccSummaryRpt.ToDate = null;
+            objAccSummaryRpt.ShowDialog();
+        }
+
+        // as frmMainPro
+        private void mnuDayBook_Click_1(object sender, EventArgs e)
+        {
+            Reports.frmRptDayBook frmRptDayBook = new Reports.frmRptDayBook();
+            frmRptDayBook.IsNoBranch = false;
+            frmRptDayBook.ShowDialog();
+        }
+
+        // as frmMainPro
+        private void mnuFactoryExpenceSummary_Click(object sender, EventArgs e)
+        {
+            frmRptAccountSummary objAccSummaryRpt = new frmRptAccountSummary();
+            objAccSummaryRpt.ShowOnlyReport = true;
+            objAccSummaryRpt.CustTypeID = 5;    // FactoryExpences
+            objAccSummaryRpt.ReportType = 0;
+            objAccSummaryRpt.AccID = 0;
+            objAccSummaryRpt.FromDate = null;
+            objAccSummaryRpt.ToDate = null;
+            objAccSummaryRpt.ShowDialog();
+        }
+
+        // as frmMainPro
+        private void mnuInquiry_Click(object sender, EventArgs e)
+        {
+            frmUser frm = new frmUser();
+            frm.ShowDialog();
+        }
+
+        // as frmMainPro
+        private void mnuItemMaster_Click(object sender, EventArgs e)
+        {
+            frmCategory f = new frmCategory();
+            f.IsItem = false;
+            f.ShowDialog();
+        }
+
+        // as frmMainPro
+        private void mnuItemStockSummary_Click(object sender, EventArgs e)
+        {
+            frmDueList f = new frmDueList();
+            f.ShowDialog();
+        }
+
+        // as frmMainLiteV
+        private void mnuKarigarJobWorkIssue_Click(object sender, EventArgs e)
+        {
+            frmKarigarIRCombine f = new frmKarigarIRCombine();
+            f.ShowDialog();
+        }
+
+        // as frmMainPro
+        private void mnuKarigar_Click(object sender, EventArgs e)
+        {
+            frmRptAccountSummary objAccSummaryRpt = new frmRptAccountSummary();
+            objAccSummaryRpt.ShowOnlyReport = true;
+            objAccSummaryRpt.CustTypeID = 3;     // Karigar
+            objAccSummaryRpt.ReportType = 0;
+            objAccSummaryRpt.AccID = 0;
+            objAccSummaryRpt.FromDate = null;
+            objAccSummaryRpt.ToDate = null;
+            objAccSummaryRpt.ShowDialog();
+        }
+
+        // as frmMainPro
+        private void mnuMergeAccounts_Click(object sender, EventArgs e)
+        {
+            frmMergeAccount frmMergeAccount = new frmMergeAccount();
+            frmMergeAccount.ShowDialog();
+        }
+
+        // as frmMainPro
+        private void mnuMergeItems_Click(object sender, EventArgs e)
+        {
+            frmMergeItems objfrmMergeItems = new frmMergeItems();
+            objfrmMergeItems.ShowDialog();
+        }
+
+        // as frmMainPro
+        private void mnuOranamentBook_Click(object sender, EventArgs e)
+        {
+            Reports.frmRptMetalBook frmRptMetalBook = new Reports.frmRptMetalBook();
+            frmRptMetalBook.ReportType = 1;
+            frmRptMetalBook.ShowDialog();
+        }
+
+        // as frmMainPro
+        private void mnuPoojan_Click(object sender, EventArgs e)
+        {
+            frmPoojan frmPoojan = new frmPoojan();
+
+            frmPoojan.ShowDialog();
+        }
+
+        // as frmMainPro
+        private void mnuProfit_Click_1(object sender, EventArgs e)
+        {
+            Reports.frmRptProfitPro frmRptProfitPro = new Reports.frmRptProfitPro();
+            frmRptProfitPro.ShowDialog();
+        }
+
+        // as frmMainPro
+        private void mnuPurchaseRegister_Click(object sender, EventArgs e)
+        {
+            frmRegister f = new frmRegister();
+            f.BillType = (int)GV.BillType.Sale;
+            f.Summory = true;
+            f.ShowDialog();
+        }
+
+        // as frmMainPro
+        private void mnuPurchaseReturn_Click(object sender, EventArgs e)
+        {
+            frmBill f = new frmBill();
+            f.BillType = (int)GV.BillType.PurchaseReturn;
+            f.ShowDialog();
+        }
+
+        // as frmMainPro
+        private void mnuPurchase_Click(object sender, EventArgs e)
+        {
+            frmEAInvoice frmInv = new frmEAInvoice();
+            frmInv.InvoiceType =12;
+            frmInv.ShowDialog();
+        }
+
+        // as frmMainPro
+        private void mnuSale_Click(object sender, EventArgs e)
+        {
+            frmBill f = new frmBill();
+            f.BillType = (int)GV.BillType.Sale;
+            f.ShowDialog();
+        }
+
+        // as frmMainLiteV
+        private void mnuSalesOrder_Click_1(object sender, EventArgs e)
+        {
+            new frmOrder {
+                OrderType = 1
+            }.ShowDialog();
+        }
+
+        // as frmMainPro
+        private void mnuSalesReturn_Click(object sender, EventArgs e)
+        {
+            frmBill f = new frmBill();
+            f.BillType = (int)GV.BillType.SaleReturn;
+            f.ShowDialog();
+        }
+
+        // as frmMainPro
+        private void mnuStockReconciliation_Click(object sender, EventArgs e)
+        {
+            frmStockReconciliation obj = new frmStockReconciliation();
+            obj.ShowDialog();
+        }
+
+        // as frmMainPro
+        private void mnuStockSummary_Click(object sender, EventArgs e)
+        {
+            Reports.frmRptStockSummaryNew frmRptStockSummaryNew = new Reports.frmRptStockSummaryNew();
+            frmRptStockSummaryNew.IsNoBranch = true;
+            frmRptStockSummaryNew.ShowDialog();
+        }
+
+        // as frmMainPro
+        private void mnuSupplier_Click(object sender, EventArgs e)
+        {
+            frmItem2 frm = new frmItem2();
+            frm.ShowDialog();
+        }
+
+        // as frmMainPro
+        private void mnuSupplier_Click_1(object sender, EventArgs e)
+        {
+            frmRptAccountSummary objAccSummaryRpt = new frmRptAccountSummary();
+            objAccSummaryRpt.ShowOnlyReport = true;
+            objAccSummaryRpt.CustTypeID = 2;     // Supplier
+            objAccSummaryRpt.ReportType = 0;
+            objAccSummaryRpt.AccID = 0;
+            objAccSummaryRpt.FromDate = null;
+            objAccSummaryRpt.ToDate = null;
+            objAccSummaryRpt.ShowDialog();
+        }
+
+        // as frmMainPro
+        private void mnuUserMaster_Click(object sender, EventArgs e)
+        {
+            frmUser frm = new frmUser();
+            frm.ShowDialog();
+        }
+
+        // as frmMainPro
+        private void mnuUserName_Click_1(object sender, EventArgs e)
+        {
+            Cursor = Cursors.WaitCursor;
+            new frmUser{Onthefly = true}.ShowDialog();
+            Cursor = Cursors.Arrow;
+        }
+
+        // as frmMainPro
+        private void multipleItemCreationToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            frmMultiItemCreation frm = new frmMultiItemCreation();
+            frm.ShowDialog();
+        }
+
+        // as frmMainPro
+        private void onlyJamaToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (KarigarPrint) { //Karigar A/c Stat
+                if (this.cmbKarigarName.SelectedIndex >= 0) {
+                    frmRptAccountSummary frm = new frmRptAccountSummary();
+                    frm.ShowOnlyReport = true;
+                    frm.ReportType = 2;
+                    frm.DetailType = 3;
+                    frm.AccountName = " A/c of : " + this.cmbKarigarName.Text.Trim();
+                    frm.IncludeOpening = true;
+                    frm.AccID = Convert.ToInt64(this.cmbKarigarName.SelectedValue);
+                    frm.FromDate = null;
+                    frm.ToDate = null;
+                    frm.ShowDialog();
+                }
+            } else {    //Account Stat
+                if (this.cmbAccountName.SelectedIndex >= 0) {
+                    frmRptAccountSummary frm = new frmRptAccountSummary();
+                    frm.ShowOnlyReport = true;
+                    frm.ReportType = 2;
+                    frm.DetailType = 3;                  //Only Jama
+                    frm.AccountName = " A/c of : " + this.cmbAccountName.Text.Trim();
+                    frm.IncludeOpening = true;
+                    frm.AccID = Convert.ToInt64(this.cmbAccountName.SelectedValue);
+                    frm.FromDate = null;
+                    frm.ToDate = null;
+                    frm.ShowDialog();
+                }
+            }
+        }
+
+        // as frmMainPro
+        private void onlyUdharToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (KarigarPrint) { //Karigar A/c Stat
+                if (this.cmbKarigarName.SelectedIndex >= 0) {
+                    frmRptAccountSummary frm = new frmRptAccountSummary();
+                    frm.ShowOnlyReport = true;
+                    frm.ReportType = 2;
+                    frm.DetailType = 2;                  //Only Udhar
+                    frm.AccountName = " A/c of : " + this.cmbKarigarName.Text.Trim();
+                    frm.IncludeOpening = true;
+                    frm.AccID = Convert.ToInt64(this.cmbKarigarName.SelectedValue);
+                    frm.FromDate = null;
+                    frm.ToDate = null;
+                    frm.ShowDialog();
+                }
+            } else {
+                if (this.cmbAccountName.SelectedIndex >= 0) {
+                    frmRptAccountSummary frm = new frmRptAccountSummary();
+                    frm.ShowOnlyReport = true;
+                    frm.ReportType = 2;
+                    frm.DetailType = 2;
+                    frm.AccountName = " A/c of : " + this.cmbAccountName.Text.Trim();
+                    frm.IncludeOpening = true;
+                    frm.AccID = Convert.ToInt64(this.cmbAccountName.SelectedValue);
+                    frm.FromDate = null;
+                    frm.ToDate = null;
+                    frm.ShowDialog();
+                }
+            }
+        }
+
+        // as frmMainPro
+        private void orderToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            new frmOrder {
+                OrderType = 2
+            }.ShowDialog();
+        }
+
+        // as frmMainPro
+        private void paymentAnalysisReportToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            frmPaymentAnalysysReport frm = new frmPaymentAnalysysReport();
+            frm.ShowDialog();
+        }
+
+        // as frmMainPro
+        private void preCostingMasterToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            frmPreCostingMaster obj = new frmPreCostingMaster();
+            obj.ShowDialog();
+        }
+
+        // as frmMainPro
+        private void priceListToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            frmPriceListNew frmPriceListNew = new frmPriceListNew();
+            frmPriceListNew.ShowDialog();
+        }
+
+        // as frmMainEasy
+        private void purchaseRegisterToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            FentaNia.LanvaRio.Account.Report.frmEARegister _frmEARegister = new FentaNia.LanvaRio.Account.Report.frmEARegister();
+            _frmEARegister.RegisterType = 2;
+            _frmEARegister.ShowDialog();
+        }
+
+        // as frmMainPro
+        private void purchaseToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            frmEAInvoice objfrmInvoice = new frmEAInvoice();
+            objfrmInvoice.InvoiceType = 12; //Purchase Invoice
+            objfrmInvoice.ShowDialog();
+        }
+
+        // as frmMainPro
+        private void reminderToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            frmReminder frm = new frmReminder();
+            frm.ShowDialog();
+        }
+
+        // as frmMainEasy
+        private void salesRegisterToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            FentaNia.LanvaRio.Account.Report.frmEARegister _frmEARegister = new FentaNia.LanvaRio.Account.Report.frmEARegister();
+            _frmEARegister.RegisterType = 1;
+            _frmEARegister.ShowDialog();
+        }
+
+        // as frmMainPro
+        private void sampleToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            frmRegister frmRegister = new frmRegister();
+            frmRegister.BillType = 21;
+            frmRegister.Summory = true;
+            frmRegister.ShowDialog();
+        }
+
+        // as frmMainCasting
+        private void toolStripMenuItem7_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                Cursor = Cursors.WaitCursor;
+                if (cmbKarigarName.SelectedIndex >= 0)
+                {
+                    frmMelting myForm = new frmMelting();
+                    myForm.CustID = Convert.ToInt64(cmbKarigarName.SelectedValue);
+                    myForm.OntheFlyAdd = true;
+                    myForm.ShowDialog();
+                }
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, GV.MsgTitle, MessageBoxButtons.OK);
+            }
+            finally
+            {
+                Cursor = Cursors.Arrow;
+            }
+        }
+
+        // as frmMainPro
+        private void toolStripSplitButton1_MouseHover(object sender, EventArgs e)
+        {
+            toolStripSplitButton1.BackgroundImage = Properties.Resources.Contacts;
+        }
+
+        // as frmMainCasting
+        private void tourToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            frmTourMaster myForm = new frmTourMaster();
+            myForm.ShowDialog();
+        }
+
+        // as frmMainPro
+        private void txtNote_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            GV.IsChangeNote = true;
+        }
+
+        // as frmMainLiteV
+        private void vibratorToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            new frmVibrator().ShowDialog();
+        }
+
+        // as frmMainPro
+        private void withSubtotalToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (KarigarPrint) { //Karigar A/c Stat
+                if (this.cmbKarigarName.SelectedIndex >= 0) {
+                    frmRptAccountSummary frm = new frmRptAccountSummary();
+                    frm.ShowOnlyReport = true;
+                    frm.ReportType = 2;
+                    frm.DetailType = 0;
+                    frm.AccountName = " A/c of : " + this.cmbKarigarName.Text.Trim();
+                    frm.IncludeOpening = true;
+                    frm.AccID = Convert.ToInt64(this.cmbKarigarName.SelectedValue);
+                    frm.FromDate = null;
+                    frm.ToDate = null;
+                    frm.ShowDialog();
+                }
+            } else { //AccountName
+                if (this.cmbAccountName.SelectedIndex >= 0) {
+                    frmRptAccountSummary frm = new frmRptAccountSummary();
+                    frm.ShowOnlyReport = true;
+                    frm.ReportType = 2;
+                    frm.DetailType = 0;
+                    frm.AccountName = " A/c of : " + this.cmbAccountName.Text.Trim();
+                    frm.IncludeOpening = true;
+                    frm.AccID = Convert.ToInt64(this.cmbAccountName.SelectedValue);
+                    frm.FromDate = null;
+                    frm.ToDate = null;
+                    frm.ShowDialog();
+                }
+            }
+        }
+
+        // as frmMainPro
+        private void withoutSubtotalToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (KarigarPrint) { //Karigar A/c Stat
+                if (this.cmbKarigarName.SelectedIndex >= 0) {
+                    frmRptAccountSummary frm = new frmRptAccountSummary();
+                    frm.ShowOnlyReport = true;
+                    frm.ReportType = 2;
+                    frm.DetailType = 1;
+                    frm.AccountName = " A/c of : " + this.cmbKarigarName.Text.Trim();
+                    frm.IncludeOpening = true;
+                    frm.AccID = Convert.ToInt64(this.cmbKarigarName.SelectedValue);
+                    frm.FromDate = null;
+                    frm.ToDate = null;
+                    frm.ShowDialog();
+                }
+            } else {
+                if (this.cmbAccountName.SelectedIndex >= 0) {
+                    frmRptAccountSummary frm = new frmRptAccountSummary();
+                    frm.ShowOnlyReport = true;
+                    frm.ReportType = 2;
+                    frm.DetailType = 1;
+                    frm.AccountName = " A/c of : " + this.cmbAccountName.Text.Trim();
+                    frm.IncludeOpening = true;
+                    frm.AccID = Convert.ToInt64(this.cmbAccountName.SelectedValue);
+                    frm.FromDate = null;
+                    frm.ToDate = null;
+                    frm.ShowDialog();
+                }
+            }
+        }
+
+        // by its menu text
+        private void accountDetailToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            Reports.frmRptAccountSummary f = new Reports.frmRptAccountSummary();
+            f.ReportType = 2;
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void accountToolStripMenuItem_Click_1(object sender, EventArgs e)
+        {
+            Reports.frmRptAccountSummary f = new Reports.frmRptAccountSummary();
+            f.CustTypeID = 0;
+            f.ReportType = 0;
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void cashBookToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            Reports.frmRptCashBook f = new Reports.frmRptCashBook();
+            f.CB = true;
+            f.IsBranch = false;
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void dayBookToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            Reports.frmRptDayBook f = new Reports.frmRptDayBook();
+            f.IsNoBranch = false;
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void itemStockSummeryToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            Reports.frmRptStockSummaryNew f = new Reports.frmRptStockSummaryNew();
+            f.IsNoBranch = true;
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void itemRegisterToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            frmRegister f = new frmRegister();
+            f.BillType = 0;
+            f.Summory = true;
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void ageWiseDueListToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            Reports.frmRptAgeWiseDueList f = new Reports.frmRptAgeWiseDueList();
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void dueReportToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            Reports.frmRptDueListReport f = new Reports.frmRptDueListReport();
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void profitReportToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            Reports.frmRptProfit f = new Reports.frmRptProfit();
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void profitToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            Reports.frmRptProfitPro f = new Reports.frmRptProfitPro();
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void rateCutToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            frmRateCutDetail f = new frmRateCutDetail();
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void nonMovingItemToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            frmNonMovingItem f = new frmNonMovingItem();
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void itemTransactionSummaryToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            Reports.frmRptItemTransactionSummary f = new Reports.frmRptItemTransactionSummary();
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void MinimumStockLevel_Click(object sender, EventArgs e)
+        {
+            Reports.frmRptStockLimit f = new Reports.frmRptStockLimit();
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void KarigarIssue_Click(object sender, EventArgs e)
+        {
+            Reports.frmRptKarigarIssue f = new Reports.frmRptKarigarIssue();
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void voucherRegisterToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            Reports.frmRptVoucherRegister f = new Reports.frmRptVoucherRegister();
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void transpoterReportToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            Reports.frmRptTranspoter f = new Reports.frmRptTranspoter();
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void mergeCategoryToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            frmMergeCategory f = new frmMergeCategory();
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void accountOpeningStockToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            frmAccOpeningStock f = new frmAccOpeningStock();
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void branchTransferToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            frmBill f = new frmBill();
+            f.BillType = (int)GV.BillType.BranchTransfer;
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void branchPurchaseToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            frmBill f = new frmBill();
+            f.BillType = (int)GV.BillType.BranchPurchase;
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void saleReturnToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            frmBill f = new frmBill();
+            f.BillType = (int)GV.BillType.SaleReturn;
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void salesEstimateToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            frmBill f = new frmBill();
+            f.BillType = (int)GV.BillType.SalesEstimate;
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void mnuPayment_Click(object sender, EventArgs e)
+        {
+            frmReceipt f = new frmReceipt();
+            f.PRType = (int)GV.ReceiptPaymentType.Payment;
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void mnuReceipt_Click(object sender, EventArgs e)
+        {
+            frmReceipt f = new frmReceipt();
+            f.PRType = (int)GV.ReceiptPaymentType.Receipt;
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void updateSpecialRateToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            frmUpdateCustomerWiseSpecialRate f = new frmUpdateCustomerWiseSpecialRate();
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void branchTransferReportToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            frmRegisterForBranch f = new frmRegisterForBranch();
+            f.BillType = (int)GV.BillType.Sale;
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void branchPurchaseReportToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            frmRegisterForBranch f = new frmRegisterForBranch();
+            f.BillType = (int)GV.BillType.Purchase;
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void lotWiseLossReportToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            frmRptMfgProcessWise f = new frmRptMfgProcessWise();
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void dieCuttingToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            frmWaxSetting f = new frmWaxSetting();
+            f.ProcessTypeID = (int)FentaNia.BLL.Enumerations.ProcessType.DieCutting;
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void waxPiecesToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            frmWaxSetting f = new frmWaxSetting();
+            f.ProcessTypeID = (int)FentaNia.BLL.Enumerations.ProcessType.WaxPiece;
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void advanceMeltingToolStripMenuItem_Click_1(object sender, EventArgs e)
+        {
+            frmAdvMelting f = new frmAdvMelting();
+            f.ProcessTypeID = (int)FentaNia.BLL.Enumerations.ProcessType.Melting;
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void mnuCasting_Click(object sender, EventArgs e)
+        {
+            frmWaxSetting f = new frmWaxSetting();
+            f.ProcessTypeID = (int)FentaNia.BLL.Enumerations.ProcessType.Casting;
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void nachakToolStripMenuItem1_Click(object sender, EventArgs e)
+        {
+            frmWaxSetting f = new frmWaxSetting();
+            f.ProcessTypeID = (int)FentaNia.BLL.Enumerations.ProcessType.Nachak;
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void rollPressToolStripMenuItem_Click_1(object sender, EventArgs e)
+        {
+            frmWaxSetting f = new frmWaxSetting();
+            f.ProcessTypeID = (int)FentaNia.BLL.Enumerations.ProcessType.RollPress;
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void solderingToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            frmWaxSetting f = new frmWaxSetting();
+            f.ProcessTypeID = (int)FentaNia.BLL.Enumerations.ProcessType.Soldering;
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void mnuRen_Click(object sender, EventArgs e)
+        {
+            frmWaxSetting f = new frmWaxSetting();
+            f.ProcessTypeID = (int)FentaNia.BLL.Enumerations.ProcessType.Ren;
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void acidDrumToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            frmWaxSetting f = new frmWaxSetting();
+            f.ProcessTypeID = (int)FentaNia.BLL.Enumerations.ProcessType.Acid;
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void nickelToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            frmWaxSetting f = new frmWaxSetting();
+            f.ProcessTypeID = (int)FentaNia.BLL.Enumerations.ProcessType.Nickle;
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void pairingJodiToolStripMenuItem1_Click(object sender, EventArgs e)
+        {
+            frmWaxSetting f = new frmWaxSetting();
+            f.ProcessTypeID = (int)FentaNia.BLL.Enumerations.ProcessType.Pairing;
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void diamondFittingToolStripMenuItem_Click_2(object sender, EventArgs e)
+        {
+            frmDiamondFitting f = new frmDiamondFitting();
+            f.ProcessTypeID = (int)FentaNia.BLL.Enumerations.ProcessType.DiamondFitting;
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void chholToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            frmWaxSetting f = new frmWaxSetting();
+            f.ProcessTypeID = (int)FentaNia.BLL.Enumerations.ProcessType.Chhol;
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void vibratoreToolStripMenuItem1_Click(object sender, EventArgs e)
+        {
+            frmVibratorProcess f = new frmVibratorProcess();
+            f.ProcessTypeID = (int)FentaNia.BLL.Enumerations.ProcessType.Vibratore;
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void mnuWaxSetting_Click_1(object sender, EventArgs e)
+        {
+            frmWaxSetting f = new frmWaxSetting();
+            f.ProcessTypeID = (int)FentaNia.BLL.Enumerations.ProcessType.WaxSetting;
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void mnuLocation_Click(object sender, EventArgs e)
+        {
+            frmLocationMaster f = new frmLocationMaster();
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void toolStripMenuItem14_Click(object sender, EventArgs e)
+        {
+            frmEAPrefixMaster f = new frmEAPrefixMaster();
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void templateMasterToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            Reports.frmPackingBarcode f = new Reports.frmPackingBarcode();
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void updateSpecialRateByItemToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            frmUpdateSpecialRateNew f = new frmUpdateSpecialRateNew();
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void masterPieceStockToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            frmMasterPieceStock f = new frmMasterPieceStock();
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void master1ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            frmMainMaster f = new frmMainMaster();
+            f.SubMenuItem = GV.Master.Size;
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void master2ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            frmMainMaster f = new frmMainMaster();
+            f.SubMenuItem = GV.Master.Colour;
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void master3ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            frmMainMaster f = new frmMainMaster();
+            f.SubMenuItem = GV.Master.Transparency;
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void mergeItemStockToolStripMenuItem_Click_1(object sender, EventArgs e)
+        {
+            frmMergeItemStock f = new frmMergeItemStock();
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void addMacAddressToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            FentaNia.CymeTro.frm_AddMacAddress f = new FentaNia.CymeTro.frm_AddMacAddress();
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void companyProcessToolStripMenuItem_Click_1(object sender, EventArgs e)
+        {
+            frmCompanyProcess f = new frmCompanyProcess();
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void backUpToolStripMenuItem1_Click(object sender, EventArgs e)
+        {
+            frmUser f = new frmUser();
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void copyPriceListOneCompanyToAnotherCompanyToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            frmCopyPriceListOneToAnotherCompany f = new frmCopyPriceListOneToAnotherCompany();
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void purchaseOrderAnalysisToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            frmPurchaseOrderAnalysis f = new frmPurchaseOrderAnalysis();
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void purchaseOrderToPOJWOrderToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            frmCostingPurchaseOrderAnalysis f = new frmCostingPurchaseOrderAnalysis();
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void packingToolStripMenuItem_Click_1(object sender, EventArgs e)
+        {
+            frmProcessNew f = new frmProcessNew();
+            f.ProcessTypeID = (int)FentaNia.BLL.Enumerations.ProcessType.Packing;
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void castingIssueToolStripMenuItem_Click_1(object sender, EventArgs e)
+        {
+            frmCasting f = new frmCasting();
+            f.CastingType = 7;
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void toolStripMenuItem9_Click(object sender, EventArgs e)
+        {
+            frmCasting f = new frmCasting();
+            f.CastingType = 7;
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void toolStripMenuItem6_Click(object sender, EventArgs e)
+        {
+            frmCasting f = new frmCasting();
+            f.CastingType = 7;
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void toolStripMenuItem10_Click(object sender, EventArgs e)
+        {
+            frmCasting f = new frmCasting();
+            f.CastingType = 15;
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void toolStripMenuItem8_Click(object sender, EventArgs e)
+        {
+            frmCasting f = new frmCasting();
+            f.CastingType = 15;
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void mnuPaymentReceipt_Click(object sender, EventArgs e)
+        {
+            frmReceipt f = new frmReceipt();
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void karigarAccountToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            frmAccountKarigar f = new frmAccountKarigar();
+            f.AccTypeIDOntheFly = 3;
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void karigarAccountTFormatToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            frmRptKarigarAcTFormat f = new frmRptKarigarAcTFormat();
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void processWiseKarigarStockSummaryToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            frmProcessWiseKarigarStock f = new frmProcessWiseKarigarStock();
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void itemWiseKarigarStockToolStripMenuItem1_Click(object sender, EventArgs e)
+        {
+            frmItem2WiseKarigarStock f = new frmItem2WiseKarigarStock();
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void karigarIssueReportToolStripMenuItem1_Click(object sender, EventArgs e)
+        {
+            Reports.frmKarigarOnlyIssueReport f = new Reports.frmKarigarOnlyIssueReport();
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void karigarMonthlyAccountSatementToolStripMenuItem1_Click(object sender, EventArgs e)
+        {
+            frmMonthlyAccountStatementDateWiseForKarigar f = new frmMonthlyAccountStatementDateWiseForKarigar();
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void lotStatusReportToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            Reports.frmRptMfgLotWise f = new Reports.frmRptMfgLotWise();
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void processWiseItemStockReportToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            frmRptProcessWiseItemStockReport f = new frmRptProcessWiseItemStockReport();
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void itemInProcessReportToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            Reports.frmRptItemInProcessReport f = new Reports.frmRptItemInProcessReport();
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void PendingStockReport_Click(object sender, EventArgs e)
+        {
+            Reports.frmRptKarigarReceipt f = new Reports.frmRptKarigarReceipt();
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void mnuTrasporterRegister_Click(object sender, EventArgs e)
+        {
+            Reports.frmRptTransporterRegister f = new Reports.frmRptTransporterRegister();
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void mnusalesPurchaseDetailsReport_Click(object sender, EventArgs e)
+        {
+            frmSalesDetailsReport f = new frmSalesDetailsReport();
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void stockSummaryToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            Reports.frmRptStockSummary f = new Reports.frmRptStockSummary();
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void b_Click(object sender, EventArgs e)
+        {
+            frmRegisterForBranch f = new frmRegisterForBranch();
+            f.BillType = (int)GV.BillType.Sale;
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void toolStripMenuItem11_Click_2(object sender, EventArgs e)
+        {
+            frmRegisterForBranch f = new frmRegisterForBranch();
+            f.BillType = (int)GV.BillType.Purchase;
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void cFAccountStatementToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            Reports.frmRptAccountSummary f = new Reports.frmRptAccountSummary();
+            f.ShowOnlyReport = false;
+            f.FromDate = null;
+            f.ReportType = 3;
+            f.AccID = 0;
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void accountCompactToolStripMenuItem1_Click(object sender, EventArgs e)
+        {
+            Reports.frmRptAccountSummary f = new Reports.frmRptAccountSummary();
+            f.ShowOnlyReport = true;
+            f.ReportType = 1;
+            f.AccID = 0;
+            f.FromDate = DateTime.Now.AddYears(-1);
+            f.ToDate = DateTime.Now;
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void silverRateToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            frmSilverRate f = new frmSilverRate();
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void mnuProcess17_Click(object sender, EventArgs e)
+        {
+            frmWaxSetting f = new frmWaxSetting();
+            f.ProcessTypeID = (int)FentaNia.BLL.Enumerations.ProcessType.Process17;
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void mnuProcess18_Click(object sender, EventArgs e)
+        {
+            frmWaxSetting f = new frmWaxSetting();
+            f.ProcessTypeID = (int)FentaNia.BLL.Enumerations.ProcessType.Process18;
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void mnuProcess19_Click(object sender, EventArgs e)
+        {
+            frmWaxSetting f = new frmWaxSetting();
+            f.ProcessTypeID = (int)FentaNia.BLL.Enumerations.ProcessType.Process19;
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void mnuProcess20_Click(object sender, EventArgs e)
+        {
+            frmWaxSetting f = new frmWaxSetting();
+            f.ProcessTypeID = (int)FentaNia.BLL.Enumerations.ProcessType.Process20;
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void mnuProcess21_Click(object sender, EventArgs e)
+        {
+            frmWaxSetting f = new frmWaxSetting();
+            f.ProcessTypeID = (int)FentaNia.BLL.Enumerations.ProcessType.Process21;
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void mnuProcess22_Click(object sender, EventArgs e)
+        {
+            frmWaxSetting f = new frmWaxSetting();
+            f.ProcessTypeID = (int)FentaNia.BLL.Enumerations.ProcessType.Process22;
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void mnuProcess23_Click(object sender, EventArgs e)
+        {
+            frmWaxSetting f = new frmWaxSetting();
+            f.ProcessTypeID = (int)FentaNia.BLL.Enumerations.ProcessType.Process23;
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void mnuProcess25_Click(object sender, EventArgs e)
+        {
+            frmWaxSetting f = new frmWaxSetting();
+            f.ProcessTypeID = (int)FentaNia.BLL.Enumerations.ProcessType.Process25;
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void mnuProcess26_Click(object sender, EventArgs e)
+        {
+            frmWaxSetting f = new frmWaxSetting();
+            f.ProcessTypeID = (int)FentaNia.BLL.Enumerations.ProcessType.Process26;
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void mnuProcess27_Click(object sender, EventArgs e)
+        {
+            frmWaxSetting f = new frmWaxSetting();
+            f.ProcessTypeID = (int)FentaNia.BLL.Enumerations.ProcessType.Process27;
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void mnuProcess28_Click(object sender, EventArgs e)
+        {
+            frmWaxSetting f = new frmWaxSetting();
+            f.ProcessTypeID = (int)FentaNia.BLL.Enumerations.ProcessType.Process28;
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void mnuProcess29_Click(object sender, EventArgs e)
+        {
+            frmWaxSetting f = new frmWaxSetting();
+            f.ProcessTypeID = (int)FentaNia.BLL.Enumerations.ProcessType.Process29;
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void mnuProcess30_Click(object sender, EventArgs e)
+        {
+            frmWaxSetting f = new frmWaxSetting();
+            f.ProcessTypeID = (int)FentaNia.BLL.Enumerations.ProcessType.Process30;
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void vibratoreToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            frmVibrator f = new frmVibrator();
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void bankBookToolStripMenuItem1_Click(object sender, EventArgs e)
+        {
+            Reports.frmRptCashBook f = new Reports.frmRptCashBook();
+            f.CB = false;
+            f.IsBranch = true;
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void toolStripMenuItemAccountLedger_Click(object sender, EventArgs e)
+        {
+            FentaNia.CymeTroSilverPro.frmAccountDetail f = new FentaNia.CymeTroSilverPro.frmAccountDetail();
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void accountCompactToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            long AccID = Convert.ToInt64(KarigarPrint ? cmbKarigarName.SelectedValue : cmbAccountName.SelectedValue);
+            if (AccID > 0)
+            {
+                Reports.frmRptAccountSummary f = new Reports.frmRptAccountSummary();
+                f.ShowOnlyReport = true;
+                f.ReportType = 1;
+                f.AccID = AccID;
+                f.IncludeOpening = false;
+                f.ShowDialog();
+            }
+        }
+
+        // by its menu text
+        private void branchWiseToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            Reports.frmRptAccountSummaryForBranch f = new Reports.frmRptAccountSummaryForBranch();
+            f.ReportType = 0;
+            f.IsBranch = false;
+            f.IsBranchWise = true;
+            f.ShowDialog();
+        }
+
+        // by its menu text
+        private void customerWiseToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            Reports.frmRptAccountSummaryForBranch f = new Reports.frmRptAccountSummaryForBranch();
+            f.ReportType = 0;
+            f.IsBranch = false;
+            f.IsBranchWise = false;
+            f.ShowDialog();
+        }
+
+        // as frmMainLiteV
+        private void frmMain_KeyPress(object sender, KeyPressEventArgs e)
+        {
+        }
+
+        // as frmMainLiteV
+        private void grdStockSummary_CellContentClick_1(object sender, DataGridViewCellEventArgs e)
+        {
+        }
+
+        // as frmMainLiteV
+        private void mnuInward_Click(object sender, EventArgs e)
+        {
+        }
+
+        // as frmMainLiteV
+        private void mnuItemMetalRegister_Click(object sender, EventArgs e)
+        {
+        }
+
+        // as frmMainLiteV
+        private void mnuMaster_Click_1(object sender, EventArgs e)
+        {
+        }
+
+        // as frmMainLiteV
+        private void mnuOutward_Click(object sender, EventArgs e)
+        {
+        }
+
+        // as frmMainLiteV
+        private void mnuReport_Click(object sender, EventArgs e)
+        {
+        }
+
+        // as frmMainLiteV
+        private void pnlSubAccountSummary_Paint(object sender, PaintEventArgs e)
+        {
+        }
+
+        // as frmMainLiteV
+        private void pnlSubRateCutAverages_Paint_1(object sender, PaintEventArgs e)
+        {
+        }
+
+        // as frmMainLiteV
+        private void toolStripDropDownButton1_Click(object sender, EventArgs e)
+        {
+        }
+
+        // as frmMainLiteV
+        private void txtContact_TextChanged(object sender, EventArgs e)
+        {
+        }
+    }
+}
