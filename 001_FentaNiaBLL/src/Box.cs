@@ -9,7 +9,6 @@ using System.Web.UI.WebControls.WebParts;
 using System.Data.Common;
 using FentaNiaLib.DAL;
 using FentaNia.DAL;
-using FentaNiaLib.BLL;
 namespace FentaNia.BLL
 {
     public class Box:FentaNia.BOProperties.Box

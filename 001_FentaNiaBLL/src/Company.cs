@@ -4,7 +4,6 @@ using System.Data.Common;
 using FentaNia.DAL;
 using FentaNia.BOProperties;
 using FentaNiaLib.Utilities;
-using FentaNiaLib.Utilities.FentaNiaException;
 
 namespace FentaNia.BLL
 {

@@ -1,6 +1,5 @@
 using System;
 using System.Data.Common;
-using FentaNiaLib.Utilities.Security;
 using FentaNiaLib.DAL;
 using System.Data;
 using FentaNiaLib.Utilities;

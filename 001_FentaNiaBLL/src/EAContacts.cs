@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 
 using System.Data.Common;
-using FentaNiaLib.Utilities.Security;
 using FentaNiaLib.DAL;
 using System.Data;
 using FentaNiaLib.Utilities;

@@ -95,7 +95,7 @@ namespace FentaNia.BLL
                 objMG.Narration = "Opening Stock";
                 objMG.CompID = objItem.CompID;
                 objMG.CatID = objItem.CatID;
-                objMG.DeleteMetalBook(objItem.ItemID, Convert.ToInt32(13), objItem.CompID, dbTrans);
+                objMG.DeleteMetalBook(objItem.ItemID, Convert.ToInt16(13), objItem.CompID, dbTrans);
                 objMG.SaveMetalBook(objMG, dbTrans);
 
                 ItemStock objItemStock = new ItemStock();

@@ -7,7 +7,7 @@ using FentaNia.BOProperties;
 using FentaNia.DAL;
 namespace FentaNia.BLL
 {
-    public class ItemStock : FentaNia.BOProperties.ItemStock
+    public partial class ItemStock : FentaNia.BOProperties.ItemStock
     {
         private FentaNiaLib.DAL.GenericDAL GenericDAL = new FentaNiaLib.DAL.GenericDAL();
 

@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Data.Common;
 using System.Collections.Generic;
-using FentaNiaLib.BOProperties;
 
 namespace FentaNia.BLL
 {

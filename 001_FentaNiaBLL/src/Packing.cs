@@ -6,7 +6,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Data.Common;
 using System.Net.Http;
-using System.Net.Http.Formatting;
 using System.Web;
 using System.Web.UI;
 using System.Windows.Forms;

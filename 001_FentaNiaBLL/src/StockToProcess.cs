@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Data.Common;
 using FentaNiaLib.DAL;
-using FentaNia.BLL.UtilityClasses;
 using FentaNia.DAL;
 
 namespace FentaNia.BLL

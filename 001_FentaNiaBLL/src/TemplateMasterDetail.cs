@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Data.Common;
-using FentaNiaLib.BOProperties;
 namespace FentaNia.BLL
 {
     public class TemplateMasterDetail : FentaNia.BOProperties.TemplateMasterDetail

@@ -1,0 +1,126 @@
+-- Procedures called by 003_FentaNiaDAL/src/dsEAInvoice.cs: GST invoices of the double-entry edition (frmEAInvoice and its prints).
+-- The BLL posts an invoice's accounts (tblEAAccountTrans), fine (tblEAFineTrans) and stock (tblEAMetalBook) through their own procedures.
+DELIMITER //
+
+CREATE OR REPLACE PROCEDURE USP_IU_EASaveInvoice(IN InvoiceID BIGINT, IN InvoiceType INT, IN InvoiceNo VARCHAR(50), IN InvoiceDate DATETIME,
+  IN AccID BIGINT, IN SPTypeID INT, IN RefNo VARCHAR(100), IN RefDate DATETIME, IN Fine DECIMAL(18,3), IN RecFine DECIMAL(18,3),
+  IN IsRetBalFine BOOLEAN, IN FineDate DATETIME, IN FineAmount DECIMAL(18,2), IN Rate DECIMAL(18,2), IN ReverseCharge BOOLEAN, IN TaxID INT,
+  IN TaxPerc DECIMAL(18,3), IN RndOff DECIMAL(18,2), IN Amt DECIMAL(18,2), IN RecAmt DECIMAL(18,2), IN SalesAcID BIGINT, IN ByAcType INT,
+  IN ByAcID INT, IN Narration VARCHAR(500), IN Mode VARCHAR(100), IN Transporter VARCHAR(200), IN VehicleNo VARCHAR(50), IN LRNo VARCHAR(50),
+  IN PlaceOfSupplyID INT, IN CompanyID INT, IN CompanyYearID INT, IN CreatedBy INT, OUT RetInvoiceID BIGINT)
+BEGIN
+  IF IFNULL(InvoiceID, 0) > 0 THEN
+    UPDATE tblEAInvoice i SET i.InvoiceType = InvoiceType, i.InvoiceNo = IFNULL(InvoiceNo, ''), i.InvoiceDate = InvoiceDate, i.AccID = AccID,
+      i.SPTypeID = IFNULL(SPTypeID, 0), i.RefNo = IFNULL(RefNo, ''), i.RefDate = RefDate, i.Fine = IFNULL(Fine, 0), i.RecFine = IFNULL(RecFine, 0),
+      i.IsRetBalFine = IFNULL(IsRetBalFine, 0), i.FineDate = FineDate, i.FineAmount = IFNULL(FineAmount, 0), i.Rate = IFNULL(Rate, 0),
+      i.ReverseCharge = IFNULL(ReverseCharge, 0), i.TaxID = IFNULL(TaxID, 0), i.TaxPerc = IFNULL(TaxPerc, 0), i.RndOff = IFNULL(RndOff, 0),
+      i.Amt = IFNULL(Amt, 0), i.RecAmt = IFNULL(RecAmt, 0), i.SalesAcID = IFNULL(SalesAcID, 0), i.ByAcType = IFNULL(ByAcType, 0),
+      i.ByAcID = IFNULL(ByAcID, 0), i.Narration = IFNULL(Narration, ''), i.Mode = IFNULL(Mode, ''), i.Transporter = IFNULL(Transporter, ''),
+      i.VehicleNo = IFNULL(VehicleNo, ''), i.LRNo = IFNULL(LRNo, ''), i.PlaceOfSupplyID = IFNULL(PlaceOfSupplyID, 0)
+    WHERE i.InvoiceID = InvoiceID;
+    SET RetInvoiceID = InvoiceID;
+  ELSE
+    INSERT INTO tblEAInvoice (InvoiceType, InvoiceNo, InvoiceDate, AccID, SPTypeID, RefNo, RefDate, Fine, RecFine, IsRetBalFine, FineDate, FineAmount,
+      Rate, ReverseCharge, TaxID, TaxPerc, RndOff, Amt, RecAmt, SalesAcID, ByAcType, ByAcID, Narration, Mode, Transporter, VehicleNo, LRNo,
+      PlaceOfSupplyID, CompanyID, CompanyYearID, CreatedBy)
+    VALUES (InvoiceType, IFNULL(InvoiceNo, ''), InvoiceDate, AccID, IFNULL(SPTypeID, 0), IFNULL(RefNo, ''), RefDate, IFNULL(Fine, 0),
+      IFNULL(RecFine, 0), IFNULL(IsRetBalFine, 0), FineDate, IFNULL(FineAmount, 0), IFNULL(Rate, 0), IFNULL(ReverseCharge, 0), IFNULL(TaxID, 0),
+      IFNULL(TaxPerc, 0), IFNULL(RndOff, 0), IFNULL(Amt, 0), IFNULL(RecAmt, 0), IFNULL(SalesAcID, 0), IFNULL(ByAcType, 0), IFNULL(ByAcID, 0),
+      IFNULL(Narration, ''), IFNULL(Mode, ''), IFNULL(Transporter, ''), IFNULL(VehicleNo, ''), IFNULL(LRNo, ''), IFNULL(PlaceOfSupplyID, 0),
+      CompanyID, IFNULL(CompanyYearID, 0), IFNULL(CreatedBy, 0));
+    SET RetInvoiceID = LAST_INSERT_ID();
+  END IF;
+END //
+
+-- Header (with the party's group), lines, and the fine deposits it used (MinusWt, MinusFine).
+CREATE OR REPLACE PROCEDURE USP_EAGetInvoiceWithDetailByID(IN InvoiceID BIGINT)
+BEGIN
+  SELECT i.*, IFNULL(a.GroupID, 0) AS GroupID, IFNULL(a.AccountName, '') AS AccountName FROM tblEAInvoice i
+    LEFT JOIN tblEAAccount a ON a.AccountID = i.AccID WHERE i.InvoiceID = InvoiceID;
+  SELECT d.SrNo, d.ItemID, IFNULL(t.ItemName, '') AS ItemName, d.Pairs, d.MUID, IFNULL(m.MUName, '') AS MUName, d.Gross, d.BagWt, d.Touch,
+    d.Fine, d.Labor, d.TaxID, d.Taxper, d.Amount, d.StockValue
+  FROM tblEAInvoiceDetails d LEFT JOIN tblEAItemMaster t ON t.ItemID = d.ItemID LEFT JOIN MU m ON m.MUID = d.MUID
+  WHERE d.InvoiceID = InvoiceID ORDER BY d.SrNo;
+  SELECT CAST(1 AS SIGNED) AS Chk, f.DepositID, f.DepositNo, f.DepositDate, f.RemainWeight + p.Minus AS RemainWeight,
+    f.RemainFine + p.MinusFine AS RemainFine, p.Minus AS MinusWt, p.MinusFine, f.Narration AS Remark
+  FROM tblEAInvoiceDepositMap p JOIN tblEAFineDeposit f ON f.DepositID = p.DepositID WHERE p.InvoiceID = InvoiceID;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_EADeleteInvoiceByID(IN InvoiceID BIGINT)
+BEGIN
+  DELETE FROM tblEAInvoice WHERE tblEAInvoice.InvoiceID = InvoiceID;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_EAGetInvoiceList(IN InvoiceType INT, IN CompanyID INT, IN CompanyYearID INT)
+BEGIN
+  SELECT i.InvoiceID, i.InvoiceNo FROM tblEAInvoice i
+  WHERE i.InvoiceType = InvoiceType AND i.CompanyID = CompanyID AND (IFNULL(CompanyYearID, 0) = 0 OR i.CompanyYearID = CompanyYearID)
+  ORDER BY i.InvoiceID;
+END //
+
+-- Transport modes and transporters typed on earlier invoices.
+CREATE OR REPLACE PROCEDURE USP_EAGetDistinctListForInvoice(IN CompanyID INT)
+BEGIN
+  SELECT DISTINCT i.Mode FROM tblEAInvoice i WHERE i.CompanyID = CompanyID AND i.Mode <> '' ORDER BY i.Mode;
+  SELECT DISTINCT i.Transporter FROM tblEAInvoice i WHERE i.CompanyID = CompanyID AND i.Transporter <> '' ORDER BY i.Transporter;
+END //
+
+-- Invoices of a type matching a party / number / period, with the grand total (Amt) and fine.
+CREATE OR REPLACE PROCEDURE EAInvoiceList(IN pAccountName VARCHAR(200), IN pInvoiceNo VARCHAR(50), IN pInvoiceType INT, IN pFromDate DATETIME,
+  IN pToDate DATETIME, IN pCompanyYearID INT, IN pCompanyID INT)
+BEGIN
+  CREATE OR REPLACE TEMPORARY TABLE tmpEAInvoice AS
+  SELECT i.InvoiceID FROM tblEAInvoice i LEFT JOIN tblEAAccount a ON a.AccountID = i.AccID
+  WHERE i.CompanyID = pCompanyID AND i.InvoiceType = pInvoiceType AND (IFNULL(pCompanyYearID, 0) = 0 OR i.CompanyYearID = pCompanyYearID)
+    AND (IFNULL(pAccountName, '') = '' OR a.AccountName = pAccountName) AND (IFNULL(pInvoiceNo, '') = '' OR i.InvoiceNo = pInvoiceNo)
+    AND (IFNULL(pInvoiceNo, '') <> '' OR ((pFromDate IS NULL OR i.InvoiceDate >= DATE(pFromDate))
+      AND (pToDate IS NULL OR i.InvoiceDate < DATE(pToDate) + INTERVAL 1 DAY)));
+END //
+
+CREATE OR REPLACE PROCEDURE USP_EAGetInvoiceForSearch(IN AccountName VARCHAR(200), IN InvoiceNo VARCHAR(50), IN InvoiceType INT,
+  IN FromDate DATETIME, IN ToDate DATETIME, IN CompanyYearID INT, IN CompanyID INT)
+BEGIN
+  CALL EAInvoiceList(AccountName, InvoiceNo, InvoiceType, FromDate, ToDate, CompanyYearID, CompanyID);
+  SELECT i.InvoiceID, i.InvoiceNo, i.InvoiceDate, IFNULL(a.AccountName, '') AS AccountName, i.Amt AS GrandTotal, i.Fine AS TotalFine
+  FROM tmpEAInvoice k JOIN tblEAInvoice i ON i.InvoiceID = k.InvoiceID LEFT JOIN tblEAAccount a ON a.AccountID = i.AccID
+  ORDER BY i.InvoiceDate DESC, i.InvoiceID DESC;
+  DROP TEMPORARY TABLE tmpEAInvoice;
+END //
+
+-- Invoice print: 0 headers with party and GrandTotal, 1 lines, 2 (new layout) tax split of each header by the tax's accounts.
+CREATE OR REPLACE PROCEDURE EAInvoicePrint(IN pWithTax BOOLEAN)
+BEGIN
+  SELECT i.*, i.Amt AS GrandTotal, IFNULL(a.AccountName, '') AS AccountName, IFNULL(c.Address, '') AS Address, IFNULL(c.City, '') AS City,
+    IFNULL(c.Mobile, '') AS Mobile, IFNULL(a.VATNo, '') AS GSTNo, IFNULL(a.PANNo, '') AS PANNo, IFNULL(s.StateName, '') AS StateName,
+    IFNULL(s.StateCode, '') AS StateCode, IFNULL(x.TaxName, '') AS TaxName, i.Amt - i.RecAmt - i.RndOff AS TaxAmount
+  FROM tmpEAInvoice k JOIN tblEAInvoice i ON i.InvoiceID = k.InvoiceID LEFT JOIN tblEAAccount a ON a.AccountID = i.AccID
+    LEFT JOIN tblEAContacts c ON c.AccountID = i.AccID LEFT JOIN State s ON s.StateID = i.PlaceOfSupplyID LEFT JOIN tblEATax x ON x.TaxID = i.TaxID
+  ORDER BY i.InvoiceDate, i.InvoiceID;
+  SELECT d.InvoiceID, d.SrNo, d.ItemID, IFNULL(t.ItemName, '') AS ItemName, IFNULL(t.HSNCode, '') AS HSNCode, d.Pairs, d.MUID,
+    IFNULL(m.MUName, '') AS MUName, d.Gross, d.BagWt, d.Gross - d.BagWt AS Net, d.Touch, d.Fine, d.Labor, d.TaxID, d.Taxper, d.Amount
+  FROM tmpEAInvoice k JOIN tblEAInvoiceDetails d ON d.InvoiceID = k.InvoiceID LEFT JOIN tblEAItemMaster t ON t.ItemID = d.ItemID
+    LEFT JOIN MU m ON m.MUID = d.MUID
+  ORDER BY d.InvoiceID, d.SrNo;
+  IF pWithTax THEN
+    SELECT i.InvoiceID, td.AccountAlias AS TaxName, td.Amount AS TaxPer, ROUND(i.RecAmt * td.Amount / 100, 2) AS TaxAmount
+    FROM tmpEAInvoice k JOIN tblEAInvoice i ON i.InvoiceID = k.InvoiceID JOIN tblEATaxDetails td ON td.TaxID = i.TaxID
+    ORDER BY i.InvoiceID, td.TaxDetailID;
+  END IF;
+  DROP TEMPORARY TABLE tmpEAInvoice;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_EAGetInvoiceForReport(IN AccountName VARCHAR(200), IN InvoiceNo VARCHAR(50), IN InvoiceType INT,
+  IN FromDate DATETIME, IN ToDate DATETIME, IN CompanyYearID INT, IN CompanyID INT)
+BEGIN
+  CALL EAInvoiceList(AccountName, InvoiceNo, InvoiceType, FromDate, ToDate, CompanyYearID, CompanyID);
+  CALL EAInvoicePrint(0);
+END //
+
+CREATE OR REPLACE PROCEDURE USP_EAGetInvoiceForNewReport(IN AccountName VARCHAR(200), IN InvoiceNo VARCHAR(50), IN InvoiceType INT,
+  IN FromDate DATETIME, IN ToDate DATETIME, IN CompanyYearID INT, IN CompanyID INT)
+BEGIN
+  CALL EAInvoiceList(AccountName, InvoiceNo, InvoiceType, FromDate, ToDate, CompanyYearID, CompanyID);
+  CALL EAInvoicePrint(1);
+END //
+
+DELIMITER ;

@@ -1,0 +1,34 @@
+-- Procedures called by 003_FentaNiaDAL/src/dsHintText.cs (frmHintTextMaster).
+DELIMITER //
+
+CREATE OR REPLACE PROCEDURE USP_IU_SaveHintText(IN HintTextID BIGINT, IN HintText VARCHAR(500), IN UsedAt INT, IN IsActive BOOLEAN, IN CompanyID INT,
+  OUT RetHintTextID BIGINT)
+BEGIN
+  IF HintTextID = 0 THEN
+    INSERT INTO tblHintTextMaster (HintText, UsedAt, CompanyID, IsActive) VALUES (HintText, UsedAt, CompanyID, IsActive);
+    SET RetHintTextID = LAST_INSERT_ID();
+  ELSE
+    UPDATE tblHintTextMaster h SET h.HintText = HintText, h.UsedAt = UsedAt, h.IsActive = IsActive WHERE h.HintTextID = HintTextID;
+    SET RetHintTextID = HintTextID;
+  END IF;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_GetHintTextList(IN IsActive INT, IN CompanyID INT)
+BEGIN
+  SELECT h.HintTextID, h.HintText, h.UsedAt FROM tblHintTextMaster h
+  WHERE h.CompanyID = CompanyID AND (IsActive = 2 OR h.IsActive = IsActive) ORDER BY h.HintText;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_GetHintTextForSearch(IN HintText VARCHAR(500), IN Status INT, IN CompanyID INT)
+BEGIN
+  SELECT h.IsActive, h.HintTextID, h.HintText, h.UsedAt FROM tblHintTextMaster h
+  WHERE h.CompanyID = CompanyID AND h.HintText LIKE CONCAT('%', IFNULL(HintText, ''), '%') AND (Status = 2 OR h.IsActive = Status)
+  ORDER BY h.HintText;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_GetHintTextByID(IN HintTextID BIGINT)
+BEGIN
+  SELECT h.HintTextID, h.HintText, h.UsedAt, h.IsActive, h.CompanyID FROM tblHintTextMaster h WHERE h.HintTextID = HintTextID;
+END //
+
+DELIMITER ;

@@ -1,0 +1,16 @@
+-- Metal (silver) given or taken with a Casting voucher (USP_IU_CastingMetRec): weight, purity and fine.
+CREATE TABLE CastingMetRec (
+  CastingMetRecID BIGINT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  CastingID BIGINT NOT NULL,
+  RecWt DECIMAL(18,3) NOT NULL DEFAULT 0,
+  Purity DECIMAL(18,3) NOT NULL DEFAULT 0,
+  Fine DECIMAL(18,3) NOT NULL DEFAULT 0,
+  FineItemID BIGINT NOT NULL DEFAULT 0,
+  TransDt DATETIME NULL,
+  CustID BIGINT NOT NULL DEFAULT 0,
+  RefType INT NOT NULL DEFAULT 0,
+  Narration VARCHAR(500) NOT NULL DEFAULT '',
+  CompID INT NOT NULL DEFAULT 0,
+  TourID INT NOT NULL DEFAULT 0,
+  KEY (CastingID)
+);

@@ -1,0 +1,27 @@
+-- Contacts allowed into the catalogue app: the account they stand for (CustID), what they may see (groups, products,
+-- categories) and their app sign-up (fcmtoken, OTP).
+CREATE TABLE CatalogContact (
+  ContactID BIGINT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  CustID BIGINT NOT NULL DEFAULT 0,
+  CompanyName VARCHAR(200) NULL DEFAULT '',
+  ContactNo VARCHAR(20) NULL DEFAULT '',
+  ContactPersonName VARCHAR(200) NULL DEFAULT '',
+  Email VARCHAR(100) NULL DEFAULT '',
+  PAN VARCHAR(20) NULL DEFAULT '',
+  GSTNumber VARCHAR(20) NULL DEFAULT '',
+  SelectGroup VARCHAR(500) NULL DEFAULT '',
+  AssignProduct TEXT NULL,
+  AssignCategories TEXT NULL,
+  ShowNewArrivalProduct TINYINT(1) NOT NULL DEFAULT 0,
+  Status TINYINT(1) NOT NULL DEFAULT 0,
+  Field3 VARCHAR(200) NULL DEFAULT '',
+  Field4 VARCHAR(200) NULL DEFAULT '',
+  ShowOnlyInstock VARCHAR(10) NULL DEFAULT '',
+  fcmtoken VARCHAR(500) NULL DEFAULT '',
+  dateOfBirth VARCHAR(20) NULL DEFAULT '',
+  contactType VARCHAR(50) NULL DEFAULT '',
+  OTP VARCHAR(10) NULL DEFAULT '',
+  CompID INT NOT NULL,
+  CreationTime DATETIME NOT NULL DEFAULT CURRENT_TIMESTAMP,
+  IsActive TINYINT(1) NOT NULL DEFAULT 1
+);

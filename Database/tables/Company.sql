@@ -1,0 +1,31 @@
+-- Companies (one row per licensed company) with their subscription: SubType picks the main form
+-- (1-4 frmMainPro, 5 frmMainUltimate), SubEndDate is the subscription end the login checks, IsActive the deactivation timer.
+CREATE TABLE Company (
+  CompID INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  CompName VARCHAR(200) NOT NULL,
+  CompCode VARCHAR(20) NOT NULL DEFAULT '',
+  SubType INT NOT NULL,
+  ParentCompID INT NOT NULL DEFAULT 0,
+  AppCompID INT NOT NULL DEFAULT 0,
+  CompAccID INT NOT NULL DEFAULT 0,
+  SubUsers INT NOT NULL DEFAULT 1,
+  SubEndDate DATETIME NOT NULL,
+  WhatsAppFeaturesExpDate DATETIME NOT NULL,
+  EInvoiceFeaturesExpDate DATETIME NOT NULL,
+  Email VARCHAR(100) NOT NULL DEFAULT '',
+  Address VARCHAR(500) NOT NULL DEFAULT '',
+  City VARCHAR(100) NOT NULL DEFAULT '',
+  PinCode VARCHAR(20) NOT NULL DEFAULT '',
+  StateCode VARCHAR(10) NOT NULL DEFAULT '',
+  StateName VARCHAR(100) NOT NULL DEFAULT '',
+  GSTNo VARCHAR(20) NOT NULL DEFAULT '',
+  MobileNo VARCHAR(20) NOT NULL DEFAULT '',
+  Phone VARCHAR(20) NOT NULL DEFAULT '',
+  HeaderText VARCHAR(200) NOT NULL DEFAULT '',
+  LogoImgUrl VARCHAR(300) NOT NULL DEFAULT '',
+  BarcodeLogoImgUrl VARCHAR(300) NOT NULL DEFAULT '',
+  DesignOrderLogoImgUrl VARCHAR(300) NOT NULL DEFAULT '',
+  DeactivateAction INT NOT NULL DEFAULT 0,
+  RefreshTime INT NOT NULL DEFAULT 60,
+  IsActive TINYINT(1) NOT NULL DEFAULT 1
+);

@@ -1,0 +1,7 @@
+-- The items a contact (supplier) is mapped to.
+CREATE TABLE CustItemMapping (
+  CustID BIGINT NOT NULL,
+  ItemID BIGINT NOT NULL,
+  CompanyID INT NOT NULL,
+  PRIMARY KEY (CustID, ItemID)
+);

@@ -1,0 +1,33 @@
+-- Melting lots (frmMelting): metal issued to a melter (MeltingDetail) and the bar received back (RecWt, LabTouch, Scrap,
+-- ReturnItemID). Written by USP_IU_Melting (dsMelting); the BLL (Melting.SaveRecord) posts stock, metal book, cash book and
+-- account itself (RefType MasterTables.Melting).
+CREATE TABLE Melting (
+  LotID BIGINT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  LotNo VARCHAR(50) NOT NULL DEFAULT '',
+  LotDt DATETIME NOT NULL,
+  CustID BIGINT NOT NULL,
+  ReqTouch DECIMAL(18,3) NOT NULL DEFAULT 0,
+  OrderTouch DECIMAL(18,3) NOT NULL DEFAULT 0,
+  ReqWt DECIMAL(18,3) NOT NULL DEFAULT 0,
+  TotalWt DECIMAL(18,3) NOT NULL DEFAULT 0,
+  IssueBagWt DECIMAL(18,3) NOT NULL DEFAULT 0,
+  RecBagWt DECIMAL(18,3) NOT NULL DEFAULT 0,
+  TotalFine DECIMAL(18,3) NOT NULL DEFAULT 0,
+  RecDt DATETIME NULL,
+  RecWt DECIMAL(18,3) NOT NULL DEFAULT 0,
+  RecFine DECIMAL(18,3) NOT NULL DEFAULT 0,
+  Scrap DECIMAL(18,3) NOT NULL DEFAULT 0,
+  ReturnItemID BIGINT NOT NULL DEFAULT 0,
+  LabTouch DECIMAL(18,3) NOT NULL DEFAULT 0,
+  DiffMode INT NOT NULL DEFAULT 0,
+  Labor DECIMAL(18,3) NOT NULL DEFAULT 0,
+  LaborPer INT NOT NULL DEFAULT 0,
+  Amount DECIMAL(18,2) NOT NULL DEFAULT 0,
+  AmtMode INT NOT NULL DEFAULT 0,
+  Remarks VARCHAR(500) NOT NULL DEFAULT '',
+  TotalNet DECIMAL(18,3) NOT NULL DEFAULT 0,
+  TotalAmount DECIMAL(18,2) NOT NULL DEFAULT 0,
+  IsActive TINYINT(1) NOT NULL DEFAULT 1,
+  CompID INT NOT NULL,
+  CreatedBy VARCHAR(100) NOT NULL DEFAULT ''
+);

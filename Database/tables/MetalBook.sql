@@ -1,0 +1,26 @@
+-- Metal book: item movements of a voucher with a party (Gross/Less/Net/Qty signed: out negative, in positive), written by
+-- USP_IU_MetalBook (dsMetalBook) from the casting and melting BLLs and removed by USP_DeleteMetalBook (RefID, RefType).
+CREATE TABLE MetalBook (
+  MetalBookID BIGINT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  TransDt DATETIME NOT NULL,
+  ItemID BIGINT NOT NULL DEFAULT 0,
+  CustID BIGINT NOT NULL DEFAULT 0,
+  Qty DECIMAL(18,3) NOT NULL DEFAULT 0,
+  Gross DECIMAL(18,3) NOT NULL DEFAULT 0,
+  Less DECIMAL(18,3) NOT NULL DEFAULT 0,
+  Net DECIMAL(18,3) NOT NULL DEFAULT 0,
+  Pack DECIMAL(18,3) NOT NULL DEFAULT 0,
+  QtyPerPack DECIMAL(18,3) NOT NULL DEFAULT 0,
+  QtyPerPackUnitID INT NOT NULL DEFAULT 0,
+  Box DECIMAL(18,3) NOT NULL DEFAULT 0,
+  Rate DECIMAL(18,3) NOT NULL DEFAULT 0,
+  StockValue DECIMAL(18,3) NOT NULL DEFAULT 0,
+  CostUnitID INT NOT NULL DEFAULT 0,
+  MetalAmount DECIMAL(18,2) NOT NULL DEFAULT 0,
+  LabourPerID INT NOT NULL DEFAULT 0,
+  RefID BIGINT NOT NULL DEFAULT 0,
+  RefType SMALLINT NOT NULL DEFAULT 0,
+  Narration VARCHAR(500) NOT NULL DEFAULT '',
+  CompID INT NOT NULL,
+  KEY (RefType, RefID)
+);

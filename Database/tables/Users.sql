@@ -1,0 +1,18 @@
+-- Program users. UserPass holds the password as UserMgmt.EncryptPassword writes it; UserRights one hex digit
+-- (add/edit/delete/print bits) per page; CompIDs the further companies the user may open (comma list); MacIDs the
+-- devices a non-owner may use ('' none, '0' any registered device of the company, else MacAddress.MacID list).
+CREATE TABLE Users (
+  UserID INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  Username VARCHAR(50) NOT NULL,
+  UserPass VARCHAR(200) NOT NULL,
+  FullName VARCHAR(100) NOT NULL DEFAULT '',
+  CompID INT NOT NULL,
+  CompIDs VARCHAR(500) NOT NULL DEFAULT '',
+  UserType INT NOT NULL,
+  UserRights VARCHAR(300) NOT NULL DEFAULT '',
+  WidgetIDs VARCHAR(300) NOT NULL DEFAULT '',
+  WidgetHideShow VARCHAR(100) NOT NULL DEFAULT '',
+  MacIDs VARCHAR(300) NOT NULL DEFAULT '',
+  IsActive TINYINT(1) NOT NULL DEFAULT 1,
+  UNIQUE KEY (Username)
+);

@@ -1,0 +1,14 @@
+-- Lines of a Vibratore batch (USP_IU_VibratoreDetails): VibratoreTypeID 16 issue, 17 receipt.
+CREATE TABLE VibratoreDetail (
+  VibratoreDetailID BIGINT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  VibratoreID BIGINT NOT NULL,
+  VibratoreTypeID INT NOT NULL,
+  Date DATETIME NOT NULL,
+  ItemID BIGINT NOT NULL DEFAULT 0,
+  Gross DECIMAL(18,3) NOT NULL DEFAULT 0,
+  Less DECIMAL(18,3) NOT NULL DEFAULT 0,
+  Net DECIMAL(18,3) NOT NULL DEFAULT 0,
+  UnitID INT NOT NULL DEFAULT 0,
+  Qty BIGINT NOT NULL DEFAULT 0,
+  KEY (VibratoreID)
+);

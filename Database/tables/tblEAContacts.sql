@@ -1,0 +1,17 @@
+-- Address and contact of a tblEAAccount account (one row per account), written by USP_EASaveContacts.
+CREATE TABLE tblEAContacts (
+  AccountID INT NOT NULL PRIMARY KEY,
+  Address VARCHAR(500) NOT NULL DEFAULT '',
+  City VARCHAR(100) NOT NULL DEFAULT '',
+  Zip VARCHAR(20) NOT NULL DEFAULT '',
+  StateID INT NOT NULL DEFAULT 0,
+  CountryID INT NOT NULL DEFAULT 0,
+  Phone VARCHAR(50) NOT NULL DEFAULT '',
+  AlternatePhone VARCHAR(50) NOT NULL DEFAULT '',
+  Mobile VARCHAR(50) NOT NULL DEFAULT '',
+  Email VARCHAR(100) NOT NULL DEFAULT '',
+  Tal VARCHAR(100) NOT NULL DEFAULT '',
+  Dis VARCHAR(100) NOT NULL DEFAULT '',
+  Fax VARCHAR(50) NOT NULL DEFAULT '',
+  ContactPerson VARCHAR(100) NOT NULL DEFAULT ''
+);

@@ -1,0 +1,12 @@
+-- Item lines of a tblEAFineDeposit, written by USP_IU_EASaveFineDepositDetails.
+CREATE TABLE tblEAFineDepositDetails (
+  DepositDetailID BIGINT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  DepositID BIGINT NOT NULL,
+  ItemID BIGINT NOT NULL,
+  Weight DECIMAL(18,3) NOT NULL DEFAULT 0,
+  Touch DECIMAL(18,3) NOT NULL DEFAULT 0,
+  Fine DECIMAL(18,3) NOT NULL DEFAULT 0,
+  StockValue DECIMAL(18,2) NOT NULL DEFAULT 0,
+  PerID INT NOT NULL DEFAULT 0,
+  KEY (DepositID)
+);

@@ -1,0 +1,38 @@
+-- GST invoices of the double-entry edition (frmEAInvoice; InvoiceType as Enumerations.InvoiceType, SPTypeID 1 sale, 2 purchase).
+-- Written by USP_IU_EASaveInvoice; the BLL posts the party, sales and tax accounts to tblEAAccountTrans (RefType 8), job-work fine
+-- to tblEAFineTrans (8), lines to tblEAInvoiceDetails and their stock to tblEAMetalBook (4); USP_EADeleteInvoiceByID removes the invoice.
+CREATE TABLE tblEAInvoice (
+  InvoiceID BIGINT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  InvoiceType INT NOT NULL,
+  InvoiceNo VARCHAR(50) NOT NULL DEFAULT '',
+  InvoiceDate DATETIME NOT NULL,
+  AccID BIGINT NOT NULL,
+  SPTypeID INT NOT NULL DEFAULT 0,
+  RefNo VARCHAR(100) NOT NULL DEFAULT '',
+  RefDate DATETIME NULL,
+  Fine DECIMAL(18,3) NOT NULL DEFAULT 0,
+  RecFine DECIMAL(18,3) NOT NULL DEFAULT 0,
+  IsRetBalFine TINYINT(1) NOT NULL DEFAULT 0,
+  FineDate DATETIME NULL,
+  FineAmount DECIMAL(18,2) NOT NULL DEFAULT 0,
+  Rate DECIMAL(18,2) NOT NULL DEFAULT 0,
+  ReverseCharge TINYINT(1) NOT NULL DEFAULT 0,
+  TaxID INT NOT NULL DEFAULT 0,
+  TaxPerc DECIMAL(18,3) NOT NULL DEFAULT 0,
+  RndOff DECIMAL(18,2) NOT NULL DEFAULT 0,
+  Amt DECIMAL(18,2) NOT NULL DEFAULT 0,
+  RecAmt DECIMAL(18,2) NOT NULL DEFAULT 0,
+  SalesAcID BIGINT NOT NULL DEFAULT 0,
+  ByAcType INT NOT NULL DEFAULT 0,
+  ByAcID INT NOT NULL DEFAULT 0,
+  Narration VARCHAR(500) NOT NULL DEFAULT '',
+  Mode VARCHAR(100) NOT NULL DEFAULT '',
+  Transporter VARCHAR(200) NOT NULL DEFAULT '',
+  VehicleNo VARCHAR(50) NOT NULL DEFAULT '',
+  LRNo VARCHAR(50) NOT NULL DEFAULT '',
+  PlaceOfSupplyID INT NOT NULL DEFAULT 0,
+  CompanyID INT NOT NULL,
+  CompanyYearID INT NOT NULL DEFAULT 0,
+  CreatedBy INT NOT NULL DEFAULT 0,
+  KEY (CompanyID, InvoiceType)
+);

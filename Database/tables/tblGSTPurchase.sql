@@ -1,0 +1,27 @@
+-- Other GST purchase / expense bills (frmGSTPurchase), written by USP_IU_GSTPurchase; the BLL posts the supplier, purchase,
+-- tax and kasar accounts to AccountTrans (RefType EARefType.Purchase, RefID = PurchaseID). Lines in tblGSTPurchaseDetails.
+CREATE TABLE tblGSTPurchase (
+  PurchaseID BIGINT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  PurchaseNo VARCHAR(50) NOT NULL DEFAULT '',
+  PurchaseDate DATETIME NOT NULL,
+  RefNo VARCHAR(100) NOT NULL DEFAULT '',
+  RefDate DATETIME NULL,
+  SupplierID INT NOT NULL,
+  IsReverseTax TINYINT(1) NOT NULL DEFAULT 0,
+  PayMode INT NOT NULL DEFAULT 0,
+  PayAccountID INT NOT NULL DEFAULT 0,
+  PurchaseAccountID INT NOT NULL DEFAULT 0,
+  Amount DECIMAL(18,2) NOT NULL DEFAULT 0,
+  Discount DECIMAL(18,2) NOT NULL DEFAULT 0,
+  Tax DECIMAL(18,2) NOT NULL DEFAULT 0,
+  TotalAmount DECIMAL(18,2) NOT NULL DEFAULT 0,
+  RoundOfAmount DECIMAL(18,2) NOT NULL DEFAULT 0,
+  Narration VARCHAR(500) NOT NULL DEFAULT '',
+  TDSID INT NOT NULL DEFAULT 0,
+  TDSPer DECIMAL(18,3) NOT NULL DEFAULT 0,
+  TDSAccID BIGINT NOT NULL DEFAULT 0,
+  IsActive TINYINT(1) NOT NULL DEFAULT 1,
+  CompanyID INT NOT NULL,
+  CompanyYearID INT NOT NULL DEFAULT 0,
+  CreatedBy INT NOT NULL DEFAULT 0
+);

@@ -1,0 +1,11 @@
+-- Entries of the item specification masters (Master1..6).
+CREATE TABLE tblMasterData (
+  FieldID BIGINT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  TypeID BIGINT NOT NULL,
+  FieldText VARCHAR(200) NOT NULL,
+  FieldCode VARCHAR(50) NOT NULL DEFAULT '',
+  ExtraField VARCHAR(200) NOT NULL DEFAULT '',
+  ParentID BIGINT NOT NULL DEFAULT 0,
+  CompID INT NOT NULL,
+  IsActive TINYINT(1) NOT NULL DEFAULT 1
+);

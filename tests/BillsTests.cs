@@ -1,0 +1,182 @@
+using System;
+using System.Collections.Generic;
+using System.Configuration;
+using System.Data;
+using FentaNia.BLL;
+using MySqlConnector;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using Xunit;
+
+namespace FentaNia.Tests
+{
+    // Jobs J16-J19 (issue 12) against MariaDB through the BLL classes, called as frmBill, frmRawMaterial, frmEAInvoice and
+    // frmReceipt call them. A party's balance is SUM(AccountTrans.Cash) (> 0: it owes us), an item's stock SUM(ItemStock.Qty).
+    public class BillsTests
+    {
+        const int Comp = 1, Year = 1;
+        static readonly DateTime Day = new DateTime(2024, 6, 1);
+
+        static object Scalar(string sql, params object[] values)
+        {
+            using (var c = new MySqlConnection(ConfigurationManager.ConnectionStrings["FentaNiaConnectionString"].ConnectionString))
+            {
+                c.Open();
+                var cmd = new MySqlCommand(sql, c);
+                for (int i = 0; i < values.Length; i++) cmd.Parameters.AddWithValue("@p" + i, values[i]);
+                return cmd.ExecuteScalar();
+            }
+        }
+
+        static long NewRow(string sql, params object[] values) => Convert.ToInt64(Scalar(sql + "; SELECT LAST_INSERT_ID();", values));
+        static string Name() => "T" + Guid.NewGuid().ToString("N").Substring(0, 8);
+        static long NewParty() => NewRow("INSERT INTO Customer (CustName, CustType, CompID) VALUES (@p0, 34, @p1)", Name(), Comp);
+        static long NewItem() => NewRow("INSERT INTO ItemMaster (ItemName, CompID, SaleRate) VALUES (@p0, @p1, 10)", Name(), Comp);
+        static decimal Balance(long party) => Convert.ToDecimal(Scalar("SELECT IFNULL(SUM(Cash), 0) FROM AccountTrans WHERE AccID = @p0", party));
+        static decimal Stock(long item) => Convert.ToDecimal(Scalar("SELECT IFNULL(SUM(Qty), 0) FROM ItemStock WHERE ItemID = @p0", item));
+
+        // frmBill.SaveData: the lines go as JSON, the bill with its parcel in one transaction.
+        static long SaveBill(long id, int type, long party, decimal total, bool rawMaterial, params (long item, decimal qty)[] lines) =>
+            SaveBill(id, type, party, total, rawMaterial, 0, false, lines);
+
+        static long SaveBill(long id, int type, long party, decimal total, bool rawMaterial, long estimate, bool endEstimate,
+            params (long item, decimal qty)[] lines) => SaveBill(id, type, party, total, rawMaterial, estimate, endEstimate, 0, "[]", lines);
+
+        static long SaveBill(long id, int type, long party, decimal total, bool rawMaterial, long estimate, bool endEstimate, decimal received,
+            string payments, params (long item, decimal qty)[] lines)
+        {
+            var li = new List<BillDetail>();
+            foreach (var l in lines)
+                li.Add(new BillDetail { SrNo = li.Count + 1, ItemID = l.item, Box = 1, Qty = l.qty, TotalQty = l.qty, Gross = l.qty, Weight = l.qty,
+                    ItemAmount = total / lines.Length, TransDt = Day, ExpDate = Day, RefType = type, CompID = Comp });
+            var b = new Bill { BillID = id, BillNo = Name(), BillDate = Day, RefDate = Day, CustID = party, BillType = type, IsActive = true,
+                CompID = Comp, CompYearID = Year, TotalAmount = total, Amt = total, IsRawMaterialPurchase = rawMaterial, BTID = estimate,
+                IsDeleteEstimate = endEstimate, RecAmt = received };
+            return b.SaveRecord(li, new BillParcel(), 1, 0, "Bill", "", false, JsonConvert.SerializeObject(li, new IsoDateTimeConverter()), "",
+                false, payments, false, "[]");
+        }
+
+        // J16: a sale of two items is saved, found again, edited, printed and deleted, moving stock and the party's balance.
+        [Fact]
+        public void SaleOfTwoItemsIsSavedFoundEditedPrintedAndMovesStockAndBalance()
+        {
+            long party = NewParty(), ring = NewItem(), chain = NewItem();
+            long id = SaveBill(0, 25, party, 300, false, (ring, 2), (chain, 3));
+
+            DataSet ds = new Bill().GetBillByID(id, 1, false);
+            Assert.Equal(party, Convert.ToInt64(ds.Tables[0].Rows[0]["CustID"]));
+            Assert.Equal(2, ds.Tables[1].Rows.Count);
+            Assert.Equal(chain, Convert.ToInt64(ds.Tables[1].Rows[1]["ItemNameID"]));
+            Assert.Equal(300m, Balance(party));
+            Assert.Equal(-2m, Stock(ring));
+
+            Assert.Equal(id, SaveBill(id, 25, party, 500, false, (ring, 1), (chain, 3)));
+            Assert.Equal(500m, Balance(party));
+            Assert.Equal(-1m, Stock(ring));
+
+            DataSet print = new Bill().GetBillByIDForReport(id, "", false, 1, false, false, false);
+            Assert.Equal(11, print.Tables.Count);
+            Assert.Equal(2, print.Tables[1].Rows.Count);
+            Assert.Equal(500m, Convert.ToDecimal(print.Tables[9].Rows[0]["Cash"]));
+
+            new Bill().DeleteBill(id, 25, "", Day, "", "", Day, 0, "", Comp, false);
+            Assert.Equal(0m, Balance(party));
+            Assert.Equal(0m, Stock(ring));
+        }
+
+        // J16: purchases bring goods in and are owed to the party; returns turn both round; estimates move nothing.
+        [Theory]
+        [InlineData(21, 1, -1)]
+        [InlineData(22, -1, 1)]
+        [InlineData(26, 1, -1)]
+        [InlineData(45, 0, 0)]
+        public void BillTypeSetsTheDirectionOfStockAndBalance(int type, int stockSign, int balanceSign)
+        {
+            long party = NewParty(), item = NewItem();
+            SaveBill(0, type, party, 100, false, (item, 4), (NewItem(), 1));
+            Assert.Equal(4m * stockSign, Stock(item));
+            Assert.Equal(100m * balanceSign, Balance(party));
+        }
+
+        // J16: a sale made from an estimate takes it off the party's estimate list, and ends it when asked.
+        [Fact]
+        public void SaleMadeFromEstimateTakesItOver()
+        {
+            long party = NewParty();
+            long est = SaveBill(0, 45, party, 80, false, (NewItem(), 1), (NewItem(), 1));
+            Assert.Single(new Bill().GetEstimateList(party, 45, Comp).Rows);
+            SaveBill(0, 25, party, 80, false, est, true, (NewItem(), 1), (NewItem(), 1));
+            Assert.Empty(new Bill().GetEstimateList(party, 45, Comp).Rows);
+            Assert.False(Convert.ToBoolean(new Bill().GetBillByID(est, 1, false).Tables[0].Rows[0]["IsActive"]));
+        }
+
+        // J16/J17: money taken on the bill settles part of it: payment rows (PayRecID 1 received), or the amount paid on a weight bill.
+        [Fact]
+        public void MoneyOnTheBillSettlesPartOfIt()
+        {
+            long party = NewParty();
+            SaveBill(0, 25, party, 300, false, 0, false, 100, "[{\"PayRecID\":1,\"Amount\":100,\"ByID\":0}]", (NewItem(), 1), (NewItem(), 1));
+            Assert.Equal(200m, Balance(party));
+            long supplier = NewParty();
+            SaveBill(0, 21, supplier, 50, true, 0, false, 30, "", (NewItem(), 1), (NewItem(), 1));
+            Assert.Equal(-20m, Balance(supplier));
+        }
+
+        // J17: a raw-material (weight) bill is found by the raw-material search only.
+        [Fact]
+        public void RawMaterialBillIsFoundByItsOwnSearch()
+        {
+            long party = NewParty();
+            long id = SaveBill(0, 21, party, 50, true, (NewItem(), 1), (NewItem(), 2));
+            Func<bool, bool> found = raw =>
+                new Bill().GetBillForSearch("", 21, "", 1, null, null, Comp, 1, raw).Select("BillID = " + id).Length == 1;
+            Assert.True(found(true));
+            Assert.False(found(false));
+            Assert.True(Convert.ToBoolean(new Bill().GetBillByID(id, 1, true).Tables[0].Rows[0]["IsRawMaterialPurchase"]));
+        }
+
+        // J19: frmReceipt.SaveData — a receipt lowers what the party owes, a payment raises it, deleting undoes it.
+        [Fact]
+        public void ReceiptAndPaymentChangeTheBalance()
+        {
+            long party = NewParty();
+            Func<bool, decimal, long> save = (payment, amount) =>
+            {
+                var r = new Receipt { RecNo = Name(), RecDt = Day, CustID = party, PayRec = payment, PRType = payment ? 5 : 6,
+                    RefType = payment ? 5 : 6, CompID = Comp, IsActive = true, TotalAmount = amount };
+                var line = new ReceiptDetail { RecAmt = amount, PayMode = 0, TransDt = Day, CompID = Comp, CustID = party };
+                return r.SaveRecord(new List<ReceiptDetail> { line }, false, false, 0, "");
+            };
+            long rec = save(false, 700);
+            Assert.Equal(-700m, Balance(party));
+            long pay = save(true, 200);
+            Assert.Equal(-500m, Balance(party));
+            Assert.Single(new Receipt().GetReceiptByID(rec).Tables[1].Rows);
+
+            new Receipt().DeleteReceipt(rec, 6, 5, 6, false, "", Day, "", "", "", Comp);
+            Assert.Equal(200m, Balance(party));
+        }
+
+        // J18: a GST invoice of two lines is saved, found, takes the items out of metal stock, and deleting puts them back.
+        [Fact]
+        public void GstInvoiceOfTwoLinesIsSavedFoundAndMovesMetalStock()
+        {
+            long acc = NewRow("INSERT INTO tblEAAccount (AccountName, GroupID, CompanyID) VALUES (@p0, 34, @p1)", Name(), Comp);
+            var item = new EAItem { ItemName = Name(), StockMaintenance = true, IsActive = true, CompanyID = Comp, CompYearID = Year, Date = Day, NetWt = 100 };
+            long itemID = item.SaveRecord();
+            Func<decimal> stock = () => Convert.ToDecimal(new EAItem().GetItemByID(itemID, Year, DateTime.Now, null).Rows[0]["CurrentStock"]);
+            Assert.Equal(100m, stock());
+
+            var inv = new EAInvoice { InvoiceType = 2, InvoiceNo = Name(), InvoiceDate = Day, RefDate = Day, FineDate = Day, AccID = acc, SPTypeID = 1,
+                Amt = 1000, RecAmt = 1000, SalesAcID = acc, CompanyID = Comp, CompanyYearID = Year };
+            var lines = new List<EAInvoiceDetails> { new EAInvoiceDetails { SrNo = 1, ItemID = itemID, Gross = 10, Amount = 400 },
+                new EAInvoiceDetails { SrNo = 2, ItemID = itemID, Gross = 20, Amount = 600 } };
+            long id = inv.SaveRecord(lines, new List<EAInvoiceDepositMap>(), "", "", "");
+
+            Assert.Equal(2, new EAInvoice().GetInvoiceByID(id).Tables[1].Rows.Count);
+            Assert.Equal(70m, stock());
+            new EAInvoice().DeleteInvoiceByID(id, Year);
+            Assert.Equal(100m, stock());
+        }
+    }
+}
