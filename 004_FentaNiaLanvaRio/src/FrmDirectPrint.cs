@@ -17,7 +17,6 @@ using FentaNia.BOProperties;
 using CrystalDecisions.CrystalReports.Engine;
 using System.IO;
 using System.Drawing.Printing;
-using Fentania.Report;
 using FentaNiaLib.Utilities;
 using Microsoft.Reporting.WinForms;
 using CrystalDecisions.Shared;

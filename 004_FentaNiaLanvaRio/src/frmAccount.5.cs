@@ -1,10 +1,7 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using FentaNia.Types;
-using FentaNiaLib.Controls;
 using FentaNiaLib.Utilities;
-using FentaNia.Utilities;
 using FentaNia.BOProperties;
 using FentaNia.BLL;
 using WhatsApp;

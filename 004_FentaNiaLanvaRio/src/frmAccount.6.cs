@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using FentaNia.CollapsiblePanel;
 using FentaNia.BLL;
 using FentaNiaLib.Utilities;
-using WhatsAppApi;
 using PdfSharp.Pdf;
 using PdfSharp.Drawing;
 

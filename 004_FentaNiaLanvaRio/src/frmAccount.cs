@@ -6,8 +6,6 @@ using FentaNia.BLL;
 using FentaNia.Report;
 using FentaNiaLib.Utilities;
 using FentaNia.BOProperties;
-using FentaNiaLib.LicencingManager;
-using FentaNia.ReportBO;
 using System.Security.Permissions;
 using WhatsApp;
 

@@ -1,5 +1,3 @@
-using FentaNia.BLL.Validation;
-using FentaNia.Utilities;
 using CrystalDecisions.Shared;
 using Microsoft.Reporting.WinForms;
 using System;

@@ -1,11 +1,7 @@
 using System;
 using System.Windows.Forms;
-using FentaNia.LanvaRio.DataAccess;
-using FentaNia.LanvaRio.BusinessObjects;
-using FentaNia.LanvaRio.Common;
 using System.Data.SqlClient;
 using FentaNia.LanvaRio.Reports;
-using FentaNia.LanvaRio.BusinessLogic;
 
 namespace FentaNia.LanvaRio
 {

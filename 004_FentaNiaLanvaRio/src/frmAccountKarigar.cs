@@ -10,7 +10,6 @@ using System.Windows.Forms;
 using FentaNia.BLL;
 using FentaNiaLib;
 using System.Data.SqlClient;
-using Np.FENTANIAEnum;
 using FentaNiaLib.Utilities;
 using System.Drawing;
 

@@ -6,9 +6,7 @@ using System.Windows.Forms;
 
 using FentaNia;
 using WhatsApp;
-using GlobalVariables;
 using FentaNiaLib.Utilities;
-using FentaNiaLib.MessageMgmt;
 
 namespace FentaNia.LanvaRio
 {

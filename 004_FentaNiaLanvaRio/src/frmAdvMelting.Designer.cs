@@ -3,8 +3,6 @@ using System.Data;
 using System.Windows.Forms;
 using FentaNiaLib.Utilities;
 using FentaNia.BLL;
-using FentaNia.LanvaRio.SaleReturn;
-using FentaNia.LanvaRio.Masters;
 using FentaNia.LanvaRio.Reports;
 
 namespace FentaNia.LanvaRio

@@ -7,7 +7,6 @@ namespace FentaNia.LanvaRio
     using System.Windows.Forms;
     using FentaNiaLib.Utilities;
     using FentaNia.BOProperties;
-    using FentaNiaReport;   
 
 
     #endregion

@@ -13,25 +13,13 @@ using System.Drawing.Printing;
 using System.Web;
 using System.Windows.Forms;
 using FentaNia.LanvaRio;
-using FentaNia.LanvaRio.BLL;
-using FentaNia.AECompanySetUp.BLL;
 using FentaNiaLib.Utilities;
-using AEJewelSilver;
-using AEJewelSilver.BLL;
-using AEJewelSilver.BOProperties;
-using AEJewelSilver.Report;
-using AEJewelSilverPro;
-using AEJewelSilverPro.BLL;
-using AEJewelSilverPro.BOProperties;
-using AEJewelSilverPro.Report.DataSet;
+using AEJewelSilverPro = FentaNia;
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Shared;
 using PdfSharp.Pdf;
 using PdfSharp.Pdf.IO;
 using WhatsApp;
-using FentaNia.LanvaRio.Report.DataSetTableAdapters;
-using AEJewelSilver.Report.ReportForm;
-using FentaNia.LanvaRio.Import;
 
 namespace FentaNia.LanvaRio
 {

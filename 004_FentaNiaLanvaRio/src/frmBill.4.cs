@@ -1,7 +1,4 @@
 using FentaNia.LanvaRio.Properties;
-using FentaNia.BLL.AEJewelSilverPro;
-using FentaNia.BLL.AEJewelSilverPro.AE.DML;
-using FentaNia.BOProperties.AEJewelSilverPro;
 using FentaNia.CollapsiblePanel;
 using FentaNia.Report;
 using FentaNiaLib.Utilities;

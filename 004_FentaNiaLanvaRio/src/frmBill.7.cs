@@ -9,7 +9,6 @@ using System.Windows.Forms;
 using FentaNiaLib.Utilities;
 using FentaNia.BLL;
 using FentaNia.BOProperties;
-using FentaNia.CollapsiblePanelControl;
 
 namespace FentaNia.LanvaRio
 {

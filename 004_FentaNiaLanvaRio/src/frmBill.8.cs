@@ -1,6 +1,5 @@
 using FentaNia.BLL;
 using FentaNiaLib.Utilities;
-using LanvaRio.PrintBill;
 using System;
 using System.ComponentModel;
 using System.Data;

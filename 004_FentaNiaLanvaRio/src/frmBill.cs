@@ -5,10 +5,7 @@ using System.Management;
 using System.Windows.Forms;
 using FentaNia.BLL;
 using FentaNia.BOProperties;
-using FentaNia.Properties;
-using FentaNiaLib.EInvoice;
 using FentaNiaLib.Utilities;
-using FentaNiaReport;
 
 namespace FentaNia.LanvaRio
 {

@@ -1,20 +1,6 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
-using FentaNia.Properties;
 using FentaNiaLib.Utilities;
-using FentaNia.BLL.BillInfo;
-using FentaNia.BLL.Carat;
-using FentaNia.BLL.CD;
-using FentaNia.BLL.CloudDB;
-using FentaNia.BLL.FAE;
-using FentaNia.BLL.GEM;
-using FentaNia.BLL.IMEX;
-using FentaNia.BLL.MDL;
-using FentaNia.BLL.MM12;
-using FentaNia.BLL.MRP;
-using FentaNia.BLL.Share;
-using FentaNia.BLL.TextileSuiting;
-using FentaNia.BLL.VM;
 using Newtonsoft.Json;
 
 namespace FentaNia.LanvaRio

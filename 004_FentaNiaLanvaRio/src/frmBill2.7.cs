@@ -10,9 +10,7 @@ using FentaNia.Report;
 using System.Runtime.Remoting.Channels;
 using FentaNiaLib.Utilities;
 using Microsoft.VisualBasic;
-using FentaNia.CommonForms;
 using Operators = Microsoft.VisualBasic.CompilerServices.Operators;
-using FentaNia.LanvaRio.Reports.Reports_Billing;
 
 namespace FentaNia.LanvaRio
 {

@@ -5,7 +5,6 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using FentaNiaLib.Utilities;
-using FentaNia.LanvaRio.Utilities;
 namespace FentaNia.LanvaRio
 {
     public partial class frmBill2 : Form

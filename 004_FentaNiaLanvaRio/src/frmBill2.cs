@@ -1,7 +1,6 @@
 using FentaNia.BLL;
 using FentaNia.BOProperties;
 using FentaNia.CollapsiblePanel;
-using FentaNia.Report.VIYO;
 using System;
 using System.CodeDom.Compiler;
 using System.ComponentModel;

@@ -6,7 +6,6 @@ using FentaNia.BLL;
 using FentaNia.LanvaRio.Reports;
 using FentaNiaLib.Utilities;
 using System.Linq;
-using FentaNia.LanvaRio.Helper;
 using Newtonsoft.Json;
 namespace FentaNia.LanvaRio
 {

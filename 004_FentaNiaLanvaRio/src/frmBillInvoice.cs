@@ -3,7 +3,6 @@ using System.Data.SqlClient;
 using System.Windows.Forms;
 using FentaNia.Report;
 using FentaNia.BLL;
-using FentaNia.Utilities;
 using FentaNia.BOProperties;
 using System.ComponentModel;
 using System.IO.Ports;

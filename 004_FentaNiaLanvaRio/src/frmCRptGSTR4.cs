@@ -12,10 +12,8 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using FentaNia.BLL;
-using FentaNia.BLL.Library;
 using FentaNia.Report.Reports;
 using FentaNiaLib.Utilities;
-using FentaNia.BLL.SelvaRix;
 
 namespace FentaNia.LanvaRio
 {

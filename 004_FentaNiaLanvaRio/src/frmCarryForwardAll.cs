@@ -14,10 +14,8 @@ using System.Windows.Forms;
 using FentaNia.BLL;
 using FentaNiaLib.Utilities;
 using FentaNia.Report;
-using FentaNia.Report.ReportFormat;
 using Microsoft.Reporting.WinForms;
 using System.Management;
-using FentaNiaLib.Reports;
 namespace FentaNia.LanvaRio
 {
     public partial class frmCarryForwardAll : Form

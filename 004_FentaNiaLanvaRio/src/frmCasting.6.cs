@@ -4,7 +4,6 @@
  */
 using System;
 using System.ComponentModel;
-using FentaNia.ReportWindow;
 using System.Windows.Forms;
 using FentaNia.LanvaRio;
 using FentaNia.BLL;

@@ -8,12 +8,7 @@ using FentaNia.LanvaRio.Reports;
 using FentaNia.BLL;
 using FentaNia.BOProperties;
 using FentaNiaLib.Utilities;
-using FentaNia.Report._6_0;
 using Microsoft.Reporting.WinForms;
-using FentaNiaReport.AEJewelSilverPro;
-using FentaNiaReport.AEJewelSilverPro.ReportService;
-using FentaNiaLib.CaptureMouse;
-using FentaNiaReport.AEJewelSilverPro.Reports;            
 
 namespace FentaNia.LanvaRio
 {

@@ -14,15 +14,10 @@ using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
 using System.Windows.Forms;
-using FentaNia.PL;
 using FentaNia.BLL;
 using FentaNiaLib.Utilities;
 using CrystalDecisions.Shared;
 using CrystalDecisions.CrystalReports.Engine;
-using FentaNia.Report.SalesReport;
-using FentaNia.BO;
-using FentaNia.Report.POS;
-using FentaNia.Report.Production;
 using FentaNia.Report;
 
 namespace FentaNia.LanvaRio

@@ -1,6 +1,5 @@
 using FentaNia.BLL;
 using FentaNia.BOProperties;
-using FentaNia.Reports.Jewel;
 using FentaNiaLib.Utilities;
 using System;
 using System.Data;

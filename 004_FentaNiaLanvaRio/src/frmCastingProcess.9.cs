@@ -9,7 +9,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using FentaNiaLib.Utilities;
-using FentaNia.BOPropertyClasses;
 using FentaNia.BLL;
 using FentaNia.LanvaRio.Reports;
 

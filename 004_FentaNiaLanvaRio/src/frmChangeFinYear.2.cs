@@ -2,7 +2,6 @@ using FentaNia.BLL;
 using FentaNiaLib.Utilities;
 using System;
 using System.Windows.Forms;
-using FentaNia.DATABASE;
 using System.Management;
 using System.Linq;
 using System.Net.NetworkInformation;

@@ -9,12 +9,9 @@ using System.Net.NetworkInformation;
 using System.Windows.Forms;
 using FentaNia;
 using FentaNia.LanvaRio;
-using FentaNiaLib.Classes;
 using Newtonsoft.Json;
 using Microsoft.Win32;
 using System.Data.SqlClient;
-using FentaNiaLib.BO;
-using FentaNiaLib.DAL.Configurator;
 using FentaNiaLib.DAL;
 using FentaNia.BOProperties;
 

@@ -5,7 +5,6 @@ using System.Linq;
 using System.Windows.Forms;
 using Microsoft.Reporting.WinForms;
 using Newtonsoft.Json;
-using FentaNia.LanvaRio.Report;
 using FentaNia.BOProperties;
 using FentaNia.BLL;
 using FentaNiaLib.Utilities;

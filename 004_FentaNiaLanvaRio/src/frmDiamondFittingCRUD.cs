@@ -11,11 +11,9 @@ using System;
 using System.Data.SqlClient;
 
 using FentaNia.BLL;
-using FentaNia.BLL.DAL;
 using FentaNia.BOProperties;
 using FentaNia.CollapsiblePanel;
 using System.Windows.Forms;
-using FentaNia.Library;
 
 
 namespace FentaNia.LanvaRio

@@ -7,7 +7,6 @@ using FentaNiaLib.Utilities;
 using System.Data;
 using System.Drawing.Drawing2D;
 using System.Drawing.Text;
-using FentaNia.LanvaRio.Salary;
 using FentaNia.LanvaRio.Account.Report;
 using FentaNia.LanvaRio.Reports;
 namespace FentaNia.LanvaRio

@@ -22,7 +22,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Windows.Input;
 using FentaNiaLib.Utilities;
-using FentaNia.LanvaRio.UserControls;
 using Microsoft.Reporting.WinForms;
 using FentaNia.CollapsiblePanel;
 using Excel = Microsoft.Office.Interop.Excel;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using FentaNia.LanvaRio.Account.Account.GeneralOptions;
 using FentaNia.BLL;
 using FentaNiaLib.Utilities;
 

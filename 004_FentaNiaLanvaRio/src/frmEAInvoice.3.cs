@@ -1,13 +1,10 @@
 using System;
 using System.Windows.Forms;
 using System.Data.SqlClient;
-using AEBLL;
 using FentaNia.BOProperties;
 using FentaNiaLib.Utilities;
 using System.Data;
 using FentaNia.Report;
-using LNF;
-using WhatsApp.net;
 
 namespace FentaNia.LanvaRio
 {

@@ -1,4 +1,3 @@
-using FentaNia.AEAccounting;
 using FentaNia.BLL;
 using FentaNia.BOProperties;
 using FentaNiaLib;

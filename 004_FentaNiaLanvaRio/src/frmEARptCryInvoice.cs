@@ -3,10 +3,7 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using FentaNia.LanvaRio.EasyAccount.Report;
 using FentaNia.BLL;
-using FentaNia.LanvaRio.Inventory.Reports;
-using FentaNiaLib.Classes;
 using FentaNiaLib.Utilities;
 
 namespace FentaNia.LanvaRio

@@ -5,11 +5,9 @@ using FentaNia.BOProperties;
 using FentaNia.BLL;
 using FentaNiaLib.Utilities;
 using FentaNia.LanvaRio.Properties;
-using FentaNia.LanvaRio.EasyAccount.Report;
 using System.Data;
 using CrystalDecisions.Shared;
 using FentaNia.LanvaRio.Account.Report;
-using FentaNia.BLL.Report;
 
 namespace FentaNia.LanvaRio
 {

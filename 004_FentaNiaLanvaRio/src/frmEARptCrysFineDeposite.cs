@@ -5,7 +5,6 @@ using System.Data;
 using System.Windows.Forms;
 using System.Collections.Generic;
 using System.Linq;
-using FentaNia.LanvaRio.EasyAccount.Report;
 
 namespace FentaNia.LanvaRio
 {

@@ -5,7 +5,6 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using FentaNia.BLL.EasyAccount;
-using FentaNia.LanvaRio.EasyAccount.Report;
 using FentaNia.BLL;
 using FentaNiaLib.Utilities;
 

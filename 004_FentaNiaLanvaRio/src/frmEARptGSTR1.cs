@@ -1,6 +1,5 @@
 using FentaNia.BLL;
 using FentaNia.BOProperties;
-using FentaNiaWinForm;
 using System;
 using System.ComponentModel;
 using System.Data;

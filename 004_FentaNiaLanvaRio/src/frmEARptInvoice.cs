@@ -1,4 +1,3 @@
-using FentaNia.LanvaRio.App_Code;
 using FentaNia.BLL;
 using FentaNia.BOProperties;
 using FentaNiaLib.Utilities;

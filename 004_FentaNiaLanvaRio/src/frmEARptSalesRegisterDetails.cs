@@ -5,7 +5,6 @@ using FentaNia.BLL;
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Shared;
 using CrystalDecisions.Windows.Forms;
-using FentaNia.LanvaRio.EasyAccount.Report;
 using FentaNiaLib.Utilities;
 
 

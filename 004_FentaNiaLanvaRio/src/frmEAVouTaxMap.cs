@@ -7,7 +7,6 @@ using FentaNia.BLL;
 using FentaNia.BOProperties;
 using System.Data.SqlClient;
 using FentaNia.CollapsiblePanel;
-using FentaNia.UserLog;
 using FentaNiaLib.Utilities;
 using EAVouTaxMap = FentaNia.BLL.EAVouTaxMap;
 

@@ -16,7 +16,6 @@ using System.Reflection;
 using FentaNia.BLL;
 using System.Windows.Forms;
 using FentaNiaLib.Utilities;
-using Microsoft.Office.Interop.Excel;
 using System.Runtime.InteropServices;
 
 namespace FentaNia.LanvaRio

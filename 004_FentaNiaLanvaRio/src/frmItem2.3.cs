@@ -8,8 +8,6 @@
  * delete, activate or deactivate by the clicked column, and each is guarded by a ButtonUserRights
  * flag.
  */
-using FentaNia.LanvaRio.Language;
-using FentaNia.LanvaRio.Masters.ItemMaster;
 using FentaNia.LanvaRio.Properties;
 using FentaNia.BLL;
 using FentaNia.BOProperties;

@@ -4,11 +4,8 @@ using System.Data;
 using System.Windows.Forms;
 using System.Security.Permissions;
 using FentaNia.BLL;
-using FentaNia.AESupplier;
 using FentaNiaLib.Utilities;
-using FentaNia.AESalesInvoice;
 using System.Drawing.Imaging;
-using FentaNia.AESaleOrder;
 
 
 

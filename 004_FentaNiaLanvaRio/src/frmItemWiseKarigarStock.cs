@@ -9,7 +9,6 @@ using System.Management;
 using FentaNia.BLL;
 using FentaNia.BOProperties;
 using System.Data.SqlClient;
-using FentaNia.Utilities;
 using FentaNia.Report.Reports;
 using FentaNia.Report;
 using WhatsApp;

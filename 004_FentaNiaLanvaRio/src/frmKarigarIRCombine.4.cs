@@ -1,5 +1,3 @@
-using FentaNia.Alert;
-using FentaNia.App;
 using FentaNia.BLL;
 using FentaNia.BOProperties;
 using System;

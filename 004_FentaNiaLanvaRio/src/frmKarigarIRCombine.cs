@@ -7,7 +7,6 @@ using FentaNia.BLL;
 using FentaNia.BOProperties;
 using FentaNiaLib.Utilities;
 using Newtonsoft.Json;
-using FentaNia.Report.MDI ;
 
 namespace FentaNia.LanvaRio
 {

@@ -16,7 +16,6 @@ using FentaNia.BOProperties;
 using FentaNia.LanvaRio.Reports;
 using Microsoft.Win32;
 using Shell32;
-using FentaNia.LanvaRio.Bulk_Notification;
 
 namespace FentaNia.LanvaRio
 {

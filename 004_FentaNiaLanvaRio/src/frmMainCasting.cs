@@ -2,19 +2,12 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using System.Drawing;
-using InitialSetup;
-using FentaNia.FenvoNex.PaymentReceipt;
-using FentaNia.FenvoNex.Transaction;
-using FentaNia.FenvoNex.Masters;
-using FentaNia.FenvoNex.Utility;
 using CrystalDecisions.Shared;
 using FentaNia.CollapsiblePanel;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using FentaNia.FenvoNex.Report;
 using FentaNiaLib.Utilities;
 using System.Linq.Expressions;
-using VelleVia;
 
 namespace FentaNia.LanvaRio
 {

@@ -3,11 +3,9 @@ using System.Drawing;
 using System.Windows.Forms;
 using FentaNiaLib.Utilities;
 using FentaNia.BLL;
-using FentaNia.BLL.DAOFactory;
 using FentaNia.BOProperties;
 using System.Management;
 using FentaNia.Report;
-using AEWhatsApp;
 
 namespace FentaNia.LanvaRio
 {

@@ -1,5 +1,3 @@
-using FentaNia.LanvaRio.Barcoding;
-using FentaNia.LanvaRio.Repair;
 using FentaNia.LanvaRio.Reports;
 using FentaNia.BLL;
 using FentaNia.BOProperties;

@@ -3,26 +3,11 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 
-using FentaNiaLib.AccountReports;
-using FentaNiaReports.Account;
-using FentaNiaReports.AccountStock;
-using FentaNiaReports.AccountStockBook;
-using FentaNiaReports.AccountWithBalance;
-using FentaNiaReports.DueList;
-using FentaNiaReports.OtherReports;
-using FentaNiaReports.PaymentSlip;
-using FentaNiaReports.PaymentSlip2;
-using FentaNiaReports.ReceiptSlip2;
-using FentaNiaReports.ReceiptSlip;
-using FentaNiaReports.StockReports;
-using FentaNiaReports.Vyapar;
 
 using FentaNia.CollapsiblePanel;
 
 using FentaNiaLib.Utilities;
 using Microsoft.VisualBasic;
-using DataAccessLayer;
-using FentaNia.LanvaRio.FentaNiaAlert;
 
 namespace FentaNia.LanvaRio
 {

@@ -12,7 +12,6 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using FentaNiaLib.Data;
 using FentaNiaLib.Utilities;
 
 namespace FentaNia.LanvaRio

@@ -17,7 +17,6 @@ using FentaNiaLib.Utilities;
 using FentaNia.CollapsiblePanel;
 using System.Drawing;
 using FentaNia.BOProperties;
-using FentaNia.LanvaRio.ReportClasses;
 using FentaNia.Report;
 
 namespace FentaNia.LanvaRio

@@ -12,10 +12,8 @@ using System.Data;
 using System.Windows.Forms;
 using FentaNia.BLL;
 using FentaNia.BOProperties;
-using FentaNia.reports;
 using FentaNiaLib;
 using FentaNiaLib.Utilities;
-using FentaNia.LanvaRio.CustomControls;
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json;
 namespace FentaNia.LanvaRio

@@ -8,7 +8,6 @@
  */
 using System;
 using System.Windows.Forms;
-using FentaNia.BO;
 using FentaNiaLib.Utilities;
 using FentaNia.BLL;
 using System.Data;

@@ -4,7 +4,6 @@ using System.Data;
 
 using FentaNia;
 using FentaNiaLib.Utilities;
-using FentaNia.CommonUtilities;
 using FentaNia.BLL;
 
 namespace FentaNia.LanvaRio

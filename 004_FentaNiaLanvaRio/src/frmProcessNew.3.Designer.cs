@@ -1,23 +1,11 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using FentaNia.BLL.Transaction.TransactionMF;
 using FentaNia.LanvaRio.Properties;
 using FentaNia.BLL;
 using System.Data.SqlClient;
-using FentaNia.BOProperties.Transaction.TransactionWOF;
-using FentaNia.Common;
-using FentaNia.BOProperties.Transaction.TransactionMF;
-using FentaNia.BOProperties.MasterFiles;
 using Helper = FentaNia.BLL.Helper;
-using FentaNia.BLL.Transaction.TransactionWOF;
-using FentaNia.BOProperties.TDS;
-using FentaNia.Report.CrystalReport;
-using FentaNia.DAL.Helper;
-using FentaNia.DAL.MasterFiles;
 using CrystalDecisions.CrystalReports.Engine;
-using FentaNia.BLL.Report;
-using FentaNia.BLL.MasterFiles;
 
 #pragma warning disable CS0108
 namespace FentaNia.LanvaRio

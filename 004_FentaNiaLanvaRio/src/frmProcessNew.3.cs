@@ -1,9 +1,6 @@
 using FentaNia.LanvaRio.Reports;
-using FentaNia.LanvaRio.Reports.GoldReport.ProcessReports;
 using FentaNia.BLL;
 using FentaNia.BOProperties;
-using FentaNia.Other;
-using FentaNia.ReportProject;
 using CrystalDecisions.CrystalReports.Engine;
 using Newtonsoft.Json;
 using System;

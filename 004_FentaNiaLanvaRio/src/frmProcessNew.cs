@@ -11,7 +11,6 @@ using Microsoft.Reporting.WinForms;
 using FentaNia.BOProperties;
 using Microsoft.VisualBasic;
 using WhatsApp;
-using PdfSharp.Pdf.Printing;
 
 namespace FentaNia.LanvaRio
 {

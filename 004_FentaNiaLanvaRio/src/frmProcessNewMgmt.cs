@@ -5,16 +5,11 @@ using System.Linq;
 using System.Windows.Forms;
 using FentaNia.BLL;
 using FentaNia.BOProperties;
-using FentaNiaLib.Custom_WI_Winforms;
 using FentaNiaLib.Utilities;
 using System.Diagnostics.Eventing.Reader;
-using LanvaRio.Properties;
 using System.Management;
 using FentaNia.Report;
 using FentaNia.CollapsiblePanel;
-using FentaNiaLib.Utilities.ExportToExcel;
-using FentaNia.AEactivate;
-using FentaNia.AELibrary.GeneralMethods;
 
 namespace FentaNia.LanvaRio
 {

@@ -2,13 +2,10 @@ using System;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using FentaNia.Common;
 using FentaNia.BLL;
-using FentaNiaLib.DataAccess;
 using System.Data.SqlClient;
 using FentaNia.LanvaRio.Reports;
 using FentaNiaLib.Utilities;
-using FentaNiaLib.CrystalReport;
 
 namespace FentaNia.LanvaRio
 {

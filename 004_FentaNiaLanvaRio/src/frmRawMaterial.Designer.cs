@@ -6,7 +6,6 @@ using System.Collections.Generic;
 using FentaNia.BLL;
 using System.Drawing;
 using System.Threading;
-using FentaNia.LoginInfo;
 
 namespace FentaNia.LanvaRio
 {

@@ -14,12 +14,9 @@ using FentaNia.BOProperties;
 using System.Data;
 using System.Drawing.Printing;
 using System.Drawing;
-using FentaNiaLib.ExportDataTableToExcel;
 using FentaNiaLib.Utilities;
 using FentaNia.LanvaRio.Reports;
-using FentaNia.LanvaRio.BLL;
 using Newtonsoft.Json;
-using WhatsAppApi;
 using System.Management;
 namespace FentaNia.LanvaRio
 {

@@ -17,7 +17,6 @@ using System.Data;
 using System.Windows.Forms;
 using Newtonsoft.Json;
 using FentaNia.BOProperties;
-using FentaNia.BLL.Utilities;
 
 namespace FentaNia.LanvaRio
 {

@@ -3,11 +3,9 @@ using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using FentaNiaLib.Utilities;
-using FentaNiaLib.BLL;
 using FentaNia.BLL;
 using System.Data.SqlClient;
 using FentaNia.LanvaRio.Reports;
-using FentaNiaLib.StaticInfo;
 using WhatsApp;
 using Microsoft.Win32;
 namespace FentaNia.LanvaRio

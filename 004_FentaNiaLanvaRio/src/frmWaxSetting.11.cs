@@ -4,7 +4,6 @@ using System.Linq;
 using System.Windows.Forms;
 using FentaNia.BLL;
 using FentaNia.BOProperties;
-using FentaNia.Permissions;
 using FentaNia.Report;
 using System.Data.SqlClient;
 using FentaNiaLib.Utilities;

@@ -20,7 +20,6 @@ using FentaNia.BOProperties;
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Windows.Forms;
 using FentaNia.Report;
-using FentaNia.AESkul;
 using FentaNiaLib.Utilities;
 using System.Web;
 using System.Security.Cryptography.X509Certificates;

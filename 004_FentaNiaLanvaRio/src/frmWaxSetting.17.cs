@@ -10,15 +10,9 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.Windows.Forms;
-using FentaNia.BusinessLogic;
-using FentaNia.BusinessObject;
-using FentaNia.Quots;
-using FentaNia.BusinessObject.Core;
-using FentaNia.BusinessLogic.Core;
 
 using System.Data.SqlClient;
 
-using FentaNia.Image;
 using Newtonsoft.Json;
 using AEImage = FentaNia.Image.Images;
 
@@ -30,8 +24,6 @@ using Microsoft.Win32;
 using FentaNia.BLL;
 
 using FentaNia.BOProperties;
-using FentaNia.AELibrary.ClassLib;
-using FentaNia.AdminForm;
 
 #endregion
 

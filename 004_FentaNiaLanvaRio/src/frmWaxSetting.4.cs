@@ -12,11 +12,8 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using FentaNiaLib.Classes;
-using FentaNiaLob;
 using FentaNia.BLL;
 using Newtonsoft.Json;
-using FentaNia.LanvaRio.RDL;
 using CrystalDecisions.Shared;
 using System.Data.SqlClient;
 

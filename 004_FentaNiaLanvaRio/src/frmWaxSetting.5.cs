@@ -1,7 +1,6 @@
 namespace FentaNia.LanvaRio
 {
     #region IMPORT NAMESPACE 
-    using FentaNia.AEMessage;
     using FentaNia.BLL;
     using FentaNia.BOProperties;
     using FentaNia.Report;

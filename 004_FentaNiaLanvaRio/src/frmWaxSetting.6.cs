@@ -20,7 +20,6 @@ using FentaNia.BLL;
 using FentaNia.BOProperties;
 using FentaNiaLib.Utilities;
 using CrystalDecisions.Shared;
-using FentaNia.LanvaRio.Reports2;
 using CrystalDecisions.Windows.Forms;
 using System.Management;
 using System.Data.SqlClient;

@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using FentaNiaLib.Utilities;
-using FentaNia.BLL.Reports;
 using System.Collections.Generic;
 using FentaNia.BLL;
 

@@ -8,13 +8,8 @@ using System.Drawing.Text;
 
 using System.Management;
 
-using IPA.AEDB;
-using IPA.AEDBUtility;
 
-using FentaNia.LanvaRio.Common;
-using FentaNia.LanvaRio.AppCode;
 
-using FentaNia.BLUtility;
 using FentaNia.BOProperties;
 using FentaNia.BLL;
 
@@ -22,7 +17,6 @@ using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Shared;
 
 using FentaNia.LanvaRio.Reports;
-using FentaNia.LanvaRio.DAL;
 using FentaNiaLib.Utilities;
 
 namespace FentaNia.LanvaRio

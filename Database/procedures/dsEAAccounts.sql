@@ -109,12 +109,10 @@ BEGIN
   SELECT s.StateID, s.StateName, s.StateCode FROM State s ORDER BY s.StateName;
 END //
 
--- What the double-entry screens keep in GV.dsEAInitial: 0 accounts (named in both spellings the screens bind), 1 items, 2 account
--- groups, 3 units, 4 taxes.
+-- What the double-entry screens keep in GV.dsEAInitial: 0 accounts, 1 items, 2 account groups, 3 units, 4 taxes.
 CREATE OR REPLACE PROCEDURE USP_EAGetAllCustNameList(IN CompanyID INT, IN RefreshTable VARCHAR(10), IN CatID INT)
 BEGIN
-  SELECT a.AccountID, a.AccountName, a.AccountID AS ACCOUNTID, a.AccountName AS ACCOUNTNAME, a.AccountNickname, a.GroupID, a.AccountType,
-    a.CompanyID, a.IsActive, IFNULL(c.City, '') AS CityName,
+  SELECT a.AccountID, a.AccountName, a.AccountNickname, a.GroupID, a.AccountType, a.CompanyID, a.IsActive, IFNULL(c.City, '') AS CityName,
     IFNULL(c.Mobile, '') AS Mobile
   FROM tblEAAccount a LEFT JOIN tblEAContacts c ON c.AccountID = a.AccountID
   WHERE (a.CompanyID = CompanyID OR a.CompanyID = 0) ORDER BY a.AccountName;

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Configuration;
 using System.Data;
 using System.Data.Common;
@@ -128,6 +129,8 @@ namespace FentaNiaLib.DAL
                     }
                     if (conn.State != ConnectionState.Open)
                         conn.Open();
+                    if (isStoredProcedure)
+                        AddDefaultParameters(cmd);
                     return run(cmd);
                 }
             }
@@ -135,6 +138,37 @@ namespace FentaNiaLib.DAL
             {
                 if (myTrans == null)
                     conn.Dispose();
+            }
+        }
+
+        private static readonly Dictionary<string, List<string>> procParameters = new Dictionary<string, List<string>>(StringComparer.OrdinalIgnoreCase);
+
+        /// <summary>
+        /// A T-SQL procedure's parameters had defaults, so callers leave some out (two overloads of one DAL method pass different
+        /// sets to one procedure); MariaDB's have none: a parameter the caller leaves out is passed as NULL, the procedures' default.
+        /// </summary>
+        private static void AddDefaultParameters(MySqlCommand cmd)
+        {
+            List<string> names;
+            lock (procParameters)
+                procParameters.TryGetValue(cmd.CommandText, out names);
+            if (names == null)
+            {
+                names = new List<string>();
+                using (MySqlCommand query = new MySqlCommand("SELECT PARAMETER_NAME FROM information_schema.PARAMETERS WHERE SPECIFIC_SCHEMA = DATABASE() AND SPECIFIC_NAME = @name AND ROUTINE_TYPE = 'PROCEDURE' AND PARAMETER_MODE = 'IN' ORDER BY ORDINAL_POSITION", cmd.Connection, cmd.Transaction))
+                {
+                    query.Parameters.AddWithValue("@name", cmd.CommandText);
+                    using (MySqlDataReader reader = query.ExecuteReader())
+                        while (reader.Read())
+                            names.Add(reader.GetString(0));
+                }
+                lock (procParameters)
+                    procParameters[cmd.CommandText] = names;
+            }
+            foreach (string name in names)
+            {
+                if (!cmd.Parameters.Contains(name) && !cmd.Parameters.Contains("@" + name))
+                    cmd.Parameters.AddWithValue(name, DBNull.Value);
             }
         }
 

@@ -11,9 +11,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
 using FentaNia.BLL;
-using FentaNia.BO;
 using FentaNiaLib.Utilities;
-using FentaNia.LanvaRio.MalingFunctions;
 
 namespace FentaNia.LanvaRio.Reports
 {

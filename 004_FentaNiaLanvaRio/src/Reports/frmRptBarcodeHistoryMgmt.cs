@@ -11,11 +11,9 @@ using System.Data;
 using System.Windows.Forms;
 using FentaNia.BLL;
 using FentaNia.Report.Reports;
-using FentaNia.LanvaRio.H;
 using FentaNiaLib.Utilities;
 using CrystalDecisions.CrystalReports.Engine;
 using PdfSharp;
-using FentaNia.GeneralMgmt.Masters;
 
 namespace FentaNia.LanvaRio.Reports
 {

@@ -13,7 +13,6 @@ using System.Data;
 using System.Windows.Forms;
 using FentaNia.BLL;
 using FentaNiaLib.Utilities;
-using FentaNiaLib.Utilities.DataBase;
 using FentaNia.Report.Reports;
 using Microsoft.Reporting.WinForms;
 

@@ -8,12 +8,10 @@
 using System;
 using System.Windows.Forms;
 using System.Data.SqlClient;
-using FentaNia.LanvaRio.Transaction;
 using System.Data;
 using FentaNia.BLL;
 using FentaNia.Report.Reports;
 using System.Drawing.Printing;
-using FentaNiaLib.CommFunctions;
 
 namespace FentaNia.LanvaRio.Reports
 {

@@ -9,7 +9,6 @@
  */
 using FentaNia.BLL;
 using FentaNiaLib.Utilities;
-using LanvaRio.BLL.BOProperties;
 using CrystalDecisions.Shared;
 
 

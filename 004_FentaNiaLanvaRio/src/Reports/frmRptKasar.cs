@@ -17,7 +17,6 @@ using FentaNiaLib.Utilities;
 using FentaNia.BLL;
 using FentaNia.CollapsiblePanel;
 using FentaNiaLib;
-using FentaNiaLib.Messages;
 using FentaNia.BOProperties;
 
 namespace FentaNia.LanvaRio.Reports

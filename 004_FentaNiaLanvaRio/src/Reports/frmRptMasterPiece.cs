@@ -13,7 +13,6 @@ using System.Linq;
 using System.Windows.Forms;
 using CrystalDecisions.CrystalReports.Engine;
 using FentaNia.BLL;
-using AEGeneralMgmt.BLL;
 using FentaNia.Report.Reports;
 using FentaNiaLib.Utilities;
 

@@ -13,7 +13,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
-using FentaNia.BOProperties.Reports;
 using FentaNia.Report.Reports;
 using FentaNiaLib.Utilities;
 namespace FentaNia.LanvaRio.Reports

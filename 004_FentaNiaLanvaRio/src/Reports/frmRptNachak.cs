@@ -12,7 +12,6 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using FentaNia.BLL;
-using FentaNia.BO;
 using FentaNiaLib.Utilities;
 
 namespace FentaNia.LanvaRio.Reports

@@ -8,7 +8,6 @@ using System.Windows.Forms;
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Shared;
 using CrystalDecisions.Windows.Forms;
-using FentaNia.LanvaRio.UserControls;
 using FentaNia.Report.Reports;
 
 #endregion

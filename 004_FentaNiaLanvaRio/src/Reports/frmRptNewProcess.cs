@@ -20,7 +20,6 @@ using FentaNia.Report.Reports;
 using FentaNiaLib.Utilities;
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Windows.Forms;
-using FentaNia.LanvaRio.StockMgmt.SaleBill;
 
 #endregion
 

@@ -10,9 +10,7 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using FentaNia.BLL;
-using FentaNia.Res;
 using FentaNia.DAL;
-using FentaNia.LanvaRio.dsReports;
 using System.Data.SqlClient;
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Windows;
@@ -20,16 +18,12 @@ using CrystalDecisions.Windows.Forms;
 using CrystalDecisions.Shared;
 using FentaNia.Report.Reports;
 using System.Windows.Forms.VisualStyles;
-using FentaNia.AEJewelSilver.Reports;
 using FentaNiaLib.Utilities;
 using System.IO;
-using FentaNia.BOProperties.Reports;
 using FentaNia.Report;
-using FentaNia.Effect;
 using System.Drawing.Drawing2D;
 using System.Data;
 using FentaNia.BOProperties;
-using FentaNia.News;
 using FentaNia.LanvaRio.Reports;
 
 namespace FentaNia.LanvaRio.Reports

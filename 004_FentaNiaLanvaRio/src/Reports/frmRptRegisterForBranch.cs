@@ -9,7 +9,6 @@
  */
 using FentaNia.LanvaRio;
 using FentaNia.BLL;
-using FentaNia.BLL.DAL;
 using FentaNia.Report.Reports;
 using FentaNiaLib.Utilities;
 using System;

@@ -7,7 +7,6 @@
 using System;
 using System.Windows.Forms;
 using System.Data;
-using FentaNia.LanvaRio.Messages;
 using FentaNiaLib.Utilities;
 using FentaNia.BLL;
 using FentaNia.Report.Reports;

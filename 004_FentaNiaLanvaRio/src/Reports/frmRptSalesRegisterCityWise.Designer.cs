@@ -1,4 +1,3 @@
-using FentaNia.BLL.XtraReports;
 namespace FentaNia.LanvaRio.Reports
 {
     partial class frmRptSalesRegisterCityWise

@@ -3,7 +3,6 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using FentaNiaLib.Utilities;
-using BOReports;
 
 namespace FentaNia.LanvaRio.Reports
 {

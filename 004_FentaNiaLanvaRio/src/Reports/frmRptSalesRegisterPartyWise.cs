@@ -8,7 +8,6 @@ using CrystalDecisions.CrystalReports.Engine;
 using System.Drawing;
 using FentaNia.BLL;
 using FentaNiaLib.Utilities;
-using FentaNia.VelleVia;
 using Newtonsoft.Json;
 using WhatsApp;
 using Microsoft.VisualBasic;

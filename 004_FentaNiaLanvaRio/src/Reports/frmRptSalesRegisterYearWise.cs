@@ -8,7 +8,6 @@ using FentaNia.BLL;
 using FentaNia.BOProperties;
 using FentaNia.Report.Reports;
 using FentaNiaLib.Utilities;
-using FentaNia.AEUttilities;
 using FentaNia.CollapsiblePanel;
 
 namespace FentaNia.LanvaRio.Reports

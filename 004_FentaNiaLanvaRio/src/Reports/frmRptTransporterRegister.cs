@@ -15,10 +15,7 @@ using System.Data;
 using FentaNiaLib.Utilities;
 using System.Drawing.Imaging;
 using CrystalDecisions.CrystalReports.Engine;
-using FentaNia.BLL.Sales;
 using System.Collections.Generic;
-using FentaNiaLib.Misc;
-using FentaNiaLib.File;
 
 namespace FentaNia.LanvaRio.Reports
 {

@@ -14,7 +14,6 @@ using System.Windows.Forms;
 using FentaNia.BLL;
 using System.Resources;
 using FentaNiaLib.Utilities;
-using FentaNiaLib.Controls;
 using FentaNia.Report.Reports;
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Shared;

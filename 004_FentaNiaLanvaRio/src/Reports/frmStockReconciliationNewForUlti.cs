@@ -8,7 +8,6 @@
  * and stock is only queried when the caller has set IsNoBranch.
  */
 using FentaNia.Report.Reports;
-using FentaNia.Report.Oldprojectbetatesting.Reports;
 using CrystalDecisions.CrystalReports.Engine;
 using FentaNiaLib.Utilities;
 using System;
@@ -17,7 +16,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using FentaNia.BLL;
 using FentaNia.BOProperties;
-using FentaNiaOrg.LanguageLabel;
 using CrystalDecisions.Windows.Forms;
 using System.Data;
 using CrystalDecisions.Shared;

@@ -4,8 +4,6 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 
-using FentaNia.LanvaRio.SplashAndAbout;
-using FentaNiaLib.GeneralUtilities;
 using FentaNiaLib.Utilities;
 using FentaNia.BOProperties;
 using FentaNia.BLL;

@@ -9,7 +9,6 @@ using System.Data.SqlClient;
 using System.Drawing;
 using System.Windows.Forms;
 using Microsoft.Reporting.WinForms;
-using FentaNia.LanvaRio.LIB.Accessories;
 using FentaNiaLib.Utilities;
 
 #endregion

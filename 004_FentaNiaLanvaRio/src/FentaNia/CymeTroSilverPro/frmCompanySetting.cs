@@ -6,7 +6,6 @@ using Newtonsoft.Json;
 using FentaNia.BLL;
 using FentaNia.BOProperties;
 using FentaNiaLib.Utilities;
-using CymeTro.Forms;
 using FentaNia.Report;
 using FentaNia.LanvaRio;
 

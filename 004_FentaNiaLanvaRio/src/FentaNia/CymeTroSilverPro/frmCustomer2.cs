@@ -13,7 +13,6 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using FentaNia.CymeTro;
-using FentaNia.CymeTroSilverPro.Reports;
 using FentaNia.BLL;
 using FentaNia.BOProperties;
 using FentaNia.Report;
@@ -21,7 +20,6 @@ using FentaNiaLib.Utilities;
 using CrystalDecisions.CrystalReports.Engine;
 using Newtonsoft.Json;
 using PdfSharp.Pdf;
-using WAPI;
 using FentaNia.LanvaRio;
 
 namespace FentaNia.CymeTroSilverPro

@@ -4,7 +4,6 @@ using System.Data;
 using System.Windows.Forms;
 using FentaNia.BLL;
 using FentaNiaLib.Utilities;
-using FentaNia.CymeTroSilverPro.EasyAccount.Report;
 using FentaNia.LanvaRio;
 namespace FentaNia.CymeTroSilverPro
 {

@@ -15,7 +15,6 @@ using FentaNia.BLL;
 using System.IO;
 using FentaNiaLib.Utilities;
 using FentaNia.LanvaRio;
-using FentaNia.LanvaRio.Reports.Language;
 using FentaNia.Report.Reports;
 namespace FentaNia.CymeTro.Reports
 {

@@ -17,7 +17,6 @@ using FentaNiaLib.Utilities;
 using FentaNia.BLL;
 using System.Data;
 using FentaNia.BOProperties;
-using FentaNia.Reports.Reports;
 using CrystalDecisions.CrystalReports.Engine;
 using FentaNia.LanvaRio;
 
