@@ -187,3 +187,9 @@ INSERT IGNORE INTO AcType (AcTypeID, AcTypeName, AcTypeNickName, UnderGroup, AcT
   (8, 'Cash-in-Hand', 'Cash', 0, 8, 1, 0),
   (14, 'Duties & Taxes', 'Taxes', 0, 14, 1, 0),
   (16, 'Round Off', 'Round Off', 0, 16, 1, 0);
+
+-- The outside servers' stand-ins on this machine (stubs/start-servers.sh): e-invoice API and catalogue FTP.
+UPDATE CompanySetting SET EInvoiceAPIURL = 'http://127.0.0.1:8026/einvoice', EInvoiceAuthoURL = 'http://127.0.0.1:8026/auth/token',
+  FTPURL = 'ftp://127.0.0.1:2121/', FTPUN = 'anonymous', FTPPWD = 'fentania@localhost', FTPImageBaseUrl = 'http://127.0.0.1:8027/',
+  ORG_ID = 'ORG1', GSTUserID = 'demo', GSTUserPSWD = 'demo', EinvoiceTokenEmailID = 'owner@localhost';
+UPDATE Company SET GSTNo = '24AAAAA0000A1Z5' WHERE GSTNo = '';

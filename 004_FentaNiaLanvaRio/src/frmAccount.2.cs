@@ -27,29 +27,6 @@ namespace FentaNia.LanvaRio
 {
     public partial class frmAccount : Form
     {
-        public long AccID;
-        public int AccTypeID;
-
-        bool DisplayDetail;
-        bool DisplayTrans;
-
-        int rowIndex = 0;
-
-        decimal Bank = 0, BankPayment = 0, BankReceipt = 0, Cash = 0, CashPayment = 0, CashReceipt = 0,
-                Cash1 = 0, Cash1Payment = 0, Cash1Receipt = 0, Net = 0, NetPayment = 0, NetReceipt = 0, 
-                Qty = 0, QtyPayment = 0, QtyReceipt = 0, WeightPayment = 0, WeightReceipt = 0;
-
-        bool IsClosingNetVisible = false, IsClosingQtyVisible = false;
-
-        public DateTime? Fromdate, Todate;
-
-        AccountMaster objACC = new AccountMaster();
-        DataSet dsAccount = new DataSet();
-        DataTable dtReceiptDetail, dtPaymentDetail;
-        public DataTable dtCustomer;
-
-        private string WtDecimal = "0.000";
-
         private void BindAccountDetail()
         {
             grdAccountReminder.Visible = GV.ShowReminder;

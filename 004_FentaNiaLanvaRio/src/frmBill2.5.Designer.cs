@@ -2,31 +2,13 @@ namespace FentaNia.LanvaRio
 {
     public partial class frmBill2 : System.Windows.Forms.Form
     {
-        /// <summary>
-        /// Required designer variable.
-        /// </summary>
-        private System.ComponentModel.IContainer components = null;
-
-        /// <summary>
-        /// Clean up any resources being used.
-        /// </summary>
-        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
-
         #region Windows Form Designer generated code
 
         /// <summary>
         /// Required method for Designer support - do not modify
         /// the contents of this method with the code editor.
         /// </summary>
-        private void InitializeComponent()
+        private void InitializeComponentPart3()
         {
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmBill2));
@@ -1198,90 +1180,5 @@ namespace FentaNia.LanvaRio
 
         #endregion
 
-        private System.Windows.Forms.Button btnAddNew;
-        private System.Windows.Forms.PictureBox imgMin;
-        private System.Windows.Forms.PictureBox imgIcon;
-        private System.Windows.Forms.Label lblFormCaption;
-        private System.Windows.Forms.PictureBox imgBottomLine;
-        private System.Windows.Forms.PictureBox imgRightLine;
-        private System.Windows.Forms.PictureBox imgBottomRightCorner;
-        private System.Windows.Forms.PictureBox imgBottomLeftCorner;
-        private System.Windows.Forms.PictureBox imgLeftLine;
-        private System.Windows.Forms.PictureBox imgClose;
-        private System.Windows.Forms.PictureBox imgTitle;
-        private System.Windows.Forms.Button btnExit;
-        private System.Windows.Forms.Button btnPrint;
-        private System.Windows.Forms.Timer timer1;
-        private System.Windows.Forms.Button btnSendSMS;
-        private System.Windows.Forms.ContextMenuStrip cmPrint;
-        private System.Windows.Forms.ToolStripMenuItem cmPrintAll;
-        private System.Windows.Forms.ToolStripMenuItem cmPrintThisKOT;
-        private System.Windows.Forms.ToolStripMenuItem printWithBarcodeToolStripMenuItem;
-        private System.Windows.Forms.Panel pnlBarcode;
-        private System.Windows.Forms.ComboBox cmbUnitBarcode;
-        private System.Windows.Forms.Label lblTouch;
-        private System.Windows.Forms.TextBox txtQtyBarcode;
-        private System.Windows.Forms.Label lblFine;
-        private System.Windows.Forms.Label label7;
-        private System.Windows.Forms.ComboBox cmbItemNameBarcode;
-        private System.Windows.Forms.PictureBox imgBarcode;
-        private System.Windows.Forms.Label lblBarcode1;
-        private System.Windows.Forms.Button btnBarcodeSave;
-        private System.Windows.Forms.Button btnBarcodeClose;
-        private System.Windows.Forms.Panel pnlSearchItem;
-        private System.Windows.Forms.PictureBox imgClosePnlItem;
-        private System.Windows.Forms.Label lblItemSearch;
-        private System.Windows.Forms.TextBox txtItemName;
-        private System.Windows.Forms.DataGridView grdItemSearch;
-        private System.Windows.Forms.DataGridViewTextBoxColumn gcItemNameSearch;
-        private System.Windows.Forms.DataGridViewTextBoxColumn gcItemID;
-        private System.Windows.Forms.DataGridViewTextBoxColumn gcCatID;
-        private System.Windows.Forms.DataGridViewTextBoxColumn gcCatType;
-        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn1;
-        private System.Windows.Forms.Label label8;
-        private System.Windows.Forms.Panel pnlBarcodeDetail;
-        private System.Windows.Forms.TextBox txtTotalBarcode;
-        private System.Windows.Forms.Label label12;
-        private System.Windows.Forms.Label label10;
-        private System.Windows.Forms.Label label9;
-        private System.Windows.Forms.TextBox txtTotalAmountB;
-        private System.Windows.Forms.TextBox txtTotalQtyB;
-        private System.Windows.Forms.TextBox txtTotalBoxB;
-        private System.Windows.Forms.TextBox txtItemNameFilter;
-        private System.Windows.Forms.TextBox txtDesignFilter;
-        private System.Windows.Forms.Button btnGetSubDetails;
-        private System.Windows.Forms.Button btnSubDetailsSave;
-        private System.Windows.Forms.Button btnSubDetailsClose;
-        private System.Windows.Forms.TextBox txtBarcode;
-        private System.Windows.Forms.DataGridView grdBarcode;
-        private System.Windows.Forms.Label label15;
-        private System.Windows.Forms.Label label13;
-        private System.Windows.Forms.TextBox txtRateBarcode;
-        private System.Windows.Forms.Label label5;
-        private System.Windows.Forms.TextBox txtInfoBarcode;
-        private System.Windows.Forms.Label label6;
-        private System.Windows.Forms.TextBox txtTotalQtyBarcode;
-        private System.Windows.Forms.Label label4;
-        private System.Windows.Forms.Label label3;
-        private System.Windows.Forms.TextBox txtBarcodeNew;
-        private System.Windows.Forms.DataGridViewTextBoxColumn gcNo;
-        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn8;
-        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn9;
-        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn10;
-        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn11;
-        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn12;
-        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn13;
-        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn14;
-        private System.Windows.Forms.DataGridViewTextBoxColumn gcQtyB;
-        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn17;
-        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn18;
-        private System.Windows.Forms.DataGridViewTextBoxColumn gcTotalQtyB;
-        private System.Windows.Forms.DataGridViewTextBoxColumn gcLaborB;
-        private System.Windows.Forms.DataGridViewTextBoxColumn gcPerIDB;
-        private System.Windows.Forms.DataGridViewTextBoxColumn gcPerB;
-        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn21;
-        private System.Windows.Forms.DataGridViewTextBoxColumn gcAmountB;
-        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn23;
-        private System.Windows.Forms.DataGridViewImageColumn gcDeleteS;
     }
 }

@@ -82,11 +82,6 @@ namespace FentaNia.LanvaRio
                 return cp;
             }
         }
-        public frmCompanyProcess()
-        {
-            InitializeComponent();
-        }
-
         private void frmCompanyProcess_Load(object sender, EventArgs e)
         {
             imgBottomLine.Width = this.Width - (imgLeftLine.Width + imgRightLine.Width);
@@ -210,20 +205,9 @@ namespace FentaNia.LanvaRio
                 ((Control)sender).ForeColor = Color.FromArgb(57, 115, 157);
             }
         }
-        private void imgClose_Click(object sender, EventArgs e)
-        {
-            this.Close();
-        }
-
         private void bntExit_Click(object sender, EventArgs e)
         {
             this.Close();
-        }
-
-
-        private void imgMin_Click(object sender, EventArgs e)
-        {
-            this.WindowState = FormWindowState.Minimized;
         }
 
         void LoadCombos()
@@ -385,27 +369,6 @@ namespace FentaNia.LanvaRio
             {
                 if (Survey.ErrorProcess(ex, this.Name, System.Reflection.MethodInfo.GetCurrentMethod().Name)) return Savewithvalidation(AddNewRow);
                 return false;
-            }
-        }
-
-        private void btnAdd_Click(object sender, EventArgs e)
-        {
-            if (ValidationCheck())
-            {
-                if (!Savewithvalidation(false))
-                    return;
-                if (!OnTheFly)
-                    SaveData();
-                foreach (DataGridViewCell cell in grdDetails.Rows[GridIndex].Cells)
-                    cell.Style.ForeColor = Color.SeaGreen;
-                grdDetails.Rows[GridIndex].DefaultCellStyle.Font = new Font(grdDetails.Font, FontStyle.Bold);
-                btnAdd.Text = "&Add"; IsEdit = false;
-                cmbProcessType.SelectedIndex = 0;
-                chkProcessInput.DataSource = null; chkProcessInput.DisplayMember = "EItem"; chkProcessInput.ValueMember = "ItemID";
-                chkProcessInput.DataSource = chkProcessInput.Tag;
-                chkIsInternal.Checked = false; chkAproxPcInReturn.Checked = false; chkSameIssueReceipt.Checked = false; txtDueDays.Text = "";
-                cmbCompanyName.Enabled = cmbScrap1.Enabled = cmbScrap2.Enabled = false;
-                cmbProcessType.Select();
             }
         }
 

@@ -47,7 +47,8 @@ BEGIN
     IFNULL(l.LotNo, '') AS LotNo
   FROM Casting c LEFT JOIN Customer p ON p.CustID = c.CustID LEFT JOIN LotSeries l ON l.LotID = c.LotID WHERE c.CastID = CastID;
   SELECT d.SrNo, d.ItemID, IFNULL(i.ItemName, '') AS ItemName, d.Gross, d.BagWt, d.Gross - d.BagWt AS NetWt, d.Ghat, d.Touch, d.Wastage,
-    d.IsBadlo, d.Fine, d.Pairs, d.Rate, d.LaborPer AS PerID, IFNULL(r.RateUnit, '') AS Per, d.Amount, d.Remarks, '' AS LessString
+    d.IsBadlo, IF(d.IsBadlo = 1, 'Badlo', 'Wastage') AS WastOrBadlo, IF(d.Gross - d.BagWt = 0, 0, d.Ghat * 1000 / (d.Gross - d.BagWt)) AS GhatInKg,
+    d.Fine, d.Pairs, d.Rate, d.LaborPer AS PerID, IFNULL(r.RateUnit, '') AS Per, d.Amount, d.Remarks, '' AS LessString
   FROM CastingDetail d LEFT JOIN ItemMaster i ON i.ItemID = d.ItemID LEFT JOIN RateUnit r ON r.RateUnitID = d.LaborPer
   WHERE d.CastID = CastID ORDER BY d.SrNo;
   SELECT b.SrNo, b.Bags, b.WtPerBag, b.Bags * b.WtPerBag AS BagWt FROM CastingBags b WHERE b.CastingID = CastID ORDER BY b.SrNo;
@@ -58,9 +59,10 @@ END //
 CREATE OR REPLACE PROCEDURE USP_GetCastingForSearch(IN CastingNo VARCHAR(50), IN CastType INT, IN AccName VARCHAR(200),
   IN RoundOffBase DECIMAL(18,3), IN FromDate DATETIME, IN ToDate DATETIME, IN CompanyID INT, IN UserID BIGINT)
 BEGIN
-  SELECT c.CastID, c.CastNo, c.CastDt AS CastDate, c.CastDt, IFNULL(p.CustName, '') AS Name, c.TotalNet AS NetWt, c.TotalFine AS Fine,
-    c.Qty, c.TotalAmount, c.Remarks
+  SELECT c.CastID, c.CastNo, c.CastDt AS CastDate, c.CastDt, IFNULL(p.CustName, '') AS Name, IFNULL(g.TotalGross, 0) AS TotalGross,
+    IFNULL(g.TotalBagWt, 0) AS TotalBagWt, c.TotalNet, c.TotalNet AS NetWt, c.TotalFine, c.TotalFine AS Fine, c.Qty, c.TotalAmount, c.Remarks
   FROM Casting c LEFT JOIN Customer p ON p.CustID = c.CustID
+    LEFT JOIN (SELECT d.CastID, SUM(d.Gross) AS TotalGross, SUM(d.BagWt) AS TotalBagWt FROM CastingDetail d GROUP BY d.CastID) g ON g.CastID = c.CastID
   WHERE c.CompID = CompanyID AND c.CastType = CastType AND c.IsActive = 1 AND (IFNULL(CastingNo, '') = '' OR c.CastNo = CastingNo)
     AND (IFNULL(AccName, '') = '' OR p.CustName LIKE CONCAT('%', AccName, '%'))
     AND (FromDate IS NULL OR c.CastDt >= DATE(FromDate)) AND (ToDate IS NULL OR c.CastDt < DATE(ToDate) + INTERVAL 1 DAY)

@@ -3,6 +3,12 @@
 -- and AccountTrans (the karigar's Gross, Qty and labour Cash; issue negative, receipt positive, see tables/KarigarIR.sql).
 DELIMITER //
 
+-- The company's financial year (CompanyYear) a manufacturing voucher's date falls in, for its ItemStock and AccountTrans rows
+-- (used by the karigar, vibrator and process-entry postings).
+CREATE OR REPLACE FUNCTION CompYearOf(pCompID INT, pDt DATETIME) RETURNS INT READS SQL DATA
+  RETURN IFNULL((SELECT y.CompYearID FROM CompanyYear y WHERE y.CompanyID = pCompID AND DATE(pDt) BETWEEN y.FinYearStartDate AND y.FinYearEndDate
+    LIMIT 1), 0) //
+
 -- Removes a voucher's lines, bags and postings (before it is saved again or deleted).
 CREATE OR REPLACE PROCEDURE KarigarIRClear(IN pID BIGINT)
 BEGIN
@@ -57,9 +63,9 @@ BEGIN
     UPDATE LotSeries l SET l.StatusID = IFNULL(LotStatusID, 0) WHERE l.LotID = LotID;
   END IF;
   IF IFNULL(KasarNet, 0) <> 0 OR IFNULL(KasarQty, 0) <> 0 OR IFNULL(KasarAmount, 0) <> 0 THEN
-    INSERT INTO AccountTrans (TransDt, AccID, Fine, Cash, Cash1, Bank, Gross, Qty, RefType, RefID, Narration, CompanyID)
+    INSERT INTO AccountTrans (TransDt, AccID, Fine, Cash, Cash1, Bank, Gross, Qty, RefType, RefID, Narration, CompanyID, CompYearID)
     VALUES (KarigarIRDate, CustID, 0, -IFNULL(KasarAmount, 0), -IFNULL(KasarAmount, 0), 0, IFNULL(KasarNet, 0), IFNULL(KasarQty, 0), 9, vID,
-      CONCAT('KarIR Kasar: ', IFNULL(KarigarIRNo, '')), CompID);
+      CONCAT('KarIR Kasar: ', IFNULL(KarigarIRNo, '')), CompID, CompYearOf(CompID, KarigarIRDate));
   END IF;
   SET RetKarigarIRID = vID;
 END //
@@ -147,10 +153,10 @@ BEGIN
 END //
 
 -- The items received on a voucher, to tick and issue to the next process (frmNextProcessIssuePro's grid: the voucher-line
--- columns and IsActive, the tick, 0).
+-- columns and IsActive, the tick, 0). The ticked rows become issue lines (TypeID 1) of the next karigar's voucher.
 CREATE OR REPLACE PROCEDURE USP_GetReceiptItemsByRetProcessIDFroPro(IN ProcessID BIGINT, IN CompID INT)
 BEGIN
-  SELECT 0 AS IsActive, d.SrNo, d.KarigarIRType AS TypeID, 'Receipt' AS `Type`, d.KarigarIRDt AS KarigarIRDate, d.ItemID,
+  SELECT 0 AS IsActive, d.SrNo, 1 AS TypeID, 'Issue' AS `Type`, d.KarigarIRDt AS KarigarIRDate, d.ItemID,
     IFNULL(i.ItemName, '') AS ItemName, d.Gross, d.BagWt, d.NetWt, d.UnitID, d.Pc, d.Weight, d.Qty, d.Labor, d.LaborPer AS LaborPerID,
     IFNULL(r.RateUnit, '') AS LaborPer, d.Amount, d.StockValue, d.Remarks, d.BagInfo, d.Pack, d.PackUnitID, d.QtyPerPack, d.QtyPerPackID,
     d.LotID, d.KarigarIRID AS ProcessID

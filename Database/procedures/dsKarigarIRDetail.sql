@@ -22,15 +22,15 @@ BEGIN
     IFNULL(Pack, 0), IFNULL(PackUnitID, 0), IFNULL(QtyPerPack, 0), IFNULL(QtyPerPackID, 0));
   IF IFNULL(ItemID, 0) > 0 THEN
     INSERT INTO ItemStock (ItemID, Date, RefType, RefID, RefSrNo, CustID, Pack, PackUnitID, QtyPerPack, Qty, QtyUnitID, Gross, Less, Net,
-      Amount, CompID)
+      Amount, CompID, CompYearID)
     VALUES (ItemID, KarigarIRDt, 9, KarigarIRID, SrNo, IFNULL(vCust, 0), s * IFNULL(Pack, 0), IFNULL(PackUnitID, 0), IFNULL(QtyPerPack, 0),
       s * IFNULL(Qty, 0), IFNULL(UnitID, 0), s * IFNULL(Gross, 0), s * IFNULL(BagWt, 0), s * IFNULL(NetWt, 0),
-      s * IFNULL(NetWt, 0) * IFNULL(StockValue, 0), CompID);
+      s * IFNULL(NetWt, 0) * IFNULL(StockValue, 0), CompID, CompYearOf(CompID, KarigarIRDt));
   END IF;
   IF IFNULL(ItemID, 0) >= 0 AND (IFNULL(NetWt, 0) <> 0 OR IFNULL(Qty, 0) <> 0 OR IFNULL(Amount, 0) <> 0) THEN
-    INSERT INTO AccountTrans (TransDt, AccID, Fine, Cash, Cash1, Bank, Gross, Qty, RefType, RefID, Narration, CompanyID)
+    INSERT INTO AccountTrans (TransDt, AccID, Fine, Cash, Cash1, Bank, Gross, Qty, RefType, RefID, Narration, CompanyID, CompYearID)
     VALUES (KarigarIRDt, IFNULL(vCust, 0), 0, s * IFNULL(Amount, 0), s * IFNULL(Amount, 0), 0, s * IFNULL(NetWt, 0), s * IFNULL(Qty, 0), 9,
-      KarigarIRID, IFNULL(Narration, ''), CompID);
+      KarigarIRID, IFNULL(Narration, ''), CompID, CompYearOf(CompID, KarigarIRDt));
   END IF;
 END //
 

@@ -29,14 +29,14 @@ BEGIN
     IFNULL(ReturnItemID, 0), IFNULL(ReturnPc, 0), IFNULL(ReturnWt, 0), IFNULL(ReturnRecipeOn, 0));
   IF vItem > 0 THEN
     INSERT INTO ItemStock (ItemID, Date, RefType, RefID, RefSrNo, CustID, Pack, PackUnitID, QtyPerPack, Qty, QtyUnitID, Gross, Less, Net,
-      Amount, CompID)
+      Amount, CompID, CompYearID)
     VALUES (vItem, IRDate, vRef, ProcessID, IFNULL(DetailSrNo, 0), IFNULL(AccID, 0), s * IFNULL(Pack, 0), IFNULL(PkgUnitID, 0),
       IFNULL(QtyPerPack, 0), s * IFNULL(Pcs, 0), IFNULL(UnitID, 0), s * IFNULL(Weight, 0), s * IFNULL(Less, 0), s * vNet,
-      s * vNet * IFNULL(StockValue, 0), CompID);
+      s * vNet * IFNULL(StockValue, 0), CompID, CompYearOf(CompID, IRDate));
   END IF;
   IF IFNULL(AccID, 0) > 0 THEN
-    INSERT INTO AccountTrans (TransDt, AccID, Fine, Cash, Cash1, Bank, Gross, Qty, RefType, RefID, Narration, CompanyID)
-    VALUES (IRDate, AccID, 0, 0, 0, 0, s * vNet, s * IFNULL(Pcs, 0), vRef, ProcessID, CONCAT('Process: ', IFNULL(ProcessNo, '')), CompID);
+    INSERT INTO AccountTrans (TransDt, AccID, Fine, Cash, Cash1, Bank, Gross, Qty, RefType, RefID, Narration, CompanyID, CompYearID)
+    VALUES (IRDate, AccID, 0, 0, 0, 0, s * vNet, s * IFNULL(Pcs, 0), vRef, ProcessID, CONCAT('Process: ', IFNULL(ProcessNo, '')), CompID, CompYearOf(CompID, IRDate));
   END IF;
 END //
 

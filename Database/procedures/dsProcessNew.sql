@@ -86,9 +86,9 @@ BEGIN
     SET vID = LAST_INSERT_ID();
   END IF;
   IF IFNULL(TotalAmount, 0) <> 0 OR IFNULL(KasarWt, 0) <> 0 OR IFNULL(KasarPcs, 0) <> 0 THEN
-    INSERT INTO AccountTrans (TransDt, AccID, Fine, Cash, Cash1, Bank, Gross, Qty, RefType, RefID, Narration, CompanyID)
+    INSERT INTO AccountTrans (TransDt, AccID, Fine, Cash, Cash1, Bank, Gross, Qty, RefType, RefID, Narration, CompanyID, CompYearID)
     VALUES (ProcessDate, AccountID, 0, IFNULL(TotalAmount, 0), IFNULL(TotalAmount, 0), 0, IFNULL(KasarWt, 0), IFNULL(KasarPcs, 0), vRef, vID,
-      CONCAT('Process: ', IFNULL(ProcessNo, '')), CompID);
+      CONCAT('Process: ', IFNULL(ProcessNo, '')), CompID, CompYearOf(CompID, ProcessDate));
   END IF;
   IF IFNULL(RefLotID, 0) > 0 THEN
     UPDATE LotSeries l SET l.StatusID = IFNULL(Status, 0) WHERE l.LotID = RefLotID;
@@ -96,9 +96,8 @@ BEGIN
   SET RetProcessID = vID;
 END //
 
-CREATE OR REPLACE PROCEDURE USP_DeleteProcessNew(IN ProcessID BIGINT, IN RefType INT, IN StatusID INT, IN VoucherNo VARCHAR(50),
-  IN VoucherDt DATETIME, IN LogNote VARCHAR(500), IN UserFullName VARCHAR(100), IN CompID INT, IN OldCustomer VARCHAR(200),
-  IN OldTotalAmount DECIMAL(18,2))
+-- Takes the parameters both callers pass (ProcessNew.DeleteProcessNew adds the voucher's log details, which it does not keep).
+CREATE OR REPLACE PROCEDURE USP_DeleteProcessNew(IN ProcessID BIGINT, IN RefType INT, IN StatusID INT)
 BEGIN
   DELETE s FROM ItemStock s JOIN ProcessNew p ON p.ProcessID = ProcessID AND s.RefType = p.RefType WHERE s.RefID = ProcessID;
   DELETE t FROM AccountTrans t JOIN ProcessNew p ON p.ProcessID = ProcessID AND t.RefType = p.RefType WHERE t.RefID = ProcessID;
@@ -113,8 +112,11 @@ BEGIN
     d.Weight AS Gross, d.Less, d.LessString, d.Weight - d.Less AS Net, d.Pcs, d.APcs, d.UnitID, d.Ghat, d.GhatInML, d.Labour,
     d.LabourPerID, IFNULL(r.RateUnit, '') AS LabourPer, d.Amount, d.OrderDetails, d.Note, d.CPG, d.MetalTypeID, d.CatID, d.CostUnitID,
     d.StockValue, d.StockMUID, d.LotID, d.LotItemID, d.Pack, d.PkgUnitID, d.QtyPerPack, CAST(0 AS SIGNED) AS Bags,
-    CAST(0 AS DECIMAL(18,3)) AS WtPerBag, d.Less AS BagWt
+    CAST(0 AS DECIMAL(18,3)) AS WtPerBag, d.Less AS BagWt, d.IRTypeID, IFNULL(u.MUName, '') AS Unit, IFNULL(cu.MUName, '') AS CostUnit,
+    d.SrNoBarcode, d.Note AS Detail, d.RecipeSrNo, d.RecipeTypeID, d.RecipeItemID, d.RecipePc, d.RecipeWt, d.IssueRecipeOn, d.ReturnItemID,
+    d.ReturnPc, d.ReturnWt, d.ReturnRecipeOn
   FROM ProcessDetailNew d LEFT JOIN ItemMaster i ON i.ItemID = d.ItemID LEFT JOIN RateUnit r ON r.RateUnitID = d.LabourPerID
+    LEFT JOIN MU u ON u.MUID = d.UnitID LEFT JOIN MU cu ON cu.MUID = d.CostUnitID
   WHERE d.ProcessID = pID AND d.IRTypeID = pIR ORDER BY d.ProcessDetailID;
 END //
 

@@ -36,8 +36,8 @@ BEGIN
     SET vID = LAST_INSERT_ID();
   END IF;
   IF IFNULL(Amount, 0) <> 0 THEN
-    INSERT INTO AccountTrans (TransDt, AccID, Fine, Cash, Cash1, Bank, RefType, RefID, Narration, CompanyID)
-    VALUES (VibratoreDate, CustID, 0, Amount, Amount, 0, 16, vID, CONCAT('Vibrator: ', IFNULL(VibratoreNo, '')), CompID);
+    INSERT INTO AccountTrans (TransDt, AccID, Fine, Cash, Cash1, Bank, RefType, RefID, Narration, CompanyID, CompYearID)
+    VALUES (VibratoreDate, CustID, 0, Amount, Amount, 0, 16, vID, CONCAT('Vibrator: ', IFNULL(VibratoreNo, '')), CompID, CompYearOf(CompID, VibratoreDate));
   END IF;
   SET RetVibratoreID = vID;
 END //

@@ -11,13 +11,13 @@ BEGIN
   VALUES (VibratoreID, VibratoreTypeID, Date, IFNULL(ItemID, 0), IFNULL(Gross, 0), IFNULL(Less, 0), IFNULL(Net, 0), IFNULL(UnitID, 0),
     IFNULL(Qty, 0));
   IF IFNULL(ItemID, 0) > 0 THEN
-    INSERT INTO ItemStock (ItemID, Date, RefType, RefID, CustID, Qty, QtyUnitID, Gross, Less, Net, CompID)
+    INSERT INTO ItemStock (ItemID, Date, RefType, RefID, CustID, Qty, QtyUnitID, Gross, Less, Net, CompID, CompYearID)
     VALUES (ItemID, Date, VibratoreTypeID, VibratoreID, IFNULL(CustID, 0), s * IFNULL(Qty, 0), IFNULL(UnitID, 0), s * IFNULL(Gross, 0),
-      s * IFNULL(Less, 0), s * IFNULL(Net, 0), CompID);
+      s * IFNULL(Less, 0), s * IFNULL(Net, 0), CompID, CompYearOf(CompID, Date));
   END IF;
-  INSERT INTO AccountTrans (TransDt, AccID, Fine, Cash, Cash1, Bank, Gross, Qty, RefType, RefID, Narration, CompanyID)
-  VALUES (Date, IFNULL(CustID, 0), 0, 0, 0, 0, s * IFNULL(Net, 0), s * IFNULL(Qty, 0), 16, VibratoreID,
-    CONCAT('Vibrator: ', IFNULL(VibratorNo, '')), CompID);
+  INSERT INTO AccountTrans (TransDt, AccID, Fine, Cash, Cash1, Bank, Gross, Qty, RefType, RefID, Narration, CompanyID, CompYearID)
+    VALUES (Date, IFNULL(CustID, 0), 0, 0, 0, 0, s * IFNULL(Net, 0), s * IFNULL(Qty, 0), 16, VibratoreID,
+    CONCAT('Vibrator: ', IFNULL(VibratorNo, '')), CompID, CompYearOf(CompID, Date));
 END //
 
 CREATE OR REPLACE PROCEDURE USP_DeleteVibratoreDetails(IN VibratoreID BIGINT)
