@@ -289,6 +289,19 @@ namespace FentaNia.BLL
             ExportToPDF(Report, FileName);
         }
 
+        /// <summary>Prints the report on the printer paper of that name (e.g. an envelope size), where the printer has it.</summary>
+        public static void SetReportSize(ReportDocument Report, string PaperName)
+        {
+            foreach (System.Drawing.Printing.PaperSize size in new System.Drawing.Printing.PrinterSettings().PaperSizes)
+            {
+                if (size.PaperName == PaperName)
+                {
+                    Report.PrintOptions.PaperSize = (CrystalDecisions.Shared.PaperSize)size.RawKind;
+                    break;
+                }
+            }
+        }
+
         #endregion
 
         #region FTP

@@ -67,6 +67,7 @@ namespace CrystalDecisions.CrystalReports.Engine
     public class PrintOptions
     {
         public string PrinterName { get; set; }
+        public CrystalDecisions.Shared.PaperSize PaperSize { get; set; }
     }
 
     /// <summary>Sub-reports by name; one is made when first named.</summary>

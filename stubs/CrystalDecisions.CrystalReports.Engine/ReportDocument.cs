@@ -133,6 +133,9 @@ namespace CrystalDecisions.CrystalReports.Engine
                     doc.PrinterSettings.PrinterName = printOptions.PrinterName;
                 doc.PrinterSettings.Copies = (short)nCopies;
                 doc.PrinterSettings.Collate = collated;
+                foreach (System.Drawing.Printing.PaperSize size in doc.PrinterSettings.PaperSizes)
+                    if (printOptions.PaperSize != CrystalDecisions.Shared.PaperSize.DefaultPaperSize && size.RawKind == (int)printOptions.PaperSize)
+                        doc.DefaultPageSettings.PaperSize = size;
                 doc.PrintPage += (s, e) =>
                 {
                     float y = e.MarginBounds.Top;

@@ -7,6 +7,12 @@ namespace CrystalDecisions.Shared
         PortableDocFormat
     }
 
+    /// <summary>A report's paper: a printer paper's raw kind (CommonFunctions.SetReportSize).</summary>
+    public enum PaperSize
+    {
+        DefaultPaperSize = 0
+    }
+
     /// <summary>Named by the report wrappers' toolbox attribute only.</summary>
     public class ExportOptions
     {
