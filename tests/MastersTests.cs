@@ -33,6 +33,7 @@ namespace FentaNia.Tests
             DataRow row = new Customer().getCustomerByID(first, Comp, 0, Year).Tables[0].Rows[0];
             Assert.Equal(-1500m, Convert.ToDecimal(row["Balance"]));
             Assert.Equal("Customer", found.Rows[0]["Type"].ToString());
+            Assert.Equal(2, new Customer().GetAddressForReport(0, "J05 " + Tag, 34, Comp).Rows.Count);
         }
 
         [Fact] // J06: account groups and sub-groups.
@@ -66,6 +67,7 @@ namespace FentaNia.Tests
             DataTable items = new ItemMaster2().GetItemForSearch(2, "", "Rings " + Tag, Comp, "");
             Assert.Equal(new[] { "Ring A " + Tag, "Ring B " + Tag }, Col(items, "ItemName"));
             Assert.Equal(12.5m, Convert.ToDecimal(items.Rows[0]["LaborRs"]));
+            Assert.Contains("Ring B " + Tag, Col(new ItemMaster2().GetItemListForReport(0, Comp), "ItemName"));
         }
 
         [Fact] // J09: Master1 entries.
@@ -90,6 +92,7 @@ namespace FentaNia.Tests
             long plID = Convert.ToInt64(new PriceList().GetPriceListForSearch("Retail " + Tag, 2, Comp).Rows[0]["PriceListID"]);
             DataRow rate = new PriceList().GetPriceListDetailsByID(plID, Comp, 0).Tables[1].Select("ItemID = " + itemID)[0];
             Assert.Equal(45.5m, Convert.ToDecimal(rate["NewPrice"]));
+            Assert.Equal(new[] { "Chain " + Tag }, Col(new PriceList().GetPriceListDetailsByIDForReport(plID, Comp, 0, "", "").Tables[1], "ItemName"));
             Customer2 c = new Customer2 { CustName = "Rate " + Tag, CustType = 34, IsActive = true, CompID = Comp, CompYearID = Year };
             long custID = c.SaveRecord(new BOProperties.AccountTrans { TransDt = DateTime.Today }, new List<CustRate>(), new List<UserCustMap>(),
                 new List<ProcessCustMap>(), "[]", "");

@@ -2,201 +2,41 @@ namespace FentaNia.LanvaRio
 {
     partial class frmMainEasyLite
     {
-        /// <summary>
-        /// Required designer variable.
-        /// </summary>
-        private System.ComponentModel.IContainer components = null;
-
-        /// <summary>
-        /// Clean up any resources being used.
-        /// </summary>
-        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
-
         #region Windows Form Designer generated code
 
         /// <summary>
         /// Required method for Designer support - do not modify
         /// the contents of this method with the code editor.
         /// </summary>
-        private void InitializeComponent()
+        private void InitializeComponentPart4()
         {
-            this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmMainEasyLite));
-            this.viewCustomer = new System.Windows.Forms.ToolStripMenuItem();
-            this.viewItemStock = new System.Windows.Forms.ToolStripMenuItem();
-            this.viewPendingOrderforJWI = new System.Windows.Forms.ToolStripMenuItem();
-            this.viewPendingOrderforJWR = new System.Windows.Forms.ToolStripMenuItem();
-            this.viewTodaysPayment = new System.Windows.Forms.ToolStripMenuItem();
-            this.viewTodaysReceipt = new System.Windows.Forms.ToolStripMenuItem();
-            this.viewTodaysSalesBills = new System.Windows.Forms.ToolStripMenuItem();
-            this.viewTodaysPurchaseBills = new System.Windows.Forms.ToolStripMenuItem();
-            this.viewAccountSummary = new System.Windows.Forms.ToolStripMenuItem();
-            this.viewMetalStock = new System.Windows.Forms.ToolStripMenuItem();
-            this.ViewDeadStock = new System.Windows.Forms.ToolStripMenuItem();
-            this.viewCashSummary = new System.Windows.Forms.ToolStripMenuItem();
-            this.ViewliveRates = new System.Windows.Forms.ToolStripMenuItem();
-            this.ViewshowAll = new System.Windows.Forms.ToolStripMenuItem();
-            this.viewHideAll = new System.Windows.Forms.ToolStripMenuItem();
-            this.tmrPnlRateRefresh = new System.Windows.Forms.Timer(this.components);
-            this.contextMenuSale = new System.Windows.Forms.ContextMenuStrip(this.components);
-            this.salesTaxInvoiceToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
-            this.dataGridViewImageColumn1 = new System.Windows.Forms.DataGridViewImageColumn();
-            this.dataGridViewImageColumn2 = new System.Windows.Forms.DataGridViewImageColumn();
-            this.dataGridViewImageColumn3 = new System.Windows.Forms.DataGridViewImageColumn();
-            this.dataGridViewImageColumn4 = new System.Windows.Forms.DataGridViewImageColumn();
-            this.dataGridViewImageColumn5 = new System.Windows.Forms.DataGridViewImageColumn();
-            this.dataGridViewImageColumn6 = new System.Windows.Forms.DataGridViewImageColumn();
-            this.dataGridViewImageColumn7 = new System.Windows.Forms.DataGridViewImageColumn();
-            this.dataGridViewImageColumn8 = new System.Windows.Forms.DataGridViewImageColumn();
-            this.dataGridViewImageColumn9 = new System.Windows.Forms.DataGridViewImageColumn();
-            this.mnuMainMenu = new System.Windows.Forms.MenuStrip();
-            this.mnuMaster = new System.Windows.Forms.ToolStripMenuItem();
-            this.mnuCustomerMaster = new System.Windows.Forms.ToolStripMenuItem();
-            this.mnuSupplier = new System.Windows.Forms.ToolStripMenuItem();
-            this.mnuAccountLedger = new System.Windows.Forms.ToolStripMenuItem();
-            this.mnuItemMaster = new System.Windows.Forms.ToolStripMenuItem();
-            this.taxGroupToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.toolStripMenuItem9 = new System.Windows.Forms.ToolStripMenuItem();
-            this.voucherTaxAccountMappingToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
-            this.hintTextMasterToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.mnuInward = new System.Windows.Forms.ToolStripMenuItem();
-            this.mnuPurchase = new System.Windows.Forms.ToolStripMenuItem();
-            this.mnuReceipt = new System.Windows.Forms.ToolStripMenuItem();
-            this.otherGSTPurchaseToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.mnuOutward = new System.Windows.Forms.ToolStripMenuItem();
-            this.mnuSale = new System.Windows.Forms.ToolStripMenuItem();
-            this.mnuPayment = new System.Windows.Forms.ToolStripMenuItem();
-            this.mnuAccount = new System.Windows.Forms.ToolStripMenuItem();
-            this.accountsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.bankVoucherToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.journalVoucherToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.mnuReport = new System.Windows.Forms.ToolStripMenuItem();
-            this.dayBookToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
-            this.cashBookToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
-            this.bankBookToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.ledgerPrintToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.accountStatementToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.salesRegisterToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.purchaseRegisterToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.itemRegisterToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
-            this.gSTReportsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.gSTR1ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.gSTR1ToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
-            this.gSTR1ToolStripMenuItem2 = new System.Windows.Forms.ToolStripMenuItem();
-            this.gSTR1ToolStripMenuItem3 = new System.Windows.Forms.ToolStripMenuItem();
-            this.gSTR1ToolStripMenuItem4 = new System.Windows.Forms.ToolStripMenuItem();
-            this.gSTR1CDNRToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.gSTR1CDNURToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.gSTR2ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.gSTR2ToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
-            this.gSTR2ToolStripMenuItem2 = new System.Windows.Forms.ToolStripMenuItem();
-            this.gSTR2ToolStripMenuItem3 = new System.Windows.Forms.ToolStripMenuItem();
-            this.gSTR2ToolStripMenuItem4 = new System.Windows.Forms.ToolStripMenuItem();
-            this.gSTR2ToolStripMenuItem5 = new System.Windows.Forms.ToolStripMenuItem();
-            this.gSTR3ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.gSTR3BToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.gSTR4ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.iTC4MFGTOJBToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.iTC4JBTOMFGToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.salesRegisterDetailsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.mnuSettings = new System.Windows.Forms.ToolStripMenuItem();
-            this.mnuCompany = new System.Windows.Forms.ToolStripMenuItem();
-            this.companyYearToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.mnuUser = new System.Windows.Forms.ToolStripMenuItem();
-            this.pictureBox1 = new System.Windows.Forms.PictureBox();
-            this.mnuLoginInfo = new System.Windows.Forms.MenuStrip();
-            this.mnuCompName = new System.Windows.Forms.ToolStripMenuItem();
-            this.mnuUserName = new System.Windows.Forms.ToolStripMenuItem();
-            this.mnuChangeUser = new System.Windows.Forms.ToolStripMenuItem();
-            this.logoutToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.fToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.pnlButton = new System.Windows.Forms.Panel();
-            this.btnCustomer = new System.Windows.Forms.Button();
-            this.btnPurchase = new System.Windows.Forms.Button();
-            this.btnPayment = new System.Windows.Forms.Button();
-            this.btnItem = new System.Windows.Forms.Button();
-            this.btnSale = new System.Windows.Forms.Button();
-            this.btnReceipt = new System.Windows.Forms.Button();
-            this.btnAccount = new System.Windows.Forms.Button();
-            this.btnReport = new System.Windows.Forms.Button();
-            this.btnExit = new System.Windows.Forms.Button();
-            this.imgMain = new System.Windows.Forms.PictureBox();
-            this.imgMin = new System.Windows.Forms.PictureBox();
-            this.imgIcon = new System.Windows.Forms.PictureBox();
-            this.lblFormCaption = new System.Windows.Forms.Label();
-            this.imgBottomLine = new System.Windows.Forms.PictureBox();
-            this.imgRightLine = new System.Windows.Forms.PictureBox();
-            this.imgBottomRightCorner = new System.Windows.Forms.PictureBox();
-            this.imgBottomLeftCorner = new System.Windows.Forms.PictureBox();
-            this.imgLeftLine = new System.Windows.Forms.PictureBox();
-            this.imgClose = new System.Windows.Forms.PictureBox();
-            this.imgTitle = new System.Windows.Forms.PictureBox();
-            this.toolStrip2 = new System.Windows.Forms.ToolStrip();
             this.sbContact = new System.Windows.Forms.ToolStripDropDownButton();
-            this.customerToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.supplierToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
-            this.angadiyaToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.touchLabToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.accountLedgerToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.toolStripSeparator12 = new System.Windows.Forms.ToolStripSeparator();
-            this.sbItem = new System.Windows.Forms.ToolStripButton();
-            this.toolStripSeparator6 = new System.Windows.Forms.ToolStripSeparator();
-            this.btnPay = new System.Windows.Forms.ToolStripButton();
-            this.toolStripSeparator8 = new System.Windows.Forms.ToolStripSeparator();
-            this.btnRec = new System.Windows.Forms.ToolStripButton();
-            this.toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
             this.sbOrder = new System.Windows.Forms.ToolStripDropDownButton();
-            this.saleOrderToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.jobWorkIssueToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.toolStripSeparator3 = new System.Windows.Forms.ToolStripSeparator();
             this.sbPurchase = new System.Windows.Forms.ToolStripDropDownButton();
             this.salesInvoiceToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.toolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
             this.jobWorkIssueToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
             this.jobReceiptFinishToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.jobWorkReceiptFinishesNetWgtToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.orderSaleInvoiceToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.toolStripSeparator2 = new System.Windows.Forms.ToolStripSeparator();
-            this.sbEmployee = new System.Windows.Forms.ToolStripButton();
-            this.toolStripSeparator7 = new System.Windows.Forms.ToolStripSeparator();
             this.sbBill = new System.Windows.Forms.ToolStripDropDownButton();
             this.purchaseBillToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.salesBillToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.toolStripSeparator10 = new System.Windows.Forms.ToolStripSeparator();
             this.sbLabTouch = new System.Windows.Forms.ToolStripDropDownButton();
             this.stockReceiveToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.stockIssueToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.touchPriceToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.toolStripSeparator11 = new System.Windows.Forms.ToolStripSeparator();
             this.sbAngadiyaBill = new System.Windows.Forms.ToolStripDropDownButton();
             this.otherPurchaseToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.otherSalesToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.toolStripSeparator14 = new System.Windows.Forms.ToolStripSeparator();
             this.sbAccount = new System.Windows.Forms.ToolStripDropDownButton();
             this.accountLedgerToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
             this.bankVoucherToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
             this.journalVoucherToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
-            this.toolStripSeparator15 = new System.Windows.Forms.ToolStripSeparator();
             this.sbReport = new System.Windows.Forms.ToolStripDropDownButton();
-            this.dayBookToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.cashBookToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.bankBookToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
             this.ledgerPrintToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
             this.accountStatementToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
-            this.salesRegisterToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
-            this.purchaseRegisterToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
-            this.itemRegisterToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.toolStripSeparator9 = new System.Windows.Forms.ToolStripSeparator();
-            this.sbExit = new System.Windows.Forms.ToolStripButton();
-            this.toolStripSeparator13 = new System.Windows.Forms.ToolStripSeparator();
             this.toolTip1 = new System.Windows.Forms.ToolTip(this.components);
             this.tmrPnlRateLoad = new System.Windows.Forms.Timer(this.components);
             this.tmrTitle = new System.Windows.Forms.Timer(this.components);
@@ -217,7 +57,6 @@ namespace FentaNia.LanvaRio
             this.tsbPayment = new System.Windows.Forms.ToolStripButton();
             this.tsbReceipt = new System.Windows.Forms.ToolStripButton();
             this.tsbExit = new System.Windows.Forms.ToolStripButton();
-            this.toolStripSeparator4 = new System.Windows.Forms.ToolStripSeparator();
             this.contextMenuStrip1 = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.todaysProgressToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.viewCustomerToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();

@@ -7,10 +7,6 @@ namespace FentaNia.LanvaRio
 {
     public partial class frmCasting
     {
-        /// <summary>
-        /// Required designer variable.
-        /// </summary>
-        private System.ComponentModel.IContainer components = null;
 
         #region Windows Form Designer generated code
         /// <summary>

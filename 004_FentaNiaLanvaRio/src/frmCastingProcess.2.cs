@@ -18,17 +18,6 @@ namespace FentaNia.LanvaRio
 {
     public partial class frmCastingProcess : Form
     {
-        /// <summary>
-        /// Issue rows shown in grdIssue; replaced in SetDataTables and bound as the grid's data
-        /// source, so grid edits land in this table.
-        /// </summary>
-        private DataTable dtIssue;
-        /// <summary>
-        /// Return rows shown in grdReturn, bound the same way as dtIssue and replaced together with
-        /// it.
-        /// </summary>
-        private DataTable dtReturn;
-
         #region Form Events
 
         /// <summary>

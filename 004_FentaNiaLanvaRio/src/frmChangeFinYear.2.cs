@@ -14,11 +14,6 @@ namespace FentaNia.LanvaRio
     {
         User objUser = new User();
 
-        public frmChangeFinYear()
-        {
-            InitializeComponent();
-        }
-
         private void frmEAChangeFinYear_Load(object sender, EventArgs e)
         {
             try

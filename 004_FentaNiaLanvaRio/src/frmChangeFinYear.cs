@@ -133,105 +133,11 @@ namespace FentaNia.LanvaRio
             this.WindowState = FormWindowState.Minimized;
         }
 
-        private void btnLogin_Click(object sender, EventArgs e)
-        {
-
-
-            if (txtUserName.Text == "" || txtPassword.Text == "")
-            {
-                if (txtUserName.Text == "")
-                {
-                    CommonMethod.ErrorMessage = CommonMethod.UiMsgxml.GetGeneralMessage("CantLeaveThisFieldBlank", null, " Please enter User Name.");
-                    AEDMessageBox.Show(CommonMethod.ErrorMessage, "DRARITO");
-                    txtUserName.Focus();
-                }
-                else
-                {
-                    CommonMethod.ErrorMessage = CommonMethod.UiMsgxml.GetGeneralMessage("CantLeaveThisFieldBlank", null, " Please enter Password.");
-                    AEDMessageBox.Show(CommonMethod.ErrorMessage, "DRARITO");
-                    txtPassword.Focus();
-                }
-            }
-            else
-            {
-                bool IsLogin = false;
-                if (UserType == 0)
-                {
-                    var SelectedCompany = CommonMethod.cmpprcs.Companies.Where(t => t.CompanyId == Convert.ToInt32(cmbCompany.SelectedValue)).FirstOrDefault();
-                    string CompanyCaption = cmbCompany.Text;
-
-                    SelectedCompany.SetConnectionString();
-
-                    foreach (DataRow row in CommonMethod.cmpprcs.CompanyTermsUserAccess.Rows)
-                    {
-
-                        if (row["RecieveAccess"].ToString() == "True" && row["TrnTermName"].ToString() == "MAIN" && row["UserName"].ToString() == txtUserName.Text && row["UserPassword"].ToString() == SecurityShell.Decrypt(txtPassword.Text))
-                        {
-                            CommonMethod.CompanyName = CompanyCaption;
-                            CommonMethod.CompanyCode = Convert.ToInt32(cmbCompany.SelectedValue);
-
-                            CommonMethod.loginname = txtUserName.Text;
-                            CommonMethod.LoginType = Convert.ToInt32(row["UserType"]);
-                            DataRow[] drcompyr = CommonMethod.dtCompanyProcess.Select("CompanyId=" + cmbCompany.SelectedValue);
-                            if (drcompyr != null && drcompyr.Length > 0)
-                            {
-                                cmbCompYear.SelectedValue = drcompyr[0]["CompanyYearId"].ToString();
-                            }
-                            IsLogin = true;
-                            this.Close();
-                            frmMainWindow f = new frmMainWindow();
-                            f.Show();
-                            f.InitializeMe(UserType);
-                            break;
-                        }
-                    }
-                    if (IsLogin == false)
-                    {
-                        CommonMethod.ErrorMessage = CommonMethod.UiMsgxml.GetGeneralMessage("LoginUnsuccessfull", null, "Login Unsuccessfull !!! ");
-                        MessageBox.Show(CommonMethod.ErrorMessage, "DRARITO");
-                    }
-                }
-                else
-                {
-                    var SelectedCompany = CommonMethod.cmpprcs.Companies.Where(t => t.CompanyId == Convert.ToInt32(cmbCompany.SelectedValue)).FirstOrDefault();
-                    string CompanyCaption = cmbCompany.Text;
-
-                    SelectedCompany.SetConnectionString();
-
-                    foreach (DataRow row in CommonMethod.cmpprcs.CompanyTermsUserAccess.Rows)
-                    {
-                        if (row["RecieveAccess"].ToString() == "True" && row["TrnTermName"].ToString() == "MAIN" && row["UserName"].ToString() == txtUserName.Text && row["UserPassword"].ToString() == SecurityShell.Decrypt(txtPassword.Text))
-                        {
-                            IsLogin = true;
-                            CommonMethod.CompanyName = CompanyCaption;
-                            CommonMethod.CompanyCode = Convert.ToInt32(cmbCompany.SelectedValue);
-                            CommonMethod.CompanyYearId = Convert.ToInt32(cmbCompYear.SelectedValue);
-
-                            this.Close();
-                            new frmMainWindow().Show();
-                            break;
-                        }
-                    }
-                    if (IsLogin == false)
-                    {
-                        CommonMethod.ErrorMessage = CommonMethod.UiMsgxml.GetGeneralMessage("LoginUnsuccessfull", null, "Login Unsuccessfull !!! ");
-                        MessageBox.Show(CommonMethod.ErrorMessage, "DRARITO");
-                    }
-                }
-            }
-        }
-
         private void btnClose_Click(object sender, EventArgs e)
         {
             Application.Exit();
         }
 
-
-
-        private void imgClose_Click(object sender, EventArgs e)
-        {
-            Application.Exit();
-        }
 
         private void frmlogin_Load(object sender, EventArgs e)
         {

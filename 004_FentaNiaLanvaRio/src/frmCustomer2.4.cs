@@ -12,7 +12,6 @@ namespace FentaNia.LanvaRio
     public partial class frmCustomer2 : Form
     {
 
-        public static System.Globalization.CultureInfo culture_info = System.Threading.Thread.CurrentThread.CurrentCulture;
 
 
        

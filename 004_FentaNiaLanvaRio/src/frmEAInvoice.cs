@@ -56,7 +56,6 @@ namespace FentaNia.LanvaRio
         string No;
         string NoRecordMsg;
 
-        private System.ComponentModel.IContainer components;
         private PictureBox imgMin;
         private PictureBox imgIcon;
         private Label lblFormCaption;

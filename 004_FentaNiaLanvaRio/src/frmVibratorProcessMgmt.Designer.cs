@@ -8,7 +8,6 @@ namespace FentaNia.LanvaRio
 {
     public partial class frmVibratorProcess : Form
     {
-        private System.Windows.Forms.DataGridViewImageColumn dataGridViewImageColumn1;
         
         private void InitializeComponent()
         {

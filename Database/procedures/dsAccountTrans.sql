@@ -5,7 +5,7 @@ CREATE OR REPLACE PROCEDURE USP_SaveAccountTrans(IN TransDt DATETIME, IN AccID B
   IN RefID BIGINT, IN Narration VARCHAR(500), IN CompanyID INT, IN Bank DECIMAL(18,2), IN Cash1 DECIMAL(18,2), IN CompYearID INT, OUT RetTransID BIGINT)
 BEGIN
   INSERT INTO AccountTrans (TransDt, AccID, Fine, Cash, Cash1, Bank, RefType, RefID, Narration, CompanyID, CompYearID)
-  VALUES (TransDt, AccID, Fine, Cash, Cash1, Bank, RefType, RefID, Narration, CompanyID, CompYearID);
+  VALUES (TransDt, AccID, Fine, Cash, IFNULL(Cash1, Cash), IFNULL(Bank, 0), RefType, RefID, Narration, CompanyID, IFNULL(CompYearID, 0));
   SET RetTransID = LAST_INSERT_ID();
 END //
 

@@ -166,4 +166,20 @@ BEGIN
   ORDER BY d.SrNo;
 END //
 
+-- The main forms' karigar widget (frmMainPro, frmMainLiteV, frmMainCasting): per voucher of the karigar, what was issued and
+-- received (pieces, net weight) and what is still out (less the kasar); completed vouchers (status 3) only when asked.
+CREATE OR REPLACE PROCEDURE USP_GetKarigarIRForWidget(IN CustID BIGINT, IN IsIncludeCompleted BOOLEAN, IN UserID BIGINT)
+BEGIN
+  SELECT k.KarigarIRID, k.KarigarIRNo, k.KarigarTypeID, 9 AS RefType, IFNULL(l.LotNo, '') AS LotNo,
+    MIN(IF(d.KarigarIRType = 1, d.KarigarIRDt, NULL)) AS IssueDate, SUM(IF(d.KarigarIRType = 1, d.Qty, 0)) AS IssueQty,
+    SUM(IF(d.KarigarIRType = 1, d.NetWt, 0)) AS NetWt, SUM(IF(d.KarigarIRType = 1, d.NetWt, 0)) AS IssueWeight, 0 AS IssueFine,
+    MAX(IF(d.KarigarIRType <> 1, d.KarigarIRDt, NULL)) AS RecDate, SUM(IF(d.KarigarIRType <> 1, d.Qty, 0)) AS RecQty,
+    SUM(IF(d.KarigarIRType <> 1, d.NetWt, 0)) AS RNetWt, SUM(IF(d.KarigarIRType <> 1, d.NetWt, 0)) AS RecWeight, 0 AS RecFine,
+    SUM(IF(d.KarigarIRType = 1, d.Qty, -d.Qty)) - k.KasarQty AS QtyDiff, SUM(IF(d.KarigarIRType = 1, d.NetWt, -d.NetWt)) - k.KasarNet AS DiffNet,
+    SUM(IF(d.KarigarIRType = 1, d.NetWt, -d.NetWt)) - k.KasarNet AS WeightDiff
+  FROM KarigarIR k JOIN KarigarIRDetail d ON d.KarigarIRID = k.KarigarIRID AND d.ItemID >= 0 LEFT JOIN LotSeries l ON l.LotID = k.LotID
+  WHERE k.CustID = CustID AND k.IsActive = 1 AND (IFNULL(IsIncludeCompleted, 0) OR k.ProcessStatusID <> 3)
+  GROUP BY k.KarigarIRID ORDER BY k.KarigarIRID DESC;
+END //
+
 DELIMITER ;

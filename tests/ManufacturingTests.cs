@@ -1,0 +1,217 @@
+using System;
+using System.Collections.Generic;
+using System.Configuration;
+using System.Data;
+using FentaNia.BLL;
+using MySqlConnector;
+using Xunit;
+
+namespace FentaNia.Tests
+{
+    // Jobs J23-J27 (issue 14) against MariaDB through the first commit's BLL classes as the screens call them: casting
+    // (frmCasting), karigar issue/receipt (frmKarigarIRCombine), process entries (frmProcessNew, frmAdvMelting,
+    // frmVibratorProcess), melting (frmMelting) and vibrator (frmVibrator). The karigar's balance of metal (Gross) and pieces
+    // (Qty) is read from AccountTrans, stock from ItemStock: the tables the bills write.
+    public class ManufacturingTests
+    {
+        const int Comp = 1;
+        static readonly DateTime Day = new DateTime(2024, 6, 1);
+
+        static object Scalar(string sql, params object[] values)
+        {
+            using (var c = new MySqlConnection(ConfigurationManager.ConnectionStrings["FentaNiaConnectionString"].ConnectionString))
+            {
+                c.Open();
+                var cmd = new MySqlCommand(sql, c);
+                for (int i = 0; i < values.Length; i++) cmd.Parameters.AddWithValue("@p" + i, values[i]);
+                return cmd.ExecuteScalar();
+            }
+        }
+
+        static long NewRow(string sql, params object[] values) => Convert.ToInt64(Scalar(sql + "; SELECT LAST_INSERT_ID();", values));
+        static string Name() => "T" + Guid.NewGuid().ToString("N").Substring(0, 8);
+        static long NewKarigar() => NewRow("INSERT INTO Customer (CustName, CustType, CompID) VALUES (@p0, 3, @p1)", Name(), Comp);
+        static long NewItem() => NewRow("INSERT INTO ItemMaster (ItemName, CatID, CompID) VALUES (@p0, 1, @p1)", Name(), Comp);
+        static decimal Sum(string col, string table, string where, long id) =>
+            Convert.ToDecimal(Scalar("SELECT IFNULL(SUM(" + col + "), 0) FROM " + table + " WHERE " + where + " = @p0", id));
+
+        // frmKarigarIRCombine.SaveRecord: one voucher, issue lines type 1 (udhar), receipt lines type 2 (jama).
+        static long SaveKarigarIR(long id, long karigar, decimal kasarNet, params (int type, long item, decimal net, long qty, decimal amt)[] lines)
+        {
+            var ir = new KarigarIR { KarigarIRID = id, KarigarIRNo = "K1", KarigarIRDate = Day, CustID = karigar, FirstDt = Day, LastDt = Day,
+                IsActive = true, CompID = Comp, UserFullName = "t", Remarks = "", LogNote = "", KasarNet = kasarNet, ProcessStatusID = 1 };
+            var list = new List<KarigarIRDetail>();
+            foreach (var l in lines)
+                list.Add(new KarigarIRDetail { SrNo = list.Count + 1, KarigarIRType = l.type, KarigarIRDt = Day, ItemID = l.item, Gross = l.net,
+                    NetWt = l.net, UnitID = 3, Qty = l.qty, Amount = l.amt, Remarks = "", BagInfo = "", MulLabourString = "", CustID = karigar,
+                    RefType = 9, Narration = "KarIR: K1", CompID = Comp });
+            return ir.SaveRecord(list, new List<KarigarIRBags>(), 1m,
+                "[{\"SrNo\":1,\"ItemID\":1,\"ItemName\":\"Polish\",\"Qty\":2.0,\"Rate\":5.0,\"Amount\":10.0,\"Point\":0,\"PerID\":1,\"Per\":\"Pcs\"}]");
+        }
+
+        [Fact]
+        public void KarigarIssueAndReceiptOfTwoItemsMoveTheKarigarsBalanceAndStock()
+        {
+            long k = NewKarigar(), ring = NewItem(), chain = NewItem();
+            long id = SaveKarigarIR(0, k, 0m, (1, ring, 10m, 5, 0m), (1, chain, 20m, 3, 0m));
+            Assert.Equal(-30m, Sum("Gross", "AccountTrans", "AccID", k));
+            Assert.Equal(-8m, Sum("Qty", "AccountTrans", "AccID", k));
+            Assert.Equal(-10m, Sum("Net", "ItemStock", "ItemID", ring));
+
+            // The receipt: both items back, 1.5 short on the ring, with 80 labour to the karigar.
+            long rec = SaveKarigarIR(0, k, 0m, (2, ring, 8.5m, 5, 80m), (2, chain, 20m, 3, 0m));
+            Assert.Equal(-1.5m, Sum("Gross", "AccountTrans", "AccID", k));
+            Assert.Equal(0m, Sum("Qty", "AccountTrans", "AccID", k));
+            Assert.Equal(80m, Sum("Cash", "AccountTrans", "AccID", k));
+            Assert.Equal(0m, Sum("Net", "ItemStock", "ItemID", chain));
+
+            // The main form's karigar widget: one row per voucher, the issue still 30 out on its own.
+            DataTable widget = new KarigarIR().GetKarigarIRForWidget(k, true, 1);
+            Assert.Equal(2, widget.Rows.Count);
+            Assert.Equal(30m, Convert.ToDecimal(widget.Rows[1]["DiffNet"]));
+
+            // frmNextProcessIssuePro offers the received items as issue lines (type 1) for the next karigar.
+            DataTable next = new KarigarIR().GetReceiptItemsByRetProcessID(Comp, rec);
+            Assert.Equal(2, next.Rows.Count);
+            Assert.Equal(1, Convert.ToInt32(next.Rows[0]["TypeID"]));
+
+            DataSet ds = new KarigarIR().GetKarigarIRByID(id, 1m);
+            Assert.Equal(k, Convert.ToInt64(ds.Tables[0].Rows[0]["CustID"]));
+            Assert.Equal(2, ds.Tables[1].Rows.Count);
+            Assert.Equal(0, ds.Tables[2].Rows.Count);
+            Assert.Equal(5L, Convert.ToInt64(ds.Tables[1].Rows[0]["Qty"]));
+
+            // The slip (frmRptKarigarIR): header, lines and the labour rows of the voucher's labour JSON.
+            DataSet rpt = new KarigarIR().GetKarigarIRForReport(id, "", "", "", Comp);
+            Assert.Equal(2, rpt.Tables[1].Rows.Count);
+            Assert.Equal(10m, Convert.ToDecimal(rpt.Tables[2].Rows[0]["Amount"]));
+        }
+
+        [Fact]
+        public void KarigarVoucherSavedAgainOrDeletedLeavesNoOldPostings()
+        {
+            long k = NewKarigar(), item = NewItem();
+            long id = SaveKarigarIR(0, k, 0m, (1, item, 10m, 2, 0m));
+            SaveKarigarIR(id, k, 0.5m, (1, item, 12m, 2, 0m));
+            Assert.Equal(-11.5m, Sum("Gross", "AccountTrans", "AccID", k));
+            Assert.Equal(-12m, Sum("Net", "ItemStock", "ItemID", item));
+
+            new KarigarIR().DeleteKarigarIR(id, 0, 1m, "K1", Day, "", "t", Comp);
+            Assert.Equal(0m, Sum("Gross", "AccountTrans", "AccID", k));
+            Assert.Equal(0m, Sum("Net", "ItemStock", "ItemID", item));
+            Assert.DoesNotContain(new KarigarIR().GetKarigarIRForSearch("", "", "", Comp, 1).Select(), r => Convert.ToInt64(r["KarigarIRID"]) == id);
+        }
+
+        [Fact]
+        public void VouchersWithNoKarigarAreRefusedAndWriteNothing()
+        {
+            long item = NewItem();
+            Assert.ThrowsAny<Exception>(() => SaveKarigarIR(0, 0, 0m, (2, item, 5m, 1, 0m)));
+            Assert.ThrowsAny<Exception>(() => SaveVibrator(0, (16, item, 5m, 1)));
+            Assert.Equal(0m, Sum("Net", "ItemStock", "ItemID", item));
+        }
+
+        // frmCasting: an issue (CastType 7); Casting.SaveRecord posts the stock and the party's account itself.
+        [Fact]
+        public void CastingIssueIsSavedPostedAndFound()
+        {
+            long k = NewKarigar(), item = NewItem();
+            var c = new Casting { CastNo = "C1", CastType = 7, CastDt = Day, AccTypeID = 3, CustID = k, Remarks = "", IsActive = true, CompID = Comp,
+                UserFullName = "t", TotalNet = 9.5m, TotalAmount = 50m, LogNote = "", LotStatusID = 1, Qty = 4, OldCustomer = "" };
+            long id = c.SaveRecord(new List<CastingDetail> { new CastingDetail { SrNo = 1, ItemID = item, Gross = 10m, BagWt = 0.5m, Pairs = 4,
+                Rate = 12.5m, Amount = 50m, Remarks = "" } }, new List<CastingBags>(), new List<CastingMetRec>(), 0, 1m, 0);
+            Assert.Equal(-9.5m, Sum("Net", "ItemStock", "ItemID", item));
+            Assert.Equal(-50m, Sum("Cash", "AccountTrans", "AccID", k));
+            DataSet ds = new Casting().GetCastingByID(id, 1m);
+            Assert.Equal(9.5m, Convert.ToDecimal(ds.Tables[1].Rows[0]["NetWt"]));
+            Assert.Contains(new Casting().GetCastingForSearch("C1", 7, "", 1m, Day, Day, Comp, 1).Select(), r => Convert.ToInt64(r["CastID"]) == id);
+        }
+
+        static long SaveVibrator(long karigar, params (int type, long item, decimal net, long qty)[] lines)
+        {
+            var v = new Vibrator { VibratoreNo = "V1", CustID = karigar, VibratoreDate = Day, FirstDate = Day, LastDate = Day, Amount = 25m,
+                TotalAmount = 25m, IsActive = true, CompID = Comp, UserFullName = "t", LogNote = "" };
+            var list = new List<VibratoreDetail>();
+            foreach (var l in lines)
+                list.Add(new VibratoreDetail { VibratoreTypeID = l.type, Date = Day, ItemID = l.item, Gross = l.net, Net = l.net, UnitID = 3, Qty = l.qty });
+            return v.SaveRecord(list, 0, 1m);
+        }
+
+        // frmVibrator: issue (16) and receipt (17) in one batch.
+        [Fact]
+        public void VibratorBatchKeepsIssueAndReceiptApartAndMovesTheBalance()
+        {
+            long k = NewKarigar(), item = NewItem();
+            long id = SaveVibrator(k, (16, item, 10m, 6), (17, item, 9.8m, 6));
+            DataSet ds = new Vibrator().GetVibratorByID(id, 1m);
+            Assert.Single(ds.Tables[1].Rows);
+            Assert.Equal(9.8m, Convert.ToDecimal(ds.Tables[2].Rows[0]["Net"]));
+            Assert.Equal(-0.2m, Sum("Gross", "AccountTrans", "AccID", k));
+            Assert.Equal(25m, Sum("Cash", "AccountTrans", "AccID", k));
+            Assert.Equal(-0.2m, Sum("Net", "ItemStock", "ItemID", item));
+        }
+
+        // frmMelting: 100 of 92.5 issued, 99.5 received; the slip lists the metal.
+        [Fact]
+        public void MeltingLotIsSavedWithItsMetalAndPrints()
+        {
+            long k = NewKarigar(), item = NewItem();
+            var m = new Melting { LotNo = "M1", LotDt = Day, CustID = k, ReqTouch = 92.5m, TotalWt = 100m, TotalFine = 92.5m, RecDt = Day,
+                RecWt = 99.5m, ReturnItemID = item, LabTouch = 92.5m, Remarks = "", IsActive = true, CompID = Comp, UserFullName = "t", LogNote = "" };
+            long id = m.SaveRecord(new List<MeltingDetail> { new MeltingDetail { ItemID = item, TypeID = 0, Gross = 100m, Touch = 92.5m, Fine = 92.5m } },
+                0, 0, 1m, false);
+            DataSet ds = new Melting().GetMeltingByID(id, 1m);
+            Assert.Equal(99.5m, Convert.ToDecimal(ds.Tables[0].Rows[0]["RecWt"]));
+            Assert.Equal("Silver", ds.Tables[1].Rows[0]["Type"]);
+            Assert.Single(new Melting().GetMeltingForReport(id, "", Comp).Tables[1].Rows);
+        }
+
+        // frmProcessNew / frmAdvMelting / frmVibratorProcess: ProcessNew.SaveProcess with an issue (IRTypeID 0) and a return (1).
+        [Fact]
+        public void ProcessEntryIssuesFromStockAndReturnsToIt()
+        {
+            long k = NewKarigar(), item = NewItem(), packed = NewItem();
+            NewRow("INSERT INTO ItemStock (ItemID, Date, RefType, Net, Gross, Qty, CompID) VALUES (@p0, @p1, 21, 50, 50, 10, @p2)", item, Day, Comp);
+            DataTable stock = new ProcessNew().GetItemStockListForProcess(item, Comp, 2, 0, 0).Tables[0];
+            Assert.Equal(50m, Convert.ToDecimal(stock.Rows[0]["Gross"]));
+
+            var p = new ProcessNew { ProcessNo = "P1", ProcessDate = Day, ProcessTypeID = 2, AccountID = k, Status = 2, Remarks = "", RefType = 38,
+                CompID = Comp, TotalAmount = 30m, Narration = "", UserFullName = "t", LogNote = "", OldCustomer = "", NewCustomer = "", LotNo = "" };
+            long id = p.SaveProcess(new List<ProcessDetailNew> {
+                new ProcessDetailNew { IRTypeID = 0, IRDate = Day, ISID = item, ItemID = item, Gross = 20m, Pcs = 4, RefType = 38, CompID = Comp, AccID = k, ProcessNo = "P1" },
+                new ProcessDetailNew { IRTypeID = 1, IRDate = Day, ItemID = packed, Gross = 19.8m, Pcs = 4, RefType = 38, CompID = Comp, AccID = k, ProcessNo = "P1" } },
+                "", "", "");
+            DataSet ds = new ProcessNew().GetProcessNewByID(id, false);
+            Assert.Equal(20m, Convert.ToDecimal(ds.Tables[1].Rows[0]["Gross"]));
+            Assert.Equal(19.8m, Convert.ToDecimal(ds.Tables[2].Rows[0]["Net"]));
+            Assert.Equal(30m, Sum("Net", "ItemStock", "ItemID", item));
+            Assert.Equal(-0.2m, Sum("Gross", "AccountTrans", "AccID", k));
+            Assert.Equal(30m, Sum("Cash", "AccountTrans", "AccID", k));
+            Assert.Equal(2, new ProcessNew().GetProcessNewForReport((int)id).Tables[1].Rows.Count);
+
+            new ProcessNew().DeleteProcessNew(id, 38, 2, "P1", Day, "", "", 0m, "t", Comp);
+            Assert.Equal(50m, Sum("Net", "ItemStock", "ItemID", item));
+            Assert.Equal(0m, Sum("Gross", "AccountTrans", "AccID", k));
+        }
+
+        // frmProcessNew's order panel: the recipe saved for an item comes back as table 1 of the stock list.
+        [Fact]
+        public void RecipeSavedForAnItemLoadsBack()
+        {
+            long product = NewItem(), part = NewItem();
+            var r = new ProcessRecipe { ItemID = product, IsActive = true, CompID = Comp, UnitID = 1 };
+            r.SaveRecord(new List<ProcessRecipeDetail> { new ProcessRecipeDetail { ItemID = part, Pc = 3, Weight = 1.5m, Remark = "x" } });
+            DataTable recipe = new ProcessNew().GetItemStockListForProcessNew(0, Comp, 2, product, 0, 0, 0, 0).Tables[1];
+            Assert.Equal(3L, Convert.ToInt64(recipe.Rows[0]["UsedQty"]));
+            Assert.Equal(1, Convert.ToInt32(recipe.Rows[0]["UnitID"]));
+        }
+
+        [Fact]
+        public void DuplicateLotNumberIsRefused()
+        {
+            string no = Name();
+            Assert.True(new LotSeries().SaveLotSeriesForKarigarIR(0, no, 0, 0m, Day, 0, Comp, 0, null, false) > 0);
+            Assert.ThrowsAny<Exception>(() => new LotSeries().SaveLotSeriesForKarigarIR(0, no, 0, 0m, Day, 0, Comp, 0, null, false));
+        }
+    }
+}
