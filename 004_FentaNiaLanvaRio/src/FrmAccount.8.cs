@@ -14,6 +14,7 @@ using System.Windows.Forms;
 using FentaNia.BLL;
 using FentaNia.BOProperties;
 using FentaNia.LanvaRio.Reports;
+using CompanySetting = FentaNia.BLL.CompanySetting;
 
 namespace FentaNia.LanvaRio
 {

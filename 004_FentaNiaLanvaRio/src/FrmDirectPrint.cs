@@ -21,6 +21,7 @@ using FentaNiaLib.Utilities;
 using Microsoft.Reporting.WinForms;
 using CrystalDecisions.Shared;
 using FontSize = CrystalDecisions.Shared.FontSize;
+using UserMgmt = FentaNia.BLL.UserMgmt;
 
 namespace FentaNia.LanvaRio
 {

@@ -8,6 +8,8 @@ using System.Data.SqlClient;
 using FentaNia.BOProperties;
 using FentaNia.BLL;
 using FentaNiaLib.Utilities;
+using EAAccounts = FentaNia.BLL.EAAccounts;
+using EAUserMgmt = FentaNia.BLL.EAUserMgmt;
 
 
 namespace FentaNia.LanvaRio

@@ -8,6 +8,7 @@ using FentaNiaLib.Utilities;
 using FentaNia.BOProperties;
 using System.Security.Permissions;
 using WhatsApp;
+using AccountMaster = FentaNia.BLL.AccountMaster;
 
 namespace FentaNia.LanvaRio
 {

@@ -15,6 +15,7 @@ using FentaNia.BOProperties;
 using FentaNia.LanvaRio.Properties;
 using System.Drawing;
 using FentaNiaLib.Utilities;
+using UserMgmt = FentaNia.BLL.UserMgmt;
 
 namespace FentaNia.LanvaRio
 {

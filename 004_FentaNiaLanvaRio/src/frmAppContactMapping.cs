@@ -18,6 +18,7 @@ using FentaNiaLib.Utilities;
 using System.Data.SqlClient;
 using S = System.Configuration;
 using FentaNia.BLL;
+using UserMgmt = FentaNia.BLL.UserMgmt;
 
 namespace FentaNia.LanvaRio
 {

@@ -15,6 +15,9 @@ using FentaNiaLib.Utilities;
 using FentaNia.BLL;
 using FentaNia.BOProperties;
 using System.Data.SqlClient;
+using AppItemMapping = FentaNia.BLL.AppItemMapping;
+using Category = FentaNia.BLL.Category;
+using UserMgmt = FentaNia.BLL.UserMgmt;
 
 namespace FentaNia.LanvaRio
 {

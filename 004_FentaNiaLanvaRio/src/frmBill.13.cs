@@ -12,11 +12,9 @@ using WhatsApp;
 using Point = System.Drawing.Point;
 using ListSortDirection = System.ComponentModel.ListSortDirection;
 using Size = System.Drawing.Size;
-using static FentaNiaLib.DbConfig.CustomINI;
 using Path = System.IO.Path;
 using Newtonsoft.Json;
 using static System.Collections.Specialized.BitVector32;
-using static FentaNia.Common.Common;
 
 namespace FentaNia.LanvaRio
 {

@@ -87,7 +87,7 @@ namespace FentaNia.LanvaRio
         private PictureBox imgLeftLine;
         private PictureBox imgClose;
         private PictureBox imgTitle;
-        private CollapsiblePanel pnlSearch;
+        private FentaNia.CollapsiblePanel.CollapsiblePanel pnlSearch;
         private Button btnSearch;
         private DataGridView grdSearch;
         private Panel pnlMain;

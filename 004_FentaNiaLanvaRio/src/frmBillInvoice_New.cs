@@ -17,6 +17,7 @@ using FentaNia.BLL;
 using FentaNia.BOProperties;
 using FentaNiaLib.Utilities;
 using FentaNia.LanvaRio.Reports;
+using Customer = FentaNia.BLL.Customer;
 
 namespace FentaNia.LanvaRio
 {

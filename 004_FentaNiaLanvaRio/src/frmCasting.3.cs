@@ -18,6 +18,7 @@ using FentaNia.BLL;
 using FentaNia.BOProperties;
 using FentaNia.LanvaRio.Reports;
 using FentaNiaLib.Utilities;
+using Bill = FentaNia.BLL.Bill;
 
 namespace FentaNia.LanvaRio
 {

@@ -8,6 +8,7 @@ using FentaNia.BOProperties;
 using FentaNiaLib.Utilities;
 using Newtonsoft.Json;
 using WhatsApp;
+using CastingBags = FentaNia.BLL.CastingBags;
 
 namespace FentaNia.LanvaRio {
     public partial class frmCasting : Form {

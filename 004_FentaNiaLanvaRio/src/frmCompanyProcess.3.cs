@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using FentaNia.BLL;
 using FentaNia.BOProperties;
 using FentaNiaLib.Utilities;
+using ProcessNew = FentaNia.BLL.ProcessNew;
 
 namespace FentaNia.LanvaRio
 {

@@ -18,6 +18,7 @@ using FentaNia.BLL;
 using FentaNia.BOProperties;
 using FentaNia.Report;
 using CrystalDecisions.CrystalReports.Engine;
+using CompanyProcess = FentaNia.BLL.CompanyProcess;
 
 namespace FentaNia.LanvaRio
 {

@@ -14,6 +14,10 @@ using System.Windows.Forms;
 using FentaNia.BLL;
 using FentaNia.BOProperties;
 using FentaNiaLib.Utilities;
+using Company = FentaNia.BLL.Company;
+using Customer = FentaNia.BLL.Customer;
+using PriceList = FentaNia.BLL.PriceList;
+using UserMgmt = FentaNia.BLL.UserMgmt;
 
 namespace FentaNia.LanvaRio
 {

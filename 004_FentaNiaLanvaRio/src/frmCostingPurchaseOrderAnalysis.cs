@@ -21,6 +21,7 @@ using FentaNia.BOProperties;
 using FentaNia.LanvaRio.Reports;
 using Newtonsoft.Json;
 using CrystalDecisions.CrystalReports.Engine;
+using PreCosting = FentaNia.BLL.PreCosting;
 
 
 

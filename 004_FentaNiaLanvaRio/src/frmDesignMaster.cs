@@ -14,6 +14,7 @@ using System;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
+using UserMgmt = FentaNia.BLL.UserMgmt;
 
 namespace FentaNia.LanvaRio
 {

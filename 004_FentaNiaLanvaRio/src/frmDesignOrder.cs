@@ -18,6 +18,7 @@ using System.Windows.Forms;
 using FentaNia.BOProperties;
 using FentaNia.LanvaRio.Properties;
 using System.IO.Ports;
+using UserMgmt = FentaNia.BLL.UserMgmt;
 namespace FentaNia.LanvaRio
 {
     public partial class frmDesignOrder : Form

@@ -5,6 +5,7 @@ using System.Data;
 using System.Diagnostics;
 using FentaNia.BLL;
 using FentaNia.BOProperties;
+using DiaFittingStringDetails = FentaNia.BLL.DiaFittingStringDetails;
 
 namespace FentaNia.LanvaRio
 {

@@ -9,6 +9,10 @@ using FentaNia.BOProperties;
 using FentaNia.BLL;
 using FentaNiaLib.Utilities;
 using FentaNia;
+using DiaFitting = FentaNia.BLL.DiaFitting;
+using JobWorkReceipt = FentaNia.BLL.JobWorkReceipt;
+using ProcessMaster = FentaNia.BLL.ProcessMaster;
+using ProcessNew = FentaNia.BLL.ProcessNew;
 
 namespace FentaNia.LanvaRio
 {

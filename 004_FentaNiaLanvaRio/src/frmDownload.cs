@@ -4,6 +4,7 @@ using System.Net;
 using System.Windows;
 using System.Windows.Forms;
 using FentaNiaLib.Utilities;
+using Application = System.Windows.Forms.Application;
 
 
 namespace FentaNia.LanvaRio

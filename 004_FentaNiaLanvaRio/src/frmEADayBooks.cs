@@ -5,6 +5,8 @@ using Microsoft.Reporting.WinForms;
 using System;
 using System.Data;
 using System.Windows.Forms;
+using EAAccounts = FentaNia.BLL.EAAccounts;
+using EAUserMgmt = FentaNia.BLL.EAUserMgmt;
 
 namespace FentaNia.LanvaRio
 {

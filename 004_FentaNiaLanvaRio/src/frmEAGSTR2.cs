@@ -26,6 +26,8 @@ using Microsoft.Reporting.WinForms;
 using FentaNia.CollapsiblePanel;
 using Excel = Microsoft.Office.Interop.Excel;
 using Newtonsoft.Json;
+using EAUserMgmt = FentaNia.BLL.EAUserMgmt;
+using MessageBox = System.Windows.Forms.MessageBox;
 
 namespace FentaNia.LanvaRio
 {
@@ -178,7 +180,7 @@ namespace FentaNia.LanvaRio
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void ComboSearch_KeyUp(object sender, KeyEventArgs e)
+        private void ComboSearch_KeyUp(object sender, System.Windows.Forms.KeyEventArgs e)
         {
             if (((ComboBox)sender).Text != "")
             {

@@ -3,8 +3,6 @@ using System.Data;
 using System.Windows.Forms;
 using FentaNia.BLL;
 using FentaNiaLib.Utilities;
-using GV = FentaNia.BLL.GlobalVariables;
-using EAGM = FentaNia.BLL.EAGeneralMaster;
 namespace FentaNia.LanvaRio
 {
     public partial class frmEAInvoice : System.Windows.Forms.Form

@@ -6,6 +6,7 @@ using System;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
+using EAUserMgmt = FentaNia.BLL.EAUserMgmt;
 
 namespace FentaNia.LanvaRio
 {

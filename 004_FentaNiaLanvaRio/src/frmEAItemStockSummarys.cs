@@ -7,6 +7,8 @@ using FentaNiaLib.Utilities;
 using FentaNia.BLL;
 using FentaNia.BOProperties;
 using Microsoft.Reporting.WinForms;
+using EAItemMaster = FentaNia.BLL.EAItemMaster;
+using EAUserMgmt = FentaNia.BLL.EAUserMgmt;
 
 namespace FentaNia.LanvaRio
 {

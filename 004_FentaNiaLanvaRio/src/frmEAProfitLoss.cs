@@ -7,6 +7,8 @@ using FentaNia.BLL;
 using FentaNiaLib.Utilities;
 using FentaNia.LanvaRio.Properties;
 using FentaNia.LanvaRio.Reports;
+using EAAccounts = FentaNia.BLL.EAAccounts;
+using EAUserMgmt = FentaNia.BLL.EAUserMgmt;
 
 
 namespace FentaNia.LanvaRio

@@ -8,6 +8,8 @@ using FentaNia.LanvaRio.Properties;
 using System.Data;
 using CrystalDecisions.Shared;
 using FentaNia.LanvaRio.Account.Report;
+using EAUserMgmt = FentaNia.BLL.EAUserMgmt;
+using EAVoucher = FentaNia.BLL.EAVoucher;
 
 namespace FentaNia.LanvaRio
 {

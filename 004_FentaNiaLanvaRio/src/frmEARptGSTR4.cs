@@ -8,6 +8,7 @@ using FentaNia.BOProperties;
 using FentaNiaLib.Utilities;
 using System.IO;
 using Microsoft.Reporting.WinForms;
+using EAUserMgmt = FentaNia.BLL.EAUserMgmt;
 
 namespace FentaNia.LanvaRio
 {

@@ -7,6 +7,9 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
+using EAInvoice = FentaNia.BLL.EAInvoice;
+using EATax = FentaNia.BLL.EATax;
+using EAUserMgmt = FentaNia.BLL.EAUserMgmt;
 
 namespace FentaNia.LanvaRio
 {

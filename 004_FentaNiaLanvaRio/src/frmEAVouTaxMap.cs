@@ -9,6 +9,7 @@ using System.Data.SqlClient;
 using FentaNia.CollapsiblePanel;
 using FentaNiaLib.Utilities;
 using EAVouTaxMap = FentaNia.BLL.EAVouTaxMap;
+using EAUserMgmt = FentaNia.BLL.EAUserMgmt;
 
 namespace FentaNia.LanvaRio
 {

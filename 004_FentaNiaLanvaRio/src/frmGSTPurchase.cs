@@ -24,6 +24,10 @@ using CrystalDecisions.CrystalReports.Engine;
 using FentaNia.BLL;
 using FentaNiaLib.Utilities;
 using FentaNia.BOProperties;
+using PrefixMaster = FentaNia.BLL.PrefixMaster;
+using TaxDetails = FentaNia.BLL.TaxDetails;
+using UserMgmt = FentaNia.BLL.UserMgmt;
+using Voucher = FentaNia.BLL.Voucher;
 #endregion
 namespace FentaNia.LanvaRio
 {

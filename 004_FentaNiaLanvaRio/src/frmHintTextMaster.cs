@@ -17,6 +17,7 @@ using FentaNiaLib.Utilities;
 using FentaNia.BOProperties;
 using FentaNia.LanvaRio.Properties;
 using FentaNia.Report;
+using UserMgmt = FentaNia.BLL.UserMgmt;
 
 namespace FentaNia.LanvaRio
 {

@@ -20,6 +20,9 @@ using FentaNiaLib.Utilities;
 using Microsoft.VisualBasic;
 using System.Net.NetworkInformation;
 using Microsoft.CSharp;
+using Category = FentaNia.BLL.Category;
+using ItemMaster2 = FentaNia.BLL.ItemMaster2;
+using ItemType = FentaNia.BLL.ItemType;
 
 namespace FentaNia.LanvaRio
 {

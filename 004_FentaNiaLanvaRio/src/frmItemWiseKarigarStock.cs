@@ -12,6 +12,11 @@ using System.Data.SqlClient;
 using FentaNia.Report.Reports;
 using FentaNia.Report;
 using WhatsApp;
+using SMSTemplateMaster = FentaNia.BLL.SMSTemplateMaster;
+using AccountMaster = FentaNia.BLL.AccountMaster;
+using Customer = FentaNia.BLL.Customer;
+using ProcessNew = FentaNia.BLL.ProcessNew;
+using UserMgmt = FentaNia.BLL.UserMgmt;
 
 namespace FentaNia.LanvaRio
 {

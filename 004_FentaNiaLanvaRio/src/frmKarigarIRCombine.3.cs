@@ -10,7 +10,6 @@ using System.Drawing;
 using Microsoft.Reporting.WinForms;
 using System.IO.Ports;
 using FentaNia.CollapsiblePanel;
-using static FentaNia.LanvaRio.frmMultiItemIssue;
 using WhatsApp;
 using System.Diagnostics;
 using System.Data.SqlClient;

@@ -7,6 +7,7 @@ using FentaNia.BLL;
 using FentaNia.BOProperties;
 using FentaNiaLib.Utilities;
 using Newtonsoft.Json;
+using KarigarIRBags = FentaNia.BLL.KarigarIRBags;
 
 namespace FentaNia.LanvaRio
 {

@@ -15,6 +15,7 @@ using System.Data;
 using System.Windows.Forms;
 using FentaNiaLib.Utilities;
 using FentaNia.LanvaRio.Properties;
+using UserMgmt = FentaNia.BLL.UserMgmt;
 
 namespace FentaNia.LanvaRio
 {

@@ -16,6 +16,9 @@ using FentaNiaLib.Utilities;
 using FentaNia.BOProperties;
 
 using FentaNia.BLL;
+using MasterPiece = FentaNia.BLL.MasterPiece;
+using MessageBox = System.Windows.Forms.MessageBox;
+using ProcessMaster = FentaNia.BLL.ProcessMaster;
 namespace FentaNia.LanvaRio
 {
     public partial class frmMasterPiece : Form

@@ -16,6 +16,7 @@ using System.Drawing.Printing;
 using FentaNia.CollapsiblePanel;
 using System.Windows.Forms;
 using FentaNiaLib.Utilities;
+using Customer = FentaNia.BLL.Customer;
 
 namespace FentaNia.LanvaRio
 {

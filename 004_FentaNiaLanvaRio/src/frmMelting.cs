@@ -16,6 +16,7 @@ using System.Windows.Forms;
 using FentaNia.BLL;
 using FentaNia.BOProperties;
 using FentaNiaLib.Utilities;
+using ProcessMaster = FentaNia.BLL.ProcessMaster;
 
 namespace FentaNia.LanvaRio
 {

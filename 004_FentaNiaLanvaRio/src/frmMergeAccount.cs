@@ -16,6 +16,8 @@ using FentaNiaLib;
 using FentaNiaLib.Utilities;
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json;
+using AccountTrans = FentaNia.BLL.AccountTrans;
+using ItemMaster = FentaNia.BLL.ItemMaster;
 namespace FentaNia.LanvaRio
 {
     public partial class frmMergeAccount : Form

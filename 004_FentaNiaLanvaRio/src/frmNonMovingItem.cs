@@ -11,6 +11,10 @@ using System.Data;
 using System.Windows.Forms;
 using FentaNia.BLL;
 using FentaNia.BOProperties;
+using Category = FentaNia.BLL.Category;
+using Customer = FentaNia.BLL.Customer;
+using PriceList = FentaNia.BLL.PriceList;
+using UserMgmt = FentaNia.BLL.UserMgmt;
 
 
 namespace FentaNia.LanvaRio

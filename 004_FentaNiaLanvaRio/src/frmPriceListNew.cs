@@ -17,9 +17,12 @@ using FentaNia.BLL;
 using FentaNia.BOProperties;
 using System.Data.SqlClient;
 using FentaNia.LanvaRio.Reports;
-using static FentaNia.LanvaRio.GujaratiHindiEnglish;
 using Newtonsoft.Json.Converters;
 using Newtonsoft.Json;
+using Category = FentaNia.BLL.Category;
+using PriceList = FentaNia.BLL.PriceList;
+using PriceListDetails = FentaNia.BLL.PriceListDetails;
+using UserMgmt = FentaNia.BLL.UserMgmt;
 
 namespace FentaNia.LanvaRio
 {

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using FentaNia.LanvaRio.Properties;
 using FentaNia.BLL;
 using System.Data.SqlClient;
-using Helper = FentaNia.BLL.Helper;
 using CrystalDecisions.CrystalReports.Engine;
 
 #pragma warning disable CS0108

@@ -15,6 +15,8 @@ using FentaNia.BLL;
 using FentaNia.BOProperties;
 using FentaNiaLib.Utilities;
 using FentaNia.LanvaRio.Reports;
+using Receipt = FentaNia.BLL.Receipt;
+using UserMgmt = FentaNia.BLL.UserMgmt;
 
 namespace FentaNia.LanvaRio
 {

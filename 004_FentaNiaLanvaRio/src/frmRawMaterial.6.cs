@@ -19,6 +19,8 @@ using FentaNia.LanvaRio.Reports;
 using System.Management;
 using System.Linq;
 using FentaNia.Report;
+using Bill = FentaNia.BLL.Bill;
+using Customer = FentaNia.BLL.Customer;
 
 namespace FentaNia.LanvaRio
 {

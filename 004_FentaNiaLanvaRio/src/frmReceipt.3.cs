@@ -18,6 +18,7 @@ using FentaNiaLib.Utilities;
 using FentaNia.LanvaRio.Reports;
 using Newtonsoft.Json;
 using System.Management;
+using Receipt = FentaNia.BLL.Receipt;
 namespace FentaNia.LanvaRio
 {
     public partial class frmReceipt : Form

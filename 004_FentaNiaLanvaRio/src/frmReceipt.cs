@@ -16,6 +16,7 @@ using FentaNia.LanvaRio.Reports;
 
 using System.Drawing;
 using Microsoft.VisualBasic;
+using UserMgmt = FentaNia.BLL.UserMgmt;
 
 namespace FentaNia.LanvaRio
 {

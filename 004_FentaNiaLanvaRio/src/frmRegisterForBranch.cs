@@ -24,6 +24,9 @@ using System.Text;
 using FentaNia.BLL;
 using FentaNia.BOProperties;
 using FentaNiaLib.Utilities;
+using Bill = FentaNia.BLL.Bill;
+using ItemStock = FentaNia.BLL.ItemStock;
+using UserMgmt = FentaNia.BLL.UserMgmt;
 
 
 

@@ -15,6 +15,10 @@ using System.Windows.Forms;
 using FentaNia.BLL;
 using FentaNia.BOProperties;
 using FentaNiaLib.Utilities;
+using Bill = FentaNia.BLL.Bill;
+using Customer = FentaNia.BLL.Customer;
+using Receipt = FentaNia.BLL.Receipt;
+using UserMgmt = FentaNia.BLL.UserMgmt;
 
 namespace FentaNia.LanvaRio
 {

@@ -18,6 +18,8 @@ using FentaNia.BOProperties;
 using FentaNia.Report;
 using Microsoft.Reporting.WinForms;
 using FentaNiaLib.Utilities;
+using ItemMaster = FentaNia.BLL.ItemMaster;
+using UserMgmt = FentaNia.BLL.UserMgmt;
 
 namespace FentaNia.LanvaRio
 {

@@ -16,6 +16,9 @@ using FentaNia.BOProperties;
 using System.IO;
 using FentaNia.Report.Reports;
 using FentaNiaLib.Utilities;
+using CompanySetting = FentaNia.BLL.CompanySetting;
+using Customer = FentaNia.BLL.Customer;
+using UserMgmt = FentaNia.BLL.UserMgmt;
 
 namespace FentaNia.LanvaRio
 {

@@ -8,6 +8,8 @@ using FentaNiaLib.Utilities;
 using System.Collections.Generic;
 using Newtonsoft.Json;
 using CustRate = FentaNia.BLL.CustRate;
+using ItemMaster = FentaNia.BLL.ItemMaster;
+using UserMgmt = FentaNia.BLL.UserMgmt;
 
 namespace FentaNia.LanvaRio
 {

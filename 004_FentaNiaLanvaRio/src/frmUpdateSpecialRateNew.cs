@@ -17,6 +17,7 @@ using System.Data;
 using System.Windows.Forms;
 using Newtonsoft.Json;
 using FentaNia.BOProperties;
+using UserMgmt = FentaNia.BLL.UserMgmt;
 
 namespace FentaNia.LanvaRio
 {

@@ -15,6 +15,7 @@ using FentaNia.BLL;
 using FentaNiaLib.Utilities;
 using FentaNia.BOProperties;
 using CrystalDecisions;
+using ProcessNew = FentaNia.BLL.ProcessNew;
 
 namespace FentaNia.LanvaRio
 {

@@ -10,6 +10,8 @@ using FentaNia.BLL;
 using FentaNia.BOProperties;
 using FentaNia.CollapsiblePanel;
 using FentaNiaLib.Utilities;
+using ItemMaster = FentaNia.BLL.ItemMaster;
+using ProcessNew = FentaNia.BLL.ProcessNew;
 
 #endregion
 

@@ -21,6 +21,9 @@ using FentaNiaLib.Utilities;
 using FentaNia.LanvaRio.Properties;
 using Voucher = FentaNia.BLL.Voucher;
 using VoucherTrans = FentaNia.BLL.VoucherTrans;
+using Customer = FentaNia.BLL.Customer;
+using PrefixMaster = FentaNia.BLL.PrefixMaster;
+using UserMgmt = FentaNia.BLL.UserMgmt;
 
 #endregion
 

@@ -7,6 +7,7 @@ using FentaNiaLib.Utilities;
 using FentaNia.BLL;
 using FentaNia.BOProperties;
 using FentaNia.Report;
+using ItemMaster = FentaNia.BLL.ItemMaster;
 
 namespace FentaNia.LanvaRio
 {

@@ -17,6 +17,9 @@ using FentaNiaLib.Utilities;
 using FentaNia.BLL;
 using FentaNia.BOProperties;
 using Newtonsoft.Json;
+using ProcessNew = FentaNia.BLL.ProcessNew;
+using ProcessRecipe = FentaNia.BLL.ProcessRecipe;
+using ProcessRecipeDetail = FentaNia.BLL.ProcessRecipeDetail;
 
 namespace FentaNia.LanvaRio
 {

@@ -14,7 +14,6 @@ using System.Windows.Forms;
 using System.Data.SqlClient;
 
 using Newtonsoft.Json;
-using AEImage = FentaNia.Image.Images;
 
 using CrystalDecisions.CrystalReports.Engine;
 

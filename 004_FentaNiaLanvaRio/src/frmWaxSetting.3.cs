@@ -16,6 +16,8 @@ using Shell32;
 
 using WhatsApp;
 using Newtonsoft.Json;
+using ProcessNew = FentaNia.BLL.ProcessNew;
+using UserMgmt = FentaNia.BLL.UserMgmt;
 #pragma warning disable IDE1006 // Naming Styles
 
 namespace FentaNia.LanvaRio

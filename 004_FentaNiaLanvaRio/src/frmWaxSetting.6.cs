@@ -24,6 +24,12 @@ using CrystalDecisions.Windows.Forms;
 using System.Management;
 using System.Data.SqlClient;
 using Newtonsoft.Json.Linq;
+using CastingProcess = FentaNia.BLL.CastingProcess;
+using Category = FentaNia.BLL.Category;
+using Customer = FentaNia.BLL.Customer;
+using ItemMaster = FentaNia.BLL.ItemMaster;
+using ProcessMaster = FentaNia.BLL.ProcessMaster;
+using ProcessNew = FentaNia.BLL.ProcessNew;
 
 namespace FentaNia.LanvaRio
 {

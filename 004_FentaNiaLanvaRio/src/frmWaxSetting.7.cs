@@ -19,6 +19,7 @@ using FentaNia.BOProperties;
 using System.Management;
 using Newtonsoft.Json.Linq;
 using Microsoft.Win32;
+using ProcessNew = FentaNia.BLL.ProcessNew;
 namespace FentaNia.LanvaRio
 {
     public partial class frmWaxSetting : System.Windows.Forms.Form

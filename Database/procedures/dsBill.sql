@@ -451,3 +451,122 @@ BEGIN
 END //
 
 DELIMITER ;
+
+-- Registers and due lists of the bills (frmRegister, frmRegisterForBranch, frmRptRegister*, frmRptDueListReport, frmRptTranspoter).
+DELIMITER //
+
+-- Item register: the lines of the active bills of a type (0: sales and purchases) in the period, by party, item or category. The
+-- order, melting, casting, process, karigar and vibrator registers call the same name with their own type and ID (no BillType): they
+-- get no bill rows.
+CREATE OR REPLACE PROCEDURE USP_GetRegisterforReport(IN CustID BIGINT, IN ItemName VARCHAR(200), IN ItemID VARCHAR(50), IN FromDate DATETIME,
+  IN ToDate DATETIME, IN CompID INT, IN BillType INT, IN BillID BIGINT, IN RoundOffBase DECIMAL(18,3), IN Type INT, IN UserID BIGINT,
+  IN SearchType BIGINT, IN Category INT, IN TypeID INT, IN OrderType INT, IN OrderID BIGINT, IN MeltingType INT, IN LotID BIGINT, IN CastType INT,
+  IN CastID BIGINT, IN StockToProcessType INT, IN StockToProcessID BIGINT, IN KarigarIRType INT, IN KarigarIRID BIGINT, IN KarigarType INT,
+  IN KarigarID BIGINT, IN VibratoreType INT, IN VibratoreID BIGINT)
+BEGIN
+  SELECT b.BillNo, b.BillDt AS Date, b.BillType AS RefType, b.BillID AS RefID, b.BillType AS PRTypeID, c.CustName, i.ItemName, d.ItemID,
+    IFNULL(g.CatName, '') AS CatName, d.Gross, d.Less, d.Weight AS Net, d.Box AS Pack, d.PkgUnitID AS PackUnitID, d.Qty AS QtyPerPack,
+    d.MUID AS QtyPerPackUnitID, d.StockValue, d.Box, 0 AS PackDigit, 2 AS RateDigit, 2 AS LabourDigit, IFNULL(pu.MUName, '') AS PackUnit,
+    d.TotalQty AS Qty, d.MUID, IFNULL(mu.MUName, '') AS Unit, d.Labor, d.RatePer AS Per, d.PerID, d.ItemAmount AS Amount,
+    d.Remark AS Narration
+  FROM Bill b JOIN BillDetail d ON d.BillID = b.BillID LEFT JOIN Customer c ON c.CustID = b.CustID
+    LEFT JOIN ItemMaster i ON i.ItemID = d.ItemID LEFT JOIN Category g ON g.CatID = i.CatID
+    LEFT JOIN MU mu ON mu.MUID = d.MUID LEFT JOIN MU pu ON pu.MUID = d.PkgUnitID
+  WHERE BillType IS NOT NULL AND b.CompID = CompID AND b.IsActive = 1 AND (BillType = 0 AND b.BillType IN (21, 25) OR b.BillType = BillType)
+    AND (IFNULL(BillID, 0) = 0 OR b.BillID = BillID) AND (IFNULL(CustID, 0) = 0 OR b.CustID = CustID)
+    AND (IFNULL(ItemID, '0') IN ('', '0') OR d.ItemID = ItemID) AND (IFNULL(Category, 0) = 0 OR i.CatID = Category)
+    AND (IFNULL(TypeID, 0) = 0 OR b.IsRawMaterialPurchase = IF(TypeID = 2, 1, 0))
+    AND DATE(b.BillDt) BETWEEN DATE(FromDate) AND DATE(ToDate)
+  ORDER BY b.BillDt, b.BillID, d.SrNo;
+END //
+
+-- Bill register: one row per active bill of the type in the period; Amount is what the bill posts to the party (no BillType: none,
+-- as above).
+CREATE OR REPLACE PROCEDURE USP_GetRegisterSummaryForReport(IN CustID BIGINT, IN FromDate DATETIME, IN ToDate DATETIME, IN CompID INT,
+  IN BillType INT, IN BillID BIGINT, IN RoundOffBase DECIMAL(18,3), IN UserID BIGINT, IN IncludingQty BOOLEAN, IN ProcesTypeID INT,
+  IN OrderType INT, IN OrderID BIGINT, IN MeltingType INT, IN LotID BIGINT, IN CastType INT, IN CastID BIGINT, IN StockToProcessType INT,
+  IN StockToProcessID BIGINT, IN KarigarIRType INT, IN KarigarIRID BIGINT, IN KarigarType INT, IN KarigarID BIGINT, IN VibratoreType INT,
+  IN VibratoreID BIGINT)
+BEGIN
+  SELECT b.BillID, b.BillNo, b.BillDt AS BillDate, c.CustName AS PartyName, c.City,
+    (SELECT IFNULL(SUM(d.Gross), 0) FROM BillDetail d WHERE d.BillID = b.BillID) AS Gross,
+    (SELECT IFNULL(SUM(d.Weight), 0) FROM BillDetail d WHERE d.BillID = b.BillID) AS Net,
+    (SELECT IFNULL(SUM(d.Box), 0) FROM BillDetail d WHERE d.BillID = b.BillID) AS Box,
+    (SELECT IFNULL(SUM(d.TotalQty), 0) FROM BillDetail d WHERE d.BillID = b.BillID) AS Qty,
+    b.TotalAmount, b.Discount, IF(b.GSTAmt <> 0, b.GSTAmt, b.TaxAmount) AS TaxAmount, b.ParcelAmount AS TransportAmt, b.ParcelExp,
+    b.KasarAmount, b.TotalAmount - b.Discount + IF(b.GSTAmt <> 0, b.GSTAmt, b.TaxAmount) + b.TCSAmt + b.ParcelExp - b.KasarAmount AS Amount,
+    b.Remarks AS Narration, b.BillType, '' AS Footer, 0 AS PackDigit, 2 AS AmountDigit
+  FROM Bill b LEFT JOIN Customer c ON c.CustID = b.CustID
+  WHERE BillType IS NOT NULL AND b.CompID = CompID AND b.IsActive = 1 AND (BillType = 0 AND b.BillType IN (21, 25) OR b.BillType = BillType)
+    AND (IFNULL(BillID, 0) = 0 OR b.BillID = BillID) AND (IFNULL(CustID, 0) = 0 OR b.CustID = CustID)
+    AND DATE(b.BillDt) BETWEEN DATE(FromDate) AND DATE(ToDate)
+  ORDER BY b.BillDt, b.BillID;
+END //
+
+-- The branch registers: the same over the company and its branches.
+CREATE OR REPLACE PROCEDURE USP_GetRegisterReportForBranch(IN CustID BIGINT, IN ItemName VARCHAR(200), IN ItemID VARCHAR(50),
+  IN FromDate DATETIME, IN ToDate DATETIME, IN CompID INT, IN BillType INT, IN BillID BIGINT, IN RoundOffBase DECIMAL(18,3), IN Type INT,
+  IN UserID BIGINT, IN SearchType BIGINT)
+BEGIN
+  SELECT m.CompName AS BranchName, b.BillNo, b.BillDt AS Date, b.BillType AS RefType, b.BillID AS RefID, b.BillType AS PRTypeID, c.CustName,
+    i.ItemName, d.ItemID, d.Gross, d.Less, d.Weight AS Net, d.Box AS Pack, d.Box, d.TotalQty AS Qty, d.MUID, IFNULL(mu.MUName, '') AS Unit,
+    d.Labor, d.PerID, d.ItemAmount AS Amount, d.Remark AS Narration
+  FROM Bill b JOIN Company m ON m.CompID = b.CompID JOIN BillDetail d ON d.BillID = b.BillID LEFT JOIN Customer c ON c.CustID = b.CustID
+    LEFT JOIN ItemMaster i ON i.ItemID = d.ItemID LEFT JOIN MU mu ON mu.MUID = d.MUID
+  WHERE (m.CompID = CompID OR m.ParentCompID = CompID) AND b.IsActive = 1 AND (IFNULL(BillType, 0) = 0 OR b.BillType = BillType)
+    AND (IFNULL(BillID, 0) = 0 OR b.BillID = BillID) AND (IFNULL(CustID, 0) = 0 OR b.CustID = CustID)
+    AND (IFNULL(ItemID, '0') IN ('', '0') OR d.ItemID = ItemID) AND DATE(b.BillDt) BETWEEN DATE(FromDate) AND DATE(ToDate)
+  ORDER BY m.CompName, b.BillDt, b.BillID, d.SrNo;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_GetRegisterSummaryReportForBranch(IN CustID BIGINT, IN FromDate DATETIME, IN ToDate DATETIME, IN CompID INT,
+  IN BillType INT, IN BillID BIGINT, IN RoundOffBase DECIMAL(18,3), IN UserID BIGINT)
+BEGIN
+  SELECT m.CompName AS BranchName, b.BillID, b.BillNo, b.BillDt AS BillDate, c.CustName AS PartyName, b.QtyTotal AS Qty, b.TotalNet AS Net,
+    b.TotalAmount, b.Discount, IF(b.GSTAmt <> 0, b.GSTAmt, b.TaxAmount) AS TaxAmount, b.ParcelExp, b.KasarAmount,
+    b.TotalAmount - b.Discount + IF(b.GSTAmt <> 0, b.GSTAmt, b.TaxAmount) + b.TCSAmt + b.ParcelExp - b.KasarAmount AS Amount,
+    b.Remarks AS Narration, b.BillType
+  FROM Bill b JOIN Company m ON m.CompID = b.CompID LEFT JOIN Customer c ON c.CustID = b.CustID
+  WHERE (m.CompID = CompID OR m.ParentCompID = CompID) AND b.IsActive = 1 AND (IFNULL(BillType, 0) = 0 OR b.BillType = BillType)
+    AND (IFNULL(BillID, 0) = 0 OR b.BillID = BillID) AND (IFNULL(CustID, 0) = 0 OR b.CustID = CustID)
+    AND DATE(b.BillDt) BETWEEN DATE(FromDate) AND DATE(ToDate)
+  ORDER BY m.CompName, b.BillDt, b.BillID;
+END //
+
+-- Bill-wise due list: each party's balance (AccountTrans, as the account summary) laid on its latest sale bills (purchase bills
+-- for SPTypeID 1, what we owe), oldest settled first; Days > 0 keeps bills older than that many days.
+CREATE OR REPLACE PROCEDURE USP_GetDueListForReport(IN CustID INT, IN FromDate DATETIME, IN ToDate DATETIME, IN CompID INT, IN Days INT,
+  IN UserID INT, IN SPTypeID INT)
+BEGIN
+  DECLARE vSign INT DEFAULT IF(IFNULL(SPTypeID, 0) = 1, -1, 1);
+  SELECT x.CustID, x.CustName, x.City, x.Mobile, x.BillID, x.BillNo, x.BillDt, x.BillType, DATEDIFF(CURDATE(), x.BillDt) AS Days,
+    x.BillAmount, LEAST(x.BillAmount, GREATEST(0, x.Balance - IFNULL(x.Later, 0))) AS DueAmount, x.Balance
+  FROM (SELECT b.CustID, c.CustName, c.City, c.Mobile, b.BillID, b.BillNo, b.BillDt, b.BillType, vSign * t.Cash AS BillAmount,
+          vSign * (SELECT SUM(a.Cash) FROM AccountTrans a WHERE a.AccID = b.CustID AND a.CompanyID = CompID
+                   AND (ToDate IS NULL OR DATE(a.TransDt) <= DATE(ToDate))) AS Balance,
+          SUM(vSign * t.Cash) OVER (PARTITION BY b.CustID ORDER BY b.BillDt DESC, b.BillID DESC
+                                    ROWS BETWEEN UNBOUNDED PRECEDING AND 1 PRECEDING) AS Later
+        FROM Bill b JOIN Customer c ON c.CustID = b.CustID
+          JOIN (SELECT a.RefType, a.RefID, SUM(a.Cash) AS Cash FROM AccountTrans a WHERE a.CompanyID = CompID AND a.RefType IN (21, 22, 23, 25, 26, 53)
+                  AND a.Cash * IF(IFNULL(SPTypeID, 0) = 1, -1, 1) > 0 GROUP BY a.RefType, a.RefID) t ON t.RefType = b.BillType AND t.RefID = b.BillID
+        WHERE b.CompID = CompID AND b.IsActive = 1 AND (IFNULL(CustID, 0) = 0 OR b.CustID = CustID)
+          AND (ToDate IS NULL OR DATE(b.BillDt) <= DATE(ToDate))) x
+  WHERE LEAST(x.BillAmount, GREATEST(0, x.Balance - IFNULL(x.Later, 0))) > 0
+    AND (FromDate IS NULL OR x.BillDt >= DATE(FromDate)) AND (IFNULL(Days, 0) = 0 OR DATEDIFF(CURDATE(), x.BillDt) >= Days)
+  ORDER BY x.CustName, x.BillDt, x.BillID;
+END //
+
+-- Parcel report: bills sent through a transporter.
+CREATE OR REPLACE PROCEDURE USP_GetDetailsForTranspoter(IN FromDate DATETIME, IN ToDate DATETIME, IN TranspoterId BIGINT, IN PayModeId INT,
+  IN PartyId BIGINT, IN City VARCHAR(200))
+BEGIN
+  SELECT b.BillID, b.BillNo, b.BillDt, b.BillType, c.CustName AS PartyName, c.City, IFNULL(tr.CustName, '') AS TranspoterName,
+    b.PayModeID, b.ParcelWt, b.ParcelQty, b.ParcelRate, b.ParcelAmount, b.ParcelExp, b.QtyTotal, b.TotalAmount
+  FROM Bill b LEFT JOIN Customer c ON c.CustID = b.CustID LEFT JOIN Customer tr ON tr.CustID = b.TranspoterID
+  WHERE b.IsActive = 1 AND b.TranspoterID > 0 AND (IFNULL(TranspoterId, 0) = 0 OR b.TranspoterID = TranspoterId)
+    AND (IFNULL(PayModeId, 0) = 0 OR b.PayModeID = PayModeId) AND (IFNULL(PartyId, 0) = 0 OR b.CustID = PartyId)
+    AND (IFNULL(City, '') IN ('', 'ALL') OR c.City = City) AND DATE(b.BillDt) BETWEEN DATE(FromDate) AND DATE(ToDate)
+  ORDER BY b.BillDt, b.BillID;
+END //
+
+DELIMITER ;

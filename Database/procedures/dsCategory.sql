@@ -48,13 +48,13 @@ BEGIN
   SELECT p.CatPrefixID, p.Prefix, p.CatID FROM CategoryPrefix p WHERE p.CompID = CompID ORDER BY p.Prefix;
 END //
 
--- Categories for combos: the company's categories (and system ones) of a kind (CatType, or the kinds in CatTypeIDs; 0/'' = all).
+-- Categories for combos: the company's categories (and system ones) of a kind (CatType, or the kinds in CatTypeIDs; 0/''/NULL = all).
 CREATE OR REPLACE PROCEDURE USP_GetCategoryList(IN CatType INT, IN CompID INT, IN Status INT, IN IsWithMfg BOOLEAN, IN MasterPieceCatID VARCHAR(50),
   IN CatTypeIDs VARCHAR(500))
 BEGIN
   SELECT g.CatID, g.CatName, g.CatType, g.IsActive, g.WithPack, g.WithWeight, g.WithLess, g.WithLWT FROM Category g
   WHERE (g.CompID = CompID OR g.CompID = 0 OR g.CompID = (SELECT c.ParentCompID FROM Company c WHERE c.CompID = CompID))
-    AND (CatType = 0 OR g.CatType = CatType OR g.CatID = CatType)
+    AND (IFNULL(CatType, 0) = 0 OR g.CatType = CatType OR g.CatID = CatType)
     AND (IFNULL(CatTypeIDs, '') = '' OR FIND_IN_SET(g.CatType, CatTypeIDs) OR FIND_IN_SET(g.CatID, CatTypeIDs))
     AND (Status = 2 OR g.IsActive = Status)
   ORDER BY g.CatName;

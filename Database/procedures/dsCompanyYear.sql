@@ -33,3 +33,39 @@ BEGIN
 END //
 
 DELIMITER ;
+
+-- Company years (frmEACompanyYear through BLL.CompanyYear).
+DELIMITER //
+
+-- Saves a year (CompYearID 0: a new one); RetCompYearID its key.
+CREATE PROCEDURE USP_IU_SaveCompanyYear(IN CompYearID INT, IN CompanyID BIGINT, IN FinYear VARCHAR(20), IN FinYearStartDate DATETIME,
+                                        IN FinYearEndDate DATETIME, IN IsActive BOOLEAN, OUT RetCompYearID BIGINT)
+BEGIN
+  IF IFNULL(CompYearID, 0) = 0 THEN
+    INSERT INTO CompanyYear (CompanyID, FinYear, FinYearStartDate, FinYearEndDate, IsActive)
+    VALUES (CompanyID, FinYear, DATE(FinYearStartDate), DATE(FinYearEndDate), IFNULL(IsActive, 1));
+    SET RetCompYearID = LAST_INSERT_ID();
+  ELSE
+    UPDATE CompanyYear y SET y.CompanyID = CompanyID, y.FinYear = FinYear, y.FinYearStartDate = DATE(FinYearStartDate),
+      y.FinYearEndDate = DATE(FinYearEndDate), y.IsActive = IFNULL(IsActive, 1)
+    WHERE y.CompYearID = CompYearID;
+    SET RetCompYearID = CompYearID;
+  END IF;
+END //
+
+-- Years of a company (0: every company), Status 1 active, 0 inactive, 2 all; latest first.
+CREATE PROCEDURE USP_GetCompanyYearForSearch(IN CompanyID INT, IN Status INT)
+BEGIN
+  SELECT y.CompYearID, y.FinYear AS CompanyYear, y.FinYear, c.CompName, y.CompanyID, y.FinYearStartDate, y.FinYearEndDate, y.IsActive
+  FROM CompanyYear y JOIN Company c ON c.CompID = y.CompanyID
+  WHERE (IFNULL(CompanyID, 0) = 0 OR y.CompanyID = CompanyID) AND (IFNULL(Status, 2) = 2 OR y.IsActive = Status)
+  ORDER BY c.CompName, y.FinYearStartDate DESC;
+END //
+
+CREATE PROCEDURE USP_GetCompanyYearByID(IN CompanyYearID BIGINT)
+BEGIN
+  SELECT y.CompYearID, y.CompanyID, y.FinYear, y.FinYear AS CompanyYear, y.FinYearStartDate, y.FinYearEndDate, y.IsActive
+  FROM CompanyYear y WHERE y.CompYearID = CompanyYearID;
+END //
+
+DELIMITER ;

@@ -2,9 +2,12 @@
 -- frmUpdateSpecialRateNew, frmUpdateCustomerWiseSpecialRate).
 DELIMITER //
 
-CREATE OR REPLACE PROCEDURE USP_SaveCustRate(IN CustID BIGINT, IN ItemID BIGINT, IN Labor DECIMAL(18,3), IN CompID INT)
+CREATE OR REPLACE PROCEDURE USP_SaveCustRate(IN CustID BIGINT, IN ItemID BIGINT, IN Labor DECIMAL(18,3), IN Touch DECIMAL(18,3), IN Wastage DECIMAL(18,3),
+  IN WastType INT, IN DiaRate DECIMAL(18,3), IN CompID INT)
 BEGIN
-  INSERT INTO CustRate (CustID, ItemID, Labor, CompID) VALUES (CustID, ItemID, Labor, CompID) ON DUPLICATE KEY UPDATE Labor = VALUES(Labor);
+  INSERT INTO CustRate (CustID, ItemID, Labor, Touch, Wastage, WastType, CompID)
+  VALUES (CustID, ItemID, Labor, IFNULL(Touch, 0), IFNULL(Wastage, 0), IFNULL(WastType, 0), CompID)
+  ON DUPLICATE KEY UPDATE Labor = VALUES(Labor), Touch = VALUES(Touch), Wastage = VALUES(Wastage), WastType = VALUES(WastType);
 END //
 
 CREATE OR REPLACE PROCEDURE USP_DeleteCustRate(IN CustID BIGINT, IN CompID INT)
@@ -13,7 +16,7 @@ BEGIN
 END //
 
 -- Sets the rates in CustRateDetail (JSON of CustID, ItemID, Labor, Touch, Wastage, WastType, CustRatePer); a zero Labor removes one.
-CREATE OR REPLACE PROCEDURE USP_UpdateCustRateALL(IN CustRateDetail LONGTEXT, IN CompanyID INT)
+CREATE OR REPLACE PROCEDURE USP_UpdateCustRateALL(IN CustRateDetail LONGTEXT, IN CompanyID INT, IN UserFullName VARCHAR(200), IN LogNote TEXT)
 BEGIN
   CREATE OR REPLACE TEMPORARY TABLE tmpCustRate AS
   SELECT j.* FROM JSON_TABLE(IFNULL(CustRateDetail, '[]'), '$[*]' COLUMNS (CustID BIGINT PATH '$.CustID', ItemID BIGINT PATH '$.ItemID',

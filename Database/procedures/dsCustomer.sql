@@ -7,14 +7,40 @@ CREATE OR REPLACE PROCEDURE USP_IU_Customer(IN CustID BIGINT, IN Code VARCHAR(20
 BEGIN
   IF CustID = 0 THEN
     INSERT INTO Customer (Code, CustName, ContPer, Address1, Address2, Address3, City, PinCode, Phone, Mobile, SrMargin, CustType, PrintBal, ParcelExp, DiaRate, CreditLimit, CreditDays, IsAutoAdd, IsActive, PriceListID, CustDisc, CompID, Remarks, UnderGroupID, TranspoterID, TransUnitID, PaymodeID, AddToBill, AccountNickName, StateID, Email, GSTIN, PANNo, TDSID, TDSAccID, TDSPer, ROI, ROIPer, SalesmanID, CalcBase, CommPer, AfterSalesAmount, Extra1, Extra2, Extra3, Extra4, Extra5, Extra6, Extra7)
-    VALUES (Code, CustName, ContPer, Address1, Address2, Address3, City, PinCode, Phone, Mobile, SrMargin, CustType, PrintBal, ParcelExp, DiaRate, CreditLimit, CreditDays, IsAutoAdd, IsActive, PriceListID, CustDisc, CompID, Remarks, UnderGroupID, TranspoterID, TransUnitID, PaymodeID, AddToBill, AccountNickName, StateID, Email, GSTIN, PANNo, TDSID, TDSAccID, TDSPer, ROI, ROIPer, SalesmanID, CalcBase, Commper, AfterSalesAmount, Extra1, Extra2, Extra3, Extra4, Extra5, Extra6, Extra7);
+    VALUES (IFNULL(Code, ''), IFNULL(CustName, ''), IFNULL(ContPer, ''), IFNULL(Address1, ''), IFNULL(Address2, ''), IFNULL(Address3, ''),
+      IFNULL(City, ''), IFNULL(PinCode, ''), IFNULL(Phone, ''), IFNULL(Mobile, ''), IFNULL(SrMargin, 0), IFNULL(CustType, 0),
+      IFNULL(PrintBal, 0), IFNULL(ParcelExp, 0), IFNULL(DiaRate, 0), IFNULL(CreditLimit, 0), IFNULL(CreditDays, 0), IFNULL(IsAutoAdd, 0),
+      IFNULL(IsActive, 0), IFNULL(PriceListID, 0), IFNULL(CustDisc, 0), IFNULL(CompID, 0), IFNULL(Remarks, ''), IFNULL(UnderGroupID, 0),
+      IFNULL(TranspoterID, 0), IFNULL(TransUnitID, 0), IFNULL(PaymodeID, 0), IFNULL(AddToBill, 0), IFNULL(AccountNickName, ''),
+      IFNULL(StateID, 0), IFNULL(Email, ''), IFNULL(GSTIN, ''), IFNULL(PANNo, ''), IFNULL(TDSID, 0), IFNULL(TDSAccID, 0),
+      IFNULL(TDSPer, 0), IFNULL(ROI, 0), IFNULL(ROIPer, ''), IFNULL(SalesmanID, 0), IFNULL(CalcBase, 0), IFNULL(Commper, 0),
+      IFNULL(AfterSalesAmount, 0), IFNULL(Extra1, ''), IFNULL(Extra2, ''), IFNULL(Extra3, ''), IFNULL(Extra4, ''), IFNULL(Extra5, ''),
+      IFNULL(Extra6, ''), IFNULL(Extra7, ''));
     SET RetCustID = LAST_INSERT_ID();
     INSERT INTO CustomerBranchMap (ParentCompID, ParentAccID, BranchCompID, BranchAccID)
     SELECT j.ParentCompID, RetCustID, j.BranchCompID, j.BranchAccountID
     FROM JSON_TABLE(IFNULL(BranchMapList, '[]'), '$[*]' COLUMNS (ParentCompID INT PATH '$.ParentCompID', BranchCompID BIGINT PATH '$.BranchCompID',
       BranchAccountID BIGINT PATH '$.BranchAccountID')) j;
   ELSE
-    UPDATE Customer x SET x.Code = Code, x.CustName = CustName, x.ContPer = ContPer, x.Address1 = Address1, x.Address2 = Address2, x.Address3 = Address3, x.City = City, x.PinCode = PinCode, x.Phone = Phone, x.Mobile = Mobile, x.SrMargin = SrMargin, x.CustType = CustType, x.PrintBal = PrintBal, x.ParcelExp = ParcelExp, x.DiaRate = DiaRate, x.CreditLimit = CreditLimit, x.CreditDays = CreditDays, x.IsAutoAdd = IsAutoAdd, x.IsActive = IsActive, x.PriceListID = PriceListID, x.CustDisc = CustDisc, x.CompID = CompID, x.Remarks = Remarks, x.UnderGroupID = UnderGroupID, x.TranspoterID = TranspoterID, x.TransUnitID = TransUnitID, x.PaymodeID = PaymodeID, x.AddToBill = AddToBill, x.AccountNickName = AccountNickName, x.StateID = StateID, x.Email = Email, x.GSTIN = GSTIN, x.PANNo = PANNo, x.TDSID = TDSID, x.TDSAccID = TDSAccID, x.TDSPer = TDSPer, x.ROI = ROI, x.ROIPer = ROIPer, x.SalesmanID = SalesmanID, x.CalcBase = CalcBase, x.CommPer = Commper, x.AfterSalesAmount = AfterSalesAmount, x.Extra1 = Extra1, x.Extra2 = Extra2, x.Extra3 = Extra3, x.Extra4 = Extra4, x.Extra5 = Extra5, x.Extra6 = Extra6, x.Extra7 = Extra7
+    UPDATE Customer x SET x.Code = IFNULL(Code, x.Code), x.CustName = IFNULL(CustName, x.CustName), x.ContPer = IFNULL(ContPer, x.ContPer),
+      x.Address1 = IFNULL(Address1, x.Address1), x.Address2 = IFNULL(Address2, x.Address2), x.Address3 = IFNULL(Address3, x.Address3),
+      x.City = IFNULL(City, x.City), x.PinCode = IFNULL(PinCode, x.PinCode), x.Phone = IFNULL(Phone, x.Phone),
+      x.Mobile = IFNULL(Mobile, x.Mobile), x.SrMargin = IFNULL(SrMargin, x.SrMargin), x.CustType = IFNULL(CustType, x.CustType),
+      x.PrintBal = IFNULL(PrintBal, x.PrintBal), x.ParcelExp = IFNULL(ParcelExp, x.ParcelExp), x.DiaRate = IFNULL(DiaRate, x.DiaRate),
+      x.CreditLimit = IFNULL(CreditLimit, x.CreditLimit), x.CreditDays = IFNULL(CreditDays, x.CreditDays),
+      x.IsAutoAdd = IFNULL(IsAutoAdd, x.IsAutoAdd), x.IsActive = IFNULL(IsActive, x.IsActive),
+      x.PriceListID = IFNULL(PriceListID, x.PriceListID), x.CustDisc = IFNULL(CustDisc, x.CustDisc), x.CompID = IFNULL(CompID, x.CompID),
+      x.Remarks = IFNULL(Remarks, x.Remarks), x.UnderGroupID = IFNULL(UnderGroupID, x.UnderGroupID),
+      x.TranspoterID = IFNULL(TranspoterID, x.TranspoterID), x.TransUnitID = IFNULL(TransUnitID, x.TransUnitID),
+      x.PaymodeID = IFNULL(PaymodeID, x.PaymodeID), x.AddToBill = IFNULL(AddToBill, x.AddToBill),
+      x.AccountNickName = IFNULL(AccountNickName, x.AccountNickName), x.StateID = IFNULL(StateID, x.StateID),
+      x.Email = IFNULL(Email, x.Email), x.GSTIN = IFNULL(GSTIN, x.GSTIN), x.PANNo = IFNULL(PANNo, x.PANNo),
+      x.TDSID = IFNULL(TDSID, x.TDSID), x.TDSAccID = IFNULL(TDSAccID, x.TDSAccID), x.TDSPer = IFNULL(TDSPer, x.TDSPer),
+      x.ROI = IFNULL(ROI, x.ROI), x.ROIPer = IFNULL(ROIPer, x.ROIPer), x.SalesmanID = IFNULL(SalesmanID, x.SalesmanID),
+      x.CalcBase = IFNULL(CalcBase, x.CalcBase), x.CommPer = IFNULL(Commper, x.CommPer),
+      x.AfterSalesAmount = IFNULL(AfterSalesAmount, x.AfterSalesAmount), x.Extra1 = IFNULL(Extra1, x.Extra1),
+      x.Extra2 = IFNULL(Extra2, x.Extra2), x.Extra3 = IFNULL(Extra3, x.Extra3), x.Extra4 = IFNULL(Extra4, x.Extra4),
+      x.Extra5 = IFNULL(Extra5, x.Extra5), x.Extra6 = IFNULL(Extra6, x.Extra6), x.Extra7 = IFNULL(Extra7, x.Extra7)
     WHERE x.CustID = CustID;
     SET RetCustID = CustID;
   END IF;
@@ -198,22 +224,214 @@ DELIMITER ;
 DELIMITER //
 
 -- frmUpdateSpecialRate: Type 0 lists the items with contact CustID's special rate (CRate), any other Type lists the contacts
--- with their rate for item ItemID. NewRate starts as the current rate; CustTypeID is the row's category / account group.
-CREATE OR REPLACE PROCEDURE USP_GetCustRateForUpdateSpecialRate(IN ItemID BIGINT, IN CompID BIGINT, IN CustID BIGINT, IN Type INT)
+-- with their rate for item ItemID, as does frmUpdateSpecialRateNew (no Type; CustID 0 = every contact). NewRate starts as the
+-- current rate; CustTypeID is the row's category / account group.
+CREATE OR REPLACE PROCEDURE USP_GetCustRateForUpdateSpecialRate(IN ItemID BIGINT, IN CompID BIGINT, IN CustID BIGINT, IN Type INT, IN SubType INT,
+  IN IsWithMfg BOOLEAN)
 BEGIN
-  IF Type = 0 THEN
+  IF IFNULL(Type, 1) = 0 THEN
     SELECT i.ItemID AS ItemID, CustID AS CustID, i.ItemName AS CustName, i.ItemName, i.CatID AS CustTypeID, i.Barcode,
       IFNULL(r.Labor, 0) AS CRate, IFNULL(r.Labor, 0) AS NewRate, IFNULL(r.CustRatePer, 0) AS Per, i.IsActive
     FROM ItemMaster i LEFT JOIN CustRate r ON r.ItemID = i.ItemID AND r.CustID = CustID
     WHERE i.CompID IN (CompID, (SELECT c.ParentCompID FROM Company c WHERE c.CompID = CompID)) AND i.IsActive = 1
     ORDER BY i.ItemName;
   ELSE
-    SELECT c.CustID, ItemID AS ItemID, c.CustName, c.CustType AS CustTypeID, '' AS Barcode,
-      IFNULL(r.Labor, 0) AS CRate, IFNULL(r.Labor, 0) AS NewRate, IFNULL(r.CustRatePer, 0) AS Per, c.IsActive
-    FROM Customer c LEFT JOIN CustRate r ON r.CustID = c.CustID AND r.ItemID = ItemID
-    WHERE c.CompID = CompID AND c.IsActive = 1
+    SELECT c.CustID, ItemID AS ItemID, c.CustName, c.CustType AS CustTypeID, '' AS Barcode, IFNULL(i.ItemName, '') AS ItemName,
+      IFNULL(b.CompName, '') AS CompName, IFNULL(r.Labor, 0) AS CRate, IFNULL(r.Labor, 0) AS NewRate, IFNULL(r.CustRatePer, 0) AS Per,
+      IFNULL(r.CustRatePer, 0) AS CRatePer, IFNULL(r.CustRatePer, 0) AS NewRatePer, c.IsActive
+    FROM Customer c LEFT JOIN CustRate r ON r.CustID = c.CustID AND r.ItemID = ItemID LEFT JOIN ItemMaster i ON i.ItemID = ItemID
+      LEFT JOIN Company b ON b.CompID = c.CompID
+    WHERE c.CompID = CompID AND c.IsActive = 1 AND (Type IS NOT NULL OR IFNULL(CustID, 0) = 0 OR c.CustID = CustID)
     ORDER BY c.CustName;
   END IF;
+END //
+
+DELIMITER ;
+
+-- Account reports (frmAccount, frmAccountKarigar, frmDueList, frmRptAccountSummary): every balance is SUM over AccountTrans
+-- (> 0: the party owes us), the same sum the ledger (dsAccountMaster.sql, LedgerRows) runs, so they agree.
+DELIMITER //
+
+-- tmpBal: each account's balance up to ToDate (NULL: all) with the dates the criteria look at.
+CREATE OR REPLACE PROCEDURE AccountBalances(IN pComp INT, IN pTo DATETIME)
+BEGIN
+  DROP TEMPORARY TABLE IF EXISTS tmpBal;
+  CREATE TEMPORARY TABLE tmpBal (CustID BIGINT PRIMARY KEY, Cash DECIMAL(18,2), Cash1 DECIMAL(18,2), Bank DECIMAL(18,2),
+    Fine DECIMAL(18,3), LastTransDate DATETIME, LastRecDate DATETIME, LastPayDate DATETIME, OpenDate DATETIME)
+  SELECT t.AccID AS CustID, SUM(t.Cash) AS Cash, SUM(t.Cash1) AS Cash1, SUM(t.Bank) AS Bank, SUM(t.Fine) AS Fine,
+    MAX(IF(t.RefType <> 13, t.TransDt, NULL)) AS LastTransDate, MAX(IF(t.Cash < 0 AND t.RefType <> 13, t.TransDt, NULL)) AS LastRecDate,
+    MAX(IF(t.Cash > 0 AND t.RefType <> 13, t.TransDt, NULL)) AS LastPayDate, MAX(IF(t.RefType = 13, t.TransDt, NULL)) AS OpenDate
+  FROM AccountTrans t
+  WHERE t.CompanyID = pComp AND t.AccID > 0 AND (pTo IS NULL OR DATE(t.TransDt) <= DATE(pTo))
+  GROUP BY t.AccID;
+END //
+
+-- Whether a party passes the summary's filters (Criteria: the position in the screens' criteria list).
+CREATE OR REPLACE FUNCTION AccountSummaryPass(pCriteria INT, pDays INT, pCash DECIMAL(18,2), pCreditLimit DECIMAL(18,3),
+  pLastTrans DATETIME, pOpen DATETIME, pLastRec DATETIME, pLastPay DATETIME) RETURNS BOOLEAN DETERMINISTIC
+  RETURN CASE IFNULL(pCriteria, 0)
+    WHEN 1 THEN IFNULL(pLastTrans, '1900-01-01') < CURDATE() - INTERVAL IFNULL(pDays, 0) DAY
+    WHEN 2 THEN IFNULL(pOpen, '1900-01-01') < CURDATE() - INTERVAL IFNULL(pDays, 0) DAY
+    WHEN 3 THEN IFNULL(pLastRec, '1900-01-01') < CURDATE() - INTERVAL IFNULL(pDays, 0) DAY
+    WHEN 4 THEN IFNULL(pLastPay, '1900-01-01') < CURDATE() - INTERVAL IFNULL(pDays, 0) DAY
+    WHEN 5 THEN FALSE
+    WHEN 6 THEN ABS(pCash) > IFNULL(pDays, 0)
+    WHEN 7 THEN pCash > pCreditLimit
+    ELSE TRUE END //
+
+-- Account summary / due list: one row per account with a balance up to ToDate (Pay...: the party owes us, Rec...: we owe it).
+CREATE OR REPLACE PROCEDURE USP_GetRptAccountSummary(IN CompID INT, IN CustTypeID INT, IN SubTypeID INT, IN FromDate DATETIME,
+  IN ToDate DATETIME, IN AccountName VARCHAR(200), IN City VARCHAR(2000), IN Days INT, IN Criteria INT, IN UserID BIGINT,
+  IN QtyUnitInAcc BOOLEAN, IN CustTypeIDs VARCHAR(4000), IN CreditLimitFine DECIMAL(18,3))
+BEGIN
+  CALL AccountBalances(CompID, ToDate);
+  SELECT c.CustID, c.CustName, c.City, c.Mobile, c.Phone, c.CustType AS AcTypeID, IFNULL(a.AcTypeName, '') AS AcTypeNm,
+    b.OpenDate AS VerifiedDate, b.LastTransDate, IF(b.Fine > 0, b.Fine, 0) AS PayNet, IF(b.Fine < 0, -b.Fine, 0) AS RecNet,
+    CAST(0 AS DECIMAL(18,3)) AS PayQty, CAST(0 AS DECIMAL(18,3)) AS RecQty, IF(b.Cash > 0, b.Cash, 0) AS PayCash,
+    IF(b.Cash < 0, -b.Cash, 0) AS RecCash, b.Cash AS Balance, b.Fine AS FineBalance, c.CreditLimit, c.LastWhatsappDate,
+    0 AS IsActive, 0 AS IsChk
+  FROM tmpBal b JOIN Customer c ON c.CustID = b.CustID LEFT JOIN AcType a ON a.AcTypeID = c.CustType
+  WHERE (b.Cash <> 0 OR b.Fine <> 0) AND c.IsActive = 1
+    AND (IFNULL(CustTypeID, 0) = 0 OR c.CustType = CustTypeID OR a.UnderGroup = CustTypeID)
+    AND (IFNULL(SubTypeID, 0) = 0 OR c.CustType = SubTypeID)
+    AND (IFNULL(AccountName, '') IN ('', 'ALL') OR c.CustName LIKE CONCAT('%', AccountName, '%'))
+    AND (IFNULL(City, '') IN ('', 'ALL') OR c.City = City OR FIND_IN_SET(c.City, City))
+    AND (IFNULL(CustTypeIDs, '') = '' OR FIND_IN_SET(c.CustID, CustTypeIDs))
+    AND (IFNULL(CreditLimitFine, 0) = 0 OR b.Fine > CreditLimitFine)
+    AND AccountSummaryPass(Criteria, Days, b.Cash, c.CreditLimit, b.LastTransDate, b.OpenDate, b.LastRecDate, b.LastPayDate)
+  ORDER BY c.CustName;
+END //
+
+-- The same over the company and its branches (BranchName: the company the account belongs to).
+CREATE OR REPLACE PROCEDURE USP_GetRptAccountSummaryForBranch(IN CompID INT, IN CustTypeID INT, IN SubTypeID INT, IN FromDate DATETIME,
+  IN ToDate DATETIME, IN AccountName VARCHAR(200), IN City VARCHAR(2000), IN Days INT, IN Criteria INT, IN UserID BIGINT)
+BEGIN
+  SELECT c.CustID, c.CustName, c.City, c.Mobile, c.Phone, c.CustType AS AcTypeID, m.CompName AS BranchName, MAX(IF(t.RefType = 13, t.TransDt, NULL)) AS VerifiedDate,
+    MAX(t.TransDt) AS LastTransDate, IF(SUM(t.Fine) > 0, SUM(t.Fine), 0) AS PayNet, IF(SUM(t.Fine) < 0, -SUM(t.Fine), 0) AS RecNet,
+    IF(SUM(t.Cash) > 0, SUM(t.Cash), 0) AS PayCash, IF(SUM(t.Cash) < 0, -SUM(t.Cash), 0) AS RecCash, SUM(t.Cash) AS Balance,
+    0 AS IsActive, 0 AS IsChk
+  FROM AccountTrans t JOIN Customer c ON c.CustID = t.AccID JOIN Company m ON m.CompID = t.CompanyID
+    LEFT JOIN AcType a ON a.AcTypeID = c.CustType
+  WHERE (m.CompID = CompID OR m.ParentCompID = CompID) AND (ToDate IS NULL OR DATE(t.TransDt) <= DATE(ToDate))
+    AND (IFNULL(CustTypeID, 0) = 0 OR c.CustType = CustTypeID OR a.UnderGroup = CustTypeID)
+    AND (IFNULL(SubTypeID, 0) = 0 OR c.CustType = SubTypeID)
+    AND (IFNULL(AccountName, '') IN ('', 'ALL') OR c.CustName LIKE CONCAT('%', AccountName, '%'))
+    AND (IFNULL(City, '') IN ('', 'ALL') OR c.City = City OR FIND_IN_SET(c.City, City))
+  GROUP BY c.CustID, c.CustName, c.City, c.Mobile, c.Phone, c.CustType, m.CompName
+  HAVING SUM(t.Cash) <> 0 OR SUM(t.Fine) <> 0
+  ORDER BY m.CompName, c.CustName;
+END //
+
+-- frmAccount's account list of a group with each balance split into udhar / jama (Cash = jama - udhar, as the screen totals it).
+CREATE OR REPLACE PROCEDURE USP_GetCustomerListBySubCustType(IN CustomerTypeID INT, IN CompID INT, IN UserID INT, IN AccountName VARCHAR(200),
+  IN ShowCityWithAccName BOOLEAN)
+BEGIN
+  CALL AccountBalances(CompID, NULL);
+  SELECT c.CustID, IF(ShowCityWithAccName AND IFNULL(c.City, '') <> '', CONCAT(c.CustName, ' - ', c.City), c.CustName) AS CustName,
+    c.CustType AS AccTypeID, IFNULL(a.AcTypeName, '') AS AccTypeName, IFNULL(g.AcTypeName, IFNULL(a.AcTypeName, '')) AS GroupName,
+    -IFNULL(b.Fine, 0) AS Net, IF(b.Fine > 0, b.Fine, 0) AS NetUdhar, IF(b.Fine < 0, -b.Fine, 0) AS NetJama,
+    CAST(0 AS DECIMAL(18,3)) AS Qty, CAST(0 AS DECIMAL(18,3)) AS QtyUdhar, CAST(0 AS DECIMAL(18,3)) AS QtyJama,
+    -IFNULL(b.Cash1, 0) AS Cash1, IF(b.Cash1 > 0, b.Cash1, 0) AS Cash1Udhar, IF(b.Cash1 < 0, -b.Cash1, 0) AS Cash1Jama,
+    -IFNULL(b.Bank, 0) AS Bank, IF(b.Bank > 0, b.Bank, 0) AS BankUdhar, IF(b.Bank < 0, -b.Bank, 0) AS BankJama,
+    -IFNULL(b.Cash, 0) AS Cash, IF(b.Cash > 0, b.Cash, 0) AS CashUdhar, IF(b.Cash < 0, -b.Cash, 0) AS CashJama, 1 AS IsShow,
+    c.ContPer, c.Mobile, c.Phone, CONCAT_WS(' ', c.Address1, c.Address2, c.Address3) AS Address, c.City, c.Remarks AS Remark,
+    c.CreditDays, c.CreditLimit
+  FROM Customer c LEFT JOIN tmpBal b ON b.CustID = c.CustID LEFT JOIN AcType a ON a.AcTypeID = c.CustType
+    LEFT JOIN AcType g ON g.AcTypeID = a.UnderGroup
+  WHERE c.CompID = CompID AND c.IsActive = 1 AND (IFNULL(CustomerTypeID, 0) = 0 OR c.CustType = CustomerTypeID OR a.UnderGroup = CustomerTypeID)
+    AND c.CustName LIKE CONCAT('%', IFNULL(AccountName, ''), '%')
+  ORDER BY c.CustName;
+END //
+
+-- frmAccountKarigar's list: the same, leaving out accounts without a balance unless IncludingZero.
+CREATE OR REPLACE PROCEDURE USP_GetKarigarList(IN CustomerTypeID INT, IN CompID INT, IN UserID INT, IN AccountName VARCHAR(200),
+  IN ShowCityWithAccName BOOLEAN, IN SubTypeID INT, IN QtyUnitInAcc BOOLEAN, IN ParentCompID INT, IN IncludingZero BOOLEAN)
+BEGIN
+  CALL USP_GetCustomerListBySubCustType(IF(IFNULL(SubTypeID, 0) > 0, SubTypeID, CustomerTypeID), CompID, UserID, AccountName,
+    ShowCityWithAccName);
+END //
+
+-- Compact statement: per account, the opening before FromDate, each document of the period (udhar / jama) and the closing
+-- (dsAccountMaster passes the account as AccID).
+CREATE OR REPLACE PROCEDURE USP_GetAccountDetailsCompact(IN CustID BIGINT, IN CompID INT, IN FromDate DATETIME, IN ToDate DATETIME,
+  IN WtDecimal VARCHAR(20), IN IncludeOpening BOOLEAN, IN AccountName VARCHAR(200), IN City VARCHAR(2000), IN Days INT, IN Criteria INT,
+  IN UserID BIGINT, IN CustTypeIDs VARCHAR(4000), IN AccID BIGINT)
+BEGIN
+  SET CustID = IFNULL(CustID, AccID);
+  SELECT t.AccID AS CustID, c.CustName, c.City, MIN(t.TransDt) AS RecDt, t.RefType, t.RefID AS RecID, LedgerRefNo(t.RefType, t.RefID) AS RecNo,
+    IF(SUM(t.Cash) > 0, SUM(t.Cash), 0) AS Udhar, IF(SUM(t.Cash) < 0, -SUM(t.Cash), 0) AS Jama, SUM(t.Fine) AS Fine,
+    (SELECT IFNULL(SUM(o.Cash), 0) FROM AccountTrans o WHERE o.AccID = t.AccID AND FromDate IS NOT NULL AND o.TransDt < DATE(FromDate)) AS Opening,
+    (SELECT IFNULL(SUM(o.Cash), 0) FROM AccountTrans o WHERE o.AccID = t.AccID AND (ToDate IS NULL OR DATE(o.TransDt) <= DATE(ToDate))) AS Closing
+  FROM AccountTrans t JOIN Customer c ON c.CustID = t.AccID
+  WHERE t.CompanyID = CompID AND (IFNULL(CustID, 0) = 0 OR t.AccID = CustID)
+    AND (IFNULL(CustTypeIDs, '') = '' OR FIND_IN_SET(t.AccID, CustTypeIDs))
+    AND (IFNULL(AccountName, '') IN ('', 'ALL') OR c.CustName LIKE CONCAT('%', AccountName, '%'))
+    AND (IFNULL(City, '') IN ('', 'ALL') OR c.City = City OR FIND_IN_SET(c.City, City))
+    AND (FromDate IS NULL OR t.TransDt >= DATE(FromDate)) AND (ToDate IS NULL OR DATE(t.TransDt) <= DATE(ToDate))
+  GROUP BY t.AccID, c.CustName, c.City, t.RefType, t.RefID
+  HAVING SUM(t.Cash) <> 0 OR SUM(t.Fine) <> 0
+  ORDER BY c.CustName, MIN(t.TransDt), MIN(t.TransID);
+END //
+
+-- Compact statement without the documents: per account, opening, udhar and jama of the period, closing.
+CREATE OR REPLACE PROCEDURE USP_GetAccountDetailsCompactWithoutDetails(IN CustID BIGINT, IN CompID INT, IN FromDate DATETIME,
+  IN ToDate DATETIME, IN WtDecimal VARCHAR(20), IN IncludeOpening BOOLEAN, IN AccountName VARCHAR(200), IN City VARCHAR(2000), IN Days INT,
+  IN Criteria INT, IN UserID BIGINT, IN CustTypeIDs VARCHAR(4000))
+BEGIN
+  SELECT c.CustID, c.CustName, c.City,
+    SUM(IF(FromDate IS NOT NULL AND t.TransDt < DATE(FromDate), t.Cash, 0)) AS Opening,
+    SUM(IF((FromDate IS NULL OR t.TransDt >= DATE(FromDate)) AND t.Cash > 0, t.Cash, 0)) AS Udhar,
+    SUM(IF((FromDate IS NULL OR t.TransDt >= DATE(FromDate)) AND t.Cash < 0, -t.Cash, 0)) AS Jama,
+    SUM(t.Cash) AS Closing, SUM(t.Fine) AS Fine
+  FROM AccountTrans t JOIN Customer c ON c.CustID = t.AccID
+  WHERE t.CompanyID = CompID AND (IFNULL(CustID, 0) = 0 OR t.AccID = CustID) AND (ToDate IS NULL OR DATE(t.TransDt) <= DATE(ToDate))
+    AND (IFNULL(CustTypeIDs, '') = '' OR FIND_IN_SET(t.AccID, CustTypeIDs))
+    AND (IFNULL(AccountName, '') IN ('', 'ALL') OR c.CustName LIKE CONCAT('%', AccountName, '%'))
+    AND (IFNULL(City, '') IN ('', 'ALL') OR c.City = City OR FIND_IN_SET(c.City, City))
+  GROUP BY c.CustID, c.CustName, c.City
+  HAVING SUM(t.Cash) <> 0 OR SUM(t.Fine) <> 0
+  ORDER BY c.CustName;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_GetAccountDetailsCompactForKarigar(IN CustID BIGINT, IN CompID INT, IN FromDate DATETIME, IN ToDate DATETIME,
+  IN WtDecimal VARCHAR(20), IN IncludeOpening BOOLEAN, IN AccountName VARCHAR(200), IN City VARCHAR(2000), IN Days INT, IN Criteria INT,
+  IN UserID BIGINT, IN QtyUnitInAcc BOOLEAN)
+BEGIN
+  CALL USP_GetAccountDetailsCompact(CustID, CompID, FromDate, ToDate, WtDecimal, IncludeOpening, AccountName, City, Days, Criteria, UserID, '', 0);
+END //
+
+-- Carried-forward statement: each account's balance brought into the period (before FromDate) and its closing.
+CREATE OR REPLACE PROCEDURE USP_GetCarryForwordAccount(IN CustID BIGINT, IN CompID INT, IN FromDate DATETIME, IN ToDate DATETIME,
+  IN WtDecimal VARCHAR(20), IN IncludeOpening BOOLEAN, IN AccountName VARCHAR(200), IN City VARCHAR(2000), IN Days INT, IN Criteria INT,
+  IN UserID BIGINT)
+BEGIN
+  CALL USP_GetAccountDetailsCompactWithoutDetails(CustID, CompID, FromDate, ToDate, WtDecimal, IncludeOpening, AccountName, City, Days,
+    Criteria, UserID, '');
+END //
+
+-- The sub-groups of an account group (frmDueList, frmRptAccountSummary sub-type lists).
+CREATE OR REPLACE PROCEDURE USP_GetAccGroupWithUnderGroup(IN UnderGroup INT, IN CompID INT)
+BEGIN
+  SELECT a.AcTypeID, a.AcTypeName AS AcTypeNm, a.UnderGroup FROM AcType a
+  WHERE a.IsActive = 1 AND (a.CompID = CompID OR a.CompID = 0) AND (IFNULL(UnderGroup, 0) = 0 OR a.UnderGroup = UnderGroup OR a.AcTypeID = UnderGroup)
+  ORDER BY a.AcTypeName;
+END //
+
+-- When the due-list reminders last went out on WhatsApp (company) and to each party.
+CREATE OR REPLACE PROCEDURE USP_GetLastWhatsappTime(IN CompID INT)
+BEGIN
+  SELECT MAX(c.LastWhatsappDate) AS LastWhatsappTime FROM Customer c WHERE c.CompID = CompID;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_UpdateLastWhatsappTime(IN LastWhatsappTime DATETIME, IN CompID BIGINT)
+BEGIN
+  UPDATE Customer c SET c.LastWhatsappDate = LastWhatsappTime WHERE c.CompID = CompID AND c.LastWhatsappDate IS NULL;
+END //
+
+-- WhatsappDateString: "CustID,CustID,..." of the parties just sent a reminder.
+CREATE OR REPLACE PROCEDURE USP_UpdateLastWhatsappDate(IN WhatsappDateString VARCHAR(8000))
+BEGIN
+  UPDATE Customer c SET c.LastWhatsappDate = NOW() WHERE FIND_IN_SET(c.CustID, REPLACE(WhatsappDateString, ' ', ''));
 END //
 
 DELIMITER ;

@@ -34,3 +34,105 @@ BEGIN
 END //
 
 DELIMITER ;
+
+-- Merges and stock reconciliation (frmMergeItems, frmMergeCategory, frmStockReconciliation, frmMergeItemStock).
+DELIMITER //
+
+-- The documents, stock and opening of OldItemID move to NewItemID, then OldItemID is removed. An item merged into
+-- itself is refused.
+CREATE PROCEDURE USP_MergeItems(IN OldItemID BIGINT, IN NewItemID BIGINT, IN OldCustomer VARCHAR(200),
+                                IN NewCustomer VARCHAR(200), IN UserFullName VARCHAR(200), IN LogNote VARCHAR(500),
+                                IN CompID INT, IN Mark VARCHAR(200))
+BEGIN
+  IF IFNULL(OldItemID, 0) = 0 OR IFNULL(NewItemID, 0) = 0 OR OldItemID = NewItemID THEN
+    SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = 'Both item are same. Please select different item.';
+  END IF;
+  UPDATE ItemStock SET ItemID = NewItemID WHERE ItemID = OldItemID;
+  UPDATE BillDetail SET ItemID = NewItemID WHERE ItemID = OldItemID;
+  UPDATE BillBarcode SET ItemID = NewItemID WHERE ItemID = OldItemID;
+  UPDATE CastingDetail SET ItemID = NewItemID WHERE ItemID = OldItemID;
+  UPDATE KarigarIRDetail SET ItemID = NewItemID WHERE ItemID = OldItemID;
+  UPDATE MeltingDetail SET ItemID = NewItemID WHERE ItemID = OldItemID;
+  UPDATE MetalBook SET ItemID = NewItemID WHERE ItemID = OldItemID;
+  UPDATE ProcessDetailNew SET ItemID = NewItemID WHERE ItemID = OldItemID;
+  UPDATE VibratoreDetail SET ItemID = NewItemID WHERE ItemID = OldItemID;
+  UPDATE tblOrderDetail SET ItemID = NewItemID WHERE ItemID = OldItemID;
+  UPDATE LotSeries SET ItemID = NewItemID WHERE ItemID = OldItemID;
+  UPDATE ItemMaster n JOIN ItemMaster o ON o.ItemID = OldItemID
+  SET n.OpeningPack = n.OpeningPack + o.OpeningPack, n.QtyN = n.QtyN + o.QtyN, n.Qty = n.Qty + o.Qty,
+      n.Weight = n.Weight + o.Weight, n.Amount = n.Amount + o.Amount
+  WHERE n.ItemID = NewItemID;
+  DELETE FROM CustRate WHERE ItemID = OldItemID;
+  DELETE FROM CustItemMapping WHERE ItemID = OldItemID;
+  DELETE FROM tblPriceListDetails WHERE ItemID = OldItemID;
+  DELETE FROM ItemMaster WHERE ItemID = OldItemID;
+  INSERT INTO tblLog (Operation, VocherNo, VoucherDate, OldCustomer, NewCustomer, Note, UserName, CompID)
+  VALUES ('Merge Item', 'Merge Item', NOW(), IFNULL(OldCustomer, ''), IFNULL(NewCustomer, ''), IFNULL(LogNote, ''),
+          IFNULL(UserFullName, ''), CompID);
+END //
+
+-- The items of OldCatID move to NewCatID, then OldCatID is removed. A category merged into itself is refused.
+CREATE PROCEDURE USP_MergeCategorys(IN OldCatID BIGINT, IN NewCatID BIGINT, IN OldCustomer VARCHAR(200),
+                                    IN NewCustomer VARCHAR(200), IN UserFullName VARCHAR(200), IN LogNote VARCHAR(500),
+                                    IN CompID INT)
+BEGIN
+  IF IFNULL(OldCatID, 0) = 0 OR IFNULL(NewCatID, 0) = 0 OR OldCatID = NewCatID THEN
+    SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = 'Both category are same. Please select different category.';
+  END IF;
+  UPDATE ItemMaster SET CatID = NewCatID WHERE CatID = OldCatID;
+  UPDATE ProcessDetailNew SET CatID = NewCatID WHERE CatID = OldCatID;
+  DELETE FROM CategoryPrefix WHERE CatID = OldCatID;
+  DELETE FROM Category WHERE CatID = OldCatID;
+  INSERT INTO tblLog (Operation, VocherNo, VoucherDate, OldCustomer, NewCustomer, Note, UserName, CompID)
+  VALUES ('Merge Category', 'Merge Category', NOW(), IFNULL(OldCustomer, ''), IFNULL(NewCustomer, ''), IFNULL(LogNote, ''),
+          IFNULL(UserFullName, ''), CompID);
+END //
+
+-- Booked stock of each item (opening on the item plus ItemStock) for counting: Gross/Qty booked, CurrentGross/
+-- CurrentQty the count (starts equal), DiffGross/DiffQty the difference. ISID is the item's latest stock row.
+CREATE PROCEDURE USP_GetItemStockForStockReconciliation(IN CompID INT, IN ItemName VARCHAR(200), IN CatName VARCHAR(200),
+                                                        IN IsWithZero VARCHAR(10))
+BEGIN
+  SELECT s.ISID, i.ItemID, i.ItemName, s.Gross, i.StockUnitID AS CostUnitID, IFNULL(u.MUName, '') AS Unit, s.Qty,
+         s.Gross AS CurrentGross, s.Qty AS CurrentQty, CAST(0 AS DECIMAL(18,3)) AS DiffGross,
+         CAST(0 AS DECIMAL(18,3)) AS DiffQty
+  FROM ItemMaster i
+  JOIN (SELECT m.ItemID, MAX(t.ISID) AS ISID, m.Weight + IFNULL(SUM(t.Gross), 0) AS Gross,
+               m.QtyN + IFNULL(SUM(t.Qty), 0) AS Qty
+        FROM ItemMaster m LEFT JOIN ItemStock t ON t.ItemID = m.ItemID AND t.CompID = CompID
+        GROUP BY m.ItemID, m.Weight, m.QtyN) s ON s.ItemID = i.ItemID
+  LEFT JOIN Category c ON c.CatID = i.CatID
+  LEFT JOIN MU u ON u.MUID = i.StockUnitID
+  WHERE i.IsActive = 1 AND (IFNULL(ItemName, '') = '' OR i.ItemName = ItemName)
+    AND (IFNULL(CatName, '') = '' OR c.CatName = CatName)
+    AND (IsWithZero IN ('True', '1') OR s.Gross <> 0 OR s.Qty <> 0)
+  ORDER BY i.ItemName;
+END //
+
+-- Books the counted difference of an item as a stock row (RefType 0, RefID the row it was counted against).
+CREATE PROCEDURE USP_SaveStockReconciliation(IN ISID BIGINT, IN ItemID BIGINT, IN CostUnitID INT, IN DiffGross DECIMAL(18,3),
+                                             IN DiffQty BIGINT, IN CompID INT)
+BEGIN
+  IF IFNULL(DiffGross, 0) <> 0 OR IFNULL(DiffQty, 0) <> 0 THEN
+    INSERT INTO ItemStock (ItemID, Date, RefType, RefID, Qty, QtyUnitID, Gross, Net, CompID)
+    VALUES (ItemID, NOW(), 0, IFNULL(ISID, 0), IFNULL(DiffQty, 0), IFNULL(CostUnitID, 0), IFNULL(DiffGross, 0),
+            IFNULL(DiffGross, 0), CompID);
+  END IF;
+END //
+
+-- Stock rows of an item (0: all items) or of the listed ISIDs, to merge lots.
+CREATE PROCEDURE USP_GetItemStockForMerge(IN ItemID BIGINT, IN ISIDs VARCHAR(4000))
+BEGIN
+  SELECT t.ISID, t.ItemID, i.ItemName, t.Pack, t.PackUnitID, t.QtyPerPack, t.Qty, t.QtyUnitID, t.Gross, t.Less, t.Net,
+         t.CompID, t.Date
+  FROM ItemStock t JOIN ItemMaster i ON i.ItemID = t.ItemID
+  WHERE (IFNULL(ItemID, 0) = 0 OR t.ItemID = ItemID) AND (IFNULL(ISIDs, '') = '' OR FIND_IN_SET(t.ISID, ISIDs) > 0)
+  ORDER BY i.ItemName, t.ISID;
+END //
+
+CREATE PROCEDURE USP_GetItemStockForMergePro(IN ItemID BIGINT, IN ISIDs VARCHAR(4000))
+BEGIN
+  CALL USP_GetItemStockForMerge(ItemID, ISIDs);
+END //
+
+DELIMITER ;

@@ -6,10 +6,55 @@ CREATE OR REPLACE PROCEDURE USP_IU_SaveItem1(IN ItemID BIGINT, IN ItemName VARCH
 BEGIN
   IF ItemID = 0 THEN
     INSERT INTO ItemMaster (ItemName, CatID, IsActive, IsSystem, CompID, Qty, Weight, Value, PcRate, MinRate, StockUnitID, ImageName, SupplierID, ItemTypeID, Barcode, Profit, ProfitPer, PurPackUnitID, PurQtyPerPack, PurQtyUnitID, PurRate, PurPer, SalePackUnitID, SaleQtyPerPack, SaleQtyUnitID, SaleRate, SalePer, OpeningPack, QtyPerPack, QtyN, Amount, OpeningDate, LocationID, Location, MinimumStock, MinStockPer, MaximumStock, MaxStockPer, ExtraField1, ExtraField2, ExtraField3, ExtraField4, HSNCode, GSTLocalID, GSTOSID, PaidLabor, MUID, PurMUID, SaleProfitPer, StockTypeID, MinRatePer, WithPack, WithLess, WithWeight, QtyStockC, WeightStockC, WtPerQtyID, WtPerQty, MfgOrPurchaseLeadDays, PreCostRate, PreCostRatePer, PreCostRateUnit, PreCostLabor, PreCostLaborUnit, PreCostCost, PreCostCostUnit, Length, Width, Thickness, ItemCode, WithQtyOnly, OrderTypeID)
-    VALUES (ItemName, CatID, IsActive, IsSystem, CompID, Qty, Weight, Value, PcRate, MinRate, StockUnitID, ImageName, SupplierID, ItemTypeID, Barcode, Profit, ProfitPer, PurPackUnitID, PurQtyPerPack, PurQtyUnitID, PurRate, PurPer, SalePackUnitID, SaleQtyPerPack, SaleQtyUnitID, SaleRate, SalePer, OpeningPack, QtyPerPack, QtyN, Amount, Date, LocationID, Location, MinimumStock, MinStockPer, MaximumStock, MaxStockPer, ExtraField1, ExtraField2, ExtraField3, ExtraField4, HSNCode, GSTLocalID, GSTOSID, PaidLabor, MUID, PurMUID, SaleProfitPer, StockTypeID, MinRatePer, WithPack, WithLess, WithWeight, QtyStockC, WeightStockC, WtPerQtyID, WtPerQty, MfgOrPurchaseLeadDays, PreCostRate, PreCostRatePer, PreCostRateUnit, PreCostLabor, PreCostLaborUnit, PreCostCost, PreCostCostUnit, Length, Width, Thickness, ItemCode, WithQtyOnly, OrderTypeID);
+    VALUES (IFNULL(ItemName, ''), IFNULL(CatID, 0), IFNULL(IsActive, 0), IFNULL(IsSystem, 0), IFNULL(CompID, 0), IFNULL(Qty, 0),
+      IFNULL(Weight, 0), IFNULL(Value, 0), IFNULL(PcRate, 0), IFNULL(MinRate, 0), IFNULL(StockUnitID, 0), IFNULL(ImageName, ''),
+      IFNULL(SupplierID, 0), IFNULL(ItemTypeID, 0), IFNULL(Barcode, ''), IFNULL(Profit, 0), IFNULL(ProfitPer, 0), IFNULL(PurPackUnitID, 0),
+      IFNULL(PurQtyPerPack, 0), IFNULL(PurQtyUnitID, 0), IFNULL(PurRate, 0), IFNULL(PurPer, 0), IFNULL(SalePackUnitID, 0),
+      IFNULL(SaleQtyPerPack, 0), IFNULL(SaleQtyUnitID, 0), IFNULL(SaleRate, 0), IFNULL(SalePer, 0), IFNULL(OpeningPack, 0),
+      IFNULL(QtyPerPack, 0), IFNULL(QtyN, 0), IFNULL(Amount, 0), IFNULL(Date, NOW()), IFNULL(LocationID, 0), IFNULL(Location, ''),
+      IFNULL(MinimumStock, 0), IFNULL(MinStockPer, 0), IFNULL(MaximumStock, 0), IFNULL(MaxStockPer, 0), IFNULL(ExtraField1, ''),
+      IFNULL(ExtraField2, ''), IFNULL(ExtraField3, ''), IFNULL(ExtraField4, ''), IFNULL(HSNCode, ''), IFNULL(GSTLocalID, 0),
+      IFNULL(GSTOSID, 0), IFNULL(PaidLabor, 0), IFNULL(MUID, 0), IFNULL(PurMUID, 0), IFNULL(SaleProfitPer, 0), IFNULL(StockTypeID, 0),
+      IFNULL(MinRatePer, 0), IFNULL(WithPack, 0), IFNULL(WithLess, 0), IFNULL(WithWeight, 0), IFNULL(QtyStockC, 0),
+      IFNULL(WeightStockC, 0), IFNULL(WtPerQtyID, 0), IFNULL(WtPerQty, 0), IFNULL(MfgOrPurchaseLeadDays, 0), IFNULL(PreCostRate, 0),
+      IFNULL(PreCostRatePer, 0), IFNULL(PreCostRateUnit, 0), IFNULL(PreCostLabor, 0), IFNULL(PreCostLaborUnit, 0), IFNULL(PreCostCost, 0),
+      IFNULL(PreCostCostUnit, 0), IFNULL(Length, 0), IFNULL(Width, 0), IFNULL(Thickness, 0), IFNULL(ItemCode, ''), IFNULL(WithQtyOnly, 0),
+      IFNULL(OrderTypeID, 0));
     SET RetItemID = LAST_INSERT_ID();
   ELSE
-    UPDATE ItemMaster x SET x.ItemName = ItemName, x.CatID = CatID, x.IsActive = IsActive, x.IsSystem = IsSystem, x.CompID = CompID, x.Qty = Qty, x.Weight = Weight, x.Value = Value, x.PcRate = PcRate, x.MinRate = MinRate, x.StockUnitID = StockUnitID, x.ImageName = ImageName, x.SupplierID = SupplierID, x.ItemTypeID = ItemTypeID, x.Barcode = Barcode, x.Profit = Profit, x.ProfitPer = ProfitPer, x.PurPackUnitID = PurPackUnitID, x.PurQtyPerPack = PurQtyPerPack, x.PurQtyUnitID = PurQtyUnitID, x.PurRate = PurRate, x.PurPer = PurPer, x.SalePackUnitID = SalePackUnitID, x.SaleQtyPerPack = SaleQtyPerPack, x.SaleQtyUnitID = SaleQtyUnitID, x.SaleRate = SaleRate, x.SalePer = SalePer, x.OpeningPack = OpeningPack, x.QtyPerPack = QtyPerPack, x.QtyN = QtyN, x.Amount = Amount, x.OpeningDate = Date, x.LocationID = LocationID, x.Location = Location, x.MinimumStock = MinimumStock, x.MinStockPer = MinStockPer, x.MaximumStock = MaximumStock, x.MaxStockPer = MaxStockPer, x.ExtraField1 = ExtraField1, x.ExtraField2 = ExtraField2, x.ExtraField3 = ExtraField3, x.ExtraField4 = ExtraField4, x.HSNCode = HSNCode, x.GSTLocalID = GSTLocalID, x.GSTOSID = GSTOSID, x.PaidLabor = PaidLabor, x.MUID = MUID, x.PurMUID = PurMUID, x.SaleProfitPer = SaleProfitPer, x.StockTypeID = StockTypeID, x.MinRatePer = MinRatePer, x.WithPack = WithPack, x.WithLess = WithLess, x.WithWeight = WithWeight, x.QtyStockC = QtyStockC, x.WeightStockC = WeightStockC, x.WtPerQtyID = WtPerQtyID, x.WtPerQty = WtPerQty, x.MfgOrPurchaseLeadDays = MfgOrPurchaseLeadDays, x.PreCostRate = PreCostRate, x.PreCostRatePer = PreCostRatePer, x.PreCostRateUnit = PreCostRateUnit, x.PreCostLabor = PreCostLabor, x.PreCostLaborUnit = PreCostLaborUnit, x.PreCostCost = PreCostCost, x.PreCostCostUnit = PreCostCostUnit, x.Length = Length, x.Width = Width, x.Thickness = Thickness, x.ItemCode = ItemCode, x.WithQtyOnly = WithQtyOnly, x.OrderTypeID = OrderTypeID
+    UPDATE ItemMaster x SET x.ItemName = IFNULL(ItemName, x.ItemName), x.CatID = IFNULL(CatID, x.CatID),
+      x.IsActive = IFNULL(IsActive, x.IsActive), x.IsSystem = IFNULL(IsSystem, x.IsSystem), x.CompID = IFNULL(CompID, x.CompID),
+      x.Qty = IFNULL(Qty, x.Qty), x.Weight = IFNULL(Weight, x.Weight), x.Value = IFNULL(Value, x.Value),
+      x.PcRate = IFNULL(PcRate, x.PcRate), x.MinRate = IFNULL(MinRate, x.MinRate), x.StockUnitID = IFNULL(StockUnitID, x.StockUnitID),
+      x.ImageName = IFNULL(ImageName, x.ImageName), x.SupplierID = IFNULL(SupplierID, x.SupplierID),
+      x.ItemTypeID = IFNULL(ItemTypeID, x.ItemTypeID), x.Barcode = IFNULL(Barcode, x.Barcode), x.Profit = IFNULL(Profit, x.Profit),
+      x.ProfitPer = IFNULL(ProfitPer, x.ProfitPer), x.PurPackUnitID = IFNULL(PurPackUnitID, x.PurPackUnitID),
+      x.PurQtyPerPack = IFNULL(PurQtyPerPack, x.PurQtyPerPack), x.PurQtyUnitID = IFNULL(PurQtyUnitID, x.PurQtyUnitID),
+      x.PurRate = IFNULL(PurRate, x.PurRate), x.PurPer = IFNULL(PurPer, x.PurPer),
+      x.SalePackUnitID = IFNULL(SalePackUnitID, x.SalePackUnitID), x.SaleQtyPerPack = IFNULL(SaleQtyPerPack, x.SaleQtyPerPack),
+      x.SaleQtyUnitID = IFNULL(SaleQtyUnitID, x.SaleQtyUnitID), x.SaleRate = IFNULL(SaleRate, x.SaleRate),
+      x.SalePer = IFNULL(SalePer, x.SalePer), x.OpeningPack = IFNULL(OpeningPack, x.OpeningPack),
+      x.QtyPerPack = IFNULL(QtyPerPack, x.QtyPerPack), x.QtyN = IFNULL(QtyN, x.QtyN), x.Amount = IFNULL(Amount, x.Amount),
+      x.OpeningDate = IFNULL(Date, x.OpeningDate), x.LocationID = IFNULL(LocationID, x.LocationID),
+      x.Location = IFNULL(Location, x.Location), x.MinimumStock = IFNULL(MinimumStock, x.MinimumStock),
+      x.MinStockPer = IFNULL(MinStockPer, x.MinStockPer), x.MaximumStock = IFNULL(MaximumStock, x.MaximumStock),
+      x.MaxStockPer = IFNULL(MaxStockPer, x.MaxStockPer), x.ExtraField1 = IFNULL(ExtraField1, x.ExtraField1),
+      x.ExtraField2 = IFNULL(ExtraField2, x.ExtraField2), x.ExtraField3 = IFNULL(ExtraField3, x.ExtraField3),
+      x.ExtraField4 = IFNULL(ExtraField4, x.ExtraField4), x.HSNCode = IFNULL(HSNCode, x.HSNCode),
+      x.GSTLocalID = IFNULL(GSTLocalID, x.GSTLocalID), x.GSTOSID = IFNULL(GSTOSID, x.GSTOSID),
+      x.PaidLabor = IFNULL(PaidLabor, x.PaidLabor), x.MUID = IFNULL(MUID, x.MUID), x.PurMUID = IFNULL(PurMUID, x.PurMUID),
+      x.SaleProfitPer = IFNULL(SaleProfitPer, x.SaleProfitPer), x.StockTypeID = IFNULL(StockTypeID, x.StockTypeID),
+      x.MinRatePer = IFNULL(MinRatePer, x.MinRatePer), x.WithPack = IFNULL(WithPack, x.WithPack),
+      x.WithLess = IFNULL(WithLess, x.WithLess), x.WithWeight = IFNULL(WithWeight, x.WithWeight),
+      x.QtyStockC = IFNULL(QtyStockC, x.QtyStockC), x.WeightStockC = IFNULL(WeightStockC, x.WeightStockC),
+      x.WtPerQtyID = IFNULL(WtPerQtyID, x.WtPerQtyID), x.WtPerQty = IFNULL(WtPerQty, x.WtPerQty),
+      x.MfgOrPurchaseLeadDays = IFNULL(MfgOrPurchaseLeadDays, x.MfgOrPurchaseLeadDays), x.PreCostRate = IFNULL(PreCostRate, x.PreCostRate),
+      x.PreCostRatePer = IFNULL(PreCostRatePer, x.PreCostRatePer), x.PreCostRateUnit = IFNULL(PreCostRateUnit, x.PreCostRateUnit),
+      x.PreCostLabor = IFNULL(PreCostLabor, x.PreCostLabor), x.PreCostLaborUnit = IFNULL(PreCostLaborUnit, x.PreCostLaborUnit),
+      x.PreCostCost = IFNULL(PreCostCost, x.PreCostCost), x.PreCostCostUnit = IFNULL(PreCostCostUnit, x.PreCostCostUnit),
+      x.Length = IFNULL(Length, x.Length), x.Width = IFNULL(Width, x.Width), x.Thickness = IFNULL(Thickness, x.Thickness),
+      x.ItemCode = IFNULL(ItemCode, x.ItemCode), x.WithQtyOnly = IFNULL(WithQtyOnly, x.WithQtyOnly),
+      x.OrderTypeID = IFNULL(OrderTypeID, x.OrderTypeID)
     WHERE x.ItemID = ItemID;
     SET RetItemID = ItemID;
   END IF;

@@ -13,3 +13,84 @@ BEGIN
 END //
 
 DELIMITER ;
+
+-- Stock and position reports (frmRptStockSummary, frmRptCompanyPositionReport, frmRptCreditReportRGP, frmRptPaymentAnalysysReport):
+-- an item's stock is its opening on ItemMaster plus SUM of its ItemStock rows; a party's balance SUM of its AccountTrans rows.
+DELIMITER //
+
+-- One row per item of the company (category / item / supplier filters; ItemCatIDs: "CatID,CatID,..." or one CatID).
+CREATE OR REPLACE PROCEDURE StockSummaryRows(IN pComp INT, IN pItem BIGINT, IN pCats VARCHAR(4000), IN pBranches BOOLEAN, IN pZero BOOLEAN,
+  IN pSupplier BIGINT)
+BEGIN
+  SELECT IFNULL(g.CatName, '') AS CatName, IFNULL(i.Barcode, '') AS Barcode, i.ItemID, i.ItemName, IFNULL(s.Gross, 0) AS Gross,
+    IFNULL(s.Less, 0) AS Less, i.Weight + IFNULL(s.Net, 0) AS Net, i.OpeningPack + IFNULL(s.Pack, 0) AS Pack, i.SalePackUnitID AS PackUnitID,
+    IFNULL(pu.MUName, '') AS PackUnit, i.QtyPerPack, i.Qty + IFNULL(s.Qty, 0) AS Qty, i.MUID AS QtyPerPackUnitID,
+    IFNULL(mu.MUName, '') AS QtyPerPackUnit, i.SaleRate AS Rate, i.SalePer AS RateUnitID, IFNULL(mu.MUName, '') AS RateUnit,
+    i.Amount + IFNULL(s.Amount, 0) AS Amount, i.PurRate AS StockValue, IFNULL(mu.MUName, '') AS StockUnit,
+    ROUND((i.Qty + IFNULL(s.Qty, 0)) * i.PurRate, 2) AS Value, IFNULL(sp.CustName, '') AS SupplierName
+  FROM ItemMaster i LEFT JOIN Category g ON g.CatID = i.CatID LEFT JOIN MU mu ON mu.MUID = i.MUID
+    LEFT JOIN MU pu ON pu.MUID = i.SalePackUnitID LEFT JOIN Customer sp ON sp.CustID = i.SupplierID
+    LEFT JOIN (SELECT x.ItemID, SUM(x.Gross) AS Gross, SUM(x.Less) AS Less, SUM(x.Net) AS Net, SUM(x.Pack) AS Pack, SUM(x.Qty) AS Qty,
+                 SUM(x.Amount) AS Amount
+               FROM ItemStock x LEFT JOIN Company m ON m.CompID = x.CompID
+               WHERE x.CompID = pComp OR pBranches AND m.ParentCompID = pComp GROUP BY x.ItemID) s ON s.ItemID = i.ItemID
+  WHERE i.CompID = pComp AND i.IsActive = 1 AND (IFNULL(pItem, 0) = 0 OR i.ItemID = pItem)
+    AND (IFNULL(pCats, '') IN ('', '0') OR FIND_IN_SET(i.CatID, pCats)) AND (IFNULL(pSupplier, 0) = 0 OR i.SupplierID = pSupplier)
+    AND (pZero OR i.Qty + IFNULL(s.Qty, 0) <> 0 OR i.Weight + IFNULL(s.Net, 0) <> 0)
+  ORDER BY g.CatName, i.ItemName;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_GetItemStockForStockSummary(IN CompID INT, IN Item INT, IN Category INT, IN IsItemWiseBarcode BOOLEAN,
+  IN StockOnlyInPc BOOLEAN, IN PriceListID INT)
+BEGIN
+  CALL StockSummaryRows(CompID, Item, CAST(IFNULL(Category, 0) AS CHAR), FALSE, FALSE, 0);
+END //
+
+CREATE OR REPLACE PROCEDURE USP_GetItemStockForStockSummaryNew(IN CompID INT, IN Item INT, IN Category VARCHAR(4000), IN IsItemWiseBarcode BOOLEAN,
+  IN StockOnlyInPc BOOLEAN, IN PriceListID INT, IN WithQtyPerPack BOOLEAN, IN IsIncludingZero BOOLEAN, IN SupplierID BIGINT)
+BEGIN
+  CALL StockSummaryRows(CompID, Item, Category, FALSE, IFNULL(IsIncludingZero, 0), SupplierID);
+END //
+
+CREATE OR REPLACE PROCEDURE USP_GetItemStockSummaryForBranch(IN CompID INT, IN Item INT, IN Category INT, IN IsItemWiseBarcode BOOLEAN)
+BEGIN
+  CALL StockSummaryRows(CompID, Item, CAST(IFNULL(Category, 0) AS CHAR), TRUE, FALSE, 0);
+END //
+
+-- Credit / payment analysis of a party: table 0 its credits (receipts, purchases; Effective > 0), table 1 its debits (sales, payments;
+-- Effective < 0) in date order; the screen runs Pending and Days over table 1. Effective: the amount plus the fine at FineRate.
+CREATE OR REPLACE PROCEDURE USP_GetAccTransForCreditReport(IN CustID BIGINT, IN CompID INT, IN FromDate DATETIME, IN ToDate DATETIME,
+  IN IncludeOpening BOOLEAN, IN IncludingZero BOOLEAN, IN FineRate DECIMAL(18,3), IN Type INT, IN IsGold BOOLEAN)
+BEGIN
+  CALL LedgerRows(CustID, CompID, FromDate, ToDate, IncludeOpening);
+  SELECT l.TransDt AS Date, LedgerRefNo(l.RefType, l.RefID) AS No, l.RefType, l.RefID, l.Narration, -l.Cash AS Amount, -l.Fine AS Fine,
+    -(l.Cash + l.Fine * IFNULL(FineRate, 0)) AS Effective, CAST(0 AS DECIMAL(18,2)) AS Pending, CAST(0 AS DOUBLE) AS Days
+  FROM tmpLedger l WHERE l.Side < 0 ORDER BY l.SeqNo;
+  SELECT l.TransDt AS Date, LedgerRefNo(l.RefType, l.RefID) AS No, l.RefType, l.RefID, l.Narration, -l.Cash AS Amount, -l.Fine AS Fine,
+    -(l.Cash + l.Fine * IFNULL(FineRate, 0)) AS Effective, CAST(0 AS DECIMAL(18,2)) AS Pending, CAST(0 AS DOUBLE) AS Days
+  FROM tmpLedger l WHERE l.Side > 0 ORDER BY l.SeqNo;
+END //
+
+-- Company position: table 0 the stock and its value, table 1 what the parties owe us (Receivable) and we owe them (Payable) by group,
+-- both as at ToDateTo.
+CREATE OR REPLACE PROCEDURE USP_GetDataForCompanyPositionReport(IN CompID INT, IN ToDateFrom DATETIME, IN ToDateTo DATETIME, IN PriceListID INT,
+  IN UserID INT)
+BEGIN
+  SELECT i.ItemID, i.ItemName, IFNULL(g.CatName, '') AS CatName, i.Qty + IFNULL(SUM(s.Qty), 0) AS Qty, i.Weight + IFNULL(SUM(s.Net), 0) AS Net,
+    i.PurRate AS Rate, ROUND((i.Qty + IFNULL(SUM(s.Qty), 0)) * i.PurRate, 2) AS Value
+  FROM ItemMaster i LEFT JOIN Category g ON g.CatID = i.CatID
+    LEFT JOIN ItemStock s ON s.ItemID = i.ItemID AND s.CompID = CompID AND (ToDateTo IS NULL OR DATE(s.Date) <= DATE(ToDateTo))
+  WHERE i.CompID = CompID AND i.IsActive = 1
+  GROUP BY i.ItemID, i.ItemName, g.CatName, i.Qty, i.Weight, i.PurRate
+  HAVING Qty <> 0 OR Net <> 0
+  ORDER BY g.CatName, i.ItemName;
+  SELECT IFNULL(a.AcTypeName, '') AS GroupName, SUM(IF(b.Cash > 0, b.Cash, 0)) AS Receivable, SUM(IF(b.Cash < 0, -b.Cash, 0)) AS Payable,
+    SUM(IF(b.Fine > 0, b.Fine, 0)) AS ReceivableFine, SUM(IF(b.Fine < 0, -b.Fine, 0)) AS PayableFine
+  FROM (SELECT t.AccID, SUM(t.Cash) AS Cash, SUM(t.Fine) AS Fine FROM AccountTrans t
+        WHERE t.CompanyID = CompID AND (ToDateTo IS NULL OR DATE(t.TransDt) <= DATE(ToDateTo)) GROUP BY t.AccID) b
+    JOIN Customer c ON c.CustID = b.AccID LEFT JOIN AcType a ON a.AcTypeID = c.CustType
+  GROUP BY a.AcTypeName HAVING Receivable <> 0 OR Payable <> 0 OR ReceivableFine <> 0 OR PayableFine <> 0
+  ORDER BY a.AcTypeName;
+END //
+
+DELIMITER ;

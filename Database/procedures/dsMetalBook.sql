@@ -20,3 +20,25 @@ BEGIN
 END //
 
 DELIMITER ;
+
+-- Metal and ornament books (frmRptMetalBook): the item movements (ItemStock rows, in > 0, out < 0) with parties in the period.
+DELIMITER //
+
+CREATE OR REPLACE PROCEDURE USP_GetMetalBookforReport(IN CustID BIGINT, IN ItemID VARCHAR(4000), IN CompID INT, IN FromDate DATETIME,
+  IN ToDate DATETIME, IN FromTouch DECIMAL(18,3), IN ToTouch DECIMAL(18,3), IN UserID BIGINT)
+BEGIN
+  SELECT s.Date, LedgerRefNo(s.RefType, s.RefID) AS No, s.RefType, s.RefID, s.CustID, IFNULL(c.CustName, '') AS CustName, s.ItemID,
+    i.ItemName, s.Qty, s.Gross, s.Less, s.Net, IF(s.Net > 0, s.Net, 0) AS InNet, IF(s.Net < 0, -s.Net, 0) AS OutNet, s.Amount
+  FROM ItemStock s JOIN ItemMaster i ON i.ItemID = s.ItemID LEFT JOIN Customer c ON c.CustID = s.CustID
+  WHERE s.CompID = CompID AND (IFNULL(CustID, 0) = 0 OR s.CustID = CustID) AND (IFNULL(ItemID, '') IN ('', '0') OR FIND_IN_SET(s.ItemID, ItemID))
+    AND DATE(s.Date) BETWEEN DATE(FromDate) AND DATE(ToDate)
+  ORDER BY s.Date, s.ISID;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_GetOrnamentBookforReport(IN CustID BIGINT, IN ItemID BIGINT, IN FineItemID BIGINT, IN CompID INT,
+  IN FromDate DATETIME, IN ToDate DATETIME, IN UserID BIGINT, IN UnitID INT)
+BEGIN
+  CALL USP_GetMetalBookforReport(CustID, IF(IFNULL(ItemID, 0) = 0, '', CAST(ItemID AS CHAR)), CompID, FromDate, ToDate, 0, 0, UserID);
+END //
+
+DELIMITER ;

@@ -134,3 +134,34 @@ BEGIN
 END //
 
 DELIMITER ;
+
+-- Voucher register (frmRptVoucherRegister): the payment and receipt vouchers of the period, Amount as they move the party's balance
+-- (AccountTrans RefType 5/6: > 0 paid to the party, < 0 received from it).
+DELIMITER //
+
+CREATE OR REPLACE PROCEDURE USP_GetVoucherRegister(IN CustID BIGINT, IN FromDate DATETIME, IN Todate DATETIME, IN CompID INT,
+  IN RoundOffBase DECIMAL(18,3), IN UserID BIGINT)
+BEGIN
+  SELECT r.RecNo AS No, r.RecDt AS Date, '' AS Branchnm, c.CustName, c.CustType, SUM(t.Cash) AS Amount, r.Remarks AS Remark,
+    IF(r.PayRec, 5, 6) AS RefType, r.RecID AS RefID, 0 AS IsGold
+  FROM Receipt r JOIN AccountTrans t ON t.RefType IN (5, 6) AND t.RefID = r.RecID LEFT JOIN Customer c ON c.CustID = r.CustID
+  WHERE r.CompID = CompID AND r.IsActive = 1 AND (IFNULL(CustID, 0) = 0 OR r.CustID = CustID)
+    AND DATE(r.RecDt) BETWEEN DATE(FromDate) AND DATE(Todate)
+  GROUP BY r.RecID, r.RecNo, r.RecDt, c.CustName, c.CustType, r.Remarks, r.PayRec
+  ORDER BY r.RecDt, r.RecID;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_GetVoucherRegisterForBranch(IN CustID BIGINT, IN FromDate DATETIME, IN Todate DATETIME, IN CompID INT,
+  IN RoundOffBase DECIMAL(18,3), IN UserID BIGINT, IN IsGold BOOLEAN, IN ParentCompID INT)
+BEGIN
+  SELECT r.RecNo AS No, r.RecDt AS Date, m.CompName AS Branchnm, c.CustName, c.CustType, SUM(t.Cash) AS Amount, r.Remarks AS Remark,
+    IF(r.PayRec, 5, 6) AS RefType, r.RecID AS RefID, 0 AS IsGold
+  FROM Receipt r JOIN Company m ON m.CompID = r.CompID JOIN AccountTrans t ON t.RefType IN (5, 6) AND t.RefID = r.RecID
+    LEFT JOIN Customer c ON c.CustID = r.CustID
+  WHERE (m.CompID = CompID OR m.ParentCompID = CompID) AND r.IsActive = 1 AND (IFNULL(CustID, 0) = 0 OR r.CustID = CustID)
+    AND DATE(r.RecDt) BETWEEN DATE(FromDate) AND DATE(Todate)
+  GROUP BY r.RecID, r.RecNo, r.RecDt, m.CompName, c.CustName, c.CustType, r.Remarks, r.PayRec
+  ORDER BY m.CompName, r.RecDt, r.RecID;
+END //
+
+DELIMITER ;

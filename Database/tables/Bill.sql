@@ -2,7 +2,8 @@
 -- 45 estimate, 23/53 branch transfer, 24/54 branch purchase); IsRawMaterialPurchase marks weight/raw-material bills.
 -- Written by USP_SaveBillWithDetails (dsBill), which also writes BillDetail, BillBarcode, BillPayment, BillLabor, ItemStock and
 -- AccountTrans for the bill; USP_DeleteBill sets IsActive = 0 and removes its ItemStock and AccountTrans rows.
--- The parcel (transport) fields of BillParcel are kept on the bill row.
+-- The parcel (transport) fields of BillParcel are kept on the bill row; DeliveryStatus (0 pending, 1 dispatched, 2 delivered) is
+-- set from the transporter register (USP_UpdateBillDeliveryStatusByBillID, dsAccountMaster).
 CREATE TABLE Bill (
   BillID BIGINT NOT NULL AUTO_INCREMENT PRIMARY KEY,
   BillNo VARCHAR(50) NOT NULL DEFAULT '',
@@ -64,6 +65,7 @@ CREATE TABLE Bill (
   PayModeID INT NOT NULL DEFAULT 0,
   AddToBill TINYINT(1) NOT NULL DEFAULT 0,
   ParcelAmount DECIMAL(18,2) NOT NULL DEFAULT 0,
+  DeliveryStatus INT NOT NULL DEFAULT 0,
   IRNNo VARCHAR(100) NOT NULL DEFAULT '',
   SignedQR TEXT NULL,
   IRNResponce TEXT NULL,

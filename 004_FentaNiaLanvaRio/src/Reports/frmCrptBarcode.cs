@@ -16,6 +16,8 @@ using FentaNia.BOProperties;
 using FentaNia.Report.Reports;
 using CrystalDecisions.CrystalReports.Engine;
 using System.Data.SqlClient;
+using Box = FentaNia.BLL.Box;
+using UserMgmt = FentaNia.BLL.UserMgmt;
 
 
 namespace FentaNia.LanvaRio.Reports

@@ -22,6 +22,9 @@ using System.IO;
 using FentaNiaLib.Utilities;
 using FentaNia.BOProperties;
 using CrystalDecisions.Windows.Forms;
+using AccountMaster = FentaNia.BLL.AccountMaster;
+using Customer = FentaNia.BLL.Customer;
+using UserMgmt = FentaNia.BLL.UserMgmt;
 namespace FentaNia.LanvaRio.Reports
 {
     public partial class frmRptAccountSummary : Form

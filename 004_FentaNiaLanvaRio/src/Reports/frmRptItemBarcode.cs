@@ -23,6 +23,7 @@ using CrystalDecisions.Windows.Forms;
 using System.Data.SqlClient;
 using FentaNia.Report.Reports;
 using FentaNia.LanvaRio.Reports;
+using UserMgmt = FentaNia.BLL.UserMgmt;
 
 namespace FentaNia.LanvaRio.Reports
 {

@@ -19,6 +19,8 @@ using Microsoft.Reporting.WinForms;
 using FentaNia.CollapsiblePanel;
 using WhatsApp;
 using PdfSharp;
+using AccountMaster = FentaNia.BLL.AccountMaster;
+using UserMgmt = FentaNia.BLL.UserMgmt;
 
 namespace FentaNia.LanvaRio.Reports
 {

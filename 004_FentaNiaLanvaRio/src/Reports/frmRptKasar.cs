@@ -18,6 +18,8 @@ using FentaNia.BLL;
 using FentaNia.CollapsiblePanel;
 using FentaNiaLib;
 using FentaNia.BOProperties;
+using Bill = FentaNia.BLL.Bill;
+using UserMgmt = FentaNia.BLL.UserMgmt;
 
 namespace FentaNia.LanvaRio.Reports
 {

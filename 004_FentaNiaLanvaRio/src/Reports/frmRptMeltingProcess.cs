@@ -16,6 +16,8 @@ using FentaNia.BLL;
 using FentaNia.BOProperties;
 using CrystalDecisions.CrystalReports.Engine;
 using FentaNia.Report.Reports;
+using ProcessNew = FentaNia.BLL.ProcessNew;
+using UserMgmt = FentaNia.BLL.UserMgmt;
 namespace FentaNia.LanvaRio.Reports
 {
     public partial class frmRptMeltingProcess : Form

@@ -25,6 +25,8 @@ using System.Drawing.Drawing2D;
 using System.Data;
 using FentaNia.BOProperties;
 using FentaNia.LanvaRio.Reports;
+using PreCosting = FentaNia.BLL.PreCosting;
+using UserMgmt = FentaNia.BLL.UserMgmt;
 
 namespace FentaNia.LanvaRio.Reports
 {

@@ -14,6 +14,7 @@ using FentaNia.BOProperties;
 using FentaNia.Report.Reports;
 using CrystalDecisions.CrystalReports.Engine;
 using FentaNiaLib.Utilities;
+using RollPress = FentaNia.BLL.RollPress;
 
 namespace FentaNia.LanvaRio.Reports
 {

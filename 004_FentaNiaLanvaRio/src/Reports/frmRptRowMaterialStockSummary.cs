@@ -16,6 +16,9 @@ using FentaNia.BOProperties;
 using FentaNiaLib.Utilities;
 using FentaNia.LanvaRio.Properties;
 using FentaNia.Report.Reports;
+using Category = FentaNia.BLL.Category;
+using ItemStock = FentaNia.BLL.ItemStock;
+using UserMgmt = FentaNia.BLL.UserMgmt;
 
 namespace FentaNia.LanvaRio.Reports
 {

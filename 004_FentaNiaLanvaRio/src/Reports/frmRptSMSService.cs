@@ -16,6 +16,7 @@ using System.Data;
 using System.Windows.Forms;
 using CrystalDecisions.CrystalReports;
 using CrystalDecisions.Shared;
+using UserMgmt = FentaNia.BLL.UserMgmt;
 
 namespace FentaNia.LanvaRio.Reports
 {

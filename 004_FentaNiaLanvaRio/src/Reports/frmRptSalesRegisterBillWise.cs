@@ -8,6 +8,9 @@ using System.Data;
 using FentaNia.BLL;
 using FentaNia.BOProperties;
 using FentaNia.Report.Reports;
+using Bill = FentaNia.BLL.Bill;
+using CustomerMasterExte = FentaNia.BLL.CustomerMasterExte;
+using UserMgmt = FentaNia.BLL.UserMgmt;
 
 namespace FentaNia.LanvaRio.Reports
 {

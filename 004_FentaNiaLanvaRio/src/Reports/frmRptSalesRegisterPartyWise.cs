@@ -11,6 +11,9 @@ using FentaNiaLib.Utilities;
 using Newtonsoft.Json;
 using WhatsApp;
 using Microsoft.VisualBasic;
+using Bill = FentaNia.BLL.Bill;
+using CustomerMasterExte = FentaNia.BLL.CustomerMasterExte;
+using UserMgmt = FentaNia.BLL.UserMgmt;
 
 namespace FentaNia.LanvaRio.Reports
 {

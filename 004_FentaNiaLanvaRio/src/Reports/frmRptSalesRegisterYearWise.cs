@@ -9,6 +9,8 @@ using FentaNia.BOProperties;
 using FentaNia.Report.Reports;
 using FentaNiaLib.Utilities;
 using FentaNia.CollapsiblePanel;
+using Bill = FentaNia.BLL.Bill;
+using UserMgmt = FentaNia.BLL.UserMgmt;
 
 namespace FentaNia.LanvaRio.Reports
 {

@@ -20,6 +20,8 @@ using Newtonsoft.Json;
 using FentaNiaLib.Utilities;
 using FentaNia.BOProperties;
 using FentaNia.BLL;
+using TourIRDetails = FentaNia.BLL.TourIRDetails;
+using UserMgmt = FentaNia.BLL.UserMgmt;
 
 namespace FentaNia.LanvaRio.Reports
 {

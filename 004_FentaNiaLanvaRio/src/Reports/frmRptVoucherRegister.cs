@@ -694,14 +694,14 @@ namespace FentaNia.LanvaRio.Reports
                         // StockPayment in the next block.
                         if (GV.IsCombinePaymentReceipt == true)
                         {
-                            FentaNia.LanvaRio.Reports.frmReceipt frm = new FentaNia.LanvaRio.Reports.frmReceipt();
+                            FentaNia.LanvaRio.frmReceipt frm = new FentaNia.LanvaRio.frmReceipt();
                             frm.OntheFly = true;
                             frm.ID = Convert.ToInt64(grdDetails.CurrentRow.Cells["gcRefID"].Value);
                             frm.ShowDialog();
                         }
                         else
                         {
-                            FentaNia.LanvaRio.Reports.frmReceipt frm = new FentaNia.LanvaRio.Reports.frmReceipt();
+                            FentaNia.LanvaRio.frmReceipt frm = new FentaNia.LanvaRio.frmReceipt();
                             frm.PRType = Convert.ToInt32(BO.TransactionType.StockReceipt);
                             frm.OntheFly = true;
                             frm.ID = Convert.ToInt64(grdDetails.CurrentRow.Cells["gcRefID"].Value);
@@ -712,14 +712,14 @@ namespace FentaNia.LanvaRio.Reports
                     {
                         if (GV.IsCombinePaymentReceipt == true)
                         {
-                            FentaNia.LanvaRio.Reports.frmReceipt frm = new FentaNia.LanvaRio.Reports.frmReceipt();
+                            FentaNia.LanvaRio.frmReceipt frm = new FentaNia.LanvaRio.frmReceipt();
                             frm.OntheFly = true;
                             frm.ID = Convert.ToInt64(grdDetails.CurrentRow.Cells["gcRefID"].Value);
                             frm.ShowDialog();
                         }
                         else
                         {
-                            FentaNia.LanvaRio.Reports.frmReceipt frm = new FentaNia.LanvaRio.Reports.frmReceipt();
+                            FentaNia.LanvaRio.frmReceipt frm = new FentaNia.LanvaRio.frmReceipt();
                             frm.PRType = Convert.ToInt32(BO.TransactionType.StockPayment);
                             frm.OntheFly = true;
                             frm.ID = Convert.ToInt64(grdDetails.CurrentRow.Cells["gcRefID"].Value);
@@ -730,7 +730,7 @@ namespace FentaNia.LanvaRio.Reports
                     {
                         // Bill-type entries open frmBill with the numeric transaction type as
                         // BillType. This differs from the print path, which passes a text label.
-                        FentaNia.LanvaRio.Reports.frmBill frm = new FentaNia.LanvaRio.Reports.frmBill();
+                        FentaNia.LanvaRio.frmBill frm = new FentaNia.LanvaRio.frmBill();
                         frm.BillType = Convert.ToInt32(BO.TransactionType.PurchaseEstimate);
                         frm.OntheFly = true;
                         frm.ID = Convert.ToInt64(grdDetails.CurrentRow.Cells["gcRefID"].Value);
@@ -738,7 +738,7 @@ namespace FentaNia.LanvaRio.Reports
                     }
                     else if (Convert.ToByte(grdDetails.CurrentRow.Cells["gcRefType"].Value) == Convert.ToInt32(BO.TransactionType.Bill))
                     {
-                        FentaNia.LanvaRio.Reports.frmBill frm = new FentaNia.LanvaRio.Reports.frmBill();
+                        FentaNia.LanvaRio.frmBill frm = new FentaNia.LanvaRio.frmBill();
                         frm.BillType = Convert.ToInt32(BO.TransactionType.Bill);
                         frm.OntheFly = true;
                         frm.ID = Convert.ToInt64(grdDetails.CurrentRow.Cells["gcRefID"].Value);
@@ -746,7 +746,7 @@ namespace FentaNia.LanvaRio.Reports
                     }
                     else if (Convert.ToByte(grdDetails.CurrentRow.Cells["gcRefType"].Value) == Convert.ToInt32(BO.TransactionType.BranchTransfer))
                     {
-                        FentaNia.LanvaRio.Reports.frmBill frm = new FentaNia.LanvaRio.Reports.frmBill();
+                        FentaNia.LanvaRio.frmBill frm = new FentaNia.LanvaRio.frmBill();
                         frm.BillType = Convert.ToInt32(BO.TransactionType.BranchTransfer);
                         frm.OntheFly = true;
                         frm.ID = Convert.ToInt64(grdDetails.CurrentRow.Cells["gcRefID"].Value);
@@ -754,7 +754,7 @@ namespace FentaNia.LanvaRio.Reports
                     }
                     else if (Convert.ToByte(grdDetails.CurrentRow.Cells["gcRefType"].Value) == Convert.ToInt32(BO.TransactionType.BranchPurchase))
                     {
-                        FentaNia.LanvaRio.Reports.frmBill frm = new FentaNia.LanvaRio.Reports.frmBill();
+                        FentaNia.LanvaRio.frmBill frm = new FentaNia.LanvaRio.frmBill();
                         frm.BillType = Convert.ToInt32(BO.TransactionType.BranchPurchase);
                         frm.OntheFly = true;
                         frm.ID = Convert.ToInt64(grdDetails.CurrentRow.Cells["gcRefID"].Value);
@@ -764,7 +764,7 @@ namespace FentaNia.LanvaRio.Reports
                     {
                         // Raw-material branch transfers and purchases open frmRawMaterial, not
                         // frmBill.
-                        FentaNia.LanvaRio.Reports.frmRawMaterial frm = new FentaNia.LanvaRio.Reports.frmRawMaterial();
+                        FentaNia.LanvaRio.frmRawMaterial frm = new FentaNia.LanvaRio.frmRawMaterial();
                         frm.BillType = Convert.ToInt32(BO.TransactionType.BranchTransferRM);
                         frm.OntheFly = true;
                         frm.ID = Convert.ToInt64(grdDetails.CurrentRow.Cells["gcRefID"].Value);
@@ -772,7 +772,7 @@ namespace FentaNia.LanvaRio.Reports
                     }
                     else if (Convert.ToByte(grdDetails.CurrentRow.Cells["gcRefType"].Value) == Convert.ToInt32(BO.TransactionType.BranchPurchaseRM))
                     {
-                        FentaNia.LanvaRio.Reports.frmRawMaterial frm = new FentaNia.LanvaRio.Reports.frmRawMaterial();
+                        FentaNia.LanvaRio.frmRawMaterial frm = new FentaNia.LanvaRio.frmRawMaterial();
                         frm.BillType = Convert.ToInt32(BO.TransactionType.BranchPurchaseRM);
                         frm.OntheFly = true;
                         frm.ID = Convert.ToInt64(grdDetails.CurrentRow.Cells["gcRefID"].Value);
@@ -782,7 +782,7 @@ namespace FentaNia.LanvaRio.Reports
                     {
                         // Casting and Vibratore entries share frmCasting and are told apart by
                         // CastingType.
-                        FentaNia.LanvaRio.Reports.frmCasting frm = new FentaNia.LanvaRio.Reports.frmCasting();
+                        FentaNia.LanvaRio.frmCasting frm = new FentaNia.LanvaRio.frmCasting();
                         frm.CastingType = Convert.ToInt32(BO.TransactionType.Casting);
                         frm.OntheFly = true;
                         frm.ID = Convert.ToInt64(grdDetails.CurrentRow.Cells["gcRefID"].Value);
@@ -790,7 +790,7 @@ namespace FentaNia.LanvaRio.Reports
                     }
                     else if (Convert.ToByte(grdDetails.CurrentRow.Cells["gcRefType"].Value) == Convert.ToInt32(BO.TransactionType.Vibratore))
                     {
-                        FentaNia.LanvaRio.Reports.frmCasting frm = new FentaNia.LanvaRio.Reports.frmCasting();
+                        FentaNia.LanvaRio.frmCasting frm = new FentaNia.LanvaRio.frmCasting();
                         frm.CastingType = Convert.ToInt32(BO.TransactionType.Vibratore);
                         frm.OntheFly = true;
                         frm.ID = Convert.ToInt64(grdDetails.CurrentRow.Cells["gcRefID"].Value);
@@ -798,14 +798,14 @@ namespace FentaNia.LanvaRio.Reports
                     }
                     else if (Convert.ToByte(grdDetails.CurrentRow.Cells["gcRefType"].Value) == Convert.ToInt32(BO.TransactionType.KarigarIR) || Convert.ToByte(grdDetails.CurrentRow.Cells["gcRefType"].Value) == Convert.ToInt32(BO.TransactionType.KarigarRR))
                     {
-                        FentaNia.LanvaRio.Reports.frmKarigarIR frm = new FentaNia.LanvaRio.Reports.frmKarigarIR();
+                        FentaNia.LanvaRio.frmKarigarIR frm = new FentaNia.LanvaRio.frmKarigarIR();
                         frm.OntheFly = true;
                         frm.ID = Convert.ToInt64(grdDetails.CurrentRow.Cells["gcRefID"].Value);
                         frm.ShowDialog();
                     }
                     else if (Convert.ToByte(grdDetails.CurrentRow.Cells["gcRefType"].Value) == Convert.ToInt32(BO.TransactionType.MeltLot))
                     {
-                        FentaNia.LanvaRio.Reports.frmMelting frm = new FentaNia.LanvaRio.Reports.frmMelting();
+                        FentaNia.LanvaRio.frmMelting frm = new FentaNia.LanvaRio.frmMelting();
                         frm.OntheFly = true;
                         frm.ID = Convert.ToInt64(grdDetails.CurrentRow.Cells["gcRefID"].Value);
                         frm.ShowDialog();
@@ -813,14 +813,14 @@ namespace FentaNia.LanvaRio.Reports
                     else if (Convert.ToByte(grdDetails.CurrentRow.Cells["gcRefType"].Value) == Convert.ToInt32(BO.TransactionType.VibratorIR)
                         || Convert.ToByte(grdDetails.CurrentRow.Cells["gcRefType"].Value) == Convert.ToInt32(BO.TransactionType.VibratorRR))
                     {
-                        FentaNia.LanvaRio.Reports.frmVibrator frm = new FentaNia.LanvaRio.Reports.frmVibrator();
+                        FentaNia.LanvaRio.frmVibrator frm = new FentaNia.LanvaRio.frmVibrator();
                         frm.OntheFly = true;
                         frm.ID = Convert.ToInt64(grdDetails.CurrentRow.Cells["gcRefID"].Value);
                         frm.ShowDialog();
                     }
                     else if (Convert.ToByte(grdDetails.CurrentRow.Cells["gcRefType"].Value) == Convert.ToInt32(BO.TransactionType.BillReturn))
                     {
-                        FentaNia.LanvaRio.Reports.frmBill frm = new FentaNia.LanvaRio.Reports.frmBill();
+                        FentaNia.LanvaRio.frmBill frm = new FentaNia.LanvaRio.frmBill();
                         frm.BillType = Convert.ToInt32(BO.TransactionType.BillReturn);
                         frm.OntheFly = true;
                         frm.ID = Convert.ToInt64(grdDetails.CurrentRow.Cells["gcRefID"].Value);
@@ -828,7 +828,7 @@ namespace FentaNia.LanvaRio.Reports
                     }
                     else if (Convert.ToByte(grdDetails.CurrentRow.Cells["gcRefType"].Value) == Convert.ToInt32(BO.TransactionType.PurchaseReturn))
                     {
-                        FentaNia.LanvaRio.Reports.frmBill frm = new FentaNia.LanvaRio.Reports.frmBill();
+                        FentaNia.LanvaRio.frmBill frm = new FentaNia.LanvaRio.frmBill();
                         frm.BillType = Convert.ToInt32(BO.TransactionType.PurchaseReturn);
                         frm.OntheFly = true;
                         frm.ID = Convert.ToInt64(grdDetails.CurrentRow.Cells["gcRefID"].Value);
@@ -836,7 +836,7 @@ namespace FentaNia.LanvaRio.Reports
                     }
                     else if (Convert.ToByte(grdDetails.CurrentRow.Cells["gcRefType"].Value) == Convert.ToInt32(BO.TransactionType.CustomerType))
                     {
-                        FentaNia.LanvaRio.Reports.frmCustomer2 frm = new FentaNia.LanvaRio.Reports.frmCustomer2();
+                        FentaNia.LanvaRio.frmCustomer2 frm = new FentaNia.LanvaRio.frmCustomer2();
                         frm.AccountTypeID = AccTypeID;
                         frm.OnTheFly = true;
                         frm.ID = Convert.ToInt64(grdDetails.CurrentRow.Cells["gcRefID"].Value);
@@ -854,7 +854,7 @@ namespace FentaNia.LanvaRio.Reports
                         {
                             int status = Convert.ToInt32(dt.Rows[0]["Status"].ToString());
 
-                            FentaNia.LanvaRio.Reports.frmAdvMelting frm = new FentaNia.LanvaRio.Reports.frmAdvMelting();
+                            FentaNia.LanvaRio.frmAdvMelting frm = new FentaNia.LanvaRio.frmAdvMelting();
                             frm.OnTheFly = true;
                             frm.ProcessTypeID = processtypeid;
                             frm.StatusID = status;
@@ -864,7 +864,7 @@ namespace FentaNia.LanvaRio.Reports
                         else if (processtypeid == 15)
                         {
                             int status = Convert.ToInt32(dt.Rows[0]["Status"].ToString());
-                            FentaNia.LanvaRio.Reports.frmVibratorProcess frm = new FentaNia.LanvaRio.Reports.frmVibratorProcess();
+                            FentaNia.LanvaRio.frmVibratorProcess frm = new FentaNia.LanvaRio.frmVibratorProcess();
                             frm.OnTheFly = true;
                             frm.ProcessTypeID = processtypeid;
                             frm.StatusID = status;
@@ -874,7 +874,7 @@ namespace FentaNia.LanvaRio.Reports
                         else
                         {
                             int status = Convert.ToInt32(dt.Rows[0]["Status"].ToString());
-                            FentaNia.LanvaRio.Reports.frmProcessNew frm = new FentaNia.LanvaRio.Reports.frmProcessNew();
+                            FentaNia.LanvaRio.frmProcessNew frm = new FentaNia.LanvaRio.frmProcessNew();
                             frm.OnTheFly = true;
                             frm.ProcessTypeID = processtypeid;
                             frm.StatusID = status;

@@ -19,6 +19,11 @@ using FentaNia.BOProperties;
 using CrystalDecisions.Windows.Forms;
 using System.Data;
 using CrystalDecisions.Shared;
+using Category = FentaNia.BLL.Category;
+using CompanyProcess = FentaNia.BLL.CompanyProcess;
+using CompanySetting = FentaNia.BLL.CompanySetting;
+using ItemStock = FentaNia.BLL.ItemStock;
+using UserMgmt = FentaNia.BLL.UserMgmt;
 
 namespace FentaNia.LanvaRio.Reports
 {

@@ -7,6 +7,8 @@ using System.Windows.Forms;
 using FentaNiaLib.Utilities;
 using FentaNia.BOProperties;
 using FentaNia.BLL;
+using EAInvoice = FentaNia.BLL.EAInvoice;
+using EAUserMgmt = FentaNia.BLL.EAUserMgmt;
 
 namespace FentaNia.LanvaRio.Account.Report
 {

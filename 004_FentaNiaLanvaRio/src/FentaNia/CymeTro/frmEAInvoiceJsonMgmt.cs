@@ -18,6 +18,8 @@ using System.Collections.Generic;
 using FentaNia.CymeTroSilverPro;
 using Newtonsoft.Json;
 using FentaNia.LanvaRio;
+using Bill = FentaNia.BLL.Bill;
+using UserMgmt = FentaNia.BLL.UserMgmt;
 
 namespace FentaNia.CymeTro
 {

@@ -21,6 +21,7 @@ using System.Windows.Forms;
 using System.Data.Common;
 using Category = FentaNia.BLL.Category;
 using CatalogItem = FentaNia.BLL.CatalogItem;
+using UserMgmt = FentaNia.BLL.UserMgmt;
 namespace FentaNia.CymeTro
 {
     public partial class frmImageUpload : Form

@@ -17,6 +17,8 @@ using FentaNiaLib.Utilities;
 using FentaNia.BLL;
 using FentaNia.BOProperties;
 using FentaNia.LanvaRio;
+using Category = FentaNia.BLL.Category;
+using UserMgmt = FentaNia.BLL.UserMgmt;
 
 
 namespace FentaNia.CymeTroSilverPro

@@ -5,11 +5,10 @@ using System.Windows.Forms;
 using FentaNia.BLL;
 using FentaNiaLib.Utilities;
 using Microsoft.VisualBasic;
-using static FentaNia.CymeTroSilverPro.CommonMethodsUI;
 using DataColumn = System.Data.DataColumn;
 using FentaNia.LanvaRio;
 
-namespace FentaNia.CymeTroSilverPro
+namespace FentaNia.LanvaRio
 {
     public partial class frmProcessNew : Form
     {

@@ -19,6 +19,7 @@ using System.Data;
 using FentaNia.BOProperties;
 using CrystalDecisions.CrystalReports.Engine;
 using FentaNia.LanvaRio;
+using UserMgmt = FentaNia.BLL.UserMgmt;
 
 namespace FentaNia.CymeTro.Reports
 {

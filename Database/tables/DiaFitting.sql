@@ -1,0 +1,40 @@
+-- Diamond fitting entries (frmDiamondFitting): items issued to a karigar (PartyID) to have diamonds set, with the process entry
+-- that moves their stock (RefProcessID, a ProcessNew row saved in the same transaction and posted by it), the totals, what came
+-- back (JamaWt, ReturnDiaWt, ReturnPcs...) and the labour. Written by USP_IU_SaveDiaFitting (dsDiaFitting); its lines are
+-- DiaFittingDetails, each line's diamonds DiaFittingStringDetails, the diamonds of the whole entry DiamTotalSummary.
+CREATE TABLE DiaFitting (
+  DiaFittingID BIGINT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  LotNo VARCHAR(50) NOT NULL DEFAULT '',
+  PartyID BIGINT NOT NULL,
+  Date DATE NOT NULL,
+  Mark VARCHAR(100) NOT NULL DEFAULT '',
+  Cast VARCHAR(100) NOT NULL DEFAULT '',
+  TotalItemWt DECIMAL(18,3) NOT NULL DEFAULT 0,
+  TotalDiaWt DECIMAL(18,4) NOT NULL DEFAULT 0,
+  TotalWt DECIMAL(18,3) NOT NULL DEFAULT 0,
+  TotalItemPcs INT NOT NULL DEFAULT 0,
+  TotalDiaPcs INT NOT NULL DEFAULT 0,
+  IsReceived TINYINT NOT NULL DEFAULT 0,
+  RecDt DATE NULL,
+  JamaWt DECIMAL(18,3) NOT NULL DEFAULT 0,
+  ReturnDiaWt DECIMAL(18,4) NOT NULL DEFAULT 0,
+  NetJamaWt DECIMAL(18,3) NOT NULL DEFAULT 0,
+  ReturnPcs INT NOT NULL DEFAULT 0,
+  VadhGhatPcs INT NOT NULL DEFAULT 0,
+  RejectionPcs INT NOT NULL DEFAULT 0,
+  MinaVadharo DECIMAL(18,3) NOT NULL DEFAULT 0,
+  DiaVadharo DECIMAL(18,4) NOT NULL DEFAULT 0,
+  LaborPerPiece DECIMAL(18,2) NOT NULL DEFAULT 0,
+  TotalLabor DECIMAL(18,2) NOT NULL DEFAULT 0,
+  ChotadelaDia DECIMAL(18,4) NOT NULL DEFAULT 0,
+  RetPcsWt DECIMAL(18,3) NOT NULL DEFAULT 0,
+  RetItemPcs DECIMAL(18,3) NOT NULL DEFAULT 0,
+  Note VARCHAR(500) NOT NULL DEFAULT '',
+  MainProcessLotID BIGINT NOT NULL DEFAULT 0,
+  ReturnItemID BIGINT NOT NULL DEFAULT 0,
+  RefProcessID BIGINT NOT NULL DEFAULT 0,
+  StatusID INT NOT NULL DEFAULT 0,
+  AmountPer INT NOT NULL DEFAULT 0,
+  IsActive TINYINT NOT NULL DEFAULT 1,
+  CompID INT NOT NULL
+);

@@ -1,0 +1,165 @@
+using System;
+using System.Collections.Generic;
+using System.Configuration;
+using System.Data;
+using System.Linq;
+using FentaNia.BLL;
+using MySqlConnector;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using Xunit;
+
+namespace FentaNia.Tests
+{
+    // Jobs J03, J04, J44-J46, J48 (issue 18) through the BLL classes as the screens call them: merges, reconciliation,
+    // openings and carry forward, company settings read back at login, reminders and the dashboard. Carry forward and the
+    // settings use a company of their own, so they touch no other test's data.
+    public class AdminTests
+    {
+        const int Comp = 1, Year = 1;
+
+        static object Scalar(string sql, params object[] values)
+        {
+            using (var c = new MySqlConnection(ConfigurationManager.ConnectionStrings["FentaNiaConnectionString"].ConnectionString))
+            {
+                c.Open();
+                var cmd = new MySqlCommand(sql, c);
+                for (int i = 0; i < values.Length; i++) cmd.Parameters.AddWithValue("@p" + i, values[i]);
+                return cmd.ExecuteScalar();
+            }
+        }
+
+        static long NewRow(string sql, params object[] values) => Convert.ToInt64(Scalar(sql + "; SELECT LAST_INSERT_ID();", values));
+        static string Name() => "A" + Guid.NewGuid().ToString("N").Substring(0, 8);
+        static long NewParty(int comp = Comp) => NewRow("INSERT INTO Customer (CustName, CustType, CompID) VALUES (@p0, 34, @p1)", Name(), comp);
+        static long NewItem() => NewRow("INSERT INTO ItemMaster (ItemName, CompID, SaleRate) VALUES (@p0, @p1, 10)", Name(), Comp);
+        static int NewCompany() => (int)NewRow("INSERT INTO Company (CompName, SubType, SubEndDate, WhatsAppFeaturesExpDate, EInvoiceFeaturesExpDate) " +
+            "VALUES (@p0, 3, '2020-01-01', '2020-01-01', '2020-01-01')", Name());
+        static decimal Sum(string col, string table, string where, object id) =>
+            Convert.ToDecimal(Scalar($"SELECT IFNULL(SUM({col}), 0) FROM {table} WHERE {where} = @p0", id));
+
+        // frmBill.SaveData's call: a sale (25) of the lines to the party on the day.
+        static long SaveBill(long party, DateTime day, params (long item, decimal qty)[] lines)
+        {
+            var li = lines.Select((l, i) => new BillDetail { SrNo = i + 1, ItemID = l.item, Box = 1, Qty = l.qty, TotalQty = l.qty, Gross = l.qty,
+                Weight = l.qty, ItemAmount = 50, TransDt = day, ExpDate = day, RefType = 25, CompID = Comp }).ToList();
+            var b = new Bill { BillNo = Name(), BillDate = day, RefDate = day, CustID = party, BillType = 25, IsActive = true, CompID = Comp,
+                CompYearID = Year, TotalAmount = 50 * lines.Length, Amt = 50 * lines.Length };
+            return b.SaveRecord(li, new BillParcel(), 1, 0, "Bill", "", false, JsonConvert.SerializeObject(li, new IsoDateTimeConverter()), "",
+                false, "[]", false, "[]");
+        }
+
+        static void SetOpening(long party, decimal cash, DateTime day, int comp = Comp) =>
+            new AccOpeningStock().SaveRecord(new List<AccOpeningStock> { new AccOpeningStock { CustID = party, Cash = cash, Fine = 0, TransDate = day, CompID = comp } });
+
+        [Fact] // J44, J46: openings from frmAccOpeningStock; a merged account's bill and opening follow it; a self-merge is refused.
+        public void MergeAccountsMovesDocumentsAndRefusesSelf()
+        {
+            long oldParty = NewParty(), newParty = NewParty();
+            SetOpening(oldParty, 100, new DateTime(2024, 4, 1));
+            SetOpening(newParty, 40, new DateTime(2024, 4, 1));
+            DataRow row = new Customer().GetDataForAccountStock(0, 0, Convert.ToString(Scalar("SELECT CustName FROM Customer WHERE CustID = @p0", oldParty)), Comp, 1).Rows[0];
+            Assert.Equal(100m, Convert.ToDecimal(row["OldCash"]));
+            long bill = SaveBill(oldParty, DateTime.Today, (NewItem(), 2));
+            decimal before = Sum("Cash", "AccountTrans", "AccID", oldParty) + Sum("Cash", "AccountTrans", "AccID", newParty);
+
+            var trans = new AccountTrans();
+            Assert.ThrowsAny<Exception>(() => trans.MergeAccounts(newParty, newParty, "B", "B", "test", "self", Comp));
+            trans.MergeAccounts(oldParty, newParty, "B", "A", "test", "merge", Comp);
+
+            Assert.Equal(newParty, Convert.ToInt64(Scalar("SELECT CustID FROM Bill WHERE BillID = @p0", bill)));
+            Assert.Equal(before, Sum("Cash", "AccountTrans", "AccID", newParty));
+            Assert.Equal(0m, Sum("1", "Customer", "CustID", oldParty));
+            Assert.Equal(140m, Convert.ToDecimal(new Customer().getCustomerByID(newParty, Comp, 0, Year).Tables[0].Rows[0]["Balance"]));
+        }
+
+        [Fact] // J44: a merged item's stock and bill lines follow it; an item or category merged into itself is refused.
+        public void MergeItemsMovesStockAndRefusesSelf()
+        {
+            long oldItem = NewItem(), newItem = NewItem();
+            long bill = SaveBill(NewParty(), DateTime.Today, (oldItem, 3));
+            decimal stock = Sum("Qty", "ItemStock", "ItemID", oldItem) + Sum("Qty", "ItemStock", "ItemID", newItem);
+            var items = new ItemMaster();
+            Assert.ThrowsAny<Exception>(() => items.MergeItems(oldItem, oldItem, "A", "A", "test", "self", "", Comp));
+            Assert.ThrowsAny<Exception>(() => items.MergeCategorys(5, 5, "C", "C", "test", "self", Comp));
+            items.MergeItems(oldItem, newItem, "B", "A", "test", "merge", "", Comp);
+            Assert.Equal(stock, Sum("Qty", "ItemStock", "ItemID", newItem));
+            Assert.Equal(newItem, Convert.ToInt64(Scalar("SELECT ItemID FROM BillDetail WHERE BillID = @p0", bill)));
+            Assert.Equal(0m, Sum("1", "ItemMaster", "ItemID", oldItem));
+        }
+
+        [Fact] // J45: the booked stock is listed and a counted difference is booked.
+        public void StockReconciliationBooksTheDifference()
+        {
+            long item = NewItem();
+            SaveBill(NewParty(), DateTime.Today, (item, 4));
+            string name = Convert.ToString(Scalar("SELECT ItemName FROM ItemMaster WHERE ItemID = @p0", item));
+            DataRow row = new ItemMaster().GetItemStockForStockReconciliation(Comp, name, "", true).Tables[0].Rows[0];
+            Assert.Equal(-4m, Convert.ToDecimal(row["Qty"]));
+            new ItemMaster().SaveStockReconciliation(Convert.ToInt64(row["ISID"]), item, 0, 0, 6, Comp);
+            Assert.Equal(2m, Convert.ToDecimal(new ItemMaster().GetItemStockForStockReconciliation(Comp, name, "", true).Tables[0].Rows[0]["Qty"]));
+        }
+
+        [Fact] // J46: carry forward turns the closing before the date into the opening on it, in a year it opens.
+        public void CarryForwardCarriesClosingBalances()
+        {
+            int comp = NewCompany();
+            long party = NewParty(comp), item = NewItem();
+            var at = new AccountTrans();
+            foreach (var (day, cash) in new[] { (new DateTime(2025, 5, 1), 300m), (new DateTime(2025, 9, 1), -120m), (new DateTime(2026, 4, 2), 7m) })
+                NewRow("INSERT INTO AccountTrans (TransDt, AccID, Cash, Fine, RefType, RefID, CompanyID) VALUES (@p0, @p1, @p2, 1, 25, 0, @p3)", day, party, cash, comp);
+            NewRow("INSERT INTO ItemStock (ItemID, Date, RefType, Qty, Gross, Net, CompID) VALUES (@p0, '2025-06-01', 21, 9, 9, 9, @p1)", item, comp);
+            NewRow("INSERT INTO ItemStock (ItemID, Date, RefType, Qty, Gross, Net, CompID) VALUES (@p0, '2025-07-01', 25, -2, -2, -2, @p1)", item, comp);
+
+            at.DeleteAndCarryForwordAll(new DateTime(2026, 4, 1), true, true, comp, false, "C/F", "test", 0);
+
+            Assert.Equal(2m, Sum("1", "AccountTrans", "AccID", party));
+            Assert.Equal(180m, Convert.ToDecimal(Scalar("SELECT Cash FROM AccountTrans WHERE AccID = @p0 AND RefType = 13 AND TransDt = '2026-04-01'", party)));
+            Assert.Equal(187m, Sum("Cash", "AccountTrans", "AccID", party));
+            Assert.Equal(7m, Sum("Qty", "ItemStock", "ItemID", item));
+            Assert.Equal(1m, Sum("1", "ItemStock", "ItemID", item));
+            Assert.Equal("2026-2027", Convert.ToString(Scalar("SELECT FinYear FROM CompanyYear WHERE CompanyID = @p0", comp)));
+        }
+
+        [Fact] // J48: settings saved on frmCompanySetting come back from the login's procedure.
+        public void CompanySettingsAreReadBackAtLogin()
+        {
+            int comp = NewCompany();
+            string user = Name();
+            NewRow("INSERT INTO Users (Username, UserPass, FullName, CompID, UserType) VALUES (@p0, @p1, 'Admin', @p2, 2)",
+                user, new UserMgmt().EncryptPassword("pw1"), comp);
+            var s = new CompanySetting { CompID = comp, BillTitle1 = "Shree " + user, CrTerm = "Credit", DbTerm = "Debit", WithMfg = true, RoundOffBase = 0.01m };
+            s.SaveCompanySetting(s, "[{\"TermID\":1,\"TermName\":\"Pay\"}]", "[]");
+
+            DataSet ds = new User { Username = user, UserPass = "pw1", CompID = comp, LogNote = "test", LanguageID = 1 }.UserLogin(false, 3);
+            DataRow row = ds.Tables[0].Rows[0];
+            Assert.Equal("Shree " + user, row["BillTitle"].ToString());
+            Assert.Equal("Credit", row["CrTerm"].ToString());
+            Assert.True(Convert.ToBoolean(row["WithMfg"]));
+            Assert.Equal(0.01m, Convert.ToDecimal(row["RoundOffBase"]));
+            Assert.Equal("Pay", ds.Tables[3].Rows[0]["TermName"].ToString());
+            Assert.Equal("Shree " + user, new CompanySetting().GetCompanySettingByCompID(comp).Tables[0].Rows[0]["BillTitle"].ToString());
+        }
+
+        [Fact] // J04, J03: a reminder is saved, found, listed on the dashboard with today's sale, and deleted.
+        public void RemindersAndDashboard()
+        {
+            long party = NewParty();
+            string text = "Call " + Name();
+            new Remainder().SaveRemainder(new Remainder { AccID = party, RemDt = DateTime.Today, Remarks = text, CompanyID = Comp });
+            DataTable found = new Remainder().GetRemainderForSearch(text, 0, "", DateTime.Today, DateTime.Today, Comp);
+            long id = Convert.ToInt64(found.Rows.Cast<DataRow>().Single()["RemID"]);
+            Assert.Equal(party, Convert.ToInt64(new Remainder().GetRemainderByID(id).Rows[0]["CustID"]));
+            long bill = SaveBill(party, DateTime.Today, (NewItem(), 1));
+
+            DataSet w = new AccountMaster().GetAllDetailsForWidgets(Comp, 1, 2, 1, DateTime.Today.AddMonths(-1), DateTime.Now, 0.001m, "111111111", 3, 0, 0);
+            Assert.Contains(bill, w.Tables[0].Rows.Cast<DataRow>().Select(r => Convert.ToInt64(r["RecID"])));
+            Assert.Contains(text, w.Tables[6].Rows.Cast<DataRow>().Select(r => r["Reminder"].ToString()));
+            Assert.Contains(text, w.Tables[13].Rows.Cast<DataRow>().Select(r => r["Reminder"].ToString()));
+            Assert.Equal(4, w.Tables[7].Rows.Count);
+
+            new Remainder().DeleteRemainder(id, Comp);
+            Assert.Empty(new Remainder().GetRemainderForSearch(text, 2, "", DateTime.Today, DateTime.Today, Comp).Rows);
+        }
+    }
+}

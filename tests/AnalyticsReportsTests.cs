@@ -1,0 +1,150 @@
+using System;
+using System.Collections.Generic;
+using System.Configuration;
+using System.Data;
+using System.Linq;
+using FentaNia.BLL;
+using MySqlConnector;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using Xunit;
+
+namespace FentaNia.Tests
+{
+    // Jobs J38-J43 (issue 17): the reports, through the BLL classes as the report screens call them, over bills saved through
+    // Bill.SaveRecord as frmBill saves them. Each test has its own days, items and parties, so other tests' bills do not count.
+    public class AnalyticsReportsTests
+    {
+        const int Comp = 1, Year = 1;
+
+        static object Scalar(string sql, params object[] values)
+        {
+            using (var c = new MySqlConnection(ConfigurationManager.ConnectionStrings["FentaNiaConnectionString"].ConnectionString))
+            {
+                c.Open();
+                var cmd = new MySqlCommand(sql, c);
+                for (int i = 0; i < values.Length; i++) cmd.Parameters.AddWithValue("@p" + i, values[i]);
+                return cmd.ExecuteScalar();
+            }
+        }
+
+        static long NewRow(string sql, params object[] values) => Convert.ToInt64(Scalar(sql + "; SELECT LAST_INSERT_ID();", values));
+        static string Name() => "R" + Guid.NewGuid().ToString("N").Substring(0, 8);
+        static long NewParty() => NewRow("INSERT INTO Customer (CustName, CustType, CompID) VALUES (@p0, 34, @p1)", Name(), Comp);
+        static long NewItem(decimal opening, decimal openingAmount, string hsn = "") =>
+            NewRow("INSERT INTO ItemMaster (ItemName, CompID, QtyN, Amount, PurRate, HSNCode) VALUES (@p0, @p1, @p2, @p3, 10, @p4)",
+                Name(), Comp, opening, openingAmount, hsn);
+
+        // frmBill.SaveData: lines as JSON; each line (item, qty, amount, tax) with its tax on the line.
+        static long SaveBill(int type, long party, DateTime day, params (long item, decimal qty, decimal amount, decimal tax)[] lines)
+        {
+            var li = new List<BillDetail>();
+            foreach (var l in lines)
+                li.Add(new BillDetail { SrNo = li.Count + 1, ItemID = l.item, Box = 1, Qty = l.qty, TotalQty = l.qty, Gross = l.qty, Weight = l.qty,
+                    ItemAmount = l.amount, TaxPer = l.tax == 0 ? 0 : 3, TaxAmt = l.tax, TransDt = day, ExpDate = day, RefType = type, CompID = Comp });
+            decimal total = li.Sum(x => x.ItemAmount), tax = li.Sum(x => x.TaxAmt);
+            var b = new Bill { BillNo = Name(), BillDate = day, RefDate = day, CustID = party, BillType = type, IsActive = true, CompID = Comp,
+                CompYearID = Year, TotalAmount = total, Amt = total, TaxAmount = tax };
+            return b.SaveRecord(li, new BillParcel(), 1, 0, "Bill", "", false, JsonConvert.SerializeObject(li, new IsoDateTimeConverter()), "",
+                false, "[]", false, "[]");
+        }
+
+        static decimal Sum(DataTable t, string col, string filter = "") =>
+            t.Select(filter).Sum(r => r[col] == DBNull.Value ? 0m : Convert.ToDecimal(r[col]));
+
+        // J39: the stock report gives opening + in - out of an item, and its profit is sale - cost at the purchase average.
+        [Fact]
+        public void StockIsOpeningPlusInMinusOutAndProfitIsSaleLessCost()
+        {
+            var day = new DateTime(2019, 4, 10);
+            long party = NewParty(), item = NewItem(5, 50);
+            SaveBill(21, party, day, (item, 10, 150, 0));
+            SaveBill(25, party, day.AddDays(1), (item, 3, 90, 0));
+            SaveBill(26, party, day.AddDays(2), (item, 1, 30, 0));
+
+            DataTable st = new ItemStock().GetItemStockLimitForReport(Comp, "", (int)item, 0);
+            Assert.Equal(5m + 10 - 3 + 1, Convert.ToDecimal(st.Rows[0]["CurrentStock"]));
+            Assert.Empty(new ItemStock().GetItemStockLimitForReport(Comp, "", (int)item, 1).Rows);
+            DataRow ts = new MetalBook().GetItemTransactionSummary(item, Comp, day.AddDays(1), day.AddDays(2), 1, 0).Rows[0];
+            Assert.Equal(new[] { 10m, 1m, 3m, 8m }, new[] { "OPENING", "IN", "OUT", "CLOSING" }.Select(c => Convert.ToDecimal(ts[c])));
+
+            DataTable pr = new ItemStock().GetProfitReport(Comp, (int)item, 0, false, 0);
+            decimal cost = 2m * 200 / 15;
+            Assert.Equal(60m, Convert.ToDecimal(pr.Rows[0]["Sale"]));
+            Assert.Equal(Math.Round(60m - cost, 2), Convert.ToDecimal(pr.Rows[0]["Profit"]));
+        }
+
+        // J41: GSTR-1 (HSN), GSTR-3B and GSTR-9 carry the invoices' tax; a period without bills gives empty tables.
+        [Fact]
+        public void GstReturnsCarryTheInvoicesTax()
+        {
+            var day = new DateTime(2019, 2, 14);
+            string hsn = Name();
+            long party = NewParty(), item = NewItem(0, 0, hsn);
+            var gst = new GSTReports();
+            DataTable before = gst.GetDataForGSTR3(Comp, Year, day, day, 1).Tables[0];
+            decimal outTax0 = Sum(before, "IntegratedTax", "SrNo = 1") + Sum(before, "CentralTax", "SrNo = 1") + Sum(before, "StateUTTax", "SrNo = 1");
+            decimal itc0 = Sum(before, "IntegratedTax", "SrNo = 2") + Sum(before, "CentralTax", "SrNo = 2") + Sum(before, "StateUTTax", "SrNo = 2");
+
+            SaveBill(25, party, day, (item, 2, 1000, 30), (item, 1, 500, 15));
+            SaveBill(21, party, day, (item, 4, 800, 24));
+
+            DataSet r1 = gst.GetDataForGSTR1ForForm(Comp, Year, day, day, 1);
+            DataRow h = r1.Tables[3].Select("HSNCode = '" + hsn + "'")[0];
+            Assert.Equal(45m, Convert.ToDecimal(h["IntegratedTaxAmount"]) + Convert.ToDecimal(h["CentralTaxAmount"]) + Convert.ToDecimal(h["StateUTTaxAmount"]));
+            Assert.Equal(1500m, Convert.ToDecimal(h["TaxableValue"]));
+
+            DataTable b3 = gst.GetDataForGSTR3(Comp, Year, day, day, 1).Tables[0];
+            Assert.Equal(outTax0 + 45m, Sum(b3, "IntegratedTax", "SrNo = 1") + Sum(b3, "CentralTax", "SrNo = 1") + Sum(b3, "StateUTTax", "SrNo = 1"));
+            Assert.Equal(itc0 + 24m, Sum(b3, "IntegratedTax", "SrNo = 2") + Sum(b3, "CentralTax", "SrNo = 2") + Sum(b3, "StateUTTax", "SrNo = 2"));
+
+            DataTable h2 = gst.GetDataForGSTR2ForForm(Comp, Year, day, day, 1).Tables[2];
+            Assert.Equal(24m, Sum(h2, "Integrated_Tax_Paid", "HSN = '" + hsn + "'") + Sum(h2, "Central_Tax_Paid", "HSN = '" + hsn + "'")
+                + Sum(h2, "State_UT_Tax_Paid", "HSN = '" + hsn + "'"));
+
+            var empty = new DateTime(1991, 1, 1);
+            DataSet none = gst.GetDataForGSTR1ForForm(Comp, Year, empty, empty, 1);
+            Assert.Equal(6, none.Tables.Count);
+            Assert.All(none.Tables.Cast<DataTable>(), t => Assert.Empty(t.Rows));
+            Assert.Empty(gst.GetDataForGSTR9(Comp, Year, empty, empty).Tables[0].Rows);
+        }
+
+        // J42: trading's gross profit is sales + closing stock - opening stock - purchases, and profit and loss carries it.
+        [Fact]
+        public void ProfitAndLossAgreesWithTrading()
+        {
+            var from = new DateTime(2018, 7, 1); var to = new DateTime(2018, 7, 31);
+            long party = NewParty(), item = NewItem(0, 0);
+            var c2 = new Customer2();
+            DataSet t0 = c2.GetDataForTrading(from, to, Year, Comp);
+            SaveBill(21, party, from.AddDays(2), (item, 10, 1000, 0));
+            SaveBill(25, party, from.AddDays(3), (item, 4, 700, 0));
+
+            DataSet t = c2.GetDataForTrading(from, to, Year, Comp);
+            Assert.Equal(Sum(t0.Tables[0], "SumOfAmt", "GrpName = 'Sales Accounts'") + 700, Sum(t.Tables[0], "SumOfAmt", "GrpName = 'Sales Accounts'"));
+            Assert.Equal(Sum(t0.Tables[1], "SumOfAmt", "GrpName = 'Purchase Accounts'") + 1000, Sum(t.Tables[1], "SumOfAmt", "GrpName = 'Purchase Accounts'"));
+            decimal gross = Sum(t.Tables[0], "SumOfAmt", "Type = 0") - Sum(t.Tables[1], "SumOfAmt", "Type = 0");
+
+            DataSet pl = c2.GetDataForProfitLoss(from, to, Year, Comp);
+            Assert.Equal(gross, Sum(pl.Tables[0], "SumOfAmt", "GrpName = 'Gross Profit'") - Sum(pl.Tables[1], "SumOfAmt", "GrpName = 'Gross Loss'"));
+
+            DataSet none = c2.GetDataForProfitLoss(new DateTime(1990, 1, 1), new DateTime(1990, 1, 31), Year, Comp);
+            Assert.Empty(none.Tables[0].Rows);
+            Assert.Empty(none.Tables[1].Rows);
+        }
+
+        // J43: a message saved through SMS.SaveSMS is found in the SMS log with its form and status; the audit log lists logins.
+        [Fact]
+        public void SmsLogFindsTheSavedMessage()
+        {
+            string form = Name();
+            Assert.True(new SMS().SaveSMS(new SMS { MobileNumber = "9999999999", Message = "Bill ready", Form = form, Status = "Not Sent", Error = "", CompID = Comp }));
+            var um = new UserMgmt();
+            DataTable log = um.GetSMSLogReport(DateTime.Today, DateTime.Today, form, "", Comp);
+            Assert.Single(log.Rows);
+            Assert.Equal("Not Sent", log.Rows[0]["Status"]);
+            Assert.Contains(form, um.GetVoucherList(Comp).Tables[0].Rows.Cast<DataRow>().Select(r => r["Form"].ToString()));
+            Assert.Empty(um.GetSMSLogReport(DateTime.Today.AddDays(-400), DateTime.Today.AddDays(-399), form, "", Comp).Rows);
+        }
+    }
+}
