@@ -136,5 +136,97 @@ namespace FentaNia.Tests
             Assert.ThrowsAny<Exception>(() => SaveTourIR(tour, 39, 0, (chain, 1m)));
             Assert.True(back > 0);
         }
+            // frmCastingProcess: a casting entry is a process entry with its casting values; it shows in the dashboard while out and
+        // its slip gives the karigar's balance before and after it.
+        [Fact]
+        public void CastingProcessIsAProcessEntryWithItsCastingValues()
+        {
+            long k = NewAccount(3), metal = NewItem(100m);
+            var c = new CastingProcess { ProcessNo = "C1", ProcessDate = Day, ProcessTypeID = 16, AccountID = k, Status = 2, Remarks = "",
+                RefType = 38, CompID = Comp, Narration = "", UserFullName = "t", LogNote = "", LotNo = "", RejectionPc = 2m, GaynanoRate = 7m };
+            long id = c.SaveProcess(new List<CastingProcessDetails> { new CastingProcessDetails { IRTypeID = 0, IRDate = Day, ISID = metal,
+                ItemID = metal, Gross = 25m, MinRate = 3m, RefType = 99, CompID = Comp, AccID = k, ProcessNo = "C1", ProcessTypeID = 16 } });
+            DataSet ds = new CastingProcess().GetCastingProcessNewByID(id, false);
+            Assert.Equal(7m, Convert.ToDecimal(ds.Tables[0].Rows[0]["GalanaRate"]));
+            Assert.Equal(3m, Convert.ToDecimal(ds.Tables[1].Rows[0]["MinRate"]));
+            Assert.Equal(75m, Sum("Net", "ItemStock", "ItemID", metal));
+            Assert.Single(Rows(new ProcessNew().GetIssueMetalByProcessID(16, k, Comp, 1, ""), "ProcessID", id));
+            DataSet slip = new CastingProcess().GetCastingOrderForReport(id);
+            Assert.Equal(0m, Convert.ToDecimal(slip.Tables[2].Rows[0]["Gross"]));
+            Assert.Equal(-25m, Convert.ToDecimal(slip.Tables[3].Rows[0]["Gross"]));
+
+            new CastingProcess().DeleteProcessNew(id, 38, 16, "C1", Day, "", "t", Comp);
+            Assert.Equal(100m, Sum("Net", "ItemStock", "ItemID", metal));
+            Assert.Equal(0m, Sum("Gross", "AccountTrans", "AccID", k));
+        }
+
+        // frmMasterPiece: master pieces issued and returned, the karigar's labour posted; frmMasterPieceStock keeps his rubber.
+        [Fact]
+        public void MasterPieceEntryKeepsItsLinesAndPostsTheLabour()
+        {
+            long k = NewAccount(3), die = NewItem(0m);
+            var m = new MasterPiece { ProcessNo = "M1", ProcessDate = Day, ProcessTypeID = 24, AccountID = k, Remarks = "", TotalAmount = 40m,
+                IssRubberWt = 5m, CompID = Comp, IsActive = true, RefType = 41, ItemID = die, LogNote = "", UserFullName = "t" };
+            long id = m.SaveMasterPiece(new List<FentaNia.BOProperties.MasterPieceDetails> {
+                new FentaNia.BOProperties.MasterPieceDetails { IRTypeID = 0, IRDate = Day, ItemID = die, Pcs = 3, CompID = Comp, Note = "" },
+                new FentaNia.BOProperties.MasterPieceDetails { IRTypeID = 1, IRDate = Day, ItemID = die, Pcs = 3, Rate = 10m, Amount = 30m,
+                    CompID = Comp, Note = "" } });
+            DataSet ds = new MasterPiece().GetMasterPieceByID(id, false);
+            Assert.Equal(5m, Convert.ToDecimal(ds.Tables[0].Rows[0]["IssRubberWt"]));
+            Assert.Equal(3L, Convert.ToInt64(ds.Tables[1].Rows[0]["Pcs"]));
+            Assert.Equal(30m, Convert.ToDecimal(ds.Tables[2].Rows[0]["Amount"]));
+            Assert.Equal(40m, Sum("Cash", "AccountTrans", "AccID", k));
+            Assert.Equal(2, new MasterPiece().GetMasterPieceForReport(0, k, Comp, id).Tables[1].Rows.Count);
+            new MasterPiece().DeleteMasterPiece(id, die, "M1", Day, "", "", 0m, "t", Comp, 41);
+            Assert.Equal(0m, Sum("Cash", "AccountTrans", "AccID", k));
+            Assert.Empty(Rows(new MasterPiece().GetMasterPieceForSearch("", "", 24, null, null, 1, Comp, 1), "ProcessID", id));
+
+            long sid = new MasterPieceStock().SaveMasterPieceStock(new MasterPieceStock { AccountID = k, ProcessTypeID = 24, IssWt = 2m,
+                IssRate = 50m, IssAmount = 100m, CompID = Comp });
+            Assert.Equal(100m, Convert.ToDecimal(new MasterPieceStock().GetMasterPieceStockByID(sid).Rows[0]["Amount"]));
+        }
+
+        // frmDiamondMaster: a diamond is saved with an item of its own; a second diamond of the same name is refused.
+        [Fact]
+        public void DiamondMasterSavesTheDiamondAndRefusesADuplicateName()
+        {
+            string name = Name();
+            var dia = new DiamMaster { Name = name, DiaWt = 0.05m, CompID = Comp, IsActive = true };
+            long id = dia.SaveDiam(dia);
+            DataRow d = new DiamMaster().GetDiamondByID(id).Rows[0];
+            Assert.Equal(name, Scalar("SELECT ItemName FROM ItemMaster WHERE ItemID = @p0", d["ItemID"]));
+            Assert.Contains(new DiamMaster().GetDiamList(Comp, 1).Rows.Cast<DataRow>(), r => Convert.ToInt64(r["DiamID"]) == id);
+            var again = new DiamMaster { Name = name, CompID = Comp, IsActive = true };
+            Assert.ThrowsAny<Exception>(() => again.SaveDiam(again));
+        }
+            // frmDiamondFitting: the entry, its process entry (moving the stock), its lines with their diamonds and the diamond summary
+        // in one save; read back as the screen reads it, and deleted with its postings.
+        [Fact]
+        public void DiamondFittingSavesWithItsProcessEntryAndComesBackWhole()
+        {
+            long k = NewAccount(3), ring = NewItem(20m), stone = NewItem(0m);
+            var dia = new DiamMaster { Name = Name(), DiaWt = 0.01m, CompID = Comp, IsActive = true };
+            dia.SaveDiam(dia);
+            var process = new ProcessNew { ProcessNo = "D1", ProcessDate = Day, ProcessTypeID = 5, AccountID = k, Status = 2, Remarks = "",
+                RefType = 42, CompID = Comp, Narration = "", UserFullName = "t", LogNote = "", LotNo = "" };
+            var line = new DiaFittingDetails { SrNo = 1, ItemID = ring, GrossWt = 4m, NetWt = 4m, Qty = 2, DiamPc = 10, DiamWt = 0.1m, Remarks = "" };
+            line.diaItems = new List<FentaNia.BOProperties.DiaFittingStringDetails> {
+                new FentaNia.BOProperties.DiaFittingStringDetails { DiaSizeID = (int)stone, Piece = 10, Weight = 0.1m } };
+            var fit = new DiaFitting { LotNo = "D1", PartyID = k, Date = Day, Mark = "M", Cast = "C", TotalItemWt = 4m, CompID = Comp, IsActive = true,
+                Note = "" };
+            long id = fit.SaveRecord(fit, new List<DiaFittingDetails> { line },
+                new List<DiamTotalSummary> { new DiamTotalSummary { DiamID = dia.DiamID, Piece = 10, DiamWt = 0.1m } }, process,
+                new List<ProcessDetailNew> { new ProcessDetailNew { IRTypeID = 0, IRDate = Day, ISID = ring, ItemID = ring, Gross = 4m, Pcs = 2,
+                    RefType = 42, CompID = Comp, AccID = k, ProcessNo = "D1", ProcessTypeID = 5 } });
+            DataSet ds = new DiaFitting().GetDiaFittingByID(id);
+            Assert.Equal(process.ProcessID, Convert.ToInt64(ds.Tables[0].Rows[0]["RefProcessID"]));
+            Assert.StartsWith(stone + ",", ds.Tables[1].Rows[0]["DiaWtString"].ToString());
+            Assert.Equal(10, Convert.ToInt32(ds.Tables[2].Rows[0]["IssuePcs"]));
+            Assert.Equal(16m, Sum("Net", "ItemStock", "ItemID", ring));
+            Assert.Contains(new DiaFitting().GetDistinctListForCast(Comp).Tables[0].Rows.Cast<DataRow>(), r => (string)r["Cast"] == "C");
+
+            new DiaFitting().DeleteDiaFittingByID(id, "D1", Day, "", "t", Comp);
+            Assert.Equal(20m, Sum("Net", "ItemStock", "ItemID", ring));
+        }
     }
 }

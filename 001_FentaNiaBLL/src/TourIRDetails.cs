@@ -127,7 +127,7 @@ namespace FentaNia.BLL
             parms[ParIndex] = GenericDAL.PrepareParameter("RetTourIRID", DbType.Int64,ParameterDirection.Output, 0);
 
             dsToorIRDetails objDS = new dsToorIRDetails();
-            objDS.SaveTourIR(parms);
+            objDS.SaveTourIR(parms, DbTrans);
             obj.TourIRID = Convert.ToInt64(GenericDAL.GetParameterValue(parms[ParIndex], "RetTourIRID"));
             return obj.TourIRID;
         }
@@ -176,7 +176,7 @@ namespace FentaNia.BLL
             parms[ParIndex] = GenericDAL.PrepareParameter("RetTourIRDetailsID", DbType.Int64, ParameterDirection.Output, 0);
 
             dsToorIRDetails objDS = new dsToorIRDetails();
-            objDS.SaveTourIRDetails(parms);
+            objDS.SaveTourIRDetails(parms, DbTrans);
             objITDetails.TIRDetailsID = Convert.ToInt64(GenericDAL.GetParameterValue(parms[ParIndex], "RetTourIRDetailsID"));
             return TIRDetailsID;
         }

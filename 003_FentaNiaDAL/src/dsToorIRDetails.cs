@@ -14,9 +14,9 @@ namespace FentaNia.DAL
             return GenericDAL.ExecuteDataTable("USP_GetTourIRNumber", true, param);
         }
 
-        public Int64 SaveTourIR(DbParameter[] param)
+        public Int64 SaveTourIR(DbParameter[] param, DbTransaction DbTrans)
         {
-            return GenericDAL.ExecuteNonQuery("USP_IU_TourIR", true, param);
+            return GenericDAL.ExecuteNonQuery("USP_IU_TourIR", true, param, DbTrans);
         }
         public object GetItemID(DbParameter[] param)
         {
@@ -31,9 +31,9 @@ namespace FentaNia.DAL
             return GenericDAL.ExecuteNonQuery("USP_GetEndTourByTourID", true, param);
         }
 
-        public Int64 SaveTourIRDetails(DbParameter[] param)
+        public Int64 SaveTourIRDetails(DbParameter[] param, DbTransaction DbTrans)
         {
-            return GenericDAL.ExecuteNonQuery("USP_IU_TourIRDetails", true, param);
+            return GenericDAL.ExecuteNonQuery("USP_IU_TourIRDetails", true, param, DbTrans);
         }
 
 

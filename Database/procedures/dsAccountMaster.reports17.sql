@@ -79,16 +79,4 @@ BEGIN
   ORDER BY m.Date, DataType, m.ISID;
 END //
 
--- Sets a new labour rate on a karigar's voucher lines of an item (receipts with IsReceipt, else issues) from FromDate to ToDate, and
--- recomputes their labour amount per piece (RatePerQty <> 0) or per net weight.
-CREATE OR REPLACE PROCEDURE USP_UpdateRateOfKarigar(IN CompID INT, IN CustID BIGINT, IN FromDate DATE, IN ToDate DATE, IN IncludeOpening BOOLEAN,
-  IN IsReceipt BOOLEAN, IN ItemID BIGINT, IN RateUnitID INT, IN NewRate DECIMAL(18,3), IN RatePerQty DECIMAL(18,3))
-BEGIN
-  UPDATE KarigarIRDetail d JOIN KarigarIR k ON k.KarigarIRID = d.KarigarIRID
-  SET d.Labor = NewRate, d.LaborPer = IFNULL(RateUnitID, d.LaborPer),
-    d.Amount = ROUND(NewRate * IF(IFNULL(RatePerQty, 0) <> 0, d.Qty, d.NetWt), 2)
-  WHERE k.CompID = CompID AND k.CustID = CustID AND k.IsActive = 1 AND d.ItemID = ItemID
-    AND IF(IFNULL(IsReceipt, 0), d.KarigarIRType <> 1, d.KarigarIRType = 1)
-    AND (FromDate IS NULL OR DATE(d.KarigarIRDt) >= FromDate) AND (ToDate IS NULL OR DATE(d.KarigarIRDt) <= ToDate);
-END //
 DELIMITER ;

@@ -44,17 +44,20 @@ BEGIN
 END //
 
 -- The rows of tmpLedger as the ledger grids and reports read them (Amount: the rupee amount; for the opening its sign tells
--- the side, > 0 credit; Balance: the running balance, > 0 the party owes us).
+-- the side, > 0 credit; Balance: the running balance, > 0 the party owes us; a bill's own posting carries its items' totals).
 CREATE OR REPLACE PROCEDURE LedgerSelect(IN pSide INT)
 BEGIN
   SELECT l.TransDt AS RecDt, LedgerRefNo(l.RefType, l.RefID) AS RecNo, l.RefID AS RecID, LedgerRefType(l.RefType, l.Side) AS RefType,
     l.RefType AS PRTypeID, IF(l.Side < 0, 'Cr', 'Db') AS PayModeLabel, IF(l.Side < 0, 'Cr', 'Db') AS PayMode,
-    CAST(0 AS DECIMAL(18,3)) AS Gross, CAST(0 AS DECIMAL(18,3)) AS Less, ABS(l.Fine) AS Net, CAST(0 AS DECIMAL(18,3)) AS Qty,
-    CAST(0 AS DECIMAL(18,3)) AS Per, CAST(0 AS DECIMAL(18,3)) AS Weight, CAST(0 AS DECIMAL(18,2)) AS Labour,
+    IFNULL(d.Gross, 0) AS Gross, IFNULL(d.Less, 0) AS Less, IF(l.Fine <> 0, ABS(l.Fine), IFNULL(d.Weight, 0)) AS Net,
+    IFNULL(d.Qty, 0) AS Qty, CAST(0 AS DECIMAL(18,3)) AS Per, IFNULL(d.Weight, 0) AS Weight, IFNULL(d.Labour, 0) AS Labour,
     ABS(l.Cash1) AS Cash, ABS(l.Bank) AS Bank, IF(l.RefType = 13, -l.Cash, ABS(l.Cash)) AS Amount, l.Fine, l.Cash AS SignedAmount,
     l.Narration, 0 AS DataType, 0 AS IsOrnament, l.TransID, l.AccID AS CustID, c.CustName,
     SUM(l.Cash) OVER (ORDER BY l.SeqNo) AS Balance, SUM(l.Fine) OVER (ORDER BY l.SeqNo) AS FineBalance
   FROM tmpLedger l LEFT JOIN Customer c ON c.CustID = l.AccID
+    LEFT JOIN (SELECT x.BillID, SUM(x.Gross) AS Gross, SUM(x.Less) AS Less, SUM(x.Weight) AS Weight, SUM(x.TotalQty) AS Qty,
+                 SUM(x.ItemLabor) AS Labour FROM BillDetail x GROUP BY x.BillID) d
+      ON l.RefType IN (21, 22, 23, 24, 25, 26, 53, 54) AND d.BillID = l.RefID AND l.Side = BillAccountSign(l.RefType)
   WHERE pSide = 0 OR l.Side = pSide
   ORDER BY l.SeqNo;
 END //

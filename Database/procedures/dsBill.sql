@@ -534,26 +534,38 @@ BEGIN
 END //
 
 -- Bill-wise due list: each party's balance (AccountTrans, as the account summary) laid on its latest sale bills (purchase bills
--- for SPTypeID 1, what we owe), oldest settled first; Days > 0 keeps bills older than that many days.
+-- for SPTypeID 1, what we owe), oldest settled first; what the bills do not cover (an opening balance) is one 'Opening' row, so
+-- the rows add up to the balance. FromDate / Days > 0 keep the bills of or older than that.
 CREATE OR REPLACE PROCEDURE USP_GetDueListForReport(IN CustID INT, IN FromDate DATETIME, IN ToDate DATETIME, IN CompID INT, IN Days INT,
   IN UserID INT, IN SPTypeID INT)
 BEGIN
   DECLARE vSign INT DEFAULT IF(IFNULL(SPTypeID, 0) = 1, -1, 1);
+  DROP TEMPORARY TABLE IF EXISTS tmpDue, tmpDueSum;
+  CREATE TEMPORARY TABLE tmpDue
   SELECT x.CustID, x.CustName, x.City, x.Mobile, x.BillID, x.BillNo, x.BillDt, x.BillType, DATEDIFF(CURDATE(), x.BillDt) AS Days,
     x.BillAmount, LEAST(x.BillAmount, GREATEST(0, x.Balance - IFNULL(x.Later, 0))) AS DueAmount, x.Balance
-  FROM (SELECT b.CustID, c.CustName, c.City, c.Mobile, b.BillID, b.BillNo, b.BillDt, b.BillType, vSign * t.Cash AS BillAmount,
-          vSign * (SELECT SUM(a.Cash) FROM AccountTrans a WHERE a.AccID = b.CustID AND a.CompanyID = CompID
+  FROM (SELECT c.CustID, c.CustName, c.City, c.Mobile, b.BillID, b.BillNo, b.BillDt, b.BillType, vSign * t.Cash AS BillAmount,
+          vSign * (SELECT SUM(a.Cash) FROM AccountTrans a WHERE a.AccID = c.CustID AND a.CompanyID = CompID
                    AND (ToDate IS NULL OR DATE(a.TransDt) <= DATE(ToDate))) AS Balance,
-          SUM(vSign * t.Cash) OVER (PARTITION BY b.CustID ORDER BY b.BillDt DESC, b.BillID DESC
+          SUM(vSign * t.Cash) OVER (PARTITION BY c.CustID ORDER BY b.BillDt DESC, b.BillID DESC
                                     ROWS BETWEEN UNBOUNDED PRECEDING AND 1 PRECEDING) AS Later
         FROM Bill b JOIN Customer c ON c.CustID = b.CustID
           JOIN (SELECT a.RefType, a.RefID, SUM(a.Cash) AS Cash FROM AccountTrans a WHERE a.CompanyID = CompID AND a.RefType IN (21, 22, 23, 25, 26, 53)
-                  AND a.Cash * IF(IFNULL(SPTypeID, 0) = 1, -1, 1) > 0 GROUP BY a.RefType, a.RefID) t ON t.RefType = b.BillType AND t.RefID = b.BillID
+                  AND a.Cash * vSign > 0 GROUP BY a.RefType, a.RefID) t ON t.RefType = b.BillType AND t.RefID = b.BillID
         WHERE b.CompID = CompID AND b.IsActive = 1 AND (IFNULL(CustID, 0) = 0 OR b.CustID = CustID)
-          AND (ToDate IS NULL OR DATE(b.BillDt) <= DATE(ToDate))) x
-  WHERE LEAST(x.BillAmount, GREATEST(0, x.Balance - IFNULL(x.Later, 0))) > 0
-    AND (FromDate IS NULL OR x.BillDt >= DATE(FromDate)) AND (IFNULL(Days, 0) = 0 OR DATEDIFF(CURDATE(), x.BillDt) >= Days)
-  ORDER BY x.CustName, x.BillDt, x.BillID;
+          AND (ToDate IS NULL OR DATE(b.BillDt) <= DATE(ToDate))) x;
+  CREATE TEMPORARY TABLE tmpDueSum SELECT d.CustID, SUM(d.DueAmount) AS Due FROM tmpDue d GROUP BY d.CustID;
+  SELECT d.CustID, d.CustName, d.City, d.Mobile, d.BillID, d.BillNo, d.BillDt, d.BillType, d.Days, d.BillAmount, d.DueAmount, d.Balance
+  FROM tmpDue d
+  WHERE d.DueAmount > 0 AND (FromDate IS NULL OR d.BillDt >= DATE(FromDate)) AND (IFNULL(Days, 0) = 0 OR d.Days >= Days)
+  UNION ALL
+  SELECT c.CustID, c.CustName, c.City, c.Mobile, 0, 'Opening', NULL, 13, 0, 0, o.Balance - IFNULL(s.Due, 0), o.Balance
+  FROM (SELECT a.AccID, vSign * SUM(a.Cash) AS Balance FROM AccountTrans a
+        WHERE a.CompanyID = CompID AND (IFNULL(CustID, 0) = 0 OR a.AccID = CustID) AND (ToDate IS NULL OR DATE(a.TransDt) <= DATE(ToDate))
+        GROUP BY a.AccID) o
+    JOIN Customer c ON c.CustID = o.AccID LEFT JOIN tmpDueSum s ON s.CustID = o.AccID
+  WHERE FromDate IS NULL AND IFNULL(Days, 0) = 0 AND o.Balance - IFNULL(s.Due, 0) > 0
+  ORDER BY CustName, BillDt, BillID;
 END //
 
 -- Parcel report: bills sent through a transporter.

@@ -26,3 +26,60 @@ BEGIN
 END //
 
 DELIMITER ;
+
+-- Company lists, features and the audit log entries the BLLs write (frmCompanySetting, frmUser, frmEACompanyYear,
+-- frmMergeItemStock).
+DELIMITER //
+
+-- Active companies (SubType 0: all).
+CREATE PROCEDURE USP_GetCompanyNames(IN SubType INT)
+BEGIN
+  SELECT c.CompID, c.CompName, c.SubType FROM Company c
+  WHERE c.IsActive = 1 AND (IFNULL(SubType, 0) = 0 OR c.SubType = SubType) ORDER BY c.CompName;
+END //
+
+-- The company and its branches.
+CREATE PROCEDURE USP_GetCompanyListByParentID(IN ParentCompID INT)
+BEGIN
+  SELECT c.CompID, c.CompName FROM Company c
+  WHERE c.IsActive = 1 AND (c.CompID = ParentCompID OR c.ParentCompID = ParentCompID) ORDER BY c.CompID;
+END //
+
+CREATE PROCEDURE USP_GetCompanyByID(IN CompanyID INT)
+BEGIN
+  SELECT c.* FROM Company c WHERE c.CompID = CompanyID;
+END //
+
+-- Every feature with whether the company has it (its 0/1 strings: company, sales company, super admin).
+CREATE PROCEDURE USP_GetCompanyFetures(IN CompID INT, IN InLite INT, IN InLiteEasy VARCHAR(10), IN InPro VARCHAR(10),
+                                       IN InProEasy VARCHAR(10), IN InUlti VARCHAR(10), IN InUltiEasy VARCHAR(10))
+BEGIN
+  SELECT f.CFID, f.CFName, IF(f.DispSeq = 0, f.CFID, f.DispSeq) AS DispSeq, f.InLite, f.InLiteEasy, f.InPro, f.InProEasy,
+         f.InUlti, f.InUltiEasy, IF(f.Description = '', f.CFName, f.Description) AS Description,
+         SUBSTRING(IFNULL(s.AdminCompanyFeature, ''), f.CFID, 1) = '1' AS IsSelectForSuperAdmin,
+         SUBSTRING(IFNULL(s.SalesCompanyFeature, ''), f.CFID, 1) = '1' AS IsSelectForSalesCompany,
+         SUBSTRING(IFNULL(s.CompanyFeatures, ''), f.CFID, 1) = '1' AS IsSelectForCompanyAdmin
+  FROM CompanyFeature f LEFT JOIN CompanySetting s ON s.CompID = CompID
+  ORDER BY f.CFID;
+END //
+
+-- Paid features offered to a company: none are kept in this database.
+CREATE PROCEDURE USP_GetPaidFeaturesList()
+BEGIN
+  SELECT CAST(0 AS SIGNED) AS PFID, CAST('' AS CHAR(100)) AS PFName, CAST(0 AS DECIMAL(18,2)) AS Amount FROM DUAL WHERE FALSE;
+END //
+
+-- An audit log entry (tblLog).
+CREATE PROCEDURE USP_IU_Log(IN Operation VARCHAR(100), IN VocherNo VARCHAR(50), IN VoucherDate DATETIME, IN OldFine DECIMAL(18,3),
+  IN NewFine DECIMAL(18,3), IN OldNet DECIMAL(18,3), IN NewNet DECIMAL(18,3), IN OldAmount DECIMAL(18,2), IN NewAmount DECIMAL(18,2),
+  IN NewTotalQty BIGINT, IN OldTotalQty BIGINT, IN OldCustomer VARCHAR(200), IN NewCustomer VARCHAR(200), IN Note VARCHAR(500),
+  IN UserName VARCHAR(100), IN CompID BIGINT)
+BEGIN
+  INSERT INTO tblLog (Operation, VocherNo, VoucherDate, OldCustomer, NewCustomer, OldNet, NewNet, OldQty, NewQty, OldAmount,
+                      NewAmount, Note, UserName, CompID)
+  VALUES (IFNULL(Operation, ''), IFNULL(VocherNo, ''), VoucherDate, IFNULL(OldCustomer, ''), IFNULL(NewCustomer, ''),
+          IFNULL(OldNet, 0), IFNULL(NewNet, 0), IFNULL(OldTotalQty, 0), IFNULL(NewTotalQty, 0), IFNULL(OldAmount, 0),
+          IFNULL(NewAmount, 0), LEFT(IFNULL(Note, ''), 500), IFNULL(UserName, ''), CompID);
+END //
+
+DELIMITER ;

@@ -1,5 +1,5 @@
--- Procedures called by 003_FentaNiaDAL/src/dsCompanySetting.cs (frmCompanySetting save/load, the Ultimate stock
--- reconciliation's summary ticks). The settings saved are the row USP_UserLogin (dsUser.sql) reads at the next login.
+-- Procedures called by 003_FentaNiaDAL/src/dsCompanySetting.cs for frmCompanySetting's save and load (the stock summary's
+-- ticks are in dsCompanySetting.reports.sql). The settings saved are the row USP_UserLogin (dsUser.sql) reads at the next login.
 DELIMITER //
 
 -- Saves a company's settings (one row per CompID; a parameter the caller leaves NULL keeps the saved value), its
@@ -393,14 +393,14 @@ BEGIN
 END //
 
 -- A company's settings for frmCompanySetting: 0 the settings (with the company's DeactivateAction, RefreshTime);
--- 1 the items the metal/scrap pickers offer; 2 the company prefix; 3 its terms; 4 the company; 5 its paid features
+-- 1 the items the metal/scrap pickers offer; 2 the company prefix and SubType; 3 its terms; 4 the company; 5 its paid features
 -- (none are kept in this database).
 CREATE PROCEDURE USP_GetCompanySettingByCompID(IN CompID INT)
 BEGIN
   SELECT s.*, c.DeactivateAction, c.RefreshTime FROM CompanySetting s JOIN Company c ON c.CompID = s.CompID
   WHERE s.CompID = CompID;
   SELECT i.ItemID, i.ItemName FROM ItemMaster i WHERE i.IsActive = 1 ORDER BY i.ItemName;
-  SELECT s.CompPrefix FROM CompanySetting s WHERE s.CompID = CompID;
+  SELECT s.CompPrefix, c.SubType FROM CompanySetting s JOIN Company c ON c.CompID = s.CompID WHERE s.CompID = CompID;
   SELECT t.TermID, '' AS TermType, t.TermName, t.TermNameGuj, t.TermNameHindi, t.TermNameMarathi, t.CompID
   FROM CompTerms t WHERE t.CompID = CompID ORDER BY t.TermID;
   SELECT c.* FROM Company c WHERE c.CompID = CompID;
@@ -409,3 +409,4 @@ BEGIN
 END //
 
 DELIMITER ;
+

@@ -73,4 +73,31 @@ BEGIN
   DROP TEMPORARY TABLE tmpAgeWise;
 END //
 
+-- frmCarryForwardAll's account list: each account's closing before ToDate (what carry forward turns into its opening).
+CREATE PROCEDURE USP_GetAccountSummaryForCarryForword(IN CompID INT, IN ToDate DATETIME)
+BEGIN
+  SELECT c.CustID, c.CustName AS AccountName, MAX(t.TransDt) AS LastTransDate, SUM(t.Fine) AS Fine, SUM(t.Cash) AS Amount
+  FROM AccountTrans t JOIN Customer c ON c.CustID = t.AccID
+  WHERE t.CompanyID = CompID AND DATE(t.TransDt) < DATE(ToDate)
+  GROUP BY c.CustID, c.CustName
+  HAVING SUM(t.Fine) <> 0 OR SUM(t.Cash) <> 0
+  ORDER BY c.CustName;
+END //
+
+-- frmUser's account list: accounts of the companies in CompID (comma list) and group (0 all), IsShow when mapped to the user.
+CREATE PROCEDURE USP_GetCustomerListForUser(IN CustomerTypeID INT, IN CompID TEXT, IN UserID INT, IN AccountName VARCHAR(200),
+  IN ShowCityWithAccName BOOLEAN, IN SubTypeID INT, IN IsGold INT)
+BEGIN
+  SELECT c.CustID, IF(ShowCityWithAccName AND c.City <> '', CONCAT(c.CustName, ' - ', c.City), c.CustName) AS CustName,
+         c.CustType AS AccTypeID, (m.UserID IS NOT NULL) AS IsShow
+  FROM Customer c
+  LEFT JOIN AcType a ON a.AcTypeID = c.CustType
+  LEFT JOIN UserCustMap m ON m.CustID = c.CustID AND m.UserID = UserID
+  WHERE c.IsActive = 1 AND FIND_IN_SET(c.CompID, REPLACE(IFNULL(CompID, ''), ' ', '')) > 0
+    AND (IFNULL(CustomerTypeID, 0) = 0 OR c.CustType = CustomerTypeID OR a.UnderGroup = CustomerTypeID)
+    AND (IFNULL(SubTypeID, 0) = 0 OR c.CustType = SubTypeID)
+    AND c.CustName LIKE CONCAT('%', IFNULL(AccountName, ''), '%')
+  ORDER BY c.CustName;
+END //
+
 DELIMITER ;

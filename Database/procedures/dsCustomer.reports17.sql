@@ -33,13 +33,13 @@ BEGIN
   DROP TEMPORARY TABLE IF EXISTS tmpTradeR;
   CREATE TEMPORARY TABLE tmpTradeR LIKE tmpTradeL;
   INSERT INTO tmpTradeL SELECT 1, 0, 'Sales Accounts', IFNULL(SUM(IF(t.BillType = 25, 1, -1) * t.Amt), 0), 0, 1
-    FROM tmpTradeBills t WHERE t.BillType IN (25, 26);
+    FROM tmpTradeBills t WHERE t.BillType IN (25, 26) HAVING COUNT(*) > 0;
   INSERT INTO tmpTradeL SELECT 1, t.CustID, CONCAT(t.CustName, IF(t.BillType = 26, ' (Return)', '')), IF(t.BillType = 25, 1, -1) * t.Amt, 1, 2
     FROM tmpTradeBills t WHERE t.BillType IN (25, 26);
-  INSERT INTO tmpTradeL VALUES (2, 0, 'Closing Stock', StockValueOn(pCompID, vTo), 0, 3);
-  INSERT INTO tmpTradeR VALUES (3, 0, 'Opening Stock', StockValueOn(pCompID, vFrom), 0, 1);
+  INSERT INTO tmpTradeL SELECT 2, 0, 'Closing Stock', v, 0, 3 FROM (SELECT StockValueOn(pCompID, vTo) AS v) x WHERE v <> 0;
+  INSERT INTO tmpTradeR SELECT 3, 0, 'Opening Stock', v, 0, 1 FROM (SELECT StockValueOn(pCompID, vFrom) AS v) x WHERE v <> 0;
   INSERT INTO tmpTradeR SELECT 4, 0, 'Purchase Accounts', IFNULL(SUM(IF(t.BillType = 21, 1, -1) * t.Amt), 0), 0, 2
-    FROM tmpTradeBills t WHERE t.BillType IN (21, 22);
+    FROM tmpTradeBills t WHERE t.BillType IN (21, 22) HAVING COUNT(*) > 0;
   INSERT INTO tmpTradeR SELECT 4, t.CustID, CONCAT(t.CustName, IF(t.BillType = 22, ' (Return)', '')), IF(t.BillType = 21, 1, -1) * t.Amt, 1, 3
     FROM tmpTradeBills t WHERE t.BillType IN (21, 22);
 END //

@@ -322,9 +322,10 @@ BEGIN
   ORDER BY m.CompName, c.CustName;
 END //
 
--- frmAccount's account list of a group with each balance split into udhar / jama (Cash = jama - udhar, as the screen totals it).
-CREATE OR REPLACE PROCEDURE USP_GetCustomerListBySubCustType(IN CustomerTypeID INT, IN CompID INT, IN UserID INT, IN AccountName VARCHAR(200),
-  IN ShowCityWithAccName BOOLEAN)
+-- frmAccount's account list of a group with each balance split into udhar / jama (Cash = jama - udhar, as the screen totals it);
+-- without pZero only the accounts with a balance.
+CREATE OR REPLACE PROCEDURE AccountListRows(IN CustomerTypeID INT, IN CompID INT, IN AccountName VARCHAR(200), IN ShowCityWithAccName BOOLEAN,
+  IN pZero BOOLEAN)
 BEGIN
   CALL AccountBalances(CompID, NULL);
   SELECT c.CustID, IF(ShowCityWithAccName AND IFNULL(c.City, '') <> '', CONCAT(c.CustName, ' - ', c.City), c.CustName) AS CustName,
@@ -339,16 +340,22 @@ BEGIN
   FROM Customer c LEFT JOIN tmpBal b ON b.CustID = c.CustID LEFT JOIN AcType a ON a.AcTypeID = c.CustType
     LEFT JOIN AcType g ON g.AcTypeID = a.UnderGroup
   WHERE c.CompID = CompID AND c.IsActive = 1 AND (IFNULL(CustomerTypeID, 0) = 0 OR c.CustType = CustomerTypeID OR a.UnderGroup = CustomerTypeID)
-    AND c.CustName LIKE CONCAT('%', IFNULL(AccountName, ''), '%')
+    AND c.CustName LIKE CONCAT('%', IFNULL(AccountName, ''), '%') AND (pZero OR IFNULL(b.Cash, 0) <> 0 OR IFNULL(b.Fine, 0) <> 0)
   ORDER BY c.CustName;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_GetCustomerListBySubCustType(IN CustomerTypeID INT, IN CompID INT, IN UserID INT, IN AccountName VARCHAR(200),
+  IN ShowCityWithAccName BOOLEAN)
+BEGIN
+  CALL AccountListRows(CustomerTypeID, CompID, AccountName, ShowCityWithAccName, TRUE);
 END //
 
 -- frmAccountKarigar's list: the same, leaving out accounts without a balance unless IncludingZero.
 CREATE OR REPLACE PROCEDURE USP_GetKarigarList(IN CustomerTypeID INT, IN CompID INT, IN UserID INT, IN AccountName VARCHAR(200),
   IN ShowCityWithAccName BOOLEAN, IN SubTypeID INT, IN QtyUnitInAcc BOOLEAN, IN ParentCompID INT, IN IncludingZero BOOLEAN)
 BEGIN
-  CALL USP_GetCustomerListBySubCustType(IF(IFNULL(SubTypeID, 0) > 0, SubTypeID, CustomerTypeID), CompID, UserID, AccountName,
-    ShowCityWithAccName);
+  CALL AccountListRows(IF(IFNULL(SubTypeID, 0) > 0, SubTypeID, CustomerTypeID), CompID, AccountName, ShowCityWithAccName,
+    IFNULL(IncludingZero, 0));
 END //
 
 -- Compact statement: per account, the opening before FromDate, each document of the period (udhar / jama) and the closing

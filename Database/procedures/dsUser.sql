@@ -137,3 +137,12 @@ BEGIN
 END //
 
 DELIMITER ;
+
+DELIMITER //
+-- frmUser: whether the company may add a user (its users fewer than its subscribed SubUsers).
+CREATE PROCEDURE Usp_CheckIsPendingUserforAdd(IN CompID INT)
+BEGIN
+  SELECT ((SELECT COUNT(*) FROM Users u WHERE u.CompID = c.CompID) < c.SubUsers) AS IsPendingUser, c.SubUsers
+  FROM Company c WHERE c.CompID = CompID;
+END //
+DELIMITER ;
