@@ -98,6 +98,12 @@ namespace FentaNia.Tests
             DataTable fromD2 = new AccountMaster().GetAccDetailForReport(Comp, a, D2, D2, true, "0.000", 1, false, false, false).Tables[0];
             Assert.Equal(13, Convert.ToInt32(fromD2.Rows[0]["RefType"]));
             Assert.Equal(700m, Convert.ToDecimal(fromD2.Rows[fromD2.Rows.Count - 1]["Balance"]));
+            // frmAccount's detail grids: its own filters put every row on one side; udhar less jama is the balance.
+            decimal jamaRows = fromD2.Select("(RefType in (6,21,24,54,26,8,15,11,17,19,29,31,20,39,40)) OR ((Amount>0) AND RefType=13)")
+                .Sum(r => Convert.ToDecimal(r["Amount"]));
+            decimal udharRows = fromD2.Select("(RefType in (5,22,23,53,25,9,7,12,16,28,30,32,18,38)) OR ((Amount<0) AND  RefType=13)")
+                .Sum(r => Math.Abs(Convert.ToDecimal(r["Amount"])));
+            Assert.Equal(700m, udharRows - jamaRows);
         }
 
         // J36/J37: the day book, cash book, voucher register and sales register show the documents of the days with their amounts.
@@ -117,6 +123,28 @@ namespace FentaNia.Tests
             Assert.Equal(sale, Convert.ToInt64(register.Rows.Cast<DataRow>().Single()["BillID"]));
             Assert.Equal(1000m, Convert.ToDecimal(register.Rows[0]["Amount"]));
             Assert.Single(new AccountDetails().GetAccountByAccID(D1, D2, a, Comp, Year, 1).Tables[0].Select("CrAmount = 300"));
+        }
+
+        // J31/J35: the due list lays the balance on the bills and shows the rest as the opening; clearing an account with carry-forward
+        // keeps its balance as one opening row, without it empties the account, which then leaves the karigar list unless asked for.
+        [Fact]
+        public void OpeningDueListAndClearingKeepTheBalance()
+        {
+            string name = Name();
+            long c = NewParty(name);
+            new AccountTrans().SaveAccountTrans(D1, c, 0, 400, 13, 0, "Opening", Comp, Year, null);
+            SaveBill(25, c, D2, 100);
+            DataTable due = new Bill().GetDueListForReport((int)c, null, D2, Comp, 0, 1, 0);
+            Assert.Equal(new[] { 400m, 100m }, due.Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["DueAmount"])).ToArray());
+
+            new AccountTrans().DeleteAndCarryForwordAccount(c, 0, null, D2, true, Comp, "", 0, 0, Year);
+            DataTable ledger = new AccountMaster().GetAccDetailForReport(Comp, c, null, null, true, "0.000", 1, false, false, false).Tables[0];
+            Assert.Equal(13, Convert.ToInt32(ledger.Rows.Cast<DataRow>().Single()["RefType"]));
+            Assert.Equal(500m, Convert.ToDecimal(ledger.Rows[0]["Balance"]));
+
+            new AccountTrans().DeleteAndCarryForwordAccount(c, 0, null, D2, false, Comp, "", 0, 0, Year);
+            Assert.Empty(new Customer().GetKarigarList(Comp, 34, 1, name, false, 0, false, 0, false).Rows);
+            Assert.Single(new Customer().GetKarigarList(Comp, 34, 1, name, false, 0, false, 0, true).Rows);
         }
 
         // A date range with no documents gives empty reports, not an error.

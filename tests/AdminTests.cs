@@ -33,8 +33,13 @@ namespace FentaNia.Tests
         static string Name() => "A" + Guid.NewGuid().ToString("N").Substring(0, 8);
         static long NewParty(int comp = Comp) => NewRow("INSERT INTO Customer (CustName, CustType, CompID) VALUES (@p0, 34, @p1)", Name(), comp);
         static long NewItem() => NewRow("INSERT INTO ItemMaster (ItemName, CompID, SaleRate) VALUES (@p0, @p1, 10)", Name(), Comp);
-        static int NewCompany() => (int)NewRow("INSERT INTO Company (CompName, SubType, SubEndDate, WhatsAppFeaturesExpDate, EInvoiceFeaturesExpDate) " +
-            "VALUES (@p0, 3, '2020-01-01', '2020-01-01', '2020-01-01')", Name());
+        static int NewCompany()
+        {
+            int comp = (int)NewRow("INSERT INTO Company (CompName, SubType, SubEndDate, WhatsAppFeaturesExpDate, EInvoiceFeaturesExpDate) " +
+                "VALUES (@p0, 3, '2020-01-01', '2020-01-01', '2020-01-01')", Name());
+            NewRow("INSERT INTO CompanySetting (CompID) VALUES (@p0)", comp);
+            return comp;
+        }
         static decimal Sum(string col, string table, string where, object id) =>
             Convert.ToDecimal(Scalar($"SELECT IFNULL(SUM({col}), 0) FROM {table} WHERE {where} = @p0", id));
 
@@ -158,8 +163,71 @@ namespace FentaNia.Tests
             Assert.Contains(text, w.Tables[13].Rows.Cast<DataRow>().Select(r => r["Reminder"].ToString()));
             Assert.Equal(4, w.Tables[7].Rows.Count);
 
+            Assert.Contains(text, new Remainder().GetReminderReportByAccountID(party, Comp).Rows.Cast<DataRow>().Select(r => r["Reminder"].ToString()));
             new Remainder().DeleteRemainder(id, Comp);
             Assert.Empty(new Remainder().GetRemainderForSearch(text, 2, "", DateTime.Today, DateTime.Today, Comp).Rows);
+        }
+
+        [Fact] // J48: a user saved with limited rights logs in with them; frmUserBlock's block stops the login; a duplicate name is found.
+        public void UserRightsAndBlock()
+        {
+            int comp = NewCompany();
+            string name = Name();
+            var u = new UserMgmt { UserName = name, UserPassword = "pw2", FullName = "Clerk", CompID = comp, UserType = 3, IsActive = true,
+                UserRights = "0F00", WidgetIDs = "2,3", MacIDs = "0", CompIDs = "", Comment = "" };
+            new UserMgmt().SaveUser(new List<BOProperties.UserMgmt> { u }, null, "");
+            Assert.True(u.UserId > 0);
+            Assert.Single(new UserMgmt().VerifyDataForSave(" AND Username = '" + name + "'").Tables[0].Rows);
+            Func<DataSet> login = () => new User { Username = name, UserPass = "pw2", CompID = comp, LogNote = "test", LanguageID = 1 }.UserLogin(false, 3);
+            DataRow row = login().Tables[0].Rows[0];
+            Assert.Equal("F", UserMgmt.GetUserRightsforPage(row["UserRights"].ToString(), 2));
+            Assert.Equal("0", UserMgmt.GetUserRightsforPage(row["UserRights"].ToString(), 1));
+            Assert.Equal("2,3", row["WidgetIDs"].ToString());
+
+            new UserMgmt().SaveBlockUser(false, true, "", comp);
+            Assert.Empty(login().Tables[0].Rows);
+            Assert.Empty(new UserMgmt().GetUsers(0, 1, comp).Tables[0].Rows);
+        }
+
+        [Fact] // J46: company years saved on frmEACompanyYear are found by its search.
+        public void CompanyYearsSaveAndSearch()
+        {
+            int comp = NewCompany();
+            new CompanyYear { CompanyID = comp, FinYear = "2030-2031", FinYearStartDate = new DateTime(2030, 4, 1), FinYearEndDate = new DateTime(2031, 3, 31), IsActive = true }.SaveEACompanyYear();
+            DataTable dt = new CompanyYear().GetCompanyYearForSearch(comp, 1);
+            Assert.Equal("2030-2031", dt.Rows.Cast<DataRow>().Single()["CompanyYear"].ToString());
+            Assert.Equal(new DateTime(2030, 4, 1), Convert.ToDateTime(new CompanyYear().GetCompanyYearByID(Convert.ToInt64(dt.Rows[0]["CompYearID"])).Rows[0]["FinYearStartDate"]));
+        }
+
+        [Fact] // J44, J45: frmMergeItemStock takes a lot of one item and books it on another.
+        public void MergeItemStockLots()
+        {
+            long from = NewItem(), to = NewItem();
+            long isid = NewRow("INSERT INTO ItemStock (ItemID, Date, RefType, Qty, Gross, Net, CompID) VALUES (@p0, NOW(), 21, 5, 5, 5, @p1)", from, Comp);
+            DataRow lot = new ItemMaster().GetItemStockForMerge(from, "").Rows.Cast<DataRow>().Single();
+            Assert.Equal(isid, Convert.ToInt64(lot["ISID"]));
+            var issue = new List<ItemStock> { new ItemStock { ISID = isid, ItemID = from, Gross = 5, Net = 5, Qty = 5, CompID = Comp, ItemName = "A" } };
+            var ret = new List<ItemStock> { new ItemStock { ItemID = to, Gross = 5, Net = 5, Qty = 5, CompID = Comp, Date = DateTime.Today, ItemName = "B" } };
+            new ItemStock().MergeItem(issue, ret, DateTime.Today, "test");
+            Assert.Equal(0m, Sum("Qty", "ItemStock", "ItemID", from));
+            Assert.Equal(5m, Sum("Qty", "ItemStock", "ItemID", to));
+            Assert.Empty(new ItemMaster().GetItemStockForMerge(from, "").Rows);
+        }
+
+        [Fact] // J03: the age-wise due list ages a balance first in first out; rate cuts show their rate per 1000 of fine.
+        public void AgeWiseDuesAndRateCuts()
+        {
+            int comp = NewCompany();
+            long party = NewParty(comp);
+            foreach (var (days, fine, cash) in new[] { (60, 0m, 1000m), (10, 0m, 500m), (5, 0m, -700m), (2, -2m, 130m) })
+                NewRow("INSERT INTO AccountTrans (TransDt, AccID, Cash, Fine, RefType, RefID, CompanyID) VALUES (@p0, @p1, @p2, @p3, 6, 0, @p4)",
+                    DateTime.Today.AddDays(-days), party, cash, fine, comp);
+            DataRow due = new Customer().GetAgeWiseDueList(0, comp, 1, 30, 45, "", party, 60, DateTime.Today, 2).Rows[0];
+            Assert.Equal(930m, Convert.ToDecimal(due["CBal"]));
+            Assert.Equal(300m, Convert.ToDecimal(due["Bal60"]));
+            Assert.Equal(630m, Convert.ToDecimal(due["BalL30"]));
+            DataRow cut = new Receipt().GetRateCutDetailForReport(DateTime.Today.AddDays(-3), DateTime.Today, comp, 1).Tables[0].Rows.Cast<DataRow>().Single();
+            Assert.Equal(65000m, Convert.ToDecimal(cut["Rate"]));
         }
     }
 }

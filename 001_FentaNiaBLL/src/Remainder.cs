@@ -115,7 +115,7 @@ namespace FentaNia.BLL
 
             dbParameters[0] = GenericDAL.PrepareParameter("Remarks", DbType.String, Remarks);
             dbParameters[1] = GenericDAL.PrepareParameter("IsDone", DbType.Int32, IsDone);
-            dbParameters[2] = GenericDAL.PrepareParameter("AccountName ", DbType.String, Name);
+            dbParameters[2] = GenericDAL.PrepareParameter("AccountName", DbType.String, Name);
             dbParameters[3] = GenericDAL.PrepareParameter("FromDate", DbType.DateTime, FromDate);
             dbParameters[4] = GenericDAL.PrepareParameter("ToDate", DbType.DateTime , ToDate);
             dbParameters[5] = GenericDAL.PrepareParameter("CompanyID", DbType.Int32, CompanyID);
@@ -159,7 +159,7 @@ namespace FentaNia.BLL
         public DataTable GetReminderReportByAccountID(long CustID, int CompID)
         {
             DbParameter[] dbParameters = new DbParameter[2];
-            dbParameters[0] = GenericDAL.PrepareParameter("CustID ", DbType.String, CustID);
+            dbParameters[0] = GenericDAL.PrepareParameter("CustID", DbType.String, CustID);
             dbParameters[1] = GenericDAL.PrepareParameter("CompID", DbType.Int32, CompID);
 
             DAL.dsRemainder objMB = new DAL.dsRemainder();

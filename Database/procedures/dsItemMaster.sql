@@ -120,13 +120,16 @@ BEGIN
   END IF;
 END //
 
--- Stock rows of an item (0: all items) or of the listed ISIDs, to merge lots.
+-- Stock lots (ItemStock rows holding stock) of an item (0: all items) or the listed ISIDs, for frmMergeItemStock.
 CREATE PROCEDURE USP_GetItemStockForMerge(IN ItemID BIGINT, IN ISIDs VARCHAR(4000))
 BEGIN
-  SELECT t.ISID, t.ItemID, i.ItemName, t.Pack, t.PackUnitID, t.QtyPerPack, t.Qty, t.QtyUnitID, t.Gross, t.Less, t.Net,
-         t.CompID, t.Date
+  SELECT t.ISID, t.ItemID, i.ItemName, CONCAT(i.ItemName, ' G:', t.Gross, ' Q:', t.Qty, ' P:', t.Pack) AS ItemStockName, i.CatID,
+         t.Gross, t.Less, t.Net, t.Pack, t.PackUnitID, IFNULL(pu.MUName, '') AS PackUnit, t.QtyPerPack, t.Qty, t.QtyUnitID,
+         IFNULL(qu.MUName, '') AS QtyUnit, t.QtyUnitID AS UnitID, i.StockUnitID AS CostUnitID, t.CompID, t.Date
   FROM ItemStock t JOIN ItemMaster i ON i.ItemID = t.ItemID
+  LEFT JOIN MU pu ON pu.MUID = t.PackUnitID LEFT JOIN MU qu ON qu.MUID = t.QtyUnitID
   WHERE (IFNULL(ItemID, 0) = 0 OR t.ItemID = ItemID) AND (IFNULL(ISIDs, '') = '' OR FIND_IN_SET(t.ISID, ISIDs) > 0)
+    AND (t.Gross > 0 OR t.Qty > 0 OR t.Pack > 0)
   ORDER BY i.ItemName, t.ISID;
 END //
 
