@@ -74,6 +74,45 @@ namespace FentaNia.Tests
             Assert.Equal(Math.Round(60m - cost, 2), Convert.ToDecimal(pr.Rows[0]["Profit"]));
         }
 
+        // J38: the party / item analytics and the party's sales register show the saved sales.
+        [Fact]
+        public void SalesAnalyticsAndRegisterShowTheSavedSales()
+        {
+            var day = new DateTime(2019, 8, 5);
+            long party = NewParty(), ring = NewItem(0, 0), chain = NewItem(0, 0);
+            SaveBill(25, party, day, (ring, 2, 200, 0), (chain, 1, 300, 0));
+            SaveBill(25, party, day.AddDays(1), (ring, 1, 100, 0));
+
+            DataTable an = new Customer().GetSalesAnalyticReport(Comp, day, day.AddDays(1), 0, party, 1, 0, 0, 0);
+            Assert.Equal(new[] { 300m, 300m }, an.Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["Amount"])));
+            Assert.Equal(2, Convert.ToInt32(an.Select("ItemID = " + ring)[0]["TotalSale"]));
+            DataTable reg = new Bill().GetSaleRegisterForParty(0, party, day, day.AddDays(1), Comp, 1, 1, 25, false, 0);
+            Assert.Equal(3, reg.Rows.Count);
+            Assert.Equal(600m, Sum(reg, "Amount"));
+            Assert.Empty(new Customer().GetSalesAnalyticReport(Comp, day.AddDays(2), day.AddDays(3), 0, party, 1, 0, 0, 0).Rows);
+        }
+
+        // J40: a process entry's issue and return to a karigar give his item-wise stock (issued - returned) and the process report's loss.
+        [Fact]
+        public void KarigarStockAndProcessReportFollowTheProcessEntry()
+        {
+            var day = new DateTime(2019, 9, 9);
+            long k = NewRow("INSERT INTO Customer (CustName, CustType, CompID) VALUES (@p0, 3, @p1)", Name(), Comp), item = NewItem(0, 0);
+            string no = Name();
+            var p = new ProcessNew { ProcessNo = no, ProcessDate = day, ProcessTypeID = 2, AccountID = k, Status = 2, Remarks = "", RefType = 38,
+                CompID = Comp, TotalAmount = 0m, Narration = "", UserFullName = "t", LogNote = "", OldCustomer = "", NewCustomer = "", LotNo = "" };
+            p.SaveProcess(new List<ProcessDetailNew> {
+                new ProcessDetailNew { IRTypeID = 0, IRDate = day, ISID = item, ItemID = item, Gross = 20m, Pcs = 4, RefType = 38, CompID = Comp, AccID = k, ProcessNo = no },
+                new ProcessDetailNew { IRTypeID = 1, IRDate = day, ItemID = item, Gross = 12m, Pcs = 4, RefType = 38, CompID = Comp, AccID = k, ProcessNo = no } },
+                "", "", "");
+
+            DataRow ks = new AccountMaster().GetItemWiseKarigarStock(Comp, k, day, day, item).Tables[0].Rows[0];
+            Assert.Equal(new[] { 20m, 12m, 8m }, new[] { "IssueNet", "ReceiptNet", "PendingNet" }.Select(c => Convert.ToDecimal(ks[c])));
+            DataRow pr = new ProcessNew().GetProcessWiseReport(no, "", 0, day, day, 1, Comp, 1, 0).Tables[0].Rows[0];
+            Assert.Equal(8m, Convert.ToDecimal(pr["Loss"]));
+            Assert.Empty(new AccountMaster().GetItemWiseKarigarStock(Comp, k, day.AddDays(1), day.AddDays(1), item).Tables[0].Rows);
+        }
+
         // J41: GSTR-1 (HSN), GSTR-3B and GSTR-9 carry the invoices' tax; a period without bills gives empty tables.
         [Fact]
         public void GstReturnsCarryTheInvoicesTax()

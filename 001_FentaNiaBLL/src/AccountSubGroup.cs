@@ -12,7 +12,7 @@ namespace FentaNia.BLL
 
         #region Save
 
-        public void SaveAccountSubGroup(AccountSubGroup obj)
+        public void SaveAccountSubGroup(BOProperties.AccountSubGroup obj)
         {
             DbTransaction DbTrans = null;
             try

@@ -60,4 +60,29 @@ namespace FentaNia.BLL
             BarcodePack = 1
         }
     }
+
+    /// <summary>Voucher kinds of frmInterestVoucher (its Type): interest 9 and depreciation 10 as EAEnumerations.VoucherType.</summary>
+    public enum ENTbltable
+    {
+        CashPayment,
+        BankPayment,
+        CashReceipt,
+        BankReceipt,
+        IntVoucher = 9,
+        DeprVoucher = 10
+    }
+
+    /// <summary>Pages of the rights string for the interest and depreciation vouchers.</summary>
+    public enum ENTPageMaster
+    {
+        IntVoucher = 68,
+        DeprVoucher = 69
+    }
+
+    /// <summary>Index of a right in the array UserRightsMgmt.UserRights returns (Add, Modify, Delete, View).</summary>
+    public enum ENTRights
+    {
+        Add = 0,
+        Delete = 2
+    }
 }

@@ -488,6 +488,148 @@ namespace FentaNia.BLL
 
             return ObjDsBill.GetRegisterSummaryReportForBranch(paramArray);
         }
+        // Sales registers summed by year, month, date, state, city and party (frmRptSalesRegister*).
+        public DataTable GetRegisterSummaryYear(int BillType, int CompanyID, long UserID, long YearType, DateTime FromDate, DateTime ToDate)
+        {
+            int I = 0;
+            DbParameter[] paramArray = new DbParameter[6];
+
+            paramArray[I++] = GenericDAL.PrepareParameter("BillType", DbType.Int32, BillType);
+            paramArray[I++] = GenericDAL.PrepareParameter("CompID", DbType.Int32, CompanyID);
+            paramArray[I++] = GenericDAL.PrepareParameter("UserID", DbType.Int64, UserID);
+            paramArray[I++] = GenericDAL.PrepareParameter("YearType", DbType.Int64, YearType);
+            paramArray[I++] = GenericDAL.PrepareParameter("FromDate", DbType.DateTime, FromDate);
+            paramArray[I++] = GenericDAL.PrepareParameter("ToDate", DbType.DateTime, ToDate);
+
+            dsBill ObjDsBill = new dsBill();
+
+            return ObjDsBill.GetRegisterSummaryYear(paramArray);
+        }
+
+        public DataTable GetRegisterSummaryMonth(int BillType, int CompanyID, long UserID, long YearType, DateTime FromDate, DateTime ToDate)
+        {
+            int I = 0;
+            DbParameter[] paramArray = new DbParameter[6];
+
+            paramArray[I++] = GenericDAL.PrepareParameter("BillType", DbType.Int32, BillType);
+            paramArray[I++] = GenericDAL.PrepareParameter("CompID", DbType.Int32, CompanyID);
+            paramArray[I++] = GenericDAL.PrepareParameter("UserID", DbType.Int64, UserID);
+            paramArray[I++] = GenericDAL.PrepareParameter("YearType", DbType.Int64, YearType);
+            paramArray[I++] = GenericDAL.PrepareParameter("FromDate", DbType.DateTime, FromDate);
+            paramArray[I++] = GenericDAL.PrepareParameter("ToDate", DbType.DateTime, ToDate);
+
+            dsBill ObjDsBill = new dsBill();
+
+            return ObjDsBill.GetRegisterSummaryMonth(paramArray);
+        }
+
+        public DataTable GetRegisterSummaryDate(int BillType, int CompanyID, long UserID, long YearType, DateTime FromDate, DateTime ToDate)
+        {
+            int I = 0;
+            DbParameter[] paramArray = new DbParameter[6];
+
+            paramArray[I++] = GenericDAL.PrepareParameter("BillType", DbType.Int32, BillType);
+            paramArray[I++] = GenericDAL.PrepareParameter("CompID", DbType.Int32, CompanyID);
+            paramArray[I++] = GenericDAL.PrepareParameter("UserID", DbType.Int64, UserID);
+            paramArray[I++] = GenericDAL.PrepareParameter("YearType", DbType.Int64, YearType);
+            paramArray[I++] = GenericDAL.PrepareParameter("FromDate", DbType.DateTime, FromDate);
+            paramArray[I++] = GenericDAL.PrepareParameter("ToDate", DbType.DateTime, ToDate);
+
+            dsBill ObjDsBill = new dsBill();
+
+            return ObjDsBill.GetRegisterSummaryDate(paramArray);
+        }
+
+        public DataTable GetRegisterSummaryDay(int BillType, int CompanyID, long UserID, long YearType, DateTime FromDate, DateTime ToDate)
+        {
+            int I = 0;
+            DbParameter[] paramArray = new DbParameter[6];
+
+            paramArray[I++] = GenericDAL.PrepareParameter("BillType", DbType.Int32, BillType);
+            paramArray[I++] = GenericDAL.PrepareParameter("CompID", DbType.Int32, CompanyID);
+            paramArray[I++] = GenericDAL.PrepareParameter("UserID", DbType.Int64, UserID);
+            paramArray[I++] = GenericDAL.PrepareParameter("YearType", DbType.Int64, YearType);
+            paramArray[I++] = GenericDAL.PrepareParameter("FromDate", DbType.DateTime, FromDate);
+            paramArray[I++] = GenericDAL.PrepareParameter("ToDate", DbType.DateTime, ToDate);
+
+            dsBill ObjDsBill = new dsBill();
+
+            return ObjDsBill.GetRegisterSummaryDay(paramArray);
+        }
+
+        public DataTable GetRegisterSummaryState(int BillType, int CompanyID, long UserID, int StateID, DateTime FromDate, DateTime ToDate)
+        {
+            int I = 0;
+            DbParameter[] paramArray = new DbParameter[6];
+
+            paramArray[I++] = GenericDAL.PrepareParameter("BillType", DbType.Int32, BillType);
+            paramArray[I++] = GenericDAL.PrepareParameter("CompID", DbType.Int32, CompanyID);
+            paramArray[I++] = GenericDAL.PrepareParameter("UserID", DbType.Int64, UserID);
+            paramArray[I++] = GenericDAL.PrepareParameter("StateID", DbType.Int32, StateID);
+            paramArray[I++] = GenericDAL.PrepareParameter("FromDate", DbType.DateTime, FromDate);
+            paramArray[I++] = GenericDAL.PrepareParameter("ToDate", DbType.DateTime, ToDate);
+
+            dsBill ObjDsBill = new dsBill();
+
+            return ObjDsBill.GetRegisterSummaryState(paramArray);
+        }
+
+        public DataTable GetRegisterSummaryCity(int BillType, int CompanyID, long UserID, long StateID, long DisctrictID, DateTime FromDate, DateTime ToDate, string City)
+        {
+            int I = 0;
+            DbParameter[] paramArray = new DbParameter[8];
+
+            paramArray[I++] = GenericDAL.PrepareParameter("BillType", DbType.Int32, BillType);
+            paramArray[I++] = GenericDAL.PrepareParameter("CompID", DbType.Int32, CompanyID);
+            paramArray[I++] = GenericDAL.PrepareParameter("UserID", DbType.Int64, UserID);
+            paramArray[I++] = GenericDAL.PrepareParameter("StateID", DbType.Int64, StateID);
+            paramArray[I++] = GenericDAL.PrepareParameter("DisctrictID", DbType.Int64, DisctrictID);
+            paramArray[I++] = GenericDAL.PrepareParameter("FromDate", DbType.DateTime, FromDate);
+            paramArray[I++] = GenericDAL.PrepareParameter("ToDate", DbType.DateTime, ToDate);
+            paramArray[I++] = GenericDAL.PrepareParameter("City", DbType.String, City);
+
+            dsBill ObjDsBill = new dsBill();
+
+            return ObjDsBill.GetRegisterSummaryCity(paramArray);
+        }
+
+        public DataTable GetRegisterSummaryParty(int BillType, int CompanyID, long UserID, DateTime FromDate, DateTime ToDate, int StateID, string City)
+        {
+            int I = 0;
+            DbParameter[] paramArray = new DbParameter[7];
+
+            paramArray[I++] = GenericDAL.PrepareParameter("BillType", DbType.Int32, BillType);
+            paramArray[I++] = GenericDAL.PrepareParameter("CompID", DbType.Int32, CompanyID);
+            paramArray[I++] = GenericDAL.PrepareParameter("UserID", DbType.Int64, UserID);
+            paramArray[I++] = GenericDAL.PrepareParameter("FromDate", DbType.DateTime, FromDate);
+            paramArray[I++] = GenericDAL.PrepareParameter("ToDate", DbType.DateTime, ToDate);
+            paramArray[I++] = GenericDAL.PrepareParameter("StateID", DbType.Int32, StateID);
+            paramArray[I++] = GenericDAL.PrepareParameter("City", DbType.String, City);
+
+            dsBill ObjDsBill = new dsBill();
+
+            return ObjDsBill.GetRegisterSummaryParty(paramArray);
+        }
+
+        public DataTable GetRegisterSummaryBillWise(int BillType, int CompanyID, long UserID, int StateID, DateTime FromDate, DateTime ToDate, string City, int CustID)
+        {
+            int I = 0;
+            DbParameter[] paramArray = new DbParameter[8];
+
+            paramArray[I++] = GenericDAL.PrepareParameter("BillType", DbType.Int32, BillType);
+            paramArray[I++] = GenericDAL.PrepareParameter("CompID", DbType.Int32, CompanyID);
+            paramArray[I++] = GenericDAL.PrepareParameter("UserID", DbType.Int64, UserID);
+            paramArray[I++] = GenericDAL.PrepareParameter("StateID", DbType.Int32, StateID);
+            paramArray[I++] = GenericDAL.PrepareParameter("FromDate", DbType.DateTime, FromDate);
+            paramArray[I++] = GenericDAL.PrepareParameter("ToDate", DbType.DateTime, ToDate);
+            paramArray[I++] = GenericDAL.PrepareParameter("City", DbType.String, City);
+            paramArray[I++] = GenericDAL.PrepareParameter("CustID", DbType.Int32, CustID);
+
+            dsBill ObjDsBill = new dsBill();
+
+            return ObjDsBill.GetRegisterSummaryBillWise(paramArray);
+        }
+
         //to get kasar for report
         public DataTable GetKasarForReport(int PartyID, DateTime? FromDate, DateTime? ToDate, int CompanyID, bool IsCombinePayRec)
         {

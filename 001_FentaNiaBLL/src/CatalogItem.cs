@@ -31,8 +31,8 @@ namespace FentaNia.BLL
                 paramsCustomer[intPos++] = GenericDAL.PrepareParameter("CatItemID", DbType.Int64, objItem.CatItemID);
                 paramsCustomer[intPos++] = GenericDAL.PrepareParameter("ItemName", DbType.String, objItem.ItemName);
                 paramsCustomer[intPos++] = GenericDAL.PrepareParameter("ItemID", DbType.Int64, objItem.ItemID);
-                paramsCustomer[intPos++] = GenericDAL.PrepareParameter("CategoryID ", DbType.Int64, objItem.CategoryID);
-                paramsCustomer[intPos++] = GenericDAL.PrepareParameter("categoryName ", DbType.String, objItem.categoryName);
+                paramsCustomer[intPos++] = GenericDAL.PrepareParameter("CategoryID", DbType.Int64, objItem.CategoryID);
+                paramsCustomer[intPos++] = GenericDAL.PrepareParameter("categoryName", DbType.String, objItem.categoryName);
                 paramsCustomer[intPos++] = GenericDAL.PrepareParameter("SubCategoryID", DbType.Int64, objItem.SubCategoryID);
                 paramsCustomer[intPos++] = GenericDAL.PrepareParameter("Description", DbType.String, objItem.Description);
                 paramsCustomer[intPos++] = GenericDAL.PrepareParameter("ProductKeywords", DbType.String, objItem.ProductKeywords);

@@ -24,7 +24,7 @@ namespace FentaNia.BLL
         }
 
         //Save OTP
-        public Int64 RequestOTPSave(CatalogOtpRequest obj, DbTransaction DbTrans)
+        public Int64 RequestOTPSave(CatalogOtpRequest obj, DbTransaction DbTrans = null)
         {
             try
             {

@@ -10,8 +10,9 @@ namespace FentaNia.BLL
     public class Category : BOProperties.Category
     {
         GenericDAL GenericDAL = new GenericDAL();
+
         #region SaveCategory
-        public long SaveCategory(Category obj)
+        public long SaveCategory(BOProperties.Category obj)
         {
             DbTransaction DbTrans = null;
             try

@@ -188,6 +188,15 @@ namespace FentaNia.BLL
             return objData.GetState();
         }
 
+        public DataTable GetStateForReport(int CompID)
+        {
+            int index = 0;
+            DbParameter[] objParam = new DbParameter[1];
+            objParam[index++] = GenericDAL.PrepareParameter("CompID", DbType.Int32, CompID);
+            dsCustomerMasterExte objData = new dsCustomerMasterExte();
+            return objData.GetStateForReport(objParam);
+        }
+
         public DataTable GetDesignation()
         {
             dsCustomerMasterExte objData = new dsCustomerMasterExte(); 

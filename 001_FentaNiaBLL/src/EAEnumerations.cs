@@ -58,6 +58,8 @@ namespace FentaNia.BLL
             FineDepositIssue=17,
             PaymentVoucher=18,
             ReceiptVoucher=19,
+            Payment=18,
+            Reciept=19,
             BankVoucher=20,
             JournalVoucher=21
         }

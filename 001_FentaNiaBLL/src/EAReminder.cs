@@ -20,7 +20,7 @@ namespace FentaNia.BLL
 
         #region public Methods
 
-        public void SaveReminder(EAReminder obj)
+        public void SaveReminder(FentaNia.BOProperties.EAReminder obj)
         {
             DbTransaction DbTrans = null;
             try

@@ -92,7 +92,25 @@ namespace FentaNia.BLL
             Process27,
             Process28,
             Process29,
-            Process30
+            Process30,
+            RubberCuttingIssue = 24,
+            WaxCuttingIssue = 25
+        }
+
+        /// <summary>Items of the Active / Inactive / All status combos.</summary>
+        public enum ComboCategory
+        {
+            Active = 0,
+            Inactive = 1,
+            All = 2
+        }
+
+        /// <summary>Status the search procedures take: 1 active, 0 inactive, 2 both.</summary>
+        public enum Status
+        {
+            Inactive = 0,
+            Active = 1,
+            Both = 2
         }
 
         public enum ProcessTypeForMainUlti

@@ -61,6 +61,41 @@ namespace FentaNia.BLL
             return dt;
         }
 
+        // Return on investment by item (frmRptReturnOfInvestment): purchases and sales of each item, then discount, expenses and kasar.
+        public DataSet GetReturnOfInvestmentForReport(int CompID, int ItemID, int CatID, long CustID, DateTime? FromDate, DateTime? ToDate)
+        {
+            int i = 0;
+            DbParameter[] arrDbParam = new DbParameter[6];
+            arrDbParam[i++] = GenericDAL.PrepareParameter("CompID", DbType.Int32, CompID);
+            arrDbParam[i++] = GenericDAL.PrepareParameter("ItemID", DbType.Int32, ItemID);
+            arrDbParam[i++] = GenericDAL.PrepareParameter("CatID", DbType.Int32, CatID);
+            arrDbParam[i++] = GenericDAL.PrepareParameter("CustID", DbType.Int64, CustID);
+            arrDbParam[i++] = GenericDAL.PrepareParameter("FromDate", DbType.DateTime, FromDate);
+            arrDbParam[i++] = GenericDAL.PrepareParameter("ToDate", DbType.DateTime, ToDate);
+            dsItemStock objds = new dsItemStock();
+            return objds.GetReturnOfInvestmentForReport(arrDbParam);
+        }
+
+        // The bills of one type holding the item, with the item's weight, packs, quantity and amount on each.
+        public DataTable GetSalePurchaseForReturnOfInvestment(long PartyID, int BillType, long BillID, DateTime? FromDate, DateTime? ToDate, int CompanyID,
+            decimal RoundOffBase, long UserID, bool IncludingQty, long ItemID)
+        {
+            int i = 0;
+            DbParameter[] arrDbParam = new DbParameter[10];
+            arrDbParam[i++] = GenericDAL.PrepareParameter("CustID", DbType.Int64, PartyID);
+            arrDbParam[i++] = GenericDAL.PrepareParameter("BillType", DbType.Int32, BillType);
+            arrDbParam[i++] = GenericDAL.PrepareParameter("BillID", DbType.Int64, BillID);
+            arrDbParam[i++] = GenericDAL.PrepareParameter("FromDate", DbType.DateTime, FromDate);
+            arrDbParam[i++] = GenericDAL.PrepareParameter("ToDate", DbType.DateTime, ToDate);
+            arrDbParam[i++] = GenericDAL.PrepareParameter("CompID", DbType.Int32, CompanyID);
+            arrDbParam[i++] = GenericDAL.PrepareParameter("RoundOffBase", DbType.Decimal, RoundOffBase);
+            arrDbParam[i++] = GenericDAL.PrepareParameter("UserID", DbType.Int64, UserID);
+            arrDbParam[i++] = GenericDAL.PrepareParameter("IncludingQty", DbType.Boolean, IncludingQty);
+            arrDbParam[i++] = GenericDAL.PrepareParameter("ItemID", DbType.Int64, ItemID);
+            dsItemStock objds = new dsItemStock();
+            return objds.GetSalePurchaseForReturnOfInvestment(arrDbParam);
+        }
+
         public DataTable GetItemStockLimitForReport(int CompanyID,string CategoryIDs,int ItemNameID,int IsOnlyOutOfLimit)
         {
             DataTable dt = new DataTable();

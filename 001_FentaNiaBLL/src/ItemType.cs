@@ -8,7 +8,7 @@ namespace FentaNia.BLL
     public class ItemType : FentaNia.BOProperties.ItemType
     {
         GenericDAL GenericDAL = new GenericDAL();
-        public long SaveCategory(ItemType obj)
+        public long SaveCategory(FentaNia.BOProperties.ItemType obj)
         {
             DbTransaction Tran = null;
             try

@@ -10,7 +10,7 @@ namespace FentaNia.BLL
     {
 
         GenericDAL GenericDAL = new GenericDAL();
-        public long SaveMasterPieceStock(MasterPieceStock obj)
+        public long SaveMasterPieceStock(BOProperties.MasterPieceStock obj)
         {
             DbTransaction dbTrans = null;
             try

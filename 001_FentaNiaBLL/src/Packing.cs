@@ -468,7 +468,7 @@ public class Packing:BOProperties.Packing
             }
         }
 
-        public string MaxPackNo(string Prefix, int CompID, DbTransaction dbTrans)
+        public string MaxPackNo(string Prefix, int CompID, DbTransaction dbTrans = null)
         {
             int J = 0;
             DbParameter[] Param = new DbParameter[2];

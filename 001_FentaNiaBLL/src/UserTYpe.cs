@@ -8,6 +8,8 @@ namespace FentaNia.BLL
         User = 4,
         CA = 5,
         Accountant = 6,
-        Sales = 7
+        Sales = 7,
+        NetworkAdmin = 1,
+        ClientAdmin = 2
     }
 }

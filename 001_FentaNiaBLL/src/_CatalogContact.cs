@@ -13,7 +13,7 @@ namespace FentaNia.BLL
         /// <summary>
         /// To Save Contact
         /// </summary>
-        public Int64 SaveContact(_CatalogContact obj, DbTransaction dbTrans)
+        public Int64 SaveContact(_CatalogContact obj, DbTransaction dbTrans = null)
         {
             try 
             {

@@ -151,6 +151,46 @@ namespace FentaNia.DAL
             return GenericDAL.ExecuteDataTable("USP_GetRegisterSummaryReportForBranch", true, param);
         }
 
+        public DataTable GetRegisterSummaryYear(DbParameter[] param)
+        {
+            return GenericDAL.ExecuteDataTable("USP_GetRegisterSummaryYear", true, param);
+        }
+
+        public DataTable GetRegisterSummaryMonth(DbParameter[] param)
+        {
+            return GenericDAL.ExecuteDataTable("USP_GetRegisterSummaryMonth", true, param);
+        }
+
+        public DataTable GetRegisterSummaryDate(DbParameter[] param)
+        {
+            return GenericDAL.ExecuteDataTable("USP_GetRegisterSummaryDate", true, param);
+        }
+
+        public DataTable GetRegisterSummaryDay(DbParameter[] param)
+        {
+            return GenericDAL.ExecuteDataTable("USP_GetRegisterSummaryDay", true, param);
+        }
+
+        public DataTable GetRegisterSummaryState(DbParameter[] param)
+        {
+            return GenericDAL.ExecuteDataTable("USP_GetRegisterSummaryState", true, param);
+        }
+
+        public DataTable GetRegisterSummaryCity(DbParameter[] param)
+        {
+            return GenericDAL.ExecuteDataTable("USP_GetRegisterSummaryCity", true, param);
+        }
+
+        public DataTable GetRegisterSummaryParty(DbParameter[] param)
+        {
+            return GenericDAL.ExecuteDataTable("USP_GetRegisterSummaryParty", true, param);
+        }
+
+        public DataTable GetRegisterSummaryBillWise(DbParameter[] param)
+        {
+            return GenericDAL.ExecuteDataTable("USP_GetRegisterSummaryBillWise", true, param);
+        }
+
         public DataTable GetKasarForReport(DbParameter[] param)
         {
             return GenericDAL.ExecuteDataTable("USP_GetKasarForReport", true, param);

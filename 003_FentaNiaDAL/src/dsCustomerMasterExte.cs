@@ -44,6 +44,10 @@ namespace FentaNia.DAL
         {
             return GenericDAL.ExecuteDataTable("USP_GetState",true);
         }
+        public DataTable GetStateForReport(DbParameter[] param)
+        {
+            return GenericDAL.ExecuteDataTable("USP_GetStateForReport", true, param);
+        }
 
         public DataTable GetItemWastageMakingCharges(DbParameter[] param)
         {

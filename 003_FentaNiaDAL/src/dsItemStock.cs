@@ -19,6 +19,16 @@ public class dsItemStock
             return this.GenericDAL.ExecuteDataSet("USP_GetAccTransForCreditReportWithInterestCalculationSecond", true, param);
         }
 
+        public DataSet GetReturnOfInvestmentForReport(DbParameter[] param)
+        {
+            return this.GenericDAL.ExecuteDataSet("USP_GetReturnOfInvestmentForReport", true, param);
+        }
+
+        public DataTable GetSalePurchaseForReturnOfInvestment(DbParameter[] param)
+        {
+            return this.GenericDAL.ExecuteDataTable("USP_GetSalePurchaseForReturnOfInvestment", true, param);
+        }
+
         public DataTable GetItemStockLimitForReport(DbParameter[] param)
         {
             return this.GenericDAL.ExecuteDataTable("USP_GetItemStockLimitForReport", true, param);

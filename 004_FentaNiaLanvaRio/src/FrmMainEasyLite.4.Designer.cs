@@ -11,29 +11,29 @@ namespace FentaNia.LanvaRio
         private void InitializeComponentPart4()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmMainEasyLite));
-            this.sbContact = new System.Windows.Forms.ToolStripDropDownButton();
-            this.sbOrder = new System.Windows.Forms.ToolStripDropDownButton();
-            this.sbPurchase = new System.Windows.Forms.ToolStripDropDownButton();
+            this.sbContact = new System.Windows.Forms.ToolStripSplitButton();
+            this.sbOrder = new System.Windows.Forms.ToolStripSplitButton();
+            this.sbPurchase = new System.Windows.Forms.ToolStripSplitButton();
             this.salesInvoiceToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.jobWorkIssueToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
             this.jobReceiptFinishToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.jobWorkReceiptFinishesNetWgtToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.orderSaleInvoiceToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.sbBill = new System.Windows.Forms.ToolStripDropDownButton();
+            this.sbBill = new System.Windows.Forms.ToolStripSplitButton();
             this.purchaseBillToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.salesBillToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.sbLabTouch = new System.Windows.Forms.ToolStripDropDownButton();
+            this.sbLabTouch = new System.Windows.Forms.ToolStripButton();
             this.stockReceiveToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.stockIssueToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.touchPriceToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.sbAngadiyaBill = new System.Windows.Forms.ToolStripDropDownButton();
+            this.sbAngadiyaBill = new System.Windows.Forms.ToolStripButton();
             this.otherPurchaseToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.otherSalesToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.sbAccount = new System.Windows.Forms.ToolStripDropDownButton();
+            this.sbAccount = new System.Windows.Forms.ToolStripButton();
             this.accountLedgerToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
             this.bankVoucherToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
             this.journalVoucherToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
-            this.sbReport = new System.Windows.Forms.ToolStripDropDownButton();
+            this.sbReport = new System.Windows.Forms.ToolStripButton();
             this.bankBookToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
             this.ledgerPrintToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
             this.accountStatementToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();

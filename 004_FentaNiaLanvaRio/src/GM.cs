@@ -202,7 +202,7 @@ namespace FentaNia.LanvaRio
             return dt;
         }
 
-        public static DataTable GetCustomerList(int CustomerTypeID, int ProcessID, string AccountName, bool ShowCityWithAccName, int CustomerNotTypeID)
+        public static DataTable GetCustomerList(int CustomerTypeID, int ProcessID, string AccountName, bool ShowCityWithAccName, int CustomerNotTypeID = 0)
         {
             return GetCustomerList(CustomerTypeID, ProcessID, AccountName, ShowCityWithAccName, CustomerNotTypeID, true);
         }
@@ -334,6 +334,10 @@ namespace FentaNia.LanvaRio
                 throw ex;
             }
             return dt;
+        }
+        public static DataTable GetCustRateForUpdateSpecialRateNew(long ItemID, int CompID)
+        {
+            return new FentaNia.BLL.Customer().GetCustRateForUpdateSpecialRate(ItemID, CompID, 0, 1);
         }
         public static DataTable GetCustomerListByID(int CustID)
         {
@@ -777,7 +781,7 @@ namespace FentaNia.LanvaRio
             DataTable dt = GV.dsInitial.Tables[5];
             return dt;
         }
-        public static void LablePosition(Control Lable, Control TextBox, int Position)
+        public static void LablePosition(Control Lable, Control TextBox, int Position = 0)
         {
             if (Position == 1)
             {

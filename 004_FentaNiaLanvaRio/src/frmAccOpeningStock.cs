@@ -399,7 +399,7 @@ namespace FentaNia.LanvaRio
                 // carry their IDs. If SaveRecord throws, the catch shows the message and these
                 // steps are skipped, so the edits stay in the grid.
                 Search();
-                GM.RefreshInitialTable(true);
+                GM.RefreshInitialTable(true, false, false, false, false);
                 GV.IsChangeContact = true;
             }
             catch (Exception ex)

@@ -6,6 +6,14 @@ using FentaNia.BLL;
 using FentaNia.BOProperties;
 using Microsoft.Reporting.WinForms;
 using FentaNia.LanvaRio.Reports;
+using Bill = FentaNia.BLL.Bill;
+using Casting = FentaNia.BLL.Casting;
+using Customer = FentaNia.BLL.Customer;
+using KarigarIR = FentaNia.BLL.KarigarIR;
+using Melting = FentaNia.BLL.Melting;
+using ProcessNew = FentaNia.BLL.ProcessNew;
+using Receipt = FentaNia.BLL.Receipt;
+using Vibrator = FentaNia.BLL.Vibrator;
 
 namespace FentaNia.LanvaRio
 {
@@ -45,7 +53,7 @@ namespace FentaNia.LanvaRio
                         Cursor = Cursors.WaitCursor;
                         frmRptPaymentReceipt _frmRptPaymentReceipt = new frmRptPaymentReceipt();
                         _frmRptPaymentReceipt.RecID = Convert.ToInt64(grdReceipt.CurrentRow.Cells["gcRRecID"].Value);
-                        _frmRptPaymentReceipt.PRType = Convert.ToInt32(PaymentType.iPayment);
+                        _frmRptPaymentReceipt.PRType = Convert.ToByte(PaymentType.iPayment);
                         _frmRptPaymentReceipt.ShowOnlyReport = true;
                         DataSet dsCust = new Customer().getCustomerByID(AccID, GV.CompanyID, GV.ParentCompID);
                         _frmRptPaymentReceipt.IsPrintClosingBalance = Convert.ToBoolean(dsCust.Tables[0].Rows[0]["PrintBal"]);
@@ -140,7 +148,7 @@ namespace FentaNia.LanvaRio
                         Cursor = Cursors.WaitCursor;
                         frmRptPaymentReceipt _frmRptPaymentReceipt = new frmRptPaymentReceipt();
                         _frmRptPaymentReceipt.RecID = Convert.ToInt64(grdReceipt.CurrentRow.Cells["gcRRecID"].Value);
-                        _frmRptPaymentReceipt.PRType = Convert.ToInt32(PaymentType.iReceipt);
+                        _frmRptPaymentReceipt.PRType = Convert.ToByte(PaymentType.iReceipt);
                         _frmRptPaymentReceipt.ShowOnlyReport = true;
                         DataSet dsCust = new Customer().getCustomerByID(AccID, GV.CompanyID, GV.ParentCompID);
                         _frmRptPaymentReceipt.IsPrintClosingBalance = Convert.ToBoolean(dsCust.Tables[0].Rows[0]["PrintBal"]);
@@ -670,7 +678,7 @@ namespace FentaNia.LanvaRio
                     else
                     {
                         frmRawMaterial _frmRawMaterial = new frmRawMaterial();
-                        _frmRawMaterial.BillType = Convert.ToInt32(BillType.iBranchPurchaseRM);
+                        _frmRawMaterial.BillType = Convert.ToByte(BillType.iBranchPurchaseRM);
                         _frmRawMaterial.OntheFly = true;
                         _frmRawMaterial.ID = Convert.ToInt64(grdReceipt.CurrentRow.Cells["gcRRecID"].Value);
                         _frmRawMaterial.ShowDialog();
@@ -712,7 +720,7 @@ namespace FentaNia.LanvaRio
                     else
                     {
                         frmRawMaterial _frmRawMaterial = new frmRawMaterial();
-                        _frmRawMaterial.BillType = Convert.ToInt32(BillType.iBranchTransferRM);
+                        _frmRawMaterial.BillType = Convert.ToByte(BillType.iBranchTransferRM);
                         _frmRawMaterial.OntheFly = true;
                         _frmRawMaterial.ID = Convert.ToInt64(grdReceipt.CurrentRow.Cells["gcRRecID"].Value);
                         _frmRawMaterial.ShowDialog();

@@ -5,6 +5,11 @@ using FentaNiaLib.Utilities;
 using FentaNia.BOProperties;
 using FentaNia.BLL;
 using WhatsApp;
+using Bill = FentaNia.BLL.Bill;
+using Casting = FentaNia.BLL.Casting;
+using Melting = FentaNia.BLL.Melting;
+using Receipt = FentaNia.BLL.Receipt;
+using Vibrator = FentaNia.BLL.Vibrator;
 
 namespace FentaNia.LanvaRio
 {

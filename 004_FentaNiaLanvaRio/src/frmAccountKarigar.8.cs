@@ -5,6 +5,7 @@ using System.Data;
 using FentaNia.BOProperties;
 using FentaNiaLib.Utilities;
 using FentaNia.LanvaRio.Reports;
+using AccountTrans = FentaNia.BLL.AccountTrans;
 
 namespace FentaNia.LanvaRio
 {

@@ -1,5 +1,6 @@
 using FentaNia.BLL;
 using FentaNia.BOProperties;
+using ItemMaster = FentaNia.BLL.ItemMaster;
 using System;
 using System.Collections.Generic;
 using System.Data;

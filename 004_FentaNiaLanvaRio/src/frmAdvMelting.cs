@@ -6,6 +6,7 @@ using System.Web;
 using System.Windows.Forms;
 using FentaNia.BLL;
 using FentaNia.BOProperties;
+using UserMgmt = FentaNia.BLL.UserMgmt;
 using FentaNia.Report;
 using FentaNiaLib.Utilities;
 using CrystalDecisions.Shared;

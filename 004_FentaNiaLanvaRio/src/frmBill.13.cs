@@ -588,7 +588,7 @@ namespace FentaNia.LanvaRio
                             AmountFor =  (Convert.ToDecimal(txtBalanceAmount.Text) * 10) / 100;
                         }
                         CommonFunctions objSms = new CommonFunctions();
-                        string msg = GV.GetSMSMessage(BillType, txtNo.Text, dtpDate.Text, "0", "0", "0", GV.AmountPer == 10 ? Convert.ToString(AmountFor) : this.txtBalanceAmount.Text, 1);
+                        string msg = GV.GetSMSMessage(BillType, txtNo.Text, dtpDate.Text, "0", "0", "0", GV.AmountPer == 10 ? Convert.ToString(AmountFor) : this.txtBalanceAmount.Text, 1, 0);
                         objSms.WhatsAppSingleMessage(MobileNumber, msg, "");
 
                     }
@@ -645,7 +645,7 @@ namespace FentaNia.LanvaRio
                             string msg = "";
                             if (BothMessage)
                             {
-                                msg = GV.GetSMSMessage(BillType, txtNo.Text, dtpDate.Text, "0", "0", "0", this.txtBalanceAmount.Text, 1);
+                                msg = GV.GetSMSMessage(BillType, txtNo.Text, dtpDate.Text, "0", "0", "0", this.txtBalanceAmount.Text, 1, 0);
                             }
                             cmf.WhatsAppSingleMessage(MobileNumber, msg, FileName);
 

@@ -10,6 +10,7 @@ using FentaNiaLib.Utilities;
 using System.IO.Ports;
 using System.Management;
 using CrystalDecisions.Shared;
+using PriceList = FentaNia.BLL.PriceList;
 
 
 namespace FentaNia.LanvaRio

@@ -12,6 +12,7 @@ using System.Net.Http;
 using System.Diagnostics.Eventing.Reader;
 using Shell32;
 using Microsoft.VisualBasic;
+using UserMgmt = FentaNia.BLL.UserMgmt;
 
 
 namespace FentaNia.LanvaRio

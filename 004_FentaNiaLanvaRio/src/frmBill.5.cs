@@ -13,6 +13,10 @@ using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Shared;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
+using Bill = FentaNia.BLL.Bill;
+using ItemMaster2 = FentaNia.BLL.ItemMaster2;
+using OpeningBalance = FentaNia.BLL.OpeningBalance;
+using PrefixMaster = FentaNia.BLL.PrefixMaster;
 
 namespace FentaNia.LanvaRio
 {
@@ -244,7 +248,7 @@ namespace FentaNia.LanvaRio
                 {
                     if (ID > 0 && (BillType == 25 || BillType == 22 || BillType == 23 || BillType == 45 || BillType == 21 || BillType == 26 || BillType == 24))
                     {
-                        frmCustomizePrint varfrmCustomizePrint = new frmCustomizePrint();
+                        frmDirectPrint varfrmCustomizePrint = new frmDirectPrint();
                         varfrmCustomizePrint.BillType = BillType;
                         varfrmCustomizePrint.ShowDialog();
                         if (GV.IsReportPrint)

@@ -47,7 +47,7 @@ namespace FentaNia.LanvaRio
 
                             BLL.CommonFunctions cf = new BLL.CommonFunctions();
                             FentaNia.BOProperties.Authentication Auth = new FentaNia.BOProperties.Authentication();
-                            Auth = cf.GetToken(Convert.ToDateTime(dtpDate.Value), txtNo.Text.Trim(), GV.EInvoiceAuthoURL, GV.EinvoiceTokenEmailID, GV.Token, GV.TokenExpDate, GV.AEJewelCommonConnectionString, GV.CompanyID, (long)GV.UserID);
+                            Auth = cf.GetToken(Convert.ToDateTime(dtpDate.Value), txtNo.Text.Trim(), GV.EInvoiceAuthoURL, GV.EinvoiceTokenEmailID, GV.Token, GV.TokenExpDate, GV.CymeTroCommonConnectionString, GV.CompanyID, (long)GV.UserID);
                             string Token = GV.Token = Auth.Token;
                             GV.TokenExpDate = Auth.ExpiryDate;
                             #endregion

@@ -8,7 +8,6 @@ using System.IO.Ports;
 using System.Management;
 using System.Net.NetworkInformation;
 using System.Security.Cryptography;
-using System.Windows;
 using System.Windows.Forms;
 namespace FentaNia.LanvaRio
 {
@@ -262,7 +261,7 @@ namespace FentaNia.LanvaRio
         {
             if (cmbAccTypeSearch.SelectedIndex >= 0)
             {
-                ComboUtils.FillComboBox(cmbNameSearch, GM.GetCustomerList(Convert.ToInt32(cmbAccTypeSearch.SelectedIndex < 0 ? 0 : cmbAccTypeSearch.SelectedValue), 0, "", GV.ShowCityWithAccName), true, "CustName", "CustID");
+                ComboUtils.FillComboBox(cmbNameSearch, GM.GetCustomerList(Convert.ToInt32(cmbAccTypeSearch.SelectedIndex < 0 ? 0 : cmbAccTypeSearch.SelectedValue), 0, "", GV.ShowCityWithAccName, 0), true, "CustName", "CustID");
             }
         }
         private void btnAddCustomer_Click(object sender, EventArgs e)
@@ -275,7 +274,7 @@ namespace FentaNia.LanvaRio
                 frm.ShowDialog();
                 if (frm.ID > 0)
                 {
-                    ComboUtils.FillComboBox(cmbName, GM.GetCustomerList(Convert.ToInt32(cmbAccountType.SelectedValue), 0, "", GV.ShowCityWithAccName), true, "CustName", "CustID");
+                    ComboUtils.FillComboBox(cmbName, GM.GetCustomerList(Convert.ToInt32(cmbAccountType.SelectedValue), 0, "", GV.ShowCityWithAccName, 0), true, "CustName", "CustID");
                     cmbName.SelectedValue = frm.ID;
                     cmbName_Leave(null, null);
                 }

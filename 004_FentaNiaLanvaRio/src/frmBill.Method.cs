@@ -21,6 +21,7 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System.Net.Mail;
 using WhatsApp;
+using Order = FentaNia.BLL.Order;
 
 namespace FentaNia.LanvaRio
 {

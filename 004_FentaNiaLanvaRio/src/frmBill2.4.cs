@@ -16,6 +16,8 @@ using System.Windows.Forms;
 using FentaNiaLib.Utilities;
 using FentaNia.BLL;
 using FentaNia.BOProperties;
+using Bill = FentaNia.BLL.Bill;
+using Order = FentaNia.BLL.Order;
 
 namespace FentaNia.LanvaRio
 {
@@ -81,7 +83,7 @@ namespace FentaNia.LanvaRio
             {
                 // Refills the customer search list for the chosen account type; nothing happens
                 // while no account type is selected.
-                ComboUtils.FillComboBox(cmbNameSearch, GM.GetCustomerList(Convert.ToInt32(cmbAccTypeSearch.SelectedValue),0,"",GV.ShowCityWithAccName), true, "CustName", "CustID");
+                ComboUtils.FillComboBox(cmbNameSearch, GM.GetCustomerList(Convert.ToInt32(cmbAccTypeSearch.SelectedValue),0,"",GV.ShowCityWithAccName, 0), true, "CustName", "CustID");
             }
         }
 
@@ -98,7 +100,7 @@ namespace FentaNia.LanvaRio
                 frm.ShowDialog();
                 if (frm.ID > 0)
                 {
-                    ComboUtils.FillComboBox(cmbName, GM.GetCustomerList(Convert.ToInt32(cmbAccountType.SelectedValue),0,"",GV.ShowCityWithAccName), true, "CustName", "CustID");
+                    ComboUtils.FillComboBox(cmbName, GM.GetCustomerList(Convert.ToInt32(cmbAccountType.SelectedValue),0,"",GV.ShowCityWithAccName, 0), true, "CustName", "CustID");
                     cmbName.SelectedValue = frm.ID;
                     // Runs the same loading as leaving the customer combo, so balance, code, price
                     // list and order lists follow the new customer.

@@ -277,7 +277,7 @@ namespace FentaNia.LanvaRio
 
         private void txtTaxtAmount_Leave(object sender, EventArgs e)
         {
-            this.CalculateFinalTotal(flag: true);
+            this.CalculateFinalTotal(IsCalKasar: true);
         }
 
         private void grdUpdateRate_CellLeave(object sender, DataGridViewCellEventArgs e)
@@ -461,7 +461,7 @@ namespace FentaNia.LanvaRio
                     this.grdDetails.DataSource = (this.dtDetails = billByID.Tables[1]);
                     this.grdBarcode.DataSource = (this.dtBarcodes = billByID.Tables[2]);
                     this.CalculateTotal();
-                    this.CalculateFinalTotal(flag: true);
+                    this.CalculateFinalTotal(IsCalKasar: true);
                     if (this.grdUpdateRate.Visible)
                     {
                         this.FilldtUpdateRate();
@@ -630,7 +630,7 @@ namespace FentaNia.LanvaRio
                             this.txtBarcode.Text = "";
                             if (GV.IsBarcodeWithDetailsInBill)
                             {
-                                this.VeryfyBarcodes(flag: false);
+                                this.VeryfyBarcodes(ShowMsg: false);
                             }
                         }
                     }
@@ -679,7 +679,7 @@ namespace FentaNia.LanvaRio
             {
                 ((DataTable)this.grdBarcode.DataSource).DefaultView.RowFilter = $"ItemName like '%{""}%' ";
                 this.Cursor = Cursors.WaitCursor;
-                this.VeryfyBarcodes(flag: true);
+                this.VeryfyBarcodes(ShowMsg: true);
             }
             catch (Exception ex)
             {

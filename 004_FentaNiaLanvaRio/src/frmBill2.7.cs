@@ -198,7 +198,7 @@ namespace FentaNia.LanvaRio
                             dtDetails.Rows[j]["Box"] = TotBox = Convert.ToDecimal(dtDetails.Rows[j]["Box"]) + Convert.ToDecimal(dtBarcodes.Rows[i]["Box"]);
                             dtDetails.Rows[j]["TotalQty"] = TotQty = Convert.ToDecimal(dtDetails.Rows[j]["TotalQty"]) + Convert.ToDecimal(dtBarcodes.Rows[i]["TotalQty"]);
                             Labor = Convert.ToDecimal(dtDetails.Rows[j]["Labor"]);
-                            dtDetails.Rows[j]["Amount"] = new CommonFunctions().CalculateAmount(TotQty, Labor, GV.RoundOffBase, Convert.ToInt64(TotBox), _PerID).ToString("0.00");
+                            dtDetails.Rows[j]["Amount"] = new FentaNia.BLL.CommonFunctions().CalculateAmount(TotQty, Labor, GV.RoundOffBase, Convert.ToInt64(TotBox), _PerID).ToString("0.00");
                             _IsSameItemFound = true;
                         }
                     }
@@ -224,7 +224,7 @@ namespace FentaNia.LanvaRio
                         drNew["PerID"] = Convert.ToInt32(dtBarcodes.Rows[i]["PerID"]);
                         drNew["Per"] = Convert.ToString(dtBarcodes.Rows[i]["Per"]);
                         drNew["StockValue"] = Convert.ToDecimal(dtBarcodes.Rows[i]["StockValue"]);
-                        drNew["Amount"] = new CommonFunctions().CalculateAmount(TotQty, Labor, GV.RoundOffBase, Convert.ToInt64(TotBox), _PerID).ToString("0.00");
+                        drNew["Amount"] = new FentaNia.BLL.CommonFunctions().CalculateAmount(TotQty, Labor, GV.RoundOffBase, Convert.ToInt64(TotBox), _PerID).ToString("0.00");
                         drNew["SaleRate"] = Convert.ToDecimal(dtBarcodes.Rows[i]["SaleRate"]);
                         drNew["Narration"] = "";
                         drNew["OrderID"] = 0;

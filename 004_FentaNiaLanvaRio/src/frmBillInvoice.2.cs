@@ -55,7 +55,7 @@ namespace FentaNia.LanvaRio
         {
             if (cmbAccTypeSearch.SelectedIndex >= 0)
             {
-                ComboUtils.FillComboBox(cmbNameSearch, GM.GetCustomerList(Convert.ToInt32(cmbAccTypeSearch.SelectedValue), 0, "", (byte)GV.ShowCityWithAccName, 0), true, "CustName", "CustID");
+                ComboUtils.FillComboBox(cmbNameSearch, GM.GetCustomerList(Convert.ToInt32(cmbAccTypeSearch.SelectedValue), 0, "", GV.ShowCityWithAccName, 0), true, "CustName", "CustID");
             }
         }
 
@@ -69,7 +69,7 @@ namespace FentaNia.LanvaRio
                 fCust.ShowDialog();
                 if (fCust.ID > 0)
                 {
-                    ComboUtils.FillComboBox(cmbName, GM.GetCustomerList(Convert.ToInt32(cmbAccountType.SelectedValue), 0, "", (byte)GV.ShowCityWithAccName, 0), true, "CustName", "CustID");
+                    ComboUtils.FillComboBox(cmbName, GM.GetCustomerList(Convert.ToInt32(cmbAccountType.SelectedValue), 0, "", GV.ShowCityWithAccName, 0), true, "CustName", "CustID");
                     cmbName.SelectedValue = fCust.ID;
                     this.cmbName_Leave(null, null);
                 }

@@ -7,6 +7,8 @@ using FentaNia.BLL;
 using FentaNia.BOProperties;
 using FentaNiaLib.Utilities;
 using System.Data.SqlClient;
+using Bill = FentaNia.BLL.Bill;
+using Packing = FentaNia.BLL.Packing;
 
 
 namespace FentaNia.LanvaRio

@@ -472,7 +472,7 @@ namespace FentaNia.LanvaRio
 
                 clsMetRec.RecWt = Convert.ToDecimal(dtSilver.Rows[i]["Weight"]);
                 clsMetRec.Purity = Convert.ToDecimal(dtSilver.Rows[i]["Purity"]);
-                clsMetRec.FineItemID = this.GV.SilverItemID;
+                clsMetRec.FineItemID = GV.SilverItemID;
                 clsMetRec.Fine = Convert.ToDecimal(dtSilver.Rows[i]["Fine"]);
 
                 clsMetRec.TransDt = clsCast.CastDt;
@@ -487,7 +487,7 @@ namespace FentaNia.LanvaRio
 
             // SaveRecord's return value replaces ID, so a later save or delete on this form
             // targets the stored record.
-            ID = clsCast.SaveRecord(lstDetail, CastingBags, lstMetRec, this.GV.SilverItemID, this.GV.RoundOffBase, this.GV.KasarAccountID);
+            ID = clsCast.SaveRecord(lstDetail, CastingBags, lstMetRec, GV.SilverItemID, GV.RoundOffBase, GV.KasarAccountID);
         }
         /// <summary>
         /// DoEvents first handles pending window messages so the form can repaint before the

@@ -495,7 +495,7 @@ namespace FentaNia.LanvaRio
 		/// </summary>
 		private void LessStringSplit(string LesItemString)
 		{
-			List<BOProperties.CastingBags> listLess = new List<BOProperties.CastingBags>();
+			List<BLL.CastingBags> listLess = new List<BLL.CastingBags>();
 			if (LessString != null)
 			{
 				string[] LessString1 = LessString.Split(new char[] { '|', '#' });

@@ -623,7 +623,7 @@ namespace FentaNia.LanvaRio
                 {
                     frmRptCasting obj = new frmRptCasting();
                     obj.CastID = ID;
-                    obj.CastingType = CastingType;
+                    obj.CastingType = (byte)CastingType;
                     obj.ShowOnlyReport = true;
                     obj.OnTheFlyFromBill = true;
                     if (IsGridToReport == true)
@@ -750,7 +750,7 @@ namespace FentaNia.LanvaRio
             else
             {
                 LotID = new LotSeries().SaveLotSeriesForKarigarIR(LotID, txtLotNo.Text.Trim(), Convert.ToInt64(cmbItemNameNewLot.SelectedValue),
-                     Convert.ToDecimal(txtWeightLotNew.Text.Trim() == "" ? "0" : txtWeightLotNew.Text.Trim()), dtpLotDate.Value, 0, GV.CompanyID, Convert.ToInt64(txtQtyLotNew.Text.Trim() == "" ? "0" : txtQtyLotNew.Text.Trim()));
+                     Convert.ToDecimal(txtWeightLotNew.Text.Trim() == "" ? "0" : txtWeightLotNew.Text.Trim()), dtpLotDate.Value, 0, GV.CompanyID, Convert.ToInt64(txtQtyLotNew.Text.Trim() == "" ? "0" : txtQtyLotNew.Text.Trim()), null, chkAuto.Checked);
 
 
                 if (LotID > 0)

@@ -826,11 +826,11 @@ namespace FentaNia.LanvaRio
                 {
                     if (cmbTypeR.SelectedIndex == 3 || cmbTypeR.SelectedIndex == 4)
                     {
-                        FentaNiaLib.Utilities.ComboUtils.FillComboBox(cmbItemNameR, GM.GetItemListByCatIDs(2, "10"), true, "ItemName", "ItemID");
+                        FentaNiaLib.Utilities.ComboUtils.FillComboBox(cmbItemNameR, GM.GetItemListByCatIDs(2, "10", ""), true, "ItemName", "ItemID");
                     }
                     if (cmbTypeR.SelectedIndex == 6)
                     {
-                        FentaNiaLib.Utilities.ComboUtils.FillComboBox(cmbItemNameR, GM.GetItemListByCatIDs(2, "1"), true, "ItemName", "ItemID");
+                        FentaNiaLib.Utilities.ComboUtils.FillComboBox(cmbItemNameR, GM.GetItemListByCatIDs(2, "1", ""), true, "ItemName", "ItemID");
                     }
                 }
                 // For scrap, KATODO and AD SCRAP the item combo is cleared, disabled and given

@@ -8,6 +8,8 @@ using System.Drawing.Imaging;
 using FentaNia.BLL;
 using FentaNia.BOProperties;
 using FentaNiaLib.Utilities;
+using CastingProcess = FentaNia.BLL.CastingProcess;
+using ItemMaster = FentaNia.BLL.ItemMaster;
 
 namespace FentaNia.LanvaRio
 {

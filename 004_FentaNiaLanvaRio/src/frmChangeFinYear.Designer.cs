@@ -4,6 +4,7 @@ using System.Linq;
 using System.Windows.Forms;
 using FentaNia.BLL;
 using FentaNia.BOProperties;
+using ProcessNew = FentaNia.BLL.ProcessNew;
 
 namespace FentaNia.LanvaRio
 {
@@ -14,7 +15,7 @@ namespace FentaNia.LanvaRio
             try
             {
                 Cursor = Cursors.WaitCursor;
-                UserMgmt objUser = new UserMgmt();
+                FentaNia.BLL.User objUser = new FentaNia.BLL.User();
                 objUser.Username = txtUserName.Text.Trim();
                 objUser.UserPass = txtPassword.Text.Trim();
                 objUser.RegistrationID = null;
@@ -513,7 +514,7 @@ namespace FentaNia.LanvaRio
                             ProcessNew obj = new ProcessNew();
 
                             DataTable dt = obj.GetCompProcessByCompID(GV.CompanyID, GV.UserID);
-                             GV.CompProcessList = dt.ToList<CompanyProcess>().OrderBy(a => a.No).ToList();
+                             GV.CompProcessList = GV.ToList<FentaNia.BOProperties.CompanyProcess>(dt).OrderBy(a => a.No).ToList();
                             GV.IsInternalDieCutting = GV.CompProcessList.Where(m => m.ProcessTypeID == 2).FirstOrDefault().IsInternal;//2
                             GV.IsInternalWaxPiece = GV.CompProcessList.Where(m => m.ProcessTypeID == 3).FirstOrDefault().IsInternal;//3
                             GV.IsInternalMelting = GV.CompProcessList.Where(m => m.ProcessTypeID == 4).FirstOrDefault().IsInternal;//4
@@ -795,7 +796,7 @@ namespace FentaNia.LanvaRio
                     }
 
                     DataTable dtCompTerms = dsUserRights.Tables[3];
-                    GV.CompTermList = dtCompTerms.ToList<CompTerms>();
+                    GV.CompTermList = GV.ToList<FentaNia.BOProperties.CompTerms>(dtCompTerms);
                     int CompID = GV.CompTermList.Where(m => m.TermID == 1).FirstOrDefault().CompID;
                     if (dsUserRights.Tables[3].Rows.Count > 0)
                     {

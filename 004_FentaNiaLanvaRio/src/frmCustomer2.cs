@@ -20,6 +20,10 @@ using FentaNia.Report;
 using FentaNiaLib.Utilities;
 using System.Globalization;
 using Newtonsoft.Json;
+using CustRate = FentaNia.BLL.CustRate;
+using ProcessMaster = FentaNia.BLL.ProcessMaster;
+using User = FentaNia.BLL.User;
+using PriceList = FentaNia.BLL.PriceList;
 namespace FentaNia.LanvaRio
 {
     public partial class frmCustomer2 : Form

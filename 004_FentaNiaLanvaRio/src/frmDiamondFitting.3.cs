@@ -5,7 +5,7 @@ using System.Data;
 using System.Diagnostics;
 using FentaNia.BLL;
 using FentaNia.BOProperties;
-using DiaFittingStringDetails = FentaNia.BLL.DiaFittingStringDetails;
+using DiaFittingStringDetails = FentaNia.BOProperties.DiaFittingStringDetails;
 
 namespace FentaNia.LanvaRio
 {

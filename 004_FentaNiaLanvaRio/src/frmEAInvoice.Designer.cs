@@ -117,7 +117,7 @@ namespace FentaNia.LanvaRio
 
         private void btnPopUpAddNewItem_Click(object sender, System.EventArgs e)
         {
-            AEJewelSilverPro.frmEAItemMaster frmItem = new AEJewelSilverPro.frmEAItemMaster();
+            frmEAItemMaster frmItem = new frmEAItemMaster();
             frmItem.OnTheFly = true;
             frmItem.ShowDialog();
             DataTable dtSelectedItems = EAGM.GetItemListByCatIDs(2);
@@ -257,7 +257,7 @@ namespace FentaNia.LanvaRio
 
         private void btnNewDeposit_Click(object sender, System.EventArgs e)
         {
-            AEJewelSilverPro.frmEAFineDeposit frmFineDeposit = new AEJewelSilverPro.frmEAFineDeposit();
+            frmEAFineDeposit frmFineDeposit = new frmEAFineDeposit();
             if (this.InvoiceType == 11)
             {
                 frmFineDeposit.AccFlag = 4;

@@ -25,7 +25,7 @@ using FentaNia.BLL;
 using FentaNiaLib.Utilities;
 using FentaNia.BOProperties;
 using PrefixMaster = FentaNia.BLL.PrefixMaster;
-using TaxDetails = FentaNia.BLL.TaxDetails;
+using TaxDetails = FentaNia.BOProperties.TaxDetails;
 using UserMgmt = FentaNia.BLL.UserMgmt;
 using Voucher = FentaNia.BLL.Voucher;
 #endregion

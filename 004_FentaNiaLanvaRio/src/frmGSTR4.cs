@@ -17,6 +17,8 @@ using FentaNia.BLL;
 using System.Windows.Forms;
 using FentaNiaLib.Utilities;
 using System.Runtime.InteropServices;
+using Range = Microsoft.Office.Interop.Excel.Range;
+using XlSaveAsAccessMode = Microsoft.Office.Interop.Excel.XlSaveAsAccessMode;
 
 namespace FentaNia.LanvaRio
 {

@@ -145,13 +145,13 @@ namespace FentaNia.LanvaRio
         {
             if (Type == (byte)BLL.ENTbltable.IntVoucher)
             {
-                FormBgSettings.SetBg(this, "Intrest Voucher", BLL.UserMgmt.GetUserRightsforPage(GV.UserRights, (long)BLL.ENTPageMaster.IntVoucher));
+                FormBgSettings.SetBg(this, "Intrest Voucher", BLL.UserMgmt.GetUserRightsforPage(GV.UserRights, (int)BLL.ENTPageMaster.IntVoucher));
                 EnableDisableButtons(UserRightsMgmt.UserRights(BLL.UserMgmt.GetUserRightsforPage(GV.UserRights, (int)BLL.ENTPageMaster.IntVoucher)));
             }
 
             else if (Type == (byte)BLL.ENTbltable.DeprVoucher)
             {
-                FormBgSettings.SetBg(this, "Depreciation Voucher", BLL.UserMgmt.GetUserRightsforPage(GV.UserRights, (long)BLL.ENTPageMaster.DeprVoucher));
+                FormBgSettings.SetBg(this, "Depreciation Voucher", BLL.UserMgmt.GetUserRightsforPage(GV.UserRights, (int)BLL.ENTPageMaster.DeprVoucher));
                 EnableDisableButtons(UserRightsMgmt.UserRights(BLL.UserMgmt.GetUserRightsforPage(GV.UserRights, (int)BLL.ENTPageMaster.DeprVoucher)));
                 // Depreciation vouchers keep the default date range, because both range pickers
                 // are disabled.

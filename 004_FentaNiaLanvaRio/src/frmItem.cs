@@ -11,6 +11,7 @@ using System.Linq;
 using System.Drawing.Printing;
 using System.Drawing.Drawing2D;
 using FentaNia.LanvaRio.Reports;
+using frmCategory = FentaNia.CymeTroSilverPro.frmCategory;
 
 namespace FentaNia.LanvaRio
 {
@@ -450,7 +451,7 @@ namespace FentaNia.LanvaRio
         private void FillComboBoxes()
         {
             Category objCat = new Category();
-            dtCategory = objCat.GetCategoryList(0, GV.CompanyID, (byte)1, GV.WithMfg, "0");
+            dtCategory = objCat.GetCategory(0, GV.CompanyID, (byte)1, GV.WithMfg, "0");
             ItemMaster objItemMgmt = new ItemMaster();
             DataTable dtMU = objItemMgmt.GetMUList(0);
             DataRow[] prefixRows = dtCategory.Select("Prefix <> ''");
@@ -474,7 +475,7 @@ namespace FentaNia.LanvaRio
         {
             ItemMaster objItemMgmt = new ItemMaster();
             ComboUtils.FillComboBox(cmbItemSearch, GM.GetItemListByCatIDs(2, "", ""), true, "ItemName", "ItemID");
-            ComboUtils.FillComboBox(cmbCategorySearch, new Category().GetCategoryList(0, GV.CompanyID, (byte)1, GV.WithMfg, "0"), true, "CatName", "CatID");
+            ComboUtils.FillComboBox(cmbCategorySearch, new Category().GetCategory(0, GV.CompanyID, (byte)1, GV.WithMfg, "0"), true, "CatName", "CatID");
         }
         private bool IsDuplicateItem()
         {
@@ -1059,7 +1060,7 @@ namespace FentaNia.LanvaRio
             if (objCategory.ID > 0)
             {
                 Category objCategoryMgmt = new Category();
-                ComboUtils.FillComboBox(cmbCategory, objCategoryMgmt.GetCategoryList(0, GV.CompanyID, (byte)1, GV.WithMfg, Convert.ToString(GV.RubberCatID + "," + GV.WaxCatID)), true, "CatName", "CatID");
+                ComboUtils.FillComboBox(cmbCategory, objCategoryMgmt.GetCategory(0, GV.CompanyID, (byte)1, GV.WithMfg, Convert.ToString(GV.RubberCatID + "," + GV.WaxCatID)), true, "CatName", "CatID");
                 cmbCategory.SelectedValue = objCategory.ID;
             }
         }
@@ -1279,7 +1280,7 @@ namespace FentaNia.LanvaRio
         {
             var _frm = new frmUpdateSpecialRate();
             _frm.OntheFly = true;
-            _frm.OntheFlyItemID = ID;
+            _frm.OntheFlyID = ID;
             _frm.OntheFlyRate = txtSalesLaborCharge.Text.Trim();
             _frm.ShowDialog();
         }

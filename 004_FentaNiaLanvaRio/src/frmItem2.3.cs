@@ -24,6 +24,7 @@ using System.Linq;
 using System.Windows.Forms;
 using Convert = System.Convert;
 using UserMgmt = FentaNia.BLL.UserMgmt;
+using frmCategory = FentaNia.CymeTroSilverPro.frmCategory;
 
 namespace FentaNia.LanvaRio
 {
@@ -306,7 +307,7 @@ namespace FentaNia.LanvaRio
                     DialogResult result = MessageBox.Show("Category does not Exist Do you want to Add", GV.MsgTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
                     if (result == System.Windows.Forms.DialogResult.Yes)
                     {
-                        frmCategory frmCategory = new Masters.ItemMaster.frmCategory();
+                        frmCategory frmCategory = new frmCategory();
                         frmCategory.IsItem = true;
                         frmCategory.ShowDialog();
                     }
@@ -651,7 +652,7 @@ namespace FentaNia.LanvaRio
         /// </summary>
         private void btnPopUpAddNewGroup_Click(object sender, EventArgs e)
         {
-            frmCategory fGroup = new FentaNia.LanvaRio.Masters.ItemMaster.frmCategory();
+            frmCategory fGroup = new frmCategory();
             fGroup.IsItem = true;
             fGroup.ShowDialog();
             if (fGroup.ID > 0)

@@ -4,6 +4,8 @@ using System.Windows.Forms;
 using FentaNia.BLL;
 using FentaNiaLib.Utilities;
 using FentaNia.BOProperties;
+using ProcessMaster = FentaNia.BLL.ProcessMaster;
+using ProcessNew = FentaNia.BLL.ProcessNew;
 using CrystalDecisions.CrystalReports.Engine;
 using System.Linq;
 using System.Drawing;
@@ -555,7 +557,7 @@ namespace FentaNia.LanvaRio
                                 try
                                 {
                                     this.Cursor = Cursors.WaitCursor;
-                                    AEJewel.frmNextProcessIssuePro frm = new AEJewel.frmNextProcessIssuePro();
+                                    FentaNia.CymeTro.frmNextProcessIssuePro frm = new FentaNia.CymeTro.frmNextProcessIssuePro();
                                     frm.OnTheFlyAdd = true;
                                     frm.OnTheFlyLotID = Convert.ToInt32(cmbLotNo.SelectedIndex < 0 ? 0 : cmbLotNo.SelectedValue);
                                     frm.OnTheFlyProcessTypeID = ProcessTypeID;

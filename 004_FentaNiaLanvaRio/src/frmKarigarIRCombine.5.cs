@@ -5,6 +5,7 @@ using System.Data;
 using System.Windows.Forms;
 using FentaNia.BLL;
 using FentaNia.BOProperties;
+using Bill = FentaNia.BLL.Bill;
 using FentaNiaLib;
 using FentaNiaLib.Utilities;
 using System.Net.Mail;
@@ -488,7 +489,7 @@ namespace FentaNia.LanvaRio
 
         private void BagInfoSplit(string BagInfo)
         {
-            List<FentaNia.BOProperties.KarigarIRBags> objIrBagsList = new List<FentaNia.BOProperties.KarigarIRBags>();
+            List<FentaNia.BLL.KarigarIRBags> objIrBagsList = new List<FentaNia.BLL.KarigarIRBags>();
 
             if (BagInfo != null)
             {

@@ -361,7 +361,7 @@ namespace FentaNia.LanvaRio
                     {
 
                         FentaNia.BLL.CommonFunctions objCommonFunctions = new FentaNia.BLL.CommonFunctions();
-                        string MessageString = GV.GetSMSMessage((long)ComboUtil.PersonType.KARIGAR, txtNo.Text, dtpDate.Text,
+                        string MessageString = GV.GetSMSMessage((int)ComboUtil.PersonType.KARIGAR, txtNo.Text, dtpDate.Text,
                           txtTotalUdharGross.Text,
                            txtTotalUdharNet.Text, "", txtTotalUdharAmount.Text, 1, 0);
                         objCommonFunctions.WhatsAppSingleMessage(MobileNumber, MessageString, "", "");
@@ -392,7 +392,7 @@ namespace FentaNia.LanvaRio
                     if (ID > 0)
                     {
                         FentaNia.BLL.CommonFunctions objCommonFunctions = new FentaNia.BLL.CommonFunctions();
-                        string MessageString = GV.GetSMSMessage((long)ComboUtil.PersonType.KARIGAR, txtNo.Text, dtpDate.Text,
+                        string MessageString = GV.GetSMSMessage((int)ComboUtil.PersonType.KARIGAR, txtNo.Text, dtpDate.Text,
                           txtTotalJamaGross.Text,
                            txtTotalJamaNet.Text, "0", txtTotalJamaAmount.Text, 2, 0);
 
@@ -429,7 +429,7 @@ namespace FentaNia.LanvaRio
                         string GrossString = "(I:" + txtTotalUdharGross.Text + " R:" + txtTotalJamaGross.Text + " D:" + txtDiffGross.Text + ")";
                         string NetString = "(I:" + txtTotalUdharNet.Text + " R:" + txtTotalJamaNet.Text + " D:" + txtDiffNet.Text + ")";
                         string AmtString = "(I:" + txtTotalUdharAmount.Text + " R:" + txtTotalJamaAmount.Text + " D:" + txtDiffAmount.Text + ")";
-                        string MessageString = GV.GetSMSMessage((long)ComboUtil.PersonType.KARIGAR, txtNo.Text, dtpDate.Text,
+                        string MessageString = GV.GetSMSMessage((int)ComboUtil.PersonType.KARIGAR, txtNo.Text, dtpDate.Text,
                             GrossString,
                             NetString,
                            "0", AmtString, 3, 0);

@@ -8,6 +8,7 @@ using FentaNia.BOProperties;
 using FentaNiaLib.Utilities;
 using Newtonsoft.Json;
 using KarigarIRBags = FentaNia.BLL.KarigarIRBags;
+using UserMgmt = FentaNia.BLL.UserMgmt;
 
 namespace FentaNia.LanvaRio
 {

@@ -1,5 +1,8 @@
 using FentaNia.BLL;
 using FentaNia.BOProperties;
+using Company = FentaNia.BLL.Company;
+using ItemMaster = FentaNia.BLL.ItemMaster;
+using frmCategory = FentaNia.CymeTroSilverPro.frmCategory;
 using FentaNia.Report;
 using FentaNiaLib.Utilities;
 using System;

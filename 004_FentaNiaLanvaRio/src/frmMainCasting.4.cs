@@ -501,7 +501,7 @@ namespace FentaNia.LanvaRio
 
         private void balanceSheetToolStripMenuItem_Click_1(object sender, EventArgs e)
         {
-            frmBalanceSheet obj = new frmBalanceSheet();
+            frmRptBalanceSheet obj = new frmRptBalanceSheet();
             obj.ShowDialog();
         }
 

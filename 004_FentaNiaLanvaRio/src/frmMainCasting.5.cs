@@ -13,6 +13,7 @@ using System.Data;
 using System.Windows.Forms;
 using FentaNia.BLL;
 using FentaNia.BOProperties;
+using KarigarIR = FentaNia.BLL.KarigarIR;
 using FentaNia.LanvaRio.Reports;
 using Microsoft.Win32;
 using Shell32;

@@ -134,7 +134,7 @@ namespace FentaNia.LanvaRio
 
         private void mnuCompName_Click(object sender, EventArgs e)
         {
-            BLL.frmCompany objfrmCompany = new BLL.frmCompany();
+            frmCompany objfrmCompany = new frmCompany();
             objfrmCompany.ShowDialog();
         }
 
@@ -142,7 +142,7 @@ namespace FentaNia.LanvaRio
         {
             Cursor = Cursors.WaitCursor;
 
-            BLL.frmUser objfrmUser = new BLL.frmUser();
+            frmUser objfrmUser = new frmUser();
             objfrmUser.Onthefly = true;
             objfrmUser.ShowDialog();
 
@@ -633,28 +633,28 @@ namespace FentaNia.LanvaRio
 
         private void mnuCustomerMaster_Click(object sender, EventArgs e)
         {
-            BLL.frmEAAccounts objfrmEAParty = new BLL.frmEAAccounts();
+            frmEAAccounts objfrmEAParty = new frmEAAccounts();
             objfrmEAParty.AccFlag = 3;
             objfrmEAParty.ShowDialog();
         }
 
         private void mnuSupplier_Click(object sender, EventArgs e)
         {
-            BLL.frmEAAccounts objfrmEAParty = new BLL.frmEAAccounts();
+            frmEAAccounts objfrmEAParty = new frmEAAccounts();
             objfrmEAParty.AccFlag = 4;
             objfrmEAParty.ShowDialog();
         }
 
         private void mnuAngadiya_Click(object sender, EventArgs e)
         {
-            BLL.frmCustomer objfrmEAParty = new BLL.frmCustomer();
+            frmCustomer objfrmEAParty = new frmCustomer();
             objfrmEAParty.AccountTypeID = 3; //Angadiya
             objfrmEAParty.ShowDialog();
         }
 
         private void mnuAccountLedger_Click(object sender, EventArgs e)
         {
-            BLL.frmEAAccounts objfrmEAParty = new BLL.frmEAAccounts();
+            frmEAAccounts objfrmEAParty = new frmEAAccounts();
             objfrmEAParty.AccFlag = 5;
             objfrmEAParty.ShowDialog();
         }

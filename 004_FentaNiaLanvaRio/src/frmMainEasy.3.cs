@@ -8,6 +8,7 @@ using FentaNiaLib.Utilities;
 using WhatsApp;
 using FentaNia.LanvaRio.Reports;
 using FentaNia.LanvaRio.Account.Report;
+using frmEARptCrysDayBook = FentaNia.CymeTroSilverPro.frmEARptCrysDayBook;
 
 namespace FentaNia.LanvaRio
 {
@@ -808,7 +809,7 @@ namespace FentaNia.LanvaRio
 
         private void balanceSheetToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            frmEABalanceSheets _frmEABalanceSheet = new frmEABalanceSheets();
+            frmEARptBalanceSheets _frmEABalanceSheet = new frmEARptBalanceSheets();
             _frmEABalanceSheet.ShowDialog();
         }
 

@@ -8,6 +8,7 @@ namespace FentaNia.LanvaRio
     using System.Resources;
     using System.Web;
     using System.Windows.Forms;
+    using frmCategory = FentaNia.CymeTroSilverPro.frmCategory;
     #endregion
   
     public partial class frmMainLiteV : Form
@@ -984,7 +985,7 @@ namespace FentaNia.LanvaRio
 
         private void mnuAccountSummary_Click(object sender, EventArgs e)
         {
-            AEJewelSilverPro.Reports.frmRptAccountSummary f = new AEJewelSilverPro.Reports.frmRptAccountSummary();
+            Reports.frmRptAccountSummary f = new Reports.frmRptAccountSummary();
             f.ShowOnlyReport = true;
             f.ReportType = 1;
             f.AccID = 0;

@@ -11,6 +11,8 @@ using FentaNiaLib.Utilities;
 using System.Management;
 using System.Windows.Forms;
 using Microsoft.CSharp;
+using ProcessMaster = FentaNia.BLL.ProcessMaster;
+using AccountMaster = FentaNia.BLL.AccountMaster;
 
 namespace FentaNia.LanvaRio
 {

@@ -11,6 +11,7 @@ using System.Windows.Forms;
 using Microsoft.VisualBasic;
 using System.Data.OleDb;
 using WhatsApp;
+using Customer = FentaNia.BLL.Customer;
 
 
 

@@ -15,6 +15,7 @@ using CrystalDecisions.Shared;
 
 using WhatsApp;
 using FentaNia.LanvaRio.Reports;
+using Customer = FentaNia.BLL.Customer;
 namespace FentaNia.LanvaRio
 {
     public partial class frmMainLiteV : Form
@@ -398,7 +399,7 @@ namespace FentaNia.LanvaRio
         }
 
         private void balanceSheetToolStripMenuItem_Click_1(object sender, EventArgs e) {
-            frmBalanceSheet frm = new frmBalanceSheet();
+            frmRptBalanceSheet frm = new frmRptBalanceSheet();
             frm.ShowDialog();
         }
 

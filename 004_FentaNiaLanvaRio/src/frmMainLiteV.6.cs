@@ -14,6 +14,8 @@ using FentaNia.BOProperties;
 using CrystalDecisions.Shared;
 using FentaNia.CollapsiblePanel;
 using FentaNiaLib.Utilities;
+using ProcessMaster = FentaNia.BLL.ProcessMaster;
+using KarigarIR = FentaNia.BLL.KarigarIR;
 
 namespace FentaNia.LanvaRio {
 	public partial class frmMainLiteV : Form {

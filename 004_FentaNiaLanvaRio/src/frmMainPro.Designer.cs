@@ -1,5 +1,6 @@
 using System;
 using System.Windows.Forms;
+using FentaNia.CymeTroSilverPro;
 
 namespace FentaNia.LanvaRio
 {

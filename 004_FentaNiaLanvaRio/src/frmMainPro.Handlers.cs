@@ -5,6 +5,7 @@ using System.Linq;
 using System.Windows.Forms;
 using FentaNia.BLL;
 using FentaNia.LanvaRio.Reports;
+using FentaNia.CymeTroSilverPro;
 using FentaNiaLib.Utilities;
 
 namespace FentaNia.LanvaRio
@@ -1759,6 +1760,660 @@ namespace FentaNia.LanvaRio
         // as frmMainLiteV
         private void txtContact_TextChanged(object sender, EventArgs e)
         {
+        }
+
+        // as frmMainCasting
+        private void DateWiseAccountSummary_Click(object sender, EventArgs e)
+        {
+        }
+
+        // as frmMainCasting
+        private void UpDownWiseAccountSummary_Click(object sender, EventArgs e)
+        {
+        }
+
+        // as frmMainCasting
+        private void btnAddLike_MouseHover(object sender, EventArgs e)
+        {
+            ToolTip tp = new ToolTip();
+            tp.SetToolTip(btnSave, "Save Notes");
+        }
+
+        // as frmMainCasting
+        private void btnAddUnlike_Click(object sender, EventArgs e)
+        {
+            // reload the saved note (frmMainCasting's SetNote) through this form's widget loader
+            GV.IsChangeNote = true;
+            FillWidgetGrid();
+        }
+
+        // as frmMainCasting
+        private void btnAddUnlike_MouseHover(object sender, EventArgs e)
+        {
+            ToolTip tp = new ToolTip();
+            tp.SetToolTip(btnCancel, "Clear UnSaved Characters");
+        }
+
+        // as frmMainCasting
+        private void btnEmployee_Click(object sender, EventArgs e)
+        {
+        }
+
+        // as frmMainCasting
+        private void btnLabTouch_Click(object sender, EventArgs e)
+        {
+        }
+
+        // as frmMainCasting
+        private void btnOrder_Click(object sender, EventArgs e)
+        {
+        }
+
+        // as frmMainCasting
+        private void cmbKarigarName_SelectedIndexChanged(object sender, EventArgs e)
+        {
+
+        }
+
+        // as frmMainEasy
+        private void fToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            frmEAChangeFinYear frmECompanyYear = new frmEAChangeFinYear();
+            DialogResult dialogResult =frmECompanyYear.ShowDialog();
+            if (dialogResult.ToString().ToUpper() == "OK")
+            {
+                frmMain_Load(sender, e);
+            }
+        }
+
+        // as frmMainCasting
+        private void frmMain_Activated(object sender, EventArgs e)
+        {
+            Application.DoEvents();
+            cmbKarigarName_Leave(null, null);
+            FillWidgetGrid();
+            if (GV.AskSilverRate)
+                mnuAskSilverRate.Text = "Silver Rate: " + GV.SilverRate.ToString("0");
+            else
+                mnuAskSilverRate.Text = "";
+            mnuAskSilverRate.Visible = GV.AskSilverRate;
+        }
+
+        // as frmMainEasy
+        private void gSTR2ToolStripMenuItem3_Click(object sender, EventArgs e)
+        {
+        }
+
+        // as frmMainCasting
+        private void grdCustomer_KeyDown(object sender, KeyEventArgs e)
+        {
+            // Enter opens the current row as a double click does; the arrows move as usual.
+            if (e.KeyCode == Keys.Return)
+            {
+                if (grdTodaySale.CurrentRow != null)
+                {
+                    grdTodaySale_CellDoubleClick(sender, new DataGridViewCellEventArgs(grdTodaySale.CurrentCell.ColumnIndex, grdTodaySale.CurrentRow.Index));
+                    if (grdTodaySale.Rows.Count > 0)
+                        grdTodaySale.CurrentRow.Selected = true;
+                }
+                e.SuppressKeyPress = true;
+            }
+        }
+
+        // as frmMainCasting
+        private void grdJWI_KeyDown(object sender, KeyEventArgs e)
+        {
+            // Enter opens the current row as a double click does; the arrows move as usual.
+            if (e.KeyCode == Keys.Return)
+            {
+                if (grdTodayPurchase.CurrentRow != null)
+                {
+                    grdTodayPurchase_CellDoubleClick(sender, new DataGridViewCellEventArgs(grdTodayPurchase.CurrentCell.ColumnIndex, grdTodayPurchase.CurrentRow.Index));
+                    if (grdTodayPurchase.Rows.Count > 0)
+                        grdTodayPurchase.CurrentRow.Selected = true;
+                }
+                e.SuppressKeyPress = true;
+            }
+        }
+
+        // as frmMainCasting
+        private void grdTodayPurchase_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
+        {
+            try
+            {
+                this.Cursor = Cursors.WaitCursor;
+                string strType = "";
+                Byte Btype = 0;
+
+                try
+                {
+                    if (e.RowIndex >= 0)
+                    {
+                        Btype = Convert.ToByte(grdTodayPurchase.CurrentRow.Cells["gcPurchaseBillType"].Value.ToString());
+
+                        if (Btype == 21)
+                        {
+                            strType = "Purchase Estimate";
+                        }
+                        if (Btype == 24)
+                        {
+                            strType = "Branch Transfer Return";
+                        }
+
+                        if (Btype == 26)
+                        {
+                            strType = "Sales Return";
+                        }
+
+                        if (Btype == 7 || Btype == 15)
+                        {
+
+                            if (grdTodayPurchase.Columns[e.ColumnIndex].Name == "gcPurchasePrint")
+                            {
+                                frmRptCasting objRpt1 = new frmRptCasting();
+                                objRpt1.CastingType = Btype;
+                                objRpt1.CastID = Convert.ToInt64(grdTodayPurchase.CurrentRow.Cells["gcPurchaseRecID"].Value.ToString());
+                                objRpt1.ShowOnlyReport = true;
+                                objRpt1.ShowDialog();
+
+                            }
+                            else
+                            {
+                                frmCasting objCastingBill = new frmCasting();
+                                objCastingBill.ID = Convert.ToInt64(grdTodayPurchase.CurrentRow.Cells["gcPurchaseRecID"].Value.ToString());
+                                objCastingBill.CastingType = Btype;
+                                objCastingBill.OntheFly = true;
+                                objCastingBill.ShowDialog();
+                            }
+                        }
+                        else if (grdTodayPurchase.Columns[e.ColumnIndex].Name == "gcPurchasePrint")
+                        {
+                            frmRptBill objRpt = new frmRptBill();
+                            objRpt.BillType = strType;
+                            objRpt.BillID = Convert.ToInt64(grdTodayPurchase.CurrentRow.Cells["gcPurchaseRecID"].Value.ToString());
+                            objRpt.ShowOnlyReport = true; objRpt.ShowDialog();
+                        }
+                        else
+                        {
+                            frmBill objBill = new frmBill();
+                            objBill.ID = Convert.ToInt64(grdTodayPurchase.CurrentRow.Cells["gcPurchaseRecID"].Value.ToString());
+                            objBill.BillType = Btype;
+                            objBill.OntheFly = true;
+                            objBill.ShowDialog();
+                        }
+                    }
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show(ex.Message, GV.MsgTitle, MessageBoxButtons.OK);
+                }
+
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, GV.MsgTitle, MessageBoxButtons.OK);
+            }
+            finally
+            {
+                this.Cursor = Cursors.Arrow;
+            } 
+        }
+
+        // as frmMainCasting
+        private void grdTodaySale_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
+        {
+            try
+            {
+                
+                
+                this.Cursor = Cursors.WaitCursor;
+                string strType = "";
+                Byte Btype = 0;
+
+                try
+                {
+                    if (e.RowIndex >= 0)
+                    {
+                        Btype = Convert.ToByte(grdTodaySale.CurrentRow.Cells["gcBillBillType"].Value.ToString());
+
+                        if (Btype == 22)
+                        {
+                            strType = "Purchase Return";
+                        }
+                        if (Btype == 23)
+                        {
+                            strType = "Branch Transfer";
+                        }
+                        if (Btype == 25)
+                        {
+                            strType = "Sales Estimate";
+                        }
+
+                        if (Btype == 7 || Btype == 15)
+                        {
+
+                            if (grdTodaySale.Columns[e.ColumnIndex].Name == "gcBillPrint")
+                            {
+                                frmRptCasting objRpt1 = new frmRptCasting();
+                                objRpt1.CastingType = Btype;
+                                objRpt1.CastID = Convert.ToInt64(grdTodaySale.CurrentRow.Cells["gcSaleRecID"].Value.ToString());
+                                objRpt1.ShowOnlyReport = true;
+                                objRpt1.ShowDialog();
+
+                            }
+                            else
+                            {
+                                frmCasting objCastingBill = new frmCasting();
+                                objCastingBill.ID = Convert.ToInt64(grdTodaySale.CurrentRow.Cells["gcSaleRecID"].Value.ToString());
+                                objCastingBill.CastingType = Btype;
+                                objCastingBill.OntheFly = true;
+                                objCastingBill.ShowDialog();
+                            }
+                        }
+                        else if (  grdTodaySale.Columns[e.ColumnIndex].Name == "gcBillPrint")
+                        {
+
+                            frmRptBill objRpt = new frmRptBill();
+                            objRpt.BillType = strType;
+                            objRpt.BillID = Convert.ToInt64(grdTodaySale.CurrentRow.Cells["gcSaleRecID"].Value.ToString());
+                            objRpt.ShowOnlyReport = true;
+                            objRpt.ShowDialog();
+
+                        }
+                        else
+                        {
+                            frmBill objBill = new frmBill();
+                            objBill.ID = Convert.ToInt64(grdTodaySale.CurrentRow.Cells["gcSaleRecID"].Value.ToString());
+                            objBill.BillType = Btype;
+                            objBill.OntheFly = true;
+                            objBill.ShowDialog();
+                        }
+                    }
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show(ex.Message, GV.MsgTitle, MessageBoxButtons.OK);
+                }
+
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, GV.MsgTitle, MessageBoxButtons.OK);
+            }
+            finally
+            {
+                this.Cursor = Cursors.Arrow;
+            }  
+        }
+
+        // as frmMainCasting
+        private void grdTodaysSalesBill_KeyDown(object sender, KeyEventArgs e)
+        {
+            // Enter opens the current row as a double click does; the arrows move as usual.
+            if (e.KeyCode == Keys.Return)
+            {
+                if (grdTodaysJamas.CurrentRow != null)
+                {
+                    grdTodaysJamas_CellDoubleClick(sender, new DataGridViewCellEventArgs(grdTodaysJamas.CurrentCell.ColumnIndex, grdTodaysJamas.CurrentRow.Index));
+                    if (grdTodaysJamas.Rows.Count > 0)
+                        grdTodaysJamas.CurrentRow.Selected = true;
+                }
+                e.SuppressKeyPress = true;
+            }
+        }
+
+        // as frmMainEasy
+        private void interestVoucherToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            frmEAInterestVoucher frmEIntrest = new frmEAInterestVoucher();
+            frmEIntrest.Type = 9;
+            frmEIntrest.ShowDialog();
+        }
+
+        // as frmMainCasting
+        private void mnuAccountSummary_Click(object sender, EventArgs e)
+        {
+        }
+
+        // as frmMainLiteV
+        private void mnuInward_Click(object sender, EventArgs e) {
+
+        }
+
+        // as frmMainLiteV
+        private void mnuOutward_Click(object sender, EventArgs e) {
+
+        }
+
+        // as frmMainCasting
+        private void mnuReport_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        // as frmMainCasting
+        private void sendNotificationToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        // as frmMainCasting
+        private void toolStripMenuItemAngadiya_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        // as frmMainCasting
+        private void toolStripMenuItemCustomer_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        // as frmMainCasting
+        private void toolStripMenuItemSupplier_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        // as frmMainCasting
+        private void toolStripMenuItemTouchLab_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        // as frmMainCasting
+        private void toolStripSplitButton1_ButtonClick(object sender, EventArgs e)
+        {
+
+        }
+
+        // as frmMainCasting
+        private void txtName_Leave(object sender, EventArgs e)
+        {
+
+            DataTable dt= new Customer().GetCustomerForSearchForMain(txtName.Text.Trim(),txtContact.Text.Trim(),txtMobile.Text.Trim(),cmbCity.Text.Trim(),GV.CompanyID,GV.UserID
+                        ,GV.WithMfg,GV.BranchEnabled);
+            grdAccountSearch.DataSource = dt;
+            
+        }
+
+        // menu text "Account Summary" (as mnuAccountSummary_Click)
+        private void accountSummaryToolStripMenuItem1_Click(object sender, EventArgs e)
+        {
+            mnuAccountSummary_Click(sender, e);
+        }
+
+        // as frmMainCasting backUpToolStripMenuItem_Click
+        private void backUpToolStripMenuItem_Click_1(object sender, EventArgs e)
+        {
+            frmBackUp myForm = new frmBackUp();
+            myForm.ShowDialog();
+        }
+
+        // as btnReport_MouseHover
+        private void btnKarigarAccount_MouseHover(object sender, EventArgs e)
+        {
+            ToolTip toolTip1 = new ToolTip();
+            toolTip1.SetToolTip(this.btnKarigarAccount, "Karigar");
+        }
+
+        private void cmbKarigarName_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Enter)
+            {
+                SendKeys.Send("{TAB}");
+            }
+        }
+
+        // as frmMainCasting mnuDayBook_Click_1
+        private void dayBookToolStripMenuItem2_Click(object sender, EventArgs e)
+        {
+            Reports.frmRptDayBook f = new Reports.frmRptDayBook();
+            f.IsNoBranch = true;
+            f.ShowDialog();
+        }
+
+        // menu text "Depreciation Voucher" (as interestVoucherToolStripMenuItem_Click)
+        private void depreciationVoucherToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            frmEAInterestVoucher frmEIntrest = new frmEAInterestVoucher();
+            frmEIntrest.Type = 10;
+            frmEIntrest.ShowDialog();
+        }
+
+        private void gSTR9ToolStripMenuItem1_Click(object sender, EventArgs e)
+        {
+            frmRptGSTR9 f = new frmRptGSTR9();
+            f.ShowDialog();
+        }
+
+        // Enter on the search grid picks the account as a double click does.
+        private void grdAccountSearch_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Enter && grdAccountSearch.CurrentRow != null)
+            {
+                e.Handled = true;
+                grdAccountSearch_CellDoubleClick(sender, new DataGridViewCellEventArgs(0, grdAccountSearch.CurrentRow.Index));
+            }
+            else if (e.KeyCode == Keys.Escape)
+            {
+                pnlSearchAccount.Visible = false;
+            }
+        }
+
+        // as grdTodayPurchase_CellDoubleClick
+        private void grdBranchTransfer_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
+        {
+            try
+            {
+                this.Cursor = Cursors.WaitCursor;
+                if (e.RowIndex >= 0)
+                {
+                    frmBill objBill = new frmBill();
+                    objBill.ID = Convert.ToInt64(grdBranchTransfer.CurrentRow.Cells[gcBillID.Name].Value.ToString());
+                    objBill.BillType = Convert.ToByte(grdBranchTransfer.CurrentRow.Cells[gcBillType.Name].Value.ToString());
+                    objBill.OntheFly = true;
+                    objBill.ShowDialog();
+                }
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, GV.MsgTitle, MessageBoxButtons.OK);
+            }
+            finally
+            {
+                this.Cursor = Cursors.Arrow;
+            }
+        }
+
+        // as grdReminder_CellDoubleClick
+        private void grdReminderProc_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
+        {
+            try
+            {
+                Cursor = Cursors.WaitCursor;
+                if (e.RowIndex >= 0)
+                {
+                    if (grdReminderProc.Columns[e.ColumnIndex].Name == gcPReminderAdd.Name)
+                    {
+                        frmReminder frm1 = new frmReminder();
+                        frm1.CustID = Convert.ToInt32(grdReminderProc.CurrentRow.Cells[this.gcPReminderCustID.Name].Value.ToString());
+                        frm1.OntheFlyAdd = true;
+                        frm1.ShowDialog();
+                    }
+                    else
+                    {
+                        frmReminder frm1 = new frmReminder();
+                        frm1.ID = Convert.ToInt64(grdReminderProc.CurrentRow.Cells[this.gcPReminderID.Name].Value.ToString());
+                        frm1.OntheFly = true;
+                        frm1.ShowDialog();
+                    }
+                }
+            }
+            catch (Exception Ex)
+            {
+                System.Windows.Forms.MessageBox.Show(Ex.Message, GV.MsgTitle, MessageBoxButtons.OK);
+            }
+            finally { Cursor = Cursors.Arrow; }
+        }
+
+        // menu text "HSN Sale": the HSN page of GSTR-1
+        private void hSNSaleToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            frmEAGSTR1 f = new frmEAGSTR1();
+            f.Type = 4;
+            f.ShowDialog();
+        }
+
+        // menu text "HSN Purchase": the HSN summary of GSTR-2
+        private void hSNToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            frmEAGSTR2 f = new frmEAGSTR2();
+            f.Type = 5;
+            f.ShowDialog();
+        }
+
+        private void OpenSalesDetails(int ReportType)
+        {
+            Reports.frmRptSalesDetails f = new Reports.frmRptSalesDetails();
+            f.ReportType = ReportType;
+            f.ShowDialog();
+        }
+
+        private void partyItemWiseIssueDetailToolStripMenuItem_Click(object sender, EventArgs e) { OpenSalesDetails(0); }
+        private void partyWiseIssueToolStripMenuItem_Click(object sender, EventArgs e) { OpenSalesDetails(1); }
+        private void partyWiseGroupWiseSalesToolStripMenuItem_Click(object sender, EventArgs e) { OpenSalesDetails(2); }
+        private void partyWiseToolStripMenuItem_Click(object sender, EventArgs e) { OpenSalesDetails(3); }
+        private void itemWiseToolStripMenuItem_Click(object sender, EventArgs e) { OpenSalesDetails(4); }
+        private void partyWiseMonthWiseToolStripMenuItem_Click(object sender, EventArgs e) { OpenSalesDetails(5); }
+        private void itemWisePurchaseToolStripMenuItem_Click(object sender, EventArgs e) { OpenSalesDetails(8); }
+        private void partyWisePurchaseToolStripMenuItem_Click(object sender, EventArgs e) { OpenSalesDetails(9); }
+        private void partyItemWisePurchaseDetailToolStripMenuItem_Click(object sender, EventArgs e) { OpenSalesDetails(10); }
+        private void partyWiseReceiptToolStripMenuItem_Click(object sender, EventArgs e) { OpenSalesDetails(11); }
+        private void partyWiseGroupWisePurchaseToolStripMenuItem_Click(object sender, EventArgs e) { OpenSalesDetails(12); }
+        private void partyWiseMonthWisePurchaseToolStripMenuItem_Click(object sender, EventArgs e) { OpenSalesDetails(13); }
+
+        // menu text "MIS Reports"
+        private void mISReportsToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            frmReportsHome frm = new frmReportsHome();
+            frm.ShowDialog();
+        }
+
+        // The casting and job-work context menus need nothing done before they open.
+        private void mnuAccountCasting_Opening(object sender, System.ComponentModel.CancelEventArgs e)
+        {
+        }
+
+        private void mnuJobWorkIssue_Opening(object sender, System.ComponentModel.CancelEventArgs e)
+        {
+        }
+
+        private void mnuJobWorkReceipt_Opening(object sender, System.ComponentModel.CancelEventArgs e)
+        {
+        }
+
+        private void mnuKarigarCasting_Opening(object sender, System.ComponentModel.CancelEventArgs e)
+        {
+        }
+
+        // The double-entry invoice menus open the bill with the invoice type whose caption frmBill gives.
+        private void OpenBillInvoice(int BillType, Enumerations.ReferenceType InvoiceType)
+        {
+            frmBill f = new frmBill();
+            f.BillType = (byte)BillType;
+            f.InvoiceType = (int)InvoiceType;
+            f.ShowDialog();
+        }
+
+        private void mnuSalesInvoice_Click(object sender, EventArgs e) { OpenBillInvoice((int)GV.BillType.Sale, Enumerations.ReferenceType.SalesInvoiceEA); }
+        private void mnuTravellingInvoice_Click(object sender, EventArgs e) { OpenBillInvoice(63, Enumerations.ReferenceType.SalesTravellingInvoiceEA); }
+        private void mnuSalesReturnE_Click(object sender, EventArgs e) { OpenBillInvoice((int)GV.BillType.SaleReturn, Enumerations.ReferenceType.SalesReturnEA); }
+        private void mnuPurchaseInvoice_Click(object sender, EventArgs e) { OpenBillInvoice((int)GV.BillType.Purchase, Enumerations.ReferenceType.PurchaseInvoiceEA); }
+        private void mnuPurchaseTravellingInvoice_Click(object sender, EventArgs e) { OpenBillInvoice((int)GV.BillType.Purchase, Enumerations.ReferenceType.PurchaseTravellingInvoiceEA); }
+        private void mnuPurchaseReturnE_Click(object sender, EventArgs e) { OpenBillInvoice((int)GV.BillType.PurchaseReturn, Enumerations.ReferenceType.PurchaseReturnEA); }
+
+        // menu text "Item Opening Balance"
+        private void openingStockToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            frmItemOpeningBalance f = new frmItemOpeningBalance();
+            f.ShowDialog();
+        }
+
+        // menu text "Process Recipe"
+        private void processRecipeToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            frmProcessRecipe f = new frmProcessRecipe();
+            f.ShowDialog();
+        }
+
+        private void salesAnalyticToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            frmSalesAnalyticReport f = new frmSalesAnalyticReport();
+            f.ReportType = 1;
+            f.ShowDialog();
+        }
+
+        private void purchaseAnalyticReportToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            frmSalesAnalyticReport f = new frmSalesAnalyticReport();
+            f.ReportType = 2;
+            f.ShowDialog();
+        }
+
+        // menu text "Sale With Weight"
+        private void purchaseWithWeightToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            frmBill f = new frmBill();
+            f.BillType = (int)GV.BillType.Sale;
+            f.ShowDialog();
+        }
+
+        // menu text "Purchase With Weight"
+        private void rawToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            frmBill f = new frmBill();
+            f.BillType = (int)GV.BillType.Purchase;
+            f.ShowDialog();
+        }
+
+        // menu text "Custom Print"
+        private void toolStripMenuItem7_Click_1(object sender, EventArgs e)
+        {
+            frmDirectPrint f = new frmDirectPrint();
+            f.ShowDialog();
+        }
+
+        // Enter in a search box fills the account search grid (as txtName_Leave); Escape closes it.
+        private void txtSearch_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Enter)
+            {
+                txtName_Leave(sender, e);
+                SendKeys.Send("{TAB}");
+            }
+            else if (e.KeyCode == Keys.Escape)
+            {
+                pnlSearchAccount.Visible = false;
+            }
+        }
+
+        // The "Search" tab's one box looks accounts up by name as it is typed and when it is left (as txtName_Leave).
+        private void txtSearch_KeyUp(object sender, KeyEventArgs e)
+        {
+            grdAccountSearch.DataSource = new Customer().GetCustomerForSearchForMain(txtSearch.Text.Trim(), "", "", "", GV.CompanyID, GV.UserID
+                        , GV.WithMfg, GV.BranchEnabled);
+        }
+
+        private void txtSearch_Leave(object sender, EventArgs e)
+        {
+            txtSearch_KeyUp(sender, null);
+        }
+
+        // The due-list picture and its widget menu item show or hide the age-wise due list (as imgTodaysSales_Click).
+        private void imgDueList_Click(object sender, EventArgs e)
+        {
+            pnlDueList.Visible = !pnlDueList.Visible;
+            SetRightWidgetLocation();
         }
     }
 }

@@ -174,7 +174,7 @@ namespace FentaNia.LanvaRio
                 return;
             }
             // Tables: 0 today's sales, 1 purchases, 2 receipts, 3 payments, 5 notes, 6 reminders, 7 cash and bank summary,
-            // 11 age-wise dues (as the sibling main forms read them).
+            // 12 age-wise dues (8-11 are the stock summary's ornaments, stock, amount and bank, as the sibling main forms read them).
             dsAllDetailsForWidgets = new FentaNia.BLL.AccountMaster().GetAllDetailsForWidgets(GV.CompanyID, GV.LanguageID, GV.UserType, GV.UserID,
                 DateTime.Today.AddMonths(-1), DateTime.Now, GV.RoundOffBase, Flag, (int)GV.SubType, (long)GV.CompAccID, GV.ParentCompID);
             if (GV.IsChangeSales) { grdTodaySale.DataSource = dsAllDetailsForWidgets.Tables[0]; GV.IsChangeSales = false; }
@@ -189,7 +189,7 @@ namespace FentaNia.LanvaRio
             }
             if (GV.IsChangeReminder) { grdReminder.DataSource = dsAllDetailsForWidgets.Tables[6]; GV.IsChangeReminder = false; }
             if (GV.IsChangeStock) { grdStockSummary.DataSource = dsAllDetailsForWidgets.Tables[7]; GV.IsChangeStock = false; }
-            if (GV.IsChangeAgeWiseDueList) { grdDueList.DataSource = dsAllDetailsForWidgets.Tables[11]; GV.IsChangeAgeWiseDueList = false; }
+            if (GV.IsChangeAgeWiseDueList) { grdDueList.DataSource = dsAllDetailsForWidgets.Tables[12]; GV.IsChangeAgeWiseDueList = false; }
             GV.IsChangeRateCut = false;
         }
     }

@@ -5,6 +5,8 @@ using System.Linq;
 using System.Windows.Forms;
 using FentaNia.BLL;
 using FentaNia.LanvaRio.Reports;
+using FentaNia.CymeTro.Reports;
+using FentaNia.CymeTroSilverPro;
 using FentaNiaLib.Utilities;
 
 namespace FentaNia.LanvaRio
@@ -391,7 +393,7 @@ namespace FentaNia.LanvaRio
         // as frmMainPro
         private void creditReportToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            frmCreditReportRGP frmCreditRpt = new frmCreditReportRGP();
+            frmRptCreditReportRGP frmCreditRpt = new frmRptCreditReportRGP();
             frmCreditRpt.ShowDialog();
         }
 
@@ -1044,7 +1046,7 @@ namespace FentaNia.LanvaRio
         // as frmMainPro
         private void paymentAnalysisReportToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            frmPaymentAnalysysReport frm = new frmPaymentAnalysysReport();
+            frmRptPaymentAnalysysReport frm = new frmRptPaymentAnalysysReport();
             frm.ShowDialog();
         }
 
@@ -2071,6 +2073,1195 @@ namespace FentaNia.LanvaRio
         // as frmMainLiteV
         private void txtContact_TextChanged(object sender, EventArgs e)
         {
+        }
+
+        // as frmMainCasting
+        private void DateWiseAccountSummary_Click(object sender, EventArgs e)
+        {
+        }
+
+        // as frmMainCasting
+        private void UpDownWiseAccountSummary_Click(object sender, EventArgs e)
+        {
+        }
+
+        // as frmMainCasting
+        private void btnAccountLedger_Click(object sender, EventArgs e)
+        {
+        }
+
+        // as frmMainCasting
+        private void btnAccountPurchase_Click(object sender, EventArgs e)
+        {
+        }
+
+        // as frmMainCasting
+        private void btnAddLike_MouseHover(object sender, EventArgs e)
+        {
+            ToolTip tp = new ToolTip();
+            tp.SetToolTip(btnSave, "Save Notes");
+        }
+
+        // as frmMainCasting
+        private void btnAddUnlike_Click(object sender, EventArgs e)
+        {
+            // reload the saved note (frmMainCasting's SetNote): table 5 of the dashboard procedure
+            DataSet dsNote = new FentaNia.BLL.AccountMaster().GetAllDetailsForWidgets(GV.CompanyID, GV.LanguageID, GV.UserType, GV.UserID,
+                DateTime.Today.AddMonths(-1), DateTime.Now, GV.RoundOffBase, "000001000", (int)GV.SubType, (long)GV.CompAccID, GV.ParentCompID);
+            if (dsNote.Tables[5].Rows.Count > 0)
+            {
+                txtNote.Text = dsNote.Tables[5].Rows[0]["Notes"].ToString();
+            }
+        }
+
+        // as frmMainCasting
+        private void btnAddUnlike_MouseHover(object sender, EventArgs e)
+        {
+            ToolTip tp = new ToolTip();
+            tp.SetToolTip(btnCancel, "Clear UnSaved Characters");
+        }
+
+        // as frmMainCasting
+        private void btnAngadiaBill_Click(object sender, EventArgs e)
+        {
+            frmStockReconciliation oF = new frmStockReconciliation();
+            oF.ShowDialog();
+        }
+
+        // as frmMainCasting
+        private void btnAngadiya_Click(object sender, EventArgs e)
+        {
+        }
+
+        // as frmMainCasting
+        private void btnBill_Click(object sender, EventArgs e)
+        {
+        }
+
+        // as frmMainCasting
+        private void btnEmployee_Click(object sender, EventArgs e)
+        {
+        }
+
+        // as frmMainCasting
+        private void btnLabTouch_Click(object sender, EventArgs e)
+        {
+        }
+
+        // as frmMainCasting
+        private void btnOrder_Click(object sender, EventArgs e)
+        {
+        }
+
+        // as frmMainCasting
+        private void btnSaleOrder_Click(object sender, EventArgs e)
+        {
+        }
+
+        // as frmMainCasting
+        private void btnSupplier_Click(object sender, EventArgs e)
+        {
+        }
+
+        // as frmMainCasting
+        private void btnTouchLab_Click(object sender, EventArgs e)
+        {
+        }
+
+        // as frmMainCasting
+        private void cmbAccountName_Leave(object sender, EventArgs e)
+        {
+            // frmMainCasting shows the running balance here; Ultimate keeps that box (gbRunning) hidden.
+        }
+
+        // as frmMainCasting
+        private void cmbAccountName_SelectedIndexChanged(object sender, EventArgs e)
+        {
+
+        }
+
+        // as frmMainCasting
+        private void cmbKarigarName_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            if (e.KeyChar == '\r')
+            {
+                btnKarigarAccount.Focus();
+            }
+        }
+
+        // as frmMainCasting
+        private void frmMain_Activated(object sender, EventArgs e)
+        {
+            Application.DoEvents();
+            if (GV.AskSilverRate)
+                mnuAskSilverRate.Text = "Silver Rate: " + GV.SilverRate.ToString("0");
+            else
+                mnuAskSilverRate.Text = "";
+            mnuAskSilverRate.Visible = GV.AskSilverRate;
+        }
+
+        // as frmMainCasting
+        private void frmMain_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.Control && e.Shift && e.KeyCode == Keys.B)
+            {
+                if (MessageBox.Show("Are you sure, you want to Deactivate your Company? ", GV.MsgTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+                {
+                    string WhatsUpMsg = GV.CompanyName +
+                        " has been Deactivated from MAC " + GV.MacAddress;
+
+                    Company oC = new Company();
+                    oC.DeactivateCompany(GV.CompanyID, WhatsUpMsg, GV.UserName);
+                    GM.DeactivateAction();
+                }
+            }
+            else if (e.Alt && e.KeyCode == Keys.C) //Customer
+            {
+                btnCustomer.Focus();
+                btnCustomer_Click(sender, e);
+            }
+            else if (e.Alt && e.KeyCode == Keys.I) //Item
+            {
+                btnItem_Click(sender, e);
+            }
+            else if (e.KeyCode == Keys.Escape)
+            {
+                pnlSearchAccount.Visible = false;
+            }
+            else if (e.Alt && e.KeyCode == Keys.B) //Bill
+            {
+                btnSale_Click(sender, e);
+            }
+            else if (e.Alt && e.KeyCode == Keys.P) //Payment
+            {
+                btnPayment_Click(sender, e);
+            }
+            else if (e.Alt && e.KeyCode == Keys.R) //Receipt
+            {
+                btnReceipt_Click(sender, e);
+            }
+            else if (e.Alt && e.KeyCode == Keys.A) //Account
+            {
+                btnAccount_Click(sender, e);
+            }
+            else if (e.Alt && e.KeyCode == Keys.X) //Exit
+            {
+                btnExit_Click(sender, e);
+            }
+            else if (e.Control && e.KeyCode == Keys.U) //Purchase
+            {
+                btnPurchase_Click(sender, e);
+            }
+            else if (e.Alt && e.KeyCode == Keys.E) //Report
+            {
+                btnReport_Click(sender, e);
+            }
+            else if (e.Alt && e.KeyCode == Keys.K) //Karigar Account
+            {
+                btnKarigarAccount_Click(sender, e);
+            }
+            else if (e.Alt && e.KeyCode == Keys.S) //Supplier
+            {
+                btnSupplier_Click(sender, e);
+            }
+        }
+
+        // as frmMainCasting, keeping the menu items Ultimate has
+        private void frmMain_Load(object sender, EventArgs e)
+        {
+            Rectangle ScreenBounds = Screen.PrimaryScreen.WorkingArea;
+            this.Width = ScreenBounds.Width;
+            Rectangle ScreenBounds2 = Screen.PrimaryScreen.WorkingArea;
+            this.Height = ScreenBounds2.Height;
+
+            this.Top = 0; this.Left = 0;
+
+            FormBgSettings.SetBg(this, GV.CompanyName, GV.LanguageID);
+            GM.RefreshInitialTable(true, true, true, true, true, false);
+
+            SetLabelText();
+
+            mnuKarigarJobWorkIssue.Text = btnKarigarAccount.Text + " " + btnReceipt.Text + "/" + btnPayment.Text;
+
+            mnuMainMenu.Visible = true;
+
+            SetMenuVisibility();
+
+            pictureBox1.Top = imgMain.Top;
+            pictureBox1.Left = imgMain.Right - pictureBox1.Width - 5;
+            pictureBox1.Height = imgMain.Height;
+
+            SetContextMenuStripContainVisibility();
+
+            if (GV.UserType != 1)
+            {
+                companyYearToolStripMenuItem.Visible = false;
+            }
+
+            if (!(GV.WithMfg))
+            {
+                mnuKarigarJobWorkIssue.Visible = false;
+            }
+            if (GV.AllowTour == false)
+            {
+                tourToolStripMenuItem.Visible = false;
+            }
+        }
+
+        // as frmMainCasting
+        private void frmMasterPage_MouseClick(object sender, MouseEventArgs e)
+        {
+        }
+
+        // as frmMainCasting
+        private void grdCustomer_KeyDown(object sender, KeyEventArgs e)
+        {
+            // Enter opens the current row as a double click does; the arrows move as usual.
+            if (e.KeyCode == Keys.Return)
+            {
+                if (grdTodaySale.CurrentRow != null)
+                {
+                    grdTodaySale_CellDoubleClick(sender, new DataGridViewCellEventArgs(grdTodaySale.CurrentCell.ColumnIndex, grdTodaySale.CurrentRow.Index));
+                    if (grdTodaySale.Rows.Count > 0)
+                        grdTodaySale.CurrentRow.Selected = true;
+                }
+                e.SuppressKeyPress = true;
+            }
+        }
+
+        // as frmMainCasting
+        private void grdJWI_KeyDown(object sender, KeyEventArgs e)
+        {
+            // Enter opens the current row as a double click does; the arrows move as usual.
+            if (e.KeyCode == Keys.Return)
+            {
+                if (grdTodayPurchase.CurrentRow != null)
+                {
+                    grdTodayPurchase_CellDoubleClick(sender, new DataGridViewCellEventArgs(grdTodayPurchase.CurrentCell.ColumnIndex, grdTodayPurchase.CurrentRow.Index));
+                    if (grdTodayPurchase.Rows.Count > 0)
+                        grdTodayPurchase.CurrentRow.Selected = true;
+                }
+                e.SuppressKeyPress = true;
+            }
+        }
+
+        // as frmMainCasting
+        private void grdStockSummary_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
+        {
+            try
+            {
+                this.Cursor = Cursors.WaitCursor;
+                if (e.RowIndex >= 0)
+                {
+                    if (grdStockSummary.Columns[e.ColumnIndex].Name == "gcSilverWt" 
+                        || grdStockSummary.Columns[e.ColumnIndex].Name == "gcSilverFine")
+                    {
+                        if (e.RowIndex == 0)
+                        {
+                            frmRptStockSummary objfrmRptStockSummary = new frmRptStockSummary();
+                            objfrmRptStockSummary.FineItemID = GV.SilverItemID;
+                            objfrmRptStockSummary.ShowOnlyReport = true;
+                            objfrmRptStockSummary.ShowDialog();
+                        }
+                        else if (e.RowIndex == 1)
+                        {
+                            frmRptMetalBook objfrmRptMetalBook = new frmRptMetalBook();
+                            objfrmRptMetalBook.FromDate = DateTime.Today;
+                            objfrmRptMetalBook.ToDate = DateTime.Now;
+                            objfrmRptMetalBook.ShowOnlyReport = true;
+                            objfrmRptMetalBook.ReportType = 0;
+                            objfrmRptMetalBook.ShowDialog();
+                        }
+                        else if (e.RowIndex == 2)
+                        {
+                            frmRptMetalBook objfrmRptMetalBook = new frmRptMetalBook();
+                            objfrmRptMetalBook.FromDate = DateTime.Today;
+                            objfrmRptMetalBook.ToDate = DateTime.Now;
+                            objfrmRptMetalBook.ShowOnlyReport = true;
+                            objfrmRptMetalBook.ReportType = 0;
+                            objfrmRptMetalBook.ShowDialog();
+                        }
+                        else if (e.RowIndex == 3)
+                        {
+                            frmRptStockSummary objfrmRptStockSummary = new frmRptStockSummary();
+                            objfrmRptStockSummary.FineItemID = GV.SilverItemID;
+                            objfrmRptStockSummary.ShowOnlyReport = true;
+                            objfrmRptStockSummary.ShowDialog();
+                        }
+                    }
+                    else if (grdStockSummary.Columns[e.ColumnIndex].Name == "gcOrnamentsWt" 
+                        || grdStockSummary.Columns[e.ColumnIndex].Name == "gcOrnamentsFine")
+                    {
+                        if (e.RowIndex == 0)
+                        {
+                            frmRptStockSummary objfrmRptStockSummary = new frmRptStockSummary();
+                            objfrmRptStockSummary.FineItemID = 0;
+                            objfrmRptStockSummary.ShowOnlyReport = true;
+                            objfrmRptStockSummary.ShowDialog();
+                        }
+                        else if (e.RowIndex == 1)
+                        {
+                            frmRptMetalBook objfrmRptMetalBook = new frmRptMetalBook();
+                            objfrmRptMetalBook.FromDate = DateTime.Today;
+                            objfrmRptMetalBook.ToDate = DateTime.Now;
+                            objfrmRptMetalBook.ShowOnlyReport = true;
+                            objfrmRptMetalBook.ReportType = 1;
+                            objfrmRptMetalBook.ShowDialog();
+                        }
+                        else if (e.RowIndex == 2)
+                        {
+                            frmRptMetalBook objfrmRptMetalBook = new frmRptMetalBook();
+                            objfrmRptMetalBook.FromDate = DateTime.Today;
+                            objfrmRptMetalBook.ToDate = DateTime.Now;
+                            objfrmRptMetalBook.ShowOnlyReport = true;
+                            objfrmRptMetalBook.ReportType = 1;
+                            objfrmRptMetalBook.ShowDialog();
+                        }
+                        else if (e.RowIndex == 3)
+                        {
+                            frmRptStockSummary objfrmRptStockSummary = new frmRptStockSummary();
+                            objfrmRptStockSummary.FineItemID = 0;
+                            objfrmRptStockSummary.ShowOnlyReport = true;
+                            objfrmRptStockSummary.ShowDialog();
+                        }
+                    }
+                    else if (grdStockSummary.Columns[e.ColumnIndex].Name == "gcAmount") 
+                    {
+                       frmRptCashBook objfrmRptCashBook = new frmRptCashBook();
+                            objfrmRptCashBook.ShowOnlyReport = true;
+                            objfrmRptCashBook.CB = true;// For Cash Book
+                            objfrmRptCashBook.FromDate  = DateTime.Today;
+                            objfrmRptCashBook.ToDate = DateTime.Today.AddDays(1).AddMilliseconds(-1);
+                            objfrmRptCashBook.ShowDialog();
+                    }
+                    else if (grdStockSummary.Columns[e.ColumnIndex].Name == "Bank")
+                    {
+                        frmRptCashBook objfrmRptCashBook = new frmRptCashBook();
+                        objfrmRptCashBook.ShowOnlyReport = true;
+                        objfrmRptCashBook.CB = false;
+                        objfrmRptCashBook.FromDate = DateTime.Today;
+                        objfrmRptCashBook.ToDate = DateTime.Today.AddDays(1).AddMilliseconds(-1);
+                        objfrmRptCashBook.ShowDialog();
+                    }
+                }
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, GV.MsgTitle, MessageBoxButtons.OK);
+            }
+            finally
+            {
+                this.Cursor = Cursors.Arrow;
+            }  
+        }
+
+        // as frmMainCasting
+        private void grdTodayPurchase_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
+        {
+            try
+            {
+                this.Cursor = Cursors.WaitCursor;
+                string strType = "";
+                Byte Btype = 0;
+
+                try
+                {
+                    if (e.RowIndex >= 0)
+                    {
+                        Btype = Convert.ToByte(grdTodayPurchase.CurrentRow.Cells["gcPurchaseBillType"].Value.ToString());
+
+                        if (Btype == 21)
+                        {
+                            strType = "Purchase Estimate";
+                        }
+                        if (Btype == 24)
+                        {
+                            strType = "Branch Transfer Return";
+                        }
+
+                        if (Btype == 26)
+                        {
+                            strType = "Sales Return";
+                        }
+
+                        if (Btype == 7 || Btype == 15)
+                        {
+
+                            if (grdTodayPurchase.Columns[e.ColumnIndex].Name == "gcPurchasePrint")
+                            {
+                                frmRptCasting objRpt1 = new frmRptCasting();
+                                objRpt1.CastingType = Btype;
+                                objRpt1.CastID = Convert.ToInt64(grdTodayPurchase.CurrentRow.Cells["gcPurchaseRecID"].Value.ToString());
+                                objRpt1.ShowOnlyReport = true;
+                                objRpt1.ShowDialog();
+
+                            }
+                            else
+                            {
+                                frmCasting objCastingBill = new frmCasting();
+                                objCastingBill.ID = Convert.ToInt64(grdTodayPurchase.CurrentRow.Cells["gcPurchaseRecID"].Value.ToString());
+                                objCastingBill.CastingType = Btype;
+                                objCastingBill.OntheFly = true;
+                                objCastingBill.ShowDialog();
+                            }
+                        }
+                        else if (grdTodayPurchase.Columns[e.ColumnIndex].Name == "gcPurchasePrint")
+                        {
+                            frmRptBill objRpt = new frmRptBill();
+                            objRpt.BillType = strType;
+                            objRpt.BillID = Convert.ToInt64(grdTodayPurchase.CurrentRow.Cells["gcPurchaseRecID"].Value.ToString());
+                            objRpt.ShowOnlyReport = true; objRpt.ShowDialog();
+                        }
+                        else
+                        {
+                            frmBill objBill = new frmBill();
+                            objBill.ID = Convert.ToInt64(grdTodayPurchase.CurrentRow.Cells["gcPurchaseRecID"].Value.ToString());
+                            objBill.BillType = Btype;
+                            objBill.OntheFly = true;
+                            objBill.ShowDialog();
+                        }
+                    }
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show(ex.Message, GV.MsgTitle, MessageBoxButtons.OK);
+                }
+
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, GV.MsgTitle, MessageBoxButtons.OK);
+            }
+            finally
+            {
+                this.Cursor = Cursors.Arrow;
+            } 
+        }
+
+        // as frmMainCasting
+        private void grdTodaySale_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
+        {
+            try
+            {
+                
+                
+                this.Cursor = Cursors.WaitCursor;
+                string strType = "";
+                Byte Btype = 0;
+
+                try
+                {
+                    if (e.RowIndex >= 0)
+                    {
+                        Btype = Convert.ToByte(grdTodaySale.CurrentRow.Cells["gcBillBillType"].Value.ToString());
+
+                        if (Btype == 22)
+                        {
+                            strType = "Purchase Return";
+                        }
+                        if (Btype == 23)
+                        {
+                            strType = "Branch Transfer";
+                        }
+                        if (Btype == 25)
+                        {
+                            strType = "Sales Estimate";
+                        }
+
+                        if (Btype == 7 || Btype == 15)
+                        {
+
+                            if (grdTodaySale.Columns[e.ColumnIndex].Name == "gcBillPrint")
+                            {
+                                frmRptCasting objRpt1 = new frmRptCasting();
+                                objRpt1.CastingType = Btype;
+                                objRpt1.CastID = Convert.ToInt64(grdTodaySale.CurrentRow.Cells["gcSaleRecID"].Value.ToString());
+                                objRpt1.ShowOnlyReport = true;
+                                objRpt1.ShowDialog();
+
+                            }
+                            else
+                            {
+                                frmCasting objCastingBill = new frmCasting();
+                                objCastingBill.ID = Convert.ToInt64(grdTodaySale.CurrentRow.Cells["gcSaleRecID"].Value.ToString());
+                                objCastingBill.CastingType = Btype;
+                                objCastingBill.OntheFly = true;
+                                objCastingBill.ShowDialog();
+                            }
+                        }
+                        else if (  grdTodaySale.Columns[e.ColumnIndex].Name == "gcBillPrint")
+                        {
+
+                            frmRptBill objRpt = new frmRptBill();
+                            objRpt.BillType = strType;
+                            objRpt.BillID = Convert.ToInt64(grdTodaySale.CurrentRow.Cells["gcSaleRecID"].Value.ToString());
+                            objRpt.ShowOnlyReport = true;
+                            objRpt.ShowDialog();
+
+                        }
+                        else
+                        {
+                            frmBill objBill = new frmBill();
+                            objBill.ID = Convert.ToInt64(grdTodaySale.CurrentRow.Cells["gcSaleRecID"].Value.ToString());
+                            objBill.BillType = Btype;
+                            objBill.OntheFly = true;
+                            objBill.ShowDialog();
+                        }
+                    }
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show(ex.Message, GV.MsgTitle, MessageBoxButtons.OK);
+                }
+
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, GV.MsgTitle, MessageBoxButtons.OK);
+            }
+            finally
+            {
+                this.Cursor = Cursors.Arrow;
+            }  
+        }
+
+        // as frmMainCasting
+        private void grdTodaysSalesBill_KeyDown(object sender, KeyEventArgs e)
+        {
+            // Enter opens the current row as a double click does; the arrows move as usual.
+            if (e.KeyCode == Keys.Return)
+            {
+                if (grdTodaysJamas.CurrentRow != null)
+                {
+                    grdTodaysJamas_CellDoubleClick(sender, new DataGridViewCellEventArgs(grdTodaysJamas.CurrentCell.ColumnIndex, grdTodaysJamas.CurrentRow.Index));
+                    if (grdTodaysJamas.Rows.Count > 0)
+                        grdTodaysJamas.CurrentRow.Selected = true;
+                }
+                e.SuppressKeyPress = true;
+            }
+        }
+
+        // as frmMainCasting
+        private void imgKarigarIssue_Click(object sender, EventArgs e)
+        {
+            if (pnlKarigarIssue.Visible)
+            {
+                pnlKarigarIssue.Visible = false;
+            }
+            else
+            {
+                pnlKarigarIssue.Visible = true;
+            }
+
+        }
+
+        // as frmMainCasting
+        private void imgNotes_Click(object sender, EventArgs e)
+        {
+            if (pnlNotes.Visible)
+            {
+                pnlNotes.Visible = false;
+            }
+            else
+            {
+                pnlNotes.Visible = true;
+            }
+        }
+
+        // as frmMainCasting
+        private void imgReminder_Click(object sender, EventArgs e)
+        {
+            if (pnlReminder.Visible)
+            {
+                pnlReminder.Visible = false;
+            }
+            else
+            {
+                pnlReminder.Visible = true;
+            }
+        }
+
+        // as frmMainCasting
+        private void imgStockSummary_Click(object sender, EventArgs e)
+        {
+            if (pnlStockSummary.Visible)
+            {
+                pnlStockSummary.Visible = false;
+            }
+            else
+            {
+                pnlStockSummary.Visible = true;
+            }
+        }
+
+        // as frmMainCasting
+        private void imgTodayUdhars_Click(object sender, EventArgs e)
+        {
+            if (pnlTodayUdhars.Visible)
+            {
+                pnlTodayUdhars.Visible = false;
+            }
+            else
+            {
+                pnlTodayUdhars.Visible = true;
+            }
+        }
+
+        // as frmMainCasting
+        private void imgTodaysJamas_Click(object sender, EventArgs e)
+        {
+            if (pnlTodaysJamas.Visible)
+            {
+                pnlTodaysJamas.Visible = false;
+            }
+            else
+            {
+                pnlTodaysJamas.Visible = true;
+            }
+        }
+
+        // as frmMainCasting
+        private void mnuAccountSummary_Click(object sender, EventArgs e)
+        {
+        }
+
+        // as frmMainCasting
+        private void purchaseReturnToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        // as frmMainCasting
+        private void saleToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        // as frmMainCasting
+        private void sbPurchase_ButtonClick(object sender, EventArgs e)
+        {
+        }
+
+        // as frmMainCasting
+        private void sendNotificationToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        // as frmMainEasy
+        private void toolStripMenuItem5_Click_1(object sender, EventArgs e)
+        {
+            frmEACashBooks _frmEACashBooks = new frmEACashBooks();
+            _frmEACashBooks.ShowDialog();
+        }
+
+        // as frmMainCasting
+        private void toolStripMenuItemAngadiya_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        // as frmMainCasting
+        private void toolStripMenuItemCustomer_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        // as frmMainCasting
+        private void toolStripMenuItemSupplier_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        // as frmMainCasting
+        private void toolStripMenuItemTouchLab_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        // as frmMainCasting
+        private void toolStripSplitButton1_ButtonClick(object sender, EventArgs e)
+        {
+
+        }
+
+        // as frmMainCasting
+        private void txtName_Leave(object sender, EventArgs e)
+        {
+
+            DataTable dt= new Customer().GetCustomerForSearchForMain(txtName.Text.Trim(),txtContact.Text.Trim(),txtMobile.Text.Trim(),cmbCity.Text.Trim(),GV.CompanyID,GV.UserID
+                        ,GV.WithMfg,GV.BranchEnabled);
+            grdAccountSearch.DataSource = dt;
+            
+        }
+
+        // Widget pictures: Ultimate lays its widgets out in the designer, so a picture only shows or hides its panel.
+        private void ToggleWidget(Panel panel)
+        {
+            panel.Visible = !panel.Visible;
+        }
+
+        private void imgAccountSummary_Click(object sender, EventArgs e) { ToggleWidget(pnlSubAccountSummary); }
+        private void imgTodaysSales_Click(object sender, EventArgs e) { ToggleWidget(pnlSales); }
+        private void imgTodaysPurchase_Click(object sender, EventArgs e) { ToggleWidget(pnlPurchase); }
+        private void imgRateCutAverages_Click(object sender, EventArgs e) { ToggleWidget(pnlSubBranchTransfer); }
+        private void imgMetalInProcess_Click(object sender, EventArgs e) { ToggleWidget(pnlMetalInProcess); }
+        private void pictureBox2_Click(object sender, EventArgs e) { ToggleWidget(pnlReminder); }
+        private void lblKarigarIssue_Click(object sender, EventArgs e) { ToggleWidget(pnlKarigarIssue); }
+
+        // as imgTodaysSales_Click / imgTodaysPurchase_Click of frmMainLiteV: the caption opens today's list.
+        private void lblSales_DoubleClick(object sender, EventArgs e) { btnSale_Click(sender, e); }
+        private void lblPurchase_DoubleClick(object sender, EventArgs e) { btnPurchase_Click(sender, e); }
+
+        // menu text "Home": back to the main menu.
+        private void lblHome_Click(object sender, EventArgs e)
+        {
+            mnuMainMenu.Visible = true;
+        }
+
+        private void lblRunningFineCrDb_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void gbRunning_Enter(object sender, EventArgs e)
+        {
+        }
+
+        private void mnuProductDetail_ItemClicked(object sender, ToolStripItemClickedEventArgs e)
+        {
+        }
+
+        private void helpToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            frmHelp f = new frmHelp();
+            f.ShowDialog();
+        }
+
+        // The "Refresh Widgets" item reloads the lists the widgets show.
+        private void refreshWidgetsToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            btnAddSearchKarigarIssue_Click(sender, e);
+            btnAddSearchMetalInProcess_Click(sender, e);
+        }
+
+        private void backUpToolStripMenuItem_Click_1(object sender, EventArgs e)
+        {
+            frmBackUp myForm = new frmBackUp();
+            myForm.ShowDialog();
+        }
+
+        private void OpenSalesDetails(int ReportType)
+        {
+            Reports.frmRptSalesDetails f = new Reports.frmRptSalesDetails();
+            f.ReportType = ReportType;
+            f.ShowDialog();
+        }
+
+        private void partyItemWiseSaleDetailToolStripMenuItem_Click(object sender, EventArgs e) { OpenSalesDetails(0); }
+        private void partyWiseIssueSummaryToolStripMenuItem_Click(object sender, EventArgs e) { OpenSalesDetails(0); }
+        private void partyToolStripMenuItem_Click(object sender, EventArgs e) { OpenSalesDetails(1); }
+        private void partyWiseIssueToolStripMenuItem1_Click(object sender, EventArgs e) { OpenSalesDetails(1); }
+        private void partyWiseGroupWiseIssueToolStripMenuItem_Click(object sender, EventArgs e) { OpenSalesDetails(2); }
+        private void partyWiseGroupWiseSalesToolStripMenuItem1_Click(object sender, EventArgs e) { OpenSalesDetails(2); }
+        private void prtyWiseToolStripMenuItem_Click(object sender, EventArgs e) { OpenSalesDetails(3); }
+        private void partyWiseSaleToolStripMenuItem1_Click(object sender, EventArgs e) { OpenSalesDetails(3); }
+        private void rawMaterialStockSummaryToolStripMenuItem_Click(object sender, EventArgs e) { OpenSalesDetails(4); }
+        private void itemWiseSaleToolStripMenuItem1_Click(object sender, EventArgs e) { OpenSalesDetails(4); }
+        private void partyWiseMonthWiseToolStripMenuItem_Click(object sender, EventArgs e) { OpenSalesDetails(5); }
+        private void partyWiseMonthWiseSalesToolStripMenuItem_Click(object sender, EventArgs e) { OpenSalesDetails(5); }
+        private void itemWisePurchaseToolStripMenuItem_Click(object sender, EventArgs e) { OpenSalesDetails(8); }
+        private void itemWisePurchaseToolStripMenuItem1_Click(object sender, EventArgs e) { OpenSalesDetails(8); }
+        private void partyWisePurchaseToolStripMenuItem_Click(object sender, EventArgs e) { OpenSalesDetails(9); }
+        private void partyWisePurchaseToolStripMenuItem1_Click(object sender, EventArgs e) { OpenSalesDetails(9); }
+        private void partyItemWisePurchaseDetailToolStripMenuItem_Click(object sender, EventArgs e) { OpenSalesDetails(10); }
+        private void partyItemWisePurchaseDetailToolStripMenuItem1_Click(object sender, EventArgs e) { OpenSalesDetails(10); }
+        private void partyWiseReceiptToolStripMenuItem_Click(object sender, EventArgs e) { OpenSalesDetails(11); }
+        private void partyWiseReceiptToolStripMenuItem1_Click(object sender, EventArgs e) { OpenSalesDetails(11); }
+        private void partyWiseGroupWisePurchaseToolStripMenuItem_Click(object sender, EventArgs e) { OpenSalesDetails(12); }
+        private void partyWiseGroupWisePurchaseToolStripMenuItem1_Click(object sender, EventArgs e) { OpenSalesDetails(12); }
+        private void partyWiseMonthWisePurchaseToolStripMenuItem_Click(object sender, EventArgs e) { OpenSalesDetails(13); }
+        private void partyWiseMonthWisePurchaseToolStripMenuItem1_Click(object sender, EventArgs e) { OpenSalesDetails(13); }
+
+        private void mnuSalesAnalyticReport_Click(object sender, EventArgs e)
+        {
+            frmSalesAnalyticReport f = new frmSalesAnalyticReport();
+            f.ReportType = 1;
+            f.ShowDialog();
+        }
+
+        private void PurchaseAnalyticReport_Click(object sender, EventArgs e)
+        {
+            frmSalesAnalyticReport f = new frmSalesAnalyticReport();
+            f.ReportType = 2;
+            f.ShowDialog();
+        }
+
+        private void saleWithWeightToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            frmBill f = new frmBill();
+            f.BillType = (int)GV.BillType.Sale;
+            f.ShowDialog();
+        }
+
+        private void purchaseWithWeightToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            frmBill f = new frmBill();
+            f.BillType = (int)GV.BillType.Purchase;
+            f.ShowDialog();
+        }
+
+        // menu text "Select PriceList Customer AccountType Wise"
+        private void selectPriceListCustomerAccountTypeWiseToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            frmPriceList f = new frmPriceList();
+            f.ShowDialog();
+        }
+
+        // menu text "Update Voucher"
+        private void updateVoucherToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            frmEAVoucher f = new frmEAVoucher();
+            f.ShowDialog();
+        }
+
+        private void btnAddCustomer_Click(object sender, EventArgs e)
+        {
+            btnCustomer_Click(sender, e);
+        }
+
+        // as btnAccount_Click: the account chosen in the search panel opens in the account form.
+        private void btnShowAccount_Click(object sender, EventArgs e)
+        {
+            pnlSearchAccount.Visible = !pnlSearchAccount.Visible;
+        }
+
+        // Karigar-issue widget: issues of the chosen karigar (all karigars when none is chosen).
+        private void btnAddSearchKarigarIssue_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                Cursor = Cursors.WaitCursor;
+                long KarigarID = cmbKarigarName.SelectedIndex >= 0 ? Convert.ToInt64(cmbKarigarName.SelectedValue) : 0;
+                grdKarigarIssue.DataSource = new FentaNia.BLL.KarigarIR().GetKarigarIssueReport(KarigarID, GV.CompanyID, null, null);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, GV.MsgTitle, MessageBoxButtons.OK);
+            }
+            finally
+            {
+                Cursor = Cursors.Arrow;
+            }
+        }
+
+        // Metal-in-process widget: metal lying in process for the chosen item and karigar in this financial year.
+        private void btnAddSearchMetalInProcess_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                Cursor = Cursors.WaitCursor;
+                long ItemID = cmbItem.SelectedIndex >= 0 ? Convert.ToInt64(cmbItem.SelectedValue) : 0;
+                long KarigarID = cmbKarigarReceipt.SelectedIndex >= 0 ? Convert.ToInt64(cmbKarigarReceipt.SelectedValue) : 0;
+                grdMetalInProcess.DataSource = new FentaNia.BLL.ProcessNew().GetMfgMetalInProcess(ItemID, KarigarID, GV.CompanyYearStartDate, DateTime.Now, GV.CompanyID);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, GV.MsgTitle, MessageBoxButtons.OK);
+            }
+            finally
+            {
+                Cursor = Cursors.Arrow;
+            }
+        }
+
+        private void cmbKarigar_Leave(object sender, EventArgs e) { btnAddSearchKarigarIssue_Click(sender, e); }
+        private void cmbKarigarReceipt_Leave(object sender, EventArgs e) { btnAddSearchMetalInProcess_Click(sender, e); }
+        private void cmbItemSearch_Leave(object sender, EventArgs e) { btnAddSearchMetalInProcess_Click(sender, e); }
+
+        // Enter in a widget combo moves on (as cmbKarigarName_KeyPress).
+        private void ComboEnter(KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Enter)
+            {
+                SendKeys.Send("{TAB}");
+            }
+        }
+
+        private void cmbItemSearch_KeyUp(object sender, KeyEventArgs e) { ComboEnter(e); }
+        private void cmbItem_KeyUp(object sender, KeyEventArgs e) { ComboEnter(e); }
+        private void cmbKarigarName_KeyUp(object sender, KeyEventArgs e) { ComboEnter(e); }
+        private void cmbKarigarReceipt_KeyUp(object sender, KeyEventArgs e) { ComboEnter(e); }
+        private void cmbProcessType1_KeyUp(object sender, KeyEventArgs e) { ComboEnter(e); }
+        private void cmbProcess_KeyUp(object sender, KeyEventArgs e) { ComboEnter(e); }
+
+        private void cmbItem_KeyPress(object sender, KeyPressEventArgs e) { cmbAccountName_KeyPress(sender, e); }
+        private void cmbProcessType1_KeyPress(object sender, KeyPressEventArgs e) { cmbAccountName_KeyPress(sender, e); }
+        private void cmbProcess_KeyPress(object sender, KeyPressEventArgs e) { cmbAccountName_KeyPress(sender, e); }
+
+        // A process widget row opens its process entry.
+        private void OpenProcess(DataGridView grd, string RefIDColumn, string ProcessTypeColumn)
+        {
+            if (grd.CurrentRow == null)
+            {
+                return;
+            }
+            try
+            {
+                Cursor = Cursors.WaitCursor;
+                frmProcessNew f = new frmProcessNew();
+                f.ID = Convert.ToInt64(grd.CurrentRow.Cells[RefIDColumn].Value);
+                f.ProcessTypeID = Convert.ToInt32(grd.CurrentRow.Cells[ProcessTypeColumn].Value);
+                f.OnTheFly = true;
+                f.ShowDialog();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, GV.MsgTitle, MessageBoxButtons.OK);
+            }
+            finally
+            {
+                Cursor = Cursors.Arrow;
+            }
+        }
+
+        private void grdKarigarIssue_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
+        {
+            if (e.RowIndex >= 0) OpenProcess(grdKarigarIssue, gcRefIDIssue.Name, gcProcessTypeID.Name);
+        }
+
+        private void grdMetalInProcess_CellDoubleClick_1(object sender, DataGridViewCellEventArgs e)
+        {
+            if (e.RowIndex >= 0) OpenProcess(grdMetalInProcess, gcRefIDReceipt.Name, gcmProcessTypeID.Name);
+        }
+
+        private void grdProcessReturn_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
+        {
+            if (e.RowIndex >= 0) OpenProcess(grdProcessReturn, gcRRefID.Name, gcRProcessTypeID.Name);
+        }
+
+        // The print column of the process-return grid opens the same entry.
+        private void grdProcessReturn_CellContentClick(object sender, DataGridViewCellEventArgs e)
+        {
+            if (e.RowIndex >= 0 && grdProcessReturn.Columns[e.ColumnIndex].Name == gcRPrint.Name) OpenProcess(grdProcessReturn, gcRRefID.Name, gcRProcessTypeID.Name);
+        }
+
+        private void grdMetalInProcess_CellClick(object sender, DataGridViewCellEventArgs e)
+        {
+        }
+
+        // A right click on the metal-in-process grid offers the next processes (cmReceiptGridMenu).
+        private void grdMetalInProcess_MouseClick(object sender, MouseEventArgs e)
+        {
+            if (e.Button == MouseButtons.Right)
+            {
+                cmReceiptGridMenu.Show(grdMetalInProcess, e.Location);
+            }
+        }
+
+        private void grdMetalInProcess_MouseHover(object sender, EventArgs e)
+        {
+            ToolTip toolTip1 = new ToolTip();
+            toolTip1.SetToolTip(this.grdMetalInProcess, "Right click: issue to the next process");
+        }
+
+        private void grdMetalInProcess_MouseLeave(object sender, EventArgs e)
+        {
+        }
+
+        private void btnIssueItem_Click(object sender, EventArgs e)
+        {
+            cmReceiptGridMenu.Show(btnIssueItem, 0, btnIssueItem.Height);
+        }
+
+        private void chkSelectAll_CheckedChanged(object sender, EventArgs e)
+        {
+            foreach (DataGridViewRow row in grdMetalInProcess.Rows)
+            {
+                row.Selected = chkSelectAll.Checked;
+            }
+        }
+
+        private void btnIssuePrint_Click(object sender, EventArgs e)
+        {
+            Reports.frmRptKarigarIssue f = new Reports.frmRptKarigarIssue();
+            f.ShowDialog();
+        }
+
+        private void btnMetalInProcessPrint_Click(object sender, EventArgs e)
+        {
+            Reports.frmRptItemInProcessReport f = new Reports.frmRptItemInProcessReport();
+            f.ShowDialog();
+        }
+
+        // Receipt-grid menu: the chosen process opens its entry (as packingToolStripMenuItem_Click_1).
+        private void IssueToProcess(int ProcessTypeID)
+        {
+            frmProcessNew f = new frmProcessNew();
+            f.ProcessTypeID = ProcessTypeID;
+            f.ShowDialog();
+        }
+
+        private void cmDieCutting_Click(object sender, EventArgs e) { IssueToProcess((int)Enumerations.ProcessTypeForMainUlti.DieCutting); }
+        private void cmWaxPiece_Click(object sender, EventArgs e) { IssueToProcess((int)Enumerations.ProcessTypeForMainUlti.WaxPiece); }
+        private void cmAdvMelting_Click(object sender, EventArgs e) { IssueToProcess((int)Enumerations.ProcessTypeForMainUlti.Melting); }
+        private void cmNachak_Click(object sender, EventArgs e) { IssueToProcess((int)Enumerations.ProcessTypeForMainUlti.Nachak); }
+        private void cmCasting_Click_1(object sender, EventArgs e) { IssueToProcess((int)Enumerations.ProcessTypeForMainUlti.Casting); }
+        private void cmRollPress_Click(object sender, EventArgs e) { IssueToProcess((int)Enumerations.ProcessTypeForMainUlti.RollPress); }
+        private void cmSoldering_Click(object sender, EventArgs e) { IssueToProcess((int)Enumerations.ProcessTypeForMainUlti.Soldering); }
+        private void cmRen_Click_1(object sender, EventArgs e) { IssueToProcess((int)Enumerations.ProcessTypeForMainUlti.Ren); }
+        private void cmAcidDrum3_Click(object sender, EventArgs e) { IssueToProcess((int)Enumerations.ProcessTypeForMainUlti.Acid); }
+        private void cmNickle_Click(object sender, EventArgs e) { IssueToProcess((int)Enumerations.ProcessTypeForMainUlti.Nickle); }
+        private void cmPairingJodi_Click(object sender, EventArgs e) { IssueToProcess((int)Enumerations.ProcessTypeForMainUlti.Pairing); }
+        private void cmDiamondFitting_Click(object sender, EventArgs e) { IssueToProcess((int)Enumerations.ProcessTypeForMainUlti.DiamondFitting); }
+        private void cmChhol_Click(object sender, EventArgs e) { IssueToProcess((int)Enumerations.ProcessTypeForMainUlti.Chhol); }
+        private void cmVibratore_Click(object sender, EventArgs e) { IssueToProcess((int)Enumerations.ProcessTypeForMainUlti.Vibratore); }
+        private void cmPacking_Click(object sender, EventArgs e) { IssueToProcess((int)Enumerations.ProcessTypeForMainUlti.Packing); }
+        private void cmProcess17_Click(object sender, EventArgs e) { IssueToProcess(17); }
+        private void cmProcess18_Click(object sender, EventArgs e) { IssueToProcess(18); }
+        private void cmProcess19_Click(object sender, EventArgs e) { IssueToProcess(19); }
+        private void cmProcess20_Click(object sender, EventArgs e) { IssueToProcess(20); }
+        private void cmProcess21_Click(object sender, EventArgs e) { IssueToProcess(21); }
+        private void cmProcess22_Click(object sender, EventArgs e) { IssueToProcess(22); }
+        private void cmProcess23_Click(object sender, EventArgs e) { IssueToProcess(23); }
+        private void cmProcess24_Click(object sender, EventArgs e) { IssueToProcess(24); }
+        private void cmProcess25_Click(object sender, EventArgs e) { IssueToProcess(25); }
+        private void cmProcess26_Click(object sender, EventArgs e) { IssueToProcess(26); }
+        private void cmProcess27_Click(object sender, EventArgs e) { IssueToProcess(27); }
+        private void cmProcess28_Click(object sender, EventArgs e) { IssueToProcess(28); }
+        private void cmProcess29_Click(object sender, EventArgs e) { IssueToProcess(29); }
+        private void cmProcess30_Click(object sender, EventArgs e) { IssueToProcess(30); }
+
+        // as frmMainPro
+        private void grdAccountSearch_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Enter && grdAccountSearch.CurrentRow != null)
+            {
+                e.Handled = true;
+                grdAccountSearch_CellDoubleClick(sender, new DataGridViewCellEventArgs(0, grdAccountSearch.CurrentRow.Index));
+            }
+            else if (e.KeyCode == Keys.Escape)
+            {
+                pnlSearchAccount.Visible = false;
+            }
+        }
+
+        private void txtSearch_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Enter)
+            {
+                txtName_Leave(sender, e);
+                SendKeys.Send("{TAB}");
+            }
+            else if (e.KeyCode == Keys.Escape)
+            {
+                pnlSearchAccount.Visible = false;
+            }
+        }
+
+        private void txtSearch_KeyUp(object sender, KeyEventArgs e)
+        {
+            grdAccountSearch.DataSource = new Customer().GetCustomerForSearchForMain(txtSearch.Text.Trim(), "", "", "", GV.CompanyID, GV.UserID
+                        , GV.WithMfg, GV.BranchEnabled);
+        }
+
+        private void txtSearch_Leave(object sender, EventArgs e)
+        {
+            txtSearch_KeyUp(sender, null);
+        }
+
+        // as frmMainPro
+        private void grdBranchTransfer_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
+        {
+            try
+            {
+                this.Cursor = Cursors.WaitCursor;
+                if (e.RowIndex >= 0)
+                {
+                    frmBill objBill = new frmBill();
+                    objBill.ID = Convert.ToInt64(grdBranchTransfer.CurrentRow.Cells[gcBTBillID.Name].Value.ToString());
+                    objBill.BillType = Convert.ToByte(grdBranchTransfer.CurrentRow.Cells[gcBillType.Name].Value.ToString());
+                    objBill.OntheFly = true;
+                    objBill.ShowDialog();
+                }
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, GV.MsgTitle, MessageBoxButtons.OK);
+            }
+            finally
+            {
+                this.Cursor = Cursors.Arrow;
+            }
+        }
+
+        // as grdReminder_CellDoubleClick
+        private void OpenReminder(DataGridView grd, string AddColumn, string IDColumn, string CustIDColumn, DataGridViewCellEventArgs e)
+        {
+            try
+            {
+                Cursor = Cursors.WaitCursor;
+                if (e.RowIndex >= 0)
+                {
+                    frmReminder frm1 = new frmReminder();
+                    if (grd.Columns[e.ColumnIndex].Name == AddColumn)
+                    {
+                        frm1.CustID = Convert.ToInt32(grd.CurrentRow.Cells[CustIDColumn].Value.ToString());
+                        frm1.OntheFlyAdd = true;
+                    }
+                    else
+                    {
+                        frm1.ID = Convert.ToInt64(grd.CurrentRow.Cells[IDColumn].Value.ToString());
+                        frm1.OntheFly = true;
+                    }
+                    frm1.ShowDialog();
+                }
+            }
+            catch (Exception Ex)
+            {
+                System.Windows.Forms.MessageBox.Show(Ex.Message, GV.MsgTitle, MessageBoxButtons.OK);
+            }
+            finally { Cursor = Cursors.Arrow; }
+        }
+
+        private void grdReminderProc_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
+        {
+            OpenReminder(grdReminderProc, gcPReminderAdd.Name, gcPReminderID.Name, gcPReminderCustID.Name, e);
+        }
+
+        private void grdAccountReminder_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
+        {
+            OpenReminder(grdAccountReminder, gcReminderAddA.Name, "ID", "CustID", e);
+        }
+
+        // as grdTodaysJamas_CellDoubleClick: the print column prints the payment; a click above the rows adds one.
+        private void grdTodaysUdhar_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
+        {
+            try
+            {
+                Cursor = Cursors.WaitCursor;
+                if (e.RowIndex >= 0)
+                {
+                    if (grdTodaysUdhar.Columns[e.ColumnIndex].Name == gcPaymentPrint.Name)
+                    {
+                        frmRptPaymentReceipt frm = new frmRptPaymentReceipt();
+                        frm.RecID = Convert.ToInt64(grdTodaysUdhar.CurrentRow.Cells[this.gcPaymentRecID.Name].Value.ToString());
+                        frm.PRType = 5;
+                        frm.ShowOnlyReport = true;
+                        frm.ShowDialog();
+                    }
+                }
+                else
+                {
+                    frmReceipt frm = new frmReceipt();
+                    frm.CustID = 0L;
+                    frm.PRType = 5;
+                    frm.OntheFlyAdd = true;
+                    frm.ShowDialog();
+                }
+            }
+            catch (Exception Ex)
+            {
+                System.Windows.Forms.MessageBox.Show(Ex.Message, GV.MsgTitle, MessageBoxButtons.OK);
+            }
+            finally { Cursor = Cursors.Arrow; }
         }
     }
 }

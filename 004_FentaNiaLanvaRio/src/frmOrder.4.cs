@@ -10,6 +10,7 @@
 using FentaNia.LanvaRio;
 using FentaNia.BLL;
 using FentaNia.BOProperties;
+using Bill = FentaNia.BLL.Bill;
 using FentaNiaLib.Utilities;
 using System;
 using System.ComponentModel;

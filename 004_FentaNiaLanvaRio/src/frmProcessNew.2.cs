@@ -12,6 +12,7 @@ using System.Data;
 using System.Drawing;
 using FentaNia.BLL;
 using FentaNia.BOProperties;
+using ProcessNew = FentaNia.BLL.ProcessNew;
 using FentaNiaLib.Utilities;
 using FentaNia.Report;
 using Newtonsoft.Json.Linq;

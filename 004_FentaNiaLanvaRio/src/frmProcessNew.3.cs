@@ -57,7 +57,7 @@ namespace FentaNia.LanvaRio
             bol.CopperWeight = 0;
             bol.CompID = GV.CompanyID;
             bol.CreatedBy = GV.UserID;
-            bol.RefType = (long)GV.RefTypes.ProcessIssue;
+            bol.RefType = (int)GV.RefTypes.ProcessIssue;
             bol.Cash = Convert.ToDecimal(txtTotalAmount.Text.Trim() == "" ? "0" : txtTotalAmount.Text.Trim());
             bol.Narration = lblFormCaption.Text + " No." + txtProcessNo.Text;
             bol.KasarAccountID = GV.KasarAccountID;

@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using FentaNiaLib.Utilities;
 using FentaNia.BLL;
 using FentaNia.BOProperties;
+using ItemMaster = FentaNia.BLL.ItemMaster;
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Shared;
 using WhatsApp;

@@ -5,6 +5,8 @@ using System.Linq;
 using System.Windows.Forms;
 using FentaNia.BLL;
 using FentaNia.BOProperties;
+using UserMgmt = FentaNia.BLL.UserMgmt;
+using ProcessNew = FentaNia.BLL.ProcessNew;
 using FentaNiaLib.Utilities;
 using System.Diagnostics.Eventing.Reader;
 using System.Management;

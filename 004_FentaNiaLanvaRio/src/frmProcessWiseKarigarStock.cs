@@ -178,7 +178,7 @@ namespace FentaNia.LanvaRio
 		private void FillComboBoxes()
 		{
 			Customer obj = new Customer();
-			DataTable KarigarList = obj.GetKarigarList(GV.CompanyID, 44, GV.UserID, "", GV.ShowCityWithAccName, 0, GV.QtyUnitInAcc, GV.ParentCompID, Trans: false);
+			DataTable KarigarList = obj.GetKarigarList(GV.CompanyID, 44, GV.UserID, "", GV.ShowCityWithAccName, 0, GV.QtyUnitInAcc, GV.ParentCompID, false);
 			// Binds a copy of the craftsman table with a blank first entry, showing CustName and
 			// using CustID as the selected value.
 			ComboUtils.FillComboBox(cmbKarigarName, KarigarList.Copy(), blankfirst: true, "CustName", "CustID");

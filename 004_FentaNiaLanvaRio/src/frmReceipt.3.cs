@@ -1031,7 +1031,7 @@ namespace FentaNia.LanvaRio
                     if (ID > 0)
                     {
                         CommonFunctions objCom = new CommonFunctions();
-                        string message = GV.GetSMSMessage(AccCash < 0 ? (int)GV.SMSTemplates.PaymentReceiptDR : (int)GV.SMSTemplates.PaymentReceiptCR, txtNo.Text, dtpDate.Text, "", "", "", txtTotalAmount.Text);
+                        string message = GV.GetSMSMessage(AccCash < 0 ? (int)GV.SMSTemplates.PaymentReceiptDR : (int)GV.SMSTemplates.PaymentReceiptCR, txtNo.Text, dtpDate.Text, "", "", "", txtTotalAmount.Text, 1);
                         if (GV.RemainingMsg < 1)
                         {
                             MessageBox.Show("Your SMS pack limit is over.", GV.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);

@@ -21,7 +21,7 @@ namespace FentaNia.LanvaRio
     /// Dialog whose public fields are both its input and its result; the text boxes hold the
     /// working values while it is open.
     /// </summary>
-    public class frmRecipeCalC : Form
+    public partial class frmRecipeCalC : Form
     {
         /// <summary>
         /// Set true only by the Done path; Cancel, the close image and Escape leave it false.

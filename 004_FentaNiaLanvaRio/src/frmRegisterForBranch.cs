@@ -363,8 +363,8 @@ namespace FentaNia.LanvaRio
         {
             // Reads the rights flag at position 49 of GV.UserRights and splits it with
             // UserRightsMgmt.UserRights.
-            string[] str = FentaNiaLib.Utilities.UserRightsMgmt.UserRights(GV.UserRights.Substring(49, 1));
-            if (str[(int)FentaNiaLib.Utilities.UserRightsMgmt.Rights.Show] == "1")
+            bool[] str = FentaNiaLib.Utilities.UserRightsMgmt.UserRights(GV.UserRights.Substring(49, 1));
+            if (str[(int)FentaNiaLib.Utilities.UserRightsMgmt.Rights.Show])
             {
 
             }

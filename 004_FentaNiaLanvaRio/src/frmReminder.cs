@@ -1037,7 +1037,7 @@ namespace FentaNia.LanvaRio
                         // RefType 5 or 6 shows the payment-receipt report with PRType set to the
                         // RefType. The customer's PrintBal flag decides whether the closing
                         // balance is printed.
-                        AEJewelSilverPro.Reports.frmRptPaymentReceipt frm = new AEJewelSilverPro.Reports.frmRptPaymentReceipt();
+                        FentaNia.LanvaRio.Reports.frmRptPaymentReceipt frm = new FentaNia.LanvaRio.Reports.frmRptPaymentReceipt();
                         frm.RecID = RefID;
                         frm.PRType = (byte)RefType;
                         frm.ShowOnlyReport = true;
@@ -1058,7 +1058,7 @@ namespace FentaNia.LanvaRio
                     {
                         // Each of RefType 21 to 26 maps to one bill report name. Unlike the
                         // receipt report, PrintBal is passed as an int.
-                        AEJewelSilverPro.Reports.frmRptBill frm = new AEJewelSilverPro.Reports.frmRptBill();
+                        FentaNia.LanvaRio.Reports.frmRptBill frm = new FentaNia.LanvaRio.Reports.frmRptBill();
 
                         if (RefType == 21)
                             frm.BillType = "Purchase";

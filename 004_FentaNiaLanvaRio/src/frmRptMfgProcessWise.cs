@@ -349,7 +349,7 @@ namespace FentaNia.LanvaRio
 
         /// <summary>
         /// An empty lot selection is sent as ID 0, and process number and worker are sent as the
-        /// typed text. totratesale is always passed as 0.
+        /// typed text.
         /// </summary>
         private void btnSearch_Click(object sender, EventArgs e)
         {
@@ -359,7 +359,7 @@ namespace FentaNia.LanvaRio
                 rptViewer.Visible = false;
                 grdProcess.Visible = true;
                 decimal totratesale = 0;
-                DataSet ds = new ProcessNew().GetProcessWiseReport(cmbProcessNo.Text.Trim(), cmbKarigar.Text.Trim(), Convert.ToInt64(cmbLotNo.SelectedIndex < 0 ? 0 : cmbLotNo.SelectedValue), dtpFromDate.Value, dtpToDate.Value, (int)GV.LanguageID, GV.CompanyID, GV.UserID, cmbDateFilterOn.SelectedIndex, totratesale);
+                DataSet ds = new ProcessNew().GetProcessWiseReport(cmbProcessNo.Text.Trim(), cmbKarigar.Text.Trim(), Convert.ToInt64(cmbLotNo.SelectedIndex < 0 ? 0 : cmbLotNo.SelectedValue), dtpFromDate.Value, dtpToDate.Value, (int)GV.LanguageID, GV.CompanyID, GV.UserID, cmbDateFilterOn.SelectedIndex);
                 dtSearch = ds.Tables[0];
                 grdProcess.DataSource = dtSearch;
                 // Must follow the binding, because the totals are summed from the grid rows.

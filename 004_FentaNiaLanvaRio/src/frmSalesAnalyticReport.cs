@@ -150,7 +150,7 @@ namespace FentaNia.LanvaRio
             if (this.ReportType == Convert.ToInt32(ReportTypeV.PurchaseAnalyticReport))
             {
                 this.SetLabelText();
-                FormBgSettings.SetBg(this, "Purchase Analytic Report", UserMgmt.GetUserRightsforPage(GV.UserRights, (int)FentaNia.BLL.Rights.PurchaseAnalyticReport), GV.LanguageID);
+                FormBgSettings.SetBg(this, "Purchase Analytic Report", UserMgmt.GetUserRightsforPage(GV.UserRights, (int)Rights.PurchaseAnalyticReport), GV.LanguageID);
                 // Starts the range one month back at midnight: opened on 15 Mar at 10:30, the From
                 // picker shows 15 Feb 00:00.
                 dtpFromDateSearch.Value = System.DateTime.Now.Date.AddMonths(-1);
@@ -165,7 +165,7 @@ namespace FentaNia.LanvaRio
             else
             {
                 this.SetLabelText();
-                FormBgSettings.SetBg(this, "Sales Analytic Report", UserMgmt.GetUserRightsforPage(GV.UserRights, (int)FentaNia.BLL.Rights.SalesAnalyticReport), GV.LanguageID);
+                FormBgSettings.SetBg(this, "Sales Analytic Report", UserMgmt.GetUserRightsforPage(GV.UserRights, (int)Rights.SalesAnalyticReport), GV.LanguageID);
                 dtpFromDateSearch.Value = System.DateTime.Now.Date.AddMonths(-1);
                 dtpToDateSearch.Value = System.DateTime.Now.Date.AddHours(23).AddMinutes(59).AddSeconds(59);
                 FillComboBoxes();
@@ -454,7 +454,7 @@ namespace FentaNia.LanvaRio
                 else
                 {
                     frmBill frm = new frmBill();
-                    frm.BillType = (int)FentaNia.BLL.BillType.PurchaseEstimate;  //21
+                    frm.BillType = (int)BillType.PurchaseEstimate;  //21
                     frm.OntheFly = true;
                     frm.ID = Convert.ToInt64(grdDetails.CurrentRow.Cells["gcRefID"].Value);
                     frm.ShowDialog();
@@ -477,7 +477,7 @@ namespace FentaNia.LanvaRio
                 else
                 {
                     frmBill frm = new frmBill();
-                    frm.BillType = (int)FentaNia.BLL.BillType.PurchaseBill;  //25
+                    frm.BillType = (int)BillType.PurchaseBill;  //25
                     frm.OntheFly = true;
                     frm.ID = Convert.ToInt64(grdDetails.CurrentRow.Cells["gcRefID"].Value);
                     frm.ShowDialog();
@@ -490,7 +490,7 @@ namespace FentaNia.LanvaRio
                     IsPrint = false;
                     this.Cursor = System.Windows.Forms.Cursors.WaitCursor;
                     frmRptCasting obj = new frmRptCasting();
-                    obj.CastingType = (int)FentaNia.BLL.CastingType.CastingReceiptFromBillItem;
+                    obj.CastingType = (int)CastingType.CastingReceiptFromBillItem;
                     obj.CastID = Convert.ToInt64(grdDetails.CurrentRow.Cells["gcRefID"].Value);
                     obj.ShowOnlyReport = true;
                     obj.OnTheFlyFromBill = false;
@@ -500,7 +500,7 @@ namespace FentaNia.LanvaRio
                 else
                 {
                     frmCasting frm = new frmCasting();
-                    frm.CastingType = (int)FentaNia.BLL.CastingType.CastingReceiptFromBillItem;  //7
+                    frm.CastingType = (int)CastingType.CastingReceiptFromBillItem;  //7
                     frm.OntheFly = true;
                     frm.ID = Convert.ToInt64(grdDetails.CurrentRow.Cells["gcRefID"].Value);
                     frm.ShowDialog();
@@ -513,7 +513,7 @@ namespace FentaNia.LanvaRio
                     IsPrint = false;
                     this.Cursor = System.Windows.Forms.Cursors.WaitCursor;
                     frmRptCasting obj = new frmRptCasting();
-                    obj.CastingType = (int)FentaNia.BLL.CastingType.LabourCastingEntry;
+                    obj.CastingType = (int)CastingType.LabourCastingEntry;
                     obj.CastID = Convert.ToInt64(grdDetails.CurrentRow.Cells["gcRefID"].Value);
                     obj.ShowOnlyReport = true;
                     obj.OnTheFlyFromBill = false;
@@ -523,7 +523,7 @@ namespace FentaNia.LanvaRio
                 else
                 {
                     frmCasting frm = new frmCasting();
-                    frm.CastingType = (int)FentaNia.BLL.CastingType.LabourCastingEntry;  //15
+                    frm.CastingType = (int)CastingType.LabourCastingEntry;  //15
                     frm.OntheFly = true;
                     frm.ID = Convert.ToInt64(grdDetails.CurrentRow.Cells["gcRefID"].Value);
                     frm.ShowDialog();
@@ -591,7 +591,7 @@ namespace FentaNia.LanvaRio
                 else
                 {
                     frmBill frm = new frmBill();
-                    frm.BillType = (int)FentaNia.BLL.BillType.PurchaseBranch;  //24
+                    frm.BillType = (int)BillType.PurchaseBranch;  //24
                     frm.OntheFly = true;
                     frm.ID = Convert.ToInt64(grdDetails.CurrentRow.Cells["gcRefID"].Value);
                     frm.ShowDialog();
@@ -614,7 +614,7 @@ namespace FentaNia.LanvaRio
                 else
                 {
                     frmBill frm = new frmBill();
-                    frm.BillType = (int)FentaNia.BLL.BillType.BranchTransfer;  //23
+                    frm.BillType = (int)BillType.BranchTransfer;  //23
                     frm.OntheFly = true;
                     frm.ID = Convert.ToInt64(grdDetails.CurrentRow.Cells["gcRefID"].Value);
                     frm.ShowDialog();
@@ -639,7 +639,7 @@ namespace FentaNia.LanvaRio
                 else
                 {
                     frmRawMaterial frmNew = new frmRawMaterial();
-                    frmNew.BillType = (int)FentaNia.BLL.BillType.RawMaterialBranch;  //54
+                    frmNew.BillType = (int)BillType.RawMaterialBranch;  //54
                     frmNew.OntheFly = true;
                     frmNew.ID = Convert.ToInt64(grdDetails.CurrentRow.Cells["gcRefID"].Value);
                     frmNew.ShowDialog();
@@ -664,7 +664,7 @@ namespace FentaNia.LanvaRio
                 else
                 {
                     frmRawMaterial frmNew1 = new frmRawMaterial();
-                    frmNew1.BillType = (int)FentaNia.BLL.BillType.RawMaterialBranchTrf;  //53
+                    frmNew1.BillType = (int)BillType.RawMaterialBranchTrf;  //53
                     frmNew1.OntheFly = true;
                     frmNew1.ID = Convert.ToInt64(grdDetails.CurrentRow.Cells["gcRefID"].Value);
                     frmNew1.ShowDialog();
@@ -729,7 +729,7 @@ namespace FentaNia.LanvaRio
                 else
                 {
                     frmBill frm = new frmBill();
-                    frm.BillType = (int)FentaNia.BLL.BillType.SaleReturn; //26
+                    frm.BillType = (int)BillType.SaleReturn; //26
                     frm.OntheFly = true;
                     frm.ID = Convert.ToInt64(grdDetails.CurrentRow.Cells["gcRefID"].Value);
                     frm.ShowDialog();
@@ -752,7 +752,7 @@ namespace FentaNia.LanvaRio
                 else
                 {
                     frmBill frm = new frmBill();
-                    frm.BillType = (int)FentaNia.BLL.BillType.PurchaseReturn;   //22
+                    frm.BillType = (int)BillType.PurchaseReturn;   //22
                     frm.OntheFly = true;
                     frm.ID = Convert.ToInt64(grdDetails.CurrentRow.Cells["gcRefID"].Value);
                     frm.ShowDialog();
@@ -786,7 +786,7 @@ namespace FentaNia.LanvaRio
                 // lookup must return at least one row.
                 DataSet ds = new DataSet();
                 ProcessNew GMNEW = new ProcessNew();
-                ds = GMNEW.GetProcessNewByID(Convert.ToInt64(grdDetails.CurrentRow.Cells["gcRefID"].Value));
+                ds = GMNEW.GetProcessNewByID(Convert.ToInt64(grdDetails.CurrentRow.Cells["gcRefID"].Value), false);
                 DataTable dt = ds.Tables[0];
 
                 // ProcessTypeID selects the form below, and RefID is used only by the vibrator

@@ -10,6 +10,7 @@ using System;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
+using frmAccountDetail = FentaNia.CymeTroSilverPro.frmAccountDetail;
 
 namespace FentaNia.LanvaRio
 {

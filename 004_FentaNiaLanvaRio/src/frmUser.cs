@@ -344,9 +344,9 @@ namespace FentaNia.LanvaRio
             }
         }
 
-        private List<UserMgmt> PrepareUserObject()
+        private List<FentaNia.BOProperties.UserMgmt> PrepareUserObject()
         {
-            var lstUsers = new List<UserMgmt>();
+            var lstUsers = new List<FentaNia.BOProperties.UserMgmt>();
             objuser.UserId = UserID;
             objuser.UserPassword = txtPassword.Text;
             objuser.FullName = txtFullName.Text;
@@ -592,13 +592,13 @@ namespace FentaNia.LanvaRio
         private bool IsDuplicate()
         {
             var cmnFuns = new CommonFunctions();
-            return cmnFuns.CheckDuplicate("tblUser", "Username", txtUserName.Text.Trim(), "UserID", UserID);
+            return cmnFuns.CheckDuplicate("tblUser", "Username", txtUserName.Text.Trim(), "UserID", UserID, null, null);
         }
 
         private bool IsDuplicateMobileNo()
         {
             var cmnFuns = new CommonFunctions();
-            return cmnFuns.CheckDuplicate("tblUser", "MobileNo", txtMobileNo.Text.Trim(), "UserID", UserID);
+            return cmnFuns.CheckDuplicate("tblUser", "MobileNo", txtMobileNo.Text.Trim(), "UserID", UserID, null, null);
         }
 
         private void RefreshGrid()

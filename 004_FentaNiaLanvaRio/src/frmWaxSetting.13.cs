@@ -377,7 +377,7 @@ namespace FentaNia.LanvaRio
             decimal WtReq = Convert.ToDecimal(txtWeightLotNew.Text.Trim() == "" ? GV.WtDecimalPlaces : txtWeightLotNew.Text.Trim());
             long QtyReq = Convert.ToInt64(txtQtyLotNew.Text.Trim() == "" ? "0" : txtQtyLotNew.Text.Trim());
             
-            DsProcessRecipe = new BLL.ProcessNew().GetItemStockListForProcessNew(0, GV.CompanyID, ProcessTypeID, Convert.ToInt64(cmbItemNameNewLot.SelectedIndex < 0 ? 0 : cmbItemNameNewLot.SelectedValue),GV.ParentCompID);
+            DsProcessRecipe = new BLL.ProcessNew().GetItemStockListForProcessNew(0, GV.CompanyID, ProcessTypeID, Convert.ToInt64(cmbItemNameNewLot.SelectedIndex < 0 ? 0 : cmbItemNameNewLot.SelectedValue),GV.ParentCompID, 0, WtReq, QtyReq);
             if (DsProcessRecipe.Tables[1].Rows.Count > 0)
             {
                 ComboUtils.FillComboBox(cmbItemStock, DsProcessRecipe.Tables[1].Copy(), true, "ItemName", "ItemID");

@@ -21,7 +21,7 @@ END //
 -- transfer) and 1 purchases (21, 24), 2 today's jamas (receipts) and 3 udhars (payments), 4 the period's rate cuts,
 -- 5 the note, 6 the reminders due, 7 cash and bank (Title, Cash, Bank: opening, today in, today out, closing),
 -- 8 ornaments (pieces and net), 9 all stock (gross and net), 10 the parties' total amount and 11 bank, on the same four
--- rows, 12 the age-wise dues, 13 the reminders due with their RefType (frmReminderFullScreen). "Today" is ToDate's day.
+-- rows, 12 the age-wise dues (the party also as Name, as the dashboard grid reads it), 13 the reminders due with their RefType (frmReminderFullScreen). "Today" is ToDate's day.
 CREATE OR REPLACE PROCEDURE USP_GetAllDetailsForWidgets(IN CompID INT, IN LangID TINYINT, IN UserType TINYINT, IN UserID INT,
   IN FromDate DATETIME, IN ToDate DATETIME, IN RoundOffBase DECIMAL(18,3), IN LoadString VARCHAR(20), IN CompSubTypeID INT,
   IN CompAccID BIGINT, IN ParentCompID INT)
@@ -110,7 +110,7 @@ BEGIN
   FROM tmpWRows w LEFT JOIN tmpWMoney m ON 1 = 1 GROUP BY w.RowNo, w.Title ORDER BY w.RowNo;
 
   CALL AgeWiseRows(CompID, 0, '', 0, 30, 45, 60, vDay, 2);
-  SELECT * FROM tmpAgeWise ORDER BY CBal DESC;
+  SELECT t.*, t.CustName AS Name FROM tmpAgeWise t ORDER BY t.CBal DESC;
   DROP TEMPORARY TABLE tmpAgeWise;
 
   SELECT * FROM tmpWRem;

@@ -316,6 +316,46 @@ BEGIN
   DROP TEMPORARY TABLE tmpBillStock;
 END //
 
+-- An item's stock per unit it is counted in (opening on the item in its stock unit plus ItemStock), for the stock panels of
+-- frmMelting, frmCasting, frmBoxPacking and frmKarigarIRCombine; table 1 the totals. CompID 0 (the one-argument overload): every
+-- company. ItemStock records no fineness, so the stock counts at full touch (100). Color (StockColor) R: short, G: in stock.
+-- Total is the pieces of an item counted in pieces, else its gross weight (frmMelting's metal); TotalNet the net weight.
+CREATE OR REPLACE PROCEDURE USP_GetItemStockUnitWise(IN ItemID BIGINT, IN CompID INT)
+BEGIN
+  CREATE OR REPLACE TEMPORARY TABLE tmpUnitStock AS
+  SELECT s.UnitID, SUM(s.Qty) AS Qty, SUM(s.Gross) AS Gross, SUM(s.Net) AS Net
+  FROM (SELECT m.StockUnitID AS UnitID, m.QtyN AS Qty, m.Weight AS Gross, m.Weight AS Net FROM ItemMaster m
+        WHERE m.ItemID = ItemID AND (m.QtyN <> 0 OR m.Weight <> 0)
+        UNION ALL
+        SELECT t.QtyUnitID, t.Qty, t.Gross, t.Net FROM ItemStock t WHERE t.ItemID = ItemID AND (IFNULL(CompID, 0) = 0 OR t.CompID = CompID)) s
+  GROUP BY s.UnitID;
+  SELECT IFNULL(i.ItemName, '') AS ItemName, CAST(100 AS DECIMAL(18,3)) AS Touch, k.UnitID, IFNULL(u.MUName, '') AS Unit, k.Qty,
+    k.Gross, k.Gross AS ItemGross, k.Net, IF(k.Qty < 0 OR k.Gross < 0, 'R', 'G') AS Color, IF(k.Qty < 0 OR k.Gross < 0, 'R', 'G') AS StockColor
+  FROM tmpUnitStock k LEFT JOIN ItemMaster i ON i.ItemID = ItemID LEFT JOIN MU u ON u.MUID = k.UnitID
+  ORDER BY k.UnitID;
+  SELECT IF(IFNULL(SUM(k.Qty), 0) <> 0, SUM(k.Qty), IFNULL(SUM(k.Gross), 0)) AS Total, IFNULL(SUM(k.Net), 0) AS TotalNet,
+    IFNULL(SUM(k.Qty), 0) AS TotalQty FROM tmpUnitStock k;
+  DROP TEMPORARY TABLE tmpUnitStock;
+END //
+
+-- The packings of scanned barcodes (Barcode: a comma list of Prefix + PackingNo, or PackingNo) for the bill screens' barcode grid,
+-- PackingNo as scanned. A packing already on another active bill of the same type (BillID is the bill being edited) is left out.
+CREATE OR REPLACE PROCEDURE USP_GetBarcodeDetailsByBarcodeList(IN Barcode LONGTEXT, IN CompID INT, IN CustID BIGINT, IN BillID BIGINT,
+  IN BillType INT)
+BEGIN
+  SELECT p.PackingID, IF(FIND_IN_SET(CONCAT(p.Prefix, p.PackingNo), Barcode) > 0, CONCAT(p.Prefix, p.PackingNo), p.PackingNo) AS PackingNo,
+    p.ItemID AS ItemNameID, IFNULL(i.ItemName, '') AS ItemName, IFNULL(d.Mark, '') AS Mark, p.BoxID AS Box, p.Qty, p.CostUnitID AS MUID,
+    IFNULL(u.MUName, '') AS Unit, p.Qty AS TotalQty, p.Rate AS Labor, p.RateUnitID AS PerID, IFNULL(r.RateUnit, '') AS Per,
+    IFNULL(i.PurRate, 0) AS StockValue, p.Amount, IFNULL(i.SaleRate, 0) AS SaleRate
+  FROM Packing p LEFT JOIN ItemMaster i ON i.ItemID = p.ItemID LEFT JOIN BillDetail d ON d.BillID = p.BillID AND d.SrNo = p.SrNo
+    LEFT JOIN MU u ON u.MUID = p.CostUnitID LEFT JOIN RateUnit r ON r.RateUnitID = p.RateUnitID
+  WHERE p.CompID = CompID AND p.IsDeleted = 0
+    AND (FIND_IN_SET(CONCAT(p.Prefix, p.PackingNo), Barcode) > 0 OR FIND_IN_SET(p.PackingNo, Barcode) > 0)
+    AND NOT EXISTS (SELECT 1 FROM BillBarcode bb JOIN Bill b ON b.BillID = bb.BillID
+      WHERE bb.PackingID = p.PackingID AND b.IsActive = 1 AND b.BillType = BillType AND b.BillID <> IFNULL(BillID, 0))
+  ORDER BY p.PackingID;
+END //
+
 -- Marks (categories written on raw-material bill lines) used before.
 CREATE OR REPLACE PROCEDURE USP_GetMarko(IN CompID INT)
 BEGIN
@@ -579,6 +619,106 @@ BEGIN
     AND (IFNULL(PayModeId, 0) = 0 OR b.PayModeID = PayModeId) AND (IFNULL(PartyId, 0) = 0 OR b.CustID = PartyId)
     AND (IFNULL(City, '') IN ('', 'ALL') OR c.City = City) AND DATE(b.BillDt) BETWEEN DATE(FromDate) AND DATE(ToDate)
   ORDER BY b.BillDt, b.BillID;
+END //
+
+DELIMITER ;
+
+-- Sales registers summed by year, month, date, state, city and party (frmRptSalesRegister*): the bills of a type (0: purchases and
+-- sales) in a date range with their net amount as the register summary counts it. Dates are text (yyyy-mm-dd) because the grids
+-- write "Total" into the same column.
+DELIMITER //
+
+CREATE OR REPLACE PROCEDURE RegisterBills(IN pBillType INT, IN pComp INT, IN pFrom DATETIME, IN pTo DATETIME)
+BEGIN
+  DROP TEMPORARY TABLE IF EXISTS tmpReg;
+  CREATE TEMPORARY TABLE tmpReg
+  SELECT b.BillID, b.BillNo, b.BillDt, b.CustID, IFNULL(c.CustName, '') AS CustName, IFNULL(c.City, '') AS City,
+    IFNULL(c.StateID, 0) AS StateID,
+    b.TotalAmount - b.Discount + IF(b.GSTAmt <> 0, b.GSTAmt, b.TaxAmount) + b.TCSAmt + b.ParcelExp - b.KasarAmount AS Amount
+  FROM Bill b LEFT JOIN Customer c ON c.CustID = b.CustID
+  WHERE b.CompID = pComp AND b.IsActive = 1 AND (IFNULL(pBillType, 0) = 0 AND b.BillType IN (21, 25) OR b.BillType = pBillType)
+    AND DATE(b.BillDt) BETWEEN DATE(pFrom) AND DATE(pTo);
+END //
+
+-- YearType 0: calendar years (2026); 1: financial years from April (2026-27).
+CREATE OR REPLACE PROCEDURE USP_GetRegisterSummaryYear(IN BillType INT, IN CompID INT, IN UserID BIGINT, IN YearType BIGINT,
+  IN FromDate DATETIME, IN ToDate DATETIME)
+BEGIN
+  CALL RegisterBills(BillType, CompID, FromDate, ToDate);
+  SELECT IF(YearType = 1, CONCAT(y.FY, '-', RIGHT(y.FY + 1, 2)), CAST(y.FY AS CHAR)) AS BillYear, SUM(y.Amount) AS TotalAmount
+  FROM (SELECT IF(YearType = 1, YEAR(r.BillDt) - (MONTH(r.BillDt) < 4), YEAR(r.BillDt)) AS FY, r.Amount FROM tmpReg r) y
+  GROUP BY y.FY ORDER BY y.FY;
+END //
+
+-- MainMonth: the month's number, which the screen opens the month's dates with.
+CREATE OR REPLACE PROCEDURE USP_GetRegisterSummaryMonth(IN BillType INT, IN CompID INT, IN UserID BIGINT, IN YearType BIGINT,
+  IN FromDate DATETIME, IN ToDate DATETIME)
+BEGIN
+  CALL RegisterBills(BillType, CompID, FromDate, ToDate);
+  SELECT CONCAT(MONTHNAME(MIN(r.BillDt)), '-', YEAR(MIN(r.BillDt))) AS BillMonth, MONTH(MIN(r.BillDt)) AS MainMonth,
+    SUM(r.Amount) AS TotalAmount
+  FROM tmpReg r GROUP BY YEAR(r.BillDt), MONTH(r.BillDt) ORDER BY YEAR(r.BillDt), MONTH(r.BillDt);
+END //
+
+CREATE OR REPLACE PROCEDURE USP_GetRegisterSummaryDate(IN BillType INT, IN CompID INT, IN UserID BIGINT, IN YearType BIGINT,
+  IN FromDate DATETIME, IN ToDate DATETIME)
+BEGIN
+  CALL RegisterBills(BillType, CompID, FromDate, ToDate);
+  SELECT DATE_FORMAT(DATE(r.BillDt), '%Y-%m-%d') AS BillDate, SUM(r.Amount) AS TotalAmount
+  FROM tmpReg r GROUP BY DATE(r.BillDt) ORDER BY DATE(r.BillDt);
+END //
+
+-- The bills themselves: ID opens the bill, Name is the party.
+CREATE OR REPLACE PROCEDURE USP_GetRegisterSummaryDay(IN BillType INT, IN CompID INT, IN UserID BIGINT, IN YearType BIGINT,
+  IN FromDate DATETIME, IN ToDate DATETIME)
+BEGIN
+  CALL RegisterBills(BillType, CompID, FromDate, ToDate);
+  SELECT r.BillID AS ID, r.CustName AS Name, r.BillNo, DATE_FORMAT(r.BillDt, '%Y-%m-%d') AS BillDate, r.Amount AS TotalAmount
+  FROM tmpReg r ORDER BY r.BillDt, r.BillID;
+END //
+
+-- StateID 0: every state.
+CREATE OR REPLACE PROCEDURE USP_GetRegisterSummaryState(IN BillType INT, IN CompID INT, IN UserID BIGINT, IN StateID INT,
+  IN FromDate DATETIME, IN ToDate DATETIME)
+BEGIN
+  CALL RegisterBills(BillType, CompID, FromDate, ToDate);
+  SELECT r.StateID, IFNULL(s.StateName, '') AS State, SUM(r.Amount) AS TotalAmount
+  FROM tmpReg r LEFT JOIN State s ON s.StateID = r.StateID
+  WHERE IFNULL(StateID, 0) = 0 OR r.StateID = StateID
+  GROUP BY r.StateID, s.StateName ORDER BY s.StateName;
+END //
+
+-- Contacts carry no district, so DisctrictID filters nothing.
+CREATE OR REPLACE PROCEDURE USP_GetRegisterSummaryCity(IN BillType INT, IN CompID INT, IN UserID BIGINT, IN StateID BIGINT,
+  IN DisctrictID BIGINT, IN FromDate DATETIME, IN ToDate DATETIME, IN City VARCHAR(200))
+BEGIN
+  CALL RegisterBills(BillType, CompID, FromDate, ToDate);
+  SELECT r.City, r.StateID AS STATEID, SUM(r.Amount) AS TotalAmount
+  FROM tmpReg r
+  WHERE (IFNULL(StateID, 0) = 0 OR r.StateID = StateID) AND (IFNULL(City, '') IN ('', 'ALL') OR r.City = City)
+  GROUP BY r.City, r.StateID ORDER BY r.City;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_GetRegisterSummaryParty(IN BillType INT, IN CompID INT, IN UserID BIGINT, IN FromDate DATETIME,
+  IN ToDate DATETIME, IN StateID INT, IN City VARCHAR(200))
+BEGIN
+  CALL RegisterBills(BillType, CompID, FromDate, ToDate);
+  SELECT r.CustID, r.CustName, r.City, r.StateID AS STATEID, SUM(r.Amount) AS TotalAmount
+  FROM tmpReg r
+  WHERE (IFNULL(StateID, 0) = 0 OR r.StateID = StateID) AND (IFNULL(City, '') IN ('', 'ALL') OR r.City = City)
+  GROUP BY r.CustID, r.CustName, r.City, r.StateID ORDER BY r.CustName;
+END //
+
+-- CustID 0: every party.
+CREATE OR REPLACE PROCEDURE USP_GetRegisterSummaryBillWise(IN BillType INT, IN CompID INT, IN UserID BIGINT, IN StateID INT,
+  IN FromDate DATETIME, IN ToDate DATETIME, IN City VARCHAR(200), IN CustID INT)
+BEGIN
+  CALL RegisterBills(BillType, CompID, FromDate, ToDate);
+  SELECT r.BillID, r.BillNo, r.BillDt, r.CustID, r.Amount AS Amt
+  FROM tmpReg r
+  WHERE (IFNULL(StateID, 0) = 0 OR r.StateID = StateID) AND (IFNULL(City, '') IN ('', 'ALL') OR r.City = City)
+    AND (IFNULL(CustID, 0) = 0 OR r.CustID = CustID)
+  ORDER BY r.BillDt, r.BillID;
 END //
 
 DELIMITER ;

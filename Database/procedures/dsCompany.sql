@@ -83,3 +83,50 @@ BEGIN
 END //
 
 DELIMITER ;
+
+-- The company's own row (frmCompany, Company.SaveCompany; its settings follow through USP_IU_Settings in the same
+-- transaction). CompID 0 adds a company with its settings row; otherwise a value the caller leaves out (NULL) keeps the
+-- stored one. RetCompID: the company's CompID.
+DELIMITER //
+
+CREATE OR REPLACE PROCEDURE USP_IU_SaveCompany(IN CompID INT, IN CompName VARCHAR(200), IN Address VARCHAR(500),
+  IN City VARCHAR(100), IN StateID INT, IN Pin VARCHAR(20), IN Phone VARCHAR(20), IN Mobile VARCHAR(20), IN SubType INT,
+  IN SubUsers INT, IN SubStartDate DATETIME, IN SubEndDate DATETIME, IN IsActive TINYINT(1), IN HeaderLaguageID INT,
+  IN HeaderTerm VARCHAR(500), IN SubscriptionType VARCHAR(50), IN Email VARCHAR(100), IN ExtraFieldForBill TINYINT(1),
+  IN ExtraFieldForPurchase TINYINT(1), IN ConvertRtoF TINYINT(1), IN IsExtraInDecimal TINYINT(1), IN IsLessIsExtra TINYINT(1),
+  IN ParentCompID INT, IN CompPrefix VARCHAR(20), IN LiveRateURL1 VARCHAR(300), IN LiveRateURL2 VARCHAR(300), IN AppCompID INT,
+  IN CompCode VARCHAR(20), IN AMC VARCHAR(50), IN ORGID VARCHAR(50), IN GSTIN VARCHAR(20), IN GSTUserID VARCHAR(100),
+  IN GSTUserPSWD VARCHAR(100), IN QRImageHeight BIGINT, IN QRImageWidth BIGINT, IN EInvoiceAPIURL VARCHAR(300),
+  IN EInvoiceAuthoURL VARCHAR(300), OUT RetCompID INT)
+BEGIN
+  IF IFNULL(CompID, 0) = 0 THEN
+    INSERT INTO Company (CompName, SubType, SubEndDate, WhatsAppFeaturesExpDate, EInvoiceFeaturesExpDate)
+    VALUES (IFNULL(CompName, ''), IFNULL(SubType, 1), IFNULL(SubEndDate, CURRENT_DATE), '2000-01-01', '2000-01-01');
+    SET RetCompID = LAST_INSERT_ID();
+    INSERT INTO CompanySetting (CompID) VALUES (RetCompID);
+  ELSE
+    SET RetCompID = CompID;
+  END IF;
+  UPDATE Company c SET c.CompName = COALESCE(CompName, c.CompName), c.Address = COALESCE(Address, c.Address),
+    c.City = COALESCE(City, c.City), c.StateID = COALESCE(StateID, c.StateID), c.PinCode = COALESCE(Pin, c.PinCode),
+    c.Phone = COALESCE(Phone, c.Phone), c.MobileNo = COALESCE(Mobile, c.MobileNo), c.SubType = COALESCE(NULLIF(SubType, 0), c.SubType),
+    c.SubUsers = COALESCE(NULLIF(SubUsers, 0), c.SubUsers), c.SubStartDate = COALESCE(SubStartDate, c.SubStartDate),
+    c.SubEndDate = COALESCE(SubEndDate, c.SubEndDate), c.IsActive = COALESCE(IsActive, c.IsActive),
+    c.HeaderLaguageID = COALESCE(HeaderLaguageID, c.HeaderLaguageID), c.HeaderTerm = COALESCE(HeaderTerm, c.HeaderTerm),
+    c.SubscriptionType = COALESCE(SubscriptionType, c.SubscriptionType), c.Email = COALESCE(Email, c.Email),
+    c.ParentCompID = COALESCE(ParentCompID, c.ParentCompID), c.CompPrefix = COALESCE(CompPrefix, c.CompPrefix),
+    c.LiveRateURL1 = COALESCE(LiveRateURL1, c.LiveRateURL1), c.LiveRateURL2 = COALESCE(LiveRateURL2, c.LiveRateURL2),
+    c.AppCompID = COALESCE(AppCompID, c.AppCompID), c.CompCode = COALESCE(CompCode, c.CompCode), c.AMC = COALESCE(AMC, c.AMC),
+    c.GSTNo = COALESCE(GSTIN, c.GSTNo)
+  WHERE c.CompID = RetCompID;
+  UPDATE CompanySetting s SET s.ExtraFieldForBill = COALESCE(ExtraFieldForBill, s.ExtraFieldForBill),
+    s.ExtraFieldForPurchase = COALESCE(ExtraFieldForPurchase, s.ExtraFieldForPurchase),
+    s.ConvertRtoF = COALESCE(ConvertRtoF, s.ConvertRtoF), s.IsExtraInDecimal = COALESCE(IsExtraInDecimal, s.IsExtraInDecimal),
+    s.IsLessIsExtra = COALESCE(IsLessIsExtra, s.IsLessIsExtra), s.ORG_ID = COALESCE(ORGID, s.ORG_ID),
+    s.GSTUserID = COALESCE(GSTUserID, s.GSTUserID), s.GSTUserPSWD = COALESCE(GSTUserPSWD, s.GSTUserPSWD),
+    s.QRImageHeight = COALESCE(QRImageHeight, s.QRImageHeight), s.QRImageWidth = COALESCE(QRImageWidth, s.QRImageWidth),
+    s.EInvoiceAPIURL = COALESCE(EInvoiceAPIURL, s.EInvoiceAPIURL), s.EInvoiceAuthoURL = COALESCE(EInvoiceAuthoURL, s.EInvoiceAuthoURL)
+  WHERE s.CompID = RetCompID;
+END //
+
+DELIMITER ;

@@ -67,7 +67,7 @@ BEGIN
     i.MinimumStock AS MinStock, i.MaximumStock AS MaxStock, i.StockUnitID AS CoStUnitID, i.WithPack AS WithPackIM, i.WithLess AS WithLessIM,
     i.WithWeight AS WithWeightIM, i.WithQtyOnly AS WithQtyOnlyIM, IFNULL(g.WithLWT, 0) AS WithLWT, IFNULL(g.CatName, '') AS CatName,
     IFNULL(g.CatType, 0) AS CatType, 0 AS TransType, i.PurRate AS PurLaborRs, i.QtyN AS Pc, i.MinStockPer AS MinUID, i.MaxStockPer AS MaxUID,
-    IFNULL(p.Prefix, '') AS Prefix, '' AS CompIDs
+    IFNULL(p.Prefix, '') AS Prefix, '' AS CompIDs, i.PurRate AS StockValue
   FROM ItemMaster i LEFT JOIN Category g ON g.CatID = i.CatID LEFT JOIN CategoryPrefix p ON p.CatID = i.CatID
   WHERE i.ItemID = ItemID;
 END //
@@ -162,6 +162,55 @@ END //
 CREATE OR REPLACE PROCEDURE USP_GetMetalBookDetailByItemID(IN ItemID BIGINT)
 BEGIN
   CALL USP_GetMetalBookDetailByID(ItemID);
+END //
+
+DELIMITER ;
+
+-- Items made from a master item (frmMultiItemCreation): JSON rows MasterItemID, ItemName, Size, ItemCode. The ...CodeIn...
+-- flags of the category and masters 1-6 codes come as false from the screen; the category has no code in this database.
+DELIMITER //
+
+-- Names (or codes) among the rows that an item of the company already has, or that the rows repeat.
+CREATE OR REPLACE PROCEDURE USP_MultiItemValidation(IN JSON LONGTEXT, IN CompID INT)
+BEGIN
+  SELECT j.ItemName, j.ItemCode FROM JSON_TABLE(JSON, '$[*]' COLUMNS (ItemName VARCHAR(200) PATH '$.ItemName',
+    ItemCode VARCHAR(200) PATH '$.ItemCode')) j
+  WHERE EXISTS (SELECT 1 FROM ItemMaster i WHERE i.CompID = CompID AND (i.ItemName = j.ItemName
+                  OR (IFNULL(j.ItemCode, '') <> '' AND i.ItemCode = j.ItemCode)))
+     OR (SELECT COUNT(*) FROM JSON_TABLE(JSON, '$[*]' COLUMNS (ItemName VARCHAR(200) PATH '$.ItemName')) k WHERE k.ItemName = j.ItemName) > 1;
+END //
+
+-- One new item per row, copying the master item's category, units, rates and settings (no opening stock, no barcode); the row
+-- gives its name and code, MasterItemID links it to the master.
+CREATE OR REPLACE PROCEDURE USP_IU_SaveMultipleItems(IN JSON LONGTEXT, IN CompID INT, IN IsCatCodeInItemName BOOLEAN,
+  IN IsCatCodeInItemCode BOOLEAN, IN IsMas1CodeInItemName BOOLEAN, IN IsMas1CodeInItemCode BOOLEAN, IN IsMas2CodeInItemName BOOLEAN,
+  IN IsMas2CodeInItemCode BOOLEAN, IN IsMas3CodeInItemName BOOLEAN, IN IsMas3CodeInItemCode BOOLEAN, IN IsMas4CodeInItemName BOOLEAN,
+  IN IsMas4CodeInItemCode BOOLEAN, IN IsMas5CodeInItemName BOOLEAN, IN IsMas5CodeInItemCode BOOLEAN, IN IsMas6CodeInItemName BOOLEAN,
+  IN IsMas6CodeInItemCode BOOLEAN)
+BEGIN
+  INSERT INTO ItemMaster (ItemName, ItemCode, MasterItemID, CatID, IsActive, IsSystem, CompID, Value, PcRate, MinRate, StockUnitID, ImageName, SupplierID, ItemTypeID, Profit, ProfitPer, PurPackUnitID, PurQtyPerPack, PurQtyUnitID, PurRate, PurPer, SalePackUnitID, SaleQtyPerPack, SaleQtyUnitID, SaleRate, SalePer, QtyPerPack, LocationID, Location, MinimumStock, MinStockPer, MaximumStock, MaxStockPer, ExtraField1, ExtraField2, ExtraField3, ExtraField4, HSNCode, GSTLocalID, GSTOSID, PaidLabor, MUID, PurMUID, SaleProfitPer, StockTypeID, MinRatePer, WithPack, WithLess, WithWeight, WtPerQtyID, WtPerQty, MfgOrPurchaseLeadDays, PreCostRate, PreCostRatePer, PreCostRateUnit, PreCostLabor, PreCostLaborUnit, PreCostCost, PreCostCostUnit, Length, Width, Thickness, WithQtyOnly, OrderTypeID)
+  SELECT j.ItemName, IFNULL(j.ItemCode, ''), j.MasterItemID, m.CatID, m.IsActive, m.IsSystem, m.CompID, m.Value, m.PcRate, m.MinRate, m.StockUnitID, m.ImageName, m.SupplierID, m.ItemTypeID, m.Profit, m.ProfitPer, m.PurPackUnitID, m.PurQtyPerPack, m.PurQtyUnitID, m.PurRate, m.PurPer, m.SalePackUnitID, m.SaleQtyPerPack, m.SaleQtyUnitID, m.SaleRate, m.SalePer, m.QtyPerPack, m.LocationID, m.Location, m.MinimumStock, m.MinStockPer, m.MaximumStock, m.MaxStockPer, m.ExtraField1, m.ExtraField2, m.ExtraField3, m.ExtraField4, m.HSNCode, m.GSTLocalID, m.GSTOSID, m.PaidLabor, m.MUID, m.PurMUID, m.SaleProfitPer, m.StockTypeID, m.MinRatePer, m.WithPack, m.WithLess, m.WithWeight, m.WtPerQtyID, m.WtPerQty, m.MfgOrPurchaseLeadDays, m.PreCostRate, m.PreCostRatePer, m.PreCostRateUnit, m.PreCostLabor, m.PreCostLaborUnit, m.PreCostCost, m.PreCostCostUnit, m.Length, m.Width, m.Thickness, m.WithQtyOnly, m.OrderTypeID
+  FROM JSON_TABLE(JSON, '$[*]' COLUMNS (MasterItemID BIGINT PATH '$.MasterItemID', ItemName VARCHAR(200) PATH '$.ItemName',
+         ItemCode VARCHAR(200) PATH '$.ItemCode')) j
+  JOIN ItemMaster m ON m.ItemID = j.MasterItemID
+  WHERE IFNULL(j.ItemName, '') <> '';
+END //
+
+-- An item's opening rows by location (frmItemOpeningBalance): the ItemStock rows of RefType 13 that USP_IU_SaveItemStock writes
+-- when OpeningBalance passes Per (the rate unit, kept as QtyUnitID).
+CREATE OR REPLACE PROCEDURE USP_GetItemOpeningByID(IN ItemID BIGINT, IN CompID INT)
+BEGIN
+  SELECT s.ISID, s.ItemID, s.LocationID, IFNULL(l.LocationName, '') AS Location, s.Pack, s.QtyPerPack, s.Qty,
+         IF(s.Qty = 0, 0, ROUND(s.Amount / s.Qty, 3)) AS Rate, s.QtyUnitID AS Per, s.Amount, s.Date
+  FROM ItemStock s LEFT JOIN tblLocation l ON l.LocationID = s.LocationID
+  WHERE s.ItemID = ItemID AND s.CompID = CompID AND s.RefType = 13
+  ORDER BY s.ISID;
+END //
+
+-- Removes the opening rows (RefType 13) of the items in St (ItemID or "ItemID,ItemID,...") before OpeningBalance.SaveData writes them anew.
+CREATE OR REPLACE PROCEDURE USP_DeleteItemByID(IN St VARCHAR(4000))
+BEGIN
+  DELETE FROM ItemStock WHERE ItemStock.RefType = 13 AND FIND_IN_SET(ItemStock.ItemID, REPLACE(IFNULL(St, ''), ' ', '')) > 0;
 END //
 
 DELIMITER ;

@@ -4,10 +4,11 @@ DELIMITER //
 
 CREATE OR REPLACE PROCEDURE USP_IU_SaveItemStock(IN ItemID BIGINT, IN Gross DECIMAL(18,3), IN Less DECIMAL(18,3), IN Net DECIMAL(18,3),
   IN Pcs DECIMAL(18,3), IN CostUnitID INT, IN CompID INT, IN Pack DECIMAL(18,3), IN QtyPerPack DECIMAL(18,3), IN Amount DECIMAL(18,2),
-  IN Date DATETIME, IN LocationID BIGINT, IN CompYearID INT, OUT RetISID BIGINT)
+  IN Date DATETIME, IN LocationID BIGINT, IN CompYearID INT, IN Per SMALLINT, OUT RetISID BIGINT)
 BEGIN
+  -- Per (the rate unit) comes only from OpeningBalance.SaveOpeningBalance: its rows are the item's opening by location (RefType 13).
   INSERT INTO ItemStock (ItemID, Date, RefType, Pack, QtyPerPack, Qty, QtyUnitID, Gross, Less, Net, Amount, LocationID, CompID, CompYearID)
-  VALUES (ItemID, IFNULL(Date, NOW()), 0, IFNULL(Pack, 0), IFNULL(QtyPerPack, 0), IFNULL(Pcs, 0), IFNULL(CostUnitID, 0), IFNULL(Gross, 0),
+  VALUES (ItemID, IFNULL(Date, NOW()), IF(Per IS NULL, 0, 13), IFNULL(Pack, 0), IFNULL(QtyPerPack, 0), IFNULL(Pcs, 0), IFNULL(CostUnitID, 0), IFNULL(Gross, 0),
     IFNULL(Less, 0), IFNULL(Net, 0), IFNULL(Amount, 0), IFNULL(LocationID, 0), CompID, IFNULL(CompYearID, 0));
   SET RetISID = LAST_INSERT_ID();
 END //
@@ -91,6 +92,55 @@ BEGIN
     JOIN Customer c ON c.CustID = b.AccID LEFT JOIN AcType a ON a.AcTypeID = c.CustType
   GROUP BY a.AcTypeName HAVING Receivable <> 0 OR Payable <> 0 OR ReceivableFine <> 0 OR PayableFine <> 0
   ORDER BY a.AcTypeName;
+END //
+
+DELIMITER ;
+
+-- Return on investment (frmRptReturnOfInvestment), over the purchase (21) and sale (25) bills in the date range, of one party when
+-- CustID is given. Per item: what was bought and sold; PurchaseCost is the purchase price of one piece, SaleCost the pieces sold at
+-- that price and GrossProfit the sales less it. Then the sale bills' discount, their parcel expenses and their kasar.
+DELIMITER //
+
+CREATE OR REPLACE PROCEDURE USP_GetReturnOfInvestmentForReport(IN CompID INT, IN ItemID INT, IN CatID INT, IN CustID BIGINT,
+  IN FromDate DATETIME, IN ToDate DATETIME)
+BEGIN
+  SELECT x.ItemID, x.ItemName, x.PurchaseAmount, x.PurchaseGross, x.PurchaseQty, x.PurchaseCost, x.SaleAmount, x.SaleGross, x.SaleQty,
+    ROUND(x.SaleQty * x.PurchaseCost, 2) AS SaleCost, ROUND(x.SaleAmount - x.SaleQty * x.PurchaseCost, 2) AS GrossProfit
+  FROM (SELECT i.ItemID, i.ItemName,
+          SUM(IF(b.BillType = 21, d.ItemAmount, 0)) AS PurchaseAmount, SUM(IF(b.BillType = 21, d.Gross, 0)) AS PurchaseGross,
+          SUM(IF(b.BillType = 21, d.TotalQty, 0)) AS PurchaseQty,
+          ROUND(IFNULL(SUM(IF(b.BillType = 21, d.ItemAmount, 0)) / NULLIF(SUM(IF(b.BillType = 21, d.TotalQty, 0)), 0), 0), 2) AS PurchaseCost,
+          SUM(IF(b.BillType = 25, d.ItemAmount, 0)) AS SaleAmount, SUM(IF(b.BillType = 25, d.Gross, 0)) AS SaleGross,
+          SUM(IF(b.BillType = 25, d.TotalQty, 0)) AS SaleQty
+        FROM Bill b JOIN BillDetail d ON d.BillID = b.BillID JOIN ItemMaster i ON i.ItemID = d.ItemID
+        WHERE b.CompID = CompID AND b.IsActive = 1 AND b.BillType IN (21, 25) AND DATE(b.BillDt) BETWEEN DATE(FromDate) AND DATE(ToDate)
+          AND (IFNULL(ItemID, 0) = 0 OR d.ItemID = ItemID) AND (IFNULL(CatID, 0) = 0 OR i.CatID = CatID)
+          AND (IFNULL(CustID, 0) = 0 OR b.CustID = CustID)
+        GROUP BY i.ItemID, i.ItemName) x
+  ORDER BY x.ItemName;
+  SELECT IFNULL(SUM(b.Discount), 0) AS Discount FROM Bill b
+  WHERE b.CompID = CompID AND b.IsActive = 1 AND b.BillType = 25 AND DATE(b.BillDt) BETWEEN DATE(FromDate) AND DATE(ToDate)
+    AND (IFNULL(CustID, 0) = 0 OR b.CustID = CustID);
+  SELECT IFNULL(SUM(b.ParcelExp), 0) AS Expenses FROM Bill b
+  WHERE b.CompID = CompID AND b.IsActive = 1 AND b.BillType = 25 AND DATE(b.BillDt) BETWEEN DATE(FromDate) AND DATE(ToDate)
+    AND (IFNULL(CustID, 0) = 0 OR b.CustID = CustID);
+  SELECT IFNULL(SUM(b.KasarAmount), 0) AS KasarAmount FROM Bill b
+  WHERE b.CompID = CompID AND b.IsActive = 1 AND b.BillType = 25 AND DATE(b.BillDt) BETWEEN DATE(FromDate) AND DATE(ToDate)
+    AND (IFNULL(CustID, 0) = 0 OR b.CustID = CustID);
+END //
+
+CREATE OR REPLACE PROCEDURE USP_GetSalePurchaseForReturnOfInvestment(IN CustID BIGINT, IN BillType INT, IN BillID BIGINT, IN FromDate DATETIME,
+  IN ToDate DATETIME, IN CompID INT, IN RoundOffBase DECIMAL(18,3), IN UserID BIGINT, IN IncludingQty BOOLEAN, IN ItemID BIGINT)
+BEGIN
+  SELECT b.BillID, b.BillNo, b.BillDt AS BillDate, IFNULL(c.CustName, '') AS PartyName, SUM(d.Gross) AS Gross, SUM(d.Box) AS Box,
+    SUM(d.TotalQty) AS Qty, SUM(d.ItemAmount) AS Amount, b.Discount, IF(b.GSTAmt <> 0, b.GSTAmt, b.TaxAmount) AS TaxAmount, b.ParcelExp,
+    b.TotalAmount - b.Discount + IF(b.GSTAmt <> 0, b.GSTAmt, b.TaxAmount) + b.TCSAmt + b.ParcelExp - b.KasarAmount AS TotalAmount, b.BillType
+  FROM Bill b JOIN BillDetail d ON d.BillID = b.BillID LEFT JOIN Customer c ON c.CustID = b.CustID
+  WHERE b.CompID = CompID AND b.IsActive = 1 AND b.BillType = BillType AND DATE(b.BillDt) BETWEEN DATE(FromDate) AND DATE(ToDate)
+    AND (IFNULL(BillID, 0) = 0 OR b.BillID = BillID) AND (IFNULL(CustID, 0) = 0 OR b.CustID = CustID) AND d.ItemID = ItemID
+  GROUP BY b.BillID, b.BillNo, b.BillDt, c.CustName, b.Discount, b.GSTAmt, b.TaxAmount, b.ParcelExp, b.TotalAmount, b.TCSAmt, b.KasarAmount,
+    b.BillType
+  ORDER BY b.BillDt, b.BillID;
 END //
 
 DELIMITER ;

@@ -61,7 +61,7 @@ END //
 CREATE OR REPLACE PROCEDURE USP_GetMeltingForSearch(IN LotNo VARCHAR(50), IN AccName VARCHAR(200), IN RoundOffBase DECIMAL(18,3),
   IN FromDate DATETIME, IN ToDate DATETIME, IN CompanyID INT, IN UserID BIGINT)
 BEGIN
-  SELECT m.LotID, m.LotNo, m.LotDt AS LotDate, IFNULL(c.CustName, '') AS Karigar, m.TotalWt, m.TotalFine, m.RecWt, m.RecFine, m.TotalAmount
+  SELECT m.LotID, m.LotNo, m.LotDt AS LotDate, IFNULL(c.CustName, '') AS Karigar, m.ReqTouch, m.ReqWt, m.TotalWt, m.TotalFine, m.RecWt, m.RecFine, m.TotalAmount
   FROM Melting m LEFT JOIN Customer c ON c.CustID = m.CustID
   WHERE m.CompID = CompanyID AND m.IsActive = 1 AND (IFNULL(LotNo, '') = '' OR m.LotNo = LotNo)
     AND (IFNULL(AccName, '') = '' OR c.CustName LIKE CONCAT('%', AccName, '%'))

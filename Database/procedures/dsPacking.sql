@@ -41,3 +41,31 @@ BEGIN
 END //
 
 DELIMITER ;
+
+-- Label rows of the packings (frmBarcodeSingle, frmRptPrintBarcode): one packing (PackingID), a bill's (BillID, SrNo), a box's
+-- (BoxID), an item's (ItemID) or the packing numbers FromNo..ToNo, and packing dates FromDate..ToDate (0/''/NULL: any).
+-- PackingDate and Rate as the labels read them; MRP a text column the screen fills from Rate and the date.
+DELIMITER //
+
+CREATE OR REPLACE PROCEDURE USP_GetPackingBarcodeForReport(IN FromNo VARCHAR(50), IN ToNo VARCHAR(50), IN BillID BIGINT,
+  IN SrNo INT, IN CompID INT, IN ItemID BIGINT, IN BoxID BIGINT, IN PackingID BIGINT, IN IsBox BOOLEAN, IN FromDate DATETIME,
+  IN ToDate DATETIME)
+BEGIN
+  SELECT p.PackingID, CONCAT(p.Prefix, p.PackingNo) AS Barcode, p.PackingNo, p.Prefix, IFNULL(p.PackingDate, CURRENT_DATE) AS PackingDate,
+         p.ItemID, IFNULL(i.ItemName, '') AS ItemName, p.DesignNo, p.Qty, IFNULL(u.MUName, '') AS Unit, p.Gross, p.Less,
+         p.Gross - p.Less AS Net, p.Rate, CAST('' AS CHAR(100)) AS MRP, p.Amount, p.Info, p.BillID, p.SrNo, p.BoxID, p.IsBox,
+         IFNULL(c.CompName, '') AS CompName
+  FROM Packing p LEFT JOIN ItemMaster i ON i.ItemID = p.ItemID LEFT JOIN MU u ON u.MUID = p.CostUnitID
+       LEFT JOIN Company c ON c.CompID = p.CompID
+  WHERE p.CompID = CompID AND p.IsDeleted = 0
+    AND (IFNULL(PackingID, 0) = 0 OR p.PackingID = PackingID)
+    AND (IFNULL(BillID, 0) = 0 OR p.BillID = BillID) AND (IFNULL(SrNo, 0) = 0 OR p.SrNo = SrNo)
+    AND (IFNULL(ItemID, 0) = 0 OR p.ItemID = ItemID)
+    AND (IFNULL(BoxID, 0) = 0 OR p.BoxID = BoxID OR (IFNULL(IsBox, 0) = 1 AND p.PackingID = BoxID))
+    AND (IFNULL(FromNo, '') = '' OR CAST(p.PackingNo AS UNSIGNED) >= CAST(FromNo AS UNSIGNED))
+    AND (IFNULL(ToNo, '') = '' OR CAST(p.PackingNo AS UNSIGNED) <= CAST(ToNo AS UNSIGNED))
+    AND (FromDate IS NULL OR p.PackingDate >= DATE(FromDate)) AND (ToDate IS NULL OR p.PackingDate < DATE(ToDate) + INTERVAL 1 DAY)
+  ORDER BY p.PackingID;
+END //
+
+DELIMITER ;

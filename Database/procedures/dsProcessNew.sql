@@ -104,7 +104,8 @@ BEGIN
   UPDATE ProcessNew p SET p.IsActive = 0 WHERE p.ProcessID = ProcessID;
 END //
 
--- Lines of an entry as the screens' issue (IRTypeID 0) and return (1) grids hold them.
+-- Lines of an entry as the screens' issue (IRTypeID 0) and return (1) grids hold them. UsedWt (the part of a return line issued
+-- on since) is 0: returned goods go into the item's stock as a whole, so no later issue draws on one line.
 CREATE OR REPLACE PROCEDURE ProcessNewLines(IN pID BIGINT, IN pIR INT)
 BEGIN
   SELECT d.DetailSrNo AS SrNo, d.IRDate, d.ISID, d.IssueTypeID, IF(d.IssueTypeID = 0, 'Stock', '') AS IssueTypeName, d.RetTypeID,
@@ -114,7 +115,7 @@ BEGIN
     d.StockValue, d.StockMUID, d.LotID, d.LotItemID, d.Pack, d.PkgUnitID, d.QtyPerPack, CAST(0 AS SIGNED) AS Bags,
     CAST(0 AS DECIMAL(18,3)) AS WtPerBag, d.Less AS BagWt, d.IRTypeID, IFNULL(u.MUName, '') AS Unit, IFNULL(cu.MUName, '') AS CostUnit,
     d.SrNoBarcode, d.Note AS Detail, d.RecipeSrNo, d.RecipeTypeID, d.RecipeItemID, d.RecipePc, d.RecipeWt, d.IssueRecipeOn, d.ReturnItemID,
-    d.ReturnPc, d.ReturnWt, d.ReturnRecipeOn
+    d.ReturnPc, d.ReturnWt, d.ReturnRecipeOn, CAST(0 AS DECIMAL(18,3)) AS UsedWt
   FROM ProcessDetailNew d LEFT JOIN ItemMaster i ON i.ItemID = d.ItemID LEFT JOIN RateUnit r ON r.RateUnitID = d.LabourPerID
     LEFT JOIN MU u ON u.MUID = d.UnitID LEFT JOIN MU cu ON cu.MUID = d.CostUnitID
   WHERE d.ProcessID = pID AND d.IRTypeID = pIR ORDER BY d.ProcessDetailID;
@@ -156,27 +157,38 @@ BEGIN
   WHERE d.ProcessID = ProcessID ORDER BY d.IRTypeID, d.ProcessDetailID;
 END //
 
--- An item's stock (opening on the item plus ItemStock) up to a date; the screens pass the item as ISID.
+-- An item's stock (opening on the item plus ItemStock) up to a date; the screens pass the item as ISID. CPG is the stock's cost
+-- per gram (its amount over its weight; the purchase rate while no weight is held); DiaWt the weight of one diamond of the size.
 CREATE OR REPLACE PROCEDURE USP_GetItemStockByID(IN ISID BIGINT, IN ToDate DATETIME)
 BEGIN
-  SELECT i.ItemID AS ISID, i.ItemID, i.ItemName, i.CatID, i.MUID AS CostUnitID, i.StockTypeID,
-    i.Weight + IFNULL(SUM(s.Net), 0) AS Gross, i.QtyN + IFNULL(SUM(s.Qty), 0) AS Pcs, i.PurRate AS StockValue
+  SELECT i.ItemID AS ISID, i.ItemID, i.ItemName, i.CatID, i.MUID AS CostUnitID, i.StockUnitID, i.StockTypeID,
+    i.Weight + IFNULL(SUM(s.Net), 0) AS Gross, i.QtyN + IFNULL(SUM(s.Qty), 0) AS Pcs, i.PurRate AS StockValue,
+    IF(i.Weight + IFNULL(SUM(s.Net), 0) > 0, ROUND((i.Amount + IFNULL(SUM(s.Amount), 0)) / (i.Weight + IFNULL(SUM(s.Net), 0)), 3),
+      i.PurRate) AS CPG,
+    IFNULL((SELECT MAX(d.DiaWt) FROM DiamMaster d WHERE d.ItemID = i.ItemID), 0) AS DiaWt
   FROM ItemMaster i LEFT JOIN ItemStock s ON s.ItemID = i.ItemID AND (ToDate IS NULL OR DATE(s.Date) <= DATE(ToDate))
   WHERE i.ItemID = ISID GROUP BY i.ItemID;
 END //
 
--- Stock that can be issued to a process (0: one row per item in stock, ISID = the item, MetalFrom its name) and items a process
--- can return (1). ISID / LotItemID narrow table 0 to one item.
+-- Stock that can be issued to a process (0: one row per item in stock, ISID = the item, MetalFrom its name), items a process
+-- can return (1) and the diamond sizes (2, frmDiamondFitting). ISID / LotItemID narrow table 0 to one item. The screens append
+-- the edited line's item to tables 0 and 2 by position: (ItemID or ISID, name, Gross, Less, Pcs, ItemID, ...) to table 0 and
+-- (ItemID, name and five numbers) to table 2, so those columns lead in that order.
 CREATE OR REPLACE PROCEDURE ProcessStockList(IN pCompID INT, IN pISID BIGINT, IN pItemID BIGINT)
 BEGIN
-  SELECT i.ItemID AS ISID, i.ItemID, i.ItemName AS MetalFrom, i.ItemName, i.CatID, i.MUID AS CostUnitID, i.MUID AS StockUnitID,
-    0 AS IssueTypeID, 'Stock' AS IssueTypeName, CAST(0 AS DECIMAL(18,3)) AS CPG, i.PurRate AS StockValue, k.Gross, k.Pcs
+  SELECT i.ItemID, i.ItemName AS MetalFrom, k.Gross, CAST(0 AS DECIMAL(18,3)) AS Less, k.Pcs, i.ItemID AS ISID,
+    CAST(0 AS DECIMAL(18,3)) AS CPG, i.ItemName, i.CatID, i.MUID AS CostUnitID, i.StockUnitID,
+    0 AS IssueTypeID, 'Stock' AS IssueTypeName, i.PurRate AS StockValue
   FROM ItemMaster i JOIN (SELECT m.ItemID, m.Weight + IFNULL(SUM(s.Net), 0) AS Gross, m.QtyN + IFNULL(SUM(s.Qty), 0) AS Pcs
       FROM ItemMaster m LEFT JOIN ItemStock s ON s.ItemID = m.ItemID AND s.CompID = pCompID GROUP BY m.ItemID) k ON k.ItemID = i.ItemID
   WHERE i.IsActive = 1 AND (k.Gross > 0 OR k.Pcs > 0) AND (IFNULL(pISID, 0) = 0 OR i.ItemID = pISID)
     AND (IFNULL(pItemID, 0) = 0 OR i.ItemID = pItemID)
   ORDER BY i.ItemName;
-  SELECT i.ItemID, i.ItemName, i.CatID, i.MUID AS StockUnitID FROM ItemMaster i WHERE i.IsActive = 1 ORDER BY i.ItemName;
+  SELECT i.ItemID, i.ItemName, i.CatID, i.StockUnitID, i.ItemName AS MetalFrom FROM ItemMaster i WHERE i.IsActive = 1 ORDER BY i.ItemName;
+  SELECT d.ItemID, d.Name AS MetalFrom, d.DiaWt, d.DiaGrossWt, i.Weight + IFNULL(SUM(s.Net), 0) AS Gross,
+    i.QtyN + IFNULL(SUM(s.Qty), 0) AS Pcs, d.DiamID
+  FROM DiamMaster d JOIN ItemMaster i ON i.ItemID = d.ItemID LEFT JOIN ItemStock s ON s.ItemID = d.ItemID AND s.CompID = pCompID
+  WHERE d.IsActive = 1 AND d.CompID = pCompID GROUP BY d.DiamID ORDER BY d.Name;
 END //
 
 CREATE OR REPLACE PROCEDURE USP_GetItemStockListForProcess(IN CompID INT, IN ISID BIGINT, IN ProcessTypeID INT, IN LotItemID BIGINT)

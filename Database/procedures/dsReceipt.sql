@@ -108,13 +108,25 @@ BEGIN
   ORDER BY r.RecDt, r.RecID, d.RecDetID;
 END //
 
--- Branch vouchers: a branch's vouchers (BranchCompAccID) not yet taken over, or the one taken (BTRecID); PayRec 2 = either.
-CREATE OR REPLACE PROCEDURE USP_GetBTRecList(IN CompAccID BIGINT, IN BranchCompAccID BIGINT, IN BTRecID BIGINT, IN PayRec INT)
+-- Branch vouchers not yet taken over, or the one taken. Two callers: Receipt.GetBTRecList (frmReceipt: receipts of the party
+-- CompAccID, or BTRecID; PayRec 2 = either) and Voucher.GetBTVoucherList (frmVoucher, which passes CustID, CompAccID and
+-- BTVoucherID instead: the branch transfer vouchers (type 35) of the company whose account is CustID that have a line on this
+-- company's account CompAccID, or BTVoucherID).
+CREATE OR REPLACE PROCEDURE USP_GetBTRecList(IN CompAccID BIGINT, IN BranchCompAccID BIGINT, IN BTRecID BIGINT, IN PayRec INT,
+  IN CustID BIGINT, IN BTVoucherID BIGINT)
 BEGIN
-  SELECT r.RecID, r.RecNo FROM Receipt r
-  WHERE r.IsActive = 1 AND (r.RecID = BTRecID OR ((PayRec = 2 OR r.PayRec = (PayRec = 0)) AND r.CustID = CompAccID
-    AND NOT EXISTS (SELECT 1 FROM Receipt x WHERE x.BTRecID = r.RecID AND x.IsActive = 1)))
-  ORDER BY r.RecID;
+  IF BTVoucherID IS NOT NULL THEN
+    SELECT v.VoucherID, v.VoucherNo FROM tblVoucher v
+    WHERE v.VoucherID = BTVoucherID OR (v.VoucherType = 35 AND v.CompanyID IN (SELECT c.CompID FROM Company c WHERE c.CompAccID = CustID)
+      AND EXISTS (SELECT 1 FROM tblVoucherTrans t WHERE t.VoucherID = v.VoucherID AND t.AccID = CompAccID)
+      AND NOT EXISTS (SELECT 1 FROM tblVoucher x WHERE x.BTRecID = v.VoucherID))
+    ORDER BY v.VoucherID;
+  ELSE
+    SELECT r.RecID, r.RecNo FROM Receipt r
+    WHERE r.IsActive = 1 AND (r.RecID = BTRecID OR ((PayRec = 2 OR r.PayRec = (PayRec = 0)) AND r.CustID = CompAccID
+      AND NOT EXISTS (SELECT 1 FROM Receipt x WHERE x.BTRecID = r.RecID AND x.IsActive = 1)))
+    ORDER BY r.RecID;
+  END IF;
 END //
 
 CREATE OR REPLACE PROCEDURE USP_GetBTReceiptList(IN CustID BIGINT, IN CompAccID BIGINT, IN RecID BIGINT)

@@ -146,3 +146,14 @@ BEGIN
   FROM Company c WHERE c.CompID = CompID;
 END //
 DELIMITER ;
+
+DELIMITER //
+-- frmCustomer / frmCustomer2: the active users of the companies user UserID works in (its own and its CompIDs), to tick the
+-- users an account is shown to.
+CREATE OR REPLACE PROCEDURE USP_GetUserListByUserID(IN UserID BIGINT)
+BEGIN
+  SELECT DISTINCT u.UserID, u.FullName, u.Username AS UserName FROM Users u JOIN Users me ON me.UserID = UserID
+  WHERE u.IsActive = 1 AND (u.CompID = me.CompID OR FIND_IN_SET(me.CompID, u.CompIDs) > 0 OR FIND_IN_SET(u.CompID, me.CompIDs) > 0)
+  ORDER BY u.FullName;
+END //
+DELIMITER ;

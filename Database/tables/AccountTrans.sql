@@ -12,5 +12,7 @@ CREATE TABLE AccountTrans (
   RefID BIGINT NOT NULL DEFAULT 0,
   Narration VARCHAR(500) NULL,
   CompanyID INT NOT NULL,
-  CompYearID INT NOT NULL DEFAULT 0
+  CompYearID INT NOT NULL DEFAULT 0,
+  KEY (RefType, RefID),
+  KEY (AccID)
 );

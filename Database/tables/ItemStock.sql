@@ -3,6 +3,8 @@
 -- RefSrNo = the bill line's SrNo; purchase 21, sales return 26, branch purchase 24/54 in; sale 25, purchase return 22,
 -- branch transfer 23/53 out; estimates 45 move no stock) and removed again by USP_DeleteBill; also by USP_IU_SaveItemStock
 -- (dsItemStock, the manufacturing BLLs: one signed row, RefType 0).
+-- Also RefType 10 (USP_IU_StockToProcessDetails: stock issued to a process) and 13 (USP_IU_SaveItemStock called with Per by
+-- OpeningBalance: an item's opening by location, replaced through USP_DeleteItemByID).
 CREATE TABLE ItemStock (
   ISID BIGINT NOT NULL AUTO_INCREMENT PRIMARY KEY,
   ItemID BIGINT NOT NULL,

@@ -13,12 +13,12 @@ namespace FentaNiaLib.Utilities
     {
         /// <summary>
         /// Binds the list to the table (the first table of a DataSet), showing displayMember and keeping
-        /// valueMember as SelectedValue. With clearSelection no item is selected afterwards.
+        /// valueMember as SelectedValue. With blankfirst no item is selected afterwards.
         /// </summary>
-        public static void FillComboBox(ComboBox combo, object source, bool clearSelection, string displayMember, string valueMember = "")
+        public static void FillComboBox(this ComboBox combo, object source, bool blankfirst, string displayMember, string valueMember = "")
         {
             Bind(combo, source, displayMember, valueMember);
-            if (clearSelection)
+            if (blankfirst)
                 combo.SelectedIndex = -1;
         }
 

@@ -13,21 +13,21 @@ namespace FentaNiaLib.Utilities
         /// Modify right (rights[1]) and Cancel, and disables Add New; browsing does the reverse, with Add New
         /// following the Add right (rights[0]).
         /// </summary>
-        public static void EnableEditing(Form form, bool editing, bool[] rights)
+        public static void EnableEditing(Form form, bool enable, bool[] rights)
         {
             foreach (Control panel in form.Controls.Find("pnlMain", true))
-                EnableEntries(panel.Controls, editing);
-            SetEnabled(form, "btnAddNew", !editing && rights[0]);
-            SetEnabled(form, "btnSave", editing && rights[1]);
-            SetEnabled(form, "btnCancel", editing);
+                EnableEntries(panel.Controls, enable);
+            SetEnabled(form, "btnAddNew", !enable && rights[0]);
+            SetEnabled(form, "btnSave", enable && rights[1]);
+            SetEnabled(form, "btnCancel", enable);
         }
 
         /// <summary>
         /// As above; Print is enabled for a saved record (id above 0) with the View right (rights[3]).
         /// </summary>
-        public static void EnableEditing(Form form, bool editing, bool[] rights, long id)
+        public static void EnableEditing(Form form, bool enable, bool[] rights, long id)
         {
-            EnableEditing(form, editing, rights);
+            EnableEditing(form, enable, rights);
             SetEnabled(form, "btnPrint", id > 0 && rights[3]);
         }
 
@@ -35,7 +35,7 @@ namespace FentaNiaLib.Utilities
         /// Empties text boxes, unselects combos and unticks check boxes and radio buttons, in nested
         /// panels too.
         /// </summary>
-        public static void ClearControls(Control.ControlCollection controls)
+        public static void ClearControls(this Control.ControlCollection controls)
         {
             foreach (Control control in controls)
             {

@@ -1,5 +1,5 @@
-// Stand-in for Microsoft.Office.Interop.Excel (the Excel COM host, which Mono lacks): only the members frmEAGSTR2 and
-// frmEAGSTR4 call. Application -> Workbooks.Add -> Sheets.Add / Cells / Worksheet.Range -> Value2, NumberFormat ->
+// Stand-in for Microsoft.Office.Interop.Excel (the Excel COM host, which Mono lacks): only the members frmEAGSTR2,
+// frmEAGSTR4 and frmGSTR4 call. Application -> Workbooks.Add -> Sheets.Add / Cells / Worksheet.Range -> Value2, NumberFormat ->
 // Workbook.SaveAs writes a real .xlsx through ClosedXML.
 using System;
 using System.Collections.Generic;
@@ -123,7 +123,7 @@ namespace Microsoft.Office.Interop.Excel
 
         /// <summary>Sheets[1] is the first sheet.</summary>
         [System.Runtime.CompilerServices.IndexerName("Sheet")]
-        public object this[object Index] => wb.List[Convert.ToInt32(Index) - 1];
+        public Worksheet this[object Index] => wb.List[Convert.ToInt32(Index) - 1];
 
         public Sheets Item => this;
 
@@ -160,6 +160,8 @@ namespace Microsoft.Office.Interop.Excel
 
         /// <summary>Range[cell1, cell2]: the block between two cells.</summary>
         public RangeOfCells Range { get; }
+
+        public Range get_Range(object Cell1, object Cell2) => Range[Cell1, Cell2];
 
         public void Delete()
         {

@@ -658,7 +658,7 @@ namespace FentaNia.LanvaRio.EasyAccount
                     {
                         if (ButtonUserRights[3])
                         {
-                            new FentaNia.LanvaRio.EasyAccount.frmEARptCrysGSTPurchase(){InvoiceID = Convert.ToInt32(ID), IsPrint = true}.ShowDialog();
+                            new FentaNia.LanvaRio.frmEARptCrysGSTPurchase(){InvoiceID = Convert.ToInt32(ID), IsPrint = true}.ShowDialog();
                         }
 
                     }

@@ -45,7 +45,7 @@ namespace FentaNia.LanvaRio.Reports
             {
                 WtDecimal = "0.000";
             }
-            FormBgSettings.SetBg(this, lblFormCaption.Text, UserMgmt.GetUserRightsforPage(GV.UserRights, (long)Navigation.TableName.AcidDrum));
+            FormBgSettings.SetBg(this, lblFormCaption.Text, UserMgmt.GetUserRightsforPage(GV.UserRights, (int)Navigation.TableName.AcidDrum));
             // In report-only mode the viewer moves up to the panel's top and grows by the panel's
             // height, so it fills the freed space. The slip is then drawn without a click; the
             // null arguments are harmless because the handler never reads them.

@@ -145,7 +145,7 @@ namespace FentaNia.LanvaRio.Reports
                 var dt = new System.Data.DataTable();
                 if (ValidateDetails())
                 {
-                    dt = new Customer().GetAgeWiseDueListNew(Convert.ToInt32(cmbAccountType.SelectedIndex < 0 ? 0 : cmbAccountType.SelectedValue), GV.CompanyID, GV.UserID, Convert.ToInt32(NumChecking.IsInteger(txtDays.Text) ? txtDays.Text : "1"), Convert.ToInt32(NumChecking.IsInteger(txtDaysNew.Text) ? txtDaysNew.Text : "1"), Convert.ToInt32(NumChecking.IsInteger(txtDaysNew2.Text) ? txtDaysNew2.Text : "1"), cmbCity.Text.Trim());
+                    dt = new Customer().GetAgeWiseDueList(Convert.ToInt32(cmbAccountType.SelectedIndex < 0 ? 0 : cmbAccountType.SelectedValue), GV.CompanyID, GV.UserID, Convert.ToInt32(NumChecking.IsInteger(txtDays.Text) ? txtDays.Text : "1"), Convert.ToInt32(NumChecking.IsInteger(txtDaysNew.Text) ? txtDaysNew.Text : "1"), cmbCity.Text.Trim(), 0, Convert.ToInt32(NumChecking.IsInteger(txtDaysNew2.Text) ? txtDaysNew2.Text : "1"));
                 }
 
                 if (dt.Rows.Count < 0)

@@ -60,11 +60,11 @@ namespace FentaNia.LanvaRio.Reports
             }
             if (CastingType == 7)
             {
-                FormBgSettings.SetBg(this, "Casting Issue", FentaNia.BLL.UserMgmt.GetUserRightsforPage(GV.UserRights, FentaNia.BLL.PageTypes.CastingIssue));
+                FormBgSettings.SetBg(this, "Casting Issue", FentaNia.BLL.UserMgmt.GetUserRightsforPage(GV.UserRights, PageTypes.CastingIssue));
             }
             else
             {
-                FormBgSettings.SetBg(this, "Casting Receipt", FentaNia.BLL.UserMgmt.GetUserRightsforPage(GV.UserRights, FentaNia.BLL.PageTypes.CastingReceipt));
+                FormBgSettings.SetBg(this, "Casting Receipt", FentaNia.BLL.UserMgmt.GetUserRightsforPage(GV.UserRights, PageTypes.CastingReceipt));
             }
             FillComboBoxes();
             // Hides the search panel and stretches the viewer up into its space. For example, the

@@ -38,6 +38,7 @@ namespace FentaNia.LanvaRio.Reports
         public DateTime? ToDate = null;
         public long AccID = 0;
         public string AccountName = "";
+        public string Address1 = "", Address2 = "", Address3 = "", Mobile = "";
 
         /// <summary>
         /// Must hold issue rows in table 0 and receipt rows in table 1 before btnPrint_Click runs,

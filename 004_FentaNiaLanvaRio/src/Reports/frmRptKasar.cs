@@ -202,7 +202,7 @@ namespace FentaNia.LanvaRio.Reports
         {
             // Loads the customer list, passing GV.ShowCityWithAccName through; CustName is
             // displayed and CustID is the value.
-            DataSet ds = GM.GetCustomerList(0, 0, "", GV.ShowCityWithAccName, 0);
+            DataTable ds = GM.GetCustomerList(0, 0, "", GV.ShowCityWithAccName, 0);
             ComboUtils.FillComboBox(cmbAccountName, ds, true, "CustName", "CustID");
         }
  

@@ -111,7 +111,7 @@ namespace FentaNia.LanvaRio.Reports
         }
         private void FillComboBoxes()
         {
-            ComboUtils.FillComboBox(cmbCategory, new FentaNia.BLL.Category().GetCategory(0, GV.CompanyID, (byte)(int)FentaNia.BLL.Category.CatType.Category, GV.WithMfg, "0", ""), true, "CatName", "CatID");
+            ComboUtils.FillComboBox(cmbCategory, new FentaNia.BLL.Category().GetCategory(0, GV.CompanyID, (byte)(int)FentaNia.BLL.Enumerations.Status.Active, GV.WithMfg, "0", ""), true, "CatName", "CatID");
             // The item list is narrowed by the arguments given here, so the item filter only
             // offers those items.
             ComboUtils.FillComboBox(cmbItemNameSearch, GM.GetItemListByCatIDs(1, "", "11,91", -1), true, "ItemName", "ItemID");
@@ -334,7 +334,7 @@ namespace FentaNia.LanvaRio.Reports
                     }
                     else if (grdStockSummary.Columns[e.ColumnIndex].Name == "gcMBox" || grdStockSummary.Columns[e.ColumnIndex].Name == "gcMQty" || grdStockSummary.Columns[e.ColumnIndex].Name == "gcMUnit" || grdStockSummary.Columns[e.ColumnIndex].Name == "gcMCRate" || grdStockSummary.Columns[e.ColumnIndex].Name == "gcMAmount")
                     {
-                        frmRegister frm = new frmRegister() { OnTheFlyFromStock = true, BillType = (int)FentaNia.BLL.Register.Type.Purchase, OnTheFlyFromStockItemID = ItemId, Summory = true };
+                        frmRegister frm = new frmRegister() { OnTheFlyFromStock = true, BillType = (int)Register.Type.Purchase, OnTheFlyFromStockItemID = ItemId, Summory = true };
                         frm.ShowDialog();
                     }
                 }

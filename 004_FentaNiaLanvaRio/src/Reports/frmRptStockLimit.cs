@@ -348,7 +348,7 @@ namespace FentaNia.LanvaRio.Reports
         private void grdRegister_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
             // Opens the register as a modal summary for the clicked row's hidden item ID.
-            frmRegister f = new FentaNia.LanvaRio.Reports.frmRegister
+            frmRegister f = new FentaNia.LanvaRio.frmRegister
             {
                 BillType = 0,
                 Summory = true,

@@ -444,7 +444,7 @@ namespace FentaNia.LanvaRio.Reports
                 Cursor = Cursors.WaitCursor;
                 frmRptPaymentReceipt ftm = new frmRptPaymentReceipt();
                 ftm.RecID = Convert.ToInt64(grdDetails.CurrentRow.Cells["gcRefID"].Value);
-                ftm.PRType = Convert.ToInt16(BO.TransactionType.StockReceipt);
+                ftm.PRType = Convert.ToByte(BO.TransactionType.StockReceipt);
                 ftm.ShowOnlyReport = true;
                 ftm.IsPrintClosingBalance = true;
                 ftm.ShowDialog();
@@ -455,7 +455,7 @@ namespace FentaNia.LanvaRio.Reports
                 Cursor = Cursors.WaitCursor;
                 frmRptPaymentReceipt ftm = new frmRptPaymentReceipt();
                 ftm.RecID = Convert.ToInt64(grdDetails.CurrentRow.Cells["gcRefID"].Value);
-                ftm.PRType = Convert.ToInt16(BO.TransactionType.StockPayment);
+                ftm.PRType = Convert.ToByte(BO.TransactionType.StockPayment);
                 ftm.ShowOnlyReport = true;
                 ftm.IsPrintClosingBalance = true;
                 ftm.ShowDialog();
@@ -541,7 +541,7 @@ namespace FentaNia.LanvaRio.Reports
                 // which of the two it is printing.
                 frmRptCasting frc = new frmRptCasting();
 
-                frc.CastingType = Convert.ToInt32(BO.TransactionType.Casting);
+                frc.CastingType = Convert.ToByte(BO.TransactionType.Casting);
                 frc.CastID = Convert.ToInt64(grdDetails.CurrentRow.Cells["gcRefID"].Value);
                 frc.ShowOnlyReport = true;
                 frc.OnTheFlyFromBill = false;
@@ -552,7 +552,7 @@ namespace FentaNia.LanvaRio.Reports
             {
                 Cursor = Cursors.WaitCursor;
                 frmRptCasting frc = new frmRptCasting();
-                frc.CastingType = Convert.ToInt32(BO.TransactionType.Vibratore);
+                frc.CastingType = Convert.ToByte(BO.TransactionType.Vibratore);
                 frc.CastID = Convert.ToInt64(grdDetails.CurrentRow.Cells["gcRefID"].Value);
                 frc.ShowOnlyReport = true;
                 frc.OnTheFlyFromBill = false;
@@ -731,7 +731,7 @@ namespace FentaNia.LanvaRio.Reports
                         // Bill-type entries open frmBill with the numeric transaction type as
                         // BillType. This differs from the print path, which passes a text label.
                         FentaNia.LanvaRio.frmBill frm = new FentaNia.LanvaRio.frmBill();
-                        frm.BillType = Convert.ToInt32(BO.TransactionType.PurchaseEstimate);
+                        frm.BillType = Convert.ToByte(BO.TransactionType.PurchaseEstimate);
                         frm.OntheFly = true;
                         frm.ID = Convert.ToInt64(grdDetails.CurrentRow.Cells["gcRefID"].Value);
                         frm.ShowDialog();
@@ -739,7 +739,7 @@ namespace FentaNia.LanvaRio.Reports
                     else if (Convert.ToByte(grdDetails.CurrentRow.Cells["gcRefType"].Value) == Convert.ToInt32(BO.TransactionType.Bill))
                     {
                         FentaNia.LanvaRio.frmBill frm = new FentaNia.LanvaRio.frmBill();
-                        frm.BillType = Convert.ToInt32(BO.TransactionType.Bill);
+                        frm.BillType = Convert.ToByte(BO.TransactionType.Bill);
                         frm.OntheFly = true;
                         frm.ID = Convert.ToInt64(grdDetails.CurrentRow.Cells["gcRefID"].Value);
                         frm.ShowDialog();
@@ -747,7 +747,7 @@ namespace FentaNia.LanvaRio.Reports
                     else if (Convert.ToByte(grdDetails.CurrentRow.Cells["gcRefType"].Value) == Convert.ToInt32(BO.TransactionType.BranchTransfer))
                     {
                         FentaNia.LanvaRio.frmBill frm = new FentaNia.LanvaRio.frmBill();
-                        frm.BillType = Convert.ToInt32(BO.TransactionType.BranchTransfer);
+                        frm.BillType = Convert.ToByte(BO.TransactionType.BranchTransfer);
                         frm.OntheFly = true;
                         frm.ID = Convert.ToInt64(grdDetails.CurrentRow.Cells["gcRefID"].Value);
                         frm.ShowDialog();
@@ -755,7 +755,7 @@ namespace FentaNia.LanvaRio.Reports
                     else if (Convert.ToByte(grdDetails.CurrentRow.Cells["gcRefType"].Value) == Convert.ToInt32(BO.TransactionType.BranchPurchase))
                     {
                         FentaNia.LanvaRio.frmBill frm = new FentaNia.LanvaRio.frmBill();
-                        frm.BillType = Convert.ToInt32(BO.TransactionType.BranchPurchase);
+                        frm.BillType = Convert.ToByte(BO.TransactionType.BranchPurchase);
                         frm.OntheFly = true;
                         frm.ID = Convert.ToInt64(grdDetails.CurrentRow.Cells["gcRefID"].Value);
                         frm.ShowDialog();
@@ -765,7 +765,7 @@ namespace FentaNia.LanvaRio.Reports
                         // Raw-material branch transfers and purchases open frmRawMaterial, not
                         // frmBill.
                         FentaNia.LanvaRio.frmRawMaterial frm = new FentaNia.LanvaRio.frmRawMaterial();
-                        frm.BillType = Convert.ToInt32(BO.TransactionType.BranchTransferRM);
+                        frm.BillType = Convert.ToByte(BO.TransactionType.BranchTransferRM);
                         frm.OntheFly = true;
                         frm.ID = Convert.ToInt64(grdDetails.CurrentRow.Cells["gcRefID"].Value);
                         frm.ShowDialog();
@@ -773,7 +773,7 @@ namespace FentaNia.LanvaRio.Reports
                     else if (Convert.ToByte(grdDetails.CurrentRow.Cells["gcRefType"].Value) == Convert.ToInt32(BO.TransactionType.BranchPurchaseRM))
                     {
                         FentaNia.LanvaRio.frmRawMaterial frm = new FentaNia.LanvaRio.frmRawMaterial();
-                        frm.BillType = Convert.ToInt32(BO.TransactionType.BranchPurchaseRM);
+                        frm.BillType = Convert.ToByte(BO.TransactionType.BranchPurchaseRM);
                         frm.OntheFly = true;
                         frm.ID = Convert.ToInt64(grdDetails.CurrentRow.Cells["gcRefID"].Value);
                         frm.ShowDialog();
@@ -821,7 +821,7 @@ namespace FentaNia.LanvaRio.Reports
                     else if (Convert.ToByte(grdDetails.CurrentRow.Cells["gcRefType"].Value) == Convert.ToInt32(BO.TransactionType.BillReturn))
                     {
                         FentaNia.LanvaRio.frmBill frm = new FentaNia.LanvaRio.frmBill();
-                        frm.BillType = Convert.ToInt32(BO.TransactionType.BillReturn);
+                        frm.BillType = Convert.ToByte(BO.TransactionType.BillReturn);
                         frm.OntheFly = true;
                         frm.ID = Convert.ToInt64(grdDetails.CurrentRow.Cells["gcRefID"].Value);
                         frm.ShowDialog();
@@ -829,7 +829,7 @@ namespace FentaNia.LanvaRio.Reports
                     else if (Convert.ToByte(grdDetails.CurrentRow.Cells["gcRefType"].Value) == Convert.ToInt32(BO.TransactionType.PurchaseReturn))
                     {
                         FentaNia.LanvaRio.frmBill frm = new FentaNia.LanvaRio.frmBill();
-                        frm.BillType = Convert.ToInt32(BO.TransactionType.PurchaseReturn);
+                        frm.BillType = Convert.ToByte(BO.TransactionType.PurchaseReturn);
                         frm.OntheFly = true;
                         frm.ID = Convert.ToInt64(grdDetails.CurrentRow.Cells["gcRefID"].Value);
                         frm.ShowDialog();

@@ -16,6 +16,7 @@ using FentaNiaLib.Utilities;
 using FentaNia.BLL;
 using FentaNia.Report;
 using FentaNia.LanvaRio;
+using frmAccountDetail = FentaNia.CymeTroSilverPro.frmAccountDetail;
 
 namespace FentaNia.AlveVoPro
 {

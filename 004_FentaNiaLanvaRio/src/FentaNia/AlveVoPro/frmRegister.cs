@@ -22,7 +22,7 @@ using DateTime = System.DateTime;
 using System.Data.Common;
 using FentaNia.LanvaRio;
 
-namespace FentaNia.AlveVoPro
+namespace FentaNia.LanvaRio
 {
     public class frmRegister : Form
     {
@@ -785,7 +785,7 @@ namespace FentaNia.AlveVoPro
             btnSearch_Click(null, null);
             if (BillType != 0 || Summory == false)
             {
-                new FentaNia.AlveVoPro.Reports.frmRptRegister()
+                new FentaNia.LanvaRio.Reports.frmRptRegister()
                 {
                     BillType = BillType,
                     SearchType = SearchType,

@@ -1220,7 +1220,7 @@ namespace FentaNia.CymeTro
                 _dtIssue = dv.ToTable();
                 if (_dtIssue.Rows.Count > 0)
                 {
-                    FentaNia.CymeTroSilverPro.frmKarigarIRCombine fKIN = new FentaNia.CymeTroSilverPro.frmKarigarIRCombine();
+                    FentaNia.LanvaRio.frmKarigarIRCombine fKIN = new FentaNia.LanvaRio.frmKarigarIRCombine();
                     // With no open issue process chosen, the issue screen opens to add a new
                     // process; otherwise it opens the chosen process by ID. CustID comes from the
                     // karigar combo, and Convert.ToInt64 of a null SelectedValue gives 0 when no

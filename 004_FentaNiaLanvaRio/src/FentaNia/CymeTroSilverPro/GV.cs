@@ -1175,7 +1175,7 @@ namespace FentaNia.LanvaRio
             return dataList;
         }
 
-        public static string GetSMSMessage(int RefType, string No, string Date, string Gross, string Net, string Qty, string Amount, int MsgType, int ProcessTypeID)
+        public static string GetSMSMessage(int RefType, string No, string Date, string Gross, string Net, string Qty, string Amount, int MsgType, int ProcessTypeID = 0)
         {
             string Msg = "";
             if (RefType == (int)eVoucherType.Sales)

@@ -8,8 +8,13 @@ using FentaNia.BOProperties;
 using FentaNiaLib.Utilities;
 using FentaNia.Report;
 using FentaNia.LanvaRio;
+using Company = FentaNia.BLL.Company;
+using CompTerms = FentaNia.BLL.CompTerms;
+using ItemMaster = FentaNia.BLL.ItemMaster;
+using Category = FentaNia.BLL.Category;
+using ReportMaster = FentaNia.BLL.ReportMaster;
 
-namespace FentaNia.CymeTroSilverPro
+namespace FentaNia.LanvaRio
 {
     public partial class frmCompanySetting : Form
     {

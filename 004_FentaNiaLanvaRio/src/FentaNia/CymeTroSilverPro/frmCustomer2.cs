@@ -21,8 +21,9 @@ using CrystalDecisions.CrystalReports.Engine;
 using Newtonsoft.Json;
 using PdfSharp.Pdf;
 using FentaNia.LanvaRio;
+using FentaNia.LanvaRio.Reports;
 
-namespace FentaNia.CymeTroSilverPro
+namespace FentaNia.LanvaRio
 {
     public partial class frmCustomer2 : Form
     {

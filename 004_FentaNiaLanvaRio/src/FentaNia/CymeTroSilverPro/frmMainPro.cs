@@ -16,6 +16,8 @@ using System.Windows.Forms;
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Shared;
 using FentaNia.CymeTro;
+using FentaNia.CymeTro.Reports;
+using FentaNia.LanvaRio.Reports;
 
 namespace FentaNia.LanvaRio
 {
@@ -219,7 +221,7 @@ namespace FentaNia.LanvaRio
 
         private void creditReportToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            frmCreditReportRGP frmCreditRpt = new frmCreditReportRGP();
+            frmRptCreditReportRGP frmCreditRpt = new frmRptCreditReportRGP();
             frmCreditRpt.ShowDialog();
         }
 
@@ -237,7 +239,7 @@ namespace FentaNia.LanvaRio
 
         private void paymentAnalysisReportToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            frmPaymentAnalysysReport frm = new frmPaymentAnalysysReport();
+            frmRptPaymentAnalysysReport frm = new frmRptPaymentAnalysysReport();
             frm.ShowDialog();
         }
 
@@ -347,7 +349,7 @@ namespace FentaNia.LanvaRio
 
         private void mnuCompanyPositionReport_Click(object sender, EventArgs e)
         {
-            frmCompanyPositionReport frm = new frmCompanyPositionReport();
+            frmRptCompanyPositionReport frm = new frmRptCompanyPositionReport();
             frm.ShowDialog();
 
         }

@@ -16,7 +16,7 @@ using PdfSharp.Drawing;
 using PdfSharp.Pdf;
 using FentaNia.CymeTro;
 using FentaNia.LanvaRio;
-namespace FentaNia.CymeTroSilverPro
+namespace FentaNia.LanvaRio
 {
     public partial class frmOrder : System.Windows.Forms.Form
     {
@@ -123,7 +123,7 @@ namespace FentaNia.CymeTroSilverPro
         private void btnPrint_Click(object sender, EventArgs e)
         {
             
-            new FentaNia.CymeTroSilverPro.Reports.frmRptOrder() { OrderID = ID, ShowOnlyReport = true, OrderType = OrderType, AmountDigit = AmountDigit }.ShowDialog();
+            new FentaNia.LanvaRio.Reports.frmRptOrder() { OrderID = ID, ShowOnlyReport = true, OrderType = OrderType, AmountDigit = AmountDigit }.ShowDialog();
             
         }
 

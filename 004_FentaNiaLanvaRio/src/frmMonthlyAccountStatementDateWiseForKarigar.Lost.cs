@@ -1,0 +1,31 @@
+using FentaNia.BLL;
+namespace FentaNia.LanvaRio
+{
+    // Code lists this form compares with that no piece declares: the reference types of FentaNia.BLL.Enumerations.ReferenceType
+    // (RefType of the statement rows) and the language numbers of GV.Language. Documents this program has no type for
+    // take numbers from 200 up, which no row carries.
+    public partial class frmMonthlyAccountStatementDateWiseForKarigar
+    {
+        private enum LM
+        {
+            Payment = (int)Enumerations.ReferenceType.Payment, Receipt = (int)Enumerations.ReferenceType.Receipt,
+            PurchaseInvoice = (int)Enumerations.ReferenceType.PurchaseBill, PurchaseReturn = (int)Enumerations.ReferenceType.PurchaseReturn,
+            BillReturn = (int)Enumerations.ReferenceType.SalesReturn, KarigarIssue = (int)Enumerations.ReferenceType.KarigarIR,
+            BranchPurchase = (int)Enumerations.ReferenceType.BranchPurchase, BranchTransfer = (int)Enumerations.ReferenceType.BranchTransfer,
+            BranchPurchaseRawMaterial = (int)Enumerations.ReferenceType.BranchPurchaseRM,
+            BranchTransferRawMaterial = (int)Enumerations.ReferenceType.BranchTransferRM,
+            Melting = (int)Enumerations.ReferenceType.Melting, TourGatePassIssue = (int)Enumerations.ReferenceType.TourIssue,
+            Process = (int)Enumerations.ReferenceType.Process,
+            PurchaseEstimate = 200, RoughBill = 201, ChemicalRoughBill = 202, KarigarAadatIssue = 203, ReArrangementRFIDIssue = 204,
+            ReArrangementRFIDReceive = 205, AadatReceive = 206, ReceiveAadatRFID = 207, ChemicalPurification = 208, ReArrangementRFID = 209
+        }
+        private static class LV
+        {
+            public const byte Language_gujIN_Gujarati = (byte)GV.Language.Gujarati;
+            public const byte Language_enus_English = (byte)GV.Language.English;
+            public const byte Language_hinIN_Hindi = (byte)GV.Language.Hindi;
+            // KarigarIRTypeID frmKarigarIR opens with: 1 for a loss row (gcRPRTypeID 1), 0 for a gain row (2), as frmRptCashBook and frmRptDayBook pass them.
+            public enum KarigarIRType { LossType = 1, GainType = 0 }
+        }
+    }
+}

@@ -1,0 +1,49 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using FentaNia.BLL;
+using FentaNia.LanvaRio.Reports;
+using Xunit;
+
+namespace FentaNia.Tests
+{
+    // Issue 6: a report form under Xvfb shows the data its code set. A contact is saved as the contact screen saves it,
+    // then the address report opens as the contact screen's Parcel Label menu opens it (after the seed owner's login);
+    // the viewer's grid holds the contact's row and the formula texts the form set.
+    [Collection("UI")]
+    public class ReportFormTests
+    {
+        [Fact]
+        public void AddressReportShowsTheSavedContact()
+        {
+            StartUiTests.LogIn();
+            string name = "Parcel " + DateTime.Now.Ticks;
+            Customer2 c = new Customer2 { CustName = name, Code = name, City = "Surat", Mobile = "5550100177", CustType = 34, IsActive = true,
+                CompID = 1, CompYearID = 1, OpeningDate = DateTime.Today };
+            long id = c.SaveRecord(new BOProperties.AccountTrans { TransDt = DateTime.Today }, new List<CustRate>(), new List<UserCustMap>(),
+                new List<ProcessCustMap>(), "[]", "Opening");
+
+            Dictionary<string, DataGridView> grids = null;
+            frmRptAddress frm = new frmRptAddress();
+            frm.ID = id;
+            frm.ShowOnlyReport = true;
+            frm.IsWithCompName = false;
+            frm.Shown += (s, e) =>
+            {
+                grids = frm.Controls.Find("rptView", true)[0].Controls[0].Controls.Cast<TabPage>()
+                    .ToDictionary(p => p.Text, p => p.Controls.OfType<DataGridView>().First());
+                frm.Close();
+            };
+            frm.ShowDialog();
+
+            DataGridView rows = grids["tblGetAddressForReport"];
+            Assert.Equal(1, rows.Rows.Count);
+            Assert.Equal(name, rows.Rows[0].Cells["CustName"].Value);
+            Assert.Equal("Surat", rows.Rows[0].Cells["City"].Value);
+            DataGridViewRow withName = grids.Values.First().Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells["Formula"].Value == "WithCompName");
+            Assert.Equal("'False'", withName.Cells["Text"].Value);
+        }
+    }
+}
