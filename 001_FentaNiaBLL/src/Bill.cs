@@ -489,7 +489,7 @@ namespace FentaNia.BLL
             return ObjDsBill.GetRegisterSummaryReportForBranch(paramArray);
         }
         // Sales registers summed by year, month, date, state, city and party (frmRptSalesRegister*).
-        public DataTable GetRegisterSummaryYear(int BillType, int CompanyID, long UserID, long YearType, DateTime FromDate, DateTime ToDate)
+        private DbParameter[] RegisterSummaryParams(int BillType, int CompanyID, long UserID, long YearType, DateTime FromDate, DateTime ToDate)
         {
             int I = 0;
             DbParameter[] paramArray = new DbParameter[6];
@@ -500,61 +500,27 @@ namespace FentaNia.BLL
             paramArray[I++] = GenericDAL.PrepareParameter("YearType", DbType.Int64, YearType);
             paramArray[I++] = GenericDAL.PrepareParameter("FromDate", DbType.DateTime, FromDate);
             paramArray[I++] = GenericDAL.PrepareParameter("ToDate", DbType.DateTime, ToDate);
+            return paramArray;
+        }
 
-            dsBill ObjDsBill = new dsBill();
-
-            return ObjDsBill.GetRegisterSummaryYear(paramArray);
+        public DataTable GetRegisterSummaryYear(int BillType, int CompanyID, long UserID, long YearType, DateTime FromDate, DateTime ToDate)
+        {
+            return new dsBill().GetRegisterSummaryYear(RegisterSummaryParams(BillType, CompanyID, UserID, YearType, FromDate, ToDate));
         }
 
         public DataTable GetRegisterSummaryMonth(int BillType, int CompanyID, long UserID, long YearType, DateTime FromDate, DateTime ToDate)
         {
-            int I = 0;
-            DbParameter[] paramArray = new DbParameter[6];
-
-            paramArray[I++] = GenericDAL.PrepareParameter("BillType", DbType.Int32, BillType);
-            paramArray[I++] = GenericDAL.PrepareParameter("CompID", DbType.Int32, CompanyID);
-            paramArray[I++] = GenericDAL.PrepareParameter("UserID", DbType.Int64, UserID);
-            paramArray[I++] = GenericDAL.PrepareParameter("YearType", DbType.Int64, YearType);
-            paramArray[I++] = GenericDAL.PrepareParameter("FromDate", DbType.DateTime, FromDate);
-            paramArray[I++] = GenericDAL.PrepareParameter("ToDate", DbType.DateTime, ToDate);
-
-            dsBill ObjDsBill = new dsBill();
-
-            return ObjDsBill.GetRegisterSummaryMonth(paramArray);
+            return new dsBill().GetRegisterSummaryMonth(RegisterSummaryParams(BillType, CompanyID, UserID, YearType, FromDate, ToDate));
         }
 
         public DataTable GetRegisterSummaryDate(int BillType, int CompanyID, long UserID, long YearType, DateTime FromDate, DateTime ToDate)
         {
-            int I = 0;
-            DbParameter[] paramArray = new DbParameter[6];
-
-            paramArray[I++] = GenericDAL.PrepareParameter("BillType", DbType.Int32, BillType);
-            paramArray[I++] = GenericDAL.PrepareParameter("CompID", DbType.Int32, CompanyID);
-            paramArray[I++] = GenericDAL.PrepareParameter("UserID", DbType.Int64, UserID);
-            paramArray[I++] = GenericDAL.PrepareParameter("YearType", DbType.Int64, YearType);
-            paramArray[I++] = GenericDAL.PrepareParameter("FromDate", DbType.DateTime, FromDate);
-            paramArray[I++] = GenericDAL.PrepareParameter("ToDate", DbType.DateTime, ToDate);
-
-            dsBill ObjDsBill = new dsBill();
-
-            return ObjDsBill.GetRegisterSummaryDate(paramArray);
+            return new dsBill().GetRegisterSummaryDate(RegisterSummaryParams(BillType, CompanyID, UserID, YearType, FromDate, ToDate));
         }
 
         public DataTable GetRegisterSummaryDay(int BillType, int CompanyID, long UserID, long YearType, DateTime FromDate, DateTime ToDate)
         {
-            int I = 0;
-            DbParameter[] paramArray = new DbParameter[6];
-
-            paramArray[I++] = GenericDAL.PrepareParameter("BillType", DbType.Int32, BillType);
-            paramArray[I++] = GenericDAL.PrepareParameter("CompID", DbType.Int32, CompanyID);
-            paramArray[I++] = GenericDAL.PrepareParameter("UserID", DbType.Int64, UserID);
-            paramArray[I++] = GenericDAL.PrepareParameter("YearType", DbType.Int64, YearType);
-            paramArray[I++] = GenericDAL.PrepareParameter("FromDate", DbType.DateTime, FromDate);
-            paramArray[I++] = GenericDAL.PrepareParameter("ToDate", DbType.DateTime, ToDate);
-
-            dsBill ObjDsBill = new dsBill();
-
-            return ObjDsBill.GetRegisterSummaryDay(paramArray);
+            return new dsBill().GetRegisterSummaryDay(RegisterSummaryParams(BillType, CompanyID, UserID, YearType, FromDate, ToDate));
         }
 
         public DataTable GetRegisterSummaryState(int BillType, int CompanyID, long UserID, int StateID, DateTime FromDate, DateTime ToDate)
