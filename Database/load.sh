@@ -13,6 +13,8 @@ if ! mysqladmin ping >/dev/null 2>&1; then
   }
   for i in $(seq 60); do mysqladmin ping >/dev/null 2>&1 && break; sleep 1; done
 fi
+# A server that was stopped hard leaves its Aria system tables (users, grants, procedures) marked as crashed.
+$sudo mariadb-check --auto-repair --silent mysql >/dev/null 2>&1 || true
 if [ "${1:-}" = "--if-missing" ] && $sudo mariadb -e "USE fentania" 2>/dev/null; then
   exit 0
 fi
