@@ -7,7 +7,7 @@ cd "$(dirname "$0")"
 [ -f stubs/start-servers.sh ] && bash stubs/start-servers.sh
 exe=004_FentaNiaLanvaRio/bin/Debug/FentaNia.LanvaRio.exe
 [ -f "$exe" ] || dotnet build FentaNia.sln -nologo -v q
-if [ ! -f "$exe" ]; then echo "start.sh: Program.Main is not in the build yet (README, \"Not in the build yet\")" >&2; exit 1; fi
+if [ ! -f "$exe" ]; then echo "start.sh: the build failed" >&2; exit 1; fi
 export MONO_IOMAP=all
 if [ -z "${DISPLAY:-}" ]; then exec xvfb-run -a -s "-screen 0 1366x768x24" mono "$exe"; fi
 exec mono "$exe"

@@ -515,3 +515,7 @@ INSERT INTO CompanyFeature (CFID, CFName) VALUES
 INSERT IGNORE INTO AcType (AcTypeID, AcTypeName, AcTypeNickName, UnderGroup, AcTypeIDEasy, IsSystem, CompID) VALUES
   (18, 'Sales Person', 'Sales Person', 0, 33, 1, 0);
 INSERT IGNORE INTO Category (CatID, CatName, CatType, CompID) VALUES (91, 'Diamond', 0, 0);
+
+-- Depreciation vouchers: the fixed-assets group frmInterestVoucher lists accounts from (BLL.ENTLedgerList.Fixed, 9).
+INSERT IGNORE INTO AcType (AcTypeID, AcTypeName, AcTypeNickName, UnderGroup, AcTypeIDEasy, IsSystem, CompID) VALUES
+  (9, 'Fixed Assets', 'Fixed Assets', 0, 9, 1, 0);

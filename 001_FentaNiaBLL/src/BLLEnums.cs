@@ -85,4 +85,10 @@ namespace FentaNia.BLL
         Add = 0,
         Delete = 2
     }
+
+    /// <summary>Account groups (AcType) frmInterestVoucher lists accounts from: a depreciation voucher's fixed assets (group 9, seed.sql).</summary>
+    public enum ENTLedgerList
+    {
+        Fixed = 9
+    }
 }

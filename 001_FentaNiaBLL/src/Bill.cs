@@ -1211,5 +1211,23 @@ namespace FentaNia.BLL
 
         }
         #endregion
+
+        public DataTable GetRegisterSummaryDisctrict(int BillType, int CompanyID, long UserID, long StateID, long DisctrictID, DateTime FromDate, DateTime ToDate)
+        {
+            int I = 0;
+            DbParameter[] paramArray = new DbParameter[7];
+
+            paramArray[I++] = GenericDAL.PrepareParameter("BillType", DbType.Int32, BillType);
+            paramArray[I++] = GenericDAL.PrepareParameter("CompID", DbType.Int32, CompanyID);
+            paramArray[I++] = GenericDAL.PrepareParameter("UserID", DbType.Int64, UserID);
+            paramArray[I++] = GenericDAL.PrepareParameter("StateID", DbType.Int64, StateID);
+            paramArray[I++] = GenericDAL.PrepareParameter("DisctrictID", DbType.Int64, DisctrictID);
+            paramArray[I++] = GenericDAL.PrepareParameter("FromDate", DbType.DateTime, FromDate);
+            paramArray[I++] = GenericDAL.PrepareParameter("ToDate", DbType.DateTime, ToDate);
+
+            dsBill ObjDsBill = new dsBill();
+
+            return ObjDsBill.GetRegisterSummaryDisctrict(paramArray);
+        }
     }
 }

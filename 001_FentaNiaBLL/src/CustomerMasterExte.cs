@@ -320,5 +320,15 @@ namespace FentaNia.BLL
             }
             return false;
         }
+
+        public DataTable GetDisctrict(long StateID, int CompID)
+        {
+            int index = 0;
+            DbParameter[] objParam = new DbParameter[2];
+            objParam[index++] = GenericDAL.PrepareParameter("StateID", DbType.Int64, StateID);
+            objParam[index++] = GenericDAL.PrepareParameter("CompID", DbType.Int32, CompID);
+            dsCustomerMasterExte objData = new dsCustomerMasterExte();
+            return objData.GetDisctrict(objParam);
+        }
      }
 }

@@ -63,5 +63,17 @@ namespace FentaNia.BLL
             BankVoucher=20,
             JournalVoucher=21
         }
+
+        /// <summary>Page numbers of the easy-accounts rights string (the menu Tags of frmMainEasy: Prefix Master is 9).</summary>
+        public enum UserPageList
+        {
+            Prefix = 9
+        }
+
+        /// <summary>Company SubType (GV.SubType): 3 is the manufacturing company with its own stock, which frmMainPro runs.</summary>
+        public enum CompSubType
+        {
+            MfgWithStock = 3
+        }
     }
 }

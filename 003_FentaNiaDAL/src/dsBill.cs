@@ -279,5 +279,10 @@ namespace FentaNia.DAL
         {
             GenericDAL.ExecuteNonQuery("USP_U_UpdateForCancel", true, param);
         }
+
+        public DataTable GetRegisterSummaryDisctrict(DbParameter[] param)
+        {
+            return GenericDAL.ExecuteDataTable("USP_GetRegisterSummaryDisctrict", true, param);
+        }
     }
 }

@@ -108,5 +108,10 @@ namespace FentaNia.DAL
             return dobj;
         }
 
+        public DataTable GetDisctrict(DbParameter[] param)
+        {
+            return GenericDAL.ExecuteDataTable("USP_GetDisctrict", true, param);
+        }
+
     }
 }

@@ -16,7 +16,6 @@ using FentaNia.BLL;
 using FentaNia.BOProperties;
 using System.Data.SqlClient;
 using AppItemMapping = FentaNia.BLL.AppItemMapping;
-using Category = FentaNia.BLL.Category;
 using UserMgmt = FentaNia.BLL.UserMgmt;
 
 namespace FentaNia.LanvaRio
@@ -89,7 +88,7 @@ namespace FentaNia.LanvaRio
         private void FillComboBoxes()
         {
             // Fill Item ComboBox
-            DataTable dtItems = GM.GetItemListByCatIDs((long)Category.DeskItem, "", "", -1);
+            DataTable dtItems = GM.GetItemListByCatIDs(1, "", "", -1);
 			// Shows ItemName and uses ItemID as the value, so SelectedValue is the id that
 			// btnAdd_Click writes into DesktopItemID.
 			ComboUtils.FillComboBox(cmbDesktopItem, dtItems, true, "ItemName", "ItemID");

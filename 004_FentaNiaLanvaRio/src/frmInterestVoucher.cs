@@ -108,7 +108,7 @@ namespace FentaNia.LanvaRio
         {
             DataTable dtbl = new DataTable();
             if (Type == (byte)BLL.ENTbltable.IntVoucher) { dtbl = GM.GetCustomerListByGroupID("7,36",GV.ShowCityWithAccName); lblAccount.Text = "Capital Account"; }
-            else if (Type == (byte)BLL.ENTbltable.DeprVoucher) { dtbl = GM.GetCustomerList((long)BLL.ENTLedgerList.Fixed); lblAccount.Text = "Fixed Assets"; }
+            else if (Type == (byte)BLL.ENTbltable.DeprVoucher) { dtbl = GM.GetCustomerList((int)BLL.ENTLedgerList.Fixed); lblAccount.Text = "Fixed Assets"; }
             // Every call resets the voucher date to the current time, including the call from Add
             // New.
             dtpVoucherDate.Value = DateTime.Now;

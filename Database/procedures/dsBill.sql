@@ -633,7 +633,7 @@ BEGIN
   DROP TEMPORARY TABLE IF EXISTS tmpReg;
   CREATE TEMPORARY TABLE tmpReg
   SELECT b.BillID, b.BillNo, b.BillDt, b.CustID, IFNULL(c.CustName, '') AS CustName, IFNULL(c.City, '') AS City,
-    IFNULL(c.StateID, 0) AS StateID,
+    IFNULL(c.StateID, 0) AS StateID, IFNULL(c.DisctrictID, 0) AS DisctrictID,
     b.TotalAmount - b.Discount + IF(b.GSTAmt <> 0, b.GSTAmt, b.TaxAmount) + b.TCSAmt + b.ParcelExp - b.KasarAmount AS Amount
   FROM Bill b LEFT JOIN Customer c ON c.CustID = b.CustID
   WHERE b.CompID = pComp AND b.IsActive = 1 AND (IFNULL(pBillType, 0) = 0 AND b.BillType IN (21, 25) OR b.BillType = pBillType)
@@ -688,14 +688,15 @@ BEGIN
   GROUP BY r.StateID, s.StateName ORDER BY s.StateName;
 END //
 
--- Contacts carry no district, so DisctrictID filters nothing.
+-- DisctrictID 0: every district.
 CREATE OR REPLACE PROCEDURE USP_GetRegisterSummaryCity(IN BillType INT, IN CompID INT, IN UserID BIGINT, IN StateID BIGINT,
   IN DisctrictID BIGINT, IN FromDate DATETIME, IN ToDate DATETIME, IN City VARCHAR(200))
 BEGIN
   CALL RegisterBills(BillType, CompID, FromDate, ToDate);
   SELECT r.City, r.StateID AS STATEID, SUM(r.Amount) AS TotalAmount
   FROM tmpReg r
-  WHERE (IFNULL(StateID, 0) = 0 OR r.StateID = StateID) AND (IFNULL(City, '') IN ('', 'ALL') OR r.City = City)
+  WHERE (IFNULL(StateID, 0) = 0 OR r.StateID = StateID) AND (IFNULL(DisctrictID, 0) = 0 OR r.DisctrictID = DisctrictID)
+    AND (IFNULL(City, '') IN ('', 'ALL') OR r.City = City)
   GROUP BY r.City, r.StateID ORDER BY r.City;
 END //
 
@@ -719,6 +720,17 @@ BEGIN
   WHERE (IFNULL(StateID, 0) = 0 OR r.StateID = StateID) AND (IFNULL(City, '') IN ('', 'ALL') OR r.City = City)
     AND (IFNULL(CustID, 0) = 0 OR r.CustID = CustID)
   ORDER BY r.BillDt, r.BillID;
+END //
+
+-- StateID, DisctrictID 0: every state, every district; contacts without a district sum under 'Other'.
+CREATE OR REPLACE PROCEDURE USP_GetRegisterSummaryDisctrict(IN BillType INT, IN CompID INT, IN UserID BIGINT, IN StateID BIGINT,
+  IN DisctrictID BIGINT, IN FromDate DATETIME, IN ToDate DATETIME)
+BEGIN
+  CALL RegisterBills(BillType, CompID, FromDate, ToDate);
+  SELECT r.DisctrictID, r.StateID, IFNULL(d.DisctrictName, 'Other') AS Disctrict, SUM(r.Amount) AS TotalAmount
+  FROM tmpReg r LEFT JOIN Disctrict d ON d.DisctrictID = r.DisctrictID
+  WHERE (IFNULL(StateID, 0) = 0 OR r.StateID = StateID) AND (IFNULL(DisctrictID, 0) = 0 OR r.DisctrictID = DisctrictID)
+  GROUP BY r.DisctrictID, r.StateID, d.DisctrictName ORDER BY d.DisctrictName;
 END //
 
 DELIMITER ;

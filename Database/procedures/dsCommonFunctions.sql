@@ -64,4 +64,20 @@ BEGIN
   END IF;
 END //
 
+-- Combo list (Bll.FillDataComboBo): ValueColumn and DisplayColumn of the rows of TableName meeting WhereCond (the caller's
+-- own SQL), ordered by DisplayColumn; TopRows above 0 keeps the first TopRows. The three names must be plain identifiers.
+CREATE OR REPLACE PROCEDURE USP_FillDataComboBo(IN ValueColumn VARCHAR(128), IN DisplayColumn VARCHAR(128), IN TableName VARCHAR(128),
+  IN WhereCond VARCHAR(4000), IN TopRows INT)
+BEGIN
+  IF NOT (IFNULL(ValueColumn, '') REGEXP '^[A-Za-z_][A-Za-z0-9_]*\\z' AND IFNULL(DisplayColumn, '') REGEXP '^[A-Za-z_][A-Za-z0-9_]*\\z'
+      AND IFNULL(TableName, '') REGEXP '^[A-Za-z_][A-Za-z0-9_]*\\z') THEN
+    SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = 'USP_FillDataComboBo: a table or column name is not an identifier';
+  END IF;
+  SET @fillSql = CONCAT('SELECT `', ValueColumn, '`, `', DisplayColumn, '` FROM `', TableName, '` WHERE ', UFN_Condition(WhereCond),
+    ' ORDER BY `', DisplayColumn, '`', IF(IFNULL(TopRows, 0) > 0, CONCAT(' LIMIT ', TopRows), ''));
+  PREPARE fillStmt FROM @fillSql;
+  EXECUTE fillStmt;
+  DEALLOCATE PREPARE fillStmt;
+END //
+
 DELIMITER ;

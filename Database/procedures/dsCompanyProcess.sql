@@ -64,4 +64,11 @@ BEGIN
   WHERE FIND_IN_SET(t.ProcessTypeID, REPLACE(IDs, ' ', ''));
 END //
 
+-- How many of the company's process entries (ProcessNew, MasterPiece) use the process type (TableMaster.GetTransactionRowCount).
+CREATE OR REPLACE PROCEDURE USP_GetTransactionRowCount(IN ProcessTypeID INT, IN CompID INT)
+BEGIN
+  SELECT (SELECT COUNT(*) FROM ProcessNew p WHERE p.ProcessTypeID = ProcessTypeID AND p.CompID = CompID AND p.IsActive = 1)
+    + (SELECT COUNT(*) FROM MasterPiece m WHERE m.ProcessTypeID = ProcessTypeID AND m.CompID = CompID AND m.IsActive = 1) AS TransactionCount;
+END //
+
 DELIMITER ;

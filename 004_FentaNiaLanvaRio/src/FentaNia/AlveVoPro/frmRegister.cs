@@ -727,7 +727,7 @@ namespace FentaNia.LanvaRio
 
         private void btnPreview_Click(object sender, EventArgs e)
         {
-            int Print = FentaNiaLib.Utilities.UserRightsMgmt.UserRights(EFA.clsEncryption.decrypt(GV.UserRights).Substring(49, 1))[3];
+            bool Print = FentaNiaLib.Utilities.UserRightsMgmt.UserRights(GV.UserRights.Substring(49, 1))[3];
         }
 
         /// <summary>
