@@ -4,6 +4,7 @@
 # With --if-missing (the start command) an existing database is kept as it is.
 set -euo pipefail
 cd "$(dirname "$0")"
+db="${FENTANIA_DB:-fentania}"   # another name gives a private copy (same user)
 sudo=""
 [ "$(id -u)" = 0 ] || sudo="sudo"
 if ! mysqladmin ping >/dev/null 2>&1; then
@@ -15,18 +16,18 @@ if ! mysqladmin ping >/dev/null 2>&1; then
 fi
 # A server that was stopped hard leaves its Aria system tables (users, grants, procedures) marked as crashed.
 $sudo mariadb-check --auto-repair --silent mysql >/dev/null 2>&1 || true
-if [ "${1:-}" = "--if-missing" ] && $sudo mariadb -e "USE fentania" 2>/dev/null; then
+if [ "${1:-}" = "--if-missing" ] && $sudo mariadb -e "USE $db" 2>/dev/null; then
   exit 0
 fi
-$sudo mariadb <<'SQL'
-DROP DATABASE IF EXISTS fentania;
-CREATE DATABASE fentania CHARACTER SET utf8mb4 COLLATE utf8mb4_general_ci;
+$sudo mariadb <<SQL
+DROP DATABASE IF EXISTS $db;
+CREATE DATABASE $db CHARACTER SET utf8mb4 COLLATE utf8mb4_general_ci;
 CREATE OR REPLACE USER 'fentania'@'127.0.0.1' IDENTIFIED BY 'fentania';
 CREATE OR REPLACE USER 'fentania'@'localhost' IDENTIFIED BY 'fentania';
-GRANT ALL PRIVILEGES ON fentania.* TO 'fentania'@'127.0.0.1', 'fentania'@'localhost';
+GRANT ALL PRIVILEGES ON $db.* TO 'fentania'@'127.0.0.1', 'fentania'@'localhost';
 SQL
 for f in tables/*.sql procedures/*.sql seed.sql; do
   [ -f "$f" ] || continue
-  $sudo mariadb --init-command="SET FOREIGN_KEY_CHECKS=0" fentania < "$f" || { echo "Database/load.sh: $f failed" >&2; exit 1; }
+  $sudo mariadb --init-command="SET FOREIGN_KEY_CHECKS=0" "$db" < "$f" || { echo "Database/load.sh: $f failed" >&2; exit 1; }
 done
-echo "Database fentania loaded."
+echo "Database $db loaded."

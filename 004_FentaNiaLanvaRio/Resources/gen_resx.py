@@ -12,7 +12,7 @@ SRC = os.path.join(ROOT, 'src')
 CSPROJ = os.path.join(ROOT, 'FentaNia.LanvaRio.csproj')
 BLANK = os.path.join(ROOT, 'Resources', 'blank.')
 manager = re.compile(r'ComponentResourceManager\(typeof\(([\w.]+)\)\)')
-getter = re.compile(r'resources\.Get(Object|String)\("([^"]+)"\)')
+getter = re.compile(r'\b(?:resources|manager|item)\.Get(Object|String)\("([^"]+)"\)')
 namespace = re.compile(r'^\s*namespace\s+([\w.]+)', re.M)
 TYPES = {'png': 'System.Drawing.Bitmap', 'ico': 'System.Drawing.Icon'}
 HEAD = '''<?xml version="1.0" encoding="utf-8"?>
@@ -31,7 +31,7 @@ for d, _, fs in os.walk(SRC):
             os.remove(p)
             continue
         t = open(p, encoding='utf-8-sig', errors='replace').read() if f.endswith('.cs') else ''
-        if 'resources.Get' not in t:
+        if not getter.search(t):
             continue
         ns = namespace.search(t).group(1)
         mgrs = [(m.start(), m.group(1).split('.')[-1]) for m in manager.finditer(t)]
