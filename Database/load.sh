@@ -22,8 +22,10 @@ fi
 $sudo mariadb <<SQL
 DROP DATABASE IF EXISTS $db;
 CREATE DATABASE $db CHARACTER SET utf8mb4 COLLATE utf8mb4_general_ci;
-CREATE OR REPLACE USER 'fentania'@'127.0.0.1' IDENTIFIED BY 'fentania';
-CREATE OR REPLACE USER 'fentania'@'localhost' IDENTIFIED BY 'fentania';
+CREATE USER IF NOT EXISTS 'fentania'@'127.0.0.1' IDENTIFIED BY 'fentania';
+CREATE USER IF NOT EXISTS 'fentania'@'localhost' IDENTIFIED BY 'fentania';
+ALTER USER 'fentania'@'127.0.0.1' IDENTIFIED BY 'fentania';
+ALTER USER 'fentania'@'localhost' IDENTIFIED BY 'fentania';
 GRANT ALL PRIVILEGES ON $db.* TO 'fentania'@'127.0.0.1', 'fentania'@'localhost';
 SQL
 for f in tables/*.sql procedures/*.sql seed.sql; do
