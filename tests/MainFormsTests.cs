@@ -40,4 +40,66 @@ namespace FentaNia.Tests
             Assert.True(w.Tables[11].Columns.Contains("Bank"));
         }
     }
+    // Jobs J01/J02: behind the login checks, the main form that Program.RunApplication picks for the user's sub-type loads
+    // (dashboard, menus by rights) without an error message, and a menu item opens its screen.
+    [Collection("UI")]
+    public class MainFormsUiTests
+    {
+        static System.Collections.Generic.IEnumerable<System.Windows.Forms.ToolStripItem> Items(System.Windows.Forms.ToolStripItemCollection items)
+        {
+            foreach (System.Windows.Forms.ToolStripItem i in items)
+            {
+                yield return i;
+                if (i is System.Windows.Forms.ToolStripDropDownItem d)
+                    foreach (var c in Items(d.DropDownItems)) yield return c;
+            }
+        }
+
+        static System.Collections.Generic.List<string> Open(string user, System.Func<System.Windows.Forms.Form> create, string item, out string opened)
+        {
+            FentaNia.LanvaRio.frmLogin login = StartUiTests.OpenLogin(user, "demo123");
+            bool ok = false;
+            Assert.Empty(StartUiTests.AnswerMessages(() => ok = (bool)typeof(FentaNia.LanvaRio.frmLogin).GetMethod("VerifyLogin", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(login, null)));
+            Assert.True(ok);
+            login.Close();
+            System.Windows.Forms.Form main = null;
+            string shown = null;
+            var messages = StartUiTests.AnswerMessages(() =>
+            {
+                main = create();
+                main.Show();
+                System.Windows.Forms.Application.DoEvents();
+                var timer = new System.Windows.Forms.Timer { Interval = 300 };
+                timer.Tick += (s, e) =>
+                {
+                    foreach (System.Windows.Forms.Form f in System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().ToList())
+                        if (f != main && f.Modal) { shown = f.GetType().Name; f.Close(); }
+                };
+                timer.Start();
+                main.Controls.OfType<System.Windows.Forms.MenuStrip>().SelectMany(m => Items(m.Items)).First(i => i.Name == item || i.Text == item).PerformClick();
+                timer.Dispose();
+            });
+            main.Close();
+            opened = shown;
+            return messages;
+        }
+
+        [Fact]
+        public void OwnerGetsFrmMainProAndItsMenusOpenScreens()
+        {
+            string opened;
+            Assert.Empty(Open("owner", () => new FentaNia.LanvaRio.frmMainPro(), "mnuItemType", out opened));
+            Assert.Equal(FentaNia.LanvaRio.GV.SubType, (byte)3);
+            Assert.NotNull(opened);
+        }
+
+        [Fact]
+        public void UltimateOwnerGetsFrmMainUltimate()
+        {
+            string opened;
+            Assert.Empty(Open("ultiowner", () => new FentaNia.LanvaRio.frmMainUltimate(), "mnuReceipt", out opened));
+            Assert.Equal(FentaNia.LanvaRio.GV.SubType, (byte)5);
+            Assert.NotNull(opened);
+        }
+    }
 }

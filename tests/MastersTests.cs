@@ -111,11 +111,12 @@ namespace FentaNia.Tests
             int procID = p.SaveRecord(new List<ProcessCustMap> { new ProcessCustMap { CustID = kID } });
             Assert.Equal("Polish " + Tag, new ProcessMaster().GetProcessMasterForSearch(Tag, 2, Comp).Rows[0]["ProcName"].ToString());
             Assert.Equal(kID, Convert.ToInt64(new ProcessMaster().GetProcessMasterByID(procID).Tables[1].Rows[0]["CustID"]));
+            // Company 1: company 2 keeps the seed's process list, which the Ultimate login reads.
             var list = new List<CompanyProcess> {
-                new CompanyProcess { CompID = 2, ProcessTypeID = 4, Prefix = "ML", ProcessTypeE = "Melting", ProcessInput = "2,-2", No = 1, IsAllow = true },
-                new CompanyProcess { CompID = 2, ProcessTypeID = 5, Prefix = "CS", ProcessTypeE = "Casting", ProcessInput = "4", No = 2, IsAllow = true } };
-            new CompanyProcess().SaveCompanyProcess(list, 2);
-            DataTable dt = new CompanyProcess().GetCompanyProcessByID(2);
+                new CompanyProcess { CompID = 1, ProcessTypeID = 4, Prefix = "ML", ProcessTypeE = "Melting", ProcessInput = "2,-2", No = 1, IsAllow = true },
+                new CompanyProcess { CompID = 1, ProcessTypeID = 5, Prefix = "CS", ProcessTypeE = "Casting", ProcessInput = "4", No = 2, IsAllow = true } };
+            new CompanyProcess().SaveCompanyProcess(list, 1);
+            DataTable dt = new CompanyProcess().GetCompanyProcessByID(1);
             Assert.Equal(new[] { "Melting", "Casting" }, Col(dt, "ProcessTypeE"));
             Assert.Equal("Die Cutting", dt.Rows[0]["ProcessInput"].ToString());
         }

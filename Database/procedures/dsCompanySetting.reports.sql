@@ -3,8 +3,8 @@
 DELIMITER //
 
 CREATE OR REPLACE FUNCTION SetFeatureFlag(pFlags TEXT, pPos INT, pOn BOOLEAN) RETURNS TEXT DETERMINISTIC
-  RETURN CONCAT(LEFT(RPAD(IFNULL(pFlags, ''), GREATEST(pPos, CHAR_LENGTH(IFNULL(pFlags, ''))), '0'), pPos - 1), IF(pOn, '1', '0'),
-    SUBSTRING(RPAD(IFNULL(pFlags, ''), GREATEST(pPos, CHAR_LENGTH(IFNULL(pFlags, ''))), '0'), pPos + 1)) //
+  RETURN CONCAT(LEFT(RPAD(IFNULL(pFlags, ''), GREATEST(pPos, CHAR_LENGTH(IFNULL(pFlags, '')), (SELECT MAX(CFID) FROM CompanyFeature)), '0'), pPos - 1), IF(pOn, '1', '0'),
+    SUBSTRING(RPAD(IFNULL(pFlags, ''), GREATEST(pPos, CHAR_LENGTH(IFNULL(pFlags, '')), (SELECT MAX(CFID) FROM CompanyFeature)), '0'), pPos + 1)) //
 
 CREATE OR REPLACE PROCEDURE USP_IU_UpdateCompSettingForAccount(IN CompID INT, IN AccountString TEXT)
 BEGIN

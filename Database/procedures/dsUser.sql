@@ -157,3 +157,11 @@ BEGIN
   ORDER BY u.FullName;
 END //
 DELIMITER ;
+
+DELIMITER //
+-- frmMainPro: keeps the user's widget show/hide flags (one 0/1 per dashboard widget).
+CREATE OR REPLACE PROCEDURE USP_U_UpdateWidgetHideShow(IN WidgetHideShow VARCHAR(100), IN UserID BIGINT)
+BEGIN
+  UPDATE Users u SET u.WidgetHideShow = WidgetHideShow WHERE u.UserID = UserID;
+END //
+DELIMITER ;
