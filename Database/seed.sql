@@ -519,3 +519,14 @@ INSERT IGNORE INTO Category (CatID, CatName, CatType, CompID) VALUES (91, 'Diamo
 -- Depreciation vouchers: the fixed-assets group frmInterestVoucher lists accounts from (BLL.ENTLedgerList.Fixed, 9).
 INSERT IGNORE INTO AcType (AcTypeID, AcTypeName, AcTypeNickName, UnderGroup, AcTypeIDEasy, IsSystem, CompID) VALUES
   (9, 'Fixed Assets', 'Fixed Assets', 0, 9, 1, 0);
+
+-- The company's chosen report formats (frmCompanySetting's format combos; frmLogin loads them into GV). Each report whose combo
+-- offers a plain layout named as the setting gets that one; with none chosen the report screens answer "Report format not
+-- available" (frmRptAccountSummary, frmRptStockSummary, ...).
+UPDATE CompanySetting SET AccountSummary = 'AccountSummary', AccountDetailsCompact = 'AccountDetailsCompact',
+  AccountDetailsForAccountDateWise = 'AccountDetailsForAccountDateWise', AccountDetailStatementCrDb = 'AccountDetailStatementCrDb',
+  CashBook = 'CashBook', ContactList = 'ContactList', DayBook = 'DayBook', ItemList = 'ItemList', ItemRegister = 'ItemRegister',
+  KarigarAccountCompact = 'KarigarAccountCompact', KarigarAccountSummary = 'KarigarAccountSummary',
+  KarigarIssueReceipt = 'KarigarIssueReceipt', MetalBook = 'MetalBook', OrnamentBook = 'OrnamentBook', PayReceipt = 'PayReceipt',
+  Profit = 'Profit', RawMaterial = 'RawMaterial', RegisterDetails = 'RegisterDetails', RegisterSummory = 'RegisterSummory',
+  StockSummary = 'StockSummary';

@@ -48,6 +48,7 @@ namespace FentaNia.LanvaRio
                 }
             }
             GM.RefreshInitialTable(true, true, true, true, true, false);
+            EAGM.RefreshInitialTable(true, true, true, true, true);
             IsWidgetShowHide = true;
 
             SetLocalLayout();

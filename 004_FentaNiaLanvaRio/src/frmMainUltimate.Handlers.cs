@@ -2278,6 +2278,7 @@ namespace FentaNia.LanvaRio
 
             FormBgSettings.SetBg(this, GV.CompanyName, GV.LanguageID);
             GM.RefreshInitialTable(true, true, true, true, true, false);
+            EAGM.RefreshInitialTable(true, true, true, true, true);
 
             SetLabelText();
 

@@ -732,7 +732,7 @@ namespace FentaNia.LanvaRio
 
             
 
-                    grdSummary.Columns["column1"].HeaderText = GujaratiLabel._398;
+                    grdSummary.Columns["Column1"].HeaderText = GujaratiLabel._398;
                     grdSummary.Columns["gcBillDate"].HeaderText = GujaratiLabel._304;
                     grdSummary.Columns["gcPartyName"].HeaderText = GujaratiLabel._19;
                     grdSummary.Columns["gcTotalAmount"].HeaderText = GujaratiLabel._57;
@@ -789,7 +789,7 @@ namespace FentaNia.LanvaRio
                     lblTotalNetWt.Text = EnglishLabel._122;
 
 
-                    grdSummary.Columns["column1"].HeaderText = EnglishLabel._398;
+                    grdSummary.Columns["Column1"].HeaderText = EnglishLabel._398;
                     grdSummary.Columns["gcBillDate"].HeaderText = EnglishLabel._304;
                     grdSummary.Columns["gcPartyName"].HeaderText = EnglishLabel._19;
                     grdSummary.Columns["gcNarration"].HeaderText = EnglishLabel._130;
@@ -833,7 +833,7 @@ namespace FentaNia.LanvaRio
                     chkAll.Text = HindiLabel._419; 
                     
                     
-                    grdSummary.Columns["column1"].HeaderText = HindiLabel._398; 
+                    grdSummary.Columns["Column1"].HeaderText = HindiLabel._398; 
                     grdSummary.Columns["gcBillDate"].HeaderText = HindiLabel._304; 
                     grdSummary.Columns["gcPartyName"].HeaderText = HindiLabel._19; 
                     grdSummary.Columns["gcTotalAmount"].HeaderText = HindiLabel._57; 

@@ -130,7 +130,7 @@ namespace FentaNia.LanvaRio
                 lblCategory.Text = GujaratiLabel._190;
 
 
-                grdSummary.Columns["column1"].HeaderText = GujaratiLabel._398;
+                grdSummary.Columns["Column1"].HeaderText = GujaratiLabel._398;
                 grdSummary.Columns["gcBillDate"].HeaderText = GujaratiLabel._304;
                 grdSummary.Columns["gcPartyName"].HeaderText = GujaratiLabel._19;
                 grdSummary.Columns["gcTotalFine"].HeaderText = GujaratiLabel._48;
@@ -182,7 +182,7 @@ namespace FentaNia.LanvaRio
                 chkAll.Text = EnglishLabel._419;
 
 
-                grdSummary.Columns["column1"].HeaderText = EnglishLabel._398;
+                grdSummary.Columns["Column1"].HeaderText = EnglishLabel._398;
                 grdSummary.Columns["gcBillDate"].HeaderText = EnglishLabel._304;
                 grdSummary.Columns["gcPartyName"].HeaderText = EnglishLabel._19;
                 grdSummary.Columns["gcNarration"].HeaderText = EnglishLabel._130;
@@ -217,7 +217,7 @@ namespace FentaNia.LanvaRio
                 chkAll.Text = HindiLabel._419;
 
 
-                grdSummary.Columns["column1"].HeaderText = HindiLabel._398;
+                grdSummary.Columns["Column1"].HeaderText = HindiLabel._398;
                 grdSummary.Columns["gcBillDate"].HeaderText = HindiLabel._304;
                 grdSummary.Columns["gcPartyName"].HeaderText = HindiLabel._19;
                 grdSummary.Columns["gcTotalFine"].HeaderText = HindiLabel._48;
