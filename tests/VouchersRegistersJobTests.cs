@@ -1,0 +1,199 @@
+using System;
+using System.Collections.Generic;
+using System.Configuration;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using FentaNia.BLL;
+using FentaNia.LanvaRio;
+using FentaNia.LanvaRio.Reports;
+using MySqlConnector;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using Xunit;
+
+namespace FentaNia.Tests
+{
+    // Jobs J20 (double-entry vouchers: frmEAVoucher, frmEAInterestVoucher), J34 (registers) and J37 (account summaries), through
+    // the BLL classes and the screens as frmMainPro's handlers open them. Voucher lines and their postings in tblEAAccountTrans
+    // carry Amount > 0 for a credit, as frmEAVoucher builds them; an account's balance is their sum.
+    [Collection("UI")]
+    public class VouchersRegistersJobTests
+    {
+        const int Comp = 1, Year = 1;
+        static readonly DateTime Day = new DateTime(2024, 6, 1);
+
+        static object Scalar(string sql, params object[] values)
+        {
+            using (var c = new MySqlConnection(ConfigurationManager.ConnectionStrings["FentaNiaConnectionString"].ConnectionString))
+            {
+                c.Open();
+                var cmd = new MySqlCommand(sql, c);
+                for (int i = 0; i < values.Length; i++) cmd.Parameters.AddWithValue("@p" + i, values[i]);
+                return cmd.ExecuteScalar();
+            }
+        }
+
+        static long NewRow(string sql, params object[] values) => Convert.ToInt64(Scalar(sql + "; SELECT LAST_INSERT_ID();", values));
+        static string Name() => "T" + Guid.NewGuid().ToString("N").Substring(0, 8);
+        static long NewAccount(int group) =>
+            NewRow("INSERT INTO tblEAAccount (AccountName, GroupID, CompanyID) VALUES (@p0, @p1, @p2)", Name(), group, Comp);
+        static decimal Balance(long acc) => Convert.ToDecimal(new EAVoucher().GetLastBalanceOfAccount(acc, Comp).Rows[0]["LastBalance"]);
+        static EAVoucherTrans Line(long acc, decimal amount, bool last = false) =>
+            new EAVoucherTrans { AccID = (int)acc, Amount = amount, TransType = amount > 0, Note = "", IsLastTrans = last };
+
+        // frmEAVoucher.SaveData: the header and its lines in one transaction (AddEdit true for a new voucher).
+        static long SaveVoucher(long id, byte type, string no, params EAVoucherTrans[] lines)
+        {
+            var v = new EAVoucher { VoucherID = id, VoucherNo = no, VoucherType = type, VoucherDate = Day, Narration = "test", CompanyID = Comp, CompanyYearID = Year };
+            return v.SaveRecord(v, lines.ToList(), id == 0);
+        }
+
+        static object Call(object form, string method, params object[] args) =>
+            form.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, args);
+        static T Find<T>(Control form, string name) where T : Control => (T)form.Controls.Find(name, true)[0];
+
+        [Fact]
+        public void JournalVoucherOfTwoLinesBalancesIsFoundEditedAndPrinted()
+        {
+            long party = NewAccount(34), expense = NewAccount(16);
+            string no = "J" + Guid.NewGuid().ToString("N").Substring(0, 10);
+            long id = SaveVoucher(0, 3, no, Line(party, -500m), Line(expense, 500m));
+
+            DataSet ds = new EAVoucher().GetVoucherByID(id, Comp, Year);
+            Assert.Equal(no, ds.Tables[0].Rows[0]["VoucherNo"]);
+            Assert.Equal(2, ds.Tables[1].Rows.Count);
+            Assert.Equal("Debit", ds.Tables[1].Rows[0]["CrDb"]);
+            Assert.Equal(500m, Convert.ToDecimal(ds.Tables[1].Rows[0]["DbAmount"]));
+            Assert.Empty(ds.Tables[2].Rows);
+            Assert.Equal(500m, Convert.ToDecimal(new EAVoucher().GetVoucherForSearch(id, 3, Comp, Year).Rows[0]["Amount"]));
+            Assert.Equal(-500m, Balance(party));
+            Assert.Equal(500m, Balance(expense));
+
+            // Saved again with another amount: the old postings go, the new ones replace them.
+            Assert.Equal(id, SaveVoucher(id, 3, no, Line(party, -700m), Line(expense, 700m)));
+            Assert.Equal(-700m, Balance(party));
+            DataTable print = new EAVoucher().GetVoucherReport(no, no, Day, Day.AddDays(1), 3, Comp, Year);
+            Assert.Equal(2, print.Rows.Count);
+            Assert.Equal(700m, Convert.ToDecimal(print.Rows[0]["TotalAmount"]));
+
+            new EAVoucher().DeleteVoucher(id, 3, Year);
+            Assert.Equal(0m, Balance(party));
+            Assert.Empty(new EAVoucher().GetVoucherByID(id, Comp, Year).Tables[0].Rows);
+        }
+
+        [Fact]
+        public void UnbalancedVoucherIsRefusedAndNothingIsSaved()
+        {
+            // A payment whose cash line does not balance its party line rolls back whole.
+            long party = NewAccount(34), cash = NewAccount(8);
+            string no = "U" + Guid.NewGuid().ToString("N").Substring(0, 10);
+            Assert.ThrowsAny<Exception>(() => SaveVoucher(0, 1, no, Line(party, -500m), Line(cash, 400m, true)));
+            Assert.Equal(0m, Balance(party));
+            Assert.Equal(0L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM tblEAVoucher WHERE VoucherNo = @p0", no)));
+
+            // A journal has no balancing line: frmEAVoucher refuses unequal credit and debit totals before saving.
+            StartUiTests.LogIn();
+            var form = new frmEAVoucher { Type = 3 };
+            form.Show();
+            Call(form, "btnAddNew_Click", null, EventArgs.Empty);
+            Find<TextBox>(form, "txtVoucherNo").Text = no;
+            var lines = (DataTable)typeof(frmEAVoucher).GetField("dtDetail", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+            lines.Rows.Add("Credit", "A", party, 500m, 0m, "");
+            lines.Rows.Add("Debit", "B", cash, 0m, 400m, "");
+            Call(form, "CalculateTotal");
+            List<string> shown = StartUiTests.AnswerMessages(() => Call(form, "btnSave_Click", null, EventArgs.Empty));
+            form.Close();
+            Assert.Contains(shown, m => m.Contains("Total Credit/Debit Amount is not Equal"));
+            Assert.Equal(0L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM tblEAVoucher WHERE VoucherNo = @p0", no)));
+        }
+
+        [Fact]
+        public void InterestVoucherPostsBothAccountsAndIsFoundAgain()
+        {
+            long capital = NewAccount(7), interest = NewAccount(16);
+            var v = new EAIntVoucher { IntVoucherNo = "I" + Guid.NewGuid().ToString("N").Substring(0, 8), VoucherType = 9, VoucherDate = Day,
+                Narration = "int", CompanyID = Comp, CompanyYearID = Year, FromDate = new DateTime(2024, 4, 1), ToDate = Day, ROI = 12m,
+                AccountID = capital, OnAccountID = interest, TotIntAmt = 1200m };
+            var rows = new List<EAIntVoucherDetail> { new EAIntVoucherDetail { SrNo = "1", CrDbAmt = 10000m, FromDate = new DateTime(2024, 4, 1),
+                ToDate = Day, Principal = 10000m, ROI = 12m, IntAmt = 1200m } };
+            long id = v.SaveRecord(v, rows, true);
+
+            Assert.Equal(1200m, Balance(capital));
+            Assert.Equal(-1200m, Balance(interest));
+            DataSet found = new EAIntVoucher().GetVoucherByID(id, Comp);
+            Assert.Equal(1200m, Convert.ToDecimal(found.Tables[0].Rows[0]["TotIntAmt"]));
+            Assert.Equal(1200m, Convert.ToDecimal(found.Tables[1].Rows[0]["Interest"]));
+            Assert.Single(new EAIntVoucher().GetVoucherForSearch(id, capital, 9, new DateTime(2024, 4, 1), Day, Comp, Year).Rows);
+            // The capital account's movements for the next calculation start from its posted balance.
+            DataSet list = new EAIntVoucher().GetAmountListForIntVoucherByAccID(capital, Comp, new DateTime(2024, 4, 1), new DateTime(2025, 3, 31));
+            Assert.Equal(1200m, Convert.ToDecimal(list.Tables[0].Rows[0]["LastBalance"]));
+            Assert.Equal(1200m, Convert.ToDecimal(list.Tables[1].Rows[list.Tables[1].Rows.Count - 1]["TotalAmount"]));
+        }
+
+        [Fact]
+        public void VoucherScreensOpenAsTheMenusOpenThem()
+        {
+            StartUiTests.LogIn();
+            EAGM.RefreshInitialTable(true, true, true, true, true);
+            long capital = NewAccount(7);
+            foreach (Form f in new Form[] { new frmEAInterestVoucher { Type = 9 }, new frmEAInterestVoucher { Type = 10 }, new frmEAVoucher() })
+            {
+                List<string> shown = StartUiTests.AnswerMessages(() => f.Show());
+                Assert.Empty(shown);
+                f.Close();
+            }
+            var interest = new frmEAInterestVoucher { Type = 9 };
+            interest.Show();
+            Assert.Contains(((DataTable)Find<ComboBox>(interest, "cmbAccount").DataSource).Rows.Cast<DataRow>(), r => Convert.ToInt64(r["ACCOUNTID"]) == capital);
+            interest.Close();
+        }
+
+        [Fact]
+        public void SalesRegisterListsASavedSaleWithItsTotal()
+        {
+            StartUiTests.LogIn();
+            long party = NewRow("INSERT INTO Customer (CustName, CustType, CompID) VALUES (@p0, 34, @p1)", Name(), Comp);
+            long item = NewRow("INSERT INTO ItemMaster (ItemName, CompID, SaleRate) VALUES (@p0, @p1, 10)", Name(), Comp);
+            var li = new List<BillDetail> { new BillDetail { SrNo = 1, ItemID = item, Box = 1, Qty = 2, TotalQty = 2, Gross = 2, Weight = 2,
+                ItemAmount = 345m, TransDt = Day, ExpDate = Day, RefType = 25, CompID = Comp } };
+            string no = Name();
+            new Bill { BillNo = no, BillDate = Day, RefDate = Day, CustID = party, BillType = 25, IsActive = true, CompID = Comp, CompYearID = Year,
+                TotalAmount = 345m, Amt = 345m }.SaveRecord(li, new BillParcel(), 1, 0, "Bill", "", false,
+                JsonConvert.SerializeObject(li, new IsoDateTimeConverter()), "", false, "[]", false, "[]");
+
+            // As mnuSalesRegister opens it.
+            var form = new frmRegister { BillType = (int)GV.BillType.Sale, Summory = true };
+            Assert.Empty(StartUiTests.AnswerMessages(() => form.Show()));
+            Find<DateTimePicker>(form, "dtpFromDate").Value = Day;
+            Find<DateTimePicker>(form, "dtpToDate").Value = Day;
+            Call(form, "btnSearch_Click", null, EventArgs.Empty);
+            DataGridView grid = Find<DataGridView>(form, "grdSummary");
+            DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells["Column1"].Value) == no);
+            Assert.Equal(345m, Convert.ToDecimal(row.Cells["gcTotal"].Value));
+            form.Close();
+
+            // The branch registers open as mnubranch and toolStripMenuItem11 open them.
+            foreach (int type in new[] { 23, 24 })
+            {
+                var branch = new frmRegisterForBranch { BillType = type, Summory = true };
+                Assert.Empty(StartUiTests.AnswerMessages(() => branch.Show()));
+                branch.Close();
+            }
+        }
+
+        [Fact]
+        public void AccountAndStockSummariesFindTheirChosenFormat()
+        {
+            StartUiTests.LogIn();
+            Assert.Equal("AccountSummary", GV.AccountSummary);
+            Assert.Equal("StockSummary", GV.StockSummary);
+            // As MnuAllSummary opens it: the report shows instead of "Report format not available" and a close.
+            var summary = new frmRptAccountSummary { ShowOnlyReport = true, CustTypeID = 0, ReportType = 0, AccID = 0, IsBranch = true };
+            Assert.DoesNotContain(StartUiTests.AnswerMessages(() => summary.Show()), m => m.Contains("Report format not available"));
+            Assert.False(summary.IsDisposed);
+            summary.Close();
+        }
+    }
+}
