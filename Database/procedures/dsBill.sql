@@ -507,11 +507,11 @@ BEGIN
   SELECT b.BillNo, b.BillDt AS Date, b.BillType AS RefType, b.BillID AS RefID, b.BillType AS PRTypeID, c.CustName, i.ItemName, d.ItemID,
     IFNULL(g.CatName, '') AS CatName, d.Gross, d.Less, d.Weight AS Net, d.Box AS Pack, d.PkgUnitID AS PackUnitID, d.Qty AS QtyPerPack,
     d.MUID AS QtyPerPackUnitID, d.StockValue, d.Box, 0 AS PackDigit, 2 AS RateDigit, 2 AS LabourDigit, IFNULL(pu.MUName, '') AS PackUnit,
-    d.TotalQty AS Qty, d.MUID, IFNULL(mu.MUName, '') AS Unit, d.Labor, d.RatePer AS Per, d.PerID, d.ItemAmount AS Amount,
+    d.TotalQty AS Qty, d.MUID, IFNULL(mu.MUName, '') AS Unit, d.Labor, IFNULL(ru.RateUnit, '') AS Per, d.PerID, d.ItemAmount AS Amount,
     d.Remark AS Narration
   FROM Bill b JOIN BillDetail d ON d.BillID = b.BillID LEFT JOIN Customer c ON c.CustID = b.CustID
     LEFT JOIN ItemMaster i ON i.ItemID = d.ItemID LEFT JOIN Category g ON g.CatID = i.CatID
-    LEFT JOIN MU mu ON mu.MUID = d.MUID LEFT JOIN MU pu ON pu.MUID = d.PkgUnitID
+    LEFT JOIN MU mu ON mu.MUID = d.MUID LEFT JOIN MU pu ON pu.MUID = d.PkgUnitID LEFT JOIN RateUnit ru ON ru.RateUnitID = d.RatePer
   WHERE BillType IS NOT NULL AND b.CompID = CompID AND b.IsActive = 1 AND (BillType = 0 AND b.BillType IN (21, 25) OR b.BillType = BillType)
     AND (IFNULL(BillID, 0) = 0 OR b.BillID = BillID) AND (IFNULL(CustID, 0) = 0 OR b.CustID = CustID)
     AND (IFNULL(ItemID, '0') IN ('', '0') OR d.ItemID = ItemID) AND (IFNULL(Category, 0) = 0 OR i.CatID = Category)
