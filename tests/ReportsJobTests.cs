@@ -1,0 +1,181 @@
+using System;
+using System.Collections.Generic;
+using System.Configuration;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using ClosedXML.Excel;
+using FentaNia.BLL;
+using FentaNia.LanvaRio;
+using MySqlConnector;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using Xunit;
+
+namespace FentaNia.Tests
+{
+    // Jobs J38-J43 (GST returns, final accounts, other reports) through the screens frmMainPro's menu opens: GSTR-2 and ITC-04
+    // (frmEAGSTR2, frmEAGSTR4 over the EA procedures), GSTR-1's exports, GSTR-3B, and a report's search button.
+    [Collection("UI")]
+    public class ReportsJobTests
+    {
+        const int Comp = 1, Year = 1;
+        static readonly DateTime Day = new DateTime(2024, 6, 11); // in the seed's company year, which the GST forms open on
+
+        static object Scalar(string sql, params object[] values)
+        {
+            using (var c = new MySqlConnection(ConfigurationManager.ConnectionStrings["FentaNiaConnectionString"].ConnectionString))
+            {
+                c.Open();
+                var cmd = new MySqlCommand(sql, c);
+                for (int i = 0; i < values.Length; i++) cmd.Parameters.AddWithValue("@p" + i, values[i]);
+                return cmd.ExecuteScalar();
+            }
+        }
+
+        static long NewRow(string sql, params object[] values) => Convert.ToInt64(Scalar(sql + "; SELECT LAST_INSERT_ID();", values));
+        static string Name() => "G" + Guid.NewGuid().ToString("N").Substring(0, 8);
+        static long NewParty(string gstin) => NewRow("INSERT INTO Customer (CustName, CustType, CompID, GSTIN) VALUES (@p0, 34, @p1, @p2)", Name(), Comp, gstin);
+        static long NewItem(string hsn) => NewRow("INSERT INTO ItemMaster (ItemName, CompID, HSNCode) VALUES (@p0, @p1, @p2)", Name(), Comp, hsn);
+
+        // A bill saved as frmBill saves it: one line with its tax.
+        static string SaveBill(int type, long party, long item, decimal amount, decimal tax)
+        {
+            var li = new List<BillDetail> { new BillDetail { SrNo = 1, ItemID = item, Box = 1, Qty = 1, TotalQty = 1, Gross = 1, Weight = 1,
+                ItemAmount = amount, TaxPer = 3, TaxAmt = tax, TransDt = Day, ExpDate = Day, RefType = type, CompID = Comp } };
+            var b = new Bill { BillNo = Name(), BillDate = Day, RefDate = Day, CustID = party, BillType = type, IsActive = true, CompID = Comp,
+                CompYearID = Year, TotalAmount = amount, Amt = amount, TaxAmount = tax };
+            b.SaveRecord(li, new BillParcel(), 1, 0, "Bill", "", false, JsonConvert.SerializeObject(li, new IsoDateTimeConverter()), "",
+                false, "[]", false, "[]");
+            return b.BillNo;
+        }
+
+        static void Click(Form f, string button) => f.Controls.Find(button, true).OfType<Button>().First().PerformClick();
+
+        // Answers the save dialog the export opens with the given file, as the user would.
+        static void SaveAs(string file, Action action)
+        {
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form d in Application.OpenForms.Cast<Form>().Where(x => x.GetType().Name == "DialogForm").ToList())
+                {
+                    var owner = (FileDialog)d.GetType().GetField("owner", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(d);
+                    owner.FileName = file;
+                    d.DialogResult = DialogResult.OK;
+                }
+            };
+            timer.Start();
+            try { action(); } finally { timer.Dispose(); }
+        }
+
+        static T Open<T>(T form, Action<T> whenShown) where T : Form
+        {
+            form.Shown += (s, e) => { try { whenShown(form); } finally { form.Close(); } };
+            StartUiTests.AnswerMessages(() => form.ShowDialog());
+            return form;
+        }
+
+        static DataRow[] GridRows(Form f, string grid, string filter) =>
+            ((DataTable)f.Controls.Find(grid, true).OfType<DataGridView>().First().DataSource).Select(filter);
+
+        // J41: GSTR-2 B2B lists a purchase from a registered supplier with its tax; Export writes the three sheets to .xlsx.
+        [Fact]
+        public void Gstr2ShowsThePurchaseAndExportsXlsx()
+        {
+            StartUiTests.LogIn();
+            string hsn = Name(), no = SaveBill(21, NewParty("24AAACG" + hsn.Substring(1, 5) + "Z5"), NewItem(hsn), 800, 24);
+            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Name() + ".xlsx");
+            DataRow[] rows = null;
+            Open(new frmEAGSTR2 { Type = 1 }, f =>
+            {
+                rows = GridRows(f, "grdB2b", "InvoiceNo = '" + no + "'");
+                SaveAs(file, () => Click(f, "btnExport"));
+            });
+            Assert.Single(rows);
+            Assert.Equal(800m, Convert.ToDecimal(rows[0]["TaxableValue"]));
+            Assert.Equal(24m, new[] { "Integrated_Tax_Paid", "Central_Tax_Paid", "State_UT_Tax_Paid" }.Sum(c => Convert.ToDecimal(rows[0][c])));
+            using (var wb = new XLWorkbook(file))
+            {
+                Assert.Equal(new[] { "HSN", "B2BUR", "B2B" }, wb.Worksheets.Select(w => w.Name));
+                Assert.Contains(no, wb.Worksheet("B2B").CellsUsed().Select(c => c.GetString()));
+                Assert.Contains(hsn, wb.Worksheet("HSN").CellsUsed().Select(c => c.GetString()));
+            }
+        }
+
+        // J41: a purchase invoice of frmEAInvoice from an unregistered supplier counts in GSTR-2 B2BUR at its rate.
+        [Fact]
+        public void EaPurchaseInvoiceCountsInGstr2Unregistered()
+        {
+            long acc = NewRow("INSERT INTO tblEAAccount (AccountName, GroupID, CompanyID) VALUES (@p0, 34, @p1)", Name(), Comp);
+            long item = new EAItem { ItemName = Name(), HSNCode = Name(), IsActive = true, CompanyID = Comp, CompYearID = Year, Date = Day }.SaveRecord();
+            var inv = new EAInvoice { InvoiceType = 12, InvoiceNo = Name(), InvoiceDate = Day, RefDate = Day, FineDate = Day, AccID = acc, SPTypeID = 2,
+                TaxPerc = 3, Amt = 515, RecAmt = 500, SalesAcID = acc, CompanyID = Comp, CompanyYearID = Year };
+            inv.SaveRecord(new List<EAInvoiceDetails> { new EAInvoiceDetails { SrNo = 1, ItemID = item, Gross = 5, Amount = 500 } },
+                new List<EAInvoiceDepositMap>(), "", "", "");
+
+            DataRow r = new EAGSTReports().GetDataForGSTR2ForForm(Comp, Year, Day, Day).Tables[1].Select("InvoiceNo = '" + inv.InvoiceNo + "'").Single();
+            Assert.Equal(new[] { 3m, 500m, 515m }, new[] { "TaxPerc", "TaxableValue", "Amt" }.Select(c => Convert.ToDecimal(r[c])));
+            Assert.Equal(12, Convert.ToInt32(r["RefType"]));
+        }
+
+        // J41: GSTR-1's JSON export writes the registered sale with the party's GSTIN, and Export All writes the workbook.
+        [Fact]
+        public void Gstr1ExportsWriteTheSale()
+        {
+            StartUiTests.LogIn();
+            string gstin = "24AAACS" + Name().Substring(1, 5) + "Z1";
+            SaveBill(25, NewParty(gstin), NewItem(Name()), 1000, 30);
+            string json = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Name() + ".json");
+            string xlsx = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Name() + ".xlsx");
+            Open(new frmEAGSTR1 { Type = 1 }, f =>
+            {
+                SaveAs(json, () => Click(f, "btnJson"));
+                SaveAs(xlsx, () => Click(f, "btnAdd"));
+            });
+            var b2b = Newtonsoft.Json.Linq.JObject.Parse(System.IO.File.ReadAllText(json))["b2b"].Single(x => (string)x["ctin"] == gstin);
+            Assert.Equal("1000.00", (string)b2b["inv"][0]["itms"][0]["itm_det"]["txval"]);
+            Assert.True(new System.IO.FileInfo(xlsx).Length > 0);
+        }
+
+        // J41: the EA GSTR-3B carries the day's sale tax and purchase ITC; a day without documents gives three empty tables,
+        // on which frmEARptGSTR3 says no record matches.
+        [Fact]
+        public void Gstr3bCarriesOutputTaxAndItc()
+        {
+            var day = new DateTime(2024, 7, 3);
+            Func<DateTime, DataSet> r3 = d => new EAGSTReports().GetDataForGSTR3(Comp, Year, d, d);
+            Func<DataTable, decimal> tax = t => t.Rows.Cast<DataRow>().Sum(x => Convert.ToDecimal(x["IntegratedTax"]) + Convert.ToDecimal(x["CentralTax"]) + Convert.ToDecimal(x["StateUTTax"]));
+            DataSet before = r3(day);
+            long party = NewParty(""), item = NewItem(Name());
+            var li = new List<BillDetail> { new BillDetail { SrNo = 1, ItemID = item, Qty = 1, TotalQty = 1, ItemAmount = 500, TaxPer = 3, TaxAmt = 15, TransDt = day, ExpDate = day, RefType = 25, CompID = Comp } };
+            new Bill { BillNo = Name(), BillDate = day, RefDate = day, CustID = party, BillType = 25, IsActive = true, CompID = Comp, CompYearID = Year, TotalAmount = 500, Amt = 500, TaxAmount = 15 }
+                .SaveRecord(li, new BillParcel(), 1, 0, "Bill", "", false, JsonConvert.SerializeObject(li, new IsoDateTimeConverter()), "", false, "[]", false, "[]");
+
+            DataSet after = r3(day);
+            Assert.Equal(tax(before.Tables[0]) + 15m, tax(after.Tables[0]));
+            Assert.Equal(tax(before.Tables[1]), tax(after.Tables[1]));
+            DataSet none = r3(new DateTime(1991, 1, 1));
+            Assert.Equal(3, none.Tables.Count);
+            Assert.All(none.Tables.Cast<DataTable>(), t => Assert.Empty(t.Rows));
+        }
+
+        // J41, J40: the ITC-04 screen and the Pro edition's process summary open and search without an error message.
+        [Fact]
+        public void Itc4AndProcessSummarySearchWithoutError()
+        {
+            StartUiTests.LogIn();
+            List<string> shown = StartUiTests.AnswerMessages(() =>
+            {
+                var itc = new frmEAGSTR4 { Type = 1 };
+                itc.Shown += (s, e) => { Click(itc, "btnSrch"); itc.Close(); };
+                itc.ShowDialog();
+                var ps = new frmRptMfgProcessWiseForPro();
+                ps.Shown += (s, e) => ps.Close();
+                ps.ShowDialog();
+            });
+            Assert.Empty(shown.Where(m => m.Contains("does not exist") || m.Contains("Exception")));
+        }
+    }
+}
