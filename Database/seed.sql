@@ -23,8 +23,8 @@ VALUES (1, '2024-2025', '2024-04-01', '2025-03-31', 1),
 
 -- Passwords as UserMgmt.EncryptPassword stores them ('demo123').
 INSERT INTO Users (Username, UserPass, FullName, CompID, UserType, UserRights, WidgetIDs, WidgetHideShow, MacIDs, IsActive)
-VALUES ('owner', 'ZGVtbzEyMw==', 'Demo Owner', 1, 2, 'FFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFF', '1,2,3,4,5,6,7,8,9,10', '', '0', 1),
-       ('ultiowner', 'ZGVtbzEyMw==', 'Demo Ulti Owner', 2, 2, 'FFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFF', '1,2,3,4,5,6,7,8,9,10', '', '0', 1);
+VALUES ('owner', 'ZGVtbzEyMw==', 'Demo Owner', 1, 2, 'FFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFF', '1,2,3,4,5,6,7,8,9,10', '111011011100', '0', 1),
+       ('ultiowner', 'ZGVtbzEyMw==', 'Demo Ulti Owner', 2, 2, 'FFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFF', '1,2,3,4,5,6,7,8,9,10', '111011011100', '0', 1);
 INSERT INTO CompTerms (TermID, CompID, TermName) VALUES
   (1, 1, 'Payment'),
   (2, 1, 'Receipt'),
@@ -519,3 +519,14 @@ INSERT IGNORE INTO Category (CatID, CatName, CatType, CompID) VALUES (91, 'Diamo
 -- Depreciation vouchers: the fixed-assets group frmInterestVoucher lists accounts from (BLL.ENTLedgerList.Fixed, 9).
 INSERT IGNORE INTO AcType (AcTypeID, AcTypeName, AcTypeNickName, UnderGroup, AcTypeIDEasy, IsSystem, CompID) VALUES
   (9, 'Fixed Assets', 'Fixed Assets', 0, 9, 1, 0);
+
+-- The company's chosen report formats (frmCompanySetting's format combos; frmLogin loads them into GV). Each report whose combo
+-- offers a plain layout named as the setting gets that one; with none chosen the report screens answer "Report format not
+-- available" (frmRptAccountSummary, frmRptStockSummary, ...).
+UPDATE CompanySetting SET AccountSummary = 'AccountSummary', AccountDetailsCompact = 'AccountDetailsCompact',
+  AccountDetailsForAccountDateWise = 'AccountDetailsForAccountDateWise', AccountDetailStatementCrDb = 'AccountDetailStatementCrDb',
+  CashBook = 'CashBook', ContactList = 'ContactList', DayBook = 'DayBook', ItemList = 'ItemList', ItemRegister = 'ItemRegister',
+  KarigarAccountCompact = 'KarigarAccountCompact', KarigarAccountSummary = 'KarigarAccountSummary',
+  KarigarIssueReceipt = 'KarigarIssueReceipt', MetalBook = 'MetalBook', OrnamentBook = 'OrnamentBook', PayReceipt = 'PayReceipt',
+  Profit = 'Profit', RawMaterial = 'RawMaterial', RegisterDetails = 'RegisterDetails', RegisterSummory = 'RegisterSummory',
+  StockSummary = 'StockSummary';
