@@ -61,20 +61,21 @@ namespace FentaNia.Tests
             {
                 foreach (Form d in Application.OpenForms.Cast<Form>().Where(x => x.GetType().Name == "DialogForm").ToList())
                 {
-                    var owner = (FileDialog)d.GetType().GetField("owner", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(d);
-                    owner.FileName = file;
-                    d.DialogResult = DialogResult.OK;
+                    object owner = d.GetType().GetField("owner", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(d);
+                    Func<string, object> field = n => typeof(FileDialog).GetField(n, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
+                    ((ComboBox)field("fileNameComboBox")).Text = file;
+                    ((Button)field("openSaveButton")).PerformClick();
                 }
             };
             timer.Start();
             try { action(); } finally { timer.Dispose(); }
         }
 
-        static T Open<T>(T form, Action<T> whenShown) where T : Form
+        // Opens the form as its menu handler does, runs the action once it shows, and gives back the messages it showed.
+        static List<string> Open<T>(T form, Action<T> whenShown) where T : Form
         {
             form.Shown += (s, e) => { try { whenShown(form); } finally { form.Close(); } };
-            StartUiTests.AnswerMessages(() => form.ShowDialog());
-            return form;
+            return StartUiTests.AnswerMessages(() => form.ShowDialog());
         }
 
         static DataRow[] GridRows(Form f, string grid, string filter) =>
@@ -88,11 +89,12 @@ namespace FentaNia.Tests
             string hsn = Name(), no = SaveBill(21, NewParty("24AAACG" + hsn.Substring(1, 5) + "Z5"), NewItem(hsn), 800, 24);
             string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Name() + ".xlsx");
             DataRow[] rows = null;
-            Open(new frmEAGSTR2 { Type = 1 }, f =>
+            List<string> shown = Open(new frmEAGSTR2 { Type = 1 }, f =>
             {
                 rows = GridRows(f, "grdB2b", "InvoiceNo = '" + no + "'");
                 SaveAs(file, () => Click(f, "btnExport"));
             });
+            Assert.Empty(shown);
             Assert.Single(rows);
             Assert.Equal(800m, Convert.ToDecimal(rows[0]["TaxableValue"]));
             Assert.Equal(24m, new[] { "Integrated_Tax_Paid", "Central_Tax_Paid", "State_UT_Tax_Paid" }.Sum(c => Convert.ToDecimal(rows[0][c])));
@@ -132,10 +134,10 @@ namespace FentaNia.Tests
             Open(new frmEAGSTR1 { Type = 1 }, f =>
             {
                 SaveAs(json, () => Click(f, "btnJson"));
-                SaveAs(xlsx, () => Click(f, "btnAdd"));
+                SaveAs(xlsx, () => Click(f, "btnExport"));
             });
             var b2b = Newtonsoft.Json.Linq.JObject.Parse(System.IO.File.ReadAllText(json))["b2b"].Single(x => (string)x["ctin"] == gstin);
-            Assert.Equal("1000.00", (string)b2b["inv"][0]["itms"][0]["itm_det"]["txval"]);
+            Assert.Equal("1000.00", (string)b2b["inv"][0]["itms"][0]["itm_det"][0]["txval"]);
             Assert.True(new System.IO.FileInfo(xlsx).Length > 0);
         }
 

@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using Excel = Microsoft.Office.Interop.Excel;
 
@@ -8,12 +7,13 @@ namespace FentaNia.LanvaRio
 {
     public partial class frmEAGSTR1
     {
-        // Writes each table of the data set to its own sheet (headers in row 1), as frmEAGSTR4 does, and saves the workbook.
+        // Writes each table of the data set to its own sheet (headers in row 1), as frmEAGSTR4 does, and saves the workbook;
+        // Excel is started as frmEAGSTR2 starts it (a COM class looked up by CLSID cannot be created under Mono).
         public void DataSetsToExcel(DataSet dataSet, string fileName, string filepath)
         {
             try
             {
-                Excel.Application excel = (Excel.Application)Activator.CreateInstance(Marshal.GetTypeFromCLSID(new Guid("00024500-0000-0000-C000-000000000046")));
+                Excel.Application excel = new Excel.Application();
                 Excel.Workbook excelworkBook = excel.Workbooks.Add(Excel.XlWBATemplate.xlWBATWorksheet);
                 Excel.Sheets excelsheets = excelworkBook.Worksheets;
                 for (int i = 0; i < dataSet.Tables.Count; i++)
