@@ -242,6 +242,8 @@ namespace FentaNia.LanvaRio
             this.btnIssueLessBagWtClose.Name = "btnIssueLessBagWtClose";
             this.label7.Name = "label7";
             this.cmbAmountPer.Name = "cmbAmountPer";
+            this.cmbAmountPer.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cmbAmountPer.Items.AddRange(new object[] { "Credit", "Paid" });
             this.label13.Name = "label13";
             this.txtTotalAmount.Name = "txtTotalAmount";
             this.lblTotalIssueWeight.Name = "lblTotalIssueWeight";

@@ -184,7 +184,8 @@ BEGIN
   WHERE i.IsActive = 1 AND (k.Gross > 0 OR k.Pcs > 0) AND (IFNULL(pISID, 0) = 0 OR i.ItemID = pISID)
     AND (IFNULL(pItemID, 0) = 0 OR i.ItemID = pItemID)
   ORDER BY i.ItemName;
-  SELECT i.ItemID, i.ItemName, i.CatID, i.StockUnitID, i.ItemName AS MetalFrom FROM ItemMaster i WHERE i.IsActive = 1 ORDER BY i.ItemName;
+  SELECT i.ItemID, i.ItemName, i.CatID, i.StockUnitID, i.ItemName AS MetalFrom, g.CatType
+  FROM ItemMaster i LEFT JOIN Category g ON g.CatID = i.CatID WHERE i.IsActive = 1 ORDER BY i.ItemName;
   SELECT d.ItemID, d.Name AS MetalFrom, d.DiaWt, d.DiaGrossWt, i.Weight + IFNULL(SUM(s.Net), 0) AS Gross,
     i.QtyN + IFNULL(SUM(s.Qty), 0) AS Pcs, d.DiamID
   FROM DiamMaster d JOIN ItemMaster i ON i.ItemID = d.ItemID LEFT JOIN ItemStock s ON s.ItemID = d.ItemID AND s.CompID = pCompID

@@ -54,3 +54,24 @@ BEGIN
 END //
 
 DELIMITER ;
+
+-- frmMainUltimate's metal-in-process grid (Refresh Widgets): each item issued to an entry of the company still in process,
+-- dated from Fromdate to ToDate, narrowed to one item (ItemID) and one karigar (AccountID) when given.
+DELIMITER //
+
+CREATE OR REPLACE PROCEDURE USP_GetMfgMetalInProcessNew(IN ItemID BIGINT, IN AccountID BIGINT, IN Fromdate DATETIME, IN ToDate DATETIME,
+  IN CompID INT)
+BEGIN
+  CALL ProcessInProcess(CompID, 1, 0, '');
+  SELECT t.ProcessID, t.RefID, t.ProcessTypeID, t.Process, t.ProcessNo, t.LotNo, t.LotID, d.ItemID AS ISID, d.ItemID,
+    IFNULL(i.ItemName, '') AS Item, SUM(d.Weight) AS Gross, SUM(d.Weight - d.Less) AS NetWeight, SUM(d.Pcs) AS Qty, t.Date,
+    t.KarigarID, t.Karigar AS KarigarName
+  FROM tmpInProcess t JOIN ProcessDetailNew d ON d.ProcessID = t.ProcessID AND d.IRTypeID = 0 LEFT JOIN ItemMaster i ON i.ItemID = d.ItemID
+  WHERE (IFNULL(ItemID, 0) = 0 OR d.ItemID = ItemID) AND (IFNULL(AccountID, 0) = 0 OR t.KarigarID = AccountID)
+    AND t.Date >= IFNULL(Fromdate, t.Date) AND t.Date <= IFNULL(ToDate, t.Date)
+  GROUP BY t.ProcessID, d.ItemID
+  ORDER BY t.Date, t.ProcessID, Item;
+  DROP TEMPORARY TABLE IF EXISTS tmpInProcess;
+END //
+
+DELIMITER ;
