@@ -77,7 +77,7 @@ namespace FentaNia.LanvaRio
             cmbLotNo.SelectedValue = dtMaster.Rows[0]["RefLotID"].ToString();
 
 
-            cmbKarigar.SelectedValue = dtMaster.Rows[0]["AccountID"].ToString();
+            cmbKarigar.SelectedValue = dtMaster.Rows[0]["AccountID"];
             // Kasar weight uses the shared WtDecimal format string. Kasar pieces use "0", so a
             // stored 3.0 shows as 3.
             txtKasarWt.Text = Convert.ToDecimal(dtMaster.Rows[0]["KasarWt"]).ToString(WtDecimal);

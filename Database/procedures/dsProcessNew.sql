@@ -115,9 +115,9 @@ BEGIN
     d.StockValue, d.StockMUID, d.LotID, d.LotItemID, d.Pack, d.PkgUnitID, d.QtyPerPack, CAST(0 AS SIGNED) AS Bags,
     CAST(0 AS DECIMAL(18,3)) AS WtPerBag, d.Less AS BagWt, d.IRTypeID, IFNULL(u.MUName, '') AS Unit, IFNULL(cu.MUName, '') AS CostUnit,
     d.SrNoBarcode, d.Note AS Detail, d.RecipeSrNo, d.RecipeTypeID, d.RecipeItemID, d.RecipePc, d.RecipeWt, d.IssueRecipeOn, d.ReturnItemID,
-    d.ReturnPc, d.ReturnWt, d.ReturnRecipeOn, CAST(0 AS DECIMAL(18,3)) AS UsedWt
+    d.ReturnPc, d.ReturnWt, d.ReturnRecipeOn, CAST(0 AS DECIMAL(18,3)) AS UsedWt, IFNULL(pu.MUName, '') AS PkgUnit, '' AS MulLabourString
   FROM ProcessDetailNew d LEFT JOIN ItemMaster i ON i.ItemID = d.ItemID LEFT JOIN RateUnit r ON r.RateUnitID = d.LabourPerID
-    LEFT JOIN MU u ON u.MUID = d.UnitID LEFT JOIN MU cu ON cu.MUID = d.CostUnitID
+    LEFT JOIN MU u ON u.MUID = d.UnitID LEFT JOIN MU cu ON cu.MUID = d.CostUnitID LEFT JOIN MU pu ON pu.MUID = d.PkgUnitID
   WHERE d.ProcessID = pID AND d.IRTypeID = pIR ORDER BY d.ProcessDetailID;
 END //
 
@@ -165,7 +165,8 @@ BEGIN
     i.Weight + IFNULL(SUM(s.Net), 0) AS Gross, i.QtyN + IFNULL(SUM(s.Qty), 0) AS Pcs, i.PurRate AS StockValue,
     IF(i.Weight + IFNULL(SUM(s.Net), 0) > 0, ROUND((i.Amount + IFNULL(SUM(s.Amount), 0)) / (i.Weight + IFNULL(SUM(s.Net), 0)), 3),
       i.PurRate) AS CPG,
-    IFNULL((SELECT MAX(d.DiaWt) FROM DiamMaster d WHERE d.ItemID = i.ItemID), 0) AS DiaWt
+    IFNULL((SELECT MAX(d.DiaWt) FROM DiamMaster d WHERE d.ItemID = i.ItemID), 0) AS DiaWt,
+    '' AS LessString, CAST(0 AS DECIMAL(18,3)) AS ProcessGross
   FROM ItemMaster i LEFT JOIN ItemStock s ON s.ItemID = i.ItemID AND (ToDate IS NULL OR DATE(s.Date) <= DATE(ToDate))
   WHERE i.ItemID = ISID GROUP BY i.ItemID;
 END //

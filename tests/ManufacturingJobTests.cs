@@ -1,0 +1,190 @@
+using System;
+using System.Collections.Generic;
+using System.Configuration;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using FentaNia.LanvaRio;
+using MySqlConnector;
+using Xunit;
+
+namespace FentaNia.Tests
+{
+    // Jobs J23-J30 on the screens, as the main forms' menu handlers open them after the login of ultiowner (company 2,
+    // frmMainUltimate) or owner (frmMainPro): every Manufacturing menu's process entry opens whole, and on frmWaxSetting two
+    // items are issued to a karigar, show in the dashboard's metal-in-process grid and come back through the receipt.
+    [Collection("UI")]
+    public class ManufacturingJobTests
+    {
+        static object Scalar(string sql, params object[] values)
+        {
+            using (var c = new MySqlConnection(ConfigurationManager.ConnectionStrings["FentaNiaConnectionString"].ConnectionString))
+            {
+                c.Open();
+                var cmd = new MySqlCommand(sql, c);
+                for (int i = 0; i < values.Length; i++) cmd.Parameters.AddWithValue("@p" + i, values[i]);
+                return cmd.ExecuteScalar();
+            }
+        }
+
+        static long NewRow(string sql, params object[] values) => Convert.ToInt64(Scalar(sql + "; SELECT LAST_INSERT_ID();", values));
+        static string Name() => "M" + Guid.NewGuid().ToString("N").Substring(0, 8);
+        static decimal Stock(long item) => Convert.ToDecimal(Scalar("SELECT IFNULL(SUM(Net), 0) FROM ItemStock WHERE ItemID = @p0", item));
+
+        static T Find<T>(Control form, string name) where T : Control { return (T)form.Controls.Find(name, true)[0]; }
+        static object Call(object form, string method, params object[] args) =>
+            form.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, args);
+
+        static void LogIn(string user)
+        {
+            frmLogin form = StartUiTests.OpenLogin(user, "demo123");
+            Assert.True((bool)Call(form, "VerifyLogin"));
+            form.Close();
+            GM.RefreshInitialTable(true, true, true, true, true, false);
+        }
+
+        // The process types the Manufacturing menu of frmMainUltimate opens in frmWaxSetting.
+        static readonly int[] WaxSettingTypes = { 2, 3, 5, 6, 7, 8, 9, 10, 11, 12, 14, 17, 18, 19, 20, 21, 22, 23, 24, 25, 26, 27, 28, 29, 30 };
+
+        [Fact] // J28: each process menu's entry screen opens without a message, its return units filled as the screen reads them.
+        public void EveryUltimateProcessMenuOpensItsEntryScreen()
+        {
+            LogIn("ultiowner");
+            foreach (int type in WaxSettingTypes)
+            {
+                frmWaxSetting f = new frmWaxSetting { ProcessTypeID = type };
+                Assert.Empty(StartUiTests.AnswerMessages(() => f.Show()));
+                Assert.Equal(new[] { "Issue Wt", "Ret. Wt", "Fix", "Per Pc" },
+                    ((DataTable)Find<ComboBox>(f, "cmbLaborPerR").DataSource).Rows.Cast<DataRow>().Select(r => r["MUName"].ToString()));
+                Assert.Equal(4, Find<ComboBox>(f, "cmbGhatUnitR").Items.Count);
+                Assert.Equal("Credit", Find<ComboBox>(f, "cmbAmountPer").Text);
+                f.Close();
+            }
+            Form[] others = { new frmAdvMelting { ProcessTypeID = 4 }, new frmVibratorProcess { ProcessTypeID = 15 } };
+            foreach (Form f in others)
+            {
+                Assert.Empty(StartUiTests.AnswerMessages(() => f.Show()));
+                f.Close();
+            }
+        }
+
+        [Fact] // J25: frmMainPro's Packing opens frmProcessNew for type 16 whole.
+        public void ProPackingEntryOpens()
+        {
+            LogIn("owner");
+            frmProcessNew f = new frmProcessNew { ProcessTypeID = 16 };
+            Assert.Empty(StartUiTests.AnswerMessages(() => f.Show()));
+            Assert.Equal(4, Find<ComboBox>(f, "cmbGhatUnitR").Items.Count);
+            f.Close();
+        }
+
+        static frmWaxSetting OpenDieCutting()
+        {
+            frmWaxSetting f = new frmWaxSetting { ProcessTypeID = 2 };
+            Assert.Empty(StartUiTests.AnswerMessages(() => f.Show()));
+            return f;
+        }
+
+        // An issue line as the user enters it: the item chosen (leaving the box fills its stock), gross and pieces typed, Add.
+        static void Issue(frmWaxSetting f, long item, string gross, string pcs)
+        {
+            Assert.Empty(StartUiTests.AnswerMessages(() =>
+            {
+                Find<ComboBox>(f, "cmbItemNameI").SelectedValue = item;
+                Call(f, "cmbItemNameI_Leave", f, EventArgs.Empty);
+                Find<TextBox>(f, "txtGrossI").Text = gross;
+                Find<TextBox>(f, "txtPcI").Text = pcs;
+                Find<Button>(f, "btnAddDetails").PerformClick();
+            }));
+        }
+
+        // A returned finished item (type 6, Item(F): the ornament category) in pieces.
+        static void Return(frmWaxSetting f, long item, string gross, string pcs)
+        {
+            Assert.Empty(StartUiTests.AnswerMessages(() =>
+            {
+                Find<ComboBox>(f, "cmbTypeR").SelectedIndex = 6;
+                Find<ComboBox>(f, "cmbItemNameR").SelectedValue = item;
+                Find<ComboBox>(f, "cmbUnitR").SelectedValue = 2;
+                Find<TextBox>(f, "txtGrossR").Text = gross;
+                Find<TextBox>(f, "txtPcR").Text = pcs;
+                Find<Button>(f, "btnAddReturn").PerformClick();
+            }));
+        }
+
+        static DataRow[] InProcess(long karigar) =>
+            new BLL.ProcessNew().GetMfgMetalInProcess(0, karigar, GV.CompanyYearStartDate, DateTime.Now, GV.CompanyID).Rows.Cast<DataRow>().ToArray();
+
+        [Fact] // J28/J29: two items issued on the Die Cutting screen show in the dashboard and come back through its receipt.
+        public void TwoItemsIssuedOnTheProcessScreenShowInProcessAndComeBack()
+        {
+            LogIn("ultiowner");
+            int comp = GV.CompanyID;
+            string karigar = Name();
+            long k = NewRow("INSERT INTO Customer (CustName, CustType, CompID) VALUES (@p0, 3, @p1)", karigar, comp);
+            Scalar("INSERT INTO ProcessCustMap (CustID, ProcessID) VALUES (@p0, 2)", k);
+            long wax = NewRow("INSERT INTO ItemMaster (ItemName, CatID, CompID) VALUES (@p0, 1, @p1)", Name(), comp);
+            long ring = NewRow("INSERT INTO ItemMaster (ItemName, CatID, CompID) VALUES (@p0, 1, @p1)", Name(), comp);
+            foreach (long item in new[] { wax, ring })
+                Scalar("INSERT INTO ItemStock (ItemID, Date, RefType, Net, Gross, Qty, CompID) VALUES (@p0, @p1, 21, 50, 50, 10, @p2)", item, DateTime.Today, comp);
+            GM.RefreshInitialTable(true, true, true, true, true, false); // as the program does after the item screen saves
+
+            frmWaxSetting f = OpenDieCutting();
+            Find<Button>(f, "btnAddNew").PerformClick();
+            Find<ComboBox>(f, "cmbKarigar").SelectedValue = k;
+            Issue(f, wax, "12.000", "3");
+            Issue(f, ring, "8.000", "2");
+            Assert.Equal(2, Find<DataGridView>(f, "grdIssue").Rows.Count);
+            Assert.Contains(StartUiTests.AnswerMessages(() => Find<Button>(f, "btnSave").PerformClick()), m => m.Contains("Save Record Successfully"));
+            f.Close();
+            Assert.Equal(38m, Stock(wax));
+
+            DataRow[] held = InProcess(k);
+            Assert.Equal(new[] { 12m, 8m }, new[] { wax, ring }.Select(i => Convert.ToDecimal(held.Single(r => Convert.ToInt64(r["ISID"]) == i)["NetWeight"])));
+            long id = Convert.ToInt64(held[0]["ProcessID"]);
+            Assert.Equal("Die Cutting", held[0]["Process"].ToString());
+
+            // The receipt: the entry found by its karigar in the screen's search grid and opened from it, Return ticked.
+            f = OpenDieCutting();
+            Find<ComboBox>(f, "cmbKarigarSearch").Text = karigar;
+            Assert.Empty(StartUiTests.AnswerMessages(() => Find<Button>(f, "btnSearch").PerformClick()));
+            DataGridView search = Find<DataGridView>(f, "grdSearch");
+            DataGridViewRow found = search.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToInt64(r.Cells["gcProcessID"].Value) == id);
+            search.CurrentCell = found.Cells["gcProcessNo"];
+            Assert.Empty(StartUiTests.AnswerMessages(() =>
+                Call(f, "grdSearch_CellDoubleClick", search, new DataGridViewCellEventArgs(search.CurrentCell.ColumnIndex, found.Index))));
+            Assert.Equal(2, Find<DataGridView>(f, "grdIssue").Rows.Count);
+            Find<CheckBox>(f, "chkReturn").Checked = true;
+            Return(f, wax, "12.000", "3");
+            Return(f, ring, "8.000", "2");
+            Assert.Contains(StartUiTests.AnswerMessages(() => Find<Button>(f, "btnSave").PerformClick()), m => m.Contains("Save Record Successfully"));
+            f.Close();
+            Assert.Empty(InProcess(k));
+            Assert.Equal(50m, Stock(wax));
+            Assert.Equal(50m, Stock(ring));
+        }
+
+        [Fact] // J28: the screen refuses an entry with no karigar, no issued line, or marked returned with no returned line.
+        public void ProcessScreenRefusesAnEntryWithoutKarigarIssueOrReturn()
+        {
+            LogIn("ultiowner");
+            long k = NewRow("INSERT INTO Customer (CustName, CustType, CompID) VALUES (@p0, 3, @p1)", Name(), GV.CompanyID);
+            Scalar("INSERT INTO ProcessCustMap (CustID, ProcessID) VALUES (@p0, 2)", k);
+            long item = NewRow("INSERT INTO ItemMaster (ItemName, CatID, CompID) VALUES (@p0, 1, @p1)", Name(), GV.CompanyID);
+            Scalar("INSERT INTO ItemStock (ItemID, Date, RefType, Net, Gross, CompID) VALUES (@p0, @p1, 21, 5, 5, @p2)", item, DateTime.Today, GV.CompanyID);
+            long before = Convert.ToInt64(Scalar("SELECT COUNT(*) FROM ProcessNew"));
+            frmWaxSetting f = OpenDieCutting();
+            Find<Button>(f, "btnAddNew").PerformClick();
+            Assert.Contains(StartUiTests.AnswerMessages(() => Find<Button>(f, "btnSave").PerformClick()), m => m.Contains("Please Select Karigar From List"));
+            Find<ComboBox>(f, "cmbKarigar").SelectedValue = k;
+            Assert.Contains(StartUiTests.AnswerMessages(() => Find<Button>(f, "btnSave").PerformClick()), m => m.Contains("Please Add At Least One Item To Issue"));
+            Issue(f, item, "5.000", "1");
+            Find<CheckBox>(f, "chkReturn").Checked = true;
+            Assert.Contains(StartUiTests.AnswerMessages(() => Find<Button>(f, "btnSave").PerformClick()), m => m.Contains("Please Add At Least One Item To Return"));
+            f.Close();
+            Assert.Equal(before, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM ProcessNew")));
+            Assert.Equal(5m, Stock(item));
+        }
+    }
+}
