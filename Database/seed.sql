@@ -162,6 +162,10 @@ INSERT INTO ProcessType (ProcessTypeID, ProcessNameE) VALUES
 -- The system item category (GV ItemCategory.Ornament) and the price-list units (0 pack and 1 qty per pack are kept apart).
 INSERT INTO Category (CatID, CatName, CatType, CompID) VALUES (1, 'Ornament', 0, 0);
 INSERT INTO MU (MUID, MUName, MUType) VALUES (2, 'Pcs', 0), (3, 'Gram', 2), (4, 'Kg', 2);
+-- The units a process return's labour and ghat are reckoned per (MUType 1: ItemMaster.GetMUList(1) fills cmbLaborPerR and
+-- cmbGhatUnitR). The process screens read them by position: 0 per issue weight (per 1000), 1 per return weight (per 1000),
+-- 2 a fixed amount, 3 per piece; a new return starts on 2.
+INSERT INTO MU (MUID, MUName, MUType) VALUES (21, 'Issue Wt', 1), (22, 'Ret. Wt', 1), (23, 'Fix', 1), (24, 'Per Pc', 1);
 
 -- States with their GST codes.
 INSERT INTO State (StateID, StateName, StateCode) VALUES
@@ -519,8 +523,3 @@ INSERT IGNORE INTO Category (CatID, CatName, CatType, CompID) VALUES (91, 'Diamo
 -- Depreciation vouchers: the fixed-assets group frmInterestVoucher lists accounts from (BLL.ENTLedgerList.Fixed, 9).
 INSERT IGNORE INTO AcType (AcTypeID, AcTypeName, AcTypeNickName, UnderGroup, AcTypeIDEasy, IsSystem, CompID) VALUES
   (9, 'Fixed Assets', 'Fixed Assets', 0, 9, 1, 0);
-
--- Manufacturing processes: the units a return's labour and ghat are reckoned per (MUType 1, ItemMaster.GetMUList(1) fills
--- cmbLaborPerR and cmbGhatUnitR with them). The process screens read them by position: 0 per issue weight (per 1000),
--- 1 per return weight (per 1000), 2 a fixed amount, 3 per piece; a new return starts on 2.
-INSERT IGNORE INTO MU (MUID, MUName, MUType) VALUES (21, 'Issue Wt', 1), (22, 'Ret. Wt', 1), (23, 'Fix', 1), (24, 'Per Pc', 1);

@@ -114,25 +114,10 @@ namespace FentaNia.Tests
             var list = new List<CompanyProcess> {
                 new CompanyProcess { CompID = 2, ProcessTypeID = 4, Prefix = "ML", ProcessTypeE = "Melting", ProcessInput = "2,-2", No = 1, IsAllow = true },
                 new CompanyProcess { CompID = 2, ProcessTypeID = 5, Prefix = "CS", ProcessTypeE = "Casting", ProcessInput = "4", No = 2, IsAllow = true } };
-            // The save replaces company 2's whole process list, which the login of ultiowner reads (types 2-30): put it back after.
-            DataTable seed = new CompanyProcess().GetCompanyProcessByID(2);
-            try
-            {
-                new CompanyProcess().SaveCompanyProcess(list, 2);
-                DataTable dt = new CompanyProcess().GetCompanyProcessByID(2);
-                Assert.Equal(new[] { "Melting", "Casting" }, Col(dt, "ProcessTypeE"));
-                Assert.Equal("Die Cutting", dt.Rows[0]["ProcessInput"].ToString());
-            }
-            finally
-            {
-                new CompanyProcess().SaveCompanyProcess(seed.Rows.Cast<DataRow>().Select(r => new CompanyProcess { CompID = 2,
-                    ProcessTypeID = Convert.ToInt32(r["ProcessTypeID"]), Prefix = r["Prefix"].ToString(), ProcessTypeE = r["ProcessTypeE"].ToString(),
-                    ProcessTypeG = r["ProcessTypeG"].ToString(), ProcessTypeH = r["ProcessTypeH"].ToString(), ProcessInput = r["ProcessInputID"].ToString(),
-                    Scrap1MeltingType = Convert.ToInt32(r["Scrap1MeltingType"]), Scrap2MeltingType = Convert.ToInt32(r["Scrap2MeltingType"]),
-                    No = Convert.ToInt32(r["No"]), DueDays = Convert.ToInt32(r["DueDays"]), IsInternal = Convert.ToBoolean(r["IsInternal"]),
-                    IsAllow = Convert.ToBoolean(r["IsAllow"]), IsOrderDetailWise = Convert.ToBoolean(r["IsOrderDetailWise"]),
-                    IsSameIssueReceipt = Convert.ToBoolean(r["IsSameIssueReceipt"]), AproxPcInReturn = Convert.ToBoolean(r["AproxPcInReturn"]) }).ToList(), 2);
-            }
+            new CompanyProcess().SaveCompanyProcess(list, 2);
+            DataTable dt = new CompanyProcess().GetCompanyProcessByID(2);
+            Assert.Equal(new[] { "Melting", "Casting" }, Col(dt, "ProcessTypeE"));
+            Assert.Equal("Die Cutting", dt.Rows[0]["ProcessInput"].ToString());
         }
 
         [Fact] // J12: location, hint text, tax group with its lines, prefixes, voucher tax map and print formats.
