@@ -519,3 +519,8 @@ INSERT IGNORE INTO Category (CatID, CatName, CatType, CompID) VALUES (91, 'Diamo
 -- Depreciation vouchers: the fixed-assets group frmInterestVoucher lists accounts from (BLL.ENTLedgerList.Fixed, 9).
 INSERT IGNORE INTO AcType (AcTypeID, AcTypeName, AcTypeNickName, UnderGroup, AcTypeIDEasy, IsSystem, CompID) VALUES
   (9, 'Fixed Assets', 'Fixed Assets', 0, 9, 1, 0);
+
+-- The general unit list the screens fill their pack, qty-per-pack and stock unit combos from (GM.GetMUList(0) keeps MUType 0):
+-- 1 pieces and 4 the weight unit, which the screens select by ID; the gram and kilogram rows join that list.
+INSERT INTO MU (MUID, MUName, MUType) VALUES (1, 'Pcs', 0);
+UPDATE MU SET MUType = 0 WHERE MUID IN (3, 4);

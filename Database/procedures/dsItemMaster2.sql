@@ -213,4 +213,12 @@ BEGIN
   DELETE FROM ItemStock WHERE ItemStock.RefType = 13 AND FIND_IN_SET(ItemStock.ItemID, REPLACE(IFNULL(St, ''), ' ', '')) > 0;
 END //
 
+-- Entries of the item specification masters (Master1..6) for the bill's combos: TypeID 0 gives every kind.
+CREATE OR REPLACE PROCEDURE USP_GetSizeList(IN TypeID INT, IN CompID BIGINT)
+BEGIN
+  SELECT m.TypeID, m.FieldID, m.FieldText, m.FieldCode, m.ParentID FROM tblMasterData m
+  WHERE m.CompID = CompID AND (TypeID = 0 OR m.TypeID = TypeID) AND m.IsActive = 1
+  ORDER BY m.TypeID, m.FieldText;
+END //
+
 DELIMITER ;
