@@ -520,7 +520,10 @@ INSERT IGNORE INTO Category (CatID, CatName, CatType, CompID) VALUES (91, 'Diamo
 INSERT IGNORE INTO AcType (AcTypeID, AcTypeName, AcTypeNickName, UnderGroup, AcTypeIDEasy, IsSystem, CompID) VALUES
   (9, 'Fixed Assets', 'Fixed Assets', 0, 9, 1, 0);
 
--- The general unit list the screens fill their pack, qty-per-pack and stock unit combos from (GM.GetMUList(0) keeps MUType 0):
--- 1 pieces and 4 the weight unit, which the screens select by ID; the gram and kilogram rows join that list.
-INSERT INTO MU (MUID, MUName, MUType) VALUES (1, 'Pcs', 0);
-UPDATE MU SET MUType = 0 WHERE MUID IN (3, 4);
+-- Units as the screens use them. MUType 0 is the general list (GM.GetMUList(0): pack, qty-per-pack and stock units), where the
+-- screens select pieces as MUID 1 and grams as MUID 4. MUType 1 is the "per" list of the process screens' labour and ghat combos,
+-- which read it by position: 0 per issue weight, 1 per return weight, 2 fix, 3 per piece.
+INSERT INTO MU (MUID, MUName, MUType) VALUES (1, 'Pcs', 0), (21, 'Issue Wt', 1), (22, 'Ret. Wt', 1), (23, 'Fix', 1), (24, 'Pc', 1);
+UPDATE MU SET MUName = 'Box', MUType = 0 WHERE MUID = 2;
+UPDATE MU SET MUName = 'Kg', MUType = 0 WHERE MUID = 3;
+UPDATE MU SET MUName = 'Gram', MUType = 0 WHERE MUID = 4;

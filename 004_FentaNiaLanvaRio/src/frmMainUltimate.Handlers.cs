@@ -885,9 +885,9 @@ namespace FentaNia.LanvaRio
         // as frmMainPro
         private void mnuPurchase_Click(object sender, EventArgs e)
         {
-            frmEAInvoice frmInv = new frmEAInvoice();
-            frmInv.InvoiceType =12;
-            frmInv.ShowDialog();
+            frmBill f = new frmBill();
+            f.BillType = (int)GV.BillType.Purchase;
+            f.ShowDialog();
         }
 
         // as frmMainPro
