@@ -161,7 +161,9 @@ INSERT INTO ProcessType (ProcessTypeID, ProcessNameE) VALUES
 
 -- The system item category (GV ItemCategory.Ornament) and the price-list units (0 pack and 1 qty per pack are kept apart).
 INSERT INTO Category (CatID, CatName, CatType, CompID) VALUES (1, 'Ornament', 0, 0);
-INSERT INTO MU (MUID, MUName, MUType) VALUES (2, 'Pcs', 0), (3, 'Gram', 2), (4, 'Kg', 2);
+-- The general unit list (MUType 0, GM.GetMUList(0): pack, qty-per-pack and stock units); the screens select pieces as MUID 1
+-- and grams as MUID 4.
+INSERT INTO MU (MUID, MUName, MUType) VALUES (1, 'Pcs', 0), (2, 'Box', 0), (3, 'Kg', 0), (4, 'Gram', 0);
 -- The units a process return's labour and ghat are reckoned per (MUType 1: ItemMaster.GetMUList(1) fills cmbLaborPerR and
 -- cmbGhatUnitR). The process screens read them by position: 0 per issue weight (per 1000), 1 per return weight (per 1000),
 -- 2 a fixed amount, 3 per piece; a new return starts on 2.
