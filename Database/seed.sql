@@ -519,3 +519,36 @@ INSERT IGNORE INTO Category (CatID, CatName, CatType, CompID) VALUES (91, 'Diamo
 -- Depreciation vouchers: the fixed-assets group frmInterestVoucher lists accounts from (BLL.ENTLedgerList.Fixed, 9).
 INSERT IGNORE INTO AcType (AcTypeID, AcTypeName, AcTypeNickName, UnderGroup, AcTypeIDEasy, IsSystem, CompID) VALUES
   (9, 'Fixed Assets', 'Fixed Assets', 0, 9, 1, 0);
+
+-- Print formats frmCompanySetting lists per type (GetReportFormatList); the names of its designer's fixed items. Not local,
+-- so printing uses the compiled layout.
+INSERT INTO PrintFormatMaster (ReportName, ReportType, FileName, IsLocal, IsActive) VALUES
+  ('A4_Half_Vertical', 'Bill', 'A4_Half_Vertical', 0, 1),
+  ('A4_Half_Horizontal', 'Bill', 'A4_Half_Horizontal', 0, 1),
+  ('A4_Half_Vertical_Packet', 'Bill', 'A4_Half_Vertical_Packet', 0, 1),
+  ('BillForVelveTia', 'Bill', 'BillForVelveTia', 0, 1),
+  ('BillForDelta', 'Bill', 'BillForDelta', 0, 1),
+  ('BillForObdeDor', 'Bill', 'BillForObdeDor', 0, 1),
+  ('BillForSelvoDor', 'Bill', 'BillForSelvoDor', 0, 1),
+  ('BillForVelveTiaBeta', 'Bill', 'BillForVelveTiaBeta', 0, 1),
+  ('BillForDravatro', 'Bill', 'BillForDravatro', 0, 1),
+  ('BillForFENSAREX', 'Bill', 'BillForFENSAREX', 0, 1),
+  ('BillForVelveTiaGamma', 'Bill', 'BillForVelveTiaGamma', 0, 1),
+  ('A4_Half_Vertical', 'Purchase', 'A4_Half_Vertical', 0, 1),
+  ('A4_Half_Horizontal', 'Purchase', 'A4_Half_Horizontal', 0, 1),
+  ('A4_Half_Vertical_Packet', 'Purchase', 'A4_Half_Vertical_Packet', 0, 1),
+  ('BillForVelveTia', 'Purchase', 'BillForVelveTia', 0, 1),
+  ('BillForDelta', 'Purchase', 'BillForDelta', 0, 1),
+  ('BillForObdeDor', 'Purchase', 'BillForObdeDor', 0, 1),
+  ('BillForSelvoDor', 'Purchase', 'BillForSelvoDor', 0, 1),
+  ('BillForVelveTiaBeta', 'Purchase', 'BillForVelveTiaBeta', 0, 1),
+  ('BillForDravatro', 'Purchase', 'BillForDravatro', 0, 1),
+  ('BillForFENSAREX', 'Purchase', 'BillForFENSAREX', 0, 1),
+  ('BillForVelveTiaGamma', 'Purchase', 'BillForVelveTiaGamma', 0, 1),
+  ('RawMaterial', 'RawMaterial', 'RawMaterial', 0, 1),
+  ('RawMaterialForVelveTia', 'RawMaterial', 'RawMaterialForVelveTia', 0, 1),
+  ('RowMatrialForVelveTiaBeta', 'RawMaterial', 'RowMatrialForVelveTiaBeta', 0, 1);
+
+-- The seed users' widget flags: frmMainPro's Load (SetLocation -> ShowAll) reads one flag per widget (GV's default string);
+-- an empty string stopped the Load before the company code and the menu visibility were set.
+UPDATE Users SET WidgetHideShow = '111011011100' WHERE WidgetHideShow = '';

@@ -448,6 +448,11 @@ namespace FentaNia.LanvaRio
             this.BranchAccountID.Visible = false;
             this.grdSearch.ReadOnly = true;
             this.Text = "Account";
+            // Fixed items: RefreshGrid reads cmbStatus 0/1/2 as active/inactive/all; the others are saved by index.
+            this.cmbStatus.Items.AddRange(new object[] { "Active", "Inactive", "All" });
+            this.cmbPayMode.Items.AddRange(new object[] { "-", "Cash", "Cr To Transporter" });
+            this.cmbRatePerOfInt.Items.AddRange(new object[] { "Month", "Year" });
+            this.cmbCalBase.Items.AddRange(new object[] { "Sales Amount", "Receipt Amount" });
             this.ClientSize = new System.Drawing.Size(1000, 700);
             this.KeyPreview = true;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;

@@ -941,6 +941,7 @@ namespace FentaNia.LanvaRio
         // as frmMainEasy
         private void taxGroupToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            EAGM.RefreshInitialTable(true, true, true, true, true); // the double-entry lists these screens read; frmMainEasy loads them at start
             frmEATax _frmTax = new frmEATax();
             _frmTax.ShowDialog();
         }
@@ -1033,6 +1034,7 @@ namespace FentaNia.LanvaRio
         // as frmMainEasy
         private void voucherTaxAccountMappingToolStripMenuItem1_Click(object sender, EventArgs e)
         {
+            EAGM.RefreshInitialTable(true, true, true, true, true); // the double-entry lists these screens read; frmMainEasy loads them at start
             frmEAVouTaxMap _frmEAVouTaxMap = new frmEAVouTaxMap();
             _frmEAVouTaxMap.ShowDialog();
         }

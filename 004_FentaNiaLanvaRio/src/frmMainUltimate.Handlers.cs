@@ -2286,6 +2286,7 @@ namespace FentaNia.LanvaRio
             mnuMainMenu.Visible = true;
 
             SetMenuVisibility();
+            mnuUserName.Text = GV.UserFullName; mnuCompCode.Text = GV.CompanyCode; // as frmMainPro
 
             pictureBox1.Top = imgMain.Top;
             pictureBox1.Left = imgMain.Right - pictureBox1.Width - 5;

@@ -327,7 +327,7 @@ namespace FentaNia.LanvaRio
 
         private void ClearRightsGrid()
         {
-            grdRights.DataSource = "";
+            grdRights.DataSource = null; // "" under Mono throws "Type cannot be bound"
             for (int i = 0, loopTo = HexValues.Length - 1; i <= loopTo; i++)
                 HexValues[i] = "0";
         }

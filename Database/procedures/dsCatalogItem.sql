@@ -85,4 +85,37 @@ BEGIN
   SET RetCatItemID = vID;
 END //
 
+-- frmRptCatalogImageUpload's item grid: the company's active items (of category CatID, 0 = all, named like ItemName) with
+-- their catalogue entry's photos; CatItemMasterItemID 0 when the item has no catalogue entry yet.
+CREATE OR REPLACE PROCEDURE USP_GetCatelogeItemListList(IN CatID BIGINT, IN ItemName VARCHAR(200), IN CompID BIGINT)
+BEGIN
+  SELECT ROW_NUMBER() OVER (ORDER BY i.ItemName) AS SrNo, i.ItemID, i.ItemName AS Name, IFNULL(x.CatItemID, 0) AS CatItemMasterItemID,
+    i.SaleRate AS ItemSaleRate, i.SalePackUnitID, IFNULL(m.MUName, '') AS MUName, i.CatID, IFNULL(g.CatName, '') AS categoryName,
+    IFNULL(x.SelectPhoto1Path, '') AS SelectPhoto1Path, IFNULL(x.ThumbnailPhoto1Path, '') AS ThumbnailPhoto1Path,
+    IFNULL(x.SelectPhoto2Path, '') AS SelectPhoto2Path, IFNULL(x.ThumbnailPhoto2Path, '') AS ThumbnailPhoto2Path,
+    IFNULL(x.SelectPhoto3Path, '') AS SelectPhoto3Path, IFNULL(x.ThumbnailPhoto3Path, '') AS ThumbnailPhoto3Path,
+    IFNULL(x.SelectPhoto4Path, '') AS SelectPhoto4Path, IFNULL(x.ThumbnailPhoto4Path, '') AS ThumbnailPhoto4Path
+  FROM ItemMaster i LEFT JOIN CatalogItem x ON x.ItemID = i.ItemID LEFT JOIN MU m ON m.MUID = i.SalePackUnitID
+    LEFT JOIN Category g ON g.CatID = i.CatID
+  WHERE (i.CompID = CompID OR i.CompID = (SELECT c.ParentCompID FROM Company c WHERE c.CompID = CompID)) AND i.IsActive = 1
+    AND (IFNULL(CatID, 0) = 0 OR i.CatID = CatID) AND i.ItemName LIKE CONCAT('%', IFNULL(ItemName, ''), '%')
+  ORDER BY i.ItemName;
+END //
+
+-- Stores photo PhotoNo (1-4) of the catalogue entry of item ItemID.
+CREATE OR REPLACE PROCEDURE USP_U_UpdateItemCatalogImage(IN ItemID BIGINT, IN SelectPhoto1 VARCHAR(500), IN SelectPhoto1Path VARCHAR(500),
+  IN ThumbnailPhoto1 VARCHAR(500), IN ThumbnailPhoto1Path VARCHAR(500), IN PhotoNo SMALLINT)
+BEGIN
+  UPDATE CatalogItem x SET
+    x.SelectPhoto1 = IF(PhotoNo = 1, SelectPhoto1, x.SelectPhoto1), x.SelectPhoto1Path = IF(PhotoNo = 1, SelectPhoto1Path, x.SelectPhoto1Path),
+    x.ThumbnailPhoto1 = IF(PhotoNo = 1, ThumbnailPhoto1, x.ThumbnailPhoto1), x.ThumbnailPhoto1Path = IF(PhotoNo = 1, ThumbnailPhoto1Path, x.ThumbnailPhoto1Path),
+    x.SelectPhoto2 = IF(PhotoNo = 2, SelectPhoto1, x.SelectPhoto2), x.SelectPhoto2Path = IF(PhotoNo = 2, SelectPhoto1Path, x.SelectPhoto2Path),
+    x.ThumbnailPhoto2 = IF(PhotoNo = 2, ThumbnailPhoto1, x.ThumbnailPhoto2), x.ThumbnailPhoto2Path = IF(PhotoNo = 2, ThumbnailPhoto1Path, x.ThumbnailPhoto2Path),
+    x.SelectPhoto3 = IF(PhotoNo = 3, SelectPhoto1, x.SelectPhoto3), x.SelectPhoto3Path = IF(PhotoNo = 3, SelectPhoto1Path, x.SelectPhoto3Path),
+    x.ThumbnailPhoto3 = IF(PhotoNo = 3, ThumbnailPhoto1, x.ThumbnailPhoto3), x.ThumbnailPhoto3Path = IF(PhotoNo = 3, ThumbnailPhoto1Path, x.ThumbnailPhoto3Path),
+    x.SelectPhoto4 = IF(PhotoNo = 4, SelectPhoto1, x.SelectPhoto4), x.SelectPhoto4Path = IF(PhotoNo = 4, SelectPhoto1Path, x.SelectPhoto4Path),
+    x.ThumbnailPhoto4 = IF(PhotoNo = 4, ThumbnailPhoto1, x.ThumbnailPhoto4), x.ThumbnailPhoto4Path = IF(PhotoNo = 4, ThumbnailPhoto1Path, x.ThumbnailPhoto4Path)
+  WHERE x.ItemID = ItemID;
+END //
+
 DELIMITER ;

@@ -48,11 +48,13 @@ BEGIN
   SELECT p.CatPrefixID, p.Prefix, p.CatID FROM CategoryPrefix p WHERE p.CompID = CompID ORDER BY p.Prefix;
 END //
 
--- Categories for combos: the company's categories (and system ones) of a kind (CatType, or the kinds in CatTypeIDs; 0/''/NULL = all).
+-- Categories for combos: the company's categories (and system ones) of a kind (CatType, or the kinds in CatTypeIDs; 0/''/NULL = all),
+-- with the item-code prefix frmItem2 reads.
 CREATE OR REPLACE PROCEDURE USP_GetCategoryList(IN CatType INT, IN CompID INT, IN Status INT, IN IsWithMfg BOOLEAN, IN MasterPieceCatID VARCHAR(50),
   IN CatTypeIDs VARCHAR(500))
 BEGIN
-  SELECT g.CatID, g.CatName, g.CatType, g.IsActive, g.WithPack, g.WithWeight, g.WithLess, g.WithLWT FROM Category g
+  SELECT g.CatID, g.CatName, g.CatType, g.IsActive, g.WithPack, g.WithWeight, g.WithLess, g.WithLWT, IFNULL(p.Prefix, '') AS Prefix
+  FROM Category g LEFT JOIN CategoryPrefix p ON p.CatID = g.CatID
   WHERE (g.CompID = CompID OR g.CompID = 0 OR g.CompID = (SELECT c.ParentCompID FROM Company c WHERE c.CompID = CompID))
     AND (IFNULL(CatType, 0) = 0 OR g.CatType = CatType OR g.CatID = CatType)
     AND (IFNULL(CatTypeIDs, '') = '' OR FIND_IN_SET(g.CatType, CatTypeIDs) OR FIND_IN_SET(g.CatID, CatTypeIDs))

@@ -111,7 +111,7 @@ BEGIN
   SELECT c.CustID, c.CustName, IF(IFNULL(c.City, '') <> '', CONCAT(c.CustName, ' - ', c.City), c.CustName) AS CustNameWithCity,
     IFNULL(c.City, '') AS CityName, c.CustType AS AccTypeID, c.CustType AS CustTypeID, IFNULL(a.UnderGroup, 0) AS UnderGroupID,
     IFNULL(a.AcTypeIDEasy, 0) AS GroupID, IFNULL(p.ProcessID, 0) AS ProcessID, c.CompID, c.CompID AS CompanyID, c.Mobile, c.CreditLimit,
-    c.IsActive, c.CustID AS AccountID, c.CustName AS AccountName
+    c.IsActive, c.CustID AS AccountID, c.CustName AS AccountName, 1 AS IsShow
   FROM Customer c LEFT JOIN AcType a ON a.AcTypeID = c.CustType LEFT JOIN ProcessCustMap p ON p.CustID = c.CustID
   WHERE (c.CompID = CompID OR c.CompID = 0) AND c.IsActive = 1
     AND (UserType = 2 OR NOT EXISTS (SELECT 1 FROM UserCustMap m WHERE m.CustID = c.CustID)

@@ -156,4 +156,10 @@ BEGIN
   WHERE u.IsActive = 1 AND (u.CompID = me.CompID OR FIND_IN_SET(me.CompID, u.CompIDs) > 0 OR FIND_IN_SET(u.CompID, me.CompIDs) > 0)
   ORDER BY u.FullName;
 END //
+
+-- frmMainPro stores which home-screen widgets the user keeps shown (one 0/1 flag each).
+CREATE OR REPLACE PROCEDURE USP_U_UpdateWidgetHideShow(IN WidgetHideShow VARCHAR(100), IN UserID BIGINT)
+BEGIN
+  UPDATE Users u SET u.WidgetHideShow = WidgetHideShow WHERE u.UserID = UserID;
+END //
 DELIMITER ;
