@@ -87,6 +87,52 @@ namespace FentaNia.Tests
             f.Close();
         }
 
+        // Adds a record on a master screen through its own buttons; gives back the messages the save showed.
+        static List<string> Add(Form f, string nameBox, string name, string combo, int index)
+        {
+            return StartUiTests.AnswerMessages(() =>
+            {
+                Click(f, "btnAddNew_Click");
+                Get<TextBox>(f, nameBox).Text = name;
+                Get<ComboBox>(f, combo).SelectedIndex = index;
+                Click(f, "btnSave_Click");
+            });
+        }
+
+        static List<string> GridColumn(Form f, string col)
+        {
+            StartUiTests.AnswerMessages(() => Click(f, "RefreshGrid"));
+            return ((DataTable)Get<DataGridView>(f, "grdSearch").DataSource).Rows.Cast<DataRow>().Select(r => r[col].ToString()).ToList();
+        }
+
+        [Fact] // J08: an item saved on frmItem2 is in its grid; the same name and an empty name are refused with its messages.
+        public void ItemScreenSavesFindsAndRefuses()
+        {
+            StartUiTests.LogIn();
+            Form f = new frmItem2();
+            f.Show();
+            string name = "Toe Ring J08 " + Tag;
+            Assert.Contains(Add(f, "txtItemName", name, "cmbCategory", 1), m => m.StartsWith("Record Saved Successfully"));
+            Assert.Contains(name, GridColumn(f, "ItemName"));
+            Assert.StartsWith("Duplicate ", Add(f, "txtItemName", name, "cmbCategory", 1).Single());
+            Assert.StartsWith("Please Enter ", Add(f, "txtItemName", "", "cmbCategory", 1).Single());
+            f.Close();
+        }
+
+        [Fact] // J06: an account group saved on frmAccountGroup is in its grid; the same name and an empty name are refused.
+        public void AccountGroupScreenSavesFindsAndRefuses()
+        {
+            StartUiTests.LogIn();
+            Form f = new frmAccountGroup();
+            f.Show();
+            string name = "Retailers J06 " + Tag;
+            Assert.StartsWith("Record saved successfully", Add(f, "txtName", name, "cmbUnderGroup", 0).Single());
+            Assert.Contains(name, GridColumn(f, "AcTypeNm"));
+            Assert.StartsWith("This Group Already exists!", Add(f, "txtName", name, "cmbUnderGroup", 0).Single());
+            Assert.StartsWith("Please Enter Name.", Add(f, "txtName", "", "cmbUnderGroup", 0).Single());
+            f.Close();
+        }
+
         [Fact] // J12: a double-entry hint text is saved, searched and listed for the voucher screens.
         public void DoubleEntryHintTexts()
         {

@@ -5,7 +5,10 @@ DELIMITER //
 CREATE OR REPLACE PROCEDURE USP_IU_SaveAccountGroupType(IN AcTypeID BIGINT, IN AcTypeName VARCHAR(100), IN UnderGroup BIGINT, IN CompID BIGINT,
   IN IsActive BOOLEAN, IN AcTypeNickName VARCHAR(100), IN AcTypeIDEasy BIGINT, OUT RetAcTypeID BIGINT)
 BEGIN
-  IF AcTypeID = 0 THEN
+  -- A name the company (or the system groups) already has is not saved: RetAcTypeID 0 is frmAccountGroup's duplicate signal.
+  IF EXISTS (SELECT 1 FROM AcType a WHERE a.AcTypeName = AcTypeName AND (a.CompID = CompID OR a.CompID = 0) AND a.AcTypeID <> AcTypeID) THEN
+    SET RetAcTypeID = 0;
+  ELSEIF AcTypeID = 0 THEN
     INSERT INTO AcType (AcTypeName, AcTypeNickName, UnderGroup, AcTypeIDEasy, CompID, IsActive)
     VALUES (AcTypeName, IFNULL(AcTypeNickName, ''), UnderGroup, AcTypeIDEasy, CompID, IsActive);
     SET RetAcTypeID = LAST_INSERT_ID();
