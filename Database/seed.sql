@@ -536,3 +536,32 @@ UPDATE CompanySetting SET AccountSummary = 'AccountSummary', AccountDetailsCompa
   KarigarIssueReceipt = 'KarigarIssueReceipt', MetalBook = 'MetalBook', OrnamentBook = 'OrnamentBook', PayReceipt = 'PayReceipt',
   Profit = 'Profit', RawMaterial = 'RawMaterial', RegisterDetails = 'RegisterDetails', RegisterSummory = 'RegisterSummory',
   StockSummary = 'StockSummary';
+
+-- Print formats frmCompanySetting lists per type (GetReportFormatList); the names of its designer's fixed items. Not local,
+-- so printing uses the compiled layout.
+INSERT INTO PrintFormatMaster (ReportName, ReportType, FileName, IsLocal, IsActive) VALUES
+  ('A4_Half_Vertical', 'Bill', 'A4_Half_Vertical', 0, 1),
+  ('A4_Half_Horizontal', 'Bill', 'A4_Half_Horizontal', 0, 1),
+  ('A4_Half_Vertical_Packet', 'Bill', 'A4_Half_Vertical_Packet', 0, 1),
+  ('BillForVelveTia', 'Bill', 'BillForVelveTia', 0, 1),
+  ('BillForDelta', 'Bill', 'BillForDelta', 0, 1),
+  ('BillForObdeDor', 'Bill', 'BillForObdeDor', 0, 1),
+  ('BillForSelvoDor', 'Bill', 'BillForSelvoDor', 0, 1),
+  ('BillForVelveTiaBeta', 'Bill', 'BillForVelveTiaBeta', 0, 1),
+  ('BillForDravatro', 'Bill', 'BillForDravatro', 0, 1),
+  ('BillForFENSAREX', 'Bill', 'BillForFENSAREX', 0, 1),
+  ('BillForVelveTiaGamma', 'Bill', 'BillForVelveTiaGamma', 0, 1),
+  ('A4_Half_Vertical', 'Purchase', 'A4_Half_Vertical', 0, 1),
+  ('A4_Half_Horizontal', 'Purchase', 'A4_Half_Horizontal', 0, 1),
+  ('A4_Half_Vertical_Packet', 'Purchase', 'A4_Half_Vertical_Packet', 0, 1),
+  ('BillForVelveTia', 'Purchase', 'BillForVelveTia', 0, 1),
+  ('BillForDelta', 'Purchase', 'BillForDelta', 0, 1),
+  ('BillForObdeDor', 'Purchase', 'BillForObdeDor', 0, 1),
+  ('BillForSelvoDor', 'Purchase', 'BillForSelvoDor', 0, 1),
+  ('BillForVelveTiaBeta', 'Purchase', 'BillForVelveTiaBeta', 0, 1),
+  ('BillForDravatro', 'Purchase', 'BillForDravatro', 0, 1),
+  ('BillForFENSAREX', 'Purchase', 'BillForFENSAREX', 0, 1),
+  ('BillForVelveTiaGamma', 'Purchase', 'BillForVelveTiaGamma', 0, 1),
+  ('RawMaterial', 'RawMaterial', 'RawMaterial', 0, 1),
+  ('RawMaterialForVelveTia', 'RawMaterial', 'RawMaterialForVelveTia', 0, 1),
+  ('RowMatrialForVelveTiaBeta', 'RawMaterial', 'RowMatrialForVelveTiaBeta', 0, 1);
