@@ -112,6 +112,7 @@ namespace FentaNia.LanvaRio
 
         private void grdCustomer_SelectionChanged(object sender, EventArgs e)
         {
+            if (grdCustomer.CurrentRow == null) return;
             rowIndex = grdCustomer.CurrentRow.Index;
             AccID = Convert.ToInt64(grdCustomer.Rows[rowIndex].Cells["gcID"].Value);
             AccTypeID = Convert.ToInt32(grdCustomer.Rows[rowIndex].Cells["gcAccTypeID"].Value);

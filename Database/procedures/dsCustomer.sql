@@ -441,4 +441,12 @@ BEGIN
   UPDATE Customer c SET c.LastWhatsappDate = NOW() WHERE FIND_IN_SET(c.CustID, REPLACE(WhatsappDateString, ' ', ''));
 END //
 
+-- frmAccount's (General Account) list: the same rows as frmAccountKarigar's, from the same parameters.
+CREATE OR REPLACE PROCEDURE USP_GetKarigarListForAccount(IN CustomerTypeID INT, IN CompID INT, IN UserID INT, IN AccountName VARCHAR(200),
+  IN ShowCityWithAccName BOOLEAN, IN SubTypeID INT, IN QtyUnitInAcc BOOLEAN, IN ParentCompID INT, IN IncludingZero BOOLEAN)
+BEGIN
+  CALL AccountListRows(IF(IFNULL(SubTypeID, 0) > 0, SubTypeID, CustomerTypeID), CompID, AccountName, ShowCityWithAccName,
+    IFNULL(IncludingZero, 0));
+END //
+
 DELIMITER ;
