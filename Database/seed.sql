@@ -527,3 +527,7 @@ INSERT INTO MU (MUID, MUName, MUType) VALUES (1, 'Pcs', 0), (21, 'Issue Wt', 1),
 UPDATE MU SET MUName = 'Box', MUType = 0 WHERE MUID = 2;
 UPDATE MU SET MUName = 'Kg', MUType = 0 WHERE MUID = 3;
 UPDATE MU SET MUName = 'Gram', MUType = 0 WHERE MUID = 4;
+
+-- The units a bill's rate is quoted per (cmbRatePer; CommonFunctions.CalculateAmountNew: 0 per pack, 1 per qty, 2 per gram,
+-- 3 per kilogram of the weight).
+INSERT INTO RateUnit (RateUnitID, RateUnit) VALUES (0, 'Pack'), (1, 'Qty'), (2, 'Gram'), (3, 'Kg');

@@ -369,7 +369,8 @@ BEGIN
 END //
 
 -- Rate and units of an item (picked by ItemID or by its barcode) for a bill line (table 0): on sales the party's own rate
--- (CustRate), else its price list's, else the item's sale rate; on purchases the item's purchase rate. Table 1: its stock by pack size.
+-- (CustRate), else its price list's, else the item's sale rate; on purchases the item's purchase rate; Rate_Pkt_Qty the rate unit
+-- (RateUnitID) the item is priced per. Table 1: its stock by pack size.
 CREATE OR REPLACE PROCEDURE BillItemRate(IN pCustID BIGINT, IN pBarcode VARCHAR(200), IN pItemID BIGINT, IN pCompID INT, IN pBillType INT)
 BEGIN
   DECLARE vPur BOOLEAN DEFAULT pBillType IN (21, 24, 26, 54);
@@ -378,7 +379,8 @@ BEGIN
     CAST(0 AS DECIMAL(18,3)) AS Pack,
     IF(vPur, i.PurRate, COALESCE((SELECT r.Labor FROM CustRate r WHERE r.CustID = pCustID AND r.ItemID = i.ItemID LIMIT 1),
       (SELECT d.Labor FROM Customer c JOIN tblPriceListDetails d ON d.PriceListID = c.PriceListID AND d.ItemID = i.ItemID
-       WHERE c.CustID = pCustID), i.SaleRate)) AS Rate, IF(vPur, i.PurPer, i.SalePer) AS Per, i.PcRate,
+       WHERE c.CustID = pCustID), i.SaleRate)) AS Rate, IF(vPur, i.PurPer, i.SalePer) AS Per,
+    IF(vPur, i.PurPer, i.SalePer) AS Rate_Pkt_Qty, i.PcRate,
     i.PurRate AS StockValue, CAST(0 AS DECIMAL(18,3)) AS Length, CAST(0 AS DECIMAL(18,3)) AS Width, CAST(0 AS DECIMAL(18,3)) AS Thickness,
     i.MinRate
   FROM ItemMaster i
