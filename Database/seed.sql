@@ -565,3 +565,7 @@ INSERT INTO PrintFormatMaster (ReportName, ReportType, FileName, IsLocal, IsActi
   ('RawMaterial', 'RawMaterial', 'RawMaterial', 0, 1),
   ('RawMaterialForVelveTia', 'RawMaterial', 'RawMaterialForVelveTia', 0, 1),
   ('RowMatrialForVelveTiaBeta', 'RawMaterial', 'RowMatrialForVelveTiaBeta', 0, 1);
+
+-- The units a bill's rate is quoted per (cmbRatePer; CommonFunctions.CalculateAmountNew: 0 per pack, 1 per qty, 2 per gram,
+-- 3 per kilogram of the weight).
+INSERT INTO RateUnit (RateUnitID, RateUnit) VALUES (0, 'Pack'), (1, 'Qty'), (2, 'Gram'), (3, 'Kg');

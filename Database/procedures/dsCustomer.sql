@@ -118,7 +118,7 @@ BEGIN
          OR EXISTS (SELECT 1 FROM UserCustMap m WHERE m.CustID = c.CustID AND m.UserID = UserID))
   ORDER BY c.CustName;
   SELECT i.*, IFNULL(g.CatType, 0) AS CatType, IFNULL(g.CatName, '') AS CatName, i.WithLess AS WithLessIM, i.WithQtyOnly AS WithQtyOnlyIM,
-    i.WithWeight AS WithWeightIM
+    i.WithWeight AS WithWeightIM, IFNULL(g.WithLWT, 0) AS WithLWT
   FROM ItemMaster i LEFT JOIN Category g ON g.CatID = i.CatID
   WHERE i.CompID = ItemCompID OR i.IsSystem = 1 ORDER BY i.ItemName;
   SELECT a.AcTypeID, a.AcTypeName AS AcTypeNm, a.AcTypeNickName, a.UnderGroup, a.AcTypeIDEasy, a.IsSystem, a.CompID FROM AcType a
@@ -439,6 +439,14 @@ END //
 CREATE OR REPLACE PROCEDURE USP_UpdateLastWhatsappDate(IN WhatsappDateString VARCHAR(8000))
 BEGIN
   UPDATE Customer c SET c.LastWhatsappDate = NOW() WHERE FIND_IN_SET(c.CustID, REPLACE(WhatsappDateString, ' ', ''));
+END //
+
+-- frmAccount's (General Account) list: the same rows as frmAccountKarigar's, from the same parameters.
+CREATE OR REPLACE PROCEDURE USP_GetKarigarListForAccount(IN CustomerTypeID INT, IN CompID INT, IN UserID INT, IN AccountName VARCHAR(200),
+  IN ShowCityWithAccName BOOLEAN, IN SubTypeID INT, IN QtyUnitInAcc BOOLEAN, IN ParentCompID INT, IN IncludingZero BOOLEAN)
+BEGIN
+  CALL AccountListRows(IF(IFNULL(SubTypeID, 0) > 0, SubTypeID, CustomerTypeID), CompID, AccountName, ShowCityWithAccName,
+    IFNULL(IncludingZero, 0));
 END //
 
 DELIMITER ;
