@@ -61,7 +61,7 @@ namespace FentaNia.Tests
         {
             long item = NewRow("INSERT INTO ItemMaster (ItemName, CatID, CompID, SaleRate) VALUES (@p0, 1, @p1, 7)", Name(), Comp);
             string no = Name();
-            long pk = NewRow("INSERT INTO Packing (PackingNo, Prefix, ItemID, Qty, CompID) VALUES (@p0, 'P', @p1, 4, @p2)", no, item, Comp);
+            long pk = NewRow("INSERT INTO Packing (PackingNo, Prefix, ItemID, Qty, CompID, PackingDate) VALUES (@p0, 'P', @p1, 4, @p2, NOW())", no, item, Comp);
 
             DataTable found = new Bill().GetBarcodeDetailsByBarcodeList("X1,P" + no, Comp, 0, 0, 25);
             Assert.Single(found.Rows);
