@@ -123,4 +123,110 @@ BEGIN
   CALL EAInvoicePrint(1);
 END //
 
+-- Registers (frmEARegister / frmEARptRegister, frmEARptSalesRegisterDetails). The invoice types are EAEnumerations.InvoiceType; no
+-- table holds their names, so the list is the enum's GST invoice types. The sale register (RegisterType 1) carries invoice types 1, 2,
+-- 14 and the bills 25 sale (as 2) and 26 sales return (as 14); the purchase register (2) the types 4, 11, 12, the bills 21 purchase
+-- (as 12) and 22 purchase return (as 4), and 15 the GST purchase bills of tblGSTPurchase. A bill's party is a Customer; an account
+-- filter matches it by name. Tax is IGST when the place of supply's state differs from the company's, else half CGST, half SGST.
+CREATE OR REPLACE PROCEDURE USP_EAGetInvoiceTypeListByTypeIDs(IN InvoiceTypeIDs VARCHAR(200))
+BEGIN
+  SELECT t.InvoiceTypeID, t.InvoiceTypeName FROM (
+    SELECT 1 AS InvoiceTypeID, 'Job Work Invoice' AS InvoiceTypeName UNION ALL SELECT 2, 'Sales Invoice' UNION ALL SELECT 3, 'Sales Retail'
+    UNION ALL SELECT 4, 'Purchase Return' UNION ALL SELECT 11, 'Job Work Receipt' UNION ALL SELECT 12, 'Purchase Invoice'
+    UNION ALL SELECT 13, 'Purchase Retail' UNION ALL SELECT 14, 'Sales Return' UNION ALL SELECT 15, 'GST Purchase') t
+  WHERE FIND_IN_SET(t.InvoiceTypeID, REPLACE(IFNULL(InvoiceTypeIDs, ''), ' ', '')) > 0
+  ORDER BY FIND_IN_SET(t.InvoiceTypeID, REPLACE(IFNULL(InvoiceTypeIDs, ''), ' ', ''));
+END //
+
+-- One row per document of the register into tmpEARegister.
+CREATE OR REPLACE PROCEDURE EARegisterFill(IN pRegisterType INT, IN pFromDate DATETIME, IN pToDate DATETIME, IN pAccountID BIGINT,
+  IN pInvoiceTypeID INT, IN pCompanyID INT, IN pCompanyYearID INT)
+BEGIN
+  DECLARE vAccountName VARCHAR(200) DEFAULT (SELECT a.AccountName FROM tblEAAccount a WHERE a.AccountID = IFNULL(pAccountID, 0));
+  CREATE OR REPLACE TEMPORARY TABLE tmpEARegister AS
+  SELECT i.InvoiceID AS RefID, i.InvoiceType AS RefType, i.InvoiceNo, i.InvoiceDate, IFNULL(a.AccountName, '') AS AccountName,
+    CAST(IFNULL(d.NetWt, 0) AS DECIMAL(18,3)) AS NetWt, CAST(IFNULL(d.Fine, 0) AS DECIMAL(18,3)) AS Fine,
+    CAST(IFNULL(d.ItemTotal, 0) AS DECIMAL(18,2)) AS ItemTotal, CAST(IFNULL(d.Tax, 0) AS DECIMAL(18,2)) AS Tax, i.TaxPerc AS Rate,
+    (IFNULL(s.StateCode, '') <> '' AND co.StateCode <> '' AND s.StateCode <> co.StateCode) AS Inter, i.Amt AS Amount, i.Narration AS Remarks
+  FROM tblEAInvoice i
+  JOIN Company co ON co.CompID = i.CompanyID
+  LEFT JOIN (SELECT x.InvoiceID, SUM(x.Gross - x.BagWt) AS NetWt, SUM(x.Fine) AS Fine, SUM(x.Amount) AS ItemTotal,
+      SUM(ROUND(x.Amount * IF(x.Taxper <> 0, x.Taxper, h.TaxPerc) / 100, 2)) AS Tax
+    FROM tblEAInvoiceDetails x JOIN tblEAInvoice h ON h.InvoiceID = x.InvoiceID GROUP BY x.InvoiceID) d ON d.InvoiceID = i.InvoiceID
+  LEFT JOIN tblEAAccount a ON a.AccountID = i.AccID
+  LEFT JOIN State s ON s.StateID = i.PlaceOfSupplyID
+  WHERE i.CompanyID = pCompanyID AND (IFNULL(pCompanyYearID, 0) = 0 OR i.CompanyYearID = pCompanyYearID)
+    AND i.InvoiceType IN (IF(pRegisterType = 1, 1, 4), IF(pRegisterType = 1, 2, 11), IF(pRegisterType = 1, 14, 12))
+    AND (IFNULL(pInvoiceTypeID, 0) = 0 OR i.InvoiceType = pInvoiceTypeID) AND (IFNULL(pAccountID, 0) = 0 OR i.AccID = pAccountID)
+    AND DATE(i.InvoiceDate) BETWEEN DATE(pFromDate) AND DATE(pToDate);
+  INSERT INTO tmpEARegister
+  SELECT b.BillID, b.BillType, b.BillNo, b.BillDt, IFNULL(c.CustName, ''), b.TotalNet, 0, IFNULL(g.Taxable, 0), IFNULL(g.Tax, 0),
+    IF(b.GSTPer <> 0, b.GSTPer, b.TaxPer), (IFNULL(s.StateCode, '') <> '' AND co.StateCode <> '' AND s.StateCode <> co.StateCode),
+    IFNULL(g.Taxable, 0) + IFNULL(g.Tax, 0), b.Remarks
+  FROM Bill b
+  JOIN Company co ON co.CompID = b.CompID
+  LEFT JOIN (SELECT x.BillID, SUM(x.ItemAmount - x.DiscAmt) AS Taxable, IF(SUM(x.TaxAmt) <> 0, SUM(x.TaxAmt), MAX(IF(y.GSTAmt <> 0, y.GSTAmt, y.TaxAmount))) AS Tax
+    FROM BillDetail x JOIN Bill y ON y.BillID = x.BillID GROUP BY x.BillID) g ON g.BillID = b.BillID
+  LEFT JOIN Customer c ON c.CustID = b.CustID
+  LEFT JOIN State s ON s.StateID = c.StateID
+  WHERE b.CompID = pCompanyID AND b.IsActive = 1 AND b.BillType IN (IF(pRegisterType = 1, 25, 21), IF(pRegisterType = 1, 26, 22))
+    AND (IFNULL(pInvoiceTypeID, 0) = 0 OR pInvoiceTypeID = CASE b.BillType WHEN 25 THEN 2 WHEN 26 THEN 14 WHEN 21 THEN 12 ELSE 4 END)
+    AND (IFNULL(pAccountID, 0) = 0 OR c.CustName = vAccountName)
+    AND DATE(b.BillDt) BETWEEN DATE(pFromDate) AND DATE(pToDate);
+  IF pRegisterType = 2 THEN
+    INSERT INTO tmpEARegister
+    SELECT p.PurchaseID, 15, p.PurchaseNo, p.PurchaseDate, IFNULL(a.AccountName, ''), 0, 0, p.Amount - p.Discount, p.Tax,
+      IF(p.Amount - p.Discount = 0, 0, ROUND(p.Tax * 100 / (p.Amount - p.Discount), 3)), 0, p.TotalAmount, p.Narration
+    FROM tblGSTPurchase p LEFT JOIN tblEAAccount a ON a.AccountID = p.SupplierID
+    WHERE p.CompanyID = pCompanyID AND p.IsActive = 1 AND (IFNULL(pCompanyYearID, 0) = 0 OR p.CompanyYearID = pCompanyYearID)
+      AND (IFNULL(pInvoiceTypeID, 0) = 0 OR pInvoiceTypeID = 15) AND (IFNULL(pAccountID, 0) = 0 OR p.SupplierID = pAccountID)
+      AND DATE(p.PurchaseDate) BETWEEN DATE(pFromDate) AND DATE(pToDate);
+  END IF;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_EAGetRegisterByTypeForReport(IN FromDate DATETIME, IN ToDate DATETIME, IN AccountID BIGINT, IN CompanyID INT,
+  IN InvoiceTypeID INT, IN CompanyYearID INT, IN RegisterType INT)
+BEGIN
+  CALL EARegisterFill(RegisterType, FromDate, ToDate, AccountID, InvoiceTypeID, CompanyID, CompanyYearID);
+  SELECT r.RefID, r.RefType, r.InvoiceNo, r.InvoiceDate, r.AccountName, r.NetWt, r.Fine, r.ItemTotal,
+    IF(r.Inter, 0, r.Rate / 2) AS CGSTPer, IF(r.Inter, 0, ROUND(r.Tax / 2, 2)) AS CGSTAmount,
+    IF(r.Inter, 0, r.Rate / 2) AS SGSTPer, IF(r.Inter, 0, r.Tax - ROUND(r.Tax / 2, 2)) AS SGSTAmount,
+    IF(r.Inter, r.Rate, 0) AS IGSTPer, IF(r.Inter, r.Tax, 0) AS IGSTAmount, r.Amount, r.Remarks
+  FROM tmpEARegister r ORDER BY r.InvoiceDate, r.RefType, r.RefID;
+  DROP TEMPORARY TABLE tmpEARegister;
+END //
+
+-- Lines of the GST invoices of the register (frmEARptSalesRegisterDetails), one table.
+CREATE OR REPLACE PROCEDURE USP_EAGetSalesRegisterDetailForReport(IN FromDate DATETIME, IN ToDate DATETIME, IN AccountID BIGINT,
+  IN CompanyID INT, IN InvoiceTypeID INT, IN CompanyYearID INT, IN RegisterType INT)
+BEGIN
+  SELECT i.InvoiceID, i.InvoiceType, i.InvoiceNo, i.InvoiceDate, IFNULL(a.AccountName, '') AS AccountName, d.SrNo, IFNULL(t.ItemName, '') AS ItemName,
+    IFNULL(t.HSNCode, '') AS HSNCode, d.Pairs, d.Gross, d.BagWt, d.Gross - d.BagWt AS Net, d.Touch, d.Fine, d.Labor,
+    IF(d.Taxper <> 0, d.Taxper, i.TaxPerc) AS TaxPer, d.Amount, ROUND(d.Amount * IF(d.Taxper <> 0, d.Taxper, i.TaxPerc) / 100, 2) AS TaxAmount,
+    i.Amt AS GrandTotal, i.Narration
+  FROM tblEAInvoice i JOIN tblEAInvoiceDetails d ON d.InvoiceID = i.InvoiceID
+    LEFT JOIN tblEAAccount a ON a.AccountID = i.AccID LEFT JOIN tblEAItemMaster t ON t.ItemID = d.ItemID
+  WHERE i.CompanyID = CompanyID AND (IFNULL(CompanyYearID, 0) = 0 OR i.CompanyYearID = CompanyYearID)
+    AND i.InvoiceType IN (IF(RegisterType = 1, 1, 4), IF(RegisterType = 1, 2, 11), IF(RegisterType = 1, 14, 12))
+    AND (IFNULL(InvoiceTypeID, 0) = 0 OR i.InvoiceType = InvoiceTypeID) AND (IFNULL(AccountID, 0) = 0 OR i.AccID = AccountID)
+    AND DATE(i.InvoiceDate) BETWEEN DATE(FromDate) AND DATE(ToDate)
+  ORDER BY i.InvoiceDate, i.InvoiceID, d.SrNo;
+END //
+
+-- Item register (RegisterType 3): the GST invoice lines of an item / party, purchases and sales alike.
+CREATE OR REPLACE PROCEDURE USP_EAGetItemRegisterForReport(IN FromDate DATETIME, IN ToDate DATETIME, IN AccountID BIGINT, IN ItemID BIGINT,
+  IN CompanyID INT, IN CompanyYearID INT)
+BEGIN
+  SELECT i.InvoiceID AS RefID, i.InvoiceType AS RefType, i.InvoiceNo AS No, i.InvoiceDate AS TransDt, IFNULL(a.AccountName, '') AS AccountName,
+    IFNULL(t.ItemName, '') AS ItemName, d.Gross - d.BagWt AS NetWt, d.Touch, d.Fine AS FineWt, d.Pairs AS Qty,
+    IF(d.Pairs = 0, 0, ROUND(d.Amount / d.Pairs, 2)) AS PerQty, d.StockValue, IF(d.Fine = 0, 0, ROUND(d.StockValue / d.Fine, 2)) AS PerStock,
+    d.Amount, i.Narration
+  FROM tblEAInvoice i JOIN tblEAInvoiceDetails d ON d.InvoiceID = i.InvoiceID
+    LEFT JOIN tblEAAccount a ON a.AccountID = i.AccID LEFT JOIN tblEAItemMaster t ON t.ItemID = d.ItemID
+  WHERE i.CompanyID = CompanyID AND (IFNULL(CompanyYearID, 0) = 0 OR i.CompanyYearID = CompanyYearID)
+    AND (IFNULL(AccountID, 0) = 0 OR i.AccID = AccountID) AND (IFNULL(ItemID, 0) = 0 OR d.ItemID = ItemID)
+    AND DATE(i.InvoiceDate) BETWEEN DATE(FromDate) AND DATE(ToDate)
+  ORDER BY i.InvoiceDate, i.InvoiceID, d.SrNo;
+END //
+
 DELIMITER ;

@@ -1,0 +1,67 @@
+using System;
+using System.Collections.Generic;
+using System.Configuration;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using FentaNia.BLL;
+using FentaNia.LanvaRio;
+using FentaNia.LanvaRio.Account.Report;
+using MySqlConnector;
+using Xunit;
+
+namespace FentaNia.Tests
+{
+    // The double-entry Sale/Purchase Register (frmEARegister, opened by frmMainPro's and frmMainUltimate's register menu items).
+    [Collection("UI")]
+    public class EARegisterJobTests
+    {
+        const int Comp = 1, Year = 1;
+        static readonly DateTime Day = new DateTime(2024, 6, 11); // in the seed's company year, which the register opens on
+
+        static long NewAccount(string name)
+        {
+            using (var c = new MySqlConnection(ConfigurationManager.ConnectionStrings["FentaNiaConnectionString"].ConnectionString))
+            {
+                c.Open();
+                var cmd = new MySqlCommand("INSERT INTO tblEAAccount (AccountName, GroupID, CompanyID) VALUES (@p0, 34, @p1); SELECT LAST_INSERT_ID();", c);
+                cmd.Parameters.AddWithValue("@p0", name);
+                cmd.Parameters.AddWithValue("@p1", Comp);
+                return Convert.ToInt64(cmd.ExecuteScalar());
+            }
+        }
+
+        // A saved GST sale shows in the sales register's search with its party, taxable total and amount.
+        [Fact]
+        public void SavedSaleAppearsInSalesRegisterWithItsAmount()
+        {
+            StartUiTests.LogIn();
+            string name = "R" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            long acc = NewAccount(name);
+            long item = new EAItem { ItemName = name, IsActive = true, CompanyID = Comp, CompYearID = Year, Date = Day }.SaveRecord();
+            var inv = new EAInvoice { InvoiceType = 2, InvoiceNo = name, InvoiceDate = Day, RefDate = Day, FineDate = Day, AccID = acc, SPTypeID = 1,
+                TaxPerc = 3, Amt = 1030, RecAmt = 1000, SalesAcID = acc, CompanyID = Comp, CompanyYearID = Year };
+            inv.SaveRecord(new List<EAInvoiceDetails> { new EAInvoiceDetails { SrNo = 1, ItemID = item, Gross = 10, Amount = 1000 } },
+                new List<EAInvoiceDepositMap>(), "", "", "");
+
+            EAGM.RefreshInitialTable(true, true, true, true, true); // as frmMainPro / frmMainUltimate load them at start
+
+            DataTable found = null;
+            List<string> shown = StartUiTests.AnswerMessages(() =>
+            {
+                var f = new frmEARegister { RegisterType = 1 };
+                f.Shown += (s, e) =>
+                {
+                    f.Controls.Find("btnSearch", true).OfType<Button>().First().PerformClick();
+                    found = (DataTable)((DataGridView)f.Controls.Find("grdRegister", true)[0]).DataSource;
+                    f.Close();
+                };
+                f.ShowDialog();
+            });
+            Assert.Empty(shown);
+            DataRow r = found.Select("InvoiceNo = '" + name + "'").Single();
+            Assert.Equal(name, r["AccountName"]);
+            Assert.Equal(new[] { 1000m, 1030m, 15m }, new[] { "ItemTotal", "Amount", "CGSTAmount" }.Select(c => Convert.ToDecimal(r[c])));
+        }
+    }
+}
