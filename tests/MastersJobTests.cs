@@ -43,6 +43,18 @@ namespace FentaNia.Tests
                 Assert.All(Open(make), m => Assert.StartsWith("No Record Found", m));
         }
 
+        [Fact] // J48: with feature flags set, frmCompanySetting reads the flags position by position (tables 1-3).
+        public void CompanySettingOpensWithFeatureFlagsSet()
+        {
+            StartUiTests.LogIn();
+            using (var c = new MySqlConnector.MySqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings["FentaNiaConnectionString"].ConnectionString))
+            {
+                c.Open();
+                new MySqlConnector.MySqlCommand("UPDATE CompanySetting SET CompanyFeatures = SetFeatureFlag(CompanyFeatures, 98, 1) WHERE CompID = 1", c).ExecuteNonQuery();
+            }
+            Assert.Empty(Open(() => new frmCompanySetting()));
+        }
+
         [Fact] // J05: a contact saved on frmCustomer2 is in its grid; the same name and an empty name are refused with its messages.
         public void ContactScreenSavesFindsAndRefuses()
         {

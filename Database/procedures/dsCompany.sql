@@ -50,17 +50,26 @@ BEGIN
   SELECT c.* FROM Company c WHERE c.CompID = CompanyID;
 END //
 
--- Every feature with whether the company has it (its 0/1 strings: company, sales company, super admin).
+-- Every feature position (1 to the highest CFID; a position no feature holds has an empty CFName) with whether the company has
+-- it (its 0/1 strings: super admin, sales company, company), then the same three flags as tables 1-3, one row per position, as
+-- frmCompanySetting reads them by position.
 CREATE PROCEDURE USP_GetCompanyFetures(IN CompID INT, IN InLite INT, IN InLiteEasy VARCHAR(10), IN InPro VARCHAR(10),
                                        IN InProEasy VARCHAR(10), IN InUlti VARCHAR(10), IN InUltiEasy VARCHAR(10))
 BEGIN
-  SELECT f.CFID, f.CFName, IF(f.DispSeq = 0, f.CFID, f.DispSeq) AS DispSeq, f.InLite, f.InLiteEasy, f.InPro, f.InProEasy,
-         f.InUlti, f.InUltiEasy, IF(f.Description = '', f.CFName, f.Description) AS Description,
-         SUBSTRING(IFNULL(s.AdminCompanyFeature, ''), f.CFID, 1) = '1' AS IsSelectForSuperAdmin,
-         SUBSTRING(IFNULL(s.SalesCompanyFeature, ''), f.CFID, 1) = '1' AS IsSelectForSalesCompany,
-         SUBSTRING(IFNULL(s.CompanyFeatures, ''), f.CFID, 1) = '1' AS IsSelectForCompanyAdmin
-  FROM CompanyFeature f LEFT JOIN CompanySetting s ON s.CompID = CompID
-  ORDER BY f.CFID;
+  DECLARE vAdmin, vSales, vComp TEXT;
+  DECLARE vLast INT DEFAULT (SELECT MAX(CFID) FROM CompanyFeature);
+  SELECT IFNULL(MAX(s.AdminCompanyFeature), ''), IFNULL(MAX(s.SalesCompanyFeature), ''), IFNULL(MAX(s.CompanyFeatures), '')
+    INTO vAdmin, vSales, vComp FROM CompanySetting s WHERE s.CompID = CompID;
+  SELECT q.seq AS CFID, IFNULL(f.CFName, '') AS CFName, IF(IFNULL(f.DispSeq, 0) = 0, q.seq, f.DispSeq) AS DispSeq,
+         IFNULL(f.InLite, 0) AS InLite, IFNULL(f.InLiteEasy, 0) AS InLiteEasy, IFNULL(f.InPro, 0) AS InPro,
+         IFNULL(f.InProEasy, 0) AS InProEasy, IFNULL(f.InUlti, 0) AS InUlti, IFNULL(f.InUltiEasy, 0) AS InUltiEasy,
+         IF(IFNULL(f.Description, '') = '', IFNULL(f.CFName, ''), f.Description) AS Description,
+         SUBSTRING(vAdmin, q.seq, 1) = '1' AS IsSelectForSuperAdmin, SUBSTRING(vSales, q.seq, 1) = '1' AS IsSelectForSalesCompany,
+         SUBSTRING(vComp, q.seq, 1) = '1' AS IsSelectForCompanyAdmin
+  FROM seq_1_to_1000 q LEFT JOIN CompanyFeature f ON f.CFID = q.seq WHERE q.seq <= vLast ORDER BY q.seq;
+  SELECT SUBSTRING(vAdmin, q.seq, 1) = '1' AS IsSelectForSuperAdmin FROM seq_1_to_1000 q WHERE q.seq <= vLast ORDER BY q.seq;
+  SELECT SUBSTRING(vSales, q.seq, 1) = '1' AS IsSelectForSalesCompany FROM seq_1_to_1000 q WHERE q.seq <= vLast ORDER BY q.seq;
+  SELECT SUBSTRING(vComp, q.seq, 1) = '1' AS IsSelectForCompanyAdmin FROM seq_1_to_1000 q WHERE q.seq <= vLast ORDER BY q.seq;
 END //
 
 -- Paid features offered to a company: none are kept in this database.
