@@ -119,14 +119,7 @@ namespace FentaNia.BLL
         /// <summary>Amount of a line by its unit (MUID): 3 gram and 4 Kg price the weight, any other unit the quantity.</summary>
         public decimal CalculateAmount(decimal Qty, decimal Rate, decimal RoundOffBase, decimal Weight, int Per)
         {
-            decimal amount;
-            if (Per == 3)
-                amount = Weight * Rate;
-            else if (Per == 4)
-                amount = Weight * Rate / 1000;
-            else
-                amount = Qty * Rate;
-            return RoundOff(amount, RoundOffBase);
+            return CalculateAmountNew(0, Qty, Rate, Weight, RoundOffBase, Per == 3 ? 2 : Per == 4 ? 3 : 1);
         }
 
         /// <summary>Amount of a bill line by its rate unit (RateUnitID): 0 per pack, 1 per quantity, 2 per weight, 3 per 1000 of weight.</summary>
