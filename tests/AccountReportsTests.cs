@@ -8,6 +8,7 @@ using MySqlConnector;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using Xunit;
+using static FentaNia.Tests.Db;
 
 namespace FentaNia.Tests
 {
@@ -17,17 +18,6 @@ namespace FentaNia.Tests
     {
         const int Comp = 1, Year = 1;
         static readonly DateTime D1 = new DateTime(2023, 4, 10), D2 = new DateTime(2023, 4, 20);
-
-        static long NewRow(string sql, params object[] values)
-        {
-            using (var c = new MySqlConnection(ConfigurationManager.ConnectionStrings["FentaNiaConnectionString"].ConnectionString))
-            {
-                c.Open();
-                var cmd = new MySqlCommand(sql + "; SELECT LAST_INSERT_ID();", c);
-                for (int i = 0; i < values.Length; i++) cmd.Parameters.AddWithValue("@p" + i, values[i]);
-                return Convert.ToInt64(cmd.ExecuteScalar());
-            }
-        }
 
         static string Name() => "R" + Guid.NewGuid().ToString("N").Substring(0, 8);
         static long NewParty(string name) => NewRow("INSERT INTO Customer (CustName, CustType, CompID) VALUES (@p0, 34, @p1)", name, Comp);

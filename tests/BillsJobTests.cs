@@ -8,6 +8,7 @@ using System.Windows.Forms;
 using FentaNia.LanvaRio;
 using MySqlConnector;
 using Xunit;
+using static FentaNia.Tests.Db;
 
 namespace FentaNia.Tests
 {
@@ -16,18 +17,7 @@ namespace FentaNia.Tests
     [Collection("UI")]
     public class BillsJobTests
     {
-        static object Scalar(string sql, params object[] values)
-        {
-            using (var c = new MySqlConnection(ConfigurationManager.ConnectionStrings["FentaNiaConnectionString"].ConnectionString))
-            {
-                c.Open();
-                var cmd = new MySqlCommand(sql, c);
-                for (int i = 0; i < values.Length; i++) cmd.Parameters.AddWithValue("@p" + i, values[i]);
-                return cmd.ExecuteScalar();
-            }
-        }
 
-        static long NewRow(string sql, params object[] values) => Convert.ToInt64(Scalar(sql + "; SELECT LAST_INSERT_ID();", values));
         static string Name() => "T" + Guid.NewGuid().ToString("N").Substring(0, 8);
         static long NewParty(int type) => NewRow("INSERT INTO Customer (CustName, CustType, CompID, IsActive) VALUES (@p0, @p1, 1, 1)", Name(), type);
         // An item counted only (no weight), sold and bought by the box (MUID 2) of pieces (MUID 1), its rate per pack (RateUnit 0).

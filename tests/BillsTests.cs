@@ -7,6 +7,7 @@ using MySqlConnector;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using Xunit;
+using static FentaNia.Tests.Db;
 
 namespace FentaNia.Tests
 {
@@ -17,18 +18,6 @@ namespace FentaNia.Tests
         const int Comp = 1, Year = 1;
         static readonly DateTime Day = new DateTime(2024, 6, 1);
 
-        static object Scalar(string sql, params object[] values)
-        {
-            using (var c = new MySqlConnection(ConfigurationManager.ConnectionStrings["FentaNiaConnectionString"].ConnectionString))
-            {
-                c.Open();
-                var cmd = new MySqlCommand(sql, c);
-                for (int i = 0; i < values.Length; i++) cmd.Parameters.AddWithValue("@p" + i, values[i]);
-                return cmd.ExecuteScalar();
-            }
-        }
-
-        static long NewRow(string sql, params object[] values) => Convert.ToInt64(Scalar(sql + "; SELECT LAST_INSERT_ID();", values));
         static string Name() => "T" + Guid.NewGuid().ToString("N").Substring(0, 8);
         static long NewParty() => NewRow("INSERT INTO Customer (CustName, CustType, CompID) VALUES (@p0, 34, @p1)", Name(), Comp);
         static long NewItem() => NewRow("INSERT INTO ItemMaster (ItemName, CompID, SaleRate) VALUES (@p0, @p1, 10)", Name(), Comp);

@@ -4,6 +4,7 @@ using System.Data;
 using FentaNia.BLL;
 using MySqlConnector;
 using Xunit;
+using static FentaNia.Tests.Db;
 
 namespace FentaNia.Tests
 {
@@ -16,17 +17,6 @@ namespace FentaNia.Tests
     public class DbGapsTests
     {
         const int Comp = 1;
-
-        static long NewRow(string sql, params object[] values)
-        {
-            using (var c = new MySqlConnection(ConfigurationManager.ConnectionStrings["FentaNiaConnectionString"].ConnectionString))
-            {
-                c.Open();
-                var cmd = new MySqlCommand(sql + "; SELECT LAST_INSERT_ID();", c);
-                for (int i = 0; i < values.Length; i++) cmd.Parameters.AddWithValue("@p" + i, values[i]);
-                return Convert.ToInt64(cmd.ExecuteScalar());
-            }
-        }
 
         static string Name() => "T" + Guid.NewGuid().ToString("N").Substring(0, 8);
 

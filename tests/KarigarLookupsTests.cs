@@ -5,6 +5,7 @@ using System.Data;
 using FentaNia.BLL;
 using MySqlConnector;
 using Xunit;
+using static FentaNia.Tests.Db;
 
 namespace FentaNia.Tests
 {
@@ -13,17 +14,6 @@ namespace FentaNia.Tests
     public class KarigarLookupsTests
     {
         const int Comp = 1;
-
-        static object Scalar(string sql, params object[] values)
-        {
-            using (var c = new MySqlConnection(ConfigurationManager.ConnectionStrings["FentaNiaConnectionString"].ConnectionString))
-            {
-                c.Open();
-                var cmd = new MySqlCommand(sql, c);
-                for (int i = 0; i < values.Length; i++) cmd.Parameters.AddWithValue("@p" + i, values[i]);
-                return cmd.ExecuteScalar();
-            }
-        }
 
         static long NewItem() => Convert.ToInt64(Scalar("INSERT INTO ItemMaster (ItemName, CatID, CompID) VALUES (@p0, 1, @p1); SELECT LAST_INSERT_ID();",
             "T" + Guid.NewGuid().ToString("N").Substring(0, 8), Comp));

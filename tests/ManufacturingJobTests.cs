@@ -8,6 +8,7 @@ using System.Windows.Forms;
 using FentaNia.LanvaRio;
 using MySqlConnector;
 using Xunit;
+using static FentaNia.Tests.Db;
 
 namespace FentaNia.Tests
 {
@@ -17,18 +18,7 @@ namespace FentaNia.Tests
     [Collection("UI")]
     public class ManufacturingJobTests
     {
-        static object Scalar(string sql, params object[] values)
-        {
-            using (var c = new MySqlConnection(ConfigurationManager.ConnectionStrings["FentaNiaConnectionString"].ConnectionString))
-            {
-                c.Open();
-                var cmd = new MySqlCommand(sql, c);
-                for (int i = 0; i < values.Length; i++) cmd.Parameters.AddWithValue("@p" + i, values[i]);
-                return cmd.ExecuteScalar();
-            }
-        }
 
-        static long NewRow(string sql, params object[] values) => Convert.ToInt64(Scalar(sql + "; SELECT LAST_INSERT_ID();", values));
         static string Name() => "M" + Guid.NewGuid().ToString("N").Substring(0, 8);
         static decimal Stock(long item) => Convert.ToDecimal(Scalar("SELECT IFNULL(SUM(Net), 0) FROM ItemStock WHERE ItemID = @p0", item));
 

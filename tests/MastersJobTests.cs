@@ -47,11 +47,7 @@ namespace FentaNia.Tests
         public void CompanySettingOpensWithFeatureFlagsSet()
         {
             StartUiTests.LogIn();
-            using (var c = new MySqlConnector.MySqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings["FentaNiaConnectionString"].ConnectionString))
-            {
-                c.Open();
-                new MySqlConnector.MySqlCommand("UPDATE CompanySetting SET CompanyFeatures = SetFeatureFlag(CompanyFeatures, 98, 1) WHERE CompID = 1", c).ExecuteNonQuery();
-            }
+            Db.Scalar("UPDATE CompanySetting SET CompanyFeatures = SetFeatureFlag(CompanyFeatures, 98, 1) WHERE CompID = 1");
             Assert.Empty(Open(() => new frmCompanySetting()));
         }
 

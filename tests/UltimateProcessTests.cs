@@ -6,6 +6,7 @@ using System.Linq;
 using FentaNia.BLL;
 using MySqlConnector;
 using Xunit;
+using static FentaNia.Tests.Db;
 
 namespace FentaNia.Tests
 {
@@ -17,18 +18,6 @@ namespace FentaNia.Tests
         const int Comp = 1;
         static readonly DateTime Day = new DateTime(2024, 6, 1);
 
-        static object Scalar(string sql, params object[] values)
-        {
-            using (var c = new MySqlConnection(ConfigurationManager.ConnectionStrings["FentaNiaConnectionString"].ConnectionString))
-            {
-                c.Open();
-                var cmd = new MySqlCommand(sql, c);
-                for (int i = 0; i < values.Length; i++) cmd.Parameters.AddWithValue("@p" + i, values[i]);
-                return cmd.ExecuteScalar();
-            }
-        }
-
-        static long NewRow(string sql, params object[] values) => Convert.ToInt64(Scalar(sql + "; SELECT LAST_INSERT_ID();", values));
         static string Name() => "U" + Guid.NewGuid().ToString("N").Substring(0, 8);
         static long NewAccount(int type) => NewRow("INSERT INTO Customer (CustName, CustType, CompID) VALUES (@p0, @p1, @p2)", Name(), type, Comp);
         static long NewItem(decimal stock)

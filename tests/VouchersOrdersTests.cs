@@ -8,6 +8,7 @@ using FentaNiaLib.DAL;
 using MySqlConnector;
 using Newtonsoft.Json;
 using Xunit;
+using static FentaNia.Tests.Db;
 
 namespace FentaNia.Tests
 {
@@ -17,17 +18,6 @@ namespace FentaNia.Tests
     {
         const int Comp = 1, Year = 1;
         readonly GenericDAL dal = new GenericDAL();
-
-        static long NewRow(string sql, params object[] values)
-        {
-            using (var c = new MySqlConnection(ConfigurationManager.ConnectionStrings["FentaNiaConnectionString"].ConnectionString))
-            {
-                c.Open();
-                var cmd = new MySqlCommand(sql + "; SELECT LAST_INSERT_ID();", c);
-                for (int i = 0; i < values.Length; i++) cmd.Parameters.AddWithValue("@p" + i, values[i]);
-                return Convert.ToInt64(cmd.ExecuteScalar());
-            }
-        }
 
         static long NewAccount(int group) =>
             NewRow("INSERT INTO Customer (CustName, CustType, CompID) VALUES (@p0, @p1, @p2)", "T" + Guid.NewGuid().ToString("N").Substring(0, 8), group, Comp);
