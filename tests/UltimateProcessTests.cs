@@ -3,6 +3,9 @@ using System.Collections.Generic;
 using System.Configuration;
 using System.Data;
 using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using FentaNia.LanvaRio;
 using FentaNia.BLL;
 using MySqlConnector;
 using Xunit;
@@ -216,6 +219,220 @@ namespace FentaNia.Tests
 
             new DiaFitting().DeleteDiaFittingByID(id, "D1", Day, "", "t", Comp);
             Assert.Equal(20m, Sum("Net", "ItemStock", "ItemID", ring));
+        }
+    }
+
+    // Jobs J29-J30 on the screens after the login of ultiowner (frmMainUltimate), each opened as its opener opens it.
+    [Collection("UI")]
+    public class UltimateProcessScreenTests
+    {
+        static string Name() => "V" + Guid.NewGuid().ToString("N").Substring(0, 8);
+        static T Find<T>(Control form, string name) where T : Control { return (T)form.Controls.Find(name, true)[0]; }
+        static object Call(object form, string method, params object[] args) =>
+            form.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, args);
+        static List<string> Click(Control form, string button) => StartUiTests.AnswerMessages(() => Find<Button>(form, button).PerformClick());
+
+        // A button of the main form's process panel (which its designer keeps hidden) pressed through its Click handler.
+        static List<string> Press(Form main, string button) =>
+            StartUiTests.AnswerMessages(() => Call(main, button + "_Click", main, EventArgs.Empty));
+
+        static void LogIn()
+        {
+            frmLogin form = StartUiTests.OpenLogin("ultiowner", "demo123");
+            Assert.True((bool)Call(form, "VerifyLogin"));
+            form.Close();
+            GM.RefreshInitialTable(true, true, true, true, true, false);
+        }
+
+        // Reads the data tables a report form hands its viewer (the Crystal stand-in shows each in a grid).
+        static Dictionary<string, DataTable> Report(Form frm)
+        {
+            Dictionary<string, DataTable> grids = null;
+            frm.Shown += (s, e) =>
+            {
+                grids = frm.Controls.Find("rptView", true)[0].Controls[0].Controls.Cast<TabPage>()
+                    .ToDictionary(p => p.Text, p => (DataTable)p.Controls.OfType<DataGridView>().First().DataSource);
+                frm.Close();
+            };
+            Assert.Empty(StartUiTests.AnswerMessages(() => frm.ShowDialog()));
+            return grids;
+        }
+
+        // frmTourIR as frmMainCasting's Tour Issue / Tour Receipt menu opens it: a tour chosen, lines added, saved.
+        static List<string> TourVoucher(int irType, long tour, params (long item, string gross)[] lines)
+        {
+            frmTourIR f = new frmTourIR { IRType = irType };
+            List<string> shown = StartUiTests.AnswerMessages(() =>
+            {
+                f.Show();
+                Find<Button>(f, "btnAddNew").PerformClick();
+                Find<ComboBox>(f, "cmbTourName").SelectedValue = tour;
+                foreach (var l in lines)
+                {
+                    Find<ComboBox>(f, "cmbItem").SelectedValue = l.item;
+                    Call(f, "cmbItem_Leave", f, EventArgs.Empty);
+                    Find<TextBox>(f, "txtGross").Text = l.gross;
+                    Call(f, "CalculateNet");
+                    Find<TextBox>(f, "txtTouch").Text = "50";
+                    Call(f, "txtTouch_Leave", Find<TextBox>(f, "txtTouch"), EventArgs.Empty);
+                    Find<Button>(f, "btnAdd").PerformClick();
+                }
+                Find<Button>(f, "btnSave").PerformClick();
+            });
+            f.Close();
+            return shown;
+        }
+
+        [Fact] // J30: a tour made on the tour screen (Master menu), goods issued and part returned on the tour voucher screen; the
+        // tour stock summary and the voucher print show them; a return above what is still out is refused with the save's message.
+        public void TourIssueAndReturnOnTheScreensMoveTheTourStock()
+        {
+            LogIn();
+            int comp = GV.CompanyID;
+            long man = NewRow("INSERT INTO Customer (CustName, CustType, CompID) VALUES (@p0, 18, @p1)", Name(), comp);
+            long chain = NewRow("INSERT INTO ItemMaster (ItemName, CatID, CompID) VALUES (@p0, 1, @p1)", Name(), comp);
+            Scalar("INSERT INTO ItemStock (ItemID, Date, RefType, Net, Gross, CompID) VALUES (@p0, @p1, 21, 50, 50, @p2)", chain, DateTime.Today, comp);
+
+            string tourName = Name();
+            frmTourMaster m = new frmTourMaster();
+            m.Show();
+            Find<Button>(m, "btnAddNew").PerformClick();
+            Find<TextBox>(m, "txtTourName").Text = tourName;
+            Find<ComboBox>(m, "cmbSalesMan").SelectedValue = man;
+            Assert.Contains("Record Saved Successfully", string.Join("/", Click(m, "btnSave")));
+            m.Close();
+            long tour = Convert.ToInt64(Scalar("SELECT TourID FROM Tour WHERE TourName = @p0", tourName));
+
+            Assert.Contains("Record Saved Successfully", string.Join("/", TourVoucher(39, tour, (chain, "12"))));
+            Assert.Equal(38m, Convert.ToDecimal(Scalar("SELECT SUM(Net) FROM ItemStock WHERE ItemID = @p0", chain)));
+            Assert.Contains("Record Saved Successfully", string.Join("/", TourVoucher(40, tour, (chain, "7"))));
+            Assert.Equal(45m, Convert.ToDecimal(Scalar("SELECT SUM(Net) FROM ItemStock WHERE ItemID = @p0", chain)));
+
+            var stock = Report(new FentaNia.LanvaRio.Reports.frmRptTourStockSummary { TourID = tour, ShowOnlyReport = true });
+            DataRow[] moves = stock["Table"].Rows.Cast<DataRow>().ToArray();
+            Assert.Equal(new[] { 12m, -7m }, moves.Select(r => Convert.ToDecimal(r["Net"])));
+            Assert.Equal(new[] { "Tour Issue", "Tour Receipt" }, moves.Select(r => r["BillType"].ToString()));
+            Assert.All(moves, r => Assert.Equal(tourName, r["TourName"]));
+
+            // A return above what is still on tour (5) is refused by the save; the screen shows the message.
+            Assert.Contains(TourVoucher(40, tour, (chain, "6")), m => m.Contains("Receipt is more than the goods issued on this tour"));
+            Assert.Equal(45m, Convert.ToDecimal(Scalar("SELECT SUM(Net) FROM ItemStock WHERE ItemID = @p0", chain)));
+
+            long issue = Convert.ToInt64(moves[0]["RefID"]);
+            var slip = Report(new FentaNia.LanvaRio.Reports.frmRptTourIR { TourIRID = issue, TourIRType = "Issue Tour", TourIRTypeID = 39, ShowOnlyReport = true });
+            Assert.Equal(tourName, slip["Tour"].Rows[0]["TourName"]);
+            Assert.Equal(12m, Convert.ToDecimal(slip["TourDetails"].Rows.Cast<DataRow>().Single()["Net"]));
+        }
+            // frmWaxSetting as the Manufacturing menu opens it (ProcessTypeID set): an entry issuing one item to a karigar, saved.
+        static void IssueOnProcess(int type, long karigar, long item, string gross, string pcs)
+        {
+            frmWaxSetting f = new frmWaxSetting { ProcessTypeID = type };
+            Assert.Contains("Save Record Successfully", string.Join("/", StartUiTests.AnswerMessages(() =>
+            {
+                f.Show();
+                Find<Button>(f, "btnAddNew").PerformClick();
+                Find<ComboBox>(f, "cmbKarigar").SelectedValue = karigar;
+                Find<ComboBox>(f, "cmbItemNameI").SelectedValue = item;
+                Call(f, "cmbItemNameI_Leave", f, EventArgs.Empty);
+                Find<TextBox>(f, "txtGrossI").Text = gross;
+                Find<TextBox>(f, "txtPcI").Text = pcs;
+                Find<Button>(f, "btnAddDetails").PerformClick();
+                Find<Button>(f, "btnSave").PerformClick();
+            })));
+            f.Close();
+        }
+
+        // The entry found by its karigar in the screen's search grid, opened, Return ticked and the item returned as a
+        // finished item (type 6) in pieces.
+        static void ReturnOnProcess(int type, string karigar, long id, long item, string gross, string pcs)
+        {
+            frmWaxSetting f = new frmWaxSetting { ProcessTypeID = type };
+            Assert.Contains("Save Record Successfully", string.Join("/", StartUiTests.AnswerMessages(() =>
+            {
+                f.Show();
+                Find<ComboBox>(f, "cmbKarigarSearch").Text = karigar;
+                Find<Button>(f, "btnSearch").PerformClick();
+                DataGridView search = Find<DataGridView>(f, "grdSearch");
+                DataGridViewRow found = search.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToInt64(r.Cells["gcProcessID"].Value) == id);
+                search.CurrentCell = found.Cells["gcProcessNo"];
+                Call(f, "grdSearch_CellDoubleClick", search, new DataGridViewCellEventArgs(search.CurrentCell.ColumnIndex, found.Index));
+                Find<CheckBox>(f, "chkReturn").Checked = true;
+                Find<ComboBox>(f, "cmbTypeR").SelectedIndex = 6;
+                Find<ComboBox>(f, "cmbItemNameR").SelectedValue = item;
+                Find<ComboBox>(f, "cmbUnitR").SelectedValue = 2;
+                Find<TextBox>(f, "txtGrossR").Text = gross;
+                Find<TextBox>(f, "txtPcR").Text = pcs;
+                Find<Button>(f, "btnAddReturn").PerformClick();
+                Find<Button>(f, "btnSave").PerformClick();
+            })));
+            f.Close();
+        }
+
+        // The report form a button of the main form opens (modal): its data tables as the viewer got them.
+        static Dictionary<string, DataTable> ReportOf(Form main, string button)
+        {
+            Dictionary<string, DataTable> tables = null;
+            var timer = new Timer { Interval = 200 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f != main && f.Modal && f.Name.StartsWith("frmRpt")).ToList())
+                {
+                    tables = f.Controls.Find("rptView", true)[0].Controls[0].Controls.Cast<TabPage>()
+                        .ToDictionary(p => p.Text, p => (DataTable)p.Controls.OfType<DataGridView>().First().DataSource);
+                    f.Close();
+                }
+            };
+            timer.Start();
+            try { Assert.Empty(Press(main, button)); }
+            finally { timer.Dispose(); }
+            return tables;
+        }
+
+        [Fact] // J28/J29: two items go to two karigars on two process screens (Die Cutting, Casting); the Ultimate dashboard's
+        // grids and its two reports show each entry, item and karigar while out; both come back and leave the lists.
+        public void TwoItemsOnTwoProcessesShowInTheDashboardWithTheirKarigarsAndComeBack()
+        {
+            LogIn();
+            int comp = GV.CompanyID;
+            string name1 = Name(), name2 = Name();
+            long k1 = NewRow("INSERT INTO Customer (CustName, CustType, CompID) VALUES (@p0, 3, @p1)", name1, comp);
+            long k2 = NewRow("INSERT INTO Customer (CustName, CustType, CompID) VALUES (@p0, 3, @p1)", name2, comp);
+            Scalar("INSERT INTO ProcessCustMap (CustID, ProcessID) VALUES (@p0, 2), (@p1, 5)", k1, k2);
+            long wax = NewRow("INSERT INTO ItemMaster (ItemName, CatID, CompID) VALUES (@p0, 1, @p1)", Name(), comp);
+            long ring = NewRow("INSERT INTO ItemMaster (ItemName, CatID, CompID) VALUES (@p0, 1, @p1)", Name(), comp);
+            foreach (long item in new[] { wax, ring })
+                Scalar("INSERT INTO ItemStock (ItemID, Date, RefType, Net, Gross, Qty, CompID) VALUES (@p0, @p1, 21, 50, 50, 10, @p2)", item, DateTime.Today, comp);
+            frmMainUltimate main = new frmMainUltimate();
+            Assert.Empty(StartUiTests.AnswerMessages(() => main.Show()));
+
+            IssueOnProcess(2, k1, wax, "12.000", "3");
+            IssueOnProcess(5, k2, ring, "8.000", "2");
+            long p1 = Convert.ToInt64(Scalar("SELECT MAX(ProcessID) FROM ProcessNew WHERE AccountID = @p0", k1));
+            long p2 = Convert.ToInt64(Scalar("SELECT MAX(ProcessID) FROM ProcessNew WHERE AccountID = @p0", k2));
+
+            Assert.Empty(Press(main, "btnAddSearchKarigarIssue"));
+            DataRow[] issues = ((DataTable)Find<DataGridView>(main, "grdKarigarIssue").DataSource).Rows.Cast<DataRow>().ToArray();
+            DataRow i1 = issues.Single(r => Convert.ToInt64(r["ProcessID"]) == p1), i2 = issues.Single(r => Convert.ToInt64(r["ProcessID"]) == p2);
+            Assert.Equal(new object[] { "Die Cutting", name1, 12m }, new[] { i1["Process"], i1["Karigar"], i1["Weight"] });
+            Assert.Equal(new object[] { "Casting", name2, 8m }, new[] { i2["Process"], i2["Karigar"], i2["Weight"] });
+            Assert.Empty(Press(main, "btnAddSearchMetalInProcess"));
+            DataRow[] metal = ((DataTable)Find<DataGridView>(main, "grdMetalInProcess").DataSource).Rows.Cast<DataRow>().ToArray();
+            Assert.Equal(new object[] { wax, name1, 12m }, metal.Where(r => Convert.ToInt64(r["ProcessID"]) == p1).Select(r => new[] { r["ISID"], r["KarigarName"], r["NetWeight"] }).Single());
+            Assert.Equal(new object[] { ring, name2, 8m }, metal.Where(r => Convert.ToInt64(r["ProcessID"]) == p2).Select(r => new[] { r["ISID"], r["KarigarName"], r["NetWeight"] }).Single());
+            // Its print buttons: karigar issue in process (who holds each entry) and metal in process (which item is out where).
+            DataTable rep = ReportOf(main, "btnIssuePrint")["Table1"];
+            Assert.Equal(new[] { name1, name2 }, new[] { p1, p2 }.Select(p => rep.Rows.Cast<DataRow>().Single(r => Convert.ToInt64(r["ProcessID"]) == p)["Karigar"]));
+            rep = ReportOf(main, "btnMetalInProcessPrint")["Table1"];
+            Assert.Equal(new object[] { wax, ring }, new[] { p1, p2 }.Select(p => rep.Rows.Cast<DataRow>().Single(r => Convert.ToInt64(r["ProcessID"]) == p)["ISID"]));
+
+            ReturnOnProcess(2, name1, p1, wax, "12.000", "3");
+            ReturnOnProcess(5, name2, p2, ring, "8.000", "2");
+            Assert.Empty(Press(main, "btnAddSearchKarigarIssue"));
+            Assert.DoesNotContain(((DataTable)Find<DataGridView>(main, "grdKarigarIssue").DataSource).Rows.Cast<DataRow>(), r => new[] { p1, p2 }.Contains(Convert.ToInt64(r["ProcessID"])));
+            Assert.Empty(Press(main, "btnAddSearchMetalInProcess"));
+            Assert.DoesNotContain(((DataTable)Find<DataGridView>(main, "grdMetalInProcess").DataSource).Rows.Cast<DataRow>(), r => new[] { p1, p2 }.Contains(Convert.ToInt64(r["ProcessID"])));
+            Assert.Equal(new[] { 50m, 50m }, new[] { wax, ring }.Select(i => Convert.ToDecimal(Scalar("SELECT SUM(Net) FROM ItemStock WHERE ItemID = @p0", i))));
+            main.Close();
         }
     }
 }

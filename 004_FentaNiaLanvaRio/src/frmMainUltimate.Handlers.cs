@@ -2935,14 +2935,16 @@ namespace FentaNia.LanvaRio
             pnlSearchAccount.Visible = !pnlSearchAccount.Visible;
         }
 
-        // Karigar-issue widget: issues of the chosen karigar (all karigars when none is chosen).
+        // Karigar-issue widget: the entries in process of the user's processes (ProcessTypeIDs), of the chosen process and
+        // karigar (all when none is chosen), as frmRptKarigarIssueInProcess lists them.
         private void btnAddSearchKarigarIssue_Click(object sender, EventArgs e)
         {
             try
             {
                 Cursor = Cursors.WaitCursor;
+                int ProcessTypeID = cmbProcess.SelectedIndex >= 0 ? Convert.ToInt32(cmbProcess.SelectedValue) : 0;
                 long KarigarID = cmbKarigarName.SelectedIndex >= 0 ? Convert.ToInt64(cmbKarigarName.SelectedValue) : 0;
-                grdKarigarIssue.DataSource = new FentaNia.BLL.KarigarIR().GetKarigarIssueReport(KarigarID, GV.CompanyID, null, null);
+                grdKarigarIssue.DataSource = new FentaNia.BLL.ProcessNew().GetIssueMetalByProcessID(ProcessTypeID, KarigarID, GV.CompanyID, GV.LanguageID, ProcessTypeIDs);
             }
             catch (Exception ex)
             {
@@ -3083,13 +3085,15 @@ namespace FentaNia.LanvaRio
 
         private void btnIssuePrint_Click(object sender, EventArgs e)
         {
-            Reports.frmRptKarigarIssue f = new Reports.frmRptKarigarIssue();
+            Reports.frmRptKarigarIssueInProcess f = new Reports.frmRptKarigarIssueInProcess();
+            f.ProcessTypeIDs = ProcessTypeIDs;
             f.ShowDialog();
         }
 
         private void btnMetalInProcessPrint_Click(object sender, EventArgs e)
         {
-            Reports.frmRptItemInProcessReport f = new Reports.frmRptItemInProcessReport();
+            Reports.frmRptMetalInProcess f = new Reports.frmRptMetalInProcess();
+            f.ProcessTypeIDs = ProcessTypeIDs;
             f.ShowDialog();
         }
 
