@@ -434,5 +434,35 @@ namespace FentaNia.Tests
             Assert.Equal(new[] { 50m, 50m }, new[] { wax, ring }.Select(i => Convert.ToDecimal(Scalar("SELECT SUM(Net) FROM ItemStock WHERE ItemID = @p0", i))));
             main.Close();
         }
-    }
+            [Fact] // J28: a casting process entry opens from the register (frmRegister) and a master piece entry from the karigar's
+        // account (frmAccountKarigar) as those screens open them, whole and without a message, and each prints its slip.
+        public void CastingProcessAndMasterPieceOpenFromTheirOpenersAndPrint()
+        {
+            LogIn();
+            int comp = GV.CompanyID;
+            long k = NewRow("INSERT INTO Customer (CustName, CustType, CompID) VALUES (@p0, 3, @p1)", Name(), comp);
+            long metal = NewRow("INSERT INTO ItemMaster (ItemName, CatID, CompID) VALUES (@p0, 1, @p1)", Name(), comp);
+            GM.RefreshInitialTable(true, true, true, true, true, false); // as the program does after the item screen saves
+            long id = new CastingProcess { ProcessNo = "C1", ProcessDate = DateTime.Today, ProcessTypeID = 16, AccountID = k, Status = 2, Remarks = "",
+                RefType = 38, CompID = comp, Narration = "", UserFullName = "t", LogNote = "", LotNo = "", RejectionPc = 2m, GaynanoRate = 7m }
+                .SaveProcess(new List<CastingProcessDetails> { new CastingProcessDetails { IRTypeID = 0, IRDate = DateTime.Today, ISID = metal,
+                    ItemID = metal, Gross = 25m, MinRate = 3m, RefType = 99, CompID = comp, AccID = k, ProcessNo = "C1", ProcessTypeID = 16 } });
+            var casting = new frmCastingProcess { ID = id, ProcessTypeID = 0, OntheFly = true };
+            Assert.Empty(StartUiTests.AnswerMessages(() => casting.Show()));
+            Assert.Equal(25m, Convert.ToDecimal(Find<DataGridView>(casting, "grdIssue").Rows.Cast<DataGridViewRow>().Single().Cells["gcGrossI"].Value));
+            Assert.NotEmpty(ReportOf(casting, "btnPrint").Values.Where(t => t.Columns.Contains("ItemID") && t.Rows.Count > 0));
+            casting.Close();
+
+            long mid = new MasterPiece { ProcessNo = "M1", ProcessDate = DateTime.Today, ProcessTypeID = 24, AccountID = k, Remarks = "", TotalAmount = 40m,
+                IssRubberWt = 5m, CompID = comp, IsActive = true, RefType = 41, ItemID = metal, LogNote = "", UserFullName = "t" }
+                .SaveMasterPiece(new List<FentaNia.BOProperties.MasterPieceDetails> {
+                    new FentaNia.BOProperties.MasterPieceDetails { IRTypeID = 0, IRDate = DateTime.Today, ItemID = metal, Pcs = 3, CompID = comp, Note = "" } });
+            var piece = new frmMasterPiece { ProcessTypeID = 41, OntheFly = true, ID = mid };
+            Assert.Empty(StartUiTests.AnswerMessages(() => piece.Show()));
+            Assert.Equal(3L, Convert.ToInt64(Find<DataGridView>(piece, "grdIssueDetails").Rows.Cast<DataGridViewRow>().Single().Cells["gcDieQtyI"].Value));
+            Assert.Empty(Find<DataGridView>(piece, "grdReturnDetails").Rows);
+            Assert.NotEmpty(ReportOf(piece, "btnPrint").Values.Where(t => t.Rows.Count > 0));
+            piece.Close();
+        }
+}
 }

@@ -370,6 +370,7 @@ namespace FentaNia.LanvaRio
             this.txtRateR.Name = "txtRateR";
             this.Controls.Add(this.txtRateR);
             this.grdReturnDetails.Name = "grdReturnDetails";
+            this.grdReturnDetails.AllowUserToAddRows = false;
             this.Controls.Add(this.grdReturnDetails);
             this.lblAmountR.Name = "lblAmountR";
             this.Controls.Add(this.lblAmountR);
@@ -388,6 +389,7 @@ namespace FentaNia.LanvaRio
             this.dtpDateI.Name = "dtpDateI";
             this.Controls.Add(this.dtpDateI);
             this.grdIssueDetails.Name = "grdIssueDetails";
+            this.grdIssueDetails.AllowUserToAddRows = false;
             this.Controls.Add(this.grdIssueDetails);
             this.lblDieQtyI.Name = "lblDieQtyI";
             this.Controls.Add(this.lblDieQtyI);

@@ -96,7 +96,7 @@ BEGIN
   WHERE p.ProcessID = ProcessID;
   SELECT d.IRTypeID, IF(d.IRTypeID = 0, 'Issue', 'Return') AS IRType, d.IRDate, d.ItemID, IFNULL(i.ItemName, '') AS ItemName,
     d.Weight AS Gross, d.Less, d.Weight - d.Less AS Net, d.Pcs, d.Labour, d.Amount, d.Note, IFNULL(x.MinRate, 0) AS MinRate,
-    IFNULL(x.MinAmount, 0) AS MinAmount
+    IFNULL(x.MinAmount, 0) AS MinAmount, d.RetTypeID, d.OrderDetails, '' AS LessItem
   FROM ProcessDetailNew d LEFT JOIN ItemMaster i ON i.ItemID = d.ItemID LEFT JOIN CastingProcessDetailNew x ON x.ProcessDetailID = d.ProcessDetailID
   WHERE d.ProcessID = ProcessID ORDER BY d.IRTypeID, d.ProcessDetailID;
   SELECT vAcc AS AccountID, IFNULL(SUM(t.Gross), 0) AS Gross, IFNULL(SUM(t.Qty), 0) AS Qty, IFNULL(SUM(t.Cash), 0) AS Cash
