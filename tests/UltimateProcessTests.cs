@@ -464,5 +464,61 @@ namespace FentaNia.Tests
             Assert.NotEmpty(ReportOf(piece, "btnPrint").Values.Where(t => t.Rows.Count > 0));
             piece.Close();
         }
+
+        [Fact] // J28: on the Diamond Fitting screen (Manufacturing menu) an item is issued to a karigar (choosing it fills its
+        // stock), shows in process with him, and comes back through the same entry found in the search grid.
+        public void DiamondFittingScreenIssuesTheItemAndTakesItBack()
+        {
+            LogIn();
+            int comp = GV.CompanyID;
+            long k = NewRow("INSERT INTO Customer (CustName, CustType, CompID) VALUES (@p0, 3, @p1)", Name(), comp);
+            Scalar("INSERT INTO ProcessCustMap (CustID, ProcessID) VALUES (@p0, 13)", k);
+            long ring = NewRow("INSERT INTO ItemMaster (ItemName, CatID, CompID) VALUES (@p0, 1, @p1)", Name(), comp);
+            Scalar("INSERT INTO ItemStock (ItemID, Date, RefType, Net, Gross, Qty, CompID) VALUES (@p0, @p1, 21, 50, 50, 10, @p2)", ring, DateTime.Today, comp);
+            GM.RefreshInitialTable(true, true, true, true, true, false);
+            string[] answers = { "Are You Want To Print This ?||", "Record Saved Successfully||" };
+
+            var f = new frmDiamondFitting { ProcessTypeID = (int)Enumerations.ProcessType.DiamondFitting };
+            Assert.Empty(StartUiTests.AnswerMessages(() => f.Show()));
+            Assert.Equal(answers, StartUiTests.AnswerMessages(() =>
+            {
+                Find<Button>(f, "btnAddNew").PerformClick();
+                Find<ComboBox>(f, "cmbKarigar").SelectedValue = k;
+                Find<ComboBox>(f, "cmbItemNameI").SelectedValue = ring;
+                Call(f, "cmbItemName_Leave", f, EventArgs.Empty);
+                Assert.Equal("10", Find<TextBox>(f, "txtPcs").Text);
+                Find<TextBox>(f, "txtGross").Text = "4.000";
+                Call(f, "txtGross_Leave", Find<TextBox>(f, "txtGross"), EventArgs.Empty);
+                Find<TextBox>(f, "txtPcs").Text = "2";
+                Call(f, "btnAdd_Click", f, EventArgs.Empty);
+                Find<Button>(f, "btnSave").PerformClick();
+            }));
+            f.Close();
+            Assert.Equal(46m, Convert.ToDecimal(Scalar("SELECT SUM(Net) FROM ItemStock WHERE ItemID = @p0", ring)));
+            long fit = Convert.ToInt64(Scalar("SELECT MAX(DiaFittingID) FROM DiaFitting WHERE PartyID = @p0", k));
+            Assert.Equal(4m, Convert.ToDecimal(new ProcessNew().GetIssueMetalByProcessID(0, k, comp, 1, "").Rows.Cast<DataRow>().Single()["Weight"]));
+
+            f = new frmDiamondFitting { ProcessTypeID = (int)Enumerations.ProcessType.DiamondFitting };
+            Assert.Equal(answers.Skip(1), StartUiTests.AnswerMessages(() =>
+            {
+                f.Show();
+                Find<ComboBox>(f, "cmbPartySearch").SelectedValue = k;
+                Find<Button>(f, "btnSearch").PerformClick();
+                DataGridView search = Find<DataGridView>(f, "grdSearch");
+                DataGridViewRow found = search.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToInt64(r.Cells["gcDiaFittingID"].Value) == fit);
+                search.CurrentCell = found.Cells.Cast<DataGridViewCell>().First(c => c.Visible && c.OwningColumn.Name != "gcPrintSearch" && c.OwningColumn.Name != "gcDel");
+                Call(f, "grdSearch_CellDoubleClick", search, new DataGridViewCellEventArgs(search.CurrentCell.ColumnIndex, found.Index));
+                Assert.Equal(1, Find<DataGridView>(f, "grdIssue").Rows.Count);
+                Find<CheckBox>(f, "chkReturn").Checked = true;
+                Find<ComboBox>(f, "cmbItemNameR").SelectedValue = ring;
+                Find<TextBox>(f, "txtJamaWt").Text = "4.000";
+                Call(f, "txtJamaWt_Leave", Find<TextBox>(f, "txtJamaWt"), EventArgs.Empty);
+                Find<TextBox>(f, "txtReturnPcs").Text = "2";
+                Find<Button>(f, "btnSave").PerformClick();
+            }));
+            f.Close();
+            Assert.Equal(50m, Convert.ToDecimal(Scalar("SELECT SUM(Net) FROM ItemStock WHERE ItemID = @p0", ring)));
+            Assert.Empty(new ProcessNew().GetIssueMetalByProcessID(0, k, comp, 1, "").Rows);
+        }
 }
 }

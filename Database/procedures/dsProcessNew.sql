@@ -175,11 +175,12 @@ END //
 -- can return (1) and the diamond sizes (2, frmDiamondFitting). ISID / LotItemID narrow table 0 to one item. The screens append
 -- the edited line's item to tables 0 and 2 by position: (ItemID or ISID, name, Gross, Less, Pcs, ItemID, ...) to table 0 and
 -- (ItemID, name and five numbers) to table 2, so those columns lead in that order.
+-- Qty repeats Pcs (whole pieces) under the name frmDiamondFitting reads.
 CREATE OR REPLACE PROCEDURE ProcessStockList(IN pCompID INT, IN pISID BIGINT, IN pItemID BIGINT)
 BEGIN
   SELECT i.ItemID, i.ItemName AS MetalFrom, k.Gross, CAST(0 AS DECIMAL(18,3)) AS Less, k.Pcs, i.ItemID AS ISID,
     CAST(0 AS DECIMAL(18,3)) AS CPG, i.ItemName, i.CatID, i.MUID AS CostUnitID, i.StockUnitID,
-    0 AS IssueTypeID, 'Stock' AS IssueTypeName, i.PurRate AS StockValue
+    0 AS IssueTypeID, 'Stock' AS IssueTypeName, i.PurRate AS StockValue, CAST(k.Pcs AS SIGNED) AS Qty
   FROM ItemMaster i JOIN (SELECT m.ItemID, m.Weight + IFNULL(SUM(s.Net), 0) AS Gross, m.QtyN + IFNULL(SUM(s.Qty), 0) AS Pcs
       FROM ItemMaster m LEFT JOIN ItemStock s ON s.ItemID = m.ItemID AND s.CompID = pCompID GROUP BY m.ItemID) k ON k.ItemID = i.ItemID
   WHERE i.IsActive = 1 AND (k.Gross > 0 OR k.Pcs > 0) AND (IFNULL(pISID, 0) = 0 OR i.ItemID = pISID)
@@ -220,7 +221,7 @@ CREATE OR REPLACE PROCEDURE USP_GetItemStockListForEditProcessNew(IN ProcessID B
 BEGIN
   SELECT i.ItemID AS ISID, i.ItemID, i.ItemName AS MetalFrom, i.ItemName, i.CatID, i.MUID AS CostUnitID, i.MUID AS StockUnitID,
     0 AS IssueTypeID, 'Stock' AS IssueTypeName, CAST(0 AS DECIMAL(18,3)) AS CPG, i.PurRate AS StockValue,
-    i.Weight + IFNULL(SUM(s.Net), 0) AS Gross, i.QtyN + IFNULL(SUM(s.Qty), 0) AS Pcs
+    i.Weight + IFNULL(SUM(s.Net), 0) AS Gross, i.QtyN + IFNULL(SUM(s.Qty), 0) AS Pcs, CAST(i.QtyN + IFNULL(SUM(s.Qty), 0) AS SIGNED) AS Qty
   FROM ItemMaster i LEFT JOIN ItemStock s ON s.ItemID = i.ItemID
     AND NOT (s.RefID = ProcessID AND s.RefType = (SELECT p.RefType FROM ProcessNew p WHERE p.ProcessID = ProcessID))
   WHERE i.IsActive = 1 AND (IFNULL(ISID, 0) = 0 OR i.ItemID = ISID)
