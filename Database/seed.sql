@@ -569,3 +569,7 @@ INSERT INTO PrintFormatMaster (ReportName, ReportType, FileName, IsLocal, IsActi
 -- The units a bill's rate is quoted per (cmbRatePer; CommonFunctions.CalculateAmountNew: 0 per pack, 1 per qty, 2 per gram,
 -- 3 per kilogram of the weight).
 INSERT INTO RateUnit (RateUnitID, RateUnit) VALUES (0, 'Pack'), (1, 'Qty'), (2, 'Gram'), (3, 'Kg');
+
+-- #15 process numbering: each process of the Ultimate company gets a three-letter prefix (frmWaxSetting numbers an entry
+-- after the highest number of the same prefix), P and the two-digit process type.
+UPDATE CompanyProcess SET Prefix = CONCAT('P', LPAD(ProcessTypeID, 2, '0')) WHERE CompID = 2 AND Prefix = '';

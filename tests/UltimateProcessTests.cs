@@ -415,6 +415,8 @@ namespace FentaNia.Tests
             DataRow i1 = issues.Single(r => Convert.ToInt64(r["ProcessID"]) == p1), i2 = issues.Single(r => Convert.ToInt64(r["ProcessID"]) == p2);
             Assert.Equal(new object[] { "Die Cutting", name1, 12m }, new[] { i1["Process"], i1["Karigar"], i1["Weight"] });
             Assert.Equal(new object[] { "Casting", name2, 8m }, new[] { i2["Process"], i2["Karigar"], i2["Weight"] });
+            Assert.Matches("^P02[0-9]{6}$", i1["ProcessNo"].ToString()); // numbered after the other Die Cutting entries
+            Assert.Equal(1L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM ProcessNew WHERE ProcessNo = @p0", i1["ProcessNo"])));
             Assert.Empty(Press(main, "btnAddSearchMetalInProcess"));
             DataRow[] metal = ((DataTable)Find<DataGridView>(main, "grdMetalInProcess").DataSource).Rows.Cast<DataRow>().ToArray();
             Assert.Equal(new object[] { wax, name1, 12m }, metal.Where(r => Convert.ToInt64(r["ProcessID"]) == p1).Select(r => new[] { r["ISID"], r["KarigarName"], r["NetWeight"] }).Single());
