@@ -309,6 +309,20 @@ namespace FentaNia.Tests
             Assert.Equal(45m, Convert.ToDecimal(Scalar("SELECT SUM(Net) FROM ItemStock WHERE ItemID = @p0", chain)));
 
             var stock = Report(new FentaNia.LanvaRio.Reports.frmRptTourStockSummary { TourID = tour, ShowOnlyReport = true });
+            // The tour opened again on the tour screen from its search grid: its salesman and the goods moved on it.
+            m = new frmTourMaster();
+            Assert.Empty(StartUiTests.AnswerMessages(() =>
+            {
+                m.Show();
+                Find<Button>(m, "btnSearch").PerformClick();
+                DataGridView search = Find<DataGridView>(m, "grdSearch");
+                DataGridViewRow row = search.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToInt64(r.Cells["gcID"].Value) == tour);
+                search.CurrentCell = row.Cells["gcTourNo"];
+                Call(m, "grdSearch_CellDoubleClick", search, new DataGridViewCellEventArgs(search.CurrentCell.ColumnIndex, row.Index));
+            }));
+            Assert.Equal(man, Convert.ToInt64(Find<ComboBox>(m, "cmbSalesMan").SelectedValue));
+            Assert.Equal(5m, ((DataTable)Find<DataGridView>(m, "grdTourDetails").DataSource).Rows.Cast<DataRow>().Sum(r => Convert.ToDecimal(r["Net"])));
+            m.Close();
             DataRow[] moves = stock["Table"].Rows.Cast<DataRow>().ToArray();
             Assert.Equal(new[] { 12m, -7m }, moves.Select(r => Convert.ToDecimal(r["Net"])));
             Assert.Equal(new[] { "Tour Issue", "Tour Receipt" }, moves.Select(r => r["BillType"].ToString()));
@@ -319,6 +333,12 @@ namespace FentaNia.Tests
             Assert.Equal(45m, Convert.ToDecimal(Scalar("SELECT SUM(Net) FROM ItemStock WHERE ItemID = @p0", chain)));
 
             long issue = Convert.ToInt64(moves[0]["RefID"]);
+            // The issue voucher as the karigar account (frmAccountKarigar) opens it from its row.
+            frmTourIR again = new frmTourIR { OntheFly = true, IRType = 39, ID = issue };
+            Assert.Empty(StartUiTests.AnswerMessages(() => again.Show()));
+            Assert.Equal(tour, Convert.ToInt64(Find<ComboBox>(again, "cmbTourName").SelectedValue));
+            Assert.Equal(12m, Convert.ToDecimal(Find<DataGridView>(again, "dgvTourDetails").Rows.Cast<DataGridViewRow>().Single().Cells["gcNet"].Value));
+            again.Close();
             var slip = Report(new FentaNia.LanvaRio.Reports.frmRptTourIR { TourIRID = issue, TourIRType = "Issue Tour", TourIRTypeID = 39, ShowOnlyReport = true });
             Assert.Equal(tourName, slip["Tour"].Rows[0]["TourName"]);
             Assert.Equal(12m, Convert.ToDecimal(slip["TourDetails"].Rows.Cast<DataRow>().Single()["Net"]));

@@ -274,7 +274,7 @@ namespace FentaNia.LanvaRio
 				this.dtTourList.Rows.InsertAt(dataRow, 0);
 				ComboUtils.FillComboBox(this.cmbTourName, this.dtTourList.Copy(), true, "TourName", "TourID");
 			}
-			this.cmbTourName.SelectedValue = dataTable.Rows[0]["TourID"].ToString();
+			this.cmbTourName.SelectedValue = dataTable.Rows[0]["TourID"];
 			// Dts now refers to the database table itself; later adds, edits and deletes work on
 			// that table.
 			this.Dts = tourByTourIRID.Tables[1];

@@ -453,7 +453,7 @@ namespace FentaNia.LanvaRio
             txtTourName.Text = dtTour.Rows[0]["TourName"].ToString();
             // This only finds the salesman if FillComboBoxes ran first, which is why the search
             // grid refills the combos before calling this method.
-            cmbSalesMan.SelectedValue = dtTour.Rows[0]["CustID"].ToString();
+            cmbSalesMan.SelectedValue = dtTour.Rows[0]["CustID"];
 
             dtpStartDate.Value = Convert.ToDateTime(dtTour.Rows[0]["StartDate"].ToString());
             // An empty EndDate leaves the picker at its previous value, which is not saved unless
