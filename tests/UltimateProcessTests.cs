@@ -542,5 +542,42 @@ namespace FentaNia.Tests
             Assert.Equal(50m, Convert.ToDecimal(Scalar("SELECT SUM(Net) FROM ItemStock WHERE ItemID = @p0", ring)));
             Assert.Empty(new ProcessNew().GetIssueMetalByProcessID(0, k, comp, 1, "").Rows);
         }
+        [Fact] // J28: Master Piece Stock (Master menu): a rubber issue to a karigar saved on the screen, found in its search grid
+        // and opened again with its karigar and weights.
+        public void MasterPieceStockScreenSavesTheRubberIssueAndOpensItAgain()
+        {
+            LogIn();
+            long k = NewRow("INSERT INTO Customer (CustName, CustType, CompID) VALUES (@p0, 3, @p1)", Name(), GV.CompanyID);
+            var f = new frmMasterPieceStock();
+            Assert.Empty(StartUiTests.AnswerMessages(() => f.Show()));
+            List<string> shown = StartUiTests.AnswerMessages(() =>
+            {
+                Find<Button>(f, "btnAddNew").PerformClick();
+                Find<ComboBox>(f, "cmbKarigar").SelectedValue = k;
+                Find<ComboBox>(f, "cmbProcessType").SelectedIndex = 0;
+                Find<TextBox>(f, "txtIssRubberWt").Text = "250";
+                Find<TextBox>(f, "txtIssRubberRate").Text = "40";
+                Call(f, "txtIssRubberRate_Leave", Find<TextBox>(f, "txtIssRubberRate"), EventArgs.Empty);
+                Find<Button>(f, "btnSave").PerformClick();
+            });
+            f.Close();
+            Assert.Equal(new[] { "Record saved successfully||" }, shown);
+            long id = Convert.ToInt64(Scalar("SELECT MAX(ID) FROM MasterPieceStock WHERE AccountID = @p0", k));
+            Assert.Equal(-250m, Convert.ToDecimal(Scalar("SELECT IssWt FROM MasterPieceStock WHERE ID = @p0", id))); // sent as an issue (negated)
+
+            f = new frmMasterPieceStock();
+            Assert.Empty(StartUiTests.AnswerMessages(() =>
+            {
+                f.Show();
+                Find<Button>(f, "btnSearch").PerformClick();
+                DataGridView search = Find<DataGridView>(f, "grdSearch");
+                DataGridViewRow row = search.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToInt64(r.Cells["gcID"].Value) == id);
+                search.CurrentCell = row.Cells["gcKarigarName"];
+                Call(f, "grdSearch_CellDoubleClick", search, new DataGridViewCellEventArgs(search.CurrentCell.ColumnIndex, row.Index));
+            }));
+            Assert.Equal(k, Convert.ToInt64(Find<ComboBox>(f, "cmbKarigar").SelectedValue));
+            Assert.Equal(0, Find<ComboBox>(f, "cmbProcessType").SelectedIndex);
+            f.Close();
+        }
 }
 }

@@ -560,7 +560,7 @@ namespace FentaNia.LanvaRio
             dt = masterPieceStock.GetMasterPieceStockByID(ID);
             if (dt.Rows.Count > 0)
             {
-                cmbKarigar.SelectedValue = Convert.ToInt32(dt.Rows[0]["AccountID"]);
+                cmbKarigar.SelectedValue = Convert.ToInt64(dt.Rows[0]["AccountID"]);
                 int ProcessTypeID = Convert.ToInt32(dt.Rows[0]["ProcessTypeID"]);
                 // A stored process ID of 24 selects the first process item; every other ID selects
                 // the second.
