@@ -222,7 +222,7 @@ namespace FentaNia.Tests
         }
     }
 
-    // Jobs J29-J30 on the screens after the login of ultiowner (frmMainUltimate), each opened as its opener opens it.
+    // Jobs J28-J30 on the screens after the login of ultiowner (frmMainUltimate), each opened as its menu or opener opens it.
     [Collection("UI")]
     public class UltimateProcessScreenTests
     {
@@ -456,7 +456,8 @@ namespace FentaNia.Tests
             Assert.Equal(new[] { 50m, 50m }, new[] { wax, ring }.Select(i => Convert.ToDecimal(Scalar("SELECT SUM(Net) FROM ItemStock WHERE ItemID = @p0", i))));
             main.Close();
         }
-            [Fact] // J28: a casting process entry opens from the register (frmRegister) and a master piece entry from the karigar's
+
+        [Fact] // J28: a casting process entry opens from the register (frmRegister) and a master piece entry from the karigar's
         // account (frmAccountKarigar) as those screens open them, whole and without a message, and each prints its slip.
         public void CastingProcessAndMasterPieceOpenFromTheirOpenersAndPrint()
         {
