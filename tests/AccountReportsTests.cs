@@ -13,7 +13,7 @@ using static FentaNia.Tests.Db;
 namespace FentaNia.Tests
 {
     // Jobs J31-J37 (issue 16): ledgers, summaries, due lists, books and registers through the BLL classes as the report screens call
-    // them, over bills and receipts saved through the bills / receipts BLL. A party's balance is SUM(AccountTrans.Cash) (> 0: owes us).
+    // them, over bills and receipts saved through the bills / receipts BLL. A party's balance is SUM(AccountTrans.Cash) (< 0: owes us).
     public class AccountReportsTests
     {
         const int Comp = 1, Year = 1;
@@ -60,7 +60,7 @@ namespace FentaNia.Tests
 
             DataTable ledger = new AccountMaster().GetAccDetailForReport(Comp, a, null, D2, true, "0.000", 1, false, false, false).Tables[0];
             Assert.Equal(2, ledger.Rows.Count);
-            Assert.Equal(700m, Convert.ToDecimal(ledger.Rows[1]["Balance"]));
+            Assert.Equal(-700m, Convert.ToDecimal(ledger.Rows[1]["Balance"]));
             // frmAccount files the rows by RefType and drills down through RecID.
             Assert.Equal(sale, Convert.ToInt64(ledger.Select("RefType = 25")[0]["RecID"]));
             Assert.Equal(rec, Convert.ToInt64(ledger.Select("RefType = 6")[0]["RecID"]));
@@ -80,14 +80,14 @@ namespace FentaNia.Tests
             Assert.Equal(-700m, Convert.ToDecimal(Row(new Customer().GetCustomerListBySubType(Comp, 0, 1, tag, false), a)["Cash"]));
 
             DataSet sum = new AccountMaster().GetAccountSumByDateAndAccountID(D2, a);
-            Assert.Equal(1000m, Convert.ToDecimal(sum.Tables[0].Rows[0]["Cash"]));
-            Assert.Equal(700m, Convert.ToDecimal(sum.Tables[1].Rows[0]["Cash"]));
+            Assert.Equal(-1000m, Convert.ToDecimal(sum.Tables[0].Rows[0]["Cash"]));
+            Assert.Equal(-700m, Convert.ToDecimal(sum.Tables[1].Rows[0]["Cash"]));
 
             // Up to the first day the summary shows the sale alone; from the second day the ledger opens with it.
             Assert.Equal(1000m, Convert.ToDecimal(Row(new Customer().GetRptAccountSummary(Comp, 0, 0, null, D1, tag, "", 0, 0, 1, false, ""), a)["PayCash"]));
             DataTable fromD2 = new AccountMaster().GetAccDetailForReport(Comp, a, D2, D2, true, "0.000", 1, false, false, false).Tables[0];
             Assert.Equal(13, Convert.ToInt32(fromD2.Rows[0]["RefType"]));
-            Assert.Equal(700m, Convert.ToDecimal(fromD2.Rows[fromD2.Rows.Count - 1]["Balance"]));
+            Assert.Equal(-700m, Convert.ToDecimal(fromD2.Rows[fromD2.Rows.Count - 1]["Balance"]));
             // frmAccount's detail grids: its own filters put every row on one side; udhar less jama is the balance.
             decimal jamaRows = fromD2.Select("(RefType in (6,21,24,54,26,8,15,11,17,19,29,31,20,39,40)) OR ((Amount>0) AND RefType=13)")
                 .Sum(r => Convert.ToDecimal(r["Amount"]));
@@ -105,7 +105,7 @@ namespace FentaNia.Tests
             long rec = SaveReceipt(a, D2, 300);
 
             DataSet day = new AccountMaster().GetDayBookForReport(a, D1, D2, Comp, 0, 1);
-            Assert.Equal(new[] { 1000m, -300m }, day.Tables[1].Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["Amount"])).ToArray());
+            Assert.Equal(new[] { -1000m, 300m }, day.Tables[1].Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["Amount"])).ToArray());
             Assert.Equal(300m, Sum(new CashBook().GetCashBookForReport(a, D1, D2, Comp, 1, true), "Amount"));
             DataTable vouchers = new Receipt().GetVoucherRegister(a, D1, D2, Comp, 0, 1, false);
             Assert.Equal(rec, Convert.ToInt64(vouchers.Rows.Cast<DataRow>().Single()["RefID"]));
@@ -122,7 +122,7 @@ namespace FentaNia.Tests
         {
             string name = Name();
             long c = NewParty(name);
-            new AccountTrans().SaveAccountTrans(D1, c, 0, 400, 13, 0, "Opening", Comp, Year, null);
+            new AccountTrans().SaveAccountTrans(D1, c, 0, -400, 13, 0, "Opening", Comp, Year, null);
             SaveBill(25, c, D2, 100);
             DataTable due = new Bill().GetDueListForReport((int)c, null, D2, Comp, 0, 1, 0);
             Assert.Equal(new[] { 400m, 100m }, due.Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["DueAmount"])).ToArray());
@@ -130,7 +130,7 @@ namespace FentaNia.Tests
             new AccountTrans().DeleteAndCarryForwordAccount(c, 0, null, D2, true, Comp, "", 0, 0, Year);
             DataTable ledger = new AccountMaster().GetAccDetailForReport(Comp, c, null, null, true, "0.000", 1, false, false, false).Tables[0];
             Assert.Equal(13, Convert.ToInt32(ledger.Rows.Cast<DataRow>().Single()["RefType"]));
-            Assert.Equal(500m, Convert.ToDecimal(ledger.Rows[0]["Balance"]));
+            Assert.Equal(-500m, Convert.ToDecimal(ledger.Rows[0]["Balance"]));
 
             new AccountTrans().DeleteAndCarryForwordAccount(c, 0, null, D2, false, Comp, "", 0, 0, Year);
             Assert.Empty(new Customer().GetKarigarList(Comp, 34, 1, name, false, 0, false, 0, false).Rows);

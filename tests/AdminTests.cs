@@ -208,7 +208,7 @@ namespace FentaNia.Tests
         {
             int comp = NewCompany();
             long party = NewParty(comp);
-            foreach (var (days, fine, cash) in new[] { (60, 0m, 1000m), (10, 0m, 500m), (5, 0m, -700m), (2, -2m, 130m) })
+            foreach (var (days, fine, cash) in new[] { (60, 0m, -1000m), (10, 0m, -500m), (5, 0m, 700m), (2, 2m, -130m) })
                 NewRow("INSERT INTO AccountTrans (TransDt, AccID, Cash, Fine, RefType, RefID, CompanyID) VALUES (@p0, @p1, @p2, @p3, 6, 0, @p4)",
                     DateTime.Today.AddDays(-days), party, cash, fine, comp);
             DataRow due = new Customer().GetAgeWiseDueList(0, comp, 1, 30, 45, "", party, 60, DateTime.Today, 2).Rows[0];

@@ -72,8 +72,8 @@ namespace FentaNia.Tests
         // J16: a sale and a purchase of two items are saved on the bill screen, found again by its search and loaded back;
         // the party's balance moves by the bill's amount (a sale: the party owes it, a purchase: it is owed to the party).
         [Theory]
-        [InlineData(25, 34, 1)]
-        [InlineData(21, 33, -1)]
+        [InlineData(25, 34, -1)]
+        [InlineData(21, 33, 1)]
         public void BillOfTwoItemsIsSavedAndFoundAgain(int billType, int partyType, int sign)
         {
             long party = NewParty(partyType), ring = NewItem(), chain = NewItem();
@@ -121,8 +121,8 @@ namespace FentaNia.Tests
 
         // J19: a receipt saved on the receipt screen (mnuReceipt) lowers what the party owes; a payment (mnuPayment) raises it.
         [Theory]
-        [InlineData(6, -1)]
-        [InlineData(5, 1)]
+        [InlineData(6, 1)]
+        [InlineData(5, -1)]
         public void ReceiptOrPaymentScreenSavesAndMovesTheBalance(int prType, int sign)
         {
             long party = NewParty(34);
@@ -148,7 +148,7 @@ namespace FentaNia.Tests
         public void GeneralAccountListsThePartyWithItsBalance()
         {
             long party = NewParty(34);
-            Scalar("INSERT INTO AccountTrans (AccID, TransDt, Cash, CompanyID, RefType) VALUES (@p0, NOW(), 125, 1, 25)", party);
+            Scalar("INSERT INTO AccountTrans (AccID, TransDt, Cash, CompanyID, RefType) VALUES (@p0, NOW(), -125, 1, 25)", party);
             DataTable list = new BLL.Customer().GetKarigarListForAccount(1, 34, 1, "", false, 0, false, 0, false);
             DataRow row = list.Select("CustID = " + party).Single();
             Assert.Equal(125m, Convert.ToDecimal(row["CashUdhar"]));

@@ -12,7 +12,7 @@ using static FentaNia.Tests.Db;
 namespace FentaNia.Tests
 {
     // Jobs J16-J19 (issue 12) against MariaDB through the BLL classes, called as frmBill, frmRawMaterial, frmEAInvoice and
-    // frmReceipt call them. A party's balance is SUM(AccountTrans.Cash) (> 0: it owes us), an item's stock SUM(ItemStock.Qty).
+    // frmReceipt call them. A party's balance is -SUM(AccountTrans.Cash) (> 0: it owes us), an item's stock SUM(ItemStock.Qty).
     public class BillsTests
     {
         const int Comp = 1, Year = 1;
@@ -21,7 +21,7 @@ namespace FentaNia.Tests
         static string Name() => "T" + Guid.NewGuid().ToString("N").Substring(0, 8);
         static long NewParty() => NewRow("INSERT INTO Customer (CustName, CustType, CompID) VALUES (@p0, 34, @p1)", Name(), Comp);
         static long NewItem() => NewRow("INSERT INTO ItemMaster (ItemName, CompID, SaleRate) VALUES (@p0, @p1, 10)", Name(), Comp);
-        static decimal Balance(long party) => Convert.ToDecimal(Scalar("SELECT IFNULL(SUM(Cash), 0) FROM AccountTrans WHERE AccID = @p0", party));
+        static decimal Balance(long party) => Convert.ToDecimal(Scalar("SELECT -IFNULL(SUM(Cash), 0) FROM AccountTrans WHERE AccID = @p0", party));
         static decimal Stock(long item) => Convert.ToDecimal(Scalar("SELECT IFNULL(SUM(Qty), 0) FROM ItemStock WHERE ItemID = @p0", item));
 
         // frmBill.SaveData: the lines go as JSON, the bill with its parcel in one transaction.
@@ -66,7 +66,7 @@ namespace FentaNia.Tests
             DataSet print = new Bill().GetBillByIDForReport(id, "", false, 1, false, false, false);
             Assert.Equal(11, print.Tables.Count);
             Assert.Equal(2, print.Tables[1].Rows.Count);
-            Assert.Equal(500m, Convert.ToDecimal(print.Tables[9].Rows[0]["Cash"]));
+            Assert.Equal(-500m, Convert.ToDecimal(print.Tables[9].Rows[0]["Cash"]));
 
             new Bill().DeleteBill(id, 25, "", Day, "", "", Day, 0, "", Comp, false);
             Assert.Equal(0m, Balance(party));

@@ -20,7 +20,7 @@ namespace FentaNia.Tests
         {
             string name = "D" + Guid.NewGuid().ToString("N").Substring(0, 8);
             long party = NewRow("INSERT INTO Customer (CustName, CustType, CompID) VALUES (@p0, 34, @p1)", name, Comp);
-            NewRow("INSERT INTO AccountTrans (TransDt, AccID, Cash, RefType, CompanyID) VALUES (@p0, @p1, 500, 25, @p2)",
+            NewRow("INSERT INTO AccountTrans (TransDt, AccID, Cash, RefType, CompanyID) VALUES (@p0, @p1, -500, 25, @p2)",
                 DateTime.Today.AddDays(-35), party, Comp);
 
             DataSet w = new AccountMaster().GetAllDetailsForWidgets(Comp, 1, 2, 1, DateTime.Today.AddMonths(-1), DateTime.Now, 0.001m, "000000001", 3, 0, 0);

@@ -88,8 +88,8 @@ namespace FentaNia.Tests
             Assert.Equal(2, print.Rows.Count);
 
             // Posted to the same AccountTrans the bills use: the party owes 500, the cash account paid it.
-            Assert.Equal(500m, Balance(party));
-            Assert.Equal(-500m, Balance(cash));
+            Assert.Equal(-500m, Balance(party));
+            Assert.Equal(500m, Balance(cash));
         }
 
         [Fact]
@@ -131,8 +131,8 @@ namespace FentaNia.Tests
                 dal.PrepareParameter("Days", DbType.Int32, 364), dal.PrepareParameter("Principal", DbType.Decimal, 10000m) }, tr);
             tr.Commit();
 
-            Assert.Equal(-1200m, Balance(capital));
-            Assert.Equal(1200m, Balance(expense));
+            Assert.Equal(1200m, Balance(capital));
+            Assert.Equal(-1200m, Balance(expense));
             DataSet found = new dsIntVoucher().GetVoucherByID(new[] { dal.PrepareParameter("VoucherID", DbType.Int64, id), dal.PrepareParameter("CompanyID", DbType.Int32, Comp) });
             Assert.Equal(1200m, Convert.ToDecimal(found.Tables[0].Rows[0]["TotIntAmt"]));
             Assert.Equal(364, Convert.ToInt32(found.Tables[1].Rows[0]["Days"]));

@@ -68,7 +68,7 @@ BEGIN
   -- Money in (> 0) and out (< 0) as the cash book counts it: the cash / bank part of vouchers and of money taken on bills,
   -- and the CashBook rows of castings and meltings.
   CREATE OR REPLACE TEMPORARY TABLE tmpWMoney AS
-  SELECT DATE(t.TransDt) AS Dt, -t.Cash1 AS Cash, -t.Bank AS Bank
+  SELECT DATE(t.TransDt) AS Dt, t.Cash1 AS Cash, t.Bank AS Bank
   FROM AccountTrans t
   WHERE t.CompanyID = CompID AND (t.Cash1 <> 0 OR t.Bank <> 0)
     AND (t.RefType IN (5, 6) OR t.RefType IN (21, 22, 23, 24, 25, 26, 53, 54) AND SIGN(t.Cash) = -BillAccountSign(t.RefType)

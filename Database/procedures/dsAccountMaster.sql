@@ -1,6 +1,6 @@
 -- Report procedures called by 003_FentaNiaDAL/src/dsAccountMaster.cs (and of the same name by dsCustomer / dsPriceList): the
 -- account ledger of frmAccount, frmAccountKarigar and frmRptAccountSummary, the day book, the transporter register. All balances
--- come from AccountTrans (a party's balance = SUM(Cash), > 0: the party owes us; RefType 13 opening), so the ledger's closing
+-- come from AccountTrans (a party's balance = SUM(Cash), > 0: credit, < 0: the party owes us; RefType 13 opening), so the ledger's closing
 -- balance, the account summary (dsCustomer) and the due list (dsBill) agree.
 DELIMITER //
 
@@ -30,13 +30,13 @@ BEGIN
   IF pFrom IS NOT NULL AND IFNULL(pOpening, 0) THEN
     INSERT INTO tmpLedger (TransID, TransDt, AccID, RefType, RefID, Cash, Cash1, Bank, Fine, Narration, Side)
     SELECT 0, DATE(pFrom), pCust, 13, 0, SUM(t.Cash), SUM(t.Cash1), SUM(t.Bank), SUM(t.Fine), 'Opening',
-      IF(SIGN(IF(SUM(t.Cash) <> 0, SUM(t.Cash), SUM(t.Fine))) < 0, -1, 1)
+      IF(SIGN(IF(SUM(t.Cash) <> 0, SUM(t.Cash), SUM(t.Fine))) > 0, -1, 1)
     FROM AccountTrans t WHERE t.AccID = pCust AND t.CompanyID = pComp AND t.TransDt < DATE(pFrom)
     HAVING SUM(t.Cash) <> 0 OR SUM(t.Fine) <> 0;
   END IF;
   INSERT INTO tmpLedger (TransID, TransDt, AccID, RefType, RefID, Cash, Cash1, Bank, Fine, Narration, Side)
   SELECT t.TransID, t.TransDt, t.AccID, t.RefType, t.RefID, t.Cash, t.Cash1, t.Bank, t.Fine, IFNULL(t.Narration, ''),
-    IF(SIGN(IF(t.Cash <> 0, t.Cash, t.Fine)) < 0, -1, 1)
+    IF(SIGN(IF(t.Cash <> 0, t.Cash, t.Fine)) > 0, -1, 1)
   FROM AccountTrans t
   WHERE t.AccID = pCust AND t.CompanyID = pComp AND (pFrom IS NULL OR t.TransDt >= DATE(pFrom))
     AND (pTo IS NULL OR DATE(t.TransDt) <= DATE(pTo)) AND (t.Cash <> 0 OR t.Fine <> 0 OR t.Bank <> 0)
@@ -44,20 +44,20 @@ BEGIN
 END //
 
 -- The rows of tmpLedger as the ledger grids and reports read them (Amount: the rupee amount; for the opening its sign tells
--- the side, > 0 credit; Balance: the running balance, > 0 the party owes us; a bill's own posting carries its items' totals).
+-- the side, > 0 credit; Balance: the running balance, > 0 credit; a bill's own posting carries its items' totals).
 CREATE OR REPLACE PROCEDURE LedgerSelect(IN pSide INT)
 BEGIN
   SELECT l.TransDt AS RecDt, LedgerRefNo(l.RefType, l.RefID) AS RecNo, l.RefID AS RecID, LedgerRefType(l.RefType, l.Side) AS RefType,
     l.RefType AS PRTypeID, IF(l.Side < 0, 'Cr', 'Db') AS PayModeLabel, IF(l.Side < 0, 'Cr', 'Db') AS PayMode,
     IFNULL(d.Gross, 0) AS Gross, IFNULL(d.Less, 0) AS Less, IF(l.Fine <> 0, ABS(l.Fine), IFNULL(d.Weight, 0)) AS Net,
     IFNULL(d.Qty, 0) AS Qty, CAST(0 AS DECIMAL(18,3)) AS Per, IFNULL(d.Weight, 0) AS Weight, IFNULL(d.Labour, 0) AS Labour,
-    ABS(l.Cash1) AS Cash, ABS(l.Bank) AS Bank, IF(l.RefType = 13, -l.Cash, ABS(l.Cash)) AS Amount, l.Fine, l.Cash AS SignedAmount,
+    ABS(l.Cash1) AS Cash, ABS(l.Bank) AS Bank, IF(l.RefType = 13, l.Cash, ABS(l.Cash)) AS Amount, l.Fine, l.Cash AS SignedAmount,
     l.Narration, 0 AS DataType, 0 AS IsOrnament, l.TransID, l.AccID AS CustID, c.CustName,
     SUM(l.Cash) OVER (ORDER BY l.SeqNo) AS Balance, SUM(l.Fine) OVER (ORDER BY l.SeqNo) AS FineBalance
   FROM tmpLedger l LEFT JOIN Customer c ON c.CustID = l.AccID
     LEFT JOIN (SELECT x.BillID, SUM(x.Gross) AS Gross, SUM(x.Less) AS Less, SUM(x.Weight) AS Weight, SUM(x.TotalQty) AS Qty,
                  SUM(x.ItemLabor) AS Labour FROM BillDetail x GROUP BY x.BillID) d
-      ON l.RefType IN (21, 22, 23, 24, 25, 26, 53, 54) AND d.BillID = l.RefID AND l.Side = BillAccountSign(l.RefType)
+      ON l.RefType IN (21, 22, 23, 24, 25, 26, 53, 54) AND d.BillID = l.RefID AND l.Side = -BillAccountSign(l.RefType)
   WHERE pSide = 0 OR l.Side = pSide
   ORDER BY l.SeqNo;
 END //

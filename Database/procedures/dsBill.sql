@@ -1,5 +1,5 @@
 -- Procedures called by 003_FentaNiaDAL/src/dsBill.cs for sale, purchase, return, estimate, branch and raw-material bills
--- (frmBill, frmRawMaterial, frmRptBill). A bill moves stock (ItemStock) and the party's balance (AccountTrans, Cash > 0: the
+-- (frmBill, frmRawMaterial, frmRptBill). A bill moves stock (ItemStock) and the party's balance (AccountTrans, Cash < 0: the
 -- party owes us) by its BillType; see BillStockSign and BillAccountSign.
 DELIMITER //
 
@@ -7,9 +7,9 @@ DELIMITER //
 CREATE OR REPLACE FUNCTION BillStockSign(BillType INT) RETURNS INT DETERMINISTIC
   RETURN CASE WHEN BillType IN (21, 24, 26, 54) THEN 1 WHEN BillType IN (22, 23, 25, 53) THEN -1 ELSE 0 END //
 
--- +1 when the bill makes the party owe us (sale, purchase return, branch transfer), -1 when we owe the party.
+-- -1 when the bill makes the party owe us (sale, purchase return, branch transfer), +1 when we owe the party (Cash > 0: credit).
 CREATE OR REPLACE FUNCTION BillAccountSign(BillType INT) RETURNS INT DETERMINISTIC
-  RETURN -BillStockSign(BillType) //
+  RETURN BillStockSign(BillType) //
 
 -- ISO date text as Json.NET writes it ("2024-05-01T10:20:30.1234567+05:30") to a DATETIME.
 CREATE OR REPLACE FUNCTION JsonDate(D VARCHAR(40)) RETURNS DATETIME DETERMINISTIC
@@ -180,8 +180,8 @@ BEGIN
     VALUES (BillDt, CustID, 0, @billNet, @billNet, 0, BillType, vID, IFNULL(Narration, ''), CompID, vYear);
     IF EXISTS (SELECT 1 FROM BillPayment p WHERE p.BillID = vID) THEN
       INSERT INTO AccountTrans (TransDt, AccID, Fine, Cash, Cash1, Bank, RefType, RefID, Narration, CompanyID, CompYearID)
-      SELECT BillDt, CustID, 0, IF(p.PayRecID = 0, 1, -1) * p.Amount, IF(p.ByID = 1, 0, IF(p.PayRecID = 0, 1, -1) * p.Amount),
-        IF(p.ByID = 1, IF(p.PayRecID = 0, 1, -1) * p.Amount, 0), BillType, vID, p.Narration, CompID, vYear
+      SELECT BillDt, CustID, 0, IF(p.PayRecID = 0, -1, 1) * p.Amount, IF(p.ByID = 1, 0, IF(p.PayRecID = 0, -1, 1) * p.Amount),
+        IF(p.ByID = 1, IF(p.PayRecID = 0, -1, 1) * p.Amount, 0), BillType, vID, p.Narration, CompID, vYear
       FROM BillPayment p WHERE p.BillID = vID AND p.Amount <> 0;
     ELSEIF IFNULL(RecAmt, 0) <> 0 THEN
       INSERT INTO AccountTrans (TransDt, AccID, Fine, Cash, Cash1, Bank, RefType, RefID, Narration, CompanyID, CompYearID)
@@ -581,7 +581,7 @@ END //
 CREATE OR REPLACE PROCEDURE USP_GetDueListForReport(IN CustID INT, IN FromDate DATETIME, IN ToDate DATETIME, IN CompID INT, IN Days INT,
   IN UserID INT, IN SPTypeID INT)
 BEGIN
-  DECLARE vSign INT DEFAULT IF(IFNULL(SPTypeID, 0) = 1, -1, 1);
+  DECLARE vSign INT DEFAULT IF(IFNULL(SPTypeID, 0) = 1, 1, -1);
   DROP TEMPORARY TABLE IF EXISTS tmpDue, tmpDueSum;
   CREATE TEMPORARY TABLE tmpDue
   SELECT x.CustID, x.CustName, x.City, x.Mobile, x.BillID, x.BillNo, x.BillDt, x.BillType, DATEDIFF(CURDATE(), x.BillDt) AS Days,

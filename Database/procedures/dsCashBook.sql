@@ -26,7 +26,7 @@ BEGIN
   DROP TEMPORARY TABLE IF EXISTS tmpCash;
   CREATE TEMPORARY TABLE tmpCash
   SELECT x.* FROM
-       (SELECT t.TransDt AS Date, LedgerRefNo(t.RefType, t.RefID) AS No, t.AccID AS CustID, -IF(pCB, t.Cash1, t.Bank) AS Amount,
+       (SELECT t.TransDt AS Date, LedgerRefNo(t.RefType, t.RefID) AS No, t.AccID AS CustID, IF(pCB, t.Cash1, t.Bank) AS Amount,
           IFNULL(t.Narration, '') AS Narration, t.RefType, t.RefID, t.CompanyID AS CompID, t.TransID AS SeqID
         FROM AccountTrans t
         WHERE (t.RefType IN (5, 6) OR t.RefType IN (21, 22, 23, 24, 25, 26, 53, 54) AND SIGN(t.Cash) = -BillAccountSign(t.RefType)

@@ -30,20 +30,20 @@ BEGIN
   ORDER BY c.CustName;
 END //
 
--- Fills tmpAgeWise with each account's balance (SUM(AccountTrans.Cash) up to pAsOn, > 0 the account owes) aged first in
+-- Fills tmpAgeWise with each account's balance (SUM(AccountTrans.Cash) up to pAsOn, < 0 the account owes) aged first in
 -- first out: the credits settle the oldest debits, the rest of each debit falls in a bucket by its age in days
 -- (BalL30 < pDays <= Bal30 < pDaysNew <= Bal45 < pDays60 <= Bal60).
 CREATE PROCEDURE AgeWiseRows(IN pComp INT, IN pCustType INT, IN pCity VARCHAR(200), IN pCust BIGINT, IN pDays INT,
                              IN pDaysNew INT, IN pDays60 INT, IN pAsOn DATETIME, IN pType INT)
 BEGIN
   CREATE OR REPLACE TEMPORARY TABLE tmpAgeCredit AS
-  SELECT t.AccID, -SUM(IF(t.Cash < 0, t.Cash, 0)) AS Credit, SUM(t.Cash) AS Bal
+  SELECT t.AccID, SUM(IF(t.Cash > 0, t.Cash, 0)) AS Credit, -SUM(t.Cash) AS Bal
   FROM AccountTrans t WHERE t.CompanyID = pComp AND DATE(t.TransDt) <= DATE(pAsOn) GROUP BY t.AccID;
   CREATE OR REPLACE TEMPORARY TABLE tmpAgeDebit AS
   SELECT d.AccID, d.Age, LEAST(d.Cash, GREATEST(0, d.Cum - k.Credit)) AS Unpaid
-  FROM (SELECT t.AccID, t.Cash, DATEDIFF(DATE(pAsOn), DATE(t.TransDt)) AS Age,
-               SUM(t.Cash) OVER (PARTITION BY t.AccID ORDER BY t.TransDt, t.TransID) AS Cum
-        FROM AccountTrans t WHERE t.CompanyID = pComp AND t.Cash > 0 AND DATE(t.TransDt) <= DATE(pAsOn)) d
+  FROM (SELECT t.AccID, -t.Cash AS Cash, DATEDIFF(DATE(pAsOn), DATE(t.TransDt)) AS Age,
+               -SUM(t.Cash) OVER (PARTITION BY t.AccID ORDER BY t.TransDt, t.TransID) AS Cum
+        FROM AccountTrans t WHERE t.CompanyID = pComp AND t.Cash < 0 AND DATE(t.TransDt) <= DATE(pAsOn)) d
   JOIN tmpAgeCredit k ON k.AccID = d.AccID;
   CREATE OR REPLACE TEMPORARY TABLE tmpAgeWise AS
   SELECT c.CustID, c.CustName, c.City, c.Mobile, k.Bal AS CBal, k.Credit AS TotalJama, IF(k.Bal >= 0, 'Dr', 'Cr') AS CrDb,

@@ -252,15 +252,15 @@ DELIMITER ;
 -- (> 0: the party owes us), the same sum the ledger (dsAccountMaster.sql, LedgerRows) runs, so they agree.
 DELIMITER //
 
--- tmpBal: each account's balance up to ToDate (NULL: all) with the dates the criteria look at.
+-- tmpBal: each account's balance up to ToDate (NULL: all), > 0 the party owes us, with the dates the criteria look at.
 CREATE OR REPLACE PROCEDURE AccountBalances(IN pComp INT, IN pTo DATETIME)
 BEGIN
   DROP TEMPORARY TABLE IF EXISTS tmpBal;
   CREATE TEMPORARY TABLE tmpBal (CustID BIGINT PRIMARY KEY, Cash DECIMAL(18,2), Cash1 DECIMAL(18,2), Bank DECIMAL(18,2),
     Fine DECIMAL(18,3), LastTransDate DATETIME, LastRecDate DATETIME, LastPayDate DATETIME, OpenDate DATETIME)
-  SELECT t.AccID AS CustID, SUM(t.Cash) AS Cash, SUM(t.Cash1) AS Cash1, SUM(t.Bank) AS Bank, SUM(t.Fine) AS Fine,
-    MAX(IF(t.RefType <> 13, t.TransDt, NULL)) AS LastTransDate, MAX(IF(t.Cash < 0 AND t.RefType <> 13, t.TransDt, NULL)) AS LastRecDate,
-    MAX(IF(t.Cash > 0 AND t.RefType <> 13, t.TransDt, NULL)) AS LastPayDate, MAX(IF(t.RefType = 13, t.TransDt, NULL)) AS OpenDate
+  SELECT t.AccID AS CustID, -SUM(t.Cash) AS Cash, -SUM(t.Cash1) AS Cash1, -SUM(t.Bank) AS Bank, -SUM(t.Fine) AS Fine,
+    MAX(IF(t.RefType <> 13, t.TransDt, NULL)) AS LastTransDate, MAX(IF(t.Cash > 0 AND t.RefType <> 13, t.TransDt, NULL)) AS LastRecDate,
+    MAX(IF(t.Cash < 0 AND t.RefType <> 13, t.TransDt, NULL)) AS LastPayDate, MAX(IF(t.RefType = 13, t.TransDt, NULL)) AS OpenDate
   FROM AccountTrans t
   WHERE t.CompanyID = pComp AND t.AccID > 0 AND (pTo IS NULL OR DATE(t.TransDt) <= DATE(pTo))
   GROUP BY t.AccID;
@@ -307,8 +307,8 @@ CREATE OR REPLACE PROCEDURE USP_GetRptAccountSummaryForBranch(IN CompID INT, IN 
   IN ToDate DATETIME, IN AccountName VARCHAR(200), IN City VARCHAR(2000), IN Days INT, IN Criteria INT, IN UserID BIGINT)
 BEGIN
   SELECT c.CustID, c.CustName, c.City, c.Mobile, c.Phone, c.CustType AS AcTypeID, m.CompName AS BranchName, MAX(IF(t.RefType = 13, t.TransDt, NULL)) AS VerifiedDate,
-    MAX(t.TransDt) AS LastTransDate, IF(SUM(t.Fine) > 0, SUM(t.Fine), 0) AS PayNet, IF(SUM(t.Fine) < 0, -SUM(t.Fine), 0) AS RecNet,
-    IF(SUM(t.Cash) > 0, SUM(t.Cash), 0) AS PayCash, IF(SUM(t.Cash) < 0, -SUM(t.Cash), 0) AS RecCash, SUM(t.Cash) AS Balance,
+    MAX(t.TransDt) AS LastTransDate, IF(SUM(t.Fine) < 0, -SUM(t.Fine), 0) AS PayNet, IF(SUM(t.Fine) > 0, SUM(t.Fine), 0) AS RecNet,
+    IF(SUM(t.Cash) < 0, -SUM(t.Cash), 0) AS PayCash, IF(SUM(t.Cash) > 0, SUM(t.Cash), 0) AS RecCash, -SUM(t.Cash) AS Balance,
     0 AS IsActive, 0 AS IsChk
   FROM AccountTrans t JOIN Customer c ON c.CustID = t.AccID JOIN Company m ON m.CompID = t.CompanyID
     LEFT JOIN AcType a ON a.AcTypeID = c.CustType
@@ -366,9 +366,9 @@ CREATE OR REPLACE PROCEDURE USP_GetAccountDetailsCompact(IN CustID BIGINT, IN Co
 BEGIN
   SET CustID = IFNULL(CustID, AccID);
   SELECT t.AccID AS CustID, c.CustName, c.City, MIN(t.TransDt) AS RecDt, t.RefType, t.RefID AS RecID, LedgerRefNo(t.RefType, t.RefID) AS RecNo,
-    IF(SUM(t.Cash) > 0, SUM(t.Cash), 0) AS Udhar, IF(SUM(t.Cash) < 0, -SUM(t.Cash), 0) AS Jama, SUM(t.Fine) AS Fine,
-    (SELECT IFNULL(SUM(o.Cash), 0) FROM AccountTrans o WHERE o.AccID = t.AccID AND FromDate IS NOT NULL AND o.TransDt < DATE(FromDate)) AS Opening,
-    (SELECT IFNULL(SUM(o.Cash), 0) FROM AccountTrans o WHERE o.AccID = t.AccID AND (ToDate IS NULL OR DATE(o.TransDt) <= DATE(ToDate))) AS Closing
+    IF(SUM(t.Cash) < 0, -SUM(t.Cash), 0) AS Udhar, IF(SUM(t.Cash) > 0, SUM(t.Cash), 0) AS Jama, -SUM(t.Fine) AS Fine,
+    (SELECT -IFNULL(SUM(o.Cash), 0) FROM AccountTrans o WHERE o.AccID = t.AccID AND FromDate IS NOT NULL AND o.TransDt < DATE(FromDate)) AS Opening,
+    (SELECT -IFNULL(SUM(o.Cash), 0) FROM AccountTrans o WHERE o.AccID = t.AccID AND (ToDate IS NULL OR DATE(o.TransDt) <= DATE(ToDate))) AS Closing
   FROM AccountTrans t JOIN Customer c ON c.CustID = t.AccID
   WHERE t.CompanyID = CompID AND (IFNULL(CustID, 0) = 0 OR t.AccID = CustID)
     AND (IFNULL(CustTypeIDs, '') = '' OR FIND_IN_SET(t.AccID, CustTypeIDs))
@@ -386,10 +386,10 @@ CREATE OR REPLACE PROCEDURE USP_GetAccountDetailsCompactWithoutDetails(IN CustID
   IN Criteria INT, IN UserID BIGINT, IN CustTypeIDs VARCHAR(4000))
 BEGIN
   SELECT c.CustID, c.CustName, c.City,
-    SUM(IF(FromDate IS NOT NULL AND t.TransDt < DATE(FromDate), t.Cash, 0)) AS Opening,
-    SUM(IF((FromDate IS NULL OR t.TransDt >= DATE(FromDate)) AND t.Cash > 0, t.Cash, 0)) AS Udhar,
-    SUM(IF((FromDate IS NULL OR t.TransDt >= DATE(FromDate)) AND t.Cash < 0, -t.Cash, 0)) AS Jama,
-    SUM(t.Cash) AS Closing, SUM(t.Fine) AS Fine
+    -SUM(IF(FromDate IS NOT NULL AND t.TransDt < DATE(FromDate), t.Cash, 0)) AS Opening,
+    SUM(IF((FromDate IS NULL OR t.TransDt >= DATE(FromDate)) AND t.Cash < 0, -t.Cash, 0)) AS Udhar,
+    SUM(IF((FromDate IS NULL OR t.TransDt >= DATE(FromDate)) AND t.Cash > 0, t.Cash, 0)) AS Jama,
+    -SUM(t.Cash) AS Closing, -SUM(t.Fine) AS Fine
   FROM AccountTrans t JOIN Customer c ON c.CustID = t.AccID
   WHERE t.CompanyID = CompID AND (IFNULL(CustID, 0) = 0 OR t.AccID = CustID) AND (ToDate IS NULL OR DATE(t.TransDt) <= DATE(ToDate))
     AND (IFNULL(CustTypeIDs, '') = '' OR FIND_IN_SET(t.AccID, CustTypeIDs))

@@ -78,8 +78,8 @@ CREATE OR REPLACE PROCEDURE USP_GetAmountListForIntVoucherByAccID(IN AccountID B
 BEGIN
   SELECT c.TDSAccID AS TDSCustID, c.ROI, (SELECT IFNULL(SUM(t.Cash), 0) FROM AccountTrans t WHERE t.AccID = c.CustID AND t.CompanyID = CompanyID) AS LastBalance
   FROM Customer c WHERE c.CustID = AccountID;
-  SELECT ROW_NUMBER() OVER w AS SrNo, CAST(IF(x.Cash < 0, -x.Cash, 0) AS DECIMAL(18,2)) AS CrAmount,
-    CAST(IF(x.Cash > 0, x.Cash, 0) AS DECIMAL(18,2)) AS DbAmount, CAST(-SUM(x.Cash) OVER w AS DECIMAL(18,2)) AS TotalAmount,
+  SELECT ROW_NUMBER() OVER w AS SrNo, CAST(IF(x.Cash > 0, x.Cash, 0) AS DECIMAL(18,2)) AS CrAmount,
+    CAST(IF(x.Cash < 0, -x.Cash, 0) AS DECIMAL(18,2)) AS DbAmount, CAST(SUM(x.Cash) OVER w AS DECIMAL(18,2)) AS TotalAmount,
     x.TDate AS FromDate, IFNULL(LEAD(x.TDate) OVER w, DATE(ToDate)) AS ToDate,
     DATEDIFF(IFNULL(LEAD(x.TDate) OVER w, DATE(ToDate)), x.TDate) AS Days, CAST(0 AS DECIMAL(18,2)) AS Interest
   FROM (SELECT DATE(FromDate) AS TDate, 0 AS Seq, IFNULL(SUM(t.Cash), 0) AS Cash FROM AccountTrans t

@@ -64,11 +64,11 @@ CREATE OR REPLACE PROCEDURE USP_GetAccTransForCreditReport(IN CustID BIGINT, IN 
   IN IncludeOpening BOOLEAN, IN IncludingZero BOOLEAN, IN FineRate DECIMAL(18,3), IN Type INT, IN IsGold BOOLEAN)
 BEGIN
   CALL LedgerRows(CustID, CompID, FromDate, ToDate, IncludeOpening);
-  SELECT l.TransDt AS Date, LedgerRefNo(l.RefType, l.RefID) AS No, l.RefType, l.RefID, l.Narration, -l.Cash AS Amount, -l.Fine AS Fine,
-    -(l.Cash + l.Fine * IFNULL(FineRate, 0)) AS Effective, CAST(0 AS DECIMAL(18,2)) AS Pending, CAST(0 AS DOUBLE) AS Days
+  SELECT l.TransDt AS Date, LedgerRefNo(l.RefType, l.RefID) AS No, l.RefType, l.RefID, l.Narration, l.Cash AS Amount, l.Fine AS Fine,
+    (l.Cash + l.Fine * IFNULL(FineRate, 0)) AS Effective, CAST(0 AS DECIMAL(18,2)) AS Pending, CAST(0 AS DOUBLE) AS Days
   FROM tmpLedger l WHERE l.Side < 0 ORDER BY l.SeqNo;
-  SELECT l.TransDt AS Date, LedgerRefNo(l.RefType, l.RefID) AS No, l.RefType, l.RefID, l.Narration, -l.Cash AS Amount, -l.Fine AS Fine,
-    -(l.Cash + l.Fine * IFNULL(FineRate, 0)) AS Effective, CAST(0 AS DECIMAL(18,2)) AS Pending, CAST(0 AS DOUBLE) AS Days
+  SELECT l.TransDt AS Date, LedgerRefNo(l.RefType, l.RefID) AS No, l.RefType, l.RefID, l.Narration, l.Cash AS Amount, l.Fine AS Fine,
+    (l.Cash + l.Fine * IFNULL(FineRate, 0)) AS Effective, CAST(0 AS DECIMAL(18,2)) AS Pending, CAST(0 AS DOUBLE) AS Days
   FROM tmpLedger l WHERE l.Side > 0 ORDER BY l.SeqNo;
 END //
 
@@ -87,7 +87,7 @@ BEGIN
   ORDER BY g.CatName, i.ItemName;
   SELECT IFNULL(a.AcTypeName, '') AS GroupName, SUM(IF(b.Cash > 0, b.Cash, 0)) AS Receivable, SUM(IF(b.Cash < 0, -b.Cash, 0)) AS Payable,
     SUM(IF(b.Fine > 0, b.Fine, 0)) AS ReceivableFine, SUM(IF(b.Fine < 0, -b.Fine, 0)) AS PayableFine
-  FROM (SELECT t.AccID, SUM(t.Cash) AS Cash, SUM(t.Fine) AS Fine FROM AccountTrans t
+  FROM (SELECT t.AccID, -SUM(t.Cash) AS Cash, -SUM(t.Fine) AS Fine FROM AccountTrans t
         WHERE t.CompanyID = CompID AND (ToDateTo IS NULL OR DATE(t.TransDt) <= DATE(ToDateTo)) GROUP BY t.AccID) b
     JOIN Customer c ON c.CustID = b.AccID LEFT JOIN AcType a ON a.AcTypeID = c.CustType
   GROUP BY a.AcTypeName HAVING Receivable <> 0 OR Payable <> 0 OR ReceivableFine <> 0 OR PayableFine <> 0

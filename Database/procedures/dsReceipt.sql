@@ -1,11 +1,11 @@
 -- Procedures called by 003_FentaNiaDAL/src/dsReceipt.cs: payment (PayRec 1) and receipt (PayRec 0) vouchers of frmReceipt and
--- frmRptPaymentReceipt. The party's balance moves through AccountTrans (RefType 5 payment / 6 receipt, RefID = RecID; Cash > 0:
+-- frmRptPaymentReceipt. The party's balance moves through AccountTrans (RefType 5 payment / 6 receipt, RefID = RecID; Cash < 0:
 -- the party owes us): USP_IU_Receipt posts the kasar, USP_IU_ReceiptDetails each line.
 DELIMITER //
 
--- +1 for money paid to the party, -1 for money received from it; a combined voucher's lines carry their own direction.
+-- -1 for money paid to the party, +1 for money received from it; a combined voucher's lines carry their own direction.
 CREATE OR REPLACE FUNCTION ReceiptSign(pHeaderPayRec BOOLEAN, pCombined BOOLEAN, pLinePayRec BOOLEAN) RETURNS INT DETERMINISTIC
-  RETURN IF(IF(pCombined, NOT pLinePayRec, pHeaderPayRec), 1, -1) //
+  RETURN IF(IF(pCombined, NOT pLinePayRec, pHeaderPayRec), -1, 1) //
 
 CREATE OR REPLACE PROCEDURE USP_IU_Receipt(IN RecID BIGINT, IN RecNo VARCHAR(50), IN RecDt DATETIME, IN CustID BIGINT, IN HavaloRecID BIGINT,
   IN BTRecID BIGINT, IN PayRec BOOLEAN, IN GroupID SMALLINT, IN KasarAmount DECIMAL(18,2), IN IsActive BOOLEAN, IN CompID INT,
@@ -41,7 +41,7 @@ BEGIN
   -- Kasar settles the party's balance in the voucher's direction, like the money lines.
   IF IFNULL(KasarAmount, 0) <> 0 THEN
     INSERT INTO AccountTrans (TransDt, AccID, Fine, Cash, Cash1, Bank, RefType, RefID, Narration, CompanyID, CompYearID)
-    VALUES (RecDt, CustID, 0, IF(PayRec, 1, -1) * ABS(KasarAmount), IF(PayRec, 1, -1) * ABS(KasarAmount), 0, IF(PayRec, 5, 6), vID,
+    VALUES (RecDt, CustID, 0, IF(PayRec, -1, 1) * ABS(KasarAmount), IF(PayRec, -1, 1) * ABS(KasarAmount), 0, IF(PayRec, 5, 6), vID,
       CONCAT('Kasar ', IFNULL(RecNo, '')), CompID,
       IFNULL((SELECT y.CompYearID FROM CompanyYear y WHERE y.CompanyID = CompID AND RecDt BETWEEN y.FinYearStartDate AND y.FinYearEndDate LIMIT 1), 0));
   END IF;
@@ -148,7 +148,7 @@ END //
 DELIMITER ;
 
 -- Voucher register (frmRptVoucherRegister): the payment and receipt vouchers of the period, Amount as they move the party's balance
--- (AccountTrans RefType 5/6: > 0 paid to the party, < 0 received from it).
+-- (AccountTrans RefType 5/6: < 0 paid to the party, > 0 received from it).
 DELIMITER //
 
 CREATE OR REPLACE PROCEDURE USP_GetVoucherRegister(IN CustID BIGINT, IN FromDate DATETIME, IN Todate DATETIME, IN CompID INT,

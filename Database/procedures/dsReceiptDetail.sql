@@ -13,7 +13,7 @@ BEGIN
   SELECT ReceiptSign(r.PayRec, r.IsCombinePaymentReceipt, IFNULL(PayRec, 0)) * ABS(IFNULL(RecAmt, 0)) INTO vAmt
   FROM Receipt r WHERE r.RecID = RecID;
   INSERT INTO AccountTrans (TransDt, AccID, Fine, Cash, Cash1, Bank, RefType, RefID, Narration, CompanyID, CompYearID)
-  SELECT TransDt, CustID, 0, vAmt, IF(PayMode = 1, 0, vAmt), IF(PayMode = 1, vAmt, 0), IF(vAmt > 0, 5, 6), RecID, IFNULL(RecNo, ''),
+  SELECT TransDt, CustID, 0, vAmt, IF(PayMode = 1, 0, vAmt), IF(PayMode = 1, vAmt, 0), IF(vAmt < 0, 5, 6), RecID, IFNULL(RecNo, ''),
     CompID, IFNULL((SELECT y.CompYearID FROM CompanyYear y WHERE y.CompanyID = CompID AND TransDt BETWEEN y.FinYearStartDate
       AND y.FinYearEndDate LIMIT 1), 0)
   FROM DUAL WHERE vAmt <> 0;

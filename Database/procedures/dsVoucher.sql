@@ -1,6 +1,6 @@
 -- Procedures called by 003_FentaNiaDAL/src/dsVoucher.cs: contra, payment, receipt, journal, expense, opening, closing and branch
 -- vouchers of frmVoucher (tblVoucher + tblVoucherTrans). Every line also moves its account's balance in AccountTrans
--- (RefType 4, RefID = VoucherID, Cash = -Amount: Cash > 0 means the party owes us, as for bills and receipts).
+-- (RefType 4, RefID = VoucherID, Cash = Amount: Cash > 0 is credit, < 0 the party owes us, as for bills and receipts).
 -- USP_GetVoucherDetailsForReport is shared with dsIntVoucher.cs (frmRptInterestVoucherNew), so it takes only the parameters
 -- both callers pass.
 DELIMITER //
@@ -124,7 +124,7 @@ BEGIN
   WHERE d.VoucherID = VoucherID AND v.CompanyID = CompanyID ORDER BY d.SrNo;
 END //
 
--- An account's balance from AccountTrans (Cash > 0: it owes us).
+-- An account's balance from AccountTrans (Cash > 0: credit).
 CREATE OR REPLACE PROCEDURE USP_GetLastBalanceOfAccount(IN AccountID BIGINT, IN CompanyID INT)
 BEGIN
   SELECT IFNULL(SUM(t.Cash), 0) AS LastBalance FROM AccountTrans t WHERE t.AccID = AccountID AND t.CompanyID = CompanyID;

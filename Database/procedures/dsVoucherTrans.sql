@@ -1,6 +1,6 @@
 -- Procedures called by 003_FentaNiaDAL/src/dsVoucherTrans.cs: the lines of a tblVoucher voucher (frmVoucher through
 -- Voucher.SaveRecord, in the voucher's transaction). Each line is posted to AccountTrans (RefType 4, RefID = VoucherID,
--- Cash = -Amount). The balancing cash/bank line (IsLastTrans) is refused unless the voucher's lines then sum to 0, so an
+-- Cash = Amount, > 0 credit). The balancing cash/bank line (IsLastTrans) is refused unless the voucher's lines then sum to 0, so an
 -- unbalanced voucher rolls back whole.
 DELIMITER //
 
@@ -14,7 +14,7 @@ BEGIN
   INSERT INTO tblVoucherTrans (VoucherID, AccID, Amount, TransType, AccType, Note, IsLastTrans)
   VALUES (VoucherID, AccID, IFNULL(Amount, 0), IFNULL(TransType, 0), IFNULL(AccType, 0), IFNULL(Note, ''), IFNULL(IsLastTrans, 0));
   INSERT INTO AccountTrans (TransDt, AccID, Fine, Cash, Cash1, Bank, RefType, RefID, Narration, CompanyID, CompYearID)
-  VALUES (VoucherDate, AccID, 0, -IFNULL(Amount, 0), -IFNULL(Amount, 0), 0, 4, VoucherID, IFNULL(Narration, ''), CompID, CompYearID);
+  VALUES (VoucherDate, AccID, 0, IFNULL(Amount, 0), IFNULL(Amount, 0), 0, 4, VoucherID, IFNULL(Narration, ''), CompID, CompYearID);
   IF IFNULL(IsLastTrans, 0) AND (SELECT SUM(t.Amount) FROM tblVoucherTrans t WHERE t.VoucherID = VoucherID) <> 0 THEN
     SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = 'Debit and credit of the voucher do not balance.';
   END IF;
@@ -30,7 +30,7 @@ END //
 -- The postings of one transaction (RefType/RefID) per account: Amount > 0 credits the account, as on voucher lines.
 CREATE OR REPLACE PROCEDURE USP_GetAccountTransAmountByRefID(IN RefID BIGINT, IN RefType TINYINT)
 BEGIN
-  SELECT t.AccID, c.CustName AS AccountName, -SUM(t.Cash) AS Amount FROM AccountTrans t LEFT JOIN Customer c ON c.CustID = t.AccID
+  SELECT t.AccID, c.CustName AS AccountName, SUM(t.Cash) AS Amount FROM AccountTrans t LEFT JOIN Customer c ON c.CustID = t.AccID
   WHERE t.RefID = RefID AND t.RefType = RefType GROUP BY t.AccID, c.CustName;
 END //
 
@@ -38,11 +38,11 @@ END //
 -- gives it (> 0 credit).
 CREATE OR REPLACE PROCEDURE USP_UpdateAccountOpeningBalance(IN AccID INT, IN Amount DECIMAL(18,2), IN CompanyID INT)
 BEGIN
-  UPDATE AccountTrans t SET t.Cash = -IFNULL(Amount, 0), t.Cash1 = -IFNULL(Amount, 0)
+  UPDATE AccountTrans t SET t.Cash = IFNULL(Amount, 0), t.Cash1 = IFNULL(Amount, 0)
   WHERE t.AccID = AccID AND t.RefType = 13 AND t.RefID = AccID AND t.CompanyID = CompanyID;
   IF ROW_COUNT() = 0 THEN
     INSERT INTO AccountTrans (TransDt, AccID, Fine, Cash, Cash1, Bank, RefType, RefID, Narration, CompanyID, CompYearID)
-    SELECT IFNULL(MIN(y.FinYearStartDate), CURDATE()), AccID, 0, -IFNULL(Amount, 0), -IFNULL(Amount, 0), 0, 13, AccID, 'Opening Balance',
+    SELECT IFNULL(MIN(y.FinYearStartDate), CURDATE()), AccID, 0, IFNULL(Amount, 0), IFNULL(Amount, 0), 0, 13, AccID, 'Opening Balance',
       CompanyID, IFNULL(MIN(y.CompYearID), 0)
     FROM CompanyYear y WHERE y.CompanyID = CompanyID;
   END IF;
