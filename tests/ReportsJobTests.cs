@@ -70,6 +70,32 @@ namespace FentaNia.Tests
         static DataRow[] GridRows(Form f, string grid, string filter) =>
             ((DataTable)f.Controls.Find(grid, true).OfType<DataGridView>().First().DataSource).Select(filter);
 
+        // J31: frmAccount, opened as frmMainPro's menu opens it, shows a party that a sale made owe us 1000 (less a receipt of 300)
+        // with its balance as "700 Db" (the first commit's Cr/Db rule: > 0 CrTerm), a supplier's purchase as "Cr".
+        [Fact]
+        public void AccountScreenShowsWhoOwesWhomAsDbOrCr()
+        {
+            StartUiTests.LogIn();
+            long a = NewParty(""), b = NewParty("");
+            SaveBill(25, a, NewItem(Name()), 1000, 0);
+            new Receipt { RecNo = Name(), RecDt = Day, CustID = a, PayRec = false, PRType = 6, RefType = 6, CompID = Comp, IsActive = true,
+                TotalAmount = 300 }.SaveRecord(new List<ReceiptDetail> { new ReceiptDetail { RecAmt = 300, PayMode = 0, TransDt = Day, CompID = Comp, CustID = a } },
+                false, false, 0, "");
+            SaveBill(21, b, NewItem(Name()), 400, 0);
+            var shown = new Dictionary<long, string>();
+            Open(new frmAccount(), f =>
+            {
+                DataGridView grid = f.Controls.Find("grdCustomer", true).OfType<DataGridView>().First();
+                foreach (long party in new[] { a, b })
+                {
+                    grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToInt64(r.Cells["gcID"].Value) == party).Cells["gcName"];
+                    shown[party] = f.Controls.Find("lblRunningCashCrDb", true).First().Text;
+                }
+            });
+            Assert.Equal("700 " + GV.DbTerm, shown[a]);
+            Assert.Equal("400 " + GV.CrTerm, shown[b]);
+        }
+
         // J41: GSTR-2 B2B lists a purchase from a registered supplier with its tax; Export writes the three sheets to .xlsx.
         [Fact]
         public void Gstr2ShowsThePurchaseAndExportsXlsx()
