@@ -3,6 +3,9 @@ using System.Collections.Generic;
 using System.Configuration;
 using System.Data;
 using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using FentaNia.LanvaRio;
 using FentaNia.BLL;
 using MySqlConnector;
 using Newtonsoft.Json;
@@ -217,6 +220,118 @@ namespace FentaNia.Tests
             Assert.Equal(630m, Convert.ToDecimal(due["BalL30"]));
             DataRow cut = new Receipt().GetRateCutDetailForReport(DateTime.Today.AddDays(-3), DateTime.Today, comp, 1).Tables[0].Rows.Cast<DataRow>().Single();
             Assert.Equal(65000m, Convert.ToDecimal(cut["Rate"]));
+        }
+    }
+    // The same jobs on their screens, as the main forms open them after the login's VerifyLogin: frmUser gives a user a few
+    // menus, frmMergeAccount merges two contacts, frmReminder saves a reminder and sends it through the WhatsApp stand-in.
+    [Collection("UI")]
+    public class AdminUiTests
+    {
+        static string Name() => "U" + Guid.NewGuid().ToString("N").Substring(0, 8);
+        static T Find<T>(Control form, string name) where T : Control => (T)form.Controls.Find(name, true)[0];
+        static object Call(object form, string method, params object[] args) =>
+            form.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, args);
+
+        static void LogIn(string user, string password)
+        {
+            frmLogin form = StartUiTests.OpenLogin(user, password);
+            Assert.True((bool)Call(form, "VerifyLogin"));
+            form.Close();
+            GM.RefreshInitialTable(true, true, true, true, true, false);
+        }
+
+        // Answers every message box with Yes (an OK box closes with it too) and gives back their texts.
+        static List<string> Yes(Action action)
+        {
+            var shown = new List<string>();
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
+                {
+                    shown.Add(string.Join("|", box.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic)
+                        .Where(f => f.FieldType == typeof(string)).Select(f => f.GetValue(box))));
+                    box.DialogResult = DialogResult.Yes;
+                }
+            };
+            timer.Start();
+            try { action(); }
+            finally { timer.Dispose(); }
+            return shown;
+        }
+
+        [Fact] // J48: a clerk given Utilities and Reminder on frmUser sees only those menus of frmMainPro at the next login.
+        public void UserScreenLimitedRightsShowOnlyThoseMenus()
+        {
+            LogIn("owner", "demo123");
+            string name = Name();
+            var f = new frmUser();
+            Assert.Empty(Yes(() => f.Show()));
+            Assert.Empty(Yes(() => Call(f, "btnAddNew_Click", f, EventArgs.Empty)));
+            Find<TextBox>(f, "txtFullName").Text = "Clerk " + name;
+            Find<TextBox>(f, "txtMobileNo").Text = "9876500001";
+            Find<TextBox>(f, "txtUserName").Text = name;
+            Find<TextBox>(f, "txtPassword").Text = Find<TextBox>(f, "txtCpass").Text = "pw4";
+            DataGridView rights = Find<DataGridView>(f, "grdRights");
+            foreach (DataGridViewRow r in rights.Rows.Cast<DataGridViewRow>().Where(r => new[] { 107L, 108L }.Contains(Convert.ToInt64(r.Cells["ID"].Value))))
+            {
+                r.Cells["View"].Value = true;
+                Call(f, "SetRightArray", r.Index);
+            }
+            Assert.Contains(Yes(() => Call(f, "btnSave_Click", f, EventArgs.Empty)), m => m.Contains("Record Save Successfully"));
+            f.Close();
+
+            LogIn(name, "pw4");
+            var main = new frmMainPro();
+            Assert.Empty(StartUiTests.AnswerMessages(() => { main.Show(); Application.DoEvents(); }));
+            var menu = Find<MenuStrip>(main, "mnuMainMenu");
+            Assert.Equal(new[] { "mnuUtility" }, menu.Items.Cast<ToolStripItem>().Where(i => i.Available).Select(i => i.Name));
+            Assert.Equal(new[] { "mnuReminder" }, ((ToolStripMenuItem)menu.Items["mnuUtility"]).DropDownItems.Cast<ToolStripItem>().Where(i => i.Available).Select(i => i.Name));
+            main.Close();
+        }
+
+        [Fact] // J44: frmMergeAccount merges one contact into another (its bill follows); merging a contact into itself is refused.
+        public void MergeAccountScreenMovesBillsAndRefusesSelf()
+        {
+            long oldParty = NewRow("INSERT INTO Customer (CustName, CustType, CompID) VALUES (@p0, 34, 1)", Name());
+            long newParty = NewRow("INSERT INTO Customer (CustName, CustType, CompID) VALUES (@p0, 34, 1)", Name());
+            long bill = NewRow("INSERT INTO Bill (BillNo, BillDt, CustID, BillType, CompID, CompYearID) VALUES (@p0, NOW(), @p1, 25, 1, 1)", Name(), oldParty);
+            LogIn("owner", "demo123");
+            var f = new frmMergeAccount();
+            Assert.Empty(Yes(() => f.Show()));
+            ComboBox from = Find<ComboBox>(f, "cmbAccountToDelete"), to = Find<ComboBox>(f, "cmbAccountToMurge");
+            from.SelectedValue = newParty; to.SelectedValue = newParty;
+            Assert.DoesNotContain(Yes(() => Call(f, "btnSave_Click", f, EventArgs.Empty)), m => m.Contains("Done"));
+            Assert.Equal(1L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM Customer WHERE CustID = @p0", newParty)));
+            from.SelectedValue = oldParty; to.SelectedValue = newParty;
+            Assert.Contains(Yes(() => Call(f, "btnSave_Click", f, EventArgs.Empty)), m => m.Contains("Done"));
+            Assert.Equal(newParty, Convert.ToInt64(Scalar("SELECT CustID FROM Bill WHERE BillID = @p0", bill)));
+            Assert.Equal(0L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM Customer WHERE CustID = @p0", oldParty)));
+            f.Close();
+        }
+
+        [Fact] // J04: frmReminder saves a reminder for a contact and sends it; the WhatsApp stand-in reports it unsent.
+        public void ReminderScreenSavesAndSends()
+        {
+            string text = "Pay " + Name();
+            long party = NewRow("INSERT INTO Customer (CustName, CustType, CompID, Mobile) VALUES (@p0, 34, 1, '9876500002')", Name());
+            LogIn("owner", "demo123");
+            GV.WhatsAppInReminderAndDuelist = true;
+            bool? sent = null;
+            CommonFunctions.wSender = new WhatsApp.WhatsAppSender();
+            CommonFunctions.wSender.OnMessageProcess += (s, e) => sent = e.IsSent;
+            var f = new frmReminder();
+            Assert.Empty(Yes(() => f.Show()));
+            Call(f, "btnAddNew_Click", f, EventArgs.Empty);
+            Find<ComboBox>(f, "cmbName").SelectedValue = party;
+            Find<TextBox>(f, "txtNotes").Text = text;
+            Yes(() => Call(f, "btnSave_Click", f, EventArgs.Empty));
+            Assert.Equal(party, Convert.ToInt64(Scalar("SELECT AccID FROM Remainder WHERE Remarks = @p0", text)));
+            Call(f, "cmbName_Leave", f, EventArgs.Empty);
+            Assert.Contains(text, Find<TextBox>(f, "txtMessage").Text);
+            Yes(() => Call(f, "btnWhatsapp_Click", f, EventArgs.Empty));
+            Assert.False(sent);
+            f.Close();
         }
     }
 }

@@ -11,7 +11,7 @@ CREATE TABLE Users (
   UserType INT NOT NULL,
   UserRights VARCHAR(300) NOT NULL DEFAULT '',
   WidgetIDs VARCHAR(300) NOT NULL DEFAULT '',
-  WidgetHideShow VARCHAR(100) NOT NULL DEFAULT '',
+  WidgetHideShow VARCHAR(100) NOT NULL DEFAULT '111111111111',
   MacIDs VARCHAR(300) NOT NULL DEFAULT '',
   IsActive TINYINT(1) NOT NULL DEFAULT 1,
   MobileNo VARCHAR(20) NOT NULL DEFAULT '',
@@ -19,3 +19,6 @@ CREATE TABLE Users (
   Comment VARCHAR(500) NOT NULL DEFAULT '',
   UNIQUE KEY (Username)
 );
+
+-- frmUser's duplicate check (CheckDuplicate) names the table tblUser.
+CREATE VIEW tblUser AS SELECT * FROM Users;
