@@ -684,3 +684,8 @@ INSERT INTO Module (ModuleID, ModuleName, ParentID) VALUES
   (193, 'Branch Purchase Report', 0),
   (194, 'Branch Transfer Report', 0),
   (195, 'Register', 0);
+
+-- #18 company settings: the raw-material print format chosen by its ID as well (frmCompanySetting selects the format by
+-- RawMaterialReportIDNew, so a save would otherwise clear it).
+UPDATE CompanySetting s JOIN PrintFormatMaster p ON p.ReportType = 'RawMaterial' AND p.ReportName = s.RawMaterial
+SET s.RawMaterialReportIDNew = p.ReportID;

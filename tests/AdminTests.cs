@@ -333,5 +333,32 @@ namespace FentaNia.Tests
             Assert.False(sent);
             f.Close();
         }
+            [Fact] // J48: a footer saved on frmCompanySetting is read back at the next login; the save keeps the other settings it shows.
+        public void CompanySettingScreenSavesAndLoginReadsBack()
+        {
+            LogIn("owner", "demo123");
+            Func<DataRow> row = () => { var t = new DataTable(); using (var c = new MySqlConnection(ConfigurationManager.ConnectionStrings["FentaNiaConnectionString"].ConnectionString))
+                new MySqlDataAdapter("SELECT * FROM CompanySetting WHERE CompID = 1", c).Fill(t); return t.Rows[0]; };
+            DataRow before = row();
+            string footer = "Thanks " + Name();
+            var f = new frmCompanySetting();
+            Assert.Empty(Yes(() => f.Show()));
+            Find<TextBox>(f, "txtFooter").Text = footer;
+            try
+            {
+                Assert.Empty(Yes(() => Call(f, "SaveData")));
+                LogIn("owner", "demo123");
+                Assert.Equal(footer, GV.Footer);
+                DataRow after = row();
+                Assert.Equal(new[] { before["BillTitle"], before["CrTerm"], before["RawMaterial"] }, new[] { after["BillTitle"], after["CrTerm"], after["RawMaterial"] });
+            }
+            finally
+            {
+                f.Close();
+                var cols = before.Table.Columns.Cast<DataColumn>().Where(c => c.ColumnName != "CompID").ToList();
+                Scalar("UPDATE CompanySetting SET " + string.Join(", ", cols.Select((c, i) => "`" + c.ColumnName + "` = @p" + i)) + " WHERE CompID = 1",
+                    cols.Select(c => before[c]).ToArray());
+            }
+        }
     }
 }
