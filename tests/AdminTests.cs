@@ -360,5 +360,49 @@ namespace FentaNia.Tests
                     cols.Select(c => before[c]).ToArray());
             }
         }
+            [Fact] // J46: on frmCarryForwardAll a company's owner sees the closing balances and, with the OTP that reaches the SMS
+        // stand-in, carries them forward into the next year.
+        public void CarryForwardScreenCarriesClosingWithOtp()
+        {
+            string user = Name(), mobile = "98" + new Random().Next(10000000, 99999999);
+            int comp = (int)NewRow("INSERT INTO Company (CompName, SubType, SubEndDate, WhatsAppFeaturesExpDate, EInvoiceFeaturesExpDate, MobileNo) " +
+                "VALUES (@p0, 3, '2020-01-01', '2020-01-01', '2020-01-01', @p1)", Name(), mobile);
+            NewRow("INSERT INTO CompanySetting (CompID) VALUES (@p0)", comp);
+            NewRow("INSERT INTO CompanyYear (CompanyID, FinYear, FinYearStartDate, FinYearEndDate, IsActive) VALUES (@p0, '2025-2026', '2025-04-01', '2026-03-31', 1)", comp);
+            NewRow("INSERT INTO CompTerms (TermID, CompID, TermName) SELECT TermID, @p0, TermName FROM CompTerms WHERE CompID = 1", comp);
+            NewRow("INSERT INTO Users (Username, UserPass, FullName, CompID, UserType, UserRights, WidgetIDs, MacIDs) " +
+                "VALUES (@p0, @p1, 'Owner', @p2, 2, @p3, '1,2,3', '0')", user, new FentaNia.BLL.UserMgmt().EncryptPassword("pw5"), comp, new string('F', 200));
+            long party = NewRow("INSERT INTO Customer (CustName, CustType, CompID) VALUES (@p0, 34, @p1)", Name(), comp);
+            foreach (var (day, cash) in new[] { ("2025-05-01", 300m), ("2025-09-01", -120m), ("2026-04-02", 7m) })
+                NewRow("INSERT INTO AccountTrans (TransDt, AccID, Cash, Fine, RefType, RefID, CompanyID) VALUES (@p0, @p1, @p2, 0, 25, 0, @p3)", day, party, cash, comp);
+
+            LogIn(user, "pw5");
+            var f = new frmCarryForwardAll();
+            Assert.Empty(Yes(() => f.Show()));
+            Find<DateTimePicker>(f, "dtpToDate").Value = new DateTime(2026, 4, 1);
+            Call(f, "btnSearch_Click", f, EventArgs.Empty);
+            DataGridViewRow row = Find<DataGridView>(f, "grdAccounts").Rows.Cast<DataGridViewRow>().Single();
+            Assert.Equal(180m, Convert.ToDecimal(row.Cells["gcAmount"].Value));
+
+            var otp = new Timer { Interval = 200 };
+            otp.Tick += (s, e) =>
+            {
+                foreach (frmOTP o in Application.OpenForms.OfType<frmOTP>().ToList())
+                {
+                    string sms = System.IO.File.ReadLines((Environment.GetEnvironmentVariable("FENTANIA_STUBS_DATA") ?? "/tmp/fentania-stubs") + "/sms-outbox.jsonl").Last(l => l.Contains(mobile));
+                    Find<TextBox>(o, "txtOTP").Text = System.Text.RegularExpressions.Regex.Match(Newtonsoft.Json.Linq.JObject.Parse(sms)["message"].ToString(), @"\d+").Value;
+                    Call(o, "btnLogin_Click", o, EventArgs.Empty);
+                }
+            };
+            otp.Start();
+            List<string> shown;
+            try { shown = Yes(() => Call(f, "btnDelete_Click", f, EventArgs.Empty)); }
+            finally { otp.Dispose(); }
+            Assert.Contains(shown, m => m.Contains("Deleted Everything"));
+            Assert.Equal(180m, Convert.ToDecimal(Scalar("SELECT Cash FROM AccountTrans WHERE AccID = @p0 AND RefType = 13 AND TransDt = '2026-04-01'", party)));
+            Assert.Equal(187m, Convert.ToDecimal(Scalar("SELECT SUM(Cash) FROM AccountTrans WHERE AccID = @p0", party)));
+            Assert.Equal(1L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM CompanyYear WHERE CompanyID = @p0 AND FinYear = '2026-2027'", comp)));
+            f.Close();
+        }
     }
 }
