@@ -36,7 +36,7 @@ namespace FentaNia.Tests
             Convert.ToDecimal(Scalar($"SELECT IFNULL(SUM({col}), 0) FROM {table} WHERE {where} = @p0", id));
 
         // frmBill.SaveData's call: a sale (25) of the lines to the party on the day.
-        static long SaveBill(long party, DateTime day, params (long item, decimal qty)[] lines)
+        internal static long SaveBill(long party, DateTime day, params (long item, decimal qty)[] lines)
         {
             var li = lines.Select((l, i) => new BillDetail { SrNo = i + 1, ItemID = l.item, Box = 1, Qty = l.qty, TotalQty = l.qty, Gross = l.qty,
                 Weight = l.qty, ItemAmount = 50, TransDt = day, ExpDate = day, RefType = 25, CompID = Comp }).ToList();
@@ -403,6 +403,47 @@ namespace FentaNia.Tests
             Assert.Equal(187m, Convert.ToDecimal(Scalar("SELECT SUM(Cash) FROM AccountTrans WHERE AccID = @p0", party)));
             Assert.Equal(1L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM CompanyYear WHERE CompanyID = @p0 AND FinYear = '2026-2027'", comp)));
             f.Close();
+        }
+            [Fact] // J45: frmStockReconciliation shows the booked stock, the difference to a typed count, and books it.
+        public void StockReconciliationScreenShowsAndBooksDifference()
+        {
+            string name = Name();
+            long item = NewRow("INSERT INTO ItemMaster (ItemName, CompID, SaleRate) VALUES (@p0, 1, 10)", name);
+            NewRow("INSERT INTO ItemStock (ItemID, Date, RefType, Qty, Gross, Net, CompID) VALUES (@p0, NOW(), 21, 4, 4, 4, 1)", item);
+            LogIn("owner", "demo123");
+            var f = new frmStockReconciliation();
+            Assert.Empty(Yes(() => f.Show()));
+            Find<ComboBox>(f, "cmbItem").Text = name;
+            Call(f, "btnSearch_Click", f, EventArgs.Empty);
+            DataGridView grid = Find<DataGridView>(f, "grdDetails");
+            DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().Single();
+            Assert.Equal(4m, Convert.ToDecimal(row.Cells["gcQty"].Value));
+            grid.CurrentCell = row.Cells["gcCurrentQty"];
+            row.Cells["gcCurrentQty"].Value = 6m; row.Cells["gcCurrentGross"].Value = 6m;
+            Call(f, "grdDetails_CellEndEdit", grid, new DataGridViewCellEventArgs(row.Cells["gcCurrentQty"].ColumnIndex, row.Index));
+            Assert.Equal(2m, Convert.ToDecimal(row.Cells["gcDiffQty"].Value));
+            Assert.Equal("2", Find<TextBox>(f, "txtTotalDiffQty").Text);
+            Assert.Contains(Yes(() => Call(f, "btnSave_Click", f, EventArgs.Empty)), m => m.Contains("Stock Updated Successfully."));
+            Assert.Equal(6m, Convert.ToDecimal(Scalar("SELECT SUM(Qty) FROM ItemStock WHERE ItemID = @p0", item)));
+            Assert.Equal(6m, Convert.ToDecimal(grid.Rows[0].Cells["gcQty"].Value));
+            f.Close();
+        }
+            [Fact] // J03: behind the login frmMainPro's dashboard lists today's sale and today's reminder.
+        public void DashboardShowsTodaysSaleAndReminder()
+        {
+            long party = NewRow("INSERT INTO Customer (CustName, CustType, CompID) VALUES (@p0, 34, 1)", Name());
+            long item = NewRow("INSERT INTO ItemMaster (ItemName, CompID, SaleRate) VALUES (@p0, 1, 10)", Name());
+            long bill = AdminTests.SaveBill(party, DateTime.Today, (item, 1));
+            string text = "Call " + Name();
+            NewRow("INSERT INTO Remainder (AccID, RemDt, Remarks, CompanyID) VALUES (@p0, CURDATE(), @p1, 1)", party, text);
+            LogIn("owner", "demo123");
+            var main = new frmMainPro();
+            // Xvfb has no window manager to activate the window, so its Activated handler (which fills the widgets) is run as
+            // activation would run it.
+            Assert.Empty(StartUiTests.AnswerMessages(() => { main.Show(); Application.DoEvents(); Call(main, "frmMain_Activated", main, EventArgs.Empty); }));
+            Assert.Contains(bill, Find<DataGridView>(main, "grdTodaySale").Rows.Cast<DataGridViewRow>().Select(r => Convert.ToInt64(r.Cells["gcSaleRecID"].Value)));
+            Assert.Contains(text, ((DataTable)Find<DataGridView>(main, "grdReminder").DataSource).Rows.Cast<DataRow>().Select(r => r["Reminder"].ToString()));
+            main.Close();
         }
     }
 }
