@@ -445,5 +445,20 @@ namespace FentaNia.Tests
             Assert.Contains(text, ((DataTable)Find<DataGridView>(main, "grdReminder").DataSource).Rows.Cast<DataRow>().Select(r => r["Reminder"].ToString()));
             main.Close();
         }
+            [Fact] // J49: the Packing Barcode menu's screen puts the latest packing on its label (item, barcode, quantity).
+        public void PackingBarcodeScreenLabelsLatestPacking()
+        {
+            string item = Name(), no = Name();
+            long id = NewRow("INSERT INTO ItemMaster (ItemName, CompID, SaleRate) VALUES (@p0, 1, 10)", item);
+            NewRow("INSERT INTO Packing (PackingNo, PackingDate, ItemID, Qty, CostUnitID, Rate, CompID) VALUES (@p0, NOW(), @p1, 5, 1, 120.5, 1)", no, id);
+            LogIn("owner", "demo123");
+            var f = new FentaNia.LanvaRio.Reports.frmPackingBarcode();
+            Assert.Empty(Yes(() => f.Show()));
+            var label = (CrystalDecisions.CrystalReports.Engine.ReportDocument)Find<CrystalDecisions.Windows.Forms.CrystalReportViewer>(f, "crptReportViewer").ReportSource;
+            Assert.Equal("'" + item + "'", label.DataDefinition.FormulaFields["ItemName"].Text);
+            Assert.Equal("'" + no + "'", label.DataDefinition.FormulaFields["Barcode"].Text);
+            Assert.Equal("'5'", label.DataDefinition.FormulaFields["Qty"].Text);
+            f.Close();
+        }
     }
 }
