@@ -460,5 +460,23 @@ namespace FentaNia.Tests
             Assert.Equal("'5'", label.DataDefinition.FormulaFields["Qty"].Text);
             f.Close();
         }
+            [Fact] // J44: frmMergeItems refuses an item merged into itself, and merges one item into another (its bill line follows).
+        public void MergeItemsScreenMovesBillLinesAndRefusesSelf()
+        {
+            long oldItem = NewRow("INSERT INTO ItemMaster (ItemName, CompID, SaleRate) VALUES (@p0, 1, 10)", Name());
+            long newItem = NewRow("INSERT INTO ItemMaster (ItemName, CompID, SaleRate) VALUES (@p0, 1, 10)", Name());
+            long bill = AdminTests.SaveBill(NewRow("INSERT INTO Customer (CustName, CustType, CompID) VALUES (@p0, 34, 1)", Name()), DateTime.Today, (oldItem, 2));
+            LogIn("owner", "demo123");
+            var f = new frmMergeItems();
+            Assert.Empty(Yes(() => f.Show()));
+            ComboBox from = Find<ComboBox>(f, "cmnItemToDelete"), to = Find<ComboBox>(f, "cmbItemToMerge");
+            from.SelectedValue = oldItem; to.SelectedValue = oldItem;
+            Assert.Contains(Yes(() => Call(f, "btnSave_Click", f, EventArgs.Empty)), m => m.Contains("Both item are same"));
+            from.SelectedValue = oldItem; to.SelectedValue = newItem;
+            Assert.Contains(Yes(() => Call(f, "btnSave_Click", f, EventArgs.Empty)), m => m.Contains("Done"));
+            Assert.Equal(newItem, Convert.ToInt64(Scalar("SELECT ItemID FROM BillDetail WHERE BillID = @p0", bill)));
+            Assert.Equal(0L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM ItemMaster WHERE ItemID = @p0", oldItem)));
+            f.Close();
+        }
     }
 }
