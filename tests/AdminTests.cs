@@ -478,5 +478,24 @@ namespace FentaNia.Tests
             Assert.Equal(0L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM ItemMaster WHERE ItemID = @p0", oldItem)));
             f.Close();
         }
+            [Fact] // J48: frm_AddMacAddress (frmMainUltimate's Add Mac Address) saves an allowed machine, lists it, and refuses it twice.
+        public void AddMacAddressScreenSavesAndRefusesDuplicate()
+        {
+            string owner = Name(), mac = "02:" + Guid.NewGuid().ToString("N").Substring(0, 10);
+            LogIn("ultiowner", "demo123");
+            var f = new FentaNia.CymeTro.frm_AddMacAddress();
+            Assert.Empty(Yes(() => f.Show()));
+            for (int i = 0; i < 2; i++)
+            {
+                Call(f, "btnAddNew_Click", f, EventArgs.Empty);
+                Find<TextBox>(f, "txtMacAddress").Text = mac;
+                Find<TextBox>(f, "txtNameOfOwner").Text = owner;
+                Assert.Contains(Yes(() => Call(f, "btnSave_Click", f, EventArgs.Empty)), m => m.Contains(i == 0 ? "Record save successfully" : "Duplicate Mac Address Not Allow"));
+            }
+            Find<ComboBox>(f, "cmbNameOfOwnerSearch").Text = owner;
+            Call(f, "btnSearch_Click", f, EventArgs.Empty);
+            Assert.Equal(mac, ((DataTable)Find<DataGridView>(f, "grdSearch").DataSource).Rows.Cast<DataRow>().Single()["MacID"].ToString());
+            f.Close();
+        }
     }
 }
