@@ -497,5 +497,25 @@ namespace FentaNia.Tests
             Assert.Equal(mac, ((DataTable)Find<DataGridView>(f, "grdSearch").DataSource).Rows.Cast<DataRow>().Single()["MacID"].ToString());
             f.Close();
         }
+            [Fact] // J46: on frmAccOpeningStock a contact's opening amount typed in the grid is saved and becomes its balance.
+        public void AccountOpeningScreenSavesOpening()
+        {
+            string name = Name();
+            long party = NewRow("INSERT INTO Customer (CustName, CustType, CompID) VALUES (@p0, 34, 1)", name);
+            LogIn("owner", "demo123");
+            var f = new frmAccOpeningStock();
+            Assert.Empty(Yes(() => f.Show()));
+            Find<ComboBox>(f, "cmbAccountSearch").Text = name;
+            Call(f, "btnSearch_Click", f, EventArgs.Empty);
+            DataGridViewRow row = Find<DataGridView>(f, "grdDetails").Rows.Cast<DataGridViewRow>().Single();
+            row.Cells["gcAmount"].Value = 250m;
+            row.Cells["gcCashCrDb"].Value = GV.CrTerm;
+            Assert.Contains(Yes(() => Call(f, "btnSave_Click", f, EventArgs.Empty)), m => m.Contains("Account Opening Updated Successfully."));
+            Assert.Equal(250m, Convert.ToDecimal(Scalar("SELECT SUM(Cash) FROM AccountTrans WHERE AccID = @p0 AND RefType = 13", party)));
+            DataGridViewRow again = Find<DataGridView>(f, "grdDetails").Rows.Cast<DataGridViewRow>().Single();
+            Assert.Equal(250m, Convert.ToDecimal(again.Cells["gcAmount"].Value));
+            Assert.Equal(GV.CrTerm, again.Cells["gcCashCrDb"].Value.ToString());
+            f.Close();
+        }
     }
 }
