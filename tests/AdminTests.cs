@@ -517,5 +517,26 @@ namespace FentaNia.Tests
             Assert.Equal(GV.CrTerm, again.Cells["gcCashCrDb"].Value.ToString());
             f.Close();
         }
+            [Fact] // J46: frmEACompanyYear refuses a year the company has and saves a new one, which its search lists.
+        public void CompanyYearScreenRefusesDuplicateAndSaves()
+        {
+            int comp = (int)NewRow("INSERT INTO Company (CompName, SubType, SubEndDate, WhatsAppFeaturesExpDate, EInvoiceFeaturesExpDate) " +
+                "VALUES (@p0, 3, '2020-01-01', '2020-01-01', '2020-01-01')", Name());
+            NewRow("INSERT INTO CompanyYear (CompanyID, FinYear, FinYearStartDate, FinYearEndDate, IsActive) VALUES (@p0, '2025-2026', '2025-04-01', '2026-03-31', 1)", comp);
+            LogIn("owner", "demo123");
+            var f = new frmEACompanyYear();
+            Assert.Empty(Yes(() => f.Show()));
+            foreach (var (year, start, answer) in new[] { ("2025-2026", 2025, "Financial Year Already Exist!"), ("2026-2027", 2026, "Record saved successfully") })
+            {
+                Yes(() => Call(f, "btnAddNew_Click", f, EventArgs.Empty));
+                Find<ComboBox>(f, "cmbCompanyName").SelectedValue = comp;
+                Find<TextBox>(f, "txtFinancialYear").Text = year;
+                Find<DateTimePicker>(f, "dtpFinStartDate").Value = new DateTime(start, 4, 1);
+                Find<DateTimePicker>(f, "dtpEndDate").Value = new DateTime(start + 1, 3, 31);
+                Assert.Contains(Yes(() => Call(f, "btnSave_Click", f, EventArgs.Empty)), m => m.Contains(answer));
+            }
+            Assert.Equal(new[] { "2025-2026", "2026-2027" }, new FentaNia.BLL.CompanyYear().GetCompanyYearForSearch(comp, 1).Rows.Cast<DataRow>().Select(r => r["CompanyYear"].ToString()).OrderBy(y => y));
+            f.Close();
+        }
     }
 }

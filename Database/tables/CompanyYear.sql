@@ -7,3 +7,6 @@ CREATE TABLE CompanyYear (
   FinYearEndDate DATE NOT NULL,
   IsActive TINYINT(1) NOT NULL DEFAULT 1
 );
+
+-- frmEACompanyYear's duplicate check (CheckDuplicate) names the table tblCompanyYear.
+CREATE VIEW tblCompanyYear AS SELECT * FROM CompanyYear;
