@@ -360,18 +360,26 @@ namespace FentaNia.Tests
                     cols.Select(c => before[c]).ToArray());
             }
         }
-            [Fact] // J46: on frmCarryForwardAll a company's owner sees the closing balances and, with the OTP that reaches the SMS
-        // stand-in, carries them forward into the next year.
-        public void CarryForwardScreenCarriesClosingWithOtp()
+            // A company of the test's own (its year 2025-2026, the terms of company 1) with an owner (UserType 2) whose password is pw5.
+        static int NewCompany(string owner, string mobile)
         {
-            string user = Name(), mobile = "98" + new Random().Next(10000000, 99999999);
             int comp = (int)NewRow("INSERT INTO Company (CompName, SubType, SubEndDate, WhatsAppFeaturesExpDate, EInvoiceFeaturesExpDate, MobileNo) " +
                 "VALUES (@p0, 3, '2020-01-01', '2020-01-01', '2020-01-01', @p1)", Name(), mobile);
             NewRow("INSERT INTO CompanySetting (CompID) VALUES (@p0)", comp);
             NewRow("INSERT INTO CompanyYear (CompanyID, FinYear, FinYearStartDate, FinYearEndDate, IsActive) VALUES (@p0, '2025-2026', '2025-04-01', '2026-03-31', 1)", comp);
             NewRow("INSERT INTO CompTerms (TermID, CompID, TermName) SELECT TermID, @p0, TermName FROM CompTerms WHERE CompID = 1", comp);
-            NewRow("INSERT INTO Users (Username, UserPass, FullName, CompID, UserType, UserRights, WidgetIDs, MacIDs) " +
-                "VALUES (@p0, @p1, 'Owner', @p2, 2, @p3, '1,2,3', '0')", user, new FentaNia.BLL.UserMgmt().EncryptPassword("pw5"), comp, new string('F', 200));
+            NewUser(owner, comp, 2);
+            return comp;
+        }
+        static long NewUser(string name, int comp, int type) => NewRow("INSERT INTO Users (Username, UserPass, FullName, CompID, UserType, UserRights, WidgetIDs, MacIDs) " +
+            "VALUES (@p0, @p1, @p0, @p2, @p3, @p4, '1,2,3', '0')", name, new FentaNia.BLL.UserMgmt().EncryptPassword("pw5"), comp, type, new string('F', 200));
+
+        [Fact] // J46: on frmCarryForwardAll a company's owner sees the closing balances and, with the OTP that reaches the SMS
+        // stand-in, carries them forward into the next year.
+        public void CarryForwardScreenCarriesClosingWithOtp()
+        {
+            string user = Name(), mobile = "98" + new Random().Next(10000000, 99999999);
+            int comp = NewCompany(user, mobile);
             long party = NewRow("INSERT INTO Customer (CustName, CustType, CompID) VALUES (@p0, 34, @p1)", Name(), comp);
             foreach (var (day, cash) in new[] { ("2025-05-01", 300m), ("2025-09-01", -120m), ("2026-04-02", 7m) })
                 NewRow("INSERT INTO AccountTrans (TransDt, AccID, Cash, Fine, RefType, RefID, CompanyID) VALUES (@p0, @p1, @p2, 0, 25, 0, @p3)", day, party, cash, comp);
@@ -537,6 +545,27 @@ namespace FentaNia.Tests
             }
             Assert.Equal(new[] { "2025-2026", "2026-2027" }, new FentaNia.BLL.CompanyYear().GetCompanyYearForSearch(comp, 1).Rows.Cast<DataRow>().Select(r => r["CompanyYear"].ToString()).OrderBy(y => y));
             f.Close();
+        }
+            [Fact] // J48: on frmUserBlock (owner's Ctrl+Shift+B), leaving admins out, an unticked clerk is blocked and its next login refused.
+        public void UserBlockScreenBlocksUntickedUser()
+        {
+            string owner = Name(), clerk = Name();
+            int comp = NewCompany(owner, "9800000001");
+            long clerkID = NewUser(clerk, comp, 4);
+            LogIn(owner, "pw5");
+            var f = new frmUserBlock();
+            Assert.Empty(Yes(() => f.Show()));
+            Find<CheckBox>(f, "chkIncludingMe").Checked = false;
+            Find<RadioButton>(f, "rbtUnBlock").Checked = true;
+            CheckedListBox users = Find<CheckedListBox>(f, "chkUserList");
+            Assert.Equal(2, users.CheckedItems.Count);
+            users.SetItemChecked(users.Items.Cast<DataRowView>().ToList().FindIndex(r => Convert.ToInt64(r["UserID"]) == clerkID), false);
+            Assert.Empty(Yes(() => Call(f, "btnSave_Click", f, EventArgs.Empty)));
+            Assert.False(Convert.ToBoolean(Scalar("SELECT IsActive FROM Users WHERE UserID = @p0", clerkID)));
+            Assert.True(Convert.ToBoolean(Scalar("SELECT IsActive FROM Users WHERE Username = @p0", owner)));
+            frmLogin login = StartUiTests.OpenLogin(clerk, "pw5");
+            Assert.False((bool)Call(login, "VerifyLogin"));
+            login.Close();
         }
     }
 }
