@@ -567,5 +567,21 @@ namespace FentaNia.Tests
             Assert.False((bool)Call(login, "VerifyLogin"));
             login.Close();
         }
+            [Fact] // J44: frmMergeCategory merges one category into another; the first one's items follow it.
+        public void MergeCategoryScreenMovesItems()
+        {
+            long oldCat = NewRow("INSERT INTO Category (CatName, CompID) VALUES (@p0, 1)", Name());
+            long newCat = NewRow("INSERT INTO Category (CatName, CompID) VALUES (@p0, 1)", Name());
+            long item = NewRow("INSERT INTO ItemMaster (ItemName, CompID, SaleRate, CatID) VALUES (@p0, 1, 10, @p1)", Name(), oldCat);
+            LogIn("owner", "demo123");
+            var f = new frmMergeCategory();
+            Assert.Empty(Yes(() => f.Show()));
+            Find<ComboBox>(f, "cmbCategoryToDelete").SelectedValue = (int)oldCat;
+            Find<ComboBox>(f, "cmbCategoryToMerge").SelectedValue = (int)newCat;
+            Assert.Contains(Yes(() => Call(f, "btnSave_Click", f, EventArgs.Empty)), m => m.Contains("Done"));
+            Assert.Equal(newCat, Convert.ToInt64(Scalar("SELECT CatID FROM ItemMaster WHERE ItemID = @p0", item)));
+            Assert.Equal(0L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM Category WHERE CatID = @p0", oldCat)));
+            f.Close();
+        }
     }
 }
