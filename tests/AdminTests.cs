@@ -3,6 +3,9 @@ using System.Collections.Generic;
 using System.Configuration;
 using System.Data;
 using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using FentaNia.LanvaRio;
 using FentaNia.BLL;
 using MySqlConnector;
 using Newtonsoft.Json;
@@ -33,7 +36,7 @@ namespace FentaNia.Tests
             Convert.ToDecimal(Scalar($"SELECT IFNULL(SUM({col}), 0) FROM {table} WHERE {where} = @p0", id));
 
         // frmBill.SaveData's call: a sale (25) of the lines to the party on the day.
-        static long SaveBill(long party, DateTime day, params (long item, decimal qty)[] lines)
+        internal static long SaveBill(long party, DateTime day, params (long item, decimal qty)[] lines)
         {
             var li = lines.Select((l, i) => new BillDetail { SrNo = i + 1, ItemID = l.item, Box = 1, Qty = l.qty, TotalQty = l.qty, Gross = l.qty,
                 Weight = l.qty, ItemAmount = 50, TransDt = day, ExpDate = day, RefType = 25, CompID = Comp }).ToList();
@@ -217,6 +220,368 @@ namespace FentaNia.Tests
             Assert.Equal(630m, Convert.ToDecimal(due["BalL30"]));
             DataRow cut = new Receipt().GetRateCutDetailForReport(DateTime.Today.AddDays(-3), DateTime.Today, comp, 1).Tables[0].Rows.Cast<DataRow>().Single();
             Assert.Equal(65000m, Convert.ToDecimal(cut["Rate"]));
+        }
+    }
+    // The same jobs on their screens, as the main forms open them after the login's VerifyLogin: frmUser gives a user a few
+    // menus, frmMergeAccount merges two contacts, frmReminder saves a reminder and sends it through the WhatsApp stand-in.
+    [Collection("UI")]
+    public class AdminUiTests
+    {
+        static string Name() => "U" + Guid.NewGuid().ToString("N").Substring(0, 8);
+        static T Find<T>(Control form, string name) where T : Control => (T)form.Controls.Find(name, true)[0];
+        static object Call(object form, string method, params object[] args) =>
+            form.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, args);
+
+        static void LogIn(string user, string password)
+        {
+            frmLogin form = StartUiTests.OpenLogin(user, password);
+            Assert.True((bool)Call(form, "VerifyLogin"));
+            form.Close();
+            GM.RefreshInitialTable(true, true, true, true, true, false);
+        }
+
+        // Answers every message box with Yes (an OK box closes with it too) and gives back their texts.
+        static List<string> Yes(Action action)
+        {
+            var shown = new List<string>();
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
+                {
+                    shown.Add(string.Join("|", box.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic)
+                        .Where(f => f.FieldType == typeof(string)).Select(f => f.GetValue(box))));
+                    box.DialogResult = DialogResult.Yes;
+                }
+            };
+            timer.Start();
+            try { action(); }
+            finally { timer.Dispose(); }
+            return shown;
+        }
+
+        [Fact] // J48: a clerk given Utilities and Reminder on frmUser sees only those menus of frmMainPro at the next login.
+        public void UserScreenLimitedRightsShowOnlyThoseMenus()
+        {
+            LogIn("owner", "demo123");
+            string name = Name();
+            var f = new frmUser();
+            Assert.Empty(Yes(() => f.Show()));
+            Assert.Empty(Yes(() => Call(f, "btnAddNew_Click", f, EventArgs.Empty)));
+            Find<TextBox>(f, "txtFullName").Text = "Clerk " + name;
+            Find<TextBox>(f, "txtMobileNo").Text = "9876500001";
+            Find<TextBox>(f, "txtUserName").Text = name;
+            Find<TextBox>(f, "txtPassword").Text = Find<TextBox>(f, "txtCpass").Text = "pw4";
+            DataGridView rights = Find<DataGridView>(f, "grdRights");
+            foreach (DataGridViewRow r in rights.Rows.Cast<DataGridViewRow>().Where(r => new[] { 107L, 108L }.Contains(Convert.ToInt64(r.Cells["ID"].Value))))
+            {
+                r.Cells["View"].Value = true;
+                Call(f, "SetRightArray", r.Index);
+            }
+            Assert.Contains(Yes(() => Call(f, "btnSave_Click", f, EventArgs.Empty)), m => m.Contains("Record Save Successfully"));
+            f.Close();
+
+            LogIn(name, "pw4");
+            var main = new frmMainPro();
+            Assert.Empty(StartUiTests.AnswerMessages(() => { main.Show(); Application.DoEvents(); }));
+            var menu = Find<MenuStrip>(main, "mnuMainMenu");
+            Assert.Equal(new[] { "mnuUtility" }, menu.Items.Cast<ToolStripItem>().Where(i => i.Available).Select(i => i.Name));
+            Assert.Equal(new[] { "mnuReminder" }, ((ToolStripMenuItem)menu.Items["mnuUtility"]).DropDownItems.Cast<ToolStripItem>().Where(i => i.Available).Select(i => i.Name));
+            main.Close();
+        }
+
+        [Fact] // J44: frmMergeAccount merges one contact into another (its bill follows); merging a contact into itself is refused.
+        public void MergeAccountScreenMovesBillsAndRefusesSelf()
+        {
+            long oldParty = NewRow("INSERT INTO Customer (CustName, CustType, CompID) VALUES (@p0, 34, 1)", Name());
+            long newParty = NewRow("INSERT INTO Customer (CustName, CustType, CompID) VALUES (@p0, 34, 1)", Name());
+            long bill = NewRow("INSERT INTO Bill (BillNo, BillDt, CustID, BillType, CompID, CompYearID) VALUES (@p0, NOW(), @p1, 25, 1, 1)", Name(), oldParty);
+            LogIn("owner", "demo123");
+            var f = new frmMergeAccount();
+            Assert.Empty(Yes(() => f.Show()));
+            ComboBox from = Find<ComboBox>(f, "cmbAccountToDelete"), to = Find<ComboBox>(f, "cmbAccountToMurge");
+            from.SelectedValue = newParty; to.SelectedValue = newParty;
+            Assert.DoesNotContain(Yes(() => Call(f, "btnSave_Click", f, EventArgs.Empty)), m => m.Contains("Done"));
+            Assert.Equal(1L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM Customer WHERE CustID = @p0", newParty)));
+            from.SelectedValue = oldParty; to.SelectedValue = newParty;
+            Assert.Contains(Yes(() => Call(f, "btnSave_Click", f, EventArgs.Empty)), m => m.Contains("Done"));
+            Assert.Equal(newParty, Convert.ToInt64(Scalar("SELECT CustID FROM Bill WHERE BillID = @p0", bill)));
+            Assert.Equal(0L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM Customer WHERE CustID = @p0", oldParty)));
+            f.Close();
+        }
+
+        [Fact] // J04: frmReminder saves a reminder for a contact and sends it; the WhatsApp stand-in reports it unsent.
+        public void ReminderScreenSavesAndSends()
+        {
+            string text = "Pay " + Name();
+            long party = NewRow("INSERT INTO Customer (CustName, CustType, CompID, Mobile) VALUES (@p0, 34, 1, '9876500002')", Name());
+            LogIn("owner", "demo123");
+            GV.WhatsAppInReminderAndDuelist = true;
+            bool? sent = null;
+            CommonFunctions.wSender = new WhatsApp.WhatsAppSender();
+            CommonFunctions.wSender.OnMessageProcess += (s, e) => sent = e.IsSent;
+            var f = new frmReminder();
+            Assert.Empty(Yes(() => f.Show()));
+            Call(f, "btnAddNew_Click", f, EventArgs.Empty);
+            Find<ComboBox>(f, "cmbName").SelectedValue = party;
+            Find<TextBox>(f, "txtNotes").Text = text;
+            Yes(() => Call(f, "btnSave_Click", f, EventArgs.Empty));
+            Assert.Equal(party, Convert.ToInt64(Scalar("SELECT AccID FROM Remainder WHERE Remarks = @p0", text)));
+            Call(f, "cmbName_Leave", f, EventArgs.Empty);
+            Assert.Contains(text, Find<TextBox>(f, "txtMessage").Text);
+            Yes(() => Call(f, "btnWhatsapp_Click", f, EventArgs.Empty));
+            Assert.False(sent);
+            f.Close();
+        }
+            [Fact] // J48: a footer saved on frmCompanySetting is read back at the next login; the save keeps the other settings it shows.
+        public void CompanySettingScreenSavesAndLoginReadsBack()
+        {
+            LogIn("owner", "demo123");
+            Func<DataRow> row = () => { var t = new DataTable(); using (var c = new MySqlConnection(ConfigurationManager.ConnectionStrings["FentaNiaConnectionString"].ConnectionString))
+                new MySqlDataAdapter("SELECT * FROM CompanySetting WHERE CompID = 1", c).Fill(t); return t.Rows[0]; };
+            DataRow before = row();
+            string footer = "Thanks " + Name();
+            var f = new frmCompanySetting();
+            Assert.Empty(Yes(() => f.Show()));
+            Find<TextBox>(f, "txtFooter").Text = footer;
+            try
+            {
+                Assert.Empty(Yes(() => Call(f, "SaveData")));
+                LogIn("owner", "demo123");
+                Assert.Equal(footer, GV.Footer);
+                DataRow after = row();
+                Assert.Equal(new[] { before["BillTitle"], before["CrTerm"], before["RawMaterial"] }, new[] { after["BillTitle"], after["CrTerm"], after["RawMaterial"] });
+            }
+            finally
+            {
+                f.Close();
+                var cols = before.Table.Columns.Cast<DataColumn>().Where(c => c.ColumnName != "CompID").ToList();
+                Scalar("UPDATE CompanySetting SET " + string.Join(", ", cols.Select((c, i) => "`" + c.ColumnName + "` = @p" + i)) + " WHERE CompID = 1",
+                    cols.Select(c => before[c]).ToArray());
+            }
+        }
+            // A company of the test's own (its year 2025-2026, the terms of company 1) with an owner (UserType 2) whose password is pw5.
+        static int NewCompany(string owner, string mobile)
+        {
+            int comp = (int)NewRow("INSERT INTO Company (CompName, SubType, SubEndDate, WhatsAppFeaturesExpDate, EInvoiceFeaturesExpDate, MobileNo) " +
+                "VALUES (@p0, 3, '2020-01-01', '2020-01-01', '2020-01-01', @p1)", Name(), mobile);
+            NewRow("INSERT INTO CompanySetting (CompID) VALUES (@p0)", comp);
+            NewRow("INSERT INTO CompanyYear (CompanyID, FinYear, FinYearStartDate, FinYearEndDate, IsActive) VALUES (@p0, '2025-2026', '2025-04-01', '2026-03-31', 1)", comp);
+            NewRow("INSERT INTO CompTerms (TermID, CompID, TermName) SELECT TermID, @p0, TermName FROM CompTerms WHERE CompID = 1", comp);
+            NewUser(owner, comp, 2);
+            return comp;
+        }
+        static long NewUser(string name, int comp, int type) => NewRow("INSERT INTO Users (Username, UserPass, FullName, CompID, UserType, UserRights, WidgetIDs, MacIDs) " +
+            "VALUES (@p0, @p1, @p0, @p2, @p3, @p4, '1,2,3', '0')", name, new FentaNia.BLL.UserMgmt().EncryptPassword("pw5"), comp, type, new string('F', 200));
+
+        [Fact] // J46: on frmCarryForwardAll a company's owner sees the closing balances and, with the OTP that reaches the SMS
+        // stand-in, carries them forward into the next year.
+        public void CarryForwardScreenCarriesClosingWithOtp()
+        {
+            string user = Name(), mobile = "98" + new Random().Next(10000000, 99999999);
+            int comp = NewCompany(user, mobile);
+            long party = NewRow("INSERT INTO Customer (CustName, CustType, CompID) VALUES (@p0, 34, @p1)", Name(), comp);
+            foreach (var (day, cash) in new[] { ("2025-05-01", 300m), ("2025-09-01", -120m), ("2026-04-02", 7m) })
+                NewRow("INSERT INTO AccountTrans (TransDt, AccID, Cash, Fine, RefType, RefID, CompanyID) VALUES (@p0, @p1, @p2, 0, 25, 0, @p3)", day, party, cash, comp);
+
+            LogIn(user, "pw5");
+            var f = new frmCarryForwardAll();
+            Assert.Empty(Yes(() => f.Show()));
+            Find<DateTimePicker>(f, "dtpToDate").Value = new DateTime(2026, 4, 1);
+            Call(f, "btnSearch_Click", f, EventArgs.Empty);
+            DataGridViewRow row = Find<DataGridView>(f, "grdAccounts").Rows.Cast<DataGridViewRow>().Single();
+            Assert.Equal(180m, Convert.ToDecimal(row.Cells["gcAmount"].Value));
+
+            var otp = new Timer { Interval = 200 };
+            otp.Tick += (s, e) =>
+            {
+                foreach (frmOTP o in Application.OpenForms.OfType<frmOTP>().ToList())
+                {
+                    string sms = System.IO.File.ReadLines((Environment.GetEnvironmentVariable("FENTANIA_STUBS_DATA") ?? "/tmp/fentania-stubs") + "/sms-outbox.jsonl").Last(l => l.Contains(mobile));
+                    Find<TextBox>(o, "txtOTP").Text = System.Text.RegularExpressions.Regex.Match(Newtonsoft.Json.Linq.JObject.Parse(sms)["message"].ToString(), @"\d+").Value;
+                    Call(o, "btnLogin_Click", o, EventArgs.Empty);
+                }
+            };
+            otp.Start();
+            List<string> shown;
+            try { shown = Yes(() => Call(f, "btnDelete_Click", f, EventArgs.Empty)); }
+            finally { otp.Dispose(); }
+            Assert.Contains(shown, m => m.Contains("Deleted Everything"));
+            Assert.Equal(180m, Convert.ToDecimal(Scalar("SELECT Cash FROM AccountTrans WHERE AccID = @p0 AND RefType = 13 AND TransDt = '2026-04-01'", party)));
+            Assert.Equal(187m, Convert.ToDecimal(Scalar("SELECT SUM(Cash) FROM AccountTrans WHERE AccID = @p0", party)));
+            Assert.Equal(1L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM CompanyYear WHERE CompanyID = @p0 AND FinYear = '2026-2027'", comp)));
+            f.Close();
+        }
+            [Fact] // J45: frmStockReconciliation shows the booked stock, the difference to a typed count, and books it.
+        public void StockReconciliationScreenShowsAndBooksDifference()
+        {
+            string name = Name();
+            long item = NewRow("INSERT INTO ItemMaster (ItemName, CompID, SaleRate) VALUES (@p0, 1, 10)", name);
+            NewRow("INSERT INTO ItemStock (ItemID, Date, RefType, Qty, Gross, Net, CompID) VALUES (@p0, NOW(), 21, 4, 4, 4, 1)", item);
+            LogIn("owner", "demo123");
+            var f = new frmStockReconciliation();
+            Assert.Empty(Yes(() => f.Show()));
+            Find<ComboBox>(f, "cmbItem").Text = name;
+            Call(f, "btnSearch_Click", f, EventArgs.Empty);
+            DataGridView grid = Find<DataGridView>(f, "grdDetails");
+            DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().Single();
+            Assert.Equal(4m, Convert.ToDecimal(row.Cells["gcQty"].Value));
+            grid.CurrentCell = row.Cells["gcCurrentQty"];
+            row.Cells["gcCurrentQty"].Value = 6m; row.Cells["gcCurrentGross"].Value = 6m;
+            Call(f, "grdDetails_CellEndEdit", grid, new DataGridViewCellEventArgs(row.Cells["gcCurrentQty"].ColumnIndex, row.Index));
+            Assert.Equal(2m, Convert.ToDecimal(row.Cells["gcDiffQty"].Value));
+            Assert.Equal("2", Find<TextBox>(f, "txtTotalDiffQty").Text);
+            Assert.Contains(Yes(() => Call(f, "btnSave_Click", f, EventArgs.Empty)), m => m.Contains("Stock Updated Successfully."));
+            Assert.Equal(6m, Convert.ToDecimal(Scalar("SELECT SUM(Qty) FROM ItemStock WHERE ItemID = @p0", item)));
+            Assert.Equal(6m, Convert.ToDecimal(grid.Rows[0].Cells["gcQty"].Value));
+            f.Close();
+        }
+            [Fact] // J03: behind the login frmMainPro's dashboard lists today's sale and today's reminder.
+        public void DashboardShowsTodaysSaleAndReminder()
+        {
+            long party = NewRow("INSERT INTO Customer (CustName, CustType, CompID) VALUES (@p0, 34, 1)", Name());
+            long item = NewRow("INSERT INTO ItemMaster (ItemName, CompID, SaleRate) VALUES (@p0, 1, 10)", Name());
+            long bill = AdminTests.SaveBill(party, DateTime.Today, (item, 1));
+            string text = "Call " + Name();
+            NewRow("INSERT INTO Remainder (AccID, RemDt, Remarks, CompanyID) VALUES (@p0, CURDATE(), @p1, 1)", party, text);
+            LogIn("owner", "demo123");
+            var main = new frmMainPro();
+            // Xvfb has no window manager to activate the window, so its Activated handler (which fills the widgets) is run as
+            // activation would run it.
+            Assert.Empty(StartUiTests.AnswerMessages(() => { main.Show(); Application.DoEvents(); Call(main, "frmMain_Activated", main, EventArgs.Empty); }));
+            Assert.Contains(bill, Find<DataGridView>(main, "grdTodaySale").Rows.Cast<DataGridViewRow>().Select(r => Convert.ToInt64(r.Cells["gcSaleRecID"].Value)));
+            Assert.Contains(text, ((DataTable)Find<DataGridView>(main, "grdReminder").DataSource).Rows.Cast<DataRow>().Select(r => r["Reminder"].ToString()));
+            main.Close();
+        }
+            [Fact] // J49: the Packing Barcode menu's screen puts the latest packing on its label (item, barcode, quantity).
+        public void PackingBarcodeScreenLabelsLatestPacking()
+        {
+            string item = Name(), no = Name();
+            long id = NewRow("INSERT INTO ItemMaster (ItemName, CompID, SaleRate) VALUES (@p0, 1, 10)", item);
+            NewRow("INSERT INTO Packing (PackingNo, PackingDate, ItemID, Qty, CostUnitID, Rate, CompID) VALUES (@p0, NOW(), @p1, 5, 1, 120.5, 1)", no, id);
+            LogIn("owner", "demo123");
+            var f = new FentaNia.LanvaRio.Reports.frmPackingBarcode();
+            Assert.Empty(Yes(() => f.Show()));
+            var label = (CrystalDecisions.CrystalReports.Engine.ReportDocument)Find<CrystalDecisions.Windows.Forms.CrystalReportViewer>(f, "crptReportViewer").ReportSource;
+            Assert.Equal("'" + item + "'", label.DataDefinition.FormulaFields["ItemName"].Text);
+            Assert.Equal("'" + no + "'", label.DataDefinition.FormulaFields["Barcode"].Text);
+            Assert.Equal("'5'", label.DataDefinition.FormulaFields["Qty"].Text);
+            f.Close();
+        }
+            [Fact] // J44: frmMergeItems refuses an item merged into itself, and merges one item into another (its bill line follows).
+        public void MergeItemsScreenMovesBillLinesAndRefusesSelf()
+        {
+            long oldItem = NewRow("INSERT INTO ItemMaster (ItemName, CompID, SaleRate) VALUES (@p0, 1, 10)", Name());
+            long newItem = NewRow("INSERT INTO ItemMaster (ItemName, CompID, SaleRate) VALUES (@p0, 1, 10)", Name());
+            long bill = AdminTests.SaveBill(NewRow("INSERT INTO Customer (CustName, CustType, CompID) VALUES (@p0, 34, 1)", Name()), DateTime.Today, (oldItem, 2));
+            LogIn("owner", "demo123");
+            var f = new frmMergeItems();
+            Assert.Empty(Yes(() => f.Show()));
+            ComboBox from = Find<ComboBox>(f, "cmnItemToDelete"), to = Find<ComboBox>(f, "cmbItemToMerge");
+            from.SelectedValue = oldItem; to.SelectedValue = oldItem;
+            Assert.Contains(Yes(() => Call(f, "btnSave_Click", f, EventArgs.Empty)), m => m.Contains("Both item are same"));
+            from.SelectedValue = oldItem; to.SelectedValue = newItem;
+            Assert.Contains(Yes(() => Call(f, "btnSave_Click", f, EventArgs.Empty)), m => m.Contains("Done"));
+            Assert.Equal(newItem, Convert.ToInt64(Scalar("SELECT ItemID FROM BillDetail WHERE BillID = @p0", bill)));
+            Assert.Equal(0L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM ItemMaster WHERE ItemID = @p0", oldItem)));
+            f.Close();
+        }
+            [Fact] // J48: frm_AddMacAddress (frmMainUltimate's Add Mac Address) saves an allowed machine, lists it, and refuses it twice.
+        public void AddMacAddressScreenSavesAndRefusesDuplicate()
+        {
+            string owner = Name(), mac = "02:" + Guid.NewGuid().ToString("N").Substring(0, 10);
+            LogIn("ultiowner", "demo123");
+            var f = new FentaNia.CymeTro.frm_AddMacAddress();
+            Assert.Empty(Yes(() => f.Show()));
+            for (int i = 0; i < 2; i++)
+            {
+                Call(f, "btnAddNew_Click", f, EventArgs.Empty);
+                Find<TextBox>(f, "txtMacAddress").Text = mac;
+                Find<TextBox>(f, "txtNameOfOwner").Text = owner;
+                Assert.Contains(Yes(() => Call(f, "btnSave_Click", f, EventArgs.Empty)), m => m.Contains(i == 0 ? "Record save successfully" : "Duplicate Mac Address Not Allow"));
+            }
+            Find<ComboBox>(f, "cmbNameOfOwnerSearch").Text = owner;
+            Call(f, "btnSearch_Click", f, EventArgs.Empty);
+            Assert.Equal(mac, ((DataTable)Find<DataGridView>(f, "grdSearch").DataSource).Rows.Cast<DataRow>().Single()["MacID"].ToString());
+            f.Close();
+        }
+            [Fact] // J46: on frmAccOpeningStock a contact's opening amount typed in the grid is saved and becomes its balance.
+        public void AccountOpeningScreenSavesOpening()
+        {
+            string name = Name();
+            long party = NewRow("INSERT INTO Customer (CustName, CustType, CompID) VALUES (@p0, 34, 1)", name);
+            LogIn("owner", "demo123");
+            var f = new frmAccOpeningStock();
+            Assert.Empty(Yes(() => f.Show()));
+            Find<ComboBox>(f, "cmbAccountSearch").Text = name;
+            Call(f, "btnSearch_Click", f, EventArgs.Empty);
+            DataGridViewRow row = Find<DataGridView>(f, "grdDetails").Rows.Cast<DataGridViewRow>().Single();
+            row.Cells["gcAmount"].Value = 250m;
+            row.Cells["gcCashCrDb"].Value = GV.CrTerm;
+            Assert.Contains(Yes(() => Call(f, "btnSave_Click", f, EventArgs.Empty)), m => m.Contains("Account Opening Updated Successfully."));
+            Assert.Equal(250m, Convert.ToDecimal(Scalar("SELECT SUM(Cash) FROM AccountTrans WHERE AccID = @p0 AND RefType = 13", party)));
+            DataGridViewRow again = Find<DataGridView>(f, "grdDetails").Rows.Cast<DataGridViewRow>().Single();
+            Assert.Equal(250m, Convert.ToDecimal(again.Cells["gcAmount"].Value));
+            Assert.Equal(GV.CrTerm, again.Cells["gcCashCrDb"].Value.ToString());
+            f.Close();
+        }
+            [Fact] // J46: frmEACompanyYear refuses a year the company has and saves a new one, which its search lists.
+        public void CompanyYearScreenRefusesDuplicateAndSaves()
+        {
+            int comp = (int)NewRow("INSERT INTO Company (CompName, SubType, SubEndDate, WhatsAppFeaturesExpDate, EInvoiceFeaturesExpDate) " +
+                "VALUES (@p0, 3, '2020-01-01', '2020-01-01', '2020-01-01')", Name());
+            NewRow("INSERT INTO CompanyYear (CompanyID, FinYear, FinYearStartDate, FinYearEndDate, IsActive) VALUES (@p0, '2025-2026', '2025-04-01', '2026-03-31', 1)", comp);
+            LogIn("owner", "demo123");
+            var f = new frmEACompanyYear();
+            Assert.Empty(Yes(() => f.Show()));
+            foreach (var (year, start, answer) in new[] { ("2025-2026", 2025, "Financial Year Already Exist!"), ("2026-2027", 2026, "Record saved successfully") })
+            {
+                Yes(() => Call(f, "btnAddNew_Click", f, EventArgs.Empty));
+                Find<ComboBox>(f, "cmbCompanyName").SelectedValue = comp;
+                Find<TextBox>(f, "txtFinancialYear").Text = year;
+                Find<DateTimePicker>(f, "dtpFinStartDate").Value = new DateTime(start, 4, 1);
+                Find<DateTimePicker>(f, "dtpEndDate").Value = new DateTime(start + 1, 3, 31);
+                Assert.Contains(Yes(() => Call(f, "btnSave_Click", f, EventArgs.Empty)), m => m.Contains(answer));
+            }
+            Assert.Equal(new[] { "2025-2026", "2026-2027" }, new FentaNia.BLL.CompanyYear().GetCompanyYearForSearch(comp, 1).Rows.Cast<DataRow>().Select(r => r["CompanyYear"].ToString()).OrderBy(y => y));
+            f.Close();
+        }
+            [Fact] // J48: on frmUserBlock (owner's Ctrl+Shift+B), leaving admins out, an unticked clerk is blocked and its next login refused.
+        public void UserBlockScreenBlocksUntickedUser()
+        {
+            string owner = Name(), clerk = Name();
+            int comp = NewCompany(owner, "9800000001");
+            long clerkID = NewUser(clerk, comp, 4);
+            LogIn(owner, "pw5");
+            var f = new frmUserBlock();
+            Assert.Empty(Yes(() => f.Show()));
+            Find<CheckBox>(f, "chkIncludingMe").Checked = false;
+            Find<RadioButton>(f, "rbtUnBlock").Checked = true;
+            CheckedListBox users = Find<CheckedListBox>(f, "chkUserList");
+            Assert.Equal(2, users.CheckedItems.Count);
+            users.SetItemChecked(users.Items.Cast<DataRowView>().ToList().FindIndex(r => Convert.ToInt64(r["UserID"]) == clerkID), false);
+            Assert.Empty(Yes(() => Call(f, "btnSave_Click", f, EventArgs.Empty)));
+            Assert.False(Convert.ToBoolean(Scalar("SELECT IsActive FROM Users WHERE UserID = @p0", clerkID)));
+            Assert.True(Convert.ToBoolean(Scalar("SELECT IsActive FROM Users WHERE Username = @p0", owner)));
+            frmLogin login = StartUiTests.OpenLogin(clerk, "pw5");
+            Assert.False((bool)Call(login, "VerifyLogin"));
+            login.Close();
+        }
+            [Fact] // J44: frmMergeCategory merges one category into another; the first one's items follow it.
+        public void MergeCategoryScreenMovesItems()
+        {
+            long oldCat = NewRow("INSERT INTO Category (CatName, CompID) VALUES (@p0, 1)", Name());
+            long newCat = NewRow("INSERT INTO Category (CatName, CompID) VALUES (@p0, 1)", Name());
+            long item = NewRow("INSERT INTO ItemMaster (ItemName, CompID, SaleRate, CatID) VALUES (@p0, 1, 10, @p1)", Name(), oldCat);
+            LogIn("owner", "demo123");
+            var f = new frmMergeCategory();
+            Assert.Empty(Yes(() => f.Show()));
+            Find<ComboBox>(f, "cmbCategoryToDelete").SelectedValue = (int)oldCat;
+            Find<ComboBox>(f, "cmbCategoryToMerge").SelectedValue = (int)newCat;
+            Assert.Contains(Yes(() => Call(f, "btnSave_Click", f, EventArgs.Empty)), m => m.Contains("Done"));
+            Assert.Equal(newCat, Convert.ToInt64(Scalar("SELECT CatID FROM ItemMaster WHERE ItemID = @p0", item)));
+            Assert.Equal(0L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM Category WHERE CatID = @p0", oldCat)));
+            f.Close();
         }
     }
 }
