@@ -115,6 +115,14 @@ namespace FentaNia.Tests
             Assert.Equal(1200m, Convert.ToDecimal(found.Tables[0].Rows[0]["TotIntAmt"]));
             Assert.Equal(1200m, Convert.ToDecimal(found.Tables[1].Rows[0]["Interest"]));
             Assert.Single(new EAIntVoucher().GetVoucherForSearch(id, capital, 9, new DateTime(2024, 4, 1), Day, Comp, Year).Rows);
+            // Printed as frmEAInterestVoucher's print menu opens it: only this voucher.
+            StartUiTests.LogIn();
+            var print = new LanvaRio.Account.Report.frmEARptVoucher { VoucherID = id, VoucherType = 9, ShowOnlyReport = true };
+            Assert.Empty(StartUiTests.AnswerMessages(() => print.Show()));
+            var viewer = print.Controls.OfType<Microsoft.Reporting.WinForms.ReportViewer>().Single();
+            DataTable printed = (DataTable)viewer.LocalReport.DataSources[0].Value;
+            print.Close();
+            Assert.Equal(v.IntVoucherNo, Assert.Single(printed.Rows.Cast<DataRow>())["VoucherNo"]);
             // The capital account's movements for the next calculation start from its posted balance.
             DataSet list = new EAIntVoucher().GetAmountListForIntVoucherByAccID(capital, Comp, new DateTime(2024, 4, 1), new DateTime(2025, 3, 31));
             Assert.Equal(1200m, Convert.ToDecimal(list.Tables[0].Rows[0]["LastBalance"]));
@@ -137,6 +145,50 @@ namespace FentaNia.Tests
             interest.Show();
             Assert.Contains(((DataTable)Find<ComboBox>(interest, "cmbAccount").DataSource).Rows.Cast<DataRow>(), r => Convert.ToInt64(r["ACCOUNTID"]) == capital);
             interest.Close();
+        }
+
+        // frmVoucher as frmMainPro's voucher menus open it: two lines entered through the line box, saved, found in the search
+        // grid and loaded again. Receipt, payment and contra balance against the chosen cash account.
+        [Theory]
+        [InlineData(0)]
+        [InlineData(1)]
+        [InlineData(2)]
+        [InlineData(3)]
+        [InlineData(11)]
+        public void EachVoucherTypeOfTwoLinesIsSavedBalancedFoundAndLoaded(byte type)
+        {
+            long a = NewRow("INSERT INTO Customer (CustName, CustType, CompID) VALUES (@p0, @p1, @p2)", Name(), type == 0 ? 4 : 34, Comp);
+            long b = NewRow("INSERT INTO Customer (CustName, CustType, CompID) VALUES (@p0, @p1, @p2)", Name(), type == 0 ? 8 : 16, Comp);
+            StartUiTests.LogIn();
+            var form = new frmVoucher { Type = type };
+            form.Show();
+            Call(form, "btnAddNew_Click", null, EventArgs.Empty);
+            Find<RadioButton>(form, "rbCash").Checked = true;
+            Assert.True(Find<ComboBox>(form, "cmbCashBankAccount").SelectedIndex >= 0);
+            int i = 0;
+            foreach (long acc in new[] { a, b })
+            {
+                Find<ComboBox>(form, "cmbAccount").SelectedValue = acc;
+                if (type == 3 || type == 11) Find<ComboBox>(form, "cmbCrDb").SelectedIndex = i++;
+                Find<TextBox>(form, "txtAmount").Text = "250";
+                Call(form, "btnAddDetail_Click", null, EventArgs.Empty);
+            }
+            Assert.Contains(StartUiTests.AnswerMessages(() => Call(form, "btnSave_Click", null, EventArgs.Empty)), m => m.Contains("Record Saved Sucessfully."));
+            long id = form.ID;
+            Assert.Equal(0m, Convert.ToDecimal(Scalar("SELECT SUM(Cash) FROM AccountTrans WHERE RefType = 4 AND RefID = @p0", id)));
+            Assert.Equal(type == 3 || type == 11 ? 2 : 3, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM AccountTrans WHERE RefType = 4 AND RefID = @p0", id)));
+
+            Call(form, "btnSearch_Click", null, EventArgs.Empty);
+            DataGridView grid = Find<DataGridView>(form, "grdSearch");
+            DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToInt64(r.Cells["gcID"].Value) == id);
+            Assert.Equal(type == 3 || type == 11 ? 250m : 500m, Convert.ToDecimal(row.Cells["gcAmmount"].Value));
+            Call(form, "btnAddNew_Click", null, EventArgs.Empty);
+            grid.CurrentCell = row.Cells["gcVoucherNo"];
+            Assert.Empty(StartUiTests.AnswerMessages(() => Call(form, "grdSearch_CellDoubleClick", null, new DataGridViewCellEventArgs(grid.CurrentCell.ColumnIndex, row.Index))));
+            Assert.Equal(2, Find<DataGridView>(form, "grdDetail").Rows.Count);
+            // A found cash voucher comes back with its cash account, so it can be saved again.
+            if (type <= 2) Assert.True(Find<ComboBox>(form, "cmbCashBankAccount").SelectedIndex >= 0);
+            form.Close();
         }
 
         [Fact]

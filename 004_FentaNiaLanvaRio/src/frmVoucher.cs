@@ -633,7 +633,7 @@ namespace FentaNia.LanvaRio
             {
                 for (int i = 0; i < grdDetail.Rows.Count; i++)
                 {
-                    Amount = -(Amount + Convert.ToDecimal(grdDetail.Rows[i].Cells["gcCrAmount"].Value));
+                    Amount -= Convert.ToDecimal(grdDetail.Rows[i].Cells["gcCrAmount"].Value);
                 }
             }
 
@@ -666,7 +666,7 @@ namespace FentaNia.LanvaRio
                     rbBank.Checked = true;
                     BankCashAccount();
                 }
-                cmbCashBankAccount.SelectedValue = Convert.ToInt32(ds.Tables[2].Rows[0]["ACCOUNTID"]);
+                cmbCashBankAccount.SelectedValue = Convert.ToInt64(ds.Tables[2].Rows[0]["ACCOUNTID"]);
             }
 
             btnWhatsapp.Enabled = true;
@@ -677,7 +677,7 @@ namespace FentaNia.LanvaRio
             dtDetail = ds.Tables[1].Copy();
             grdDetail.DataSource = dtDetail;
             if (Type != (byte)EnumVoucherType.Journal && Type != (byte)EnumVoucherType.Closing && ds.Tables[2].Rows.Count > 0)
-                cmbCashBankAccount.SelectedValue = Convert.ToInt32(ds.Tables[2].Rows[0]["ACCOUNTID"]);
+                cmbCashBankAccount.SelectedValue = Convert.ToInt64(ds.Tables[2].Rows[0]["ACCOUNTID"]);
             CalculateTotal();
             // Same Cr/Db default as a new voucher: Debit for Payment, Expense and BranchTransfer,
             // Credit otherwise.

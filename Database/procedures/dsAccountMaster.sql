@@ -62,7 +62,7 @@ BEGIN
   ORDER BY l.SeqNo;
 END //
 
--- A party's balance before a date (table 0: Cash, Fine, whether its bills print the balance, its mobile and credit days) and up to it (table 1); without a
+-- A party's balance before a date (table 0: Cash (also as Amount, frmVoucher), Fine, whether its bills print the balance, its mobile and credit days) and up to it (table 1); without a
 -- date both are the whole balance. Called with (Date, CustID) by dsAccountMaster, with more by dsCustomer and dsPriceList.
 CREATE OR REPLACE PROCEDURE USP_GetAccountSumByDateAndAccountID(IN Date DATETIME, IN CustID BIGINT, IN CompID INT, IN QtyUnitInAcc BOOLEAN,
   IN BillType INT, IN CompanyYearID INT, IN NotInRemID BIGINT)
@@ -71,7 +71,7 @@ BEGIN
     IFNULL(SUM(t.Fine), 0) AS Net, CAST(0 AS DECIMAL(18,3)) AS Qty,
     IFNULL((SELECT c.PrintBal FROM Customer c WHERE c.CustID = CustID), 0) AS PrintBal,
     IFNULL((SELECT c.Mobile FROM Customer c WHERE c.CustID = CustID), '') AS Mobile,
-    IFNULL((SELECT c.CreditDays FROM Customer c WHERE c.CustID = CustID), 0) AS CreditDays
+    IFNULL((SELECT c.CreditDays FROM Customer c WHERE c.CustID = CustID), 0) AS CreditDays, IFNULL(SUM(t.Cash), 0) AS Amount
   FROM AccountTrans t WHERE t.AccID = CustID AND (Date IS NULL OR t.TransDt < DATE(Date));
   SELECT IFNULL(SUM(t.Cash), 0) AS Cash, IFNULL(SUM(t.Cash1), 0) AS Cash1, IFNULL(SUM(t.Bank), 0) AS Bank, IFNULL(SUM(t.Fine), 0) AS Fine,
     IFNULL(SUM(t.Fine), 0) AS Net, CAST(0 AS DECIMAL(18,3)) AS Qty

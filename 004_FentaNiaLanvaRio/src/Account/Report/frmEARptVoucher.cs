@@ -1,6 +1,6 @@
 /*
  * Shows one voucher as a report: the caller sets VoucherID, VoucherType, ReportType and ShowOnlyReport before ShowDialog.
- * On load the voucher's number is looked up in the voucher list of its type, and the voucher's report rows
+ * On load the voucher's number is read from the voucher (an interest voucher for types 9 and 10), and the voucher's report rows
  * (EAVoucher.GetVoucherReport for that number over the financial year) go to the report viewer with the amount in words.
  */
 using System;
@@ -38,9 +38,9 @@ namespace FentaNia.LanvaRio.Account.Report
             {
                 EAVoucher ER = new EAVoucher();
                 string VoucherNo = "";
-                foreach (DataRow dr in ER.GetVoucherList(VoucherType, GV.CompanyID, GV.CompanyYearID).Rows)
-                    if (Convert.ToInt64(dr["VoucherID"]) == VoucherID)
-                        VoucherNo = dr["VoucherNo"].ToString();
+                bool isInt = VoucherType == 9 || VoucherType == 10;
+                foreach (DataRow dr in (isInt ? new EAIntVoucher().GetVoucherByID(VoucherID, GV.CompanyID) : ER.GetVoucherByID(VoucherID, GV.CompanyID, GV.CompanyYearID)).Tables[0].Rows)
+                    VoucherNo = dr[isInt ? "IntVoucherNo" : "VoucherNo"].ToString();
                 DataTable Rpt = ER.GetVoucherReport(VoucherNo, VoucherNo, GV.CompanyYearStartDate, GV.CompanyYearEndDate.Date.AddDays(1).AddSeconds(-1), VoucherType, GV.CompanyID, GV.CompanyYearID);
                 for (int i = 0; i < Rpt.Rows.Count; i++)
                     Rpt.Rows[i]["inWord"] = new EACommonFunctions().Amt2Wrds(Convert.ToDecimal(Rpt.Rows[i]["TotalAmount"]));
