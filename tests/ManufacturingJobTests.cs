@@ -176,5 +176,94 @@ namespace FentaNia.Tests
             Assert.Equal(before, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM ProcessNew")));
             Assert.Equal(5m, Stock(item));
         }
+
+        // frmKarigarIRCombine as frmMainPro's Karigar Issue/Receipt opens it: a line typed and added on the issue or receipt side.
+        static void KarigarLine(frmKarigarIRCombine f, int type, long item, string gross, string pcs)
+        {
+            Assert.Empty(StartUiTests.AnswerMessages(() =>
+            {
+                Find<ComboBox>(f, "cmbType").SelectedIndex = type;
+                Find<ComboBox>(f, "cmbItemName").SelectedValue = item;
+                Call(f, "cmbItemName_Leave", f, EventArgs.Empty);
+                Find<TextBox>(f, "txtGross").Text = gross;
+                Find<TextBox>(f, "txtPc").Text = pcs;
+                Find<TextBox>(f, "txtQty").Text = pcs;
+                Call(f, "btnAddDetail_Click", f, EventArgs.Empty);
+            }));
+        }
+
+        static decimal Bal(string col, long acc) => Convert.ToDecimal(Scalar("SELECT IFNULL(SUM(" + col + "), 0) FROM AccountTrans WHERE AccID = @p0", acc));
+
+        // A report form the screen opens modally: its viewer's tables (by name) are read and the form closed.
+        static Dictionary<string, DataTable> Report<T>(Action open) where T : Form
+        {
+            Dictionary<string, DataTable> grids = null;
+            Timer timer = new Timer { Interval = 200 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (T f in Application.OpenForms.OfType<T>().ToList())
+                {
+                    grids = f.Controls.Find("rptView", true)[0].Controls[0].Controls.Cast<TabPage>()
+                        .ToDictionary(p => p.Text, p => (DataTable)p.Controls.OfType<DataGridView>().First().DataSource);
+                    f.Close();
+                }
+            };
+            timer.Start();
+            try { Assert.Empty(StartUiTests.AnswerMessages(open)); }
+            finally { timer.Dispose(); }
+            return grids;
+        }
+
+        static frmKarigarIRCombine KarigarVoucher(long karigar)
+        {
+            frmKarigarIRCombine f = new frmKarigarIRCombine(); // as frmMainPro's Karigar Issue/Receipt menu
+            Assert.Empty(StartUiTests.AnswerMessages(() => f.Show()));
+            Assert.Empty(StartUiTests.AnswerMessages(() => Find<Button>(f, "btnAddNew").PerformClick()));
+            Find<ComboBox>(f, "cmbKarigar").SelectedValue = karigar;
+            return f;
+        }
+
+        [Fact] // J24: two items issued to a karigar and received back on frmKarigarIRCombine move his metal and pieces; the slip prints.
+        public void KarigarIssueAndReceiptOnTheScreenMoveTheKarigarsBalance()
+        {
+            LogIn("owner");
+            long k = NewRow("INSERT INTO Customer (CustName, CustType, UnderGroupID, CompID) VALUES (@p0, 44, 33, @p1)", Name(), GV.CompanyID);
+            long ring = NewRow("INSERT INTO ItemMaster (ItemName, CatID, CompID) VALUES (@p0, 1, @p1)", Name(), GV.CompanyID);
+            long chain = NewRow("INSERT INTO ItemMaster (ItemName, CatID, CompID) VALUES (@p0, 1, @p1)", Name(), GV.CompanyID);
+            GM.RefreshInitialTable(true, true, true, true, true, false);
+            frmKarigarIRCombine f = KarigarVoucher(k);
+            KarigarLine(f, 1, ring, "10.000", "5");
+            KarigarLine(f, 1, chain, "20.000", "3");
+            Assert.Equal(2, Find<DataGridView>(f, "grdDetailsUdhar").Rows.Count);
+            Assert.Contains(StartUiTests.AnswerMessages(() => Find<Button>(f, "btnSave").PerformClick()), m => m.Contains("Record Saved Successfully"));
+            f.Close();
+            Assert.Equal(-30m, Bal("Gross", k));
+            Assert.Equal(-8m, Bal("Qty", k));
+
+            f = KarigarVoucher(k);
+            KarigarLine(f, 0, ring, "9", "5"); // whole grams: the company does not weigh in mg
+            KarigarLine(f, 0, chain, "20.000", "3");
+            Assert.Equal(2, Find<DataGridView>(f, "grdDetailsJama").Rows.Count);
+            Assert.Contains(StartUiTests.AnswerMessages(() => Find<Button>(f, "btnSave").PerformClick()), m => m.Contains("Record Saved Successfully"));
+            Assert.Equal(-1m, Bal("Gross", k));
+            Assert.Equal(0m, Bal("Qty", k));
+            Dictionary<string, DataTable> slip = Report<FentaNia.LanvaRio.Reports.frmRptKarigarIR>(() => Find<Button>(f, "btnPrint").PerformClick());
+            f.Close();
+            Assert.Equal(2, slip["Details"].Rows.Count);
+        }
+
+        [Fact] // J24: a voucher with no karigar is refused with the screen's message and writes nothing.
+        public void KarigarVoucherWithoutKarigarIsRefused()
+        {
+            LogIn("owner");
+            long item = NewRow("INSERT INTO ItemMaster (ItemName, CatID, CompID) VALUES (@p0, 1, @p1)", Name(), GV.CompanyID);
+            GM.RefreshInitialTable(true, true, true, true, true, false);
+            long before = Convert.ToInt64(Scalar("SELECT COUNT(*) FROM KarigarIR"));
+            frmKarigarIRCombine f = KarigarVoucher(-1);
+            KarigarLine(f, 1, item, "10.000", "1");
+            Assert.Contains(StartUiTests.AnswerMessages(() => Find<Button>(f, "btnSave").PerformClick()), m => m.Contains("Please select name from list"));
+            f.Close();
+            Assert.Equal(before, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM KarigarIR")));
+        }
     }
 }

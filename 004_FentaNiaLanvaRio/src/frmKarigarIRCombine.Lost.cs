@@ -520,6 +520,7 @@ namespace FentaNia.LanvaRio
                 return;
             FentaNia.LanvaRio.Reports.frmRptKarigarIR frm = new FentaNia.LanvaRio.Reports.frmRptKarigarIR();
             frm.KarigarIRID = this.ID;
+            frm.ShowOnlyReport = true;
             frm.IsGold = GV.SubType == 8 || GV.SubType == 9 || IsGold;
             if (!IsGridToReport)
                 frm.IsFormToPrint = true;
@@ -1484,6 +1485,7 @@ namespace FentaNia.LanvaRio
             this.imgCloseItemStock.Click += new System.EventHandler(this.imgCloseItemStock_Click);
             this.imgPack.Click += new System.EventHandler(this.imgPack_Click);
             this.btnAdd.Click += new System.EventHandler(this.btnAddDetail_Click);
+            this.btnPrint.Click += new System.EventHandler(this.btnPrint_Click);
             this.txtWeightLotNew.Leave += new System.EventHandler(this.txtWeightLot_Leave);
         }
 

@@ -68,13 +68,13 @@ CREATE OR REPLACE PROCEDURE USP_GetAccountSumByDateAndAccountID(IN Date DATETIME
   IN BillType INT, IN CompanyYearID INT, IN NotInRemID BIGINT)
 BEGIN
   SELECT IFNULL(SUM(t.Cash), 0) AS Cash, IFNULL(SUM(t.Cash1), 0) AS Cash1, IFNULL(SUM(t.Bank), 0) AS Bank, IFNULL(SUM(t.Fine), 0) AS Fine,
-    IFNULL(SUM(t.Fine), 0) AS Net, CAST(0 AS DECIMAL(18,3)) AS Qty,
+    IFNULL(SUM(t.Fine), 0) AS Net, IFNULL(SUM(t.Gross), 0) AS Gross, IFNULL(SUM(t.Qty), 0) AS Qty,
     IFNULL((SELECT c.PrintBal FROM Customer c WHERE c.CustID = CustID), 0) AS PrintBal,
     IFNULL((SELECT c.Mobile FROM Customer c WHERE c.CustID = CustID), '') AS Mobile,
     IFNULL((SELECT c.CreditDays FROM Customer c WHERE c.CustID = CustID), 0) AS CreditDays
   FROM AccountTrans t WHERE t.AccID = CustID AND (Date IS NULL OR t.TransDt < DATE(Date));
   SELECT IFNULL(SUM(t.Cash), 0) AS Cash, IFNULL(SUM(t.Cash1), 0) AS Cash1, IFNULL(SUM(t.Bank), 0) AS Bank, IFNULL(SUM(t.Fine), 0) AS Fine,
-    IFNULL(SUM(t.Fine), 0) AS Net, CAST(0 AS DECIMAL(18,3)) AS Qty
+    IFNULL(SUM(t.Fine), 0) AS Net, IFNULL(SUM(t.Gross), 0) AS Gross, IFNULL(SUM(t.Qty), 0) AS Qty
   FROM AccountTrans t WHERE t.AccID = CustID AND (Date IS NULL OR DATE(t.TransDt) <= DATE(Date));
 END //
 

@@ -109,7 +109,7 @@ CREATE OR REPLACE PROCEDURE USP_GetAllCustNameList(IN CustType INT, IN CompID IN
 BEGIN
   DECLARE ItemCompID INT DEFAULT IF(ParentCompID > 0, ParentCompID, CompID);
   SELECT c.CustID, c.CustName, IF(IFNULL(c.City, '') <> '', CONCAT(c.CustName, ' - ', c.City), c.CustName) AS CustNameWithCity,
-    IFNULL(c.City, '') AS CityName, c.CustType AS AccTypeID, c.CustType AS CustTypeID, IFNULL(a.UnderGroup, 0) AS UnderGroupID,
+    IFNULL(c.City, '') AS CityName, c.CustType AS AccTypeID, c.CustType AS CustTypeID, IF(IFNULL(a.UnderGroup, 0) > 0, a.UnderGroup, c.CustType) AS UnderGroupID,
     IFNULL(a.AcTypeIDEasy, 0) AS GroupID, IFNULL(p.ProcessID, 0) AS ProcessID, c.CompID, c.CompID AS CompanyID, c.Mobile, c.CreditLimit,
     c.IsActive, c.CustID AS AccountID, c.CustName AS AccountName, 1 AS IsShow
   FROM Customer c LEFT JOIN AcType a ON a.AcTypeID = c.CustType LEFT JOIN ProcessCustMap p ON p.CustID = c.CustID

@@ -66,14 +66,20 @@ BEGIN
   ORDER BY g.CatName, i.ItemName;
 END //
 
--- The rate an account gets for an item: its special rate, else its price list's rate (table 0).
-CREATE OR REPLACE PROCEDURE USP_GetPriceListDetailsByAccountAndItemID(IN ItemID BIGINT, IN AccID BIGINT)
+-- The rate an account gets for an item: its special rate, else its price list's rate (table 0); table 1 the item master's own
+-- rates and units (sale: LaborRs/MUID, purchase: PurLaborRs/PurMUID), with its pre-costing cost as stock value under CostingInMFG.
+CREATE OR REPLACE PROCEDURE USP_GetPriceListDetailsByAccountAndItemID(IN ItemID BIGINT, IN AccID BIGINT, IN CompID INT, IN ToDate DATETIME,
+  IN CostingInMFG BOOLEAN)
 BEGIN
   SELECT COALESCE(r.Labor, d.Labor, 0) AS Labor, IFNULL(d.Touch, 0) AS Touch, IFNULL(d.Wastage, 0) AS Wastage, IFNULL(d.WasType, 0) AS WasType,
     IFNULL(d.MUID, 0) AS MUID, r.ItemID IS NOT NULL AS IsSpecialRate
   FROM Customer c LEFT JOIN CustRate r ON r.CustID = c.CustID AND r.ItemID = ItemID
     LEFT JOIN tblPriceListDetails d ON d.PriceListID = c.PriceListID AND d.ItemID = ItemID
   WHERE c.CustID = AccID;
+  SELECT CAST(0 AS DECIMAL(18,3)) AS Touch, 0 AS WastType, 0 AS PurWastType, CAST(0 AS DECIMAL(18,3)) AS Wastage,
+    CAST(0 AS DECIMAL(18,3)) AS PurWastage, i.SaleRate AS LaborRs, i.MUID, i.PurRate AS PurLaborRs, i.PurMUID,
+    IF(IFNULL(CostingInMFG, 0), i.PreCostCost, 0) AS StockValue, i.SalePackUnitID, i.SaleQtyUnitID, i.SaleQtyPerPack
+  FROM ItemMaster i WHERE i.ItemID = ItemID;
 END //
 
 CREATE OR REPLACE PROCEDURE USP_DeletePriceList(IN PriceListID BIGINT)
