@@ -265,5 +265,27 @@ namespace FentaNia.Tests
             f.Close();
             Assert.Equal(before, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM KarigarIR")));
         }
+
+        [Fact] // J24: with the company's weighing scale on, "Use Weight Scale" opens the port of App.config's Port setting; with no
+        // such port the screen says so and the gross stays as typed.
+        public void KarigarScreenWeighingScaleWithoutItsPortIsRefused()
+        {
+            LogIn("owner");
+            GV.IsWeightScaleInProcess = true; // company feature 199, as the login reads it
+            frmKarigarIRCombine f = KarigarVoucher(-1);
+            try
+            {
+                CheckBox scale = Find<CheckBox>(f, "chkUseWeightScale");
+                Assert.True(scale.Visible);
+                Assert.Null(ConfigurationManager.AppSettings["Port"]);
+                Assert.Contains(StartUiTests.AnswerMessages(() => scale.Checked = true), m => m.Contains("Port is not avilable"));
+                Assert.False(((Timer)f.GetType().GetField("timer1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f)).Enabled);
+            }
+            finally
+            {
+                f.Close();
+                GV.IsWeightScaleInProcess = false;
+            }
+        }
     }
 }

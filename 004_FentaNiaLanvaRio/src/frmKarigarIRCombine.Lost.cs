@@ -513,6 +513,42 @@ namespace FentaNia.LanvaRio
             LessList.Clear();
         }
 
+        // The weighing scale (company setting IsWeightScaleInProcess): ticked, the port of the App.config settings opens and
+        // the timer puts each reading into the gross weight, as the bill screens' scale does.
+        private void chkUseWeightScale_CheckedChanged(object sender, EventArgs e)
+        {
+            if (chkUseWeightScale.Checked)
+                InitialWeightScalePort();
+            else if (_serialPort != null)
+                _serialPort.Close();
+            timer1.Enabled = chkUseWeightScale.Checked && IsComAvailable;
+        }
+
+        private void timer1_Tick(object sender, EventArgs e)
+        {
+            try
+            {
+                string Weight = _serialPort.ReadLine().Trim();
+                char[] w = Weight.ToCharArray();
+                for (int i = 0; i < w.Length; i++)
+                {
+                    if (w[i] < 46 || w[i] > 57)
+                    {
+                        Weight = Weight.Replace(w[i].ToString(), "0");
+                    }
+                }
+                decimal Wt = Convert.ToDecimal(NumChecking.GetFormattedValue(Weight, 3)) * WeightMultiplier;
+                txtGross.Text = (inKg == "1" ? Wt * 1000 : Wt).ToString(WtDecimal);
+                CalculateNetWt();
+            }
+            catch (Exception ex)
+            {
+                timer1.Enabled = false;
+                IsComAvailable = false;
+                MessageBox.Show(ex.Message, GV.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+        }
+
         // The voucher's print.
         private void btnPrint_Click(object sender, EventArgs e)
         {
@@ -1486,6 +1522,8 @@ namespace FentaNia.LanvaRio
             this.imgPack.Click += new System.EventHandler(this.imgPack_Click);
             this.btnAdd.Click += new System.EventHandler(this.btnAddDetail_Click);
             this.btnPrint.Click += new System.EventHandler(this.btnPrint_Click);
+            this.chkUseWeightScale.CheckedChanged += new System.EventHandler(this.chkUseWeightScale_CheckedChanged);
+            this.timer1.Tick += new System.EventHandler(this.timer1_Tick);
             this.txtWeightLotNew.Leave += new System.EventHandler(this.txtWeightLot_Leave);
         }
 
