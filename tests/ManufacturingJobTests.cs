@@ -287,5 +287,41 @@ namespace FentaNia.Tests
                 GV.IsWeightScaleInProcess = false;
             }
         }
+
+        [Fact] // J23: frmMainPro's Casting Issue (frmCasting, type 7): two items to a karigar, his balance and the stock follow.
+        public void CastingIssueOfTwoItemsOnTheScreen()
+        {
+            LogIn("owner");
+            long k = NewRow("INSERT INTO Customer (CustName, CustType, CompID) VALUES (@p0, 3, @p1)", Name(), GV.CompanyID);
+            long a = NewRow("INSERT INTO ItemMaster (ItemName, CatID, CompID) VALUES (@p0, 1, @p1)", Name(), GV.CompanyID);
+            long b = NewRow("INSERT INTO ItemMaster (ItemName, CatID, CompID) VALUES (@p0, 1, @p1)", Name(), GV.CompanyID);
+            GM.RefreshInitialTable(true, true, true, true, true, false);
+            frmCasting f = new frmCasting { CastingType = 7 };
+            Assert.Empty(StartUiTests.AnswerMessages(() => f.Show()));
+            Assert.Empty(StartUiTests.AnswerMessages(() =>
+            {
+                Call(f, "btnAddNew_Click", f, EventArgs.Empty);
+                Find<ComboBox>(f, "cmbAccountType").SelectedValue = 3;
+                Call(f, "cmbAccountType_Leave", f, EventArgs.Empty);
+                Find<ComboBox>(f, "cmbName").SelectedValue = k;
+                Call(f, "cmbName_Leave", f, EventArgs.Empty);
+                foreach (var l in new[] { (a, "10"), (b, "6") })
+                {
+                    Find<ComboBox>(f, "cmbItemName").SelectedValue = l.Item1;
+                    Call(f, "cmbItemName_Leave", f, EventArgs.Empty);
+                    Find<TextBox>(f, "txtGross").Text = l.Item2;
+                    Find<TextBox>(f, "txtQty").Text = "2";
+                    Call(f, "btnAddDetail_Click", f, EventArgs.Empty);
+                }
+            }));
+            Assert.Equal(2, Find<DataGridView>(f, "grdDetails").Rows.Count);
+            List<string> m = StartUiTests.AnswerMessages(() => Call(f, "btnSave_Click", f, EventArgs.Empty));
+            f.Close();
+            Assert.Contains(m, x => x.Contains("Record Saved Successfully"));
+            Assert.Equal(-10m, Stock(a));
+            Assert.Equal(-6m, Stock(b));
+            Assert.Equal(1L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM Casting WHERE CustID = @p0 AND CastType = 7", k)));
+            Assert.Equal(-16m, Bal("Fine", k));
+        }
     }
 }
