@@ -23,6 +23,7 @@ namespace FentaNia.Tests
         static decimal Stock(long item) => Convert.ToDecimal(Scalar("SELECT IFNULL(SUM(Net), 0) FROM ItemStock WHERE ItemID = @p0", item));
 
         static T Find<T>(Control form, string name) where T : Control { return (T)form.Controls.Find(name, true)[0]; }
+        static T Field<T>(object form, string name) => (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
         static object Call(object form, string method, params object[] args) =>
             form.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, args);
 
@@ -322,6 +323,30 @@ namespace FentaNia.Tests
             Assert.Equal(-6m, Stock(b));
             Assert.Equal(1L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM Casting WHERE CustID = @p0 AND CastType = 7", k)));
             Assert.Equal(-16m, Bal("Fine", k));
+        }
+
+        [Fact] // J26: frmMainPro's Melting (frmMelting): a lot of silver issued to a karigar at a required touch is saved.
+        public void MeltingLotOnTheScreen()
+        {
+            LogIn("owner");
+            long k = NewRow("INSERT INTO Customer (CustName, CustType, UnderGroupID, CompID) VALUES (@p0, 44, 33, @p1)", Name(), GV.CompanyID);
+            GM.RefreshInitialTable(true, true, true, true, true, false);
+            frmMelting f = new frmMelting();
+            Assert.Empty(StartUiTests.AnswerMessages(() => f.Show()));
+            Assert.Empty(StartUiTests.AnswerMessages(() =>
+            {
+                Call(f, "btnAddNew_Click", f, EventArgs.Empty);
+                Field<ComboBox>(f, "cmbKarigar").SelectedValue = k;
+                Field<TextBox>(f, "txtRequireTouch").Text = "92.50";
+                Field<ComboBox>(f, "cmbType").SelectedIndex = 0;
+                Field<TextBox>(f, "txtIssueFine").Text = "100";
+                Call(f, "btnAddIssue_Click", f, EventArgs.Empty);
+            }));
+            Assert.Equal(1, Field<DataGridView>(f, "grdDetails").Rows.Count);
+            List<string> m = StartUiTests.AnswerMessages(() => Call(f, "btnSave_Click", f, EventArgs.Empty));
+            f.Close();
+            Assert.Contains(m, x => x.Contains("Record Saved Successfully"));
+            Assert.Equal(1L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM Melting WHERE CustID = @p0", k)));
         }
     }
 }

@@ -69,6 +69,11 @@ namespace FentaNia.LanvaRio
             this.btnSendSMS.Text = "SMS"; this.ChkReceived.Text = "Received"; this.gbIssue.Text = "Issue"; this.gbReceived.Text = "Received";
             this.pnlSearch.HeaderText = "Search"; this.pnlItemStock.Visible = false;
             this.cmbType.Items.AddRange(new object[] { "Silver", "Roopu", "Copper", "Zink", "Cadium", "Scrap" });
+            // By position as the code reads them: labour per kg of issue / per kg received / fixed (CalcLabor), the fine
+            // difference left off or posted to the karigar (DiffMode), the labour added to his account or paid in cash (AmtMode).
+            this.cmbLaborRateUnit.Items.AddRange(new object[] { "Per Kg Issue", "Per Kg Rec.", "Fix" });
+            this.cmbFineDiff.Items.AddRange(new object[] { "No", "Yes" });
+            this.cmbLaborUnit.Items.AddRange(new object[] { "Add", "Paid" });
 
             Place(this.pnlSearch, 1100, this.lblLotNoSearch, this.cmbLotNoSearch, this.lblKarigarSearch, this.cmbKarigarSearch, this.lblFromDateSearch,
                 this.dtpFromDateSearch, this.lblToDateSearch, this.dtpToDateSearch, this.btnSearch, this.grdSearch);
