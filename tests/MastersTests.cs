@@ -202,6 +202,7 @@ namespace FentaNia.Tests
         [InlineData("ProcMaster", "ProcName,ProcID,CompID,IsActive")]
         [InlineData("tblAccountSubGroup", "SubGroup,AccSubGroupID,CompID,IsActive")]
         [InlineData("tblEATax", "TaxID,IsActive")]
+        [InlineData("tblItemType", "ItemTypeName,ItemTypeID,CompID,IsActive")]
         [InlineData("tblHintTextMaster", "HintText,HintTextID,CompanyID,IsActive")]
         [InlineData("tblLocation", "LocationName,LocationID,CompID,IsActive")]
         [InlineData("tblMasterData", "FieldText,FieldCode,FieldID,CompID,TypeID,IsActive")]

@@ -242,6 +242,8 @@ namespace FentaNia.LanvaRio
         {
             FentaNia.BLL.Account objAccount = new FentaNia.BLL.Account();
             AccountSubGroup objAccountSubGroup = new AccountSubGroup();
+            ComboUtils.FillComboBox(cmbAccountGroup, GM.GetCustomerTypeByTypeID(GV.WithMfg, GV.BranchEnabled), true, "AcTypeNm", "AcTypeID");
+            ComboUtils.FillComboBox(cmAccountGroupSrch, GM.GetCustomerTypeByTypeID(GV.WithMfg, GV.BranchEnabled), true, "AcTypeNm", "AcTypeID");
             RefreshCombo();
         }
      

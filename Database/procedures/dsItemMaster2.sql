@@ -148,7 +148,7 @@ CREATE OR REPLACE PROCEDURE USP_GetItemListForReport(IN ItemID BIGINT, IN CompID
 BEGIN
   SELECT i.ItemID, i.ItemName, i.ItemCode, IFNULL(g.CatName, '') AS CatName, IFNULL(t.ItemTypeName, '') AS ItemTypeName, i.Barcode, i.HSNCode,
     i.PurRate, i.SaleRate, i.MinRate, i.MinimumStock, i.MaximumStock, IFNULL(u.MUName, '') AS MUName, i.IsActive
-  FROM ItemMaster i LEFT JOIN Category g ON g.CatID = i.CatID LEFT JOIN ItemType t ON t.ItemTypeID = i.ItemTypeID LEFT JOIN MU u ON u.MUID = i.StockUnitID
+  FROM ItemMaster i LEFT JOIN Category g ON g.CatID = i.CatID LEFT JOIN tblItemType t ON t.ItemTypeID = i.ItemTypeID LEFT JOIN MU u ON u.MUID = i.StockUnitID
   WHERE i.CompID IN (CompID, (SELECT c.ParentCompID FROM Company c WHERE c.CompID = CompID)) AND (ItemID = 0 OR i.ItemID = ItemID)
   ORDER BY g.CatName, i.ItemName;
 END //

@@ -1,5 +1,5 @@
 -- Item types (a second grouping of items beside the category).
-CREATE TABLE ItemType (
+CREATE TABLE tblItemType (
   ItemTypeID BIGINT NOT NULL AUTO_INCREMENT PRIMARY KEY,
   ItemTypeName VARCHAR(200) NOT NULL,
   ParentItemTypeID BIGINT NOT NULL DEFAULT 0,

@@ -32,8 +32,8 @@ namespace FentaNiaLib.Utilities
         }
 
         /// <summary>
-        /// Empties text boxes, unselects combos and unticks check boxes and radio buttons, in nested
-        /// panels too.
+        /// Empties text boxes, unselects combos and unticks check boxes (ticks those tagged "C") and radio
+        /// buttons, in nested panels too.
         /// </summary>
         public static void ClearControls(this Control.ControlCollection controls)
         {
@@ -48,7 +48,7 @@ namespace FentaNiaLib.Utilities
                         control.Text = "";
                 }
                 else if (control is CheckBox)
-                    ((CheckBox)control).Checked = false;
+                    ((CheckBox)control).Checked = Convert.ToString(control.Tag) == "C";
                 else if (control is RadioButton)
                     ((RadioButton)control).Checked = false;
                 else if (IsContainer(control))
