@@ -14,6 +14,7 @@ namespace FentaNia.Tests
 {
     // Jobs J38-J43 (issue 17): the reports, through the BLL classes as the report screens call them, over bills saved through
     // Bill.SaveRecord as frmBill saves them. Each test has its own days, items and parties, so other tests' bills do not count.
+    [Collection("UI")]
     public class AnalyticsReportsTests
     {
         const int Comp = 1, Year = 1;
@@ -173,6 +174,32 @@ namespace FentaNia.Tests
             Assert.Equal("Not Sent", log.Rows[0]["Status"]);
             Assert.Contains(form, um.GetVoucherList(Comp).Tables[0].Rows.Cast<DataRow>().Select(r => r["Form"].ToString()));
             Assert.Empty(um.GetSMSLogReport(DateTime.Today.AddDays(-400), DateTime.Today.AddDays(-399), form, "", Comp).Rows);
+        }
+            // J41: GSTR-1's print, opened as frmEAGSTR1's Print opens it, shows a registered sale without an error message.
+        [Fact]
+        public void Gstr1PrintShowsTheSaleWithoutError()
+        {
+            StartUiTests.LogIn();
+            var day = new DateTime(2024, 7, 3);
+            long party = NewRow("INSERT INTO Customer (CustName, CustType, CompID, GSTIN) VALUES (@p0, 34, @p1, '24AAACR1234A1Z1')", Name(), Comp);
+            SaveBill(25, party, day, (NewItem(0, 0, "7113"), 1, 400, 12));
+            var f = new FentaNia.LanvaRio.frmEACRptGSTR1 { Type = 1, OnTheFly = true, FromDate = day, ToDate = day };
+            f.Shown += (s, e) => f.Close();
+            Assert.Empty(StartUiTests.AnswerMessages(() => f.ShowDialog()));
+        }
+
+        // J40: the Pro process summary's second table is the chosen lot's finished item for the costing panel; none without a lot.
+        [Fact]
+        public void ProcessSummaryForProGivesTheLotsFinishedItem()
+        {
+            var day = new DateTime(2019, 9, 19);
+            long item = NewItem(0, 0);
+            long lot = NewRow("INSERT INTO LotSeries (LotNo, LotDate, ItemID, Weight, Qty, CompanyID) VALUES (@p0, @p1, @p2, 25.5, 10, @p3)", Name(), day, item, Comp);
+            var p = new ProcessNew();
+            DataRow r = p.GetProcessWiseReportForPro("", "", day, day, Comp, 1, 0, false, (int)lot).Tables[1].Rows[0];
+            Assert.Equal(item, Convert.ToInt64(r["ItemID"]));
+            Assert.Equal(new[] { 25.5m, 10m }, new[] { "NetWt", "Qty" }.Select(c => Convert.ToDecimal(r[c])));
+            Assert.Empty(p.GetProcessWiseReportForPro("", "", day, day, Comp, 1, 0, false, 0).Tables[1].Rows);
         }
     }
 }

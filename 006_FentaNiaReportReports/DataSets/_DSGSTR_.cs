@@ -1,4 +1,4 @@
-// Typed DataSet _DSGSTR_ of frmEACRptGSTR1: the code names no table of it and passes the set to a report as it is.
+// Typed DataSet _DSGSTR_ of frmEACRptGSTR1: the six tables the code merges by name, in the order it fills them.
 using System.Data;
 
 namespace FentaNia.Report.Reports
@@ -7,6 +7,8 @@ namespace FentaNia.Report.Reports
     {
         public _DSGSTR_() : base("_DSGSTR_")
         {
+            foreach (string t in new[] { "B2B", "B2CL", "B2CS", "HSN", "CDNR", "CDNUR" })
+                Tables.Add(t);
         }
     }
 }

@@ -37,9 +37,8 @@ BEGIN
     t.ReturnPcs, 0.000 AS ExRet, 0 AS ExRetPc, 0.000 AS Scrap, t.IssueGross - t.ReturnGross - t.KasarWt AS Loss, t.KasarWt AS Kasar,
     t.TotalAmount AS Labor, t.ProcessCostAmount AS Cost, t.RefType, t.LotID, t.LotNo
   FROM tmpProc t ORDER BY t.ProcessDate, t.ProcessID;
-  SELECT t.ProcessName, SUM(t.IssueGross) AS IssueWt, SUM(t.IssuePcs) AS IssuePcs, SUM(t.ReturnGross) AS ReturnWt, SUM(t.ReturnPcs) AS ReturnPcs,
-    SUM(t.IssueGross - t.ReturnGross - t.KasarWt) AS Loss, SUM(t.KasarWt) AS Kasar, SUM(t.TotalAmount) AS Labor, SUM(t.ProcessCostAmount) AS Cost
-  FROM tmpProc t GROUP BY t.ProcessName ORDER BY t.ProcessName;
+  -- The chosen lot's finished item, weight and quantity for the costing panel (none without a lot).
+  SELECT l.ItemID, l.Weight AS NetWt, l.Qty FROM LotSeries l WHERE l.CompanyID = CompID AND l.LotID = IFNULL(LotID, 0);
 END //
 
 CREATE OR REPLACE PROCEDURE USP_GetProcessWiseReportForPro(IN ProcessNo VARCHAR(50), IN AccountName VARCHAR(200), IN FromDate DATETIME,
@@ -52,9 +51,8 @@ BEGIN
     t.ReturnPcs AS ReturnQty, t.IssuePcs - t.ReturnPcs AS DiffQty, 0 AS KasarQty, t.IssueLabor, t.ReturnLabor, t.IssueLabor - t.ReturnLabor AS DiffLabor,
     '' AS LaborUnit, 0.00 AS KasarAmount, t.ProcessCostAmount AS CostAmount, t.MulLabourString
   FROM tmpProc t ORDER BY t.ProcessDate, t.ProcessID;
-  SELECT t.ProcessName, SUM(t.IssueGross) AS IssueGross, SUM(t.ReturnGross) AS ReturnGross, SUM(t.IssuePcs) AS IssueQty, SUM(t.ReturnPcs) AS ReturnQty,
-    SUM(t.KasarWt) AS KasarNet, SUM(t.ProcessCostAmount) AS CostAmount
-  FROM tmpProc t GROUP BY t.ProcessName ORDER BY t.ProcessName;
+  -- The chosen lot's finished item, weight and quantity for the costing panel (none without a lot).
+  SELECT l.ItemID, l.Weight AS NetWt, l.Qty FROM LotSeries l WHERE l.CompanyID = CompID AND l.LotID = IFNULL(LotID, 0);
 END //
 
 -- Items issued to processes and not yet returned, by item (frmRptProcessWiseItemStockReport).
