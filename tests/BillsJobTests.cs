@@ -24,13 +24,22 @@ namespace FentaNia.Tests
         static long NewItem() => NewRow("INSERT INTO ItemMaster (ItemName, CatID, CompID, IsActive, WithQtyOnly, SaleRate, SalePackUnitID, " +
             "SaleQtyUnitID, PurPackUnitID, PurQtyUnitID) VALUES (@p0, 1, 1, 1, 1, 10, 2, 1, 2, 1)", Name());
         static decimal Balance(long party) => Convert.ToDecimal(Scalar("SELECT IFNULL(SUM(Cash), 0) FROM AccountTrans WHERE AccID = @p0", party));
+        static decimal Stock(long item) => Convert.ToDecimal(Scalar("SELECT IFNULL(SUM(Qty), 0) FROM ItemStock WHERE ItemID = @p0", item));
 
         static T Find<T>(Control form, string name) where T : Control { return (T)form.Controls.Find(name, true)[0]; }
 
-        static void Click(Form form, string handler)
+        static void Click(Form form, string handler, object sender = null, EventArgs e = null)
         {
             form.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)
-                .Invoke(form, new object[] { null, EventArgs.Empty });
+                .Invoke(form, new object[] { sender, e ?? EventArgs.Empty });
+        }
+
+        // The user double-clicks the first row of the bill search grid in the given column.
+        static void OpenFound(frmBill form, string column)
+        {
+            DataGridView found = Find<DataGridView>(form, "grdSearch");
+            found.CurrentCell = found.Rows[0].Cells[column];
+            Click(form, "grdSearch_CellDoubleClick", found, new DataGridViewCellEventArgs(found.Columns[column].Index, 0));
         }
 
         // frmBill as mnuSale / mnuPurchase open it (frmMainPro; frmMainUltimate's Purchase too).
@@ -69,11 +78,14 @@ namespace FentaNia.Tests
             }
         }
 
-        // J16: a sale and a purchase of two items are saved on the bill screen, found again by its search and loaded back;
-        // the party's balance moves by the bill's amount (a sale: the party owes it, a purchase: it is owed to the party).
+        // J16: a sale, a purchase and their returns of two items are saved on the bill screen, found again by its search and loaded
+        // back; the party's balance moves by the bill's amount (a sale: the party owes it, a purchase: it is owed to the party) and
+        // the stock the other way (a sale takes goods out); a return turns both round.
         [Theory]
         [InlineData(25, 34, -1)]
         [InlineData(21, 33, 1)]
+        [InlineData(26, 34, 1)]
+        [InlineData(22, 33, -1)]
         public void BillOfTwoItemsIsSavedAndFoundAgain(int billType, int partyType, int sign)
         {
             long party = NewParty(partyType), ring = NewItem(), chain = NewItem();
@@ -81,6 +93,8 @@ namespace FentaNia.Tests
             frmBill form = OpenBill(billType);
             List<string> shown = StartUiTests.AnswerMessages(() =>
             {
+                Find<ComboBox>(form, "cmbAccountType").SelectedValue = partyType; // a return screen starts on no account type
+                Click(form, "cmbAccountType_Leave");
                 Find<ComboBox>(form, "cmbName").SelectedValue = party;
                 AddLine(form, ring, "2", "10");
                 AddLine(form, chain, "3", "20");
@@ -88,6 +102,7 @@ namespace FentaNia.Tests
             });
             Assert.Empty(shown);
             Assert.Equal(80m * sign, Balance(party));
+            Assert.Equal(3m * sign, Stock(chain));
 
             Find<ComboBox>(form, "cmbNameSearch").SelectedValue = party;
             Click(form, "btnSearch_Click");
@@ -96,6 +111,66 @@ namespace FentaNia.Tests
             long id = Convert.ToInt64(found.Rows[0].Cells["gcBillID"].Value);
             DataSet bill = new BLL.Bill().GetBillByID(id, 1, false);
             Assert.Equal(new[] { ring, chain }, bill.Tables[1].Rows.Cast<DataRow>().Select(r => Convert.ToInt64(r["ItemNameID"])).ToArray());
+            form.Close();
+        }
+
+        // J16: a sale is found, loaded back from the search grid, edited (a third line) and saved over itself; printed from the
+        // screen (the report stand-in shows the bill's lines) and exported to PDF as the WhatsApp PDF menu does.
+        [Fact]
+        public void SaleIsLoadedEditedPrintedAndExportedToPdf()
+        {
+            long party = NewRow("INSERT INTO Customer (CustName, CustType, CompID, IsActive, Mobile) VALUES (@p0, 34, 1, 1, '9876500012')", Name());
+            long ring = NewItem(), chain = NewItem(), pin = NewItem();
+            StartUiTests.LogIn();
+            frmBill form = OpenBill(25);
+            List<string> shown = StartUiTests.AnswerMessages(() =>
+            {
+                Find<ComboBox>(form, "cmbName").SelectedValue = party;
+                AddLine(form, ring, "2", "10");
+                AddLine(form, chain, "3", "20");
+                Click(form, "btnSave_Click");
+                Find<ComboBox>(form, "cmbNameSearch").SelectedValue = party;
+                Click(form, "btnSearch_Click");
+                OpenFound(form, "gcBillNoSearch");
+                Assert.Equal(2, Find<DataGridView>(form, "grdDetails").Rows.Count);
+                AddLine(form, pin, "1", "5");
+                Click(form, "btnSave_Click");
+            });
+            Assert.Empty(shown);
+            Assert.Equal(1L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM Bill WHERE CustID = @p0", party)));
+            Assert.Equal(-85m, Balance(party));
+            Assert.Equal(-2m, Stock(ring));
+            Assert.Equal(-1m, Stock(pin));
+
+            Click(form, "btnSearch_Click");
+            OpenFound(form, "gcBillNoSearch");
+            var printed = new Dictionary<string, DataTable>();
+            Timer timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form report in Application.OpenForms.Cast<Form>().Where(f => f is FentaNia.LanvaRio.Reports.frmRptBill).ToList())
+                {
+                    foreach (TabPage page in report.Controls.Find("rptView", true)[0].Controls[0].Controls)
+                        printed[page.Text] = (DataTable)page.Controls.OfType<DataGridView>().First().DataSource;
+                    report.Close();
+                }
+            };
+            timer.Start();
+            shown = StartUiTests.AnswerMessages(() => Click(form, "btnPrint_Click"));
+            timer.Dispose();
+            Assert.Empty(shown);
+            Assert.Equal(3, printed["BillDetails"].Rows.Count);
+            Assert.Equal(85m, Convert.ToDecimal(printed["Bill"].Rows[0]["TotalAmount"]));
+
+            string pdf = System.IO.Path.Combine(Application.StartupPath, "Sales Estimate.pdf");
+            if (System.IO.File.Exists(pdf)) System.IO.File.Delete(pdf);
+            // The WhatsApp sender as Program.Main makes it: the stand-in reports every message not sent.
+            BLL.CommonFunctions.wSender = new WhatsApp.WhatsAppSender();
+            BLL.CommonFunctions.wSender.OnMessageProcess += (s, e) => typeof(frmBill).Assembly.GetType("FentaNia.LanvaRio.Program").GetMethod("wSender_OnMessageProcess",
+                BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, new object[] { s, e });
+            shown = StartUiTests.AnswerMessages(() => Click(form, "toolStripMenuPDF_Click"));
+            Assert.Equal(new[] { "Fail.||" }, shown);
+            Assert.StartsWith("%PDF", System.IO.File.ReadAllText(pdf));
             form.Close();
         }
 

@@ -76,14 +76,18 @@ BEGIN
   SELECT IFNULL(SUM(t.Cash), 0) AS Cash, IFNULL(SUM(t.Cash1), 0) AS Cash1, IFNULL(SUM(t.Bank), 0) AS Bank, IFNULL(SUM(t.Fine), 0) AS Fine,
     IFNULL(SUM(t.Fine), 0) AS Net, IFNULL(SUM(t.Gross), 0) AS Gross, IFNULL(SUM(t.Qty), 0) AS Qty
   FROM AccountTrans t WHERE t.AccID = CustID AND (Date IS NULL OR DATE(t.TransDt) <= DATE(Date));
-  -- frmReminder: table 2 the postings up to the date with the running fine (Color R for a debit, G for a credit), table 3 the
-  -- party's open reminders but NotInRemID.
+  -- frmBill, frmRawMaterial, frmReminder: table 2 the postings up to the date with the running fine (Color R for a debit,
+  -- G for a credit), table 3 the party's open reminders but NotInRemID.
   SELECT t.RefID, t.RefType, t.TransDt AS Date, t.Fine, SUM(t.Fine) OVER (ORDER BY t.TransDt, t.TransID) AS TotalFine, t.Cash,
     IFNULL(t.Narration, '') AS Narration, IF(t.Cash < 0 OR (t.Cash = 0 AND t.Fine < 0), 'R', 'G') AS Color
   FROM AccountTrans t WHERE t.AccID = CustID AND (Date IS NULL OR DATE(t.TransDt) <= DATE(Date)) ORDER BY t.TransDt, t.TransID;
   SELECT r.RemID, r.AccID AS CustID, r.RemDt AS Date, c.CustName AS Name, r.Remarks AS Reminder, r.RefType, r.RefID
   FROM Remainder r JOIN Customer c ON c.CustID = r.AccID
   WHERE r.AccID = CustID AND r.IsDone = 0 AND r.RemID <> IFNULL(NotInRemID, 0) ORDER BY r.RemDt;
+  -- frmBill / frmRawMaterial: table 4 the party's bill defaults (no column holds SPAccID, DiscountAccID, KasarAccID, TCS, GSTTaxID).
+  SELECT c.Mobile, c.GSTIN, c.PANNo, 0 AS SPAccID, c.CustDisc, 0 AS DiscountAccID, 0 AS KasarAccID, c.TranspoterID, c.ParcelExp,
+    c.TransUnitID, c.PaymodeID, c.AddToBill, c.SalesmanID, 0 AS TCSEligible, 0 AS TCSAccID, c.CreditDays, 0 AS GSTTaxID
+  FROM Customer c WHERE c.CustID = CustID;
 END //
 
 -- Ledger of an account, every posting in date order (frmAccount detail view, frmRptAccountSummary date-wise statement).
