@@ -12,6 +12,7 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using Xunit;
 using static FentaNia.Tests.Db;
+using static FentaNia.Tests.Ui;
 
 namespace FentaNia.Tests
 {
@@ -228,9 +229,6 @@ namespace FentaNia.Tests
     public class AdminUiTests
     {
         static string Name() => "U" + Guid.NewGuid().ToString("N").Substring(0, 8);
-        static T Find<T>(Control form, string name) where T : Control => (T)form.Controls.Find(name, true)[0];
-        static object Call(object form, string method, params object[] args) =>
-            form.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, args);
 
         static void LogIn(string user, string password)
         {

@@ -9,6 +9,7 @@ using FentaNia.LanvaRio;
 using MySqlConnector;
 using Xunit;
 using static FentaNia.Tests.Db;
+using static FentaNia.Tests.Ui;
 
 namespace FentaNia.Tests
 {
@@ -26,7 +27,6 @@ namespace FentaNia.Tests
         static decimal Balance(long party) => Convert.ToDecimal(Scalar("SELECT IFNULL(SUM(Cash), 0) FROM AccountTrans WHERE AccID = @p0", party));
         static decimal Stock(long item) => Convert.ToDecimal(Scalar("SELECT IFNULL(SUM(Qty), 0) FROM ItemStock WHERE ItemID = @p0", item));
 
-        static T Find<T>(Control form, string name) where T : Control { return (T)form.Controls.Find(name, true)[0]; }
 
         static void Click(Form form, string handler, object sender = null, EventArgs e = null)
         {
@@ -150,8 +150,8 @@ namespace FentaNia.Tests
             {
                 foreach (Form report in Application.OpenForms.Cast<Form>().Where(f => f is FentaNia.LanvaRio.Reports.frmRptBill).ToList())
                 {
-                    foreach (TabPage page in report.Controls.Find("rptView", true)[0].Controls[0].Controls)
-                        printed[page.Text] = (DataTable)page.Controls.OfType<DataGridView>().First().DataSource;
+                    foreach (var table in ReportTables(report))
+                        printed[table.Key] = table.Value;
                     report.Close();
                 }
             };

@@ -9,6 +9,7 @@ using FentaNia.LanvaRio;
 using MySqlConnector;
 using Xunit;
 using static FentaNia.Tests.Db;
+using static FentaNia.Tests.Ui;
 
 namespace FentaNia.Tests
 {
@@ -22,10 +23,7 @@ namespace FentaNia.Tests
         static string Name() => "M" + Guid.NewGuid().ToString("N").Substring(0, 8);
         static decimal Stock(long item) => Convert.ToDecimal(Scalar("SELECT IFNULL(SUM(Net), 0) FROM ItemStock WHERE ItemID = @p0", item));
 
-        static T Find<T>(Control form, string name) where T : Control { return (T)form.Controls.Find(name, true)[0]; }
         static T Field<T>(object form, string name) => (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
-        static object Call(object form, string method, params object[] args) =>
-            form.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, args);
 
         static void LogIn(string user)
         {
@@ -195,26 +193,6 @@ namespace FentaNia.Tests
 
         static decimal Bal(string col, long acc) => Convert.ToDecimal(Scalar("SELECT IFNULL(SUM(" + col + "), 0) FROM AccountTrans WHERE AccID = @p0", acc));
 
-        // A report form the screen opens modally: its viewer's tables (by name) are read and the form closed.
-        static Dictionary<string, DataTable> Report<T>(Action open) where T : Form
-        {
-            Dictionary<string, DataTable> grids = null;
-            Timer timer = new Timer { Interval = 200 };
-            timer.Tick += (s, e) =>
-            {
-                foreach (T f in Application.OpenForms.OfType<T>().ToList())
-                {
-                    grids = f.Controls.Find("rptView", true)[0].Controls[0].Controls.Cast<TabPage>()
-                        .ToDictionary(p => p.Text, p => (DataTable)p.Controls.OfType<DataGridView>().First().DataSource);
-                    f.Close();
-                }
-            };
-            timer.Start();
-            try { Assert.Empty(StartUiTests.AnswerMessages(open)); }
-            finally { timer.Dispose(); }
-            return grids;
-        }
-
         static frmKarigarIRCombine KarigarVoucher(long karigar)
         {
             frmKarigarIRCombine f = new frmKarigarIRCombine(); // as frmMainPro's Karigar Issue/Receipt menu
@@ -248,7 +226,7 @@ namespace FentaNia.Tests
             Assert.Contains(StartUiTests.AnswerMessages(() => Find<Button>(f, "btnSave").PerformClick()), m => m.Contains("Record Saved Successfully"));
             Assert.Equal(-1m, Bal("Gross", k));
             Assert.Equal(0m, Bal("Qty", k));
-            Dictionary<string, DataTable> slip = Report<FentaNia.LanvaRio.Reports.frmRptKarigarIR>(() => Find<Button>(f, "btnPrint").PerformClick());
+            Dictionary<string, DataTable> slip = PrintedTables(() => StartUiTests.AnswerMessages(() => Find<Button>(f, "btnPrint").PerformClick()));
             f.Close();
             Assert.Equal(2, slip["Details"].Rows.Count);
         }

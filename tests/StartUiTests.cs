@@ -5,6 +5,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using FentaNia.LanvaRio;
 using Xunit;
+using static FentaNia.Tests.Ui;
 
 namespace FentaNia.Tests
 {
@@ -14,12 +15,6 @@ namespace FentaNia.Tests
     [Collection("UI")]
     public class StartUiTests
     {
-        static T Find<T>(Control form, string name) where T : Control { return (T)form.Controls.Find(name, true)[0]; }
-
-        static object Call(frmLogin form, string method, params object[] args)
-        {
-            return typeof(frmLogin).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, args);
-        }
 
         internal static frmLogin OpenLogin(string user, string password)
         {

@@ -10,6 +10,7 @@ using FentaNia.BLL;
 using MySqlConnector;
 using Xunit;
 using static FentaNia.Tests.Db;
+using static FentaNia.Tests.Ui;
 
 namespace FentaNia.Tests
 {
@@ -227,9 +228,6 @@ namespace FentaNia.Tests
     public class UltimateProcessScreenTests
     {
         static string Name() => "V" + Guid.NewGuid().ToString("N").Substring(0, 8);
-        static T Find<T>(Control form, string name) where T : Control { return (T)form.Controls.Find(name, true)[0]; }
-        static object Call(object form, string method, params object[] args) =>
-            form.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, args);
         static List<string> Click(Control form, string button) => StartUiTests.AnswerMessages(() => Find<Button>(form, button).PerformClick());
 
         // A button of the main form's process panel (which its designer keeps hidden) pressed through its Click handler.
@@ -250,8 +248,7 @@ namespace FentaNia.Tests
             Dictionary<string, DataTable> grids = null;
             frm.Shown += (s, e) =>
             {
-                grids = frm.Controls.Find("rptView", true)[0].Controls[0].Controls.Cast<TabPage>()
-                    .ToDictionary(p => p.Text, p => (DataTable)p.Controls.OfType<DataGridView>().First().DataSource);
+                grids = ReportTables(frm);
                 frm.Close();
             };
             Assert.Empty(StartUiTests.AnswerMessages(() => frm.ShowDialog()));
@@ -388,26 +385,6 @@ namespace FentaNia.Tests
             f.Close();
         }
 
-        // The report form a button of the main form opens (modal): its data tables as the viewer got them.
-        static Dictionary<string, DataTable> ReportOf(Form main, string button)
-        {
-            Dictionary<string, DataTable> tables = null;
-            var timer = new Timer { Interval = 200 };
-            timer.Tick += (s, e) =>
-            {
-                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f != main && f.Modal && f.Name.StartsWith("frmRpt")).ToList())
-                {
-                    tables = f.Controls.Find("rptView", true)[0].Controls[0].Controls.Cast<TabPage>()
-                        .ToDictionary(p => p.Text, p => (DataTable)p.Controls.OfType<DataGridView>().First().DataSource);
-                    f.Close();
-                }
-            };
-            timer.Start();
-            try { Assert.Empty(Press(main, button)); }
-            finally { timer.Dispose(); }
-            return tables;
-        }
-
         [Fact] // J28/J29: two items go to two karigars on two process screens (Die Cutting, Casting); the Ultimate dashboard's
         // grids and its two reports show each entry, item and karigar while out; both come back and leave the lists.
         public void TwoItemsOnTwoProcessesShowInTheDashboardWithTheirKarigarsAndComeBack()
@@ -442,9 +419,9 @@ namespace FentaNia.Tests
             Assert.Equal(new object[] { wax, name1, 12m }, metal.Where(r => Convert.ToInt64(r["ProcessID"]) == p1).Select(r => new[] { r["ISID"], r["KarigarName"], r["NetWeight"] }).Single());
             Assert.Equal(new object[] { ring, name2, 8m }, metal.Where(r => Convert.ToInt64(r["ProcessID"]) == p2).Select(r => new[] { r["ISID"], r["KarigarName"], r["NetWeight"] }).Single());
             // Its print buttons: karigar issue in process (who holds each entry) and metal in process (which item is out where).
-            DataTable rep = ReportOf(main, "btnIssuePrint")["Table1"];
+            DataTable rep = PrintedTables(() => Press(main, "btnIssuePrint"))["Table1"];
             Assert.Equal(new[] { name1, name2 }, new[] { p1, p2 }.Select(p => rep.Rows.Cast<DataRow>().Single(r => Convert.ToInt64(r["ProcessID"]) == p)["Karigar"]));
-            rep = ReportOf(main, "btnMetalInProcessPrint")["Table1"];
+            rep = PrintedTables(() => Press(main, "btnMetalInProcessPrint"))["Table1"];
             Assert.Equal(new object[] { wax, ring }, new[] { p1, p2 }.Select(p => rep.Rows.Cast<DataRow>().Single(r => Convert.ToInt64(r["ProcessID"]) == p)["ISID"]));
 
             ReturnOnProcess(2, name1, p1, wax, "12.000", "3");
@@ -473,7 +450,7 @@ namespace FentaNia.Tests
             var casting = new frmCastingProcess { ID = id, ProcessTypeID = 0, OntheFly = true };
             Assert.Empty(StartUiTests.AnswerMessages(() => casting.Show()));
             Assert.Equal(25m, Convert.ToDecimal(Find<DataGridView>(casting, "grdIssue").Rows.Cast<DataGridViewRow>().Single().Cells["gcGrossI"].Value));
-            Assert.NotEmpty(ReportOf(casting, "btnPrint").Values.Where(t => t.Columns.Contains("ItemID") && t.Rows.Count > 0));
+            Assert.NotEmpty(PrintedTables(() => Press(casting, "btnPrint")).Values.Where(t => t.Columns.Contains("ItemID") && t.Rows.Count > 0));
             casting.Close();
 
             long mid = new MasterPiece { ProcessNo = "M1", ProcessDate = DateTime.Today, ProcessTypeID = 24, AccountID = k, Remarks = "", TotalAmount = 40m,
@@ -484,7 +461,7 @@ namespace FentaNia.Tests
             Assert.Empty(StartUiTests.AnswerMessages(() => piece.Show()));
             Assert.Equal(3L, Convert.ToInt64(Find<DataGridView>(piece, "grdIssueDetails").Rows.Cast<DataGridViewRow>().Single().Cells["gcDieQtyI"].Value));
             Assert.Empty(Find<DataGridView>(piece, "grdReturnDetails").Rows);
-            Assert.NotEmpty(ReportOf(piece, "btnPrint").Values.Where(t => t.Rows.Count > 0));
+            Assert.NotEmpty(PrintedTables(() => Press(piece, "btnPrint")).Values.Where(t => t.Rows.Count > 0));
             piece.Close();
         }
 

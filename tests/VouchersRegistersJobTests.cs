@@ -13,6 +13,7 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using Xunit;
 using static FentaNia.Tests.Db;
+using static FentaNia.Tests.Ui;
 
 namespace FentaNia.Tests
 {
@@ -39,9 +40,6 @@ namespace FentaNia.Tests
             return v.SaveRecord(v, lines.ToList(), id == 0);
         }
 
-        static object Call(object form, string method, params object[] args) =>
-            form.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, args);
-        static T Find<T>(Control form, string name) where T : Control => (T)form.Controls.Find(name, true)[0];
 
         [Fact]
         public void JournalVoucherOfTwoLinesBalancesIsFoundEditedAndPrinted()

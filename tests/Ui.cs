@@ -1,0 +1,44 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+namespace FentaNia.Tests
+{
+    // Reaching a screen's controls and private handlers as its user and its opener would.
+    static class Ui
+    {
+        public static T Find<T>(Control form, string name) where T : Control => (T)form.Controls.Find(name, true)[0];
+
+        public static object Call(object form, string method, params object[] args) =>
+            form.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, args);
+
+        // The data tables a report window shows (the viewer stand-in keeps one tab with a grid per table), by table name.
+        public static Dictionary<string, DataTable> ReportTables(Form report) =>
+            report.Controls.Find("rptView", true)[0].Controls[0].Controls.Cast<TabPage>()
+                .ToDictionary(p => p.Text, p => (DataTable)p.Controls.OfType<DataGridView>().First().DataSource);
+
+        // Runs open (which gives back the messages it showed: none expected), which opens a report window modally; gives the
+        // tables that window showed and closes it.
+        public static Dictionary<string, DataTable> PrintedTables(Func<List<string>> open)
+        {
+            Dictionary<string, DataTable> tables = null;
+            var timer = new Timer { Interval = 200 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Controls.Find("rptView", true).Length > 0).ToList())
+                {
+                    tables = ReportTables(f);
+                    f.Close();
+                }
+            };
+            timer.Start();
+            try { Assert.Empty(open()); }
+            finally { timer.Dispose(); }
+            return tables;
+        }
+    }
+}
