@@ -201,5 +201,86 @@ namespace FentaNia.Tests
             Assert.Equal(new[] { 25.5m, 10m }, new[] { "NetWt", "Qty" }.Select(c => Convert.ToDecimal(r[c])));
             Assert.Empty(p.GetProcessWiseReportForPro("", "", day, day, Comp, 1, 0, false, 0).Tables[1].Rows);
         }
+
+        // J39: the stock summary screen, opened as frmMainPro's menu opens it, counts the opening typed on the item (5 + 10 - 3),
+        // and Preview (the report) leaves its TOTAL row one sum of the rows, not the rows plus the last TOTAL.
+        [Fact]
+        public void StockSummaryScreenCountsTheOpeningAndTotalsOnce()
+        {
+            StartUiTests.LogIn();
+            long party = NewParty(), item = NewRow("INSERT INTO ItemMaster (ItemName, CompID, CatID, QtyN, Amount, PurRate) VALUES (@p0, @p1, 1, 5, 50, 10)", Name(), Comp);
+            SaveBill(21, party, new DateTime(2024, 5, 2), (item, 10, 150, 0));
+            SaveBill(25, party, new DateTime(2024, 5, 3), (item, 3, 90, 0));
+            var f = new FentaNia.LanvaRio.Reports.frmRptStockSummaryNew { IsNoBranch = true };
+            decimal qty = 0, total = 0, totalAfterPreview = -1;
+            Func<string, decimal> qtyOf = filter => Convert.ToDecimal(((DataTable)Ui.Find<System.Windows.Forms.DataGridView>(f, "grdDetails").DataSource).Select(filter).Single()["Qty"]);
+            f.Shown += (s, e) =>
+            {
+                qty = qtyOf("ItemID = " + item);
+                total = qtyOf("ItemName = 'TOTAL :'");
+                Ui.Find<System.Windows.Forms.Button>(f, "btnPreview").PerformClick();
+                totalAfterPreview = qtyOf("ItemName = 'TOTAL :'");
+                f.Close();
+            };
+            Assert.Empty(StartUiTests.AnswerMessages(() => f.ShowDialog()));
+            Assert.Equal(12m, qty);
+            Assert.Equal(total, totalAfterPreview);
+        }
+
+        // J40: the karigar account in T format, opened as the main forms open it, shows a process entry's issue on the left
+        // (udhar) and its return on the right (jama) of one row, with the totals row under them.
+        [Fact]
+        public void KarigarTFormatPairsIssueAndReturn()
+        {
+            var day = new DateTime(2024, 9, 9);
+            long k = NewRow("INSERT INTO Customer (CustName, CustType, CompID) VALUES (@p0, 3, @p1)", Name(), Comp), item = NewItem(0, 0);
+            string no = Name();
+            new ProcessNew { ProcessNo = no, ProcessDate = day, ProcessTypeID = 2, AccountID = k, Status = 2, Remarks = "", RefType = 38, CompID = Comp,
+                TotalAmount = 0m, Narration = "", UserFullName = "t", LogNote = "", OldCustomer = "", NewCustomer = "", LotNo = "" }.SaveProcess(new List<ProcessDetailNew> {
+                new ProcessDetailNew { IRTypeID = 0, IRDate = day, ISID = item, ItemID = item, Gross = 20m, Pcs = 4, RefType = 38, CompID = Comp, AccID = k, ProcessNo = no },
+                new ProcessDetailNew { IRTypeID = 1, IRDate = day, ItemID = item, Gross = 12m, Pcs = 4, RefType = 38, CompID = Comp, AccID = k, ProcessNo = no } }, "", "", "");
+            StartUiTests.LogIn();
+            var f = new FentaNia.LanvaRio.frmRptKarigarAcTFormat();
+            DataTable shown = null;
+            f.Shown += (s, e) =>
+            {
+                Ui.Find<System.Windows.Forms.ComboBox>(f, "cmbKarigar").SelectedValue = k;
+                foreach (string d in new[] { "dtpFromDate", "dtpToDate", "dtpRFromDate", "dtpRToDate" })
+                    Ui.Find<System.Windows.Forms.DateTimePicker>(f, d).Value = day;
+                Ui.Find<System.Windows.Forms.Button>(f, "btnSearch").PerformClick();
+                shown = ((DataTable)Ui.Find<System.Windows.Forms.DataGridView>(f, "grdReceiptDetail").DataSource).Copy();
+                f.Close();
+            };
+            Assert.Empty(StartUiTests.AnswerMessages(() => f.ShowDialog()));
+            DataRow r = shown.Select("RecNo = '" + no + "'").Single();
+            Assert.Equal(new[] { 20m, 12m }, new[] { "Gross", "JGross" }.Select(c => Convert.ToDecimal(r[c])));
+            Assert.Equal(no, r["JRecNo"]);
+            Assert.Equal(20m, Convert.ToDecimal(shown.Select("PayModeLabel = '     Total:'").Single()["Gross"]));
+        }
+
+        // J43: a sale edited and then deleted (Bill.SaveRecord with its id, Bill.DeleteBill, as frmBill does) is in the audit log
+        // that frmRptLog searches, with the note, the old and new amount; another day's log does not list it.
+        [Fact]
+        public void AuditLogListsTheEditedAndDeletedBill()
+        {
+            long party = NewParty(), item = NewItem(0, 0);
+            var day = DateTime.Today;
+            var li = new List<BillDetail> { new BillDetail { SrNo = 1, ItemID = item, Qty = 1, TotalQty = 1, ItemAmount = 100, TransDt = day, ExpDate = day, RefType = 25, CompID = Comp } };
+            var b = new Bill { BillNo = Name(), BillDate = day, RefDate = day, CustID = party, BillType = 25, IsActive = true, CompID = Comp, CompYearID = Year,
+                TotalAmount = 100, Amt = 100, UserFullName = "tester" };
+            Func<long> save = () => b.SaveRecord(li, new BillParcel(), 1, 0, "Bill", "", false, JsonConvert.SerializeObject(li, new IsoDateTimeConverter()), "",
+                false, "[]", false, "[]");
+            b.BillID = save();
+            b.TotalAmount = 150; b.OldTotalAmount = 100; b.LogNote = "Sales Bill Of X"; b.OldCustomer = "X"; b.NewCustomer = "X";
+            save();
+            new Bill().DeleteBill(b.BillID, 25, b.BillNo, day, "Delete Sales Bill From Account", "X", day, 1, "tester", Comp, false);
+
+            var um = new UserMgmt();
+            DataRow[] log = um.GetLogReport(day, day, "", "", Comp).Select("VocherNo = '" + b.BillNo + "'", "LogID");
+            Assert.Equal(new[] { "Edit", "Delete" }, log.Select(r => r["Operation"].ToString()));
+            Assert.Equal(new[] { 100m, 150m }, new[] { "OldAmount", "NewAmount" }.Select(c => Convert.ToDecimal(log[0][c])));
+            Assert.Equal("Delete Sales Bill From Account", log[1]["Note"]);
+            Assert.Empty(um.GetLogReport(day.AddDays(-1), day.AddDays(-1), "", "", Comp).Select("VocherNo = '" + b.BillNo + "'"));
+        }
     }
 }

@@ -8,6 +8,19 @@ namespace FentaNia.Report.Reports
         public DSMfgProcessWiseForPro() : base("DSMfgProcessWiseForPro")
         {
             tbl_GetAccountDetailsForAccounts = Tables.Add("tbl_GetAccountDetailsForAccounts");
+            // The columns frmRptKarigarAcTFormat fills row by row: the left (udhar) side and the right (jama) side with a J prefix.
+            foreach (string side in new[] { "", "J" })
+            {
+                tbl_GetAccountDetailsForAccounts.Columns.Add(side + "RecDt", typeof(System.DateTime));
+                foreach (string c in new[] { "RecNo", "PayModeLabel", "Per", "Narration" })
+                    tbl_GetAccountDetailsForAccounts.Columns.Add(side + c, typeof(string));
+                foreach (string c in new[] { "Gross", "Less", "Net", "Qty", "Labour", "Amount", "RecID" })
+                    tbl_GetAccountDetailsForAccounts.Columns.Add(side + c, typeof(decimal));
+            }
+            foreach (string c in new[] { "PayMode", "RefType", "IsOrnament" })
+                tbl_GetAccountDetailsForAccounts.Columns.Add(c, typeof(decimal));
+            tbl_GetAccountDetailsForAccounts.Columns.Add("PRTypeID", typeof(string));
+            tbl_GetAccountDetailsForAccounts.Columns.Add("DataType", typeof(string));
             GetProcessWiseReportForPro = Tables.Add("GetProcessWiseReportForPro");
         }
 

@@ -190,6 +190,11 @@ BEGIN
     END IF;
   END IF;
 
+  IF IFNULL(BillID, 0) > 0 THEN -- an edited bill goes to the audit log (frmRptLog)
+    INSERT INTO tblLog (Operation, VocherNo, VoucherDate, OldCustomer, NewCustomer, OldQty, NewQty, OldAmount, NewAmount, Note, UserName, CompID)
+    VALUES ('Edit', IFNULL(BillNo, ''), BillDt, IFNULL(OldCustomer, ''), IFNULL(NewCustomer, ''), IFNULL(OldQtyTotal, 0), IFNULL(QtyTotal, 0),
+      IFNULL(OldTotalAmount, 0), IFNULL(TotalAmount, 0), LEFT(IFNULL(LogNote, ''), 500), IFNULL(UserFullName, ''), CompID);
+  END IF;
   SET RetBillID = vID;
 END //
 
@@ -199,6 +204,9 @@ CREATE OR REPLACE PROCEDURE USP_DeleteBill(IN BillID BIGINT, IN RefType BIGINT, 
 BEGIN
   CALL BillClearPostings(BillID);
   UPDATE Bill b SET b.IsActive = 0 WHERE b.BillID = BillID;
+  INSERT INTO tblLog (Operation, VocherNo, VoucherDate, OldCustomer, OldQty, Note, UserName, CompID)
+  VALUES ('Delete', IFNULL(VoucherNo, ''), VoucherDt, IFNULL(OldCustomer, ''), IFNULL(OldQty, 0), LEFT(IFNULL(LogNote, ''), 500),
+    IFNULL(UserFullName, ''), CompID);
 END //
 
 CREATE OR REPLACE PROCEDURE USP_U_UpdateForCancel(IN BillID BIGINT, IN IRNNo VARCHAR(100), IN SignedQR TEXT, IN IRNResponce TEXT,

@@ -25,10 +25,10 @@ CREATE OR REPLACE PROCEDURE StockSummaryRows(IN pComp INT, IN pItem BIGINT, IN p
 BEGIN
   SELECT IFNULL(g.CatName, '') AS CatName, IFNULL(i.Barcode, '') AS Barcode, i.ItemID, i.ItemName, IFNULL(s.Gross, 0) AS Gross,
     IFNULL(s.Less, 0) AS Less, i.Weight + IFNULL(s.Net, 0) AS Net, i.OpeningPack + IFNULL(s.Pack, 0) AS Pack, i.SalePackUnitID AS PackUnitID,
-    IFNULL(pu.MUName, '') AS PackUnit, i.QtyPerPack, i.Qty + IFNULL(s.Qty, 0) AS Qty, i.MUID AS QtyPerPackUnitID,
+    IFNULL(pu.MUName, '') AS PackUnit, i.QtyPerPack, i.QtyN + IFNULL(s.Qty, 0) AS Qty, i.MUID AS QtyPerPackUnitID,
     IFNULL(mu.MUName, '') AS QtyPerPackUnit, i.SaleRate AS Rate, i.SalePer AS RateUnitID, IFNULL(mu.MUName, '') AS RateUnit,
     i.Amount + IFNULL(s.Amount, 0) AS Amount, i.PurRate AS StockValue, IFNULL(mu.MUName, '') AS StockUnit,
-    ROUND((i.Qty + IFNULL(s.Qty, 0)) * i.PurRate, 2) AS Value, IFNULL(sp.CustName, '') AS SupplierName
+    ROUND((i.QtyN + IFNULL(s.Qty, 0)) * i.PurRate, 2) AS Value, IFNULL(sp.CustName, '') AS SupplierName
   FROM ItemMaster i LEFT JOIN Category g ON g.CatID = i.CatID LEFT JOIN MU mu ON mu.MUID = i.MUID
     LEFT JOIN MU pu ON pu.MUID = i.SalePackUnitID LEFT JOIN Customer sp ON sp.CustID = i.SupplierID
     LEFT JOIN (SELECT x.ItemID, SUM(x.Gross) AS Gross, SUM(x.Less) AS Less, SUM(x.Net) AS Net, SUM(x.Pack) AS Pack, SUM(x.Qty) AS Qty,
@@ -37,7 +37,7 @@ BEGIN
                WHERE x.CompID = pComp OR pBranches AND m.ParentCompID = pComp GROUP BY x.ItemID) s ON s.ItemID = i.ItemID
   WHERE i.CompID = pComp AND i.IsActive = 1 AND (IFNULL(pItem, 0) = 0 OR i.ItemID = pItem)
     AND (IFNULL(pCats, '') IN ('', '0') OR FIND_IN_SET(i.CatID, pCats)) AND (IFNULL(pSupplier, 0) = 0 OR i.SupplierID = pSupplier)
-    AND (pZero OR i.Qty + IFNULL(s.Qty, 0) <> 0 OR i.Weight + IFNULL(s.Net, 0) <> 0)
+    AND (pZero OR i.QtyN + IFNULL(s.Qty, 0) <> 0 OR i.Weight + IFNULL(s.Net, 0) <> 0)
   ORDER BY g.CatName, i.ItemName;
 END //
 

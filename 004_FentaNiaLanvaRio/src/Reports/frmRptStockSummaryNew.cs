@@ -476,9 +476,9 @@ namespace FentaNia.LanvaRio.Reports
                         }
                     }
                     // By this point the report already holds its merged copy of the rows. The
-                    // TOTAL row appended here goes only into dtItemStock, which the totals routine
-                    // binds to the hidden grid. Its sums are read from whatever rows the grid
-                    // showed before this click.
+                    // TOTAL row appended here goes only into dtItemStock, bound first to the
+                    // hidden grid so that its sums are of these rows.
+                    grdDetails.DataSource = dtItemStock;
                     CalculateStockSummaryTotal(dtItemStock);
                 }
             }
