@@ -282,5 +282,24 @@ namespace FentaNia.Tests
             Assert.Equal("Delete Sales Bill From Account", log[1]["Note"]);
             Assert.Empty(um.GetLogReport(day.AddDays(-1), day.AddDays(-1), "", "", Comp).Select("VocherNo = '" + b.BillNo + "'"));
         }
+
+        // J40: the process-wise karigar stock without a karigar chosen sums the karigars of the company of the edition it is
+        // given (GV.SubType: 5 the Ultimate company 2, 3 the Pro company 1), not the karigars whose account type equals it.
+        [Fact]
+        public void ProcessWiseKarigarStockIsOfTheEditionsCompany()
+        {
+            var day = new DateTime(2024, 9, 12);
+            long k = NewRow("INSERT INTO Customer (CustName, CustType, CompID) VALUES (@p0, 3, 2)", Name()),
+                item = NewRow("INSERT INTO ItemMaster (ItemName, CompID) VALUES (@p0, 2)", Name());
+            string no = Name();
+            new ProcessNew { ProcessNo = no, ProcessDate = day, ProcessTypeID = 2, AccountID = k, Status = 2, Remarks = "", RefType = 38, CompID = 2,
+                TotalAmount = 0m, Narration = "", UserFullName = "t", LogNote = "", OldCustomer = "", NewCustomer = "", LotNo = "" }.SaveProcess(new List<ProcessDetailNew> {
+                new ProcessDetailNew { IRTypeID = 0, IRDate = day, ISID = item, ItemID = item, Gross = 20m, Pcs = 4, RefType = 38, CompID = 2, AccID = k, ProcessNo = no },
+                new ProcessDetailNew { IRTypeID = 1, IRDate = day, ItemID = item, Gross = 12m, Pcs = 4, RefType = 38, CompID = 2, AccID = k, ProcessNo = no } }, "", "", "");
+
+            var am = new AccountMaster();
+            Assert.Equal(8m, Convert.ToDecimal(am.GetProcessWiseKarigarStockSummary(0, 0, 5).Select("ItemID = " + item).Single()["Net"]));
+            Assert.Empty(am.GetProcessWiseKarigarStockSummary(0, 0, 3).Select("ItemID = " + item));
+        }
     }
 }

@@ -35,19 +35,20 @@ BEGIN
   FROM tmpKarMove m ORDER BY m.KarigarName, m.ItemName, m.Date, m.ISID;
 END //
 
--- What karigars hold by item for a process (KarigarIR.ProcID; 0 all); SubType the karigar group (0 all).
+-- What karigars hold by item for a process (KarigarIR.ProcID; 0 all); SubType the edition of the company (GV.SubType), whose
+-- karigars count when none is chosen.
 CREATE OR REPLACE PROCEDURE USP_GetProcessWiseKarigarStockSummary(IN ProcessID INT, IN CustID BIGINT, IN SubType INT)
 BEGIN
   DECLARE vComp INT DEFAULT IFNULL((SELECT c.CompID FROM Customer c WHERE c.CustID = CustID), 0);
   DROP TEMPORARY TABLE IF EXISTS tmpKarMoveAll;
   CREATE TEMPORARY TABLE tmpKarMoveAll (ItemID BIGINT, ItemName VARCHAR(200), Net DECIMAL(18,3), Qty DECIMAL(18,3));
   IF vComp = 0 THEN
-    SELECT MIN(c.CompID) INTO vComp FROM Company c;
+    SELECT IFNULL(MIN(IF(c.SubType = SubType, c.CompID, NULL)), MIN(c.CompID)) INTO vComp FROM Company c;
   END IF;
   CALL KarigarMovesFill(vComp, CustID, 0, NULL, NULL);
   SELECT m.ItemID, MAX(m.ItemName) AS ItemName, SUM(m.Net) AS Net, SUM(m.Qty) AS Qty
   FROM tmpKarMove m
-  WHERE (IFNULL(ProcessID, 0) = 0 OR m.ProcID = ProcessID) AND (IFNULL(SubType, 0) = 0 OR m.KarigarTypeID = SubType)
+  WHERE IFNULL(ProcessID, 0) = 0 OR m.ProcID = ProcessID
   GROUP BY m.ItemID HAVING Net <> 0 OR Qty <> 0 ORDER BY ItemName;
 END //
 DELIMITER ;
