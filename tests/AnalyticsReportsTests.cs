@@ -82,7 +82,8 @@ namespace FentaNia.Tests
             Assert.Empty(new Customer().GetSalesAnalyticReport(Comp, day.AddDays(2), day.AddDays(3), 0, party, 1, 0, 0, 0).Rows);
         }
 
-        // J40: a process entry's issue and return to a karigar give his item-wise stock (issued - returned) and the process report's loss.
+        // J40: a process entry's issue and return to a karigar give his item-wise stock (issued - returned), the process report's loss
+        // and the item still in process.
         [Fact]
         public void KarigarStockAndProcessReportFollowTheProcessEntry()
         {
@@ -100,6 +101,9 @@ namespace FentaNia.Tests
             Assert.Equal(new[] { 20m, 12m, 8m }, new[] { "IssueNet", "ReceiptNet", "PendingNet" }.Select(c => Convert.ToDecimal(ks[c])));
             DataRow pr = new ProcessNew().GetProcessWiseReport(no, "", 0, day, day, 1, Comp, 1, 0).Tables[0].Rows[0];
             Assert.Equal(8m, Convert.ToDecimal(pr["Loss"]));
+            // The item in process screen runs InStock - OutStock into its balance: 20 went into the process, 12 came out.
+            DataRow ip = new ProcessNew().GetItemStockforReport(Comp, day, day, 1, item, 0, 0).Rows[0];
+            Assert.Equal(new[] { 20m, 12m }, new[] { "InStock", "OutStock" }.Select(c => Convert.ToDecimal(ip[c])));
             Assert.Empty(new AccountMaster().GetItemWiseKarigarStock(Comp, k, day.AddDays(1), day.AddDays(1), item).Tables[0].Rows);
         }
 

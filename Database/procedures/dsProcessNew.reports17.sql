@@ -102,13 +102,14 @@ BEGIN
   FROM CompanyProcess c WHERE c.CompID = CompID AND (NOT IFNULL(IsAllow, 0) OR c.IsAllow = 1) ORDER BY c.No, c.ProcessTypeID;
 END //
 
--- Items in process: issued to process entries (OutStock), returned (InStock), and still out (Total) by item.
+-- Items in process: what went into process entries (InStock, the issues), came out of them (OutStock, the returns), and is still
+-- in process (Total; the screen runs In - Out per item into it).
 CREATE OR REPLACE PROCEDURE USP_GetItemStockforReport(IN CompID INT, IN LanguageID INT, IN FromDate DATETIME, IN ToDate DATETIME, IN ItemID BIGINT,
   IN ProcessID BIGINT, IN CatID BIGINT)
 BEGIN
   CALL ProcessSummaryFill(CompID, '', '', 0, FromDate, ToDate, ProcessID);
   SELECT d.ItemID, IFNULL(MAX(i.ItemName), '') AS ItemName, IFNULL(MAX(g.CatName), '') AS CatName,
-    SUM(IF(d.IRTypeID = 1, d.Weight, 0)) AS InStock, SUM(IF(d.IRTypeID = 0, d.Weight, 0)) AS OutStock,
+    SUM(IF(d.IRTypeID = 0, d.Weight, 0)) AS InStock, SUM(IF(d.IRTypeID = 1, d.Weight, 0)) AS OutStock,
     SUM(IF(d.IRTypeID = 0, d.Weight, -d.Weight)) AS Total
   FROM tmpProc t JOIN ProcessDetailNew d ON d.ProcessID = t.ProcessID LEFT JOIN ItemMaster i ON i.ItemID = d.ItemID
   LEFT JOIN Category g ON g.CatID = i.CatID
