@@ -207,7 +207,8 @@ namespace FentaNia.Tests
         }
 
         // J39: the stock summary screen, opened as frmMainPro's menu opens it, counts the opening typed on the item (5 + 10 - 3),
-        // and Preview (the report) leaves its TOTAL row one sum of the rows, not the rows plus the last TOTAL.
+        // values it at the chosen rate (here the item master's purchase rate, 10), and Preview (the report) leaves its TOTAL
+        // row one sum of the rows, not the rows plus the last TOTAL.
         [Fact]
         public void StockSummaryScreenCountsTheOpeningAndTotalsOnce()
         {
@@ -216,11 +217,16 @@ namespace FentaNia.Tests
             SaveBill(21, party, new DateTime(2024, 5, 2), (item, 10, 150, 0));
             SaveBill(25, party, new DateTime(2024, 5, 3), (item, 3, 90, 0));
             var f = new FentaNia.LanvaRio.Reports.frmRptStockSummaryNew { IsNoBranch = true };
-            decimal qty = 0, total = 0, totalAfterPreview = -1;
-            Func<string, decimal> qtyOf = filter => Convert.ToDecimal(((DataTable)Ui.Find<System.Windows.Forms.DataGridView>(f, "grdDetails").DataSource).Select(filter).Single()["Qty"]);
+            decimal qty = 0, amount = 0, total = 0, totalAfterPreview = -1;
+            Func<string, string, decimal> valueOf = (filter, col) => Convert.ToDecimal(((DataTable)Ui.Find<System.Windows.Forms.DataGridView>(f, "grdDetails").DataSource).Select(filter).Single()[col]);
+            Func<string, decimal> qtyOf = filter => valueOf(filter, "Qty");
             f.Shown += (s, e) =>
             {
+                var rates = Ui.Find<System.Windows.Forms.ComboBox>(f, "cmbPriceList");
+                rates.SelectedIndex = rates.Items.Cast<DataRowView>().ToList().FindIndex(r => r["PriceListName"].ToString() == "ITEM MASTER PURCHASE RATE");
+                Ui.Find<System.Windows.Forms.Button>(f, "btnSearch").PerformClick();
                 qty = qtyOf("ItemID = " + item);
+                amount = valueOf("ItemID = " + item, "Amount");
                 total = qtyOf("ItemName = 'TOTAL :'");
                 Ui.Find<System.Windows.Forms.Button>(f, "btnPreview").PerformClick();
                 totalAfterPreview = qtyOf("ItemName = 'TOTAL :'");
@@ -228,6 +234,7 @@ namespace FentaNia.Tests
             };
             Assert.Empty(StartUiTests.AnswerMessages(() => f.ShowDialog()));
             Assert.Equal(12m, qty);
+            Assert.Equal(120m, amount);
             Assert.Equal(total, totalAfterPreview);
         }
 

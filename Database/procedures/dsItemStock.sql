@@ -19,15 +19,17 @@ DELIMITER ;
 -- an item's stock is its opening on ItemMaster plus SUM of its ItemStock rows; a party's balance SUM of its AccountTrans rows.
 DELIMITER //
 
--- One row per item of the company (category / item / supplier filters; ItemCatIDs: "CatID,CatID,..." or one CatID).
+-- One row per item of the company (category / item / supplier filters; ItemCatIDs: "CatID,CatID,..." or one CatID). With a
+-- price-list choice (pPriceList, see ItemListRate) the rate is that choice's and the amount the stock at it.
 CREATE OR REPLACE PROCEDURE StockSummaryRows(IN pComp INT, IN pItem BIGINT, IN pCats VARCHAR(4000), IN pBranches BOOLEAN, IN pZero BOOLEAN,
-  IN pSupplier BIGINT)
+  IN pSupplier BIGINT, IN pPriceList INT)
 BEGIN
   SELECT IFNULL(g.CatName, '') AS CatName, IFNULL(i.Barcode, '') AS Barcode, i.ItemID, i.ItemName, IFNULL(s.Gross, 0) AS Gross,
     IFNULL(s.Less, 0) AS Less, i.Weight + IFNULL(s.Net, 0) AS Net, i.OpeningPack + IFNULL(s.Pack, 0) AS Pack, i.SalePackUnitID AS PackUnitID,
     IFNULL(pu.MUName, '') AS PackUnit, i.QtyPerPack, i.QtyN + IFNULL(s.Qty, 0) AS Qty, i.MUID AS QtyPerPackUnitID,
-    IFNULL(mu.MUName, '') AS QtyPerPackUnit, i.SaleRate AS Rate, i.SalePer AS RateUnitID, IFNULL(mu.MUName, '') AS RateUnit,
-    i.Amount + IFNULL(s.Amount, 0) AS Amount, i.PurRate AS StockValue, IFNULL(mu.MUName, '') AS StockUnit,
+    IFNULL(mu.MUName, '') AS QtyPerPackUnit, IF(pPriceList IS NULL, i.SaleRate, ItemListRate(i.ItemID, pPriceList)) AS Rate, i.SalePer AS RateUnitID, IFNULL(mu.MUName, '') AS RateUnit,
+    IF(pPriceList IS NULL, i.Amount + IFNULL(s.Amount, 0), ROUND((i.QtyN + IFNULL(s.Qty, 0)) * ItemListRate(i.ItemID, pPriceList), 2)) AS Amount,
+    i.PurRate AS StockValue, IFNULL(mu.MUName, '') AS StockUnit,
     ROUND((i.QtyN + IFNULL(s.Qty, 0)) * i.PurRate, 2) AS Value, IFNULL(sp.CustName, '') AS SupplierName
   FROM ItemMaster i LEFT JOIN Category g ON g.CatID = i.CatID LEFT JOIN MU mu ON mu.MUID = i.MUID
     LEFT JOIN MU pu ON pu.MUID = i.SalePackUnitID LEFT JOIN Customer sp ON sp.CustID = i.SupplierID
@@ -44,18 +46,18 @@ END //
 CREATE OR REPLACE PROCEDURE USP_GetItemStockForStockSummary(IN CompID INT, IN Item INT, IN Category INT, IN IsItemWiseBarcode BOOLEAN,
   IN StockOnlyInPc BOOLEAN, IN PriceListID INT)
 BEGIN
-  CALL StockSummaryRows(CompID, Item, CAST(IFNULL(Category, 0) AS CHAR), FALSE, FALSE, 0);
+  CALL StockSummaryRows(CompID, Item, CAST(IFNULL(Category, 0) AS CHAR), FALSE, FALSE, 0, IFNULL(PriceListID, 0));
 END //
 
 CREATE OR REPLACE PROCEDURE USP_GetItemStockForStockSummaryNew(IN CompID INT, IN Item INT, IN Category VARCHAR(4000), IN IsItemWiseBarcode BOOLEAN,
   IN StockOnlyInPc BOOLEAN, IN PriceListID INT, IN WithQtyPerPack BOOLEAN, IN IsIncludingZero BOOLEAN, IN SupplierID BIGINT)
 BEGIN
-  CALL StockSummaryRows(CompID, Item, Category, FALSE, IFNULL(IsIncludingZero, 0), SupplierID);
+  CALL StockSummaryRows(CompID, Item, Category, FALSE, IFNULL(IsIncludingZero, 0), SupplierID, IFNULL(PriceListID, 0));
 END //
 
 CREATE OR REPLACE PROCEDURE USP_GetItemStockSummaryForBranch(IN CompID INT, IN Item INT, IN Category INT, IN IsItemWiseBarcode BOOLEAN)
 BEGIN
-  CALL StockSummaryRows(CompID, Item, CAST(IFNULL(Category, 0) AS CHAR), TRUE, FALSE, 0);
+  CALL StockSummaryRows(CompID, Item, CAST(IFNULL(Category, 0) AS CHAR), TRUE, FALSE, 0, NULL);
 END //
 
 -- Credit / payment analysis of a party: table 0 its credits (receipts, purchases; Effective > 0), table 1 its debits (sales, payments;
