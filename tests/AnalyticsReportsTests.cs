@@ -208,7 +208,7 @@ namespace FentaNia.Tests
 
         // J39: the stock summary screen, opened as frmMainPro's menu opens it, counts the opening typed on the item (5 + 10 - 3),
         // values it at the chosen rate (here the item master's purchase rate, 10), and Preview (the report) leaves its TOTAL
-        // row one sum of the rows, not the rows plus the last TOTAL.
+        // row one sum of the rows, not the rows plus the last TOTAL; Export writes the rows to an .xlsx.
         [Fact]
         public void StockSummaryScreenCountsTheOpeningAndTotalsOnce()
         {
@@ -218,6 +218,7 @@ namespace FentaNia.Tests
             SaveBill(25, party, new DateTime(2024, 5, 3), (item, 3, 90, 0));
             var f = new FentaNia.LanvaRio.Reports.frmRptStockSummaryNew { IsNoBranch = true };
             decimal qty = 0, amount = 0, total = 0, totalAfterPreview = -1;
+            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Name() + ".xlsx");
             Func<string, string, decimal> valueOf = (filter, col) => Convert.ToDecimal(((DataTable)Ui.Find<System.Windows.Forms.DataGridView>(f, "grdDetails").DataSource).Select(filter).Single()[col]);
             Func<string, decimal> qtyOf = filter => valueOf(filter, "Qty");
             f.Shown += (s, e) =>
@@ -230,12 +231,15 @@ namespace FentaNia.Tests
                 total = qtyOf("ItemName = 'TOTAL :'");
                 Ui.Find<System.Windows.Forms.Button>(f, "btnPreview").PerformClick();
                 totalAfterPreview = qtyOf("ItemName = 'TOTAL :'");
+                ReportsJobTests.SaveAs(file, () => Ui.Find<System.Windows.Forms.Button>(f, "btnExport").PerformClick());
                 f.Close();
             };
-            Assert.Empty(StartUiTests.AnswerMessages(() => f.ShowDialog()));
+            Assert.Equal(new[] { "Exported to " + file }, StartUiTests.AnswerMessages(() => f.ShowDialog()).Select(m => m.Split('|')[0]));
             Assert.Equal(12m, qty);
             Assert.Equal(120m, amount);
             Assert.Equal(total, totalAfterPreview);
+            using (var wb = new ClosedXML.Excel.XLWorkbook(file))
+                Assert.Contains(wb.Worksheet(1).RowsUsed(), r => r.Cells().Any(c => c.GetString() == "TOTAL :"));
         }
 
         // J40: the karigar account in T format, opened as the main forms open it, shows a process entry's issue on the left

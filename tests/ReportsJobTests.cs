@@ -43,7 +43,7 @@ namespace FentaNia.Tests
         static void Click(Form f, string button) => f.Controls.Find(button, true).OfType<Button>().First().PerformClick();
 
         // Answers the save dialog the export opens with the given file, as the user would.
-        static void SaveAs(string file, Action action)
+        internal static void SaveAs(string file, Action action)
         {
             var timer = new Timer { Interval = 100 };
             timer.Tick += (s, e) =>
