@@ -79,12 +79,12 @@ END //
 CREATE OR REPLACE PROCEDURE USP_GetDataForCompanyPositionReport(IN CompID INT, IN ToDateFrom DATETIME, IN ToDateTo DATETIME, IN PriceListID INT,
   IN UserID INT)
 BEGIN
-  SELECT i.ItemID, i.ItemName, IFNULL(g.CatName, '') AS CatName, i.Qty + IFNULL(SUM(s.Qty), 0) AS Qty, i.Weight + IFNULL(SUM(s.Net), 0) AS Net,
-    i.PurRate AS Rate, ROUND((i.Qty + IFNULL(SUM(s.Qty), 0)) * i.PurRate, 2) AS Value
+  SELECT i.ItemID, i.ItemName, IFNULL(g.CatName, '') AS CatName, i.QtyN + IFNULL(SUM(s.Qty), 0) AS Qty, i.Weight + IFNULL(SUM(s.Net), 0) AS Net,
+    i.PurRate AS Rate, ROUND((i.QtyN + IFNULL(SUM(s.Qty), 0)) * i.PurRate, 2) AS Value
   FROM ItemMaster i LEFT JOIN Category g ON g.CatID = i.CatID
     LEFT JOIN ItemStock s ON s.ItemID = i.ItemID AND s.CompID = CompID AND (ToDateTo IS NULL OR DATE(s.Date) <= DATE(ToDateTo))
   WHERE i.CompID = CompID AND i.IsActive = 1
-  GROUP BY i.ItemID, i.ItemName, g.CatName, i.Qty, i.Weight, i.PurRate
+  GROUP BY i.ItemID, i.ItemName, g.CatName, i.QtyN, i.Weight, i.PurRate
   HAVING Qty <> 0 OR Net <> 0
   ORDER BY g.CatName, i.ItemName;
   SELECT IFNULL(a.AcTypeName, '') AS GroupName, SUM(IF(b.Cash > 0, b.Cash, 0)) AS Receivable, SUM(IF(b.Cash < 0, -b.Cash, 0)) AS Payable,
