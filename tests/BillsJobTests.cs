@@ -174,6 +174,50 @@ namespace FentaNia.Tests
             form.Close();
         }
 
+        // J18: a sale saved with "Generate E Invoice" ticked (a double-entry company with the e-invoice feature) sends the bill to
+        // the e-invoice stand-in and keeps the IRN it gives back on the bill.
+        [Fact]
+        public void SaleWithGenerateEInvoiceGetsAnIrn()
+        {
+            long party = NewRow("INSERT INTO Customer (CustName, CustType, CompID, IsActive, GSTIN, StateID, Address1, City, PinCode) " +
+                "VALUES (@p0, 34, 1, 1, '24BBBBB1111B1Z5', 24, '2 Side Road', 'Rajkot', '360002')", Name());
+            long ring = NewItem(), chain = NewItem();
+            StartUiTests.LogIn();
+            var before = typeof(GV).GetFields(BindingFlags.Static | BindingFlags.Public).Where(f => !f.IsInitOnly && !f.IsLiteral).ToDictionary(f => f, f => f.GetValue(null));
+            // The seed company set up for double entry (feature 63) and e-invoices (185), as frmCompanySetting saves them, with a
+            // number prefix of its own for sale invoices (invoice type 2), so that the bill number is new to the stand-in.
+            Scalar("UPDATE CompanySetting SET CompanyFeatures = INSERT(INSERT(REPEAT('0', 250), 185, 1, '1'), 63, 1, '1'), Rateinline = '1' WHERE CompID = 1");
+            string prefix = Name().Substring(0, 6);
+            Scalar("INSERT INTO tblPrefixMaster (TypeID, CompanyID, Prefix, FNo) VALUES (2, 1, @p0, 1)", prefix);
+            List<string> shown;
+            try
+            {
+                StartUiTests.LogIn();
+                frmBill form = OpenBill(25);
+                shown = StartUiTests.AnswerMessages(() =>
+                {
+                    Assert.True(Find<CheckBox>(form, "chkGenerateIRN").Visible);
+                    Find<DateTimePicker>(form, "dtpDate").Value = GV.CompanyYearEndDate.Date; // a double-entry bill lies in the year
+                    Find<ComboBox>(form, "cmbName").SelectedValue = party;
+                    Click(form, "cmbName_Leave");
+                    AddLine(form, ring, "2", "10");
+                    AddLine(form, chain, "3", "20");
+                    Find<CheckBox>(form, "chkGenerateIRN").Checked = true;
+                    Click(form, "btnSave_Click");
+                });
+                form.Close();
+            }
+            finally
+            {
+                Scalar("UPDATE CompanySetting SET CompanyFeatures = '', Rateinline = '' WHERE CompID = 1");
+                Scalar("DELETE FROM tblPrefixMaster WHERE CompanyID = 1 AND TypeID = 2");
+                foreach (var field in before) field.Key.SetValue(null, field.Value); // the login and the screen leave their flags in GV
+            }
+            Assert.Empty(shown);
+            Assert.Equal(prefix + "001", Convert.ToString(Scalar("SELECT BillNo FROM Bill WHERE CustID = @p0", party)));
+            Assert.Equal(64, Convert.ToString(Scalar("SELECT IRNNo FROM Bill WHERE CustID = @p0", party)).Length);
+        }
+
         // J16: a bill without a party, then without an item, is refused with the screen's messages and nothing is saved.
         [Fact]
         public void BillWithoutPartyOrItemIsRefused()

@@ -472,24 +472,34 @@ BEGIN
   CALL BillReport(InvoiceID);
 END //
 
--- What an e-invoice (IRN) request is built from (frmEAInvoiceJson): 0 the bills (InvoiceIDs, a comma list) with seller and
--- buyer, 1 their lines. Type 1: bills of Bill.
+-- What an e-invoice (IRN) request is built from (frmEAInvoiceJson, frmBill), from the active sales and sale returns of Bill.
+-- Type 0: the list to tick (those without an IRN yet). Type 1: 0 the bills of InvoiceIDs (a comma list) with the buyer, 1 their
+-- lines. InvoiceType is the bill's double-entry invoice type (frmBill: 2 sale, 14 sale return); tax is IGST between states, else
+-- half each as SGST and CGST.
 CREATE OR REPLACE PROCEDURE USP_EAGetInvoiceWithDetailByIDJson(IN Type INT, IN InvoiceIDs VARCHAR(2000), IN CompanyID INT)
 BEGIN
-  SELECT b.BillID AS InvoiceID, b.BillNo AS InvoiceNo, b.BillDt AS InvoiceDate, b.BillType, co.CompName, co.Address AS CompAddress,
-    co.City AS CompCity, co.PinCode AS CompPinCode, co.StateCode AS CompStateCode, co.GSTNo AS CompGSTIN, co.MobileNo AS CompMobile,
-    co.Email AS CompEmail, IFNULL(c.CustName, '') AS CustName, IFNULL(c.Address1, '') AS Address, IFNULL(c.City, '') AS City,
-    IFNULL(c.PinCode, '') AS PinCode, IFNULL(s.StateCode, co.StateCode) AS StateCode, IFNULL(c.GSTIN, '') AS GSTIN,
-    IFNULL(c.Mobile, '') AS Mobile, IFNULL(c.Email, '') AS Email, b.TaxbleAmt, b.Amt, b.Discount, b.TaxPer, b.GSTAmt, b.TaxAmount,
-    b.TCSAmt, b.ParcelExp, b.KasarAmount, b.TotalAmount, b.EWayBillNo, b.TranspoterID, IFNULL(t.CustName, '') AS Transporter
-  FROM Bill b JOIN Company co ON co.CompID = b.CompID LEFT JOIN Customer c ON c.CustID = b.CustID LEFT JOIN State s ON s.StateID = c.StateID
-    LEFT JOIN Customer t ON t.CustID = b.TranspoterID
-  WHERE FIND_IN_SET(b.BillID, REPLACE(InvoiceIDs, ' ', '')) AND b.CompID = CompanyID ORDER BY b.BillID;
-  SELECT d.BillID AS InvoiceID, d.SrNo, IFNULL(i.ItemName, '') AS ItemName, IFNULL(i.HSNCode, '') AS HSNCode, d.TotalQty AS Qty,
-    d.Weight AS Net, IFNULL(mu.MUName, '') AS Unit, d.Labor AS Rate, d.ItemAmount AS Amount, d.DiscAmt, d.ItemAmount - d.DiscAmt AS TaxableAmount,
-    d.TaxPer, d.TaxAmt, d.ItemAmount - d.DiscAmt + d.TaxAmt AS TotalItemValue
-  FROM BillDetail d JOIN Bill b ON b.BillID = d.BillID LEFT JOIN ItemMaster i ON i.ItemID = d.ItemID LEFT JOIN MU mu ON mu.MUID = d.MUID
-  WHERE FIND_IN_SET(d.BillID, REPLACE(InvoiceIDs, ' ', '')) AND b.CompID = CompanyID ORDER BY d.BillID, d.SrNo;
+  IF Type = 0 THEN
+    SELECT 0 AS IsActive, b.BillID AS InvoiceID, b.BillNo AS InvoiceNo, IF(b.BillType = 26, 'Sale Return', 'Sale') AS InvoiceType,
+      b.BillDt AS InvoiceDate, IFNULL(c.CustName, '') AS AccountName, 'N' AS ReverseCharge, IFNULL(c.GSTIN, '') AS VATNo, b.TotalAmount AS Amt,
+      b.InvoiceType AS InvoiceTypeID
+    FROM Bill b LEFT JOIN Customer c ON c.CustID = b.CustID
+    WHERE b.CompID = CompanyID AND b.IsActive = 1 AND b.BillType IN (25, 26) AND b.IRNNo = '' ORDER BY b.BillDt, b.BillID;
+  ELSE
+    SELECT b.BillID, b.BillNo, b.BillDt, b.InvoiceType, 'N' AS RC, IFNULL(c.Address1, '') AS Address1,
+      IFNULL(c.Address2, '') AS Address2, IFNULL(c.City, '') AS City, IFNULL(s.StateCode, '') AS STATECODE, IFNULL(c.PinCode, '') AS PinCode,
+      IFNULL(c.GSTIN, '') AS GSTIN, IFNULL(NULLIF(c.AccountNickName, ''), c.CustName) AS AccountNickName, b.Amt,
+      IF(IFNULL(s.StateCode, '') <> co.StateCode, b.TaxAmount, 0) AS IGSTAmount, IF(IFNULL(s.StateCode, '') <> co.StateCode, 0, b.TaxAmount / 2) AS SGSTCGSTAmount,
+      b.TotalAmount AS BalanceAmount, b.CreditDays, b.RecAmt, b.Remarks
+    FROM Bill b JOIN Company co ON co.CompID = b.CompID LEFT JOIN Customer c ON c.CustID = b.CustID LEFT JOIN State s ON s.StateID = c.StateID
+    WHERE FIND_IN_SET(b.BillID, REPLACE(InvoiceIDs, ' ', '')) AND b.CompID = CompanyID ORDER BY b.BillID;
+    SELECT d.BillID AS InvoiceID, d.SrNo, IFNULL(i.ItemName, '') AS ItemName, IFNULL(i.HSNCode, '') AS HSNCode, d.TotalQty AS Pairs,
+      IFNULL(mu.MUName, '') AS MUName, d.ItemAmount AS Amount, d.TaxPer AS LocalTaxper,
+      IF(IFNULL(s.StateCode, '') <> co.StateCode, d.TaxAmt, 0) AS IGSTAmount, IF(IFNULL(s.StateCode, '') <> co.StateCode, 0, d.TaxAmt / 2) AS SGSTCGSTAmount,
+      d.ItemAmount + d.TaxAmt AS ItemValue
+    FROM BillDetail d JOIN Bill b ON b.BillID = d.BillID JOIN Company co ON co.CompID = b.CompID LEFT JOIN Customer c ON c.CustID = b.CustID
+      LEFT JOIN State s ON s.StateID = c.StateID LEFT JOIN ItemMaster i ON i.ItemID = d.ItemID LEFT JOIN MU mu ON mu.MUID = d.MUID
+    WHERE FIND_IN_SET(d.BillID, REPLACE(InvoiceIDs, ' ', '')) AND b.CompID = CompanyID ORDER BY d.BillID, d.SrNo;
+  END IF;
 END //
 
 DELIMITER ;
