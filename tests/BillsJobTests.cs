@@ -218,6 +218,74 @@ namespace FentaNia.Tests
             Assert.Equal(64, Convert.ToString(Scalar("SELECT IRNNo FROM Bill WHERE CustID = @p0", party)).Length);
         }
 
+        // J18: a GST purchase invoice of two items (frmEAInvoice as frmMainPro's Purchase menu opens it) is saved, found by its search,
+        // loaded back, edited (the second line's amount) and saved over itself, and printed (frmEARptCryInvoice shows its lines).
+        [Fact]
+        public void GstPurchaseInvoiceIsSavedFoundEditedAndPrinted()
+        {
+            DateTime day = new DateTime(2024, 6, 11);
+            long acc = NewRow("INSERT INTO tblEAAccount (AccountName, GroupID, CompanyID) VALUES (@p0, 33, 1)", Name());
+            long ring = new BLL.EAItem { ItemName = Name(), StockMaintenance = true, IsActive = true, CompanyID = 1, CompYearID = 1, Date = day }.SaveRecord();
+            long chain = new BLL.EAItem { ItemName = Name(), StockMaintenance = true, IsActive = true, CompanyID = 1, CompYearID = 1, Date = day }.SaveRecord();
+            // The company's GST 3% for a purchase from another state (voucher kind 13) into a purchase account, as frmEAVouTaxMap keeps it.
+            long tax = NewRow("INSERT INTO tblEATax (TaxName, EffectiveTax, CompanyID) VALUES (@p0, 3, 1)", Name());
+            long purchases = NewRow("INSERT INTO tblEAAccount (AccountName, GroupID, CompanyID) VALUES (@p0, 13, 1)", Name());
+            new BLL.EAVouTaxMap().SaveVouTaxMap(new List<BLL.EAVouTaxMap> { new BLL.EAVouTaxMap { FuncTypeID = 13, FuncName = "Purchase", TaxID = tax,
+                AccountID = purchases, CompanyID = 1, ModifiedBy = 1 } });
+            StartUiTests.LogIn();
+            EAGM.RefreshInitialTable(true, true, true, true, true); // as frmMainPro loads them at start
+            frmEAInvoice form = new frmEAInvoice();
+            form.InvoiceType = 12;
+            List<string> shown = StartUiTests.AnswerMessages(() =>
+            {
+                form.Show();
+                Click(form, "btnAddNew_Click");
+                Find<DateTimePicker>(form, "dtpDate").Value = day;
+                Find<ComboBox>(form, "cmbName").SelectedValue = (int)acc;
+                Click(form, "cmbName_Leave");
+                foreach (var line in new[] { (ring, "10", "40"), (chain, "20", "30") })
+                {
+                    Find<ComboBox>(form, "cmbItemName").SelectedValue = line.Item1;
+                    Click(form, "cmbItemName_Leave");
+                    Find<ComboBox>(form, "cmbPer").SelectedValue = 4; // labour per gram
+                    Find<TextBox>(form, "txtWeight").Text = line.Item2;
+                    Find<TextBox>(form, "txtLabor").Text = line.Item3;
+                    Click(form, "btnAdd_Click");
+                }
+                Click(form, "btnSave_Click");
+            });
+            Assert.Equal(new[] { "Record saved successfully||" }, shown);
+            long id = Convert.ToInt64(Scalar("SELECT InvoiceID FROM tblEAInvoice WHERE AccID = @p0", acc));
+            Assert.Equal(1030m, Convert.ToDecimal(Scalar("SELECT Amt FROM tblEAInvoice WHERE InvoiceID = @p0", id)));
+
+            shown = StartUiTests.AnswerMessages(() =>
+            {
+                Find<ComboBox>(form, "cmbNameSearch").SelectedValue = (int)acc;
+                Click(form, "btnSearch_Click");
+                DataGridView found = Find<DataGridView>(form, "grdSearch");
+                Assert.Equal(1, found.Rows.Count);
+                found.CurrentCell = found.Rows[0].Cells["gcInvoiceNo"];
+                Click(form, "grdSearch_CellDoubleClick", found, new DataGridViewCellEventArgs(found.Columns["gcInvoiceNo"].Index, 0));
+                DataGridView lines = Find<DataGridView>(form, "grdInvoiceDetails");
+                Assert.Equal(2, lines.Rows.Count);
+                lines.CurrentCell = lines.Rows[1].Cells["gcLabor"];
+                Click(form, "grdInvoiceDetails_CellDoubleClick", lines, new DataGridViewCellEventArgs(lines.Columns["gcLabor"].Index, 1));
+                Find<TextBox>(form, "txtLabor").Text = "25";
+                Click(form, "btnAdd_Click");
+                Click(form, "btnSave_Click");
+            });
+            Assert.Equal(new[] { "Record saved successfully||" }, shown);
+            Assert.Equal(1L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM tblEAInvoice WHERE AccID = @p0", acc)));
+            Assert.Equal(876m, Convert.ToDecimal(Scalar("SELECT Amt FROM tblEAInvoice WHERE InvoiceID = @p0", id))); // (10 g x 25 + 600) + 3%, rounded
+            // The party's double-entry balance holds the edited invoice only (the BLL's own posting of a purchase).
+            Assert.Equal(876m, Convert.ToDecimal(Scalar("SELECT SUM(Amount) FROM tblEAAccountTrans WHERE AccID = @p0", acc)));
+
+            var printed = PrintedTables(() => StartUiTests.AnswerMessages(() => Click(form, "cmPrintAll_Click")));
+            Assert.Equal(2, printed["DataSet2"].Rows.Count);
+            Assert.Equal(876m, Convert.ToDecimal(printed["DataSet1"].Rows[0]["Amt"]));
+            form.Close();
+        }
+
         // J16: a bill without a party, then without an item, is refused with the screen's messages and nothing is saved.
         [Fact]
         public void BillWithoutPartyOrItemIsRefused()

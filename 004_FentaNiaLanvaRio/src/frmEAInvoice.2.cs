@@ -150,7 +150,7 @@ namespace FentaNia.LanvaRio
             dtpDate.Value = Convert.ToDateTime(dtMain.Rows[0]["InvoiceDate"]);
             txtInvoiceType.Text = lblFormCaption.Text;
             cmbUnderGroup.SelectedValue = Convert.ToInt32(dtMain.Rows[0]["GroupID"]);
-            cmbName.SelectedValue = Convert.ToInt64(dtMain.Rows[0]["AccID"]);
+            cmbName.SelectedValue = Convert.ToInt32(dtMain.Rows[0]["AccID"]);
             cmbName_Leave(null, null);
             txtReferenceNo.Text = dtMain.Rows[0]["RefNo"].ToString();
             dtpRefDate.Value = Convert.ToDateTime(dtMain.Rows[0]["RefDate"]);
@@ -178,7 +178,7 @@ namespace FentaNia.LanvaRio
             {
                 rbOnAcc.Checked = true;
             }
-            cmbAccount.SelectedValue = Convert.ToInt64(dtMain.Rows[0]["ByAcID"]);
+            cmbAccount.SelectedValue = Convert.ToInt32(dtMain.Rows[0]["ByAcID"]);
             CalculateTotal();
             
 

@@ -29,7 +29,7 @@ namespace FentaNia.LanvaRio
 
                 cmbItemName.SelectedValue = grdInvoiceDetails.CurrentRow.Cells["gcItemID"].Value;
                 txtPairs.Text = grdInvoiceDetails.CurrentRow.Cells["gcPairs"].Value.ToString();
-                cmbPer.SelectedValue = grdInvoiceDetails.CurrentRow.Cells["gcPer"].Value.ToString();
+                cmbPer.SelectedValue = grdInvoiceDetails.CurrentRow.Cells["gcPer"].Value;
                 txtWeight.Text = grdInvoiceDetails.CurrentRow.Cells["gcWeight"].Value.ToString();
                 txtTouch.Text = grdInvoiceDetails.CurrentRow.Cells["gcTouch"].Value.ToString();
                 txtFine.Text = grdInvoiceDetails.CurrentRow.Cells["gcFine"].Value.ToString();
