@@ -286,6 +286,42 @@ namespace FentaNia.Tests
             form.Close();
         }
 
+        // J17: a raw-material (weight) branch transfer of two items, opened from the party's ledger as frmAccount opens it, shows
+        // its lines, is edited (a third line) and saved over itself, moving stock and the balance, and prints its lines.
+        [Fact]
+        public void RawMaterialBillOpenedFromTheLedgerIsEditedAndPrinted()
+        {
+            long party = NewParty(33), ring = NewItem(), chain = NewItem(), pin = NewItem();
+            DateTime day = DateTime.Today;
+            var lines = new[] { ring, chain }.Select((item, i) => new BLL.BillDetail { SrNo = i + 1, ItemID = item, TotalQty = 1, Gross = 10, Weight = 10,
+                ItemAmount = 100, TransDt = day, ExpDate = day, RefType = 53, CompID = 1 }).ToList();
+            long id = new BLL.Bill { BillNo = Name(), BillDate = day, RefDate = day, CustID = party, BillType = 53, IsActive = true, CompID = 1,
+                CompYearID = 1, TotalAmount = 200, Amt = 200, IsRawMaterialPurchase = true }.SaveRecord(lines, new BLL.BillParcel(), 1, 0, "Bill", "",
+                false, Newtonsoft.Json.JsonConvert.SerializeObject(lines, new Newtonsoft.Json.Converters.IsoDateTimeConverter()), "", false, "[]", false, "[]");
+            StartUiTests.LogIn();
+            var form = new frmRawMaterial { BillType = 53, OntheFly = true, ID = id };
+            List<string> shown = StartUiTests.AnswerMessages(() =>
+            {
+                form.Show();
+                Assert.Equal(2, Find<DataGridView>(form, "grdDetails").Rows.Count);
+                Find<ComboBox>(form, "cmbItemName").SelectedValue = pin;
+                Click(form, "cmbItemName_Leave");
+                Find<TextBox>(form, "txtGross").Text = "5";
+                Find<TextBox>(form, "txtNet").Text = "5";
+                Find<TextBox>(form, "txtQty").Text = "1";
+                Click(form, "btnAdd_Click");
+                Click(form, "btnSave_Click");
+            });
+            Assert.Equal(new[] { "Record Saved Successfully||" }, shown);
+            Assert.Equal(1L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM Bill WHERE CustID = @p0", party)));
+            Assert.Equal(3L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM BillDetail WHERE BillID = @p0", id)));
+            Assert.Equal(-210m, Balance(party)); // 200 and the third line at the item's rate of 10, posted once (the edit replaced it)
+            Assert.Equal(-1m, Stock(pin));
+            var printed = PrintedTables(() => StartUiTests.AnswerMessages(() => Click(form, "btnPrint_Click")));
+            Assert.Equal(3, printed["BillDetails"].Rows.Count);
+            form.Close();
+        }
+
         // J16: a bill without a party, then without an item, is refused with the screen's messages and nothing is saved.
         [Fact]
         public void BillWithoutPartyOrItemIsRefused()

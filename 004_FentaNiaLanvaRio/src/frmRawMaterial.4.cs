@@ -827,7 +827,7 @@ namespace FentaNia.LanvaRio
             txtKasarAmount.Text = Convert.ToDecimal(dt.Rows[0]["KasarAmount"]).ToString("0.00");
             txtRemarks.Text = dt.Rows[0]["Remarks"].ToString();
 
-            cmbAccountType.SelectedValue = Convert.ToInt64(dt.Rows[0]["AccTypeID"]);
+            cmbAccountType.SelectedValue = Convert.ToInt32(dt.Rows[0]["AccTypeID"]);
             // The Leave handlers are called directly, with null arguments, so loading runs the
             // same follow-up logic as leaving these fields by hand.
             cmbAccountType_Leave(null, null);
