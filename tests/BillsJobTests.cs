@@ -104,6 +104,8 @@ namespace FentaNia.Tests
             Assert.Equal(80m * sign, Balance(party));
             Assert.Equal(3m * sign, Stock(chain));
 
+            Find<ComboBox>(form, "cmbAccTypeSearch").SelectedValue = partyType; // a return screen's search starts on no account type
+            Click(form, "cmbAccTypeSearch_Leave");
             Find<ComboBox>(form, "cmbNameSearch").SelectedValue = party;
             Click(form, "btnSearch_Click");
             DataGridView found = Find<DataGridView>(form, "grdSearch");
