@@ -104,6 +104,8 @@ namespace FentaNia.Tests
             Assert.Equal(80m * sign, Balance(party));
             Assert.Equal(3m * sign, Stock(chain));
 
+            Find<ComboBox>(form, "cmbAccTypeSearch").SelectedValue = partyType; // a return screen's search starts on no account type
+            Click(form, "cmbAccTypeSearch_Leave");
             Find<ComboBox>(form, "cmbNameSearch").SelectedValue = party;
             Click(form, "btnSearch_Click");
             DataGridView found = Find<DataGridView>(form, "grdSearch");
@@ -171,6 +173,154 @@ namespace FentaNia.Tests
             shown = StartUiTests.AnswerMessages(() => Click(form, "toolStripMenuPDF_Click"));
             Assert.Equal(new[] { "Fail.||" }, shown);
             Assert.StartsWith("%PDF", System.IO.File.ReadAllText(pdf));
+            form.Close();
+        }
+
+        // J18: a sale saved with "Generate E Invoice" ticked (a double-entry company with the e-invoice feature) sends the bill to
+        // the e-invoice stand-in and keeps the IRN it gives back on the bill.
+        [Fact]
+        public void SaleWithGenerateEInvoiceGetsAnIrn()
+        {
+            long party = NewRow("INSERT INTO Customer (CustName, CustType, CompID, IsActive, GSTIN, StateID, Address1, City, PinCode) " +
+                "VALUES (@p0, 34, 1, 1, '24BBBBB1111B1Z5', 24, '2 Side Road', 'Rajkot', '360002')", Name());
+            long ring = NewItem(), chain = NewItem();
+            StartUiTests.LogIn();
+            var before = typeof(GV).GetFields(BindingFlags.Static | BindingFlags.Public).Where(f => !f.IsInitOnly && !f.IsLiteral).ToDictionary(f => f, f => f.GetValue(null));
+            // The seed company set up for double entry (feature 63) and e-invoices (185), as frmCompanySetting saves them, with a
+            // number prefix of its own for sale invoices (invoice type 2), so that the bill number is new to the stand-in.
+            Scalar("UPDATE CompanySetting SET CompanyFeatures = INSERT(INSERT(REPEAT('0', 250), 185, 1, '1'), 63, 1, '1'), Rateinline = '1' WHERE CompID = 1");
+            string prefix = Name().Substring(0, 6);
+            Scalar("INSERT INTO tblPrefixMaster (TypeID, CompanyID, Prefix, FNo) VALUES (2, 1, @p0, 1)", prefix);
+            List<string> shown;
+            try
+            {
+                StartUiTests.LogIn();
+                frmBill form = OpenBill(25);
+                shown = StartUiTests.AnswerMessages(() =>
+                {
+                    Assert.True(Find<CheckBox>(form, "chkGenerateIRN").Visible);
+                    Find<DateTimePicker>(form, "dtpDate").Value = GV.CompanyYearEndDate.Date; // a double-entry bill lies in the year
+                    Find<ComboBox>(form, "cmbName").SelectedValue = party;
+                    Click(form, "cmbName_Leave");
+                    AddLine(form, ring, "2", "10");
+                    AddLine(form, chain, "3", "20");
+                    Find<CheckBox>(form, "chkGenerateIRN").Checked = true;
+                    Click(form, "btnSave_Click");
+                });
+                form.Close();
+            }
+            finally
+            {
+                Scalar("UPDATE CompanySetting SET CompanyFeatures = '', Rateinline = '' WHERE CompID = 1");
+                Scalar("DELETE FROM tblPrefixMaster WHERE CompanyID = 1 AND TypeID = 2");
+                foreach (var field in before) field.Key.SetValue(null, field.Value); // the login and the screen leave their flags in GV
+            }
+            Assert.Empty(shown);
+            Assert.Equal(prefix + "001", Convert.ToString(Scalar("SELECT BillNo FROM Bill WHERE CustID = @p0", party)));
+            Assert.Equal(64, Convert.ToString(Scalar("SELECT IRNNo FROM Bill WHERE CustID = @p0", party)).Length);
+        }
+
+        // J18: a GST purchase invoice of two items (frmEAInvoice as frmMainPro's Purchase menu opens it) is saved, found by its search,
+        // loaded back, edited (the second line's amount) and saved over itself, and printed (frmEARptCryInvoice shows its lines).
+        [Fact]
+        public void GstPurchaseInvoiceIsSavedFoundEditedAndPrinted()
+        {
+            DateTime day = new DateTime(2024, 6, 11);
+            long acc = NewRow("INSERT INTO tblEAAccount (AccountName, GroupID, CompanyID) VALUES (@p0, 33, 1)", Name());
+            long ring = new BLL.EAItem { ItemName = Name(), StockMaintenance = true, IsActive = true, CompanyID = 1, CompYearID = 1, Date = day }.SaveRecord();
+            long chain = new BLL.EAItem { ItemName = Name(), StockMaintenance = true, IsActive = true, CompanyID = 1, CompYearID = 1, Date = day }.SaveRecord();
+            // The company's GST 3% for a purchase from another state (voucher kind 13) into a purchase account, as frmEAVouTaxMap keeps it.
+            long tax = NewRow("INSERT INTO tblEATax (TaxName, EffectiveTax, CompanyID) VALUES (@p0, 3, 1)", Name());
+            long purchases = NewRow("INSERT INTO tblEAAccount (AccountName, GroupID, CompanyID) VALUES (@p0, 13, 1)", Name());
+            new BLL.EAVouTaxMap().SaveVouTaxMap(new List<BLL.EAVouTaxMap> { new BLL.EAVouTaxMap { FuncTypeID = 13, FuncName = "Purchase", TaxID = tax,
+                AccountID = purchases, CompanyID = 1, ModifiedBy = 1 } });
+            StartUiTests.LogIn();
+            EAGM.RefreshInitialTable(true, true, true, true, true); // as frmMainPro loads them at start
+            frmEAInvoice form = new frmEAInvoice();
+            form.InvoiceType = 12;
+            List<string> shown = StartUiTests.AnswerMessages(() =>
+            {
+                form.Show();
+                Click(form, "btnAddNew_Click");
+                Find<DateTimePicker>(form, "dtpDate").Value = day;
+                Find<ComboBox>(form, "cmbName").SelectedValue = (int)acc;
+                Click(form, "cmbName_Leave");
+                foreach (var line in new[] { (ring, "10", "40"), (chain, "20", "30") })
+                {
+                    Find<ComboBox>(form, "cmbItemName").SelectedValue = line.Item1;
+                    Click(form, "cmbItemName_Leave");
+                    Find<ComboBox>(form, "cmbPer").SelectedValue = 4; // labour per gram
+                    Find<TextBox>(form, "txtWeight").Text = line.Item2;
+                    Find<TextBox>(form, "txtLabor").Text = line.Item3;
+                    Click(form, "btnAdd_Click");
+                }
+                Click(form, "btnSave_Click");
+            });
+            Assert.Equal(new[] { "Record saved successfully||" }, shown);
+            long id = Convert.ToInt64(Scalar("SELECT InvoiceID FROM tblEAInvoice WHERE AccID = @p0", acc));
+            Assert.Equal(1030m, Convert.ToDecimal(Scalar("SELECT Amt FROM tblEAInvoice WHERE InvoiceID = @p0", id)));
+
+            shown = StartUiTests.AnswerMessages(() =>
+            {
+                Find<ComboBox>(form, "cmbNameSearch").SelectedValue = (int)acc;
+                Click(form, "btnSearch_Click");
+                DataGridView found = Find<DataGridView>(form, "grdSearch");
+                Assert.Equal(1, found.Rows.Count);
+                found.CurrentCell = found.Rows[0].Cells["gcInvoiceNo"];
+                Click(form, "grdSearch_CellDoubleClick", found, new DataGridViewCellEventArgs(found.Columns["gcInvoiceNo"].Index, 0));
+                DataGridView lines = Find<DataGridView>(form, "grdInvoiceDetails");
+                Assert.Equal(2, lines.Rows.Count);
+                lines.CurrentCell = lines.Rows[1].Cells["gcLabor"];
+                Click(form, "grdInvoiceDetails_CellDoubleClick", lines, new DataGridViewCellEventArgs(lines.Columns["gcLabor"].Index, 1));
+                Find<TextBox>(form, "txtLabor").Text = "25";
+                Click(form, "btnAdd_Click");
+                Click(form, "btnSave_Click");
+            });
+            Assert.Equal(new[] { "Record saved successfully||" }, shown);
+            Assert.Equal(1L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM tblEAInvoice WHERE AccID = @p0", acc)));
+            Assert.Equal(876m, Convert.ToDecimal(Scalar("SELECT Amt FROM tblEAInvoice WHERE InvoiceID = @p0", id))); // (10 g x 25 + 600) + 3%, rounded
+            // The party's double-entry balance holds the edited invoice only (the BLL's own posting of a purchase).
+            Assert.Equal(876m, Convert.ToDecimal(Scalar("SELECT SUM(Amount) FROM tblEAAccountTrans WHERE AccID = @p0", acc)));
+
+            var printed = PrintedTables(() => StartUiTests.AnswerMessages(() => Click(form, "cmPrintAll_Click")));
+            Assert.Equal(2, printed["DataSet2"].Rows.Count);
+            Assert.Equal(876m, Convert.ToDecimal(printed["DataSet1"].Rows[0]["Amt"]));
+            form.Close();
+        }
+
+        // J17: a raw-material (weight) branch transfer of two items, opened from the party's ledger as frmAccount opens it, shows
+        // its lines, is edited (a third line) and saved over itself, moving stock and the balance, and prints its lines.
+        [Fact]
+        public void RawMaterialBillOpenedFromTheLedgerIsEditedAndPrinted()
+        {
+            long party = NewParty(33), ring = NewItem(), chain = NewItem(), pin = NewItem();
+            DateTime day = DateTime.Today;
+            var lines = new[] { ring, chain }.Select((item, i) => new BLL.BillDetail { SrNo = i + 1, ItemID = item, TotalQty = 1, Gross = 10, Weight = 10,
+                ItemAmount = 100, TransDt = day, ExpDate = day, RefType = 53, CompID = 1 }).ToList();
+            long id = new BLL.Bill { BillNo = Name(), BillDate = day, RefDate = day, CustID = party, BillType = 53, IsActive = true, CompID = 1,
+                CompYearID = 1, TotalAmount = 200, Amt = 200, IsRawMaterialPurchase = true }.SaveRecord(lines, new BLL.BillParcel(), 1, 0, "Bill", "",
+                false, Newtonsoft.Json.JsonConvert.SerializeObject(lines, new Newtonsoft.Json.Converters.IsoDateTimeConverter()), "", false, "[]", false, "[]");
+            StartUiTests.LogIn();
+            var form = new frmRawMaterial { BillType = 53, OntheFly = true, ID = id };
+            List<string> shown = StartUiTests.AnswerMessages(() =>
+            {
+                form.Show();
+                Assert.Equal(2, Find<DataGridView>(form, "grdDetails").Rows.Count);
+                Find<ComboBox>(form, "cmbItemName").SelectedValue = pin;
+                Click(form, "cmbItemName_Leave");
+                Find<TextBox>(form, "txtGross").Text = "5";
+                Find<TextBox>(form, "txtNet").Text = "5";
+                Find<TextBox>(form, "txtQty").Text = "1";
+                Click(form, "btnAdd_Click");
+                Click(form, "btnSave_Click");
+            });
+            Assert.Equal(new[] { "Record Saved Successfully||" }, shown);
+            Assert.Equal(1L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM Bill WHERE CustID = @p0", party)));
+            Assert.Equal(3L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM BillDetail WHERE BillID = @p0", id)));
+            Assert.Equal(-210m, Balance(party)); // 200 and the third line at the item's rate of 10, posted once (the edit replaced it)
+            Assert.Equal(-1m, Stock(pin));
+            var printed = PrintedTables(() => StartUiTests.AnswerMessages(() => Click(form, "btnPrint_Click")));
+            Assert.Equal(3, printed["BillDetails"].Rows.Count);
             form.Close();
         }
 
