@@ -693,3 +693,6 @@ INSERT INTO Module (ModuleID, ModuleName, ParentID) VALUES
 -- RawMaterialReportIDNew, so a save would otherwise clear it).
 UPDATE CompanySetting s JOIN PrintFormatMaster p ON p.ReportType = 'RawMaterial' AND p.ReportName = s.RawMaterial
 SET s.RawMaterialReportIDNew = p.ReportID;
+
+-- #11 masters: frmMainMaster asks every entry for its code (ValidateData), so each item specification kind shows the code box.
+UPDATE tblMasterType SET HasFieldCode = 1;

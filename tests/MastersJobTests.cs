@@ -51,93 +51,64 @@ namespace FentaNia.Tests
             Assert.Empty(Open(() => new frmCompanySetting()));
         }
 
-        [Fact] // J05: a contact saved on frmCustomer2 is in its grid; the same name and an empty name are refused with its messages.
-        public void ContactScreenSavesFindsAndRefuses()
+        static void Press(Control c) { typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(c, new object[] { EventArgs.Empty }); }
+
+        // The grid's row whose bound column col holds name, or null; double-clicking a cell of it goes through the grid's own wiring.
+        static DataGridViewRow Row(Form f, string col, string name) => Get<DataGridView>(f, "grdSearch").Rows.Cast<DataGridViewRow>()
+            .FirstOrDefault(r => r.DataBoundItem is DataRowView v && v[col].ToString() == name);
+        static List<string> DoubleClick(Form f, DataGridViewRow row, string cell, DialogResult answer)
+        {
+            DataGridView g = Get<DataGridView>(f, "grdSearch");
+            g.CurrentCell = row.Cells[cell];
+            return StartUiTests.AnswerMessages(() => typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(g, new object[] { new DataGridViewCellEventArgs(g.Columns[cell].Index, row.Index) }), answer);
+        }
+
+        // J05-J12: each master, opened as its menu handler opens it, saves two records through its buttons, finds them in its
+        // search grid, loads one by a double-click and saves it renamed, deactivates the other by a double-click on its active
+        // icon, and refuses the same name and an empty name with its own messages.
+        [Theory]
+        [InlineData("frmCustomer2", "txtName", null, 0, "CustName", "gcName", "Record Saved Successfully", " Account name is already exists", "Please Enter Name")]
+        [InlineData("frmAccountGroup", "txtName", "cmbUnderGroup", 0, "AcTypeNm", "gcAcTypeName", "Record saved successfully", "This Group Already exists!", "Please Enter Name.")]
+        [InlineData("frmAccountSubGroup", "txtSubGroup", "cmbAccountGroup", 1, "SubGroup", "gcSubGroup", "Record saved successfully", "Sub group name already exists", "Please select account group")]
+        [InlineData("frmItem2", "txtItemName", "cmbCategory", 1, "ItemName", "gcItemName", "Record Saved Successfully", "Duplicate Item Name Not Allowed", "Please Enter Item Name")]
+        [InlineData("FentaNia.CymeTroSilverPro.frmCategory", "txtCategoryName", "cmbCategoryType", 0, "CatName", "gcCatName", "Record saved successfully", "Duplicate Category Name Not Allowed", "Please Enter Category Name")]
+        [InlineData("frmItemType", "txtCatagoryName", null, 0, "ItemTypeName", "gcCategory", "Record Save Successfully.", "Duplicate Item Type Name NotAllowed", "Please Enter Item Type Name")]
+        [InlineData("frmMainMaster", "txtFieldText", null, 0, "FieldText", "gcFieldText", "Record Save Successfully.", "Jewellery Name Name Already Exist", "Please Enter Code")]
+        [InlineData("frmProcessMaster", "txtProcName", null, 0, "ProcName", "gcProcName", "Record Saved Successfully", "Duplicate Process Name Not Allowed", "Please enter process name")]
+        [InlineData("frmLocationMaster", "txtLocation", null, 0, "LocationName", "gcLocationName", "Record Saved Sucessfully.", "This Location is Already Exists.", "Please Enter Location Name.")]
+        [InlineData("frmHintTextMaster", "txtHintText", "cmbUsedAt", 1, "HintText", "gcCategoryName", "Record Saved Sucessfully.", "This HintText is Already Exists.", "Please Enter HintText Name.")]
+        public void MasterScreenSavesFindsEditsDeactivatesAndRefuses(string form, string nameBox, string combo, int index, string col, string nameCell,
+            string saved, string duplicate, string empty)
         {
             StartUiTests.LogIn();
-            frmCustomer2 f = new frmCustomer2();
-            f.Show();
-            string name = "Chirag J05 " + Tag;
-            List<string> shown = StartUiTests.AnswerMessages(() =>
+            Form f = (Form)Activator.CreateInstance(typeof(frmItem2).Assembly.GetType(form.Contains(".") ? form : "FentaNia.LanvaRio." + form));
+            if (f is frmMainMaster m) m.SubMenuItem = GV.Master.Size;
+            StartUiTests.AnswerMessages(() => f.Show());
+            Func<string, string> add = n => string.Join(" // ", StartUiTests.AnswerMessages(() =>
             {
-                Click(f, "btnAddNew_Click");
-                Get<TextBox>(f, "txtName").Text = name;
-                Get<ComboBox>(f, "cmbNameSearch").Text = name;
-                Click(f, "btnSave_Click");
-            });
-            Assert.Contains(shown, m => m.StartsWith("Record Saved Successfully"));
-            DataTable grid = (DataTable)Get<DataGridView>(f, "grdSearch").DataSource;
-            Assert.Contains(name, grid.Rows.Cast<DataRow>().Select(r => r["CustName"].ToString()));
-
-            shown = StartUiTests.AnswerMessages(() => { Click(f, "btnAddNew_Click"); Get<TextBox>(f, "txtName").Text = name; Click(f, "btnSave_Click"); });
-            Assert.Equal(new[] { " Account name is already exists" }, shown.Select(m => m.Split('|')[0]));
-            shown = StartUiTests.AnswerMessages(() => { Click(f, "btnAddNew_Click"); Click(f, "btnSave_Click"); });
-            Assert.Equal(new[] { "Please Enter Name" }, shown.Select(m => m.Split('|')[0]));
-            f.Close();
-        }
-
-        [Fact] // J07: a category saved on frmCategory is in its grid; the same name and an empty name are refused with its messages.
-        public void CategoryScreenSavesFindsAndRefuses()
-        {
-            StartUiTests.LogIn();
-            Form f = new FentaNia.CymeTroSilverPro.frmCategory();
-            f.Show();
-            string name = "Pendants J07 " + Tag;
-            Action add = () => { Click(f, "btnAddNew_Click"); Get<TextBox>(f, "txtCategoryName").Text = name; Get<ComboBox>(f, "cmbCategoryType").SelectedIndex = 0; Click(f, "btnSave_Click"); };
-            List<string> shown = StartUiTests.AnswerMessages(add);
-            Assert.Single(shown);
-            StartUiTests.AnswerMessages(() => Click(f, "RefreshGrid"));
-            DataTable grid = (DataTable)Get<DataGridView>(f, "grdSearch").DataSource;
-            Assert.Contains(name, grid.Rows.Cast<DataRow>().Select(r => r["CatName"].ToString()));
-            Assert.StartsWith("Duplicate ", StartUiTests.AnswerMessages(add).Single());
-            name = "";
-            Assert.StartsWith("Please Enter ", StartUiTests.AnswerMessages(add).Single());
-            f.Close();
-        }
-
-        // Adds a record on a master screen through its own buttons; gives back the messages the save showed.
-        static List<string> Add(Form f, string nameBox, string name, string combo, int index)
-        {
-            return StartUiTests.AnswerMessages(() =>
-            {
-                Click(f, "btnAddNew_Click");
-                Get<TextBox>(f, nameBox).Text = name;
-                Get<ComboBox>(f, combo).SelectedIndex = index;
-                Click(f, "btnSave_Click");
-            });
-        }
-
-        static List<string> GridColumn(Form f, string col)
-        {
-            StartUiTests.AnswerMessages(() => Click(f, "RefreshGrid"));
-            return ((DataTable)Get<DataGridView>(f, "grdSearch").DataSource).Rows.Cast<DataRow>().Select(r => r[col].ToString()).ToList();
-        }
-
-        [Fact] // J08: an item saved on frmItem2 is in its grid; the same name and an empty name are refused with its messages.
-        public void ItemScreenSavesFindsAndRefuses()
-        {
-            StartUiTests.LogIn();
-            Form f = new frmItem2();
-            f.Show();
-            string name = "Toe Ring J08 " + Tag;
-            Assert.Contains(Add(f, "txtItemName", name, "cmbCategory", 1), m => m.StartsWith("Record Saved Successfully"));
-            Assert.Contains(name, GridColumn(f, "ItemName"));
-            Assert.StartsWith("Duplicate ", Add(f, "txtItemName", name, "cmbCategory", 1).Single());
-            Assert.StartsWith("Please Enter ", Add(f, "txtItemName", "", "cmbCategory", 1).Single());
-            f.Close();
-        }
-
-        [Fact] // J06: an account group saved on frmAccountGroup is in its grid; the same name and an empty name are refused.
-        public void AccountGroupScreenSavesFindsAndRefuses()
-        {
-            StartUiTests.LogIn();
-            Form f = new frmAccountGroup();
-            f.Show();
-            string name = "Retailers J06 " + Tag;
-            Assert.StartsWith("Record saved successfully", Add(f, "txtName", name, "cmbUnderGroup", 0).Single());
-            Assert.Contains(name, GridColumn(f, "AcTypeNm"));
-            Assert.StartsWith("This Group Already exists!", Add(f, "txtName", name, "cmbUnderGroup", 0).Single());
-            Assert.StartsWith("Please Enter Name.", Add(f, "txtName", "", "cmbUnderGroup", 0).Single());
+                Press(Get<Button>(f, "btnAddNew"));
+                Get<TextBox>(f, nameBox).Text = n;
+                if (f is frmMainMaster) Get<TextBox>(f, "txtFieldCode").Text = n;
+                if (combo != null) Get<ComboBox>(f, combo).SelectedIndex = index;
+                Press(Get<Button>(f, "btnSave"));
+            }).Select(t => t.Split('|')[0]));
+            Func<string, DataGridViewRow> find = n => { StartUiTests.AnswerMessages(() => Press(Get<Button>(f, "btnSearch")), DialogResult.Yes); return Row(f, col, n); };
+            string a = "Ada " + form.Substring(form.Length - 6) + Tag, b = "Bela " + form.Substring(form.Length - 6) + Tag, c = "Cora " + form.Substring(form.Length - 6) + Tag;
+            Assert.Equal(saved, add(a));
+            Assert.Equal(saved, add(b));
+            Assert.NotNull(find(a));
+            Assert.Empty(DoubleClick(f, find(b), nameCell, DialogResult.No));
+            Assert.Equal(b, Get<TextBox>(f, nameBox).Text);
+            Get<TextBox>(f, nameBox).Text = c;
+            if (f is frmMainMaster) Get<TextBox>(f, "txtFieldCode").Text = c;
+            Assert.Equal(saved, string.Join(" // ", StartUiTests.AnswerMessages(() => Press(Get<Button>(f, "btnSave"))).Select(t => t.Split('|')[0])));
+            Assert.Null(find(b));
+            Assert.Equal(true, ((DataRowView)find(c).DataBoundItem)["IsActive"]);
+            Assert.Single(DoubleClick(f, find(a), "gcIsActive", DialogResult.Yes));
+            Assert.Equal(false, ((DataRowView)find(a).DataBoundItem)["IsActive"]);
+            Assert.Equal(duplicate, add(c));
+            Assert.Equal(empty, add(""));
             f.Close();
         }
 

@@ -36,9 +36,9 @@ namespace FentaNia.Tests
             GM.RefreshInitialTable(true, true, true, true, true, false);
         }
 
-        // Answers every message box the code shows while the action runs with No (OK boxes close with it too) and gives
-        // back the texts they showed.
-        internal static List<string> AnswerMessages(Action action)
+        // Answers every message box the code shows while the action runs with No (or the answer given; OK boxes close with
+        // it too) and gives back the texts they showed.
+        internal static List<string> AnswerMessages(Action action, DialogResult answer = DialogResult.No)
         {
             List<string> shown = new List<string>();
             Timer timer = new Timer { Interval = 100 };
@@ -48,7 +48,7 @@ namespace FentaNia.Tests
                 {
                     shown.Add(string.Join("|", box.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic)
                         .Where(f => f.FieldType == typeof(string)).Select(f => f.GetValue(box))));
-                    box.DialogResult = DialogResult.No;
+                    box.DialogResult = answer;
                 }
             };
             timer.Start();

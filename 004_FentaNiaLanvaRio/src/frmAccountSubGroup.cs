@@ -392,10 +392,11 @@ namespace FentaNia.LanvaRio
         /// <summary>
         /// Starts a new entry: clears the edit panel, switches to edit mode and reloads the lists.
         /// Save is enabled only with add rights (index 0), and new records default to active. ID is
-        /// not changed here.
+        /// reset so the entry is saved as a new one.
         /// </summary>
         void btnAddNew_Click(object sender, EventArgs e)
         {
+            ID = 0;
             FormNavigation.ClearControls(pnlMain.Controls);
             FormNavigation.EnableEditing(this, true, ButtonUserRights);
             FillComboBoxes();

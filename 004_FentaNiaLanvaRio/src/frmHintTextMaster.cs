@@ -429,7 +429,7 @@ namespace FentaNia.LanvaRio
 
 
         /// <summary>
-        /// Double-clicking column index 1 toggles the row's active state within the user's rights;
+        /// Double-clicking the active column (index 2) toggles the row's active state within the user's rights;
         /// any other column opens the row in the editor. Header clicks (RowIndex -1) are ignored.
         /// </summary>
         private void grdSearch_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
@@ -439,7 +439,7 @@ namespace FentaNia.LanvaRio
                 Cursor = Cursors.WaitCursor;
                 if (e.RowIndex >= 0)
                 {
-                    if (e.ColumnIndex == 1)
+                    if (e.ColumnIndex == 2)
                     {
                         // The current state decides the direction: an active row can only be
                         // deactivated and an inactive one only activated, each after a Yes answer.

@@ -419,7 +419,7 @@ namespace FentaNia.LanvaRio
                 DataTable dt1 = dt.Tables[0];
                 if (dt1.Rows.Count > 0)
                 {
-                    cmbCategory.SelectedValue = Convert.ToInt64(dt1.Rows[0]["CatID"]);
+                    cmbCategory.SelectedValue = Convert.ToInt32(dt1.Rows[0]["CatID"]);
                     txtItemName.Text = dt1.Rows[0]["ItemName"].ToString();
                     txtItemCode.Text = dt1.Rows[0]["ItemCode"].ToString();
                     cmbItemType.SelectedValue = Convert.ToInt64(dt1.Rows[0]["ItemTypeID"]);

@@ -374,9 +374,9 @@ namespace FentaNia.LanvaRio
         Cursor = Cursors.WaitCursor;  
         if (e.RowIndex >= 0)
         {
-          if (e.ColumnIndex == 0)
+          if (e.ColumnIndex == 2)
           {
-            // A double-click in column index 0 toggles the row's IsActive flag, and a double-click
+            // A double-click in the active column (index 2) toggles the row's IsActive flag, and a double-click
             // in any other column opens the row for editing. Deactivating needs right [2] and
             // activating needs right [1]; without the right the click does nothing.
             if (Convert.ToBoolean(grdSearch.CurrentRow.Cells["gcIsActive"].Value))//Deactivating

@@ -26,7 +26,7 @@ END //
 -- Search grid; status comes as text ('1' active, '0' inactive, '2' all).
 CREATE OR REPLACE PROCEDURE USP_GetItemTypeForSearch(IN CatName VARCHAR(200), IN status VARCHAR(5), IN CompID INT, IN ParentCompID INT)
 BEGIN
-  SELECT t.IsActive, t.ItemTypeID, t.ItemTypeName, t.ParentItemTypeID, t.IsStockMaintenance FROM tblItemType t
+  SELECT t.IsActive, t.ItemTypeID, t.ItemTypeName, t.ParentItemTypeID, t.IsStockMaintenance, t.CompID FROM tblItemType t
   WHERE (t.CompID = CompID OR t.CompID = ParentCompID) AND t.ItemTypeName LIKE CONCAT('%', IFNULL(CatName, ''), '%')
     AND (status = '2' OR t.IsActive = status)
   ORDER BY t.ItemTypeName;

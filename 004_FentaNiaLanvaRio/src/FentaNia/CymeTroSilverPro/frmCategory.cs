@@ -644,7 +644,7 @@ namespace FentaNia.CymeTroSilverPro
                 txtCategoryName.Text = dtbl.Rows[0]["CatName"].ToString();
                 // A CatType of -1 marks a system category, which is selected in the type combo by
                 // its own ID.
-                cmbCategoryType.SelectedValue = Convert.ToInt32(dtbl.Rows[0]["CatType"]) == -1 ? ID : Convert.ToInt32(dtbl.Rows[0]["CatType"]);
+                cmbCategoryType.SelectedValue = Convert.ToInt32(dtbl.Rows[0]["CatType"]) == -1 ? (int)ID : Convert.ToInt32(dtbl.Rows[0]["CatType"]);
                 txtCatagoryPhoto.Text = dtbl.Rows[0]["CategoryPhotoPath"].ToString();
                 chkCatalogActive.Checked = Convert.ToBoolean(dtbl.Rows[0]["IsCatalogCategory"].ToString());
                 chkIsActive.Checked = Convert.ToBoolean(dtbl.Rows[0]["IsActive"]);
