@@ -112,6 +112,40 @@ namespace FentaNia.Tests
             f.Close();
         }
 
+        // J15: with the company's catalogue settings saved, an approved catalogue contact made from a contact gets an OTP request
+        // with its code and expiry, which the OTP Request screen loads; the contact screen opens clean for a number with none.
+        [Fact]
+        public void CatalogueContactGetsAnOtpTheOtpScreenLoads()
+        {
+            Func<string, long> contact = n => new Customer2 { CustName = n, CustType = 34, IsActive = true, CompID = 1, CompYearID = 1 }.SaveRecord(
+                new BOProperties.AccountTrans { TransDt = DateTime.Today }, new List<CustRate>(), new List<UserCustMap>(), new List<ProcessCustMap>(), "[]", "");
+            long first = contact("Catalogue A " + Tag), second = contact("Catalogue B " + Tag);
+            StartUiTests.LogIn();
+            var setting = new frmCompanyCatalogSetting();
+            Assert.Empty(StartUiTests.AnswerMessages(() => setting.Show()));
+            Assert.Equal(new[] { "Catalog setting saved." }, StartUiTests.AnswerMessages(() => Press(Get<Button>(setting, "btnSave"))).Select(t => t.Split('|')[0]));
+            string mobile = "97" + Tag.PadLeft(8, '0');
+            var f = new FentaNia.CymeTro.frm_CatalogContact { OnTheFlyAdd = true, CustName = "Catalogue A " + Tag, CustID = first }; // as frmCustomer2's Contact button
+            Assert.Empty(StartUiTests.AnswerMessages(() => f.Show()));
+            Get<TextBox>(f, "txtContactNo").Text = mobile;
+            Get<CheckBox>(f, "rbtnApproved").Checked = true;
+            Assert.Equal(new[] { "Record Saved Successfully" }, StartUiTests.AnswerMessages(() => Press(Get<Button>(f, "btnSave"))).Select(t => t.Split('|')[0]));
+            Assert.Equal("Approved 4 1", Db.Scalar("SELECT CONCAT(status, ' ', LENGTH(Otp), ' ', otpExpireDate IS NOT NULL) FROM CatalogOTPRequest WHERE MobileNumber = @p0", mobile));
+            var g = new FentaNia.CymeTro.frm_CatalogContact { OnTheFlyAdd = true, CustName = "Catalogue B " + Tag, CustID = second };
+            Assert.Empty(StartUiTests.AnswerMessages(() => g.Show()));
+            g.Close();
+            var otp = new FentaNia.CymeTro.frmOTPApproved();
+            Assert.Empty(StartUiTests.AnswerMessages(() => otp.Show()));
+            DataGridView grid = Get<DataGridView>(otp, "grdOtpShow");
+            DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().Single(r => r.DataBoundItem is DataRowView v && v["MobileNumber"].ToString() == mobile);
+            grid.CurrentCell = row.Cells["gcContactNo"];
+            Assert.Empty(StartUiTests.AnswerMessages(() => typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(grid, new object[] { new DataGridViewCellEventArgs(grid.Columns["gcContactNo"].Index, row.Index) })));
+            Assert.Equal("Approved", Get<ComboBox>(otp, "cmbStatus").Text);
+            Assert.Equal(DateTime.Today, Get<DateTimePicker>(otp, "dtpExpiryDate").Value.Date);
+            otp.Close();
+        }
+
         [Fact] // J12: a double-entry hint text is saved, searched and listed for the voucher screens.
         public void DoubleEntryHintTexts()
         {

@@ -118,4 +118,25 @@ BEGIN
   WHERE x.ItemID = ItemID;
 END //
 
+-- A company's catalogue settings (code, which contact fields frm_CatalogContact shows, their labels).
+CREATE OR REPLACE PROCEDURE USP_CAT_GetCompanyCode(IN CompID BIGINT)
+BEGIN
+  SELECT s.* FROM CompanyCatalogSetting s WHERE s.CompID = CompID ORDER BY s.CatalogID DESC LIMIT 1;
+END //
+
+-- An OTP request made for an approved catalogue contact; RequestOTPSave then gives it its code and expiry.
+CREATE OR REPLACE PROCEDURE USP_CAT_SaveOtpFromCatalogContact(IN CompanyId BIGINT, IN MobileNumber VARCHAR(20), IN CreationTime DATETIME, OUT RetId BIGINT)
+BEGIN
+  INSERT INTO CatalogOTPRequest (CompanyID, MobileNumber, CreationTime) VALUES (CompanyId, MobileNumber, IFNULL(CreationTime, NOW()));
+  SET RetId = LAST_INSERT_ID();
+END //
+
+-- A catalogue contact of the company by mobile number: the contact, the company, the company's catalogue settings.
+CREATE OR REPLACE PROCEDURE USP_CAT_GetContactDetails(IN CompID VARCHAR(20), IN ContactNo VARCHAR(20))
+BEGIN
+  SELECT k.* FROM CatalogContact k WHERE k.CompID = CompID AND k.ContactNo = ContactNo;
+  SELECT c.* FROM Company c WHERE c.CompID = CompID;
+  SELECT s.* FROM CompanyCatalogSetting s WHERE s.CompID = CompID ORDER BY s.CatalogID DESC LIMIT 1;
+END //
+
 DELIMITER ;

@@ -307,7 +307,7 @@ namespace FentaNia.CymeTro
                         ID = Convert.ToInt32(grdOtpShow.CurrentRow.Cells["gcContactID"].Value);
                     }
                     DataTable dtDetail = obj.GetContactByID(ID);
-                    cmbStatus.Text = grdOtpShow.CurrentRow.Cells[8].Value.ToString();
+                    cmbStatus.Text = grdOtpShow.CurrentRow.Cells[7].Value.ToString();
 
                     // The expiry picker can be edited only for Pending or Expired requests;
                     // Approved and Rejected lock it.
@@ -343,10 +343,10 @@ namespace FentaNia.CymeTro
                     dsCompAPISetting = new CatalogItem().GetContactDetailsApi(Convert.ToInt64(GV.CompanyID).ToString(), MobileNo);
                     DateTime creatTime = Convert.ToDateTime(dtOtpExpDate.Rows[0]["CreationTime"].ToString());
                     int ExpDays = Convert.ToInt32(dsCompAPISetting.Tables[2].Rows[0]["DefaultExpiryDays"].ToString());
-                    // The stored otpExpireDate is parsed and written to the picker as text; the
+                    // The stored otpExpireDate is parsed and set as the picker's value; the
                     // picker then shows it in its own custom format.
                     DateTime dt = Convert.ToDateTime(dtOtpExpDate.Rows[0]["otpExpireDate"].ToString());
-                    dtpExpiryDate.Text = Convert.ToDateTime(dt).ToString();
+                    dtpExpiryDate.Value = Convert.ToDateTime(dt);
                     string cu_Otp = "";
                     cu_Otp = dtOtpExpDate.Rows[0]["otp"].ToString();
                     // The newer Update button only appears when the request already has a code,
@@ -368,7 +368,7 @@ namespace FentaNia.CymeTro
         {
             _CatalogContact obj = new _CatalogContact();
             DataTable dtDetail = obj.GetContactByID(CategoryReportID);
-            cmbStatus.Text = grdOtpShow.CurrentRow.Cells[8].Value.ToString();
+            cmbStatus.Text = grdOtpShow.CurrentRow.Cells[7].Value.ToString();
 
             if (cmbStatus.Text == "Pending" || cmbStatus.Text == "Expired")
             {
@@ -401,7 +401,7 @@ namespace FentaNia.CymeTro
             DateTime creatTime = Convert.ToDateTime(dtOtpExpDate.Rows[0]["CreationTime"].ToString());
             int ExpDays = Convert.ToInt32(dsCompAPISetting.Tables[2].Rows[0]["DefaultExpiryDays"].ToString());
             DateTime dt = Convert.ToDateTime(dtOtpExpDate.Rows[0]["otpExpireDate"].ToString());
-            dtpExpiryDate.Text = Convert.ToDateTime(dt).ToString();
+            dtpExpiryDate.Value = Convert.ToDateTime(dt);
             string cu_Otp = "";
             cu_Otp = dtOtpExpDate.Rows[0]["otp"].ToString();
             if (cu_Otp != "")

@@ -234,12 +234,12 @@ namespace FentaNia.CymeTro
                 if (ds2.Tables[0].Rows.Count > 0)
                 {
                     DateTime mobilecreationtime = Convert.ToDateTime(ds2.Tables[0].Rows[0]["CreationTime"].ToString());
-                    dtpExpiryDate.Text = Convert.ToDateTime(mobilecreationtime).ToString();
+                    dtpExpiryDate.Value = Convert.ToDateTime(mobilecreationtime);
                 }
                 else
                 {
                     DateTime mobilecreationtime = Convert.ToDateTime(ds2.Tables[1].Rows[0]["CreationTime"].ToString());
-                    dtpExpiryDate.Text = Convert.ToDateTime(mobilecreationtime).ToString();
+                    dtpExpiryDate.Value = Convert.ToDateTime(mobilecreationtime);
                 }
             }
 
