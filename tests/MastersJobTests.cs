@@ -77,6 +77,7 @@ namespace FentaNia.Tests
         [InlineData("frmMainMaster", "txtFieldText", null, 0, "FieldText", "gcFieldText", "Record Save Successfully.", "Jewellery Name Name Already Exist", "Please Enter Code")]
         [InlineData("frmProcessMaster", "txtProcName", null, 0, "ProcName", "gcProcName", "Record Saved Successfully", "Duplicate Process Name Not Allowed", "Please enter process name")]
         [InlineData("frmLocationMaster", "txtLocation", null, 0, "LocationName", "gcLocationName", "Record Saved Sucessfully.", "This Location is Already Exists.", "Please Enter Location Name.")]
+        [InlineData("frmPriceListNew", "txtPriceListName", null, 0, "PriceListName", "gcPriceListName", "Record saved successfully", null, "Please enter name of price list")]
         [InlineData("frmHintTextMaster", "txtHintText", "cmbUsedAt", 1, "HintText", "gcCategoryName", "Record Saved Sucessfully.", "This HintText is Already Exists.", "Please Enter HintText Name.")]
         public void MasterScreenSavesFindsEditsDeactivatesAndRefuses(string form, string nameBox, string combo, int index, string col, string nameCell,
             string saved, string duplicate, string empty)
@@ -107,8 +108,52 @@ namespace FentaNia.Tests
             Assert.Equal(true, ((DataRowView)find(c).DataBoundItem)["IsActive"]);
             Assert.Single(DoubleClick(f, find(a), "gcIsActive", DialogResult.Yes));
             Assert.Equal(false, ((DataRowView)find(a).DataBoundItem)["IsActive"]);
-            Assert.Equal(duplicate, add(c));
+            if (duplicate != null) Assert.Equal(duplicate, add(c)); // the price list has no duplicate check
             Assert.Equal(empty, add(""));
+            f.Close();
+        }
+
+        [Fact] // J10: a price list saved with a new price for an item prints that price from its search grid's print icon.
+        public void PriceListPrintsFromItsGrid()
+        {
+            StartUiTests.LogIn();
+            var f = new frmPriceListNew();
+            Assert.Empty(StartUiTests.AnswerMessages(() => f.Show()));
+            string name = "Wholesale J10 " + Tag;
+            StartUiTests.AnswerMessages(() => Press(Get<Button>(f, "btnAddNew")));
+            Get<TextBox>(f, "txtPriceListName").Text = name;
+            DataTable details = Get<DataTable>(f, "dtDetails"); // the items' rows of the new list
+            details.Rows[0]["NewPrice"] = 55.5m;
+            Assert.Single(StartUiTests.AnswerMessages(() => Press(Get<Button>(f, "btnSave"))));
+            StartUiTests.AnswerMessages(() => Press(Get<Button>(f, "btnSearch")), DialogResult.Yes);
+            DataGridViewRow row = Row(f, "PriceListName", name);
+            Dictionary<string, DataTable> printed = Ui.PrintedTables(() => DoubleClick(f, row, "gcPrint", DialogResult.No));
+            Assert.Equal(name, printed["tblPriceList"].Rows[0]["PriceListName"]);
+            Assert.Equal(55.5m, printed["tblPriceListDetail"].Select("ItemID = " + details.Rows[0]["ItemID"]).Single()["Labor"]);
+            f.Close();
+        }
+
+        [Fact] // J10: Update Special Rate By Item lists the contacts for an item; a ticked contact's new rate is saved and previewed.
+        public void SpecialRateByItemSavesAndPreviews()
+        {
+            Category cat = new Category { CatName = "Rate Cat " + Tag, CatType = 1, IsActive = true, CompID = 1 };
+            ItemMaster2 item = new ItemMaster2 { ItemName = "Rate Item " + Tag, CatID = cat.SaveCategory(cat), IsActive = true, CompID = 1, dtOpeningDate = DateTime.Today };
+            long itemID = item.SaveItem(item);
+            long custID = new Customer2 { CustName = "Rate Contact " + Tag, CustType = 34, IsActive = true, CompID = 1, CompYearID = 1 }.SaveRecord(
+                new BOProperties.AccountTrans { TransDt = DateTime.Today }, new List<CustRate>(), new List<UserCustMap>(), new List<ProcessCustMap>(), "[]", "");
+            StartUiTests.LogIn();
+            var f = new frmUpdateSpecialRateNew();
+            Assert.Empty(StartUiTests.AnswerMessages(() => f.Show()));
+            Get<ComboBox>(f, "cmbItem").SelectedValue = itemID;
+            Assert.Empty(StartUiTests.AnswerMessages(() => Press(Get<Button>(f, "btnSearch"))));
+            DataGridViewRow row = Get<DataGridView>(f, "grdCustRates").Rows.Cast<DataGridViewRow>().Single(r => Convert.ToInt64(r.Cells["gcCustID"].Value) == custID);
+            row.Cells["gcIsActive"].Value = true;
+            row.Cells["gcNewRate"].Value = 42.5m;
+            Assert.Equal(new[] { "Rate Update Successfully" }, StartUiTests.AnswerMessages(() => Press(Get<Button>(f, "btnSav"))).Select(t => t.Split('|')[0]));
+            Assert.Equal(42.5m, Db.Scalar("SELECT Labor FROM CustRate WHERE CustID = @p0 AND ItemID = @p1", custID, itemID));
+            DataTable printed = Ui.PrintedTables(() => StartUiTests.AnswerMessages(() => Press(Get<Button>(f, "btnPreview"))))["tblGetCustRateForUpdateSpecialRate"];
+            Assert.Equal("Rate Contact " + Tag, printed.Rows.Cast<DataRow>().Single()["CustName"]);
+            Assert.Equal(42.5m, printed.Rows[0]["CRate"]);
             f.Close();
         }
 

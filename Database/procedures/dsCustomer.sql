@@ -229,7 +229,14 @@ DELIMITER //
 CREATE OR REPLACE PROCEDURE USP_GetCustRateForUpdateSpecialRate(IN ItemID BIGINT, IN CompID BIGINT, IN CustID BIGINT, IN Type INT, IN SubType INT,
   IN IsWithMfg BOOLEAN)
 BEGIN
-  IF IFNULL(Type, 1) = 0 THEN
+  IF IFNULL(Type, 1) = 0 AND IFNULL(CustID, 0) = 0 THEN
+    -- frmRptUpdateSpecialRate: the special rates set, of item ItemID (0 = every item).
+    SELECT r.ItemID, r.CustID, c.CustName, i.ItemName, i.CatID AS CustTypeID, i.Barcode, r.Labor AS CRate, r.Labor AS NewRate,
+      IFNULL(r.CustRatePer, 0) AS Per, c.IsActive
+    FROM CustRate r JOIN Customer c ON c.CustID = r.CustID JOIN ItemMaster i ON i.ItemID = r.ItemID
+    WHERE c.CompID = CompID AND (IFNULL(ItemID, 0) = 0 OR r.ItemID = ItemID)
+    ORDER BY i.ItemName, c.CustName;
+  ELSEIF IFNULL(Type, 1) = 0 THEN
     SELECT i.ItemID AS ItemID, CustID AS CustID, i.ItemName AS CustName, i.ItemName, i.CatID AS CustTypeID, i.Barcode,
       IFNULL(r.Labor, 0) AS CRate, IFNULL(r.Labor, 0) AS NewRate, IFNULL(r.CustRatePer, 0) AS Per, i.IsActive
     FROM ItemMaster i LEFT JOIN CustRate r ON r.ItemID = i.ItemID AND r.CustID = CustID
