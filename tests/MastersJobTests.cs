@@ -78,6 +78,8 @@ namespace FentaNia.Tests
         [InlineData("frmProcessMaster", "txtProcName", null, 0, "ProcName", "gcProcName", "Record Saved Successfully", "Duplicate Process Name Not Allowed", "Please enter process name")]
         [InlineData("frmLocationMaster", "txtLocation", null, 0, "LocationName", "gcLocationName", "Record Saved Sucessfully.", "This Location is Already Exists.", "Please Enter Location Name.")]
         [InlineData("frmPriceListNew", "txtPriceListName", null, 0, "PriceListName", "gcPriceListName", "Record saved successfully", null, "Please enter name of price list")]
+        [InlineData("frmEATax", "txtTaxName", null, 0, "TaxName", "gcTaxName", "Record Saved Sucessfully.", "{0} Already Exists", "Please Enter Tax Name")]
+        [InlineData("frmReportMaster", "txtReportName", "cmbType", 0, "ReportName", "gcEdit", "Record saved successfully", "Duplicate Format Not Allowed", "Please Enter Format Name")]
         [InlineData("frmHintTextMaster", "txtHintText", "cmbUsedAt", 1, "HintText", "gcCategoryName", "Record Saved Sucessfully.", "This HintText is Already Exists.", "Please Enter HintText Name.")]
         public void MasterScreenSavesFindsEditsDeactivatesAndRefuses(string form, string nameBox, string combo, int index, string col, string nameCell,
             string saved, string duplicate, string empty)
@@ -85,12 +87,15 @@ namespace FentaNia.Tests
             StartUiTests.LogIn();
             Form f = (Form)Activator.CreateInstance(typeof(frmItem2).Assembly.GetType(form.Contains(".") ? form : "FentaNia.LanvaRio." + form));
             if (f is frmMainMaster m) m.SubMenuItem = GV.Master.Size;
+            if (f is frmEATax) EAGM.RefreshInitialTable(true, true, true, true, true); // as the Tax Group handler
+            if (f is frmReportMaster) Get<CheckBox>(f, "chkSearchIsLocal").Checked = true; // a new format is local
             StartUiTests.AnswerMessages(() => f.Show());
             Func<string, string> add = n => string.Join(" // ", StartUiTests.AnswerMessages(() =>
             {
                 Press(Get<Button>(f, "btnAddNew"));
                 Get<TextBox>(f, nameBox).Text = n;
                 if (f is frmMainMaster) Get<TextBox>(f, "txtFieldCode").Text = n;
+                if (f is frmReportMaster) Get<TextBox>(f, "txtFileName").Text = n + ".rpt";
                 if (combo != null) Get<ComboBox>(f, combo).SelectedIndex = index;
                 Press(Get<Button>(f, "btnSave"));
             }).Select(t => t.Split('|')[0]));
@@ -108,7 +113,7 @@ namespace FentaNia.Tests
             Assert.Equal(true, ((DataRowView)find(c).DataBoundItem)["IsActive"]);
             Assert.Single(DoubleClick(f, find(a), "gcIsActive", DialogResult.Yes));
             Assert.Equal(false, ((DataRowView)find(a).DataBoundItem)["IsActive"]);
-            if (duplicate != null) Assert.Equal(duplicate, add(c)); // the price list has no duplicate check
+            if (duplicate != null) Assert.Equal(string.Format(duplicate, c), add(c)); // the price list has no duplicate check
             Assert.Equal(empty, add(""));
             f.Close();
         }

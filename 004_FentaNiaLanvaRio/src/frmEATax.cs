@@ -430,7 +430,7 @@ namespace FentaNia.LanvaRio
                 Cursor = Cursors.WaitCursor;
                 if (e.RowIndex >= 0)
                 {
-                    if (e.ColumnIndex == 1)
+                    if (e.ColumnIndex == 2)
                     {
                         if (Convert.ToBoolean(grdSearch.CurrentRow.Cells["gcIsActive"].Value) == true)
                         {
