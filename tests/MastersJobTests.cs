@@ -162,6 +162,35 @@ namespace FentaNia.Tests
             f.Close();
         }
 
+        [Fact] // J13: Item Supplier Mapping ticks an item for a supplier, keeps the tick for that supplier and prints the mapping.
+        public void ItemSupplierMappingSavesReloadsAndPrints()
+        {
+            long supplier = new Customer2 { CustName = "Map Supplier " + Tag, CustType = 33, IsActive = true, CompID = 1, CompYearID = 1 }.SaveRecord(
+                new BOProperties.AccountTrans { TransDt = DateTime.Today }, new List<CustRate>(), new List<UserCustMap>(), new List<ProcessCustMap>(), "[]", "");
+            StartUiTests.LogIn();
+            var f = new frmCustItemMapping();
+            Assert.Empty(StartUiTests.AnswerMessages(() => f.Show()));
+            Action pick = () =>
+            {
+                Get<ComboBox>(f, "cmbAccountType").SelectedIndex = 0; // ALL
+                Ui.Call(f, "cmbAccountType_Leave", f, EventArgs.Empty);
+                Get<ComboBox>(f, "cmbName").SelectedValue = supplier;
+                Ui.Call(f, "cmbName_Leave", f, EventArgs.Empty);
+            };
+            StartUiTests.AnswerMessages(() => Press(Get<Button>(f, "btnAddNew")));
+            pick();
+            DataRow tick = Get<DataTable>(f, "dtDetails").Rows[0];
+            tick["IsSelect"] = 1;
+            Assert.Equal(new[] { "Record Saved Successfully,Are You Want To Add Another Record?" },
+                StartUiTests.AnswerMessages(() => Press(Get<Button>(f, "btnSave")), DialogResult.Yes).Select(t => t.Split('|')[0]));
+            pick();
+            Assert.Equal(1, Convert.ToInt32(Get<DataTable>(f, "dtDetails").Select("ItemID = " + tick["ItemID"])[0]["IsSelect"]));
+            Assert.Empty(StartUiTests.AnswerMessages(() => Press(Get<Button>(f, "btnPrint"))));
+            Assert.Contains(Ui.ReportTables(f)["GetItemSupplierMappingForReport"].Rows.Cast<DataRow>(),
+                r => Convert.ToInt64(r["CustID"]) == supplier && r["ItemID"].Equals(tick["ItemID"]));
+            f.Close();
+        }
+
         // J15: with the company's catalogue settings saved, an approved catalogue contact made from a contact gets an OTP request
         // with its code and expiry, which the OTP Request screen loads; the contact screen opens clean for a number with none.
         [Fact]
