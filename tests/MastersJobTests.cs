@@ -191,6 +191,28 @@ namespace FentaNia.Tests
             f.Close();
         }
 
+        [Fact] // J07: Multiple Item Creation, opened as frmItem2 opens it after a save, makes one item per size under the master's category.
+        public void MultipleItemCreationMakesOneItemPerSize()
+        {
+            Category cat = new Category { CatName = "Multi Cat " + Tag, CatType = 1, IsActive = true, CompID = 1 };
+            long catID = cat.SaveCategory(cat);
+            ItemMaster2 item = new ItemMaster2 { ItemName = "Kada " + Tag, CatID = catID, IsActive = true, CompID = 1, dtOpeningDate = DateTime.Today };
+            long master = item.SaveItem(item);
+            StartUiTests.LogIn();
+            Func<List<string>> create = () =>
+            {
+                var f = new frmMultiItemCreation { MasterItemID = master, MasterItemName = "Kada " + Tag };
+                f.Show();
+                DataGridView grid = Get<DataGridView>(f, "dgvItems");
+                foreach (string size in new[] { "2.4", "2.6" })
+                    grid.Rows[grid.Rows.Add()].Cells["ItemName"].Value = "Kada " + Tag + " " + size;
+                return StartUiTests.AnswerMessages(() => Press(Get<Button>(f, "btnSave"))).Select(t => t.Split('|')[0]).ToList();
+            };
+            Assert.Equal(new[] { "Items saved." }, create());
+            Assert.Equal(2L, Db.Scalar("SELECT COUNT(*) FROM ItemMaster WHERE ItemName LIKE @p0 AND CatID = @p1", "Kada " + Tag + " 2._", catID));
+            Assert.Equal(new[] { "Item already exists: Kada " + Tag + " 2.4" }, create());
+        }
+
         // J15: with the company's catalogue settings saved, an approved catalogue contact made from a contact gets an OTP request
         // with its code and expiry, which the OTP Request screen loads; the contact screen opens clean for a number with none.
         [Fact]
