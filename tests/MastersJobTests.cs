@@ -213,6 +213,31 @@ namespace FentaNia.Tests
             Assert.Equal(new[] { "Item already exists: Kada " + Tag + " 2.4" }, create());
         }
 
+        [Fact] // J14: a pre-costing saved for an item (as frmItem2's pre-costing button opens it) loads back with its rows and totals.
+        public void PreCostingSavesAndLoadsBack()
+        {
+            Category cat = new Category { CatName = "Cost Cat " + Tag, CatType = 1, IsActive = true, CompID = 1 };
+            long catID = cat.SaveCategory(cat);
+            Func<string, long> newItem = n => { var i = new ItemMaster2 { ItemName = n, CatID = catID, IsActive = true, CompID = 1, dtOpeningDate = DateTime.Today }; return i.SaveItem(i); };
+            long item = newItem("Jhumka " + Tag), silver = newItem("Silver Wire " + Tag);
+            StartUiTests.LogIn();
+            Func<frmPreCostingMaster> open = () => { var f = new frmPreCostingMaster { OnTheFly = true, ItemID = item, ItemName = "Jhumka " + Tag, CatID = catID }; f.Show(); return f; };
+            frmPreCostingMaster form = open();
+            DataGridView grid = Get<DataGridView>(form, "dgvCosting");
+            DataGridViewRow row = grid.Rows[grid.Rows.Add()];
+            row.Cells["RowMaterial"].Value = silver;
+            row.Cells["Qty"].Value = "2";
+            row.Cells["Rate"].Value = "10";
+            row.Cells["Labor"].Value = "5";
+            Ui.Call(form, "dgvCosting_CellEndEdit", grid, new DataGridViewCellEventArgs(grid.Columns["Labor"].Index, row.Index));
+            Get<TextBox>(form, "txtGrossProfit").Text = "10";
+            Assert.Equal(new[] { "Pre costing saved." }, StartUiTests.AnswerMessages(() => Press(Get<Button>(form, "btnSave"))).Select(t => t.Split('|')[0]));
+            form = open();
+            Assert.Equal("Grand Total: 40.00", Get<Label>(form, "lblGrandTotal").Text);
+            Assert.Equal(silver, Convert.ToInt64(Get<DataGridView>(form, "dgvCosting").Rows[0].Cells["RowMaterial"].Value));
+            form.Close();
+        }
+
         // J15: with the company's catalogue settings saved, an approved catalogue contact made from a contact gets an OTP request
         // with its code and expiry, which the OTP Request screen loads; the contact screen opens clean for a number with none.
         [Fact]
