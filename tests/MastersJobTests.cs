@@ -261,6 +261,28 @@ namespace FentaNia.Tests
             f.Close();
         }
 
+        [Fact] // J10: Update Special Rate By Contact lists the items for a contact; a ticked item's new rate is saved for that contact.
+        public void SpecialRateByContactSaves()
+        {
+            Category cat = new Category { CatName = "Rate Cat B " + Tag, CatType = 1, IsActive = true, CompID = 1 };
+            ItemMaster2 item = new ItemMaster2 { ItemName = "Rate Item B " + Tag, CatID = cat.SaveCategory(cat), IsActive = true, CompID = 1, dtOpeningDate = DateTime.Today };
+            long itemID = item.SaveItem(item);
+            long custID = new Customer2 { CustName = "Rate Contact B " + Tag, CustType = 34, IsActive = true, CompID = 1, CompYearID = 1 }.SaveRecord(
+                new BOProperties.AccountTrans { TransDt = DateTime.Today }, new List<CustRate>(), new List<UserCustMap>(), new List<ProcessCustMap>(), "[]", "");
+            StartUiTests.LogIn();
+            var f = new frmUpdateCustomerWiseSpecialRate();
+            Assert.Empty(StartUiTests.AnswerMessages(() => f.Show()));
+            Get<ComboBox>(f, "cmbItem").SelectedValue = custID;
+            Assert.Empty(StartUiTests.AnswerMessages(() => Ui.Call(f, "cmbItem_Leave", f, EventArgs.Empty)));
+            DataGridViewRow row = Get<DataGridView>(f, "grdCustRates").Rows.Cast<DataGridViewRow>().Single(r => Convert.ToInt64(r.Cells["gcItemID"].Value) == itemID);
+            Assert.Equal("Rate Item B " + Tag, row.Cells["gcCustName"].Value);
+            row.Cells["gcIsActive"].Value = true;
+            row.Cells["gcNewRate"].Value = 37m;
+            Assert.Equal(new[] { "Rate Update Successfully" }, StartUiTests.AnswerMessages(() => Press(Get<Button>(f, "btnUpdate"))).Select(t => t.Split('|')[0]));
+            Assert.Equal(37m, Db.Scalar("SELECT Labor FROM CustRate WHERE CustID = @p0 AND ItemID = @p1", custID, itemID));
+            f.Close();
+        }
+
         // J15: with the company's catalogue settings saved, an approved catalogue contact made from a contact gets an OTP request
         // with its code and expiry, which the OTP Request screen loads; the contact screen opens clean for a number with none.
         [Fact]

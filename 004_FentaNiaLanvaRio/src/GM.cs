@@ -335,9 +335,10 @@ namespace FentaNia.LanvaRio
             }
             return dt;
         }
-        public static DataTable GetCustRateForUpdateSpecialRateNew(long ItemID, int CompID)
+        // Update Special Rate By Contact: the items with the contact's special rates (the screen saves them for that contact).
+        public static DataTable GetCustRateForUpdateSpecialRateNew(long CustID, int CompID)
         {
-            return new FentaNia.BLL.Customer().GetCustRateForUpdateSpecialRate(ItemID, CompID, 0, 1);
+            return new FentaNia.BLL.Customer().GetCustRateForUpdateSpecialRate(0, CompID, CustID, 0);
         }
         public static DataTable GetCustomerListByID(int CustID)
         {
