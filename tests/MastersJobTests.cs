@@ -283,6 +283,29 @@ namespace FentaNia.Tests
             f.Close();
         }
 
+        [Fact] // J07: an item's opening stock entered on Item Opening Balance (as frmItem2's opening button opens it) loads back.
+        public void ItemOpeningBalanceSavesAndLoadsBack()
+        {
+            Category cat = new Category { CatName = "Open Cat " + Tag, CatType = 1, IsActive = true, CompID = 1 };
+            ItemMaster2 item = new ItemMaster2 { ItemName = "Payal " + Tag, CatID = cat.SaveCategory(cat), IsActive = true, CompID = 1, dtOpeningDate = DateTime.Today };
+            long itemID = item.SaveItem(item);
+            StartUiTests.LogIn();
+            Func<frmItemOpeningBalance> open = () => { var f = new frmItemOpeningBalance { OnTheFlyAdd = true, ItemID = itemID, ItemName = "Payal " + Tag }; f.Show(); return f; };
+            frmItemOpeningBalance form = open();
+            DataGridView grid = Get<DataGridView>(form, "dgvOpening");
+            DataGridViewRow row = grid.Rows[grid.Rows.Add()];
+            row.Cells["Pack"].Value = "2";
+            row.Cells["QtyPerPack"].Value = "5";
+            row.Cells["Rate"].Value = "3";
+            Ui.Call(form, "dgvOpening_CellEndEdit", grid, new DataGridViewCellEventArgs(grid.Columns["QtyPerPack"].Index, row.Index));
+            Assert.Equal(new[] { "Opening balance saved." }, StartUiTests.AnswerMessages(() => Press(Get<Button>(form, "btnSave"))).Select(t => t.Split('|')[0]));
+            form = open();
+            row = Get<DataGridView>(form, "dgvOpening").Rows[0];
+            Assert.Equal(10m, Convert.ToDecimal(row.Cells["Qty"].Value));
+            Assert.Equal(30m, Convert.ToDecimal(row.Cells["Amount"].Value));
+            form.Close();
+        }
+
         // J15: with the company's catalogue settings saved, an approved catalogue contact made from a contact gets an OTP request
         // with its code and expiry, which the OTP Request screen loads; the contact screen opens clean for a number with none.
         [Fact]
