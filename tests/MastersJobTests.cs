@@ -307,7 +307,8 @@ namespace FentaNia.Tests
         }
 
         // J15: with the company's catalogue settings saved, an approved catalogue contact made from a contact gets an OTP request
-        // with its code and expiry, which the OTP Request screen loads; the contact screen opens clean for a number with none.
+        // with its code and expiry, which the OTP Request screen loads; the contact screen opens clean for a number with none; the
+        // Catalog Category report lists the contact's category and opens its OTP request.
         [Fact]
         public void CatalogueContactGetsAnOtpTheOtpScreenLoads()
         {
@@ -323,6 +324,9 @@ namespace FentaNia.Tests
             Assert.Empty(StartUiTests.AnswerMessages(() => f.Show()));
             Get<TextBox>(f, "txtContactNo").Text = mobile;
             Get<CheckBox>(f, "rbtnApproved").Checked = true;
+            CheckedListBox categories = Get<CheckedListBox>(f, "clbAssignCategory");
+            categories.SetItemChecked(0, true);
+            string category = categories.GetItemText(categories.Items[0]);
             Assert.Equal(new[] { "Record Saved Successfully" }, StartUiTests.AnswerMessages(() => Press(Get<Button>(f, "btnSave"))).Select(t => t.Split('|')[0]));
             Assert.Equal("Approved 4 1", Db.Scalar("SELECT CONCAT(status, ' ', LENGTH(Otp), ' ', otpExpireDate IS NOT NULL) FROM CatalogOTPRequest WHERE MobileNumber = @p0", mobile));
             var g = new FentaNia.CymeTro.frm_CatalogContact { OnTheFlyAdd = true, CustName = "Catalogue B " + Tag, CustID = second };
@@ -338,6 +342,29 @@ namespace FentaNia.Tests
             Assert.Equal("Approved", Get<ComboBox>(otp, "cmbStatus").Text);
             Assert.Equal(DateTime.Today, Get<DateTimePicker>(otp, "dtpExpiryDate").Value.Date);
             otp.Close();
+            // The Catalog Category report lists the contact's category; a double-click opens the OTP screen on the contact's request.
+            var report = new FentaNia.LanvaRio.Reports.frmRptCatalogCategory();
+            Assert.Empty(StartUiTests.AnswerMessages(() => report.Show()));
+            Get<ComboBox>(report, "cmbNameSearch").SelectedValue = first;
+            Assert.Empty(StartUiTests.AnswerMessages(() => Press(Get<Button>(report, "btnSearch"))));
+            DataGridView categoryGrid = Get<DataGridView>(report, "grdCatalogCategory");
+            Assert.Equal(new[] { category }, categoryGrid.Rows.Cast<DataGridViewRow>().Select(r => ((DataRowView)r.DataBoundItem)["CatName"].ToString()));
+            categoryGrid.CurrentCell = categoryGrid.Rows[0].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+            string opened = null;
+            var timer = new Timer { Interval = 200 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (var o in Application.OpenForms.OfType<FentaNia.CymeTro.frmOTPApproved>().Where(o => o.Modal).ToList())
+                {
+                    opened = Get<DataGridView>(o, "grdOtpShow").SelectedRows.Cast<DataGridViewRow>().Select(r => ((DataRowView)r.DataBoundItem)["MobileNumber"].ToString()).FirstOrDefault();
+                    o.Close();
+                }
+            };
+            timer.Start();
+            try { Assert.Empty(StartUiTests.AnswerMessages(() => Ui.Call(report, "grdCatalogCategory_DoubleClick", categoryGrid, EventArgs.Empty))); }
+            finally { timer.Dispose(); }
+            Assert.Equal(mobile, opened);
+            report.Close();
         }
 
         [Fact] // J12: a double-entry hint text is saved, searched and listed for the voucher screens.
