@@ -51,94 +51,320 @@ namespace FentaNia.Tests
             Assert.Empty(Open(() => new frmCompanySetting()));
         }
 
-        [Fact] // J05: a contact saved on frmCustomer2 is in its grid; the same name and an empty name are refused with its messages.
-        public void ContactScreenSavesFindsAndRefuses()
+        static void Press(Control c) { typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(c, new object[] { EventArgs.Empty }); }
+
+        // The grid's row whose bound column col holds name, or null; double-clicking a cell of it goes through the grid's own wiring.
+        static DataGridViewRow Row(Form f, string col, string name) => Get<DataGridView>(f, "grdSearch").Rows.Cast<DataGridViewRow>()
+            .FirstOrDefault(r => r.DataBoundItem is DataRowView v && v[col].ToString() == name);
+        static List<string> DoubleClick(Form f, DataGridViewRow row, string cell, DialogResult answer)
+        {
+            DataGridView g = Get<DataGridView>(f, "grdSearch");
+            g.CurrentCell = row.Cells[cell];
+            return StartUiTests.AnswerMessages(() => typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(g, new object[] { new DataGridViewCellEventArgs(g.Columns[cell].Index, row.Index) }), answer);
+        }
+
+        // J05-J12: each master, opened as its menu handler opens it, saves two records through its buttons, finds them in its
+        // search grid, loads one by a double-click and saves it renamed, deactivates the other by a double-click on its active
+        // icon, and refuses the same name and an empty name with its own messages.
+        [Theory]
+        [InlineData("frmCustomer2", "txtName", null, 0, "CustName", "gcName", "Record Saved Successfully", " Account name is already exists", "Please Enter Name")]
+        [InlineData("frmAccountGroup", "txtName", "cmbUnderGroup", 0, "AcTypeNm", "gcAcTypeName", "Record saved successfully", "This Group Already exists!", "Please Enter Name.")]
+        [InlineData("frmAccountSubGroup", "txtSubGroup", "cmbAccountGroup", 1, "SubGroup", "gcSubGroup", "Record saved successfully", "Sub group name already exists", "Please select account group")]
+        [InlineData("frmItem2", "txtItemName", "cmbCategory", 1, "ItemName", "gcItemName", "Record Saved Successfully", "Duplicate Item Name Not Allowed", "Please Enter Item Name")]
+        [InlineData("FentaNia.CymeTroSilverPro.frmCategory", "txtCategoryName", "cmbCategoryType", 0, "CatName", "gcCatName", "Record saved successfully", "Duplicate Category Name Not Allowed", "Please Enter Category Name")]
+        [InlineData("frmItemType", "txtCatagoryName", null, 0, "ItemTypeName", "gcCategory", "Record Save Successfully.", "Duplicate Item Type Name NotAllowed", "Please Enter Item Type Name")]
+        [InlineData("frmMainMaster", "txtFieldText", null, 0, "FieldText", "gcFieldText", "Record Save Successfully.", "Jewellery Name Name Already Exist", "Please Enter Code")]
+        [InlineData("frmProcessMaster", "txtProcName", null, 0, "ProcName", "gcProcName", "Record Saved Successfully", "Duplicate Process Name Not Allowed", "Please enter process name")]
+        [InlineData("frmLocationMaster", "txtLocation", null, 0, "LocationName", "gcLocationName", "Record Saved Sucessfully.", "This Location is Already Exists.", "Please Enter Location Name.")]
+        [InlineData("frmPriceListNew", "txtPriceListName", null, 0, "PriceListName", "gcPriceListName", "Record saved successfully", null, "Please enter name of price list")]
+        [InlineData("frmEATax", "txtTaxName", null, 0, "TaxName", "gcTaxName", "Record Saved Sucessfully.", "{0} Already Exists", "Please Enter Tax Name")]
+        [InlineData("frmReportMaster", "txtReportName", "cmbType", 0, "ReportName", "gcEdit", "Record saved successfully", "Duplicate Format Not Allowed", "Please Enter Format Name")]
+        [InlineData("frmHintTextMaster", "txtHintText", "cmbUsedAt", 1, "HintText", "gcCategoryName", "Record Saved Sucessfully.", "This HintText is Already Exists.", "Please Enter HintText Name.")]
+        public void MasterScreenSavesFindsEditsDeactivatesAndRefuses(string form, string nameBox, string combo, int index, string col, string nameCell,
+            string saved, string duplicate, string empty)
         {
             StartUiTests.LogIn();
-            frmCustomer2 f = new frmCustomer2();
-            f.Show();
-            string name = "Chirag J05 " + Tag;
-            List<string> shown = StartUiTests.AnswerMessages(() =>
+            Form f = (Form)Activator.CreateInstance(typeof(frmItem2).Assembly.GetType(form.Contains(".") ? form : "FentaNia.LanvaRio." + form));
+            if (f is frmMainMaster m) m.SubMenuItem = GV.Master.Size;
+            if (f is frmEATax) EAGM.RefreshInitialTable(true, true, true, true, true); // as the Tax Group handler
+            if (f is frmReportMaster) Get<CheckBox>(f, "chkSearchIsLocal").Checked = true; // a new format is local
+            StartUiTests.AnswerMessages(() => f.Show());
+            Func<string, string> add = n => string.Join(" // ", StartUiTests.AnswerMessages(() =>
             {
-                Click(f, "btnAddNew_Click");
-                Get<TextBox>(f, "txtName").Text = name;
-                Get<ComboBox>(f, "cmbNameSearch").Text = name;
-                Click(f, "btnSave_Click");
-            });
-            Assert.Contains(shown, m => m.StartsWith("Record Saved Successfully"));
-            DataTable grid = (DataTable)Get<DataGridView>(f, "grdSearch").DataSource;
-            Assert.Contains(name, grid.Rows.Cast<DataRow>().Select(r => r["CustName"].ToString()));
-
-            shown = StartUiTests.AnswerMessages(() => { Click(f, "btnAddNew_Click"); Get<TextBox>(f, "txtName").Text = name; Click(f, "btnSave_Click"); });
-            Assert.Equal(new[] { " Account name is already exists" }, shown.Select(m => m.Split('|')[0]));
-            shown = StartUiTests.AnswerMessages(() => { Click(f, "btnAddNew_Click"); Click(f, "btnSave_Click"); });
-            Assert.Equal(new[] { "Please Enter Name" }, shown.Select(m => m.Split('|')[0]));
+                Press(Get<Button>(f, "btnAddNew"));
+                Get<TextBox>(f, nameBox).Text = n;
+                if (f is frmMainMaster) Get<TextBox>(f, "txtFieldCode").Text = n;
+                if (f is frmReportMaster) Get<TextBox>(f, "txtFileName").Text = n + ".rpt";
+                if (combo != null) Get<ComboBox>(f, combo).SelectedIndex = index;
+                Press(Get<Button>(f, "btnSave"));
+            }).Select(t => t.Split('|')[0]));
+            Func<string, DataGridViewRow> find = n => { StartUiTests.AnswerMessages(() => Press(Get<Button>(f, "btnSearch")), DialogResult.Yes); return Row(f, col, n); };
+            string a = "Ada " + form.Substring(form.Length - 6) + Tag, b = "Bela " + form.Substring(form.Length - 6) + Tag, c = "Cora " + form.Substring(form.Length - 6) + Tag;
+            Assert.Equal(saved, add(a));
+            Assert.Equal(saved, add(b));
+            Assert.NotNull(find(a));
+            Assert.Empty(DoubleClick(f, find(b), nameCell, DialogResult.No));
+            Assert.Equal(b, Get<TextBox>(f, nameBox).Text);
+            Get<TextBox>(f, nameBox).Text = c;
+            if (f is frmMainMaster) Get<TextBox>(f, "txtFieldCode").Text = c;
+            Assert.Equal(saved, string.Join(" // ", StartUiTests.AnswerMessages(() => Press(Get<Button>(f, "btnSave"))).Select(t => t.Split('|')[0])));
+            Assert.Null(find(b));
+            Assert.Equal(true, ((DataRowView)find(c).DataBoundItem)["IsActive"]);
+            Assert.Single(DoubleClick(f, find(a), "gcIsActive", DialogResult.Yes));
+            Assert.Equal(false, ((DataRowView)find(a).DataBoundItem)["IsActive"]);
+            if (duplicate != null) Assert.Equal(string.Format(duplicate, c), add(c)); // the price list has no duplicate check
+            Assert.Equal(empty, add(""));
             f.Close();
         }
 
-        [Fact] // J07: a category saved on frmCategory is in its grid; the same name and an empty name are refused with its messages.
-        public void CategoryScreenSavesFindsAndRefuses()
+        [Fact] // J10: a price list saved with a new price for an item prints that price from its search grid's print icon.
+        public void PriceListPrintsFromItsGrid()
         {
             StartUiTests.LogIn();
-            Form f = new FentaNia.CymeTroSilverPro.frmCategory();
-            f.Show();
-            string name = "Pendants J07 " + Tag;
-            Action add = () => { Click(f, "btnAddNew_Click"); Get<TextBox>(f, "txtCategoryName").Text = name; Get<ComboBox>(f, "cmbCategoryType").SelectedIndex = 0; Click(f, "btnSave_Click"); };
-            List<string> shown = StartUiTests.AnswerMessages(add);
-            Assert.Single(shown);
-            StartUiTests.AnswerMessages(() => Click(f, "RefreshGrid"));
-            DataTable grid = (DataTable)Get<DataGridView>(f, "grdSearch").DataSource;
-            Assert.Contains(name, grid.Rows.Cast<DataRow>().Select(r => r["CatName"].ToString()));
-            Assert.StartsWith("Duplicate ", StartUiTests.AnswerMessages(add).Single());
-            name = "";
-            Assert.StartsWith("Please Enter ", StartUiTests.AnswerMessages(add).Single());
+            var f = new frmPriceListNew();
+            Assert.Empty(StartUiTests.AnswerMessages(() => f.Show()));
+            string name = "Wholesale J10 " + Tag;
+            StartUiTests.AnswerMessages(() => Press(Get<Button>(f, "btnAddNew")));
+            Get<TextBox>(f, "txtPriceListName").Text = name;
+            DataTable details = Get<DataTable>(f, "dtDetails"); // the items' rows of the new list
+            details.Rows[0]["NewPrice"] = 55.5m;
+            Assert.Single(StartUiTests.AnswerMessages(() => Press(Get<Button>(f, "btnSave"))));
+            StartUiTests.AnswerMessages(() => Press(Get<Button>(f, "btnSearch")), DialogResult.Yes);
+            DataGridViewRow row = Row(f, "PriceListName", name);
+            Dictionary<string, DataTable> printed = Ui.PrintedTables(() => DoubleClick(f, row, "gcPrint", DialogResult.No));
+            Assert.Equal(name, printed["tblPriceList"].Rows[0]["PriceListName"]);
+            Assert.Equal(55.5m, printed["tblPriceListDetail"].Select("ItemID = " + details.Rows[0]["ItemID"]).Single()["Labor"]);
             f.Close();
         }
 
-        // Adds a record on a master screen through its own buttons; gives back the messages the save showed.
-        static List<string> Add(Form f, string nameBox, string name, string combo, int index)
+        [Fact] // J10: Update Special Rate By Item lists the contacts for an item; a ticked contact's new rate is saved and previewed.
+        public void SpecialRateByItemSavesAndPreviews()
         {
-            return StartUiTests.AnswerMessages(() =>
+            Category cat = new Category { CatName = "Rate Cat " + Tag, CatType = 1, IsActive = true, CompID = 1 };
+            ItemMaster2 item = new ItemMaster2 { ItemName = "Rate Item " + Tag, CatID = cat.SaveCategory(cat), IsActive = true, CompID = 1, dtOpeningDate = DateTime.Today };
+            long itemID = item.SaveItem(item);
+            long custID = new Customer2 { CustName = "Rate Contact " + Tag, CustType = 34, IsActive = true, CompID = 1, CompYearID = 1 }.SaveRecord(
+                new BOProperties.AccountTrans { TransDt = DateTime.Today }, new List<CustRate>(), new List<UserCustMap>(), new List<ProcessCustMap>(), "[]", "");
+            StartUiTests.LogIn();
+            var f = new frmUpdateSpecialRateNew();
+            Assert.Empty(StartUiTests.AnswerMessages(() => f.Show()));
+            Get<ComboBox>(f, "cmbItem").SelectedValue = itemID;
+            Assert.Empty(StartUiTests.AnswerMessages(() => Press(Get<Button>(f, "btnSearch"))));
+            DataGridViewRow row = Get<DataGridView>(f, "grdCustRates").Rows.Cast<DataGridViewRow>().Single(r => Convert.ToInt64(r.Cells["gcCustID"].Value) == custID);
+            row.Cells["gcIsActive"].Value = true;
+            row.Cells["gcNewRate"].Value = 42.5m;
+            Assert.Equal(new[] { "Rate Update Successfully" }, StartUiTests.AnswerMessages(() => Press(Get<Button>(f, "btnSav"))).Select(t => t.Split('|')[0]));
+            Assert.Equal(42.5m, Db.Scalar("SELECT Labor FROM CustRate WHERE CustID = @p0 AND ItemID = @p1", custID, itemID));
+            DataTable printed = Ui.PrintedTables(() => StartUiTests.AnswerMessages(() => Press(Get<Button>(f, "btnPreview"))))["tblGetCustRateForUpdateSpecialRate"];
+            Assert.Equal("Rate Contact " + Tag, printed.Rows.Cast<DataRow>().Single()["CustName"]);
+            Assert.Equal(42.5m, printed.Rows[0]["CRate"]);
+            f.Close();
+        }
+
+        [Fact] // J13: Item Supplier Mapping ticks an item for a supplier, keeps the tick for that supplier and prints the mapping.
+        public void ItemSupplierMappingSavesReloadsAndPrints()
+        {
+            long supplier = new Customer2 { CustName = "Map Supplier " + Tag, CustType = 33, IsActive = true, CompID = 1, CompYearID = 1 }.SaveRecord(
+                new BOProperties.AccountTrans { TransDt = DateTime.Today }, new List<CustRate>(), new List<UserCustMap>(), new List<ProcessCustMap>(), "[]", "");
+            StartUiTests.LogIn();
+            var f = new frmCustItemMapping();
+            Assert.Empty(StartUiTests.AnswerMessages(() => f.Show()));
+            Action pick = () =>
             {
-                Click(f, "btnAddNew_Click");
-                Get<TextBox>(f, nameBox).Text = name;
-                Get<ComboBox>(f, combo).SelectedIndex = index;
-                Click(f, "btnSave_Click");
-            });
-        }
-
-        static List<string> GridColumn(Form f, string col)
-        {
-            StartUiTests.AnswerMessages(() => Click(f, "RefreshGrid"));
-            return ((DataTable)Get<DataGridView>(f, "grdSearch").DataSource).Rows.Cast<DataRow>().Select(r => r[col].ToString()).ToList();
-        }
-
-        [Fact] // J08: an item saved on frmItem2 is in its grid; the same name and an empty name are refused with its messages.
-        public void ItemScreenSavesFindsAndRefuses()
-        {
-            StartUiTests.LogIn();
-            Form f = new frmItem2();
-            f.Show();
-            string name = "Toe Ring J08 " + Tag;
-            Assert.Contains(Add(f, "txtItemName", name, "cmbCategory", 1), m => m.StartsWith("Record Saved Successfully"));
-            Assert.Contains(name, GridColumn(f, "ItemName"));
-            Assert.StartsWith("Duplicate ", Add(f, "txtItemName", name, "cmbCategory", 1).Single());
-            Assert.StartsWith("Please Enter ", Add(f, "txtItemName", "", "cmbCategory", 1).Single());
+                Get<ComboBox>(f, "cmbAccountType").SelectedIndex = 0; // ALL
+                Ui.Call(f, "cmbAccountType_Leave", f, EventArgs.Empty);
+                Get<ComboBox>(f, "cmbName").SelectedValue = supplier;
+                Ui.Call(f, "cmbName_Leave", f, EventArgs.Empty);
+            };
+            StartUiTests.AnswerMessages(() => Press(Get<Button>(f, "btnAddNew")));
+            pick();
+            DataRow tick = Get<DataTable>(f, "dtDetails").Rows[0];
+            tick["IsSelect"] = 1;
+            Assert.Equal(new[] { "Record Saved Successfully,Are You Want To Add Another Record?" },
+                StartUiTests.AnswerMessages(() => Press(Get<Button>(f, "btnSave")), DialogResult.Yes).Select(t => t.Split('|')[0]));
+            pick();
+            Assert.Equal(1, Convert.ToInt32(Get<DataTable>(f, "dtDetails").Select("ItemID = " + tick["ItemID"])[0]["IsSelect"]));
+            Assert.Empty(StartUiTests.AnswerMessages(() => Press(Get<Button>(f, "btnPrint"))));
+            Assert.Contains(Ui.ReportTables(f)["GetItemSupplierMappingForReport"].Rows.Cast<DataRow>(),
+                r => Convert.ToInt64(r["CustID"]) == supplier && r["ItemID"].Equals(tick["ItemID"]));
             f.Close();
         }
 
-        [Fact] // J06: an account group saved on frmAccountGroup is in its grid; the same name and an empty name are refused.
-        public void AccountGroupScreenSavesFindsAndRefuses()
+        [Fact] // J07: Multiple Item Creation, opened as frmItem2 opens it after a save, makes one item per size under the master's category.
+        public void MultipleItemCreationMakesOneItemPerSize()
         {
+            Category cat = new Category { CatName = "Multi Cat " + Tag, CatType = 1, IsActive = true, CompID = 1 };
+            long catID = cat.SaveCategory(cat);
+            ItemMaster2 item = new ItemMaster2 { ItemName = "Kada " + Tag, CatID = catID, IsActive = true, CompID = 1, dtOpeningDate = DateTime.Today };
+            long master = item.SaveItem(item);
             StartUiTests.LogIn();
-            Form f = new frmAccountGroup();
-            f.Show();
-            string name = "Retailers J06 " + Tag;
-            Assert.StartsWith("Record saved successfully", Add(f, "txtName", name, "cmbUnderGroup", 0).Single());
-            Assert.Contains(name, GridColumn(f, "AcTypeNm"));
-            Assert.StartsWith("This Group Already exists!", Add(f, "txtName", name, "cmbUnderGroup", 0).Single());
-            Assert.StartsWith("Please Enter Name.", Add(f, "txtName", "", "cmbUnderGroup", 0).Single());
+            Func<List<string>> create = () =>
+            {
+                var f = new frmMultiItemCreation { MasterItemID = master, MasterItemName = "Kada " + Tag };
+                f.Show();
+                DataGridView grid = Get<DataGridView>(f, "dgvItems");
+                foreach (string size in new[] { "2.4", "2.6" })
+                    grid.Rows[grid.Rows.Add()].Cells["ItemName"].Value = "Kada " + Tag + " " + size;
+                return StartUiTests.AnswerMessages(() => Press(Get<Button>(f, "btnSave"))).Select(t => t.Split('|')[0]).ToList();
+            };
+            Assert.Equal(new[] { "Items saved." }, create());
+            Assert.Equal(2L, Db.Scalar("SELECT COUNT(*) FROM ItemMaster WHERE ItemName LIKE @p0 AND CatID = @p1", "Kada " + Tag + " 2._", catID));
+            Assert.Equal(new[] { "Item already exists: Kada " + Tag + " 2.4" }, create());
+        }
+
+        [Fact] // J14: a pre-costing saved for an item (as frmItem2's pre-costing button opens it) loads back with its rows and totals.
+        public void PreCostingSavesAndLoadsBack()
+        {
+            Category cat = new Category { CatName = "Cost Cat " + Tag, CatType = 1, IsActive = true, CompID = 1 };
+            long catID = cat.SaveCategory(cat);
+            Func<string, long> newItem = n => { var i = new ItemMaster2 { ItemName = n, CatID = catID, IsActive = true, CompID = 1, dtOpeningDate = DateTime.Today }; return i.SaveItem(i); };
+            long item = newItem("Jhumka " + Tag), silver = newItem("Silver Wire " + Tag);
+            StartUiTests.LogIn();
+            Func<frmPreCostingMaster> open = () => { var f = new frmPreCostingMaster { OnTheFly = true, ItemID = item, ItemName = "Jhumka " + Tag, CatID = catID }; f.Show(); return f; };
+            frmPreCostingMaster form = open();
+            DataGridView grid = Get<DataGridView>(form, "dgvCosting");
+            DataGridViewRow row = grid.Rows[grid.Rows.Add()];
+            row.Cells["RowMaterial"].Value = silver;
+            row.Cells["Qty"].Value = "2";
+            row.Cells["Rate"].Value = "10";
+            row.Cells["Labor"].Value = "5";
+            Ui.Call(form, "dgvCosting_CellEndEdit", grid, new DataGridViewCellEventArgs(grid.Columns["Labor"].Index, row.Index));
+            Get<TextBox>(form, "txtGrossProfit").Text = "10";
+            Assert.Equal(new[] { "Pre costing saved." }, StartUiTests.AnswerMessages(() => Press(Get<Button>(form, "btnSave"))).Select(t => t.Split('|')[0]));
+            form = open();
+            Assert.Equal("Grand Total: 40.00", Get<Label>(form, "lblGrandTotal").Text);
+            Assert.Equal(silver, Convert.ToInt64(Get<DataGridView>(form, "dgvCosting").Rows[0].Cells["RowMaterial"].Value));
+            form.Close();
+        }
+
+        [Fact] // J10: Copy PriceList One Company To Another (Ultimate) copies a company's price list with its rates to another company.
+        public void PriceListCopiesToAnotherCompany()
+        {
+            Category cat = new Category { CatName = "Copy Cat " + Tag, CatType = 1, IsActive = true, CompID = 1 };
+            ItemMaster2 item = new ItemMaster2 { ItemName = "Copy Item " + Tag, CatID = cat.SaveCategory(cat), IsActive = true, CompID = 1, dtOpeningDate = DateTime.Today };
+            long itemID = item.SaveItem(item);
+            new PriceList { PriceListName = "Copy " + Tag, IsActive = true, CompanyID = 1 }.SaveDataWithDetails("[{\"ItemID\":" + itemID + ",\"Labor\":61,\"MUID\":3}]");
+            frmLogin login = StartUiTests.OpenLogin("ultiowner", "demo123");
+            Assert.True((bool)Ui.Call(login, "VerifyLogin"));
+            login.Close();
+            var f = new frmCopyPriceListOneToAnotherCompany();
+            Assert.Empty(StartUiTests.AnswerMessages(() => f.Show()));
+            Get<ComboBox>(f, "cmbFromCompany").SelectedValue = 1;
+            Ui.Call(f, "cmbFromCompany_Leave", f, EventArgs.Empty);
+            Get<ComboBox>(f, "cmbPriceList").SelectedIndex = Get<ComboBox>(f, "cmbPriceList").FindStringExact("Copy " + Tag);
+            ComboBox to = Get<ComboBox>(f, "cmbToCompany");
+            to.SelectedIndex = Enumerable.Range(0, to.Items.Count).First(i => Convert.ToInt32(((DataRowView)to.Items[i])["CompID"]) != 1);
+            Assert.Equal(new[] { "Record Saved Successfully" }, StartUiTests.AnswerMessages(() => Press(Get<Button>(f, "btnSave"))).Select(t => t.Split('|')[0]));
+            Assert.Equal(61m, Db.Scalar("SELECT d.Labor FROM tblPriceList p JOIN tblPriceListDetails d ON d.PriceListID = p.PriceListID WHERE p.PriceListName = @p0 AND p.CompanyID = @p1",
+                "Copy " + Tag, to.SelectedValue));
             f.Close();
+        }
+
+        [Fact] // J10: Update Special Rate By Contact lists the items for a contact; a ticked item's new rate is saved for that contact.
+        public void SpecialRateByContactSaves()
+        {
+            Category cat = new Category { CatName = "Rate Cat B " + Tag, CatType = 1, IsActive = true, CompID = 1 };
+            ItemMaster2 item = new ItemMaster2 { ItemName = "Rate Item B " + Tag, CatID = cat.SaveCategory(cat), IsActive = true, CompID = 1, dtOpeningDate = DateTime.Today };
+            long itemID = item.SaveItem(item);
+            long custID = new Customer2 { CustName = "Rate Contact B " + Tag, CustType = 34, IsActive = true, CompID = 1, CompYearID = 1 }.SaveRecord(
+                new BOProperties.AccountTrans { TransDt = DateTime.Today }, new List<CustRate>(), new List<UserCustMap>(), new List<ProcessCustMap>(), "[]", "");
+            StartUiTests.LogIn();
+            var f = new frmUpdateCustomerWiseSpecialRate();
+            Assert.Empty(StartUiTests.AnswerMessages(() => f.Show()));
+            Get<ComboBox>(f, "cmbItem").SelectedValue = custID;
+            Assert.Empty(StartUiTests.AnswerMessages(() => Ui.Call(f, "cmbItem_Leave", f, EventArgs.Empty)));
+            DataGridViewRow row = Get<DataGridView>(f, "grdCustRates").Rows.Cast<DataGridViewRow>().Single(r => Convert.ToInt64(r.Cells["gcItemID"].Value) == itemID);
+            Assert.Equal("Rate Item B " + Tag, row.Cells["gcCustName"].Value);
+            row.Cells["gcIsActive"].Value = true;
+            row.Cells["gcNewRate"].Value = 37m;
+            Assert.Equal(new[] { "Rate Update Successfully" }, StartUiTests.AnswerMessages(() => Press(Get<Button>(f, "btnUpdate"))).Select(t => t.Split('|')[0]));
+            Assert.Equal(37m, Db.Scalar("SELECT Labor FROM CustRate WHERE CustID = @p0 AND ItemID = @p1", custID, itemID));
+            f.Close();
+        }
+
+        [Fact] // J07: an item's opening stock entered on Item Opening Balance (as frmItem2's opening button opens it) loads back.
+        public void ItemOpeningBalanceSavesAndLoadsBack()
+        {
+            Category cat = new Category { CatName = "Open Cat " + Tag, CatType = 1, IsActive = true, CompID = 1 };
+            ItemMaster2 item = new ItemMaster2 { ItemName = "Payal " + Tag, CatID = cat.SaveCategory(cat), IsActive = true, CompID = 1, dtOpeningDate = DateTime.Today };
+            long itemID = item.SaveItem(item);
+            StartUiTests.LogIn();
+            Func<frmItemOpeningBalance> open = () => { var f = new frmItemOpeningBalance { OnTheFlyAdd = true, ItemID = itemID, ItemName = "Payal " + Tag }; f.Show(); return f; };
+            frmItemOpeningBalance form = open();
+            DataGridView grid = Get<DataGridView>(form, "dgvOpening");
+            DataGridViewRow row = grid.Rows[grid.Rows.Add()];
+            row.Cells["Pack"].Value = "2";
+            row.Cells["QtyPerPack"].Value = "5";
+            row.Cells["Rate"].Value = "3";
+            Ui.Call(form, "dgvOpening_CellEndEdit", grid, new DataGridViewCellEventArgs(grid.Columns["QtyPerPack"].Index, row.Index));
+            Assert.Equal(new[] { "Opening balance saved." }, StartUiTests.AnswerMessages(() => Press(Get<Button>(form, "btnSave"))).Select(t => t.Split('|')[0]));
+            form = open();
+            row = Get<DataGridView>(form, "dgvOpening").Rows[0];
+            Assert.Equal(10m, Convert.ToDecimal(row.Cells["Qty"].Value));
+            Assert.Equal(30m, Convert.ToDecimal(row.Cells["Amount"].Value));
+            form.Close();
+        }
+
+        // J15: with the company's catalogue settings saved, an approved catalogue contact made from a contact gets an OTP request
+        // with its code and expiry, which the OTP Request screen loads; the contact screen opens clean for a number with none; the
+        // Catalog Category report lists the contact's category and opens its OTP request.
+        [Fact]
+        public void CatalogueContactGetsAnOtpTheOtpScreenLoads()
+        {
+            Func<string, long> contact = n => new Customer2 { CustName = n, CustType = 34, IsActive = true, CompID = 1, CompYearID = 1 }.SaveRecord(
+                new BOProperties.AccountTrans { TransDt = DateTime.Today }, new List<CustRate>(), new List<UserCustMap>(), new List<ProcessCustMap>(), "[]", "");
+            long first = contact("Catalogue A " + Tag), second = contact("Catalogue B " + Tag);
+            StartUiTests.LogIn();
+            var setting = new frmCompanyCatalogSetting();
+            Assert.Empty(StartUiTests.AnswerMessages(() => setting.Show()));
+            Assert.Equal(new[] { "Catalog setting saved." }, StartUiTests.AnswerMessages(() => Press(Get<Button>(setting, "btnSave"))).Select(t => t.Split('|')[0]));
+            string mobile = "97" + Tag.PadLeft(8, '0');
+            var f = new FentaNia.CymeTro.frm_CatalogContact { OnTheFlyAdd = true, CustName = "Catalogue A " + Tag, CustID = first }; // as frmCustomer2's Contact button
+            Assert.Empty(StartUiTests.AnswerMessages(() => f.Show()));
+            Get<TextBox>(f, "txtContactNo").Text = mobile;
+            Get<CheckBox>(f, "rbtnApproved").Checked = true;
+            CheckedListBox categories = Get<CheckedListBox>(f, "clbAssignCategory");
+            categories.SetItemChecked(0, true);
+            string category = categories.GetItemText(categories.Items[0]);
+            Assert.Equal(new[] { "Record Saved Successfully" }, StartUiTests.AnswerMessages(() => Press(Get<Button>(f, "btnSave"))).Select(t => t.Split('|')[0]));
+            Assert.Equal("Approved 4 1", Db.Scalar("SELECT CONCAT(status, ' ', LENGTH(Otp), ' ', otpExpireDate IS NOT NULL) FROM CatalogOTPRequest WHERE MobileNumber = @p0", mobile));
+            var g = new FentaNia.CymeTro.frm_CatalogContact { OnTheFlyAdd = true, CustName = "Catalogue B " + Tag, CustID = second };
+            Assert.Empty(StartUiTests.AnswerMessages(() => g.Show()));
+            g.Close();
+            var otp = new FentaNia.CymeTro.frmOTPApproved();
+            Assert.Empty(StartUiTests.AnswerMessages(() => otp.Show()));
+            DataGridView grid = Get<DataGridView>(otp, "grdOtpShow");
+            DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().Single(r => r.DataBoundItem is DataRowView v && v["MobileNumber"].ToString() == mobile);
+            grid.CurrentCell = row.Cells["gcContactNo"];
+            Assert.Empty(StartUiTests.AnswerMessages(() => typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(grid, new object[] { new DataGridViewCellEventArgs(grid.Columns["gcContactNo"].Index, row.Index) })));
+            Assert.Equal("Approved", Get<ComboBox>(otp, "cmbStatus").Text);
+            Assert.Equal(DateTime.Today, Get<DateTimePicker>(otp, "dtpExpiryDate").Value.Date);
+            otp.Close();
+            // The Catalog Category report lists the contact's category; a double-click opens the OTP screen on the contact's request.
+            var report = new FentaNia.LanvaRio.Reports.frmRptCatalogCategory();
+            Assert.Empty(StartUiTests.AnswerMessages(() => report.Show()));
+            Get<ComboBox>(report, "cmbNameSearch").SelectedValue = first;
+            Assert.Empty(StartUiTests.AnswerMessages(() => Press(Get<Button>(report, "btnSearch"))));
+            DataGridView categoryGrid = Get<DataGridView>(report, "grdCatalogCategory");
+            Assert.Equal(new[] { category }, categoryGrid.Rows.Cast<DataGridViewRow>().Select(r => ((DataRowView)r.DataBoundItem)["CatName"].ToString()));
+            categoryGrid.CurrentCell = categoryGrid.Rows[0].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+            string opened = null;
+            var timer = new Timer { Interval = 200 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (var o in Application.OpenForms.OfType<FentaNia.CymeTro.frmOTPApproved>().Where(o => o.Modal).ToList())
+                {
+                    opened = Get<DataGridView>(o, "grdOtpShow").SelectedRows.Cast<DataGridViewRow>().Select(r => ((DataRowView)r.DataBoundItem)["MobileNumber"].ToString()).FirstOrDefault();
+                    o.Close();
+                }
+            };
+            timer.Start();
+            try { Assert.Empty(StartUiTests.AnswerMessages(() => Ui.Call(report, "grdCatalogCategory_DoubleClick", categoryGrid, EventArgs.Empty))); }
+            finally { timer.Dispose(); }
+            Assert.Equal(mobile, opened);
+            report.Close();
         }
 
         [Fact] // J12: a double-entry hint text is saved, searched and listed for the voucher screens.
