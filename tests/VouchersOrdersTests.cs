@@ -131,8 +131,9 @@ namespace FentaNia.Tests
                 dal.PrepareParameter("Days", DbType.Int32, 364), dal.PrepareParameter("Principal", DbType.Decimal, 10000m) }, tr);
             tr.Commit();
 
-            Assert.Equal(1200m, Balance(capital));
-            Assert.Equal(-1200m, Balance(expense));
+            // Depreciation's amount is worked out on the asset's (debit) balance: the asset is credited with its opposite.
+            Assert.Equal(type == 9 ? 1200m : -1200m, Balance(capital));
+            Assert.Equal(type == 9 ? -1200m : 1200m, Balance(expense));
             DataSet found = new dsIntVoucher().GetVoucherByID(new[] { dal.PrepareParameter("VoucherID", DbType.Int64, id), dal.PrepareParameter("CompanyID", DbType.Int32, Comp) });
             Assert.Equal(1200m, Convert.ToDecimal(found.Tables[0].Rows[0]["TotIntAmt"]));
             Assert.Equal(364, Convert.ToInt32(found.Tables[1].Rows[0]["Days"]));

@@ -17,8 +17,8 @@ using static FentaNia.Tests.Ui;
 
 namespace FentaNia.Tests
 {
-    // Jobs J20 (double-entry vouchers: frmEAVoucher, frmEAInterestVoucher), J34 (registers) and J37 (account summaries), through
-    // the BLL classes and the screens as frmMainPro's handlers open them. Voucher lines and their postings in tblEAAccountTrans
+    // Jobs J20 (vouchers: frmEAVoucher, frmEAInterestVoucher, frmVoucher, frmInterestVoucher), J21-J22 (frmOrder and its plans),
+    // J34 (registers) and J37 (account summaries), through the BLL classes and the screens as frmMainPro's handlers open them. Voucher lines and their postings in tblEAAccountTrans
     // carry Amount > 0 for a credit, as frmEAVoucher builds them; an account's balance is their sum.
     [Collection("UI")]
     public class VouchersRegistersJobTests
@@ -187,6 +187,129 @@ namespace FentaNia.Tests
             // A found cash voucher comes back with its cash account, so it can be saved again.
             if (type <= 2) Assert.True(Find<ComboBox>(form, "cmbCashBankAccount").SelectedIndex >= 0);
             form.Close();
+        }
+
+        // frmInterestVoucher (interest 9, depreciation 10) as a user fills it: the account's movements come in on leaving the
+        // account box, the interest is worked out, the voucher saved (numbered INT/DEP...), posted to both accounts, found and
+        // printed through frmRptInterestVoucherNew. No menu opens this screen (the menus open frmEAInterestVoucher).
+        [Theory]
+        [InlineData(9, 7)]
+        [InlineData(10, 9)]
+        public void InterestVoucherOnItsScreenIsSavedPostedFoundAndPrinted(byte type, int group)
+        {
+            long account = NewRow("INSERT INTO Customer (CustName, CustType, CompID) VALUES (@p0, @p1, @p2)", Name(), group, Comp);
+            long expense = NewRow("INSERT INTO Customer (CustName, CustType, CompID) VALUES (@p0, 16, @p1)", Name(), Comp);
+            NewRow("INSERT INTO AccountTrans (TransDt, AccID, Cash, Cash1, RefType, RefID, CompanyID, CompYearID) VALUES ('2024-04-01', @p0, @p1, @p1, 4, 0, @p2, @p3)",
+                account, type == 9 ? 10000m : -10000m, Comp, Year);
+            StartUiTests.LogIn();
+            var form = new frmInterestVoucher { Type = type };
+            form.Show();
+            Assert.Empty(StartUiTests.AnswerMessages(() => Call(form, "btnAddNew_Click", null, EventArgs.Empty)));
+            Assert.StartsWith(type == 9 ? "INT" : "DEP", Find<TextBox>(form, "txtVoucherNo").Text);
+            Find<DateTimePicker>(form, "dtpVoucherDate").Value = Find<DateTimePicker>(form, "dtpUpToDate").Value = new DateTime(2025, 3, 31);
+            Find<DateTimePicker>(form, "dtpFromDate").Value = new DateTime(2024, 4, 1);
+            Find<TextBox>(form, "txtRateofInterest").Text = "12";
+            Find<ComboBox>(form, "cmbAccount").SelectedValue = account;
+            Assert.Empty(StartUiTests.AnswerMessages(() => Call(form, "cmbAccount_Leave", Find<ComboBox>(form, "cmbAccount"), EventArgs.Empty)));
+            Find<ComboBox>(form, "cmbOnAccount").SelectedValue = expense;
+            decimal interest = Convert.ToDecimal(Find<TextBox>(form, "txtTotalInterestAmount").Text);
+            Assert.Equal(type == 9 ? 1196.71m : -1196.71m, interest);
+            Assert.Contains(StartUiTests.AnswerMessages(() => Call(form, "btnSave_Click", null, EventArgs.Empty)), m => m.Contains("Record Saved Sucessfully."));
+            // Interest credits the capital account; depreciation credits the fixed asset; the other side goes to the expense.
+            Assert.Equal(1196.71m, Convert.ToDecimal(Scalar("SELECT SUM(Cash) FROM AccountTrans WHERE RefType = 4 AND RefID = @p0 AND AccID = @p1", form.ID, account)));
+            Assert.Equal(-1196.71m, Convert.ToDecimal(Scalar("SELECT SUM(Cash) FROM AccountTrans WHERE RefType = 4 AND RefID = @p0 AND AccID = @p1", form.ID, expense)));
+
+            Find<DateTimePicker>(form, "dtpFromDateSearch").Value = new DateTime(2024, 4, 1);
+            Call(form, "btnSearch_Click", null, EventArgs.Empty);
+            Assert.Contains(Find<DataGridView>(form, "grdSearch").Rows.Cast<DataGridViewRow>(), r => Convert.ToInt64(r.Cells["gcID"].Value) == form.ID);
+            Dictionary<string, DataTable> printed = PrintedTables(() => StartUiTests.AnswerMessages(() => Call(form, "cmPrintAll_Click", null, EventArgs.Empty)));
+            form.Close();
+            Assert.Single(printed["tblInterestDepreVoucherDetails"].Rows);
+        }
+
+        // frmOrder as mnuSalesOrder (1) and the purchase order menu (2) open it: a line entered through the line boxes, saved,
+        // found in the search grid, loaded again and printed from the grid's print column.
+        [Theory]
+        [InlineData(1)]
+        [InlineData(2)]
+        public void OrderOnItsScreenIsSavedFoundLoadedAndPrinted(int orderType)
+        {
+            long party = NewRow("INSERT INTO Customer (CustName, CustType, CompID) VALUES (@p0, @p1, @p2)", Name(), orderType == 1 ? 34 : 33, Comp);
+            long item = NewItem();
+            StartUiTests.LogIn();
+            var form = new frmOrder { OrderType = orderType };
+            form.Show();
+            long id = SaveOrder(form, party, item, "5");
+            Assert.Equal(orderType == 1 ? 500m : 400m, Convert.ToDecimal(Scalar("SELECT AmountTotal FROM tblOrder WHERE OrderID = @p0", id)));
+
+            Call(form, "btnSearch_Click", null, EventArgs.Empty);
+            DataGridView grid = Find<DataGridView>(form, "grdSearch");
+            DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToInt64(r.Cells["gcOrderIDS"].Value) == id);
+            Assert.Equal(5m, Convert.ToDecimal(row.Cells["gcTotalQty"].Value));
+            grid.CurrentCell = row.Cells["gcOrderNoS"];
+            Assert.Empty(StartUiTests.AnswerMessages(() => Call(form, "grdSearch_CellDoubleClick", null, new DataGridViewCellEventArgs(grid.CurrentCell.ColumnIndex, row.Index))));
+            Assert.Equal(item, Convert.ToInt64(Find<DataGridView>(form, "grdDetails").Rows[0].Cells["gcItemID"].Value));
+            Dictionary<string, DataTable> printed = PrintedTables(() => StartUiTests.AnswerMessages(() =>
+                Call(form, "grdSearch_CellDoubleClick", null, new DataGridViewCellEventArgs(grid.Columns["gcPrint"].Index, row.Index))));
+            form.Close();
+            Assert.Equal(5m, Convert.ToDecimal(Assert.Single(printed["USP_GetOrderByIDForReport1"].Rows.Cast<DataRow>())["Qty"]));
+        }
+
+        // A sales order saved on frmOrder is planned on frmPurchaseOrderAnalysis (mnuPurchaseOrderAnalysis) and on
+        // frmCostingPurchaseOrderAnalysis (its items first): 4 ordered + 1 minimum stock = 5 to buy from the chosen supplier;
+        // the purchase order is made, the sales order leaves the pending list and the plan prints.
+        [Theory]
+        [InlineData(false)]
+        [InlineData(true)]
+        public void SalesOrderIsPlannedIntoAPurchaseOrderAndPrinted(bool costing)
+        {
+            long buyer = NewRow("INSERT INTO Customer (CustName, CustType, CompID) VALUES (@p0, 34, @p1)", Name(), Comp);
+            long supplier = NewRow("INSERT INTO Customer (CustName, CustType, CompID) VALUES (@p0, 33, @p1)", Name(), Comp);
+            long item = NewItem();
+            StartUiTests.LogIn();
+            var order = new frmOrder { OrderType = 1 };
+            order.Show();
+            long so = SaveOrder(order, buyer, item, "4");
+            order.Close();
+
+            Form plan = costing ? (Form)new frmCostingPurchaseOrderAnalysis() : new frmPurchaseOrderAnalysis();
+            Assert.Empty(StartUiTests.AnswerMessages(() => plan.Show()));
+            Call(plan, "btnSearchOrder_Click", null, EventArgs.Empty);
+            DataGridView orders = Find<DataGridView>(plan, "grdOrders");
+            DataGridViewRow row = orders.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToInt64(((DataRowView)r.DataBoundItem)["OrderID"]) == so);
+            Call(plan, "grdOrders_CellClick", null, new DataGridViewCellEventArgs(orders.Columns["gcIsSelect"].Index, row.Index));
+            if (costing) Call(plan, "btnAddItem_Click", null, EventArgs.Empty);
+            Call(plan, "btnAddOrderDetails_Click", null, EventArgs.Empty);
+            var lines = (DataTable)Find<DataGridView>(plan, "grdOrdersDetail").DataSource;
+            Assert.Equal(5L, Convert.ToInt64(Assert.Single(lines.Rows.Cast<DataRow>())["QtyToOrder"]));
+            lines.Rows[0]["Supplier"] = supplier;
+            Assert.Contains(StartUiTests.AnswerMessages(() => Call(plan, "btnPurchaseOrder_Click", null, EventArgs.Empty)), m => m.Contains("Record Saved Successfully"));
+            Assert.Equal(5m, Convert.ToDecimal(Scalar("SELECT SUM(d.Qty) FROM tblOrder o JOIN tblOrderDetail d ON d.OrderID = o.OrderID WHERE o.OrderType = 2 AND o.CustID = @p0 AND d.ItemID = @p1", supplier, item)));
+            Assert.Equal(5L, Convert.ToInt64(Scalar("SELECT QtyToOrder FROM tblPurchaseOrderAnalysis WHERE ItemID = @p0", item)));
+            if (!costing) Assert.Empty(new Order().GetSalesOrderListForPurchaseOrderAnalysis(DateTime.Today, DateTime.Today, Comp).Select("OrderID = " + so));
+            Dictionary<string, DataTable> printed = PrintedTables(() => StartUiTests.AnswerMessages(() => Call(plan, "btnPrintAll_Click", null, EventArgs.Empty)));
+            plan.Close();
+            Assert.Equal(5L, Convert.ToInt64(Assert.Single(printed["tbl_GetOrderDetailsForPurchaseOrderAnalysis"].Rows.Cast<DataRow>())["QtyToOrder"]));
+        }
+
+        // An item sold and bought in packs of one piece (entry by pack), rate 100 on sale and 80 on purchase, minimum stock 1.
+        static long NewItem() => NewRow("INSERT INTO ItemMaster (ItemName, CompID, SaleRate, PurRate, CatID, SalePackUnitID, SaleQtyUnitID, PurPackUnitID, " +
+            "PurQtyUnitID, MinimumStock, WithWeight) VALUES (@p0, @p1, 100, 80, 1, 2, 1, 2, 1, 1, 1)", Name(), Comp);
+
+        // frmOrder's Add New, the party (after the account type box is left), one line of packs and Save.
+        static long SaveOrder(frmOrder form, long party, long item, string packs)
+        {
+            Call(form, "btnAddNew_Click", null, EventArgs.Empty);
+            Find<ComboBox>(form, "cmbName").Focus();
+            Find<ComboBox>(form, "cmbName").SelectedValue = party;
+            Call(form, "cmbName_Leave", null, EventArgs.Empty);
+            Find<ComboBox>(form, "cmbItemName").SelectedValue = item;
+            Assert.Empty(StartUiTests.AnswerMessages(() => Call(form, "cmbItemName_Leave", null, EventArgs.Empty)));
+            Find<TextBox>(form, "txtPack").Text = packs;
+            Find<TextBox>(form, "txtQtyPerPack").Text = "1";
+            Assert.Empty(StartUiTests.AnswerMessages(() => Call(form, "btnAdd_Click", null, EventArgs.Empty)));
+            Assert.Contains(StartUiTests.AnswerMessages(() => Call(form, "btnSave_Click", null, EventArgs.Empty)), m => m.Contains("Record Saved Successfully"));
+            return form.ID;
         }
 
         [Fact]

@@ -382,7 +382,7 @@ BEGIN
        WHERE c.CustID = pCustID), i.SaleRate)) AS Rate, IF(vPur, i.PurPer, i.SalePer) AS Per,
     IF(vPur, i.PurPer, i.SalePer) AS Rate_Pkt_Qty, i.PcRate,
     i.PurRate AS StockValue, CAST(0 AS DECIMAL(18,3)) AS Length, CAST(0 AS DECIMAL(18,3)) AS Width, CAST(0 AS DECIMAL(18,3)) AS Thickness,
-    i.MinRate
+    i.MinRate, IFNULL(i.ImageName, '') AS ImagePath
   FROM ItemMaster i
   WHERE (IFNULL(pItemID, 0) > 0 AND i.ItemID = pItemID) OR (IFNULL(pItemID, 0) = 0 AND IFNULL(pBarcode, '') <> '' AND i.Barcode = pBarcode)
   LIMIT 1;

@@ -29,6 +29,8 @@ BEGIN
   END IF;
   CALL USP_DeleteVoucherTrans(vID);
   IF vAmt <> 0 THEN
+    -- The screen works the amount out on the account's balance (< 0 for a fixed asset): depreciation credits the asset.
+    IF VoucherType = 10 THEN SET vAmt = -vAmt; END IF;
     CALL USP_IU_SaveVoucherTrans(vID, OnAccountID, -vAmt, 0, 0, '', 0, VoucherDate, IFNULL(Narration, ''), CompanyID, CompanyYearID, VoucherType);
     CALL USP_IU_SaveVoucherTrans(vID, AccountID, vAmt, 1, 0, '', 1, VoucherDate, IFNULL(Narration, ''), CompanyID, CompanyYearID, VoucherType);
   END IF;

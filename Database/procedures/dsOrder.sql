@@ -25,6 +25,7 @@ CREATE OR REPLACE PROCEDURE USP_IU_Order(IN OrderID BIGINT, IN OrderNo VARCHAR(5
   IN IsCreatePO INT, IN IsReadOnly INT, OUT RetOrderID BIGINT)
 BEGIN
   DECLARE vID BIGINT DEFAULT IFNULL(OrderID, 0);
+  -- The screens never set Order.IsActive (it arrives false): a saved order is active until it is deleted.
   IF IFNULL(CustID, 0) <= 0 THEN
     SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = 'Please select the party of the order.';
   END IF;
@@ -33,7 +34,7 @@ BEGIN
   END IF;
   IF vID > 0 THEN
     UPDATE tblOrder o SET o.OrderNo = IFNULL(OrderNo, ''), o.OrderDate = OrderDate, o.GroupID = IFNULL(GroupID, 0), o.CustID = CustID,
-      o.Remarks = IFNULL(Remarks, ''), o.IsActive = IFNULL(IsActive, 1), o.PackTotal = IFNULL(PackTotal, 0), o.QtyTotal = IFNULL(QtyTotal, 0),
+      o.Remarks = IFNULL(Remarks, ''), o.IsActive = 1, o.PackTotal = IFNULL(PackTotal, 0), o.QtyTotal = IFNULL(QtyTotal, 0),
       o.AmountTotal = IFNULL(AmountTotal, 0), o.AdvanceAmount = IFNULL(AdvanceAmount, 0), o.IsForceClose = IFNULL(IsForceClose, 0),
       o.OrderType = OrderType, o.IsCreatePO = IFNULL(IsCreatePO, 0), o.IsReadOnly = IFNULL(IsReadOnly, 0)
     WHERE o.OrderID = vID;
@@ -41,7 +42,7 @@ BEGIN
   ELSE
     INSERT INTO tblOrder (OrderNo, OrderDate, OrderType, GroupID, CustID, CompID, Remarks, IsActive, PackTotal, QtyTotal, AmountTotal,
       AdvanceAmount, IsForceClose, IsCreatePO, IsReadOnly)
-    VALUES (IFNULL(OrderNo, ''), OrderDate, OrderType, IFNULL(GroupID, 0), CustID, CompID, IFNULL(Remarks, ''), IFNULL(IsActive, 1),
+    VALUES (IFNULL(OrderNo, ''), OrderDate, OrderType, IFNULL(GroupID, 0), CustID, CompID, IFNULL(Remarks, ''), 1,
       IFNULL(PackTotal, 0), IFNULL(QtyTotal, 0), IFNULL(AmountTotal, 0), IFNULL(AdvanceAmount, 0), IFNULL(IsForceClose, 0),
       IFNULL(IsCreatePO, 0), IFNULL(IsReadOnly, 0));
     SET vID = LAST_INSERT_ID();
@@ -141,7 +142,7 @@ END //
 -- (TotalOrder + the item's minimum stock - stock - open purchase orders, not below 0). Supplier 0 until one is chosen.
 CREATE OR REPLACE PROCEDURE USP_GetOrderDetailsForPurchaseOrderAnalysis(IN OrderIDs VARCHAR(4000), IN FromDate DATETIME)
 BEGIN
-  SELECT AsBool(1) AS IsSelect, x.ItemID, i.ItemName, x.PkgUnitID, mu.MUName, x.OrderNo, x.OrderDate, x.DueDate, x.DueDate AS PODueDate,
+  SELECT 1 AS IsSelect, x.ItemID, i.ItemName, x.PkgUnitID, mu.MUName, x.OrderNo, x.OrderDate, x.DueDate, x.DueDate AS PODueDate,
     CAST(x.CurrentOrder AS SIGNED) AS CurrentOrder, CAST(x.PendingOrder AS SIGNED) AS PendingOrder,
     CAST(x.CurrentOrder + x.PendingOrder AS SIGNED) AS TotalOrder, CAST(x.CurrentStock AS SIGNED) AS CurrentStock,
     CAST(x.PendingPO AS SIGNED) AS PendingPurchaseOrder, CAST(i.MinimumStock AS SIGNED) AS MinReq,
@@ -187,7 +188,7 @@ END //
 -- one row per component as USP_GetOrderDetailsForPurchaseOrderAnalysis gives them, CurrentOrder being the quantity required.
 CREATE OR REPLACE PROCEDURE USP_GetOrderDetailsForCostingPurchaseOrderAnalysis(IN JSON LONGTEXT, IN FromDate DATETIME, IN ToDate DATETIME)
 BEGIN
-  SELECT AsBool(1) AS IsSelect, x.ItemID, i.ItemName, i.PurPackUnitID AS PkgUnitID, x.MUName, '' AS OrderNo, DATE(FromDate) AS OrderDate,
+  SELECT 1 AS IsSelect, x.ItemID, i.ItemName, i.PurPackUnitID AS PkgUnitID, x.MUName, '' AS OrderNo, DATE(FromDate) AS OrderDate,
     DATE(ToDate) AS DueDate, DATE(ToDate) AS PODueDate, CAST(x.RQty AS SIGNED) AS CurrentOrder, CAST(0 AS SIGNED) AS PendingOrder,
     CAST(x.RQty AS SIGNED) AS TotalOrder, CAST(x.CurrentStock AS SIGNED) AS CurrentStock, CAST(x.PendingPO AS SIGNED) AS PendingPurchaseOrder,
     CAST(i.MinimumStock AS SIGNED) AS MinReq,

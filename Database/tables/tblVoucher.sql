@@ -21,3 +21,7 @@ CREATE TABLE tblVoucher (
   CompoundInterest TINYINT(1) NOT NULL DEFAULT 0,
   KEY (CompanyID, CompanyYearID, VoucherType)
 );
+
+-- frmInterestVoucher numbers a new interest / depreciation voucher through SetCode, which names the table tblIntVoucher.
+CREATE VIEW tblIntVoucher AS SELECT VoucherID AS IntVoucherID, VoucherNo AS IntVoucherNo, VoucherType, CompanyID, CompanyYearID
+  FROM tblVoucher WHERE VoucherType IN (9, 10);
