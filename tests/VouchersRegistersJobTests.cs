@@ -257,15 +257,24 @@ namespace FentaNia.Tests
 
         // A sales order saved on frmOrder is planned on frmPurchaseOrderAnalysis (mnuPurchaseOrderAnalysis) and on
         // frmCostingPurchaseOrderAnalysis (its items first): 4 ordered + 1 minimum stock = 5 to buy from the chosen supplier;
-        // the purchase order is made, the sales order leaves the pending list and the plan prints.
+        // the purchase order is made, the sales order leaves the pending list and the plan prints. An item with a pre-costing
+        // of 2 pieces of a raw material is planned as that material: 8 + 1 = 9.
         [Theory]
-        [InlineData(false)]
-        [InlineData(true)]
-        public void SalesOrderIsPlannedIntoAPurchaseOrderAndPrinted(bool costing)
+        [InlineData(false, false)]
+        [InlineData(true, false)]
+        [InlineData(true, true)]
+        public void SalesOrderIsPlannedIntoAPurchaseOrderAndPrinted(bool costing, bool preCosting)
         {
             long buyer = NewRow("INSERT INTO Customer (CustName, CustType, CompID) VALUES (@p0, 34, @p1)", Name(), Comp);
             long supplier = NewRow("INSERT INTO Customer (CustName, CustType, CompID) VALUES (@p0, 33, @p1)", Name(), Comp);
-            long item = NewItem();
+            long item = NewItem(), bought = item, toBuy = 5;
+            if (preCosting)
+            {
+                bought = NewItem();
+                toBuy = 9;
+                long pre = NewRow("INSERT INTO PreCosting (ItemID, CompID) VALUES (@p0, @p1)", item, Comp);
+                NewRow("INSERT INTO PreCostingTrans (PreCostID, SrNo, RowMaterial, Qty) VALUES (@p0, 1, @p1, 2)", pre, bought);
+            }
             StartUiTests.LogIn();
             var order = new frmOrder { OrderType = 1 };
             order.Show();
@@ -281,15 +290,15 @@ namespace FentaNia.Tests
             if (costing) Call(plan, "btnAddItem_Click", null, EventArgs.Empty);
             Call(plan, "btnAddOrderDetails_Click", null, EventArgs.Empty);
             var lines = (DataTable)Find<DataGridView>(plan, "grdOrdersDetail").DataSource;
-            Assert.Equal(5L, Convert.ToInt64(Assert.Single(lines.Rows.Cast<DataRow>())["QtyToOrder"]));
+            Assert.Equal(toBuy, Convert.ToInt64(Assert.Single(lines.Rows.Cast<DataRow>(), r => Convert.ToInt64(r["ItemID"]) == bought)["QtyToOrder"]));
             lines.Rows[0]["Supplier"] = supplier;
             Assert.Contains(StartUiTests.AnswerMessages(() => Call(plan, "btnPurchaseOrder_Click", null, EventArgs.Empty)), m => m.Contains("Record Saved Successfully"));
-            Assert.Equal(5m, Convert.ToDecimal(Scalar("SELECT SUM(d.Qty) FROM tblOrder o JOIN tblOrderDetail d ON d.OrderID = o.OrderID WHERE o.OrderType = 2 AND o.CustID = @p0 AND d.ItemID = @p1", supplier, item)));
-            Assert.Equal(5L, Convert.ToInt64(Scalar("SELECT QtyToOrder FROM tblPurchaseOrderAnalysis WHERE ItemID = @p0", item)));
+            Assert.Equal(toBuy, Convert.ToDecimal(Scalar("SELECT SUM(d.Qty) FROM tblOrder o JOIN tblOrderDetail d ON d.OrderID = o.OrderID WHERE o.OrderType = 2 AND o.CustID = @p0 AND d.ItemID = @p1", supplier, bought)));
+            Assert.Equal(toBuy, Convert.ToInt64(Scalar("SELECT QtyToOrder FROM tblPurchaseOrderAnalysis WHERE ItemID = @p0", bought)));
             if (!costing) Assert.Empty(new Order().GetSalesOrderListForPurchaseOrderAnalysis(DateTime.Today, DateTime.Today, Comp).Select("OrderID = " + so));
             Dictionary<string, DataTable> printed = PrintedTables(() => StartUiTests.AnswerMessages(() => Call(plan, "btnPrintAll_Click", null, EventArgs.Empty)));
             plan.Close();
-            Assert.Equal(5L, Convert.ToInt64(Assert.Single(printed["tbl_GetOrderDetailsForPurchaseOrderAnalysis"].Rows.Cast<DataRow>())["QtyToOrder"]));
+            Assert.Equal(toBuy, Convert.ToInt64(Assert.Single(printed["tbl_GetOrderDetailsForPurchaseOrderAnalysis"].Rows.Cast<DataRow>())["QtyToOrder"]));
         }
 
         // An item sold and bought in packs of one piece (entry by pack), rate 100 on sale and 80 on purchase, minimum stock 1.

@@ -173,15 +173,15 @@ BEGIN
   ORDER BY o.OrderDate, o.OrderID;
 END //
 
--- The items of the chosen orders with their open quantity and weight, and whether the item has a pre-costing.
+-- The items of the chosen orders with their open quantity and weight, and whether the item has a pre-costing (frmPreCostingMaster).
 CREATE OR REPLACE PROCEDURE USP_GetItemListOfPurchaseOrderForCostingPurchaseOrderAnalysis(IN OrderIDs VARCHAR(4000))
 BEGIN
   SELECT AsBool(1) AS IsCheck, d.ItemID, i.ItemName, SUM(GREATEST(d.Qty - d.DQty - d.CQty, 0)) AS Qty, SUM(d.Gross) AS Gross,
-    MAX(mu.MUName) AS MUName, AsBool(i.PreCostRateUnit <> 0 OR i.PreCostCostUnit <> 0) AS IsPreCosting
+    MAX(mu.MUName) AS MUName, AsBool(EXISTS (SELECT 1 FROM PreCosting p WHERE p.ItemID = d.ItemID AND p.IsActive = 1)) AS IsPreCosting
   FROM tblOrderDetail d JOIN tblOrder o ON o.OrderID = d.OrderID JOIN ItemMaster i ON i.ItemID = d.ItemID
     LEFT JOIN MU mu ON mu.MUID = d.PkgUnitID
   WHERE FIND_IN_SET(o.OrderID, OrderIDs) > 0 AND d.IsForceClose = 0
-  GROUP BY d.ItemID, i.ItemName, i.PreCostRateUnit, i.PreCostCostUnit ORDER BY i.ItemName;
+  GROUP BY d.ItemID, i.ItemName ORDER BY i.ItemName;
 END //
 
 -- The costing analysis: the components the chosen items need (JSON of CostingPurchaseOrder: ItemID, RQty, RWeight, MUName),

@@ -38,6 +38,11 @@ BEGIN
   FROM PreCosting p WHERE p.PreCostID = vID;
   SELECT t.SrNo, t.RowMaterial, IFNULL(i.ItemName, '') AS ItemName, t.Qty, t.Rate, t.Labor, t.Amount
   FROM PreCostingTrans t LEFT JOIN ItemMaster i ON i.ItemID = t.RowMaterial WHERE t.PreCostID = vID ORDER BY t.SrNo;
+  -- Table 2 (frmCostingPurchaseOrderAnalysis): each raw material per piece of the item, and whether it has a pre-costing of its own.
+  SELECT t.RowMaterial AS ItemID, t.Qty, CAST(0 AS DECIMAL(18,3)) AS Gross, IFNULL(mu.MUName, '') AS MUName,
+    AsBool(EXISTS (SELECT 1 FROM PreCosting q WHERE q.ItemID = t.RowMaterial AND q.CompID = CompID AND q.IsActive = 1)) AS IsPreCosting
+  FROM PreCostingTrans t LEFT JOIN ItemMaster i ON i.ItemID = t.RowMaterial LEFT JOIN MU mu ON mu.MUID = i.PurQtyUnitID
+  WHERE t.PreCostID = vID ORDER BY t.SrNo;
 END //
 
 DELIMITER ;
