@@ -25,6 +25,7 @@ CREATE OR REPLACE PROCEDURE USP_IU_Order(IN OrderID BIGINT, IN OrderNo VARCHAR(5
   IN IsCreatePO INT, IN IsReadOnly INT, OUT RetOrderID BIGINT)
 BEGIN
   DECLARE vID BIGINT DEFAULT IFNULL(OrderID, 0);
+  -- The screens never set Order.IsActive (it arrives false): a saved order is active until it is deleted.
   IF IFNULL(CustID, 0) <= 0 THEN
     SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = 'Please select the party of the order.';
   END IF;
@@ -33,7 +34,7 @@ BEGIN
   END IF;
   IF vID > 0 THEN
     UPDATE tblOrder o SET o.OrderNo = IFNULL(OrderNo, ''), o.OrderDate = OrderDate, o.GroupID = IFNULL(GroupID, 0), o.CustID = CustID,
-      o.Remarks = IFNULL(Remarks, ''), o.IsActive = IFNULL(IsActive, 1), o.PackTotal = IFNULL(PackTotal, 0), o.QtyTotal = IFNULL(QtyTotal, 0),
+      o.Remarks = IFNULL(Remarks, ''), o.IsActive = 1, o.PackTotal = IFNULL(PackTotal, 0), o.QtyTotal = IFNULL(QtyTotal, 0),
       o.AmountTotal = IFNULL(AmountTotal, 0), o.AdvanceAmount = IFNULL(AdvanceAmount, 0), o.IsForceClose = IFNULL(IsForceClose, 0),
       o.OrderType = OrderType, o.IsCreatePO = IFNULL(IsCreatePO, 0), o.IsReadOnly = IFNULL(IsReadOnly, 0)
     WHERE o.OrderID = vID;
@@ -41,7 +42,7 @@ BEGIN
   ELSE
     INSERT INTO tblOrder (OrderNo, OrderDate, OrderType, GroupID, CustID, CompID, Remarks, IsActive, PackTotal, QtyTotal, AmountTotal,
       AdvanceAmount, IsForceClose, IsCreatePO, IsReadOnly)
-    VALUES (IFNULL(OrderNo, ''), OrderDate, OrderType, IFNULL(GroupID, 0), CustID, CompID, IFNULL(Remarks, ''), IFNULL(IsActive, 1),
+    VALUES (IFNULL(OrderNo, ''), OrderDate, OrderType, IFNULL(GroupID, 0), CustID, CompID, IFNULL(Remarks, ''), 1,
       IFNULL(PackTotal, 0), IFNULL(QtyTotal, 0), IFNULL(AmountTotal, 0), IFNULL(AdvanceAmount, 0), IFNULL(IsForceClose, 0),
       IFNULL(IsCreatePO, 0), IFNULL(IsReadOnly, 0));
     SET vID = LAST_INSERT_ID();
@@ -141,7 +142,7 @@ END //
 -- (TotalOrder + the item's minimum stock - stock - open purchase orders, not below 0). Supplier 0 until one is chosen.
 CREATE OR REPLACE PROCEDURE USP_GetOrderDetailsForPurchaseOrderAnalysis(IN OrderIDs VARCHAR(4000), IN FromDate DATETIME)
 BEGIN
-  SELECT AsBool(1) AS IsSelect, x.ItemID, i.ItemName, x.PkgUnitID, mu.MUName, x.OrderNo, x.OrderDate, x.DueDate, x.DueDate AS PODueDate,
+  SELECT 1 AS IsSelect, x.ItemID, i.ItemName, x.PkgUnitID, mu.MUName, x.OrderNo, x.OrderDate, x.DueDate, x.DueDate AS PODueDate,
     CAST(x.CurrentOrder AS SIGNED) AS CurrentOrder, CAST(x.PendingOrder AS SIGNED) AS PendingOrder,
     CAST(x.CurrentOrder + x.PendingOrder AS SIGNED) AS TotalOrder, CAST(x.CurrentStock AS SIGNED) AS CurrentStock,
     CAST(x.PendingPO AS SIGNED) AS PendingPurchaseOrder, CAST(i.MinimumStock AS SIGNED) AS MinReq,
@@ -172,22 +173,22 @@ BEGIN
   ORDER BY o.OrderDate, o.OrderID;
 END //
 
--- The items of the chosen orders with their open quantity and weight, and whether the item has a pre-costing.
+-- The items of the chosen orders with their open quantity and weight, and whether the item has a pre-costing (frmPreCostingMaster).
 CREATE OR REPLACE PROCEDURE USP_GetItemListOfPurchaseOrderForCostingPurchaseOrderAnalysis(IN OrderIDs VARCHAR(4000))
 BEGIN
   SELECT AsBool(1) AS IsCheck, d.ItemID, i.ItemName, SUM(GREATEST(d.Qty - d.DQty - d.CQty, 0)) AS Qty, SUM(d.Gross) AS Gross,
-    MAX(mu.MUName) AS MUName, AsBool(i.PreCostRateUnit <> 0 OR i.PreCostCostUnit <> 0) AS IsPreCosting
+    MAX(mu.MUName) AS MUName, AsBool(EXISTS (SELECT 1 FROM PreCosting p WHERE p.ItemID = d.ItemID AND p.IsActive = 1)) AS IsPreCosting
   FROM tblOrderDetail d JOIN tblOrder o ON o.OrderID = d.OrderID JOIN ItemMaster i ON i.ItemID = d.ItemID
     LEFT JOIN MU mu ON mu.MUID = d.PkgUnitID
   WHERE FIND_IN_SET(o.OrderID, OrderIDs) > 0 AND d.IsForceClose = 0
-  GROUP BY d.ItemID, i.ItemName, i.PreCostRateUnit, i.PreCostCostUnit ORDER BY i.ItemName;
+  GROUP BY d.ItemID, i.ItemName ORDER BY i.ItemName;
 END //
 
 -- The costing analysis: the components the chosen items need (JSON of CostingPurchaseOrder: ItemID, RQty, RWeight, MUName),
 -- one row per component as USP_GetOrderDetailsForPurchaseOrderAnalysis gives them, CurrentOrder being the quantity required.
 CREATE OR REPLACE PROCEDURE USP_GetOrderDetailsForCostingPurchaseOrderAnalysis(IN JSON LONGTEXT, IN FromDate DATETIME, IN ToDate DATETIME)
 BEGIN
-  SELECT AsBool(1) AS IsSelect, x.ItemID, i.ItemName, i.PurPackUnitID AS PkgUnitID, x.MUName, '' AS OrderNo, DATE(FromDate) AS OrderDate,
+  SELECT 1 AS IsSelect, x.ItemID, i.ItemName, i.PurPackUnitID AS PkgUnitID, x.MUName, '' AS OrderNo, DATE(FromDate) AS OrderDate,
     DATE(ToDate) AS DueDate, DATE(ToDate) AS PODueDate, CAST(x.RQty AS SIGNED) AS CurrentOrder, CAST(0 AS SIGNED) AS PendingOrder,
     CAST(x.RQty AS SIGNED) AS TotalOrder, CAST(x.CurrentStock AS SIGNED) AS CurrentStock, CAST(x.PendingPO AS SIGNED) AS PendingPurchaseOrder,
     CAST(i.MinimumStock AS SIGNED) AS MinReq,
