@@ -9,5 +9,7 @@ exe=004_FentaNiaLanvaRio/bin/Debug/FentaNia.LanvaRio.exe
 [ -f "$exe" ] || dotnet build FentaNia.sln -nologo -v q
 if [ ! -f "$exe" ]; then echo "start.sh: the build failed" >&2; exit 1; fi
 export MONO_IOMAP=all
+mkdir -p stubs/serialport/bin && gcc -shared -fPIC -o stubs/serialport/bin/ptyserial.so stubs/serialport/ptyserial.c -ldl
+export LD_PRELOAD=$PWD/stubs/serialport/bin/ptyserial.so
 if [ -z "${DISPLAY:-}" ]; then exec xvfb-run -a -s "-screen 0 1366x768x24" mono "$exe"; fi
 exec mono "$exe"

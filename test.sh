@@ -7,6 +7,7 @@ need=()
 command -v mono >/dev/null || need+=(mono-complete)
 [ -e /usr/lib/libgdiplus.so ] || [ -e /usr/lib/libgdiplus.so.0 ] || ls /usr/lib/*/libgdiplus.so* >/dev/null 2>&1 || need+=(libgdiplus)
 command -v xvfb-run >/dev/null || need+=(xvfb xauth)
+command -v gcc >/dev/null || need+=(gcc libc6-dev)
 command -v mysqld >/dev/null || [ -x /usr/sbin/mysqld ] || need+=(mariadb-server)
 if [ ${#need[@]} -gt 0 ]; then
   apt-get update -qq
@@ -16,6 +17,8 @@ dotnet build FentaNia.sln -nologo -v q
 [ -f Database/load.sh ] && bash Database/load.sh
 [ -f stubs/start-servers.sh ] && bash stubs/start-servers.sh
 export MONO_IOMAP=all
+mkdir -p stubs/serialport/bin && gcc -shared -fPIC -o stubs/serialport/bin/ptyserial.so stubs/serialport/ptyserial.c -ldl
+export LD_PRELOAD=$PWD/stubs/serialport/bin/ptyserial.so
 runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
 rm -f tests/bin/Debug/results.xml
 set +e

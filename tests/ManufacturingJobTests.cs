@@ -4,6 +4,7 @@ using System.Configuration;
 using System.Data;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using FentaNia.LanvaRio;
 using MySqlConnector;
@@ -245,25 +246,64 @@ namespace FentaNia.Tests
             Assert.Equal(before, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM KarigarIR")));
         }
 
-        [Fact] // J24: with the company's weighing scale on, "Use Weight Scale" opens the port of App.config's Port setting; with no
-        // such port the screen says so and the gross stays as typed.
-        public void KarigarScreenWeighingScaleWithoutItsPortIsRefused()
+        [DllImport("libc")] static extern int posix_openpt(int flags);
+        [DllImport("libc")] static extern int grantpt(int fd);
+        [DllImport("libc")] static extern int unlockpt(int fd);
+        [DllImport("libc")] static extern IntPtr ptsname(int fd);
+        [DllImport("libc")] static extern int symlink(string target, string link);
+        [DllImport("libc")] static extern int unlink(string path);
+        [DllImport("libc")] static extern IntPtr write(int fd, byte[] buf, IntPtr count);
+        [DllImport("libc")] static extern int close(int fd);
+
+        // An App.config setting as the screen reads it: Mono builds the settings anew from the loaded configuration at each read.
+        static void Setting(string key, string value)
+        {
+            object system = typeof(ConfigurationManager).GetField("configSystem", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
+            var loaded = (Configuration)system.GetType().GetProperty("Configuration", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(system);
+            loaded.AppSettings.Settings.Remove(key);
+            if (value != null) loaded.AppSettings.Settings.Add(key, value);
+        }
+
+        [Fact] // J24: with the company's weighing scale on, "Use Weight Scale" opens the port of App.config's Port setting: with no
+        // such port the screen says so; with the scale's stand-in (a pseudo-terminal named as a USB serial port) each reading
+        // the scale sends fills the gross weight.
+        public void KarigarScreenReadsTheWeighingScale()
         {
             LogIn("owner");
             GV.IsWeightScaleInProcess = true; // company feature 199, as the login reads it
+            string port = "/dev/ttyUSB" + System.Diagnostics.Process.GetCurrentProcess().Id;
+            string[] keys = { "Port", "BitRate", "Bit", "parity", "inKg" };
+            int scale = posix_openpt(0x102); // O_RDWR | O_NOCTTY
+            Assert.True(scale >= 0 && grantpt(scale) == 0 && unlockpt(scale) == 0);
+            unlink(port);
+            Assert.Equal(0, symlink(Marshal.PtrToStringAnsi(ptsname(scale)), port));
             frmKarigarIRCombine f = KarigarVoucher(-1);
             try
             {
-                CheckBox scale = Find<CheckBox>(f, "chkUseWeightScale");
-                Assert.True(scale.Visible);
+                CheckBox use = Find<CheckBox>(f, "chkUseWeightScale");
+                Assert.True(use.Visible);
                 Assert.Null(ConfigurationManager.AppSettings["Port"]);
-                Assert.Contains(StartUiTests.AnswerMessages(() => scale.Checked = true), m => m.Contains("Port is not avilable"));
-                Assert.False(((Timer)f.GetType().GetField("timer1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f)).Enabled);
+                Assert.Contains(StartUiTests.AnswerMessages(() => use.Checked = true), m => m.Contains("Port is not avilable"));
+                Assert.False(Field<Timer>(f, "timer1").Enabled);
+                use.Checked = false;
+
+                string[] values = { port, "9600", "8", "None", "0" };
+                for (int i = 0; i < keys.Length; i++) Setting(keys[i], values[i]);
+                Assert.Empty(StartUiTests.AnswerMessages(() => use.Checked = true));
+                Assert.True(Field<Timer>(f, "timer1").Enabled);
+                byte[] reading = System.Text.Encoding.ASCII.GetBytes("  18.000\r\n");
+                write(scale, reading, (IntPtr)reading.Length);
+                Assert.Empty(StartUiTests.AnswerMessages(() => Call(f, "timer1_Tick", f, EventArgs.Empty)));
+                Assert.Equal("18", Find<TextBox>(f, "txtGross").Text); // whole grams: the company does not weigh in mg
+                use.Checked = false;
             }
             finally
             {
                 f.Close();
                 GV.IsWeightScaleInProcess = false;
+                foreach (string key in keys) Setting(key, null);
+                unlink(port);
+                close(scale);
             }
         }
 
