@@ -366,5 +366,48 @@ namespace FentaNia.Tests
             Assert.Contains(m, x => x.Contains("Record Saved Successfully"));
             Assert.Equal(1L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM Melting WHERE CustID = @p0", k)));
         }
+
+        [Fact] // J27: frmMainPro's Vibrator (frmVibrator): two items issued and received back in one batch with its labour; the
+        // karigar's metal, pieces and cash follow and the slip prints.
+        public void VibratorBatchOfTwoItemsOnTheScreen()
+        {
+            LogIn("owner");
+            long k = NewRow("INSERT INTO Customer (CustName, CustType, CompID) VALUES (@p0, 3, @p1)", Name(), GV.CompanyID);
+            long a = NewRow("INSERT INTO ItemMaster (ItemName, CatID, CompID) VALUES (@p0, 1, @p1)", Name(), GV.CompanyID);
+            long b = NewRow("INSERT INTO ItemMaster (ItemName, CatID, CompID) VALUES (@p0, 1, @p1)", Name(), GV.CompanyID);
+            GM.RefreshInitialTable(true, true, true, true, true, false);
+            frmVibrator f = new frmVibrator();
+            Assert.Empty(StartUiTests.AnswerMessages(() => f.Show()));
+            Assert.Empty(StartUiTests.AnswerMessages(() =>
+            {
+                Call(f, "btnAddNew_Click", f, EventArgs.Empty);
+                Field<ComboBox>(f, "cmbName").SelectedValue = k;
+                Call(f, "cmbName_Leave", f, EventArgs.Empty);
+                foreach (var l in new[] { (a, "10", "9", "4"), (b, "6", "6", "2") })
+                {
+                    Field<ComboBox>(f, "cmbIssueItem").SelectedValue = l.Item1;
+                    Field<TextBox>(f, "txtIssueGross").Text = l.Item2;
+                    Field<TextBox>(f, "txtIssueQty").Text = l.Item4;
+                    Call(f, "btnAddIssue_Click", f, EventArgs.Empty);
+                    Field<ComboBox>(f, "cmbReceiptItem").SelectedValue = l.Item1;
+                    Field<TextBox>(f, "txtReceiptGross").Text = l.Item3;
+                    Field<TextBox>(f, "txtReceiptQty").Text = l.Item4;
+                    Call(f, "btnAddReceipt_Click", f, EventArgs.Empty);
+                }
+                Field<TextBox>(f, "txtRate").Text = "5";
+                Call(f, "txtRate_Leave", Field<TextBox>(f, "txtRate"), EventArgs.Empty);
+            }));
+            Assert.Equal(2, Field<DataGridView>(f, "grdDetailsIssue").Rows.Count);
+            Assert.Equal(2, Field<DataGridView>(f, "grdDetailsReceipt").Rows.Count);
+            Assert.Contains(StartUiTests.AnswerMessages(() => Call(f, "btnSave_Click", f, EventArgs.Empty)), m => m.Contains("Record Saved Successfully"));
+            Assert.Equal(-1m, Bal("Gross", k));
+            Assert.Equal(0m, Bal("Qty", k));
+            Assert.Equal(-1m, Stock(a));
+            Assert.Equal(80m, Bal("Cash", k)); // 5 a gram of the 16 issued
+            Dictionary<string, DataTable> slip = PrintedTables(() => StartUiTests.AnswerMessages(() => Call(f, "btnPrint_Click", f, EventArgs.Empty)));
+            f.Close();
+            Assert.Equal(2, slip["Issue"].Rows.Count);
+            Assert.Equal(2, slip["Receipt"].Rows.Count);
+        }
     }
 }
