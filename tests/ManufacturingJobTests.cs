@@ -77,7 +77,7 @@ namespace FentaNia.Tests
         }
 
         // An issue line as the user enters it: the item chosen (leaving the box fills its stock), gross and pieces typed, Add.
-        static void Issue(frmWaxSetting f, long item, string gross, string pcs)
+        static void Issue(Form f, long item, string gross, string pcs)
         {
             Assert.Empty(StartUiTests.AnswerMessages(() =>
             {
@@ -90,7 +90,7 @@ namespace FentaNia.Tests
         }
 
         // A returned finished item (type 6, Item(F): the ornament category) in pieces.
-        static void Return(frmWaxSetting f, long item, string gross, string pcs)
+        static void Return(Form f, long item, string gross, string pcs)
         {
             Assert.Empty(StartUiTests.AnswerMessages(() =>
             {
@@ -153,6 +153,42 @@ namespace FentaNia.Tests
             Assert.Empty(InProcess(k));
             Assert.Equal(50m, Stock(wax));
             Assert.Equal(50m, Stock(ring));
+        }
+
+        [Fact] // J25: frmMainUltimate's Packing (frmProcessNew, type 16): two items issued to a karigar and returned packed, the
+        // stock and his metal, pieces and labour follow; the slip prints.
+        public void PackingOfTwoItemsOnTheProcessScreen()
+        {
+            LogIn("ultiowner");
+            int comp = GV.CompanyID;
+            long k = NewRow("INSERT INTO Customer (CustName, CustType, CompID) VALUES (@p0, 3, @p1)", Name(), comp);
+            Scalar("INSERT INTO ProcessCustMap (CustID, ProcessID) VALUES (@p0, 16)", k);
+            long ring = NewRow("INSERT INTO ItemMaster (ItemName, CatID, CompID) VALUES (@p0, 1, @p1)", Name(), comp);
+            long chain = NewRow("INSERT INTO ItemMaster (ItemName, CatID, CompID) VALUES (@p0, 1, @p1)", Name(), comp);
+            foreach (long item in new[] { ring, chain })
+                Scalar("INSERT INTO ItemStock (ItemID, Date, RefType, Net, Gross, Qty, CompID) VALUES (@p0, @p1, 21, 50, 50, 10, @p2)", item, DateTime.Today, comp);
+            GM.RefreshInitialTable(true, true, true, true, true, false);
+
+            frmProcessNew f = new frmProcessNew { ProcessTypeID = (int)FentaNia.BLL.Enumerations.ProcessType.Packing };
+            Assert.Empty(StartUiTests.AnswerMessages(() => f.Show()));
+            Find<Button>(f, "btnAddNew").PerformClick();
+            Find<ComboBox>(f, "cmbKarigar").SelectedValue = k;
+            Issue(f, ring, "12.000", "3");
+            Issue(f, chain, "8.000", "2");
+            Find<CheckBox>(f, "chkReturn").Checked = true;
+            Return(f, ring, "12.000", "3");
+            Return(f, chain, "7.500", "2");
+            Assert.Equal(2, Find<DataGridView>(f, "grdIssue").Rows.Count);
+            Assert.Equal(2, Find<DataGridView>(f, "grdReturn").Rows.Count);
+            Assert.Contains(StartUiTests.AnswerMessages(() => Find<Button>(f, "btnSave").PerformClick()), m => m.Contains("Save Record Successfully"));
+            Assert.Equal(50m, Stock(ring));
+            Assert.Equal(49.5m, Stock(chain));
+            Assert.Equal(-0.5m, Bal("Gross", k));
+            Assert.Equal(0m, Bal("Qty", k));
+            Dictionary<string, DataTable> slip = PrintedTables(() => StartUiTests.AnswerMessages(() => Find<Button>(f, "btnPrint").PerformClick()));
+            f.Close();
+            Assert.Equal(4, slip["ProcessNewDetail"].Rows.Count);
+            Assert.Equal(0m, Convert.ToDecimal(slip["PreBal"].Rows.Cast<DataRow>().Single()["Gross"])); // nothing before this entry
         }
 
         [Fact] // J28: the screen refuses an entry with no karigar, no issued line, or marked returned with no returned line.

@@ -143,7 +143,9 @@ BEGIN
   ORDER BY p.ProcessDate DESC, p.ProcessID DESC;
 END //
 
--- The process slip (frmRptNewProcess): 0 header with karigar, process name and company, 1 lines (issue, then return).
+-- The process slip (frmRptNewProcess): 0 header with karigar, process name and company, 1 lines (issue, then return; LessItem
+-- the slip fills from OrderDetails), 2 the karigar's balance before this process (PreBal: his postings up to its date, its own
+-- left out).
 CREATE OR REPLACE PROCEDURE USP_GetProcessNewForReportByID(IN ProcessID INT)
 BEGIN
   SELECT p.*, IFNULL(c.CustName, '') AS CustName, IFNULL(c.CustName, '') AS AccountName, IFNULL(c.Mobile, '') AS Mobile,
@@ -152,9 +154,15 @@ BEGIN
     LEFT JOIN CompanyProcess cp ON cp.CompID = p.CompID AND cp.ProcessTypeID = p.ProcessTypeID
   WHERE p.ProcessID = ProcessID;
   SELECT d.IRTypeID, IF(d.IRTypeID = 0, 'Issue', 'Return') AS IRType, d.IRDate, d.ItemID, IFNULL(i.ItemName, '') AS ItemName,
-    d.Weight AS Gross, d.Less, d.Weight - d.Less AS Net, d.Pcs, d.Labour, d.Amount, d.Note
+    d.Weight AS Gross, d.Less, d.Weight - d.Less AS Net, d.Pcs, d.Labour, d.Amount, d.Note, d.RetTypeID, d.OrderDetails,
+    d.LessString AS LessItem
   FROM ProcessDetailNew d LEFT JOIN ItemMaster i ON i.ItemID = d.ItemID
   WHERE d.ProcessID = ProcessID ORDER BY d.IRTypeID, d.ProcessDetailID;
+  SELECT p.AccountID AS AccID, IFNULL(SUM(t.Gross), 0) AS Gross, IFNULL(SUM(t.Fine), 0) AS Fine, IFNULL(SUM(t.Qty), 0) AS Qty,
+    IFNULL(SUM(t.Cash), 0) AS Cash
+  FROM ProcessNew p LEFT JOIN AccountTrans t ON t.AccID = p.AccountID AND t.TransDt <= p.ProcessDate
+    AND NOT (t.RefType = IF(p.RefType > 0, p.RefType, 38) AND t.RefID = p.ProcessID)
+  WHERE p.ProcessID = ProcessID GROUP BY p.AccountID;
 END //
 
 -- An item's stock (opening on the item plus ItemStock) up to a date; the screens pass the item as ISID. CPG is the stock's cost
