@@ -693,3 +693,8 @@ INSERT INTO Module (ModuleID, ModuleName, ParentID) VALUES
 -- RawMaterialReportIDNew, so a save would otherwise clear it).
 UPDATE CompanySetting s JOIN PrintFormatMaster p ON p.ReportType = 'RawMaterial' AND p.ReportName = s.RawMaterial
 SET s.RawMaterialReportIDNew = p.ReportID;
+
+-- #14 manufacturing: the Ultimate company's melting settings, read as its process 1 (frmAdvMelting takes a new entry's due
+-- days from it; the change of year its melting name and flags).
+INSERT INTO CompanyProcess (CompID, ProcessTypeID, Prefix, ProcessTypeE, ProcessTypeG, ProcessTypeH, No) VALUES
+  (2, 1, 'P01', 'Advance Melting', 'Advance Melting', 'Advance Melting', 0);

@@ -191,6 +191,56 @@ namespace FentaNia.Tests
             Assert.Equal(0m, Convert.ToDecimal(slip["PreBal"].Rows.Cast<DataRow>().Single()["Gross"])); // nothing before this entry
         }
 
+        [Fact] // J26: frmMainUltimate's Advance Melting (frmAdvMelting, type 4): two ornaments melted by a karigar into one item; an
+        // issue above the stock is refused with the stock held; the stock and his metal follow and the slip prints.
+        public void AdvanceMeltingOfTwoItemsOnTheScreen()
+        {
+            LogIn("ultiowner");
+            int comp = GV.CompanyID;
+            long k = NewRow("INSERT INTO Customer (CustName, CustType, CompID) VALUES (@p0, 3, @p1)", Name(), comp);
+            Scalar("INSERT INTO ProcessCustMap (CustID, ProcessID) VALUES (@p0, 4)", k);
+            long fine = NewRow("INSERT INTO ItemMaster (ItemName, CatID, CompID) VALUES (@p0, 1, @p1)", Name(), comp);
+            long scrap = NewRow("INSERT INTO ItemMaster (ItemName, CatID, CompID) VALUES (@p0, 1, @p1)", Name(), comp);
+            long bar = NewRow("INSERT INTO ItemMaster (ItemName, CatID, CompID) VALUES (@p0, 1, @p1)", Name(), comp);
+            foreach (long item in new[] { fine, scrap })
+                Scalar("INSERT INTO ItemStock (ItemID, Date, RefType, Net, Gross, Qty, CompID) VALUES (@p0, @p1, 21, 50, 50, 0, @p2)", item, DateTime.Today, comp);
+            GM.RefreshInitialTable(true, true, true, true, true, false);
+
+            frmAdvMelting f = new frmAdvMelting { ProcessTypeID = (int)FentaNia.BLL.Enumerations.ProcessType.Melting };
+            Assert.Empty(StartUiTests.AnswerMessages(() => f.Show()));
+            Assert.Empty(StartUiTests.AnswerMessages(() => Find<Button>(f, "btnAddNew").PerformClick()));
+            Find<ComboBox>(f, "cmbKarigar").SelectedValue = k;
+            List<string> Metal(long item, string gross) => StartUiTests.AnswerMessages(() =>
+            {
+                Find<ComboBox>(f, "cmbTypeI").SelectedIndex = 7; // Ornament: the items that are not the company's metals
+                Find<ComboBox>(f, "cmbItemNameI").SelectedValue = item;
+                Call(f, "cmbItemNameI_Leave", f, EventArgs.Empty);
+                Find<TextBox>(f, "txtGrossI").Text = gross;
+                Find<Button>(f, "btnAddDetails").PerformClick();
+            });
+            Assert.Contains(Metal(fine, "60.000"), m => m.Contains("Available Stock : 50"));
+            Assert.Empty(Metal(fine, "12.000"));
+            Assert.Empty(Metal(scrap, "8.000"));
+            Find<CheckBox>(f, "chkReturn").Checked = true;
+            Assert.Empty(StartUiTests.AnswerMessages(() =>
+            {
+                Find<ComboBox>(f, "cmbTypeR").SelectedIndex = 6; // Item(F): the ornament category
+                Find<ComboBox>(f, "cmbItemNameR").SelectedValue = bar;
+                Find<TextBox>(f, "txtGrossR").Text = "19.500";
+                Find<TextBox>(f, "txtPcR").Text = "1"; // one bar: the item is stocked in pieces
+                Find<Button>(f, "btnAddReturn").PerformClick();
+            }));
+            Assert.Equal(2, Find<DataGridView>(f, "grdIssue").Rows.Count);
+            Assert.Contains(StartUiTests.AnswerMessages(() => Find<Button>(f, "btnSave").PerformClick()), m => m.Contains("Save Record Successfully"));
+            Assert.Equal(38m, Stock(fine));
+            Assert.Equal(42m, Stock(scrap));
+            Assert.Equal(19.5m, Stock(bar));
+            Assert.Equal(-0.5m, Bal("Gross", k));
+            Dictionary<string, DataTable> slip = PrintedTables(() => StartUiTests.AnswerMessages(() => Find<Button>(f, "btnPrint").PerformClick()));
+            f.Close();
+            Assert.Equal(3, slip["ProcessNewDetail"].Rows.Count);
+        }
+
         [Fact] // J28: the screen refuses an entry with no karigar, no issued line, or marked returned with no returned line.
         public void ProcessScreenRefusesAnEntryWithoutKarigarIssueOrReturn()
         {

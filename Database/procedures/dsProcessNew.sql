@@ -183,10 +183,11 @@ END //
 -- can return (1) and the diamond sizes (2, frmDiamondFitting). ISID / LotItemID narrow table 0 to one item. The screens append
 -- the edited line's item to tables 0 and 2 by position: (ItemID or ISID, name, Gross, Less, Pcs, ItemID, ...) to table 0 and
 -- (ItemID, name and five numbers) to table 2, so those columns lead in that order.
--- Qty repeats Pcs (whole pieces) under the name frmDiamondFitting reads.
+-- Pcs are whole pieces (the screens fill the pieces box from them and read it as a whole number); Qty repeats them under the
+-- name frmDiamondFitting reads.
 CREATE OR REPLACE PROCEDURE ProcessStockList(IN pCompID INT, IN pISID BIGINT, IN pItemID BIGINT)
 BEGIN
-  SELECT i.ItemID, i.ItemName AS MetalFrom, k.Gross, CAST(0 AS DECIMAL(18,3)) AS Less, k.Pcs, i.ItemID AS ISID,
+  SELECT i.ItemID, i.ItemName AS MetalFrom, k.Gross, CAST(0 AS DECIMAL(18,3)) AS Less, CAST(k.Pcs AS SIGNED) AS Pcs, i.ItemID AS ISID,
     CAST(0 AS DECIMAL(18,3)) AS CPG, i.ItemName, i.CatID, i.MUID AS CostUnitID, i.StockUnitID,
     0 AS IssueTypeID, 'Stock' AS IssueTypeName, i.PurRate AS StockValue, CAST(k.Pcs AS SIGNED) AS Qty
   FROM ItemMaster i JOIN (SELECT m.ItemID, m.Weight + IFNULL(SUM(s.Net), 0) AS Gross, m.QtyN + IFNULL(SUM(s.Qty), 0) AS Pcs
