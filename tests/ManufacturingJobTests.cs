@@ -241,6 +241,58 @@ namespace FentaNia.Tests
             Assert.Equal(3, slip["ProcessNewDetail"].Rows.Count);
         }
 
+        [Fact] // J27: frmMainUltimate's Vibratore process (frmVibratorProcess, type 15): two items issued to a karigar and returned
+        // polished; the stock and his metal and pieces follow and the slip prints.
+        public void VibratoreProcessOfTwoItemsOnTheScreen()
+        {
+            LogIn("ultiowner");
+            int comp = GV.CompanyID;
+            long k = NewRow("INSERT INTO Customer (CustName, CustType, CompID) VALUES (@p0, 3, @p1)", Name(), comp);
+            Scalar("INSERT INTO ProcessCustMap (CustID, ProcessID) VALUES (@p0, 15)", k);
+            long ring = NewRow("INSERT INTO ItemMaster (ItemName, CatID, CompID) VALUES (@p0, 1, @p1)", Name(), comp);
+            long chain = NewRow("INSERT INTO ItemMaster (ItemName, CatID, CompID) VALUES (@p0, 1, @p1)", Name(), comp);
+            foreach (long item in new[] { ring, chain })
+                Scalar("INSERT INTO ItemStock (ItemID, Date, RefType, Net, Gross, Qty, CompID) VALUES (@p0, @p1, 21, 50, 50, 10, @p2)", item, DateTime.Today, comp);
+            GM.RefreshInitialTable(true, true, true, true, true, false);
+
+            frmVibratorProcess f = new frmVibratorProcess { ProcessTypeID = 15 };
+            Assert.Empty(StartUiTests.AnswerMessages(() => f.Show()));
+            Assert.Empty(StartUiTests.AnswerMessages(() => Find<Button>(f, "btnAddNew").PerformClick()));
+            Find<ComboBox>(f, "cmbKarigar").SelectedValue = k;
+            foreach (var l in new[] { (ring, "12.000", "3"), (chain, "8.000", "2") })
+                Assert.Empty(StartUiTests.AnswerMessages(() =>
+                {
+                    Find<ComboBox>(f, "cmbItemNameI").SelectedValue = l.Item1;
+                    Call(f, "cmbItemNameI_Leave", f, EventArgs.Empty);
+                    Assert.True(Find<TextBox>(f, "txtStockValueI").Visible); // stock from no process: its value is asked for
+                    Find<TextBox>(f, "txtStockValueI").Text = "60";
+                    Call(f, "txtStockValueI_Leave", f, EventArgs.Empty);
+                    Find<TextBox>(f, "txtGrossI").Text = l.Item2;
+                    Find<TextBox>(f, "txtPcI").Text = l.Item3;
+                    Find<Button>(f, "btnAddDetails").PerformClick();
+                }));
+            Find<CheckBox>(f, "chkReturn").Checked = true;
+            foreach (var l in new[] { (ring, "11.800", "3"), (chain, "8.000", "2") })
+                Assert.Empty(StartUiTests.AnswerMessages(() =>
+                {
+                    Find<ComboBox>(f, "cmbTypeR").SelectedIndex = 6;
+                    Find<ComboBox>(f, "cmbItemNameR").SelectedValue = l.Item1;
+                    Find<TextBox>(f, "txtGrossR").Text = l.Item2;
+                    Find<TextBox>(f, "txtPcR").Text = l.Item3;
+                    Find<Button>(f, "btnAddReturn").PerformClick();
+                }));
+            Assert.Equal(2, Find<DataGridView>(f, "grdIssue").Rows.Count);
+            Assert.Equal(2, Find<DataGridView>(f, "grdReturn").Rows.Count);
+            Assert.Contains(StartUiTests.AnswerMessages(() => Find<Button>(f, "btnSave").PerformClick()), m => m.Contains("Save Record Successfully"));
+            Assert.Equal(49.8m, Stock(ring));
+            Assert.Equal(50m, Stock(chain));
+            Assert.Equal(-0.2m, Bal("Gross", k));
+            Assert.Equal(0m, Bal("Qty", k));
+            Dictionary<string, DataTable> slip = PrintedTables(() => StartUiTests.AnswerMessages(() => Find<Button>(f, "btnPrint").PerformClick()));
+            f.Close();
+            Assert.Equal(4, slip["ProcessNewDetail"].Rows.Count);
+        }
+
         [Fact] // J28: the screen refuses an entry with no karigar, no issued line, or marked returned with no returned line.
         public void ProcessScreenRefusesAnEntryWithoutKarigarIssueOrReturn()
         {

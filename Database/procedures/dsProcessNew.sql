@@ -166,7 +166,8 @@ BEGIN
 END //
 
 -- An item's stock (opening on the item plus ItemStock) up to a date; the screens pass the item as ISID. CPG is the stock's cost
--- per gram (its amount over its weight; the purchase rate while no weight is held); DiaWt the weight of one diamond of the size.
+-- per gram (its amount over its weight; the purchase rate while no weight is held); DiaWt the weight of one diamond of the size;
+-- ProcessID 0: stock held as an item comes from no process, so frmVibratorProcess asks for its stock value.
 CREATE OR REPLACE PROCEDURE USP_GetItemStockByID(IN ISID BIGINT, IN ToDate DATETIME)
 BEGIN
   SELECT i.ItemID AS ISID, i.ItemID, i.ItemName, i.CatID, i.MUID AS CostUnitID, i.StockUnitID, i.StockTypeID,
@@ -174,7 +175,7 @@ BEGIN
     IF(i.Weight + IFNULL(SUM(s.Net), 0) > 0, ROUND((i.Amount + IFNULL(SUM(s.Amount), 0)) / (i.Weight + IFNULL(SUM(s.Net), 0)), 3),
       i.PurRate) AS CPG,
     IFNULL((SELECT MAX(d.DiaWt) FROM DiamMaster d WHERE d.ItemID = i.ItemID), 0) AS DiaWt,
-    '' AS LessString, CAST(0 AS DECIMAL(18,3)) AS ProcessGross
+    '' AS LessString, CAST(0 AS DECIMAL(18,3)) AS ProcessGross, 0 AS ProcessID
   FROM ItemMaster i LEFT JOIN ItemStock s ON s.ItemID = i.ItemID AND (ToDate IS NULL OR DATE(s.Date) <= DATE(ToDate))
   WHERE i.ItemID = ISID GROUP BY i.ItemID;
 END //
