@@ -696,3 +696,8 @@ SET s.RawMaterialReportIDNew = p.ReportID;
 
 -- #11 masters: frmMainMaster asks every entry for its code (ValidateData), so each item specification kind shows the code box.
 UPDATE tblMasterType SET HasFieldCode = 1;
+
+-- #14 manufacturing: the Ultimate company's melting settings, read as its process 1 (frmAdvMelting takes a new entry's due
+-- days from it; the change of year its melting name and flags).
+INSERT INTO CompanyProcess (CompID, ProcessTypeID, Prefix, ProcessTypeE, ProcessTypeG, ProcessTypeH, No) VALUES
+  (2, 1, 'P01', 'Advance Melting', 'Advance Melting', 'Advance Melting', 0);

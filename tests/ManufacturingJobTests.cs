@@ -4,6 +4,7 @@ using System.Configuration;
 using System.Data;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using FentaNia.LanvaRio;
 using MySqlConnector;
@@ -76,7 +77,7 @@ namespace FentaNia.Tests
         }
 
         // An issue line as the user enters it: the item chosen (leaving the box fills its stock), gross and pieces typed, Add.
-        static void Issue(frmWaxSetting f, long item, string gross, string pcs)
+        static void Issue(Form f, long item, string gross, string pcs)
         {
             Assert.Empty(StartUiTests.AnswerMessages(() =>
             {
@@ -89,7 +90,7 @@ namespace FentaNia.Tests
         }
 
         // A returned finished item (type 6, Item(F): the ornament category) in pieces.
-        static void Return(frmWaxSetting f, long item, string gross, string pcs)
+        static void Return(Form f, long item, string gross, string pcs)
         {
             Assert.Empty(StartUiTests.AnswerMessages(() =>
             {
@@ -152,6 +153,144 @@ namespace FentaNia.Tests
             Assert.Empty(InProcess(k));
             Assert.Equal(50m, Stock(wax));
             Assert.Equal(50m, Stock(ring));
+        }
+
+        [Fact] // J25: frmMainUltimate's Packing (frmProcessNew, type 16): two items issued to a karigar and returned packed, the
+        // stock and his metal, pieces and labour follow; the slip prints.
+        public void PackingOfTwoItemsOnTheProcessScreen()
+        {
+            LogIn("ultiowner");
+            int comp = GV.CompanyID;
+            long k = NewRow("INSERT INTO Customer (CustName, CustType, CompID) VALUES (@p0, 3, @p1)", Name(), comp);
+            Scalar("INSERT INTO ProcessCustMap (CustID, ProcessID) VALUES (@p0, 16)", k);
+            long ring = NewRow("INSERT INTO ItemMaster (ItemName, CatID, CompID) VALUES (@p0, 1, @p1)", Name(), comp);
+            long chain = NewRow("INSERT INTO ItemMaster (ItemName, CatID, CompID) VALUES (@p0, 1, @p1)", Name(), comp);
+            foreach (long item in new[] { ring, chain })
+                Scalar("INSERT INTO ItemStock (ItemID, Date, RefType, Net, Gross, Qty, CompID) VALUES (@p0, @p1, 21, 50, 50, 10, @p2)", item, DateTime.Today, comp);
+            GM.RefreshInitialTable(true, true, true, true, true, false);
+
+            frmProcessNew f = new frmProcessNew { ProcessTypeID = (int)FentaNia.BLL.Enumerations.ProcessType.Packing };
+            Assert.Empty(StartUiTests.AnswerMessages(() => f.Show()));
+            Find<Button>(f, "btnAddNew").PerformClick();
+            Find<ComboBox>(f, "cmbKarigar").SelectedValue = k;
+            Issue(f, ring, "12.000", "3");
+            Issue(f, chain, "8.000", "2");
+            Find<CheckBox>(f, "chkReturn").Checked = true;
+            Return(f, ring, "12.000", "3");
+            Return(f, chain, "7.500", "2");
+            Assert.Equal(2, Find<DataGridView>(f, "grdIssue").Rows.Count);
+            Assert.Equal(2, Find<DataGridView>(f, "grdReturn").Rows.Count);
+            Assert.Contains(StartUiTests.AnswerMessages(() => Find<Button>(f, "btnSave").PerformClick()), m => m.Contains("Save Record Successfully"));
+            Assert.Equal(50m, Stock(ring));
+            Assert.Equal(49.5m, Stock(chain));
+            Assert.Equal(-0.5m, Bal("Gross", k));
+            Assert.Equal(0m, Bal("Qty", k));
+            Dictionary<string, DataTable> slip = PrintedTables(() => StartUiTests.AnswerMessages(() => Find<Button>(f, "btnPrint").PerformClick()));
+            f.Close();
+            Assert.Equal(4, slip["ProcessNewDetail"].Rows.Count);
+            Assert.Equal(0m, Convert.ToDecimal(slip["PreBal"].Rows.Cast<DataRow>().Single()["Gross"])); // nothing before this entry
+        }
+
+        [Fact] // J26: frmMainUltimate's Advance Melting (frmAdvMelting, type 4): two ornaments melted by a karigar into one item; an
+        // issue above the stock is refused with the stock held; the stock and his metal follow and the slip prints.
+        public void AdvanceMeltingOfTwoItemsOnTheScreen()
+        {
+            LogIn("ultiowner");
+            int comp = GV.CompanyID;
+            long k = NewRow("INSERT INTO Customer (CustName, CustType, CompID) VALUES (@p0, 3, @p1)", Name(), comp);
+            Scalar("INSERT INTO ProcessCustMap (CustID, ProcessID) VALUES (@p0, 4)", k);
+            long fine = NewRow("INSERT INTO ItemMaster (ItemName, CatID, CompID) VALUES (@p0, 1, @p1)", Name(), comp);
+            long scrap = NewRow("INSERT INTO ItemMaster (ItemName, CatID, CompID) VALUES (@p0, 1, @p1)", Name(), comp);
+            long bar = NewRow("INSERT INTO ItemMaster (ItemName, CatID, CompID) VALUES (@p0, 1, @p1)", Name(), comp);
+            foreach (long item in new[] { fine, scrap })
+                Scalar("INSERT INTO ItemStock (ItemID, Date, RefType, Net, Gross, Qty, CompID) VALUES (@p0, @p1, 21, 50, 50, 0, @p2)", item, DateTime.Today, comp);
+            GM.RefreshInitialTable(true, true, true, true, true, false);
+
+            frmAdvMelting f = new frmAdvMelting { ProcessTypeID = (int)FentaNia.BLL.Enumerations.ProcessType.Melting };
+            Assert.Empty(StartUiTests.AnswerMessages(() => f.Show()));
+            Assert.Empty(StartUiTests.AnswerMessages(() => Find<Button>(f, "btnAddNew").PerformClick()));
+            Find<ComboBox>(f, "cmbKarigar").SelectedValue = k;
+            List<string> Metal(long item, string gross) => StartUiTests.AnswerMessages(() =>
+            {
+                Find<ComboBox>(f, "cmbTypeI").SelectedIndex = 7; // Ornament: the items that are not the company's metals
+                Find<ComboBox>(f, "cmbItemNameI").SelectedValue = item;
+                Call(f, "cmbItemNameI_Leave", f, EventArgs.Empty);
+                Find<TextBox>(f, "txtGrossI").Text = gross;
+                Find<Button>(f, "btnAddDetails").PerformClick();
+            });
+            Assert.Contains(Metal(fine, "60.000"), m => m.Contains("Available Stock : 50"));
+            Assert.Empty(Metal(fine, "12.000"));
+            Assert.Empty(Metal(scrap, "8.000"));
+            Find<CheckBox>(f, "chkReturn").Checked = true;
+            Assert.Empty(StartUiTests.AnswerMessages(() =>
+            {
+                Find<ComboBox>(f, "cmbTypeR").SelectedIndex = 6; // Item(F): the ornament category
+                Find<ComboBox>(f, "cmbItemNameR").SelectedValue = bar;
+                Find<TextBox>(f, "txtGrossR").Text = "19.500";
+                Find<TextBox>(f, "txtPcR").Text = "1"; // one bar: the item is stocked in pieces
+                Find<Button>(f, "btnAddReturn").PerformClick();
+            }));
+            Assert.Equal(2, Find<DataGridView>(f, "grdIssue").Rows.Count);
+            Assert.Contains(StartUiTests.AnswerMessages(() => Find<Button>(f, "btnSave").PerformClick()), m => m.Contains("Save Record Successfully"));
+            Assert.Equal(38m, Stock(fine));
+            Assert.Equal(42m, Stock(scrap));
+            Assert.Equal(19.5m, Stock(bar));
+            Assert.Equal(-0.5m, Bal("Gross", k));
+            Dictionary<string, DataTable> slip = PrintedTables(() => StartUiTests.AnswerMessages(() => Find<Button>(f, "btnPrint").PerformClick()));
+            f.Close();
+            Assert.Equal(3, slip["ProcessNewDetail"].Rows.Count);
+        }
+
+        [Fact] // J27: frmMainUltimate's Vibratore process (frmVibratorProcess, type 15): two items issued to a karigar and returned
+        // polished; the stock and his metal and pieces follow and the slip prints.
+        public void VibratoreProcessOfTwoItemsOnTheScreen()
+        {
+            LogIn("ultiowner");
+            int comp = GV.CompanyID;
+            long k = NewRow("INSERT INTO Customer (CustName, CustType, CompID) VALUES (@p0, 3, @p1)", Name(), comp);
+            Scalar("INSERT INTO ProcessCustMap (CustID, ProcessID) VALUES (@p0, 15)", k);
+            long ring = NewRow("INSERT INTO ItemMaster (ItemName, CatID, CompID) VALUES (@p0, 1, @p1)", Name(), comp);
+            long chain = NewRow("INSERT INTO ItemMaster (ItemName, CatID, CompID) VALUES (@p0, 1, @p1)", Name(), comp);
+            foreach (long item in new[] { ring, chain })
+                Scalar("INSERT INTO ItemStock (ItemID, Date, RefType, Net, Gross, Qty, CompID) VALUES (@p0, @p1, 21, 50, 50, 10, @p2)", item, DateTime.Today, comp);
+            GM.RefreshInitialTable(true, true, true, true, true, false);
+
+            frmVibratorProcess f = new frmVibratorProcess { ProcessTypeID = 15 };
+            Assert.Empty(StartUiTests.AnswerMessages(() => f.Show()));
+            Assert.Empty(StartUiTests.AnswerMessages(() => Find<Button>(f, "btnAddNew").PerformClick()));
+            Find<ComboBox>(f, "cmbKarigar").SelectedValue = k;
+            foreach (var l in new[] { (ring, "12.000", "3"), (chain, "8.000", "2") })
+                Assert.Empty(StartUiTests.AnswerMessages(() =>
+                {
+                    Find<ComboBox>(f, "cmbItemNameI").SelectedValue = l.Item1;
+                    Call(f, "cmbItemNameI_Leave", f, EventArgs.Empty);
+                    Assert.True(Find<TextBox>(f, "txtStockValueI").Visible); // stock from no process: its value is asked for
+                    Find<TextBox>(f, "txtStockValueI").Text = "60";
+                    Call(f, "txtStockValueI_Leave", f, EventArgs.Empty);
+                    Find<TextBox>(f, "txtGrossI").Text = l.Item2;
+                    Find<TextBox>(f, "txtPcI").Text = l.Item3;
+                    Find<Button>(f, "btnAddDetails").PerformClick();
+                }));
+            Find<CheckBox>(f, "chkReturn").Checked = true;
+            foreach (var l in new[] { (ring, "11.800", "3"), (chain, "8.000", "2") })
+                Assert.Empty(StartUiTests.AnswerMessages(() =>
+                {
+                    Find<ComboBox>(f, "cmbTypeR").SelectedIndex = 6;
+                    Find<ComboBox>(f, "cmbItemNameR").SelectedValue = l.Item1;
+                    Find<TextBox>(f, "txtGrossR").Text = l.Item2;
+                    Find<TextBox>(f, "txtPcR").Text = l.Item3;
+                    Find<Button>(f, "btnAddReturn").PerformClick();
+                }));
+            Assert.Equal(2, Find<DataGridView>(f, "grdIssue").Rows.Count);
+            Assert.Equal(2, Find<DataGridView>(f, "grdReturn").Rows.Count);
+            Assert.Contains(StartUiTests.AnswerMessages(() => Find<Button>(f, "btnSave").PerformClick()), m => m.Contains("Save Record Successfully"));
+            Assert.Equal(49.8m, Stock(ring));
+            Assert.Equal(50m, Stock(chain));
+            Assert.Equal(-0.2m, Bal("Gross", k));
+            Assert.Equal(0m, Bal("Qty", k));
+            Dictionary<string, DataTable> slip = PrintedTables(() => StartUiTests.AnswerMessages(() => Find<Button>(f, "btnPrint").PerformClick()));
+            f.Close();
+            Assert.Equal(4, slip["ProcessNewDetail"].Rows.Count);
         }
 
         [Fact] // J28: the screen refuses an entry with no karigar, no issued line, or marked returned with no returned line.
@@ -245,25 +384,64 @@ namespace FentaNia.Tests
             Assert.Equal(before, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM KarigarIR")));
         }
 
-        [Fact] // J24: with the company's weighing scale on, "Use Weight Scale" opens the port of App.config's Port setting; with no
-        // such port the screen says so and the gross stays as typed.
-        public void KarigarScreenWeighingScaleWithoutItsPortIsRefused()
+        [DllImport("libc")] static extern int posix_openpt(int flags);
+        [DllImport("libc")] static extern int grantpt(int fd);
+        [DllImport("libc")] static extern int unlockpt(int fd);
+        [DllImport("libc")] static extern IntPtr ptsname(int fd);
+        [DllImport("libc")] static extern int symlink(string target, string link);
+        [DllImport("libc")] static extern int unlink(string path);
+        [DllImport("libc")] static extern IntPtr write(int fd, byte[] buf, IntPtr count);
+        [DllImport("libc")] static extern int close(int fd);
+
+        // An App.config setting as the screen reads it: Mono builds the settings anew from the loaded configuration at each read.
+        static void Setting(string key, string value)
+        {
+            object system = typeof(ConfigurationManager).GetField("configSystem", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
+            var loaded = (Configuration)system.GetType().GetProperty("Configuration", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(system);
+            loaded.AppSettings.Settings.Remove(key);
+            if (value != null) loaded.AppSettings.Settings.Add(key, value);
+        }
+
+        [Fact] // J24: with the company's weighing scale on, "Use Weight Scale" opens the port of App.config's Port setting: with no
+        // such port the screen says so; with the scale's stand-in (a pseudo-terminal named as a USB serial port) each reading
+        // the scale sends fills the gross weight.
+        public void KarigarScreenReadsTheWeighingScale()
         {
             LogIn("owner");
             GV.IsWeightScaleInProcess = true; // company feature 199, as the login reads it
+            string port = "/dev/ttyUSB" + System.Diagnostics.Process.GetCurrentProcess().Id;
+            string[] keys = { "Port", "BitRate", "Bit", "parity", "inKg" };
+            int scale = posix_openpt(0x102); // O_RDWR | O_NOCTTY
+            Assert.True(scale >= 0 && grantpt(scale) == 0 && unlockpt(scale) == 0);
+            unlink(port);
+            Assert.Equal(0, symlink(Marshal.PtrToStringAnsi(ptsname(scale)), port));
             frmKarigarIRCombine f = KarigarVoucher(-1);
             try
             {
-                CheckBox scale = Find<CheckBox>(f, "chkUseWeightScale");
-                Assert.True(scale.Visible);
+                CheckBox use = Find<CheckBox>(f, "chkUseWeightScale");
+                Assert.True(use.Visible);
                 Assert.Null(ConfigurationManager.AppSettings["Port"]);
-                Assert.Contains(StartUiTests.AnswerMessages(() => scale.Checked = true), m => m.Contains("Port is not avilable"));
-                Assert.False(((Timer)f.GetType().GetField("timer1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f)).Enabled);
+                Assert.Contains(StartUiTests.AnswerMessages(() => use.Checked = true), m => m.Contains("Port is not avilable"));
+                Assert.False(Field<Timer>(f, "timer1").Enabled);
+                use.Checked = false;
+
+                string[] values = { port, "9600", "8", "None", "0" };
+                for (int i = 0; i < keys.Length; i++) Setting(keys[i], values[i]);
+                Assert.Empty(StartUiTests.AnswerMessages(() => use.Checked = true));
+                Assert.True(Field<Timer>(f, "timer1").Enabled);
+                byte[] reading = System.Text.Encoding.ASCII.GetBytes("  18.000\r\n");
+                write(scale, reading, (IntPtr)reading.Length);
+                Assert.Empty(StartUiTests.AnswerMessages(() => Call(f, "timer1_Tick", f, EventArgs.Empty)));
+                Assert.Equal("18", Find<TextBox>(f, "txtGross").Text); // whole grams: the company does not weigh in mg
+                use.Checked = false;
             }
             finally
             {
                 f.Close();
                 GV.IsWeightScaleInProcess = false;
+                foreach (string key in keys) Setting(key, null);
+                unlink(port);
+                close(scale);
             }
         }
 
@@ -325,6 +503,49 @@ namespace FentaNia.Tests
             f.Close();
             Assert.Contains(m, x => x.Contains("Record Saved Successfully"));
             Assert.Equal(1L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM Melting WHERE CustID = @p0", k)));
+        }
+
+        [Fact] // J27: frmMainPro's Vibrator (frmVibrator): two items issued and received back in one batch with its labour; the
+        // karigar's metal, pieces and cash follow and the slip prints.
+        public void VibratorBatchOfTwoItemsOnTheScreen()
+        {
+            LogIn("owner");
+            long k = NewRow("INSERT INTO Customer (CustName, CustType, CompID) VALUES (@p0, 3, @p1)", Name(), GV.CompanyID);
+            long a = NewRow("INSERT INTO ItemMaster (ItemName, CatID, CompID) VALUES (@p0, 1, @p1)", Name(), GV.CompanyID);
+            long b = NewRow("INSERT INTO ItemMaster (ItemName, CatID, CompID) VALUES (@p0, 1, @p1)", Name(), GV.CompanyID);
+            GM.RefreshInitialTable(true, true, true, true, true, false);
+            frmVibrator f = new frmVibrator();
+            Assert.Empty(StartUiTests.AnswerMessages(() => f.Show()));
+            Assert.Empty(StartUiTests.AnswerMessages(() =>
+            {
+                Call(f, "btnAddNew_Click", f, EventArgs.Empty);
+                Field<ComboBox>(f, "cmbName").SelectedValue = k;
+                Call(f, "cmbName_Leave", f, EventArgs.Empty);
+                foreach (var l in new[] { (a, "10", "9", "4"), (b, "6", "6", "2") })
+                {
+                    Field<ComboBox>(f, "cmbIssueItem").SelectedValue = l.Item1;
+                    Field<TextBox>(f, "txtIssueGross").Text = l.Item2;
+                    Field<TextBox>(f, "txtIssueQty").Text = l.Item4;
+                    Call(f, "btnAddIssue_Click", f, EventArgs.Empty);
+                    Field<ComboBox>(f, "cmbReceiptItem").SelectedValue = l.Item1;
+                    Field<TextBox>(f, "txtReceiptGross").Text = l.Item3;
+                    Field<TextBox>(f, "txtReceiptQty").Text = l.Item4;
+                    Call(f, "btnAddReceipt_Click", f, EventArgs.Empty);
+                }
+                Field<TextBox>(f, "txtRate").Text = "5";
+                Call(f, "txtRate_Leave", Field<TextBox>(f, "txtRate"), EventArgs.Empty);
+            }));
+            Assert.Equal(2, Field<DataGridView>(f, "grdDetailsIssue").Rows.Count);
+            Assert.Equal(2, Field<DataGridView>(f, "grdDetailsReceipt").Rows.Count);
+            Assert.Contains(StartUiTests.AnswerMessages(() => Call(f, "btnSave_Click", f, EventArgs.Empty)), m => m.Contains("Record Saved Successfully"));
+            Assert.Equal(-1m, Bal("Gross", k));
+            Assert.Equal(0m, Bal("Qty", k));
+            Assert.Equal(-1m, Stock(a));
+            Assert.Equal(80m, Bal("Cash", k)); // 5 a gram of the 16 issued
+            Dictionary<string, DataTable> slip = PrintedTables(() => StartUiTests.AnswerMessages(() => Call(f, "btnPrint_Click", f, EventArgs.Empty)));
+            f.Close();
+            Assert.Equal(2, slip["Issue"].Rows.Count);
+            Assert.Equal(2, slip["Receipt"].Rows.Count);
         }
     }
 }

@@ -143,7 +143,9 @@ BEGIN
   ORDER BY p.ProcessDate DESC, p.ProcessID DESC;
 END //
 
--- The process slip (frmRptNewProcess): 0 header with karigar, process name and company, 1 lines (issue, then return).
+-- The process slip (frmRptNewProcess): 0 header with karigar, process name and company, 1 lines (issue, then return; LessItem
+-- the slip fills from OrderDetails), 2 the karigar's balance before this process (PreBal: his postings up to its date, its own
+-- left out).
 CREATE OR REPLACE PROCEDURE USP_GetProcessNewForReportByID(IN ProcessID INT)
 BEGIN
   SELECT p.*, IFNULL(c.CustName, '') AS CustName, IFNULL(c.CustName, '') AS AccountName, IFNULL(c.Mobile, '') AS Mobile,
@@ -152,13 +154,20 @@ BEGIN
     LEFT JOIN CompanyProcess cp ON cp.CompID = p.CompID AND cp.ProcessTypeID = p.ProcessTypeID
   WHERE p.ProcessID = ProcessID;
   SELECT d.IRTypeID, IF(d.IRTypeID = 0, 'Issue', 'Return') AS IRType, d.IRDate, d.ItemID, IFNULL(i.ItemName, '') AS ItemName,
-    d.Weight AS Gross, d.Less, d.Weight - d.Less AS Net, d.Pcs, d.Labour, d.Amount, d.Note
+    d.Weight AS Gross, d.Less, d.Weight - d.Less AS Net, d.Pcs, d.Labour, d.Amount, d.Note, d.RetTypeID, d.OrderDetails,
+    d.LessString AS LessItem
   FROM ProcessDetailNew d LEFT JOIN ItemMaster i ON i.ItemID = d.ItemID
   WHERE d.ProcessID = ProcessID ORDER BY d.IRTypeID, d.ProcessDetailID;
+  SELECT p.AccountID AS AccID, IFNULL(SUM(t.Gross), 0) AS Gross, IFNULL(SUM(t.Fine), 0) AS Fine, IFNULL(SUM(t.Qty), 0) AS Qty,
+    IFNULL(SUM(t.Cash), 0) AS Cash
+  FROM ProcessNew p LEFT JOIN AccountTrans t ON t.AccID = p.AccountID AND t.TransDt <= p.ProcessDate
+    AND NOT (t.RefType = IF(p.RefType > 0, p.RefType, 38) AND t.RefID = p.ProcessID)
+  WHERE p.ProcessID = ProcessID GROUP BY p.AccountID;
 END //
 
 -- An item's stock (opening on the item plus ItemStock) up to a date; the screens pass the item as ISID. CPG is the stock's cost
--- per gram (its amount over its weight; the purchase rate while no weight is held); DiaWt the weight of one diamond of the size.
+-- per gram (its amount over its weight; the purchase rate while no weight is held); DiaWt the weight of one diamond of the size;
+-- ProcessID 0: stock held as an item comes from no process, so frmVibratorProcess asks for its stock value.
 CREATE OR REPLACE PROCEDURE USP_GetItemStockByID(IN ISID BIGINT, IN ToDate DATETIME)
 BEGIN
   SELECT i.ItemID AS ISID, i.ItemID, i.ItemName, i.CatID, i.MUID AS CostUnitID, i.StockUnitID, i.StockTypeID,
@@ -166,7 +175,7 @@ BEGIN
     IF(i.Weight + IFNULL(SUM(s.Net), 0) > 0, ROUND((i.Amount + IFNULL(SUM(s.Amount), 0)) / (i.Weight + IFNULL(SUM(s.Net), 0)), 3),
       i.PurRate) AS CPG,
     IFNULL((SELECT MAX(d.DiaWt) FROM DiamMaster d WHERE d.ItemID = i.ItemID), 0) AS DiaWt,
-    '' AS LessString, CAST(0 AS DECIMAL(18,3)) AS ProcessGross
+    '' AS LessString, CAST(0 AS DECIMAL(18,3)) AS ProcessGross, 0 AS ProcessID
   FROM ItemMaster i LEFT JOIN ItemStock s ON s.ItemID = i.ItemID AND (ToDate IS NULL OR DATE(s.Date) <= DATE(ToDate))
   WHERE i.ItemID = ISID GROUP BY i.ItemID;
 END //
@@ -175,10 +184,11 @@ END //
 -- can return (1) and the diamond sizes (2, frmDiamondFitting). ISID / LotItemID narrow table 0 to one item. The screens append
 -- the edited line's item to tables 0 and 2 by position: (ItemID or ISID, name, Gross, Less, Pcs, ItemID, ...) to table 0 and
 -- (ItemID, name and five numbers) to table 2, so those columns lead in that order.
--- Qty repeats Pcs (whole pieces) under the name frmDiamondFitting reads.
+-- Pcs are whole pieces (the screens fill the pieces box from them and read it as a whole number); Qty repeats them under the
+-- name frmDiamondFitting reads.
 CREATE OR REPLACE PROCEDURE ProcessStockList(IN pCompID INT, IN pISID BIGINT, IN pItemID BIGINT)
 BEGIN
-  SELECT i.ItemID, i.ItemName AS MetalFrom, k.Gross, CAST(0 AS DECIMAL(18,3)) AS Less, k.Pcs, i.ItemID AS ISID,
+  SELECT i.ItemID, i.ItemName AS MetalFrom, k.Gross, CAST(0 AS DECIMAL(18,3)) AS Less, CAST(k.Pcs AS SIGNED) AS Pcs, i.ItemID AS ISID,
     CAST(0 AS DECIMAL(18,3)) AS CPG, i.ItemName, i.CatID, i.MUID AS CostUnitID, i.StockUnitID,
     0 AS IssueTypeID, 'Stock' AS IssueTypeName, i.PurRate AS StockValue, CAST(k.Pcs AS SIGNED) AS Qty
   FROM ItemMaster i JOIN (SELECT m.ItemID, m.Weight + IFNULL(SUM(s.Net), 0) AS Gross, m.QtyN + IFNULL(SUM(s.Qty), 0) AS Pcs
