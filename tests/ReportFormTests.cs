@@ -45,5 +45,18 @@ namespace FentaNia.Tests
             DataGridViewRow withName = grids.Values.First().Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells["Formula"].Value == "WithCompName");
             Assert.Equal("'False'", withName.Cells["Text"].Value);
         }
+
+        // frmItem's Print opens the item list report on the item it holds.
+        [Fact]
+        public void ItemScreenPrintsItsItemList()
+        {
+            StartUiTests.LogIn();
+            long id = Db.NewRow("INSERT INTO ItemMaster (ItemName, CompID, SaleRate, IsActive) VALUES (@p0, 1, 12.5, 1)", "List " + DateTime.Now.Ticks);
+            FentaNia.LanvaRio.frmItem frm = new FentaNia.LanvaRio.frmItem { ID = id, OnTheFly = true };
+            Dictionary<string, DataTable> tables = Ui.PrintedTables(() => StartUiTests.AnswerMessages(() => Ui.Call(frm, "btnPrint_Click", null, EventArgs.Empty)));
+            DataRow row = tables["tblGetItemListForReport"].Rows.Cast<DataRow>().Single();
+            Assert.Equal(id, Convert.ToInt64(row["ItemID"]));
+            Assert.Equal(12.5m, Convert.ToDecimal(row["SaleRate"]));
+        }
     }
 }
