@@ -288,6 +288,68 @@ namespace FentaNia.Tests
             form.Close();
         }
 
+        // J18: an other GST purchase (mnuOtherGSTPurchase) of two lines under a tax of two accounts is saved, found, edited and
+        // posts the supplier, the purchase account and each tax account.
+        [Fact]
+        public void OtherGstPurchaseIsSavedFoundAndEdited()
+        {
+            long supplier = NewParty(33), purchases = NewParty(12), cgst = NewParty(18), sgst = NewParty(18);
+            long tax = NewRow("INSERT INTO tblEATax (TaxName, EffectiveTax, CompanyID) VALUES (@p0, 18, 1)", Name());
+            foreach (long acc in new[] { cgst, sgst })
+                Scalar("INSERT INTO tblEATaxDetails (TaxID, AccountID, Amount) VALUES (@p0, @p1, 9)", tax, acc);
+            StartUiTests.LogIn();
+            frmGSTPurchase form = new frmGSTPurchase();
+            List<string> shown = StartUiTests.AnswerMessages(() =>
+            {
+                form.Show();
+                Click(form, "btnAddNew_Click");
+                Find<DateTimePicker>(form, "dtpDate").Value = new DateTime(2024, 6, 11);
+                Find<ComboBox>(form, "cmbName").SelectedValue = supplier;
+                Find<ComboBox>(form, "cmbPurchaseAccount").SelectedValue = purchases;
+                foreach (var line in new[] { ("Paper", "10", "50"), ("Toner", "2", "250") })
+                {
+                    Find<ComboBox>(form, "cmbItemName").Text = line.Item1;
+                    Click(form, "cmbItemName_Leave_1");
+                    Find<TextBox>(form, "txtQuantity").Text = line.Item2;
+                    Find<TextBox>(form, "txtRate").Text = line.Item3;
+                    Find<ComboBox>(form, "cmbTax").SelectedValue = (int)tax;
+                    Click(form, "cmbTax_Leave");
+                    Click(form, "btnAddItem_Click");
+                }
+                Click(form, "btnSave_Click");
+            });
+            Assert.Equal(new[] { "Record Saved Successfully.||" }, shown);
+            long id = Convert.ToInt64(Scalar("SELECT PurchaseID FROM tblGSTPurchase WHERE SupplierID = @p0", supplier));
+            Assert.Equal(1180m, Convert.ToDecimal(Scalar("SELECT TotalAmount FROM tblGSTPurchase WHERE PurchaseID = @p0", id)));
+            Assert.Equal(2L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM tblGSTPurchaseDetails WHERE PurchaseID = @p0", id)));
+            Assert.Equal(1180m, Balance(supplier));
+            Assert.Equal(-90m, Balance(cgst));
+
+            shown = StartUiTests.AnswerMessages(() =>
+            {
+                Find<ComboBox>(form, "cmbNameSearch").SelectedValue = supplier;
+                Find<DateTimePicker>(form, "dtpFromDateSearch").Value = new DateTime(2024, 4, 1); // the seed's company year
+                Click(form, "btnSearch_Click");
+                DataGridView found = Find<DataGridView>(form, "grdSearch");
+                Assert.Equal(1, found.Rows.Count);
+                found.CurrentCell = found.Rows[0].Cells["gcPurchaseNo"];
+                Click(form, "grdSearch_CellDoubleClick", found, new DataGridViewCellEventArgs(found.Columns["gcPurchaseNo"].Index, 0));
+                DataGridView lines = Find<DataGridView>(form, "grdDetail");
+                Assert.Equal(2, lines.Rows.Count);
+                lines.CurrentCell = lines.Rows[1].Cells["gcRate"];
+                Click(form, "grdDetail_CellDoubleClick", lines, new DataGridViewCellEventArgs(lines.Columns["gcRate"].Index, 1));
+                Find<TextBox>(form, "txtRate").Text = "20";
+                Click(form, "cmbTax_Leave");
+                Click(form, "btnAddItem_Click");
+                Click(form, "btnSave_Click");
+            });
+            Assert.Equal(new[] { "Record Saved Successfully.||" }, shown);
+            Assert.Equal(1L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM tblGSTPurchase WHERE SupplierID = @p0", supplier)));
+            Assert.Equal(826m, Balance(supplier)); // (10 x 20 + 2 x 250) + 18%, the first posting replaced
+            Assert.Equal(-63m, Balance(sgst));
+            form.Close();
+        }
+
         // J17: a raw-material (weight) branch transfer of two items, opened from the party's ledger as frmAccount opens it, shows
         // its lines, is edited (a third line) and saved over itself, moving stock and the balance, and prints its lines.
         [Fact]

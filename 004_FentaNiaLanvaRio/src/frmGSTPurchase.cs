@@ -662,7 +662,7 @@ namespace FentaNia.LanvaRio
                 // box is left. The supplier is therefore selected from the list loaded by
                 // FillComboBoxes.
                 cmbUnderGroup.SelectedValue = Convert.ToInt32(ds.Tables[0].Rows[0]["GroupID"]);
-                cmbName.SelectedValue = Convert.ToInt32(ds.Tables[0].Rows[0]["SupplierID"]);
+                cmbName.SelectedValue = Convert.ToInt64(ds.Tables[0].Rows[0]["SupplierID"]);
                 // Called with null arguments only to clear lblGst, because ControlLeaveColor
                 // ignores a null sender.
                 cmbItemName_Leave(null, null);
@@ -682,8 +682,8 @@ namespace FentaNia.LanvaRio
                 {
                     rbBank.Checked = true;
                 }
-                cmbAccounts.SelectedValue = Convert.ToInt32(ds.Tables[0].Rows[0]["PayAccountID"]);
-                cmbPurchaseAccount.SelectedValue = Convert.ToInt32(ds.Tables[0].Rows[0]["PurchaseAccountID"]);
+                cmbAccounts.SelectedValue = Convert.ToInt64(ds.Tables[0].Rows[0]["PayAccountID"]);
+                cmbPurchaseAccount.SelectedValue = Convert.ToInt64(ds.Tables[0].Rows[0]["PurchaseAccountID"]);
                 dtDetails = ds.Tables[1];
                 grdDetail.DataSource = dtDetails;
                 // The round-off is placed in its box before CalculateTotal runs, because the total

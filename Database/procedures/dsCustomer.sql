@@ -103,7 +103,7 @@ BEGIN
 END //
 
 -- The lists the program keeps in memory (GV.dsInitial): 0 accounts, 1 items, 2 account groups, 3 units, 4 processes,
--- 5 branches, 6 the company's account groups, 7 taxes, 8 rate units, 9 categories.
+-- 5 branches, 6 the company's account groups, 7 taxes (a row per tax account), 8 rate units, 9 categories.
 CREATE OR REPLACE PROCEDURE USP_GetAllCustNameList(IN CustType INT, IN CompID INT, IN ParentCompID INT, IN UserID INT, IN UserType INT,
   IN CompSubTypeID INT, IN RefreshTable VARCHAR(20))
 BEGIN
@@ -127,7 +127,8 @@ BEGIN
   SELECT p.ProcID, p.ProcName, p.IsActive FROM ProcMaster p WHERE p.CompID = CompID ORDER BY p.ProcName;
   SELECT b.CompID, b.CompName FROM Company b WHERE b.ParentCompID = CompID AND b.IsActive = 1 ORDER BY b.CompName;
   SELECT a.AcTypeID AS GroupID, a.AcTypeName AS GroupName FROM AcType a WHERE a.IsActive = 1 AND (a.CompID = 0 OR a.CompID = CompID) ORDER BY a.AcTypeName;
-  SELECT t.TaxID, t.TaxName, t.EffectiveTax FROM tblEATax t WHERE t.CompanyID = CompID AND t.IsActive = 1 ORDER BY t.TaxName;
+  SELECT t.TaxID, t.TaxName, t.EffectiveTax, IFNULL(d.AccountID, 0) AS AccountID, IFNULL(d.RCMAccountID, 0) AS RCMAccountID, IFNULL(d.Amount, 0) AS Amount
+  FROM tblEATax t LEFT JOIN tblEATaxDetails d ON d.TaxID = t.TaxID WHERE t.CompanyID = CompID AND t.IsActive = 1 ORDER BY t.TaxName;
   SELECT r.RateUnitID, r.RateUnit FROM RateUnit r ORDER BY r.RateUnitID;
   SELECT g.* FROM Category g WHERE g.CompID = ItemCompID OR g.CompID = 0 ORDER BY g.CatName;
 END //

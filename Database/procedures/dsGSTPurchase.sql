@@ -38,8 +38,8 @@ END //
 -- Header (with the supplier's group) and lines; PurchaseID 0 gives the empty lines table a new bill starts with.
 CREATE OR REPLACE PROCEDURE USP_GetGSTPurchaseByID(IN PurchaseID BIGINT)
 BEGIN
-  SELECT p.*, IFNULL(a.GroupID, 0) AS GroupID, IFNULL(a.AccountName, '') AS AccountName
-  FROM tblGSTPurchase p LEFT JOIN tblEAAccount a ON a.AccountID = p.SupplierID WHERE p.PurchaseID = PurchaseID;
+  SELECT p.*, IFNULL(a.CustType, 0) AS GroupID, IFNULL(a.CustName, '') AS AccountName
+  FROM tblGSTPurchase p LEFT JOIN Customer a ON a.CustID = p.SupplierID WHERE p.PurchaseID = PurchaseID;
   SELECT d.ItemName, d.HSNCode, d.Qty, d.MUUnitID, IFNULL(m.MUName, '') AS MUName, d.Rate, d.Discount, d.TaxID, d.TaxPer, d.TaxAmount, d.Amount,
     d.ITCEligibilityID, IFNULL(ELT(d.ITCEligibilityID, 'Inputs', 'Capital Goods', 'Input Services', 'Ineligible'), '') AS ITCEligibility, d.Note,
     d.IsTaxRoundoff
@@ -50,8 +50,8 @@ END //
 CREATE OR REPLACE PROCEDURE USP_GetGSTPurchaseForSearch(IN PurchaseNo VARCHAR(50), IN SupplierID INT, IN FromDate DATETIME, IN ToDate DATETIME,
   IN CompanyID INT, IN CompanyYearID INT, IN UserID BIGINT)
 BEGIN
-  SELECT p.PurchaseID, p.PurchaseNo, p.PurchaseDate, IFNULL(a.AccountName, '') AS AccountName, p.Tax, p.TotalAmount
-  FROM tblGSTPurchase p LEFT JOIN tblEAAccount a ON a.AccountID = p.SupplierID
+  SELECT p.PurchaseID, p.PurchaseNo, p.PurchaseDate, IFNULL(a.CustName, '') AS AccountName, p.Tax, p.TotalAmount
+  FROM tblGSTPurchase p LEFT JOIN Customer a ON a.CustID = p.SupplierID
   WHERE p.CompanyID = CompanyID AND (IFNULL(CompanyYearID, 0) = 0 OR p.CompanyYearID = CompanyYearID)
     AND (IFNULL(PurchaseNo, '') = '' OR p.PurchaseNo = PurchaseNo) AND (IFNULL(SupplierID, 0) = 0 OR p.SupplierID = SupplierID)
     AND (FromDate IS NULL OR p.PurchaseDate >= DATE(FromDate)) AND (ToDate IS NULL OR p.PurchaseDate < DATE(ToDate) + INTERVAL 1 DAY)
