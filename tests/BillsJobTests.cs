@@ -350,6 +350,31 @@ namespace FentaNia.Tests
             form.Close();
         }
 
+        // J18: the rate calculator as frmEAInvoice's rate button opens it works a GST-inclusive bill amount back to the rate it hands
+        // the invoice, and its print shows the company's saved rate rows.
+        [Fact]
+        public void RateCalculatorHandsTheInvoiceItsRateAndPrints()
+        {
+            StartUiTests.LogIn();
+            EAGM.RefreshInitialTable(true, true, true, true, true); // as frmMainPro loads them at start
+            Scalar("REPLACE INTO tblEARateCalc (SrNo, CompanyID, Touch, Wastage, Labor, LaborPer, FineRate, GPPer, Rate, RatePer) " +
+                "VALUES (1, 1, 92, 2, 300, 6, 60000, 0, 56700, 6)");
+            var form = new frmEARateCalc { OnTheFly = true, Weight = 10, Touch = 0, PerID = 4, CatID = 1 };
+            List<string> shown = StartUiTests.AnswerMessages(() =>
+            {
+                form.Show();
+                Find<TextBox>(form, "txtBillAmount").Text = "10300";
+                Click(form, "txtBillAmount_Leave", Find<TextBox>(form, "txtBillAmount"));
+                Assert.Equal("1000.00", Find<TextBox>(form, "txtRateToBill").Text); // 10300 less 3% GST over 10 g
+                var printed = PrintedTables(() => StartUiTests.AnswerMessages(() => Click(form, "btnPrint_Click")));
+                Assert.Equal(56700m, Convert.ToDecimal(printed["DataSet1"].Rows.Cast<DataRow>().Single(r => Convert.ToInt32(r["SrNo"]) == 1)["Rate"]));
+                Click(form, "btnSave_Click");
+            });
+            Assert.Empty(shown);
+            Assert.Equal(1000m, form.RateToBill);
+            Assert.Equal(10m, form.Weight);
+        }
+
         // J17: a raw-material (weight) branch transfer of two items, opened from the party's ledger as frmAccount opens it, shows
         // its lines, is edited (a third line) and saved over itself, moving stock and the balance, and prints its lines.
         [Fact]
