@@ -696,3 +696,6 @@ SET s.RawMaterialReportIDNew = p.ReportID;
 
 -- #11 masters: frmMainMaster asks every entry for its code (ValidateData), so each item specification kind shows the code box.
 UPDATE tblMasterType SET HasFieldCode = 1;
+
+-- #12 bills: the share of amounts the bill, receipt and account summary prints show (frmCompanySetting's txtAmountPer), in full.
+UPDATE CompanySetting SET AmountPer = 100;

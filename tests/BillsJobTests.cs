@@ -455,6 +455,34 @@ namespace FentaNia.Tests
             Assert.Equal(250m * sign, Balance(party));
         }
 
+        // J19: a receipt of two lines is printed from the receipt screen (frmRptPaymentReceipt) with both lines and its total.
+        [Fact]
+        public void ReceiptOfTwoLinesIsPrinted()
+        {
+            long party = NewParty(34);
+            StartUiTests.LogIn();
+            frmReceipt form = new frmReceipt();
+            form.PRType = 6;
+            form.Show();
+            List<string> shown = StartUiTests.AnswerMessages(() =>
+            {
+                Find<ComboBox>(form, "cmbName").SelectedValue = party;
+                foreach (string amount in new[] { "100", "150" })
+                {
+                    Find<ComboBox>(form, "cmbType").SelectedIndex = 0;
+                    Find<TextBox>(form, "txtAmount").Text = amount;
+                    Click(form, "btnAddDetail_Click");
+                }
+                Click(form, "btnSave_Click");
+            });
+            Assert.Equal(new[] { "Record Saved Successfully||" }, shown);
+            Assert.Equal(250m, Balance(party));
+            var printed = PrintedTables(() => StartUiTests.AnswerMessages(() => Click(form, "btnPrint_Click")));
+            Assert.Equal(new[] { 100m, 150m }, printed["Table1"].Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["Amount"])).OrderBy(a => a));
+            Assert.All(printed["Table1"].Rows.Cast<DataRow>(), r => Assert.Equal(250m, Convert.ToDecimal(r["TotalAmount"])));
+            form.Close();
+        }
+
         // The account list of General Account (mnuGeneralAccount) shows the party with its balance.
         [Fact]
         public void GeneralAccountListsThePartyWithItsBalance()
