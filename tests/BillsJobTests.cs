@@ -375,6 +375,50 @@ namespace FentaNia.Tests
             Assert.Equal(10m, form.Weight);
         }
 
+        // J18: a supplier added from the GST invoice's new-account button (frmEAAccounts, AccFlag 4, on the fly) is saved under the
+        // supplier group and handed back to the invoice.
+        [Fact]
+        public void SupplierAddedFromTheInvoiceIsSavedAndHandedBack()
+        {
+            StartUiTests.LogIn();
+            EAGM.RefreshInitialTable(true, true, true, true, true); // as frmMainPro loads them at start
+            string name = Name();
+            var form = new frmEAAccounts { AccFlag = 4, OnTheFly = true };
+            List<string> shown = StartUiTests.AnswerMessages(() =>
+            {
+                form.Show();
+                Find<TextBox>(form, "txtName").Text = name;
+                Find<TextBox>(form, "txtNickname").Text = name;
+                ComboBox state = Find<ComboBox>(form, "cmbState");
+                if (state.SelectedIndex < 0) state.SelectedIndex = 0;
+                Click(form, "btnSave_Click");
+            });
+            Assert.Equal(new[] { "Record Saved Sucessfully.||" }, shown);
+            long id = Convert.ToInt64(Scalar("SELECT AccountID FROM tblEAAccount WHERE AccountName = @p0", name));
+            Assert.Equal(33L, Convert.ToInt64(Scalar("SELECT GroupID FROM tblEAAccount WHERE AccountID = @p0", id)));
+            Assert.Equal(id, Convert.ToInt64(form.OTFID));
+        }
+
+        // J18: an item added from the GST invoice's new-item button (frmEAItemMaster, on the fly) is saved and handed back.
+        [Fact]
+        public void ItemAddedFromTheInvoiceIsSavedAndHandedBack()
+        {
+            StartUiTests.LogIn();
+            EAGM.RefreshInitialTable(true, true, true, true, true); // as frmMainPro loads them at start
+            string name = Name();
+            var form = new frmEAItemMaster { OnTheFly = true };
+            List<string> shown = StartUiTests.AnswerMessages(() =>
+            {
+                form.Show();
+                Find<TextBox>(form, "txtItemName").Text = name;
+                ComboBox category = Find<ComboBox>(form, "cmbCategory");
+                if (category.SelectedIndex < 0) category.SelectedIndex = 0;
+                Click(form, "btnSave_Click");
+            });
+            Assert.Equal(new[] { "Record Saved Successfully||" }, shown);
+            Assert.Equal(form.ID, Convert.ToInt64(Scalar("SELECT ItemID FROM tblEAItemMaster WHERE ItemName = @p0", name)));
+        }
+
         // J17: a raw-material (weight) branch transfer of two items, opened from the party's ledger as frmAccount opens it, shows
         // its lines, is edited (a third line) and saved over itself, moving stock and the balance, and prints its lines.
         [Fact]
