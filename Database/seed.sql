@@ -701,3 +701,6 @@ UPDATE tblMasterType SET HasFieldCode = 1;
 -- days from it; the change of year its melting name and flags).
 INSERT INTO CompanyProcess (CompID, ProcessTypeID, Prefix, ProcessTypeE, ProcessTypeG, ProcessTypeH, No) VALUES
   (2, 1, 'P01', 'Advance Melting', 'Advance Melting', 'Advance Melting', 0);
+
+-- #12 bills: the share of amounts the bill, receipt and account summary prints show (frmCompanySetting's txtAmountPer), in full.
+UPDATE CompanySetting SET AmountPer = 100;

@@ -288,6 +288,137 @@ namespace FentaNia.Tests
             form.Close();
         }
 
+        // J18: an other GST purchase (mnuOtherGSTPurchase) of two lines under a tax of two accounts is saved, found, edited and
+        // posts the supplier, the purchase account and each tax account.
+        [Fact]
+        public void OtherGstPurchaseIsSavedFoundAndEdited()
+        {
+            long supplier = NewParty(33), purchases = NewParty(12), cgst = NewParty(18), sgst = NewParty(18);
+            long tax = NewRow("INSERT INTO tblEATax (TaxName, EffectiveTax, CompanyID) VALUES (@p0, 18, 1)", Name());
+            foreach (long acc in new[] { cgst, sgst })
+                Scalar("INSERT INTO tblEATaxDetails (TaxID, AccountID, Amount) VALUES (@p0, @p1, 9)", tax, acc);
+            StartUiTests.LogIn();
+            frmGSTPurchase form = new frmGSTPurchase();
+            List<string> shown = StartUiTests.AnswerMessages(() =>
+            {
+                form.Show();
+                Click(form, "btnAddNew_Click");
+                Find<DateTimePicker>(form, "dtpDate").Value = new DateTime(2024, 6, 11);
+                Find<ComboBox>(form, "cmbName").SelectedValue = supplier;
+                Find<ComboBox>(form, "cmbPurchaseAccount").SelectedValue = purchases;
+                foreach (var line in new[] { ("Paper", "10", "50"), ("Toner", "2", "250") })
+                {
+                    Find<ComboBox>(form, "cmbItemName").Text = line.Item1;
+                    Click(form, "cmbItemName_Leave_1");
+                    Find<TextBox>(form, "txtQuantity").Text = line.Item2;
+                    Find<TextBox>(form, "txtRate").Text = line.Item3;
+                    Find<ComboBox>(form, "cmbTax").SelectedValue = (int)tax;
+                    Click(form, "cmbTax_Leave");
+                    Click(form, "btnAddItem_Click");
+                }
+                Click(form, "btnSave_Click");
+            });
+            Assert.Equal(new[] { "Record Saved Successfully.||" }, shown);
+            long id = Convert.ToInt64(Scalar("SELECT PurchaseID FROM tblGSTPurchase WHERE SupplierID = @p0", supplier));
+            Assert.Equal(1180m, Convert.ToDecimal(Scalar("SELECT TotalAmount FROM tblGSTPurchase WHERE PurchaseID = @p0", id)));
+            Assert.Equal(2L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM tblGSTPurchaseDetails WHERE PurchaseID = @p0", id)));
+            Assert.Equal(1180m, Balance(supplier));
+            Assert.Equal(-90m, Balance(cgst));
+
+            shown = StartUiTests.AnswerMessages(() =>
+            {
+                Find<ComboBox>(form, "cmbNameSearch").SelectedValue = supplier;
+                Find<DateTimePicker>(form, "dtpFromDateSearch").Value = new DateTime(2024, 4, 1); // the seed's company year
+                Click(form, "btnSearch_Click");
+                DataGridView found = Find<DataGridView>(form, "grdSearch");
+                Assert.Equal(1, found.Rows.Count);
+                found.CurrentCell = found.Rows[0].Cells["gcPurchaseNo"];
+                Click(form, "grdSearch_CellDoubleClick", found, new DataGridViewCellEventArgs(found.Columns["gcPurchaseNo"].Index, 0));
+                DataGridView lines = Find<DataGridView>(form, "grdDetail");
+                Assert.Equal(2, lines.Rows.Count);
+                lines.CurrentCell = lines.Rows[1].Cells["gcRate"];
+                Click(form, "grdDetail_CellDoubleClick", lines, new DataGridViewCellEventArgs(lines.Columns["gcRate"].Index, 1));
+                Find<TextBox>(form, "txtRate").Text = "20";
+                Click(form, "cmbTax_Leave");
+                Click(form, "btnAddItem_Click");
+                Click(form, "btnSave_Click");
+            });
+            Assert.Equal(new[] { "Record Saved Successfully.||" }, shown);
+            Assert.Equal(1L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM tblGSTPurchase WHERE SupplierID = @p0", supplier)));
+            Assert.Equal(826m, Balance(supplier)); // (10 x 20 + 2 x 250) + 18%, the first posting replaced
+            Assert.Equal(-63m, Balance(sgst));
+            form.Close();
+        }
+
+        // J18: the rate calculator as frmEAInvoice's rate button opens it works a GST-inclusive bill amount back to the rate it hands
+        // the invoice, and its print shows the company's saved rate rows.
+        [Fact]
+        public void RateCalculatorHandsTheInvoiceItsRateAndPrints()
+        {
+            StartUiTests.LogIn();
+            EAGM.RefreshInitialTable(true, true, true, true, true); // as frmMainPro loads them at start
+            Scalar("REPLACE INTO tblEARateCalc (SrNo, CompanyID, Touch, Wastage, Labor, LaborPer, FineRate, GPPer, Rate, RatePer) " +
+                "VALUES (1, 1, 92, 2, 300, 6, 60000, 0, 56700, 6)");
+            var form = new frmEARateCalc { OnTheFly = true, Weight = 10, Touch = 0, PerID = 4, CatID = 1 };
+            List<string> shown = StartUiTests.AnswerMessages(() =>
+            {
+                form.Show();
+                Find<TextBox>(form, "txtBillAmount").Text = "10300";
+                Click(form, "txtBillAmount_Leave", Find<TextBox>(form, "txtBillAmount"));
+                Assert.Equal("1000.00", Find<TextBox>(form, "txtRateToBill").Text); // 10300 less 3% GST over 10 g
+                var printed = PrintedTables(() => StartUiTests.AnswerMessages(() => Click(form, "btnPrint_Click")));
+                Assert.Equal(56700m, Convert.ToDecimal(printed["DataSet1"].Rows.Cast<DataRow>().Single(r => Convert.ToInt32(r["SrNo"]) == 1)["Rate"]));
+                Click(form, "btnSave_Click");
+            });
+            Assert.Empty(shown);
+            Assert.Equal(1000m, form.RateToBill);
+            Assert.Equal(10m, form.Weight);
+        }
+
+        // J18: a supplier added from the GST invoice's new-account button (frmEAAccounts, AccFlag 4, on the fly) is saved under the
+        // supplier group and handed back to the invoice.
+        [Fact]
+        public void SupplierAddedFromTheInvoiceIsSavedAndHandedBack()
+        {
+            StartUiTests.LogIn();
+            EAGM.RefreshInitialTable(true, true, true, true, true); // as frmMainPro loads them at start
+            string name = Name();
+            var form = new frmEAAccounts { AccFlag = 4, OnTheFly = true };
+            List<string> shown = StartUiTests.AnswerMessages(() =>
+            {
+                form.Show();
+                Find<TextBox>(form, "txtName").Text = name;
+                Find<TextBox>(form, "txtNickname").Text = name;
+                ComboBox state = Find<ComboBox>(form, "cmbState");
+                if (state.SelectedIndex < 0) state.SelectedIndex = 0;
+                Click(form, "btnSave_Click");
+            });
+            Assert.Equal(new[] { "Record Saved Sucessfully.||" }, shown);
+            long id = Convert.ToInt64(Scalar("SELECT AccountID FROM tblEAAccount WHERE AccountName = @p0", name));
+            Assert.Equal(33L, Convert.ToInt64(Scalar("SELECT GroupID FROM tblEAAccount WHERE AccountID = @p0", id)));
+            Assert.Equal(id, Convert.ToInt64(form.OTFID));
+        }
+
+        // J18: an item added from the GST invoice's new-item button (frmEAItemMaster, on the fly) is saved and handed back.
+        [Fact]
+        public void ItemAddedFromTheInvoiceIsSavedAndHandedBack()
+        {
+            StartUiTests.LogIn();
+            EAGM.RefreshInitialTable(true, true, true, true, true); // as frmMainPro loads them at start
+            string name = Name();
+            var form = new frmEAItemMaster { OnTheFly = true };
+            List<string> shown = StartUiTests.AnswerMessages(() =>
+            {
+                form.Show();
+                Find<TextBox>(form, "txtItemName").Text = name;
+                ComboBox category = Find<ComboBox>(form, "cmbCategory");
+                if (category.SelectedIndex < 0) category.SelectedIndex = 0;
+                Click(form, "btnSave_Click");
+            });
+            Assert.Equal(new[] { "Record Saved Successfully||" }, shown);
+            Assert.Equal(form.ID, Convert.ToInt64(Scalar("SELECT ItemID FROM tblEAItemMaster WHERE ItemName = @p0", name)));
+        }
+
         // J17: a raw-material (weight) branch transfer of two items, opened from the party's ledger as frmAccount opens it, shows
         // its lines, is edited (a third line) and saved over itself, moving stock and the balance, and prints its lines.
         [Fact]
@@ -366,6 +497,34 @@ namespace FentaNia.Tests
             form.Close();
             Assert.Equal(new[] { "Record Saved Successfully||" }, shown);
             Assert.Equal(250m * sign, Balance(party));
+        }
+
+        // J19: a receipt of two lines is printed from the receipt screen (frmRptPaymentReceipt) with both lines and its total.
+        [Fact]
+        public void ReceiptOfTwoLinesIsPrinted()
+        {
+            long party = NewParty(34);
+            StartUiTests.LogIn();
+            frmReceipt form = new frmReceipt();
+            form.PRType = 6;
+            form.Show();
+            List<string> shown = StartUiTests.AnswerMessages(() =>
+            {
+                Find<ComboBox>(form, "cmbName").SelectedValue = party;
+                foreach (string amount in new[] { "100", "150" })
+                {
+                    Find<ComboBox>(form, "cmbType").SelectedIndex = 0;
+                    Find<TextBox>(form, "txtAmount").Text = amount;
+                    Click(form, "btnAddDetail_Click");
+                }
+                Click(form, "btnSave_Click");
+            });
+            Assert.Equal(new[] { "Record Saved Successfully||" }, shown);
+            Assert.Equal(250m, Balance(party));
+            var printed = PrintedTables(() => StartUiTests.AnswerMessages(() => Click(form, "btnPrint_Click")));
+            Assert.Equal(new[] { 100m, 150m }, printed["Table1"].Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["Amount"])).OrderBy(a => a));
+            Assert.All(printed["Table1"].Rows.Cast<DataRow>(), r => Assert.Equal(250m, Convert.ToDecimal(r["TotalAmount"])));
+            form.Close();
         }
 
         // The account list of General Account (mnuGeneralAccount) shows the party with its balance.
