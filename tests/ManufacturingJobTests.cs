@@ -370,6 +370,61 @@ namespace FentaNia.Tests
             Assert.Equal(2, slip["Details"].Rows.Count);
         }
 
+        [Fact] // J24: a receipt of two items on a process with a next process, "send to the next process?" answered Yes: on
+        // frmNextProcessIssuePro the received items are ticked and issued to the next process's karigar, whose balance follows.
+        public void ReceivedItemsGoOnToTheNextProcess()
+        {
+            LogIn("owner");
+            long k = NewRow("INSERT INTO Customer (CustName, CustType, UnderGroupID, CompID) VALUES (@p0, 44, 33, @p1)", Name(), GV.CompanyID);
+            long k2 = NewRow("INSERT INTO Customer (CustName, CustType, UnderGroupID, CompID) VALUES (@p0, 44, 33, @p1)", Name(), GV.CompanyID);
+            long p2 = NewRow("INSERT INTO ProcMaster (ProcName, CompID) VALUES (@p0, @p1)", Name(), GV.CompanyID);
+            long p1 = NewRow("INSERT INTO ProcMaster (ProcName, NextProcess, CompID) VALUES (@p0, @p1, @p2)", Name(), p2.ToString(), GV.CompanyID);
+            Scalar("INSERT INTO ProcessCustMap (CustID, ProcessID) VALUES (@p0, @p1), (@p2, @p3)", k, p1, k2, p2);
+            long ring = NewRow("INSERT INTO ItemMaster (ItemName, CatID, CompID) VALUES (@p0, 1, @p1)", Name(), GV.CompanyID);
+            long chain = NewRow("INSERT INTO ItemMaster (ItemName, CatID, CompID) VALUES (@p0, 1, @p1)", Name(), GV.CompanyID);
+            GM.RefreshInitialTable(true, true, true, true, true, false);
+            frmKarigarIRCombine f = KarigarVoucher(k);
+            Find<ComboBox>(f, "cmbProcess").SelectedValue = (int)p1;
+            Call(f, "cmbProcess_Leave", f, EventArgs.Empty);
+            Find<ComboBox>(f, "cmbKarigar").SelectedValue = k;
+            KarigarLine(f, 0, ring, "10", "5");
+            KarigarLine(f, 0, chain, "20", "3");
+            var timer = new Timer { Interval = 300 };
+            bool sent = false, issued = false;
+            timer.Tick += (s, e) =>
+            {
+                Form next = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x is FentaNia.CymeTro.frmNextProcessIssuePro && x.Visible);
+                Form add = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x is frmKarigarIRCombine && x != f && x.Visible);
+                if (next != null && !sent)
+                {
+                    Assert.Equal(2, Find<DataGridView>(next, "grdProcessIssue").Rows.Count);
+                    Find<CheckBox>(next, "chkIsSelectAllO").Checked = true;
+                    Find<ComboBox>(next, "cmbIssueProcessType").SelectedValue = (int)p2;
+                    Call(next, "cmbIssueProcessType_Leave", next, EventArgs.Empty);
+                    Find<ComboBox>(next, "cmbKarigarIssue").SelectedValue = k2;
+                    next.BeginInvoke((Action)(() => Find<Button>(next, "btnIssueItem").PerformClick())); // modal: not from the tick
+                    sent = true;
+                }
+                else if (add != null && !issued)
+                {
+                    issued = true;
+                    Assert.Equal(2, Find<DataGridView>(add, "grdDetailsUdhar").Rows.Count);
+                    add.BeginInvoke((Action)(() => Find<Button>(add, "btnSave").PerformClick()));
+                }
+            };
+            timer.Start();
+            List<string> m;
+            try { m = StartUiTests.AnswerMessages(() => Find<Button>(f, "btnSave").PerformClick(), DialogResult.Yes); }
+            finally { timer.Dispose(); }
+            f.Close();
+            Assert.Contains(m, x => x.Contains("send to the next process"));
+            Assert.True(issued);
+            Assert.Equal(30m, Bal("Gross", k));
+            Assert.Equal(-30m, Bal("Gross", k2));
+            Assert.Equal(-8m, Bal("Qty", k2));
+            Assert.Equal(p2, Convert.ToInt64(Scalar("SELECT ProcID FROM KarigarIR WHERE CustID = @p0", k2)));
+        }
+
         [Fact] // J24: a voucher with no karigar is refused with the screen's message and writes nothing.
         public void KarigarVoucherWithoutKarigarIsRefused()
         {

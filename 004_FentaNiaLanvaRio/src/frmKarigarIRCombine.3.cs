@@ -292,7 +292,7 @@ namespace FentaNia.LanvaRio
                         this.dtpDate.Focus();
                     }
                     cmbLotNo.SelectedValue = LotID;
-                    cmbProcess.SelectedValue = ProcessID;
+                    cmbProcess.SelectedValue = (int)ProcessID; // ProcID is INT: Mono matches the value by its type
                     cmbProcess_Leave(null, null);
                     cmbKarigar.SelectedValue = CustID;
                     cmbName_Leave(null, null);
@@ -310,7 +310,7 @@ namespace FentaNia.LanvaRio
                     {
                         this.dtpDate.Focus();
                     }
-                    cmbProcess.SelectedValue = ProcessID;
+                    cmbProcess.SelectedValue = (int)ProcessID;
                     cmbProcess_Leave(null, null);
                     cmbKarigar.SelectedValue = CustID;
                     cmbName_Leave(null, null);

@@ -147,7 +147,7 @@ BEGIN
     k.KarigarIRDate
   FROM KarigarIR k LEFT JOIN Customer c ON c.CustID = k.CustID
   WHERE k.CompID = CompID AND k.IsActive = 1 AND k.ProcID = ProcessTypeID
-    AND (IFNULL(Status, 0) = 0 OR k.ProcessStatusID = Status)
+    AND (IFNULL(Status, 0) IN (0, 2) OR k.ProcessStatusID = Status)
     AND EXISTS (SELECT 1 FROM KarigarIRDetail d WHERE d.KarigarIRID = k.KarigarIRID AND d.KarigarIRType <> 1 AND d.ItemID > 0)
   ORDER BY k.KarigarIRID;
 END //
