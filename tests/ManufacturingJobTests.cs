@@ -191,6 +191,37 @@ namespace FentaNia.Tests
             Assert.Equal(0m, Convert.ToDecimal(slip["PreBal"].Rows.Cast<DataRow>().Single()["Gross"])); // nothing before this entry
         }
 
+        [Fact] // J25: Alt+W in the pieces box of frmProcessNew's item panel opens frmRecipeCalC with the item's stock conversion
+        // (60 pieces weigh 20 g): 15 pieces give 5.000 g, and Done writes both back into the panel.
+        public void RecipeCalculatorTurnsPiecesIntoWeight()
+        {
+            LogIn("ultiowner");
+            long item = NewRow("INSERT INTO ItemMaster (ItemName, CatID, CompID, QtyStockC, WeightStockC) VALUES (@p0, 1, @p1, 60, 20)", Name(), GV.CompanyID);
+            Scalar("INSERT INTO ItemStock (ItemID, Date, RefType, Net, Gross, Qty, CompID) VALUES (@p0, @p1, 21, 50, 50, 10, @p2)", item, DateTime.Today, GV.CompanyID);
+            GM.RefreshInitialTable(true, true, true, true, true, false);
+            frmProcessNew f = new frmProcessNew { ProcessTypeID = (int)FentaNia.BLL.Enumerations.ProcessType.Packing };
+            Assert.Empty(StartUiTests.AnswerMessages(() => f.Show()));
+            Find<Button>(f, "btnAddNew").PerformClick();
+            Find<ComboBox>(f, "cmbItemNameO").SelectedValue = item;
+            Find<TextBox>(f, "txtPcO").Text = "15";
+            string shown = null;
+            var timer = new Timer { Interval = 200 };
+            timer.Tick += (s, e) =>
+            {
+                Form calc = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x is frmRecipeCalC && x.Visible);
+                if (calc == null || shown != null) return;
+                shown = Find<TextBox>(calc, "txtWeight").Text;
+                Find<Button>(calc, "btnDoneOrderSave").PerformClick();
+            };
+            timer.Start();
+            try { Assert.Empty(StartUiTests.AnswerMessages(() => Call(f, "txtPcO_KeyUp", f, new KeyEventArgs(Keys.Alt | Keys.W)))); }
+            finally { timer.Dispose(); }
+            Assert.Equal("5.000", shown);
+            Assert.Equal("5.000", Find<TextBox>(f, "txtWeightO").Text);
+            Assert.Equal("15", Find<TextBox>(f, "txtPcO").Text);
+            f.Close();
+        }
+
         [Fact] // J26: frmMainUltimate's Advance Melting (frmAdvMelting, type 4): two ornaments melted by a karigar into one item; an
         // issue above the stock is refused with the stock held; the stock and his metal follow and the slip prints.
         public void AdvanceMeltingOfTwoItemsOnTheScreen()
