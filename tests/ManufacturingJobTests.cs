@@ -454,6 +454,8 @@ namespace FentaNia.Tests
             Assert.Equal(-30m, Bal("Gross", k2));
             Assert.Equal(-8m, Bal("Qty", k2));
             Assert.Equal(p2, Convert.ToInt64(Scalar("SELECT ProcID FROM KarigarIR WHERE CustID = @p0", k2)));
+            Assert.Equal(-30m, Convert.ToDecimal(Scalar("SELECT SUM(Net) FROM ItemStock WHERE ItemID IN (@p0, @p1) AND Net < 0", ring, chain)));
+            Assert.Equal(0m, Stock(ring) + Stock(chain)); // received in, issued out again
         }
 
         [Fact] // J24: a voucher with no karigar is refused with the screen's message and writes nothing.
