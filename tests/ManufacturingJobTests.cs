@@ -191,6 +191,37 @@ namespace FentaNia.Tests
             Assert.Equal(0m, Convert.ToDecimal(slip["PreBal"].Rows.Cast<DataRow>().Single()["Gross"])); // nothing before this entry
         }
 
+        [Fact] // J25: Alt+W in the pieces box of frmProcessNew's item panel opens frmRecipeCalC with the item's stock conversion
+        // (60 pieces weigh 20 g): 15 pieces give 5.000 g, and Done writes both back into the panel.
+        public void RecipeCalculatorTurnsPiecesIntoWeight()
+        {
+            LogIn("ultiowner");
+            long item = NewRow("INSERT INTO ItemMaster (ItemName, CatID, CompID, QtyStockC, WeightStockC) VALUES (@p0, 1, @p1, 60, 20)", Name(), GV.CompanyID);
+            Scalar("INSERT INTO ItemStock (ItemID, Date, RefType, Net, Gross, Qty, CompID) VALUES (@p0, @p1, 21, 50, 50, 10, @p2)", item, DateTime.Today, GV.CompanyID);
+            GM.RefreshInitialTable(true, true, true, true, true, false);
+            frmProcessNew f = new frmProcessNew { ProcessTypeID = (int)FentaNia.BLL.Enumerations.ProcessType.Packing };
+            Assert.Empty(StartUiTests.AnswerMessages(() => f.Show()));
+            Find<Button>(f, "btnAddNew").PerformClick();
+            Find<ComboBox>(f, "cmbItemNameO").SelectedValue = item;
+            Find<TextBox>(f, "txtPcO").Text = "15";
+            string shown = null;
+            var timer = new Timer { Interval = 200 };
+            timer.Tick += (s, e) =>
+            {
+                Form calc = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x is frmRecipeCalC && x.Visible);
+                if (calc == null || shown != null) return;
+                shown = Find<TextBox>(calc, "txtWeight").Text;
+                Find<Button>(calc, "btnDoneOrderSave").PerformClick();
+            };
+            timer.Start();
+            try { Assert.Empty(StartUiTests.AnswerMessages(() => Call(f, "txtPcO_KeyUp", f, new KeyEventArgs(Keys.Alt | Keys.W)))); }
+            finally { timer.Dispose(); }
+            Assert.Equal("5.000", shown);
+            Assert.Equal("5.000", Find<TextBox>(f, "txtWeightO").Text);
+            Assert.Equal("15", Find<TextBox>(f, "txtPcO").Text);
+            f.Close();
+        }
+
         [Fact] // J26: frmMainUltimate's Advance Melting (frmAdvMelting, type 4): two ornaments melted by a karigar into one item; an
         // issue above the stock is refused with the stock held; the stock and his metal follow and the slip prints.
         public void AdvanceMeltingOfTwoItemsOnTheScreen()
@@ -368,6 +399,63 @@ namespace FentaNia.Tests
             Dictionary<string, DataTable> slip = PrintedTables(() => StartUiTests.AnswerMessages(() => Find<Button>(f, "btnPrint").PerformClick()));
             f.Close();
             Assert.Equal(2, slip["Details"].Rows.Count);
+        }
+
+        [Fact] // J24: a receipt of two items on a process with a next process, "send to the next process?" answered Yes: on
+        // frmNextProcessIssuePro the received items are ticked and issued to the next process's karigar, whose balance follows.
+        public void ReceivedItemsGoOnToTheNextProcess()
+        {
+            LogIn("owner");
+            long k = NewRow("INSERT INTO Customer (CustName, CustType, UnderGroupID, CompID) VALUES (@p0, 44, 33, @p1)", Name(), GV.CompanyID);
+            long k2 = NewRow("INSERT INTO Customer (CustName, CustType, UnderGroupID, CompID) VALUES (@p0, 44, 33, @p1)", Name(), GV.CompanyID);
+            long p2 = NewRow("INSERT INTO ProcMaster (ProcName, CompID) VALUES (@p0, @p1)", Name(), GV.CompanyID);
+            long p1 = NewRow("INSERT INTO ProcMaster (ProcName, NextProcess, CompID) VALUES (@p0, @p1, @p2)", Name(), p2.ToString(), GV.CompanyID);
+            Scalar("INSERT INTO ProcessCustMap (CustID, ProcessID) VALUES (@p0, @p1), (@p2, @p3)", k, p1, k2, p2);
+            long ring = NewRow("INSERT INTO ItemMaster (ItemName, CatID, CompID) VALUES (@p0, 1, @p1)", Name(), GV.CompanyID);
+            long chain = NewRow("INSERT INTO ItemMaster (ItemName, CatID, CompID) VALUES (@p0, 1, @p1)", Name(), GV.CompanyID);
+            GM.RefreshInitialTable(true, true, true, true, true, false);
+            frmKarigarIRCombine f = KarigarVoucher(k);
+            Find<ComboBox>(f, "cmbProcess").SelectedValue = (int)p1;
+            Call(f, "cmbProcess_Leave", f, EventArgs.Empty);
+            Find<ComboBox>(f, "cmbKarigar").SelectedValue = k;
+            KarigarLine(f, 0, ring, "10", "5");
+            KarigarLine(f, 0, chain, "20", "3");
+            var timer = new Timer { Interval = 300 };
+            bool sent = false, issued = false;
+            timer.Tick += (s, e) =>
+            {
+                Form next = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x is FentaNia.CymeTro.frmNextProcessIssuePro && x.Visible);
+                Form add = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x is frmKarigarIRCombine && x != f && x.Visible);
+                if (next != null && !sent)
+                {
+                    Assert.Equal(2, Find<DataGridView>(next, "grdProcessIssue").Rows.Count);
+                    Find<CheckBox>(next, "chkIsSelectAllO").Checked = true;
+                    Find<ComboBox>(next, "cmbIssueProcessType").SelectedValue = (int)p2;
+                    Call(next, "cmbIssueProcessType_Leave", next, EventArgs.Empty);
+                    Find<ComboBox>(next, "cmbKarigarIssue").SelectedValue = k2;
+                    next.BeginInvoke((Action)(() => Find<Button>(next, "btnIssueItem").PerformClick())); // modal: not from the tick
+                    sent = true;
+                }
+                else if (add != null && !issued)
+                {
+                    issued = true;
+                    Assert.Equal(2, Find<DataGridView>(add, "grdDetailsUdhar").Rows.Count);
+                    add.BeginInvoke((Action)(() => Find<Button>(add, "btnSave").PerformClick()));
+                }
+            };
+            timer.Start();
+            List<string> m;
+            try { m = StartUiTests.AnswerMessages(() => Find<Button>(f, "btnSave").PerformClick(), DialogResult.Yes); }
+            finally { timer.Dispose(); }
+            f.Close();
+            Assert.Contains(m, x => x.Contains("send to the next process"));
+            Assert.True(issued);
+            Assert.Equal(30m, Bal("Gross", k));
+            Assert.Equal(-30m, Bal("Gross", k2));
+            Assert.Equal(-8m, Bal("Qty", k2));
+            Assert.Equal(p2, Convert.ToInt64(Scalar("SELECT ProcID FROM KarigarIR WHERE CustID = @p0", k2)));
+            Assert.Equal(-30m, Convert.ToDecimal(Scalar("SELECT SUM(Net) FROM ItemStock WHERE ItemID IN (@p0, @p1) AND Net < 0", ring, chain)));
+            Assert.Equal(0m, Stock(ring) + Stock(chain)); // received in, issued out again
         }
 
         [Fact] // J24: a voucher with no karigar is refused with the screen's message and writes nothing.
