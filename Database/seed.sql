@@ -704,3 +704,6 @@ INSERT INTO CompanyProcess (CompID, ProcessTypeID, Prefix, ProcessTypeE, Process
 
 -- #12 bills: the share of amounts the bill, receipt and account summary prints show (frmCompanySetting's txtAmountPer), in full.
 UPDATE CompanySetting SET AmountPer = 100;
+
+-- #11 masters: the metal kinds a process's scrap is melted as (frmCompanyProcess requires both scrap choices; no screen makes them).
+INSERT INTO MetalType (MetalTypeID, MetalType) VALUES (1, 'Gold'), (2, 'Silver');

@@ -390,5 +390,53 @@ namespace FentaNia.Tests
             Assert.Equal("Bangles " + Tag, row["categoryName"].ToString());
             Assert.Contains(new CatalogCategory().GetCatelogeCategoryList(1, catID).Rows.Cast<DataRow>(), r => Convert.ToInt64(r["CatID"]) == catID);
         }
+
+        [Fact] // J12: Voucher A/c Tax Mapping saves a tax group and account for each voucher kind and shows them again when reopened.
+        public void VoucherTaxMappingSavesAndReloads()
+        {
+            long tax = Db.NewRow("INSERT INTO tblEATax (TaxName, EffectiveTax, CompanyID) VALUES (@p0, 3, 1)", "Map GST " + Tag);
+            var acc = new[] { 13, 27, 12 }.ToDictionary(g => g, g => Db.NewRow("INSERT INTO tblEAAccount (AccountName, GroupID, CompanyID) VALUES (@p0, @p1, 1)", "Map " + g + " " + Tag, g));
+            StartUiTests.LogIn();
+            EAGM.RefreshInitialTable(true, true, true, true, true); // as the menu handler
+            Func<ComboBox, long> pick = c => c.Name.EndsWith("TaxAcc") ? tax : acc[c.Name == "cmbPurchaseJobworkInvoiceAccount" ? 12 : c.Name.StartsWith("cmbPurchase") ? 27 : 13];
+            var f = new frmEAVouTaxMap();
+            f.Show();
+            var combos = f.Controls.Find("pnladdedit", true)[0].Controls.OfType<ComboBox>().ToList();
+            Assert.Equal(16, combos.Count);
+            foreach (ComboBox c in combos) c.SelectedValue = (int)pick(c);
+            Assert.Equal(new[] { "Record Saved Successfully" }, StartUiTests.AnswerMessages(() => Press(Get<Button>(f, "btnSave"))).Select(t => t.Split('|')[0]));
+            Assert.Equal(8L, Db.Scalar("SELECT COUNT(*) FROM tblVouTaxMap WHERE CompanyID = 1 AND TaxID = @p0", tax));
+            f = new frmEAVouTaxMap();
+            f.Show();
+            Assert.All(f.Controls.Find("pnladdedit", true)[0].Controls.OfType<ComboBox>(), c => Assert.Equal(pick(c), Convert.ToInt64(c.SelectedValue)));
+            f.Close();
+        }
+        [Fact] // J11: Company Process (ultiowner): a process row loaded by a double-click, given due days, saved and read back.
+        public void CompanyProcessSavesAChangeAndReadsItBack()
+        {
+            frmLogin login = StartUiTests.OpenLogin("ultiowner", "demo123");
+            Assert.True((bool)Ui.Call(login, "VerifyLogin"));
+            login.Close();
+            Func<frmCompanyProcess> open = () => { var p = new frmCompanyProcess(); p.Show(); return p; };
+            frmCompanyProcess f = open();
+            DataGridView g = Get<DataGridView>(f, "grdDetails");
+            DataGridViewRow row = g.Rows.Cast<DataGridViewRow>().First(r => Convert.ToInt32(r.Cells["gcProcessTypeID"].Value) == 2);
+            g.CurrentCell = row.Cells["gcDueDays"];
+            try
+            {
+                Assert.Empty(StartUiTests.AnswerMessages(() => Ui.Call(f, "grdDetails_CellDoubleClick", g, new DataGridViewCellEventArgs(g.Columns["gcDueDays"].Index, row.Index))));
+                Get<TextBox>(f, "txtDueDays").Text = "7";
+                Get<CheckedListBox>(f, "chkProcessInput").SetItemChecked(0, true);
+                Get<ComboBox>(f, "cmbScrap1").SelectedIndex = Get<ComboBox>(f, "cmbScrap2").SelectedIndex = 0;
+                Assert.Empty(StartUiTests.AnswerMessages(() => Press(Get<Button>(f, "btnAdd"))));
+                StartUiTests.AnswerMessages(() => Press(Get<Button>(f, "btnSave")));
+                f.Close();
+                Assert.Equal(7, Convert.ToInt32(Db.Scalar("SELECT DueDays FROM CompanyProcess WHERE CompID = 2 AND ProcessTypeID = 2")));
+                f = open();
+                Assert.Equal("7", Get<DataGridView>(f, "grdDetails").Rows.Cast<DataGridViewRow>().First(r => Convert.ToInt32(r.Cells["gcProcessTypeID"].Value) == 2).Cells["gcDueDays"].Value.ToString());
+                f.Close();
+            }
+            finally { Db.Scalar("UPDATE CompanyProcess SET DueDays = 0 WHERE CompID = 2 AND ProcessTypeID = 2"); }
+        }
     }
 }
