@@ -438,5 +438,18 @@ namespace FentaNia.Tests
             }
             finally { Db.Scalar("UPDATE CompanyProcess SET DueDays = 0 WHERE CompID = 2 AND ProcessTypeID = 2"); }
         }
+        [Fact] // J12: the weight bill's Ctrl+P format picker lists the raw-material formats, and Print hands the chosen one on to print.
+        public void DirectPrintHandsTheChosenFormatToTheWeightBill()
+        {
+            StartUiTests.LogIn();
+            var f = new frmDirectPrint { BillType = 53, IsRawMaterial = true };
+            f.Show();
+            ComboBox formats = Get<ComboBox>(f, "cmbSilverBill");
+            List<DataRow> rows = ((DataTable)formats.DataSource).Rows.Cast<DataRow>().ToList();
+            formats.SelectedIndex = rows.FindIndex(r => r["ReportName"].ToString() == "RawMaterialForVelveTia");
+            Press(Get<Button>(f, "btnPrint"));
+            Assert.True(GV.IsReportPrint);
+            Assert.Equal(Convert.ToInt64(rows[formats.SelectedIndex]["ReportID"]), GV.RawMaterialReportID);
+        }
     }
 }
