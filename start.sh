@@ -9,7 +9,9 @@ exe=004_FentaNiaLanvaRio/bin/Debug/FentaNia.LanvaRio.exe
 [ -f "$exe" ] || dotnet build FentaNia.sln -nologo -v q
 if [ ! -f "$exe" ]; then echo "start.sh: the build failed" >&2; exit 1; fi
 export MONO_IOMAP=all
-mkdir -p stubs/serialport/bin && gcc -shared -fPIC -o stubs/serialport/bin/ptyserial.so stubs/serialport/ptyserial.c -ldl
-export LD_PRELOAD=$PWD/stubs/serialport/bin/ptyserial.so
+# The scale's pty stand-in (stubs/serialport), built once like the exe; without a C compiler the program starts without it.
+so=stubs/serialport/bin/ptyserial.so
+[ -f "$so" ] || ! command -v gcc >/dev/null || { mkdir -p stubs/serialport/bin && gcc -shared -fPIC -o "$so" stubs/serialport/ptyserial.c -ldl; }
+if [ -f "$so" ]; then export LD_PRELOAD=$PWD/$so; fi
 if [ -z "${DISPLAY:-}" ]; then exec xvfb-run -a -s "-screen 0 1366x768x24" mono "$exe"; fi
 exec mono "$exe"
