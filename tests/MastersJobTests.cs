@@ -451,5 +451,101 @@ namespace FentaNia.Tests
             Assert.True(GV.IsReportPrint);
             Assert.Equal(Convert.ToInt64(rows[formats.SelectedIndex]["ReportID"]), GV.RawMaterialReportID);
         }
+
+        [Theory] // J13: App Item / App Contact Mapping: two ticked app rows get the chosen desktop item (account) on Add; the one then
+                 // ticked in the mapping grid is cleared by UnMapped; Save keeps one link and no other.
+        [InlineData("frmAppItemMapping", "AppProduct", "productName", "productID", "DesktopItemID", "grdAppProduct", "grdItemMapping", "cmbDesktopItem")]
+        [InlineData("frmAppContactMapping", "AppContact", "contactPersonName", "contactID", "DesktopContactID", "grdAppContact", "grdContactMapping", "cmbDesktopContact")]
+        public void AppMappingLinksTheTickedRowsAndUnmaps(string screen, string table, string nameCol, string idCol, string linkCol, string appGrid, string mapGrid, string combo)
+        {
+            StartUiTests.LogIn();
+            var item = new ItemMaster2 { ItemName = "App item " + Tag, CatID = 1, IsActive = true, CompID = 1, dtOpeningDate = DateTime.Today };
+            item.SaveItem(item);
+            GM.RefreshInitialTable(false, true, false, false, false); // as frmItem2's save does
+            long[] ids = { Db.NewRow("INSERT INTO " + table + " (" + nameCol + ", companyID) VALUES (@p0, @p1)", "App A " + Tag, GV.AppCompID),
+                Db.NewRow("INSERT INTO " + table + " (" + nameCol + ", companyID) VALUES (@p0, @p1)", "App B " + Tag, GV.AppCompID) };
+            Form f = (Form)Activator.CreateInstance(typeof(frmItem2).Assembly.GetType("FentaNia.LanvaRio." + screen));
+            f.Show();
+            Func<string, string, DataGridViewRow> row = (grid, name) => Get<DataGridView>(f, grid).Rows.Cast<DataGridViewRow>()
+                .First(r => ((DataRowView)r.DataBoundItem)[nameCol].ToString() == name);
+            ComboBox desktop = Get<ComboBox>(f, combo);
+            Assert.Contains("Please Select Desktop From List", StartUiTests.AnswerMessages(() => Press(Get<Button>(f, "btnAdd"))).Single());
+            desktop.SelectedIndex = 0;
+            long chosen = Convert.ToInt64(desktop.SelectedValue);
+            foreach (string name in new[] { "App A " + Tag, "App B " + Tag }) row(appGrid, name).Cells["gcChk"].Value = "1";
+            Assert.Empty(StartUiTests.AnswerMessages(() => Press(Get<Button>(f, "btnAdd"))));
+            DataGridView map = Get<DataGridView>(f, mapGrid);
+            DataGridViewRow b = row(mapGrid, "App B " + Tag);
+            Assert.Equal(chosen, Convert.ToInt64(((DataRowView)b.DataBoundItem)[linkCol]));
+            typeof(DataGridView).GetMethod("OnCellClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(map, new object[] { new DataGridViewCellEventArgs(map.Columns["gcChkmain"].Index, b.Index) });
+            Press(Get<Button>(f, "btnUnMapped"));
+            Assert.Equal(new[] { "Record Saved Successfully" }, StartUiTests.AnswerMessages(() => Press(Get<Button>(f, "btnSave"))).Select(m => m.Split('|')[0]));
+            string sql = "SELECT " + linkCol + " FROM " + table + " WHERE " + idCol + " = @p0";
+            Assert.Equal(chosen, Convert.ToInt64(Db.Scalar(sql, ids[0])));
+            Assert.Equal(0L, Convert.ToInt64(Db.Scalar(sql, ids[1])));
+        }
+
+        // Runs open, which shows frmImageUpload modally: Browse is pressed, the file dialog given the picture, then Save pressed.
+        static List<string> UploadPicture(Action open, string picture)
+        {
+            int step = 0;
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(d => d.GetType().Name == "DialogForm");
+                Form upload = Application.OpenForms.OfType<FentaNia.CymeTro.frmImageUpload>().FirstOrDefault();
+                if (dialog != null)
+                {
+                    var owner = (FileDialog)dialog.GetType().GetField("owner", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog);
+                    Func<string, object> field = n => typeof(FileDialog).GetField(n, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
+                    ((ComboBox)field("fileNameComboBox")).Text = picture;
+                    ((Button)field("openSaveButton")).PerformClick();
+                }
+                else if (upload != null && step < 2)
+                    upload.BeginInvoke((Action)(() => Press(Get<Button>(upload, step++ == 0 ? "btnBrowse" : "btnSave"))));
+            };
+            timer.Start();
+            try { return StartUiTests.AnswerMessages(open, DialogResult.OK); }
+            finally { timer.Dispose(); }
+        }
+
+        [Fact] // J15: Update Catalog Image: a picture chosen for a category is uploaded to the catalogue FTP server and its web address
+               // stored on the category; photo 1 of an item with no catalogue entry creates the entry and stores the photo's address.
+        public void CatalogImageUploadsCategoryAndItemPictures()
+        {
+            Category cat = new Category { CatName = "Chains " + Tag, CatType = 1, IsActive = true, CompID = 1 };
+            long catID = cat.SaveCategory(cat);
+            var item = new ItemMaster2 { ItemName = "Chain " + Tag, CatID = catID, IsActive = true, CompID = 1, dtOpeningDate = DateTime.Today };
+            long itemID = item.SaveItem(item);
+            string picture = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "chain" + Tag + ".png");
+            using (var bmp = new System.Drawing.Bitmap(40, 30)) bmp.Save(picture, System.Drawing.Imaging.ImageFormat.Png);
+            // The screen joins its folder and file name as the program's own domain gives the folder, ending in '/'; the runner's does not.
+            var setup = (AppDomainSetup)typeof(AppDomain).GetProperty("SetupInformationNoCopy", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(AppDomain.CurrentDomain);
+            setup.ApplicationBase = setup.ApplicationBase.TrimEnd('/') + "/";
+            StartUiTests.LogIn();
+            var f = new frmRptCatalogImageUpload();
+            f.Show();
+            Func<string, string, DataGridViewCellEventArgs> cell = (grid, column) =>
+            {
+                DataGridView g = Get<DataGridView>(f, grid);
+                DataGridViewRow r = g.Rows.Cast<DataGridViewRow>().First(x => Convert.ToInt64(((DataRowView)x.DataBoundItem)[grid == "grdItem" ? "ItemID" : "CatID"]) == (grid == "grdItem" ? itemID : catID));
+                g.CurrentCell = r.Cells[column];
+                return new DataGridViewCellEventArgs(g.Columns[column].Index, r.Index);
+            };
+            Assert.Equal(new[] { "Record saved successfully" }, UploadPicture(() => Ui.Call(f, "grdCategory_CellDoubleClick", f, cell("grdCategory", "gcCateImage")), picture).Select(m => m.Split('|')[0]));
+            string url = Db.Scalar("SELECT CategoryPhotoFullPath FROM Category WHERE CatID = @p0", catID).ToString();
+            Assert.StartsWith("http://127.0.0.1:8027/upload/image/category/1/", url);
+            Assert.NotEmpty(new System.Net.WebClient().DownloadData(url));
+            Ui.Call(f, "grdCategory_CellDoubleClick", f, cell("grdCategory", "gcCatName"));
+            UploadPicture(() => Ui.Call(f, "grdItem_CellDoubleClick", f, cell("grdItem", "gcSelectPhoto1PathImage")), picture);
+            foreach (string column in new[] { "SelectPhoto1Path", "ThumbnailPhoto1Path" }) // the picture and its thumbnail
+            {
+                url = Db.Scalar("SELECT " + column + " FROM CatalogItem WHERE ItemID = @p0", itemID).ToString();
+                Assert.StartsWith("http://127.0.0.1:8027/upload/image/product/1/", url);
+                Assert.NotEmpty(new System.Net.WebClient().DownloadData(url));
+            }
+            f.Close();
+        }
     }
 }

@@ -402,6 +402,17 @@ namespace FentaNia.CymeTro
                         // shown, but the dialog still closes.
                         if (ImageName.Trim() != "")
                         {
+                            // Uploads the thumbnail of a fresh pick (empty SelectPhoto1Path) from
+                            // CatalogImage into the same product folder and turns ThumbnailPhoto1Path
+                            // into its URL, before the branch below fills SelectPhoto1Path.
+                            if (SelectPhoto1Path == "")
+                            {
+                                string LocalFilePath = AppDomain.CurrentDomain.BaseDirectory + "CatalogImage\\" + Path.GetFileName(ThumbnailPhoto1Path);
+                                string sFileName = System.IO.Path.GetFileName(LocalFilePath);
+                                string remoteImagePath = remoteDirectory1 + "/" + sFileName;
+                                CommonFunctions.UploadFileToFTP(LocalFilePath, remoteImagePath, GV.CatalogFTPURL, GV.CatalogFTPUN, GV.CatalogFTPPWD);
+                                ThumbnailPhoto1Path = GV.CatalogFTPImageBaseUrl + remoteImagePath;
+                            }
                             // An empty SelectPhoto1Path marks a fresh pick, whose copy is read
                             // from CatalogImage under ImageName's file name. Otherwise ImageName
                             // is already the remote URL and is reused as it stands.
@@ -417,17 +428,6 @@ namespace FentaNia.CymeTro
                             else
                             {
                                 SelectPhoto1Path = ImageName;
-                            }
-                            // Uploads the thumbnail from CatalogImage into the same product folder
-                            // and turns ThumbnailPhoto1Path into its URL; this step depends on
-                            // SelectPhoto1Path as the branch above leaves it.
-                            if (SelectPhoto1Path == "")
-                            {
-                                string LocalFilePath = AppDomain.CurrentDomain.BaseDirectory + "CatalogImage\\" + Path.GetFileName(ThumbnailPhoto1Path);
-                                string sFileName = System.IO.Path.GetFileName(LocalFilePath);
-                                string remoteImagePath = remoteDirectory1 + "/" + sFileName;
-                                CommonFunctions.UploadFileToFTP(LocalFilePath, remoteImagePath, GV.CatalogFTPURL, GV.CatalogFTPUN, GV.CatalogFTPPWD);
-                                ThumbnailPhoto1Path = GV.CatalogFTPImageBaseUrl + remoteImagePath;
                             }
 
                             // PhotoNo picks the slot being written. ThumbnailPhoto1 is only the
