@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Configuration;
 using System.Data;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using FentaNia.LanvaRio;
 using FentaNia.BLL;
@@ -230,38 +229,13 @@ namespace FentaNia.Tests
     {
         static string Name() => "U" + Guid.NewGuid().ToString("N").Substring(0, 8);
 
-        static void LogIn(string user, string password)
-        {
-            frmLogin form = StartUiTests.OpenLogin(user, password);
-            Assert.True((bool)Call(form, "VerifyLogin"));
-            form.Close();
-            GM.RefreshInitialTable(true, true, true, true, true, false);
-        }
-
         // Answers every message box with Yes (an OK box closes with it too) and gives back their texts.
-        static List<string> Yes(Action action)
-        {
-            var shown = new List<string>();
-            var timer = new Timer { Interval = 100 };
-            timer.Tick += (s, e) =>
-            {
-                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
-                {
-                    shown.Add(string.Join("|", box.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic)
-                        .Where(f => f.FieldType == typeof(string)).Select(f => f.GetValue(box))));
-                    box.DialogResult = DialogResult.Yes;
-                }
-            };
-            timer.Start();
-            try { action(); }
-            finally { timer.Dispose(); }
-            return shown;
-        }
+        static List<string> Yes(Action action) => StartUiTests.AnswerMessages(action, DialogResult.Yes);
 
         [Fact] // J48: a clerk given Utilities and Reminder on frmUser sees only those menus of frmMainPro at the next login.
         public void UserScreenLimitedRightsShowOnlyThoseMenus()
         {
-            LogIn("owner", "demo123");
+            StartUiTests.LogIn();
             string name = Name();
             var f = new frmUser();
             Assert.Empty(Yes(() => f.Show()));
@@ -279,7 +253,7 @@ namespace FentaNia.Tests
             Assert.Contains(Yes(() => Call(f, "btnSave_Click", f, EventArgs.Empty)), m => m.Contains("Record Save Successfully"));
             f.Close();
 
-            LogIn(name, "pw4");
+            StartUiTests.LogIn(name, "pw4");
             var main = new frmMainPro();
             Assert.Empty(StartUiTests.AnswerMessages(() => { main.Show(); Application.DoEvents(); }));
             var menu = Find<MenuStrip>(main, "mnuMainMenu");
@@ -294,7 +268,7 @@ namespace FentaNia.Tests
             long oldParty = NewRow("INSERT INTO Customer (CustName, CustType, CompID) VALUES (@p0, 34, 1)", Name());
             long newParty = NewRow("INSERT INTO Customer (CustName, CustType, CompID) VALUES (@p0, 34, 1)", Name());
             long bill = NewRow("INSERT INTO Bill (BillNo, BillDt, CustID, BillType, CompID, CompYearID) VALUES (@p0, NOW(), @p1, 25, 1, 1)", Name(), oldParty);
-            LogIn("owner", "demo123");
+            StartUiTests.LogIn();
             var f = new frmMergeAccount();
             Assert.Empty(Yes(() => f.Show()));
             ComboBox from = Find<ComboBox>(f, "cmbAccountToDelete"), to = Find<ComboBox>(f, "cmbAccountToMurge");
@@ -313,7 +287,7 @@ namespace FentaNia.Tests
         {
             string text = "Pay " + Name();
             long party = NewRow("INSERT INTO Customer (CustName, CustType, CompID, Mobile) VALUES (@p0, 34, 1, '9876500002')", Name());
-            LogIn("owner", "demo123");
+            StartUiTests.LogIn();
             GV.WhatsAppInReminderAndDuelist = true;
             bool? sent = null;
             CommonFunctions.wSender = new WhatsApp.WhatsAppSender();
@@ -334,7 +308,7 @@ namespace FentaNia.Tests
             [Fact] // J48: a footer saved on frmCompanySetting is read back at the next login; the save keeps the other settings it shows.
         public void CompanySettingScreenSavesAndLoginReadsBack()
         {
-            LogIn("owner", "demo123");
+            StartUiTests.LogIn();
             Func<DataRow> row = () => { var t = new DataTable(); using (var c = new MySqlConnection(ConfigurationManager.ConnectionStrings["FentaNiaConnectionString"].ConnectionString))
                 new MySqlDataAdapter("SELECT * FROM CompanySetting WHERE CompID = 1", c).Fill(t); return t.Rows[0]; };
             DataRow before = row();
@@ -345,7 +319,7 @@ namespace FentaNia.Tests
             try
             {
                 Assert.Empty(Yes(() => Call(f, "SaveData")));
-                LogIn("owner", "demo123");
+                StartUiTests.LogIn();
                 Assert.Equal(footer, GV.Footer);
                 DataRow after = row();
                 Assert.Equal(new[] { before["BillTitle"], before["CrTerm"], before["RawMaterial"] }, new[] { after["BillTitle"], after["CrTerm"], after["RawMaterial"] });
@@ -382,7 +356,7 @@ namespace FentaNia.Tests
             foreach (var (day, cash) in new[] { ("2025-05-01", 300m), ("2025-09-01", -120m), ("2026-04-02", 7m) })
                 NewRow("INSERT INTO AccountTrans (TransDt, AccID, Cash, Fine, RefType, RefID, CompanyID) VALUES (@p0, @p1, @p2, 0, 25, 0, @p3)", day, party, cash, comp);
 
-            LogIn(user, "pw5");
+            StartUiTests.LogIn(user, "pw5");
             var f = new frmCarryForwardAll();
             Assert.Empty(Yes(() => f.Show()));
             Find<DateTimePicker>(f, "dtpToDate").Value = new DateTime(2026, 4, 1);
@@ -416,7 +390,7 @@ namespace FentaNia.Tests
             string name = Name();
             long item = NewRow("INSERT INTO ItemMaster (ItemName, CompID, SaleRate) VALUES (@p0, 1, 10)", name);
             NewRow("INSERT INTO ItemStock (ItemID, Date, RefType, Qty, Gross, Net, CompID) VALUES (@p0, NOW(), 21, 4, 4, 4, 1)", item);
-            LogIn("owner", "demo123");
+            StartUiTests.LogIn();
             var f = new frmStockReconciliation();
             Assert.Empty(Yes(() => f.Show()));
             Find<ComboBox>(f, "cmbItem").Text = name;
@@ -442,7 +416,7 @@ namespace FentaNia.Tests
             long bill = AdminTests.SaveBill(party, DateTime.Today, (item, 1));
             string text = "Call " + Name();
             NewRow("INSERT INTO Remainder (AccID, RemDt, Remarks, CompanyID) VALUES (@p0, CURDATE(), @p1, 1)", party, text);
-            LogIn("owner", "demo123");
+            StartUiTests.LogIn();
             var main = new frmMainPro();
             // Xvfb has no window manager to activate the window, so its Activated handler (which fills the widgets) is run as
             // activation would run it.
@@ -457,7 +431,7 @@ namespace FentaNia.Tests
             string item = Name(), no = Name();
             long id = NewRow("INSERT INTO ItemMaster (ItemName, CompID, SaleRate) VALUES (@p0, 1, 10)", item);
             NewRow("INSERT INTO Packing (PackingNo, PackingDate, ItemID, Qty, CostUnitID, Rate, CompID) VALUES (@p0, NOW(), @p1, 5, 1, 120.5, 1)", no, id);
-            LogIn("owner", "demo123");
+            StartUiTests.LogIn();
             var f = new FentaNia.LanvaRio.Reports.frmPackingBarcode();
             Assert.Empty(Yes(() => f.Show()));
             var label = (CrystalDecisions.CrystalReports.Engine.ReportDocument)Find<CrystalDecisions.Windows.Forms.CrystalReportViewer>(f, "crptReportViewer").ReportSource;
@@ -472,7 +446,7 @@ namespace FentaNia.Tests
             long oldItem = NewRow("INSERT INTO ItemMaster (ItemName, CompID, SaleRate) VALUES (@p0, 1, 10)", Name());
             long newItem = NewRow("INSERT INTO ItemMaster (ItemName, CompID, SaleRate) VALUES (@p0, 1, 10)", Name());
             long bill = AdminTests.SaveBill(NewRow("INSERT INTO Customer (CustName, CustType, CompID) VALUES (@p0, 34, 1)", Name()), DateTime.Today, (oldItem, 2));
-            LogIn("owner", "demo123");
+            StartUiTests.LogIn();
             var f = new frmMergeItems();
             Assert.Empty(Yes(() => f.Show()));
             ComboBox from = Find<ComboBox>(f, "cmnItemToDelete"), to = Find<ComboBox>(f, "cmbItemToMerge");
@@ -488,7 +462,7 @@ namespace FentaNia.Tests
         public void AddMacAddressScreenSavesAndRefusesDuplicate()
         {
             string owner = Name(), mac = "02:" + Guid.NewGuid().ToString("N").Substring(0, 10);
-            LogIn("ultiowner", "demo123");
+            StartUiTests.LogIn("ultiowner");
             var f = new FentaNia.CymeTro.frm_AddMacAddress();
             Assert.Empty(Yes(() => f.Show()));
             for (int i = 0; i < 2; i++)
@@ -508,7 +482,7 @@ namespace FentaNia.Tests
         {
             string name = Name();
             long party = NewRow("INSERT INTO Customer (CustName, CustType, CompID) VALUES (@p0, 34, 1)", name);
-            LogIn("owner", "demo123");
+            StartUiTests.LogIn();
             var f = new frmAccOpeningStock();
             Assert.Empty(Yes(() => f.Show()));
             Find<ComboBox>(f, "cmbAccountSearch").Text = name;
@@ -529,7 +503,7 @@ namespace FentaNia.Tests
             int comp = (int)NewRow("INSERT INTO Company (CompName, SubType, SubEndDate, WhatsAppFeaturesExpDate, EInvoiceFeaturesExpDate) " +
                 "VALUES (@p0, 3, '2020-01-01', '2020-01-01', '2020-01-01')", Name());
             NewRow("INSERT INTO CompanyYear (CompanyID, FinYear, FinYearStartDate, FinYearEndDate, IsActive) VALUES (@p0, '2025-2026', '2025-04-01', '2026-03-31', 1)", comp);
-            LogIn("owner", "demo123");
+            StartUiTests.LogIn();
             var f = new frmEACompanyYear();
             Assert.Empty(Yes(() => f.Show()));
             foreach (var (year, start, answer) in new[] { ("2025-2026", 2025, "Financial Year Already Exist!"), ("2026-2027", 2026, "Record saved successfully") })
@@ -550,7 +524,7 @@ namespace FentaNia.Tests
             string owner = Name(), clerk = Name();
             int comp = NewCompany(owner, "9800000001");
             long clerkID = NewUser(clerk, comp, 4);
-            LogIn(owner, "pw5");
+            StartUiTests.LogIn(owner, "pw5");
             var f = new frmUserBlock();
             Assert.Empty(Yes(() => f.Show()));
             Find<CheckBox>(f, "chkIncludingMe").Checked = false;
@@ -571,7 +545,7 @@ namespace FentaNia.Tests
             long oldCat = NewRow("INSERT INTO Category (CatName, CompID) VALUES (@p0, 1)", Name());
             long newCat = NewRow("INSERT INTO Category (CatName, CompID) VALUES (@p0, 1)", Name());
             long item = NewRow("INSERT INTO ItemMaster (ItemName, CompID, SaleRate, CatID) VALUES (@p0, 1, 10, @p1)", Name(), oldCat);
-            LogIn("owner", "demo123");
+            StartUiTests.LogIn();
             var f = new frmMergeCategory();
             Assert.Empty(Yes(() => f.Show()));
             Find<ComboBox>(f, "cmbCategoryToDelete").SelectedValue = (int)oldCat;

@@ -146,21 +146,7 @@ namespace FentaNia.Tests
 
             Click(form, "btnSearch_Click");
             OpenFound(form, "gcBillNoSearch");
-            var printed = new Dictionary<string, DataTable>();
-            Timer timer = new Timer { Interval = 100 };
-            timer.Tick += (s, e) =>
-            {
-                foreach (Form report in Application.OpenForms.Cast<Form>().Where(f => f is FentaNia.LanvaRio.Reports.frmRptBill).ToList())
-                {
-                    foreach (var table in ReportTables(report))
-                        printed[table.Key] = table.Value;
-                    report.Close();
-                }
-            };
-            timer.Start();
-            shown = StartUiTests.AnswerMessages(() => Click(form, "btnPrint_Click"));
-            timer.Dispose();
-            Assert.Empty(shown);
+            var printed = PrintedTables(() => StartUiTests.AnswerMessages(() => Click(form, "btnPrint_Click")));
             Assert.Equal(3, printed["BillDetails"].Rows.Count);
             Assert.Equal(85m, Convert.ToDecimal(printed["Bill"].Rows[0]["TotalAmount"]));
 

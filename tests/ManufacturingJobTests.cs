@@ -26,21 +26,13 @@ namespace FentaNia.Tests
 
         static T Field<T>(object form, string name) => (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
 
-        static void LogIn(string user)
-        {
-            frmLogin form = StartUiTests.OpenLogin(user, "demo123");
-            Assert.True((bool)Call(form, "VerifyLogin"));
-            form.Close();
-            GM.RefreshInitialTable(true, true, true, true, true, false);
-        }
-
         // The process types the Manufacturing menu of frmMainUltimate opens in frmWaxSetting.
         static readonly int[] WaxSettingTypes = { 2, 3, 5, 6, 7, 8, 9, 10, 11, 12, 14, 17, 18, 19, 20, 21, 22, 23, 24, 25, 26, 27, 28, 29, 30 };
 
         [Fact] // J28: each process menu's entry screen opens without a message, its return units filled as the screen reads them.
         public void EveryUltimateProcessMenuOpensItsEntryScreen()
         {
-            LogIn("ultiowner");
+            StartUiTests.LogIn("ultiowner");
             foreach (int type in WaxSettingTypes)
             {
                 frmWaxSetting f = new frmWaxSetting { ProcessTypeID = type };
@@ -62,7 +54,7 @@ namespace FentaNia.Tests
         [Fact] // J25: frmMainPro's Packing opens frmProcessNew for type 16 whole.
         public void ProPackingEntryOpens()
         {
-            LogIn("owner");
+            StartUiTests.LogIn();
             frmProcessNew f = new frmProcessNew { ProcessTypeID = 16 };
             Assert.Empty(StartUiTests.AnswerMessages(() => f.Show()));
             Assert.Equal(4, Find<ComboBox>(f, "cmbGhatUnitR").Items.Count);
@@ -109,7 +101,7 @@ namespace FentaNia.Tests
         [Fact] // J28/J29: two items issued on the Die Cutting screen show in the dashboard and come back through its receipt.
         public void TwoItemsIssuedOnTheProcessScreenShowInProcessAndComeBack()
         {
-            LogIn("ultiowner");
+            StartUiTests.LogIn("ultiowner");
             int comp = GV.CompanyID;
             string karigar = Name();
             long k = NewRow("INSERT INTO Customer (CustName, CustType, CompID) VALUES (@p0, 3, @p1)", karigar, comp);
@@ -159,7 +151,7 @@ namespace FentaNia.Tests
         // stock and his metal, pieces and labour follow; the slip prints.
         public void PackingOfTwoItemsOnTheProcessScreen()
         {
-            LogIn("ultiowner");
+            StartUiTests.LogIn("ultiowner");
             int comp = GV.CompanyID;
             long k = NewRow("INSERT INTO Customer (CustName, CustType, CompID) VALUES (@p0, 3, @p1)", Name(), comp);
             Scalar("INSERT INTO ProcessCustMap (CustID, ProcessID) VALUES (@p0, 16)", k);
@@ -195,7 +187,7 @@ namespace FentaNia.Tests
         // (60 pieces weigh 20 g): 15 pieces give 5.000 g, and Done writes both back into the panel.
         public void RecipeCalculatorTurnsPiecesIntoWeight()
         {
-            LogIn("ultiowner");
+            StartUiTests.LogIn("ultiowner");
             long item = NewRow("INSERT INTO ItemMaster (ItemName, CatID, CompID, QtyStockC, WeightStockC) VALUES (@p0, 1, @p1, 60, 20)", Name(), GV.CompanyID);
             Scalar("INSERT INTO ItemStock (ItemID, Date, RefType, Net, Gross, Qty, CompID) VALUES (@p0, @p1, 21, 50, 50, 10, @p2)", item, DateTime.Today, GV.CompanyID);
             GM.RefreshInitialTable(true, true, true, true, true, false);
@@ -226,7 +218,7 @@ namespace FentaNia.Tests
         // issue above the stock is refused with the stock held; the stock and his metal follow and the slip prints.
         public void AdvanceMeltingOfTwoItemsOnTheScreen()
         {
-            LogIn("ultiowner");
+            StartUiTests.LogIn("ultiowner");
             int comp = GV.CompanyID;
             long k = NewRow("INSERT INTO Customer (CustName, CustType, CompID) VALUES (@p0, 3, @p1)", Name(), comp);
             Scalar("INSERT INTO ProcessCustMap (CustID, ProcessID) VALUES (@p0, 4)", k);
@@ -276,7 +268,7 @@ namespace FentaNia.Tests
         // polished; the stock and his metal and pieces follow and the slip prints.
         public void VibratoreProcessOfTwoItemsOnTheScreen()
         {
-            LogIn("ultiowner");
+            StartUiTests.LogIn("ultiowner");
             int comp = GV.CompanyID;
             long k = NewRow("INSERT INTO Customer (CustName, CustType, CompID) VALUES (@p0, 3, @p1)", Name(), comp);
             Scalar("INSERT INTO ProcessCustMap (CustID, ProcessID) VALUES (@p0, 15)", k);
@@ -327,7 +319,7 @@ namespace FentaNia.Tests
         [Fact] // J28: the screen refuses an entry with no karigar, no issued line, or marked returned with no returned line.
         public void ProcessScreenRefusesAnEntryWithoutKarigarIssueOrReturn()
         {
-            LogIn("ultiowner");
+            StartUiTests.LogIn("ultiowner");
             long k = NewRow("INSERT INTO Customer (CustName, CustType, CompID) VALUES (@p0, 3, @p1)", Name(), GV.CompanyID);
             Scalar("INSERT INTO ProcessCustMap (CustID, ProcessID) VALUES (@p0, 2)", k);
             long item = NewRow("INSERT INTO ItemMaster (ItemName, CatID, CompID) VALUES (@p0, 1, @p1)", Name(), GV.CompanyID);
@@ -375,7 +367,7 @@ namespace FentaNia.Tests
         [Fact] // J24: two items issued to a karigar and received back on frmKarigarIRCombine move his metal and pieces; the slip prints.
         public void KarigarIssueAndReceiptOnTheScreenMoveTheKarigarsBalance()
         {
-            LogIn("owner");
+            StartUiTests.LogIn();
             long k = NewRow("INSERT INTO Customer (CustName, CustType, UnderGroupID, CompID) VALUES (@p0, 44, 33, @p1)", Name(), GV.CompanyID);
             long ring = NewRow("INSERT INTO ItemMaster (ItemName, CatID, CompID) VALUES (@p0, 1, @p1)", Name(), GV.CompanyID);
             long chain = NewRow("INSERT INTO ItemMaster (ItemName, CatID, CompID) VALUES (@p0, 1, @p1)", Name(), GV.CompanyID);
@@ -405,7 +397,7 @@ namespace FentaNia.Tests
         // frmNextProcessIssuePro the received items are ticked and issued to the next process's karigar, whose balance follows.
         public void ReceivedItemsGoOnToTheNextProcess()
         {
-            LogIn("owner");
+            StartUiTests.LogIn();
             long k = NewRow("INSERT INTO Customer (CustName, CustType, UnderGroupID, CompID) VALUES (@p0, 44, 33, @p1)", Name(), GV.CompanyID);
             long k2 = NewRow("INSERT INTO Customer (CustName, CustType, UnderGroupID, CompID) VALUES (@p0, 44, 33, @p1)", Name(), GV.CompanyID);
             long p2 = NewRow("INSERT INTO ProcMaster (ProcName, CompID) VALUES (@p0, @p1)", Name(), GV.CompanyID);
@@ -461,7 +453,7 @@ namespace FentaNia.Tests
         [Fact] // J24: a voucher with no karigar is refused with the screen's message and writes nothing.
         public void KarigarVoucherWithoutKarigarIsRefused()
         {
-            LogIn("owner");
+            StartUiTests.LogIn();
             long item = NewRow("INSERT INTO ItemMaster (ItemName, CatID, CompID) VALUES (@p0, 1, @p1)", Name(), GV.CompanyID);
             GM.RefreshInitialTable(true, true, true, true, true, false);
             long before = Convert.ToInt64(Scalar("SELECT COUNT(*) FROM KarigarIR"));
@@ -495,7 +487,7 @@ namespace FentaNia.Tests
         // the scale sends fills the gross weight.
         public void KarigarScreenReadsTheWeighingScale()
         {
-            LogIn("owner");
+            StartUiTests.LogIn();
             GV.IsWeightScaleInProcess = true; // company feature 199, as the login reads it
             string port = "/dev/ttyUSB" + System.Diagnostics.Process.GetCurrentProcess().Id;
             string[] keys = { "Port", "BitRate", "Bit", "parity", "inKg" };
@@ -536,7 +528,7 @@ namespace FentaNia.Tests
         [Fact] // J23: frmMainPro's Casting Issue (frmCasting, type 7): two items to a karigar, his balance and the stock follow.
         public void CastingIssueOfTwoItemsOnTheScreen()
         {
-            LogIn("owner");
+            StartUiTests.LogIn();
             long k = NewRow("INSERT INTO Customer (CustName, CustType, CompID) VALUES (@p0, 3, @p1)", Name(), GV.CompanyID);
             long a = NewRow("INSERT INTO ItemMaster (ItemName, CatID, CompID) VALUES (@p0, 1, @p1)", Name(), GV.CompanyID);
             long b = NewRow("INSERT INTO ItemMaster (ItemName, CatID, CompID) VALUES (@p0, 1, @p1)", Name(), GV.CompanyID);
@@ -572,7 +564,7 @@ namespace FentaNia.Tests
         [Fact] // J26: frmMainPro's Melting (frmMelting): a lot of silver issued to a karigar at a required touch is saved.
         public void MeltingLotOnTheScreen()
         {
-            LogIn("owner");
+            StartUiTests.LogIn();
             long k = NewRow("INSERT INTO Customer (CustName, CustType, UnderGroupID, CompID) VALUES (@p0, 44, 33, @p1)", Name(), GV.CompanyID);
             GM.RefreshInitialTable(true, true, true, true, true, false);
             frmMelting f = new frmMelting();
@@ -597,7 +589,7 @@ namespace FentaNia.Tests
         // karigar's metal, pieces and cash follow and the slip prints.
         public void VibratorBatchOfTwoItemsOnTheScreen()
         {
-            LogIn("owner");
+            StartUiTests.LogIn();
             long k = NewRow("INSERT INTO Customer (CustName, CustType, CompID) VALUES (@p0, 3, @p1)", Name(), GV.CompanyID);
             long a = NewRow("INSERT INTO ItemMaster (ItemName, CatID, CompID) VALUES (@p0, 1, @p1)", Name(), GV.CompanyID);
             long b = NewRow("INSERT INTO ItemMaster (ItemName, CatID, CompID) VALUES (@p0, 1, @p1)", Name(), GV.CompanyID);

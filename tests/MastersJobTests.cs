@@ -56,9 +56,9 @@ namespace FentaNia.Tests
         // The grid's row whose bound column col holds name, or null; double-clicking a cell of it goes through the grid's own wiring.
         static DataGridViewRow Row(Form f, string col, string name) => Get<DataGridView>(f, "grdSearch").Rows.Cast<DataGridViewRow>()
             .FirstOrDefault(r => r.DataBoundItem is DataRowView v && v[col].ToString() == name);
-        static List<string> DoubleClick(Form f, DataGridViewRow row, string cell, DialogResult answer)
+        static List<string> DoubleClick(Form f, DataGridViewRow row, string cell, DialogResult answer, string grid = "grdSearch")
         {
-            DataGridView g = Get<DataGridView>(f, "grdSearch");
+            DataGridView g = Get<DataGridView>(f, grid);
             g.CurrentCell = row.Cells[cell];
             return StartUiTests.AnswerMessages(() => typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic)
                 .Invoke(g, new object[] { new DataGridViewCellEventArgs(g.Columns[cell].Index, row.Index) }), answer);
@@ -245,9 +245,7 @@ namespace FentaNia.Tests
             ItemMaster2 item = new ItemMaster2 { ItemName = "Copy Item " + Tag, CatID = cat.SaveCategory(cat), IsActive = true, CompID = 1, dtOpeningDate = DateTime.Today };
             long itemID = item.SaveItem(item);
             new PriceList { PriceListName = "Copy " + Tag, IsActive = true, CompanyID = 1 }.SaveDataWithDetails("[{\"ItemID\":" + itemID + ",\"Labor\":61,\"MUID\":3}]");
-            frmLogin login = StartUiTests.OpenLogin("ultiowner", "demo123");
-            Assert.True((bool)Ui.Call(login, "VerifyLogin"));
-            login.Close();
+            StartUiTests.LogIn("ultiowner");
             var f = new frmCopyPriceListOneToAnotherCompany();
             Assert.Empty(StartUiTests.AnswerMessages(() => f.Show()));
             Get<ComboBox>(f, "cmbFromCompany").SelectedValue = 1;
@@ -336,9 +334,7 @@ namespace FentaNia.Tests
             Assert.Empty(StartUiTests.AnswerMessages(() => otp.Show()));
             DataGridView grid = Get<DataGridView>(otp, "grdOtpShow");
             DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().Single(r => r.DataBoundItem is DataRowView v && v["MobileNumber"].ToString() == mobile);
-            grid.CurrentCell = row.Cells["gcContactNo"];
-            Assert.Empty(StartUiTests.AnswerMessages(() => typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic)
-                .Invoke(grid, new object[] { new DataGridViewCellEventArgs(grid.Columns["gcContactNo"].Index, row.Index) })));
+            Assert.Empty(DoubleClick(otp, row, "gcContactNo", DialogResult.No, "grdOtpShow"));
             Assert.Equal("Approved", Get<ComboBox>(otp, "cmbStatus").Text);
             Assert.Equal(DateTime.Today, Get<DateTimePicker>(otp, "dtpExpiryDate").Value.Date);
             otp.Close();
@@ -414,9 +410,7 @@ namespace FentaNia.Tests
         [Fact] // J11: Company Process (ultiowner): a process row loaded by a double-click, given due days, saved and read back.
         public void CompanyProcessSavesAChangeAndReadsItBack()
         {
-            frmLogin login = StartUiTests.OpenLogin("ultiowner", "demo123");
-            Assert.True((bool)Ui.Call(login, "VerifyLogin"));
-            login.Close();
+            StartUiTests.LogIn("ultiowner");
             Func<frmCompanyProcess> open = () => { var p = new frmCompanyProcess(); p.Show(); return p; };
             frmCompanyProcess f = open();
             DataGridView g = Get<DataGridView>(f, "grdDetails");
@@ -493,21 +487,15 @@ namespace FentaNia.Tests
             var timer = new Timer { Interval = 100 };
             timer.Tick += (s, e) =>
             {
-                Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(d => d.GetType().Name == "DialogForm");
                 Form upload = Application.OpenForms.OfType<FentaNia.CymeTro.frmImageUpload>().FirstOrDefault();
-                if (dialog != null)
-                {
-                    var owner = (FileDialog)dialog.GetType().GetField("owner", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog);
-                    Func<string, object> field = n => typeof(FileDialog).GetField(n, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
-                    ((ComboBox)field("fileNameComboBox")).Text = picture;
-                    ((Button)field("openSaveButton")).PerformClick();
-                }
-                else if (upload != null && step < 2)
+                if (upload != null && step < 2 && !Application.OpenForms.Cast<Form>().Any(d => d.GetType().Name == "DialogForm"))
                     upload.BeginInvoke((Action)(() => Press(Get<Button>(upload, step++ == 0 ? "btnBrowse" : "btnSave"))));
             };
             timer.Start();
-            try { return StartUiTests.AnswerMessages(open, DialogResult.OK); }
+            List<string> shown = null;
+            try { ReportsJobTests.SaveAs(picture, () => shown = StartUiTests.AnswerMessages(open, DialogResult.OK)); }
             finally { timer.Dispose(); }
+            return shown;
         }
 
         [Fact] // J15: Update Catalog Image: a picture chosen for a category is uploaded to the catalogue FTP server and its web address

@@ -42,7 +42,7 @@ namespace FentaNia.Tests
 
         static void Click(Form f, string button) => f.Controls.Find(button, true).OfType<Button>().First().PerformClick();
 
-        // Answers the save dialog the export opens with the given file, as the user would.
+        // Answers the file dialog (save, or open) that the action opens with the given file, as the user would.
         internal static void SaveAs(string file, Action action)
         {
             var timer = new Timer { Interval = 100 };

@@ -26,11 +26,11 @@ namespace FentaNia.Tests
             return form;
         }
 
-        // Logs in with the seed owner through VerifyLogin, so that GV holds what the screens read, then loads the shared
-        // tables as frmMainPro's Load does before any screen opens.
-        internal static void LogIn()
+        // Logs in (the seed owner unless another user is given) through VerifyLogin, so that GV holds what the screens read,
+        // then loads the shared tables as the main form's Load does before any screen opens.
+        internal static void LogIn(string user = "owner", string password = "demo123")
         {
-            frmLogin form = OpenLogin("owner", "demo123");
+            frmLogin form = OpenLogin(user, password);
             Assert.True((bool)Call(form, "VerifyLogin"));
             form.Close();
             GM.RefreshInitialTable(true, true, true, true, true, false);

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Configuration;
 using System.Data;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using FentaNia.LanvaRio;
 using FentaNia.BLL;
@@ -234,14 +233,6 @@ namespace FentaNia.Tests
         static List<string> Press(Form main, string button) =>
             StartUiTests.AnswerMessages(() => Call(main, button + "_Click", main, EventArgs.Empty));
 
-        static void LogIn()
-        {
-            frmLogin form = StartUiTests.OpenLogin("ultiowner", "demo123");
-            Assert.True((bool)Call(form, "VerifyLogin"));
-            form.Close();
-            GM.RefreshInitialTable(true, true, true, true, true, false);
-        }
-
         // Reads the data tables a report form hands its viewer (the Crystal stand-in shows each in a grid).
         static Dictionary<string, DataTable> Report(Form frm)
         {
@@ -284,7 +275,7 @@ namespace FentaNia.Tests
         // tour stock summary and the voucher print show them; a return above what is still out is refused with the save's message.
         public void TourIssueAndReturnOnTheScreensMoveTheTourStock()
         {
-            LogIn();
+            StartUiTests.LogIn("ultiowner");
             int comp = GV.CompanyID;
             long man = NewRow("INSERT INTO Customer (CustName, CustType, CompID) VALUES (@p0, 18, @p1)", Name(), comp);
             long chain = NewRow("INSERT INTO ItemMaster (ItemName, CatID, CompID) VALUES (@p0, 1, @p1)", Name(), comp);
@@ -389,7 +380,7 @@ namespace FentaNia.Tests
         // grids and its two reports show each entry, item and karigar while out; both come back and leave the lists.
         public void TwoItemsOnTwoProcessesShowInTheDashboardWithTheirKarigarsAndComeBack()
         {
-            LogIn();
+            StartUiTests.LogIn("ultiowner");
             int comp = GV.CompanyID;
             string name1 = Name(), name2 = Name();
             long k1 = NewRow("INSERT INTO Customer (CustName, CustType, CompID) VALUES (@p0, 3, @p1)", name1, comp);
@@ -438,7 +429,7 @@ namespace FentaNia.Tests
         // account (frmAccountKarigar) as those screens open them, whole and without a message, and each prints its slip.
         public void CastingProcessAndMasterPieceOpenFromTheirOpenersAndPrint()
         {
-            LogIn();
+            StartUiTests.LogIn("ultiowner");
             int comp = GV.CompanyID;
             long k = NewRow("INSERT INTO Customer (CustName, CustType, CompID) VALUES (@p0, 3, @p1)", Name(), comp);
             long metal = NewRow("INSERT INTO ItemMaster (ItemName, CatID, CompID) VALUES (@p0, 1, @p1)", Name(), comp);
@@ -469,7 +460,7 @@ namespace FentaNia.Tests
         // stock), shows in process with him, and comes back through the same entry found in the search grid.
         public void DiamondFittingScreenIssuesTheItemAndTakesItBack()
         {
-            LogIn();
+            StartUiTests.LogIn("ultiowner");
             int comp = GV.CompanyID;
             long k = NewRow("INSERT INTO Customer (CustName, CustType, CompID) VALUES (@p0, 3, @p1)", Name(), comp);
             Scalar("INSERT INTO ProcessCustMap (CustID, ProcessID) VALUES (@p0, 13)", k);
@@ -524,7 +515,7 @@ namespace FentaNia.Tests
         // and opened again with its karigar and weights.
         public void MasterPieceStockScreenSavesTheRubberIssueAndOpensItAgain()
         {
-            LogIn();
+            StartUiTests.LogIn("ultiowner");
             long k = NewRow("INSERT INTO Customer (CustName, CustType, CompID) VALUES (@p0, 3, @p1)", Name(), GV.CompanyID);
             var f = new frmMasterPieceStock();
             Assert.Empty(StartUiTests.AnswerMessages(() => f.Show()));
