@@ -16,6 +16,9 @@ VALUES (1, 'Demo Jewellers', 'DJ', 3, 5, '2024-03-31', '2024-03-31', '2024-03-31
         '5550100101', 'Demo Manufacturers', 60, 1);
 
 INSERT INTO CompanySetting (CompID) VALUES (1), (2);
+-- Each company's three-character prefix (packing barcodes, bill lines): Company Setting refuses to save without one, and only
+-- the super admin's panel shows its box.
+UPDATE CompanySetting SET Prefix = CONCAT('C', LPAD(CompID, 2, '0'));
 
 INSERT INTO CompanyYear (CompanyID, FinYear, FinYearStartDate, FinYearEndDate, IsActive)
 VALUES (1, '2024-2025', '2024-04-01', '2025-03-31', 1),

@@ -318,6 +318,7 @@ namespace FentaNia.Tests
             Find<TextBox>(f, "txtFooter").Text = footer;
             try
             {
+                Assert.Empty(Yes(() => Assert.True((bool)Call(f, "ValidateData")))); // as Save checks it first
                 Assert.Empty(Yes(() => Call(f, "SaveData")));
                 StartUiTests.LogIn();
                 Assert.Equal(footer, GV.Footer);
@@ -423,7 +424,60 @@ namespace FentaNia.Tests
             Assert.Empty(StartUiTests.AnswerMessages(() => { main.Show(); Application.DoEvents(); Call(main, "frmMain_Activated", main, EventArgs.Empty); }));
             Assert.Contains(bill, Find<DataGridView>(main, "grdTodaySale").Rows.Cast<DataGridViewRow>().Select(r => Convert.ToInt64(r.Cells["gcSaleRecID"].Value)));
             Assert.Contains(text, ((DataTable)Find<DataGridView>(main, "grdReminder").DataSource).Rows.Cast<DataRow>().Select(r => r["Reminder"].ToString()));
+            // A double-click on the sale opens that bill; the account panel's search finds the party by its name.
+            DataGridView sales = Find<DataGridView>(main, "grdTodaySale");
+            sales.CurrentCell = sales.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToInt64(r.Cells["gcSaleRecID"].Value) == bill).Cells["gcDebitorsPayRecNo"];
+            long opened = 0;
+            var timer = new Timer { Interval = 200 };
+            timer.Tick += (s, e) => { foreach (frmBill b in Application.OpenForms.OfType<frmBill>().Where(b => b.Modal).ToList()) { opened = b.ID; b.Close(); } };
+            timer.Start();
+            Assert.Empty(StartUiTests.AnswerMessages(() => Call(main, "grdTodaySale_CellDoubleClick", sales, new DataGridViewCellEventArgs(sales.CurrentCell.ColumnIndex, sales.CurrentCell.RowIndex))));
+            timer.Dispose();
+            Assert.Equal(bill, opened);
+            Find<TextBox>(main, "txtSearch").Text = Convert.ToString(Scalar("SELECT CustName FROM Customer WHERE CustID = @p0", party));
+            Assert.Empty(StartUiTests.AnswerMessages(() => Call(main, "txtSearch_Leave", main, EventArgs.Empty)));
+            Assert.Equal(new[] { party }, ((DataTable)Find<DataGridView>(main, "grdAccountSearch").DataSource).Rows.Cast<DataRow>().Select(r => Convert.ToInt64(r["AccountID"])));
             main.Close();
+        }
+            [Fact] // J03: behind the login frmMainUltimate's dashboard lists today's sale, jama and reminder; its strip names the
+        // company and its master menus their terms.
+        public void UltimateDashboardShowsTodaysSaleJamaAndReminder()
+        {
+            long party = NewRow("INSERT INTO Customer (CustName, CustType, CompID) VALUES (@p0, 34, 2)", Name());
+            long bill = NewRow("INSERT INTO Bill (BillNo, BillDt, CustID, BillType, IsActive, CompID, TotalAmount) VALUES (@p0, NOW(), @p1, 25, 1, 2, 90)", Name(), party);
+            long jama = NewRow("INSERT INTO Receipt (RecNo, RecDt, CustID, PayRec, CompID, TotalAmount) VALUES (@p0, NOW(), @p1, 0, 2, 80)", Name(), party);
+            string text = "Call " + Name();
+            NewRow("INSERT INTO Remainder (AccID, RemDt, Remarks, CompanyID) VALUES (@p0, CURDATE(), @p1, 2)", party, text);
+            StartUiTests.LogIn("ultiowner");
+            var main = new frmMainUltimate();
+            Assert.Empty(StartUiTests.AnswerMessages(() => { main.Show(); Application.DoEvents(); Call(main, "frmMain_Activated", main, EventArgs.Empty); }));
+            Func<string, string, IEnumerable<object>> shown = (grid, column) =>
+            {
+                DataGridView g = Find<DataGridView>(main, grid);
+                Assert.True(g.Visible);
+                return ((DataTable)g.DataSource).Rows.Cast<DataRow>().Select(r => r[column]);
+            };
+            Assert.Contains(bill, shown("grdTodaySale", "RecID").Select(Convert.ToInt64));
+            Assert.Contains(jama, shown("grdTodaysJamas", "RecID").Select(Convert.ToInt64));
+            Assert.Contains(text, shown("grdReminder", "Reminder"));
+            Func<string, string> menu = name => ((ToolStripItem)typeof(frmMainUltimate).GetField(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(main)).Text;
+            Assert.Equal(new[] { "Demo Manufacturers", GV.JewelleryNameE, GV.KarigarE }, new[] { menu("mnuCompName"), menu("master1ToolStripMenuItem"), menu("master6ToolStripMenuItem") });
+            main.Close();
+        }
+            [Fact] // J48: Settings > Company Details saves the company's details it shows.
+        public void CompanyDetailsScreenSaves()
+        {
+            StartUiTests.LogIn();
+            string city = Convert.ToString(Scalar("SELECT City FROM Company WHERE CompID = 1"));
+            var f = new frmCompany();
+            Assert.Empty(Yes(() => f.Show()));
+            Find<TextBox>(f, "txtCity").Text = "Surat";
+            try
+            {
+                Assert.Equal(new[] { "Record Saved Successfully." }, Yes(() => Call(f, "btnSave_Click", f, EventArgs.Empty)).Select(m => m.Split('|')[0]));
+                Assert.Equal("Surat", Scalar("SELECT City FROM Company WHERE CompID = 1"));
+            }
+            finally { Scalar("UPDATE Company SET City = @p0 WHERE CompID = 1", city); }
         }
             [Fact] // J49: the Packing Barcode menu's screen puts the latest packing on its label (item, barcode, quantity).
         public void PackingBarcodeScreenLabelsLatestPacking()

@@ -2193,6 +2193,7 @@ namespace FentaNia.LanvaRio
         private void frmMain_Activated(object sender, EventArgs e)
         {
             Application.DoEvents();
+            FillWidgetGrid();
             if (GV.AskSilverRate)
                 mnuAskSilverRate.Text = "Silver Rate: " + GV.SilverRate.ToString("0");
             else
@@ -2288,6 +2289,8 @@ namespace FentaNia.LanvaRio
 
             SetMenuVisibility();
             mnuUserName.Text = GV.UserFullName; mnuCompCode.Text = GV.CompanyCode; // as frmMainPro
+            mnuCompName.Text = GV.CompanyName;
+            ShowWidgets();
 
             pictureBox1.Top = imgMain.Top;
             pictureBox1.Left = imgMain.Right - pictureBox1.Width - 5;

@@ -257,6 +257,12 @@ namespace FentaNia.LanvaRio
 				HideAllDisp = EnglishLabel._420;
 				FineDisp = EnglishLabel._111;
 				CashDisp = EnglishLabel._148;
+				master1ToolStripMenuItem.Text = GV.JewelleryNameE;
+				master2ToolStripMenuItem.Text = GV.ColorE;
+				master3ToolStripMenuItem.Text = GV.DiaColorE;
+				master4ToolStripMenuItem.Text = GV.MfgNameE;
+				master5ToolStripMenuItem.Text = GV.IssuerE;
+				master6ToolStripMenuItem.Text = GV.KarigarE;
 
 
 				//1. Term

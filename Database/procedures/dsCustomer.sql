@@ -80,6 +80,22 @@ BEGIN
   ORDER BY c.CustName;
 END //
 
+-- The main forms' account search panel: active accounts whose name, contact person, mobile and city hold the texts given
+-- ('' = any), hidden as in USP_GetCustomerForSearch; AccountID is the account the panel selects in its combo (CustID).
+CREATE OR REPLACE PROCEDURE USP_GetCustomerForSearchForMain(IN CustomerName VARCHAR(200), IN Contact VARCHAR(200), IN Mobile VARCHAR(200),
+  IN City VARCHAR(200), IN CompID INT, IN UserID INT, IN WithMfg INT, IN IsBranch INT)
+BEGIN
+  SELECT c.CustID AS AccountID, c.CustName AS Name, c.ContPer AS Contact, c.City, c.Mobile
+  FROM Customer c
+  WHERE c.CompID = CompID AND c.IsActive = 1 AND c.CustName LIKE CONCAT('%', IFNULL(CustomerName, ''), '%')
+    AND IFNULL(c.ContPer, '') LIKE CONCAT('%', IFNULL(Contact, ''), '%') AND IFNULL(c.Mobile, '') LIKE CONCAT('%', IFNULL(Mobile, ''), '%')
+    AND IFNULL(c.City, '') LIKE CONCAT('%', IFNULL(City, ''), '%')
+    AND (WithMfg = 1 OR c.CustType <> 44) AND (IsBranch = 1 OR c.CustType <> 42)
+    AND (NOT EXISTS (SELECT 1 FROM UserCustMap m WHERE m.CustID = c.CustID)
+         OR EXISTS (SELECT 1 FROM UserCustMap m WHERE m.CustID = c.CustID AND m.UserID = UserID))
+  ORDER BY c.CustName;
+END //
+
 -- Account groups: one (AccTypeID) with the groups under it, or all (0); karigar (44) only with manufacturing, branch (42)
 -- only with branches.
 CREATE OR REPLACE PROCEDURE USP_GetCustomerTypeByTypeID(IN AccTypeID INT, IN WithMfg BOOLEAN, IN IsBranch BOOLEAN)

@@ -77,7 +77,7 @@ namespace FentaNia.LanvaRio {
                     return;
                 }
                 else {
-                    foreach (Process p in Process.GetProcesses()) {
+                    foreach (Process p in Process.GetProcessesByName("Update")) {
                         if (p.ProcessName.Equals("Update")) {
                             p.Kill();
                         }
