@@ -35,7 +35,7 @@ namespace FentaNia.Tests
         }
 
         // As frmReceipt.SaveData saves a cash receipt (jama) from the party.
-        static long SaveReceipt(long party, DateTime day, decimal amount)
+        internal static long SaveReceipt(long party, DateTime day, decimal amount)
         {
             var r = new Receipt { RecNo = Name(), RecDt = day, CustID = party, PayRec = false, PRType = 6, RefType = 6, CompID = Comp, IsActive = true,
                 TotalAmount = amount };

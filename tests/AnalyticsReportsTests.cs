@@ -52,7 +52,7 @@ namespace FentaNia.Tests
             SaveBill(25, party, day.AddDays(1), (item, 3, 90, 0));
             SaveBill(26, party, day.AddDays(2), (item, 1, 30, 0));
 
-            DataTable st = new ItemStock().GetItemStockLimitForReport(Comp, "", (int)item, 0);
+            DataTable st = new ItemStock().GetItemStockLimitForReport(Comp, "", (int)item, 4);
             Assert.Equal(5m + 10 - 3 + 1, Convert.ToDecimal(st.Rows[0]["CurrentStock"]));
             Assert.Empty(new ItemStock().GetItemStockLimitForReport(Comp, "", (int)item, 1).Rows);
             DataRow ts = new MetalBook().GetItemTransactionSummary(item, Comp, day.AddDays(1), day.AddDays(2), 1, 0).Rows[0];
@@ -62,6 +62,45 @@ namespace FentaNia.Tests
             decimal cost = 2m * 200 / 15;
             Assert.Equal(60m, Convert.ToDecimal(pr.Rows[0]["Sale"]));
             Assert.Equal(Math.Round(60m - cost, 2), Convert.ToDecimal(pr.Rows[0]["Profit"]));
+        }
+
+        // J39: Minimum Stock Level, opened as frmMainPro's menu opens it: each filter lists its own items of the chosen category
+        // (Out Of Stock below the minimum, Over Stock above the maximum, Out Of Limits either, Normal neither, All), ticked as Select
+        // All starts; Print prints the rows left ticked.
+        [Fact]
+        public void StockLimitFiltersListTheirOwnItemsAndPrintTheTicked()
+        {
+            long cat = NewRow("INSERT INTO Category (CatName, CompID, IsActive) VALUES (@p0, @p1, 1)", Name(), Comp);
+            Func<decimal, decimal, decimal, string> item = (stock, min, max) => (string)Scalar("INSERT INTO ItemMaster (ItemName, CompID, CatID, QtyN, "
+                + "MinimumStock, MaximumStock) VALUES (@p0, @p1, @p2, @p3, @p4, @p5); SELECT ItemName FROM ItemMaster WHERE ItemID = LAST_INSERT_ID();",
+                Name(), Comp, cat, stock, min, max);
+            string low = item(2, 5, 0), over = item(20, 0, 10), normal = item(7, 5, 10);
+            StartUiTests.LogIn();
+            var listed = new List<string[]>();
+            Dictionary<string, DataTable> printed = null;
+            Assert.Empty(Ui.Modal(() => Ui.Call(new FentaNia.LanvaRio.frmMainPro(), "MinimumStockLevel_Click", null, EventArgs.Empty), f =>
+            {
+                var cats = Ui.Find<System.Windows.Forms.CheckedListBox>(f, "chkCategory");
+                for (int i = 0; i < cats.Items.Count; i++)
+                    cats.SetItemChecked(i, Convert.ToInt64(((DataRowView)cats.Items[i])["CatID"]) == cat);
+                for (int filter = 0; filter < 5; filter++)
+                {
+                    Ui.Find<System.Windows.Forms.ComboBox>(f, "cmbFilter").SelectedIndex = filter;
+                    Ui.Find<System.Windows.Forms.Button>(f, "btnSearch").PerformClick();
+                    listed.Add(((DataTable)Ui.Find<System.Windows.Forms.DataGridView>(f, "grdRegister").DataSource).Select("ItemName <> 'TOTAL'", "ItemName")
+                        .Select(r => r["ItemName"].ToString()).ToArray());
+                }
+                var grid = Ui.Find<System.Windows.Forms.DataGridView>(f, "grdRegister");
+                int row = grid.Rows.Cast<System.Windows.Forms.DataGridViewRow>().Single(r => r.Cells["gcItemName"].Value.ToString() == normal).Index;
+                Ui.Call(f, "grdRegister_CellContentClick", grid, new System.Windows.Forms.DataGridViewCellEventArgs(grid.Columns["gcChk"].Index, row));
+                Ui.Find<System.Windows.Forms.Button>(f, "btnPrint").PerformClick();
+                printed = Ui.ReportTables(f);
+            }));
+            Func<string[], string[]> sorted = n => n.OrderBy(x => x, StringComparer.Ordinal).ToArray();
+            Assert.Equal(new[] { new[] { low }, new[] { over }, sorted(new[] { low, over }), new[] { normal }, sorted(new[] { low, over, normal }) },
+                listed.Select(sorted));
+            Assert.Equal(sorted(new[] { low, over }), sorted(printed.Values.Single(t => t.Columns.Contains("MinimumStock")).Rows
+                .Cast<DataRow>().Select(r => r["ItemName"].ToString()).ToArray()));
         }
 
         // J38: the party / item analytics and the party's sales register show the saved sales.
@@ -80,6 +119,38 @@ namespace FentaNia.Tests
             Assert.Equal(3, reg.Rows.Count);
             Assert.Equal(600m, Sum(reg, "Amount"));
             Assert.Empty(new Customer().GetSalesAnalyticReport(Comp, day.AddDays(2), day.AddDays(3), 0, party, 1, 0, 0, 0).Rows);
+        }
+
+        // J38: Item Purchase Analytic > Party Wise Purchase, opened by frmMainPro's menu, lists the party's purchases, not its sales.
+        [Fact]
+        public void PurchaseAnalyticMenuListsThePurchases()
+        {
+            var day = new DateTime(2019, 8, 20);
+            long party = NewParty(), item = NewItem(0, 0);
+            SaveBill(21, party, day, (item, 2, 400, 0));
+            SaveBill(25, party, day, (item, 1, 600, 0));
+            StartUiTests.LogIn();
+            DataRow[] shown = null;
+            Assert.Empty(Ui.Modal(() => Ui.Call(new FentaNia.LanvaRio.frmMainPro(), "partyWisePurchaseToolStripMenuItem_Click", null, EventArgs.Empty), f =>
+            {
+                Ui.Find<System.Windows.Forms.ComboBox>(f, "cmbCustName").SelectedValue = party;
+                foreach (string d in new[] { "dtpFromDateSearch", "dtpToDateSearch" })
+                    Ui.Find<System.Windows.Forms.DateTimePicker>(f, d).Value = day;
+                Ui.Find<System.Windows.Forms.Button>(f, "btnSearch").PerformClick();
+                shown = ((DataTable)Ui.Find<System.Windows.Forms.DataGridView>(f, "grdSalesItem").DataSource).Select("CustID = " + party);
+            }));
+            Assert.Equal(400m, Convert.ToDecimal(shown.Single()["Amount"]));
+        }
+
+        // J38: Sale/Purchase Details opens on the current calendar year while the company has saved no range of its own.
+        [Fact]
+        public void SalesDetailsOpensOnTheCurrentYear()
+        {
+            StartUiTests.LogIn("ultiowner");
+            DateTime from = DateTime.MinValue;
+            Assert.Empty(Ui.Modal(() => Ui.Call(new FentaNia.LanvaRio.frmMainUltimate(), "mnusalesPurchaseDetailsReport_Click", null, EventArgs.Empty),
+                f => from = Ui.Find<System.Windows.Forms.DateTimePicker>(f, "dtpFromDateSearch").Value));
+            Assert.Equal(new DateTime(DateTime.Today.Year, 1, 1), from);
         }
 
         // J40: a process entry's issue and return to a karigar give his item-wise stock (issued - returned), the process report's loss
@@ -166,6 +237,43 @@ namespace FentaNia.Tests
             Assert.Empty(none.Tables[1].Rows);
         }
 
+        // J42: Account > Balance Sheet, opened by frmMainPro's menu over the company year, carries the year's Profit & Loss; a purchase, a
+        // sale and a cash receipt add the supplier's credit, the customer's debit, the cash and the closing stock, and the capital
+        // stays as it was.
+        [Fact]
+        public void BalanceSheetAgreesWithProfitAndLoss()
+        {
+            var day = new DateTime(2024, 11, 5);
+            StartUiTests.LogIn();
+            Func<DataTable> sheet = () =>
+            {
+                DataTable t = null;
+                Assert.Empty(Ui.Modal(() => Ui.Call(new FentaNia.LanvaRio.frmMainPro(), "mnuBalanceSheet_Click_1", null, EventArgs.Empty), f =>
+                {
+                    Ui.Find<System.Windows.Forms.Button>(f, "btnPrint").PerformClick();
+                    t = Ui.ReportTables(f)["DataSet1"].Copy();
+                }));
+                return t;
+            };
+            Func<DataTable, string, decimal> line = (t, name) => Sum(t, "SumOfAmt", "Type = 1 AND GrpName = '" + name + "'");
+            Func<DataTable, decimal> profit = t => Sum(t, "SumOfAmt", "Type = 0 AND GrpName = 'Net Profit'") - Sum(t, "SumOfAmt", "Type = 0 AND GrpName = 'Net Loss'");
+            DataTable before = sheet();
+            long supplier = NewParty(), customer = NewParty(), item = NewItem(0, 0);
+            SaveBill(21, supplier, day, (item, 10, 1000, 0));
+            SaveBill(25, customer, day, (item, 4, 700, 0));
+            AccountReportsTests.SaveReceipt(customer, day, 300);
+            DataTable after = sheet();
+
+            DataSet pl = new Customer2().GetDataForProfitLoss(FentaNia.LanvaRio.GV.CompanyYearStartDate, FentaNia.LanvaRio.GV.CompanyYearEndDate, Year, Comp);
+            Assert.Equal(Sum(pl.Tables[0], "SumOfAmt", "Type = 0") - Sum(pl.Tables[1], "SumOfAmt", "Type = 0"), profit(after));
+            Assert.Equal(700m - 1000 + 600, profit(after) - profit(before));
+            Assert.Equal(new[] { 1000m, 400m }, new[] { supplier, customer }.Select(p => Sum(after, "SumOfAmt", "Type = 1 AND AccountId = " + p)));
+            Assert.Equal(300m, line(after, "Bills and Vouchers") - line(before, "Bills and Vouchers"));
+            Assert.Equal(600m, Sum(after, "SumOfAmt", "GrpName = 'Closing Stock'") - Sum(before, "SumOfAmt", "GrpName = 'Closing Stock'"));
+            Assert.Equal(line(before, "Opening Capital"), line(after, "Opening Capital"));
+            Assert.Equal(Sum(after, "SumOfAmt", "Type = 0 AND Side = 'Assets'"), Sum(after, "SumOfAmt", "Type = 0 AND Side = 'Liabilities'"));
+        }
+
         // J43: a message saved through SMS.SaveSMS is found in the SMS log with its form and status; the audit log lists logins.
         [Fact]
         public void SmsLogFindsTheSavedMessage()
@@ -242,13 +350,14 @@ namespace FentaNia.Tests
                 Assert.Contains(wb.Worksheet(1).RowsUsed(), r => r.Cells().Any(c => c.GetString() == "TOTAL :"));
         }
 
-        // J40: the karigar account in T format, opened as the main forms open it, shows a process entry's issue on the left
-        // (udhar) and its return on the right (jama) of one row, with the totals row under them.
+        // J40: the karigar account in T format, opened as the main forms open it, lists the karigar (of the karigar screens' type, 44)
+        // and shows a process entry's issue on the left (udhar) and its return on the right (jama) of one row, with the totals row
+        // under them.
         [Fact]
         public void KarigarTFormatPairsIssueAndReturn()
         {
             var day = new DateTime(2024, 9, 9);
-            long k = NewRow("INSERT INTO Customer (CustName, CustType, CompID) VALUES (@p0, 3, @p1)", Name(), Comp), item = NewItem(0, 0);
+            long k = NewRow("INSERT INTO Customer (CustName, CustType, CompID) VALUES (@p0, 44, @p1)", Name(), Comp), item = NewItem(0, 0);
             string no = Name();
             new ProcessNew { ProcessNo = no, ProcessDate = day, ProcessTypeID = 2, AccountID = k, Status = 2, Remarks = "", RefType = 38, CompID = Comp,
                 TotalAmount = 0m, Narration = "", UserFullName = "t", LogNote = "", OldCustomer = "", NewCustomer = "", LotNo = "" }.SaveProcess(new List<ProcessDetailNew> {
@@ -273,22 +382,25 @@ namespace FentaNia.Tests
             Assert.Equal(20m, Convert.ToDecimal(shown.Select("PayModeLabel = '     Total:'").Single()["Gross"]));
         }
 
-        // J43: a sale edited and then deleted (Bill.SaveRecord with its id, Bill.DeleteBill, as frmBill does) is in the audit log
-        // that frmRptLog searches, with the note, the old and new amount; another day's log does not list it.
+        // J43: a sale edited and then deleted by the logged-in user (Bill.SaveRecord with its id, Bill.DeleteBill, as frmBill does) is in
+        // the audit log that frmRptLog searches, with the note, the old and new amount; another day's log does not list it. The Log
+        // Report opened by frmMainPro's menu offers the user by the name the log carries and shows the edit, the delete and the login.
         [Fact]
         public void AuditLogListsTheEditedAndDeletedBill()
         {
+            StartUiTests.LogIn();
+            string user = FentaNia.LanvaRio.GV.UserFullName;
             long party = NewParty(), item = NewItem(0, 0);
             var day = DateTime.Today;
             var li = new List<BillDetail> { new BillDetail { SrNo = 1, ItemID = item, Qty = 1, TotalQty = 1, ItemAmount = 100, TransDt = day, ExpDate = day, RefType = 25, CompID = Comp } };
             var b = new Bill { BillNo = Name(), BillDate = day, RefDate = day, CustID = party, BillType = 25, IsActive = true, CompID = Comp, CompYearID = Year,
-                TotalAmount = 100, Amt = 100, UserFullName = "tester" };
+                TotalAmount = 100, Amt = 100, UserFullName = user };
             Func<long> save = () => b.SaveRecord(li, new BillParcel(), 1, 0, "Bill", "", false, JsonConvert.SerializeObject(li, new IsoDateTimeConverter()), "",
                 false, "[]", false, "[]");
             b.BillID = save();
             b.TotalAmount = 150; b.OldTotalAmount = 100; b.LogNote = "Sales Bill Of X"; b.OldCustomer = "X"; b.NewCustomer = "X";
             save();
-            new Bill().DeleteBill(b.BillID, 25, b.BillNo, day, "Delete Sales Bill From Account", "X", day, 1, "tester", Comp, false);
+            new Bill().DeleteBill(b.BillID, 25, b.BillNo, day, "Delete Sales Bill From Account", "X", day, 1, user, Comp, false);
 
             var um = new UserMgmt();
             DataRow[] log = um.GetLogReport(day, day, "", "", Comp).Select("VocherNo = '" + b.BillNo + "'", "LogID");
@@ -296,6 +408,23 @@ namespace FentaNia.Tests
             Assert.Equal(new[] { 100m, 150m }, new[] { "OldAmount", "NewAmount" }.Select(c => Convert.ToDecimal(log[0][c])));
             Assert.Equal("Delete Sales Bill From Account", log[1]["Note"]);
             Assert.Empty(um.GetLogReport(day.AddDays(-1), day.AddDays(-1), "", "", Comp).Select("VocherNo = '" + b.BillNo + "'"));
+
+            var shown = new Dictionary<string, DataTable>();
+            Assert.Empty(Ui.Modal(() => Ui.Call(new FentaNia.LanvaRio.frmMainPro(), "logReportToolStripMenuItem_Click", null, EventArgs.Empty), f =>
+            {
+                var users = Ui.Find<System.Windows.Forms.ComboBox>(f, "cmbUser");
+                users.SelectedIndex = users.FindStringExact(user);
+                foreach (string operation in new[] { "Edit", "Delete", "Login" })
+                {
+                    var operations = Ui.Find<System.Windows.Forms.ComboBox>(f, "cmbOperation");
+                    operations.SelectedIndex = operations.FindStringExact(operation);
+                    Ui.Find<System.Windows.Forms.Button>(f, "btnSearch").PerformClick();
+                    shown[operation] = (DataTable)Ui.Find<System.Windows.Forms.DataGridView>(f, "grdLog").DataSource;
+                }
+            }));
+            Assert.Single(shown["Edit"].Select("VocherNo = '" + b.BillNo + "'"));
+            Assert.Single(shown["Delete"].Select("VocherNo = '" + b.BillNo + "'"));
+            Assert.NotEmpty(shown["Login"].Rows);
         }
 
         // J40: the process-wise karigar stock without a karigar chosen sums the karigars of the company of the edition it is

@@ -147,6 +147,19 @@ namespace FentaNia.Tests
             Assert.Equal(50m, Stock(ring));
         }
 
+        [Fact] // J28: the Die Cutting screen of the Ultimate company offers its own items in stock, not the Pro company's.
+        public void DieCuttingIssuesTheCompanysOwnItems()
+        {
+            long own = NewRow("INSERT INTO ItemMaster (ItemName, CatID, CompID, Weight) VALUES (@p0, 1, 2, 50)", Name());
+            long other = NewRow("INSERT INTO ItemMaster (ItemName, CatID, CompID, Weight) VALUES (@p0, 1, 1, 50)", Name());
+            StartUiTests.LogIn("ultiowner");
+            frmWaxSetting f = OpenDieCutting();
+            long[] offered = ((DataTable)Find<ComboBox>(f, "cmbItemNameI").DataSource).Rows.Cast<DataRow>().Select(r => Convert.ToInt64(r["ISID"])).ToArray();
+            f.Close();
+            Assert.Contains(own, offered);
+            Assert.DoesNotContain(other, offered);
+        }
+
         [Fact] // J25: frmMainUltimate's Packing (frmProcessNew, type 16): two items issued to a karigar and returned packed, the
         // stock and his metal, pieces and labour follow; the slip prints.
         public void PackingOfTwoItemsOnTheProcessScreen()

@@ -178,21 +178,25 @@ namespace FentaNia.Tests
             Assert.All(none.Tables.Cast<DataTable>(), t => Assert.Empty(t.Rows));
         }
 
-        // J41, J40: the ITC-04 screen and the Pro edition's process summary open and search without an error message.
+        // J41, J40: the ITC-04 screen and the Pro edition's process summary open and search without an error message; ITC-04's
+        // Export All writes its workbook.
         [Fact]
         public void Itc4AndProcessSummarySearchWithoutError()
         {
             StartUiTests.LogIn();
+            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Name() + ".xlsx");
             List<string> shown = StartUiTests.AnswerMessages(() =>
             {
                 var itc = new frmEAGSTR4 { Type = 1 };
-                itc.Shown += (s, e) => { Click(itc, "btnSrch"); itc.Close(); };
+                itc.Shown += (s, e) => { Click(itc, "btnSrch"); SaveAs(file, () => Click(itc, "btnExport")); itc.Close(); };
                 itc.ShowDialog();
                 var ps = new frmRptMfgProcessWiseForPro();
                 ps.Shown += (s, e) => ps.Close();
                 ps.ShowDialog();
             });
-            Assert.Empty(shown.Where(m => m.Contains("does not exist") || m.Contains("Exception")));
+            Assert.Empty(shown.Where(m => m.Contains("does not exist") || m.Contains("Exception") || m.Contains("not supported")));
+            using (var wb = new XLWorkbook(file))
+                Assert.Subset(new HashSet<string>(wb.Worksheets.Select(w => w.Name)), new HashSet<string> { "Manufacturing to Job Work", "Job Work to Manufacturing" });
         }
     }
 }

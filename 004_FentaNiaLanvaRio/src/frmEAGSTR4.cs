@@ -242,7 +242,7 @@ namespace FentaNia.LanvaRio
         {
             try
             {
-                Excel.Application excel = (Excel.Application)Activator.CreateInstance(Marshal.GetTypeFromCLSID(new Guid("00024500-0000-0000-C000-000000000046")));
+                Excel.Application excel = new Excel.Application();
                 Excel.Workbook excelworkBook = excel.Workbooks.Add(Excel.XlWBATemplate.xlWBATWorksheet);
                 Excel.Sheets excelsheets = null;
                 Excel.Worksheet excelworkSheet = null;

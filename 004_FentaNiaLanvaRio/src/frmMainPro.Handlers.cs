@@ -1452,7 +1452,7 @@ namespace FentaNia.LanvaRio
         // by its menu text
         private void mnuBalanceSheet_Click_1(object sender, EventArgs e)
         {
-            frmRptBalanceSheet f = new frmRptBalanceSheet();
+            Reports.frmEARptBalanceSheets f = new Reports.frmEARptBalanceSheets();
             f.ShowDialog();
         }
 
@@ -2278,6 +2278,7 @@ namespace FentaNia.LanvaRio
         {
             Reports.frmRptSalesDetails f = new Reports.frmRptSalesDetails();
             f.ReportType = ReportType;
+            f.BillType = ReportType >= 8 ? (int)GV.BillType.Purchase : 0;
             f.ShowDialog();
         }
 

@@ -2854,6 +2854,7 @@ namespace FentaNia.LanvaRio
         {
             Reports.frmRptSalesDetails f = new Reports.frmRptSalesDetails();
             f.ReportType = ReportType;
+            f.BillType = ReportType >= 8 ? (int)GV.BillType.Purchase : 0;
             f.ShowDialog();
         }
 

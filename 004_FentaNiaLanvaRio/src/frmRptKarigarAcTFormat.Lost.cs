@@ -2,7 +2,8 @@ namespace FentaNia.LanvaRio
 {
     // Code lists of frmRptKarigarAcTFormat that no piece declares. RefTypes are those of
     // FentaNia.BLL.Enumerations.ReferenceType, process types those of ProcessTypeForMainUlti,
-    // casting types frmCasting's 7 (issue) and 15 (receipt), and KarigarAc the Karigar account group (AcType 3).
+    // casting types frmCasting's 7 (issue) and 15 (receipt), and KarigarAc the karigars' account type (44, as
+    // frmStockToProcess and the process screens list and make them).
     public partial class frmRptKarigarAcTFormat
     {
         private enum Account
@@ -12,6 +13,6 @@ namespace FentaNia.LanvaRio
         }
         private enum ChkType { Mfg_Melting = 12, Mfg_Vibratore = 16, Mfg_Mel_Vib = 19 }
         private enum ProcessType { Gold_Melting = 4, Gold_Fitting = 13, Gold_Vibratore = 15 }
-        private enum PurchaseSaleType { KarigarAc = 3, StockToKarigar = 7, StockFromKarigar = 15 }
+        private enum PurchaseSaleType { KarigarAc = 44, StockToKarigar = 7, StockFromKarigar = 15 }
     }
 }

@@ -28,14 +28,15 @@ BEGIN
   RETURN IFNULL(vRate, 0);
 END //
 
--- Items against their minimum / maximum stock (frmRptStockLimit); IsOnlyOutOfLimit 1 keeps those below the minimum or above the
--- maximum.
+-- Items against their minimum / maximum stock (frmRptStockLimit); IsOnlyOutOfLimit is the screen's filter: 0 out of stock (below
+-- the minimum), 1 over stock (above a maximum), 2 out of limits (either), 3 normal (neither), 4 all. IsChk is the print tick,
+-- on as the screen's Select All starts.
 CREATE OR REPLACE PROCEDURE USP_GetItemStockLimitForReport(IN CompanyID INT, IN CategoryID VARCHAR(4000), IN ItemNameID INT, IN IsOnlyOutOfLimit INT)
 BEGIN
   SELECT x.*, IF(x.MinimumStock > x.CurrentStock, x.MinimumStock - x.CurrentStock, 0) AS StockRequired,
     IF(x.MaximumStock > 0 AND x.CurrentStock > x.MaximumStock, x.CurrentStock - x.MaximumStock, 0) AS StockOver
   FROM (
-    SELECT 0 AS IsChk, i.ItemID, IFNULL(c.CatName, '') AS CatName, i.ItemName, i.QtyN + IFNULL(SUM(s.Qty), 0) AS CurrentStock,
+    SELECT AsBool(1) AS IsChk, i.ItemID, IFNULL(c.CatName, '') AS CatName, i.ItemName, i.QtyN + IFNULL(SUM(s.Qty), 0) AS CurrentStock,
       IFNULL(su.MUName, '') AS CurrentStockMUName, i.MinimumStock, IFNULL(mn.MUName, '') AS MinimumStockMUName, i.MaximumStock,
       IFNULL(mx.MUName, '') AS MaximumStockMUName, 0 AS Qty
     FROM ItemMaster i
@@ -48,7 +49,10 @@ BEGIN
       AND (IFNULL(ItemNameID, 0) = 0 OR i.ItemID = ItemNameID)
       AND (IFNULL(CategoryID, '') IN ('', '0') OR FIND_IN_SET(i.CatID, REPLACE(CategoryID, ' ', '')))
     GROUP BY i.ItemID) x
-  WHERE IFNULL(IsOnlyOutOfLimit, 0) = 0 OR x.CurrentStock < x.MinimumStock OR (x.MaximumStock > 0 AND x.CurrentStock > x.MaximumStock)
+  WHERE CASE IFNULL(IsOnlyOutOfLimit, 0) WHEN 0 THEN x.CurrentStock < x.MinimumStock
+    WHEN 1 THEN x.MaximumStock > 0 AND x.CurrentStock > x.MaximumStock
+    WHEN 2 THEN x.CurrentStock < x.MinimumStock OR (x.MaximumStock > 0 AND x.CurrentStock > x.MaximumStock)
+    WHEN 3 THEN x.CurrentStock >= x.MinimumStock AND NOT (x.MaximumStock > 0 AND x.CurrentStock > x.MaximumStock) ELSE 1 END
   ORDER BY x.CatName, x.ItemName;
 END //
 

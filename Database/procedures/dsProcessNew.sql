@@ -181,9 +181,9 @@ BEGIN
 END //
 
 -- Stock that can be issued to a process (0: one row per item in stock, ISID = the item, MetalFrom its name), items a process
--- can return (1) and the diamond sizes (2, frmDiamondFitting). ISID / LotItemID narrow table 0 to one item. The screens append
--- the edited line's item to tables 0 and 2 by position: (ItemID or ISID, name, Gross, Less, Pcs, ItemID, ...) to table 0 and
--- (ItemID, name and five numbers) to table 2, so those columns lead in that order.
+-- can return (1), both of the company's (or its parent's) items, and the diamond sizes (2, frmDiamondFitting). ISID / LotItemID
+-- narrow table 0 to one item. The screens append the edited line's item to tables 0 and 2 by position: (ItemID or ISID, name,
+-- Gross, Less, Pcs, ItemID, ...) to table 0 and (ItemID, name and five numbers) to table 2, so those columns lead in that order.
 -- Pcs are whole pieces (the screens fill the pieces box from them and read it as a whole number); Qty repeats them under the
 -- name frmDiamondFitting reads.
 CREATE OR REPLACE PROCEDURE ProcessStockList(IN pCompID INT, IN pISID BIGINT, IN pItemID BIGINT)
@@ -195,9 +195,11 @@ BEGIN
       FROM ItemMaster m LEFT JOIN ItemStock s ON s.ItemID = m.ItemID AND s.CompID = pCompID GROUP BY m.ItemID) k ON k.ItemID = i.ItemID
   WHERE i.IsActive = 1 AND (k.Gross > 0 OR k.Pcs > 0) AND (IFNULL(pISID, 0) = 0 OR i.ItemID = pISID)
     AND (IFNULL(pItemID, 0) = 0 OR i.ItemID = pItemID)
+    AND (i.CompID = pCompID OR i.CompID = (SELECT ParentCompID FROM Company WHERE CompID = pCompID))
   ORDER BY i.ItemName;
   SELECT i.ItemID, i.ItemName, i.CatID, i.StockUnitID, i.ItemName AS MetalFrom, g.CatType
-  FROM ItemMaster i LEFT JOIN Category g ON g.CatID = i.CatID WHERE i.IsActive = 1 ORDER BY i.ItemName;
+  FROM ItemMaster i LEFT JOIN Category g ON g.CatID = i.CatID
+  WHERE i.IsActive = 1 AND (i.CompID = pCompID OR i.CompID = (SELECT ParentCompID FROM Company WHERE CompID = pCompID)) ORDER BY i.ItemName;
   SELECT d.ItemID, d.Name AS MetalFrom, d.DiaWt, d.DiaGrossWt, i.Weight + IFNULL(SUM(s.Net), 0) AS Gross,
     i.QtyN + IFNULL(SUM(s.Qty), 0) AS Pcs, d.DiamID
   FROM DiamMaster d JOIN ItemMaster i ON i.ItemID = d.ItemID LEFT JOIN ItemStock s ON s.ItemID = d.ItemID AND s.CompID = pCompID

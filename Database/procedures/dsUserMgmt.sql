@@ -1,5 +1,6 @@
 -- Report procedures of dsUserMgmt: the audit log (tblLog and the logins of LoginLog) and the SMS log (LogSMS).
--- An empty name / operation / form / status means all.
+-- An empty name / operation / form / status means all. A user is named by the full name the saving screens log (GV.UserFullName),
+-- or the login name when that is empty.
 DELIMITER //
 CREATE OR REPLACE PROCEDURE USP_GetLogForSearch(IN FromDate DATETIME, IN ToDate DATETIME, IN UserName VARCHAR(100), IN Operation VARCHAR(100),
   IN CompID INT)
@@ -9,7 +10,7 @@ BEGIN
       l.NewQty, l.OldAmount, l.NewAmount, l.Note, l.UserName, l.CompID
     FROM tblLog l WHERE l.CompID = CompID
     UNION ALL
-    SELECT g.LogID, g.LogDate, 'Login', '', NULL, '', '', 0, 0, 0, 0, 0, 0, g.LogNote, IFNULL(u.Username, ''), g.CompID
+    SELECT g.LogID, g.LogDate, 'Login', '', NULL, '', '', 0, 0, 0, 0, 0, 0, g.LogNote, IFNULL(NULLIF(u.FullName, ''), IFNULL(u.Username, '')), g.CompID
     FROM LoginLog g LEFT JOIN Users u ON u.UserID = g.UserID WHERE g.CompID = CompID) x
   LEFT JOIN Company c ON c.CompID = x.CompID
   WHERE DATE(x.LogDate) BETWEEN DATE(FromDate) AND DATE(ToDate)
@@ -20,7 +21,8 @@ END //
 CREATE OR REPLACE PROCEDURE USP_GetOprationList(IN CompID INT)
 BEGIN
   SELECT DISTINCT Operation FROM (SELECT l.Operation FROM tblLog l WHERE l.CompID = CompID UNION SELECT 'Login') o ORDER BY Operation;
-  SELECT u.Username AS UserName FROM Users u WHERE u.CompID = CompID OR FIND_IN_SET(CompID, u.CompIDs) ORDER BY u.Username;
+  SELECT IFNULL(NULLIF(u.FullName, ''), u.Username) AS UserName FROM Users u WHERE u.CompID = CompID OR FIND_IN_SET(CompID, u.CompIDs)
+  ORDER BY UserName;
 END //
 
 CREATE OR REPLACE PROCEDURE USP_GetLogSMSForSearch(IN FromDate DATETIME, IN ToDate DATETIME, IN Form VARCHAR(100), IN Status VARCHAR(50),
