@@ -414,6 +414,7 @@ namespace FentaNia.Tests
             {
                 var users = Ui.Find<System.Windows.Forms.ComboBox>(f, "cmbUser");
                 users.SelectedIndex = users.FindStringExact(user);
+                Assert.Equal(user, users.Text);
                 foreach (string operation in new[] { "Edit", "Delete", "Login" })
                 {
                     var operations = Ui.Find<System.Windows.Forms.ComboBox>(f, "cmbOperation");
