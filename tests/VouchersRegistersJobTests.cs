@@ -255,6 +255,38 @@ namespace FentaNia.Tests
             Assert.Equal(5m, Convert.ToDecimal(Assert.Single(printed["USP_GetOrderByIDForReport1"].Rows.Cast<DataRow>())["Qty"]));
         }
 
+        // frmOrder's Add Item button with a name not in the list opens the item screen (frmItem2) on that name; the item saved there
+        // is chosen on the line and the sale order's item list (categories 1 and 24, as the screen fills it) is filled again.
+        [Fact]
+        public void ItemAddedFromASaleOrderIsChosenOnTheLine()
+        {
+            long cat = NewRow("INSERT INTO Category (CatName, CatType, CompID) VALUES (@p0, 24, @p1)", Name(), Comp);
+            long other = NewRow("INSERT INTO ItemMaster (ItemName, CatID, CompID) VALUES (@p0, @p1, @p2)", Name(), cat, Comp);
+            StartUiTests.LogIn();
+            var form = new frmOrder { OrderType = 1 };
+            form.Show();
+            Call(form, "btnAddNew_Click", null, EventArgs.Empty);
+            ComboBox item = Find<ComboBox>(form, "cmbItemName");
+            string name = Name(), shown = null;
+            item.Text = name;
+            var timer = new Timer { Interval = 200 };
+            timer.Tick += (s, e) =>
+            {
+                frmItem2 add = Application.OpenForms.OfType<frmItem2>().FirstOrDefault(f => f.Visible);
+                if (add == null || shown != null) return;
+                shown = Find<TextBox>(add, "txtItemName").Text;
+                Find<ComboBox>(add, "cmbCategory").SelectedIndex = 1;
+                StartUiTests.AnswerMessages(() => Find<Button>(add, "btnSave").PerformClick());
+            };
+            timer.Start();
+            try { Find<Button>(form, "btnAddItem").PerformClick(); }
+            finally { timer.Dispose(); }
+            form.Close();
+            Assert.Equal(name, shown);
+            Assert.Equal(Convert.ToInt64(Scalar("SELECT ItemID FROM ItemMaster WHERE ItemName = @p0", name)), Convert.ToInt64(item.SelectedValue));
+            Assert.Contains(((DataTable)item.DataSource).Rows.Cast<DataRow>(), r => Convert.ToInt64(r["ItemID"]) == other);
+        }
+
         // A sales order saved on frmOrder is planned on frmPurchaseOrderAnalysis (mnuPurchaseOrderAnalysis) and on
         // frmCostingPurchaseOrderAnalysis (its items first): 4 ordered + 1 minimum stock = 5 to buy from the chosen supplier;
         // the purchase order is made, the sales order leaves the pending list and the plan prints. An item with a pre-costing
