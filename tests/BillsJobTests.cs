@@ -34,6 +34,10 @@ namespace FentaNia.Tests
                 .Invoke(form, new object[] { sender, e ?? EventArgs.Empty });
         }
 
+        // Raises a control's own event (OnClick, OnLeave), so that the handlers wired to it run.
+        static void Raise(Control control, string on) =>
+            typeof(Control).GetMethod(on, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { EventArgs.Empty });
+
         // The user double-clicks the first row of the bill search grid in the given column.
         static void OpenFound(frmBill form, string column)
         {
@@ -160,6 +164,77 @@ namespace FentaNia.Tests
             Assert.Equal(new[] { "Fail.||" }, shown);
             Assert.StartsWith("%PDF", System.IO.File.ReadAllText(pdf));
             form.Close();
+        }
+
+        // J16: a company with the discount in its bills (feature 123): the discount percent typed in the sale's amounts column is
+        // worked out into the discount amount and the balance once the box is left, and the party owes the bill less the discount.
+        [Fact]
+        public void SaleDiscountPercentIsTakenOffWhenItsBoxIsLeft()
+        {
+            long party = NewParty(34), ring = NewItem();
+            var before = typeof(GV).GetFields(BindingFlags.Static | BindingFlags.Public).Where(f => !f.IsInitOnly && !f.IsLiteral).ToDictionary(f => f, f => f.GetValue(null));
+            Scalar("UPDATE CompanySetting SET CompanyFeatures = INSERT(REPEAT('0', 250), 123, 1, '1') WHERE CompID = 1");
+            List<string> shown;
+            try
+            {
+                StartUiTests.LogIn();
+                frmBill form = OpenBill(25);
+                shown = StartUiTests.AnswerMessages(() =>
+                {
+                    Find<ComboBox>(form, "cmbName").SelectedValue = party;
+                    AddLine(form, ring, "2", "10");
+                    TextBox percent = Find<TextBox>(form, "txtDiscPerMain");
+                    percent.Text = "10";
+                    Raise(percent, "OnLeave");
+                    Assert.Equal("2.00", Find<TextBox>(form, "txtDiscountAmtMain").Text);
+                    Assert.Equal("18.00", Find<TextBox>(form, "txtBalanceAmount").Text);
+                    Click(form, "btnSave_Click");
+                });
+                form.Close();
+            }
+            finally
+            {
+                Scalar("UPDATE CompanySetting SET CompanyFeatures = '' WHERE CompID = 1");
+                foreach (var field in before) field.Key.SetValue(null, field.Value); // the login and the screen leave their flags in GV
+            }
+            Assert.Empty(shown);
+            Assert.Equal(-18m, Balance(party));
+        }
+
+        // J16: in a double-entry company (feature 63) the sale's GST is chosen on its pop-up: the + beside the tax amount opens it,
+        // and the tax picked and the base typed there give the tax amount and the balance.
+        [Fact]
+        public void SaleGstIsChosenOnItsPopUp()
+        {
+            long party = NewParty(34), ring = NewItem();
+            long tax = NewRow("INSERT INTO tblEATax (TaxName, EffectiveTax, CompanyID, IsActive) VALUES (@p0, 5, 1, 1)", Name());
+            var before = typeof(GV).GetFields(BindingFlags.Static | BindingFlags.Public).Where(f => !f.IsInitOnly && !f.IsLiteral).ToDictionary(f => f, f => f.GetValue(null));
+            Scalar("UPDATE CompanySetting SET CompanyFeatures = INSERT(REPEAT('0', 250), 63, 1, '1') WHERE CompID = 1");
+            try
+            {
+                StartUiTests.LogIn();
+                frmBill form = OpenBill(25);
+                Assert.Empty(StartUiTests.AnswerMessages(() =>
+                {
+                    Find<ComboBox>(form, "cmbName").SelectedValue = party;
+                    AddLine(form, ring, "2", "10");
+                    Raise(Find<Button>(form, "btnGSTAmt"), "OnClick");
+                    Assert.True(Find<Panel>(form, "pnlGST").Visible);
+                    ComboBox gst = Find<ComboBox>(form, "cmbGSTMain");
+                    gst.SelectedValue = (int)tax;
+                    Raise(gst, "OnLeave");
+                    Find<TextBox>(form, "txtGSTBaseAmount").Text = "20";
+                    Raise(Find<TextBox>(form, "txtGSTBaseAmount"), "OnLeave");
+                }));
+                Assert.Equal("1.00", Find<TextBox>(form, "txtGSTAmountMain").Text);
+                Assert.Equal("21.00", Find<TextBox>(form, "txtBalanceAmount").Text);
+                form.Close();
+            }
+            finally
+            {
+                Scalar("UPDATE CompanySetting SET CompanyFeatures = '' WHERE CompID = 1");
+                foreach (var field in before) field.Key.SetValue(null, field.Value);
+            }
         }
 
         // J18: a sale saved with "Generate E Invoice" ticked (a double-entry company with the e-invoice feature) sends the bill to
