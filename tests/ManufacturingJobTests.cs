@@ -450,6 +450,26 @@ namespace FentaNia.Tests
             Assert.Equal(0m, Stock(ring) + Stock(chain)); // received in, issued out again
         }
 
+        [Fact] // J24: a process chosen on the karigar screen (its box left for the karigar box) lists only the karigars mapped to it.
+        public void ChosenProcessNarrowsTheKarigarList()
+        {
+            StartUiTests.LogIn();
+            long mapped = NewRow("INSERT INTO Customer (CustName, CustType, UnderGroupID, CompID) VALUES (@p0, 44, 33, @p1)", Name(), GV.CompanyID);
+            long other = NewRow("INSERT INTO Customer (CustName, CustType, UnderGroupID, CompID) VALUES (@p0, 44, 33, @p1)", Name(), GV.CompanyID);
+            long p = NewRow("INSERT INTO ProcMaster (ProcName, CompID) VALUES (@p0, @p1)", Name(), GV.CompanyID);
+            Scalar("INSERT INTO ProcessCustMap (CustID, ProcessID) VALUES (@p0, @p1)", mapped, p);
+            GM.RefreshInitialTable(true, true, true, true, true, false);
+            frmKarigarIRCombine f = KarigarVoucher(-1);
+            ComboBox karigars = Find<ComboBox>(f, "cmbKarigar");
+            Func<long[]> listed = () => karigars.Items.Cast<DataRowView>().Select(r => Convert.ToInt64(r["CustID"])).ToArray();
+            Assert.Contains(other, listed());
+            Find<ComboBox>(f, "cmbProcess").Focus();
+            Find<ComboBox>(f, "cmbProcess").SelectedValue = (int)p;
+            karigars.Focus();
+            f.Close();
+            Assert.Equal(new[] { mapped }, listed());
+        }
+
         [Fact] // J24: a voucher with no karigar is refused with the screen's message and writes nothing.
         public void KarigarVoucherWithoutKarigarIsRefused()
         {

@@ -118,6 +118,26 @@ namespace FentaNia.Tests
             f.Close();
         }
 
+        [Fact] // J05: a contact's opening of 600 with Udhar chosen in its side box before the amount is typed is saved as -600.
+        public void ContactOpeningWithUdharChosenFirstIsSavedAsUdhar()
+        {
+            StartUiTests.LogIn();
+            var f = new frmCustomer2(); // as the Contact menu
+            StartUiTests.AnswerMessages(() => f.Show());
+            Press(Get<Button>(f, "btnAddNew"));
+            string name = "Opening " + Tag;
+            Get<TextBox>(f, "txtName").Text = name;
+            ComboBox side = Get<ComboBox>(f, "cmbAmtudharjma");
+            side.Focus(); // the user goes through the boxes: each one's own Enter and Leave run
+            side.SelectedIndex = 1; // Udhar
+            Get<TextBox>(f, "txtOpeningAmt").Focus();
+            Get<TextBox>(f, "txtOpeningAmt").Text = "600";
+            Get<DateTimePicker>(f, "dtpOpeningAmtDate").Focus();
+            Assert.Equal("Record Saved Successfully", string.Join(" // ", StartUiTests.AnswerMessages(() => Press(Get<Button>(f, "btnSave"))).Select(t => t.Split('|')[0])));
+            f.Close();
+            Assert.Equal(-600m, Convert.ToDecimal(Db.Scalar("SELECT t.Cash FROM AccountTrans t JOIN Customer c ON c.CustID = t.AccID AND t.RefType = 13 WHERE c.CustName = @p0", name)));
+        }
+
         [Fact] // J10: a price list saved with a new price for an item prints that price from its search grid's print icon.
         public void PriceListPrintsFromItsGrid()
         {

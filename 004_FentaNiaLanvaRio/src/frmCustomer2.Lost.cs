@@ -375,11 +375,13 @@ namespace FentaNia.LanvaRio
             this.txtSaleMargin.Name = "txtSaleMargin";
             this.gcEdit.Name = "gcEdit";
             this.gcEdit.HeaderText = "Edit";
+            this.gcEdit.Image = global::FentaNia.LanvaRio.Properties.Resources.Edit;
             this.gcIsActive.Name = "gcIsActive";
             this.gcIsActive.DataPropertyName = "IsActive";
             this.gcIsActive.HeaderText = "IsActive";
             this.gcPrint.Name = "gcPrint";
             this.gcPrint.HeaderText = "Print";
+            this.gcPrint.Image = global::FentaNia.LanvaRio.Properties.Resources.print;
             this.gcCustIDSearch.Name = "gcCustIDSearch";
             this.gcCustIDSearch.DataPropertyName = "CustID";
             this.gcCustIDSearch.HeaderText = "CustIDSearch";
@@ -421,6 +423,7 @@ namespace FentaNia.LanvaRio
             this.CustName.HeaderText = "CustName";
             this.Delete.Name = "Delete";
             this.Delete.HeaderText = "Delete";
+            this.Delete.Image = global::FentaNia.LanvaRio.Properties.Resources.Inactive;
             this.grdBranchMap.AutoGenerateColumns = false;
             this.grdBranchMap.AllowUserToAddRows = false;
             this.grdBranchMap.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] { this.BranchCompID, this.BranchName, this.BranchAccountID, this.CustName, this.Delete });
@@ -441,7 +444,8 @@ namespace FentaNia.LanvaRio
             this.tabOthers.Text = "Others";
             this.tabSalesman.Text = "Salesman";
             this.pnlCashBank.Visible = false;
-            this.pnlBranch.Visible = false;
+            this.btnAddOpeningAmt.Visible = false;
+            this.btnContact.Visible = false;
             this.gcCustIDSearch.Visible = false;
             this.gcCompanyID.Visible = false;
             this.BranchCompID.Visible = false;
@@ -453,26 +457,122 @@ namespace FentaNia.LanvaRio
             this.cmbPayMode.Items.AddRange(new object[] { "-", "Cash", "Cr To Transporter" });
             this.cmbRatePerOfInt.Items.AddRange(new object[] { "Month", "Year" });
             this.cmbCalBase.Items.AddRange(new object[] { "Sales Amount", "Receipt Amount" });
-            this.ClientSize = new System.Drawing.Size(1000, 700);
+            this.lblName.Text = "Name";
+            this.lblCode.Text = "Code";
+            this.lblNickName.Text = "Nick Name";
+            this.lblGroup.Text = "Group";
+            this.btnAddSubGroup.Text = "Add Sub Group";
+            this.lblContactPerson.Text = "Contact Person";
+            this.lblMobile.Text = "Mobile";
+            this.lblOpeningAmt.Text = "Opening Amount";
+            this.btnAddOpeningAmt.Text = "Add Opening Amount";
+            this.lblOpeningDt.Text = "Date";
+            this.lblPaymode.Text = "Pay Mode";
+            this.chkIsActive.Text = "Is Active";
+            this.chkTobebilled.Text = "To Be Billed";
+            this.chkprintclosingbalance.Text = "Print Closing Balance";
+            this.chkAddReminderAutomatically.Text = "Add Reminder Automatically";
+            this.btnAddNew.Text = "Add New";
+            this.btnSave.Text = "Save";
+            this.btnCancel.Text = "Cancel";
+            this.btnExit.Text = "Exit";
+            this.btnContact.Text = "Contact";
+            this.btnExit.Tag = "*";
+            this.lblAddress1.Text = "Address 1";
+            this.lblCity.Text = "City";
+            this.lblPin.Text = "Pin";
+            this.lblState.Text = "State";
+            this.lblEmail.Text = "Email";
+            this.lblPhone.Text = "Phone";
+            this.lblCreditLimit.Text = "Credit Limit";
+            this.lblCreditDays.Text = "Credit Days";
+            this.lblRateOfInt.Text = "Rate Of Interest";
+            this.lblRatePerSlash.Text = "/";
+            this.lblGSTIN.Text = "GSTIN";
+            this.lblPAN.Text = "PAN";
+            this.lblTDStype.Text = "TDS Type";
+            this.lblTdspercent.Text = "TDS %";
+            this.lblTDSAC.Text = "TDS A/C";
+            this.lblPriceList.Text = "Price List";
+            this.btnAddPriceList.Text = "Add Price List";
+            this.lblDiscount.Text = "Discount";
+            this.lblSpecialRate.Text = "Special Rate";
+            this.lblDiaRate.Text = "Dia Rate";
+            this.label1.Text = "Sale Margin";
+            this.lblTransporter.Text = "Transporter";
+            this.lblParcelRate.Text = "Parcel Rate";
+            this.lblParcelRateSlash.Text = "/";
+            this.lblRemarks.Text = "Remarks";
+            this.lblSalesmanName.Text = "Salesman Name";
+            this.lblSalesmanMob.Text = "Salesman Mobile";
+            this.lblCommision.Text = "Commission";
+            this.lblCommissionPer.Text = "Commission %";
+            this.lblAfterSaleAmt.Text = "After Sale Amount";
+            this.lblCalBase.Text = "Calculation Base";
+            this.pnlCashBank.Text = "Opening Balance";
+            this.lblOpningpnl.Text = "Cash And Bank";
+            this.lblCash.Text = "Cash";
+            this.lblBank.Text = "Bank";
+            this.lblTotl.Text = "Total";
+            this.btnOpningsave.Text = "Save";
+            this.grbProcess.Text = "Process";
+            this.grbUsers.Text = "Visible To Admins,Me,And...";
+            this.chkBranchMapping.Text = "Branch Mapping";
+            this.lblBranchMappingtitle.Text = "Branch Mapping";
+            this.lblBranchName.Text = "Branch Name";
+            this.lblCustName.Text = "Customer Name";
+            this.btnAddCust.Text = "Add Customer";
+            this.btnAdd.Text = "Add";
+            this.btnDone.Text = "Done";
+            this.lblNameSearch.Text = "Name";
+            this.lblType.Text = "Type";
+            this.lblCityForSearch.Text = "City";
+            this.lblStatusSearch.Text = "Status";
+            this.btnSearch.Text = "Search";
+            this.pnlSearch.HeaderText = "Search";
+            this.pnlSearch.Collapse = true;
             this.KeyPreview = true;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
-            LayOut(this.tabAddress, new System.Windows.Forms.Control[] { this.lblAddress1, this.txtAddress1, this.txtAddress2, this.txtAddress3, this.lblCity, this.cmbCity, this.lblPin, this.txtPin, this.lblState, this.cmbState, this.lblEmail, this.txtEmail, this.lblPhone, this.txtPhone });
-            LayOut(this.tabCredit, new System.Windows.Forms.Control[] { this.lblCreditLimit, this.txtCreditLimit, this.lblCreditDays, this.txtCreditDays, this.lblRateOfInt, this.txtRateOfInt, this.lblRatePerSlash, this.cmbRatePerOfInt });
-            LayOut(this.tabStatutory, new System.Windows.Forms.Control[] { this.lblGSTIN, this.txtGSTIN, this.lblPAN, this.txtPAN, this.lblTDStype, this.cmbTdsType, this.lblTdspercent, this.txtTdsPercent, this.lblTDSAC, this.cmbTdsAc });
-            LayOut(this.tabSpecialRate, new System.Windows.Forms.Control[] { this.lblPriceList, this.cmbPriceList, this.btnAddPriceList, this.lblDiscount, this.txtDiscount, this.lblSpecialRate, this.btnItemWiseRate, this.lblDiaRate, this.txtDiaRate, this.label1, this.txtSaleMargin });
-            LayOut(this.tabTransportation, new System.Windows.Forms.Control[] { this.lblTransporter, this.cmbTransporter, this.lblParcelRate, this.txtParcelRate, this.lblParcelRateSlash, this.cmbParcelRatePer, this.imgParcelCharge });
-            LayOut(this.tabOthers, new System.Windows.Forms.Control[] { this.lblExtra1, this.txtExtra1, this.lblExtra2, this.txtExtra2, this.lblExtra3, this.txtExtra3, this.lblExtra4, this.txtExtra4, this.lblExtra5, this.txtExtra5, this.lblExtra6, this.txtExtra6, this.lblExtra7, this.txtExtra7, this.lblRemarks, this.txtRemarks });
-            LayOut(this.tabSalesman, new System.Windows.Forms.Control[] { this.lblSalesmanName, this.cmbSalesmanName, this.lblSalesmanMob, this.txtSalesmanMob, this.lblCommissionPer, this.txtsalesmanComm, this.lblCommision, this.lblAfterSaleAmt, this.txtAftersaleAmt, this.lblCalBase, this.cmbCalBase });
+            this.txtName.Width = this.txtContactPerson.Width = this.txtEmail.Width = this.txtRemarks.Width = 250;
+            this.txtAddress1.Width = this.txtAddress2.Width = this.txtAddress3.Width = 150;
+            this.cmbGroup.Width = this.cmbNameSearch.Width = 200;
+            this.dtpOpeningAmtDate.Width = 180;
+            this.cmbAmtudharjma.Width = this.cmbcash.Width = this.cmbbank.Width = this.cmbtotalUdharJama.Width = 70;
+            this.lblRatePerSlash.Width = this.lblParcelRateSlash.Width = 15;
+            this.chkProcess.Size = this.chkUsers.Size = new System.Drawing.Size(125, 90);
+            this.grdSearch.Size = new System.Drawing.Size(738, 300);
+            this.grdBranchMap.Size = new System.Drawing.Size(420, 110);
+            LayOut(this.tabAddress, new System.Windows.Forms.Control[] { this.lblAddress1, this.txtAddress1, this.txtAddress2, this.txtAddress3, null, this.lblCity, this.cmbCity, this.lblPin, this.txtPin, null, this.lblState, this.cmbState, this.lblPhone, this.txtPhone, null, this.lblEmail, this.txtEmail }, 580);
+            LayOut(this.tabCredit, new System.Windows.Forms.Control[] { this.lblCreditLimit, this.txtCreditLimit, this.lblCreditDays, this.txtCreditDays, null, this.lblRateOfInt, this.txtRateOfInt, this.lblRatePerSlash, this.cmbRatePerOfInt }, 580);
+            LayOut(this.tabStatutory, new System.Windows.Forms.Control[] { this.lblGSTIN, this.txtGSTIN, this.lblPAN, this.txtPAN, null, this.lblTDStype, this.cmbTdsType, this.lblTdspercent, this.txtTdsPercent, null, this.lblTDSAC, this.cmbTdsAc, null, this.lblExtra1, this.txtExtra1, this.lblExtra2, this.txtExtra2, null, this.lblExtra3, this.txtExtra3 }, 580);
+            LayOut(this.tabSpecialRate, new System.Windows.Forms.Control[] { this.lblPriceList, this.cmbPriceList, this.btnAddPriceList, null, this.lblDiscount, this.txtDiscount, null, this.lblSpecialRate, this.btnItemWiseRate, null, this.lblDiaRate, this.txtDiaRate, null, this.label1, this.txtSaleMargin }, 580);
+            LayOut(this.tabTransportation, new System.Windows.Forms.Control[] { this.lblTransporter, this.cmbTransporter, null, this.lblParcelRate, this.txtParcelRate, this.lblParcelRateSlash, this.cmbParcelRatePer }, 580);
+            LayOut(this.tabOthers, new System.Windows.Forms.Control[] { this.lblExtra4, this.txtExtra4, this.lblExtra5, this.txtExtra5, null, this.lblExtra6, this.txtExtra6, this.lblExtra7, this.txtExtra7, null, this.lblRemarks, this.txtRemarks }, 580);
+            LayOut(this.tabSalesman, new System.Windows.Forms.Control[] { this.lblSalesmanName, this.cmbSalesmanName, this.lblSalesmanMob, this.txtSalesmanMob, null, this.lblCommision, null, this.lblCommissionPer, this.txtsalesmanComm, this.lblAfterSaleAmt, this.txtAftersaleAmt, null, this.lblCalBase, this.cmbCalBase }, 580);
             this.tbctrl.Controls.AddRange(new System.Windows.Forms.Control[] { this.tabAddress, this.tabCredit, this.tabStatutory, this.tabSpecialRate, this.tabTransportation, this.tabOthers, this.tabSalesman });
-            this.tbctrl.Size = new System.Drawing.Size(588, 260);
-            LayOut(this.pnlCashBank, new System.Windows.Forms.Control[] { this.lblOpningpnl, this.lblCash, this.txtOpeningCashAmt, this.cmbcash, this.lblBank, this.txtOpeningBankAmt, this.cmbbank, this.lblTotl, this.txtTotal, this.cmbtotalUdharJama, this.btnOpningsave });
-            LayOut(this.grbProcess, new System.Windows.Forms.Control[] { this.chkProcess });
-            LayOut(this.grbUsers, new System.Windows.Forms.Control[] { this.chkUsers });
-            LayOut(this.pnlBranch, new System.Windows.Forms.Control[] { this.lblBranchName, this.cmbBranchList, this.lblCustName, this.cmbMapCustList, this.btnAddCust, this.btnAdd, this.grdBranchMap, this.btnDone });
-            LayOut(this.pnlMapping, new System.Windows.Forms.Control[] { this.chkBranchMapping, this.lblBranchMappingtitle, this.pnlBranch });
-            LayOut(this.pnlSearch, new System.Windows.Forms.Control[] { this.lblNameSearch, this.cmbNameSearch, this.lblType, this.cmbType, this.lblCityForSearch, this.cmbCityForSearch, this.lblStatusSearch, this.cmbStatus, this.btnSearch, this.grdSearch });
-            LayOut(this.pnlMain, new System.Windows.Forms.Control[] { this.lblName, this.txtName, this.lblCode, this.txtCode, this.lblNickName, this.txtNickName, this.lblGroup, this.cmbGroup, this.btnAddSubGroup, this.lblContactPerson, this.txtContactPerson, this.lblMobile, this.txtMobile, this.lblOpeningAmt, this.txtOpeningAmt, this.cmbAmtudharjma, this.btnAddOpeningAmt, this.lblOpeningDt, this.dtpOpeningAmtDate, this.lblPaymode, this.cmbPayMode, this.tbctrl, this.pnlCashBank, this.grbProcess, this.grbUsers, this.pnlMapping, this.btnCancel, this.btnSave, this.chkIsActive, this.btnExit, this.chkTobebilled, this.btnAddNew, this.chkprintclosingbalance, this.chkAddReminderAutomatically, this.btnContact });
-            LayOut(this, new System.Windows.Forms.Control[] { this.imgMin, this.imgIcon, this.lblFormCaption, this.imgBottomLine, this.imgRightLine, this.imgBottomRightCorner, this.imgBottomLeftCorner, this.imgLeftLine, this.imgClose, this.imgTitle, this.pnlSearch, this.pnlMain });
+            this.tbctrl.Size = new System.Drawing.Size(588, 242);
+            LayOut(this.pnlCashBank, new System.Windows.Forms.Control[] { this.lblOpningpnl, this.imgParcelCharge, null, this.lblCash, this.txtOpeningCashAmt, this.cmbcash, null, this.lblBank, this.txtOpeningBankAmt, this.cmbbank, null, this.lblTotl, this.txtTotal, this.cmbtotalUdharJama, null, this.btnOpningsave }, 300);
+            LayOut(this.grbProcess, new System.Windows.Forms.Control[] { this.chkProcess }, 140);
+            LayOut(this.grbUsers, new System.Windows.Forms.Control[] { this.chkUsers }, 140);
+            LayOut(this.pnlBranch, new System.Windows.Forms.Control[] { this.lblBranchName, this.cmbBranchList, null, this.lblCustName, this.cmbMapCustList, this.btnAddCust, this.btnAdd, null, this.grdBranchMap, null, this.btnDone }, 430);
+            LayOut(this.pnlMapping, new System.Windows.Forms.Control[] { this.chkBranchMapping, this.lblBranchMappingtitle, null, this.pnlBranch }, 437);
+            LayOut(this.pnlSearch, new System.Windows.Forms.Control[] { this.lblNameSearch, this.cmbNameSearch, this.lblType, this.cmbType, null, this.lblCityForSearch, this.cmbCityForSearch, this.lblStatusSearch, this.cmbStatus, this.btnSearch, null, this.grdSearch }, 750);
+            // The mapping strip at the right of the name row, as the screen's SmallPanel leaves it; the opening cash/bank box
+            // over the tabs.
+            this.pnlMapping.Location = new System.Drawing.Point(520, 7);
+            this.pnlMapping.Size = new System.Drawing.Size(200, 22);
+            this.chkBranchMapping.Location = new System.Drawing.Point(1, 0);
+            this.lblBranchMappingtitle.Visible = false;
+            this.pnlCashBank.Location = new System.Drawing.Point(112, 130);
+            LayOut(this.pnlMain, new System.Windows.Forms.Control[] { this.pnlMapping, this.pnlCashBank, this.lblName, this.txtName, null, this.lblCode, this.txtCode, this.lblNickName, this.txtNickName, null, this.lblGroup, this.cmbGroup, this.btnAddSubGroup, null, this.lblContactPerson, this.txtContactPerson, this.lblMobile, this.txtMobile, null, this.lblOpeningAmt, this.txtOpeningAmt, this.cmbAmtudharjma, this.btnAddOpeningAmt, this.lblOpeningDt, this.dtpOpeningAmtDate, null, this.lblPaymode, this.cmbPayMode, this.chkIsActive, this.chkTobebilled, null, this.tbctrl, this.grbProcess, null, this.chkprintclosingbalance, this.chkAddReminderAutomatically, null, this.btnAddNew, this.btnSave, this.btnCancel, this.btnExit, this.btnContact }, 750);
+            this.grbUsers.Location = new System.Drawing.Point(this.grbProcess.Left, this.grbProcess.Bottom + 6);
+            this.pnlMain.Controls.Add(this.grbUsers);
+            this.pnlSearch.Location = new System.Drawing.Point(4, 27);
+            this.pnlMain.Location = new System.Drawing.Point(4, 56);
+            this.lblFormCaption.Location = new System.Drawing.Point(28, 4);
+            this.lblFormCaption.AutoSize = true;
+            LayOut(this, new System.Windows.Forms.Control[] { this.lblFormCaption, this.imgClose, this.imgMin, this.imgIcon, this.pnlSearch, this.pnlMain, this.imgBottomLine, this.imgRightLine, this.imgBottomRightCorner, this.imgBottomLeftCorner, this.imgLeftLine, this.imgTitle }, 758);
+            this.ClientSize = new System.Drawing.Size(758, this.pnlMain.Bottom + 4);
             this.Load += new System.EventHandler(this.frmContactMaster_Load);
             this.imgClose.Click += new System.EventHandler(this.imgClose_Click_1);
             this.imgMin.Click += new System.EventHandler(this.imgMin_Click);
@@ -617,16 +717,29 @@ namespace FentaNia.LanvaRio
             this.txtSaleMargin.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtSaleMargin_KeyPress);
             this.txtSaleMargin.Leave += new System.EventHandler(this.txtSaleMargin_Leave);
             this.txtSaleMargin.Enter += new System.EventHandler(this.txtSaleMargin_Enter);
+            this.cmbAmtudharjma.Enter += new System.EventHandler(this.cmbCrDb_Enter);
+            this.cmbAmtudharjma.Leave += new System.EventHandler(this.cmbCrDb_Leave);
+            this.cmbParcelRatePer.Enter += new System.EventHandler(this.cmbPerParcelRate_Enter);
+            this.cmbParcelRatePer.Leave += new System.EventHandler(this.cmbPerParcelRate_Leave);
+            this.cmbTdsAc.Enter += new System.EventHandler(this.cmbxTdsAc_Enter);
+            this.cmbTdsAc.Leave += new System.EventHandler(this.cmbxTdsAc_Leave);
+            this.txtOpeningCashAmt.Enter += new System.EventHandler(this.txtOpningCashAmt_Enter);
+            this.btnAddOpeningAmt.Click += new System.EventHandler(this.button1_Click);
         }
 
-        // Places a container's controls one after another in rows of its width and sizes it to hold them.
-        private static void LayOut(System.Windows.Forms.Control parent, System.Windows.Forms.Control[] children)
+        // Places a container's controls one after another in rows of the given width (a null starts a new row, one placed
+        // by hand keeps its place), a picture as a 23-pixel icon and a label, button or check box at least as wide as its
+        // caption, and sizes the container to hold them.
+        private static void LayOut(System.Windows.Forms.Control parent, System.Windows.Forms.Control[] children, int width = 600)
         {
-            int x = 6, y = 20, rowHeight = 0, width = parent is System.Windows.Forms.Form ? 1000 : 600;
+            int x = 6, y = parent is System.Windows.Forms.GroupBox ? 20 : parent is FentaNia.CollapsiblePanel.CollapsiblePanel ? 32 : 6, rowHeight = 0;
             foreach (System.Windows.Forms.Control c in children)
             {
-                if (c is System.Windows.Forms.DataGridView) c.Size = new System.Drawing.Size(width - 12, 160);
-                if (x + c.Width > width && x > 6) { x = 6; y += rowHeight + 6; rowHeight = 0; }
+                if (c != null && !c.Location.IsEmpty) { parent.Controls.Add(c); continue; }
+                if (c is System.Windows.Forms.PictureBox) c.Size = new System.Drawing.Size(23, 23);
+                if (c is System.Windows.Forms.ButtonBase || c is System.Windows.Forms.Label) c.Width = System.Math.Max(c.Width, System.Windows.Forms.TextRenderer.MeasureText(c.Text, c.Font).Width + (c is System.Windows.Forms.Label ? 4 : 24));
+                if (c == null || x + c.Width > width && x > 6) { x = 6; y += rowHeight + 6; rowHeight = 0; }
+                if (c == null) continue;
                 c.Location = new System.Drawing.Point(x, y);
                 x += c.Width + 6;
                 rowHeight = System.Math.Max(rowHeight, c.Height);

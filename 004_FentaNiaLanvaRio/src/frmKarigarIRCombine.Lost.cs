@@ -378,7 +378,7 @@ namespace FentaNia.LanvaRio
         }
 
         // A process chosen: its settings (less details, quantity popup, multiple labour, labour in issue, labour from special
-        // rates, its own labour and unit) and the karigars mapped to it.
+        // rates, its own labour and unit) and the karigars mapped to it (the chosen one stays chosen when he is among them).
         private void cmbProcess_Leave(object sender, EventArgs e)
         {
             if (cmbProcess.SelectedIndex < 0)
@@ -407,7 +407,9 @@ namespace FentaNia.LanvaRio
             DataTable dtKarigar = new FentaNia.BLL.ProcessMaster().GetKarigarListByProcessID(ProcID, GV.CompanyID, GV.UserID).Tables[0];
             if (dtKarigar.Rows.Count > 0)
             {
+                object Karigar = cmbKarigar.SelectedValue;
                 ComboUtils.FillComboBox(this.cmbKarigar, dtKarigar, true, "CustName", "CustID");
+                if (Karigar != null) cmbKarigar.SelectedValue = Karigar;
             }
         }
 
@@ -1118,6 +1120,7 @@ namespace FentaNia.LanvaRio
             this.gcItemNameU.HeaderText = "ItemNameU";
             this.gcIssueItemImage.Name = "gcIssueItemImage";
             this.gcIssueItemImage.HeaderText = "IssueItemImage";
+            this.gcIssueItemImage.Image = global::FentaNia.LanvaRio.Properties.Resources.Barcode;
             this.gcGrossU.Name = "gcGrossU";
             this.gcGrossU.DataPropertyName = "Gross";
             this.gcGrossU.HeaderText = "GrossU";
@@ -1177,6 +1180,7 @@ namespace FentaNia.LanvaRio
             this.gcQtyPerPackIDU.HeaderText = "QtyPerPackIDU";
             this.gcDeleteU.Name = "gcDeleteU";
             this.gcDeleteU.HeaderText = "DeleteU";
+            this.gcDeleteU.Image = global::FentaNia.LanvaRio.Properties.Resources.Inactive;
             this.grdDetailsUdhar.AutoGenerateColumns = false;
             this.grdDetailsUdhar.AllowUserToAddRows = false;
             this.grdDetailsUdhar.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] { this.gcSrNoU, this.gcTypeIDU, this.gcTypeU, this.gcKarigarIRDateU, this.gcItemIDU, this.gcItemNameU, this.gcIssueItemImage, this.gcGrossU, this.gcBagWtU, this.gcNetWtU, this.gcUnitIDU, this.gcPcU, this.gcWeightU, this.gcQtyU, this.gcLaborU, this.gcLaborPerIDU, this.gcLabourPerU, this.gcAmountU, this.gcStockValueU, this.gcRemarksU, this.gcBagInfoU, this.gcMulLabourStringU, this.gcPackU, this.gcPackUnitIDU, this.gcQtyPerPackU, this.gcQtyPerPackIDU, this.gcDeleteU });
@@ -1200,6 +1204,7 @@ namespace FentaNia.LanvaRio
             this.gcItemNameJ.HeaderText = "ItemNameJ";
             this.gcRecItemImage.Name = "gcRecItemImage";
             this.gcRecItemImage.HeaderText = "RecItemImage";
+            this.gcRecItemImage.Image = global::FentaNia.LanvaRio.Properties.Resources.Barcode;
             this.gcGrossJ.Name = "gcGrossJ";
             this.gcGrossJ.DataPropertyName = "Gross";
             this.gcGrossJ.HeaderText = "GrossJ";
@@ -1259,6 +1264,7 @@ namespace FentaNia.LanvaRio
             this.gcQtyPerPackIDJ.HeaderText = "QtyPerPackIDJ";
             this.gcDeleteJ.Name = "gcDeleteJ";
             this.gcDeleteJ.HeaderText = "DeleteJ";
+            this.gcDeleteJ.Image = global::FentaNia.LanvaRio.Properties.Resources.Inactive;
             this.grdDetailsJama.AutoGenerateColumns = false;
             this.grdDetailsJama.AllowUserToAddRows = false;
             this.grdDetailsJama.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] { this.gcSrNoJ, this.gcTypeIDJ, this.gcTypej, this.gcKarigarIRDateJ, this.gcItemIDJ, this.gcItemNameJ, this.gcRecItemImage, this.gcGrossJ, this.gcBagWtJ, this.gcNetWtJ, this.gcUnitIDJ, this.gcPcJ, this.gcWeightJ, this.gcQtyJ, this.gcLaborJ, this.gcLaborPerIDJ, this.gcLaborPerJ, this.gcAmountJ, this.gcStockValueJ, this.gcRemarksJ, this.gcBagInfoJ, this.gcMulLabourStringJ, this.gcPackJ, this.gcPackUnitIDJ, this.gcQtyPerPackJ, this.gcQtyPerPackIDJ, this.gcDeleteJ });
@@ -1285,8 +1291,10 @@ namespace FentaNia.LanvaRio
             this.gcAmount.HeaderText = "Amount";
             this.gcPrint.Name = "gcPrint";
             this.gcPrint.HeaderText = "Print";
+            this.gcPrint.Image = global::FentaNia.LanvaRio.Properties.Resources.print;
             this.gcDelete.Name = "gcDelete";
             this.gcDelete.HeaderText = "Delete";
+            this.gcDelete.Image = global::FentaNia.LanvaRio.Properties.Resources.Inactive;
             this.grdSearch.AutoGenerateColumns = false;
             this.grdSearch.AllowUserToAddRows = false;
             this.grdSearch.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] { this.gcKarigarIRID, this.gcKarigarIRNo, this.gcKarigarDate, this.gcName, this.gcProcessName, this.gcNet, this.gcAmount, this.gcPrint, this.gcDelete });
@@ -1301,6 +1309,7 @@ namespace FentaNia.LanvaRio
             this.gcBagWtLess.HeaderText = "BagWtLess";
             this.gcDeleteLess.Name = "gcDeleteLess";
             this.gcDeleteLess.HeaderText = "DeleteLess";
+            this.gcDeleteLess.Image = global::FentaNia.LanvaRio.Properties.Resources.Inactive;
             this.grdBagWtLess.AutoGenerateColumns = false;
             this.grdBagWtLess.AllowUserToAddRows = false;
             this.grdBagWtLess.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] { this.gcBagsLess, this.gcWtPerBagLess, this.gcBagWtLess, this.gcDeleteLess });
@@ -1336,6 +1345,7 @@ namespace FentaNia.LanvaRio
             this.grdItemStock.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] { this.gcItemQty, this.gcItemNet, this.gcItemStockColor });
             this.gcDeleteMulLabour.Name = "gcDeleteMulLabour";
             this.gcDeleteMulLabour.HeaderText = "DeleteMulLabour";
+            this.gcDeleteMulLabour.Image = global::FentaNia.LanvaRio.Properties.Resources.Inactive;
             this.grdMulLabour.AutoGenerateColumns = false;
             this.grdMulLabour.AllowUserToAddRows = false;
             this.grdMulLabour.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] { this.gcDeleteMulLabour });
@@ -1386,29 +1396,164 @@ namespace FentaNia.LanvaRio
             this.pnlImage.Visible = false;
             this.btnImage.Visible = false;
             this.btnSendSMS.Visible = false;
+            this.chkUseWeightScale.Visible = false;
             this.timer1.Interval = 1000;
             this.Text = "Karigar Issue / Receipt";
-            this.ClientSize = new System.Drawing.Size(1000, 700);
             this.KeyPreview = true;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
-            LayOut(this.pnlSearch, new System.Windows.Forms.Control[] { this.lblNoSearch, this.cmbNoSearch, this.lblProcessSearch, this.cmbProcessSearch, this.lblNameSearch, this.cmbNameSearch, this.btnSearch, this.grdSearch });
-            LayOut(this.pnlLabor, new System.Windows.Forms.Control[] { this.lblLabor, this.btnAddMulLab, this.txtLabor, this.lblLaborPer, this.cmbLabourPer, this.lblAmount, this.txtAmount });
-            LayOut(this.pnlQty, new System.Windows.Forms.Control[] { this.txtPc, this.txtWeight, this.btnQtySave, this.btnQtyClose, this.imgQty });
-            LayOut(this.pnlPack, new System.Windows.Forms.Control[] { this.txtPack, this.cmbPackUnit, this.txtQtyPerPack, this.cmbQtyPerPackUnit, this.imgPack });
-            LayOut(this.panelLessItem, new System.Windows.Forms.Control[] { this.txtBagsLess, this.txtWtPerBagsLess, this.txtBagWtLess });
-            LayOut(this.pnllessBagWt, new System.Windows.Forms.Control[] { this.panelLessItem, this.grdBagWtLess, this.btnLessBagWtSave, this.btnLessBagWtClose });
-            LayOut(this.pnlMulLabour, new System.Windows.Forms.Control[] { this.cmbMLItemName, this.txtMLQty, this.txtMLPoint, this.txtMLRate, this.cmbMLPer, this.txtMLAmount, this.btnAddML, this.grdMulLabour, this.txtMLTotalLabour, this.button1 });
-            LayOut(this.pnlItemStock, new System.Windows.Forms.Control[] { this.imgItemStock, this.imgCloseItemStock, this.grdItemStock, this.txtItemStockTotal, this.txtItemStockTotalNet, this.btnItemStockSave, this.btnItemStockSaveAndClose, this.btnItemStockClose });
-            LayOut(this.pnlReceipe, new System.Windows.Forms.Control[] { this.cmbItemStock, this.lblLotItem, this.lblLotWeightText, this.lblLotQtyText, this.lblReqWtText, this.lblReqQtyText, this.grdRecipe, this.txtTotalWeight, this.txtTotalQty, this.txtDifferenceWt, this.txtDifferenceQty, this.btnUpdateTouch, this.btnAddProcessRecipe });
-            LayOut(this.pnlLot, new System.Windows.Forms.Control[] { this.imgLot, this.cmbItemNameNewLot, this.btnAddItemNewLot, this.txtLotNo, this.dtpLotDate, this.txtWeightLotNew, this.txtQtyLotNew, this.chkAuto, this.btnLotSave, this.btnLotClose, this.pnlReceipe });
-            LayOut(this.pnlNextProcess, new System.Windows.Forms.Control[] { this.imgNextProcess, this.cmbNextProcess, this.cmbNameNextProcess, this.btnSend });
-            LayOut(this.pnlSave, new System.Windows.Forms.Control[] { this.pictureBox2, this.rbIssue, this.chkAddNew, this.btnWhatsapp1, this.btnWhatsAppAndPrint, this.btnSendSMS2, this.btnSendPdf });
-            LayOut(this.pnlImage, new System.Windows.Forms.Control[] { this.pbItemImage });
-            LayOut(this.gbOpening, new System.Windows.Forms.Control[] { this.LBLOPENINGAMOUNT, this.LBLOPENINGAMOUNTCRDB, this.LBLOPENINGCASH, this.LBLOPENINGCASHCRDB, this.LBLOPENINGBANK, this.LBLOPENINGBANKCRDB });
-            LayOut(this.gbClosing, new System.Windows.Forms.Control[] { this.LBLRUNNINGCASH, this.LBLRUNNINGCASHCRDB, this.lblRunningCash1, this.lblRunningCash1CrDb, this.lblRunningBank, this.lblRunningBankCrDb });
-            LayOut(this.gbPayRecDetail, new System.Windows.Forms.Control[] { this.lblInOut, this.cmbType, this.lblPayRecDate, this.dtpDateDetails, this.lblItemName, this.btnIssuePopup, this.cmbItemName, this.lblItemImage, this.btnImage, this.lblGross, this.txtGross, this.lblLessWt, this.btnpopupLesswt, this.txtBagWt, this.lblNet, this.txtNetWt, this.cmbUnit, this.btnpopupQty, this.txtQty, this.pnlLabor, this.lblStockValue, this.txtStockValue, this.lblRemarks, this.txtRemark, this.btnAdd, this.pnlQty, this.pnlPack, this.pnllessBagWt, this.pnlMulLabour, this.pnlItemStock });
-            LayOut(this.pnlMain, new System.Windows.Forms.Control[] { this.lblNo, this.txtNo, this.lblDate, this.dtpDate, this.lblProcess, this.cmbProcess, this.lblName, this.cmbKarigar, this.label1, this.cmbLotNo, this.btnAddItemLot, this.lblStatus, this.cmbStatus, this.lblProcessStatus, this.cmbProcessStatus, this.lblProcessShortcut, this.gbOpening, this.gbPayRecDetail, this.grdDetailsUdhar, this.lblTotal, this.txtTotalUdharGross, this.lblUddharNet, this.txtTotalUdharNet, this.txtTotalUdharQty, this.lblUddharAmount, this.txtTotalUdharAmount, this.grdDetailsJama, this.lblTotalJama, this.txtTotalJamaGross, this.lblJamaNet, this.txtTotalJamaNet, this.txtTotalJamaQty, this.lblJamaAmount, this.txtTotalJamaAmount, this.lblDiffGrossWt, this.txtDiffGross, this.lblDiffNet, this.txtDiffNet, this.txtDiffQty, this.lblDiffAmount, this.txtDiffAmount, this.txtKasarNet, this.txtKasarQty, this.txtKasarAmount, this.cmbAmountPer, this.txtDueDays, this.lblRemarks, this.txtRemarks, this.chkPrintClosingBalance, this.chkUseWeightScale, this.gbClosing, this.btnSave, this.btnAddNew, this.btnCancel, this.btnPrint, this.btnSendSMS, this.btnWhatsapp, this.btnExit, this.pnlLot, this.pnlNextProcess, this.pnlSave, this.pnlImage });
-            LayOut(this, new System.Windows.Forms.Control[] { this.imgMin, this.imgClose, this.lblFormCaption, this.pnlSearch, this.pnlMain });
+            this.btnSave.Text = "Save";
+            this.btnAddNew.Text = "Add New";
+            this.btnCancel.Text = "Cancel";
+            this.btnPrint.Text = "Print";
+            this.btnSendSMS.Text = "Send SMS";
+            this.btnWhatsapp.Text = "WhatsApp";
+            this.btnExit.Text = "Exit";
+            this.btnSearch.Text = "Search";
+            this.pnlSearch.HeaderText = "Search";
+            this.pnlSearch.Collapse = true;
+            this.label1.Text = "Lot No";
+            this.btnAddItemLot.Text = "+";
+            this.lblStatus.Text = "Status";
+            this.lblProcessStatus.Text = "Process Status";
+            this.lblProcessShortcut.Text = "Process Shortcut";
+            this.gbPayRecDetail.Text = "Pay Rec Detail";
+            this.btnIssuePopup.Text = "...";
+            this.btnpopupLesswt.Text = "...";
+            this.btnpopupQty.Text = "Qty";
+            this.btnAddMulLab.Text = "+";
+            this.lblStockValue.Text = "Stock Value";
+            this.btnImage.Text = "Image";
+            this.lblItemImage.Text = "Image";
+            this.btnAdd.Text = "Add";
+            this.chkPrintClosingBalance.Text = "Print Closing Balance";
+            this.chkUseWeightScale.Text = "Use Weight Scale";
+            this.LBLOPENINGAMOUNT.Text = this.LBLRUNNINGCASH.Text = "Amount";
+            this.LBLOPENINGCASH.Text = this.lblRunningCash1.Text = "Cash";
+            this.LBLOPENINGBANK.Text = this.lblRunningBank.Text = "Bank";
+            this.btnQtySave.Text = this.btnLessBagWtSave.Text = this.btnLotSave.Text = this.btnItemStockSave.Text = "Save";
+            this.btnQtyClose.Text = this.btnLessBagWtClose.Text = this.btnLotClose.Text = this.btnItemStockClose.Text = "Close";
+            this.btnItemStockSaveAndClose.Text = "Save And Close";
+            this.btnAddML.Text = "Add";
+            this.button1.Text = "Done";
+            this.btnAddItemNewLot.Text = "Add Item";
+            this.chkAuto.Text = "Auto";
+            this.btnUpdateTouch.Text = "Update Touch";
+            this.btnAddProcessRecipe.Text = "Add Process Recipe";
+            this.btnSend.Text = "Send";
+            this.rbIssue.Text = "Issue";
+            this.chkAddNew.Text = "Click Add New Button";
+            this.btnWhatsapp1.Text = "WhatsApp";
+            this.btnWhatsAppAndPrint.Text = "WhatsApp And Print";
+            this.btnSendSMS2.Text = "Send SMS";
+            this.btnSendPdf.Text = "Send PDF";
+            this.btnExit.Tag = this.btnSendSMS.Tag = this.btnWhatsapp.Tag = "*";
+            this.chkPrintClosingBalance.AutoSize = this.chkUseWeightScale.AutoSize = true;
+            this.cmbProcess.Width = this.cmbProcessSearch.Width = 150;
+            this.cmbKarigar.Width = this.cmbNameSearch.Width = this.txtRemarks.Width = 250;
+            this.LBLOPENINGAMOUNT.Width = this.LBLOPENINGCASH.Width = this.LBLOPENINGBANK.Width = this.LBLRUNNINGCASH.Width = this.lblRunningCash1.Width = this.lblRunningBank.Width = 60;
+            this.grdSearch.Size = new System.Drawing.Size(1178, 300);
+            this.grdDetailsUdhar.Size = this.grdDetailsJama.Size = new System.Drawing.Size(1178, 118);
+            this.grdBagWtLess.Size = new System.Drawing.Size(320, 120);
+            this.grdMulLabour.Size = new System.Drawing.Size(600, 120);
+            this.grdItemStock.Size = new System.Drawing.Size(500, 150);
+            this.grdRecipe.Size = new System.Drawing.Size(580, 120);
+            // The line being entered: each caption over its box, the boxes in one row at the places the screen's Load moves
+            // them to (the quantity at 573 without its popup button, the remark after the labour panel).
+            this.lblInOut.AutoSize = this.lblPayRecDate.AutoSize = this.lblItemName.AutoSize = this.lblGross.AutoSize = this.lblLessWt.AutoSize = this.lblNet.AutoSize = this.lblStockValue.AutoSize = this.lblRemarks.AutoSize = this.lblItemImage.AutoSize = true;
+            this.lblLabor.AutoSize = this.lblLaborPer.AutoSize = this.lblAmount.AutoSize = true;
+            this.lblInOut.Location = new System.Drawing.Point(6, 24);
+            this.cmbType.Location = new System.Drawing.Point(6, 44);
+            this.cmbType.Width = 70;
+            this.lblPayRecDate.Location = new System.Drawing.Point(80, 24);
+            this.dtpDateDetails.Location = new System.Drawing.Point(80, 44);
+            this.dtpDateDetails.Width = 95;
+            this.dtpDateDetails.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
+            this.dtpDateDetails.CustomFormat = "dd/MM/yyyy";
+            this.lblItemName.Location = new System.Drawing.Point(179, 24);
+            this.btnIssuePopup.Location = new System.Drawing.Point(179, 43);
+            this.btnIssuePopup.Width = 22;
+            this.cmbItemName.Location = new System.Drawing.Point(203, 44);
+            this.cmbItemName.Width = 150;
+            this.lblGross.Location = new System.Drawing.Point(357, 24);
+            this.txtGross.Location = new System.Drawing.Point(357, 44);
+            this.txtGross.Width = 65;
+            this.lblLessWt.Location = new System.Drawing.Point(426, 24);
+            this.btnpopupLesswt.Location = new System.Drawing.Point(426, 43);
+            this.btnpopupLesswt.Width = 22;
+            this.txtBagWt.Location = new System.Drawing.Point(450, 44);
+            this.txtBagWt.Width = 60;
+            this.lblNet.Location = new System.Drawing.Point(514, 24);
+            this.txtNetWt.Location = new System.Drawing.Point(514, 44);
+            this.txtNetWt.Width = 55;
+            this.btnpopupQty.Location = new System.Drawing.Point(573, 43);
+            this.btnpopupQty.Width = 34;
+            this.txtQty.Location = new System.Drawing.Point(609, 44);
+            this.txtQty.Width = 52;
+            this.cmbUnit.Location = new System.Drawing.Point(665, 44);
+            this.cmbUnit.Width = 60;
+            this.btnAddMulLab.Location = new System.Drawing.Point(0, 19);
+            this.btnAddMulLab.Size = new System.Drawing.Size(23, 23);
+            this.btnAddMulLab.Visible = false;
+            this.txtLabor.Location = new System.Drawing.Point(0, 20);
+            this.txtLabor.Width = 55;
+            this.lblLaborPer.Location = new System.Drawing.Point(59, 0);
+            this.cmbLabourPer.Location = new System.Drawing.Point(59, 20);
+            this.cmbLabourPer.Width = 65;
+            this.lblAmount.Location = new System.Drawing.Point(128, 0);
+            this.txtAmount.Location = new System.Drawing.Point(128, 20);
+            this.txtAmount.Width = 72;
+            this.pnlLabor.Controls.AddRange(new System.Windows.Forms.Control[] { this.btnAddMulLab, this.lblLabor, this.txtLabor, this.lblLaborPer, this.cmbLabourPer, this.lblAmount, this.txtAmount });
+            this.pnlLabor.Location = new System.Drawing.Point(729, 24);
+            this.pnlLabor.Size = new System.Drawing.Size(200, 42);
+            this.lblStockValue.Location = new System.Drawing.Point(933, 24);
+            this.txtStockValue.Location = new System.Drawing.Point(933, 44);
+            this.txtStockValue.Width = 80;
+            this.lblRemarks.Location = new System.Drawing.Point(934, 24);
+            this.txtRemark.Location = new System.Drawing.Point(1017, 44);
+            this.txtRemark.Width = 100;
+            this.lblItemImage.Location = new System.Drawing.Point(1060, 24);
+            this.btnImage.Location = new System.Drawing.Point(1060, 43);
+            this.btnImage.Width = 55;
+            this.btnAdd.Location = new System.Drawing.Point(1121, 43);
+            this.btnAdd.Width = 55;
+            this.gbPayRecDetail.Controls.AddRange(new System.Windows.Forms.Control[] { this.lblInOut, this.cmbType, this.lblPayRecDate, this.dtpDateDetails, this.lblItemName, this.btnIssuePopup, this.cmbItemName, this.lblGross, this.txtGross, this.lblLessWt, this.btnpopupLesswt, this.txtBagWt, this.lblNet, this.txtNetWt, this.btnpopupQty, this.txtQty, this.cmbUnit, this.pnlLabor, this.lblStockValue, this.txtStockValue, this.lblRemarks, this.txtRemark, this.lblItemImage, this.btnImage, this.btnAdd });
+            this.gbPayRecDetail.Size = new System.Drawing.Size(1180, 74);
+            LayOut(this.pnlSearch, new System.Windows.Forms.Control[] { this.lblNoSearch, this.cmbNoSearch, this.lblProcessSearch, this.cmbProcessSearch, this.lblNameSearch, this.cmbNameSearch, this.btnSearch, null, this.grdSearch }, 1190);
+            LayOut(this.pnlQty, new System.Windows.Forms.Control[] { this.imgQty, null, this.txtPc, this.txtWeight, null, this.btnQtySave, this.btnQtyClose }, 230);
+            LayOut(this.pnlPack, new System.Windows.Forms.Control[] { this.imgPack, null, this.txtPack, this.cmbPackUnit, null, this.txtQtyPerPack, this.cmbQtyPerPackUnit }, 250);
+            LayOut(this.panelLessItem, new System.Windows.Forms.Control[] { this.txtBagsLess, this.txtWtPerBagsLess, this.txtBagWtLess }, 330);
+            LayOut(this.pnllessBagWt, new System.Windows.Forms.Control[] { this.panelLessItem, null, this.grdBagWtLess, null, this.btnLessBagWtSave, this.btnLessBagWtClose }, 340);
+            LayOut(this.pnlMulLabour, new System.Windows.Forms.Control[] { this.cmbMLItemName, this.txtMLQty, this.txtMLPoint, this.txtMLRate, this.cmbMLPer, this.txtMLAmount, this.btnAddML, null, this.grdMulLabour, null, this.txtMLTotalLabour, this.button1 }, 620);
+            LayOut(this.pnlItemStock, new System.Windows.Forms.Control[] { this.imgItemStock, this.imgCloseItemStock, null, this.grdItemStock, null, this.txtItemStockTotal, this.txtItemStockTotalNet, null, this.btnItemStockSave, this.btnItemStockSaveAndClose, this.btnItemStockClose }, 520);
+            LayOut(this.pnlReceipe, new System.Windows.Forms.Control[] { this.cmbItemStock, this.lblLotItem, this.lblLotWeightText, this.lblLotQtyText, this.lblReqWtText, this.lblReqQtyText, null, this.grdRecipe, null, this.txtTotalWeight, this.txtTotalQty, this.txtDifferenceWt, this.txtDifferenceQty, null, this.btnUpdateTouch, this.btnAddProcessRecipe }, 600);
+            LayOut(this.pnlLot, new System.Windows.Forms.Control[] { this.imgLot, null, this.cmbItemNameNewLot, this.btnAddItemNewLot, this.txtLotNo, this.dtpLotDate, null, this.txtWeightLotNew, this.txtQtyLotNew, this.chkAuto, this.btnLotSave, this.btnLotClose, null, this.pnlReceipe }, 620);
+            LayOut(this.pnlNextProcess, new System.Windows.Forms.Control[] { this.imgNextProcess, null, this.cmbNextProcess, this.cmbNameNextProcess, this.btnSend }, 340);
+            LayOut(this.pnlSave, new System.Windows.Forms.Control[] { this.pictureBox2, null, this.btnWhatsapp1, this.btnWhatsAppAndPrint, null, this.btnSendSMS2, this.btnSendPdf, null, this.rbIssue, this.chkAddNew }, 300);
+            this.pbItemImage.Location = new System.Drawing.Point(5, 5);
+            this.pbItemImage.Size = new System.Drawing.Size(200, 200);
+            this.pnlImage.Controls.Add(this.pbItemImage);
+            this.pnlImage.Size = new System.Drawing.Size(210, 210);
+            LayOut(this.gbOpening, new System.Windows.Forms.Control[] { this.LBLOPENINGAMOUNT, this.LBLOPENINGAMOUNTCRDB, null, this.LBLOPENINGCASH, this.LBLOPENINGCASHCRDB, null, this.LBLOPENINGBANK, this.LBLOPENINGBANKCRDB }, 180);
+            LayOut(this.gbClosing, new System.Windows.Forms.Control[] { this.LBLRUNNINGCASH, this.LBLRUNNINGCASHCRDB, null, this.lblRunningCash1, this.lblRunningCash1CrDb, null, this.lblRunningBank, this.lblRunningBankCrDb }, 180);
+            // The popups over the lines' grids: each shows where the screen's code leaves it (the lot box under the lot
+            // number, the pack box moved to the line's row).
+            this.pnlQty.BorderStyle = this.pnlPack.BorderStyle = this.pnllessBagWt.BorderStyle = this.pnlMulLabour.BorderStyle = this.pnlItemStock.BorderStyle = this.pnlLot.BorderStyle = this.pnlNextProcess.BorderStyle = this.pnlSave.BorderStyle = this.pnlImage.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.pnlQty.Location = new System.Drawing.Point(560, 140);
+            this.pnlPack.Location = new System.Drawing.Point(560, 140);
+            this.pnllessBagWt.Location = new System.Drawing.Point(420, 140);
+            this.pnlMulLabour.Location = new System.Drawing.Point(500, 140);
+            this.pnlItemStock.Location = new System.Drawing.Point(200, 140);
+            this.pnlLot.Location = new System.Drawing.Point(110, 118);
+            this.pnlNextProcess.Location = new System.Drawing.Point(420, 300);
+            this.pnlImage.Location = new System.Drawing.Point(950, 140);
+            this.pnlSave.Location = new System.Drawing.Point(445, 250);
+            LayOut(this.pnlMain, new System.Windows.Forms.Control[] { this.pnlQty, this.pnlPack, this.pnllessBagWt, this.pnlMulLabour, this.pnlItemStock, this.pnlLot, this.pnlNextProcess, this.pnlImage, this.lblNo, this.txtNo, this.lblDate, this.dtpDate, this.lblProcess, this.cmbProcess, this.lblName, this.cmbKarigar, null, this.label1, this.cmbLotNo, this.btnAddItemLot, this.lblStatus, this.cmbStatus, this.lblProcessStatus, this.cmbProcessStatus, this.lblProcessShortcut, null, this.gbPayRecDetail, null, this.grdDetailsUdhar, null, this.lblTotal, this.txtTotalUdharGross, this.lblUddharNet, this.txtTotalUdharNet, this.txtTotalUdharQty, this.lblUddharAmount, this.txtTotalUdharAmount, null, this.grdDetailsJama, null, this.lblTotalJama, this.txtTotalJamaGross, this.lblJamaNet, this.txtTotalJamaNet, this.txtTotalJamaQty, this.lblJamaAmount, this.txtTotalJamaAmount, null, this.lblDiffGrossWt, this.txtDiffGross, this.lblDiffNet, this.txtDiffNet, this.txtDiffQty, this.lblDiffAmount, this.txtDiffAmount, this.cmbAmountPer, this.txtDueDays, null, this.txtKasarNet, this.txtKasarQty, this.txtKasarAmount, this.txtRemarks, this.gbOpening, this.gbClosing, null, this.btnSave, this.btnAddNew, this.btnCancel, this.btnExit, this.btnPrint, this.btnSendSMS, this.btnWhatsapp, this.chkPrintClosingBalance, this.chkUseWeightScale }, 1190);
+            this.pnlSearch.Location = new System.Drawing.Point(4, 27);
+            this.pnlMain.Location = new System.Drawing.Point(4, 56);
+            this.lblFormCaption.Location = new System.Drawing.Point(28, 4);
+            this.lblFormCaption.AutoSize = true;
+            LayOut(this, new System.Windows.Forms.Control[] { this.pnlSave, this.lblFormCaption, this.imgClose, this.imgMin, this.pnlSearch, this.pnlMain }, 1198);
+            this.ClientSize = new System.Drawing.Size(1198, this.pnlMain.Bottom + 4);
             this.imgMin.Click += new System.EventHandler(this.imgMin_Click);
             this.imgClose.Click += new System.EventHandler(this.imgClose_Click);
             this.btnCancel.Click += new System.EventHandler(this.btnCancel_Click);
@@ -1525,16 +1670,25 @@ namespace FentaNia.LanvaRio
             this.chkUseWeightScale.CheckedChanged += new System.EventHandler(this.chkUseWeightScale_CheckedChanged);
             this.timer1.Tick += new System.EventHandler(this.timer1_Tick);
             this.txtWeightLotNew.Leave += new System.EventHandler(this.txtWeightLot_Leave);
+            this.cmbProcess.Leave += new System.EventHandler(this.cmbProcess_Leave);
+            this.cmbKarigar.Leave += new System.EventHandler(this.cmbName_Leave);
+            this.cmbType.Leave += new System.EventHandler(this.cmbInOut_Leave);
+            this.pictureBox2.Click += new System.EventHandler(this.pictureBox2_Click);
         }
 
-        // Places a container's controls one after another in rows of its width and sizes it to hold them.
-        private static void LayOut(System.Windows.Forms.Control parent, System.Windows.Forms.Control[] children)
+        // Places a container's controls one after another in rows of the given width (a null starts a new row, one placed
+        // by hand keeps its place), a picture as a 23-pixel icon and a label, button or check box at least as wide as its
+        // caption, and sizes the container to hold them.
+        private static void LayOut(System.Windows.Forms.Control parent, System.Windows.Forms.Control[] children, int width = 600)
         {
-            int x = 6, y = 20, rowHeight = 0, width = parent is System.Windows.Forms.Form ? 1000 : 600;
+            int x = 6, y = parent is System.Windows.Forms.GroupBox ? 20 : parent is FentaNia.CollapsiblePanel.CollapsiblePanel ? 32 : 6, rowHeight = 0;
             foreach (System.Windows.Forms.Control c in children)
             {
-                if (c is System.Windows.Forms.DataGridView) c.Size = new System.Drawing.Size(width - 12, 160);
-                if (x + c.Width > width && x > 6) { x = 6; y += rowHeight + 6; rowHeight = 0; }
+                if (c != null && !c.Location.IsEmpty) { parent.Controls.Add(c); continue; }
+                if (c is System.Windows.Forms.PictureBox) c.Size = new System.Drawing.Size(23, 23);
+                if (c is System.Windows.Forms.ButtonBase || c is System.Windows.Forms.Label) c.Width = System.Math.Max(c.Width, System.Windows.Forms.TextRenderer.MeasureText(c.Text, c.Font).Width + (c is System.Windows.Forms.Label ? 4 : 24));
+                if (c == null || x + c.Width > width && x > 6) { x = 6; y += rowHeight + 6; rowHeight = 0; }
+                if (c == null) continue;
                 c.Location = new System.Drawing.Point(x, y);
                 x += c.Width + 6;
                 rowHeight = System.Math.Max(rowHeight, c.Height);

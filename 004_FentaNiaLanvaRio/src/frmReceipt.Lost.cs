@@ -254,11 +254,17 @@ namespace FentaNia.LanvaRio
             this.mnuboth = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuboth.Name = "mnuboth";
             this.gcRecID.Name = "gcRecID";
+            this.gcRecID.HeaderText = "Rec ID";
             this.gcRecID.DataPropertyName = "RecID";
             this.gcRecID.Visible = false;
             this.gcEdit.Name = "gcEdit";
+            this.gcEdit.HeaderText = "Edit";
+            this.gcEdit.Image = global::FentaNia.LanvaRio.Properties.Resources.Edit;
             this.gcPayecDelete.Name = "gcPayecDelete";
+            this.gcPayecDelete.HeaderText = "Delete";
+            this.gcPayecDelete.Image = global::FentaNia.LanvaRio.Properties.Resources.Inactive;
             this.gcIsActive.Name = "gcIsActive";
+            this.gcIsActive.HeaderText = "Is Active";
             this.gcIsActive.DataPropertyName = "IsActive";
             this.gcIsActive.Visible = false;
             this.gcRecNo.Name = "gcRecNo";
@@ -272,15 +278,20 @@ namespace FentaNia.LanvaRio
             this.gcNote.Name = "gcNote";
             this.gcNote.DataPropertyName = "Note";
             this.gcPrint.Name = "gcPrint";
+            this.gcPrint.HeaderText = "Print";
+            this.gcPrint.Image = global::FentaNia.LanvaRio.Properties.Resources.print;
             this.grdSearch.AutoGenerateColumns = false;
             this.grdSearch.AllowUserToAddRows = false;
             this.grdSearch.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] { this.gcRecID, this.gcEdit, this.gcPayecDelete, this.gcIsActive, this.gcRecNo, this.gcDt, this.gcName, this.gcTotalAmt, this.gcNote, this.gcPrint });
             this.gcPayRec.Name = "gcPayRec";
+            this.gcPayRec.HeaderText = "Pay Rec";
             this.gcPayRec.DataPropertyName = "PayRec";
             this.gcPayRec.Visible = false;
             this.gcPayRecName.Name = "gcPayRecName";
+            this.gcPayRecName.HeaderText = "Pay/Rec";
             this.gcPayRecName.DataPropertyName = "PayRecName";
             this.gcPayMode.Name = "gcPayMode";
+            this.gcPayMode.HeaderText = "Pay Mode";
             this.gcPayMode.DataPropertyName = "PayMode";
             this.gcPayMode.Visible = false;
             this.gcType.Name = "gcType";
@@ -290,9 +301,12 @@ namespace FentaNia.LanvaRio
             this.gcRemarks.Name = "gcRemarks";
             this.gcRemarks.DataPropertyName = "Remarks";
             this.gcBankAccID.Name = "gcBankAccID";
+            this.gcBankAccID.HeaderText = "Bank Acc ID";
             this.gcBankAccID.DataPropertyName = "BankAccID";
             this.gcBankAccID.Visible = false;
             this.gcDelete.Name = "gcDelete";
+            this.gcDelete.HeaderText = "Delete";
+            this.gcDelete.Image = global::FentaNia.LanvaRio.Properties.Resources.Inactive;
             this.grdPayRec.AutoGenerateColumns = false;
             this.grdPayRec.AllowUserToAddRows = false;
             this.grdPayRec.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] { this.gcPayRec, this.gcPayRecName, this.gcPayMode, this.gcType, this.gcAmount, this.gcRemarks, this.gcBankAccID, this.gcDelete });
@@ -300,17 +314,93 @@ namespace FentaNia.LanvaRio
             this.pnlKasar.Visible = false;
             this.pnlHint.Visible = false;
             this.pnlSave.Visible = false;
-            LayOut(this.pnlBank, new System.Windows.Forms.Control[] { this.label2, this.cmbBank });
-            LayOut(this.gbPayRecDetail, new System.Windows.Forms.Control[] { this.lblPayRec, this.cmbPayRec, this.lblType, this.cmbType, this.pnlBank, this.lblAmount, this.txtAmount, this.lblRemarks, this.txtRemarks, this.btnAddDetail, this.grdPayRec });
-            LayOut(this.gbHavalo, new System.Windows.Forms.Control[] { this.chkHavalo, this.lblHavaloName, this.cmbHavalo });
-            LayOut(this.gbRunning, new System.Windows.Forms.Control[] { this.LBLRUNNINGCASH, this.lblRunningCashCrDb, this.lblRunningBank, this.lblRunningBankCrDb, this.LBLRUNNINGAMOUNT, this.lblRunningAmountCrDb });
-            LayOut(this.gbClosing, new System.Windows.Forms.Control[] { this.LBLCLOSINGCASH, this.LBLCLOSINGCASHCRDB, this.LBLCLOSINGBANK, this.LBLCLOSINGBANKCRDB, this.LBLCLOSINGAMOUNT, this.LBLCLOSINGAMOUNTCRDB });
-            LayOut(this.pnlKasar, new System.Windows.Forms.Control[] { this.label32, this.txtCashKasar, this.label33, this.txtBankKasar, this.btnKasarSave, this.btnKasarClose });
-            LayOut(this.pnlHint, new System.Windows.Forms.Control[] { this.label8, this.cmbHintList });
-            LayOut(this.pnlSave, new System.Windows.Forms.Control[] { this.label13, this.chkAddNew, this.btnPrint1, this.btnWhatsAppAndPrint, this.btnSendPdf, this.btnSendSMS2, this.btnWhatsapp1, this.pictureBox2 });
-            LayOut(this.pnlSearch, new System.Windows.Forms.Control[] { this.btnSearch, this.grdSearch, this.cmbNameSearch, this.lblNameSearch, this.cmbRecNoSearch, this.lblNoSearch, this.lblFromDateSearch, this.dtpFromDate, this.lblToDateSearch, this.dtpToDate, this.btnLoadMore });
-            LayOut(this.pnlMain, new System.Windows.Forms.Control[] { this.lblNo, this.txtNo, this.lblVoucherNo, this.cmbVouNo, this.lblDate, this.dtpDate, this.lblName, this.cmbName, this.btnAddCustomer, this.lblJamaUdhar, this.gbPayRecDetail, this.gbHavalo, this.lblKasarAmount, this.txtKasarAmount, this.btnKasarAdd, this.lblMainRemarks, this.txtNote, this.btnHint, this.lblAmtInWord, this.txtTotalAmount, this.chkPrintClosingBalance, this.gbRunning, this.gbClosing, this.imgBarcode, this.lblBarcode1, this.btnSave, this.btnAddNew, this.btnCancel, this.btnPrint, this.btnSendSMS, this.btnSendSMS1, this.btnWhatsapp, this.btnExit, this.pnlKasar, this.pnlHint, this.pnlSave });
-            LayOut(this, new System.Windows.Forms.Control[] { this.imgMin, this.imgIcon, this.imgBottomLine, this.imgRightLine, this.imgBottomRightCorner, this.imgBottomLeftCorner, this.imgLeftLine, this.imgClose, this.imgTitle, this.pnlSearch, this.pnlMain, this.lblFormCaption });
+            this.pnlBank.Visible = false;
+            this.btnSendSMS1.Visible = false;
+            this.btnSearch.Text = "Search";
+            this.btnLoadMore.Text = "Load More";
+            this.pnlSearch.HeaderText = "Search";
+            this.pnlSearch.Collapse = true;
+            this.lblVoucherNo.Text = "Voucher No";
+            this.btnAddCustomer.Text = "Add Customer";
+            this.gbPayRecDetail.Text = "Pay Rec Detail";
+            this.lblPayRec.Text = "Pay/Rec";
+            this.label2.Text = "Bank";
+            this.btnAddDetail.Text = "Add Detail";
+            this.gbHavalo.Text = "Havalo";
+            this.lblKasarAmount.Text = "Kasar Amount";
+            this.btnKasarAdd.Text = "Add Kasar";
+            this.btnHint.Text = "Hint";
+            this.lblBarcode1.Text = "Barcode";
+            this.LBLRUNNINGCASH.Text = this.LBLCLOSINGCASH.Text = "Cash";
+            this.lblRunningBank.Text = this.LBLCLOSINGBANK.Text = "Bank";
+            this.LBLRUNNINGAMOUNT.Text = this.LBLCLOSINGAMOUNT.Text = "Amount";
+            this.btnSave.Text = "Save";
+            this.btnAddNew.Text = "Add New";
+            this.btnCancel.Text = "Cancel";
+            this.btnExit.Text = "Exit";
+            this.btnPrint.Text = "Print";
+            this.btnSendSMS.Text = "Send SMS";
+            this.btnSendSMS1.Text = "Send SMS";
+            this.btnWhatsapp.Text = "WhatsApp";
+            this.label32.Text = "Cash Kasar";
+            this.label33.Text = "Bank Kasar";
+            this.btnKasarSave.Text = "Save";
+            this.btnKasarClose.Text = "Close";
+            this.label8.Text = "Hint";
+            this.label13.Text = "Record Saved Successfully...";
+            this.btnPrint1.Text = "Print";
+            this.btnWhatsAppAndPrint.Text = "WhatsApp And Print";
+            this.btnWhatsapp1.Text = "WhatsApp";
+            this.btnSendSMS2.Text = "Send SMS";
+            this.btnSendPdf.Text = "Send PDF";
+            this.chkAddNew.Text = "Click Add New Button";
+            this.cmbName.Width = this.txtNote.Width = 300;
+            this.cmbNameSearch.Width = 200;
+            this.LBLRUNNINGCASH.Width = this.lblRunningBank.Width = this.LBLRUNNINGAMOUNT.Width = this.LBLCLOSINGCASH.Width = this.LBLCLOSINGBANK.Width = this.LBLCLOSINGAMOUNT.Width = 50;
+            this.lblAmtInWord.Width = 500;
+            this.grdSearch.Size = new System.Drawing.Size(858, 300);
+            // The detail line: captions over their boxes, the remarks box at the place and width cmbType_SelectedIndexChanged
+            // gives it (409 without the bank box, 556 beside it), the line's grid under them.
+            this.lblPayRec.Location = new System.Drawing.Point(6, 30);
+            this.cmbPayRec.Location = new System.Drawing.Point(6, 53);
+            this.lblType.Location = new System.Drawing.Point(112, 30);
+            this.cmbType.Location = new System.Drawing.Point(112, 53);
+            this.lblAmount.Location = new System.Drawing.Point(218, 30);
+            this.txtAmount.Location = new System.Drawing.Point(218, 53);
+            this.txtAmount.Size = new System.Drawing.Size(185, 20);
+            this.pnlBank.Location = new System.Drawing.Point(409, 30);
+            this.pnlBank.Size = new System.Drawing.Size(141, 45);
+            this.cmbBank.Location = new System.Drawing.Point(0, 23);
+            this.cmbBank.Width = 141;
+            this.pnlBank.Controls.AddRange(new System.Windows.Forms.Control[] { this.label2, this.cmbBank });
+            this.lblRemarks.Location = new System.Drawing.Point(556, 30);
+            this.txtRemarks.Location = new System.Drawing.Point(409, 53);
+            this.txtRemarks.Size = new System.Drawing.Size(363, 20);
+            this.btnAddDetail.Location = new System.Drawing.Point(778, 51);
+            this.grdPayRec.Location = new System.Drawing.Point(6, 82);
+            this.grdPayRec.Size = new System.Drawing.Size(848, 150);
+            this.gbPayRecDetail.Controls.AddRange(new System.Windows.Forms.Control[] { this.pnlBank, this.lblPayRec, this.cmbPayRec, this.lblType, this.cmbType, this.lblAmount, this.txtAmount, this.lblRemarks, this.txtRemarks, this.btnAddDetail, this.grdPayRec });
+            this.gbPayRecDetail.Size = new System.Drawing.Size(860, 240);
+            LayOut(this.gbHavalo, new System.Windows.Forms.Control[] { this.chkHavalo, this.lblHavaloName, this.cmbHavalo }, 420);
+            LayOut(this.gbRunning, new System.Windows.Forms.Control[] { this.LBLRUNNINGCASH, this.lblRunningCashCrDb, null, this.lblRunningBank, this.lblRunningBankCrDb, this.LBLRUNNINGAMOUNT, this.lblRunningAmountCrDb }, 350);
+            LayOut(this.gbClosing, new System.Windows.Forms.Control[] { this.LBLCLOSINGCASH, this.LBLCLOSINGCASHCRDB, null, this.LBLCLOSINGBANK, this.LBLCLOSINGBANKCRDB, this.LBLCLOSINGAMOUNT, this.LBLCLOSINGAMOUNTCRDB }, 350);
+            LayOut(this.pnlKasar, new System.Windows.Forms.Control[] { this.label32, this.txtCashKasar, null, this.label33, this.txtBankKasar, null, this.btnKasarSave, this.btnKasarClose }, 230);
+            LayOut(this.pnlHint, new System.Windows.Forms.Control[] { this.label8, this.cmbHintList }, 240);
+            LayOut(this.pnlSave, new System.Windows.Forms.Control[] { this.label13, this.pictureBox2, null, this.btnPrint1, this.btnWhatsAppAndPrint, null, this.btnWhatsapp1, this.btnSendSMS2, this.btnSendPdf, null, this.chkAddNew }, 360);
+            LayOut(this.pnlSearch, new System.Windows.Forms.Control[] { this.lblNameSearch, this.cmbNameSearch, this.lblNoSearch, this.cmbRecNoSearch, null, this.lblFromDateSearch, this.dtpFromDate, this.lblToDateSearch, this.dtpToDate, this.btnSearch, null, this.grdSearch, null, this.btnLoadMore }, 870);
+            this.pnlKasar.BorderStyle = this.pnlHint.BorderStyle = this.pnlSave.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.pnlKasar.Location = new System.Drawing.Point(112, 250);
+            this.pnlHint.Location = new System.Drawing.Point(420, 280);
+            this.pnlSave.Location = new System.Drawing.Point(259, 206);
+            this.lblJamaUdhar.Size = new System.Drawing.Size(300, 30);
+            this.chkPrintClosingBalance.AutoSize = true;
+            this.btnExit.Tag = this.btnSendSMS.Tag = this.btnSendSMS1.Tag = this.btnWhatsapp.Tag = "*";
+            LayOut(this.pnlMain, new System.Windows.Forms.Control[] { this.pnlKasar, this.pnlHint, this.lblJamaUdhar, null, this.lblNo, this.txtNo, this.lblVoucherNo, this.cmbVouNo, this.lblDate, this.dtpDate, null, this.lblName, this.cmbName, this.btnAddCustomer, null, this.gbPayRecDetail, null, this.lblKasarAmount, this.txtKasarAmount, this.btnKasarAdd, this.lblMainRemarks, this.txtNote, this.btnHint, null, this.txtTotalAmount, this.lblAmtInWord, null, this.gbHavalo, this.chkPrintClosingBalance, null, this.gbRunning, this.gbClosing, this.imgBarcode, this.lblBarcode1, null, this.btnAddNew, this.btnSave, this.btnCancel, this.btnExit, this.btnSendSMS, this.btnPrint, this.btnSendSMS1, this.btnWhatsapp }, 870);
+            this.pnlSearch.Location = new System.Drawing.Point(4, 27);
+            this.pnlMain.Location = new System.Drawing.Point(4, 56);
+            this.lblFormCaption.Location = new System.Drawing.Point(28, 4);
+            this.lblFormCaption.AutoSize = true;
+            LayOut(this, new System.Windows.Forms.Control[] { this.pnlSave, this.lblFormCaption, this.imgClose, this.imgMin, this.imgIcon, this.pnlSearch, this.pnlMain, this.imgBottomLine, this.imgRightLine, this.imgBottomRightCorner, this.imgBottomLeftCorner, this.imgLeftLine, this.imgTitle }, 878);
             this.imgMin.Click += new System.EventHandler(this.imgMin_Click);
             this.imgClose.Click += new System.EventHandler(this.imgClose_Click);
             this.btnCancel.Click += new System.EventHandler(this.btnCancel_Click);
@@ -393,24 +483,29 @@ namespace FentaNia.LanvaRio
             this.txtCashKasar.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.TextBox_KeyPressForTwoDigit);
             this.txtBankKasar.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.TextBox_KeyPressForTwoDigit);
             this.Text = "Receipt";
-            this.ClientSize = new System.Drawing.Size(1000, 700);
+            this.ClientSize = new System.Drawing.Size(878, this.pnlMain.Bottom + 4);
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
         }
 
-        // Places a container's controls one after another in rows of its width and sizes it to hold them.
-        private static void LayOut(System.Windows.Forms.Control parent, System.Windows.Forms.Control[] children)
+        // Places a container's controls one after another in rows of the given width (a null starts a new row, one placed
+        // by hand keeps its place), a picture as a 23-pixel icon and a label, button or check box at least as wide as its
+        // caption, and sizes the container to hold them.
+        private static void LayOut(System.Windows.Forms.Control parent, System.Windows.Forms.Control[] children, int width = 600)
         {
-            int x = 6, y = 20, rowHeight = 0, width = parent is System.Windows.Forms.Form ? 1000 : 600;
+            int x = 6, y = parent is System.Windows.Forms.GroupBox ? 20 : parent is FentaNia.CollapsiblePanel.CollapsiblePanel ? 32 : 6, rowHeight = 0;
             foreach (System.Windows.Forms.Control c in children)
             {
-                if (c is System.Windows.Forms.DataGridView) c.Size = new System.Drawing.Size(width - 12, 160);
-                if (x + c.Width > width && x > 6) { x = 6; y += rowHeight + 6; rowHeight = 0; }
+                if (c != null && !c.Location.IsEmpty) { parent.Controls.Add(c); continue; }
+                if (c is System.Windows.Forms.PictureBox) c.Size = new System.Drawing.Size(23, 23);
+                if (c is System.Windows.Forms.ButtonBase || c is System.Windows.Forms.Label) c.Width = System.Math.Max(c.Width, System.Windows.Forms.TextRenderer.MeasureText(c.Text, c.Font).Width + (c is System.Windows.Forms.Label ? 4 : 24));
+                if (c == null || x + c.Width > width && x > 6) { x = 6; y += rowHeight + 6; rowHeight = 0; }
+                if (c == null) continue;
                 c.Location = new System.Drawing.Point(x, y);
                 x += c.Width + 6;
                 rowHeight = System.Math.Max(rowHeight, c.Height);
                 parent.Controls.Add(c);
             }
-            if (!(parent is System.Windows.Forms.Form)) parent.Size = new System.Drawing.Size(width, y + rowHeight + 8);
+            if (!(parent is System.Windows.Forms.Form) && !(parent is System.Windows.Forms.TabPage)) parent.Size = new System.Drawing.Size(width, y + rowHeight + 8);
         }
     }
 }
