@@ -199,6 +199,11 @@ UPDATE CompanySetting SET EInvoiceAPIURL = 'http://127.0.0.1:8026/einvoice', EIn
   FTPURL = 'ftp://127.0.0.1:2121/', FTPUN = 'anonymous', FTPPWD = 'fentania@localhost', FTPImageBaseUrl = 'http://127.0.0.1:8027/',
   ORG_ID = 'ORG1', GSTUserID = 'demo', GSTUserPSWD = 'demo', EinvoiceTokenEmailID = 'owner@localhost';
 UPDATE Company SET GSTNo = '24AAAAA0000A1Z5' WHERE GSTNo = '';
+-- #32 the SMS texts Company Setting shows by default (the login puts them over GV's own).
+UPDATE CompanySetting SET BillSMSTemplate = 'Dear Sir,By your order,goods as per bill of Rs.<Amount> has been dispatched on <Date> in,<Company>, Mo. <Mob>',
+  PSMSTemplate = 'Dear Sir,Cash Payment,of Rs.<Amount>is Paid from <Date>Dt.<Company>,Mo.<Mob>',
+  RSMSTemplate = 'Dear Sir,Cash Receipt,of Rs.<Amount>is received from <Date>Dt.<Company>,Mo.<Mob>',
+  KarigarSMSTemplate = 'A Karigar <Receipt> No:<Num> generated from <Company> Net:<NetWt> Qty:<Qty> Amount: <Amount>';
 
 -- Pages whose rights frmUser sets (ModuleID = the page number the screens pass to UserMgmt.GetUserRightsforPage, named as
 -- the screen titles itself) and the dashboard panels (WidgetID = the panel's Tag).
