@@ -162,8 +162,36 @@ namespace FentaNia.Tests
             form.Close();
         }
 
-        // J18: a sale saved with "Generate E Invoice" ticked (a double-entry company with the e-invoice feature) sends the bill to
-        // the e-invoice stand-in and keeps the IRN it gives back on the bill.
+        // J16: a saved sale's Send SMS (the company holding an SMS pack) reaches the SMS gateway with the company's sale text and the
+        // bill's amount.
+        [Fact]
+        public void SaleSmsReachesTheGatewayWithItsAmount()
+        {
+            string mobile = "97" + (DateTime.Now.Ticks % 100000000).ToString("00000000");
+            long party = NewRow("INSERT INTO Customer (CustName, CustType, CompID, IsActive, Mobile) VALUES (@p0, 34, 1, 1, @p1)", Name(), mobile);
+            long ring = NewItem();
+            Scalar("UPDATE CompanySetting SET RemainingMsg = 1 WHERE CompID = 1");
+            try { StartUiTests.LogIn(); }
+            finally { Scalar("UPDATE CompanySetting SET RemainingMsg = 0 WHERE CompID = 1"); }
+            frmBill form = OpenBill(25);
+            List<string> shown = StartUiTests.AnswerMessages(() =>
+            {
+                Find<ComboBox>(form, "cmbName").SelectedValue = party;
+                AddLine(form, ring, "4", "10");
+                Click(form, "btnSave_Click");
+                Find<ComboBox>(form, "cmbNameSearch").SelectedValue = party;
+                Click(form, "btnSearch_Click");
+                OpenFound(form, "gcBillNoSearch");
+                Click(form, "btnSendSMS_Click");
+            });
+            form.Close();
+            Assert.Equal(new[] { "SMS send successfully.||" }, shown);
+            string sms = System.IO.File.ReadLines((Environment.GetEnvironmentVariable("FENTANIA_STUBS_DATA") ?? "/tmp/fentania-stubs") + "/sms-outbox.jsonl").Last(l => l.Contains(mobile));
+            Assert.StartsWith("Dear Sir,By your order,goods as per bill of Rs.40", Newtonsoft.Json.Linq.JObject.Parse(sms)["message"].ToString());
+        }
+
+        // J18: a sale saved with "Generate E Invoice" and "Generate E WayBill" ticked (a double-entry company with the e-invoice and
+        // e-way bill features) sends the bill to the e-invoice stand-in and keeps the IRN and the e-way bill number it gives back.
         [Fact]
         public void SaleWithGenerateEInvoiceGetsAnIrn()
         {
@@ -174,7 +202,7 @@ namespace FentaNia.Tests
             var before = typeof(GV).GetFields(BindingFlags.Static | BindingFlags.Public).Where(f => !f.IsInitOnly && !f.IsLiteral).ToDictionary(f => f, f => f.GetValue(null));
             // The seed company set up for double entry (feature 63) and e-invoices (185), as frmCompanySetting saves them, with a
             // number prefix of its own for sale invoices (invoice type 2), so that the bill number is new to the stand-in.
-            Scalar("UPDATE CompanySetting SET CompanyFeatures = INSERT(INSERT(REPEAT('0', 250), 185, 1, '1'), 63, 1, '1'), Rateinline = '1' WHERE CompID = 1");
+            Scalar("UPDATE CompanySetting SET CompanyFeatures = INSERT(INSERT(REPEAT('0', 250), 185, 2, '11'), 63, 1, '1'), Rateinline = '1' WHERE CompID = 1");
             string prefix = Name().Substring(0, 6);
             Scalar("INSERT INTO tblPrefixMaster (TypeID, CompanyID, Prefix, FNo) VALUES (2, 1, @p0, 1)", prefix);
             List<string> shown;
@@ -191,6 +219,7 @@ namespace FentaNia.Tests
                     AddLine(form, ring, "2", "10");
                     AddLine(form, chain, "3", "20");
                     Find<CheckBox>(form, "chkGenerateIRN").Checked = true;
+                    Find<CheckBox>(form, "chkGenerateEWayBill").Checked = true;
                     Click(form, "btnSave_Click");
                 });
                 form.Close();
@@ -204,6 +233,7 @@ namespace FentaNia.Tests
             Assert.Empty(shown);
             Assert.Equal(prefix + "001", Convert.ToString(Scalar("SELECT BillNo FROM Bill WHERE CustID = @p0", party)));
             Assert.Equal(64, Convert.ToString(Scalar("SELECT IRNNo FROM Bill WHERE CustID = @p0", party)).Length);
+            Assert.Matches("^[0-9]{12}$", Convert.ToString(Scalar("SELECT EWayBillNo FROM Bill WHERE CustID = @p0", party)));
         }
 
         // J18: a GST purchase invoice of two items (frmEAInvoice as frmMainPro's Purchase menu opens it) is saved, found by its search,

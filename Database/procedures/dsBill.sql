@@ -483,7 +483,9 @@ END //
 -- What an e-invoice (IRN) request is built from (frmEAInvoiceJson, frmBill), from the active sales and sale returns of Bill.
 -- Type 0: the list to tick (those without an IRN yet). Type 1: 0 the bills of InvoiceIDs (a comma list) with the buyer, 1 their
 -- lines. InvoiceType is the bill's double-entry invoice type (frmBill: 2 sale, 14 sale return); tax is IGST between states, else
--- half each as SGST and CGST.
+-- half each as SGST and CGST. Each line carries its bill's transport as the e-way bill reads it (frmEAInvoiceJson.GenerateEWayBillJson
+-- takes it from the line at the bill's index): the bill's transporter (group 46) and his GSTIN; Distance 0, which the e-way bill API
+-- works out from the PIN codes (no screen keeps a distance or a vehicle), a regular (R) vehicle.
 CREATE OR REPLACE PROCEDURE USP_EAGetInvoiceWithDetailByIDJson(IN Type INT, IN InvoiceIDs VARCHAR(2000), IN CompanyID INT)
 BEGIN
   IF Type = 0 THEN
@@ -503,9 +505,11 @@ BEGIN
     SELECT d.BillID AS InvoiceID, d.SrNo, IFNULL(i.ItemName, '') AS ItemName, IFNULL(i.HSNCode, '') AS HSNCode, d.TotalQty AS Pairs,
       IFNULL(mu.MUName, '') AS MUName, d.ItemAmount AS Amount, d.TaxPer AS LocalTaxper,
       IF(IFNULL(s.StateCode, '') <> co.StateCode, d.TaxAmt, 0) AS IGSTAmount, IF(IFNULL(s.StateCode, '') <> co.StateCode, 0, d.TaxAmt / 2) AS SGSTCGSTAmount,
-      d.ItemAmount + d.TaxAmt AS ItemValue
+      d.ItemAmount + d.TaxAmt AS ItemValue, 0 AS Distance, IFNULL(tr.GSTIN, '') AS TransporterGSTIN, IFNULL(tr.CustName, '') AS TransporterName,
+      '' AS VehNo, 'R' AS VehType
     FROM BillDetail d JOIN Bill b ON b.BillID = d.BillID JOIN Company co ON co.CompID = b.CompID LEFT JOIN Customer c ON c.CustID = b.CustID
       LEFT JOIN State s ON s.StateID = c.StateID LEFT JOIN ItemMaster i ON i.ItemID = d.ItemID LEFT JOIN MU mu ON mu.MUID = d.MUID
+      LEFT JOIN Customer tr ON tr.CustID = b.TranspoterID
     WHERE FIND_IN_SET(d.BillID, REPLACE(InvoiceIDs, ' ', '')) AND b.CompID = CompanyID ORDER BY d.BillID, d.SrNo;
   END IF;
 END //

@@ -100,10 +100,10 @@ def eway_bill(req):
         errors.append("Irn " + irn + " is not known")
     try:
         distance = int(req.get("Distance"))
-        if distance <= 0:
+        if not 0 <= distance <= 4000:
             raise ValueError
     except (TypeError, ValueError):
-        errors.append("Distance must be a whole number of km above 0")
+        errors.append("Distance must be a whole number of km from 0 to 4000")
     if errors:
         return failure("E-way bill request is not valid", errors)
     rec = STATE["irns"][irn]
@@ -112,7 +112,8 @@ def eway_bill(req):
     seed = "|".join([irn, str(distance), str(req.get("TransDocNo") or ""), str(req.get("VehNo") or "")])
     ewb_no = 10 ** 11 + int(hashlib.sha256(seed.encode()).hexdigest()[:16], 16) % (9 * 10 ** 11)
     now = datetime.datetime.now()
-    valid_till = (now + datetime.timedelta(days=math.ceil(distance / 200))).replace(hour=23, minute=59, second=0)
+    # Distance 0: the portal works it out from the PIN codes of dispatch and delivery; the stand-in takes one day's journey.
+    valid_till = (now + datetime.timedelta(days=max(1, math.ceil(distance / 200)))).replace(hour=23, minute=59, second=0)
     rec.update({"EwbNo": ewb_no, "EwbDt": now.strftime(FMT), "EwbValidTill": valid_till.strftime(FMT)})
     alert = "" if str(req.get("VehNo") or "").strip() else "Part-B is not given: vehicle number is missing"
     return {"data": {"EwbNo": ewb_no, "EwbDt": rec["EwbDt"], "EwbValidTill": rec["EwbValidTill"]}, "alert": alert, "error": None}
