@@ -96,6 +96,26 @@ namespace FentaNia.Tests
             Assert.Equal("400 " + GV.CrTerm, shown[b]);
         }
 
+        // J35: Due List's WhatsApp (Reports > Due List): the ticked party is sent the reminder and its last WhatsApp date is stamped.
+        [Fact]
+        public void DueListWhatsAppStampsThePartysDate()
+        {
+            StartUiTests.LogIn();
+            long a = NewRow("INSERT INTO Customer (CustName, CustType, CompID, Mobile) VALUES (@p0, 34, @p1, '9876500032')", Name(), Comp);
+            SaveBill(25, a, NewItem(Name()), 500, 0);
+            Scalar("UPDATE Customer SET LastWhatsappDate = NULL WHERE CompID = @p0", Comp); // no reminder went out in the last minutes
+            CommonFunctions.wSender = new WhatsApp.WhatsAppSender(); // as Program.Main makes it
+            Open(new frmDueList(), f =>
+            {
+                Ui.Call(f, "btnSearch_Click", null, EventArgs.Empty);
+                DataGridView grid = f.Controls.Find("grdDetails", true).OfType<DataGridView>().First();
+                grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToInt64(r.Cells["gcCustID"].Value) == a).Cells["gcChkSMS"].Value = true;
+                f.Controls.Find("txtMessage", true).First().Text = "Dear <CUSTNAME>, <AMOUNT> is due";
+                Ui.Call(f, "btnWhatsapp_Click", null, EventArgs.Empty);
+            });
+            Assert.Equal(DateTime.Today, Convert.ToDateTime(Scalar("SELECT LastWhatsappDate FROM Customer WHERE CustID = @p0", a)).Date);
+        }
+
         // J41: GSTR-2 B2B lists a purchase from a registered supplier with its tax; Export writes the three sheets to .xlsx.
         [Fact]
         public void Gstr2ShowsThePurchaseAndExportsXlsx()

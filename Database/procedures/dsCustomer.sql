@@ -435,7 +435,7 @@ END //
 -- When the due-list reminders last went out on WhatsApp (company) and to each party.
 CREATE OR REPLACE PROCEDURE USP_GetLastWhatsappTime(IN CompID INT)
 BEGIN
-  SELECT MAX(c.LastWhatsappDate) AS LastWhatsappTime FROM Customer c WHERE c.CompID = CompID;
+  SELECT IFNULL(MAX(c.LastWhatsappDate), '1900-01-01') AS LastWhatsappTime FROM Customer c WHERE c.CompID = CompID;
 END //
 
 CREATE OR REPLACE PROCEDURE USP_UpdateLastWhatsappTime(IN LastWhatsappTime DATETIME, IN CompID BIGINT)
@@ -443,10 +443,13 @@ BEGIN
   UPDATE Customer c SET c.LastWhatsappDate = LastWhatsappTime WHERE c.CompID = CompID AND c.LastWhatsappDate IS NULL;
 END //
 
--- WhatsappDateString: "CustID,CustID,..." of the parties just sent a reminder.
-CREATE OR REPLACE PROCEDURE USP_UpdateLastWhatsappDate(IN WhatsappDateString VARCHAR(8000))
+-- WhatsappDateString: the parties just sent a reminder as frmDueList serializes them, a JSON list of customers, each with its
+-- CustID and LastWhatsappDate.
+CREATE OR REPLACE PROCEDURE USP_UpdateLastWhatsappDate(IN WhatsappDateString LONGTEXT)
 BEGIN
-  UPDATE Customer c SET c.LastWhatsappDate = NOW() WHERE FIND_IN_SET(c.CustID, REPLACE(WhatsappDateString, ' ', ''));
+  UPDATE Customer c JOIN JSON_TABLE(WhatsappDateString, '$[*]' COLUMNS (CustID BIGINT PATH '$.CustID',
+      LastWhatsappDate VARCHAR(40) PATH '$.LastWhatsappDate')) j ON j.CustID = c.CustID
+  SET c.LastWhatsappDate = STR_TO_DATE(LEFT(j.LastWhatsappDate, 19), '%Y-%m-%dT%H:%i:%s');
 END //
 
 -- frmAccount's (General Account) list: the same rows as frmAccountKarigar's, from the same parameters.
