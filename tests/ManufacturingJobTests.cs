@@ -338,6 +338,30 @@ namespace FentaNia.Tests
             Assert.Equal(5m, Stock(item));
         }
 
+        [Fact] // J28: a kasar typed on the receipt (leaving the Kasar box) counts in the Wt Diff and the Loss the entry shows and saves.
+        public void KasarTypedOnTheReceiptCountsInWtDiffAndLoss()
+        {
+            StartUiTests.LogIn("ultiowner");
+            long k = NewRow("INSERT INTO Customer (CustName, CustType, CompID) VALUES (@p0, 3, @p1)", Name(), GV.CompanyID);
+            Scalar("INSERT INTO ProcessCustMap (CustID, ProcessID) VALUES (@p0, 2)", k);
+            long item = NewRow("INSERT INTO ItemMaster (ItemName, CatID, CompID) VALUES (@p0, 1, @p1)", Name(), GV.CompanyID);
+            Scalar("INSERT INTO ItemStock (ItemID, Date, RefType, Net, Gross, Qty, CompID) VALUES (@p0, @p1, 21, 5, 5, 1, @p2)", item, DateTime.Today, GV.CompanyID);
+            GM.RefreshInitialTable(true, true, true, true, true, false);
+            frmWaxSetting f = OpenDieCutting();
+            Find<Button>(f, "btnAddNew").PerformClick();
+            Find<ComboBox>(f, "cmbKarigar").SelectedValue = k;
+            Issue(f, item, "5.000", "1");
+            Find<CheckBox>(f, "chkReturn").Checked = true;
+            Return(f, item, "3.000", "1");
+            TextBox kasar = Find<TextBox>(f, "txtKasarWt");
+            kasar.Text = "1";
+            typeof(Control).GetMethod("OnLeave", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(kasar, new object[] { EventArgs.Empty });
+            Assert.Equal(new[] { 1m, 1m }, new[] { "txtWeightDiff", "txtTotalLoss" }.Select(t => Convert.ToDecimal(Find<TextBox>(f, t).Text)));
+            Assert.Contains(StartUiTests.AnswerMessages(() => Find<Button>(f, "btnSave").PerformClick()), m => m.Contains("Save Record Successfully"));
+            f.Close();
+            Assert.Equal(1m, Convert.ToDecimal(Scalar("SELECT TotalWtDiff FROM ProcessNew WHERE AccountID = @p0", k)));
+        }
+
         // frmKarigarIRCombine as frmMainPro's Karigar Issue/Receipt opens it: a line typed and added on the issue or receipt side.
         static void KarigarLine(frmKarigarIRCombine f, int type, long item, string gross, string pcs)
         {

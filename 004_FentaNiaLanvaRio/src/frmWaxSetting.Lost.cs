@@ -355,6 +355,7 @@ namespace FentaNia.LanvaRio
             this.txtPcI.KeyUp += new System.Windows.Forms.KeyEventHandler(this.txtPcI_KeyUp);
             this.txtGrossI.KeyUp += new System.Windows.Forms.KeyEventHandler(this.txtGrossI_KeyUp);
             this.txtKasarQty.Leave += new System.EventHandler(this.txtKasarQty_Leave);
+            this.txtKasarWt.Leave += new System.EventHandler(this.txtKasar_Leave);
             this.btnAddKarigar.Click += new System.EventHandler(this.btnAddKarigar_Click);
             this.btnAddIssueWt.Click += new System.EventHandler(this.btnAddIssueWt_Click);
             this.txtIssueBagsLess.Leave += new System.EventHandler(this.txtIssueBagsLess_Leave);
