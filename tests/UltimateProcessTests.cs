@@ -173,8 +173,8 @@ namespace FentaNia.Tests
             Assert.Equal(0m, Sum("Cash", "AccountTrans", "AccID", k));
             Assert.Empty(Rows(new MasterPiece().GetMasterPieceForSearch("", "", 24, null, null, 1, Comp, 1), "ProcessID", id));
 
-            long sid = new MasterPieceStock().SaveMasterPieceStock(new MasterPieceStock { AccountID = k, ProcessTypeID = 24, IssWt = 2m,
-                IssRate = 50m, IssAmount = 100m, CompID = Comp });
+            long sid = new MasterPieceStock().SaveMasterPieceStock(new MasterPieceStock { AccountID = k, ProcessTypeID = 24, IssWt = -2m,
+                IssRate = -50m, IssAmount = -100m, CompID = Comp }); // an issue, negated as frmMasterPieceStock saves it
             Assert.Equal(100m, Convert.ToDecimal(new MasterPieceStock().GetMasterPieceStockByID(sid).Rows[0]["Amount"]));
         }
 
@@ -546,6 +546,19 @@ namespace FentaNia.Tests
             }));
             Assert.Equal(k, Convert.ToInt64(Find<ComboBox>(f, "cmbKarigar").SelectedValue));
             Assert.Equal(0, Find<ComboBox>(f, "cmbProcessType").SelectedIndex);
+            Assert.Equal(250m, Convert.ToDecimal(Find<TextBox>(f, "txtIssRubberWt").Text)); // shown as entered, so saved again as it was
+            Assert.Equal(new[] { "Record saved successfully||" }, StartUiTests.AnswerMessages(() => Find<Button>(f, "btnSave").PerformClick()));
+            Assert.Equal(-250m, Convert.ToDecimal(Scalar("SELECT IssWt FROM MasterPieceStock WHERE ID = @p0", id)));
+            // Deactivated from the search grid's status column, the question answered Yes.
+            StartUiTests.AnswerMessages(() =>
+            {
+                Find<Button>(f, "btnSearch").PerformClick();
+                DataGridView search = Find<DataGridView>(f, "grdSearch");
+                DataGridViewRow row = search.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToInt64(r.Cells["gcID"].Value) == id);
+                search.CurrentCell = row.Cells["gcIsActive"];
+                Call(f, "grdSearch_CellDoubleClick", search, new DataGridViewCellEventArgs(search.CurrentCell.ColumnIndex, row.Index));
+            }, DialogResult.Yes);
+            Assert.False(Convert.ToBoolean(Scalar("SELECT IsActive FROM MasterPieceStock WHERE ID = @p0", id)));
             f.Close();
         }
 }

@@ -22,12 +22,14 @@ BEGIN
 END //
 
 -- One row by ID, or (ID not given) the company's rows of a process (CatType), Status 1 active / 0 inactive / 2 all, of one
--- master-piece category.
+-- master-piece category. The row by ID is the one frmMasterPieceStock opens to edit: its issue as the user entered it (SaveData
+-- stores it negated).
 CREATE OR REPLACE PROCEDURE USP_GetMasterPieceStockByID(IN ID BIGINT, IN CatType INT, IN CompID INT, IN Status TINYINT, IN IsWithMfg BOOLEAN,
   IN MasterPieceCatID BIGINT)
 BEGIN
   SELECT s.ID, s.ProcessTypeID, s.AccountID, IFNULL(c.CustName, '') AS CustName, s.ItemID, s.CatID, IFNULL(k.CatName, '') AS CatName,
-    s.IssWt, s.IssRate, s.IssAmount AS Amount, s.IsActive
+    IF(IFNULL(ID, 0) > 0, -s.IssWt, s.IssWt) AS IssWt, IF(IFNULL(ID, 0) > 0, -s.IssRate, s.IssRate) AS IssRate,
+    IF(IFNULL(ID, 0) > 0, -s.IssAmount, s.IssAmount) AS Amount, s.IsActive
   FROM MasterPieceStock s LEFT JOIN Customer c ON c.CustID = s.AccountID LEFT JOIN Category k ON k.CatID = s.CatID
   WHERE (IFNULL(ID, 0) > 0 AND s.ID = ID)
      OR (IFNULL(ID, 0) = 0 AND s.CompID = CompID AND (IFNULL(CatType, 0) = 0 OR s.ProcessTypeID = CatType)
