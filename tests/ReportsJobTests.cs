@@ -116,6 +116,21 @@ namespace FentaNia.Tests
             Assert.Equal(DateTime.Today, Convert.ToDateTime(Scalar("SELECT LastWhatsappDate FROM Customer WHERE CustID = @p0", a)).Date);
         }
 
+        // J31: Account > Account Ledger > Print > Account Detail prints the account's postings of the year.
+        [Fact]
+        public void AccountDetailPrintsTheAccountsPostings()
+        {
+            StartUiTests.LogIn();
+            long a = NewParty("");
+            SaveBill(25, a, NewItem(Name()), 600, 0);
+            var ledger = new FentaNia.CymeTroSilverPro.frmAccountDetail();
+            StartUiTests.AnswerMessages(() => ledger.Show());
+            ledger.AccountID = a; // the account double-clicked in its list
+            var printed = Ui.PrintedTables(() => StartUiTests.AnswerMessages(() => Ui.Call(ledger, "cmPrintThisKOT_Click", null, EventArgs.Empty)));
+            ledger.Close();
+            Assert.Equal(600m, Convert.ToDecimal(printed["tbl_A_GetAccountDetailsForReport"].Rows.Cast<DataRow>().Single()["DebitAmount"]));
+        }
+
         // J41: GSTR-2 B2B lists a purchase from a registered supplier with its tax; Export writes the three sheets to .xlsx.
         [Fact]
         public void Gstr2ShowsThePurchaseAndExportsXlsx()

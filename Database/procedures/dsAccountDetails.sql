@@ -31,14 +31,15 @@ BEGIN
   ORDER BY t.TransDt, t.TransID;
 END //
 
--- The account's ledger for the reports: the opening before FromDate, then each posting with the running balance (> 0 credit).
+-- The account's ledger for the reports: the opening before FromDate, then each posting with the running balance (> 0 credit), as
+-- frmEACRptAccDetails reads it (Amount signed, TransType the side).
 CREATE OR REPLACE PROCEDURE USP_EAGetAccountDetailsForReport(IN FromDate DATETIME, IN ToDate DATETIME, IN AccountID INT, IN CompanyID INT,
   IN CompanyYearID INT)
 BEGIN
   CALL LedgerRows(AccountID, CompanyID, FromDate, ToDate, TRUE);
-  SELECT l.TransDt AS VouDate, LedgerRefNo(l.RefType, l.RefID) AS VouNo, l.RefType AS VouType, l.RefID AS VouID, c.CustName AS ACCOUNTNAME,
-    l.AccID AS ACCOUNTID, IF(l.Cash > 0, l.Cash, 0) AS CrAmount, IF(l.Cash < 0, -l.Cash, 0) AS DbAmount, l.Narration,
-    SUM(l.Cash) OVER (ORDER BY l.SeqNo) AS Balance
+  SELECT l.TransDt AS TransDt, LedgerRefNo(l.RefType, l.RefID) AS No, l.RefType, l.RefID, c.CustName AS AccountName,
+    l.AccID, IF(l.Cash > 0, l.Cash, 0) AS CreditAmount, IF(l.Cash < 0, -l.Cash, 0) AS DebitAmount, l.Cash AS Amount,
+    IF(l.Side < 0, 'Cr', 'Db') AS TransType, l.Narration, SUM(l.Cash) OVER (ORDER BY l.SeqNo) AS Balance
   FROM tmpLedger l LEFT JOIN Customer c ON c.CustID = l.AccID ORDER BY l.SeqNo;
 END //
 
