@@ -131,6 +131,31 @@ namespace FentaNia.Tests
             Assert.Equal(600m, Convert.ToDecimal(printed["tbl_A_GetAccountDetailsForReport"].Rows.Cast<DataRow>().Single()["DebitAmount"]));
         }
 
+        // J34: Reports > Account Summary > Customer and Supplier (the menus pass the kinds 1 and 2) list the parties' balances, and
+        // MIS > Account Summary BranchWise shows each party's group, company and balance in the company's column and in all.
+        [Fact]
+        public void CustomerSupplierAndBranchSummariesListTheBalances()
+        {
+            StartUiTests.LogIn();
+            long a = NewParty(""), b = NewRow("INSERT INTO Customer (CustName, CustType, CompID) VALUES (@p0, 33, @p1)", Name(), Comp);
+            SaveBill(25, a, NewItem(Name()), 500, 0);
+            SaveBill(21, b, NewItem(Name()), 300, 0);
+            foreach (var (kind, party, balance) in new[] { (1, a, 500m), (2, b, -300m) })
+            {
+                var summary = new FentaNia.LanvaRio.Reports.frmRptAccountSummary { ShowOnlyReport = true, CustTypeID = kind, ReportType = 0, AccID = 0, FromDate = null, ToDate = null };
+                Assert.Empty(StartUiTests.AnswerMessages(() => summary.Show()));
+                Assert.Equal(balance, Convert.ToDecimal(Ui.ReportTables(summary).Values.Single(t => t.Columns.Contains("CustID")).Select("CustID = " + party).Single()["Balance"]));
+                summary.Close();
+            }
+            var branch = new FentaNia.LanvaRio.Reports.frmRptAccountSummaryForBranch { ReportType = 0, IsBranch = false, IsBranchWise = true };
+            Assert.Empty(StartUiTests.AnswerMessages(() => branch.Show()));
+            DataGridViewRow row = branch.Controls.Find("grdDetails", true).OfType<DataGridView>().First().Rows.Cast<DataGridViewRow>()
+                .Single(r => Convert.ToInt64(r.Cells["gcCustID"].Value) == a);
+            Assert.Equal(new object[] { "Customer", "Demo Jewellers", 500m, 500m },
+                new object[] { row.Cells["gcCustType"].Value, row.Cells["Branchnm"].Value, Convert.ToDecimal(row.Cells["gcBr0Amount"].Value), Convert.ToDecimal(row.Cells["gcTotalAmount"].Value) });
+            branch.Close();
+        }
+
         // J41: GSTR-2 B2B lists a purchase from a registered supplier with its tax; Export writes the three sheets to .xlsx.
         [Fact]
         public void Gstr2ShowsThePurchaseAndExportsXlsx()

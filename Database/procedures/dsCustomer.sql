@@ -287,11 +287,17 @@ CREATE OR REPLACE FUNCTION AccountSummaryPass(pCriteria INT, pDays INT, pCash DE
     WHEN 7 THEN pCash > pCreditLimit
     ELSE TRUE END //
 
+-- The account group a summary's CustTypeID stands for: the main forms' Account Summary menus pass the kind of account (1 Customer,
+-- 2 Supplier; their Karigar 3 and Bullion 4 are the groups of those numbers), the other screens the group itself.
+CREATE OR REPLACE FUNCTION AccountSummaryType(pType INT) RETURNS INT DETERMINISTIC
+  RETURN CASE pType WHEN 1 THEN 34 WHEN 2 THEN 33 ELSE pType END //
+
 -- Account summary / due list: one row per account with a balance up to ToDate (Pay...: the party owes us, Rec...: we owe it).
 CREATE OR REPLACE PROCEDURE USP_GetRptAccountSummary(IN CompID INT, IN CustTypeID INT, IN SubTypeID INT, IN FromDate DATETIME,
   IN ToDate DATETIME, IN AccountName VARCHAR(200), IN City VARCHAR(2000), IN Days INT, IN Criteria INT, IN UserID BIGINT,
   IN QtyUnitInAcc BOOLEAN, IN CustTypeIDs VARCHAR(4000), IN CreditLimitFine DECIMAL(18,3))
 BEGIN
+  SET CustTypeID = AccountSummaryType(CustTypeID);
   CALL AccountBalances(CompID, ToDate);
   SELECT c.CustID, c.CustName, c.City, c.Mobile, c.Phone, c.CustType AS AcTypeID, IFNULL(a.AcTypeName, '') AS AcTypeNm,
     b.OpenDate AS VerifiedDate, b.LastTransDate, IF(b.Fine > 0, b.Fine, 0) AS PayNet, IF(b.Fine < 0, -b.Fine, 0) AS RecNet,
@@ -310,24 +316,36 @@ BEGIN
   ORDER BY c.CustName;
 END //
 
--- The same over the company and its branches (BranchName: the company the account belongs to).
+-- The same over the company and its branches, one row per account (Branchnm: the company it belongs to, Type: its group), its
+-- balance in each company as frmRptAccountSummaryForBranch's columns give them (B0: the company itself, B1-B10 its branches in
+-- the order they were made) and in all (TotalFine, TotalCash).
 CREATE OR REPLACE PROCEDURE USP_GetRptAccountSummaryForBranch(IN CompID INT, IN CustTypeID INT, IN SubTypeID INT, IN FromDate DATETIME,
   IN ToDate DATETIME, IN AccountName VARCHAR(200), IN City VARCHAR(2000), IN Days INT, IN Criteria INT, IN UserID BIGINT)
 BEGIN
-  SELECT c.CustID, c.CustName, c.City, c.Mobile, c.Phone, c.CustType AS AcTypeID, m.CompName AS BranchName, MAX(IF(t.RefType = 13, t.TransDt, NULL)) AS VerifiedDate,
+  SET CustTypeID = AccountSummaryType(CustTypeID);
+  SELECT c.CustID, c.CustName, c.City, c.Mobile, c.Phone, c.CustType AS AcTypeID, c.CustType AS AcType, IFNULL(a.AcTypeName, '') AS Type,
+    cm.CompName AS BranchName, cm.CompName AS Branchnm, MAX(IF(t.RefType = 13, t.TransDt, NULL)) AS VerifiedDate,
     MAX(t.TransDt) AS LastTransDate, IF(SUM(t.Fine) < 0, -SUM(t.Fine), 0) AS PayNet, IF(SUM(t.Fine) > 0, SUM(t.Fine), 0) AS RecNet,
     IF(SUM(t.Cash) < 0, -SUM(t.Cash), 0) AS PayCash, IF(SUM(t.Cash) > 0, SUM(t.Cash), 0) AS RecCash, -SUM(t.Cash) AS Balance,
-    0 AS IsActive, 0 AS IsChk
-  FROM AccountTrans t JOIN Customer c ON c.CustID = t.AccID JOIN Company m ON m.CompID = t.CompanyID
+    -SUM(IF(m.No = 0, t.Fine, 0)) AS B0F, -SUM(IF(m.No = 0, t.Cash, 0)) AS B0A, -SUM(IF(m.No = 1, t.Fine, 0)) AS B1F, -SUM(IF(m.No = 1, t.Cash, 0)) AS B1A,
+    -SUM(IF(m.No = 2, t.Fine, 0)) AS B2F, -SUM(IF(m.No = 2, t.Cash, 0)) AS B2A, -SUM(IF(m.No = 3, t.Fine, 0)) AS B3F, -SUM(IF(m.No = 3, t.Cash, 0)) AS B3A,
+    -SUM(IF(m.No = 4, t.Fine, 0)) AS B4F, -SUM(IF(m.No = 4, t.Cash, 0)) AS B4A, -SUM(IF(m.No = 5, t.Fine, 0)) AS B5F, -SUM(IF(m.No = 5, t.Cash, 0)) AS B5A,
+    -SUM(IF(m.No = 6, t.Fine, 0)) AS B6F, -SUM(IF(m.No = 6, t.Cash, 0)) AS B6A, -SUM(IF(m.No = 7, t.Fine, 0)) AS B7F, -SUM(IF(m.No = 7, t.Cash, 0)) AS B7A,
+    -SUM(IF(m.No = 8, t.Fine, 0)) AS B8F, -SUM(IF(m.No = 8, t.Cash, 0)) AS B8A, -SUM(IF(m.No = 9, t.Fine, 0)) AS B9F, -SUM(IF(m.No = 9, t.Cash, 0)) AS B9A,
+    -SUM(IF(m.No = 10, t.Fine, 0)) AS B10F, -SUM(IF(m.No = 10, t.Cash, 0)) AS B10A,
+    -SUM(t.Fine) AS TotalFine, -SUM(t.Cash) AS TotalCash, 0 AS IsActive, 0 AS IsChk
+  FROM AccountTrans t JOIN Customer c ON c.CustID = t.AccID JOIN Company cm ON cm.CompID = c.CompID
+    JOIN (SELECT x.CompID, ROW_NUMBER() OVER (ORDER BY x.CompID <> CompID, x.CompID) - 1 AS No FROM Company x
+          WHERE x.CompID = CompID OR x.ParentCompID = CompID) m ON m.CompID = t.CompanyID
     LEFT JOIN AcType a ON a.AcTypeID = c.CustType
-  WHERE (m.CompID = CompID OR m.ParentCompID = CompID) AND (ToDate IS NULL OR DATE(t.TransDt) <= DATE(ToDate))
+  WHERE (ToDate IS NULL OR DATE(t.TransDt) <= DATE(ToDate))
     AND (IFNULL(CustTypeID, 0) = 0 OR c.CustType = CustTypeID OR a.UnderGroup = CustTypeID)
     AND (IFNULL(SubTypeID, 0) = 0 OR c.CustType = SubTypeID)
     AND (IFNULL(AccountName, '') IN ('', 'ALL') OR c.CustName LIKE CONCAT('%', AccountName, '%'))
     AND (IFNULL(City, '') IN ('', 'ALL') OR c.City = City OR FIND_IN_SET(c.City, City))
-  GROUP BY c.CustID, c.CustName, c.City, c.Mobile, c.Phone, c.CustType, m.CompName
+  GROUP BY c.CustID, c.CustName, c.City, c.Mobile, c.Phone, c.CustType, a.AcTypeName, cm.CompName
   HAVING SUM(t.Cash) <> 0 OR SUM(t.Fine) <> 0
-  ORDER BY m.CompName, c.CustName;
+  ORDER BY cm.CompName, c.CustName;
 END //
 
 -- frmAccount's account list of a group with each balance split into udhar / jama (Cash = jama - udhar, as the screen totals it);
