@@ -156,6 +156,33 @@ namespace FentaNia.Tests
             branch.Close();
         }
 
+        // J34: Reports > Credit Report, Payment Analysis Report and Company Position Report: the party and the period chosen on each
+        // menu's screen, Print gives the report of a sale of 1000 of which 400 came in ten days later.
+        [Fact]
+        public void CreditPaymentAndPositionReportsRunOnTheChosenPartyAndPeriod()
+        {
+            long a = NewParty(""), item = NewItem(Name());
+            SaveBill(25, a, item, 1000, 0);
+            new Receipt { RecNo = Name(), RecDt = Day.AddDays(10), CustID = a, PayRec = false, PRType = 6, RefType = 6, CompID = Comp, IsActive = true,
+                TotalAmount = 400 }.SaveRecord(new List<ReceiptDetail> { new ReceiptDetail { RecAmt = 400, PayMode = 0, TransDt = Day.AddDays(10), CompID = Comp, CustID = a } },
+                false, false, 0, "");
+            StartUiTests.LogIn();
+            Func<Form, Dictionary<string, DataTable>> print = f =>
+            {
+                Assert.Empty(StartUiTests.AnswerMessages(() => f.Show()));
+                foreach (ComboBox account in f.Controls.Find("cmbAccountName", true)) account.SelectedValue = a;
+                ((DateTimePicker)f.Controls.Find("dtFromDate", true)[0]).Value = Day;
+                ((DateTimePicker)f.Controls.Find("dtToDate", true)[0]).Value = Day.AddDays(30);
+                var printed = Ui.PrintedTables(() => StartUiTests.AnswerMessages(() => Click(f, "btnPrint")));
+                f.Close();
+                return printed;
+            };
+            Assert.Equal(-600m, Convert.ToDecimal(print(new frmCreditReportRGP())["tbl2"].Rows.Cast<DataRow>().Single()["Pending"]));
+            DataRow sale = print(new frmPaymentAnalysysReport())["Main"].Rows.Cast<DataRow>().Single();
+            Assert.Equal(new[] { 1000m, 600m }, new[] { "Amount", "Pending" }.Select(c => Convert.ToDecimal(sale[c])));
+            Assert.Equal(-1m, Convert.ToDecimal(print(new frmCompanyPositionReport())["tbl1"].Select("ItemID = " + item).Single()["Qty"]));
+        }
+
         // J41: GSTR-2 B2B lists a purchase from a registered supplier with its tax; Export writes the three sheets to .xlsx.
         [Fact]
         public void Gstr2ShowsThePurchaseAndExportsXlsx()

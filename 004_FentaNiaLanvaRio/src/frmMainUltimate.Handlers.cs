@@ -393,7 +393,7 @@ namespace FentaNia.LanvaRio
         // as frmMainPro
         private void creditReportToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            frmRptCreditReportRGP frmCreditRpt = new frmRptCreditReportRGP();
+            frmCreditReportRGP frmCreditRpt = new frmCreditReportRGP();
             frmCreditRpt.ShowDialog();
         }
 
@@ -1046,7 +1046,7 @@ namespace FentaNia.LanvaRio
         // as frmMainPro
         private void paymentAnalysisReportToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            frmRptPaymentAnalysysReport frm = new frmRptPaymentAnalysysReport();
+            frmPaymentAnalysysReport frm = new frmPaymentAnalysysReport();
             frm.ShowDialog();
         }
 

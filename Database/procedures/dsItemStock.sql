@@ -15,7 +15,7 @@ END //
 
 DELIMITER ;
 
--- Stock and position reports (frmRptStockSummary, frmRptCompanyPositionReport, frmRptCreditReportRGP, frmRptPaymentAnalysysReport):
+-- Stock and position reports (frmRptStockSummary, frmRptCompanyPositionReport, frmRptCreditReportRGP, frmPaymentAnalysysReport):
 -- an item's stock is its opening on ItemMaster plus SUM of its ItemStock rows; a party's balance SUM of its AccountTrans rows.
 DELIMITER //
 
@@ -72,6 +72,45 @@ BEGIN
   SELECT l.TransDt AS Date, LedgerRefNo(l.RefType, l.RefID) AS No, l.RefType, l.RefID, l.Narration, l.Cash AS Amount, l.Fine AS Fine,
     (l.Cash + l.Fine * IFNULL(FineRate, 0)) AS Effective, CAST(0 AS DECIMAL(18,2)) AS Pending, CAST(0 AS DOUBLE) AS Days
   FROM tmpLedger l WHERE l.Side > 0 ORDER BY l.SeqNo;
+END //
+
+-- The party's credit days and name (frmCreditReportRGP, for the credit report's overdue days).
+CREATE OR REPLACE PROCEDURE USP_GetCreditDayForCreditReport(IN CompID INT, IN AccountID BIGINT)
+BEGIN
+  SELECT c.CreditDays, c.CustName FROM Customer c WHERE c.CustID = AccountID;
+END //
+
+-- Payment analysis of a party (frmPaymentAnalysysReport): each of its debits of the period (sales, payments to it; the opening when it
+-- owed; Amount with the fine at FineRate) with the day its credits, oldest debit first, paid it off (PaidDate; none while some is
+-- Pending), the Days it took up to then or ToDate, and the Interest on the days past its credit days at its rate (Customer.ROI a
+-- month, or a year when ROIPer says Year). The last row gives the totals with the party's CreditDays, ROI and PerDays.
+CREATE OR REPLACE PROCEDURE USP_GetAccTransForCreditReportWithInterestCalculationSecond(IN CustID BIGINT, IN CompID INT, IN FromDate DATETIME,
+  IN ToDate DATETIME, IN IncludeOpening BOOLEAN, IN IncludingZero BOOLEAN, IN FineRate DECIMAL(18,3), IN Type INT, IN IsGold INT)
+BEGIN
+  DECLARE vDays INT DEFAULT 0;
+  DECLARE vROI DECIMAL(18,3) DEFAULT 0;
+  DECLARE vPer INT DEFAULT 30;
+  DECLARE vPaid DECIMAL(18,2) DEFAULT 0;
+  SELECT c.CreditDays, c.ROI, IF(c.ROIPer LIKE 'Year%', 365, 30) INTO vDays, vROI, vPer FROM Customer c WHERE c.CustID = CustID;
+  CALL LedgerRows(CustID, CompID, FromDate, ToDate, IncludeOpening);
+  DROP TEMPORARY TABLE IF EXISTS tmpPayment;
+  CREATE TEMPORARY TABLE tmpPayment AS
+    SELECT l.SeqNo, l.Side, l.TransDt, l.RefType, l.RefID, l.Narration, ABS(l.Cash + l.Fine * IFNULL(FineRate, 0)) AS Amount,
+      SUM(ABS(l.Cash + l.Fine * IFNULL(FineRate, 0))) OVER (PARTITION BY l.Side ORDER BY l.SeqNo) AS Upto
+    FROM tmpLedger l;
+  SELECT IFNULL(MAX(p.Upto), 0) INTO vPaid FROM tmpPayment p WHERE p.Side < 0;
+  DROP TEMPORARY TABLE IF EXISTS tmpPaymentRows;
+  CREATE TEMPORARY TABLE tmpPaymentRows AS
+    SELECT d.SeqNo AS SrNo, d.TransDt AS Date, LedgerRefNo(d.RefType, d.RefID) AS No, d.RefType, d.RefID, d.Narration, d.Amount,
+      (SELECT MIN(c.TransDt) FROM tmpPayment c WHERE c.Side < 0 AND c.Upto >= d.Upto) AS PaidDate,
+      CAST(LEAST(d.Amount, GREATEST(0, d.Upto - vPaid)) AS DECIMAL(18,2)) AS Pending, 0 AS Days, CAST(0 AS DECIMAL(18,2)) AS Interest
+    FROM tmpPayment d WHERE d.Side > 0;
+  UPDATE tmpPaymentRows r SET r.Days = GREATEST(0, DATEDIFF(IF(r.Pending = 0, r.PaidDate, ToDate), r.Date));
+  UPDATE tmpPaymentRows r SET r.Interest = ROUND(r.Amount * vROI / 100 * GREATEST(0, r.Days - vDays) / vPer, 2);
+  INSERT INTO tmpPaymentRows (SrNo, Date, No, RefType, RefID, Narration, Amount, Pending, Days, Interest)
+  SELECT IFNULL(MAX(r.SrNo), 0) + 1, ToDate, '', 0, 0, 'Total', IFNULL(SUM(r.Amount), 0), IFNULL(SUM(r.Pending), 0), 0, IFNULL(SUM(r.Interest), 0)
+  FROM tmpPaymentRows r;
+  SELECT r.*, vDays AS CreditDays, vROI AS ROI, vPer AS PerDays FROM tmpPaymentRows r ORDER BY r.SrNo;
 END //
 
 -- Company position: table 0 the stock and its value, table 1 what the parties owe us (Receivable) and we owe them (Payable) by group,

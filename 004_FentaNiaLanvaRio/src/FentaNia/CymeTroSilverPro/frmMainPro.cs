@@ -221,7 +221,7 @@ namespace FentaNia.LanvaRio
 
         private void creditReportToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            frmRptCreditReportRGP frmCreditRpt = new frmRptCreditReportRGP();
+            frmCreditReportRGP frmCreditRpt = new frmCreditReportRGP();
             frmCreditRpt.ShowDialog();
         }
 
@@ -239,7 +239,7 @@ namespace FentaNia.LanvaRio
 
         private void paymentAnalysisReportToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            frmRptPaymentAnalysysReport frm = new frmRptPaymentAnalysysReport();
+            frmPaymentAnalysysReport frm = new frmPaymentAnalysysReport();
             frm.ShowDialog();
         }
 
@@ -349,7 +349,7 @@ namespace FentaNia.LanvaRio
 
         private void mnuCompanyPositionReport_Click(object sender, EventArgs e)
         {
-            frmRptCompanyPositionReport frm = new frmRptCompanyPositionReport();
+            frmCompanyPositionReport frm = new frmCompanyPositionReport();
             frm.ShowDialog();
 
         }
