@@ -142,6 +142,30 @@ namespace FentaNia.Tests
             Assert.Empty(gst.GetDataForGSTR9(Comp, Year, empty, empty).Tables[0].Rows);
         }
 
+        // J42: profit and loss counts the interest and depreciation vouchers (frmInterestVoucher: the expense account debited; a
+        // depreciation worked out on the asset's debit balance is negative) with the expense vouchers, and the double-entry profit and
+        // loss and balance sheet carry the same net result.
+        [Fact]
+        public void ProfitAndLossCountsInterestAndDepreciationAndTheBalanceSheetAgrees()
+        {
+            var day = new DateTime(2017, 8, 14);
+            decimal before = Sum(new Customer2().GetDataForProfitLoss(day, day, Year, Comp).Tables[1], "SumOfAmt", "GrpName = 'Expenses'");
+            Func<int, long> account = group => NewRow("INSERT INTO Customer (CustName, CustType, CompID) VALUES (@p0, @p1, @p2)", Name(), group, Comp);
+            foreach (var (type, amount) in new[] { (9, 120m), (10, -30m) })
+            {
+                var v = new IntVoucher { IntVoucherNo = Name(), VoucherType = type, VoucherDate = day, FromDate = day.AddMonths(-1), ToDate = day, Principal = 1000,
+                    ROI = 12, OnAccountID = account(16), AccountID = account(type == 9 ? 7 : 9), TotIntAmt = amount, Narration = "", CompanyID = Comp, CompanyYearID = Year };
+                v.SaveRecord(v, new List<IntVoucherDetail>(), true);
+            }
+            DataSet pl = new Customer2().GetDataForProfitLoss(day, day, Year, Comp);
+            Assert.Equal(before + 150m, Sum(pl.Tables[1], "SumOfAmt", "GrpName = 'Expenses'"));
+            decimal net = Sum(pl.Tables[0], "SumOfAmt", "Type = 0") - Sum(pl.Tables[1], "SumOfAmt", "Type = 0");
+            DataSet ea = new EAAccounts().GetDataForProfitLoss(day, day, Year, Comp);
+            Assert.Equal(net, Sum(ea.Tables[0], "SumOfAmt", "Type = 0") - Sum(ea.Tables[1], "SumOfAmt", "Type = 0"));
+            DataTable bs = new EAAccounts().GetDataForBalanceSheet(day, day, Year, Comp);
+            Assert.Equal(net, Sum(bs, "SumOfAmt", "GrpName = 'Net Profit'") - Sum(bs, "SumOfAmt", "GrpName = 'Net Loss'"));
+        }
+
         // J42: trading's gross profit is sales + closing stock - opening stock - purchases, and profit and loss carries it.
         [Fact]
         public void ProfitAndLossAgreesWithTrading()

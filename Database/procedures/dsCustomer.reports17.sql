@@ -3,8 +3,8 @@
 -- Trading: left (table 0) sales less sales returns (bills 25 / 26, total less discount) and the closing stock; right (table 1)
 -- the opening stock and purchases less purchase returns (21 / 22). Stock is valued at the purchase-average cost rate
 -- (ItemCostRate, dsItemStock.reports17.sql) of opening + in - out on that day. Gross profit = left - right.
--- Profit and loss: income (table 0) the gross profit; expenses (table 1) a gross loss and the expense vouchers' debits
--- (tblVoucher type 5) by account. Net profit = income - expenses.
+-- Profit and loss: income (table 0) the gross profit; expenses (table 1) a gross loss and the debits of the expense, interest and
+-- depreciation vouchers (tblVoucher types 5, 9, 10) by account. Net profit = income - expenses.
 DELIMITER //
 CREATE OR REPLACE FUNCTION StockValueOn(pCompID INT, pDay DATETIME) RETURNS DECIMAL(18,2) READS SQL DATA
 BEGIN
@@ -51,19 +51,26 @@ BEGIN
   SELECT GroupID, AccountId, GrpName, SumOfAmt, Type FROM tmpTradeR ORDER BY Sort, GrpName;
 END //
 
-CREATE OR REPLACE PROCEDURE USP_GetDataForProfitLoss(IN CompYearID INT, IN Fromdate DATETIME, IN ToDate DATETIME, IN CompID INT)
+-- The gross profit (pGross) and the expenses by account (tmpPLExp) of the period; the profit and loss and the double-entry balance
+-- sheet (USP_EAGetDataForBalanceSheet) reckon the net result from them.
+CREATE OR REPLACE PROCEDURE ProfitLossFill(IN pCompID INT, IN pFromDate DATETIME, IN pToDate DATETIME, OUT pGross DECIMAL(18,2))
 BEGIN
-  DECLARE vGross DECIMAL(18,2);
-  CALL TradingFill(CompID, Fromdate, ToDate);
+  CALL TradingFill(pCompID, pFromDate, pToDate);
   SELECT IFNULL((SELECT SUM(SumOfAmt) FROM tmpTradeL WHERE Type = 0), 0) - IFNULL((SELECT SUM(SumOfAmt) FROM tmpTradeR WHERE Type = 0), 0)
-    INTO vGross;
+    INTO pGross;
   DROP TEMPORARY TABLE IF EXISTS tmpPLExp;
   CREATE TEMPORARY TABLE tmpPLExp AS
   SELECT t.AccID, IFNULL(MAX(c.CustName), '') AS CustName, SUM(-t.Amount) AS Amt
   FROM tblVoucher v JOIN tblVoucherTrans t ON t.VoucherID = v.VoucherID LEFT JOIN Customer c ON c.CustID = t.AccID
-  WHERE v.CompanyID = CompID AND v.VoucherType = 5 AND t.Amount < 0 AND t.IsLastTrans = 0
-    AND v.VoucherDate >= DATE(Fromdate) AND v.VoucherDate < DATE(ToDate) + INTERVAL 1 DAY
+  WHERE v.CompanyID = pCompID AND v.VoucherType IN (5, 9, 10) AND t.Amount < 0 AND t.IsLastTrans = 0
+    AND v.VoucherDate >= DATE(pFromDate) AND v.VoucherDate < DATE(pToDate) + INTERVAL 1 DAY
   GROUP BY t.AccID;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_GetDataForProfitLoss(IN CompYearID INT, IN Fromdate DATETIME, IN ToDate DATETIME, IN CompID INT)
+BEGIN
+  DECLARE vGross DECIMAL(18,2);
+  CALL ProfitLossFill(CompID, Fromdate, ToDate, vGross);
   SELECT 5 AS GroupID, 0 AS AccountId, 'Gross Profit' AS GrpName, vGross AS SumOfAmt, 0 AS Type FROM DUAL WHERE vGross > 0;
   SELECT x.GroupID, x.AccountId, x.GrpName, x.SumOfAmt, x.Type FROM (
     SELECT 6 AS GroupID, 0 AS AccountId, 'Gross Loss' AS GrpName, -vGross AS SumOfAmt, 0 AS Type, 1 AS Sort FROM DUAL WHERE vGross < 0

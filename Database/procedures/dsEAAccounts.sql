@@ -125,3 +125,34 @@ BEGIN
 END //
 
 DELIMITER ;
+
+-- Final accounts of a double-entry company (frmEAProfitLoss, frmEARptProfit, frmEARptBalanceSheets). Its bills, vouchers and
+-- GST purchases post to AccountTrans as a plain company's do, so the profit and loss is the one of USP_GetDataForProfitLoss, and the
+-- balance sheet lists the balances up to ToDate by account group (credit balances as Liabilities, debit ones as Assets), the
+-- closing stock, and the net profit or loss of the period as the profit and loss reckons it.
+DELIMITER //
+
+CREATE OR REPLACE PROCEDURE USP_EAGetDataForProfitLoss(IN CompanyYearID INT, IN Fromdate DATETIME, IN ToDate DATETIME, IN CompanyID INT)
+BEGIN
+  CALL USP_GetDataForProfitLoss(CompanyYearID, Fromdate, ToDate, CompanyID);
+END //
+
+CREATE OR REPLACE PROCEDURE USP_EAGetDataForBalanceSheet(IN CompanyYearID INT, IN CompanyID INT, IN Fromdate DATETIME, IN ToDate DATETIME)
+BEGIN
+  DECLARE vGross DECIMAL(18,2);
+  DECLARE vNet DECIMAL(18,2);
+  CALL ProfitLossFill(CompanyID, Fromdate, ToDate, vGross);
+  SELECT vGross - IFNULL(SUM(e.Amt), 0) INTO vNet FROM tmpPLExp e;
+  SELECT x.Side, x.GroupID, x.GrpName, x.SumOfAmt FROM (
+    SELECT b.Side, IFNULL(a.AcTypeID, 0) AS GroupID, IFNULL(MAX(a.AcTypeName), '') AS GrpName, ABS(SUM(b.Bal)) AS SumOfAmt,
+      IF(b.Side = 'Liabilities', 1, 3) AS Sort
+    FROM (SELECT t.AccID, SUM(t.Cash) AS Bal, IF(SUM(t.Cash) > 0, 'Liabilities', 'Assets') AS Side FROM AccountTrans t
+          WHERE t.CompanyID = CompanyID AND DATE(t.TransDt) <= DATE(ToDate) GROUP BY t.AccID HAVING SUM(t.Cash) <> 0) b
+      JOIN Customer c ON c.CustID = b.AccID LEFT JOIN AcType a ON a.AcTypeID = c.CustType
+    GROUP BY b.Side, a.AcTypeID
+    UNION ALL SELECT IF(vNet > 0, 'Liabilities', 'Assets'), 0, IF(vNet > 0, 'Net Profit', 'Net Loss'), ABS(vNet), 2 FROM DUAL WHERE vNet <> 0
+    UNION ALL SELECT 'Assets', 0, 'Closing Stock', s.v, 4 FROM (SELECT StockValueOn(CompanyID, DATE(ToDate) + INTERVAL 1 DAY) AS v) s WHERE s.v <> 0) x
+  ORDER BY x.Sort, x.GrpName;
+END //
+
+DELIMITER ;
