@@ -497,7 +497,7 @@ namespace FentaNia.Tests
             Assert.Equal(GV.CrTerm, again.Cells["gcCashCrDb"].Value.ToString());
             f.Close();
         }
-            [Fact] // J46: frmEACompanyYear refuses a year the company has and saves a new one, which its search lists.
+            [Fact] // J46: frmEACompanyYear refuses a year the company has (kept as '2025-2026') and saves a new one, which its search lists.
         public void CompanyYearScreenRefusesDuplicateAndSaves()
         {
             int comp = (int)NewRow("INSERT INTO Company (CompName, SubType, SubEndDate, WhatsAppFeaturesExpDate, EInvoiceFeaturesExpDate) " +
@@ -506,13 +506,12 @@ namespace FentaNia.Tests
             StartUiTests.LogIn();
             var f = new frmEACompanyYear();
             Assert.Empty(Yes(() => f.Show()));
-            foreach (var (year, start, answer) in new[] { ("2025-2026", 2025, "Financial Year Already Exist!"), ("2026-2027", 2026, "Record saved successfully") })
+            foreach (var (start, answer) in new[] { (2025, "Financial Year Already Exist!"), (2026, "Record saved successfully") })
             {
                 Yes(() => Call(f, "btnAddNew_Click", f, EventArgs.Empty));
                 Find<ComboBox>(f, "cmbCompanyName").SelectedValue = comp;
-                Find<TextBox>(f, "txtFinancialYear").Text = year;
                 Find<DateTimePicker>(f, "dtpFinStartDate").Value = new DateTime(start, 4, 1);
-                Find<DateTimePicker>(f, "dtpEndDate").Value = new DateTime(start + 1, 3, 31);
+                Call(f, "dtpFinStartDate_Leave", f, EventArgs.Empty); // the screen fills the year (the start year) and the end date
                 Assert.Contains(Yes(() => Call(f, "btnSave_Click", f, EventArgs.Empty)), m => m.Contains(answer));
             }
             Assert.Equal(new[] { "2025-2026", "2026-2027" }, new FentaNia.BLL.CompanyYear().GetCompanyYearForSearch(comp, 1).Rows.Cast<DataRow>().Select(r => r["CompanyYear"].ToString()).OrderBy(y => y));

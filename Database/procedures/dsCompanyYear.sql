@@ -37,10 +37,14 @@ DELIMITER ;
 -- Company years (frmEACompanyYear through BLL.CompanyYear).
 DELIMITER //
 
--- Saves a year (CompYearID 0: a new one); RetCompYearID its key.
+-- Saves a year (CompYearID 0: a new one); RetCompYearID its key. frmEACompanyYear sends the start year ('2024'), kept as the
+-- login lists the years ('2024-2025').
 CREATE PROCEDURE USP_IU_SaveCompanyYear(IN CompYearID INT, IN CompanyID BIGINT, IN FinYear VARCHAR(20), IN FinYearStartDate DATETIME,
                                         IN FinYearEndDate DATETIME, IN IsActive BOOLEAN, OUT RetCompYearID BIGINT)
 BEGIN
+  IF FinYear REGEXP '^[0-9]{4}$' THEN
+    SET FinYear = CONCAT(FinYear, '-', YEAR(FinYearEndDate));
+  END IF;
   IF IFNULL(CompYearID, 0) = 0 THEN
     INSERT INTO CompanyYear (CompanyID, FinYear, FinYearStartDate, FinYearEndDate, IsActive)
     VALUES (CompanyID, FinYear, DATE(FinYearStartDate), DATE(FinYearEndDate), IFNULL(IsActive, 1));

@@ -8,5 +8,7 @@ CREATE TABLE CompanyYear (
   IsActive TINYINT(1) NOT NULL DEFAULT 1
 );
 
--- frmEACompanyYear's duplicate check (CheckDuplicate) names the table tblCompanyYear.
-CREATE VIEW tblCompanyYear AS SELECT * FROM CompanyYear;
+-- frmEACompanyYear's duplicate check (CheckDuplicate) names the table tblCompanyYear and compares the year as the screen keeps it,
+-- the start year ('2024' for 2024-2025).
+CREATE VIEW tblCompanyYear AS SELECT CompYearID, CompanyID, CAST(YEAR(FinYearStartDate) AS CHAR) AS FinYear, FinYearStartDate, FinYearEndDate,
+  IsActive FROM CompanyYear;
