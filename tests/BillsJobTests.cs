@@ -366,6 +366,77 @@ namespace FentaNia.Tests
             form.Close();
         }
 
+        // J18: a double-entry company (feature 63) makes a tax group of two of its Duties & Taxes accounts on Master > Tax Group; the
+        // group reopens with them, and an other GST purchase under it posts each tax to the account the group names.
+        [Fact]
+        public void TaxGroupMadeOnItsScreenPostsAPurchasesTaxesToItsAccounts()
+        {
+            long supplier = NewParty(33), purchases = NewParty(12), cgst = NewParty(14), sgst = NewParty(14);
+            string group = Name();
+            var before = typeof(GV).GetFields(BindingFlags.Static | BindingFlags.Public).Where(f => !f.IsInitOnly && !f.IsLiteral).ToDictionary(f => f, f => f.GetValue(null));
+            Scalar("UPDATE CompanySetting SET CompanyFeatures = INSERT(REPEAT('0', 250), 63, 1, '1') WHERE CompID = 1");
+            List<string> shown;
+            List<object> reopened = new List<object>();
+            try
+            {
+                StartUiTests.LogIn();
+                EAGM.RefreshInitialTable(true, true, true, true, true); // as the Tax Group menu does
+                frmEATax tax = new frmEATax();
+                shown = StartUiTests.AnswerMessages(() =>
+                {
+                    tax.Show();
+                    Click(tax, "btnAddNew_Click");
+                    Find<TextBox>(tax, "txtTaxName").Text = group;
+                    foreach (long acc in new[] { cgst, sgst })
+                    {
+                        Find<ComboBox>(tax, "cmbMainAccounts").SelectedValue = acc;
+                        Click(tax, "cmbMainAccounts_Leave");
+                        Find<TextBox>(tax, "txtAmount").Text = "9";
+                        Find<ComboBox>(tax, "cmbAmountType").SelectedIndex = 0;
+                        Find<ComboBox>(tax, "cmbOperationType").SelectedIndex = 0;
+                        Find<ComboBox>(tax, "cmbCalculationBase").SelectedIndex = 1;
+                        Click(tax, "btnAddToList_Click");
+                    }
+                    Click(tax, "btnSave_Click");
+                    DataGridView found = Find<DataGridView>(tax, "grdSearch");
+                    DataGridViewRow row = found.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells["gcTaxName"].Value) == group);
+                    found.CurrentCell = row.Cells["gcTaxName"];
+                    Click(tax, "grdSearch_CellDoubleClick", found, new DataGridViewCellEventArgs(found.CurrentCell.ColumnIndex, row.Index));
+                    reopened.AddRange(Find<DataGridView>(tax, "grdDetails").Rows.Cast<DataGridViewRow>().Select(r => r.Cells["gcAccountName"].Value));
+                });
+                tax.Close();
+                Assert.Equal(new[] { "Record Saved Sucessfully.||" }, shown);
+                Assert.Equal(new[] { cgst, sgst }.Select(a => Scalar("SELECT CustName FROM Customer WHERE CustID = @p0", a)), reopened);
+
+                StartUiTests.LogIn(); // the next login loads the new group into the purchase screen's tax list
+                frmGSTPurchase form = new frmGSTPurchase();
+                shown = StartUiTests.AnswerMessages(() =>
+                {
+                    form.Show();
+                    Click(form, "btnAddNew_Click");
+                    Find<DateTimePicker>(form, "dtpDate").Value = new DateTime(2024, 6, 11);
+                    Find<ComboBox>(form, "cmbName").SelectedValue = supplier;
+                    Find<ComboBox>(form, "cmbPurchaseAccount").SelectedValue = purchases;
+                    Find<ComboBox>(form, "cmbItemName").Text = "Paper";
+                    Click(form, "cmbItemName_Leave_1");
+                    Find<TextBox>(form, "txtQuantity").Text = "10";
+                    Find<TextBox>(form, "txtRate").Text = "50";
+                    Find<ComboBox>(form, "cmbTax").SelectedValue = Convert.ToInt32(Scalar("SELECT TaxID FROM tblEATax WHERE TaxName = @p0", group));
+                    Click(form, "cmbTax_Leave");
+                    Click(form, "btnAddItem_Click");
+                    Click(form, "btnSave_Click");
+                });
+                form.Close();
+            }
+            finally
+            {
+                Scalar("UPDATE CompanySetting SET CompanyFeatures = '' WHERE CompID = 1");
+                foreach (var field in before) field.Key.SetValue(null, field.Value);
+            }
+            Assert.Equal(new[] { "Record Saved Successfully.||" }, shown);
+            Assert.Equal(new[] { -45m, -45m }, new[] { cgst, sgst }.Select(Balance));
+        }
+
         // J18: the rate calculator as frmEAInvoice's rate button opens it works a GST-inclusive bill amount back to the rate it hands
         // the invoice, and its print shows the company's saved rate rows.
         [Fact]

@@ -109,13 +109,22 @@ BEGIN
   SELECT s.StateID, s.StateName, s.StateCode FROM State s ORDER BY s.StateName;
 END //
 
--- What the double-entry screens keep in GV.dsEAInitial: 0 accounts, 1 items, 2 account groups, 3 units, 4 taxes.
+-- What the double-entry screens keep in GV.dsEAInitial: 0 accounts, 1 items, 2 account groups, 3 units, 4 taxes. A double-entry
+-- company (feature 63) keeps its accounts as its contacts: frmMainPro's bills, vouchers and GST purchases post to them (AccountTrans)
+-- and its tax groups name them (USP_EAGetTaxByID), so the double-entry screens it opens (tax group, voucher tax mapping, registers)
+-- offer those, by their group; otherwise the accounts of tblEAAccount.
 CREATE OR REPLACE PROCEDURE USP_EAGetAllCustNameList(IN CompanyID INT, IN RefreshTable VARCHAR(10), IN CatID INT)
 BEGIN
-  SELECT a.AccountID, a.AccountName, a.AccountNickname, a.GroupID, a.AccountType, a.CompanyID, a.IsActive, IFNULL(c.City, '') AS CityName,
-    IFNULL(c.Mobile, '') AS Mobile
-  FROM tblEAAccount a LEFT JOIN tblEAContacts c ON c.AccountID = a.AccountID
-  WHERE (a.CompanyID = CompanyID OR a.CompanyID = 0) ORDER BY a.AccountName;
+  IF IFNULL((SELECT SUBSTRING(s.CompanyFeatures, 63, 1) FROM CompanySetting s WHERE s.CompID = CompanyID), '') = '1' THEN
+    SELECT c.CustID AS AccountID, c.CustName AS AccountName, IFNULL(c.AccountNickName, '') AS AccountNickname, c.CustType AS GroupID,
+      0 AS AccountType, c.CompID AS CompanyID, c.IsActive, IFNULL(c.City, '') AS CityName, IFNULL(c.Mobile, '') AS Mobile
+    FROM Customer c WHERE c.CompID = CompanyID ORDER BY c.CustName;
+  ELSE
+    SELECT a.AccountID, a.AccountName, a.AccountNickname, a.GroupID, a.AccountType, a.CompanyID, a.IsActive, IFNULL(c.City, '') AS CityName,
+      IFNULL(c.Mobile, '') AS Mobile
+    FROM tblEAAccount a LEFT JOIN tblEAContacts c ON c.AccountID = a.AccountID
+    WHERE (a.CompanyID = CompanyID OR a.CompanyID = 0) ORDER BY a.AccountName;
+  END IF;
   SELECT i.ItemID, i.ItemName, i.ItemNo, i.CategoryID, i.IsActive, i.StockMaintenance FROM tblEAItemMaster i WHERE i.CompanyID = CompanyID
   ORDER BY i.ItemName;
   SELECT g.AcTypeID, g.AcTypeID AS GrpID, g.AcTypeName, g.AcTypeName AS GrpName, g.UnderGroup FROM AcType g
