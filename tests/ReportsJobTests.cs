@@ -103,7 +103,7 @@ namespace FentaNia.Tests
             StartUiTests.LogIn();
             long a = NewRow("INSERT INTO Customer (CustName, CustType, CompID, Mobile) VALUES (@p0, 34, @p1, '9876500032')", Name(), Comp);
             SaveBill(25, a, NewItem(Name()), 500, 0);
-            Scalar("UPDATE Customer SET LastWhatsappDate = NULL WHERE CompID = @p0", Comp); // no reminder went out in the last minutes
+            Scalar("UPDATE Customer SET LastWhatsappDate = '2000-01-01' WHERE CompID = @p0", Comp); // none went out in the last minutes
             CommonFunctions.wSender = new WhatsApp.WhatsAppSender(); // as Program.Main makes it
             Open(new frmDueList(), f =>
             {
