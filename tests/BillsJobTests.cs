@@ -237,8 +237,36 @@ namespace FentaNia.Tests
             }
         }
 
-        // J18: a sale saved with "Generate E Invoice" ticked (a double-entry company with the e-invoice feature) sends the bill to
-        // the e-invoice stand-in and keeps the IRN it gives back on the bill.
+        // J16: a saved sale's Send SMS (the company holding an SMS pack) reaches the SMS gateway with the company's sale text and the
+        // bill's amount.
+        [Fact]
+        public void SaleSmsReachesTheGatewayWithItsAmount()
+        {
+            string mobile = "97" + (DateTime.Now.Ticks % 100000000).ToString("00000000");
+            long party = NewRow("INSERT INTO Customer (CustName, CustType, CompID, IsActive, Mobile) VALUES (@p0, 34, 1, 1, @p1)", Name(), mobile);
+            long ring = NewItem();
+            Scalar("UPDATE CompanySetting SET RemainingMsg = 1 WHERE CompID = 1");
+            try { StartUiTests.LogIn(); }
+            finally { Scalar("UPDATE CompanySetting SET RemainingMsg = 0 WHERE CompID = 1"); }
+            frmBill form = OpenBill(25);
+            List<string> shown = StartUiTests.AnswerMessages(() =>
+            {
+                Find<ComboBox>(form, "cmbName").SelectedValue = party;
+                AddLine(form, ring, "4", "10");
+                Click(form, "btnSave_Click");
+                Find<ComboBox>(form, "cmbNameSearch").SelectedValue = party;
+                Click(form, "btnSearch_Click");
+                OpenFound(form, "gcBillNoSearch");
+                Click(form, "btnSendSMS_Click");
+            });
+            form.Close();
+            Assert.Equal(new[] { "SMS send successfully.||" }, shown);
+            string sms = System.IO.File.ReadLines((Environment.GetEnvironmentVariable("FENTANIA_STUBS_DATA") ?? "/tmp/fentania-stubs") + "/sms-outbox.jsonl").Last(l => l.Contains(mobile));
+            Assert.StartsWith("Dear Sir,By your order,goods as per bill of Rs.40", Newtonsoft.Json.Linq.JObject.Parse(sms)["message"].ToString());
+        }
+
+        // J18: a sale saved with "Generate E Invoice" and "Generate E WayBill" ticked (a double-entry company with the e-invoice and
+        // e-way bill features) sends the bill to the e-invoice stand-in and keeps the IRN and the e-way bill number it gives back.
         [Fact]
         public void SaleWithGenerateEInvoiceGetsAnIrn()
         {
@@ -249,7 +277,7 @@ namespace FentaNia.Tests
             var before = typeof(GV).GetFields(BindingFlags.Static | BindingFlags.Public).Where(f => !f.IsInitOnly && !f.IsLiteral).ToDictionary(f => f, f => f.GetValue(null));
             // The seed company set up for double entry (feature 63) and e-invoices (185), as frmCompanySetting saves them, with a
             // number prefix of its own for sale invoices (invoice type 2), so that the bill number is new to the stand-in.
-            Scalar("UPDATE CompanySetting SET CompanyFeatures = INSERT(INSERT(REPEAT('0', 250), 185, 1, '1'), 63, 1, '1'), Rateinline = '1' WHERE CompID = 1");
+            Scalar("UPDATE CompanySetting SET CompanyFeatures = INSERT(INSERT(REPEAT('0', 250), 185, 2, '11'), 63, 1, '1'), Rateinline = '1' WHERE CompID = 1");
             string prefix = Name().Substring(0, 6);
             Scalar("INSERT INTO tblPrefixMaster (TypeID, CompanyID, Prefix, FNo) VALUES (2, 1, @p0, 1)", prefix);
             List<string> shown;
@@ -266,6 +294,7 @@ namespace FentaNia.Tests
                     AddLine(form, ring, "2", "10");
                     AddLine(form, chain, "3", "20");
                     Find<CheckBox>(form, "chkGenerateIRN").Checked = true;
+                    Find<CheckBox>(form, "chkGenerateEWayBill").Checked = true;
                     Click(form, "btnSave_Click");
                 });
                 form.Close();
@@ -279,6 +308,7 @@ namespace FentaNia.Tests
             Assert.Empty(shown);
             Assert.Equal(prefix + "001", Convert.ToString(Scalar("SELECT BillNo FROM Bill WHERE CustID = @p0", party)));
             Assert.Equal(64, Convert.ToString(Scalar("SELECT IRNNo FROM Bill WHERE CustID = @p0", party)).Length);
+            Assert.Matches("^[0-9]{12}$", Convert.ToString(Scalar("SELECT EWayBillNo FROM Bill WHERE CustID = @p0", party)));
         }
 
         // J18: a GST purchase invoice of two items (frmEAInvoice as frmMainPro's Purchase menu opens it) is saved, found by its search,
@@ -409,6 +439,77 @@ namespace FentaNia.Tests
             Assert.Equal(826m, Balance(supplier)); // (10 x 20 + 2 x 250) + 18%, the first posting replaced
             Assert.Equal(-63m, Balance(sgst));
             form.Close();
+        }
+
+        // J18: a double-entry company (feature 63) makes a tax group of two of its Duties & Taxes accounts on Master > Tax Group; the
+        // group reopens with them, and an other GST purchase under it posts each tax to the account the group names.
+        [Fact]
+        public void TaxGroupMadeOnItsScreenPostsAPurchasesTaxesToItsAccounts()
+        {
+            long supplier = NewParty(33), purchases = NewParty(12), cgst = NewParty(14), sgst = NewParty(14);
+            string group = Name();
+            var before = typeof(GV).GetFields(BindingFlags.Static | BindingFlags.Public).Where(f => !f.IsInitOnly && !f.IsLiteral).ToDictionary(f => f, f => f.GetValue(null));
+            Scalar("UPDATE CompanySetting SET CompanyFeatures = INSERT(REPEAT('0', 250), 63, 1, '1') WHERE CompID = 1");
+            List<string> shown;
+            List<object> reopened = new List<object>();
+            try
+            {
+                StartUiTests.LogIn();
+                EAGM.RefreshInitialTable(true, true, true, true, true); // as the Tax Group menu does
+                frmEATax tax = new frmEATax();
+                shown = StartUiTests.AnswerMessages(() =>
+                {
+                    tax.Show();
+                    Click(tax, "btnAddNew_Click");
+                    Find<TextBox>(tax, "txtTaxName").Text = group;
+                    foreach (long acc in new[] { cgst, sgst })
+                    {
+                        Find<ComboBox>(tax, "cmbMainAccounts").SelectedValue = acc;
+                        Click(tax, "cmbMainAccounts_Leave");
+                        Find<TextBox>(tax, "txtAmount").Text = "9";
+                        Find<ComboBox>(tax, "cmbAmountType").SelectedIndex = 0;
+                        Find<ComboBox>(tax, "cmbOperationType").SelectedIndex = 0;
+                        Find<ComboBox>(tax, "cmbCalculationBase").SelectedIndex = 1;
+                        Click(tax, "btnAddToList_Click");
+                    }
+                    Click(tax, "btnSave_Click");
+                    DataGridView found = Find<DataGridView>(tax, "grdSearch");
+                    DataGridViewRow row = found.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells["gcTaxName"].Value) == group);
+                    found.CurrentCell = row.Cells["gcTaxName"];
+                    Click(tax, "grdSearch_CellDoubleClick", found, new DataGridViewCellEventArgs(found.CurrentCell.ColumnIndex, row.Index));
+                    reopened.AddRange(Find<DataGridView>(tax, "grdDetails").Rows.Cast<DataGridViewRow>().Select(r => r.Cells["gcAccountName"].Value));
+                });
+                tax.Close();
+                Assert.Equal(new[] { "Record Saved Sucessfully.||" }, shown);
+                Assert.Equal(new[] { cgst, sgst }.Select(a => Scalar("SELECT CustName FROM Customer WHERE CustID = @p0", a)), reopened);
+
+                StartUiTests.LogIn(); // the next login loads the new group into the purchase screen's tax list
+                frmGSTPurchase form = new frmGSTPurchase();
+                shown = StartUiTests.AnswerMessages(() =>
+                {
+                    form.Show();
+                    Click(form, "btnAddNew_Click");
+                    Find<DateTimePicker>(form, "dtpDate").Value = new DateTime(2024, 6, 11);
+                    Find<ComboBox>(form, "cmbName").SelectedValue = supplier;
+                    Find<ComboBox>(form, "cmbPurchaseAccount").SelectedValue = purchases;
+                    Find<ComboBox>(form, "cmbItemName").Text = "Paper";
+                    Click(form, "cmbItemName_Leave_1");
+                    Find<TextBox>(form, "txtQuantity").Text = "10";
+                    Find<TextBox>(form, "txtRate").Text = "50";
+                    Find<ComboBox>(form, "cmbTax").SelectedValue = Convert.ToInt32(Scalar("SELECT TaxID FROM tblEATax WHERE TaxName = @p0", group));
+                    Click(form, "cmbTax_Leave");
+                    Click(form, "btnAddItem_Click");
+                    Click(form, "btnSave_Click");
+                });
+                form.Close();
+            }
+            finally
+            {
+                Scalar("UPDATE CompanySetting SET CompanyFeatures = '' WHERE CompID = 1");
+                foreach (var field in before) field.Key.SetValue(null, field.Value);
+            }
+            Assert.Equal(new[] { "Record Saved Successfully.||" }, shown);
+            Assert.Equal(new[] { -45m, -45m }, new[] { cgst, sgst }.Select(Balance));
         }
 
         // J18: the rate calculator as frmEAInvoice's rate button opens it works a GST-inclusive bill amount back to the rate it hands

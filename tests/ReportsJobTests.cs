@@ -96,6 +96,93 @@ namespace FentaNia.Tests
             Assert.Equal("400 " + GV.CrTerm, shown[b]);
         }
 
+        // J35: Due List's WhatsApp (Reports > Due List): the ticked party is sent the reminder and its last WhatsApp date is stamped.
+        [Fact]
+        public void DueListWhatsAppStampsThePartysDate()
+        {
+            StartUiTests.LogIn();
+            long a = NewRow("INSERT INTO Customer (CustName, CustType, CompID, Mobile) VALUES (@p0, 34, @p1, '9876500032')", Name(), Comp);
+            SaveBill(25, a, NewItem(Name()), 500, 0);
+            Scalar("UPDATE Customer SET LastWhatsappDate = '2000-01-01' WHERE CompID = @p0", Comp); // none went out in the last minutes
+            CommonFunctions.wSender = new WhatsApp.WhatsAppSender(); // as Program.Main makes it
+            Open(new frmDueList(), f =>
+            {
+                Ui.Call(f, "btnSearch_Click", null, EventArgs.Empty);
+                DataGridView grid = f.Controls.Find("grdDetails", true).OfType<DataGridView>().First();
+                grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToInt64(r.Cells["gcCustID"].Value) == a).Cells["gcChkSMS"].Value = true;
+                f.Controls.Find("txtMessage", true).First().Text = "Dear <CUSTNAME>, <AMOUNT> is due";
+                Ui.Call(f, "btnWhatsapp_Click", null, EventArgs.Empty);
+            });
+            Assert.Equal(DateTime.Today, Convert.ToDateTime(Scalar("SELECT LastWhatsappDate FROM Customer WHERE CustID = @p0", a)).Date);
+        }
+
+        // J31: Account > Account Ledger > Print > Account Detail prints the account's postings of the year.
+        [Fact]
+        public void AccountDetailPrintsTheAccountsPostings()
+        {
+            StartUiTests.LogIn();
+            long a = NewParty("");
+            SaveBill(25, a, NewItem(Name()), 600, 0);
+            var ledger = new FentaNia.CymeTroSilverPro.frmAccountDetail();
+            StartUiTests.AnswerMessages(() => ledger.Show());
+            ledger.AccountID = a; // the account double-clicked in its list
+            var printed = Ui.PrintedTables(() => StartUiTests.AnswerMessages(() => Ui.Call(ledger, "cmPrintThisKOT_Click", null, EventArgs.Empty)));
+            ledger.Close();
+            Assert.Equal(600m, Convert.ToDecimal(printed["tbl_A_GetAccountDetailsForReport"].Rows.Cast<DataRow>().Single()["DebitAmount"]));
+        }
+
+        // J34: Reports > Account Summary > Customer and Supplier (the menus pass the kinds 1 and 2) list the parties' balances, and
+        // MIS > Account Summary BranchWise shows each party's group, company and balance in the company's column and in all.
+        [Fact]
+        public void CustomerSupplierAndBranchSummariesListTheBalances()
+        {
+            StartUiTests.LogIn();
+            long a = NewParty(""), b = NewRow("INSERT INTO Customer (CustName, CustType, CompID) VALUES (@p0, 33, @p1)", Name(), Comp);
+            SaveBill(25, a, NewItem(Name()), 500, 0);
+            SaveBill(21, b, NewItem(Name()), 300, 0);
+            foreach (var (kind, party, balance) in new[] { (1, a, 500m), (2, b, -300m) })
+            {
+                var summary = new FentaNia.LanvaRio.Reports.frmRptAccountSummary { ShowOnlyReport = true, CustTypeID = kind, ReportType = 0, AccID = 0, FromDate = null, ToDate = null };
+                Assert.Empty(StartUiTests.AnswerMessages(() => summary.Show()));
+                Assert.Equal(balance, Convert.ToDecimal(Ui.ReportTables(summary).Values.Single(t => t.Columns.Contains("CustID")).Select("CustID = " + party).Single()["Balance"]));
+                summary.Close();
+            }
+            var branch = new FentaNia.LanvaRio.Reports.frmRptAccountSummaryForBranch { ReportType = 0, IsBranch = false, IsBranchWise = true };
+            Assert.Empty(StartUiTests.AnswerMessages(() => branch.Show()));
+            DataGridViewRow row = branch.Controls.Find("grdDetails", true).OfType<DataGridView>().First().Rows.Cast<DataGridViewRow>()
+                .Single(r => Convert.ToInt64(r.Cells["gcCustID"].Value) == a);
+            Assert.Equal(new object[] { "Customer", "Demo Jewellers", 500m, 500m },
+                new object[] { row.Cells["gcCustType"].Value, row.Cells["Branchnm"].Value, Convert.ToDecimal(row.Cells["gcBr0Amount"].Value), Convert.ToDecimal(row.Cells["gcTotalAmount"].Value) });
+            branch.Close();
+        }
+
+        // J34: Reports > Credit Report, Payment Analysis Report and Company Position Report: the party and the period chosen on each
+        // menu's screen, Print gives the report of a sale of 1000 of which 400 came in ten days later.
+        [Fact]
+        public void CreditPaymentAndPositionReportsRunOnTheChosenPartyAndPeriod()
+        {
+            long a = NewParty(""), item = NewItem(Name());
+            SaveBill(25, a, item, 1000, 0);
+            new Receipt { RecNo = Name(), RecDt = Day.AddDays(10), CustID = a, PayRec = false, PRType = 6, RefType = 6, CompID = Comp, IsActive = true,
+                TotalAmount = 400 }.SaveRecord(new List<ReceiptDetail> { new ReceiptDetail { RecAmt = 400, PayMode = 0, TransDt = Day.AddDays(10), CompID = Comp, CustID = a } },
+                false, false, 0, "");
+            StartUiTests.LogIn();
+            Func<Form, Dictionary<string, DataTable>> print = f =>
+            {
+                Assert.Empty(StartUiTests.AnswerMessages(() => f.Show()));
+                foreach (ComboBox account in f.Controls.Find("cmbAccountName", true)) account.SelectedValue = a;
+                ((DateTimePicker)f.Controls.Find("dtFromDate", true)[0]).Value = Day;
+                ((DateTimePicker)f.Controls.Find("dtToDate", true)[0]).Value = Day.AddDays(30);
+                var printed = Ui.PrintedTables(() => StartUiTests.AnswerMessages(() => Click(f, "btnPrint")));
+                f.Close();
+                return printed;
+            };
+            Assert.Equal(-600m, Convert.ToDecimal(print(new frmCreditReportRGP())["tbl2"].Rows.Cast<DataRow>().Single()["Pending"]));
+            DataRow sale = print(new frmPaymentAnalysysReport())["Main"].Rows.Cast<DataRow>().Single();
+            Assert.Equal(new[] { 1000m, 600m }, new[] { "Amount", "Pending" }.Select(c => Convert.ToDecimal(sale[c])));
+            Assert.Equal(-1m, Convert.ToDecimal(print(new frmCompanyPositionReport())["tbl1"].Select("ItemID = " + item).Single()["Qty"]));
+        }
+
         // J41: GSTR-2 B2B lists a purchase from a registered supplier with its tax; Export writes the three sheets to .xlsx.
         [Fact]
         public void Gstr2ShowsThePurchaseAndExportsXlsx()

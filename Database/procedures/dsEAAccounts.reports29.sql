@@ -6,7 +6,7 @@
 -- bills, output less input), the net profit. Assets: fixed assets (group 9), the closing stock as Trading values it, debtors
 -- (accounts in debit), cash (group 8 and the cash of bills and payment / receipt vouchers, which post only to the party) and bank
 -- (group 4 and their bank money), a net loss. The profit is the Profit & Loss of the company year (CompanyYearID) up to ToDate;
--- the expense vouchers' debits it counts are not listed again as balances. Fromdate is not read: the screen passes the calendar's
+-- the expense, interest and depreciation vouchers' debits it counts (ProfitLossFill) are not listed again as balances. Fromdate is not read: the screen passes the calendar's
 -- financial year (GV.FinStartDate), which may lie after ToDate. The capital also carries what the books hold no account for (the
 -- opening stock, opening balances, earlier years' profit, kasar, labour): the capital line "Opening Capital" is the difference of
 -- the two sides, so both sides total alike.
@@ -16,11 +16,8 @@ BEGIN
   DECLARE vStart DATETIME DEFAULT IFNULL((SELECT y.FinYearStartDate FROM CompanyYear y WHERE y.CompYearID = CompanyYearID), DATE(Fromdate));
   DECLARE vTo DATETIME DEFAULT DATE(ToDate) + INTERVAL 1 DAY;
   DECLARE vProfit, vCash, vBank, vTax, vDiff DECIMAL(18,2);
-  CALL TradingFill(CompanyID, vStart, ToDate);
-  SELECT IFNULL((SELECT SUM(SumOfAmt) FROM tmpTradeL WHERE Type = 0), 0) - IFNULL((SELECT SUM(SumOfAmt) FROM tmpTradeR WHERE Type = 0), 0)
-    - IFNULL((SELECT SUM(-t.Amount) FROM tblVoucher v JOIN tblVoucherTrans t ON t.VoucherID = v.VoucherID
-              WHERE v.CompanyID = CompanyID AND v.VoucherType = 5 AND t.Amount < 0 AND t.IsLastTrans = 0
-                AND v.VoucherDate >= vStart AND v.VoucherDate < vTo), 0) INTO vProfit;
+  CALL ProfitLossFill(CompanyID, vStart, ToDate, vProfit);
+  SELECT vProfit - IFNULL(SUM(e.Amt), 0) INTO vProfit FROM tmpPLExp e;
 
   -- Balances (> 0 credit) up to ToDate, less the expense vouchers' debits, which the profits hold.
   DROP TEMPORARY TABLE IF EXISTS tmpBSAcc;
@@ -29,7 +26,7 @@ BEGIN
   FROM (SELECT a.AccID, a.Cash AS Amt FROM AccountTrans a WHERE a.CompanyID = CompanyID AND a.TransDt < vTo
         UNION ALL
         SELECT t.AccID, -t.Amount FROM tblVoucher v JOIN tblVoucherTrans t ON t.VoucherID = v.VoucherID
-        WHERE v.CompanyID = CompanyID AND v.VoucherType = 5 AND t.Amount < 0 AND t.IsLastTrans = 0 AND v.VoucherDate < vTo) x
+        WHERE v.CompanyID = CompanyID AND v.VoucherType IN (5, 9, 10) AND t.Amount < 0 AND t.IsLastTrans = 0 AND v.VoucherDate < vTo) x
   LEFT JOIN Customer c ON c.CustID = x.AccID
   GROUP BY x.AccID HAVING SUM(x.Amt) <> 0;
 
