@@ -282,6 +282,37 @@ namespace FentaNia.Tests
             f.Close();
         }
 
+        [Fact] // J44: frmMergeItemStock (frmMainPro's Utilities menu) starts empty, takes 3 from one item's lot and books them on another.
+        public void MergeItemStockScreenMovesThreeBetweenLots()
+        {
+            string name = Name();
+            long from = NewRow("INSERT INTO ItemMaster (ItemName, CompID, SaleRate) VALUES (@p0, 1, 10)", "Ring " + name);
+            long to = NewRow("INSERT INTO ItemMaster (ItemName, CompID, SaleRate) VALUES (@p0, 1, 10)", "Chain " + name);
+            const string lot = "INSERT INTO ItemStock (ItemID, Date, RefType, Qty, Gross, Net, QtyUnitID, PackUnitID, CompID) VALUES (@p0, NOW(), 21, @p1, @p1, @p1, 1, 1, 1)";
+            NewRow(lot, to, 5);
+            long ring = NewRow(lot, from, 10);
+            StartUiTests.LogIn();
+            var f = new frmMergeItemStock();
+            Assert.Empty(Yes(() => f.Show()));
+            Call(f, "btnAddNew_Click", f, EventArgs.Empty);
+            Assert.Empty(((DataTable)Find<DataGridView>(f, "grdItemStockIssue").DataSource).Rows);
+            ComboBox item = Find<ComboBox>(f, "cmbItemIn"), into = Find<ComboBox>(f, "cmbItemOut");
+            item.SelectedIndex = item.FindStringExact("Ring " + name);
+            Call(f, "cmbItem_Leave", f, EventArgs.Empty);
+            Find<ComboBox>(f, "cmbItemStock").SelectedIndex = 0;
+            Call(f, "cmbMetalTrans_Leave", f, EventArgs.Empty);
+            Assert.Equal(10m, Convert.ToDecimal(Find<TextBox>(f, "txtQty").Text));
+            foreach (string box in new[] { "txtGross", "txtNet", "txtQty" }) Find<TextBox>(f, box).Text = "3";
+            Assert.Empty(Yes(() => Call(f, "btnAddDetail_Click", f, EventArgs.Empty)));
+            into.SelectedIndex = into.FindStringExact("Chain " + name);
+            Find<ComboBox>(f, "cmbPackUnitR").SelectedValue = Find<ComboBox>(f, "cmbQtyPerPackUnitR").SelectedValue = 1;
+            Assert.Empty(Yes(() => Call(f, "btnAddDetailReturn_Click", f, EventArgs.Empty)));
+            Assert.Contains(Yes(() => Call(f, "btnSave_Click", f, EventArgs.Empty)), m => m.Contains("Item Stock Update Successfully"));
+            Assert.Equal(7m, Convert.ToDecimal(Scalar("SELECT Qty FROM ItemStock WHERE ISID = @p0", ring)));
+            Assert.Equal(8m, Convert.ToDecimal(Scalar("SELECT SUM(Qty) FROM ItemStock WHERE ItemID = @p0", to)));
+            f.Close();
+        }
+
         [Fact] // J04: frmReminder saves a reminder for a contact and sends it; the WhatsApp stand-in reports it unsent.
         public void ReminderScreenSavesAndSends()
         {

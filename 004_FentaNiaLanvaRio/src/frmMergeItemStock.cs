@@ -988,11 +988,11 @@ namespace FentaNia.LanvaRio
                 
                 // The lookup mirrors cmbItem_Leave. When SubType is 5, the lot is read by ISID
                 // through ProcessNew.GetItemStockByID; otherwise GetItemStockForMergePro is
-                // queried with the selected value.
+                // queried with the selected lot as its lot list.
                 if (GV.SubType == 5)
                     dtIssueEntry = new FentaNia.BLL.ProcessNew().GetItemStockByID(Convert.ToInt64(cmbItemStock.SelectedValue), null);
                 else
-                    dtIssueEntry = new FentaNia.BLL.ItemMaster().GetItemStockForMergePro(Convert.ToInt64(cmbItemStock.SelectedValue), "");
+                    dtIssueEntry = new FentaNia.BLL.ItemMaster().GetItemStockForMergePro(0, Convert.ToString(cmbItemStock.SelectedValue));
 
                 // Only the first returned row is used, and it fills every input and both unit
                 // combos. When nothing comes back, the numeric inputs go to 0 but the unit combos

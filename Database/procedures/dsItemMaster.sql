@@ -120,7 +120,8 @@ BEGIN
   END IF;
 END //
 
--- Stock lots (ItemStock rows holding stock) of an item (0: all items) or the listed ISIDs, for frmMergeItemStock.
+-- Stock lots (ItemStock rows holding stock) of an item or the listed ISIDs, for frmMergeItemStock. With neither (0, '') no
+-- lot: the screen takes that empty table as the layout of its issue and return grids.
 CREATE PROCEDURE USP_GetItemStockForMerge(IN ItemID BIGINT, IN ISIDs VARCHAR(4000))
 BEGIN
   SELECT t.ISID, t.ItemID, i.ItemName, CONCAT(i.ItemName, ' G:', t.Gross, ' Q:', t.Qty, ' P:', t.Pack) AS ItemStockName, i.CatID,
@@ -129,13 +130,20 @@ BEGIN
   FROM ItemStock t JOIN ItemMaster i ON i.ItemID = t.ItemID
   LEFT JOIN MU pu ON pu.MUID = t.PackUnitID LEFT JOIN MU qu ON qu.MUID = t.QtyUnitID
   WHERE (IFNULL(ItemID, 0) = 0 OR t.ItemID = ItemID) AND (IFNULL(ISIDs, '') = '' OR FIND_IN_SET(t.ISID, ISIDs) > 0)
-    AND (t.Gross > 0 OR t.Qty > 0 OR t.Pack > 0)
+    AND (IFNULL(ItemID, 0) <> 0 OR IFNULL(ISIDs, '') <> '') AND (t.Gross > 0 OR t.Qty > 0 OR t.Pack > 0)
   ORDER BY i.ItemName, t.ISID;
 END //
 
+-- The same lots for frmMergeItemStock outside the Ultimate (SubType 5) login, which keeps the ItemID column as the lot's
+-- key: that column holds the lot (ISID).
 CREATE PROCEDURE USP_GetItemStockForMergePro(IN ItemID BIGINT, IN ISIDs VARCHAR(4000))
 BEGIN
-  CALL USP_GetItemStockForMerge(ItemID, ISIDs);
+  SELECT t.ISID, t.ISID AS ItemID, i.ItemName, CONCAT(i.ItemName, ' G:', t.Gross, ' Q:', t.Qty, ' P:', t.Pack) AS ItemStockName,
+         i.CatID, t.Gross, t.Less, t.Net, t.Pack, t.PackUnitID, t.QtyPerPack, t.Qty, t.QtyUnitID, i.StockUnitID AS CostUnitID
+  FROM ItemStock t JOIN ItemMaster i ON i.ItemID = t.ItemID
+  WHERE (IFNULL(ItemID, 0) = 0 OR t.ItemID = ItemID) AND (IFNULL(ISIDs, '') = '' OR FIND_IN_SET(t.ISID, ISIDs) > 0)
+    AND (IFNULL(ItemID, 0) <> 0 OR IFNULL(ISIDs, '') <> '') AND (t.Gross > 0 OR t.Qty > 0 OR t.Pack > 0)
+  ORDER BY i.ItemName, t.ISID;
 END //
 
 DELIMITER ;
