@@ -477,6 +477,8 @@ namespace FentaNia.Tests
             long oldItem = NewRow("INSERT INTO ItemMaster (ItemName, CompID, SaleRate) VALUES (@p0, 1, 10)", Name());
             long newItem = NewRow("INSERT INTO ItemMaster (ItemName, CompID, SaleRate) VALUES (@p0, 1, 10)", Name());
             long bill = AdminTests.SaveBill(NewRow("INSERT INTO Customer (CustName, CustType, CompID) VALUES (@p0, 34, 1)", Name()), DateTime.Today, (oldItem, 2));
+            NewRow("INSERT INTO tblPurchaseOrderAnalysis (ItemID) VALUES (@p0)", oldItem);
+            NewRow("INSERT INTO TourIRDetails (TourIRID, TourID, IRType, IRDate, ISID, ItemID, CompID) VALUES (0, 0, 39, NOW(), @p0, @p0, 1)", oldItem);
             StartUiTests.LogIn();
             var f = new frmMergeItems();
             Assert.Empty(Yes(() => f.Show()));
@@ -486,7 +488,8 @@ namespace FentaNia.Tests
             from.SelectedValue = oldItem; to.SelectedValue = newItem;
             Assert.Contains(Yes(() => Call(f, "btnSave_Click", f, EventArgs.Empty)), m => m.Contains("Done"));
             Assert.Equal(newItem, Convert.ToInt64(Scalar("SELECT ItemID FROM BillDetail WHERE BillID = @p0", bill)));
-            Assert.Equal(0L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM ItemMaster WHERE ItemID = @p0", oldItem)));
+            foreach (string table in new[] { "ItemMaster", "tblPurchaseOrderAnalysis", "TourIRDetails" })
+                Assert.Equal(0L, Convert.ToInt64(Scalar($"SELECT COUNT(*) FROM {table} WHERE ItemID = @p0", oldItem)));
             f.Close();
         }
             [Fact] // J48: frm_AddMacAddress (frmMainUltimate's Add Mac Address) saves an allowed machine, lists it, and refuses it twice.

@@ -58,6 +58,27 @@ BEGIN
   UPDATE VibratoreDetail SET ItemID = NewItemID WHERE ItemID = OldItemID;
   UPDATE tblOrderDetail SET ItemID = NewItemID WHERE ItemID = OldItemID;
   UPDATE LotSeries SET ItemID = NewItemID WHERE ItemID = OldItemID;
+  UPDATE tblPurchaseOrderAnalysis SET ItemID = NewItemID WHERE ItemID = OldItemID;
+  UPDATE TourIRDetails SET ISID = IF(ISID = OldItemID, NewItemID, ISID), ItemID = NewItemID WHERE ItemID = OldItemID;
+  UPDATE DiaFittingDetails SET ItemID = NewItemID WHERE ItemID = OldItemID;
+  UPDATE DiaFitting SET ReturnItemID = NewItemID WHERE ReturnItemID = OldItemID;
+  UPDATE Melting SET ReturnItemID = NewItemID WHERE ReturnItemID = OldItemID;
+  UPDATE CastingMetRec SET FineItemID = NewItemID WHERE FineItemID = OldItemID;
+  UPDATE KarigarIRDetail SET LotItemID = NewItemID WHERE LotItemID = OldItemID;
+  UPDATE ProcessDetailNew SET LotItemID = IF(LotItemID = OldItemID, NewItemID, LotItemID),
+    ReturnItemID = IF(ReturnItemID = OldItemID, NewItemID, ReturnItemID), RecipeItemID = IF(RecipeItemID = OldItemID, NewItemID, RecipeItemID)
+  WHERE OldItemID IN (LotItemID, ReturnItemID, RecipeItemID);
+  UPDATE MasterPiece SET ItemID = NewItemID WHERE ItemID = OldItemID;
+  UPDATE MasterPieceDetails SET ItemID = NewItemID WHERE ItemID = OldItemID;
+  UPDATE MasterPieceStock SET ItemID = NewItemID WHERE ItemID = OldItemID;
+  UPDATE StockToProcessDetail SET ItemID = NewItemID WHERE ItemID = OldItemID;
+  UPDATE Packing SET ItemID = NewItemID WHERE ItemID = OldItemID;
+  UPDATE PreCosting SET ItemID = NewItemID WHERE ItemID = OldItemID;
+  UPDATE ProcessRecipe SET ItemID = NewItemID WHERE ItemID = OldItemID;
+  UPDATE ProcessRecipeDetail SET ItemID = NewItemID WHERE ItemID = OldItemID;
+  UPDATE DiamMaster SET ItemID = NewItemID WHERE ItemID = OldItemID;
+  UPDATE CatalogItem SET ItemID = NewItemID WHERE ItemID = OldItemID;
+  UPDATE ItemMaster SET MasterItemID = NewItemID WHERE MasterItemID = OldItemID;
   UPDATE ItemMaster n JOIN ItemMaster o ON o.ItemID = OldItemID
   SET n.OpeningPack = n.OpeningPack + o.OpeningPack, n.QtyN = n.QtyN + o.QtyN, n.Qty = n.Qty + o.Qty,
       n.Weight = n.Weight + o.Weight, n.Amount = n.Amount + o.Amount
