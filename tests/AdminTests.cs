@@ -415,12 +415,13 @@ namespace FentaNia.Tests
             Assert.Equal(1L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM CompanyYear WHERE CompanyID = @p0 AND FinYear = '2026-2027'", comp)));
             f.Close();
         }
-            [Fact] // J45: frmStockReconciliation shows the booked stock, the difference to a typed count, and books it.
+            [Fact] // J45: frmStockReconciliation shows the company's booked stock, the difference to a typed count, and books it.
         public void StockReconciliationScreenShowsAndBooksDifference()
         {
             string name = Name();
             long item = NewRow("INSERT INTO ItemMaster (ItemName, CompID, SaleRate) VALUES (@p0, 1, 10)", name);
             NewRow("INSERT INTO ItemStock (ItemID, Date, RefType, Qty, Gross, Net, CompID) VALUES (@p0, NOW(), 21, 4, 4, 4, 1)", item);
+            NewRow("INSERT INTO ItemMaster (ItemName, CompID, SaleRate, QtyN) VALUES (@p0, 2, 10, 9)", name); // the other company's namesake
             StartUiTests.LogIn();
             var f = new frmStockReconciliation();
             Assert.Empty(Yes(() => f.Show()));

@@ -109,7 +109,7 @@ BEGIN
           IFNULL(UserFullName, ''), CompID);
 END //
 
--- Booked stock of each item (opening on the item plus ItemStock) for counting: Gross/Qty booked, CurrentGross/
+-- Booked stock of each item of the company (opening on the item plus ItemStock) for counting: Gross/Qty booked, CurrentGross/
 -- CurrentQty the count (starts equal), DiffGross/DiffQty the difference. ISID is the item's latest stock row.
 CREATE PROCEDURE USP_GetItemStockForStockReconciliation(IN CompID INT, IN ItemName VARCHAR(200), IN CatName VARCHAR(200),
                                                         IN IsWithZero VARCHAR(10))
@@ -124,7 +124,7 @@ BEGIN
         GROUP BY m.ItemID, m.Weight, m.QtyN) s ON s.ItemID = i.ItemID
   LEFT JOIN Category c ON c.CatID = i.CatID
   LEFT JOIN MU u ON u.MUID = i.StockUnitID
-  WHERE i.IsActive = 1 AND (IFNULL(ItemName, '') = '' OR i.ItemName = ItemName)
+  WHERE i.CompID = CompID AND i.IsActive = 1 AND (IFNULL(ItemName, '') = '' OR i.ItemName = ItemName)
     AND (IFNULL(CatName, '') = '' OR c.CatName = CatName)
     AND (IsWithZero IN ('True', '1') OR s.Gross <> 0 OR s.Qty <> 0)
   ORDER BY i.ItemName;
