@@ -377,8 +377,8 @@ namespace FentaNia.Tests
         static long NewUser(string name, int comp, int type) => NewRow("INSERT INTO Users (Username, UserPass, FullName, CompID, UserType, UserRights, WidgetIDs, MacIDs) " +
             "VALUES (@p0, @p1, @p0, @p2, @p3, @p4, '1,2,3', '0')", name, new FentaNia.BLL.UserMgmt().EncryptPassword("pw5"), comp, type, new string('F', 200));
 
-        [Fact] // J46: on frmCarryForwardAll a company's owner sees the closing balances and, with the OTP that reaches the SMS
-        // stand-in, carries them forward into the next year.
+        [Fact] // J46: on frmCarryForwardAll a company's owner sees the closing balances and stock and, with the OTP that reaches the
+        // SMS stand-in, carries them forward into the next year; the documents before it go with their postings.
         public void CarryForwardScreenCarriesClosingWithOtp()
         {
             string user = Name(), mobile = "98" + new Random().Next(10000000, 99999999);
@@ -386,6 +386,9 @@ namespace FentaNia.Tests
             long party = NewRow("INSERT INTO Customer (CustName, CustType, CompID) VALUES (@p0, 34, @p1)", Name(), comp);
             foreach (var (day, cash) in new[] { ("2025-05-01", 300m), ("2025-09-01", -120m), ("2026-04-02", 7m) })
                 NewRow("INSERT INTO AccountTrans (TransDt, AccID, Cash, Fine, RefType, RefID, CompanyID) VALUES (@p0, @p1, @p2, 0, 25, 0, @p3)", day, party, cash, comp);
+            long bill = NewRow("INSERT INTO Bill (BillNo, BillDt, CustID, BillType, CompID, CompYearID) VALUES (@p0, '2025-06-01', @p1, 21, @p2, 0)", Name(), party, comp);
+            long item = NewRow("INSERT INTO ItemMaster (ItemName, CatID, CompID, SaleRate) VALUES (@p0, 1, @p1, 10)", Name(), comp);
+            NewRow("INSERT INTO ItemStock (ItemID, Date, RefType, RefID, Qty, Gross, Net, CompID) VALUES (@p0, '2025-06-01', 21, @p1, 9, 9, 9, @p2)", item, bill, comp);
 
             StartUiTests.LogIn(user, "pw5");
             var f = new frmCarryForwardAll();
@@ -394,6 +397,8 @@ namespace FentaNia.Tests
             Call(f, "btnSearch_Click", f, EventArgs.Empty);
             DataGridViewRow row = Find<DataGridView>(f, "grdAccounts").Rows.Cast<DataGridViewRow>().Single();
             Assert.Equal(180m, Convert.ToDecimal(row.Cells["gcAmount"].Value));
+            Func<decimal> stock = () => Convert.ToDecimal(Find<DataGridView>(f, "grdStock").Rows.Cast<DataGridViewRow>().Single().Cells["gcQty"].Value);
+            Assert.Equal(9m, stock());
 
             var otp = new Timer { Interval = 200 };
             otp.Tick += (s, e) =>
@@ -413,6 +418,8 @@ namespace FentaNia.Tests
             Assert.Equal(180m, Convert.ToDecimal(Scalar("SELECT Cash FROM AccountTrans WHERE AccID = @p0 AND RefType = 13 AND TransDt = '2026-04-01'", party)));
             Assert.Equal(187m, Convert.ToDecimal(Scalar("SELECT SUM(Cash) FROM AccountTrans WHERE AccID = @p0", party)));
             Assert.Equal(1L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM CompanyYear WHERE CompanyID = @p0 AND FinYear = '2026-2027'", comp)));
+            Assert.Equal(9m, stock()); // carried as the opening, while the bill it came from is gone with its postings
+            Assert.Equal(0L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM Bill WHERE BillID = @p0", bill)));
             f.Close();
         }
             [Fact] // J45: frmStockReconciliation shows the company's booked stock, the difference to a typed count, and books it.

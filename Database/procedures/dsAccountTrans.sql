@@ -58,9 +58,11 @@ BEGIN
           IFNULL(UserFullName, ''), CompID);
 END //
 
--- Carry forward (frmCarryForwardAll): every account's and item's closing before ToDate becomes its opening on ToDate
--- (RefType 13, as openings are kept) in the company year that holds ToDate (opened when none does); the
--- transactions before ToDate are deleted.
+-- Carry forward (frmCarryForwardAll): the company's transactions before ToDate are deleted, documents with their postings
+-- ("No History will be available before" ToDate); every account's and item's closing before ToDate becomes its opening on
+-- ToDate (RefType 13, as openings are kept) in the company year that holds ToDate (opened when none does), unless the
+-- screen clears them (Is...CarryForword false). Kept: the masters, the openings, orders, the packed barcodes and the
+-- documents from ToDate on.
 CREATE PROCEDURE USP_DeleteAndCarryForwordAll(IN ToDate DATETIME, IN IsAccountCarryForword BOOLEAN,
                                               IN IsStockCarryForword BOOLEAN, IN CompID INT, IN OnlyCFAcount BOOLEAN,
                                               IN LogNote VARCHAR(500), IN UserFullName VARCHAR(200), IN PriceListID INT)
@@ -75,33 +77,61 @@ BEGIN
     SET vYear = LAST_INSERT_ID();
   END IF;
 
+  CREATE OR REPLACE TEMPORARY TABLE tmpCFAcc AS
+  SELECT t.AccID, SUM(t.Fine) AS Fine, SUM(t.Cash) AS Cash, SUM(t.Cash1) AS Cash1, SUM(t.Bank) AS Bank,
+         SUM(t.Gross) AS Gross, SUM(t.Qty) AS Qty
+  FROM AccountTrans t WHERE t.CompanyID = CompID AND DATE(t.TransDt) < DATE(ToDate) GROUP BY t.AccID;
+  DELETE FROM AccountTrans WHERE AccountTrans.CompanyID = CompID AND DATE(AccountTrans.TransDt) < DATE(ToDate);
   IF IsAccountCarryForword THEN
-    CREATE OR REPLACE TEMPORARY TABLE tmpCFAcc AS
-    SELECT t.AccID, SUM(t.Fine) AS Fine, SUM(t.Cash) AS Cash, SUM(t.Cash1) AS Cash1, SUM(t.Bank) AS Bank,
-           SUM(t.Gross) AS Gross, SUM(t.Qty) AS Qty
-    FROM AccountTrans t WHERE t.CompanyID = CompID AND DATE(t.TransDt) < DATE(ToDate) GROUP BY t.AccID;
-    DELETE FROM AccountTrans WHERE AccountTrans.CompanyID = CompID AND DATE(AccountTrans.TransDt) < DATE(ToDate);
     INSERT INTO AccountTrans (TransDt, AccID, Fine, Cash, Cash1, Bank, Gross, Qty, RefType, RefID, Narration, CompanyID,
                               CompYearID)
     SELECT DATE(ToDate), a.AccID, a.Fine, a.Cash, a.Cash1, a.Bank, a.Gross, a.Qty, 13, a.AccID, 'C/F', CompID, vYear
     FROM tmpCFAcc a WHERE a.Fine <> 0 OR a.Cash <> 0 OR a.Cash1 <> 0 OR a.Bank <> 0 OR a.Gross <> 0 OR a.Qty <> 0;
-    DROP TEMPORARY TABLE tmpCFAcc;
   END IF;
+  DROP TEMPORARY TABLE tmpCFAcc;
 
+  CREATE OR REPLACE TEMPORARY TABLE tmpCFStock AS
+  SELECT s.ItemID, s.PackUnitID, s.QtyPerPack, s.QtyUnitID, s.LocationID, SUM(s.Pack) AS Pack, SUM(s.Qty) AS Qty,
+         SUM(s.Gross) AS Gross, SUM(s.Less) AS Less, SUM(s.Net) AS Net, SUM(s.Amount) AS Amount
+  FROM ItemStock s WHERE s.CompID = CompID AND DATE(s.Date) < DATE(ToDate)
+  GROUP BY s.ItemID, s.PackUnitID, s.QtyPerPack, s.QtyUnitID, s.LocationID;
+  DELETE FROM ItemStock WHERE ItemStock.CompID = CompID AND DATE(ItemStock.Date) < DATE(ToDate);
   IF IsStockCarryForword THEN
-    CREATE OR REPLACE TEMPORARY TABLE tmpCFStock AS
-    SELECT s.ItemID, s.PackUnitID, s.QtyPerPack, s.QtyUnitID, s.LocationID, SUM(s.Pack) AS Pack, SUM(s.Qty) AS Qty,
-           SUM(s.Gross) AS Gross, SUM(s.Less) AS Less, SUM(s.Net) AS Net, SUM(s.Amount) AS Amount
-    FROM ItemStock s WHERE s.CompID = CompID AND DATE(s.Date) < DATE(ToDate)
-    GROUP BY s.ItemID, s.PackUnitID, s.QtyPerPack, s.QtyUnitID, s.LocationID;
-    DELETE FROM ItemStock WHERE ItemStock.CompID = CompID AND DATE(ItemStock.Date) < DATE(ToDate);
     INSERT INTO ItemStock (ItemID, Date, RefType, RefID, Pack, PackUnitID, QtyPerPack, Qty, QtyUnitID, Gross, Less, Net,
                            Amount, LocationID, CompID, CompYearID)
     SELECT s.ItemID, DATE(ToDate), 13, s.ItemID, s.Pack, s.PackUnitID, s.QtyPerPack, s.Qty, s.QtyUnitID, s.Gross, s.Less,
            s.Net, s.Amount, s.LocationID, CompID, vYear
     FROM tmpCFStock s WHERE s.Pack <> 0 OR s.Qty <> 0 OR s.Gross <> 0 OR s.Net <> 0;
-    DROP TEMPORARY TABLE tmpCFStock;
   END IF;
+  DROP TEMPORARY TABLE tmpCFStock;
+
+  -- The documents whose postings went above, with their lines.
+  DELETE h, d, b, l, p FROM Bill h LEFT JOIN BillDetail d ON d.BillID = h.BillID LEFT JOIN BillBarcode b ON b.BillID = h.BillID
+    LEFT JOIN BillLabor l ON l.BillID = h.BillID LEFT JOIN BillPayment p ON p.BillID = h.BillID
+  WHERE h.CompID = CompID AND DATE(h.BillDt) < DATE(ToDate);
+  DELETE h, d FROM Receipt h LEFT JOIN ReceiptDetail d ON d.RecID = h.RecID WHERE h.CompID = CompID AND DATE(h.RecDt) < DATE(ToDate);
+  DELETE h, d FROM tblVoucher h LEFT JOIN tblVoucherTrans d ON d.VoucherID = h.VoucherID
+  WHERE h.CompanyID = CompID AND DATE(h.VoucherDate) < DATE(ToDate);
+  DELETE h, d FROM tblGSTPurchase h LEFT JOIN tblGSTPurchaseDetails d ON d.PurchaseID = h.PurchaseID
+  WHERE h.CompanyID = CompID AND DATE(h.PurchaseDate) < DATE(ToDate);
+  DELETE h, d FROM KarigarIR h LEFT JOIN KarigarIRDetail d ON d.KarigarIRID = h.KarigarIRID
+  WHERE h.CompID = CompID AND DATE(h.KarigarIRDate) < DATE(ToDate);
+  DELETE h, d, m FROM Casting h LEFT JOIN CastingDetail d ON d.CastID = h.CastID LEFT JOIN CastingMetRec m ON m.CastingID = h.CastID
+  WHERE h.CompID = CompID AND DATE(h.CastDt) < DATE(ToDate);
+  DELETE h, d FROM Melting h LEFT JOIN MeltingDetail d ON d.LotID = h.LotID WHERE h.CompID = CompID AND DATE(h.LotDt) < DATE(ToDate);
+  DELETE h, d FROM ProcessNew h LEFT JOIN ProcessDetailNew d ON d.ProcessID = h.ProcessID
+  WHERE h.CompID = CompID AND DATE(h.ProcessDate) < DATE(ToDate);
+  DELETE h, d FROM StockToProcess h LEFT JOIN StockToProcessDetail d ON d.StockToProcessID = h.StockToProcessID
+  WHERE h.CompID = CompID AND DATE(h.StockToProcessDate) < DATE(ToDate);
+  DELETE h, d FROM Vibratore h LEFT JOIN VibratoreDetail d ON d.VibratoreID = h.VibratoreID
+  WHERE h.CompID = CompID AND DATE(h.VibratoreDate) < DATE(ToDate);
+  DELETE h, d FROM TourIR h LEFT JOIN TourIRDetails d ON d.TourIRID = h.TourIRID WHERE h.CompID = CompID AND DATE(h.IRDate) < DATE(ToDate);
+  DELETE h, d FROM DiaFitting h LEFT JOIN DiaFittingDetails d ON d.DiaFittingID = h.DiaFittingID
+  WHERE h.CompID = CompID AND DATE(h.Date) < DATE(ToDate);
+  DELETE h, d FROM MasterPiece h LEFT JOIN MasterPieceDetails d ON d.ProcessID = h.ProcessID
+  WHERE h.CompID = CompID AND DATE(h.ProcessDate) < DATE(ToDate);
+  DELETE FROM CashBook WHERE CashBook.CompID = CompID AND DATE(CashBook.TransDt) < DATE(ToDate);
+  DELETE FROM MetalBook WHERE MetalBook.CompID = CompID AND DATE(MetalBook.TransDt) < DATE(ToDate);
 END //
 
 DELIMITER ;

@@ -32,8 +32,8 @@ BEGIN
   CALL USP_GetItemStockForReconciliation(CompID, Item, Category, 'True');
 END //
 
--- frmCarryForwardAll's stock list: each item's stock per pack size (as USP_GetItemStockForReconciliation books it) valued at
--- the item's sale rate.
+-- frmCarryForwardAll's stock list (Category '0' or '': all): each item's stock rows per pack size, as the carry forward
+-- carries them, valued at the item's sale rate.
 CREATE PROCEDURE USP_GetItemStockForCarryForword(IN CompID INT, IN Item INT, IN Category TEXT, IN IsItemWiseBarcode BOOLEAN,
   IN StockOnlyInPc BOOLEAN, IN PriceListID INT, IN WithQtyPerPack BOOLEAN)
 BEGIN
@@ -46,7 +46,7 @@ BEGIN
   LEFT JOIN Category c ON c.CatID = i.CatID
   LEFT JOIN MU pu ON pu.MUID = t.PackUnitID LEFT JOIN MU qu ON qu.MUID = t.QtyUnitID LEFT JOIN MU su ON su.MUID = i.StockUnitID
   WHERE t.CompID = CompID AND (IFNULL(Item, 0) = 0 OR i.ItemID = Item)
-    AND (IFNULL(Category, '') = '' OR FIND_IN_SET(i.CatID, REPLACE(Category, ' ', '')) > 0)
+    AND (IFNULL(Category, '') IN ('', '0') OR FIND_IN_SET(i.CatID, REPLACE(Category, ' ', '')) > 0)
   GROUP BY c.CatName, i.ItemID, i.ItemName, t.QtyPerPack, i.SaleRate, i.StockUnitID, su.MUName
   HAVING SUM(t.Gross) <> 0 OR SUM(t.Qty) <> 0 OR SUM(t.Pack) <> 0
   ORDER BY c.CatName, i.ItemName, t.QtyPerPack;
