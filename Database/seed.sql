@@ -707,3 +707,10 @@ UPDATE CompanySetting SET AmountPer = 100;
 
 -- #11 masters: the metal kinds a process's scrap is melted as (frmCompanyProcess requires both scrap choices; no screen makes them).
 INSERT INTO MetalType (MetalTypeID, MetalType) VALUES (1, 'Gold'), (2, 'Silver');
+
+-- #31 change of year: each company's silver item (frmEAChangeFinYear refuses a login without CompanySetting.SilverItemID; the
+-- melting screens melt into it) and an earlier year to change to.
+INSERT INTO ItemMaster (ItemName, CatID, StockUnitID, MUID, CompID) VALUES ('Silver', 1, 4, 4, 1), ('Silver', 1, 4, 4, 2);
+UPDATE CompanySetting s JOIN ItemMaster i ON i.CompID = s.CompID AND i.ItemName = 'Silver' SET s.SilverItemID = i.ItemID;
+INSERT INTO CompanyYear (CompanyID, FinYear, FinYearStartDate, FinYearEndDate, IsActive)
+VALUES (1, '2023-2024', '2023-04-01', '2024-03-31', 1), (2, '2023-2024', '2023-04-01', '2024-03-31', 1);

@@ -83,6 +83,28 @@ namespace FentaNia.Tests
             Assert.NotNull(opened);
         }
 
+        [Fact] // J02: the strip's Financial Year (frmEAChangeFinYear) takes the seed password and opens the company's other year.
+        public void FinancialYearSwitchOpensTheOtherYear()
+        {
+            StartUiTests.LogIn();
+            var main = new FentaNia.LanvaRio.frmMainPro();
+            var timer = new System.Windows.Forms.Timer { Interval = 300 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (var f in System.Windows.Forms.Application.OpenForms.OfType<FentaNia.LanvaRio.frmEAChangeFinYear>().Where(f => f.Visible).ToList())
+                {
+                    Ui.Find<System.Windows.Forms.TextBox>(f, "txtPassword").Text = "demo123";
+                    Ui.Call(f, "txtPassword_Leave", f, EventArgs.Empty);
+                    var years = Ui.Find<System.Windows.Forms.ComboBox>(f, "cmbCompYear");
+                    years.SelectedIndex = years.FindStringExact("2023-2024");
+                    Ui.Find<System.Windows.Forms.Button>(f, "btnLogin").PerformClick();
+                }
+            };
+            try { Assert.Empty(StartUiTests.AnswerMessages(() => { main.Show(); timer.Start(); Ui.Find<System.Windows.Forms.MenuStrip>(main, "mnuLoginInfo").Items["fToolStripMenuItem"].PerformClick(); })); }
+            finally { timer.Dispose(); main.Close(); }
+            Assert.Equal("2023-2024", Scalar("SELECT FinYear FROM CompanyYear WHERE CompYearID = @p0", FentaNia.LanvaRio.GV.CompanyYearID));
+        }
+
         [Fact]
         public void UltimateOwnerGetsFrmMainUltimate()
         {

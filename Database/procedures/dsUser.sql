@@ -2,7 +2,8 @@
 -- calls through GenericDAL).
 DELIMITER //
 
--- The login: the user of that name and password in company CompID (the user's own company or one of its CompIDs).
+-- The login: the user of that name and password in company CompID (the user's own company or one of its CompIDs; 0: the
+-- user's own, as frmEAChangeFinYear logs in before its company list is filled).
 -- Result sets in the order frmLogin.VerifyLogin reads them: 0 user, company and settings; 1 company's state, GST
 -- and bill settings; 2 the devices of a super admin (MacID = MAC address, UUID); 3 the company's terms in the login's
 -- language; 4 SMS templates; 5 the common database's connection string (none: everything lives in this database).
@@ -10,6 +11,10 @@ CREATE PROCEDURE USP_UserLogin(IN Username VARCHAR(50), IN UserPass VARCHAR(200)
                                IN LogNote VARCHAR(500), IN LanguageID INT)
 BEGIN
   DECLARE vUserID INT DEFAULT NULL;
+
+  IF IFNULL(CompID, 0) = 0 THEN
+    SELECT u.CompID INTO CompID FROM Users u WHERE u.Username = Username AND u.UserPass = UserPass AND u.IsActive = 1 LIMIT 1;
+  END IF;
 
   SELECT u.UserID INTO vUserID
   FROM Users u
