@@ -34,7 +34,7 @@ namespace FentaNia.Tests
                 dal.PrepareParameter("UserName", DbType.String, "owner"),
                 dal.PrepareParameter("Password", DbType.String, Encrypt("demo123")),
                 dal.PrepareParameter("CompID", DbType.Int32, 0) });
-            Assert.Equal(1, lists.Tables[0].Rows.Count);
+            Assert.Equal(2, lists.Tables[0].Rows.Count); // 2024-2025 and the earlier year to change to
             int compID = ToInt32(lists.Tables[1].Rows[0]["CompID"]);
 
             DataSet ds = Login("owner", "demo123", compID);
