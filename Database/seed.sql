@@ -714,3 +714,8 @@ INSERT INTO ItemMaster (ItemName, CatID, StockUnitID, MUID, CompID) VALUES ('Sil
 UPDATE CompanySetting s JOIN ItemMaster i ON i.CompID = s.CompID AND i.ItemName = 'Silver' SET s.SilverItemID = i.ItemID;
 INSERT INTO CompanyYear (CompanyID, FinYear, FinYearStartDate, FinYearEndDate, IsActive)
 VALUES (1, '2023-2024', '2023-04-01', '2024-03-31', 1), (2, '2023-2024', '2023-04-01', '2024-03-31', 1);
+
+-- #31 tours: the Ultimate company allows tours (CompanySetting.Setting2, read as GV.AllowTour; no screen sets it, and the tour
+-- menu is hidden without it) and has a salesman of the Sales Person group (18) that frmTourMaster lists for a tour.
+UPDATE CompanySetting SET Setting2 = 1 WHERE CompID = 2;
+INSERT INTO Customer (CustName, CustType, UnderGroupID, CompID, IsActive) VALUES ('Demo Sales Person', 18, 18, 2, 1);

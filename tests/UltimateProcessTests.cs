@@ -331,6 +331,44 @@ namespace FentaNia.Tests
             Assert.Equal(tourName, slip["Tour"].Rows[0]["TourName"]);
             Assert.Equal(12m, Convert.ToDecimal(slip["TourDetails"].Rows.Cast<DataRow>().Single()["Net"]));
         }
+        [Fact] // J30: the Ultimate company's Master menu offers the tour screen (the seed allows tours); a tour for the seed's
+        // Sales Person is made on it and its stock summary prints.
+        public void UltimateMenuMakesATourForTheSeedSalesPersonAndPrintsItsStock()
+        {
+            StartUiTests.LogIn("ultiowner");
+            string tourName = Name();
+            var main = new frmMainUltimate();
+            Dictionary<string, DataTable> printed = null;
+            var timer = new Timer { Interval = 300 };
+            timer.Tick += (s, e) =>
+            {
+                frmTourMaster m = Application.OpenForms.OfType<frmTourMaster>().FirstOrDefault(f => f.Visible);
+                if (m == null) return;
+                timer.Stop();
+                Find<Button>(m, "btnAddNew").PerformClick();
+                ComboBox man = Find<ComboBox>(m, "cmbSalesMan");
+                man.SelectedIndex = man.FindStringExact("Demo Sales Person");
+                Find<TextBox>(m, "txtTourName").Text = tourName;
+                Find<Button>(m, "btnSave").PerformClick();
+                printed = PrintedTables(() => StartUiTests.AnswerMessages(() => Call(m, "btnPrint_Click", m, EventArgs.Empty)));
+                m.Close();
+            };
+            ToolStripItem tour = null;
+            try
+            {
+                Assert.Contains("Record Saved Successfully", string.Join("/", StartUiTests.AnswerMessages(() =>
+                {
+                    main.Show();
+                    tour = ((ToolStripMenuItem)Find<MenuStrip>(main, "mnuMainMenu").Items["mnuMaster"]).DropDownItems["tourToolStripMenuItem"];
+                    timer.Start();
+                    tour.PerformClick();
+                })));
+            }
+            finally { timer.Dispose(); main.Close(); }
+            Assert.True(tour.Available);
+            Assert.Equal("Demo Sales Person", Scalar("SELECT c.CustName FROM Tour t JOIN Customer c ON c.CustID = t.CustID WHERE t.TourName = @p0", tourName));
+            Assert.NotNull(printed);
+        }
             // frmWaxSetting as the Manufacturing menu opens it (ProcessTypeID set): an entry issuing one item to a karigar, saved.
         static void IssueOnProcess(int type, long karigar, long item, string gross, string pcs)
         {
