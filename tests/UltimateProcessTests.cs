@@ -495,7 +495,7 @@ namespace FentaNia.Tests
         }
 
         [Fact] // J28: on the Diamond Fitting screen (Manufacturing menu) an item is issued to a karigar (choosing it fills its
-        // stock), shows in process with him, and comes back through the same entry found in the search grid.
+        // stock), shows in process with him, and comes back through the same entry found in the search grid; the entry prints.
         public void DiamondFittingScreenIssuesTheItemAndTakesItBack()
         {
             StartUiTests.LogIn("ultiowner");
@@ -545,6 +545,10 @@ namespace FentaNia.Tests
                 Find<TextBox>(f, "txtReturnPcs").Text = "2";
                 Find<Button>(f, "btnSave").PerformClick();
             }));
+            // Both prints of the entry (Print > With Summary / With Diamond Summary).
+            var total = PrintedTables(() => StartUiTests.AnswerMessages(() => Call(f, "withSummaryToolStripMenuItem_Click", f, EventArgs.Empty)));
+            Assert.Equal(4m, Convert.ToDecimal(total["tblDiaFittingReport"].Rows.Cast<DataRow>().Single()["GrossWt"]));
+            Assert.NotNull(PrintedTables(() => StartUiTests.AnswerMessages(() => Call(f, "withDiamondSummaryToolStripMenuItem_Click", f, EventArgs.Empty))));
             f.Close();
             Assert.Equal(50m, Convert.ToDecimal(Scalar("SELECT SUM(Net) FROM ItemStock WHERE ItemID = @p0", ring)));
             Assert.Empty(new ProcessNew().GetIssueMetalByProcessID(0, k, comp, 1, "").Rows);

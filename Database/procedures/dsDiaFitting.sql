@@ -88,6 +88,29 @@ BEGIN
   SELECT DISTINCT f.LotNo FROM DiaFitting f WHERE f.CompID = CompanyID AND f.LotNo <> '' ORDER BY f.LotNo;
 END //
 
+-- frmRptDiamFitting's lot pickers: the company's entries by lot number.
+CREATE OR REPLACE PROCEDURE USP_GetDiaFittingList(IN CompanyID INT)
+BEGIN
+  SELECT f.DiaFittingID, f.LotNo FROM DiaFitting f WHERE f.CompID = CompanyID AND f.IsActive = 1 ORDER BY f.LotNo, f.DiaFittingID;
+END //
+
+-- frmRptDiamFitting's prints of an entry: 0 the total summary (its lines with the entry's karigar, totals, receipt and labour),
+-- 1 the diamond summary (each diamond size: issued, extra, bag, returned and total).
+CREATE OR REPLACE PROCEDURE USP_GetDiaFittingReport(IN DiaFittingID BIGINT, IN CompanyID INT)
+BEGIN
+  SELECT f.DiaFittingID, f.LotNo, f.Date, IFNULL(c.CustName, '') AS CustName, f.Mark, f.Cast, d.SrNo, IFNULL(i.ItemName, '') AS ItemName,
+    d.GrossWt, d.BagWt, d.NetWt, d.Qty, d.DiamPc, d.DiamWt, d.Remarks, f.TotalItemWt, f.TotalDiaWt, f.TotalWt, f.TotalItemPcs,
+    f.TotalDiaPcs, f.IsReceived, f.RecDt, f.JamaWt, f.ReturnDiaWt, f.NetJamaWt, f.ReturnPcs, f.RejectionPcs, f.LaborPerPiece,
+    f.TotalLabor, f.Note
+  FROM DiaFitting f JOIN DiaFittingDetails d ON d.DiaFittingID = f.DiaFittingID LEFT JOIN Customer c ON c.CustID = f.PartyID
+    LEFT JOIN ItemMaster i ON i.ItemID = d.ItemID
+  WHERE f.DiaFittingID = DiaFittingID AND f.CompID = CompanyID ORDER BY d.SrNo, d.DetailID;
+  SELECT f.LotNo, IFNULL(m.Name, '') AS Size, t.DiamWt AS IssueWt, t.Piece AS IssuePcs, t.ExtWt AS ExtraWt, t.ExtPcs AS ExtraPcs, t.DiaBagWt,
+    t.RetWt AS ReturnWt, t.RetPcs AS ReturnPcs, t.TotalWt
+  FROM DiaFitting f JOIN DiamTotalSummary t ON t.DiaFittingID = f.DiaFittingID LEFT JOIN DiamMaster m ON m.DiamID = t.DiamID
+  WHERE f.DiaFittingID = DiaFittingID AND f.CompID = CompanyID ORDER BY t.ID;
+END //
+
 -- The entry goes with its process entry's postings.
 CREATE OR REPLACE PROCEDURE USP_DeleteDiaFittingByID(IN DiaFittingID BIGINT, IN VoucherNo VARCHAR(50), IN VoucherDt DATETIME,
   IN LogNote VARCHAR(500), IN UserFullName VARCHAR(100), IN CompID INT)
