@@ -337,6 +337,8 @@ namespace FentaNia.Tests
             Assert.Empty(DoubleClick(otp, row, "gcContactNo", DialogResult.No, "grdOtpShow"));
             Assert.Equal("Approved", Get<ComboBox>(otp, "cmbStatus").Text);
             Assert.Equal(DateTime.Today, Get<DateTimePicker>(otp, "dtpExpiryDate").Value.Date);
+            Assert.Empty(StartUiTests.AnswerMessages(() => Press(Get<Button>(otp, "btnUpdate"))));
+            Assert.Equal(1L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM CatalogContact WHERE ContactNo = @p0", mobile)));
             otp.Close();
             // The Catalog Category report lists the contact's category; a double-click opens the OTP screen on the contact's request.
             var report = new FentaNia.LanvaRio.Reports.frmRptCatalogCategory();

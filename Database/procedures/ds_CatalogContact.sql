@@ -6,7 +6,11 @@ CREATE OR REPLACE PROCEDURE USP_savecontact(IN ContactID BIGINT, IN CustID BIGIN
   IN AssignProduct TEXT, IN AssignCategories TEXT, IN ShowNewArrivalProduct BOOLEAN, IN Status BOOLEAN, IN CompID INT, IN Field3 VARCHAR(200),
   IN Field4 VARCHAR(200), IN ShowOnlyInstock VARCHAR(10), OUT RetContactID BIGINT)
 BEGIN
-  IF ContactID = 0 THEN
+  -- A contact saved without its ContactID (frmOTPApproved's update) is the company's contact of that number, if there is one.
+  IF IFNULL(ContactID, 0) = 0 THEN
+    SELECT k.ContactID INTO ContactID FROM CatalogContact k WHERE k.CompID = CompID AND k.ContactNo = ContactNo ORDER BY k.ContactID LIMIT 1;
+  END IF;
+  IF IFNULL(ContactID, 0) = 0 THEN
     INSERT INTO CatalogContact (CustID, CompanyName, ContactNo, ContactPersonName, Email, PAN, GSTNumber, SelectGroup, AssignProduct,
       AssignCategories, ShowNewArrivalProduct, Status, CompID, Field3, Field4, ShowOnlyInstock)
     VALUES (CustID, CompanyName, ContactNo, ContactPersonName, Email, PAN, GSTNumber, SelectGroup, AssignProduct,
