@@ -16,6 +16,13 @@ VALUES (1, 'Demo Jewellers', 'DJ', 3, 5, '2024-03-31', '2024-03-31', '2024-03-31
         '5550100101', 'Demo Manufacturers', 60, 1);
 
 INSERT INTO CompanySetting (CompID) VALUES (1), (2);
+-- #31 a second Ultimate company (no login of its own): the Ultimate login's Copy PriceList screen lists the companies of its
+-- kind (GV.CompTypes.SilverComp, SubType 5) and copies a price list from one to another.
+INSERT INTO Company (CompID, CompName, CompCode, SubType, SubUsers, SubEndDate, WhatsAppFeaturesExpDate, EInvoiceFeaturesExpDate,
+                     Address, City, PinCode, StateCode, StateName, MobileNo, HeaderText, RefreshTime, IsActive)
+VALUES (3, 'Demo Manufacturers Unit 2', 'DM2', 5, 5, '2024-03-31', '2024-03-31', '2024-03-31', '3 Main Road', 'Rajkot', '360001', '24',
+        'Gujarat', '5550100102', 'Demo Manufacturers Unit 2', 60, 1);
+INSERT INTO CompanySetting (CompID) VALUES (3);
 
 INSERT INTO CompanyYear (CompanyID, FinYear, FinYearStartDate, FinYearEndDate, IsActive)
 VALUES (1, '2024-2025', '2024-04-01', '2025-03-31', 1),

@@ -238,21 +238,22 @@ namespace FentaNia.Tests
             form.Close();
         }
 
-        [Fact] // J10: Copy PriceList One Company To Another (Ultimate) copies a company's price list with its rates to another company.
+        [Fact] // J10: Copy PriceList One Company To Another (Ultimate) copies the Ultimate company's price list with its rates to the
+        // other company of its kind (the seed's second one).
         public void PriceListCopiesToAnotherCompany()
         {
-            Category cat = new Category { CatName = "Copy Cat " + Tag, CatType = 1, IsActive = true, CompID = 1 };
-            ItemMaster2 item = new ItemMaster2 { ItemName = "Copy Item " + Tag, CatID = cat.SaveCategory(cat), IsActive = true, CompID = 1, dtOpeningDate = DateTime.Today };
+            Category cat = new Category { CatName = "Copy Cat " + Tag, CatType = 1, IsActive = true, CompID = 2 };
+            ItemMaster2 item = new ItemMaster2 { ItemName = "Copy Item " + Tag, CatID = cat.SaveCategory(cat), IsActive = true, CompID = 2, dtOpeningDate = DateTime.Today };
             long itemID = item.SaveItem(item);
-            new PriceList { PriceListName = "Copy " + Tag, IsActive = true, CompanyID = 1 }.SaveDataWithDetails("[{\"ItemID\":" + itemID + ",\"Labor\":61,\"MUID\":3}]");
+            new PriceList { PriceListName = "Copy " + Tag, IsActive = true, CompanyID = 2 }.SaveDataWithDetails("[{\"ItemID\":" + itemID + ",\"Labor\":61,\"MUID\":3}]");
             StartUiTests.LogIn("ultiowner");
             var f = new frmCopyPriceListOneToAnotherCompany();
             Assert.Empty(StartUiTests.AnswerMessages(() => f.Show()));
-            Get<ComboBox>(f, "cmbFromCompany").SelectedValue = 1;
+            Get<ComboBox>(f, "cmbFromCompany").SelectedValue = 2;
             Ui.Call(f, "cmbFromCompany_Leave", f, EventArgs.Empty);
             Get<ComboBox>(f, "cmbPriceList").SelectedIndex = Get<ComboBox>(f, "cmbPriceList").FindStringExact("Copy " + Tag);
             ComboBox to = Get<ComboBox>(f, "cmbToCompany");
-            to.SelectedIndex = Enumerable.Range(0, to.Items.Count).First(i => Convert.ToInt32(((DataRowView)to.Items[i])["CompID"]) != 1);
+            to.SelectedIndex = Enumerable.Range(0, to.Items.Count).First(i => Convert.ToInt32(((DataRowView)to.Items[i])["CompID"]) != 2);
             Assert.Equal(new[] { "Record Saved Successfully" }, StartUiTests.AnswerMessages(() => Press(Get<Button>(f, "btnSave"))).Select(t => t.Split('|')[0]));
             Assert.Equal(61m, Db.Scalar("SELECT d.Labor FROM tblPriceList p JOIN tblPriceListDetails d ON d.PriceListID = p.PriceListID WHERE p.PriceListName = @p0 AND p.CompanyID = @p1",
                 "Copy " + Tag, to.SelectedValue));

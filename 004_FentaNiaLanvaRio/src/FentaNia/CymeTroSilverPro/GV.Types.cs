@@ -126,7 +126,9 @@ namespace FentaNia.LanvaRio
         public enum EumWastageWG { ByWastage = 1, ByWeight = 2, ByFine = 3 }
         public enum EumFilterType { WithoutStockItem = 1 }
         public enum AccountGroup { SundryDebtors = 3, PurchaseAccounts = 5 }
-        public enum CompTypes { SilverComp = 3 }
+        // The companies of the Ultimate kind (Company.SubType 5, SoftwareTypes.VelleViaUltimate, whose main form alone opens the
+        // Copy PriceList screen that lists them).
+        public enum CompTypes { SilverComp = 5 }
         public enum TransactionType { CustD = 3, PurchaseGST = 9 }
         public enum LotSeriesType { Regular = 1 }
         public enum MasterList { PaymentReceipt = 1 }
