@@ -16,6 +16,13 @@ VALUES (1, 'Demo Jewellers', 'DJ', 3, 5, '2024-03-31', '2024-03-31', '2024-03-31
         '5550100101', 'Demo Manufacturers', 60, 1);
 
 INSERT INTO CompanySetting (CompID) VALUES (1), (2);
+-- #31 a second Ultimate company (no login of its own): the Ultimate login's Copy PriceList screen lists the companies of its
+-- kind (GV.CompTypes.SilverComp, SubType 5) and copies a price list from one to another.
+INSERT INTO Company (CompID, CompName, CompCode, SubType, SubUsers, SubEndDate, WhatsAppFeaturesExpDate, EInvoiceFeaturesExpDate,
+                     Address, City, PinCode, StateCode, StateName, MobileNo, HeaderText, RefreshTime, IsActive)
+VALUES (3, 'Demo Manufacturers Unit 2', 'DM2', 5, 5, '2024-03-31', '2024-03-31', '2024-03-31', '3 Main Road', 'Rajkot', '360001', '24',
+        'Gujarat', '5550100102', 'Demo Manufacturers Unit 2', 60, 1);
+INSERT INTO CompanySetting (CompID) VALUES (3);
 -- Each company's three-character prefix (packing barcodes, bill lines): Company Setting refuses to save without one, and only
 -- the super admin's panel shows its box.
 UPDATE CompanySetting SET Prefix = CONCAT('C', LPAD(CompID, 2, '0'));
@@ -715,3 +722,15 @@ UPDATE CompanySetting SET AmountPer = 100;
 
 -- #11 masters: the metal kinds a process's scrap is melted as (frmCompanyProcess requires both scrap choices; no screen makes them).
 INSERT INTO MetalType (MetalTypeID, MetalType) VALUES (1, 'Gold'), (2, 'Silver');
+
+-- #31 change of year: each company's silver item (frmEAChangeFinYear refuses a login without CompanySetting.SilverItemID; the
+-- melting screens melt into it) and an earlier year to change to.
+INSERT INTO ItemMaster (ItemName, CatID, StockUnitID, MUID, CompID) VALUES ('Silver', 1, 4, 4, 1), ('Silver', 1, 4, 4, 2);
+UPDATE CompanySetting s JOIN ItemMaster i ON i.CompID = s.CompID AND i.ItemName = 'Silver' SET s.SilverItemID = i.ItemID;
+INSERT INTO CompanyYear (CompanyID, FinYear, FinYearStartDate, FinYearEndDate, IsActive)
+VALUES (1, '2023-2024', '2023-04-01', '2024-03-31', 1), (2, '2023-2024', '2023-04-01', '2024-03-31', 1);
+
+-- #31 tours: the Ultimate company allows tours (CompanySetting.Setting2, read as GV.AllowTour; no screen sets it, and the tour
+-- menu is hidden without it) and has a salesman of the Sales Person group (18) that frmTourMaster lists for a tour.
+UPDATE CompanySetting SET Setting2 = 1 WHERE CompID = 2;
+INSERT INTO Customer (CustName, CustType, UnderGroupID, CompID, IsActive) VALUES ('Demo Sales Person', 18, 18, 2, 1);

@@ -282,6 +282,37 @@ namespace FentaNia.Tests
             f.Close();
         }
 
+        [Fact] // J44: frmMergeItemStock (frmMainPro's Utilities menu) starts empty, takes 3 from one item's lot and books them on another.
+        public void MergeItemStockScreenMovesThreeBetweenLots()
+        {
+            string name = Name();
+            long from = NewRow("INSERT INTO ItemMaster (ItemName, CompID, SaleRate) VALUES (@p0, 1, 10)", "Ring " + name);
+            long to = NewRow("INSERT INTO ItemMaster (ItemName, CompID, SaleRate) VALUES (@p0, 1, 10)", "Chain " + name);
+            const string lot = "INSERT INTO ItemStock (ItemID, Date, RefType, Qty, Gross, Net, QtyUnitID, PackUnitID, CompID) VALUES (@p0, NOW(), 21, @p1, @p1, @p1, 1, 1, 1)";
+            NewRow(lot, to, 5);
+            long ring = NewRow(lot, from, 10);
+            StartUiTests.LogIn();
+            var f = new frmMergeItemStock();
+            Assert.Empty(Yes(() => f.Show()));
+            Call(f, "btnAddNew_Click", f, EventArgs.Empty);
+            Assert.Empty(((DataTable)Find<DataGridView>(f, "grdItemStockIssue").DataSource).Rows);
+            ComboBox item = Find<ComboBox>(f, "cmbItemIn"), into = Find<ComboBox>(f, "cmbItemOut");
+            item.SelectedIndex = item.FindStringExact("Ring " + name);
+            Call(f, "cmbItem_Leave", f, EventArgs.Empty);
+            Find<ComboBox>(f, "cmbItemStock").SelectedIndex = 0;
+            Call(f, "cmbMetalTrans_Leave", f, EventArgs.Empty);
+            Assert.Equal(10m, Convert.ToDecimal(Find<TextBox>(f, "txtQty").Text));
+            foreach (string box in new[] { "txtGross", "txtNet", "txtQty" }) Find<TextBox>(f, box).Text = "3";
+            Assert.Empty(Yes(() => Call(f, "btnAddDetail_Click", f, EventArgs.Empty)));
+            into.SelectedIndex = into.FindStringExact("Chain " + name);
+            Find<ComboBox>(f, "cmbPackUnitR").SelectedValue = Find<ComboBox>(f, "cmbQtyPerPackUnitR").SelectedValue = 1;
+            Assert.Empty(Yes(() => Call(f, "btnAddDetailReturn_Click", f, EventArgs.Empty)));
+            Assert.Contains(Yes(() => Call(f, "btnSave_Click", f, EventArgs.Empty)), m => m.Contains("Item Stock Update Successfully"));
+            Assert.Equal(7m, Convert.ToDecimal(Scalar("SELECT Qty FROM ItemStock WHERE ISID = @p0", ring)));
+            Assert.Equal(8m, Convert.ToDecimal(Scalar("SELECT SUM(Qty) FROM ItemStock WHERE ItemID = @p0", to)));
+            f.Close();
+        }
+
         [Fact] // J04: frmReminder saves a reminder for a contact and sends it; the WhatsApp stand-in reports it unsent.
         public void ReminderScreenSavesAndSends()
         {
@@ -347,8 +378,8 @@ namespace FentaNia.Tests
         static long NewUser(string name, int comp, int type) => NewRow("INSERT INTO Users (Username, UserPass, FullName, CompID, UserType, UserRights, WidgetIDs, MacIDs) " +
             "VALUES (@p0, @p1, @p0, @p2, @p3, @p4, '1,2,3', '0')", name, new FentaNia.BLL.UserMgmt().EncryptPassword("pw5"), comp, type, new string('F', 200));
 
-        [Fact] // J46: on frmCarryForwardAll a company's owner sees the closing balances and, with the OTP that reaches the SMS
-        // stand-in, carries them forward into the next year.
+        [Fact] // J46: on frmCarryForwardAll a company's owner sees the closing balances and stock and, with the OTP that reaches the
+        // SMS stand-in, carries them forward into the next year; the documents before it go with their postings.
         public void CarryForwardScreenCarriesClosingWithOtp()
         {
             string user = Name(), mobile = "98" + new Random().Next(10000000, 99999999);
@@ -356,6 +387,9 @@ namespace FentaNia.Tests
             long party = NewRow("INSERT INTO Customer (CustName, CustType, CompID) VALUES (@p0, 34, @p1)", Name(), comp);
             foreach (var (day, cash) in new[] { ("2025-05-01", 300m), ("2025-09-01", -120m), ("2026-04-02", 7m) })
                 NewRow("INSERT INTO AccountTrans (TransDt, AccID, Cash, Fine, RefType, RefID, CompanyID) VALUES (@p0, @p1, @p2, 0, 25, 0, @p3)", day, party, cash, comp);
+            long bill = NewRow("INSERT INTO Bill (BillNo, BillDt, CustID, BillType, CompID, CompYearID) VALUES (@p0, '2025-06-01', @p1, 21, @p2, 0)", Name(), party, comp);
+            long item = NewRow("INSERT INTO ItemMaster (ItemName, CatID, CompID, SaleRate) VALUES (@p0, 1, @p1, 10)", Name(), comp);
+            NewRow("INSERT INTO ItemStock (ItemID, Date, RefType, RefID, Qty, Gross, Net, CompID) VALUES (@p0, '2025-06-01', 21, @p1, 9, 9, 9, @p2)", item, bill, comp);
 
             StartUiTests.LogIn(user, "pw5");
             var f = new frmCarryForwardAll();
@@ -364,6 +398,8 @@ namespace FentaNia.Tests
             Call(f, "btnSearch_Click", f, EventArgs.Empty);
             DataGridViewRow row = Find<DataGridView>(f, "grdAccounts").Rows.Cast<DataGridViewRow>().Single();
             Assert.Equal(180m, Convert.ToDecimal(row.Cells["gcAmount"].Value));
+            Func<decimal> stock = () => Convert.ToDecimal(Find<DataGridView>(f, "grdStock").Rows.Cast<DataGridViewRow>().Single().Cells["gcQty"].Value);
+            Assert.Equal(9m, stock());
 
             var otp = new Timer { Interval = 200 };
             otp.Tick += (s, e) =>
@@ -383,14 +419,17 @@ namespace FentaNia.Tests
             Assert.Equal(180m, Convert.ToDecimal(Scalar("SELECT Cash FROM AccountTrans WHERE AccID = @p0 AND RefType = 13 AND TransDt = '2026-04-01'", party)));
             Assert.Equal(187m, Convert.ToDecimal(Scalar("SELECT SUM(Cash) FROM AccountTrans WHERE AccID = @p0", party)));
             Assert.Equal(1L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM CompanyYear WHERE CompanyID = @p0 AND FinYear = '2026-2027'", comp)));
+            Assert.Equal(9m, stock()); // carried as the opening, while the bill it came from is gone with its postings
+            Assert.Equal(0L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM Bill WHERE BillID = @p0", bill)));
             f.Close();
         }
-            [Fact] // J45: frmStockReconciliation shows the booked stock, the difference to a typed count, and books it.
+            [Fact] // J45: frmStockReconciliation shows the company's booked stock, the difference to a typed count, and books it.
         public void StockReconciliationScreenShowsAndBooksDifference()
         {
             string name = Name();
             long item = NewRow("INSERT INTO ItemMaster (ItemName, CompID, SaleRate) VALUES (@p0, 1, 10)", name);
             NewRow("INSERT INTO ItemStock (ItemID, Date, RefType, Qty, Gross, Net, CompID) VALUES (@p0, NOW(), 21, 4, 4, 4, 1)", item);
+            NewRow("INSERT INTO ItemMaster (ItemName, CompID, SaleRate, QtyN) VALUES (@p0, 2, 10, 9)", name); // the other company's namesake
             StartUiTests.LogIn();
             var f = new frmStockReconciliation();
             Assert.Empty(Yes(() => f.Show()));
@@ -500,6 +539,8 @@ namespace FentaNia.Tests
             long oldItem = NewRow("INSERT INTO ItemMaster (ItemName, CompID, SaleRate) VALUES (@p0, 1, 10)", Name());
             long newItem = NewRow("INSERT INTO ItemMaster (ItemName, CompID, SaleRate) VALUES (@p0, 1, 10)", Name());
             long bill = AdminTests.SaveBill(NewRow("INSERT INTO Customer (CustName, CustType, CompID) VALUES (@p0, 34, 1)", Name()), DateTime.Today, (oldItem, 2));
+            NewRow("INSERT INTO tblPurchaseOrderAnalysis (ItemID) VALUES (@p0)", oldItem);
+            NewRow("INSERT INTO TourIRDetails (TourIRID, TourID, IRType, IRDate, ISID, ItemID, CompID) VALUES (0, 0, 39, NOW(), @p0, @p0, 1)", oldItem);
             StartUiTests.LogIn();
             var f = new frmMergeItems();
             Assert.Empty(Yes(() => f.Show()));
@@ -509,7 +550,8 @@ namespace FentaNia.Tests
             from.SelectedValue = oldItem; to.SelectedValue = newItem;
             Assert.Contains(Yes(() => Call(f, "btnSave_Click", f, EventArgs.Empty)), m => m.Contains("Done"));
             Assert.Equal(newItem, Convert.ToInt64(Scalar("SELECT ItemID FROM BillDetail WHERE BillID = @p0", bill)));
-            Assert.Equal(0L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM ItemMaster WHERE ItemID = @p0", oldItem)));
+            foreach (string table in new[] { "ItemMaster", "tblPurchaseOrderAnalysis", "TourIRDetails" })
+                Assert.Equal(0L, Convert.ToInt64(Scalar($"SELECT COUNT(*) FROM {table} WHERE ItemID = @p0", oldItem)));
             f.Close();
         }
             [Fact] // J48: frm_AddMacAddress (frmMainUltimate's Add Mac Address) saves an allowed machine, lists it, and refuses it twice.

@@ -58,6 +58,27 @@ BEGIN
   UPDATE VibratoreDetail SET ItemID = NewItemID WHERE ItemID = OldItemID;
   UPDATE tblOrderDetail SET ItemID = NewItemID WHERE ItemID = OldItemID;
   UPDATE LotSeries SET ItemID = NewItemID WHERE ItemID = OldItemID;
+  UPDATE tblPurchaseOrderAnalysis SET ItemID = NewItemID WHERE ItemID = OldItemID;
+  UPDATE TourIRDetails SET ISID = IF(ISID = OldItemID, NewItemID, ISID), ItemID = NewItemID WHERE ItemID = OldItemID;
+  UPDATE DiaFittingDetails SET ItemID = NewItemID WHERE ItemID = OldItemID;
+  UPDATE DiaFitting SET ReturnItemID = NewItemID WHERE ReturnItemID = OldItemID;
+  UPDATE Melting SET ReturnItemID = NewItemID WHERE ReturnItemID = OldItemID;
+  UPDATE CastingMetRec SET FineItemID = NewItemID WHERE FineItemID = OldItemID;
+  UPDATE KarigarIRDetail SET LotItemID = NewItemID WHERE LotItemID = OldItemID;
+  UPDATE ProcessDetailNew SET LotItemID = IF(LotItemID = OldItemID, NewItemID, LotItemID),
+    ReturnItemID = IF(ReturnItemID = OldItemID, NewItemID, ReturnItemID), RecipeItemID = IF(RecipeItemID = OldItemID, NewItemID, RecipeItemID)
+  WHERE OldItemID IN (LotItemID, ReturnItemID, RecipeItemID);
+  UPDATE MasterPiece SET ItemID = NewItemID WHERE ItemID = OldItemID;
+  UPDATE MasterPieceDetails SET ItemID = NewItemID WHERE ItemID = OldItemID;
+  UPDATE MasterPieceStock SET ItemID = NewItemID WHERE ItemID = OldItemID;
+  UPDATE StockToProcessDetail SET ItemID = NewItemID WHERE ItemID = OldItemID;
+  UPDATE Packing SET ItemID = NewItemID WHERE ItemID = OldItemID;
+  UPDATE PreCosting SET ItemID = NewItemID WHERE ItemID = OldItemID;
+  UPDATE ProcessRecipe SET ItemID = NewItemID WHERE ItemID = OldItemID;
+  UPDATE ProcessRecipeDetail SET ItemID = NewItemID WHERE ItemID = OldItemID;
+  UPDATE DiamMaster SET ItemID = NewItemID WHERE ItemID = OldItemID;
+  UPDATE CatalogItem SET ItemID = NewItemID WHERE ItemID = OldItemID;
+  UPDATE ItemMaster SET MasterItemID = NewItemID WHERE MasterItemID = OldItemID;
   UPDATE ItemMaster n JOIN ItemMaster o ON o.ItemID = OldItemID
   SET n.OpeningPack = n.OpeningPack + o.OpeningPack, n.QtyN = n.QtyN + o.QtyN, n.Qty = n.Qty + o.Qty,
       n.Weight = n.Weight + o.Weight, n.Amount = n.Amount + o.Amount
@@ -88,7 +109,7 @@ BEGIN
           IFNULL(UserFullName, ''), CompID);
 END //
 
--- Booked stock of each item (opening on the item plus ItemStock) for counting: Gross/Qty booked, CurrentGross/
+-- Booked stock of each item of the company (opening on the item plus ItemStock) for counting: Gross/Qty booked, CurrentGross/
 -- CurrentQty the count (starts equal), DiffGross/DiffQty the difference. ISID is the item's latest stock row.
 CREATE PROCEDURE USP_GetItemStockForStockReconciliation(IN CompID INT, IN ItemName VARCHAR(200), IN CatName VARCHAR(200),
                                                         IN IsWithZero VARCHAR(10))
@@ -103,7 +124,7 @@ BEGIN
         GROUP BY m.ItemID, m.Weight, m.QtyN) s ON s.ItemID = i.ItemID
   LEFT JOIN Category c ON c.CatID = i.CatID
   LEFT JOIN MU u ON u.MUID = i.StockUnitID
-  WHERE i.IsActive = 1 AND (IFNULL(ItemName, '') = '' OR i.ItemName = ItemName)
+  WHERE i.CompID = CompID AND i.IsActive = 1 AND (IFNULL(ItemName, '') = '' OR i.ItemName = ItemName)
     AND (IFNULL(CatName, '') = '' OR c.CatName = CatName)
     AND (IsWithZero IN ('True', '1') OR s.Gross <> 0 OR s.Qty <> 0)
   ORDER BY i.ItemName;
@@ -120,7 +141,8 @@ BEGIN
   END IF;
 END //
 
--- Stock lots (ItemStock rows holding stock) of an item (0: all items) or the listed ISIDs, for frmMergeItemStock.
+-- Stock lots (ItemStock rows holding stock) of an item or the listed ISIDs, for frmMergeItemStock. With neither (0, '') no
+-- lot: the screen takes that empty table as the layout of its issue and return grids.
 CREATE PROCEDURE USP_GetItemStockForMerge(IN ItemID BIGINT, IN ISIDs VARCHAR(4000))
 BEGIN
   SELECT t.ISID, t.ItemID, i.ItemName, CONCAT(i.ItemName, ' G:', t.Gross, ' Q:', t.Qty, ' P:', t.Pack) AS ItemStockName, i.CatID,
@@ -129,13 +151,20 @@ BEGIN
   FROM ItemStock t JOIN ItemMaster i ON i.ItemID = t.ItemID
   LEFT JOIN MU pu ON pu.MUID = t.PackUnitID LEFT JOIN MU qu ON qu.MUID = t.QtyUnitID
   WHERE (IFNULL(ItemID, 0) = 0 OR t.ItemID = ItemID) AND (IFNULL(ISIDs, '') = '' OR FIND_IN_SET(t.ISID, ISIDs) > 0)
-    AND (t.Gross > 0 OR t.Qty > 0 OR t.Pack > 0)
+    AND (IFNULL(ItemID, 0) <> 0 OR IFNULL(ISIDs, '') <> '') AND (t.Gross > 0 OR t.Qty > 0 OR t.Pack > 0)
   ORDER BY i.ItemName, t.ISID;
 END //
 
+-- The same lots for frmMergeItemStock outside the Ultimate (SubType 5) login, which keeps the ItemID column as the lot's
+-- key: that column holds the lot (ISID).
 CREATE PROCEDURE USP_GetItemStockForMergePro(IN ItemID BIGINT, IN ISIDs VARCHAR(4000))
 BEGIN
-  CALL USP_GetItemStockForMerge(ItemID, ISIDs);
+  SELECT t.ISID, t.ISID AS ItemID, i.ItemName, CONCAT(i.ItemName, ' G:', t.Gross, ' Q:', t.Qty, ' P:', t.Pack) AS ItemStockName,
+         i.CatID, t.Gross, t.Less, t.Net, t.Pack, t.PackUnitID, t.QtyPerPack, t.Qty, t.QtyUnitID, i.StockUnitID AS CostUnitID
+  FROM ItemStock t JOIN ItemMaster i ON i.ItemID = t.ItemID
+  WHERE (IFNULL(ItemID, 0) = 0 OR t.ItemID = ItemID) AND (IFNULL(ISIDs, '') = '' OR FIND_IN_SET(t.ISID, ISIDs) > 0)
+    AND (IFNULL(ItemID, 0) <> 0 OR IFNULL(ISIDs, '') <> '') AND (t.Gross > 0 OR t.Qty > 0 OR t.Pack > 0)
+  ORDER BY i.ItemName, t.ISID;
 END //
 
 DELIMITER ;
