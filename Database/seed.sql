@@ -15,7 +15,7 @@ VALUES (1, 'Demo Jewellers', 'DJ', 3, 5, '2024-03-31', '2024-03-31', '2024-03-31
        (2, 'Demo Manufacturers', 'DM', 5, 5, '2024-03-31', '2024-03-31', '2024-03-31', '2 Main Road', 'Rajkot', '360001', '24', 'Gujarat',
         '5550100101', 'Demo Manufacturers', 60, 1);
 
-INSERT INTO CompanySetting (CompID) VALUES (1), (2);
+INSERT INTO CompanySetting (CompID, BillTitle) VALUES (1, 'Demo Jewellers'), (2, 'Demo Manufacturers');
 
 INSERT INTO CompanyYear (CompanyID, FinYear, FinYearStartDate, FinYearEndDate, IsActive)
 VALUES (1, '2024-2025', '2024-04-01', '2025-03-31', 1),
@@ -197,7 +197,7 @@ INSERT IGNORE INTO AcType (AcTypeID, AcTypeName, AcTypeNickName, UnderGroup, AcT
 -- The outside servers' stand-ins on this machine (stubs/start-servers.sh): e-invoice API and catalogue FTP.
 UPDATE CompanySetting SET EInvoiceAPIURL = 'http://127.0.0.1:8026/einvoice', EInvoiceAuthoURL = 'http://127.0.0.1:8026/auth/token',
   FTPURL = 'ftp://127.0.0.1:2121/', FTPUN = 'anonymous', FTPPWD = 'fentania@localhost', FTPImageBaseUrl = 'http://127.0.0.1:8027/',
-  ORG_ID = 'ORG1', GSTUserID = 'demo', GSTUserPSWD = 'demo', EinvoiceTokenEmailID = 'owner@localhost';
+  ORG_ID = 'ORG1', GSTUserID = 'demo', GSTUserPSWD = 'demo', EinvoiceTokenEmailID = 'owner@localhost', Rateinline = '0';
 UPDATE Company SET GSTNo = '24AAAAA0000A1Z5' WHERE GSTNo = '';
 
 -- Pages whose rights frmUser sets (ModuleID = the page number the screens pass to UserMgmt.GetUserRightsforPage, named as
@@ -707,3 +707,11 @@ UPDATE CompanySetting SET AmountPer = 100;
 
 -- #11 masters: the metal kinds a process's scrap is melted as (frmCompanyProcess requires both scrap choices; no screen makes them).
 INSERT INTO MetalType (MetalTypeID, MetalType) VALUES (1, 'Gold'), (2, 'Silver');
+
+-- #27 bills: each company's voucher number prefixes, as Master > Prefix (frmEAPrefixMaster) saves its first proposal; a
+-- double-entry bill takes its number from them.
+INSERT INTO tblPrefixMaster (TypeID, CompanyID, Prefix, FNo)
+SELECT p.TypeID, c.CompID, p.Prefix, 1 FROM Company c JOIN (SELECT 1 AS TypeID, 'SJK' AS Prefix UNION ALL SELECT 2, 'STX'
+  UNION ALL SELECT 4, 'PRN' UNION ALL SELECT 11, 'PJK' UNION ALL SELECT 12, 'PTX' UNION ALL SELECT 14, 'SRN' UNION ALL SELECT 15, 'GSP'
+  UNION ALL SELECT 16, 'FDR' UNION ALL SELECT 17, 'FDI' UNION ALL SELECT 18, 'PMV' UNION ALL SELECT 19, 'RPV' UNION ALL SELECT 20, 'BNV'
+  UNION ALL SELECT 21, 'JNV') p;

@@ -79,8 +79,8 @@ namespace FentaNia.Tests
 
             Assert.Equal(-700m, Convert.ToDecimal(Row(new Customer().GetCustomerListBySubType(Comp, 0, 1, tag, false), a)["Cash"]));
 
-            DataSet sum = new AccountMaster().GetAccountSumByDateAndAccountID(D2, a);
-            Assert.Equal(-1000m, Convert.ToDecimal(sum.Tables[0].Rows[0]["Cash"]));
+            DataSet sum = new AccountMaster().GetAccountSumByDateAndAccountID(D2, a); // before noon of D2: its receipt is in
+            Assert.Equal(-700m, Convert.ToDecimal(sum.Tables[0].Rows[0]["Cash"]));
             Assert.Equal(-700m, Convert.ToDecimal(sum.Tables[1].Rows[0]["Cash"]));
 
             // Up to the first day the summary shows the sale alone; from the second day the ledger opens with it.

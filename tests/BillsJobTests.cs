@@ -162,6 +162,56 @@ namespace FentaNia.Tests
             form.Close();
         }
 
+        // J16/J17: a branch transfer reopened and given one more box of a line's item at its rate merges it into that line; the
+        // line reloads and prints at its whole amount under the company's bill title, and the branch purchase that takes the
+        // transfer over totals it whole.
+        [Fact]
+        public void MergedLineReloadsPrintsAndPassesToTheBranchPurchaseWhole()
+        {
+            long branch = NewParty(42), ring = NewItem(), chain = NewItem();
+            StartUiTests.LogIn();
+            frmBill form = OpenBill(23);
+            List<string> shown = StartUiTests.AnswerMessages(() =>
+            {
+                Find<ComboBox>(form, "cmbAccountType").SelectedValue = 0; // ALL (the branch type is listed in companies with branches)
+                Click(form, "cmbAccountType_Leave");
+                Find<ComboBox>(form, "cmbName").SelectedValue = branch;
+                AddLine(form, ring, "2", "10");
+                AddLine(form, chain, "3", "20");
+                Click(form, "btnSave_Click");
+                Find<ComboBox>(form, "cmbAccTypeSearch").SelectedValue = 0;
+                Click(form, "cmbAccTypeSearch_Leave");
+                Find<ComboBox>(form, "cmbNameSearch").SelectedValue = branch;
+                Click(form, "btnSearch_Click");
+                OpenFound(form, "gcBillNoSearch");
+                AddLine(form, ring, "1", "10");
+                Click(form, "btnSave_Click");
+                Click(form, "btnSearch_Click");
+                OpenFound(form, "gcBillNoSearch");
+            });
+            Assert.Empty(shown);
+            Assert.Equal(new[] { 30m, 60m }, Find<DataGridView>(form, "grdDetails").Rows.Cast<DataGridViewRow>().Select(r => Convert.ToDecimal(r.Cells["gcAmount"].Value)));
+            var printed = PrintedTables(() => StartUiTests.AnswerMessages(() => Click(form, "btnPrint_Click")));
+            Assert.Equal(30m, Convert.ToDecimal(printed["BillDetails"].Rows[0]["Amount"]));
+            Assert.Equal("'Demo Jewellers'", printed.Values.First(t => t.Columns.Contains("Formula")).Select("Formula = 'Header'")[0]["Text"]);
+            long transfer = Convert.ToInt64(Scalar("SELECT BillID FROM Bill WHERE CustID = @p0", branch));
+            form.Close();
+
+            form = OpenBill(24);
+            shown = StartUiTests.AnswerMessages(() =>
+            {
+                Find<ComboBox>(form, "cmbAccountType").SelectedValue = 0;
+                Click(form, "cmbAccountType_Leave");
+                Find<ComboBox>(form, "cmbName").SelectedValue = branch;
+                Click(form, "cmbName_Leave");
+                Find<ComboBox>(form, "cmbBTNo").SelectedValue = transfer;
+                Click(form, "cmbBTNo_Leave");
+            });
+            Assert.Empty(shown);
+            Assert.Equal("90.00", Find<TextBox>(form, "txtTotalAmt").Text);
+            form.Close();
+        }
+
         // J18: a sale saved with "Generate E Invoice" ticked (a double-entry company with the e-invoice feature) sends the bill to
         // the e-invoice stand-in and keeps the IRN it gives back on the bill.
         [Fact]
@@ -172,11 +222,12 @@ namespace FentaNia.Tests
             long ring = NewItem(), chain = NewItem();
             StartUiTests.LogIn();
             var before = typeof(GV).GetFields(BindingFlags.Static | BindingFlags.Public).Where(f => !f.IsInitOnly && !f.IsLiteral).ToDictionary(f => f, f => f.GetValue(null));
-            // The seed company set up for double entry (feature 63) and e-invoices (185), as frmCompanySetting saves them, with a
-            // number prefix of its own for sale invoices (invoice type 2), so that the bill number is new to the stand-in.
-            Scalar("UPDATE CompanySetting SET CompanyFeatures = INSERT(INSERT(REPEAT('0', 250), 185, 1, '1'), 63, 1, '1'), Rateinline = '1' WHERE CompID = 1");
+            // The seed company set up for double entry (feature 63) and e-invoices (185), as frmCompanySetting saves them (the rest
+            // of its settings as seeded), with a number prefix of its own for sale invoices (invoice type 2) as Master > Prefix
+            // saves it, so that the bill number is new to the stand-in.
+            Scalar("UPDATE CompanySetting SET CompanyFeatures = INSERT(INSERT(REPEAT('0', 250), 185, 1, '1'), 63, 1, '1') WHERE CompID = 1");
             string prefix = Name().Substring(0, 6);
-            Scalar("INSERT INTO tblPrefixMaster (TypeID, CompanyID, Prefix, FNo) VALUES (2, 1, @p0, 1)", prefix);
+            Scalar("UPDATE tblPrefixMaster SET Prefix = @p0 WHERE CompanyID = 1 AND TypeID = 2", prefix);
             List<string> shown;
             try
             {
@@ -197,8 +248,8 @@ namespace FentaNia.Tests
             }
             finally
             {
-                Scalar("UPDATE CompanySetting SET CompanyFeatures = '', Rateinline = '' WHERE CompID = 1");
-                Scalar("DELETE FROM tblPrefixMaster WHERE CompanyID = 1 AND TypeID = 2");
+                Scalar("UPDATE CompanySetting SET CompanyFeatures = '' WHERE CompID = 1");
+                Scalar("UPDATE tblPrefixMaster SET Prefix = 'STX' WHERE CompanyID = 1 AND TypeID = 2");
                 foreach (var field in before) field.Key.SetValue(null, field.Value); // the login and the screen leave their flags in GV
             }
             Assert.Empty(shown);
@@ -413,7 +464,7 @@ namespace FentaNia.Tests
             long party = NewParty(33), ring = NewItem(), chain = NewItem(), pin = NewItem();
             DateTime day = DateTime.Today;
             var lines = new[] { ring, chain }.Select((item, i) => new BLL.BillDetail { SrNo = i + 1, ItemID = item, TotalQty = 1, Gross = 10, Weight = 10,
-                ItemAmount = 100, TransDt = day, ExpDate = day, RefType = 53, CompID = 1 }).ToList();
+                ItemLabor = 100, PerID = 1, TransDt = day, ExpDate = day, RefType = 53, CompID = 1 }).ToList(); // as the screen saves a line
             long id = new BLL.Bill { BillNo = Name(), BillDate = day, RefDate = day, CustID = party, BillType = 53, IsActive = true, CompID = 1,
                 CompYearID = 1, TotalAmount = 200, Amt = 200, IsRawMaterialPurchase = true }.SaveRecord(lines, new BLL.BillParcel(), 1, 0, "Bill", "",
                 false, Newtonsoft.Json.JsonConvert.SerializeObject(lines, new Newtonsoft.Json.Converters.IsoDateTimeConverter()), "", false, "[]", false, "[]");
@@ -438,6 +489,49 @@ namespace FentaNia.Tests
             Assert.Equal(-1m, Stock(pin));
             var printed = PrintedTables(() => StartUiTests.AnswerMessages(() => Click(form, "btnPrint_Click")));
             Assert.Equal(3, printed["BillDetails"].Rows.Count);
+            form.Close();
+        }
+
+        // J17: a weight purchase (frmRawMaterial) of a line by weight and one by quantity is found by its search, reloaded with
+        // each line's per and amount, printed with them, and saved again unchanged.
+        [Fact]
+        public void WeightBillIsFoundReloadedWithItsPerAndAmountsAndPrinted()
+        {
+            long party = NewParty(33), ring = NewItem(), chain = NewItem();
+            StartUiTests.LogIn();
+            var form = new frmRawMaterial { BillType = 21 };
+            List<string> shown = StartUiTests.AnswerMessages(() =>
+            {
+                form.Show();
+                Find<ComboBox>(form, "cmbAccountType").SelectedValue = 33;
+                Click(form, "cmbAccountType_Leave");
+                Find<ComboBox>(form, "cmbName").SelectedValue = party;
+                foreach (var line in new[] { (ring, "10", "1", "50", 2), (chain, "0", "2", "100", 1) })
+                {
+                    Find<ComboBox>(form, "cmbItemName").SelectedValue = line.Item1;
+                    Click(form, "cmbItemName_Leave");
+                    Find<TextBox>(form, "txtGross").Text = Find<TextBox>(form, "txtNet").Text = line.Item2;
+                    Find<TextBox>(form, "txtQty").Text = line.Item3;
+                    Find<TextBox>(form, "txtLabor").Text = line.Item4;
+                    Find<ComboBox>(form, "cmbPer").SelectedValue = line.Item5;
+                    Click(form, "btnAdd_Click");
+                }
+                Click(form, "btnSave_Click");
+                Find<ComboBox>(form, "cmbNameSearch").SelectedValue = party;
+                Click(form, "btnSearch_Click");
+                DataGridView found = Find<DataGridView>(form, "grdSearch");
+                found.CurrentCell = found.Rows[0].Cells["gcBillNoSearch"];
+                Click(form, "grdSearch_CellDoubleClick", found, new DataGridViewCellEventArgs(found.Columns["gcBillNoSearch"].Index, 0));
+            });
+            Assert.Equal(new[] { "Record Saved Successfully||" }, shown);
+            var rows = Find<DataGridView>(form, "grdDetails").Rows.Cast<DataGridViewRow>();
+            Assert.Equal(new[] { "Gram", "Qty" }, rows.Select(r => Convert.ToString(r.Cells["gcPer"].Value)));
+            Assert.Equal(new[] { 500m, 200m }, rows.Select(r => Convert.ToDecimal(r.Cells["gcAmount"].Value)));
+            var printed = PrintedTables(() => StartUiTests.AnswerMessages(() => Click(form, "btnPrint_Click")));
+            Assert.Equal(new[] { 500m, 200m }, printed["BillDetails"].Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["Amount"])));
+            Assert.Equal("Gram", printed["BillDetails"].Rows[0]["Per"]);
+            Assert.Equal(new[] { "Record Saved Successfully||" }, StartUiTests.AnswerMessages(() => Click(form, "btnSave_Click")));
+            Assert.Equal(700m, Balance(party));
             form.Close();
         }
 
@@ -511,6 +605,88 @@ namespace FentaNia.Tests
             Assert.Equal(new[] { 100m, 150m }, printed["Table1"].Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["Amount"])).OrderBy(a => a));
             Assert.All(printed["Table1"].Rows.Cast<DataRow>(), r => Assert.Equal(250m, Convert.ToDecimal(r["TotalAmount"])));
             form.Close();
+        }
+
+        // J19: with the combined Udhar-Jama voucher (company feature 50), each line moves the balance its own way (Jama credits
+        // the party, Udhar debits it) and reloads under the name it was entered with.
+        [Fact]
+        public void CombinedVoucherPostsEachLineItsWayAndReloadsItsNames()
+        {
+            long party = NewParty(34);
+            Scalar("UPDATE CompanySetting SET CompanyFeatures = SetFeatureFlag(CompanyFeatures, 50, 1) WHERE CompID = 1");
+            List<string> shown, names;
+            try
+            {
+                StartUiTests.LogIn();
+                frmReceipt form = new frmReceipt { PRType = 6 };
+                form.Show();
+                shown = StartUiTests.AnswerMessages(() =>
+                {
+                    Find<ComboBox>(form, "cmbName").SelectedValue = party;
+                    foreach (var line in new[] { (0, "70"), (0, "40"), (1, "20") })
+                    {
+                        Find<ComboBox>(form, "cmbPayRec").SelectedIndex = line.Item1;
+                        Find<ComboBox>(form, "cmbType").SelectedIndex = 0;
+                        Find<TextBox>(form, "txtAmount").Text = line.Item2;
+                        Click(form, "btnAddDetail_Click");
+                    }
+                    Click(form, "btnSave_Click");
+                    Find<ComboBox>(form, "cmbNameSearch").SelectedValue = party;
+                    Click(form, "btnSearch_Click");
+                    DataGridView found = Find<DataGridView>(form, "grdSearch");
+                    found.CurrentCell = found.Rows[0].Cells["gcRecNo"];
+                    Click(form, "grdSearch_CellDoubleClick", found, new DataGridViewCellEventArgs(found.Columns["gcRecNo"].Index, 0));
+                });
+                names = Find<DataGridView>(form, "grdPayRec").Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["gcPayRecName"].Value)).ToList();
+                form.Close();
+            }
+            finally
+            {
+                Scalar("UPDATE CompanySetting SET CompanyFeatures = SetFeatureFlag(CompanyFeatures, 50, 0) WHERE CompID = 1");
+                StartUiTests.LogIn(); // GV back to separate vouchers
+            }
+            Assert.Equal(new[] { "Record Saved Successfully||" }, shown);
+            Assert.Equal(90m, Balance(party));
+            Assert.Equal(new[] { GV.CrTerm, GV.CrTerm, GV.DbTerm }, names);
+        }
+
+        // J19: the receipt screen opens on the party's balance with the day's earlier sale in it (90 owed) and closes at what the
+        // receipt leaves (10 owed); the saved receipt opened again runs from the same balance, its own lines not in it (read as
+        // the screen reads it for the date it reloads: under Mono it leaves the party box empty, issue 26).
+        [Fact]
+        public void ReceiptScreenRunsFromTheBalanceWithTheDaysSale()
+        {
+            long party = NewParty(34), ring = NewItem();
+            StartUiTests.LogIn();
+            frmBill bill = OpenBill(25);
+            frmReceipt form = new frmReceipt { PRType = 6 };
+            string balances = null;
+            DateTime reopened = DateTime.MinValue;
+            List<string> shown = StartUiTests.AnswerMessages(() =>
+            {
+                Find<DateTimePicker>(bill, "dtpDate").Value = DateTime.Today; // earlier in the day than the receipt
+                Find<ComboBox>(bill, "cmbName").SelectedValue = party;
+                AddLine(bill, ring, "9", "10");
+                Click(bill, "btnSave_Click");
+                bill.Close();
+                form.Show();
+                Find<ComboBox>(form, "cmbName").SelectedValue = party;
+                Find<ComboBox>(form, "cmbType").SelectedIndex = 0;
+                Find<TextBox>(form, "txtAmount").Text = "80";
+                Click(form, "btnAddDetail_Click");
+                balances = Find<Label>(form, "lblRunningCashCrDb").Text + " / " + Find<Label>(form, "LBLCLOSINGCASHCRDB").Text;
+                Click(form, "btnSave_Click");
+                Find<ComboBox>(form, "cmbNameSearch").SelectedValue = party;
+                Click(form, "btnSearch_Click");
+                DataGridView found = Find<DataGridView>(form, "grdSearch");
+                found.CurrentCell = found.Rows[0].Cells["gcRecNo"];
+                Click(form, "grdSearch_CellDoubleClick", found, new DataGridViewCellEventArgs(found.Columns["gcRecNo"].Index, 0));
+                reopened = Find<DateTimePicker>(form, "dtpDate").Value;
+            });
+            form.Close();
+            Assert.Equal(new[] { "Record Saved Successfully||" }, shown);
+            Assert.Equal("90 " + GV.DbTerm + " / 10 " + GV.DbTerm, balances);
+            Assert.Equal(-90m, Convert.ToDecimal(new BLL.Customer().GetAccountSumByDateAndAccountID(reopened, party, 1, false).Tables[0].Rows[0]["Cash"]));
         }
 
         // The account list of General Account (mnuGeneralAccount) shows the party with its balance.

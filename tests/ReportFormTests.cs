@@ -46,6 +46,24 @@ namespace FentaNia.Tests
             Assert.Equal("'False'", withName.Cells["Text"].Value);
         }
 
+        // The contact screen's Print > List > Customer and > Supplier list the parties of their kind.
+        [Fact]
+        public void ContactListsOfCustomersAndSuppliersListTheirParties()
+        {
+            StartUiTests.LogIn();
+            long customer = Db.NewRow("INSERT INTO Customer (CustName, CustType, CompID, IsActive) VALUES (@p0, 34, 1, 1)", "List C" + DateTime.Now.Ticks);
+            long supplier = Db.NewRow("INSERT INTO Customer (CustName, CustType, CompID, IsActive) VALUES (@p0, 33, 1, 1)", "List S" + DateTime.Now.Ticks);
+            var contact = new FentaNia.LanvaRio.frmCustomer2();
+            foreach (var list in new[] { ("customerToolStripMenuItem_Click", customer, supplier), ("supplierToolStripMenuItem_Click", supplier, customer) })
+            {
+                var ids = Ui.PrintedTables(() => StartUiTests.AnswerMessages(() => Ui.Call(contact, list.Item1, null, EventArgs.Empty)))["tblGetAddressForReport"]
+                    .Rows.Cast<DataRow>().Select(r => Convert.ToInt64(r["CustID"])).ToList();
+                Assert.Contains(list.Item2, ids);
+                Assert.DoesNotContain(list.Item3, ids);
+            }
+            contact.Dispose();
+        }
+
         // frmItem's Print opens the item list report on the item it holds.
         [Fact]
         public void ItemScreenPrintsItsItemList()

@@ -96,6 +96,25 @@ namespace FentaNia.Tests
             Assert.Equal("400 " + GV.CrTerm, shown[b]);
         }
 
+        // J35: the due list (Reports > Due List) searches and shows the parties with a balance, one never sent a WhatsApp
+        // reminder among them.
+        [Fact]
+        public void DueListShowsItsParties()
+        {
+            StartUiTests.LogIn();
+            long a = NewParty("");
+            SaveBill(25, a, NewItem(Name()), 500, 0);
+            DataRow[] rows = null;
+            List<string> shown = Open(new frmDueList(), f =>
+            {
+                Click(f, "btnSearch");
+                Application.DoEvents(); // the grid paints its rows
+                rows = GridRows(f, "grdDetails", "CustID = " + a);
+            });
+            Assert.Empty(shown);
+            Assert.Equal(500m, Convert.ToDecimal(rows.Single()["Balance"]));
+        }
+
         // J41: GSTR-2 B2B lists a purchase from a registered supplier with its tax; Export writes the three sheets to .xlsx.
         [Fact]
         public void Gstr2ShowsThePurchaseAndExportsXlsx()

@@ -62,8 +62,10 @@ BEGIN
   ORDER BY l.SeqNo;
 END //
 
--- A party's balance before a date (table 0: Cash (also as Amount, frmVoucher), Fine, whether its bills print the balance, its mobile and credit days) and up to it (table 1); without a
--- date both are the whole balance. Called with (Date, CustID) by dsAccountMaster, with more by dsCustomer and dsPriceList.
+-- A party's balance before a date and time (table 0: Cash (also as Amount, frmVoucher), Fine, whether its bills print the balance,
+-- its mobile and credit days) and up to its day (table 1); without a date both are the whole balance. The entry screens pass their
+-- date picker's value (the day and the time the entry was made, or was saved at), so table 0 holds the day's earlier entries.
+-- Called with (Date, CustID) by dsAccountMaster (at noon of the date), with more by dsCustomer and dsPriceList.
 CREATE OR REPLACE PROCEDURE USP_GetAccountSumByDateAndAccountID(IN Date DATETIME, IN CustID BIGINT, IN CompID INT, IN QtyUnitInAcc BOOLEAN,
   IN BillType INT, IN CompanyYearID INT, IN NotInRemID BIGINT)
 BEGIN
@@ -72,7 +74,7 @@ BEGIN
     IFNULL((SELECT c.PrintBal FROM Customer c WHERE c.CustID = CustID), 0) AS PrintBal,
     IFNULL((SELECT c.Mobile FROM Customer c WHERE c.CustID = CustID), '') AS Mobile,
     IFNULL((SELECT c.CreditDays FROM Customer c WHERE c.CustID = CustID), 0) AS CreditDays, IFNULL(SUM(t.Cash), 0) AS Amount
-  FROM AccountTrans t WHERE t.AccID = CustID AND (Date IS NULL OR t.TransDt < DATE(Date));
+  FROM AccountTrans t WHERE t.AccID = CustID AND (Date IS NULL OR t.TransDt < Date);
   SELECT IFNULL(SUM(t.Cash), 0) AS Cash, IFNULL(SUM(t.Cash1), 0) AS Cash1, IFNULL(SUM(t.Bank), 0) AS Bank, IFNULL(SUM(t.Fine), 0) AS Fine,
     IFNULL(SUM(t.Fine), 0) AS Net, IFNULL(SUM(t.Gross), 0) AS Gross, IFNULL(SUM(t.Qty), 0) AS Qty
   FROM AccountTrans t WHERE t.AccID = CustID AND (Date IS NULL OR DATE(t.TransDt) <= DATE(Date));

@@ -221,7 +221,8 @@ BEGIN
 END //
 
 -- A bill for the bill screens: header, lines, barcodes, number prefixes of the company, payments. BillID 0 gives the empty
--- tables the screen starts a new bill with.
+-- tables the screen starts a new bill with. A line's Amount is what the screens save as ItemLabor; its rate unit is RatePer
+-- (frmBill), or PerID on a weight bill (frmRawMaterial, IsRawMaterial).
 CREATE OR REPLACE PROCEDURE USP_GetBillByID(IN BillID BIGINT, IN RoundOffBase DECIMAL(18,3), IN IsRawMaterial BOOLEAN, IN CompID INT)
 BEGIN
   SELECT b.*, b.BillDt AS BillDate, IFNULL(c.CustName, '') AS CustName, IFNULL(c.CustType, 0) AS AccTypeID, IFNULL(c.PrintBal, 0) AS PrintBal,
@@ -231,13 +232,13 @@ BEGIN
     IFNULL(i.ItemName, '') AS ItemName, IFNULL(g.CatName, '') AS Category, d.OrderID, d.OrderSrNo, d.IsCloseOrder, d.Mark, d.Gross,
     d.Less, d.Weight AS Net, d.Box, d.Box AS NewBox, CAST(1 AS SIGNED) AS IsEdit, d.Qty, d.PkgUnitID, IFNULL(pu.MUName, '') AS PkgUnit,
     d.MUID, IFNULL(mu.MUName, '') AS Unit, d.TotalQty, d.Labor, d.PerID, d.RatePer, IFNULL(ru.RateUnit, '') AS Per,
-    d.ItemAmount AS Amount, d.ItemAmount, d.StockValue, d.SaleRate, d.Remark AS Narration, d.DiscPer, d.DiscAmt, d.TaxGroupID,
+    d.ItemLabor AS Amount, d.ItemAmount, d.StockValue, d.SaleRate, d.Remark AS Narration, d.DiscPer, d.DiscAmt, d.TaxGroupID,
     d.TaxPer, d.TaxAmt, d.LocID AS LocationID, IFNULL(l.LocationName, '') AS Location, d.SerialNo, d.BatchNo,
     IFNULL(d.ExpDate, NOW()) AS ExpDate, d.MRP, d.BillDetExtFld1 AS ExFld1, d.BillDetExtFld2 AS ExFld2, d.BillDetExtFld3 AS ExFld3,
     d.SalesManID, d.MulLabourString AS LaborString, d.Length, d.Width, d.Thickness
   FROM BillDetail d LEFT JOIN ItemMaster i ON i.ItemID = d.ItemID LEFT JOIN Category g ON g.CatID = i.CatID
-    LEFT JOIN MU pu ON pu.MUID = d.PkgUnitID LEFT JOIN MU mu ON mu.MUID = d.MUID LEFT JOIN RateUnit ru ON ru.RateUnitID = d.RatePer
-    LEFT JOIN tblLocation l ON l.LocationID = d.LocID
+    LEFT JOIN MU pu ON pu.MUID = d.PkgUnitID LEFT JOIN MU mu ON mu.MUID = d.MUID
+    LEFT JOIN RateUnit ru ON ru.RateUnitID = IF(IsRawMaterial, d.PerID, d.RatePer) LEFT JOIN tblLocation l ON l.LocationID = d.LocID
   WHERE d.BillID = BillID ORDER BY d.SrNo;
   SELECT bb.SrNo, bb.PackingID, IFNULL(d.BillBarcode, '') AS PackingNo, bb.ItemID AS ItemNameID, IFNULL(i.ItemName, '') AS ItemName,
     IFNULL(d.Mark, '') AS Mark, IFNULL(d.Box, 0) AS Box, IFNULL(d.Box, 0) AS NewBox, IFNULL(d.Qty, 0) AS Qty, IFNULL(d.MUID, 0) AS MUID,
@@ -255,11 +256,11 @@ BEGIN
   WHERE p.BillID = BillID ORDER BY p.BPID;
 END //
 
--- Bills of a type for the search grid (a blank number, name or date matches all).
+-- Bills of a type for the search grid (a blank number, name or date matches all); TotalQty whole, as the screens read it.
 CREATE OR REPLACE PROCEDURE USP_GetBillForSearch(IN BillNo VARCHAR(50), IN BillType INT, IN AccName VARCHAR(200), IN RoundOffBase DECIMAL(18,3),
   IN FromDate DATETIME, IN ToDate DATETIME, IN CompanyID INT, IN UserID BIGINT, IN IsRawMaterialPurchase BIGINT)
 BEGIN
-  SELECT b.BillID, b.BillNo, b.BillDt AS BillDate, IFNULL(c.CustName, '') AS Name, b.QtyTotal AS TotalQty, b.TotalAmount, b.TotalNet
+  SELECT b.BillID, b.BillNo, b.BillDt AS BillDate, IFNULL(c.CustName, '') AS Name, CAST(b.QtyTotal AS SIGNED) AS TotalQty, b.TotalAmount, b.TotalNet
   FROM Bill b LEFT JOIN Customer c ON c.CustID = b.CustID
   WHERE b.CompID = CompanyID AND b.BillType = BillType AND b.IsActive = 1 AND b.IsRawMaterialPurchase = IFNULL(IsRawMaterialPurchase, 0)
     AND (IFNULL(BillNo, '') = '' OR b.BillNo = BillNo) AND (IFNULL(AccName, '') = '' OR c.CustName LIKE CONCAT('%', AccName, '%'))
@@ -435,7 +436,7 @@ END //
 
 -- The print of a bill (frmRptBill): 0 bill with party, 1 lines, 2 party, 3 previous bill of the party (PrvsBillDate), 4 balance
 -- up to it, 5 receipts since it, 6 the party's opening (OpeningCash, OpeningFine, OpeningDate), 7 receipts since the opening,
--- 8 balance before this bill, 9 balance after it, 10 labour lines.
+-- 8 balance before this bill, 9 balance after it, 10 labour lines. Line amount and rate unit as USP_GetBillByID gives them.
 CREATE OR REPLACE PROCEDURE BillReport(IN pBillID BIGINT)
 BEGIN
   DECLARE vCust BIGINT; DECLARE vDt DATETIME; DECLARE vType INT; DECLARE vPrev DATETIME; DECLARE vOpen DATETIME;
@@ -449,10 +450,11 @@ BEGIN
   FROM Bill b LEFT JOIN Customer c ON c.CustID = b.CustID LEFT JOIN Company co ON co.CompID = b.CompID WHERE b.BillID = pBillID;
   SELECT d.SrNo, d.ItemID, IFNULL(i.ItemName, '') AS ItemName, IFNULL(g.CatName, '') AS CatName, d.Mark, d.Gross, d.Less,
     d.Weight AS Net, d.Box, d.Qty AS QtyPerPack, d.TotalQty AS Qty, d.MUID AS UnitID, IFNULL(mu.MUName, '') AS Unit,
-    d.PkgUnitID, IFNULL(pu.MUName, '') AS PkgUnit, d.Labor, IFNULL(ru.RateUnit, '') AS Per, d.ItemAmount AS Amount, d.DiscPer,
+    d.PkgUnitID, IFNULL(pu.MUName, '') AS PkgUnit, d.Labor, IFNULL(ru.RateUnit, '') AS Per, d.ItemLabor AS Amount, d.DiscPer,
     d.DiscAmt, d.TaxPer, d.TaxAmt, d.BillBarcode AS Barcode, d.Remark AS Narration, IFNULL(i.HSNCode, '') AS HSNCode
-  FROM BillDetail d LEFT JOIN ItemMaster i ON i.ItemID = d.ItemID LEFT JOIN Category g ON g.CatID = i.CatID
-    LEFT JOIN MU mu ON mu.MUID = d.MUID LEFT JOIN MU pu ON pu.MUID = d.PkgUnitID LEFT JOIN RateUnit ru ON ru.RateUnitID = d.RatePer
+  FROM BillDetail d JOIN Bill b ON b.BillID = d.BillID LEFT JOIN ItemMaster i ON i.ItemID = d.ItemID LEFT JOIN Category g ON g.CatID = i.CatID
+    LEFT JOIN MU mu ON mu.MUID = d.MUID LEFT JOIN MU pu ON pu.MUID = d.PkgUnitID
+    LEFT JOIN RateUnit ru ON ru.RateUnitID = IF(b.IsRawMaterialPurchase, d.PerID, d.RatePer)
   WHERE d.BillID = pBillID ORDER BY d.SrNo;
   SELECT IFNULL(c.Address1, '') AS Address, IFNULL(c.Mobile, '') AS Mobile, b.CreditDays, b.Jangad
   FROM Bill b LEFT JOIN Customer c ON c.CustID = b.CustID WHERE b.BillID = pBillID;

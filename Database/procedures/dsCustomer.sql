@@ -185,14 +185,15 @@ BEGIN
   WHERE NOT EXISTS (SELECT 1 FROM CustomerBranchMap m WHERE m.ParentAccID = ParentCustID AND m.BranchAccID = j.BranchAccountID);
 END //
 
--- Address labels / list: one account (CustID), or by name and group.
+-- Address labels / list: one account (CustID), or by name and kind (CustType as the callers pass it: 0 all, 1 customers (account
+-- type 34), 2 suppliers (33), 3 karigars (3); or a group under them).
 CREATE OR REPLACE PROCEDURE USP_GetAddressForReport(IN CustID BIGINT, IN CustomerName VARCHAR(200), IN CustType INT, IN CompID INT)
 BEGIN
   SELECT c.CustID, c.CustName, c.ContPer, c.Address1, c.Address2, c.Address3, c.City, c.PinCode, c.Phone, c.Mobile, c.Email, c.GSTIN,
     IFNULL(s.StateName, '') AS StateName, IFNULL(a.AcTypeName, '') AS AcTypeName
   FROM Customer c LEFT JOIN State s ON s.StateID = c.StateID LEFT JOIN AcType a ON a.AcTypeID = c.CustType
   WHERE c.CompID = CompID AND c.IsActive = 1 AND (CustID = 0 OR c.CustID = CustID)
-    AND c.CustName LIKE CONCAT('%', IFNULL(CustomerName, ''), '%') AND (CustType = 0 OR c.CustType = CustType OR a.UnderGroup = CustType)
+    AND c.CustName LIKE CONCAT('%', IFNULL(CustomerName, ''), '%') AND (CustType = 0 OR ELT(CustType, 34, 33, 3) IN (c.CustType, a.UnderGroup))
   ORDER BY c.CustName;
 END //
 
@@ -287,7 +288,8 @@ CREATE OR REPLACE FUNCTION AccountSummaryPass(pCriteria INT, pDays INT, pCash DE
     WHEN 7 THEN pCash > pCreditLimit
     ELSE TRUE END //
 
--- Account summary / due list: one row per account with a balance up to ToDate (Pay...: the party owes us, Rec...: we owe it).
+-- Account summary / due list: one row per account with a balance up to ToDate (Pay...: the party owes us, Rec...: we owe it;
+-- LastWhatsappDate 1900-01-01 for a party never sent a reminder, as frmDueList reads it as a date).
 CREATE OR REPLACE PROCEDURE USP_GetRptAccountSummary(IN CompID INT, IN CustTypeID INT, IN SubTypeID INT, IN FromDate DATETIME,
   IN ToDate DATETIME, IN AccountName VARCHAR(200), IN City VARCHAR(2000), IN Days INT, IN Criteria INT, IN UserID BIGINT,
   IN QtyUnitInAcc BOOLEAN, IN CustTypeIDs VARCHAR(4000), IN CreditLimitFine DECIMAL(18,3))
@@ -296,8 +298,8 @@ BEGIN
   SELECT c.CustID, c.CustName, c.City, c.Mobile, c.Phone, c.CustType AS AcTypeID, IFNULL(a.AcTypeName, '') AS AcTypeNm,
     b.OpenDate AS VerifiedDate, b.LastTransDate, IF(b.Fine > 0, b.Fine, 0) AS PayNet, IF(b.Fine < 0, -b.Fine, 0) AS RecNet,
     CAST(0 AS DECIMAL(18,3)) AS PayQty, CAST(0 AS DECIMAL(18,3)) AS RecQty, IF(b.Cash > 0, b.Cash, 0) AS PayCash,
-    IF(b.Cash < 0, -b.Cash, 0) AS RecCash, b.Cash AS Balance, b.Fine AS FineBalance, c.CreditLimit, c.LastWhatsappDate,
-    0 AS IsActive, 0 AS IsChk
+    IF(b.Cash < 0, -b.Cash, 0) AS RecCash, b.Cash AS Balance, b.Fine AS FineBalance, c.CreditLimit,
+    IFNULL(c.LastWhatsappDate, CAST('1900-01-01' AS DATETIME)) AS LastWhatsappDate, 0 AS IsActive, 0 AS IsChk
   FROM tmpBal b JOIN Customer c ON c.CustID = b.CustID LEFT JOIN AcType a ON a.AcTypeID = c.CustType
   WHERE (b.Cash <> 0 OR b.Fine <> 0) AND c.IsActive = 1
     AND (IFNULL(CustTypeID, 0) = 0 OR c.CustType = CustTypeID OR a.UnderGroup = CustTypeID)

@@ -3,9 +3,10 @@
 -- the party owes us): USP_IU_Receipt posts the kasar, USP_IU_ReceiptDetails each line.
 DELIMITER //
 
--- -1 for money paid to the party, +1 for money received from it; a combined voucher's lines carry their own direction.
+-- -1 for money paid to the party, +1 for money received from it; a combined voucher's lines carry their own direction (line
+-- PayRec 1 Udhar, as a payment's lines; 0 Jama, as a receipt's).
 CREATE OR REPLACE FUNCTION ReceiptSign(pHeaderPayRec BOOLEAN, pCombined BOOLEAN, pLinePayRec BOOLEAN) RETURNS INT DETERMINISTIC
-  RETURN IF(IF(pCombined, NOT pLinePayRec, pHeaderPayRec), -1, 1) //
+  RETURN IF(IF(pCombined, pLinePayRec, pHeaderPayRec), -1, 1) //
 
 CREATE OR REPLACE PROCEDURE USP_IU_Receipt(IN RecID BIGINT, IN RecNo VARCHAR(50), IN RecDt DATETIME, IN CustID BIGINT, IN HavaloRecID BIGINT,
   IN BTRecID BIGINT, IN PayRec BOOLEAN, IN GroupID SMALLINT, IN KasarAmount DECIMAL(18,2), IN IsActive BOOLEAN, IN CompID INT,
@@ -67,16 +68,18 @@ BEGIN
   WHERE r.CompID = CompID AND r.PayRec = PayRec AND r.IsActive = 1 AND (NOT IFNULL(BillNoClientWise, 0) OR r.CustID = CustID);
 END //
 
--- A voucher: header (with the mirror's party as HavalaCustID and the party's PrintBal) and lines. RecID 0 gives the empty
--- lines table a new voucher starts with.
+-- A voucher: header (with the mirror's party as HavalaCustID and the party's PrintBal) and lines, named as frmReceipt's
+-- cmbPayRec names them (the company's terms 4 CrTerm for PayRec 0, 5 DbTerm for 1). RecID 0 gives the empty lines table a new
+-- voucher starts with.
 CREATE OR REPLACE PROCEDURE USP_GetReceiptByID(IN RecID BIGINT)
 BEGIN
   SELECT r.*, IFNULL(c.CustName, '') AS CustName, IFNULL(c.PrintBal, 0) AS PrintBal, IFNULL(h.CustID, 0) AS HavalaCustID
   FROM Receipt r LEFT JOIN Customer c ON c.CustID = r.CustID LEFT JOIN Receipt h ON h.RecID = r.HavaloRecID AND r.HavaloRecID > 0
   WHERE r.RecID = RecID;
-  SELECT d.RecDetID, CAST(d.PayRec AS SIGNED) AS PayRec, IF(d.PayRec, 'Receipt', 'Payment') AS PayRecName, CAST(d.PayMode AS SIGNED) AS PayMode,
+  SELECT d.RecDetID, CAST(d.PayRec AS SIGNED) AS PayRec, IFNULL(m.TermName, '') AS PayRecName, CAST(d.PayMode AS SIGNED) AS PayMode,
     IF(d.PayMode = 1, 'Bank', 'Cash') AS `Type`, d.RecAmt, d.Remarks, d.BankAccID, IFNULL(k.CustName, '') AS BankName
-  FROM ReceiptDetail d LEFT JOIN Customer k ON k.CustID = d.BankAccID
+  FROM ReceiptDetail d LEFT JOIN Customer k ON k.CustID = d.BankAccID LEFT JOIN Receipt r ON r.RecID = d.RecID
+    LEFT JOIN CompTerms m ON m.CompID = r.CompID AND m.TermID = IF(d.PayRec, 5, 4)
   WHERE d.RecID = RecID ORDER BY d.RecDetID;
 END //
 

@@ -1,5 +1,5 @@
--- Lines of a Receipt: PayMode 0 cash, 1 bank (BankAccID); PayRec the line's direction in a combined voucher (0 payment,
--- 1 receipt). Written by USP_IU_ReceiptDetails, removed by USP_DeleteReceiptDetails and USP_IU_Receipt on edit.
+-- Lines of a Receipt: PayMode 0 cash, 1 bank (BankAccID); PayRec the line's direction in a combined voucher (0 Jama,
+-- as a receipt; 1 Udhar, as a payment). Written by USP_IU_ReceiptDetails, removed by USP_DeleteReceiptDetails and USP_IU_Receipt on edit.
 CREATE TABLE ReceiptDetail (
   RecDetID BIGINT NOT NULL AUTO_INCREMENT PRIMARY KEY,
   RecID BIGINT NOT NULL,
