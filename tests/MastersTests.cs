@@ -33,7 +33,7 @@ namespace FentaNia.Tests
             DataRow row = new Customer().getCustomerByID(first, Comp, 0, Year).Tables[0].Rows[0];
             Assert.Equal(-1500m, Convert.ToDecimal(row["Balance"]));
             Assert.Equal("Customer", found.Rows[0]["Type"].ToString());
-            Assert.Equal(2, new Customer().GetAddressForReport(0, "J05 " + Tag, 34, Comp).Rows.Count);
+            Assert.Equal(2, new Customer().GetAddressForReport(0, "J05 " + Tag, 1, Comp).Rows.Count); // 1: the customers, as the contact screen lists them
         }
 
         [Fact] // J06: account groups and sub-groups.
