@@ -15,14 +15,14 @@ VALUES (1, 'Demo Jewellers', 'DJ', 3, 5, '2024-03-31', '2024-03-31', '2024-03-31
        (2, 'Demo Manufacturers', 'DM', 5, 5, '2024-03-31', '2024-03-31', '2024-03-31', '2 Main Road', 'Rajkot', '360001', '24', 'Gujarat',
         '5550100101', 'Demo Manufacturers', 60, 1);
 
-INSERT INTO CompanySetting (CompID) VALUES (1), (2);
+INSERT INTO CompanySetting (CompID, BillTitle) VALUES (1, 'Demo Jewellers'), (2, 'Demo Manufacturers');
 -- #31 a second Ultimate company (no login of its own): the Ultimate login's Copy PriceList screen lists the companies of its
 -- kind (GV.CompTypes.SilverComp, SubType 5) and copies a price list from one to another.
 INSERT INTO Company (CompID, CompName, CompCode, SubType, SubUsers, SubEndDate, WhatsAppFeaturesExpDate, EInvoiceFeaturesExpDate,
                      Address, City, PinCode, StateCode, StateName, MobileNo, HeaderText, RefreshTime, IsActive)
 VALUES (3, 'Demo Manufacturers Unit 2', 'DM2', 5, 5, '2024-03-31', '2024-03-31', '2024-03-31', '3 Main Road', 'Rajkot', '360001', '24',
         'Gujarat', '5550100102', 'Demo Manufacturers Unit 2', 60, 1);
-INSERT INTO CompanySetting (CompID) VALUES (3);
+INSERT INTO CompanySetting (CompID, BillTitle) VALUES (3, 'Demo Manufacturers Unit 2');
 -- Each company's three-character prefix (packing barcodes, bill lines): Company Setting refuses to save without one, and only
 -- the super admin's panel shows its box.
 UPDATE CompanySetting SET Prefix = CONCAT('C', LPAD(CompID, 2, '0'));
@@ -207,7 +207,7 @@ INSERT IGNORE INTO AcType (AcTypeID, AcTypeName, AcTypeNickName, UnderGroup, AcT
 -- The outside servers' stand-ins on this machine (stubs/start-servers.sh): e-invoice API and catalogue FTP.
 UPDATE CompanySetting SET EInvoiceAPIURL = 'http://127.0.0.1:8026/einvoice', EInvoiceAuthoURL = 'http://127.0.0.1:8026/auth/token',
   FTPURL = 'ftp://127.0.0.1:2121/', FTPUN = 'anonymous', FTPPWD = 'fentania@localhost', FTPImageBaseUrl = 'http://127.0.0.1:8027/',
-  ORG_ID = 'ORG1', GSTUserID = 'demo', GSTUserPSWD = 'demo', EinvoiceTokenEmailID = 'owner@localhost';
+  ORG_ID = 'ORG1', GSTUserID = 'demo', GSTUserPSWD = 'demo', EinvoiceTokenEmailID = 'owner@localhost', Rateinline = '0';
 UPDATE Company SET GSTNo = '24AAAAA0000A1Z5' WHERE GSTNo = '';
 -- #32 the SMS texts Company Setting shows by default (the login puts them over GV's own).
 UPDATE CompanySetting SET BillSMSTemplate = 'Dear Sir,By your order,goods as per bill of Rs.<Amount> has been dispatched on <Date> in,<Company>, Mo. <Mob>',
@@ -734,3 +734,11 @@ VALUES (1, '2023-2024', '2023-04-01', '2024-03-31', 1), (2, '2023-2024', '2023-0
 -- menu is hidden without it) and has a salesman of the Sales Person group (18) that frmTourMaster lists for a tour.
 UPDATE CompanySetting SET Setting2 = 1 WHERE CompID = 2;
 INSERT INTO Customer (CustName, CustType, UnderGroupID, CompID, IsActive) VALUES ('Demo Sales Person', 18, 18, 2, 1);
+
+-- #27 bills: each company's voucher number prefixes, as Master > Prefix (frmEAPrefixMaster) saves its first proposal; a
+-- double-entry bill takes its number from them.
+INSERT INTO tblPrefixMaster (TypeID, CompanyID, Prefix, FNo)
+SELECT p.TypeID, c.CompID, p.Prefix, 1 FROM Company c JOIN (SELECT 1 AS TypeID, 'SJK' AS Prefix UNION ALL SELECT 2, 'STX'
+  UNION ALL SELECT 4, 'PRN' UNION ALL SELECT 11, 'PJK' UNION ALL SELECT 12, 'PTX' UNION ALL SELECT 14, 'SRN' UNION ALL SELECT 15, 'GSP'
+  UNION ALL SELECT 16, 'FDR' UNION ALL SELECT 17, 'FDI' UNION ALL SELECT 18, 'PMV' UNION ALL SELECT 19, 'RPV' UNION ALL SELECT 20, 'BNV'
+  UNION ALL SELECT 21, 'JNV') p;
