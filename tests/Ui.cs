@@ -16,6 +16,33 @@ namespace FentaNia.Tests
         public static object Call(object form, string method, params object[] args) =>
             form.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, args);
 
+        // Runs a main form's menu handler (which shows a screen modally) and, once that screen shows, runs use on it inside its
+        // message loop, then closes it; gives back the messages shown meanwhile (answered with the answer given).
+        public static List<string> FromMenu(Form main, string handler, Action<Form> use, DialogResult answer = DialogResult.No)
+        {
+            List<Form> before = Application.OpenForms.Cast<Form>().ToList();
+            Exception error = null;
+            Form screen = null;
+            var timer = new Timer { Interval = 200 };
+            timer.Tick += (s, e) =>
+            {
+                // The screen is used once its Load has ended and it was shown (Mono's Form marks that in shown_raised).
+                screen = screen ?? Application.OpenForms.Cast<Form>().Except(before).FirstOrDefault(f => f.Modal && f.GetType().Name != "MessageBoxForm"
+                    && (bool)typeof(Form).GetField("shown_raised", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f));
+                if (screen == null || !timer.Enabled) return;
+                timer.Stop();
+                try { use(screen); } catch (Exception ex) { error = ex; }
+                screen.Close();
+            };
+            timer.Start();
+            List<string> shown;
+            try { shown = StartUiTests.AnswerMessages(() => Call(main, handler, main, EventArgs.Empty), answer); }
+            finally { timer.Dispose(); }
+            if (error != null) System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(error).Throw();
+            Assert.True(screen != null, handler + " opened no screen");
+            return shown;
+        }
+
         // The data tables a report window shows (the viewer stand-in keeps one tab with a grid per table), by table name.
         public static Dictionary<string, DataTable> ReportTables(Form report) =>
             report.Controls.Find("rptView", true)[0].Controls[0].Controls.Cast<TabPage>()

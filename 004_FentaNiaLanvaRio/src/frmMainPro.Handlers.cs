@@ -2365,7 +2365,7 @@ namespace FentaNia.LanvaRio
         // menu text "Sale With Weight"
         private void purchaseWithWeightToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            frmBill f = new frmBill();
+            frmRawMaterial f = new frmRawMaterial();
             f.BillType = (int)GV.BillType.Sale;
             f.ShowDialog();
         }
@@ -2373,7 +2373,7 @@ namespace FentaNia.LanvaRio
         // menu text "Purchase With Weight"
         private void rawToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            frmBill f = new frmBill();
+            frmRawMaterial f = new frmRawMaterial();
             f.BillType = (int)GV.BillType.Purchase;
             f.ShowDialog();
         }

@@ -2898,14 +2898,14 @@ namespace FentaNia.LanvaRio
 
         private void saleWithWeightToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            frmBill f = new frmBill();
+            frmRawMaterial f = new frmRawMaterial();
             f.BillType = (int)GV.BillType.Sale;
             f.ShowDialog();
         }
 
         private void purchaseWithWeightToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            frmBill f = new frmBill();
+            frmRawMaterial f = new frmRawMaterial();
             f.BillType = (int)GV.BillType.Purchase;
             f.ShowDialog();
         }

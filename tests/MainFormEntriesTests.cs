@@ -1,0 +1,64 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using FentaNia.LanvaRio;
+using Xunit;
+using static FentaNia.Tests.Db;
+using static FentaNia.Tests.Ui;
+
+namespace FentaNia.Tests
+{
+    // Issue 28: main-form menu entries and widgets, each started from frmMainPro (owner) or frmMainUltimate (ultiowner) as its user
+    // starts it (the main form's handler), doing its job on the screen it opens.
+    [Collection("UI")]
+    public class MainFormEntriesTests
+    {
+        static string Name() => "E" + Guid.NewGuid().ToString("N").Substring(0, 8);
+        static long NewItem(int comp) => NewRow("INSERT INTO ItemMaster (ItemName, CatID, CompID, IsActive) VALUES (@p0, 1, @p1, 1)", Name(), comp);
+        static decimal Sum(string sql, long id) => Convert.ToDecimal(Scalar(sql, id));
+
+        static Form OpenMain(bool ultimate)
+        {
+            StartUiTests.LogIn(ultimate ? "ultiowner" : "owner");
+            Form main = ultimate ? (Form)new frmMainUltimate() : new frmMainPro();
+            Assert.Empty(StartUiTests.AnswerMessages(() => main.Show()));
+            return main;
+        }
+
+        [Theory] // Inward > Purchase With Weight / Outward > Sale With Weight: frmRawMaterial takes two items by weight and saves the bill,
+                 // moving their net weight in stock and the party's balance (a sale: the party owes it).
+        [InlineData("saleWithWeightToolStripMenuItem_Click", 25, 34, -1)]
+        [InlineData("purchaseWithWeightToolStripMenuItem_Click", 21, 33, 1)]
+        public void WeightBillOfTwoItemsIsSaved(string handler, int billType, int partyType, int sign)
+        {
+            Form main = OpenMain(true);
+            long party = NewRow("INSERT INTO Customer (CustName, CustType, CompID, IsActive) VALUES (@p0, @p1, @p2, 1)", Name(), partyType, GV.CompanyID);
+            long ring = NewItem(GV.CompanyID), chain = NewItem(GV.CompanyID);
+            GM.RefreshInitialTable(true, true, true, true, true, false);
+            List<string> shown = FromMenu(main, handler, f =>
+            {
+                Find<Button>(f, "btnAddNew").PerformClick();
+                Find<ComboBox>(f, "cmbName").SelectedValue = party;
+                Call(f, "cmbName_Leave", f, EventArgs.Empty);
+                foreach (var (item, gross) in new[] { (ring, "10.5"), (chain, "4.25") })
+                {
+                    Find<ComboBox>(f, "cmbItemName").SelectedValue = item;
+                    Call(f, "cmbItemName_Leave", f, EventArgs.Empty);
+                    Find<TextBox>(f, "txtGross").Text = Find<TextBox>(f, "txtNet").Text = gross;
+                    Find<TextBox>(f, "txtQty").Text = "1";
+                    Find<TextBox>(f, "txtLabor").Text = "100";
+                    if (Find<ComboBox>(f, "cmbPer").SelectedIndex < 0) Find<ComboBox>(f, "cmbPer").SelectedIndex = 0; // per qty
+                    Find<Button>(f, "btnAdd").PerformClick();
+                }
+                Find<Button>(f, "btnSave").PerformClick();
+            });
+            main.Close();
+            Assert.Equal(new[] { "Record Saved Successfully||" }, shown);
+            Assert.Equal(1L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM Bill WHERE CustID = @p0 AND BillType = @p1 AND IsRawMaterialPurchase = 1", party, billType)));
+            Assert.Equal(4.25m * sign, Sum("SELECT SUM(Net) FROM ItemStock WHERE ItemID = @p0", chain));
+            Assert.Equal(200m * sign, Sum("SELECT SUM(Cash) FROM AccountTrans WHERE AccID = @p0", party));
+        }
+    }
+}
