@@ -60,5 +60,35 @@ namespace FentaNia.Tests
             Assert.Equal(4.25m * sign, Sum("SELECT SUM(Net) FROM ItemStock WHERE ItemID = @p0", chain));
             Assert.Equal(200m * sign, Sum("SELECT SUM(Cash) FROM AccountTrans WHERE AccID = @p0", party));
         }
+
+        [Fact] // Outward > Travelling Invoice: frmBill as a sale of two items, saved; the party owes their amount and the stock goes out.
+        public void TravellingInvoiceOfTwoItemsIsSaved()
+        {
+            Form main = OpenMain(false);
+            long party = NewRow("INSERT INTO Customer (CustName, CustType, CompID, IsActive) VALUES (@p0, 34, 1, 1)", Name());
+            long[] items = Enumerable.Range(0, 2).Select(i => NewRow("INSERT INTO ItemMaster (ItemName, CatID, CompID, IsActive, WithQtyOnly, SaleRate, " +
+                "SalePackUnitID, SaleQtyUnitID) VALUES (@p0, 1, 1, 1, 1, 10, 2, 1)", Name())).ToArray();
+            GM.RefreshInitialTable(true, true, true, true, true, false);
+            List<string> shown = FromMenu(main, "mnuTravellingInvoice_Click", f =>
+            {
+                Find<Button>(f, "btnAddNew").PerformClick();
+                Find<ComboBox>(f, "cmbName").SelectedValue = party;
+                Call(f, "cmbName_Leave", f, EventArgs.Empty);
+                foreach (long item in items)
+                {
+                    Find<ComboBox>(f, "cmbItemName").SelectedValue = item;
+                    Call(f, "cmbItemName_Leave", f, EventArgs.Empty);
+                    Find<TextBox>(f, "txtPack").Text = "2";
+                    Find<TextBox>(f, "txtQtyPerPack").Text = "1";
+                    Find<TextBox>(f, "txtRate").Text = "10";
+                    Find<Button>(f, "btnAdd").PerformClick();
+                }
+                Find<Button>(f, "btnSave").PerformClick();
+            });
+            main.Close();
+            Assert.Empty(shown);
+            Assert.Equal(-40m, Sum("SELECT SUM(Cash) FROM AccountTrans WHERE AccID = @p0", party));
+            Assert.Equal(-2m, Sum("SELECT SUM(Qty) FROM ItemStock WHERE ItemID = @p0", items[1]));
+        }
     }
 }

@@ -2318,7 +2318,8 @@ namespace FentaNia.LanvaRio
         {
         }
 
-        // The double-entry invoice menus open the bill with the invoice type whose caption frmBill gives.
+        // The double-entry invoice menus open the bill for the bill type its Load reads (a travelling invoice is a sale or a
+        // purchase); for a double-entry company that Load gives a sale or purchase its invoice type itself (2, 12).
         private void OpenBillInvoice(int BillType, Enumerations.ReferenceType InvoiceType)
         {
             frmBill f = new frmBill();
@@ -2328,7 +2329,7 @@ namespace FentaNia.LanvaRio
         }
 
         private void mnuSalesInvoice_Click(object sender, EventArgs e) { OpenBillInvoice((int)GV.BillType.Sale, Enumerations.ReferenceType.SalesInvoiceEA); }
-        private void mnuTravellingInvoice_Click(object sender, EventArgs e) { OpenBillInvoice(63, Enumerations.ReferenceType.SalesTravellingInvoiceEA); }
+        private void mnuTravellingInvoice_Click(object sender, EventArgs e) { OpenBillInvoice((int)GV.BillType.Sale, Enumerations.ReferenceType.SalesTravellingInvoiceEA); }
         private void mnuSalesReturnE_Click(object sender, EventArgs e) { OpenBillInvoice((int)GV.BillType.SaleReturn, Enumerations.ReferenceType.SalesReturnEA); }
         private void mnuPurchaseInvoice_Click(object sender, EventArgs e) { OpenBillInvoice((int)GV.BillType.Purchase, Enumerations.ReferenceType.PurchaseInvoiceEA); }
         private void mnuPurchaseTravellingInvoice_Click(object sender, EventArgs e) { OpenBillInvoice((int)GV.BillType.Purchase, Enumerations.ReferenceType.PurchaseTravellingInvoiceEA); }
