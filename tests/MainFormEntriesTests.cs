@@ -19,6 +19,7 @@ namespace FentaNia.Tests
         static long NewItem(int comp) => NewRow("INSERT INTO ItemMaster (ItemName, CatID, CompID, IsActive) VALUES (@p0, 1, @p1, 1)", Name(), comp);
         static decimal Sum(string sql, long id) => Convert.ToDecimal(Scalar(sql, id));
 
+        // The main form of owner (company 1) or ultiowner (company 2) after the login, its Load done (rows it lists are made before).
         static Form OpenMain(bool ultimate)
         {
             StartUiTests.LogIn(ultimate ? "ultiowner" : "owner");
@@ -33,10 +34,9 @@ namespace FentaNia.Tests
         [InlineData("purchaseWithWeightToolStripMenuItem_Click", 21, 33, 1)]
         public void WeightBillOfTwoItemsIsSaved(string handler, int billType, int partyType, int sign)
         {
+            long party = NewRow("INSERT INTO Customer (CustName, CustType, CompID, IsActive) VALUES (@p0, @p1, 2, 1)", Name(), partyType);
+            long ring = NewItem(2), chain = NewItem(2);
             Form main = OpenMain(true);
-            long party = NewRow("INSERT INTO Customer (CustName, CustType, CompID, IsActive) VALUES (@p0, @p1, @p2, 1)", Name(), partyType, GV.CompanyID);
-            long ring = NewItem(GV.CompanyID), chain = NewItem(GV.CompanyID);
-            GM.RefreshInitialTable(true, true, true, true, true, false);
             List<string> shown = FromMenu(main, handler, f =>
             {
                 Find<Button>(f, "btnAddNew").PerformClick();
@@ -64,11 +64,10 @@ namespace FentaNia.Tests
         [Fact] // Outward > Travelling Invoice: frmBill as a sale of two items, saved; the party owes their amount and the stock goes out.
         public void TravellingInvoiceOfTwoItemsIsSaved()
         {
-            Form main = OpenMain(false);
             long party = NewRow("INSERT INTO Customer (CustName, CustType, CompID, IsActive) VALUES (@p0, 34, 1, 1)", Name());
             long[] items = Enumerable.Range(0, 2).Select(i => NewRow("INSERT INTO ItemMaster (ItemName, CatID, CompID, IsActive, WithQtyOnly, SaleRate, " +
                 "SalePackUnitID, SaleQtyUnitID) VALUES (@p0, 1, 1, 1, 1, 10, 2, 1)", Name())).ToArray();
-            GM.RefreshInitialTable(true, true, true, true, true, false);
+            Form main = OpenMain(false);
             List<string> shown = FromMenu(main, "mnuTravellingInvoice_Click", f =>
             {
                 Find<Button>(f, "btnAddNew").PerformClick();
@@ -89,6 +88,46 @@ namespace FentaNia.Tests
             Assert.Empty(shown);
             Assert.Equal(-40m, Sum("SELECT SUM(Cash) FROM AccountTrans WHERE AccID = @p0", party));
             Assert.Equal(-2m, Sum("SELECT SUM(Qty) FROM ItemStock WHERE ItemID = @p0", items[1]));
+        }
+
+        static long NewKarigar(int comp) => NewRow("INSERT INTO Customer (CustName, CustType, UnderGroupID, CompID, IsActive) VALUES (@p0, 44, 33, @p1, 1)", Name(), comp);
+        static decimal Gross(long karigar) => Sum("SELECT IFNULL(SUM(Gross), 0) FROM AccountTrans WHERE AccID = @p0", karigar);
+
+        [Fact] // Job Work > Karigar (frmMainUltimate): the karigar chosen on the widget gets a voucher of two items issued on frmKarigarIRCombine.
+        public void KarigarVoucherForTheWidgetsKarigar()
+        {
+            long k = NewKarigar(2), ring = NewItem(2), chain = NewItem(2);
+            Form main = OpenMain(true);
+            Find<ComboBox>(main, "cmbKarigarName").SelectedValue = k;
+            List<string> shown = FromMenu(main, "toolStripMenuItem5_Click_1", f =>
+            {
+                ManufacturingJobTests.KarigarLine((frmKarigarIRCombine)f, 1, ring, "10", "2");
+                ManufacturingJobTests.KarigarLine((frmKarigarIRCombine)f, 1, chain, "20", "2");
+                Find<Button>(f, "btnSave").PerformClick();
+            });
+            main.Close();
+            Assert.Equal(new[] { "Record Saved Successfully||" }, shown);
+            Assert.Equal(-30m, Gross(k));
+        }
+
+        [Fact] // Job Work > Melting (frmMainUltimate): frmMelting opens on the widget's karigar, whose lot issued at a touch is saved.
+        public void MeltingForTheWidgetsKarigar()
+        {
+            long k = NewKarigar(2);
+            Form main = OpenMain(true);
+            Find<ComboBox>(main, "cmbKarigarName").SelectedValue = k;
+            List<string> shown = FromMenu(main, "toolStripMenuItem7_Click", f =>
+            {
+                Assert.Equal(k, Convert.ToInt64(ManufacturingJobTests.Field<ComboBox>(f, "cmbKarigar").SelectedValue));
+                ManufacturingJobTests.Field<TextBox>(f, "txtRequireTouch").Text = "92.50";
+                ManufacturingJobTests.Field<ComboBox>(f, "cmbType").SelectedIndex = 0;
+                ManufacturingJobTests.Field<TextBox>(f, "txtIssueFine").Text = "100";
+                Call(f, "btnAddIssue_Click", f, EventArgs.Empty);
+                ManufacturingJobTests.Field<Button>(f, "btnSave").PerformClick();
+            });
+            main.Close();
+            Assert.Equal(new[] { "Record Saved Successfully||" }, shown);
+            Assert.Equal(1L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM Melting WHERE CustID = @p0", k)));
         }
     }
 }

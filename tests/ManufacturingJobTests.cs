@@ -24,7 +24,7 @@ namespace FentaNia.Tests
         static string Name() => "M" + Guid.NewGuid().ToString("N").Substring(0, 8);
         static decimal Stock(long item) => Convert.ToDecimal(Scalar("SELECT IFNULL(SUM(Net), 0) FROM ItemStock WHERE ItemID = @p0", item));
 
-        static T Field<T>(object form, string name) => (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+        internal static T Field<T>(object form, string name) => (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
 
         // The process types the Manufacturing menu of frmMainUltimate opens in frmWaxSetting.
         static readonly int[] WaxSettingTypes = { 2, 3, 5, 6, 7, 8, 9, 10, 11, 12, 14, 17, 18, 19, 20, 21, 22, 23, 24, 25, 26, 27, 28, 29, 30 };
@@ -339,7 +339,7 @@ namespace FentaNia.Tests
         }
 
         // frmKarigarIRCombine as frmMainPro's Karigar Issue/Receipt opens it: a line typed and added on the issue or receipt side.
-        static void KarigarLine(frmKarigarIRCombine f, int type, long item, string gross, string pcs)
+        internal static void KarigarLine(frmKarigarIRCombine f, int type, long item, string gross, string pcs)
         {
             Assert.Empty(StartUiTests.AnswerMessages(() =>
             {

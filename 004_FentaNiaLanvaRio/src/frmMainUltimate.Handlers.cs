@@ -2308,6 +2308,18 @@ namespace FentaNia.LanvaRio
             {
                 tourToolStripMenuItem.Visible = false;
             }
+
+            // The widgets' combos (as frmMainPro's Load fills its karigar widget): karigars, the company's processes, items.
+            DataTable dtKarigar = new ProcessMaster().GetKarigarListByProcessID(0, GV.CompanyID, GV.UserID).Tables[0];
+            ComboUtils.FillComboBox(cmbKarigarName, dtKarigar.Copy(), true, "CustName", "CustID");
+            ComboUtils.FillComboBox(cmbKarigarReceipt, dtKarigar.Copy(), true, "CustName", "CustID");
+            ComboUtils.FillComboBox(cmbKarigarIssue, dtKarigar.Copy(), true, "CustName", "CustID");
+            DataTable dtProcess = new CompanyProcess().GetProcessTypeList(GV.CompanyID, GV.LanguageID);
+            ComboUtils.FillComboBox(cmbProcess, dtProcess.Copy(), true, "ProcessName", "ProcessTypeID");
+            ComboUtils.FillComboBox(cmbProcessType1, dtProcess.Copy(), true, "ProcessName", "ProcessTypeID");
+            DataTable dtItem = GM.GetItemListByCatIDs(1, "", "", -1);
+            ComboUtils.FillComboBox(cmbItem, dtItem.Copy(), true, "ItemName", "ItemID");
+            ComboUtils.FillComboBox(cmbItemSearch, dtItem.Copy(), true, "ItemName", "ItemID");
         }
 
         // as frmMainCasting
@@ -2748,11 +2760,29 @@ namespace FentaNia.LanvaRio
         {
         }
 
-        // as frmMainEasy
+        // Job Work > Karigar: a karigar voucher for the widget's process and karigar (as frmMainPro's toolStripMenuItem1_Click_1)
         private void toolStripMenuItem5_Click_1(object sender, EventArgs e)
         {
-            frmEACashBooks _frmEACashBooks = new frmEACashBooks();
-            _frmEACashBooks.ShowDialog();
+            try
+            {
+                Cursor = Cursors.WaitCursor;
+                if (cmbKarigarName.SelectedIndex >= 0)
+                {
+                    frmKarigarIRCombine myForm = new frmKarigarIRCombine();
+                    myForm.ProcessID = Convert.ToInt64(cmbProcess.SelectedIndex < 0 ? 0 : cmbProcess.SelectedValue);
+                    myForm.CustID = Convert.ToInt64(cmbKarigarName.SelectedValue);
+                    myForm.OntheFlyAdd = true;
+                    myForm.ShowDialog();
+                }
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, GV.MsgTitle, MessageBoxButtons.OK);
+            }
+            finally
+            {
+                Cursor = Cursors.Arrow;
+            }
         }
 
         // as frmMainCasting
