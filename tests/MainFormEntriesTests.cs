@@ -110,6 +110,38 @@ namespace FentaNia.Tests
             Assert.Equal(-30m, Gross(k));
         }
 
+        [Fact] // frmMainPro's karigar widget (a company with manufacturing, the widget shown): its Issue button offers the job work menu,
+               // whose Process opens the karigar voucher for the widget's karigar; two items issued are saved.
+        public void KarigarIssueFromTheProWidget()
+        {
+            long k = NewKarigar(1), ring = NewItem(1), chain = NewItem(1);
+            Scalar("UPDATE CompanySetting SET CompanyFeatures = INSERT(REPEAT('0', 250), 38, 1, '1') WHERE CompID = 1"); // WithMfg
+            Scalar("UPDATE Users SET WidgetHideShow = '111111011100' WHERE Username = 'owner'");
+            List<string> shown;
+            try
+            {
+                Form main = OpenMain(false);
+                Find<ComboBox>(main, "cmbKarigarName").SelectedValue = k;
+                Find<Button>(main, "btnKarigarJobIssue").PerformClick();
+                ContextMenuStrip menu = ManufacturingJobTests.Field<ContextMenuStrip>(main, "mnuJobWorkIssue");
+                Assert.True(menu.Visible);
+                shown = Opened(() => menu.Items[0].PerformClick(), f =>
+                {
+                    ManufacturingJobTests.KarigarLine((frmKarigarIRCombine)f, 1, ring, "10", "2");
+                    ManufacturingJobTests.KarigarLine((frmKarigarIRCombine)f, 1, chain, "20", "2");
+                    Find<Button>(f, "btnSave").PerformClick();
+                });
+                main.Close();
+            }
+            finally
+            {
+                Scalar("UPDATE CompanySetting SET CompanyFeatures = '' WHERE CompID = 1");
+                Scalar("UPDATE Users SET WidgetHideShow = '111011011100' WHERE Username = 'owner'");
+            }
+            Assert.Equal(new[] { "Record Saved Successfully||" }, shown);
+            Assert.Equal(-30m, Gross(k));
+        }
+
         [Fact] // Job Work > Melting (frmMainUltimate): frmMelting opens on the widget's karigar, whose lot issued at a touch is saved.
         public void MeltingForTheWidgetsKarigar()
         {

@@ -18,7 +18,11 @@ namespace FentaNia.Tests
 
         // Runs a main form's menu handler (which shows a screen modally) and, once that screen shows, runs use on it inside its
         // message loop, then closes it; gives back the messages shown meanwhile (answered with the answer given).
-        public static List<string> FromMenu(Form main, string handler, Action<Form> use, DialogResult answer = DialogResult.No)
+        public static List<string> FromMenu(Form main, string handler, Action<Form> use, DialogResult answer = DialogResult.No) =>
+            Opened(() => Call(main, handler, main, EventArgs.Empty), use, handler, answer);
+
+        // As FromMenu, for a screen that the action open shows modally (a click on a widget's menu item, ...).
+        public static List<string> Opened(Action open, Action<Form> use, string what = "the action", DialogResult answer = DialogResult.No)
         {
             List<Form> before = Application.OpenForms.Cast<Form>().ToList();
             Exception error = null;
@@ -36,10 +40,10 @@ namespace FentaNia.Tests
             };
             timer.Start();
             List<string> shown;
-            try { shown = StartUiTests.AnswerMessages(() => Call(main, handler, main, EventArgs.Empty), answer); }
+            try { shown = StartUiTests.AnswerMessages(open, answer); }
             finally { timer.Dispose(); }
             if (error != null) System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(error).Throw();
-            Assert.True(screen != null, handler + " opened no screen");
+            Assert.True(screen != null, what + " opened no screen");
             return shown;
         }
 

@@ -1540,11 +1540,10 @@ namespace FentaNia.LanvaRio
             f.ShowDialog();
         }
 
-        // by its menu text
+        // Job work Issue > Process: the karigar voucher for the widget's process and karigar, as Receipt > Process opens it
         private void toolStripMenuItem16_Click(object sender, EventArgs e)
         {
-            frmKarigarIRCombine f = new frmKarigarIRCombine();
-            f.ShowDialog();
+            toolStripMenuItem1_Click_1(sender, e);
         }
 
         // by its menu text
@@ -2308,6 +2307,23 @@ namespace FentaNia.LanvaRio
 
         private void mnuJobWorkIssue_Opening(object sender, System.ComponentModel.CancelEventArgs e)
         {
+        }
+
+        // The karigar widget's Issue / Receipt offer the job work menus for the chosen karigar (as frmMainCasting's btnJobIssue_Click).
+        private void btnJobIssue_Click(object sender, EventArgs e)
+        {
+            if (cmbKarigarName.SelectedIndex >= 0)
+            {
+                mnuJobWorkIssue.Show(MousePosition);
+            }
+        }
+
+        private void btnJobReceipt_Click(object sender, EventArgs e)
+        {
+            if (cmbKarigarName.SelectedIndex >= 0)
+            {
+                mnuJobWorkReceipt.Show(MousePosition);
+            }
         }
 
         private void mnuJobWorkReceipt_Opening(object sender, System.ComponentModel.CancelEventArgs e)

@@ -127,7 +127,9 @@ namespace FentaNia.LanvaRio
                 x += 56;
             }
             btnKarigarJobIssue.Name = "btnKarigarJobIssue";
+            btnKarigarJobIssue.Click += new System.EventHandler(this.btnJobIssue_Click);
             btnKarigarJobReceipt.Name = "btnKarigarJobReceipt";
+            btnKarigarJobReceipt.Click += new System.EventHandler(this.btnJobReceipt_Click);
             btnKarigarUdhar.Name = "btnKarigarUdhar";
             btnKarigarPrint.Name = "btnKarigarPrint";
             btnKarigarReminder.Name = "btnKarigarReminder";
