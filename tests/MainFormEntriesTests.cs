@@ -161,5 +161,36 @@ namespace FentaNia.Tests
             Assert.Equal(new[] { "Record Saved Successfully||" }, shown);
             Assert.Equal(1L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM Melting WHERE CustID = @p0", k)));
         }
+
+        [Theory] // Account > Interest / Depreciation Voucher: frmInterestVoucher lists the capital (fixed asset) account, whose two postings
+                 // of the year it reckons on; saved, the account is credited with the interest (the asset with its depreciation) and the
+                 // on-account debited.
+        [InlineData("interestVoucherToolStripMenuItem_Click", 7, 10000)]
+        [InlineData("depreciationVoucherToolStripMenuItem_Click", 9, -10000)]
+        public void InterestVoucherOnTwoPostingsIsSaved(string handler, int accountType, int posting)
+        {
+            long account = NewRow("INSERT INTO Customer (CustName, CustType, CompID, IsActive) VALUES (@p0, @p1, 1, 1)", Name(), accountType);
+            long onAccount = NewRow("INSERT INTO Customer (CustName, CustType, CompID, IsActive) VALUES (@p0, 16, 1, 1)", Name());
+            Form main = OpenMain(false);
+            foreach (int day in new[] { 0, 1 })
+                Scalar("INSERT INTO AccountTrans (TransDt, AccID, Cash, RefType, CompanyID) VALUES (@p0, @p1, @p2, 4, 1)", GV.FinStartDate.AddDays(day), account, posting);
+            List<string> shown = FromMenu(main, handler, f =>
+            {
+                Find<Button>(f, "btnAddNew").PerformClick();
+                Find<DateTimePicker>(f, "dtpVoucherDate").Value = GV.CompanyYearEndDate.Date; // a voucher lies in the company's year
+                Find<TextBox>(f, "txtRateofInterest").Text = "12";
+                Find<ComboBox>(f, "cmbAccount").SelectedValue = account;
+                Call(f, "cmbAccount_Leave", f, EventArgs.Empty);
+                Assert.Equal(2, Find<DataGridView>(f, "grdDetail").Rows.Count);
+                Find<ComboBox>(f, "cmbOnAccount").SelectedValue = onAccount;
+                Find<Button>(f, "btnSave").PerformClick();
+            });
+            main.Close();
+            Assert.Equal(new[] { "Record Saved Sucessfully.||" }, shown);
+            decimal amount = Math.Abs(Sum("SELECT TotalIntAmt FROM tblVoucher WHERE AccountID = @p0", account));
+            Assert.True(amount > 0);
+            Assert.Equal(2 * posting + amount, Sum("SELECT SUM(Cash) FROM AccountTrans WHERE AccID = @p0", account));
+            Assert.Equal(-amount, Sum("SELECT SUM(Cash) FROM AccountTrans WHERE AccID = @p0", onAccount));
+        }
     }
 }

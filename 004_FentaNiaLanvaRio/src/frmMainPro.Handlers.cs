@@ -2063,12 +2063,12 @@ namespace FentaNia.LanvaRio
             }
         }
 
-        // as frmMainEasy
+        // The interest voucher over the company's accounts, which its other vouchers (frmVoucher) use
         private void interestVoucherToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            frmEAInterestVoucher frmEIntrest = new frmEAInterestVoucher();
-            frmEIntrest.Type = 9;
-            frmEIntrest.ShowDialog();
+            frmInterestVoucher frmIntrest = new frmInterestVoucher();
+            frmIntrest.Type = 9;
+            frmIntrest.ShowDialog();
         }
 
         // as frmMainCasting
@@ -2176,9 +2176,9 @@ namespace FentaNia.LanvaRio
         // menu text "Depreciation Voucher" (as interestVoucherToolStripMenuItem_Click)
         private void depreciationVoucherToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            frmEAInterestVoucher frmEIntrest = new frmEAInterestVoucher();
-            frmEIntrest.Type = 10;
-            frmEIntrest.ShowDialog();
+            frmInterestVoucher frmIntrest = new frmInterestVoucher();
+            frmIntrest.Type = 10;
+            frmIntrest.ShowDialog();
         }
 
         private void gSTR9ToolStripMenuItem1_Click(object sender, EventArgs e)
