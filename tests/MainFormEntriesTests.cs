@@ -192,5 +192,35 @@ namespace FentaNia.Tests
             Assert.Equal(2 * posting + amount, Sum("SELECT SUM(Cash) FROM AccountTrans WHERE AccID = @p0", account));
             Assert.Equal(-amount, Sum("SELECT SUM(Cash) FROM AccountTrans WHERE AccID = @p0", onAccount));
         }
+
+        [Fact] // Master > Hint Text Master: two hint texts saved on frmHintTextMaster are offered on a sale (frmBill's hint list), and the one
+               // picked with Enter goes into the bill's remarks.
+        public void HintTextsAreOfferedOnABill()
+        {
+            string[] hints = { Name(), Name() };
+            Form main = OpenMain(false);
+            List<string> shown = FromMenu(main, "hintTextMasterToolStripMenuItem_Click", f =>
+            {
+                foreach (string hint in hints)
+                {
+                    Find<Button>(f, "btnAddNew").PerformClick();
+                    Find<TextBox>(f, "txtHintText").Text = hint;
+                    Find<ComboBox>(f, "cmbUsedAt").SelectedIndex = 0; // used at: All
+                    Find<Button>(f, "btnSave").PerformClick();
+                }
+            });
+            Assert.Equal(new[] { "Record Saved Sucessfully.||", "Record Saved Sucessfully.||" }, shown);
+            string remarks = null;
+            FromMenu(main, "mnuSale_Click", f =>
+            {
+                ComboBox list = Find<ComboBox>(f, "cmbHintList");
+                Assert.Equal(hints.OrderBy(h => h), list.Items.Cast<DataRowView>().Select(r => r["HintText"].ToString()).Where(hints.Contains));
+                list.SelectedIndex = list.FindStringExact(hints[1]);
+                Call(f, "cmbHintList_KeyPress", list, new KeyPressEventArgs('\r'));
+                remarks = Find<TextBox>(f, "txtRemarks").Text;
+            });
+            main.Close();
+            Assert.Equal(hints[1], remarks);
+        }
     }
 }

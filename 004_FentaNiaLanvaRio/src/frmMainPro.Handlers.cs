@@ -521,11 +521,19 @@ namespace FentaNia.LanvaRio
             finally { Cursor = Cursors.Arrow; }
         }
 
-        // as frmMainEasy
+        // The hint texts the bills, receipts and vouchers offer; the double-entry ones for a double-entry company (as frmMainEasy)
         private void hintTextMasterToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            frmEAHintTextMaster frmHint = new frmEAHintTextMaster();
-            frmHint.ShowDialog();
+            if (GV.IsDoubleEntryAccounting)
+            {
+                frmEAHintTextMaster frmHint = new frmEAHintTextMaster();
+                frmHint.ShowDialog();
+            }
+            else
+            {
+                frmHintTextMaster frmHint = new frmHintTextMaster();
+                frmHint.ShowDialog();
+            }
         }
 
         // as frmMainEasy
