@@ -222,5 +222,61 @@ namespace FentaNia.Tests
             main.Close();
             Assert.Equal(hints[1], remarks);
         }
+
+        [Fact] // Master > Process Recipe: the process and item are chosen on frmProcessRecipe, its two lines saved for them; opened again,
+               // the recipe saved for that process and item is loaded.
+        public void RecipeChosenOnItsScreenIsSavedAndLoaded()
+        {
+            long process = NewRow("INSERT INTO ProcMaster (ProcName, CompID, IsActive) VALUES (@p0, 1, 1)", Name());
+            long item = NewItem(1), wire = NewItem(1), stone = NewItem(1);
+            Form main = OpenMain(false);
+            Func<Form, DataTable> choose = f =>
+            {
+                Find<ComboBox>(f, "cmbProcess").SelectedValue = (int)process;
+                Find<ComboBox>(f, "cmbItem").SelectedValue = item;
+                Call(f, "cmbChoice_Leave", f, EventArgs.Empty);
+                return (DataTable)ManufacturingJobTests.Field<DataGridView>(f, "grdDetails").DataSource;
+            };
+            FromMenu(main, "processRecipeToolStripMenuItem_Click", f =>
+            {
+                DataTable lines = choose(f);
+                lines.Rows.Add(1, wire, 2, 5.5m, "");
+                lines.Rows.Add(0, stone, 1, 3m, "");
+                ManufacturingJobTests.Field<Button>(f, "btnSave").PerformClick();
+            });
+            DataTable loaded = null;
+            FromMenu(main, "processRecipeToolStripMenuItem_Click", f => loaded = choose(f));
+            main.Close();
+            Assert.Equal(new[] { wire, stone }, loaded.Rows.Cast<DataRow>().Select(r => Convert.ToInt64(r["ItemID"])));
+            Assert.Equal(process, Convert.ToInt64(Scalar("SELECT ProcessID FROM ProcessRecipe WHERE ItemID = @p0", item)));
+        }
+
+        [Fact] // Master > Pre Costing Master: the item is chosen on frmPreCostingMaster, its two raw materials saved; opened again, the
+               // costing saved for that item is loaded.
+        public void PreCostingChosenOnItsScreenIsSavedAndLoaded()
+        {
+            long item = NewItem(1), wire = NewItem(1), stone = NewItem(1);
+            Form main = OpenMain(false);
+            Func<Form, DataGridView> choose = f =>
+            {
+                ManufacturingJobTests.Field<ComboBox>(f, "cmbItem").SelectedValue = item;
+                Call(f, "cmbItem_Leave", f, EventArgs.Empty);
+                return ManufacturingJobTests.Field<DataGridView>(f, "dgvCosting");
+            };
+            List<string> shown = FromMenu(main, "preCostingMasterToolStripMenuItem_Click", f =>
+            {
+                DataGridView rows = choose(f);
+                rows.Rows.Add(wire, 2m, 10m, 1m, 22m);
+                rows.Rows.Add(stone, 1m, 5m, 0m, 5m);
+                ManufacturingJobTests.Field<Button>(f, "btnSave").PerformClick();
+            });
+            Assert.Equal(new[] { "Pre costing saved.||" }, shown);
+            List<long> loaded = null;
+            FromMenu(main, "preCostingMasterToolStripMenuItem_Click", f =>
+                loaded = choose(f).Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => Convert.ToInt64(r.Cells["RowMaterial"].Value)).ToList());
+            main.Close();
+            Assert.Equal(new[] { wire, stone }, loaded);
+            Assert.Equal(27m, Sum("SELECT GrandTotal FROM PreCosting WHERE ItemID = @p0", item));
+        }
     }
 }

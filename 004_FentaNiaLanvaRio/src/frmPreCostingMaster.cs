@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
+using FentaNiaLib.Utilities;
 using Newtonsoft.Json;
 using ItemMaster2 = FentaNia.BLL.ItemMaster2;
 using PreCosting = FentaNia.BLL.PreCosting;
@@ -8,7 +9,7 @@ using PreCosting = FentaNia.BLL.PreCosting;
 namespace FentaNia.LanvaRio
 {
     /// <summary>
-    /// Pre-costing of an item (ItemID, ItemName, CatID set by the caller): rows of raw material with qty,
+    /// Pre-costing of an item (ItemID, ItemName, CatID set by the caller, or the item chosen in cmbItem when the menu opens it): rows of raw material with qty,
     /// rate and labour make the total; gross profit and round-off give the grand total and sale rate. The
     /// item's existing costing is loaded through PreCosting.GetPreCostByItemID; saving goes through
     /// PreCosting.SaveRecord with the rows as JSON (RowMaterial, Qty, Rate, Labor, Amount).
@@ -22,6 +23,7 @@ namespace FentaNia.LanvaRio
         private long PreCostID;
 
         private Label lblItem;
+        private ComboBox cmbItem;
         private DataGridView dgvCosting;
         private Label lblGrossProfit;
         private TextBox txtGrossProfit;
@@ -40,6 +42,7 @@ namespace FentaNia.LanvaRio
         private void InitializeComponent()
         {
             this.lblItem = new Label();
+            this.cmbItem = new ComboBox();
             this.dgvCosting = new DataGridView();
             this.lblGrossProfit = new Label();
             this.txtGrossProfit = new TextBox();
@@ -51,6 +54,9 @@ namespace FentaNia.LanvaRio
             this.btnClose = new Button();
             this.lblItem.Location = new System.Drawing.Point(12, 12);
             this.lblItem.Size = new System.Drawing.Size(560, 20);
+            this.cmbItem.Location = new System.Drawing.Point(12, 10);
+            this.cmbItem.Size = new System.Drawing.Size(300, 21);
+            this.cmbItem.Leave += new EventHandler(this.cmbItem_Leave);
             this.dgvCosting.Location = new System.Drawing.Point(12, 40);
             this.dgvCosting.Size = new System.Drawing.Size(560, 260);
             this.dgvCosting.Columns.Add(new DataGridViewComboBoxColumn { Name = "RowMaterial", HeaderText = "Raw Material", Width = 180 });
@@ -77,7 +83,7 @@ namespace FentaNia.LanvaRio
             this.btnClose.Text = "&Close";
             this.btnClose.Click += new EventHandler(this.btnClose_Click);
             this.ClientSize = new System.Drawing.Size(584, 400);
-            this.Controls.AddRange(new Control[] { this.lblItem, this.dgvCosting, this.lblTotal, this.lblGrossProfit, this.txtGrossProfit,
+            this.Controls.AddRange(new Control[] { this.lblItem, this.cmbItem, this.dgvCosting, this.lblTotal, this.lblGrossProfit, this.txtGrossProfit,
                 this.lblRoundOff, this.txtRoundOff, this.lblGrandTotal, this.btnSave, this.btnClose });
             this.StartPosition = FormStartPosition.CenterScreen;
             this.Text = "Pre Costing";
@@ -87,10 +93,24 @@ namespace FentaNia.LanvaRio
         private void frmPreCostingMaster_Load(object sender, EventArgs e)
         {
             lblItem.Text = ItemName;
+            DataTable dtItem = new ItemMaster2().GetItemList(GV.CompanyID, 1);
             DataGridViewComboBoxColumn col = (DataGridViewComboBoxColumn)dgvCosting.Columns["RowMaterial"];
-            col.DataSource = new ItemMaster2().GetItemList(GV.CompanyID, 1);
+            col.DataSource = dtItem;
             col.DisplayMember = "ItemName";
             col.ValueMember = "ItemID";
+            // Opened without an item (the menu), the item is chosen here as the item screen passes it.
+            cmbItem.Visible = ItemID == 0;
+            lblItem.Visible = ItemID > 0;
+            ComboUtils.FillComboBox(cmbItem, dtItem.Copy(), true, "ItemName", "ItemID");
+            LoadCosting();
+        }
+
+        // The item's saved costing, if any.
+        private void LoadCosting()
+        {
+            PreCostID = 0;
+            txtGrossProfit.Text = txtRoundOff.Text = "";
+            dgvCosting.Rows.Clear();
             if (ItemID > 0)
             {
                 DataSet ds = new PreCosting().GetPreCostByItemID(ItemID, GV.CompanyID);
@@ -108,6 +128,15 @@ namespace FentaNia.LanvaRio
                 }
             }
             CalculateTotal();
+        }
+
+        private void cmbItem_Leave(object sender, EventArgs e)
+        {
+            DataRowView item = cmbItem.SelectedItem as DataRowView;
+            ItemID = item == null ? 0 : Convert.ToInt64(item["ItemID"]);
+            ItemName = item == null ? "" : item["ItemName"].ToString();
+            CatID = item == null ? 0 : Convert.ToInt64(item["CatID"]);
+            LoadCosting();
         }
 
         private static decimal Dec(object v)
@@ -146,6 +175,12 @@ namespace FentaNia.LanvaRio
 
         private void btnSave_Click(object sender, EventArgs e)
         {
+            if (ItemID == 0)
+            {
+                MessageBox.Show("Please Select Item From List", Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                cmbItem.Focus();
+                return;
+            }
             DataTable dt = new DataTable();
             foreach (string c in new[] { "RowMaterial", "Qty", "Rate", "Labor", "Amount" })
                 dt.Columns.Add(c, c == "RowMaterial" ? typeof(long) : typeof(decimal));

@@ -1,7 +1,8 @@
 /*
  * Stands in for the lost process-recipe screen that the karigar issue/receipt screen opens for a process and an item
  * (ProcessID, ItemID, OntheFlyAdd set by the caller). One row per item of the recipe: issue or receipt, pieces, weight,
- * remark; Save stores the recipe with its lines (ProcessRecipe.SaveRecord) and ID holds the saved recipe's PRID.
+ * remark; Save stores the recipe with its lines (ProcessRecipe.SaveRecord) and ID holds the saved recipe's PRID. Opened from the
+ * menu, the process and item are chosen on the screen; the recipe saved for them is loaded.
  */
 using System;
 using System.Collections.Generic;
@@ -24,7 +25,10 @@ namespace FentaNia.LanvaRio
         private readonly DataGridViewTextBoxColumn gcWeight = new DataGridViewTextBoxColumn { Name = "gcWeight", HeaderText = "Weight", DataPropertyName = "Weight" };
         private readonly DataGridViewTextBoxColumn gcRemark = new DataGridViewTextBoxColumn { Name = "gcRemark", HeaderText = "Remark", DataPropertyName = "Remark", Width = 200 };
         private readonly Button btnSave = new Button { Text = "Save", Dock = DockStyle.Bottom };
-        private readonly DataTable dtDetails = new DataTable();
+        private readonly Panel pnlChoice = new Panel { Dock = DockStyle.Top, Height = 30 };
+        private readonly ComboBox cmbProcess = new ComboBox { Name = "cmbProcess", Location = new System.Drawing.Point(60, 4), Width = 200 };
+        private readonly ComboBox cmbItem = new ComboBox { Name = "cmbItem", Location = new System.Drawing.Point(320, 4), Width = 250 };
+        private DataTable dtDetails = new DataTable();
 
         public frmProcessRecipe()
         {
@@ -46,23 +50,55 @@ namespace FentaNia.LanvaRio
             gcType.DisplayMember = "Type";
             gcType.ValueMember = "IRTypeID";
             grdDetails.Columns.AddRange(new DataGridViewColumn[] { gcType, gcItem, gcPc, gcWeight, gcRemark });
+            pnlChoice.Controls.AddRange(new Control[] { new Label { Text = "Process", Location = new System.Drawing.Point(5, 7), AutoSize = true }, cmbProcess,
+                new Label { Text = "Item", Location = new System.Drawing.Point(280, 7), AutoSize = true }, cmbItem });
             Controls.Add(grdDetails);
+            Controls.Add(pnlChoice);
             Controls.Add(btnSave);
             Load += frmProcessRecipe_Load;
             btnSave.Click += btnSave_Click;
+            cmbProcess.Leave += cmbChoice_Leave;
+            cmbItem.Leave += cmbChoice_Leave;
         }
 
         private void frmProcessRecipe_Load(object sender, EventArgs e)
         {
-            gcItem.DataSource = GM.GetItemListByCatIDs(1, "", "91", -1);
+            DataTable dtItem = GM.GetItemListByCatIDs(1, "", "91", -1);
+            gcItem.DataSource = dtItem;
             gcItem.DisplayMember = "ItemName";
             gcItem.ValueMember = "ItemID";
-            grdDetails.DataSource = dtDetails;
+            FentaNiaLib.Utilities.ComboUtils.FillComboBox(cmbProcess, GM.GetProcessList(1, "0"), true, "ProcName", "ProcID");
+            FentaNiaLib.Utilities.ComboUtils.FillComboBox(cmbItem, dtItem.Copy(), true, "ItemName", "ItemID");
+            cmbProcess.SelectedValue = ProcessID;
+            cmbItem.SelectedValue = ItemID;
+            cmbProcess.Enabled = cmbItem.Enabled = !OntheFlyAdd;
+            LoadRecipe();
+        }
+
+        private void cmbChoice_Leave(object sender, EventArgs e)
+        {
+            ProcessID = Convert.ToInt32(cmbProcess.SelectedIndex < 0 ? 0 : cmbProcess.SelectedValue);
+            ItemID = Convert.ToInt64(cmbItem.SelectedIndex < 0 ? 0 : cmbItem.SelectedValue);
+            LoadRecipe();
+        }
+
+        // The lines of the recipe saved for the process and item.
+        private void LoadRecipe()
+        {
+            DataTable dt = dtDetails.Clone();
+            if (ProcessID > 0 && ItemID > 0)
+                dt = new FentaNia.BLL.ProcessRecipe().GetProcessRecipeByItemIDAndProcessID(ItemID, ProcessID).Tables[1];
+            grdDetails.DataSource = dtDetails = dt;
         }
 
         private void btnSave_Click(object sender, EventArgs e)
         {
             grdDetails.EndEdit();
+            if (ProcessID == 0 || ItemID == 0)
+            {
+                MessageBox.Show(ProcessID == 0 ? "Please Select Process From List" : "Please Select Item From List", GV.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
             List<FentaNia.BLL.ProcessRecipeDetail> list = new List<FentaNia.BLL.ProcessRecipeDetail>();
             foreach (DataRow dr in dtDetails.Rows)
             {

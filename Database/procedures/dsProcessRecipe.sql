@@ -1,13 +1,14 @@
 -- Procedures called by 003_FentaNiaDAL/src/dsProcessRecipe.cs that frmProcessNew uses to keep an item's recipe.
 DELIMITER //
 
--- The item's recipe (PRID 0 takes the item's existing one), its old lines removed for the new ones that follow.
+-- The item's recipe in a process (PRID 0 takes the existing one of the item and process; frmProcessNew's have process 0), its
+-- old lines removed for the new ones that follow.
 CREATE OR REPLACE PROCEDURE USP_IU_ProcessRecipe(IN PRID BIGINT, IN ItemID BIGINT, IN ProcessID BIGINT, IN IsActive BOOLEAN, IN CompID INT,
   IN UnitID INT, OUT RetPRID BIGINT)
 BEGIN
   DECLARE vID BIGINT DEFAULT IFNULL(PRID, 0);
   IF vID = 0 THEN
-    SELECT IFNULL(MAX(r.PRID), 0) INTO vID FROM ProcessRecipe r WHERE r.ItemID = ItemID AND r.CompID = CompID;
+    SELECT IFNULL(MAX(r.PRID), 0) INTO vID FROM ProcessRecipe r WHERE r.ItemID = ItemID AND r.ProcessID = IFNULL(ProcessID, 0) AND r.CompID = CompID;
   END IF;
   IF vID > 0 THEN
     UPDATE ProcessRecipe r SET r.ItemID = ItemID, r.ProcessID = IFNULL(ProcessID, 0), r.UnitID = IFNULL(UnitID, 0),
@@ -35,6 +36,14 @@ BEGIN
     Remark VARCHAR(500) PATH '$.Remark', ProcessID BIGINT PATH '$.ProcessID', QtyStockC BIGINT PATH '$.QtyStockC',
     WeightStockC DECIMAL(18,3) PATH '$.WeightStockC', WtPerQtyID INT PATH '$.WtPerQtyID', WtPerQty DECIMAL(18,3) PATH '$.WtPerQty')) j;
   SET RetPRID = vID;
+END //
+
+-- The recipe of an item in a process (frmProcessRecipe): table 0 its header, table 1 its lines.
+CREATE OR REPLACE PROCEDURE USP_GetProcessRecipeByItemIDAndProcessID(IN ItemID BIGINT, IN ProcessID INT)
+BEGIN
+  DECLARE vID BIGINT DEFAULT (SELECT MAX(r.PRID) FROM ProcessRecipe r WHERE r.ItemID = ItemID AND r.ProcessID = ProcessID);
+  SELECT r.PRID, r.ItemID, r.ProcessID, r.UnitID, r.IsActive FROM ProcessRecipe r WHERE r.PRID = vID;
+  SELECT d.IRTypeID, d.ItemID, d.Pc, d.Weight, d.Remark FROM ProcessRecipeDetail d WHERE d.PRID = vID ORDER BY d.PRDetailID;
 END //
 
 DELIMITER ;
