@@ -278,5 +278,34 @@ namespace FentaNia.Tests
             Assert.Equal(new[] { wire, stone }, loaded);
             Assert.Equal(27m, Sum("SELECT GrandTotal FROM PreCosting WHERE ItemID = @p0", item));
         }
+
+        [Fact] // Utilities > Item Opening Balance: the item is chosen on frmItemOpeningBalance and its opening of 2 packs of 5 saved into
+               // its stock; opened again for that item, the saved row is loaded.
+        public void ItemOpeningChosenOnItsScreenIsSaved()
+        {
+            long item = NewItem(1);
+            Form main = OpenMain(false);
+            Func<Form, DataGridView> choose = f =>
+            {
+                ManufacturingJobTests.Field<ComboBox>(f, "cmbItem").SelectedValue = item;
+                Call(f, "cmbItem_Leave", f, EventArgs.Empty);
+                return ManufacturingJobTests.Field<DataGridView>(f, "dgvOpening");
+            };
+            List<string> shown = FromMenu(main, "openingStockToolStripMenuItem_Click", f =>
+            {
+                DataGridViewRow row = choose(f).Rows[choose(f).Rows.Add()];
+                row.Cells["Pack"].Value = 2m;
+                row.Cells["QtyPerPack"].Value = 5m;
+                row.Cells["Qty"].Value = 10m;
+                row.Cells["Rate"].Value = 3m;
+                ManufacturingJobTests.Field<Button>(f, "btnSave").PerformClick();
+            });
+            Assert.Equal(new[] { "Opening balance saved.||" }, shown);
+            Assert.Equal(10m, Sum("SELECT SUM(Qty) FROM ItemStock WHERE ItemID = @p0", item));
+            decimal loaded = 0;
+            FromMenu(main, "openingStockToolStripMenuItem_Click", f => loaded = Convert.ToDecimal(choose(f).Rows[0].Cells["Qty"].Value));
+            main.Close();
+            Assert.Equal(10m, loaded);
+        }
     }
 }

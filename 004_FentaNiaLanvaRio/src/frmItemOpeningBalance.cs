@@ -7,7 +7,7 @@ using OpeningBalance = FentaNia.BLL.OpeningBalance;
 namespace FentaNia.LanvaRio
 {
     /// <summary>
-    /// Opening stock of one item (set by the caller through ItemID and ItemName): one row per location with
+    /// Opening stock of one item (set by the caller through ItemID and ItemName, or chosen in cmbItem when the menu opens it): one row per location with
     /// pack, qty per pack, qty, rate, per and amount, loaded through OpeningBalance.GetItemOpeningByID and
     /// saved through OpeningBalance.SaveData, which deletes the item's old opening rows first.
     /// </summary>
@@ -18,6 +18,7 @@ namespace FentaNia.LanvaRio
         public bool OnTheFlyAdd;
 
         private Label lblItem;
+        private ComboBox cmbItem;
         private DateTimePicker dtpOpeningDate;
         private DataGridView dgvOpening;
         private Button btnSave;
@@ -31,12 +32,16 @@ namespace FentaNia.LanvaRio
         private void InitializeComponent()
         {
             this.lblItem = new Label();
+            this.cmbItem = new ComboBox();
             this.dtpOpeningDate = new DateTimePicker();
             this.dgvOpening = new DataGridView();
             this.btnSave = new Button();
             this.btnClose = new Button();
             this.lblItem.Location = new System.Drawing.Point(12, 12);
             this.lblItem.Size = new System.Drawing.Size(400, 20);
+            this.cmbItem.Location = new System.Drawing.Point(12, 10);
+            this.cmbItem.Size = new System.Drawing.Size(300, 21);
+            this.cmbItem.Leave += new EventHandler(this.cmbItem_Leave);
             this.dtpOpeningDate.Location = new System.Drawing.Point(420, 10);
             this.dtpOpeningDate.Format = DateTimePickerFormat.Short;
             this.dgvOpening.Location = new System.Drawing.Point(12, 40);
@@ -52,7 +57,7 @@ namespace FentaNia.LanvaRio
             this.btnClose.Text = "&Close";
             this.btnClose.Click += new EventHandler(this.btnClose_Click);
             this.ClientSize = new System.Drawing.Size(684, 385);
-            this.Controls.AddRange(new Control[] { this.lblItem, this.dtpOpeningDate, this.dgvOpening, this.btnSave, this.btnClose });
+            this.Controls.AddRange(new Control[] { this.lblItem, this.cmbItem, this.dtpOpeningDate, this.dgvOpening, this.btnSave, this.btnClose });
             this.StartPosition = FormStartPosition.CenterScreen;
             this.Text = "Item Opening Balance";
             this.Load += new EventHandler(this.frmItemOpeningBalance_Load);
@@ -66,7 +71,18 @@ namespace FentaNia.LanvaRio
             col.DataSource = obj.GetEALocationList(GV.CompanyID);
             col.DisplayMember = "Location";
             col.ValueMember = "LocationID";
-            DataSet ds = obj.GetItemOpeningByID(ItemID, GV.CompanyID);
+            // Opened without an item (the menu), the item is chosen here as the item screen passes it.
+            cmbItem.Visible = ItemID == 0;
+            lblItem.Visible = ItemID > 0;
+            FentaNiaLib.Utilities.ComboUtils.FillComboBox(cmbItem, GM.GetItemListByCatIDs(1, "", "", -1), true, "ItemName", "ItemID");
+            LoadOpening();
+        }
+
+        // The item's saved opening rows.
+        private void LoadOpening()
+        {
+            dgvOpening.Rows.Clear();
+            DataSet ds = new OpeningBalance().GetItemOpeningByID(ItemID, GV.CompanyID);
             if (ds != null && ds.Tables.Count > 0)
             {
                 foreach (DataRow dr in ds.Tables[0].Rows)
@@ -79,6 +95,13 @@ namespace FentaNia.LanvaRio
                         dtpOpeningDate.Value = Convert.ToDateTime(dr["Date"]);
                 }
             }
+        }
+
+        private void cmbItem_Leave(object sender, EventArgs e)
+        {
+            ItemID = Convert.ToInt64(cmbItem.SelectedIndex < 0 ? 0 : cmbItem.SelectedValue);
+            ItemName = cmbItem.Text;
+            LoadOpening();
         }
 
         private static decimal Dec(object v)
@@ -97,6 +120,12 @@ namespace FentaNia.LanvaRio
 
         private void btnSave_Click(object sender, EventArgs e)
         {
+            if (ItemID == 0)
+            {
+                MessageBox.Show("Please Select Item From List", Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                cmbItem.Focus();
+                return;
+            }
             List<OpeningBalance> list = new List<OpeningBalance>();
             foreach (DataGridViewRow row in dgvOpening.Rows)
             {
