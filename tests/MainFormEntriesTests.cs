@@ -307,5 +307,30 @@ namespace FentaNia.Tests
             main.Close();
             Assert.Equal(10m, loaded);
         }
+
+        [Fact] // Master > Custom Print: frmDirectPrint lists the sale and the purchase bill formats; the purchase format picked and saved becomes
+               // the company's purchase bill format (and this session's).
+        public void FormatPickedOnCustomPrintIsSaved()
+        {
+            object before = Scalar("SELECT PurchaseReportIDNew FROM CompanySetting WHERE CompID = 1");
+            long format = Convert.ToInt64(Scalar("SELECT MAX(ReportID) FROM PrintFormatMaster WHERE ReportType = 'Purchase'"));
+            Form main = OpenMain(false);
+            List<string> shown;
+            try
+            {
+                shown = FromMenu(main, "toolStripMenuItem7_Click_1", f =>
+                {
+                    ComboBox formats = Find<ComboBox>(f, "cmbSilverBill");
+                    Assert.Equal(Convert.ToInt64(Scalar("SELECT COUNT(*) FROM PrintFormatMaster WHERE ReportType IN ('Bill', 'Purchase') AND IsActive = 1")), formats.Items.Count);
+                    formats.SelectedValue = format;
+                    Find<Button>(f, "btnSave").PerformClick();
+                });
+                Assert.Equal(format, Convert.ToInt64(Scalar("SELECT PurchaseReportIDNew FROM CompanySetting WHERE CompID = 1")));
+            }
+            finally { Scalar("UPDATE CompanySetting SET PurchaseReportIDNew = @p0 WHERE CompID = 1", before); }
+            main.Close();
+            Assert.Equal(new[] { "Record Saved Successfully||" }, shown);
+            Assert.Equal(format, GV.PurchaseReportID);
+        }
     }
 }

@@ -134,6 +134,22 @@ namespace FentaNia.LanvaRio
                 cmbSilverBill.SelectedValue = GV.RawMaterialReportID;
                 cmbSilverBill.Focus();
             }
+            else if (BillType == 0)
+            {
+                // Opened from the menu (no bill): the formats of the sale and purchase bills, whose Ctrl+P opens this with their
+                // type; the format picked gives the type.
+                DataTable dtFormat = new DataTable();
+                dtFormat.Columns.Add("ReportID", typeof(long));
+                dtFormat.Columns.Add("ReportName", typeof(string));
+                dtFormat.Columns.Add("BillType", typeof(int));
+                foreach (DataRow dr in new FentaNia.BLL.ReportMaster().GetReportFormatNameList(GV.CompanyID, "Bill").Rows)
+                    dtFormat.Rows.Add(dr["ReportID"], dr["ReportName"] + " (" + GV.SaleTerm + ")", 25);
+                foreach (DataRow dr in new FentaNia.BLL.ReportMaster().GetReportFormatNameList(GV.CompanyID, "Purchase").Rows)
+                    dtFormat.Rows.Add(dr["ReportID"], dr["ReportName"] + " (" + GV.PurchaseTerm + ")", 21);
+                ComboUtils.FillComboBox(cmbSilverBill, dtFormat, true, "ReportName", "ReportID");
+                cmbSilverBill.SelectedIndexChanged += (s, a) => BillType = cmbSilverBill.SelectedIndex < 0 ? 0 : Convert.ToInt32(((DataRowView)cmbSilverBill.SelectedItem)["BillType"]);
+                cmbSilverBill.Focus();
+            }
             else
             {
                 cmbSilverBill.Text = "Barcode";

@@ -408,5 +408,21 @@ BEGIN
          CAST(0 AS DECIMAL(18,2)) AS Amount, CAST('' AS CHAR(200)) AS Remark FROM DUAL WHERE FALSE;
 END //
 
+-- frmDirectPrint's Save: the format ReportID made the company's default for the kind flagged (bill, purchase, raw material; a
+-- barcode format has no setting). The other settings the BLL passes are not the picker's and stay as saved.
+CREATE OR REPLACE PROCEDURE USP_U_CompanySetting(IN ReportID BIGINT, IN CompID INT, IN IsEditBill BOOLEAN, IN IsEditPurchase BOOLEAN,
+  IN IsEditRawMaterial BOOLEAN, IN IsEditBarcode BOOLEAN, IN IsCity BOOLEAN, IN PageNo BOOLEAN, IN ShowReceiptDetailsOnTheTopOrBottom BOOLEAN,
+  IN IsMobile BOOLEAN, IN ShowOpeningAndClosingBalance BOOLEAN, IN ReportBillTitle VARCHAR(100), IN ShowTimeInReports BOOLEAN,
+  IN ReceiptDetailsInBill BOOLEAN, IN TotalIntheFooter BOOLEAN, IN PrintDateAndTime BOOLEAN, IN Footer TEXT, IN ReportCopies INT,
+  IN ReportCopyType INT, IN P_IsMobile BOOLEAN, IN P_IsCity BOOLEAN, IN P_ShowTotalIntheFooter BOOLEAN, IN P_ShowPageNo BOOLEAN,
+  IN P_ShowReceiptDetailsOnTheTopOrBottom BOOLEAN, IN P_ShowOpeningAndClosingBalance BOOLEAN, IN PrintPrev BOOLEAN, OUT RetCompID INT)
+BEGIN
+  UPDATE CompanySetting s SET s.BillReportIDNew = IF(IsEditBill, ReportID, s.BillReportIDNew),
+    s.PurchaseReportIDNew = IF(IsEditPurchase, ReportID, s.PurchaseReportIDNew),
+    s.RawMaterialReportIDNew = IF(IsEditRawMaterial, ReportID, s.RawMaterialReportIDNew)
+  WHERE s.CompID = CompID;
+  SET RetCompID = CompID;
+END //
+
 DELIMITER ;
 
