@@ -480,7 +480,7 @@ namespace FentaNia.Tests
             Assert.Equal(0L, Convert.ToInt64(Db.Scalar(sql, ids[1])));
         }
 
-        // Runs open, which shows frmImageUpload modally: Browse is pressed, the file dialog given the picture, then Save pressed.
+        // Runs open, which shows frmImageUpload modally: Browse is pressed, the file dialog given the picture, then Save clicked (once enabled).
         static List<string> UploadPicture(Action open, string picture)
         {
             int step = 0;
@@ -489,7 +489,7 @@ namespace FentaNia.Tests
             {
                 Form upload = Application.OpenForms.OfType<FentaNia.CymeTro.frmImageUpload>().FirstOrDefault();
                 if (upload != null && step < 2 && !Application.OpenForms.Cast<Form>().Any(d => d.GetType().Name == "DialogForm"))
-                    upload.BeginInvoke((Action)(() => Press(Get<Button>(upload, step++ == 0 ? "btnBrowse" : "btnSave"))));
+                    upload.BeginInvoke((Action)(() => { if (step++ == 0) Press(Get<Button>(upload, "btnBrowse")); else { Get<Button>(upload, "btnSave").PerformClick(); upload.Close(); } }));
             };
             timer.Start();
             List<string> shown = null;

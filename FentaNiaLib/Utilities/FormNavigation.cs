@@ -11,14 +11,15 @@ namespace FentaNiaLib.Utilities
         /// <summary>
         /// Editing enables the entry controls of pnlMain (those whose Tag holds no "*"), Save with the
         /// Modify right (rights[1]) and Cancel, and disables Add New; browsing does the reverse, with Add New
-        /// following the Add right (rights[0]).
+        /// following the Add right (rights[0]). A window with no Add New never leaves browsing, so its Save
+        /// follows the Modify right in both.
         /// </summary>
         public static void EnableEditing(Form form, bool enable, bool[] rights)
         {
             foreach (Control panel in form.Controls.Find("pnlMain", true))
                 EnableEntries(panel.Controls, enable);
             SetEnabled(form, "btnAddNew", !enable && rights[0]);
-            SetEnabled(form, "btnSave", enable && rights[1]);
+            SetEnabled(form, "btnSave", (enable || form.Controls.Find("btnAddNew", true).Length == 0) && rights[1]);
             SetEnabled(form, "btnCancel", enable);
         }
 
