@@ -849,7 +849,7 @@ namespace FentaNia.LanvaRio
                         GV.InputProcessProcess29 = GV.CompProcessList.Where(m => m.ProcessTypeID == 29).FirstOrDefault().ProcessInput;
                         GV.InputProcessProcess30 = GV.CompProcessList.Where(m => m.ProcessTypeID == 30).FirstOrDefault().ProcessInput;
 
-                        GV.DieCuttingProcessNameE = GV.CompProcessList.Where(m => m.ProcessTypeID == 2).FirstOrDefault().ProcessTypeE;
+                        GV.CuttingProcessNameE = GV.DieCuttingProcessNameE = GV.CompProcessList.Where(m => m.ProcessTypeID == 2).FirstOrDefault().ProcessTypeE;
                         GV.WaxPieceProcessNameE = GV.CompProcessList.Where(m => m.ProcessTypeID == 3).FirstOrDefault().ProcessTypeE;
                         GV.MeltingProcessNameE = GV.CompProcessList.Where(m => m.ProcessTypeID == 4).FirstOrDefault().ProcessTypeE;
                         GV.CastingProcessNameE = GV.CompProcessList.Where(m => m.ProcessTypeID == 5).FirstOrDefault().ProcessTypeE;
@@ -877,8 +877,8 @@ namespace FentaNia.LanvaRio
                         GV.Process27ProcessNameE = GV.CompProcessList.Where(m => m.ProcessTypeID == 27).FirstOrDefault().ProcessTypeE;
                         GV.Process28ProcessNameE = GV.CompProcessList.Where(m => m.ProcessTypeID == 28).FirstOrDefault().ProcessTypeE;
                         GV.Process29ProcessNameE = GV.CompProcessList.Where(m => m.ProcessTypeID == 29).FirstOrDefault().ProcessTypeE;
-                        GV.Process20ProcessNameE = GV.CompProcessList.Where(m => m.ProcessTypeID == 20).FirstOrDefault().ProcessTypeE;
-                        GV.DieCuttingProcessNameG = GV.CompProcessList.Where(m => m.ProcessTypeID == 2).FirstOrDefault().ProcessTypeG;
+                        GV.Process30ProcessNameE = GV.CompProcessList.Where(m => m.ProcessTypeID == 30).FirstOrDefault().ProcessTypeE;
+                        GV.CuttingProcessNameG = GV.DieCuttingProcessNameG = GV.CompProcessList.Where(m => m.ProcessTypeID == 2).FirstOrDefault().ProcessTypeG;
                         GV.WaxPieceProcessNameG = GV.CompProcessList.Where(m => m.ProcessTypeID == 3).FirstOrDefault().ProcessTypeG;
                         GV.MeltingProcessNameG = GV.CompProcessList.Where(m => m.ProcessTypeID == 4).FirstOrDefault().ProcessTypeG;
                         GV.CastingProcessNameG = GV.CompProcessList.Where(m => m.ProcessTypeID == 5).FirstOrDefault().ProcessTypeG;
@@ -906,8 +906,8 @@ namespace FentaNia.LanvaRio
                         GV.Process27ProcessNameG = GV.CompProcessList.Where(m => m.ProcessTypeID == 27).FirstOrDefault().ProcessTypeG;
                         GV.Process28ProcessNameG = GV.CompProcessList.Where(m => m.ProcessTypeID == 28).FirstOrDefault().ProcessTypeG;
                         GV.Process29ProcessNameG = GV.CompProcessList.Where(m => m.ProcessTypeID == 29).FirstOrDefault().ProcessTypeG;
-                        GV.Process20ProcessNameG = GV.CompProcessList.Where(m => m.ProcessTypeID == 20).FirstOrDefault().ProcessTypeG;
-                        GV.DieCuttingProcessNameH = GV.CompProcessList.Where(m => m.ProcessTypeID == 2).FirstOrDefault().ProcessTypeH;
+                        GV.Process30ProcessNameG = GV.CompProcessList.Where(m => m.ProcessTypeID == 30).FirstOrDefault().ProcessTypeG;
+                        GV.CuttingProcessNameH = GV.DieCuttingProcessNameH = GV.CompProcessList.Where(m => m.ProcessTypeID == 2).FirstOrDefault().ProcessTypeH;
                         GV.WaxPieceProcessNameH = GV.CompProcessList.Where(m => m.ProcessTypeID == 3).FirstOrDefault().ProcessTypeH;
                         GV.MeltingProcessNameH = GV.CompProcessList.Where(m => m.ProcessTypeID == 4).FirstOrDefault().ProcessTypeH;
                         GV.CastingProcessNameH = GV.CompProcessList.Where(m => m.ProcessTypeID == 5).FirstOrDefault().ProcessTypeH;
@@ -935,7 +935,7 @@ namespace FentaNia.LanvaRio
                         GV.Process27ProcessNameH = GV.CompProcessList.Where(m => m.ProcessTypeID == 27).FirstOrDefault().ProcessTypeH;
                         GV.Process28ProcessNameH = GV.CompProcessList.Where(m => m.ProcessTypeID == 28).FirstOrDefault().ProcessTypeH;
                         GV.Process29ProcessNameH = GV.CompProcessList.Where(m => m.ProcessTypeID == 29).FirstOrDefault().ProcessTypeH;
-                        GV.Process20ProcessNameH = GV.CompProcessList.Where(m => m.ProcessTypeID == 20).FirstOrDefault().ProcessTypeH;
+                        GV.Process30ProcessNameH = GV.CompProcessList.Where(m => m.ProcessTypeID == 30).FirstOrDefault().ProcessTypeH;
 
                         GV.AproxPcInReturnDieCutting = GV.CompProcessList.Where(m => m.ProcessTypeID == 2).FirstOrDefault().AproxPcInReturn;
                         GV.AproxPcInReturnWaxPiece = GV.CompProcessList.Where(m => m.ProcessTypeID == 3).FirstOrDefault().AproxPcInReturn;
