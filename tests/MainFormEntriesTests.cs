@@ -332,5 +332,41 @@ namespace FentaNia.Tests
             Assert.Equal(new[] { "Record Saved Successfully||" }, shown);
             Assert.Equal(format, GV.PurchaseReportID);
         }
+
+        [Fact] // frmMainUltimate's process page: Can Issue lists the stock; its two items ticked and Issue Selected Item > Die Cutting open
+               // the entry with both lines for the karigar chosen, saved; the entry then shows under Can Receipt, and its double-click
+               // opens it on its screen; Home goes back to the dashboard.
+        public void TickedStockIsIssuedFromTheProcessPage()
+        {
+            long k = NewRow("INSERT INTO Customer (CustName, CustType, CompID, IsActive) VALUES (@p0, 3, 2, 1)", Name());
+            Scalar("INSERT INTO ProcessCustMap (CustID, ProcessID) VALUES (@p0, 2)", k);
+            long[] items = { NewItem(2), NewItem(2) };
+            foreach (long item in items)
+                Scalar("INSERT INTO ItemStock (ItemID, Date, RefType, Net, Gross, Qty, CompID) VALUES (@p0, @p1, 21, 50, 50, 10, 2)", item, DateTime.Today);
+            Form main = OpenMain(true);
+            Assert.True(Find<Panel>(main, "pnlProcess").Visible);
+            DataTable stock = (DataTable)Find<DataGridView>(main, "grdProcessIssue").DataSource;
+            foreach (DataRow row in stock.Rows.Cast<DataRow>().Where(r => items.Contains(Convert.ToInt64(r["ISID"]))))
+                row["IsActive"] = true;
+            Find<ComboBox>(main, "cmbKarigarIssue").SelectedValue = k;
+            List<string> shown = Opened(() => ManufacturingJobTests.Field<ToolStripMenuItem>(main, "cmDieCutting").PerformClick(), f =>
+            {
+                Assert.Equal(k, Convert.ToInt64(Find<ComboBox>(f, "cmbKarigar").SelectedValue));
+                Assert.Equal(2, Find<DataGridView>(f, "grdIssue").Rows.Count);
+                Find<Button>(f, "btnSave").PerformClick();
+            });
+            Assert.Equal(new[] { "Save Record Successfully||" }, shown);
+            Assert.Equal(new[] { 0m, 0m }, items.Select(i => Sum("SELECT SUM(Net) FROM ItemStock WHERE ItemID = @p0", i))); // all 50 issued
+            DataGridView receipt = Find<DataGridView>(main, "grdProcessReturn");
+            DataGridViewRow entry = receipt.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToInt64(r.Cells["gcRKarigarID"].Value) == k);
+            receipt.CurrentCell = entry.Cells["gcRProcessNo"];
+            string number = entry.Cells["gcRProcessNo"].Value.ToString(), opened = null;
+            Opened(() => Call(main, "grdProcessReturn_CellDoubleClick", receipt, new DataGridViewCellEventArgs(receipt.CurrentCell.ColumnIndex, entry.Index)),
+                f => opened = Find<TextBox>(f, "txtProcessNo").Text);
+            Assert.Equal(number, opened);
+            Call(main, "lblHome_Click", main, EventArgs.Empty);
+            Assert.False(Find<Panel>(main, "pnlProcess").Visible);
+            main.Close();
+        }
     }
 }

@@ -2328,6 +2328,29 @@ namespace FentaNia.LanvaRio
             DataTable dtItem = GM.GetItemListByCatIDs(1, "", "", -1);
             ComboUtils.FillComboBox(cmbItem, dtItem.Copy(), true, "ItemName", "ItemID");
             ComboUtils.FillComboBox(cmbItemSearch, dtItem.Copy(), true, "ItemName", "ItemID");
+
+            // The process page (pnlProcess) of a manufacturing company over the dashboard below the menu, its Can Issue and Can
+            // Receipt lists in front of the widgets it holds; Home goes back to the dashboard.
+            pnlProcess.SetBounds(0, mnuMainMenu.Bottom + 5, ClientSize.Width, ClientSize.Height - mnuMainMenu.Bottom - 35);
+            grdProcessReturn.SetBounds(grdProcessIssue.Left, cmbKarigarReceipt.Bottom + 5, grdProcessIssue.Width, pnlProcess.Height - cmbKarigarReceipt.Bottom - 10);
+            foreach (Control c in new Control[] { lblCanIssue, chkSelectAll, label2, cmbItemSearch, label1, cmbKarigarIssue, btnIssueItem, grdProcessIssue,
+                lblCanReceipt, lblKarigarReceipt, cmbKarigarReceipt, grdProcessReturn })
+                c.BringToFront();
+            pnlProcess.BringToFront();
+            pnlProcess.Visible = GV.WithMfg;
+            FillProcessPage();
+        }
+
+        // The process page's grids: stock that can be issued (Can Issue, of the item chosen; its ticked rows are issued) and the
+        // entries out with a karigar to come back (Can Receipt, of the karigar chosen).
+        private void FillProcessPage()
+        {
+            long ItemID = cmbItemSearch.SelectedIndex >= 0 ? Convert.ToInt64(cmbItemSearch.SelectedValue) : 0;
+            DataTable dtIssue = new FentaNia.BLL.ProcessNew().GetItemStockListForProcess(ItemID, GV.CompanyID, 0, 0, 0).Tables[0];
+            dtIssue.Columns.Add(new DataColumn("IsActive", typeof(bool)) { DefaultValue = false });
+            grdProcessIssue.DataSource = dtIssue;
+            long KarigarID = cmbKarigarReceipt.SelectedIndex >= 0 ? Convert.ToInt64(cmbKarigarReceipt.SelectedValue) : 0;
+            grdProcessReturn.DataSource = new FentaNia.BLL.ProcessNew().GetIssueMetalByProcessID(0, KarigarID, GV.CompanyID, GV.LanguageID, ProcessTypeIDs);
         }
 
         // as frmMainCasting
@@ -2851,9 +2874,10 @@ namespace FentaNia.LanvaRio
         private void lblSales_DoubleClick(object sender, EventArgs e) { btnSale_Click(sender, e); }
         private void lblPurchase_DoubleClick(object sender, EventArgs e) { btnPurchase_Click(sender, e); }
 
-        // menu text "Home": back to the main menu.
+        // "Home": from the process page back to the dashboard and the main menu.
         private void lblHome_Click(object sender, EventArgs e)
         {
+            pnlProcess.Visible = false;
             mnuMainMenu.Visible = true;
         }
 
@@ -3015,8 +3039,8 @@ namespace FentaNia.LanvaRio
         }
 
         private void cmbKarigar_Leave(object sender, EventArgs e) { btnAddSearchKarigarIssue_Click(sender, e); }
-        private void cmbKarigarReceipt_Leave(object sender, EventArgs e) { btnAddSearchMetalInProcess_Click(sender, e); }
-        private void cmbItemSearch_Leave(object sender, EventArgs e) { btnAddSearchMetalInProcess_Click(sender, e); }
+        private void cmbKarigarReceipt_Leave(object sender, EventArgs e) { FillProcessPage(); }
+        private void cmbItemSearch_Leave(object sender, EventArgs e) { FillProcessPage(); }
 
         // Enter in a widget combo moves on (as cmbKarigarName_KeyPress).
         private void ComboEnter(KeyEventArgs e)
@@ -3038,8 +3062,27 @@ namespace FentaNia.LanvaRio
         private void cmbProcessType1_KeyPress(object sender, KeyPressEventArgs e) { cmbAccountName_KeyPress(sender, e); }
         private void cmbProcess_KeyPress(object sender, KeyPressEventArgs e) { cmbAccountName_KeyPress(sender, e); }
 
-        // A process widget row opens its process entry.
-        private void OpenProcess(DataGridView grd, string RefIDColumn, string ProcessTypeColumn)
+        // The entry screen of a process type as the Manufacturing menu opens it: the entry ID (OnTheFly), or a new entry issuing
+        // the rows of DtIssue (ISID) to the karigar CustID.
+        private Form ProcessScreen(int ProcessTypeID, long ID, long CustID, DataTable DtIssue)
+        {
+            switch (ProcessTypeID)
+            {
+                case (int)Enumerations.ProcessTypeForMainUlti.Melting:
+                    return new frmAdvMelting { ProcessTypeID = ProcessTypeID, ID = ID, OnTheFly = ID > 0, CustID = CustID, DtIssueOnTheFly = DtIssue };
+                case (int)Enumerations.ProcessTypeForMainUlti.DiamondFitting:
+                    return new frmDiamondFitting { ProcessTypeID = ProcessTypeID };
+                case (int)Enumerations.ProcessTypeForMainUlti.Vibratore:
+                    return new frmVibratorProcess { ProcessTypeID = ProcessTypeID, ID = ID, OnTheFly = ID > 0, CustID = CustID, DtIssueOnTheFly = DtIssue };
+                case (int)Enumerations.ProcessTypeForMainUlti.Packing:
+                    return new frmProcessNew { ProcessTypeID = ProcessTypeID, ID = ID, OnTheFly = ID > 0, CustID = CustID, DtIssueOnTheFly = DtIssue };
+                default:
+                    return new frmWaxSetting { ProcessTypeID = ProcessTypeID, ID = ID, OnTheFly = ID > 0, CustID = CustID, DtIssueOnTheFly = DtIssue, DtReceiptOnTheFly = null };
+            }
+        }
+
+        // A process widget row opens its process entry (ProcessID) on the screen of its process.
+        private void OpenProcess(DataGridView grd, string ProcessIDColumn, string ProcessTypeColumn)
         {
             if (grd.CurrentRow == null)
             {
@@ -3048,11 +3091,8 @@ namespace FentaNia.LanvaRio
             try
             {
                 Cursor = Cursors.WaitCursor;
-                frmProcessNew f = new frmProcessNew();
-                f.ID = Convert.ToInt64(grd.CurrentRow.Cells[RefIDColumn].Value);
-                f.ProcessTypeID = Convert.ToInt32(grd.CurrentRow.Cells[ProcessTypeColumn].Value);
-                f.OnTheFly = true;
-                f.ShowDialog();
+                ProcessScreen(Convert.ToInt32(grd.CurrentRow.Cells[ProcessTypeColumn].Value), Convert.ToInt64(grd.CurrentRow.Cells[ProcessIDColumn].Value), 0, null).ShowDialog();
+                FillProcessPage();
             }
             catch (Exception ex)
             {
@@ -3066,23 +3106,23 @@ namespace FentaNia.LanvaRio
 
         private void grdKarigarIssue_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (e.RowIndex >= 0) OpenProcess(grdKarigarIssue, gcRefIDIssue.Name, gcProcessTypeID.Name);
+            if (e.RowIndex >= 0) OpenProcess(grdKarigarIssue, gcLotIDIssue.Name, gcProcessTypeID.Name);
         }
 
         private void grdMetalInProcess_CellDoubleClick_1(object sender, DataGridViewCellEventArgs e)
         {
-            if (e.RowIndex >= 0) OpenProcess(grdMetalInProcess, gcRefIDReceipt.Name, gcmProcessTypeID.Name);
+            if (e.RowIndex >= 0) OpenProcess(grdMetalInProcess, gcProcessIDReceipt.Name, gcmProcessTypeID.Name);
         }
 
         private void grdProcessReturn_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (e.RowIndex >= 0) OpenProcess(grdProcessReturn, gcRRefID.Name, gcRProcessTypeID.Name);
+            if (e.RowIndex >= 0) OpenProcess(grdProcessReturn, gcRProcessID.Name, gcRProcessTypeID.Name);
         }
 
         // The print column of the process-return grid opens the same entry.
         private void grdProcessReturn_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (e.RowIndex >= 0 && grdProcessReturn.Columns[e.ColumnIndex].Name == gcRPrint.Name) OpenProcess(grdProcessReturn, gcRRefID.Name, gcRProcessTypeID.Name);
+            if (e.RowIndex >= 0 && grdProcessReturn.Columns[e.ColumnIndex].Name == gcRPrint.Name) OpenProcess(grdProcessReturn, gcRProcessID.Name, gcRProcessTypeID.Name);
         }
 
         private void grdMetalInProcess_CellClick(object sender, DataGridViewCellEventArgs e)
@@ -3113,11 +3153,12 @@ namespace FentaNia.LanvaRio
             cmReceiptGridMenu.Show(btnIssueItem, 0, btnIssueItem.Height);
         }
 
+        // Select All ticks every Can Issue row.
         private void chkSelectAll_CheckedChanged(object sender, EventArgs e)
         {
-            foreach (DataGridViewRow row in grdMetalInProcess.Rows)
+            foreach (DataRow row in ((DataTable)grdProcessIssue.DataSource).Rows)
             {
-                row.Selected = chkSelectAll.Checked;
+                row["IsActive"] = chkSelectAll.Checked;
             }
         }
 
@@ -3135,12 +3176,13 @@ namespace FentaNia.LanvaRio
             f.ShowDialog();
         }
 
-        // Receipt-grid menu: the chosen process opens its entry (as packingToolStripMenuItem_Click_1).
+        // Issue Selected Item's menu: the chosen process's new entry issues the ticked Can Issue rows to the karigar chosen.
         private void IssueToProcess(int ProcessTypeID)
         {
-            frmProcessNew f = new frmProcessNew();
-            f.ProcessTypeID = ProcessTypeID;
-            f.ShowDialog();
+            DataRow[] ticked = ((DataTable)grdProcessIssue.DataSource).Select("IsActive = true");
+            long CustID = cmbKarigarIssue.SelectedIndex >= 0 ? Convert.ToInt64(cmbKarigarIssue.SelectedValue) : 0;
+            ProcessScreen(ProcessTypeID, 0, CustID, ticked.Length > 0 ? ticked.CopyToDataTable() : null).ShowDialog();
+            FillProcessPage();
         }
 
         private void cmDieCutting_Click(object sender, EventArgs e) { IssueToProcess((int)Enumerations.ProcessTypeForMainUlti.DieCutting); }
