@@ -521,11 +521,19 @@ namespace FentaNia.LanvaRio
             finally { Cursor = Cursors.Arrow; }
         }
 
-        // as frmMainEasy
+        // The hint texts the bills, receipts and vouchers offer; the double-entry ones for a double-entry company (as frmMainEasy)
         private void hintTextMasterToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            frmEAHintTextMaster frmHint = new frmEAHintTextMaster();
-            frmHint.ShowDialog();
+            if (GV.IsDoubleEntryAccounting)
+            {
+                frmEAHintTextMaster frmHint = new frmEAHintTextMaster();
+                frmHint.ShowDialog();
+            }
+            else
+            {
+                frmHintTextMaster frmHint = new frmHintTextMaster();
+                frmHint.ShowDialog();
+            }
         }
 
         // as frmMainEasy
@@ -1540,11 +1548,10 @@ namespace FentaNia.LanvaRio
             f.ShowDialog();
         }
 
-        // by its menu text
+        // Job work Issue > Process: the karigar voucher for the widget's process and karigar, as Receipt > Process opens it
         private void toolStripMenuItem16_Click(object sender, EventArgs e)
         {
-            frmKarigarIRCombine f = new frmKarigarIRCombine();
-            f.ShowDialog();
+            toolStripMenuItem1_Click_1(sender, e);
         }
 
         // by its menu text
@@ -2064,12 +2071,12 @@ namespace FentaNia.LanvaRio
             }
         }
 
-        // as frmMainEasy
+        // The interest voucher over the company's accounts, which its other vouchers (frmVoucher) use
         private void interestVoucherToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            frmEAInterestVoucher frmEIntrest = new frmEAInterestVoucher();
-            frmEIntrest.Type = 9;
-            frmEIntrest.ShowDialog();
+            frmInterestVoucher frmIntrest = new frmInterestVoucher();
+            frmIntrest.Type = 9;
+            frmIntrest.ShowDialog();
         }
 
         // as frmMainCasting
@@ -2177,9 +2184,9 @@ namespace FentaNia.LanvaRio
         // menu text "Depreciation Voucher" (as interestVoucherToolStripMenuItem_Click)
         private void depreciationVoucherToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            frmEAInterestVoucher frmEIntrest = new frmEAInterestVoucher();
-            frmEIntrest.Type = 10;
-            frmEIntrest.ShowDialog();
+            frmInterestVoucher frmIntrest = new frmInterestVoucher();
+            frmIntrest.Type = 10;
+            frmIntrest.ShowDialog();
         }
 
         private void gSTR9ToolStripMenuItem1_Click(object sender, EventArgs e)
@@ -2311,6 +2318,23 @@ namespace FentaNia.LanvaRio
         {
         }
 
+        // The karigar widget's Issue / Receipt offer the job work menus for the chosen karigar (as frmMainCasting's btnJobIssue_Click).
+        private void btnJobIssue_Click(object sender, EventArgs e)
+        {
+            if (cmbKarigarName.SelectedIndex >= 0)
+            {
+                mnuJobWorkIssue.Show(MousePosition);
+            }
+        }
+
+        private void btnJobReceipt_Click(object sender, EventArgs e)
+        {
+            if (cmbKarigarName.SelectedIndex >= 0)
+            {
+                mnuJobWorkReceipt.Show(MousePosition);
+            }
+        }
+
         private void mnuJobWorkReceipt_Opening(object sender, System.ComponentModel.CancelEventArgs e)
         {
         }
@@ -2319,7 +2343,8 @@ namespace FentaNia.LanvaRio
         {
         }
 
-        // The double-entry invoice menus open the bill with the invoice type whose caption frmBill gives.
+        // The double-entry invoice menus open the bill for the bill type its Load reads (a travelling invoice is a sale or a
+        // purchase); for a double-entry company that Load gives a sale or purchase its invoice type itself (2, 12).
         private void OpenBillInvoice(int BillType, Enumerations.ReferenceType InvoiceType)
         {
             frmBill f = new frmBill();
@@ -2329,7 +2354,7 @@ namespace FentaNia.LanvaRio
         }
 
         private void mnuSalesInvoice_Click(object sender, EventArgs e) { OpenBillInvoice((int)GV.BillType.Sale, Enumerations.ReferenceType.SalesInvoiceEA); }
-        private void mnuTravellingInvoice_Click(object sender, EventArgs e) { OpenBillInvoice(63, Enumerations.ReferenceType.SalesTravellingInvoiceEA); }
+        private void mnuTravellingInvoice_Click(object sender, EventArgs e) { OpenBillInvoice((int)GV.BillType.Sale, Enumerations.ReferenceType.SalesTravellingInvoiceEA); }
         private void mnuSalesReturnE_Click(object sender, EventArgs e) { OpenBillInvoice((int)GV.BillType.SaleReturn, Enumerations.ReferenceType.SalesReturnEA); }
         private void mnuPurchaseInvoice_Click(object sender, EventArgs e) { OpenBillInvoice((int)GV.BillType.Purchase, Enumerations.ReferenceType.PurchaseInvoiceEA); }
         private void mnuPurchaseTravellingInvoice_Click(object sender, EventArgs e) { OpenBillInvoice((int)GV.BillType.Purchase, Enumerations.ReferenceType.PurchaseTravellingInvoiceEA); }
@@ -2366,7 +2391,7 @@ namespace FentaNia.LanvaRio
         // menu text "Sale With Weight"
         private void purchaseWithWeightToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            frmBill f = new frmBill();
+            frmRawMaterial f = new frmRawMaterial();
             f.BillType = (int)GV.BillType.Sale;
             f.ShowDialog();
         }
@@ -2374,7 +2399,7 @@ namespace FentaNia.LanvaRio
         // menu text "Purchase With Weight"
         private void rawToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            frmBill f = new frmBill();
+            frmRawMaterial f = new frmRawMaterial();
             f.BillType = (int)GV.BillType.Purchase;
             f.ShowDialog();
         }
