@@ -282,6 +282,7 @@ namespace FentaNia.Tests
             f.Close();
         }
 
+        // Opened again for editing from the search grid, the reminder shows its contact and is saved again under it.
         [Fact] // J04: frmReminder saves a reminder for a contact and sends it; the WhatsApp stand-in reports it unsent.
         public void ReminderScreenSavesAndSends()
         {
@@ -303,6 +304,14 @@ namespace FentaNia.Tests
             Assert.Contains(text, Find<TextBox>(f, "txtMessage").Text);
             Yes(() => Call(f, "btnWhatsapp_Click", f, EventArgs.Empty));
             Assert.False(sent);
+            long rem = Convert.ToInt64(Scalar("SELECT RemID FROM Remainder WHERE Remarks = @p0", text));
+            DataGridView grid = Find<DataGridView>(f, "grdSearch");
+            DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToInt64(r.Cells["gcID"].Value) == rem);
+            grid.CurrentCell = row.Cells["gcReminder"];
+            Call(f, "grdSearch_CellDoubleClick", f, new DataGridViewCellEventArgs(grid.Columns["gcReminder"].Index, row.Index));
+            Assert.Equal(party, Find<ComboBox>(f, "cmbName").SelectedValue);
+            Yes(() => Call(f, "btnSave_Click", f, EventArgs.Empty));
+            Assert.Equal(party, Convert.ToInt64(Scalar("SELECT AccID FROM Remainder WHERE RemID = @p0", rem)));
             f.Close();
         }
             [Fact] // J48: a footer saved on frmCompanySetting is read back at the next login; the save keeps the other settings it shows.

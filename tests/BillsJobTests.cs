@@ -462,6 +462,7 @@ namespace FentaNia.Tests
         }
 
         // J19: a receipt saved on the receipt screen (mnuReceipt) lowers what the party owes; a payment (mnuPayment) raises it.
+        // Found again through the search grid, the voucher shows its party and is saved again without moving the balance twice.
         [Theory]
         [InlineData(6, 1)]
         [InlineData(5, -1)]
@@ -480,8 +481,16 @@ namespace FentaNia.Tests
                 Click(form, "btnAddDetail_Click");
                 Click(form, "btnSave_Click");
             });
-            form.Close();
             Assert.Equal(new[] { "Record Saved Successfully||" }, shown);
+            Assert.Equal(250m * sign, Balance(party));
+            Click(form, "btnSearch_Click");
+            DataGridView found = Find<DataGridView>(form, "grdSearch");
+            DataGridViewRow row = found.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToInt64(r.Cells["gcRecID"].Value) == Convert.ToInt64(Scalar("SELECT RecID FROM Receipt WHERE CustID = @p0", party)));
+            found.CurrentCell = row.Cells["gcRecNo"];
+            Click(form, "grdSearch_CellDoubleClick", found, new DataGridViewCellEventArgs(found.Columns["gcRecNo"].Index, row.Index));
+            Assert.Equal(party, Find<ComboBox>(form, "cmbName").SelectedValue);
+            Assert.Equal(new[] { "Record Saved Successfully||" }, StartUiTests.AnswerMessages(() => Click(form, "btnSave_Click")));
+            form.Close();
             Assert.Equal(250m * sign, Balance(party));
         }
 

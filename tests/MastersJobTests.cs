@@ -65,8 +65,8 @@ namespace FentaNia.Tests
         }
 
         // J05-J12: each master, opened as its menu handler opens it, saves two records through its buttons, finds them in its
-        // search grid, loads one by a double-click and saves it renamed, deactivates the other by a double-click on its active
-        // icon, and refuses the same name and an empty name with its own messages.
+        // search grid, loads one by a double-click and saves it renamed (a contact keeps its group, Customer 34), deactivates the
+        // other by a double-click on its active icon, and refuses the same name and an empty name with its own messages.
         [Theory]
         [InlineData("frmCustomer2", "txtName", null, 0, "CustName", "gcName", "Record Saved Successfully", " Account name is already exists", "Please Enter Name")]
         [InlineData("frmAccountGroup", "txtName", "cmbUnderGroup", 0, "AcTypeNm", "gcAcTypeName", "Record saved successfully", "This Group Already exists!", "Please Enter Name.")]
@@ -109,6 +109,7 @@ namespace FentaNia.Tests
             Get<TextBox>(f, nameBox).Text = c;
             if (f is frmMainMaster) Get<TextBox>(f, "txtFieldCode").Text = c;
             Assert.Equal(saved, string.Join(" // ", StartUiTests.AnswerMessages(() => Press(Get<Button>(f, "btnSave"))).Select(t => t.Split('|')[0])));
+            if (f is frmCustomer2) Assert.Equal(34, Db.Scalar("SELECT CustType FROM Customer WHERE CustName = @p0", c));
             Assert.Null(find(b));
             Assert.Equal(true, ((DataRowView)find(c).DataBoundItem)["IsActive"]);
             Assert.Single(DoubleClick(f, find(a), "gcIsActive", DialogResult.Yes));

@@ -228,7 +228,7 @@ namespace FentaNia.Tests
         }
 
         // frmOrder as mnuSalesOrder (1) and the purchase order menu (2) open it: a line entered through the line boxes, saved,
-        // found in the search grid, loaded again and printed from the grid's print column.
+        // found in the search grid, loaded again with its party, printed from the grid's print column and saved again.
         [Theory]
         [InlineData(1)]
         [InlineData(2)]
@@ -249,9 +249,12 @@ namespace FentaNia.Tests
             grid.CurrentCell = row.Cells["gcOrderNoS"];
             Assert.Empty(StartUiTests.AnswerMessages(() => Call(form, "grdSearch_CellDoubleClick", null, new DataGridViewCellEventArgs(grid.CurrentCell.ColumnIndex, row.Index))));
             Assert.Equal(item, Convert.ToInt64(Find<DataGridView>(form, "grdDetails").Rows[0].Cells["gcItemID"].Value));
+            Assert.Equal(party, Find<ComboBox>(form, "cmbName").SelectedValue);
             Dictionary<string, DataTable> printed = PrintedTables(() => StartUiTests.AnswerMessages(() =>
                 Call(form, "grdSearch_CellDoubleClick", null, new DataGridViewCellEventArgs(grid.Columns["gcPrint"].Index, row.Index))));
+            Assert.Contains(StartUiTests.AnswerMessages(() => Call(form, "btnSave_Click", null, EventArgs.Empty)), m => m.Contains("Record Saved Successfully"));
             form.Close();
+            Assert.Equal(party, Convert.ToInt64(Scalar("SELECT CustID FROM tblOrder WHERE OrderID = @p0", id)));
             Assert.Equal(5m, Convert.ToDecimal(Assert.Single(printed["USP_GetOrderByIDForReport1"].Rows.Cast<DataRow>())["Qty"]));
         }
 

@@ -442,10 +442,10 @@ namespace FentaNia.LanvaRio
             txtProcessNo.Text = dt.Rows[0]["ProcessNo"].ToString();
             dtpDate.Value = Convert.ToDateTime(dt.Rows[0]["ProcessDate"]);
             txtDueDays.Text = dt.Rows[0]["DueDays"].ToString();
-            cmbLotNo.SelectedValue = dt.Rows[0]["RefLotID"].ToString();
-            cmbKarigar.SelectedValue = dt.Rows[0]["AccountID"].ToString();
+            cmbLotNo.SelectedValue = Convert.ToInt64(dt.Rows[0]["RefLotID"]);
+            cmbKarigar.SelectedValue = Convert.ToInt64(dt.Rows[0]["AccountID"]);
             txtKasarWt.Text = Convert.ToDecimal(dt.Rows[0]["KasarWt"]).ToString(WtDecimal);
-            cmbStatus.SelectedValue = dt.Rows[0]["Status"].ToString();
+            cmbStatus.SelectedValue = Convert.ToInt32(dt.Rows[0]["Status"]);
             txtRemarks.Text = dt.Rows[0]["Remarks"].ToString();
             chkReturn.Checked = Convert.ToBoolean(dt.Rows[0]["IsReturned"]);
             cmbAmountPer.SelectedIndex = Convert.ToInt32(dt.Rows[0]["AmountPer"].ToString());

@@ -674,7 +674,7 @@ namespace FentaNia.LanvaRio
                                             grdIssue.CurrentRow.Cells["gcGrossI"].Value, grdIssue.CurrentRow.Cells["gcLessI"].Value,
                                                 grdIssue.CurrentRow.Cells["gcPcsI"].Value, grdIssue.CurrentRow.Cells["gcItemIDI"].Value);
                             ComboUtils.FillComboBox(cmbItemNameI, dt, true, "MetalFrom", "ISID");
-                            cmbItemNameI.SelectedValue = grdIssue.CurrentRow.Cells["gcISIDI"].Value.ToString();
+                            cmbItemNameI.SelectedValue = Convert.ToInt64(grdIssue.CurrentRow.Cells["gcISIDI"].Value);
 
                             txtItemIDI.Text = grdIssue.CurrentRow.Cells["gcItemIDI"].Value.ToString();
                             txtGrossI.Text = NumChecking.GetFormattedValue(grdIssue.CurrentRow.Cells["gcGrossI"].Value, WtDecimal == "0" ? 0 : 3);

@@ -41,7 +41,7 @@ namespace FentaNia.LanvaRio
 
                         dt.Rows.Add(new object[] { grdReturn.CurrentRow.Cells[gcItemIDR.Name].Value, grdReturn.CurrentRow.Cells[gcItemNameR.Name].Value, grdReturn.CurrentRow.Cells[gcCatIDR.Name].Value });
                         ComboUtils.FillComboBox(cmbItemNameR, dt.Copy(), true, "ItemName", "ItemID");
-                        cmbItemNameR.SelectedValue = grdReturn.CurrentRow.Cells[gcItemIDR.Name].Value.ToString();
+                        cmbItemNameR.SelectedValue = Convert.ToInt64(grdReturn.CurrentRow.Cells[gcItemIDR.Name].Value);
                         
                         txtGrossR.Text = NumChecking.GetFormattedValue(grdReturn.CurrentRow.Cells[gcGrossR.Name].Value, WtDecimal == "0" ? 0 : 3);
                         txtBagWtR.Text = NumChecking.GetFormattedValue(grdReturn.CurrentRow.Cells[gcLessR.Name].Value, WtDecimal == "0" ? 0 : 3);

@@ -45,7 +45,7 @@ namespace FentaNia.LanvaRio
             dtpRefDate.Value = Convert.ToDateTime(dtMaster.Rows[0]["RefDate"]);
             txtCreditDays.Text = dtMaster.Rows[0]["CreditDays"].ToString();
 
-            cmbAccountType.SelectedValue = Convert.ToInt64(dtMaster.Rows[0]["AccTypeID"]);
+            cmbAccountType.SelectedValue = Convert.ToInt32(dtMaster.Rows[0]["AccTypeID"]);
             cmbAccountType_Leave(null, null);
             cmbName.SelectedValue = Convert.ToInt64(dtMaster.Rows[0]["CustID"]);
             cmbName_Leave(null, null);
@@ -74,15 +74,15 @@ namespace FentaNia.LanvaRio
             txtRefNo.Text = dtMaster.Rows[0]["RefNo"].ToString();
             txtKasarAmount.Text = Convert.ToDecimal(dtMaster.Rows[0]["KasarAmount"]).ToString("0.00");
             txtRemarks.Text = dtMaster.Rows[0]["Remarks"].ToString();
-            cmbTransporterName.SelectedValue = dtMaster.Rows[0]["TranspoterID"].ToString();
+            cmbTransporterName.SelectedValue = Convert.ToInt64(dtMaster.Rows[0]["TranspoterID"]);
             txtParcelQty.Text = Convert.ToDecimal(dtMaster.Rows[0]["ParcelQty"]).ToString("0.00");
             cmbUnitP.SelectedIndex = Convert.ToInt32(dtMaster.Rows[0]["ParcelUnitID"]);
             cmbPayMode.SelectedIndex = Convert.ToInt32(dtMaster.Rows[0]["PayModeID"]);
             chkAddToBilled.Checked = Convert.ToBoolean(dtMaster.Rows[0]["AddToBill"]);
             cmbNoPrefix.Text = dtMaster.Rows[0]["NoPrefix"].ToString();
             cmbNoPrefix.Enabled = false;
-            cmbSalesManMain.SelectedValue = Convert.ToInt32(dtMaster.Rows[0]["SalesManID"]);
-            cmbLocationMain.SelectedValue = Convert.ToInt32(dtMaster.Rows[0]["BillLocationID"]);
+            cmbSalesManMain.SelectedValue = Convert.ToInt64(dtMaster.Rows[0]["SalesManID"]);
+            cmbLocationMain.SelectedValue = Convert.ToInt64(dtMaster.Rows[0]["BillLocationID"]);
 
             txtDeliveryAddress.Text = Convert.ToString(dtMaster.Rows[0]["BillDeliveryAddress"]).ToString();
             txtExFld1.Text = Convert.ToString(dtMaster.Rows[0]["BillExtFld1"]).ToString();
@@ -95,21 +95,21 @@ namespace FentaNia.LanvaRio
             txtGSTBaseAmount.Text = Convert.ToDecimal(dtMaster.Rows[0]["GSTBaseAmt"]).ToString("0.00");
             txtGSTAmountMain.Text = Convert.ToDecimal(dtMaster.Rows[0]["GSTAmt"]).ToString("0.00");
             chkIsTCS.Checked = Convert.ToBoolean(dtMaster.Rows[0]["BillIsTCS"]);
-            cmbTCS.SelectedValue = Convert.ToInt32(dtMaster.Rows[0]["TCSAccID"]); ;
+            cmbTCS.SelectedValue = Convert.ToInt64(dtMaster.Rows[0]["TCSAccID"]); ;
             txtTCSPer.Text = Convert.ToDecimal(dtMaster.Rows[0]["TCSPer"]).ToString("0.000");
             txtTCSBaseAmount.Text = Convert.ToDecimal(dtMaster.Rows[0]["TCSBaseAmt"]).ToString("0.00");
             txtTCSAmount.Text = Convert.ToDecimal(dtMaster.Rows[0]["TCSAmt"]).ToString("0.00");
 
             txtCashBal.Text = Convert.ToDecimal(dtMaster.Rows[0]["BillCashBal"]).ToString("0.00");
-            cmbCashAccount.SelectedValue = Convert.ToInt32(dtMaster.Rows[0]["BillCashAccID"]);
+            cmbCashAccount.SelectedValue = Convert.ToInt64(dtMaster.Rows[0]["BillCashAccID"]);
             txtBankBal.Text = Convert.ToDecimal(dtMaster.Rows[0]["BillBankBal"]).ToString("0.00");
             cmbBankAccount.SelectedValue = Convert.ToInt32(dtMaster.Rows[0]["BillBankAccID"]);
             txtBalanceAmount.Text = Convert.ToDecimal(dtMaster.Rows[0]["BalanceAmount"]).ToString("0.00");
 
 
-            cmbDiscountMain.SelectedValue = Convert.ToInt32(dtMaster.Rows[0]["DiscountMainAccID"]);
-            cmbKasar.SelectedValue = Convert.ToInt32(dtMaster.Rows[0]["KasarAccID"]);
-            cmbSPAccID.SelectedValue = Convert.ToInt32(dtMaster.Rows[0]["SPAccID"]);
+            cmbDiscountMain.SelectedValue = Convert.ToInt64(dtMaster.Rows[0]["DiscountMainAccID"]);
+            cmbKasar.SelectedValue = Convert.ToInt64(dtMaster.Rows[0]["KasarAccID"]);
+            cmbSPAccID.SelectedValue = Convert.ToInt64(dtMaster.Rows[0]["SPAccID"]);
             long btbillid = Convert.ToInt64(dtMaster.Rows[0]["BTID"]);
             if (btbillid > 0)
             {
@@ -172,7 +172,7 @@ namespace FentaNia.LanvaRio
             dtpRefDate.Value = Convert.ToDateTime(dtMaster.Rows[0]["RefDate"]);
             txtCreditDays.Text = dtMaster.Rows[0]["CreditDays"].ToString();
 
-            cmbAccountType.SelectedValue = Convert.ToInt64(dtMaster.Rows[0]["AccTypeID"]);
+            cmbAccountType.SelectedValue = Convert.ToInt32(dtMaster.Rows[0]["AccTypeID"]);
             cmbAccountType_Leave(null, null);
             cmbName.SelectedValue = Convert.ToInt64(dtMaster.Rows[0]["CustID"]);
             cmbName_Leave(null, null);
@@ -216,15 +216,15 @@ namespace FentaNia.LanvaRio
             txtRefNo.Text = dtMaster.Rows[0]["RefNo"].ToString();
             txtKasarAmount.Text = Convert.ToDecimal(dtMaster.Rows[0]["KasarAmount"]).ToString("0.00");
             txtRemarks.Text = dtMaster.Rows[0]["Remarks"].ToString();
-            cmbTransporterName.SelectedValue = dtMaster.Rows[0]["TranspoterID"].ToString();
+            cmbTransporterName.SelectedValue = Convert.ToInt64(dtMaster.Rows[0]["TranspoterID"]);
             txtParcelQty.Text = Convert.ToDecimal(dtMaster.Rows[0]["ParcelQty"]).ToString("0.00");
             cmbUnitP.SelectedIndex = Convert.ToInt32(dtMaster.Rows[0]["ParcelUnitID"]);
             cmbPayMode.SelectedIndex = Convert.ToInt32(dtMaster.Rows[0]["PayModeID"]);
             chkAddToBilled.Checked = Convert.ToBoolean(dtMaster.Rows[0]["AddToBill"]);
             cmbNoPrefix.Text = dtMaster.Rows[0]["NoPrefix"].ToString();
             cmbNoPrefix.Enabled = false;
-            cmbSalesManMain.SelectedValue = Convert.ToInt32(dtMaster.Rows[0]["SalesManID"]);
-            cmbLocationMain.SelectedValue = Convert.ToInt32(dtMaster.Rows[0]["BillLocationID"]);
+            cmbSalesManMain.SelectedValue = Convert.ToInt64(dtMaster.Rows[0]["SalesManID"]);
+            cmbLocationMain.SelectedValue = Convert.ToInt64(dtMaster.Rows[0]["BillLocationID"]);
 
             txtDeliveryAddress.Text = Convert.ToString(dtMaster.Rows[0]["BillDeliveryAddress"]).ToString();
             txtExFld1.Text = Convert.ToString(dtMaster.Rows[0]["BillExtFld1"]).ToString();
@@ -237,19 +237,19 @@ namespace FentaNia.LanvaRio
             txtGSTBaseAmount.Text = Convert.ToDecimal(dtMaster.Rows[0]["GSTBaseAmt"]).ToString("0.00");
             txtGSTAmountMain.Text = Convert.ToDecimal(dtMaster.Rows[0]["GSTAmt"]).ToString("0.00");
             chkIsTCS.Checked = Convert.ToBoolean(dtMaster.Rows[0]["BillIsTCS"]);
-            cmbTCS.SelectedValue = Convert.ToInt32(dtMaster.Rows[0]["TCSAccID"]); ;
+            cmbTCS.SelectedValue = Convert.ToInt64(dtMaster.Rows[0]["TCSAccID"]); ;
             txtTCSPer.Text = Convert.ToDecimal(dtMaster.Rows[0]["TCSPer"]).ToString("0.000");
             txtTCSBaseAmount.Text = Convert.ToDecimal(dtMaster.Rows[0]["TCSBaseAmt"]).ToString("0.00");
             txtTCSAmount.Text = Convert.ToDecimal(dtMaster.Rows[0]["TCSAmt"]).ToString("0.00");
 
             txtCashBal.Text = Convert.ToDecimal(dtMaster.Rows[0]["BillCashBal"]).ToString("0.00");
-            cmbCashAccount.SelectedValue = Convert.ToInt32(dtMaster.Rows[0]["BillCashAccID"]);
+            cmbCashAccount.SelectedValue = Convert.ToInt64(dtMaster.Rows[0]["BillCashAccID"]);
             txtBankBal.Text = Convert.ToDecimal(dtMaster.Rows[0]["BillBankBal"]).ToString("0.00");
             cmbBankAccount.SelectedValue = Convert.ToInt32(dtMaster.Rows[0]["BillBankAccID"]);
             txtBalanceAmount.Text = Convert.ToDecimal(dtMaster.Rows[0]["BalanceAmount"]).ToString("0.00");            
-            cmbDiscountMain.SelectedValue = Convert.ToInt32(dtMaster.Rows[0]["DiscountMainAccID"]);
-            cmbKasar.SelectedValue = Convert.ToInt32(dtMaster.Rows[0]["KasarAccID"]);
-            cmbSPAccID.SelectedValue = Convert.ToInt32(dtMaster.Rows[0]["SPAccID"]);
+            cmbDiscountMain.SelectedValue = Convert.ToInt64(dtMaster.Rows[0]["DiscountMainAccID"]);
+            cmbKasar.SelectedValue = Convert.ToInt64(dtMaster.Rows[0]["KasarAccID"]);
+            cmbSPAccID.SelectedValue = Convert.ToInt64(dtMaster.Rows[0]["SPAccID"]);
             long btbillid = Convert.ToInt64(dtMaster.Rows[0]["BTID"]);
             if (btbillid > 0)
             {

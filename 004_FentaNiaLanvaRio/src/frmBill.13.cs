@@ -92,7 +92,7 @@ namespace FentaNia.LanvaRio
 
         private void grdItemSearch_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
-            cmbItemName.SelectedValue = Convert.ToInt32(grdItemSearch.CurrentRow.Cells["gcItemID"].Value.ToString());
+            cmbItemName.SelectedValue = Convert.ToInt64(grdItemSearch.CurrentRow.Cells["gcItemID"].Value.ToString());
             cmbItemName.Focus();
             pnlSearchItem.Visible = false;
         }
@@ -529,9 +529,9 @@ namespace FentaNia.LanvaRio
                 if (e.RowIndex >= 0)
                 {
                     txtPack.Text = grdItemMultipleStock.Rows[e.RowIndex].Cells["gcPack"].Value.ToString();
-                    cmbPackUnit.SelectedValue = grdItemMultipleStock.Rows[e.RowIndex].Cells["gcPackUnitID"].Value.ToString();
+                    cmbPackUnit.SelectedValue = Convert.ToInt32(grdItemMultipleStock.Rows[e.RowIndex].Cells["gcPackUnitID"].Value);
                     txtQtyPerPack.Text = grdItemMultipleStock.Rows[e.RowIndex].Cells["gcQtyPerPack"].Value.ToString(); 
-                    cmbQtyPerPackUnit.SelectedValue = grdItemMultipleStock.Rows[e.RowIndex].Cells["gcQtyPerPackUnitID"].Value.ToString();
+                    cmbQtyPerPackUnit.SelectedValue = Convert.ToInt32(grdItemMultipleStock.Rows[e.RowIndex].Cells["gcQtyPerPackUnitID"].Value);
                     txtRate.Text = NumChecking.GetFormattedValue(grdItemMultipleStock.Rows[e.RowIndex].Cells["gcRate1"].Value.ToString(), GV.RateDigit == "0.0000" ? 4 : GV.RateDigit == "0.000" ? 3 : GV.RateDigit == "0.00" ? 2 : GV.RateDigit == "0.0" ? 1 : 0);
                     cmbRatePer.SelectedValue = Convert.ToInt32(grdItemMultipleStock.Rows[e.RowIndex].Cells["gcRateUnitID"].Value);
                     if (this.txtGross.Visible)

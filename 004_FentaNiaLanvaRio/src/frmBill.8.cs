@@ -212,7 +212,7 @@ namespace FentaNia.LanvaRio
                         chkAddToBilled.Checked = Convert.ToBoolean(dsBalance.Tables[4].Rows[0]["AddToBill"]);
                         cmbSalesManMain.SelectedValue = dsBalance.Tables[4].Rows[0]["SalesmanID"];
                         chkIsTCS.Checked = Convert.ToBoolean(dsBalance.Tables[4].Rows[0]["TCSEligible"]);
-                        cmbTCS.SelectedValue = Convert.ToInt32(dsBalance.Tables[4].Rows[0]["TCSAccID"]);
+                        cmbTCS.SelectedValue = Convert.ToInt64(dsBalance.Tables[4].Rows[0]["TCSAccID"]);
                         txtCreditDays.Text = Convert.ToString(dsBalance.Tables[4].Rows[0]["CreditDays"]);
                         cmbGSTMain.SelectedValue = Convert.ToInt32(dsBalance.Tables[4].Rows[0]["GSTTaxID"]);
                         cmbCashAccount.SelectedValue = cmbName.SelectedValue;

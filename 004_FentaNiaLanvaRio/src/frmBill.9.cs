@@ -114,7 +114,7 @@ namespace FentaNia.LanvaRio
             {
                 if (GV.SelectCategoryFromItem && GV.CategoryAfterItemInBill)
                 {
-                    cmbCategory.SelectedValue = Convert.ToInt64(dtPriceList.Rows[0]["CatID"]);
+                    cmbCategory.SelectedValue = Convert.ToInt32(dtPriceList.Rows[0]["CatID"]);
                 }
                 cmbItemName.SelectedValue = Convert.ToInt64(dtPriceList.Rows[0]["ItemID"]);
 

@@ -177,7 +177,7 @@ namespace FentaNia.LanvaRio
                         cmbRemarksL.Text = dtMulLabour.Rows[e.RowIndex]["Remarks"].ToString();
                         txtQtyL.Text = dtMulLabour.Rows[e.RowIndex]["Qty"].ToString();
                         txtRateL.Text = NumChecking.GetFormattedValue(dtMulLabour.Rows[e.RowIndex]["Rate"].ToString(), GV.RateDigit== "0.000"?3:GV.RateDigit == "0.00"?2:GV.RateDigit == "0.0"?1:GV.RateDigit == "0.0000"?4:0);
-                        cmbPerL.SelectedValue = dtMulLabour.Rows[e.RowIndex]["PerID"].ToString();
+                        cmbPerL.SelectedValue = Convert.ToInt32(dtMulLabour.Rows[e.RowIndex]["PerID"]);
                         txtAmountL.Text = NumChecking.GetFormattedValue(dtMulLabour.Rows[e.RowIndex]["Amount"].ToString(), GV.RateDigit == "0.000" ? 3 : GV.RateDigit == "0.00" ? 2 : GV.RateDigit == "0.0" ? 1 : GV.RateDigit == "0.0000" ? 4 : 0);
 
                         IsEditDetailsMulLabour = true;
@@ -302,7 +302,7 @@ namespace FentaNia.LanvaRio
                     {
                         if (Convert.ToBoolean(dtOrder.Rows[j]["ISSelect"]))
                         {
-                            cmbCategory.SelectedValue = Convert.ToInt64(dtOrder.Rows[j]["Category"].ToString());
+                            cmbCategory.SelectedValue = Convert.ToInt32(dtOrder.Rows[j]["Category"].ToString());
                             cmbMark_Leave(null, null);
                             cmbItemName.SelectedValue = Convert.ToInt64(dtOrder.Rows[j]["ItemID"].ToString());
                             cmbItemName_Leave(null, null);
@@ -575,7 +575,7 @@ namespace FentaNia.LanvaRio
 
                 cmbCategory.SelectedValue = Convert.ToInt32(grdMultipleItemSearch.CurrentRow.Cells["gcMultipleItemSearchCatID"].Value.ToString());
                 cmbMark_Leave(null, null);
-                cmbItemName.SelectedValue = Convert.ToInt32(grdMultipleItemSearch.CurrentRow.Cells["gcMultipleItemSearchItemID"].Value.ToString());
+                cmbItemName.SelectedValue = Convert.ToInt64(grdMultipleItemSearch.CurrentRow.Cells["gcMultipleItemSearchItemID"].Value.ToString());
 
                 cmbItemName.Focus();
                 pnlMultipleItemSearch.Visible = false;
@@ -592,7 +592,7 @@ namespace FentaNia.LanvaRio
 
                 cmbCategory.SelectedValue = Convert.ToInt32(grdMultipleItemSearch.CurrentRow.Cells["gcMultipleItemSearchCatID"].Value.ToString());
                 cmbMark_Leave(null, null);
-                cmbItemName.SelectedValue = Convert.ToInt32(grdMultipleItemSearch.CurrentRow.Cells["gcMultipleItemSearchItemID"].Value.ToString());
+                cmbItemName.SelectedValue = Convert.ToInt64(grdMultipleItemSearch.CurrentRow.Cells["gcMultipleItemSearchItemID"].Value.ToString());
 
                 pnlMultipleItemSearch.Visible = false;
                 FormNavigation.ClearControls(pnlMultipleItemSearch.Controls);

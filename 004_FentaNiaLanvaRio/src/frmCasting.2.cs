@@ -632,7 +632,7 @@ namespace FentaNia.LanvaRio
                         if (this.ValidateDetails())
                         {
                             btnAddDetail_Click(sender, e);
-                            this.cmbItemName.SelectedValue = this.grdDetails.Rows[this.grdDetails.RowCount - 1].Cells[this.gcItemID.Name].Value.ToString();
+                            this.cmbItemName.SelectedValue = Convert.ToInt64(this.grdDetails.Rows[this.grdDetails.RowCount - 1].Cells[this.gcItemID.Name].Value);
                             this.txtQty.Focus();
                         }
                     }

@@ -310,7 +310,7 @@ namespace FentaNia.LanvaRio
             txtCastingNo.Text = dtMain.Rows[0]["CastNo"].ToString();
             dtpDate.Value = Convert.ToDateTime(dtMain.Rows[0]["CastDt"]);
 
-            cmbAccountType.SelectedValue = Convert.ToInt64(dtMain.Rows[0]["AccTypeID"]);
+            cmbAccountType.SelectedValue = Convert.ToInt32(dtMain.Rows[0]["AccTypeID"]);
             // The Leave handlers are called directly so the same follow-up work as a user leaving
             // the box runs after the account and name are set in code. The account is set first,
             // then the name.

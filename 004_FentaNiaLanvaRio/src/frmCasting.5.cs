@@ -696,7 +696,7 @@ namespace FentaNia.LanvaRio
                     if (dt.Rows.Count > 0)
                     {
                         txtLotNo.Text = dt.Rows[0]["LotNo"].ToString();
-                        cmbItemNameNewLot.SelectedValue = dt.Rows[0]["ItemID"].ToString();
+                        cmbItemNameNewLot.SelectedValue = Convert.ToInt64(dt.Rows[0]["ItemID"]);
                         txtWeightLotNew.Text = dt.Rows[0]["Weight"].ToString();
                     }
                 }

@@ -189,12 +189,12 @@ namespace FentaNia.LanvaRio
             dtpDate.Value = Convert.ToDateTime(dtCastingProcess.Rows[0]["ProcessDate"]);
             txtDueDays.Text = dtCastingProcess.Rows[0]["DueDays"].ToString();
             ComboUtils.FillComboBox(cmbLotNo, (new BLL.LotSeries()).GetProcessLotList(GV.CompanyID, Convert.ToInt64(dtCastingProcess.Rows[0]["RefLotID"].ToString()), 0), true, "LotNo", "LotID");
-            cmbLotNo.SelectedValue = dtCastingProcess.Rows[0]["RefLotID"].ToString();
-            cmbKarigar.SelectedValue = dtCastingProcess.Rows[0]["AccountID"].ToString();
+            cmbLotNo.SelectedValue = Convert.ToInt64(dtCastingProcess.Rows[0]["RefLotID"]);
+            cmbKarigar.SelectedValue = Convert.ToInt64(dtCastingProcess.Rows[0]["AccountID"]);
             chkAdLess.Checked = Convert.ToBoolean(dtCastingProcess.Rows[0]["AdLess"]);
             txtVadharo.Text = Convert.ToDecimal(dtCastingProcess.Rows[0]["Vadharo"]).ToString(WtDecimal);
             txtKasarWt.Text = Convert.ToDecimal(dtCastingProcess.Rows[0]["KasarWt"]).ToString(WtDecimal);
-            cmbStatus.SelectedValue = dtCastingProcess.Rows[0]["Status"].ToString();
+            cmbStatus.SelectedValue = Convert.ToInt32(dtCastingProcess.Rows[0]["Status"]);
             txtRemarks.Text = dtCastingProcess.Rows[0]["Remarks"].ToString();
             chkReturn.Checked = Convert.ToBoolean(dtCastingProcess.Rows[0]["IsReturned"]);
             cmbAmountPer.SelectedIndex = Convert.ToInt32(dtCastingProcess.Rows[0]["AmountPer"].ToString());

@@ -240,7 +240,7 @@ namespace FentaNia.LanvaRio
                         }
 
                         dtpDateI.Value = Convert.ToDateTime(grdIssue.CurrentRow.Cells[gcIRDateI.Name].Value);
-                        cmbItemNameI.SelectedValue = grdIssue.CurrentRow.Cells[gcISIDI.Name].Value.ToString();
+                        cmbItemNameI.SelectedValue = Convert.ToInt64(grdIssue.CurrentRow.Cells[gcISIDI.Name].Value);
                         txtItemIDI.Text = grdIssue.CurrentRow.Cells[gcItemIDI.Name].Value.ToString();
                         txtGrossI.Text = FentaNiaLib.Utilities.NumChecking.GetFormattedValue((grdIssue.CurrentRow.Cells[gcGrossI.Name].Value), WtDecimal == "0" ? 0 : 3);
                         txtBagWtI.Text = FentaNiaLib.Utilities.NumChecking.GetFormattedValue((grdIssue.CurrentRow.Cells[gcLessI.Name].Value), WtDecimal == "0" ? 0 : 3);

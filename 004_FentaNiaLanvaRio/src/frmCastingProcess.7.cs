@@ -426,7 +426,7 @@ namespace FentaNia.LanvaRio
 
                         dtpDateR.Value = Convert.ToDateTime(grdReturn.CurrentRow.Cells["gcIRDateR"].Value);
                         cmbTypeR.SelectedIndex = Convert.ToInt32(grdReturn.CurrentRow.Cells["gcRetTypeIDR"].Value.ToString());
-                        cmbItemNameR.SelectedValue = grdReturn.CurrentRow.Cells["gcItemIDR"].Value.ToString();
+                        cmbItemNameR.SelectedValue = Convert.ToInt64(grdReturn.CurrentRow.Cells["gcItemIDR"].Value);
                         txtGrossR.Text = NumChecking.GetFormattedValue(grdReturn.CurrentRow.Cells["gcGrossR"].Value, WtDecimal == "0" ? 0 : 3);
                         txtBagWtR.Text = NumChecking.GetFormattedValue(grdReturn.CurrentRow.Cells["gcLessR"].Value, WtDecimal == "0" ? 0 : 3);
                         ReturnLessString = grdReturn.CurrentRow.Cells["gcLessStringR"].Value.ToString();

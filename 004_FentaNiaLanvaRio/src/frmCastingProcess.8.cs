@@ -383,8 +383,8 @@ namespace FentaNia.LanvaRio
             DataTable dt = new LotSeries().GetLotByLotID(Convert.ToInt64((cmbLotNo.SelectedIndex < 0) ? 0 : cmbLotNo.SelectedValue));
             if (dt.Rows.Count > 0)
             {
-                cmbItemNameLot.SelectedValue = dt.Rows[0]["ItemID"].ToString();
-                cmbItemNameNewLot.SelectedValue = dt.Rows[0]["ItemID"].ToString();
+                cmbItemNameLot.SelectedValue = Convert.ToInt64(dt.Rows[0]["ItemID"]);
+                cmbItemNameNewLot.SelectedValue = Convert.ToInt64(dt.Rows[0]["ItemID"]);
                 txtWeightLotNew.Text = dt.Rows[0]["Weight"].ToString();
                 GetProcessRecipe();
             }

@@ -221,8 +221,8 @@ namespace FentaNia.LanvaRio
                     cmbLabourUnit.SelectedValue = Convert.ToInt32(dtCompSetting.Rows[0]["LabourUnitID"]);
                     cmbPrintAmount.SelectedIndex = Convert.ToInt32(dtCompSetting.Rows[0]["PrintAmount"]);
                     cmbRoundOff.SelectedValue = Convert.ToInt32(dtCompSetting.Rows[0]["RoundOffUnitID"]);
-                    cmbCastingDefaultGroupTypeID.SelectedValue = Convert.ToInt64(dtCompSetting.Rows[0]["CastingDefaultGroupTypeID"]);
-                    cmbCastingOrderCategoryID.SelectedValue = Convert.ToInt64(dtCompSetting.Rows[0]["CastingOrderCategoryID"]);
+                    cmbCastingDefaultGroupTypeID.SelectedValue = Convert.ToInt32(dtCompSetting.Rows[0]["CastingDefaultGroupTypeID"]);
+                    cmbCastingOrderCategoryID.SelectedValue = Convert.ToInt32(dtCompSetting.Rows[0]["CastingOrderCategoryID"]);
                     cmbBarcodeFormate.SelectedIndex = Convert.ToInt32(dtCompSetting.Rows[0]["IsBarcodeForStock"]);
 
 
@@ -543,7 +543,7 @@ namespace FentaNia.LanvaRio
                 }
                 else
                 {
-                    cmbPFName.SelectedValue = grdPaidFeatures.CurrentRow.Cells["gcPFID"].Value.ToString();
+                    cmbPFName.SelectedValue = Convert.ToInt32(grdPaidFeatures.CurrentRow.Cells["gcPFID"].Value);
                     dtpStartDate.Value = Convert.ToDateTime(grdPaidFeatures.CurrentRow.Cells["gcStartDate"].Value);
                     txtAmount.Text = grdPaidFeatures.CurrentRow.Cells["gcAmount"].Value.ToString();
                     txtRemark.Text = grdPaidFeatures.CurrentRow.Cells["gcRemark"].Value.ToString();

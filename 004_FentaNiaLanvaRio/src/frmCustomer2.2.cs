@@ -152,7 +152,7 @@ namespace FentaNia.LanvaRio
 
                     // Setting SelectedValue relies on FillComboBoxes having bound cmbGroup earlier
                     // in this handler.
-                    cmbGroup.SelectedValue = AccountTypeID;
+                    cmbGroup.SelectedValue = Convert.ToInt32(AccountTypeID);
                     cmbGroup.Enabled = false;
                     btnAddNew_Click(null, null);
                     if (!ButtonUserRights[0])
@@ -560,7 +560,7 @@ namespace FentaNia.LanvaRio
                 DataTable dtFilter = dv.ToTable();
                 // Rows[0] is read without a count check, so the selected TDSID must be present in
                 // dtTdsType or this line throws.
-                cmbTdsAc.SelectedValue = dtFilter.Rows[0][0].ToString();
+                cmbTdsAc.SelectedValue = Convert.ToInt64(dtFilter.Rows[0][0]);
             }
         }
         private void cmbTdsType_Enter(object sender, EventArgs e)

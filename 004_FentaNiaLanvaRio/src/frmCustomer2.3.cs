@@ -65,7 +65,7 @@ namespace FentaNia.LanvaRio
                     }
                     else
                     {
-                        cmbGroup.SelectedValue = AccountTypeID;
+                        cmbGroup.SelectedValue = Convert.ToInt32(AccountTypeID);
                         cmbGroup.Enabled = false;
 
                     }
@@ -254,7 +254,7 @@ namespace FentaNia.LanvaRio
                 {
                     // The group is set first and cmbGroup_Leave is run at once, so its handling of
                     // the group happens before the remaining fields are filled.
-                    cmbGroup.SelectedValue = dt.Rows[0]["CustType"].ToString();
+                    cmbGroup.SelectedValue = Convert.ToInt32(dt.Rows[0]["CustType"]);
                     cmbGroup_Leave(null, null);
         
                     txtCode.Text = dt.Rows[0]["Code"].ToString();
@@ -271,7 +271,7 @@ namespace FentaNia.LanvaRio
                     cmbCity.SelectedValue = dt.Rows[0]["City"].ToString();
                     txtPin.Text = dt.Rows[0]["PinCode"].ToString();
                     txtCode.Text = dt.Rows[0]["Code"].ToString();
-                    cmbState.SelectedValue = dt.Rows[0]["StateID"].ToString();
+                    cmbState.SelectedValue = Convert.ToInt32(dt.Rows[0]["StateID"]);
                     txtRemarks.Text = dt.Rows[0]["ContactRemarks"].ToString();
                     // The flag columns are parsed as text, so "True" or "False" is expected. An
                     // empty or DBNull value makes Convert.ToBoolean throw, which ends the load in
@@ -279,14 +279,14 @@ namespace FentaNia.LanvaRio
                     chkIsActive.Checked = Convert.ToBoolean( dt.Rows[0]["IsActive"].ToString());
                     txtGSTIN.Text = dt.Rows[0]["GSTIN"].ToString();
                     txtPAN.Text = dt.Rows[0]["PANNo"].ToString();
-                    cmbTdsType.SelectedValue=dt.Rows[0]["TDSID"].ToString();
-                    cmbTdsAc.SelectedValue = dt.Rows[0]["TDSAccID"].ToString();
+                    cmbTdsType.SelectedValue=Convert.ToInt64(dt.Rows[0]["TDSID"]);
+                    cmbTdsAc.SelectedValue = Convert.ToInt64(dt.Rows[0]["TDSAccID"]);
                     txtTdsPercent.Text = dt.Rows[0]["TdsPer"].ToString();
                     txtCreditLimit .Text= dt.Rows[0]["CreditLimit"].ToString();
                     txtCreditDays.Text = dt.Rows[0]["CreditDays"].ToString();
                     txtRateOfInt.Text = dt.Rows[0]["ROI"].ToString();
                     cmbRatePerOfInt.SelectedText  = Convert.ToString( ds.Tables[0].Rows[0]["ROIPer"]);
-                    cmbTransporter.SelectedValue = dt.Rows[0]["TranspoterID"].ToString();
+                    cmbTransporter.SelectedValue = Convert.ToInt64(dt.Rows[0]["TranspoterID"]);
                     txtParcelRate.Text = dt.Rows[0]["ParcelExp"].ToString();
                     // ParcelRatePer and PaymodeID are stored as combo positions, so the item order
                     // in those combos must match the stored numbers.
@@ -344,7 +344,7 @@ namespace FentaNia.LanvaRio
                     // load stops.
                     dtpOpeningAmtDate.Value = Convert.ToDateTime(dt.Rows[0]["TransDate"]);
                     chkAddReminderAutomatically.Checked = Convert.ToBoolean(dt.Rows[0]["IsAutoAdd"]);
-                    cmbSalesmanName.SelectedValue = dt.Rows[0]["SalesmanID"].ToString();
+                    cmbSalesmanName.SelectedValue = Convert.ToInt64(dt.Rows[0]["SalesmanID"]);
 
                     txtsalesmanComm.Text = dt.Rows[0]["CommPer"].ToString();
                     txtAftersaleAmt.Text = dt.Rows[0]["AfterSalesAmount"].ToString();
@@ -359,7 +359,7 @@ namespace FentaNia.LanvaRio
                     txtExtra7.Text = dt.Rows[0]["Extra7"].ToString();
                     
 
-                    cmbPriceList.SelectedValue = Convert.ToInt32(ds.Tables[0].Rows[0]["PriceListID"]);
+                    cmbPriceList.SelectedValue = Convert.ToInt64(ds.Tables[0].Rows[0]["PriceListID"]);
                     txtDiscount.Text = dt.Rows[0]["CustDisc"].ToString();
                     txtSaleMargin.Text = dt.Rows[0]["SRMargin"].ToString();
                     // User Mapping
@@ -858,7 +858,7 @@ namespace FentaNia.LanvaRio
                         // The combo is refilled before selecting, so a newly added list is present
                         // when SelectedValue is set.
                         ComboUtils.FillComboBox(cmbPriceList, new PriceList().GetPriceList(1, GV.CompanyID), true, "PriceListName", "PriceListID");
-                        cmbPriceList.SelectedValue = obj.ID;
+                        cmbPriceList.SelectedValue = Convert.ToInt64(obj.ID);
                     }
                 }
                 else
@@ -869,7 +869,7 @@ namespace FentaNia.LanvaRio
                     if (obj.ID > 0)
                     {
                         ComboUtils.FillComboBox(cmbPriceList, new PriceList().GetPriceList(1, GV.CompanyID), true, "PriceListName", "PriceListID");
-                        cmbPriceList.SelectedValue = obj.ID;
+                        cmbPriceList.SelectedValue = Convert.ToInt64(obj.ID);
                     }
                 }
             }

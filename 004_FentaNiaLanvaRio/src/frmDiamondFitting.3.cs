@@ -289,7 +289,7 @@ namespace FentaNia.LanvaRio
                     txtNarration.Text = dt.Rows[0]["Note"].ToString();
                     cmbLotNo.SelectedValue = Convert.ToInt64(dt.Rows[0]["MainProcessLotID"]);
                     cmbItemNameR.SelectedValue = Convert.ToInt64(dt.Rows[0]["ReturnItemID"]);
-                    cmbStatus.SelectedValue = Convert.ToInt64(dt.Rows[0]["StatusID"]);
+                    cmbStatus.SelectedValue = Convert.ToInt32(dt.Rows[0]["StatusID"]);
                     cmbAmountPer.SelectedIndex = Convert.ToInt32(dt.Rows[0]["AmountPer"].ToString());
                     chkReceived_CheckedChanged(null, null);
                 }

@@ -111,7 +111,7 @@ namespace FentaNia.LanvaRio
                         txtNet.Text = NumChecking.GetFormattedValue(dtIssue.Rows[e.RowIndex]["NetWt"], WtDecimal == "0" ? 0 : 3);
                         txtBag.Text = NumChecking.GetFormattedValue(dtIssue.Rows[e.RowIndex]["BagWt"], WtDecimal == "0" ? 0 : 3);
                         txtPcs.Text = dtIssue.Rows[e.RowIndex]["Qty"].ToString();
-                        cmbUnit.SelectedValue = Convert.ToInt64(dtIssue.Rows[e.RowIndex]["UnitID"]);
+                        cmbUnit.SelectedValue = Convert.ToInt32(dtIssue.Rows[e.RowIndex]["UnitID"]);
                         txtDiaWt.Text = dtIssue.Rows[e.RowIndex]["DiamWt"].ToString();
                         txtHiddenDiamPiece.Text = dtIssue.Rows[e.RowIndex]["DiamPc"].ToString();
                         txtRemarks.Text = dtIssue.Rows[e.RowIndex]["Remarks"].ToString();

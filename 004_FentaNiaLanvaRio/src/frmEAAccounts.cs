@@ -311,9 +311,9 @@ namespace FentaNia.LanvaRio
             txtEmail.Text = dtAccountRecord.Rows[0]["Email"].ToString();
             txtGSTIN.Text = dtAccountRecord.Rows[0]["VATNo"].ToString();
             txtPANNo.Text = dtAccountRecord.Rows[0]["PANNo"].ToString();
-            cmbTDS.SelectedValue = dtAccountRecord.Rows[0]["TDSID"].ToString();
+            cmbTDS.SelectedValue = Convert.ToInt64(dtAccountRecord.Rows[0]["TDSID"]);
             txtTDSPer.Text = dtAccountRecord.Rows[0]["TDSPer"].ToString();
-            cmbTDSAcount.SelectedValue = dtAccountRecord.Rows[0]["TDSAccID"].ToString();
+            cmbTDSAcount.SelectedValue = Convert.ToInt32(dtAccountRecord.Rows[0]["TDSAccID"]);
             cmbUnderGroup.SelectedValue = Convert.ToInt32(dtAccountRecord.Rows[0]["GroupID"].ToString() == "" ? "0" : dtAccountRecord.Rows[0]["GroupID"]);
             cmbTaxType.SelectedIndex = Convert.ToInt32(dtAccountRecord.Rows[0]["TaxTypeID"].ToString() == "" ? "0" : dtAccountRecord.Rows[0]["TaxTypeID"]);
             
@@ -975,7 +975,7 @@ namespace FentaNia.LanvaRio
             {
                 string filstr = "TDSID=" + Convert.ToInt32(cmbTDS.SelectedValue);
                 DataRow[] dr = dtTDS.Select(filstr);
-                cmbTDSAcount.SelectedValue = Convert.ToInt64(dr[0]["TDSAcID"]);
+                cmbTDSAcount.SelectedValue = Convert.ToInt32(dr[0]["TDSAcID"]);
                 txtTDSPer.Text = dr[0]["TDSPer"].ToString();
             }
         }

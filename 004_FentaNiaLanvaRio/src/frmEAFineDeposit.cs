@@ -257,7 +257,7 @@ namespace FentaNia.LanvaRio
 
             txtDepositNo.Text = dtDetail.Rows[0]["DepositNo"].ToString();
             dtpDate.Value = Convert.ToDateTime(dtDetail.Rows[0]["DepositDate"]);
-            cmbName.SelectedValue = Convert.ToInt64(dtDetail.Rows[0]["AccountID"]);
+            cmbName.SelectedValue = Convert.ToInt32(dtDetail.Rows[0]["AccountID"]);
             cmbRetItem.SelectedValue = Convert.ToInt64(dtDetail.Rows[0]["RetItemID"]);
             txtNarration.Text = dtDetail.Rows[0]["Narration"].ToString();
             CalculateTotal();

@@ -214,7 +214,7 @@ namespace FentaNia.LanvaRio
             dtpVoucherDate.Value = Convert.ToDateTime(ds.Tables[0].Rows[0]["IntVoucherDate"]);
             dtpFromDate.Value = Convert.ToDateTime(ds.Tables[0].Rows[0]["FromDate"]);
             dtpUpToDate.Value = Convert.ToDateTime(ds.Tables[0].Rows[0]["ToDate"]);
-            cmbAccount.SelectedValue = Convert.ToInt64(ds.Tables[0].Rows[0]["ACCOUNTID"]);
+            cmbAccount.SelectedValue = Convert.ToInt32(ds.Tables[0].Rows[0]["ACCOUNTID"]);
             txtRateofInterest.Text = ds.Tables[0].Rows[0]["ROI"].ToString();
             txtNarration.Text = ds.Tables[0].Rows[0]["Narration"].ToString();
             txtAmount.Text = ds.Tables[0].Rows[0]["TotIntAmt"].ToString();

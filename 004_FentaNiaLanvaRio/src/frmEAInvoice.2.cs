@@ -163,7 +163,7 @@ namespace FentaNia.LanvaRio
             txtNarration.Text = dtMain.Rows[0]["Narration"].ToString();
             cmbMode.Text = dtMain.Rows[0]["Mode"].ToString();
             cmbTransporter.Text = dtMain.Rows[0]["Transporter"].ToString();
-            cmbPlaceOfSup.SelectedValue = dtMain.Rows[0]["PlaceOfSupplyID"].ToString();
+            cmbPlaceOfSup.SelectedValue = Convert.ToInt32(dtMain.Rows[0]["PlaceOfSupplyID"]);
             txtVehicleNo.Text = dtMain.Rows[0]["VehicleNo"].ToString();
             txtLRNo.Text = dtMain.Rows[0]["LRNo"].ToString();
             if (Convert.ToInt32(dtMain.Rows[0]["ByAcType"]) == 0)

@@ -328,7 +328,7 @@ namespace FentaNia.LanvaRio
                         this.txtVatTin.Text = dtAccountDetails.Rows[0]["VATNo"].ToString();
                         this.txtCstTin.Text = dtAccountDetails.Rows[0]["PANNo"].ToString();
                         this.txtAddress.Text = dtAccountDetails.Rows[0]["Address"].ToString();
-                        this.cmbPlaceOfSup.SelectedValue = dtAccountDetails.Rows[0]["STATEID"].ToString();
+                        this.cmbPlaceOfSup.SelectedValue = Convert.ToInt32(dtAccountDetails.Rows[0]["STATEID"]);
                         string strAccState = dtAccountDetails.Rows[0]["STATENAME"].ToString();
                         GetTaxIDAndTaxAccID(strAccState);
                         this.rbOnAcc.Checked = true;

@@ -262,7 +262,7 @@ namespace FentaNia.LanvaRio
             txtValue.Text = dtblItem.Rows[0]["StockValue"].ToString() == "" ? "0" : dtblItem.Rows[0]["StockValue"].ToString();
             txtNet.Text = dtblItem.Rows[0]["NetWt"].ToString()==""?"0":dtblItem.Rows[0]["NetWt"].ToString();
             txtFine.Text = dtblItem.Rows[0]["Fine"].ToString() == "" ? "0" : dtblItem.Rows[0]["Fine"].ToString();
-            cmbTax.SelectedValue = dtblItem.Rows[0]["TaxID"].ToString();
+            cmbTax.SelectedValue = Convert.ToInt32(dtblItem.Rows[0]["TaxID"]);
             ChkStockMaintanance.Checked = Convert.ToBoolean(dtblItem.Rows[0]["StockMaintenance"]);
             chkIsActive.Checked = Convert.ToBoolean(dtblItem.Rows[0]["IsActive"]);
             dtpDate.Value = dtblItem.Rows[0]["Date"].ToString() == "" ? GV.FinStartDate : Convert.ToDateTime(dtblItem.Rows[0]["Date"]);
@@ -897,8 +897,8 @@ namespace FentaNia.LanvaRio
             {
                 if (Convert.ToInt64(cmbCategory.SelectedValue)==(long)GV.EumItemCategory.Silver || Convert.ToInt64(cmbCategory.SelectedValue) == (long)GV.EumItemCategory.Silver_Stone)
                 {
-                    cmbLaborRsUnit.SelectedValue =(long) GV.EumMeasureUnit.Pcs;
-                    cmbPurLabourRsUnit.SelectedValue = (long)GV.EumMeasureUnit.Pcs;
+                    cmbLaborRsUnit.SelectedValue =(int) GV.EumMeasureUnit.Pcs;
+                    cmbPurLabourRsUnit.SelectedValue = (int)GV.EumMeasureUnit.Pcs;
                 }
             }
         }
@@ -909,8 +909,8 @@ namespace FentaNia.LanvaRio
             {
                 if (Convert.ToInt64(cmbCategory.SelectedValue) == (long)GV.EumItemCategory.Silver || Convert.ToInt64(cmbCategory.SelectedValue) == (long)GV.EumItemCategory.Silver_Stone)
                 {
-                    cmbLaborRsUnit.SelectedValue = (long)GV.EumMeasureUnit.Pcs;
-                    cmbPurLabourRsUnit.SelectedValue = (long)GV.EumMeasureUnit.Pcs;
+                    cmbLaborRsUnit.SelectedValue = (int)GV.EumMeasureUnit.Pcs;
+                    cmbPurLabourRsUnit.SelectedValue = (int)GV.EumMeasureUnit.Pcs;
                 }
             }
         }

@@ -56,7 +56,7 @@ namespace FentaNia.LanvaRio
                 FillComboBoxes();
                 if (PopupAccID != 0)
                 {
-                    cmbTaxSearch.SelectedValue = PopupAccID.ToString();
+                    cmbTaxSearch.SelectedValue = PopupAccID;
                     cmbTaxSearch.Enabled = false;
                 }
                 FormNavigation.EnableEditing(this, false, ButtonUserRights);

@@ -397,7 +397,7 @@ namespace FentaNia.LanvaRio
             ds = objVou.GetVoucherByID(ID,GV.CompanyID);
 
             // The voucher must exist, because a missing header row makes Rows[0] throw.
-            cmbOnAccount.SelectedValue = Convert.ToInt32(ds.Tables[0].Rows[0]["OnACCOUNTID"]);
+            cmbOnAccount.SelectedValue = Convert.ToInt64(ds.Tables[0].Rows[0]["OnACCOUNTID"]);
             chkCompooundInt .Checked  = Convert.ToBoolean(ds.Tables[0].Rows[0]["CompoundInterest"]);
             txtVoucherNo.Text = ds.Tables[0].Rows[0]["IntVoucherNo"].ToString();
             dtpVoucherDate.Value = Convert.ToDateTime(ds.Tables[0].Rows[0]["IntVoucherDate"]);
@@ -831,7 +831,7 @@ namespace FentaNia.LanvaRio
                     {
                         // Proposes the on-account from the header row and sets the narration to
                         // the account name and rate, such as "name @12.00.".
-                        cmbOnAccount.SelectedValue = dtl.Rows[0]["TDSCustID"].ToString();
+                        cmbOnAccount.SelectedValue = Convert.ToInt64(dtl.Rows[0]["TDSCustID"]);
                         txtNarration.Text = cmbAccount.Text + " @" + txtRateofInterest.Text + ".";
                     }
                     // Recalculation runs after the rows and rate are in place. The last-balance

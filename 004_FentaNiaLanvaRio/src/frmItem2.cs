@@ -423,7 +423,7 @@ namespace FentaNia.LanvaRio
                     txtItemName.Text = dt1.Rows[0]["ItemName"].ToString();
                     txtItemCode.Text = dt1.Rows[0]["ItemCode"].ToString();
                     cmbItemType.SelectedValue = Convert.ToInt64(dt1.Rows[0]["ItemTypeID"]);
-                    cmbSupplierID.SelectedValue = dt1.Rows[0]["SupplierID"].ToString();
+                    cmbSupplierID.SelectedValue = Convert.ToInt64(dt1.Rows[0]["SupplierID"]);
                     txtBarcode.Text = dt1.Rows[0]["Barcode"].ToString();
                     chkIsActive.Checked = Convert.ToBoolean(dt1.Rows[0]["IsActive"]);
                     this.txtProfit.Text = dt1.Rows[0]["Profit"].ToString();
@@ -486,7 +486,7 @@ namespace FentaNia.LanvaRio
                     this.cmbSalePer.SelectedValue = Convert.ToInt32(dt1.Rows[0]["SalePer"]);
 
 
-                    cmbStockUnit.SelectedValue = Convert.ToInt64(dt1.Rows[0]["StockUnitID"]);
+                    cmbStockUnit.SelectedValue = Convert.ToInt32(dt1.Rows[0]["StockUnitID"]);
                     cmbStockType.SelectedIndex = Convert.ToInt32(dt1.Rows[0]["StockTypeID"]);
 
                     cmbMinRate.SelectedIndex = Convert.ToInt32(dt1.Rows[0]["MinRatePer"]);
@@ -497,11 +497,11 @@ namespace FentaNia.LanvaRio
                     txtAmt.Text = dt1.Rows[0]["Value"].ToString();
                     this.dtpOpeningDt.Value = Convert.ToDateTime(dt1.Rows[0]["Date"]);
 
-                    this.cmbLocation.SelectedValue = Convert.ToInt32(dt1.Rows[0]["LocationID"].ToString());
+                    this.cmbLocation.SelectedValue = Convert.ToInt64(dt1.Rows[0]["LocationID"].ToString());
                     txtMinimumStock.Text = dt1.Rows[0]["MinStock"].ToString();
-                    cmbMinStock.SelectedValue = Convert.ToInt64(dt1.Rows[0]["MinStockPer"]);
+                    cmbMinStock.SelectedValue = Convert.ToInt32(dt1.Rows[0]["MinStockPer"]);
                     txtMaximumStock.Text = dt1.Rows[0]["MaxStock"].ToString();
-                    cmbMaxStock.SelectedValue = Convert.ToInt64(dt1.Rows[0]["MaxStockPer"]);
+                    cmbMaxStock.SelectedValue = Convert.ToInt32(dt1.Rows[0]["MaxStockPer"]);
                     txtMinRate.Text = dt1.Rows[0]["MinRate"].ToString();
 
                     if (GV.IsDisplayRateWithThreeDigit)
@@ -527,7 +527,7 @@ namespace FentaNia.LanvaRio
 
 
 
-                    CmbOpeningQty.SelectedValue = Convert.ToInt64(dt1.Rows[0]["CoStUnitID"]);
+                    CmbOpeningQty.SelectedValue = Convert.ToInt32(dt1.Rows[0]["CoStUnitID"]);
                     txtExtraField1.Text = dt1.Rows[0]["ExtraField1"].ToString();
                     txtExtraField2.Text = dt1.Rows[0]["ExtraField2"].ToString();
                     txtExtraField3.Text = dt1.Rows[0]["ExtraField3"].ToString();

@@ -268,7 +268,7 @@ namespace FentaNia.LanvaRio
             if (dt.Rows.Count > 0)
             {
                 txtCatagoryName.Text = dt.Rows[0]["ItemTypeName"].ToString();
-                cmbCategoryType.SelectedValue = dt.Rows[0]["ParentItemTypeID"].ToString();
+                cmbCategoryType.SelectedValue = Convert.ToInt64(dt.Rows[0]["ParentItemTypeID"]);
                 chkIsActive.Checked = Convert.ToBoolean(dt.Rows[0]["IsActive"]);
             }
 

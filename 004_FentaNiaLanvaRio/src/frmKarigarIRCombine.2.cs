@@ -325,7 +325,7 @@ namespace FentaNia.LanvaRio
             dtpDate.Value = Convert.ToDateTime(dt.Rows[0]["KarigarIRDate"]);
             if (Convert.ToInt64(dt.Rows[0]["ProcID"]) > 0)
             {
-                cmbProcess.SelectedValue = Convert.ToInt64(dt.Rows[0]["ProcID"]);
+                cmbProcess.SelectedValue = Convert.ToInt32(dt.Rows[0]["ProcID"]);
                 cmbProcess_Leave(null, null);
             }
             cmbKarigar.SelectedValue = Convert.ToInt64(dt.Rows[0]["CustID"]);

@@ -461,7 +461,7 @@ namespace FentaNia.LanvaRio
                     {
                         txtLabor.Text = FentaNiaLib.Utilities.NumChecking.GetFormattedValue(Convert.ToDecimal(grdDetailsUdhar.CurrentRow.Cells["gcLaborU"].Value), GV.LabourDigit == "0.000" ? 3 : GV.LabourDigit == "0.00" ? 2 : (GV.LabourDigit == "0.0" ? 1 : 0));
                     }
-                    cmbLabourPer.SelectedValue = Convert.ToInt64(grdDetailsUdhar.CurrentRow.Cells["gcLaborPerIDU"].Value.ToString());
+                    cmbLabourPer.SelectedValue = Convert.ToInt32(grdDetailsUdhar.CurrentRow.Cells["gcLaborPerIDU"].Value.ToString());
                     txtAmount.Text = FentaNiaLib.Utilities.NumChecking.GetFormattedValue(Convert.ToDecimal(grdDetailsUdhar.CurrentRow.Cells["gcAmountU"].Value), 2);
                     txtStockValue.Text = FentaNiaLib.Utilities.NumChecking.GetFormattedValue(Convert.ToDecimal(grdDetailsUdhar.CurrentRow.Cells["gcStockValueU"].Value), 3);
                     txtRemark.Text = grdDetailsUdhar.CurrentRow.Cells["gcRemarksU"].Value.ToString();
@@ -569,7 +569,7 @@ namespace FentaNia.LanvaRio
                         txtLabor.Text = FentaNiaLib.Utilities.NumChecking.GetFormattedValue(Convert.ToDecimal(grdDetailsJama.CurrentRow.Cells["gcLaborJ"].Value), (GV.LabourDigit == "0.000" ? 3 : GV.LabourDigit == "0.00" ? 2 : (GV.LabourDigit == "0.0" ? 1 : 0)));
 
                     }
-                    cmbLabourPer.SelectedValue = Convert.ToInt64(grdDetailsJama.CurrentRow.Cells["gcLaborPerIDJ"].Value.ToString());
+                    cmbLabourPer.SelectedValue = Convert.ToInt32(grdDetailsJama.CurrentRow.Cells["gcLaborPerIDJ"].Value.ToString());
                     txtAmount.Text = FentaNiaLib.Utilities.NumChecking.GetFormattedValue(Convert.ToDecimal(grdDetailsJama.CurrentRow.Cells["gcAmountJ"].Value), 2);
                     txtStockValue.Text = FentaNiaLib.Utilities.NumChecking.GetFormattedValue(Convert.ToDecimal(grdDetailsJama.CurrentRow.Cells["gcStockValueJ"].Value), 3);
                     txtRemark.Text = grdDetailsJama.CurrentRow.Cells["gcRemarksJ"].Value.ToString();

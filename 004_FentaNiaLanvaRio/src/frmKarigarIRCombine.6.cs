@@ -316,7 +316,7 @@ namespace FentaNia.LanvaRio
                     if (dt.Rows.Count > 0)
                     {
                         txtLotNo.Text = dt.Rows[0]["LotNo"].ToString();
-                        cmbItemNameNewLot.SelectedValue = dt.Rows[0]["ItemID"].ToString();
+                        cmbItemNameNewLot.SelectedValue = Convert.ToInt64(dt.Rows[0]["ItemID"]);
                         txtWeightLotNew.Text = dt.Rows[0]["Weight"].ToString();
                     }
                 }
@@ -368,7 +368,7 @@ namespace FentaNia.LanvaRio
             DataTable dt = new LotSeries().GetLotByLotID(Convert.ToInt64(cmbLotNo.SelectedIndex < 0 ? 0 : cmbLotNo.SelectedValue));
             if (dt.Rows.Count > 0)
             {
-                cmbItemNameNewLot.SelectedValue = dt.Rows[0]["ItemID"].ToString();
+                cmbItemNameNewLot.SelectedValue = Convert.ToInt64(dt.Rows[0]["ItemID"]);
                 txtWeightLotNew.Text = dt.Rows[0]["Weight"].ToString();
                 txtQtyLotNew.Text = dt.Rows[0]["LotQty"].ToString();
             }

@@ -358,7 +358,7 @@ namespace FentaNia.LanvaRio
                             txtQty.Text = NumChecking.GetFormattedValue(Convert.ToDecimal(OntheFlydtIssue.Rows[a]["Qty"]), 0);
                             cmbUnit.SelectedValue = Convert.ToInt32(OntheFlydtIssue.Rows[a]["UnitID"]);
                             txtLabor.Text = NumChecking.GetFormattedValue(Convert.ToDecimal(OntheFlydtIssue.Rows[a]["Labor"]), 3);
-                            cmbLabourPer.SelectedValue = Convert.ToInt64(OntheFlydtIssue.Rows[a]["LaborPerID"]);
+                            cmbLabourPer.SelectedValue = Convert.ToInt32(OntheFlydtIssue.Rows[a]["LaborPerID"]);
                             txtAmount.Text = NumChecking.GetFormattedValue(Convert.ToDecimal(OntheFlydtIssue.Rows[a]["Amount"]), 0);
                             txtRemark.Text = OntheFlydtIssue.Rows[a]["Remarks"].ToString();
                             BagInfo = OntheFlydtIssue.Rows[a]["BagInfo"].ToString();

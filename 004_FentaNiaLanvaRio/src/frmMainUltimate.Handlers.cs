@@ -462,7 +462,7 @@ namespace FentaNia.LanvaRio
         // as frmMainPro
         private void grdAccountSearch_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
-            this.cmbAccountName.SelectedValue = Convert.ToInt32(grdAccountSearch.CurrentRow.Cells["gcAccountID"].Value.ToString());
+            this.cmbAccountName.SelectedValue = Convert.ToInt64(grdAccountSearch.CurrentRow.Cells["gcAccountID"].Value.ToString());
             this.cmbAccountName.Focus();
             pnlSearchAccount.Visible = false;
         }

@@ -154,8 +154,8 @@ namespace FentaNia.LanvaRio
             txtDueDays.Text = dtMain.Rows[0]["DueDays"].ToString();
 
             ComboUtils.FillComboBox(cmbLotNo, new FentaNia.BLL.LotSeries().GetProcessLotList(GV.CompanyID, Convert.ToInt64(dtMain.Rows[0]["RefLotID"].ToString()), 0), true, "LotNo", "LotID");
-            cmbLotNo.SelectedValue = dtMain.Rows[0]["RefLotID"].ToString();
-            cmbKarigar.SelectedValue = dtMain.Rows[0]["AccountID"].ToString();
+            cmbLotNo.SelectedValue = Convert.ToInt64(dtMain.Rows[0]["RefLotID"]);
+            cmbKarigar.SelectedValue = Convert.ToInt64(dtMain.Rows[0]["AccountID"]);
 
             txtRemarks.Text = dtMain.Rows[0]["Remarks"].ToString();
 
@@ -528,7 +528,7 @@ namespace FentaNia.LanvaRio
                 else if (e.Alt && e.KeyCode == Keys.R)
                 {
                     btnAddI_Click(sender, e);
-                    cmbItemNameI.SelectedValue = grdIssueDetails.Rows[grdIssueDetails.RowCount - 1].Cells["gcItemId"].Value.ToString();
+                    cmbItemNameI.SelectedValue = Convert.ToInt64(grdIssueDetails.Rows[grdIssueDetails.RowCount - 1].Cells["gcItemId"].Value);
                 }
             }
         }

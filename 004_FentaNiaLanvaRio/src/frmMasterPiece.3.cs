@@ -790,7 +790,7 @@ namespace FentaNia.LanvaRio
                         {
                             cmbSglDblI.SelectedIndex = SglDbl;
                         }
-                        cmbItemNameI.SelectedValue = grdIssueDetails.CurrentRow.Cells["gcItemIDI"].Value.ToString();
+                        cmbItemNameI.SelectedValue = Convert.ToInt64(grdIssueDetails.CurrentRow.Cells["gcItemIDI"].Value);
                         txtItemIDI.Text = grdIssueDetails.CurrentRow.Cells["gcItemIDI"].Value.ToString();
                         dtpDateI.Value = Convert.ToDateTime(grdIssueDetails.CurrentRow.Cells["gcIRDateI"].Value);
                         txtDieI.Text = NumChecking.GetFormattedValue(grdIssueDetails.CurrentRow.Cells["gcDieQtyI"].Value, WtDecimal == "0" ? 0 : 3);

@@ -68,7 +68,7 @@ namespace FentaNia.LanvaRio
                         // WtDecimal acts as the weight format string here; when it equals "0",
                         // values are formatted with no decimals, otherwise with three.
                         dtpDateR.Value = Convert.ToDateTime(grdReturnDetails.CurrentRow.Cells["gcIRDateR"].Value);
-                        cmbItemNameR.SelectedValue = grdReturnDetails.CurrentRow.Cells["gcItemIDR"].Value.ToString();
+                        cmbItemNameR.SelectedValue = Convert.ToInt64(grdReturnDetails.CurrentRow.Cells["gcItemIDR"].Value);
                         cmbSglDblR.Text = NumChecking.GetFormattedValue(grdReturnDetails.CurrentRow.Cells["gcSglDblR"].Value, (WtDecimal == "0" ? 0 : 3));
                         txtDieR.Text = NumChecking.GetFormattedValue(grdReturnDetails.CurrentRow.Cells["gcDieQtyR"].Value, (WtDecimal == "0" ? 0 : 3));
                         txtRateR.Text = NumChecking.GetFormattedValue(grdReturnDetails.CurrentRow.Cells["gcRateR"].Value, (WtDecimal == "0.000" ? 0 : 3));
@@ -681,7 +681,7 @@ namespace FentaNia.LanvaRio
                     if (_dtLot.Rows.Count > 0)
                     {
                         txtLotNo.Text = _dtLot.Rows[0]["LotNo"].ToString();
-                        cmbItemNameNewLot.SelectedValue = _dtLot.Rows[0]["ItemID"].ToString(); ;
+                        cmbItemNameNewLot.SelectedValue = Convert.ToInt64(_dtLot.Rows[0]["ItemID"]); ;
                         txtWeightLotNew.Text = _dtLot.Rows[0]["Weight"].ToString();
                     }
                 }

@@ -1121,9 +1121,9 @@ namespace FentaNia.LanvaRio
                     // Setting cmbItemIn here does not raise its Leave event, so the lot list is
                     // not reloaded. cmbItemStock is matched against whatever list it already
                     // holds.
-                    cmbItemIn.SelectedValue = Convert.ToInt32(dtDetailsIssue.Rows[EditRowID]["ItemID"]);
+                    cmbItemIn.SelectedValue = Convert.ToInt64(dtDetailsIssue.Rows[EditRowID]["ItemID"]);
 
-                    cmbItemStock.SelectedValue = Convert.ToInt32(dtDetailsIssue.Rows[EditRowID]["ISID"]);
+                    cmbItemStock.SelectedValue = Convert.ToInt64(dtDetailsIssue.Rows[EditRowID]["ISID"]);
 
                     txtGross.Text = dtDetailsIssue.Rows[EditRowID]["Gross"].ToString().Trim() == "" ? "0" : dtDetailsIssue.Rows[EditRowID]["Gross"].ToString().Trim();
                     txtLess.Text = dtDetailsIssue.Rows[EditRowID]["Less"].ToString().Trim() == "" ? "0" : dtDetailsIssue.Rows[EditRowID]["Less"].ToString().Trim();
@@ -1390,7 +1390,7 @@ namespace FentaNia.LanvaRio
 
                     // Only the item and the numeric fields are restored. The unit combos keep
                     // their current selection and are written back on the next return add.
-                    cmbItemOut.SelectedValue = Convert.ToInt32(dtDetailsReturn.Rows[EditReturnRowID]["ItemID"]);
+                    cmbItemOut.SelectedValue = Convert.ToInt64(dtDetailsReturn.Rows[EditReturnRowID]["ItemID"]);
 
                     txtRetGross.Text = dtDetailsReturn.Rows[EditReturnRowID]["Gross"].ToString().Trim() == "" ? "0" : dtDetailsReturn.Rows[EditReturnRowID]["Gross"].ToString().Trim();
                     txtRetLess.Text = dtDetailsReturn.Rows[EditReturnRowID]["Less"].ToString().Trim() == "" ? "0" : dtDetailsReturn.Rows[EditReturnRowID]["Less"].ToString().Trim();

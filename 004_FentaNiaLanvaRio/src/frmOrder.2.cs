@@ -211,11 +211,11 @@ namespace FentaNia.LanvaRio
                 grdDetails.Columns["gcImage"].DisplayIndex = grdDetails.Columns.Count - 2;
             }
             txtNo.Text = DtSt.Tables[0].Rows[0]["OrderNo"].ToString();
-            cmbAccountType.SelectedValue = DtSt.Tables[0].Rows[0]["GroupID"].ToString();
+            cmbAccountType.SelectedValue = Convert.ToInt32(DtSt.Tables[0].Rows[0]["GroupID"]);
             // The account-type leave handler is run by hand after the group is set in code, and
             // before CustID is selected.
             cmbAccountType_Leave(null, null);
-            cmbName.SelectedValue = DtSt.Tables[0].Rows[0]["CustID"].ToString();
+            cmbName.SelectedValue = Convert.ToInt64(DtSt.Tables[0].Rows[0]["CustID"]);
             dtpDate.Value = Convert.ToDateTime(DtSt.Tables[0].Rows[0]["OrderDate"].ToString());
             txtRemarks.Text = DtSt.Tables[0].Rows[0]["Remarks"].ToString();
             txtAdtAmount.Text = DtSt.Tables[0].Rows[0]["AdvanceAmount"].ToString();

@@ -142,7 +142,7 @@ namespace FentaNia.LanvaRio
                 // the user's category choice is left alone.
                 if (GV.SelectCategoryFromItem && GV.CategoryAfterItemInBill)
                 {
-                    cmbCategory.SelectedValue = Convert.ToInt64(dtPriceList.Rows[0]["CatID"]);
+                    cmbCategory.SelectedValue = Convert.ToInt32(dtPriceList.Rows[0]["CatID"]);
                 }
                 cmbItemName.SelectedValue = Convert.ToInt64(dtPriceList.Rows[0]["ItemID"]);
                 // Without dimension entry all three are set to 1, so a later CalPack gives a pack

@@ -155,7 +155,7 @@ namespace FentaNia.LanvaRio
                             ComboUtils.FillComboBox(cmbItemNameI, DtMetal.Copy(), true, "MetalFrom", "ISID");
                         }
                         dtpDateI.Value = Convert.ToDateTime(grdIssue.CurrentRow.Cells["gcIRDateI"].Value);
-                        cmbItemNameI.SelectedValue = grdIssue.CurrentRow.Cells["gcISIDI"].Value.ToString();
+                        cmbItemNameI.SelectedValue = Convert.ToInt64(grdIssue.CurrentRow.Cells["gcISIDI"].Value);
                         txtItemIDI.Text = grdIssue.CurrentRow.Cells["gcItemIDI"].Value.ToString();
                         txtGrossI.Text = NumChecking.GetFormattedValue(grdIssue.CurrentRow.Cells["gcGrossI"].Value, WtDecimal == "0" ? 0 : 3);
                         txtBagWtI.Text = NumChecking.GetFormattedValue(grdIssue.CurrentRow.Cells["gcLessI"].Value, WtDecimal == "0" ? 0 : 0);

@@ -220,7 +220,7 @@ namespace FentaNia.LanvaRio
                         // back the same way.
                         cmbRecipeOn.SelectedIndex = Convert.ToInt32(DsProcessRecipe.Tables[1].Rows[i]["UnitID"].ToString());
                         cmbRecipeOnReturn.SelectedIndex = Convert.ToInt32(DsProcessRecipe.Tables[1].Rows[i]["UnitID"].ToString());
-                        cmbItemNameO.SelectedValue = DsProcessRecipe.Tables[1].Rows[i]["ItemID"].ToString();
+                        cmbItemNameO.SelectedValue = Convert.ToInt64(DsProcessRecipe.Tables[1].Rows[i]["ItemID"]);
                         // These editor fields must be filled before btnAddDetail_Click runs at the
                         // end of the loop, because that handler adds the line from the form's
                         // current values.

@@ -657,16 +657,16 @@ namespace FentaNia.LanvaRio
             // that lot. The selection is then made against this list, not the main lot list that
             // FillComboBoxes loaded.
             ComboUtils.FillComboBox(cmbLotNo, new LotSeries().GetProcessLotList(GV.CompanyID, Convert.ToInt64(dtMaster.Rows[0]["RefLotID"].ToString()), 0), true, "LotNo", "LotID");
-            cmbLotNo.SelectedValue = dtMaster.Rows[0]["RefLotID"].ToString();
+            cmbLotNo.SelectedValue = Convert.ToInt64(dtMaster.Rows[0]["RefLotID"]);
 
 
-            cmbKarigar.SelectedValue = dtMaster.Rows[0]["AccountID"].ToString();
+            cmbKarigar.SelectedValue = Convert.ToInt64(dtMaster.Rows[0]["AccountID"]);
             // Kasar weight uses the shared WtDecimal format string. Kasar pieces use "0", so a
             // stored 3.0 shows as 3.
             txtKasarWt.Text = Convert.ToDecimal(dtMaster.Rows[0]["KasarWt"]).ToString(WtDecimal);
             txtKasarQty.Text = Convert.ToDecimal(dtMaster.Rows[0]["KasarPcs"]).ToString("0");
 
-            cmbStatus.SelectedValue = dtMaster.Rows[0]["Status"].ToString();
+            cmbStatus.SelectedValue = Convert.ToInt32(dtMaster.Rows[0]["Status"]);
             txtRemarks.Text = dtMaster.Rows[0]["Remarks"].ToString();
 
             chkReturn.Checked = Convert.ToBoolean(dtMaster.Rows[0]["IsReturned"]);
@@ -1341,10 +1341,10 @@ namespace FentaNia.LanvaRio
                     if (dt.Rows.Count > 0)
                     {
                         txtLotNo.Text = dt.Rows[0]["LotNo"].ToString();
-                        cmbItemNameNewLot.SelectedValue = dt.Rows[0]["ItemID"].ToString();
+                        cmbItemNameNewLot.SelectedValue = Convert.ToInt64(dt.Rows[0]["ItemID"]);
                         txtWeightLotNew.Text = dt.Rows[0]["Weight"].ToString();
 
-                        cmbItemNameLot.SelectedValue = dt.Rows[0]["ItemID"].ToString();
+                        cmbItemNameLot.SelectedValue = Convert.ToInt64(dt.Rows[0]["ItemID"]);
                         txtQtyLotNew.Text = dt.Rows[0]["LotQty"].ToString();
                     }
                 }
@@ -2469,11 +2469,11 @@ namespace FentaNia.LanvaRio
                     }
                     else
                     {
-                        cmbMLItemName.SelectedValue = dtMulLabour.Rows[e.RowIndex]["ItemID"].ToString();
+                        cmbMLItemName.SelectedValue = Convert.ToInt64(dtMulLabour.Rows[e.RowIndex]["ItemID"]);
                         txtMLQty.Text = dtMulLabour.Rows[e.RowIndex]["Qty"].ToString();
                         txtMLPoint.Text = dtMulLabour.Rows[e.RowIndex]["Point"].ToString();
                         txtMLRate.Text = dtMulLabour.Rows[e.RowIndex]["Rate"].ToString();
-                        cmbMLPer.SelectedValue = dtMulLabour.Rows[e.RowIndex]["PerID"].ToString();
+                        cmbMLPer.SelectedValue = Convert.ToInt32(dtMulLabour.Rows[e.RowIndex]["PerID"]);
                         txtMLAmount.Text = dtMulLabour.Rows[e.RowIndex]["Amount"].ToString();
                         IsEditDetailsMulLabour = true;
                         MulLabourIndex = e.RowIndex;
@@ -2720,12 +2720,12 @@ namespace FentaNia.LanvaRio
                         cmbTypeR.SelectedIndex = Convert.ToInt32(grdReturn.CurrentRow.Cells["gcRetTypeIDR"].Value.ToString());
                         if (cmbTypeR.SelectedIndex == 3)
                         {
-                            cmbItemNameR.SelectedValue = grdReturn.CurrentRow.Cells["gcISIDR"].Value.ToString();
+                            cmbItemNameR.SelectedValue = Convert.ToInt64(grdReturn.CurrentRow.Cells["gcISIDR"].Value);
                             txtItemIDR.Text = grdReturn.CurrentRow.Cells["gcItemIDR"].Value.ToString();
                         }
                         else
                         {
-                            cmbItemNameR.SelectedValue = grdReturn.CurrentRow.Cells["gcItemIDR"].Value.ToString();
+                            cmbItemNameR.SelectedValue = Convert.ToInt64(grdReturn.CurrentRow.Cells["gcItemIDR"].Value);
                             txtItemIDR.Text = "0";
                         }
                         cmbItemNameR_Leave(null, null);
@@ -3494,8 +3494,8 @@ namespace FentaNia.LanvaRio
             DataTable dt = new BLL.LotSeries().GetLotByLotID(Convert.ToInt64(cmbLotNo.SelectedIndex < 0 ? 0 : cmbLotNo.SelectedValue));
             if (dt.Rows.Count > 0)
             {
-                cmbItemNameLot.SelectedValue = dt.Rows[0]["ItemID"].ToString();
-                cmbItemNameNewLot.SelectedValue = dt.Rows[0]["ItemID"].ToString();
+                cmbItemNameLot.SelectedValue = Convert.ToInt64(dt.Rows[0]["ItemID"]);
+                cmbItemNameNewLot.SelectedValue = Convert.ToInt64(dt.Rows[0]["ItemID"]);
                 txtWeightLotNew.Text = dt.Rows[0]["Weight"].ToString();
                 txtQtyLotNew.Text = dt.Rows[0]["LotQty"].ToString();
                 DetailsByLotOrIssuedItem();                

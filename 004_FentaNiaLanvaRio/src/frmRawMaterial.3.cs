@@ -89,7 +89,7 @@ namespace FentaNia.LanvaRio
                     if (ValidateDetails())
                     {
                         btnAdd_Click(sender, e);
-                        cmbItemName.SelectedValue = grdDetails.Rows[grdDetails.RowCount - 1].Cells["gcItemNameID"].Value.ToString();
+                        cmbItemName.SelectedValue = Convert.ToInt64(grdDetails.Rows[grdDetails.RowCount - 1].Cells["gcItemNameID"].Value);
                         cmbMark.Focus();
                     }
                 }

@@ -608,7 +608,7 @@ namespace FentaNia.LanvaRio
         {
             if (ComboSelect == 1)
             {
-                cmbItemName.SelectedValue = Convert.ToInt32(grdItemSearch.CurrentRow.Cells["gcItemID"].Value.ToString());
+                cmbItemName.SelectedValue = Convert.ToInt64(grdItemSearch.CurrentRow.Cells["gcItemID"].Value.ToString());
                 cmbItemName.Focus();
                 pnlSearchItem.Visible = false;
             }

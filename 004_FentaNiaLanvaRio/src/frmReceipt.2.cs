@@ -151,7 +151,7 @@ namespace FentaNia.LanvaRio
             this.grdPayRec.DataSource = dtDetails;
             this.txtNo.Text = dt.Rows[0]["RecNo"].ToString();
             this.dtpDate.Value = Convert.ToDateTime(dt.Rows[0]["RecDt"]);
-            this.cmbName.SelectedValue = Convert.ToInt32(dt.Rows[0]["CustID"]);
+            this.cmbName.SelectedValue = Convert.ToInt64(dt.Rows[0]["CustID"]);
             BTRecID = Convert.ToInt64(dt.Rows[0]["BTRecID"]);
             if (GV.BranchEnabled)
             {
@@ -184,7 +184,7 @@ namespace FentaNia.LanvaRio
                 chkHavalo.Checked = true;
                 this.HavaloRecID = Convert.ToInt32(ds.Tables[0].Rows[0]["HavaloRecID"]);
                 cmbHavalo.Enabled = true;
-                cmbHavalo.SelectedValue = HavaloCustID;
+                cmbHavalo.SelectedValue = Convert.ToInt64(HavaloCustID);
             }
             else
             {

@@ -194,7 +194,7 @@ namespace FentaNia.LanvaRio
             }
             if (this.OntheFlyAdd == true)
             {
-                cmbName.SelectedValue = CustID;
+                cmbName.SelectedValue = Convert.ToInt64(CustID);
                 btnAddNew_Click(null, null);
             }
             btnWhatsapp.Visible = GV.WhatsAppInReminderAndDuelist;
@@ -341,7 +341,7 @@ namespace FentaNia.LanvaRio
             {
                 dtpReminderDate.Value = Convert.ToDateTime(data.Rows[0]["DoR"]);
                 txtNotes.Text = data.Rows[0]["Remarks"].ToString();
-                cmbName.SelectedValue = Convert.ToInt32(data.Rows[0]["CustID"]);
+                cmbName.SelectedValue = Convert.ToInt64(data.Rows[0]["CustID"]);
                 chkDone.Checked = Convert.ToBoolean(data.Rows[0]["IsDone"]);
                 FormNavigation.EnableEditing(this, true, ButtonUserRights);
                 // Editing is switched on for everyone, but Save stays disabled without the edit
@@ -426,7 +426,7 @@ namespace FentaNia.LanvaRio
 
             if (OntheFlyAdd == true)
             {
-                cmbName.SelectedValue = CustID;
+                cmbName.SelectedValue = Convert.ToInt64(CustID);
                 txtNotes.Focus();
             }
             cmbName.Focus();

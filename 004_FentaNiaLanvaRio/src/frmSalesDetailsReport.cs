@@ -746,7 +746,7 @@ namespace FentaNia.LanvaRio
             grdRegister.Top = grdSalesDetails.Top;
             // The row's CustID is set as the combo's selected value so the query below can read it
             // from there.
-            cmbNameSearch.SelectedValue = Convert.ToInt32(grdCustomerWiseDetails.CurrentRow.Cells["CustID"].Value.ToString());
+            cmbNameSearch.SelectedValue = Convert.ToInt64(grdCustomerWiseDetails.CurrentRow.Cells["CustID"].Value.ToString());
             ItemID = 0;
             // The pickers' full values are used, so after a month drill-down the range is the
             // single month set there.

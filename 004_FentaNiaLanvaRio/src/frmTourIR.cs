@@ -552,7 +552,7 @@ namespace FentaNia.LanvaRio
 						this.btnAdd_Click(sender, e);
 						// After the add, the combo is set back to the last grid row's item, so
 						// Alt+R can be repeated for the same item.
-						this.cmbItem.SelectedValue = this.dgvTourDetails.Rows[this.dgvTourDetails.RowCount - 1].Cells["gcItemId"].Value.ToString();
+						this.cmbItem.SelectedValue = Convert.ToInt64(this.dgvTourDetails.Rows[this.dgvTourDetails.RowCount - 1].Cells["gcItemId"].Value);
 					}
 				}
 			}
@@ -1118,7 +1118,7 @@ namespace FentaNia.LanvaRio
 						this.UpdateNew = 1;
 						this.selectedRow = e.RowIndex;
 						this.ID = Convert.ToInt64(this.Dts.Rows[e.RowIndex]["TIRDetailsID"].ToString());
-						this.cmbItem.SelectedValue = this.Dts.Rows[e.RowIndex]["ISID"].ToString();
+						this.cmbItem.SelectedValue = Convert.ToInt64(this.Dts.Rows[e.RowIndex]["ISID"]);
 						this.ItemID = Convert.ToInt64(this.Dts.Rows[e.RowIndex]["ItemID"]);
 						this.txtGross.Text = NumChecking.GetFormattedValue(this.Dts.Rows[e.RowIndex]["Gross"], (this.WtDecimal == "0") ? 0 : 3);
 						this.txtLess.Text = NumChecking.GetFormattedValue(this.Dts.Rows[e.RowIndex]["Less"], (this.WtDecimal == "0") ? 0 : 3);

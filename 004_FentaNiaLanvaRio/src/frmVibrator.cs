@@ -629,9 +629,9 @@ namespace FentaNia.LanvaRio
                 DataSet ds = new FentaNia.BLL.Vibrator().GetVibratorByID(ID, GV.RoundOffBase);
                 btnWhatsapp.Enabled = true;
                 txtVibratoreNo.Text = ds.Tables[0].Rows[0]["VibratoreNo"].ToString();
-                // Selected by the key's text; if the customer is missing from the list, no name is
+                // Selected by the customer's id; if the customer is missing from the list, no name is
                 // selected.
-                cmbName.SelectedValue = ds.Tables[0].Rows[0]["CustID"].ToString();
+                cmbName.SelectedValue = Convert.ToInt64(ds.Tables[0].Rows[0]["CustID"]);
                 dtpVibratoreDate.Value = Convert.ToDateTime(ds.Tables[0].Rows[0]["VibratoreDate"].ToString());
                 txtWtDiff.Text = ds.Tables[0].Rows[0]["WtDiff"].ToString();
 				cmbWtDiffPer.SelectedIndex = Convert.ToInt32(ds.Tables[0].Rows[0]["WtDiffPerID"].ToString());
@@ -1547,12 +1547,12 @@ namespace FentaNia.LanvaRio
                     else
                     {
                         dtpIssueDate.Value = Convert.ToDateTime(grdDetailsIssue.CurrentRow.Cells["gcDateI"].Value);
-                        cmbIssueItem.SelectedValue = grdDetailsIssue.CurrentRow.Cells["gcItemIDI"].Value.ToString();
+                        cmbIssueItem.SelectedValue = Convert.ToInt64(grdDetailsIssue.CurrentRow.Cells["gcItemIDI"].Value);
                         // Weights go back into the boxes with 0 or 3 decimals to match WtDecimal.
                         txtIssueGross.Text = FentaNiaLib.Utilities.NumChecking.GetFormattedValue(grdDetailsIssue.CurrentRow.Cells["gcGrossI"].Value, WtDecimal == "0" ? 0 : 3);
                         txtIssueLess.Text =  FentaNiaLib.Utilities.NumChecking.GetFormattedValue(grdDetailsIssue.CurrentRow.Cells["gcLessI"].Value, WtDecimal == "0" ? 0 : 3);
                         txtIssueNet.Text =  FentaNiaLib.Utilities.NumChecking.GetFormattedValue(grdDetailsIssue.CurrentRow.Cells["gcNetI"].Value, WtDecimal == "0" ? 0 : 3);
-                        cmbIssueUnit.SelectedValue = grdDetailsIssue.CurrentRow.Cells["gcUnitIDI"].Value.ToString();
+                        cmbIssueUnit.SelectedValue = Convert.ToInt32(grdDetailsIssue.CurrentRow.Cells["gcUnitIDI"].Value);
                         txtIssueQty.Text = grdDetailsIssue.CurrentRow.Cells["gcQtyI"].Value.ToString();
                         IsEditDetailsIssue = true;
                         GridDetailsIssueIndex = e.RowIndex;
@@ -1692,11 +1692,11 @@ namespace FentaNia.LanvaRio
                     else
                     {
                         dtReceiptDate.Value = Convert.ToDateTime(grdDetailsReceipt.CurrentRow.Cells["gcDateR"].Value);
-                        cmbReceiptItem.SelectedValue = grdDetailsReceipt.CurrentRow.Cells["gcItemIDR"].Value.ToString();
+                        cmbReceiptItem.SelectedValue = Convert.ToInt64(grdDetailsReceipt.CurrentRow.Cells["gcItemIDR"].Value);
                         txtReceiptGross.Text = FentaNiaLib.Utilities.NumChecking.GetFormattedValue(grdDetailsReceipt.CurrentRow.Cells["gcGrossR"].Value, WtDecimal == "0" ? 0 : 3);
                         txtReceiptLess.Text = grdDetailsReceipt.CurrentRow.Cells["gcLessR"].Value.ToString();
                         txtReceiptNet.Text = FentaNiaLib.Utilities.NumChecking.GetFormattedValue(grdDetailsReceipt.CurrentRow.Cells["gcNetR"].Value, WtDecimal == "0" ? 0 : 3);
-                        cmbReceiptUnit.SelectedValue = grdDetailsReceipt.CurrentRow.Cells["gcUnitIDR"].Value.ToString();
+                        cmbReceiptUnit.SelectedValue = Convert.ToInt32(grdDetailsReceipt.CurrentRow.Cells["gcUnitIDR"].Value);
                         txtReceiptQty.Text = grdDetailsReceipt.CurrentRow.Cells["gcQtyR"].Value.ToString();
                         IsEditDetailsReceipt = true;
                         GridDetailsReceiptIndex = e.RowIndex;

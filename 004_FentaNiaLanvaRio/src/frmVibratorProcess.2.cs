@@ -338,13 +338,13 @@ namespace FentaNia.LanvaRio
             btnWhatsapp.Enabled = true;
             txtProcessNo.Text = dataTable.Rows[0]["ProcessNo"].ToString();
             dtpDate.Value = Convert.ToDateTime(dataTable.Rows[0]["ProcessDate"]);
-            cmbLotNo.SelectedValue = dataTable.Rows[0]["RefLotID"].ToString();
-            cmbKarigar.SelectedValue = dataTable.Rows[0]["AccountID"].ToString();
+            cmbLotNo.SelectedValue = Convert.ToInt64(dataTable.Rows[0]["RefLotID"]);
+            cmbKarigar.SelectedValue = Convert.ToInt64(dataTable.Rows[0]["AccountID"]);
             // Restored by position, matching how SaveData stores WtDiffPerID and AmountPer as
             // SelectedIndex.
             cmbWtDiffPer.SelectedIndex = Convert.ToInt32(processNewById.Tables[0].Rows[0]["WtDiffPerID"].ToString());
             txtKasarWt.Text = Convert.ToDecimal(dataTable.Rows[0]["KasarWt"]).ToString(WtDecimal);
-            cmbStatus.SelectedValue = dataTable.Rows[0]["Status"].ToString();
+            cmbStatus.SelectedValue = Convert.ToInt32(dataTable.Rows[0]["Status"]);
             txtRemarks.Text = dataTable.Rows[0]["Remarks"].ToString();
             chkReturn.Checked = Convert.ToBoolean(dataTable.Rows[0]["IsReturned"]);
             cmbAmountPer.SelectedIndex = Convert.ToInt32(dataTable.Rows[0]["AmountPer"].ToString());

@@ -57,7 +57,7 @@ namespace FentaNia.LanvaRio
             dt.Rows.Add(grdIssue.CurrentRow.Cells["gcItemIDI"].Value, grdIssue.CurrentRow.Cells["gcItemNameI"].Value, grdIssue.CurrentRow.Cells["gcGrossI"].Value);
 
             ComboUtils.FillComboBox(cmbItemNameI, dt, true, "MetalFrom", "ItemID");
-            cmbItemNameI.SelectedValue = grdIssue.CurrentRow.Cells["gcItemIDI"].Value.ToString();
+            cmbItemNameI.SelectedValue = Convert.ToInt64(grdIssue.CurrentRow.Cells["gcItemIDI"].Value);
             txtItemIDI.Text = grdIssue.CurrentRow.Cells["gcItemIDI"].Value.ToString();
             txtGrossI.Text = NumChecking.GetFormattedValue(grdIssue.CurrentRow.Cells["gcGrossI"].Value, WtDecimal == "0" ? 0 : 3);
             txtBagWtI.Text = NumChecking.GetFormattedValue(grdIssue.CurrentRow.Cells["gcLessI"].Value, WtDecimal == "0" ? 0 : 3);

@@ -66,7 +66,7 @@ namespace FentaNia.LanvaRio
                         DataTable dtbl = Process.GetItemStockListForProcess(0, GV.CompanyID, ProcessTypeID, 0, GV.ParentCompID).Tables[1];
                         dtbl.Rows.Add(grdReturn.CurrentRow.Cells["gcItemIDR"].Value, grdReturn.CurrentRow.Cells["gcItemNameR"].Value, grdReturn.CurrentRow.Cells["gcCatIDR"].Value);
                         ComboUtils.FillComboBox(cmbItemNameR, dtbl.Copy(), true, "ItemName", "ItemID");
-                        cmbItemNameR.SelectedValue = grdReturn.CurrentRow.Cells["gcItemIDR"].Value.ToString();
+                        cmbItemNameR.SelectedValue = Convert.ToInt64(grdReturn.CurrentRow.Cells["gcItemIDR"].Value);
 
                         // Weights are shown with no decimals when WtDecimal is "0" and with three
                         // otherwise. For example, 12.5 shows as "12.500" in the three-decimal

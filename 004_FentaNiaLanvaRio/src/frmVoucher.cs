@@ -1717,7 +1717,7 @@ namespace FentaNia.LanvaRio
                         rbBank.Checked = true;
                         BankCashAccount();
                     }
-                    cmbCashBankAccount.SelectedValue = Convert.ToInt32(ds.Tables[2].Rows[0]["ACCOUNTID"]);
+                    cmbCashBankAccount.SelectedValue = Convert.ToInt64(ds.Tables[2].Rows[0]["ACCOUNTID"]);
                 }
                 CalculateTotal();
             }
@@ -1828,7 +1828,7 @@ namespace FentaNia.LanvaRio
                 {
                     DataTable dtNew = GM.GetCustomerListByGroupID("4");
                     ComboUtils.FillComboBox(cmbCashBankAccount, dtNew.Copy(), true, "CustName", "CustID");
-                    cmbCashBankAccount.SelectedValue = Convert.ToInt32(objCustomer.ID);
+                    cmbCashBankAccount.SelectedValue = Convert.ToInt64(objCustomer.ID);
                 }
             }
             if (((ComboBox)sender).Text != "")

@@ -179,7 +179,7 @@ namespace FentaNia.LanvaRio
                            true, "MetalFrom", "ISID");
                         }
                         dtpDateI.Value = Convert.ToDateTime(grdIssue.CurrentRow.Cells["gcIRDateI"].Value);
-                        cmbItemNameI.SelectedValue = grdIssue.CurrentRow.Cells["gcISIDI"].Value.ToString();
+                        cmbItemNameI.SelectedValue = Convert.ToInt64(grdIssue.CurrentRow.Cells["gcISIDI"].Value);
                         txtItemIDI.Text = grdIssue.CurrentRow.Cells["gcItemIDI"].Value.ToString();
 
                         txtGrossI.Text = NumChecking.GetFormattedValue(

@@ -307,12 +307,12 @@ namespace FentaNia.LanvaRio
                         cmbTypeR.SelectedIndex = Convert.ToInt32(grdReturn.CurrentRow.Cells["gcRetTypeIDR"].Value.ToString());
                         if (cmbTypeR.SelectedIndex == 3)
                         {
-                            cmbItemNameR.SelectedValue = grdReturn.CurrentRow.Cells["gcISIDR"].Value.ToString();
+                            cmbItemNameR.SelectedValue = Convert.ToInt64(grdReturn.CurrentRow.Cells["gcISIDR"].Value);
                             txtItemIDR.Text = grdReturn.CurrentRow.Cells["gcItemIDR"].Value.ToString();
                         }
                         else
                         {
-                            cmbItemNameR.SelectedValue = grdReturn.CurrentRow.Cells["gcItemIDR"].Value.ToString();
+                            cmbItemNameR.SelectedValue = Convert.ToInt64(grdReturn.CurrentRow.Cells["gcItemIDR"].Value);
                             txtItemIDR.Text = "0";
                         }
                         cmbItemNameR_Leave(null, null);

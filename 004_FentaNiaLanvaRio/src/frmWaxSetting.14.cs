@@ -256,11 +256,11 @@ namespace FentaNia.LanvaRio
                     }
                     else
                     {
-                        cmbMLItemName.SelectedValue = dtMulLabour.Rows[e.RowIndex]["ItemID"].ToString();
+                        cmbMLItemName.SelectedValue = Convert.ToInt64(dtMulLabour.Rows[e.RowIndex]["ItemID"]);
                         txtMLQty.Text = dtMulLabour.Rows[e.RowIndex]["Qty"].ToString();
                         txtMLPoint.Text = dtMulLabour.Rows[e.RowIndex]["Point"].ToString();
                         txtMLRate.Text = dtMulLabour.Rows[e.RowIndex]["Rate"].ToString();
-                        cmbMLPer.SelectedValue = dtMulLabour.Rows[e.RowIndex]["PerID"].ToString();
+                        cmbMLPer.SelectedValue = Convert.ToInt32(dtMulLabour.Rows[e.RowIndex]["PerID"]);
                         txtMLAmount.Text = dtMulLabour.Rows[e.RowIndex]["Amount"].ToString();
                         IsEditDetailsMulLabour = true;
                         MulLabourIndex = e.RowIndex;

@@ -248,7 +248,7 @@ namespace FentaNia.LanvaRio
                         // saving cmbRecipeOn.SelectedIndex as UnitID.
                         cmbRecipeOn.SelectedIndex = Convert.ToInt32(DsProcessRecipe.Tables[1].Rows[i]["UnitID"].ToString());
                         cmbRecipeOnReturn.SelectedIndex = Convert.ToInt32(DsProcessRecipe.Tables[1].Rows[i]["UnitID"].ToString());
-                        cmbItemNameO.SelectedValue = DsProcessRecipe.Tables[1].Rows[i]["ItemID"].ToString();
+                        cmbItemNameO.SelectedValue = Convert.ToInt64(DsProcessRecipe.Tables[1].Rows[i]["ItemID"]);
                         txtPcO.Text = DsProcessRecipe.Tables[1].Rows[i]["UsedQty"].ToString();
                         txtWeightO.Text = DsProcessRecipe.Tables[1].Rows[i]["UsedWeight"].ToString();
                         string TotWt; string TotPc;

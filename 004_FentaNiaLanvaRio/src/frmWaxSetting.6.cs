@@ -74,7 +74,7 @@ namespace FentaNia.LanvaRio
             // that lot. The selection is then made against this list, not the main lot list that
             // FillComboBoxes loaded.
             ComboUtils.FillComboBox(cmbLotNo, new LotSeries().GetProcessLotList(GV.CompanyID, Convert.ToInt64(dtMaster.Rows[0]["RefLotID"].ToString()), 0), true, "LotNo", "LotID");
-            cmbLotNo.SelectedValue = dtMaster.Rows[0]["RefLotID"].ToString();
+            cmbLotNo.SelectedValue = Convert.ToInt64(dtMaster.Rows[0]["RefLotID"]);
 
 
             cmbKarigar.SelectedValue = dtMaster.Rows[0]["AccountID"];
@@ -83,7 +83,7 @@ namespace FentaNia.LanvaRio
             txtKasarWt.Text = Convert.ToDecimal(dtMaster.Rows[0]["KasarWt"]).ToString(WtDecimal);
             txtKasarQty.Text = Convert.ToDecimal(dtMaster.Rows[0]["KasarPcs"]).ToString("0");
 
-            cmbStatus.SelectedValue = dtMaster.Rows[0]["Status"].ToString();
+            cmbStatus.SelectedValue = Convert.ToInt32(dtMaster.Rows[0]["Status"]);
             txtRemarks.Text = dtMaster.Rows[0]["Remarks"].ToString();
 
             chkReturn.Checked = Convert.ToBoolean(dtMaster.Rows[0]["IsReturned"]);
@@ -867,10 +867,10 @@ namespace FentaNia.LanvaRio
                     if (dt.Rows.Count > 0)
                     {
                         txtLotNo.Text = dt.Rows[0]["LotNo"].ToString();
-                        cmbItemNameNewLot.SelectedValue = dt.Rows[0]["ItemID"].ToString();
+                        cmbItemNameNewLot.SelectedValue = Convert.ToInt64(dt.Rows[0]["ItemID"]);
                         txtWeightLotNew.Text = dt.Rows[0]["Weight"].ToString();
 
-                        cmbItemNameLot.SelectedValue = dt.Rows[0]["ItemID"].ToString();
+                        cmbItemNameLot.SelectedValue = Convert.ToInt64(dt.Rows[0]["ItemID"]);
                         txtQtyLotNew.Text = dt.Rows[0]["LotQty"].ToString();
                     }
                 }

@@ -89,9 +89,9 @@ namespace FentaNia.LanvaRio
 
                     txtPack.Text = grdDetails.CurrentRow.Cells["gcPack"].Value.ToString();
                    
-                    cmbPackUnit.SelectedValue = Convert.ToInt64(grdDetails.CurrentRow.Cells["gcPkgUnitID"].Value);
+                    cmbPackUnit.SelectedValue = Convert.ToInt32(grdDetails.CurrentRow.Cells["gcPkgUnitID"].Value);
                     txtQtyPerPack.Text = grdDetails.CurrentRow.Cells["gcQtyPerPack"].Value.ToString();
-                    cmbQtyPerPackUnit.SelectedValue = Convert.ToInt64(grdDetails.CurrentRow.Cells["gcQtyPerPackUnitID"].Value);
+                    cmbQtyPerPackUnit.SelectedValue = Convert.ToInt32(grdDetails.CurrentRow.Cells["gcQtyPerPackUnitID"].Value);
                     txtTotalQty.Text = grdDetails.CurrentRow.Cells["gcQty"].Value.ToString();
                     if (GV.IsDisplayRateWithThreeDigit == true)
                     {
