@@ -74,7 +74,7 @@ namespace FentaNia.LanvaRio
                 //for Default Transporter
                 if (dsBalance.Tables[4].Rows.Count > 0)
                 {
-                    cmbTransporterName.SelectedValue = dsBalance.Tables[4].Rows[0]["TranspoterID"];
+                    cmbTransporterName.SelectedValue = Convert.ToInt64(dsBalance.Tables[4].Rows[0]["TranspoterID"]);
                     txtParcelRate.Text = Convert.ToString(dsBalance.Tables[4].Rows[0]["ParcelExp"]);
                     cmbUnitP.SelectedIndex = Convert.ToInt32(dsBalance.Tables[4].Rows[0]["TransUnitID"]);
                     cmbPayMode.SelectedIndex = Convert.ToInt32(dsBalance.Tables[4].Rows[0]["PaymodeID"]);
@@ -199,13 +199,13 @@ namespace FentaNia.LanvaRio
                     txtPhone.Text = dsBalance.Tables[4].Rows[0]["Mobile"].ToString();
                     txtGst.Text = dsBalance.Tables[4].Rows[0]["GSTIN"].ToString();
                     txtPan.Text = dsBalance.Tables[4].Rows[0]["PANNo"].ToString();
-                    cmbSPAccID.SelectedValue = dsBalance.Tables[4].Rows[0]["SPAccID"];
+                    cmbSPAccID.SelectedValue = Convert.ToInt64(dsBalance.Tables[4].Rows[0]["SPAccID"]);
                     if (ID == 0)
                     {
                         txtDiscPerMain.Text = Convert.ToString(dsBalance.Tables[4].Rows[0]["CustDisc"]);
-                        cmbDiscountMain.SelectedValue = dsBalance.Tables[4].Rows[0]["DiscountAccID"];
-                        cmbKasar.SelectedValue = dsBalance.Tables[4].Rows[0]["KasarAccID"];
-                        cmbTransporterName.SelectedValue = dsBalance.Tables[4].Rows[0]["TranspoterID"];
+                        cmbDiscountMain.SelectedValue = Convert.ToInt64(dsBalance.Tables[4].Rows[0]["DiscountAccID"]);
+                        cmbKasar.SelectedValue = Convert.ToInt64(dsBalance.Tables[4].Rows[0]["KasarAccID"]);
+                        cmbTransporterName.SelectedValue = Convert.ToInt64(dsBalance.Tables[4].Rows[0]["TranspoterID"]);
                         txtParcelRate.Text = Convert.ToString(dsBalance.Tables[4].Rows[0]["ParcelExp"]);
                         cmbUnitP.SelectedIndex = Convert.ToInt32(dsBalance.Tables[4].Rows[0]["TransUnitID"]);
                         cmbPayMode.SelectedIndex = Convert.ToInt32(dsBalance.Tables[4].Rows[0]["PaymodeID"]);

@@ -334,7 +334,7 @@ namespace FentaNia.LanvaRio
             {
                 cmbUnderGroup.SelectedValue = GroupID;
                 cmbUnderGroup_Leave(null, null);
-                cmbName.SelectedValue = AccountID;
+                cmbName.SelectedValue = Convert.ToInt32(AccountID);
                 cmbName_Leave(null, null);
                 txtReferenceNo.Focus();
             }

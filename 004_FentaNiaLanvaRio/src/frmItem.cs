@@ -1061,7 +1061,7 @@ namespace FentaNia.LanvaRio
             {
                 Category objCategoryMgmt = new Category();
                 ComboUtils.FillComboBox(cmbCategory, objCategoryMgmt.GetCategory(0, GV.CompanyID, (byte)1, GV.WithMfg, Convert.ToString(GV.RubberCatID + "," + GV.WaxCatID)), true, "CatName", "CatID");
-                cmbCategory.SelectedValue = objCategory.ID;
+                cmbCategory.SelectedValue = Convert.ToInt32(objCategory.ID);
             }
         }
 

@@ -669,7 +669,7 @@ namespace FentaNia.LanvaRio
                     dtCategoryWithSuffix = dtCategory.Select("Prefix <> ''").CopyToDataTable();
                 }
 
-                cmbCategory.SelectedValue = fGroup.ID;
+                cmbCategory.SelectedValue = Convert.ToInt32(fGroup.ID);
                 // Calling the Leave handler directly updates the LWT group and the barcode for the
                 // newly added category.
                 cmbCategory_Leave(null, null);

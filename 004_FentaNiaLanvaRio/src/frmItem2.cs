@@ -454,7 +454,7 @@ namespace FentaNia.LanvaRio
                     }
                     this.cmbPurchasePack_Leave(null, null);
                     this.cmbPurchaseQtyUnit_Leave(null, null);
-                    this.cmbPerchasePer.SelectedValue = Convert.ToInt16(dt1.Rows[0]["PurPer"]);
+                    this.cmbPerchasePer.SelectedValue = Convert.ToInt32(dt1.Rows[0]["PurPer"]);
 
                     this.cmbSalePack.SelectedValue = Convert.ToInt32(dt1.Rows[0]["SalePackUnitID"]);
                     this.txtSaleQtyPack.Text = NumChecking.GetFormattedValue(dt1.Rows[0]["SaleQtyPerPack"].ToString(), 0).ToString();

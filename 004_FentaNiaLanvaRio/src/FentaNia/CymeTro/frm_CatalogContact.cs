@@ -190,7 +190,7 @@ namespace FentaNia.CymeTro
                     btnAddNew.Enabled = false;
 
                     cmbCompanyName.SelectedValue = Convert.ToInt64(CustID);
-                    cmbSelectGroup.SelectedValue = AccountTypeID;
+                    cmbSelectGroup.SelectedValue = Convert.ToInt32(AccountTypeID);
                 }
                 GetOTPExpiryDate();
                 SetEntryFieldLayout();
@@ -1411,7 +1411,7 @@ namespace FentaNia.CymeTro
                 frmAcg.IsAccLedger = true;
                 frmAcg.ShowDialog();
                 cmbSelectGroup.Focus();
-                cmbSelectGroup.SelectedValue = AccountTypeID;
+                cmbSelectGroup.SelectedValue = Convert.ToInt32(AccountTypeID);
                 ComboUtils.FillComboBox(cmbSelectGroup, GM.GetCustomerTypeByTypeID(GV.WithMfg, GV.BranchEnabled), true, "AcTypeNm", "AcTypeID");
                 AcTypeID = Convert.ToInt32(cmbSelectGroup.SelectedIndex < 0 ? 0 : (cmbSelectGroup.SelectedValue));
                 if (frmAcg.AcTypeID > 0)
