@@ -74,7 +74,7 @@ namespace FentaNia.LanvaRio
                 //for Default Transporter
                 if (dsBalance.Tables[4].Rows.Count > 0)
                 {
-                    cmbTransporterName.SelectedValue = dsBalance.Tables[4].Rows[0]["TranspoterID"];
+                    cmbTransporterName.SelectedValue = Convert.ToInt64(dsBalance.Tables[4].Rows[0]["TranspoterID"]);
                     txtParcelRate.Text = Convert.ToString(dsBalance.Tables[4].Rows[0]["ParcelExp"]);
                     cmbUnitP.SelectedIndex = Convert.ToInt32(dsBalance.Tables[4].Rows[0]["TransUnitID"]);
                     cmbPayMode.SelectedIndex = Convert.ToInt32(dsBalance.Tables[4].Rows[0]["PaymodeID"]);
@@ -199,20 +199,20 @@ namespace FentaNia.LanvaRio
                     txtPhone.Text = dsBalance.Tables[4].Rows[0]["Mobile"].ToString();
                     txtGst.Text = dsBalance.Tables[4].Rows[0]["GSTIN"].ToString();
                     txtPan.Text = dsBalance.Tables[4].Rows[0]["PANNo"].ToString();
-                    cmbSPAccID.SelectedValue = dsBalance.Tables[4].Rows[0]["SPAccID"];
+                    cmbSPAccID.SelectedValue = Convert.ToInt64(dsBalance.Tables[4].Rows[0]["SPAccID"]);
                     if (ID == 0)
                     {
                         txtDiscPerMain.Text = Convert.ToString(dsBalance.Tables[4].Rows[0]["CustDisc"]);
-                        cmbDiscountMain.SelectedValue = dsBalance.Tables[4].Rows[0]["DiscountAccID"];
-                        cmbKasar.SelectedValue = dsBalance.Tables[4].Rows[0]["KasarAccID"];
-                        cmbTransporterName.SelectedValue = dsBalance.Tables[4].Rows[0]["TranspoterID"];
+                        cmbDiscountMain.SelectedValue = Convert.ToInt64(dsBalance.Tables[4].Rows[0]["DiscountAccID"]);
+                        cmbKasar.SelectedValue = Convert.ToInt64(dsBalance.Tables[4].Rows[0]["KasarAccID"]);
+                        cmbTransporterName.SelectedValue = Convert.ToInt64(dsBalance.Tables[4].Rows[0]["TranspoterID"]);
                         txtParcelRate.Text = Convert.ToString(dsBalance.Tables[4].Rows[0]["ParcelExp"]);
                         cmbUnitP.SelectedIndex = Convert.ToInt32(dsBalance.Tables[4].Rows[0]["TransUnitID"]);
                         cmbPayMode.SelectedIndex = Convert.ToInt32(dsBalance.Tables[4].Rows[0]["PaymodeID"]);
                         chkAddToBilled.Checked = Convert.ToBoolean(dsBalance.Tables[4].Rows[0]["AddToBill"]);
                         cmbSalesManMain.SelectedValue = dsBalance.Tables[4].Rows[0]["SalesmanID"];
                         chkIsTCS.Checked = Convert.ToBoolean(dsBalance.Tables[4].Rows[0]["TCSEligible"]);
-                        cmbTCS.SelectedValue = Convert.ToInt32(dsBalance.Tables[4].Rows[0]["TCSAccID"]);
+                        cmbTCS.SelectedValue = Convert.ToInt64(dsBalance.Tables[4].Rows[0]["TCSAccID"]);
                         txtCreditDays.Text = Convert.ToString(dsBalance.Tables[4].Rows[0]["CreditDays"]);
                         cmbGSTMain.SelectedValue = Convert.ToInt32(dsBalance.Tables[4].Rows[0]["GSTTaxID"]);
                         cmbCashAccount.SelectedValue = cmbName.SelectedValue;
