@@ -37,13 +37,16 @@ namespace FentaNia.Tests
         }
 
         // Answers every message box the code shows while the action runs with No (or the answer given; OK boxes close with
-        // it too) and gives back the texts they showed.
+        // it too) and gives back the texts they showed. The windows seen open are kept from the finalizer: under Mono a form's
+        // finalizer lets its owner and owned forms go and lays one of them out, whose fonts may be finalized already, and the
+        // exception stopped the test domain's unload before the results were written.
         internal static List<string> AnswerMessages(Action action, DialogResult answer = DialogResult.No)
         {
             List<string> shown = new List<string>();
             Timer timer = new Timer { Interval = 100 };
             timer.Tick += (s, e) =>
             {
+                foreach (Form f in Application.OpenForms) GC.SuppressFinalize(f);
                 foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
                 {
                     shown.Add(string.Join("|", box.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic)
