@@ -78,7 +78,7 @@ namespace FentaNia.Tests
             StartUiTests.LogIn();
             var listed = new List<string[]>();
             Dictionary<string, DataTable> printed = null;
-            Assert.Empty(Ui.Modal(() => Ui.Call(new FentaNia.LanvaRio.frmMainPro(), "MinimumStockLevel_Click", null, EventArgs.Empty), f =>
+            Assert.Empty(Ui.Opened(() => Ui.Call(new FentaNia.LanvaRio.frmMainPro(), "MinimumStockLevel_Click", null, EventArgs.Empty), f =>
             {
                 var cats = Ui.Find<System.Windows.Forms.CheckedListBox>(f, "chkCategory");
                 for (int i = 0; i < cats.Items.Count; i++)
@@ -131,7 +131,7 @@ namespace FentaNia.Tests
             SaveBill(25, party, day, (item, 1, 600, 0));
             StartUiTests.LogIn();
             DataRow[] shown = null;
-            Assert.Empty(Ui.Modal(() => Ui.Call(new FentaNia.LanvaRio.frmMainPro(), "partyWisePurchaseToolStripMenuItem_Click", null, EventArgs.Empty), f =>
+            Assert.Empty(Ui.Opened(() => Ui.Call(new FentaNia.LanvaRio.frmMainPro(), "partyWisePurchaseToolStripMenuItem_Click", null, EventArgs.Empty), f =>
             {
                 Ui.Find<System.Windows.Forms.ComboBox>(f, "cmbCustName").SelectedValue = party;
                 foreach (string d in new[] { "dtpFromDateSearch", "dtpToDateSearch" })
@@ -148,7 +148,7 @@ namespace FentaNia.Tests
         {
             StartUiTests.LogIn("ultiowner");
             DateTime from = DateTime.MinValue;
-            Assert.Empty(Ui.Modal(() => Ui.Call(new FentaNia.LanvaRio.frmMainUltimate(), "mnusalesPurchaseDetailsReport_Click", null, EventArgs.Empty),
+            Assert.Empty(Ui.Opened(() => Ui.Call(new FentaNia.LanvaRio.frmMainUltimate(), "mnusalesPurchaseDetailsReport_Click", null, EventArgs.Empty),
                 f => from = Ui.Find<System.Windows.Forms.DateTimePicker>(f, "dtpFromDateSearch").Value));
             Assert.Equal(new DateTime(DateTime.Today.Year, 1, 1), from);
         }
@@ -275,7 +275,7 @@ namespace FentaNia.Tests
             Func<DataTable> sheet = () =>
             {
                 DataTable t = null;
-                Assert.Empty(Ui.Modal(() => Ui.Call(new FentaNia.LanvaRio.frmMainPro(), "mnuBalanceSheet_Click_1", null, EventArgs.Empty), f =>
+                Assert.Empty(Ui.Opened(() => Ui.Call(new FentaNia.LanvaRio.frmMainPro(), "mnuBalanceSheet_Click_1", null, EventArgs.Empty), f =>
                 {
                     Ui.Find<System.Windows.Forms.Button>(f, "btnPrint").PerformClick();
                     t = Ui.ReportTables(f)["DataSet1"].Copy();
@@ -437,7 +437,7 @@ namespace FentaNia.Tests
             Assert.Empty(um.GetLogReport(day.AddDays(-1), day.AddDays(-1), "", "", Comp).Select("VocherNo = '" + b.BillNo + "'"));
 
             var shown = new Dictionary<string, DataTable>();
-            Assert.Empty(Ui.Modal(() => Ui.Call(new FentaNia.LanvaRio.frmMainPro(), "logReportToolStripMenuItem_Click", null, EventArgs.Empty), f =>
+            Assert.Empty(Ui.Opened(() => Ui.Call(new FentaNia.LanvaRio.frmMainPro(), "logReportToolStripMenuItem_Click", null, EventArgs.Empty), f =>
             {
                 var users = Ui.Find<System.Windows.Forms.ComboBox>(f, "cmbUser");
                 users.SelectedIndex = users.FindStringExact(user);

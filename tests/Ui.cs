@@ -52,27 +52,6 @@ namespace FentaNia.Tests
             report.Controls.Find("rptView", true)[0].Controls[0].Controls.Cast<TabPage>()
                 .ToDictionary(p => p.Text, p => (DataTable)p.Controls.OfType<DataGridView>().First().DataSource);
 
-        // Runs open (e.g. a main form's menu handler), which opens a window modally; once it shows, runs use on it and closes it.
-        // Gives back the messages shown meanwhile.
-        public static List<string> Modal(Action open, Action<Form> use)
-        {
-            List<Form> before = Application.OpenForms.Cast<Form>().ToList();
-            Exception failed = null;
-            var timer = new Timer { Interval = 200 };
-            timer.Tick += (s, e) =>
-            {
-                Form f = Application.OpenForms.Cast<Form>().Except(before).FirstOrDefault(x => x.Modal && x.GetType().Name != "MessageBoxForm");
-                if (f == null) return;
-                timer.Stop();
-                try { use(f); } catch (Exception ex) { failed = ex; } finally { f.Close(); }
-            };
-            timer.Start();
-            List<string> shown;
-            try { shown = StartUiTests.AnswerMessages(open); } finally { timer.Dispose(); }
-            if (failed != null) System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(failed).Throw();
-            return shown;
-        }
-
         // Runs open (which gives back the messages it showed: none expected), which opens a report window modally; gives the
         // tables that window showed and closes it.
         public static Dictionary<string, DataTable> PrintedTables(Func<List<string>> open)
