@@ -142,29 +142,29 @@ BEGIN
 END //
 
 -- Stock lots (ItemStock rows holding stock) of an item or the listed ISIDs, for frmMergeItemStock. With neither (0, '') no
--- lot: the screen takes that empty table as the layout of its issue and return grids.
-CREATE PROCEDURE USP_GetItemStockForMerge(IN ItemID BIGINT, IN ISIDs VARCHAR(4000))
+-- lot: the screen takes that empty table as the layout of its issue and return grids. pLotAsItem: the ItemID column holds the lot.
+CREATE OR REPLACE PROCEDURE ItemStockForMergeRows(IN pItemID BIGINT, IN pISIDs VARCHAR(4000), IN pLotAsItem BOOLEAN)
 BEGIN
-  SELECT t.ISID, t.ItemID, i.ItemName, CONCAT(i.ItemName, ' G:', t.Gross, ' Q:', t.Qty, ' P:', t.Pack) AS ItemStockName, i.CatID,
-         t.Gross, t.Less, t.Net, t.Pack, t.PackUnitID, IFNULL(pu.MUName, '') AS PackUnit, t.QtyPerPack, t.Qty, t.QtyUnitID,
+  SELECT t.ISID, IF(pLotAsItem, t.ISID, t.ItemID) AS ItemID, i.ItemName,
+         CONCAT(i.ItemName, ' G:', t.Gross, ' Q:', t.Qty, ' P:', t.Pack) AS ItemStockName, i.CatID, t.Gross, t.Less, t.Net, t.Pack, t.PackUnitID, IFNULL(pu.MUName, '') AS PackUnit, t.QtyPerPack, t.Qty, t.QtyUnitID,
          IFNULL(qu.MUName, '') AS QtyUnit, t.QtyUnitID AS UnitID, i.StockUnitID AS CostUnitID, t.CompID, t.Date
   FROM ItemStock t JOIN ItemMaster i ON i.ItemID = t.ItemID
   LEFT JOIN MU pu ON pu.MUID = t.PackUnitID LEFT JOIN MU qu ON qu.MUID = t.QtyUnitID
-  WHERE (IFNULL(ItemID, 0) = 0 OR t.ItemID = ItemID) AND (IFNULL(ISIDs, '') = '' OR FIND_IN_SET(t.ISID, ISIDs) > 0)
-    AND (IFNULL(ItemID, 0) <> 0 OR IFNULL(ISIDs, '') <> '') AND (t.Gross > 0 OR t.Qty > 0 OR t.Pack > 0)
+  WHERE (IFNULL(pItemID, 0) = 0 OR t.ItemID = pItemID) AND (IFNULL(pISIDs, '') = '' OR FIND_IN_SET(t.ISID, pISIDs) > 0)
+    AND (IFNULL(pItemID, 0) <> 0 OR IFNULL(pISIDs, '') <> '') AND (t.Gross > 0 OR t.Qty > 0 OR t.Pack > 0)
   ORDER BY i.ItemName, t.ISID;
+END //
+
+CREATE PROCEDURE USP_GetItemStockForMerge(IN ItemID BIGINT, IN ISIDs VARCHAR(4000))
+BEGIN
+  CALL ItemStockForMergeRows(ItemID, ISIDs, FALSE);
 END //
 
 -- The same lots for frmMergeItemStock outside the Ultimate (SubType 5) login, which keeps the ItemID column as the lot's
 -- key: that column holds the lot (ISID).
 CREATE PROCEDURE USP_GetItemStockForMergePro(IN ItemID BIGINT, IN ISIDs VARCHAR(4000))
 BEGIN
-  SELECT t.ISID, t.ISID AS ItemID, i.ItemName, CONCAT(i.ItemName, ' G:', t.Gross, ' Q:', t.Qty, ' P:', t.Pack) AS ItemStockName,
-         i.CatID, t.Gross, t.Less, t.Net, t.Pack, t.PackUnitID, t.QtyPerPack, t.Qty, t.QtyUnitID, i.StockUnitID AS CostUnitID
-  FROM ItemStock t JOIN ItemMaster i ON i.ItemID = t.ItemID
-  WHERE (IFNULL(ItemID, 0) = 0 OR t.ItemID = ItemID) AND (IFNULL(ISIDs, '') = '' OR FIND_IN_SET(t.ISID, ISIDs) > 0)
-    AND (IFNULL(ItemID, 0) <> 0 OR IFNULL(ISIDs, '') <> '') AND (t.Gross > 0 OR t.Qty > 0 OR t.Pack > 0)
-  ORDER BY i.ItemName, t.ISID;
+  CALL ItemStockForMergeRows(ItemID, ISIDs, TRUE);
 END //
 
 DELIMITER ;
