@@ -35,9 +35,6 @@ namespace FentaNia.Tests
         }
 
         // Raises a control's own event (OnClick, OnLeave), so that the handlers wired to it run.
-        static void Raise(Control control, string on) =>
-            typeof(Control).GetMethod(on, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { EventArgs.Empty });
-
         // The user double-clicks the first row of the bill search grid in the given column.
         static void OpenFound(frmBill form, string column)
         {

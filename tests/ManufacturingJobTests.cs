@@ -368,7 +368,7 @@ namespace FentaNia.Tests
             Return(f, item, "3.000", "1");
             TextBox kasar = Find<TextBox>(f, "txtKasarWt");
             kasar.Text = "1";
-            typeof(Control).GetMethod("OnLeave", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(kasar, new object[] { EventArgs.Empty });
+            Raise(kasar, "OnLeave");
             Assert.Equal(new[] { 1m, 1m }, new[] { "txtWeightDiff", "txtTotalLoss" }.Select(t => Convert.ToDecimal(Find<TextBox>(f, t).Text)));
             Assert.Contains(StartUiTests.AnswerMessages(() => Find<Button>(f, "btnSave").PerformClick()), m => m.Contains("Save Record Successfully"));
             f.Close();

@@ -16,6 +16,10 @@ namespace FentaNia.Tests
         public static object Call(object form, string method, params object[] args) =>
             form.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, args);
 
+        // Raises a control's event as the user's action does (on: "OnLeave", "OnClick", ...).
+        public static void Raise(Control control, string on) =>
+            typeof(Control).GetMethod(on, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { EventArgs.Empty });
+
         // Runs a main form's menu handler (which shows a screen modally) and, once that screen shows, runs use on it inside its
         // message loop, then closes it; gives back the messages shown meanwhile (answered with the answer given).
         public static List<string> FromMenu(Form main, string handler, Action<Form> use, DialogResult answer = DialogResult.No) =>
