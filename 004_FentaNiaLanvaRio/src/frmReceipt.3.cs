@@ -817,8 +817,8 @@ namespace FentaNia.LanvaRio
         }
 
         /// <summary>
-        /// Entry controls use a light red background for debit notes and light green for all other
-        /// types; each Leave handler restores white.
+        /// Entry controls use a light red background for payment vouchers (PRType 5) and light green
+        /// for all other types; each Leave handler restores white.
         /// </summary>
         private void cmbName_Enter(object sender, EventArgs e)
         {
@@ -957,8 +957,8 @@ namespace FentaNia.LanvaRio
             }
         }
         /// <summary>
-        /// Sets the default payment/receipt index: 0 in combined mode, otherwise 1 for debit notes
-        /// and 0 for all other types.
+        /// Sets the default payment/receipt index: 0 in combined mode, otherwise 1 for payment
+        /// vouchers (PRType 5) and 0 for all other types.
         /// </summary>
         private void SetPaymentReceipt()
         {

@@ -89,7 +89,7 @@ namespace FentaNia.LanvaRio
         public enum KarigarAMT { IssueReceivePop = 9 }
         public enum SMSTemplates { PaymentReceiptDR = 5, PaymentReceiptCR = 6 }
         public enum ReceiptPaymentType { Payment = 5, Receipt = 6 }
-        public enum ReceiptType { DebitNote = 55 }
+        public enum ReceiptType { DebitNote = 5 } // frmReceipt's payment (udhar) voucher, PRType 5
         public enum RefTypes { ProcessIssue = 38 }
         public enum TranType { STlacturnCOST = 42, NPlace = 44 }
         public enum IRType { ISS = 1, RET = 2 }
