@@ -249,5 +249,32 @@ namespace FentaNia.Tests
             Assert.Equal(entered, found);
             Assert.Equal(-65m, Convert.ToDecimal(Scalar("SELECT SUM(Cash) FROM AccountTrans WHERE AccID = @p0", party)));
         }
+
+        // Inward > Udhar-Jama (company feature 50): Jama 70 and Udhar 20 on one voucher print each line as its own kind.
+        [Fact]
+        public void CombinedVoucherPrintsEachLineItsWay()
+        {
+            long party = NewParty();
+            Dictionary<string, DataTable> printed = null;
+            List<string> shown;
+            Scalar("UPDATE CompanySetting SET CompanyFeatures = SetFeatureFlag(CompanyFeatures, 50, 1) WHERE CompID = 1");
+            try
+            {
+                StartUiTests.LogIn();
+                shown = Ui.FromMenu(new FentaNia.LanvaRio.frmMainPro(), "mnPaymentReceipt_Click", f =>
+                {
+                    EnterVoucher(f, party, (0, "70"), (1, "20"));
+                    Ui.Call(f, "btnSave_Click", f, EventArgs.Empty);
+                    printed = Ui.PrintedTables(() => StartUiTests.AnswerMessages(() => Ui.Call(f, "btnPrint_Click", f, EventArgs.Empty)));
+                });
+            }
+            finally
+            {
+                Scalar("UPDATE CompanySetting SET CompanyFeatures = SetFeatureFlag(CompanyFeatures, 50, 0) WHERE CompID = 1");
+                StartUiTests.LogIn(); // GV back to separate vouchers
+            }
+            Assert.Equal(new[] { "Record Saved Successfully||" }, shown);
+            Assert.Equal(new[] { "70 Receipt", "20 Payment" }, printed["Table1"].Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["Amount"]).ToString("0") + " " + r["PayRecName"]));
+        }
     }
 }

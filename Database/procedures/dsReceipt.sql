@@ -100,7 +100,7 @@ CREATE OR REPLACE PROCEDURE USP_GetReceiptForReport(IN RecID BIGINT, IN Name VAR
   IN CompanyID INT)
 BEGIN
   SELECT r.RecID, r.RecNo, r.RecDt AS `Date`, r.CustID AS AccID, IFNULL(c.CustName, '') AS Name, IFNULL(c.Address1, '') AS Address,
-    IFNULL(c.City, '') AS City, IFNULL(c.Mobile, '') AS Mobile, r.PayRec, IF(r.PayRec, 'Payment', 'Receipt') AS PayRecName,
+    IFNULL(c.City, '') AS City, IFNULL(c.Mobile, '') AS Mobile, d.PayRec, IF(d.PayRec, 'Payment', 'Receipt') AS PayRecName,
     d.PayMode, IF(d.PayMode = 1, 'Bank', 'Cash') AS `Type`, IFNULL(k.CustName, '') AS BankName, d.RecAmt AS Amount, d.Remarks,
     r.KasarAmount, r.TotalAmount, r.Remarks AS Note
   FROM Receipt r JOIN ReceiptDetail d ON d.RecID = r.RecID LEFT JOIN Customer c ON c.CustID = r.CustID
