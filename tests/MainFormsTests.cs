@@ -29,6 +29,22 @@ namespace FentaNia.Tests
             Assert.Equal(0m, Convert.ToDecimal(row["Bal45"]));
             Assert.True(w.Tables[11].Columns.Contains("Bank"));
         }
+
+        // Today's Sale / Today's Purchase (tables 0 and 1, the Qty column of Pro's and Ultimate's grids) give a bill's whole
+        // quantity: lines of 2 and 3 packs of one piece each make 5.
+        [Fact]
+        public void TodaysSaleAndPurchaseShowTheBillsTotalQuantity()
+        {
+            long party = NewRow("INSERT INTO Customer (CustName, CustType, CompID) VALUES (@p0, 34, @p1)", "Q" + Guid.NewGuid().ToString("N").Substring(0, 8), Comp);
+            long[] bills = new[] { 25, 21 }.Select(type => NewRow("INSERT INTO Bill (BillNo, BillDt, CustID, BillType, IsActive, CompID, QtyTotal) " +
+                "VALUES ('Q1', NOW(), @p0, @p1, 1, @p2, 5)", party, type, Comp)).ToArray();
+            foreach (long bill in bills)
+                foreach (int packs in new[] { 2, 3 })
+                    NewRow("INSERT INTO BillDetail (BillID, SrNo, ItemID, Box, Qty, TotalQty) VALUES (@p0, @p1, 1, @p1, 1, @p1)", bill, packs);
+
+            DataSet w = new AccountMaster().GetAllDetailsForWidgets(Comp, 1, 2, 1, DateTime.Today.AddMonths(-1), DateTime.Now, 0.001m, "110000000", 3, 0, 0);
+            Assert.Equal(new[] { 5m, 5m }, new[] { 0, 1 }.Select(t => Convert.ToDecimal(w.Tables[t].Select("RecID = " + bills[t]).Single()["Qty"])));
+        }
     }
     // Jobs J01/J02: behind the login checks, the main form that Program.RunApplication picks for the user's sub-type loads
     // (dashboard, menus by rights) without an error message, and a menu item opens its screen.

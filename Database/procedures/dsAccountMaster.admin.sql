@@ -29,7 +29,7 @@ BEGIN
   DECLARE vDay DATE DEFAULT DATE(IFNULL(ToDate, NOW()));
 
   SELECT b.BillID AS RecID, b.BillNo AS `No`, IFNULL(c.CustName, '') AS Name, IFNULL(SUM(d.Gross), 0) AS Gross,
-         IFNULL(MAX(u.MUName), '') AS Unit, IFNULL(SUM(d.Qty), 0) AS Qty, IFNULL(SUM(d.Box), 0) AS Box, '' AS PkgUnit,
+         IFNULL(MAX(u.MUName), '') AS Unit, IFNULL(SUM(d.TotalQty), 0) AS Qty, IFNULL(SUM(d.Box), 0) AS Box, '' AS PkgUnit,
          b.TotalNet AS Net, b.TotalNet AS Fine, b.TotalAmount AS Amount, b.BillType AS RefType, b.CustID,
          b.BillType, b.IsRawMaterialPurchase, b.Jangad
   FROM Bill b LEFT JOIN Customer c ON c.CustID = b.CustID LEFT JOIN BillDetail d ON d.BillID = b.BillID
@@ -37,7 +37,7 @@ BEGIN
   WHERE b.CompID = CompID AND b.IsActive = 1 AND b.BillType IN (25, 45, 23) AND DATE(b.BillDt) = vDay
   GROUP BY b.BillID ORDER BY b.BillID;
   SELECT b.BillID AS RecID, b.BillNo AS `No`, IFNULL(c.CustName, '') AS Name, IFNULL(SUM(d.Gross), 0) AS Gross,
-         IFNULL(MAX(u.MUName), '') AS Unit, IFNULL(SUM(d.Qty), 0) AS Qty, IFNULL(SUM(d.Box), 0) AS Box, '' AS PkgUnit,
+         IFNULL(MAX(u.MUName), '') AS Unit, IFNULL(SUM(d.TotalQty), 0) AS Qty, IFNULL(SUM(d.Box), 0) AS Box, '' AS PkgUnit,
          b.TotalNet AS Net, b.TotalNet AS Fine, b.TotalAmount AS Amount, b.BillType AS RefType, b.CustID,
          b.BillType, b.IsRawMaterialPurchase, b.Jangad AS PJangad
   FROM Bill b LEFT JOIN Customer c ON c.CustID = b.CustID LEFT JOIN BillDetail d ON d.BillID = b.BillID
