@@ -276,5 +276,23 @@ namespace FentaNia.Tests
             Assert.Equal(new[] { "Record Saved Successfully||" }, shown);
             Assert.Equal(new[] { "70 Receipt", "20 Payment" }, printed["Table1"].Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["Amount"]).ToString("0") + " " + r["PayRecName"]));
         }
+
+        // The Reminder widget's full-screen icon (frmMainPro's pictureBox2): Print of a party's three reminders lists each once.
+        [Fact]
+        public void ReminderFullScreenPrintListsEachReminderOnce()
+        {
+            long party = NewParty();
+            foreach (string text in new[] { "Call 1", "Call 2", "Call 3" })
+                NewRow("INSERT INTO Remainder (AccID, RemDt, Remarks, CompanyID) VALUES (@p0, CURDATE(), @p1, 1)", party, text);
+            StartUiTests.LogIn();
+            Dictionary<string, DataTable> printed = null;
+            Assert.Empty(Ui.Opened(() => Ui.Call(new FentaNia.LanvaRio.frmMainPro(), "pictureBox2_Click_1", null, EventArgs.Empty), f =>
+            {
+                Ui.Find<ComboBox>(f, "cmbNameSearch").SelectedValue = party;
+                Ui.Call(f, "btnPrint_Click", f, EventArgs.Empty);
+                printed = Ui.ReportTables(f);
+            }));
+            Assert.Equal(new[] { "Call 1", "Call 2", "Call 3" }, printed["Tbl_Remaider"].Rows.Cast<DataRow>().Select(r => r["Reminder"].ToString()));
+        }
     }
 }
