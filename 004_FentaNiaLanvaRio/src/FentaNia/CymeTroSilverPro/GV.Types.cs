@@ -99,7 +99,7 @@ namespace FentaNia.LanvaRio
 
         public enum InvoiceType
         {
-            SalesInvoice = 2, SalesTaxInvoice = 3, PurchaseInvoice = 12, PurchaseReceipt = 13, SalesReturn = 14,
+            SalesInvoice = 2, SalesTaxInvoice = 3, PurchaseInvoice = 12, PurchaseReceipt = 4, SalesReturn = 14,
             PurchaseTaxInvoice = 15
         }
 
