@@ -742,3 +742,7 @@ SELECT p.TypeID, c.CompID, p.Prefix, 1 FROM Company c JOIN (SELECT 1 AS TypeID, 
   UNION ALL SELECT 4, 'PRN' UNION ALL SELECT 11, 'PJK' UNION ALL SELECT 12, 'PTX' UNION ALL SELECT 14, 'SRN' UNION ALL SELECT 15, 'GSP'
   UNION ALL SELECT 16, 'FDR' UNION ALL SELECT 17, 'FDI' UNION ALL SELECT 18, 'PMV' UNION ALL SELECT 19, 'RPV' UNION ALL SELECT 20, 'BNV'
   UNION ALL SELECT 21, 'JNV') p;
+-- #35 bills: the travelling invoices' prefixes (frmBill keeps their invoice types, 63 sale and 70 purchase, which Master > Prefix
+-- does not show), so that they are numbered.
+INSERT INTO tblPrefixMaster (TypeID, CompanyID, Prefix, FNo)
+SELECT p.TypeID, c.CompID, p.Prefix, 1 FROM Company c JOIN (SELECT 63 AS TypeID, 'STR' AS Prefix UNION ALL SELECT 70, 'PTR') p;

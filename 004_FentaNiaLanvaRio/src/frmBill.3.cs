@@ -66,7 +66,9 @@ namespace FentaNia.LanvaRio
                 #region If Puchahse
                 if (BillType == (byte)GV.BillType.Purchase)
                 {
-                    if (GV.IsDoubleEntryAccounting)
+                    // A travelling invoice keeps the type its menu gives, and SetLabelText's caption for it.
+                    bool Travelling = InvoiceType == (int)Enumerations.ReferenceType.PurchaseTravellingInvoiceEA;
+                    if (GV.IsDoubleEntryAccounting && !Travelling)
                     {
                         InvoiceType = (int)GV.InvoiceType.PurchaseInvoice;
                     }
@@ -79,7 +81,7 @@ namespace FentaNia.LanvaRio
                     else
                     {
                         FormBgSettings.SetBg(this, lblFormCaption.Text, UserMgmt.GetUserRightsforPage(GV.UserRights, GV.PurchasePage), GV.LanguageID);
-                        lblFormCaption.Text = GV.PurchaseTerm;
+                        if (!Travelling) lblFormCaption.Text = GV.PurchaseTerm;
                         EnableDisableButtons(UserRightsMgmt.UserRights(UserMgmt.GetUserRightsforPage(GV.UserRights, GV.PurchasePage)));
                     }
 
@@ -142,12 +144,13 @@ namespace FentaNia.LanvaRio
                 #region If Sales
                 else if (BillType == (byte)GV.BillType.Sale)
                 {
-                    if (GV.IsDoubleEntryAccounting)
+                    bool Travelling = InvoiceType == (int)Enumerations.ReferenceType.SalesTravellingInvoiceEA;
+                    if (GV.IsDoubleEntryAccounting && !Travelling)
                     {
                         InvoiceType = (int)GV.InvoiceType.SalesInvoice;
                     }
                     FormBgSettings.SetBg(this, lblFormCaption.Text, UserMgmt.GetUserRightsforPage(GV.UserRights, GV.SalePage), GV.LanguageID);
-                    lblFormCaption.Text = GV.SaleTerm;
+                    if (!Travelling) lblFormCaption.Text = GV.SaleTerm;
                     EnableDisableButtons(UserRightsMgmt.UserRights(UserMgmt.GetUserRightsforPage(GV.UserRights, GV.SalePage)));
                     grdDetails.BackgroundColor = Color.FromArgb(0xff, 0xc0, 0xc0);
                     grdDetails.DefaultCellStyle.BackColor = Color.FromArgb(0xff, 0xc0, 0xc0);

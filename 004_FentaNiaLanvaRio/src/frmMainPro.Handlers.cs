@@ -2344,7 +2344,8 @@ namespace FentaNia.LanvaRio
         }
 
         // The double-entry invoice menus open the bill for the bill type its Load reads (a travelling invoice is a sale or a
-        // purchase); for a double-entry company that Load gives a sale or purchase its invoice type itself (2, 12).
+        // purchase); for a double-entry company that Load gives a sale or purchase its invoice type itself (2, 12), but for a travelling
+        // invoice keeps the type given here (63, 70).
         private void OpenBillInvoice(int BillType, Enumerations.ReferenceType InvoiceType)
         {
             frmBill f = new frmBill();
