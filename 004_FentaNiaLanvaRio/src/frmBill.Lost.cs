@@ -879,6 +879,7 @@ namespace FentaNia.LanvaRio
             this.lblGSTAmount.Name = "lblGSTAmount";
             this.lblGSTAmount.AutoSize = true;
             this.lblGSTAmount.Location = new System.Drawing.Point(11, 31);
+            this.lblGSTAmount.Text = "GST Amount";
             this.txtGSTAmountMain.Name = "txtGSTAmountMain";
             this.txtGSTAmountMain.Location = new System.Drawing.Point(137, 28);
             this.txtGSTAmountMain.Size = new System.Drawing.Size(82, 20);
