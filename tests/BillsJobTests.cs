@@ -336,6 +336,7 @@ namespace FentaNia.Tests
                 shown = StartUiTests.AnswerMessages(() =>
                 {
                     Assert.True(Find<CheckBox>(form, "chkGenerateIRN").Visible);
+                    Assert.Equal("GST Amount", Find<Label>(form, "lblGSTAmount").Text); // the caption of the sale's tax box
                     Find<DateTimePicker>(form, "dtpDate").Value = GV.CompanyYearEndDate.Date; // a double-entry bill lies in the year
                     Find<ComboBox>(form, "cmbName").SelectedValue = party;
                     Click(form, "cmbName_Leave");
@@ -357,6 +358,62 @@ namespace FentaNia.Tests
             Assert.Equal(prefix + "001", Convert.ToString(Scalar("SELECT BillNo FROM Bill WHERE CustID = @p0", party)));
             Assert.Equal(64, Convert.ToString(Scalar("SELECT IRNNo FROM Bill WHERE CustID = @p0", party)).Length);
             Assert.Matches("^[0-9]{12}$", Convert.ToString(Scalar("SELECT EWayBillNo FROM Bill WHERE CustID = @p0", party)));
+        }
+
+        // #35: a double-entry company's Outward > Purchase Return, Outward > Travelling Invoice and Inward > Purchase Travelling
+        // Invoice (frmMainPro's menus) save a bill of two items under their own invoice type, numbered by its prefix (the purchase
+        // return's as Master > Prefix keeps it, the travelling invoices' from the seed), and show it again the same when found.
+        [Theory]
+        [InlineData("mnuPurchaseReturnE_Click", 33, 4, "PRN")]
+        [InlineData("mnuTravellingInvoice_Click", 34, 63, "STR")]
+        [InlineData("mnuPurchaseTravellingInvoice_Click", 33, 70, "PTR")]
+        public void DoubleEntryInvoiceFromItsMenuGetsItsTypeAndNumber(string handler, int partyType, int invoiceType, string prefix)
+        {
+            long party = NewParty(partyType), ring = NewItem(), chain = NewItem();
+            StartUiTests.LogIn();
+            var before = typeof(GV).GetFields(BindingFlags.Static | BindingFlags.Public).Where(f => !f.IsInitOnly && !f.IsLiteral).ToDictionary(f => f, f => f.GetValue(null));
+            Scalar("UPDATE CompanySetting SET CompanyFeatures = INSERT(REPEAT('0', 250), 63, 1, '1') WHERE CompID = 1");
+            string caption = null, no = null, foundNo = null;
+            List<string> shown;
+            try
+            {
+                StartUiTests.LogIn();
+                var main = new frmMainPro();
+                Assert.Empty(StartUiTests.AnswerMessages(() => main.Show()));
+                shown = FromMenu(main, handler, f =>
+                {
+                    frmBill form = (frmBill)f;
+                    caption = Find<Label>(form, "lblFormCaption").Text;
+                    Find<DateTimePicker>(form, "dtpDate").Value = GV.CompanyYearEndDate.Date; // a double-entry bill lies in the year
+                    Find<ComboBox>(form, "cmbAccountType").SelectedValue = partyType;
+                    Click(form, "cmbAccountType_Leave");
+                    Find<ComboBox>(form, "cmbName").SelectedValue = party;
+                    Click(form, "cmbName_Leave");
+                    AddLine(form, ring, "2", "10");
+                    AddLine(form, chain, "3", "20");
+                    no = Find<TextBox>(form, "txtNo").Text;
+                    Click(form, "btnSave_Click");
+                    Find<DateTimePicker>(form, "dtpFromDate").Value = GV.CompanyYearStartDate.Date;
+                    Find<ComboBox>(form, "cmbAccTypeSearch").SelectedValue = partyType;
+                    Click(form, "cmbAccTypeSearch_Leave");
+                    Find<ComboBox>(form, "cmbNameSearch").SelectedValue = party;
+                    Click(form, "btnSearch_Click");
+                    OpenFound(form, "gcBillNoSearch");
+                    foundNo = Find<TextBox>(form, "txtNo").Text;
+                });
+                main.Close();
+            }
+            finally
+            {
+                Scalar("UPDATE CompanySetting SET CompanyFeatures = '' WHERE CompID = 1");
+                foreach (var field in before) field.Key.SetValue(null, field.Value); // the login and the screen leave their flags in GV
+            }
+            Assert.Empty(shown);
+            Assert.Matches("^" + prefix + "[0-9]+$", no);
+            Assert.Equal(no, Convert.ToString(Scalar("SELECT BillNo FROM Bill WHERE CustID = @p0", party)));
+            Assert.Equal(invoiceType, Convert.ToInt32(Scalar("SELECT InvoiceType FROM Bill WHERE CustID = @p0", party)));
+            Assert.Equal(no, foundNo);
+            if (invoiceType != 4) Assert.EndsWith("Travelling Invoice", caption);
         }
 
         // J18: a GST purchase invoice of two items (frmEAInvoice as frmMainPro's Purchase menu opens it) is saved, found by its search,
