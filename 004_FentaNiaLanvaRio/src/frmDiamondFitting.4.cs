@@ -415,7 +415,6 @@ namespace FentaNia.LanvaRio
             {
                 if (cmbDiaSize.SelectedIndex >= 0)
                 {
-                    DiaFittingID = Convert.ToInt64(cmbDiaSize.SelectedValue);
                     ProcessNew obj = new ProcessNew();
                     DataTable dt = new DataTable();
                     if (DiaFittingID > 0)
