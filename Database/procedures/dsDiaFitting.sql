@@ -2,7 +2,8 @@
 DELIMITER //
 
 -- Header; a saved entry is entered again whole, so its lines, diamonds and summary go first (its process entry is saved again
--- by USP_IU_ProcessNew just before).
+-- by USP_IU_ProcessNew just before). The process entry refers to the entry (RefID), by which the process reports and the
+-- Ultimate process page open it.
 CREATE OR REPLACE PROCEDURE USP_IU_SaveDiaFitting(IN DiaFittingID BIGINT, IN LotNo VARCHAR(50), IN PartyID BIGINT, IN Date DATE,
   IN Mark VARCHAR(100), IN Cast VARCHAR(100), IN TotalItemWt DECIMAL(18,3), IN TotalDiaWt DECIMAL(18,4), IN TotalWt DECIMAL(18,3),
   IN TotalItemPcs INT, IN TotalDiaPcs INT, IN IsReceived TINYINT, IN RecDt DATE, IN JamaWt DECIMAL(18,3), IN ReturnDiaWt DECIMAL(18,4),
@@ -43,11 +44,14 @@ BEGIN
       IFNULL(RefProcessID, 0), IFNULL(StatusID, 0), IFNULL(AmountPer, 0), IFNULL(IsActive, 1), CompID);
     SET vID = LAST_INSERT_ID();
   END IF;
+  UPDATE ProcessNew p SET p.RefID = vID WHERE p.ProcessID = RefProcessID;
   SET RetDiaFittingID = vID;
 END //
 
 -- 0 header (with DueDays of its process entry), 1 lines as the issue grid holds them (DiaWtString: the line's diamonds in the
 -- screen's own "item,size id,size,pieces,weight,bag wt,meena id,meena,size wt,cat,cost unit" # ... form), 2 the diamond summary.
+-- A size is the diamond's item (DiamMaster.ItemID), as the screen keeps it in the lines and the summary; the summary's issued
+-- weight and pieces are its lines' diamonds of that size, as the screen adds them up.
 CREATE OR REPLACE PROCEDURE USP_GetDiaFittingWithDetailByID(IN DiaFittingID BIGINT)
 BEGIN
   SELECT f.*, IFNULL(p.DueDays, 0) AS DueDays, IFNULL(c.CustName, '') AS CustName
@@ -56,16 +60,18 @@ BEGIN
   SELECT CAST(d.SrNo AS CHAR) AS SrNo, d.ItemID, IFNULL(i.ItemName, '') AS ItemName, d.GrossWt, d.BagWt, d.NetWt, d.Qty, d.UnitID,
     IFNULL(u.MUName, '') AS MUName, d.DiamPc, d.DiamWt, d.Remarks, IFNULL(i.CatID, 0) AS CatID, IFNULL(i.MUID, 0) AS CostUnitID,
     d.ItemID AS ISID,
-    IFNULL((SELECT GROUP_CONCAT(CONCAT_WS(',', s.DiaSizeID, IFNULL(m.DiamID, 0), IFNULL(m.Name, ''), s.Piece, s.Weight, s.DiaBagWt,
+    IFNULL((SELECT GROUP_CONCAT(CONCAT_WS(',', s.DiaSizeID, s.DiaSizeID, IFNULL(m.Name, ''), s.Piece, s.Weight, s.DiaBagWt,
         s.MeenaID, '', IFNULL(m.DiaWt, 0), IFNULL(si.CatID, 0), IFNULL(si.MUID, 0)) ORDER BY s.ID SEPARATOR '#')
       FROM DiaFittingStringDetails s LEFT JOIN DiamMaster m ON m.ItemID = s.DiaSizeID LEFT JOIN ItemMaster si ON si.ItemID = s.DiaSizeID
       WHERE s.DiaFittingID = d.DiaFittingID AND s.SrNo = d.SrNo), '') AS DiaWtString
   FROM DiaFittingDetails d LEFT JOIN ItemMaster i ON i.ItemID = d.ItemID LEFT JOIN MU u ON u.MUID = d.UnitID
   WHERE d.DiaFittingID = DiaFittingID ORDER BY d.SrNo, d.DetailID;
-  SELECT m.ItemID AS ISID, t.DiamID AS SizeID, IFNULL(m.Name, '') AS Size, t.DiamWt AS IssueWt, t.Piece AS IssuePcs,
-    IFNULL(m.DiaWt, 0) AS HiddenSizeWt, t.ExtWt AS ExtraWt, t.ExtPcs AS ExtraPcs, t.DiaBagWt, t.RetWt AS ReturnWt, t.RetPcs AS ReturnPcs,
-    t.TotalWt, IFNULL(i.CatID, 0) AS CatID, IFNULL(i.MUID, 0) AS CostUnitID
-  FROM DiamTotalSummary t LEFT JOIN DiamMaster m ON m.DiamID = t.DiamID LEFT JOIN ItemMaster i ON i.ItemID = m.ItemID
+  SELECT t.DiamID AS ISID, t.DiamID AS ItemID, t.DiamID AS SizeID, IFNULL(m.Name, '') AS Size, IFNULL(s.Weight, 0) AS IssueWt,
+    IFNULL(s.Piece, 0) AS IssuePcs, IFNULL(m.DiaWt, 0) AS HiddenSizeWt, t.ExtWt AS ExtraWt, t.ExtPcs AS ExtraPcs, t.DiaBagWt,
+    t.RetWt AS ReturnWt, t.RetPcs AS ReturnPcs, t.TotalWt, IFNULL(i.CatID, 0) AS CatID, IFNULL(i.MUID, 0) AS CostUnitID
+  FROM DiamTotalSummary t LEFT JOIN DiamMaster m ON m.ItemID = t.DiamID LEFT JOIN ItemMaster i ON i.ItemID = t.DiamID
+    LEFT JOIN (SELECT DiaSizeID, SUM(Weight) AS Weight, SUM(Piece) AS Piece FROM DiaFittingStringDetails
+      WHERE DiaFittingStringDetails.DiaFittingID = DiaFittingID GROUP BY DiaSizeID) s ON s.DiaSizeID = t.DiamID
   WHERE t.DiaFittingID = DiaFittingID ORDER BY t.ID;
 END //
 
@@ -105,9 +111,11 @@ BEGIN
   FROM DiaFitting f JOIN DiaFittingDetails d ON d.DiaFittingID = f.DiaFittingID LEFT JOIN Customer c ON c.CustID = f.PartyID
     LEFT JOIN ItemMaster i ON i.ItemID = d.ItemID
   WHERE f.DiaFittingID = DiaFittingID AND f.CompID = CompanyID ORDER BY d.SrNo, d.DetailID;
-  SELECT f.LotNo, IFNULL(m.Name, '') AS Size, t.DiamWt AS IssueWt, t.Piece AS IssuePcs, t.ExtWt AS ExtraWt, t.ExtPcs AS ExtraPcs, t.DiaBagWt,
-    t.RetWt AS ReturnWt, t.RetPcs AS ReturnPcs, t.TotalWt
-  FROM DiaFitting f JOIN DiamTotalSummary t ON t.DiaFittingID = f.DiaFittingID LEFT JOIN DiamMaster m ON m.DiamID = t.DiamID
+  SELECT f.LotNo, IFNULL(m.Name, '') AS Size, IFNULL(s.Weight, 0) AS IssueWt, IFNULL(s.Piece, 0) AS IssuePcs, t.ExtWt AS ExtraWt,
+    t.ExtPcs AS ExtraPcs, t.DiaBagWt, t.RetWt AS ReturnWt, t.RetPcs AS ReturnPcs, t.TotalWt
+  FROM DiaFitting f JOIN DiamTotalSummary t ON t.DiaFittingID = f.DiaFittingID LEFT JOIN DiamMaster m ON m.ItemID = t.DiamID
+    LEFT JOIN (SELECT DiaSizeID, SUM(Weight) AS Weight, SUM(Piece) AS Piece FROM DiaFittingStringDetails
+      WHERE DiaFittingStringDetails.DiaFittingID = DiaFittingID GROUP BY DiaSizeID) s ON s.DiaSizeID = t.DiamID
   WHERE f.DiaFittingID = DiaFittingID AND f.CompID = CompanyID ORDER BY t.ID;
 END //
 

@@ -1,4 +1,5 @@
--- Each diamond of the entry: issued, extra, returned and total.
+-- Each diamond size of the entry (DiamID: the diamond's item, DiamMaster.ItemID, as frmDiamondFitting keeps a size): issued,
+-- extra, returned and total.
 CREATE TABLE DiamTotalSummary (
   ID BIGINT NOT NULL AUTO_INCREMENT PRIMARY KEY,
   DiaFittingID BIGINT NOT NULL,
