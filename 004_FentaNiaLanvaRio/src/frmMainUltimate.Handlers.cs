@@ -3075,7 +3075,8 @@ namespace FentaNia.LanvaRio
                 case (int)Enumerations.ProcessTypeForMainUlti.Melting:
                     return new frmAdvMelting { ProcessTypeID = ProcessTypeID, ID = ID, OnTheFly = ID > 0, CustID = CustID, DtIssueOnTheFly = DtIssue };
                 case (int)Enumerations.ProcessTypeForMainUlti.DiamondFitting:
-                    return new frmDiamondFitting { ProcessTypeID = ProcessTypeID };
+                    return new frmDiamondFitting { ProcessTypeID = ProcessTypeID, OnTheFly = ID > 0,
+                        DiaFittingID = ID > 0 ? Convert.ToInt64(new FentaNia.BLL.ProcessNew().GetProcessNewByID(ID, false).Tables[0].Rows[0]["RefID"]) : 0 };
                 case (int)Enumerations.ProcessTypeForMainUlti.Vibratore:
                     return new frmVibratorProcess { ProcessTypeID = ProcessTypeID, ID = ID, OnTheFly = ID > 0, CustID = CustID, DtIssueOnTheFly = DtIssue };
                 case (int)Enumerations.ProcessTypeForMainUlti.Packing:
