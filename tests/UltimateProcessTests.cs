@@ -196,9 +196,9 @@ namespace FentaNia.Tests
         [Fact]
         public void DiamondFittingSavesWithItsProcessEntryAndComesBackWhole()
         {
-            long k = NewAccount(3), ring = NewItem(20m), stone = NewItem(0m);
+            long k = NewAccount(3), ring = NewItem(20m);
             var dia = new DiamMaster { Name = Name(), DiaWt = 0.01m, CompID = Comp, IsActive = true };
-            dia.SaveDiam(dia);
+            long stone = Convert.ToInt64(new DiamMaster().GetDiamondByID(dia.SaveDiam(dia)).Rows[0]["ItemID"]);
             var process = new ProcessNew { ProcessNo = "D1", ProcessDate = Day, ProcessTypeID = 5, AccountID = k, Status = 2, Remarks = "",
                 RefType = 42, CompID = Comp, Narration = "", UserFullName = "t", LogNote = "", LotNo = "" };
             var line = new DiaFittingDetails { SrNo = 1, ItemID = ring, GrossWt = 4m, NetWt = 4m, Qty = 2, DiamPc = 10, DiamWt = 0.1m, Remarks = "" };
@@ -207,7 +207,7 @@ namespace FentaNia.Tests
             var fit = new DiaFitting { LotNo = "D1", PartyID = k, Date = Day, Mark = "M", Cast = "C", TotalItemWt = 4m, CompID = Comp, IsActive = true,
                 Note = "" };
             long id = fit.SaveRecord(fit, new List<DiaFittingDetails> { line },
-                new List<DiamTotalSummary> { new DiamTotalSummary { DiamID = dia.DiamID, Piece = 10, DiamWt = 0.1m } }, process,
+                new List<DiamTotalSummary> { new DiamTotalSummary { DiamID = stone, Piece = 10, DiamWt = 0.1m } }, process,
                 new List<ProcessDetailNew> { new ProcessDetailNew { IRTypeID = 0, IRDate = Day, ISID = ring, ItemID = ring, Gross = 4m, Pcs = 2,
                     RefType = 42, CompID = Comp, AccID = k, ProcessNo = "D1", ProcessTypeID = 5 } });
             DataSet ds = new DiaFitting().GetDiaFittingByID(id);
@@ -494,8 +494,9 @@ namespace FentaNia.Tests
             piece.Close();
         }
 
-        [Fact] // J28: on the Diamond Fitting screen (Manufacturing menu) an item is issued to a karigar (choosing it fills its
-        // stock), shows in process with him, and comes back through the same entry found in the search grid; the entry prints.
+        [Fact] // J28: on the Diamond Fitting screen (Manufacturing menu) two items are issued to a karigar (choosing one fills its
+        // stock), each with its stones from the stones pop-up; the entry shows in process with him, opens from the process page's
+        // Can Receipt, and comes back through the same entry found in the search grid with its stones; both prints show them.
         public void DiamondFittingScreenIssuesTheItemAndTakesItBack()
         {
             StartUiTests.LogIn("ultiowner");
@@ -503,9 +504,14 @@ namespace FentaNia.Tests
             long k = NewRow("INSERT INTO Customer (CustName, CustType, CompID) VALUES (@p0, 3, @p1)", Name(), comp);
             Scalar("INSERT INTO ProcessCustMap (CustID, ProcessID) VALUES (@p0, 13)", k);
             long ring = NewRow("INSERT INTO ItemMaster (ItemName, CatID, CompID) VALUES (@p0, 1, @p1)", Name(), comp);
-            Scalar("INSERT INTO ItemStock (ItemID, Date, RefType, Net, Gross, Qty, CompID) VALUES (@p0, @p1, 21, 50, 50, 10, @p2)", ring, DateTime.Today, comp);
+            long pendant = NewRow("INSERT INTO ItemMaster (ItemName, CatID, CompID) VALUES (@p0, 1, @p1)", Name(), comp);
+            var size = new DiamMaster { Name = Name(), DiaWt = 0.1m, CompID = comp, IsActive = true };
+            long stone = Convert.ToInt64(new DiamMaster().GetDiamondByID(size.SaveDiam(size)).Rows[0]["ItemID"]);
+            foreach (long item in new[] { ring, pendant, stone })
+                Scalar("INSERT INTO ItemStock (ItemID, Date, RefType, Net, Gross, Qty, CompID) VALUES (@p0, @p1, 21, 50, 50, @p2, @p3)",
+                    item, DateTime.Today, item == stone ? 1000 : 10, comp);
             GM.RefreshInitialTable(true, true, true, true, true, false);
-            string[] answers = { "Are You Want To Print This ?||", "Record Saved Successfully||" };
+            string[] answers = { "Are You Want To Print This ?||", "Are You Want To Print This ?||", "Record Saved Successfully||" };
 
             var f = new frmDiamondFitting { ProcessTypeID = (int)Enumerations.ProcessType.DiamondFitting };
             Assert.Empty(StartUiTests.AnswerMessages(() => f.Show()));
@@ -513,19 +519,46 @@ namespace FentaNia.Tests
             {
                 Find<Button>(f, "btnAddNew").PerformClick();
                 Find<ComboBox>(f, "cmbKarigar").SelectedValue = k;
-                Find<ComboBox>(f, "cmbItemNameI").SelectedValue = ring;
-                Call(f, "cmbItemName_Leave", f, EventArgs.Empty);
-                Assert.Equal("10", Find<TextBox>(f, "txtPcs").Text);
-                Find<TextBox>(f, "txtGross").Text = "4.000";
-                Call(f, "txtGross_Leave", Find<TextBox>(f, "txtGross"), EventArgs.Empty);
-                Find<TextBox>(f, "txtPcs").Text = "2";
-                Call(f, "btnAdd_Click", f, EventArgs.Empty);
+                foreach (var (item, gross, pcs, stones) in new[] { (ring, "4", "2", "20"), (pendant, "6", "3", "10") })
+                {
+                    Find<ComboBox>(f, "cmbItemNameI").SelectedValue = item;
+                    Call(f, "cmbItemName_Leave", f, EventArgs.Empty);
+                    Assert.Equal("10", Find<TextBox>(f, "txtPcs").Text);
+                    // The stones pop-up opened first (it leaves the item box, where the last Add put the focus, which fills the
+                    // stock again), then the gross and pieces, the size (leaving it fills its weight), its stones, Add, Done; Add.
+                    Find<Button>(f, "btnpopupDiaWt").PerformClick();
+                    Find<TextBox>(f, "txtGross").Text = gross;
+                    Call(f, "txtGross_Leave", Find<TextBox>(f, "txtGross"), EventArgs.Empty);
+                    Find<TextBox>(f, "txtPcs").Text = pcs;
+                    Find<ComboBox>(f, "cmbDiaSize").SelectedValue = stone;
+                    Call(f, "cmbDiaWt_Leave", f, EventArgs.Empty);
+                    Find<TextBox>(f, "txtDiaPiece").Text = stones;
+                    Call(f, "txtDiaPiece_Leave", Find<TextBox>(f, "txtDiaPiece"), EventArgs.Empty);
+                    Find<Button>(f, "btnAddDetail").PerformClick();
+                    Find<Button>(f, "btnDiaWtSave").PerformClick();
+                    Call(f, "btnAdd_Click", f, EventArgs.Empty);
+                }
                 Find<Button>(f, "btnSave").PerformClick();
             }));
             f.Close();
             Assert.Equal(46m, Convert.ToDecimal(Scalar("SELECT SUM(Net) FROM ItemStock WHERE ItemID = @p0", ring)));
             long fit = Convert.ToInt64(Scalar("SELECT MAX(DiaFittingID) FROM DiaFitting WHERE PartyID = @p0", k));
-            Assert.Equal(4m, Convert.ToDecimal(new ProcessNew().GetIssueMetalByProcessID(0, k, comp, 1, "").Rows.Cast<DataRow>().Single()["Weight"]));
+            // In process with him: the items (4 + 6) and their stones (2 x 20 and 3 x 10 of 0.1: 4 + 3).
+            Assert.Equal(17m, Convert.ToDecimal(new ProcessNew().GetIssueMetalByProcessID(0, k, comp, 1, "").Rows.Cast<DataRow>().Single()["Weight"]));
+
+            // The process page's Can Receipt row of the entry, double-clicked, opens the entry.
+            var main = new frmMainUltimate();
+            Assert.Empty(StartUiTests.AnswerMessages(() => main.Show()));
+            DataGridView receipt = Find<DataGridView>(main, "grdProcessReturn");
+            DataGridViewRow process = receipt.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToInt64(r.Cells["gcRKarigarID"].Value) == k);
+            receipt.CurrentCell = process.Cells["gcRProcessNo"];
+            Assert.Empty(Opened(() => Call(main, "grdProcessReturn_CellDoubleClick", receipt,
+                new DataGridViewCellEventArgs(receipt.CurrentCell.ColumnIndex, process.Index)), d =>
+            {
+                Assert.Equal(process.Cells["gcRProcessNo"].Value.ToString(), Find<TextBox>(d, "txtProcessNo").Text);
+                Assert.Equal(2, Find<DataGridView>(d, "grdIssue").Rows.Count);
+            }));
+            main.Close();
 
             f = new frmDiamondFitting { ProcessTypeID = (int)Enumerations.ProcessType.DiamondFitting };
             Assert.Equal(answers.Skip(1), StartUiTests.AnswerMessages(() =>
@@ -537,20 +570,29 @@ namespace FentaNia.Tests
                 DataGridViewRow found = search.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToInt64(r.Cells["gcDiaFittingID"].Value) == fit);
                 search.CurrentCell = found.Cells.Cast<DataGridViewCell>().First(c => c.Visible && c.OwningColumn.Name != "gcPrintSearch" && c.OwningColumn.Name != "gcDel");
                 Call(f, "grdSearch_CellDoubleClick", search, new DataGridViewCellEventArgs(search.CurrentCell.ColumnIndex, found.Index));
-                Assert.Equal(1, Find<DataGridView>(f, "grdIssue").Rows.Count);
+                Assert.Equal(2, Find<DataGridView>(f, "grdIssue").Rows.Count);
+                DataGridViewRow stones = Find<DataGridView>(f, "grdDiaIR").Rows.Cast<DataGridViewRow>().Single();
+                Assert.Equal((size.Name, 30L), (stones.Cells["gcSize"].Value.ToString(), Convert.ToInt64(stones.Cells["gcIssuePcs"].Value)));
+                // The first line taken back to the entry boxes and added again: the summary is worked out again from the lines' stones.
+                DataGridView issue = Find<DataGridView>(f, "grdIssue");
+                issue.CurrentCell = issue.Rows[0].Cells["gcItem"];
+                Call(f, "grdDetail_CellDoubleClick", issue, new DataGridViewCellEventArgs(issue.CurrentCell.ColumnIndex, 0));
+                Call(f, "btnAdd_Click", f, EventArgs.Empty);
                 Find<CheckBox>(f, "chkReturn").Checked = true;
                 Find<ComboBox>(f, "cmbItemNameR").SelectedValue = ring;
-                Find<TextBox>(f, "txtJamaWt").Text = "4.000";
+                Find<TextBox>(f, "txtJamaWt").Text = "17"; // the items back with their stones set
                 Call(f, "txtJamaWt_Leave", Find<TextBox>(f, "txtJamaWt"), EventArgs.Empty);
-                Find<TextBox>(f, "txtReturnPcs").Text = "2";
+                Find<TextBox>(f, "txtReturnPcs").Text = "5";
                 Find<Button>(f, "btnSave").PerformClick();
             }));
-            // Both prints of the entry (Print > With Summary / With Diamond Summary).
-            var total = PrintedTables(() => StartUiTests.AnswerMessages(() => Call(f, "withSummaryToolStripMenuItem_Click", f, EventArgs.Empty)));
-            Assert.Equal(4m, Convert.ToDecimal(total["tblDiaFittingReport"].Rows.Cast<DataRow>().Single()["GrossWt"]));
-            Assert.NotNull(PrintedTables(() => StartUiTests.AnswerMessages(() => Call(f, "withDiamondSummaryToolStripMenuItem_Click", f, EventArgs.Empty))));
+            // Both prints of the entry (Print > With Summary / With Diamond Summary): its lines with their stones, and the stones by size.
+            DataTable lines = PrintedTables(() => StartUiTests.AnswerMessages(() => Call(f, "withSummaryToolStripMenuItem_Click", f, EventArgs.Empty)))["tblDiaFittingReport"];
+            Assert.Equal(new[] { (4m, 20L), (6m, 10L) }, lines.Rows.Cast<DataRow>().Select(r => (Convert.ToDecimal(r["GrossWt"]), Convert.ToInt64(r["DiamPc"]))));
+            DataRow bySize = PrintedTables(() => StartUiTests.AnswerMessages(() => Call(f, "withDiamondSummaryToolStripMenuItem_Click", f, EventArgs.Empty)))
+                ["tblDiaFittingReportDetailSummary"].Rows.Cast<DataRow>().Single();
+            Assert.Equal((size.Name, 30L), (bySize["Size"].ToString(), Convert.ToInt64(bySize["IssuePcs"])));
             f.Close();
-            Assert.Equal(50m, Convert.ToDecimal(Scalar("SELECT SUM(Net) FROM ItemStock WHERE ItemID = @p0", ring)));
+            Assert.Equal(970m, Convert.ToDecimal(Scalar("SELECT SUM(Qty) FROM ItemStock WHERE ItemID = @p0", stone))); // the 30 stones set stay out
             Assert.Empty(new ProcessNew().GetIssueMetalByProcessID(0, k, comp, 1, "").Rows);
         }
         [Fact] // J28: Master Piece Stock (Master menu): a rubber issue to a karigar saved on the screen, found in its search grid
