@@ -553,6 +553,53 @@ namespace FentaNia.Tests
             Assert.Equal(50m, Convert.ToDecimal(Scalar("SELECT SUM(Net) FROM ItemStock WHERE ItemID = @p0", ring)));
             Assert.Empty(new ProcessNew().GetIssueMetalByProcessID(0, k, comp, 1, "").Rows);
         }
+        [Fact] // J28: Manufacturing > Wax Piece opens the wax piece screen: an entry of two items issued to a karigar is named and
+        // numbered as that process, saved, and found again in the screen's search grid with its two lines.
+        public void WaxPieceMenuSavesAnEntryOfTwoItemsAndFindsItAgain()
+        {
+            StartUiTests.LogIn("ultiowner");
+            int comp = GV.CompanyID;
+            string karigar = Name();
+            long k = NewRow("INSERT INTO Customer (CustName, CustType, CompID) VALUES (@p0, 3, @p1)", karigar, comp);
+            Scalar("INSERT INTO ProcessCustMap (CustID, ProcessID) VALUES (@p0, 3)", k);
+            long[] dies = { NewRow("INSERT INTO ItemMaster (ItemName, CatID, CompID) VALUES (@p0, 11, @p1)", Name(), comp),
+                NewRow("INSERT INTO ItemMaster (ItemName, CatID, CompID) VALUES (@p0, 11, @p1)", Name(), comp) };
+            GV.WaxItemID = NewRow("INSERT INTO ItemMaster (ItemName, CatID, CompID) VALUES (@p0, 1, @p1)", Name(), comp); // Company Setting's wax item
+            GM.RefreshInitialTable(true, true, true, true, true, false);
+            var main = new frmMainUltimate();
+            string no = null;
+            Assert.Equal(new[] { "Save Record Successfully||" }, FromMenu(main, "waxPiecesToolStripMenuItem_Click", f =>
+            {
+                Assert.Equal("Wax Piece", Find<Label>(f, "lblFormCaption").Text);
+                Find<Button>(f, "btnAddNew").PerformClick();
+                no = Find<TextBox>(f, "txtProcessNo").Text;
+                Find<ComboBox>(f, "cmbKarigar").SelectedValue = k;
+                foreach (var (die, pcs) in new[] { (dies[0], "3"), (dies[1], "2") })
+                {
+                    Find<ComboBox>(f, "cmbItemNameI").SelectedValue = die;
+                    Find<TextBox>(f, "txtDieI").Text = pcs;
+                    Find<Button>(f, "btnAddI").PerformClick();
+                }
+                Find<Button>(f, "btnSave").PerformClick();
+            }));
+            Assert.Matches("^WP1[0-9]{6}$", no);
+            Assert.Equal(3, Convert.ToInt32(Scalar("SELECT ProcessTypeID FROM MasterPiece WHERE ProcessNo = @p0 AND AccountID = @p1", no, k)));
+
+            Assert.Empty(FromMenu(main, "waxPiecesToolStripMenuItem_Click", f =>
+            {
+                Find<ComboBox>(f, "cmbKarigarSearch").Text = karigar;
+                Find<Button>(f, "btnSearch").PerformClick();
+                DataGridView search = Find<DataGridView>(f, "grdSearch");
+                DataGridViewRow row = search.Rows.Cast<DataGridViewRow>().Single(r => !r.IsNewRow);
+                search.CurrentCell = row.Cells["gcProcessNo"];
+                Call(f, "grdSearch_CellDoubleClick", search, new DataGridViewCellEventArgs(search.CurrentCell.ColumnIndex, row.Index));
+                Assert.Equal(no, Find<TextBox>(f, "txtProcessNo").Text);
+                Assert.Equal(k, Convert.ToInt64(Find<ComboBox>(f, "cmbKarigar").SelectedValue));
+                Assert.Equal(new object[] { dies[0], 3L, dies[1], 2L }, Find<DataGridView>(f, "grdIssueDetails").Rows.Cast<DataGridViewRow>()
+                    .SelectMany(r => new[] { r.Cells["gcItemIdI"].Value, r.Cells["gcDieQtyI"].Value }).Select(v => (object)Convert.ToInt64(v)));
+            }));
+            main.Close();
+        }
         [Fact] // J28: Master Piece Stock (Master menu): a rubber issue to a karigar saved on the screen, found in its search grid
         // and opened again with its karigar and weights.
         public void MasterPieceStockScreenSavesTheRubberIssueAndOpensItAgain()

@@ -1456,7 +1456,7 @@ namespace FentaNia.LanvaRio
         // by its menu text
         private void waxPiecesToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            frmWaxSetting f = new frmWaxSetting();
+            frmMasterPiece f = new frmMasterPiece();
             f.ProcessTypeID = (int)FentaNia.BLL.Enumerations.ProcessType.WaxPiece;
             f.ShowDialog();
         }
@@ -3080,6 +3080,8 @@ namespace FentaNia.LanvaRio
                     return new frmVibratorProcess { ProcessTypeID = ProcessTypeID, ID = ID, OnTheFly = ID > 0, CustID = CustID, DtIssueOnTheFly = DtIssue };
                 case (int)Enumerations.ProcessTypeForMainUlti.Packing:
                     return new frmProcessNew { ProcessTypeID = ProcessTypeID, ID = ID, OnTheFly = ID > 0, CustID = CustID, DtIssueOnTheFly = DtIssue };
+                case (int)Enumerations.ProcessTypeForMainUlti.WaxPiece:
+                    return new frmMasterPiece { ProcessTypeID = ProcessTypeID, ID = ID, OntheFly = ID > 0, CustID = CustID, DtIssueOnTheFly = DtIssue };
                 default:
                     return new frmWaxSetting { ProcessTypeID = ProcessTypeID, ID = ID, OnTheFly = ID > 0, CustID = CustID, DtIssueOnTheFly = DtIssue, DtReceiptOnTheFly = null };
             }

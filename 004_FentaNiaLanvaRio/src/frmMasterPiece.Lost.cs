@@ -448,8 +448,10 @@ namespace FentaNia.LanvaRio
             this.txtIssWaxRate.Name = "txtIssWaxRate";
             this.Controls.Add(this.txtIssWaxRate);
             this.cmbSglDblI.Name = "cmbSglDblI";
+            this.cmbSglDblI.Items.AddRange(new object[] { "Single", "Double" });
             this.Controls.Add(this.cmbSglDblI);
             this.cmbSglDblR.Name = "cmbSglDblR";
+            this.cmbSglDblR.Items.AddRange(new object[] { "Single", "Double" });
             this.Controls.Add(this.cmbSglDblR);
             this.chkReturn.Name = "chkReturn";
             this.Controls.Add(this.chkReturn);

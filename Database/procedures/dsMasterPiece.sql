@@ -28,7 +28,7 @@ BEGIN
       m.RetRubberAmt = IFNULL(RetRubberAmt, 0), m.IssTotalQty = IFNULL(IssTotalQty, 0), m.RetTotalQty = IFNULL(RetTotalQty, 0),
       m.IssTotalDie = IFNULL(IssTotalDie, 0), m.RetTotalDie = IFNULL(RetTotalDie, 0), m.QtyDiff = IFNULL(QtyDiff, 0),
       m.WtDiff = IFNULL(WtDiff, 0), m.AmtDiff = IFNULL(AmtDiff, 0), m.TotalAmount = IFNULL(TotalAmount, 0),
-      m.TotalMinWt = IFNULL(TotalMinWt, 0), m.RefType = IFNULL(RefType, 0), m.IsActive = IFNULL(IsActive, 1)
+      m.TotalMinWt = IFNULL(TotalMinWt, 0), m.RefType = IFNULL(RefType, 0), m.IsActive = 1
     WHERE m.ProcessID = vID;
   ELSE
     INSERT INTO MasterPiece (ProcessNo, ProcessDate, ProcessTypeID, DueDays, AccountID, RefLotID, ItemID, CatID, IsReturned, IsProcessFinish,
@@ -38,7 +38,7 @@ BEGIN
       IFNULL(CatID, 0), IFNULL(IsReturned, 0), IFNULL(IsProcessFinish, 0), IFNULL(Remarks, ''), IFNULL(IssRubberWt, 0),
       IFNULL(IssRubberRate, 0), IFNULL(IssRubberAmt, 0), IFNULL(RetRubberWt, 0), IFNULL(RetRubberRate, 0), IFNULL(RetRubberAmt, 0),
       IFNULL(IssTotalQty, 0), IFNULL(RetTotalQty, 0), IFNULL(IssTotalDie, 0), IFNULL(RetTotalDie, 0), IFNULL(QtyDiff, 0), IFNULL(WtDiff, 0),
-      IFNULL(AmtDiff, 0), IFNULL(TotalAmount, 0), IFNULL(TotalMinWt, 0), IFNULL(RefType, 0), IFNULL(IsActive, 1), CompID, IFNULL(CreatedBy, 0));
+      IFNULL(AmtDiff, 0), IFNULL(TotalAmount, 0), IFNULL(TotalMinWt, 0), IFNULL(RefType, 0), 1, CompID, IFNULL(CreatedBy, 0));
     SET vID = LAST_INSERT_ID();
   END IF;
   IF IFNULL(TotalAmount, 0) <> 0 THEN
@@ -71,8 +71,8 @@ CREATE OR REPLACE PROCEDURE USP_GetMasterPieceForSearch(IN ProcessNo VARCHAR(50)
   IN FromDate DATETIME, IN ToDate DATETIME, IN LanguageID INT, IN CompID INT, IN UserID BIGINT)
 BEGIN
   SELECT m.ProcessID, m.ProcessID AS ID, m.ProcessNo, m.ProcessDate, IFNULL(c.CustName, '') AS Name, IFNULL(c.CustName, '') AS CustName,
-    m.AccountID, m.ItemID, IFNULL(i.ItemName, '') AS ItemName, m.IssTotalQty, m.RetTotalQty, m.IssRubberWt, m.RetRubberWt, m.TotalAmount,
-    m.IsReturned, m.IsProcessFinish, m.IsActive
+    m.AccountID, m.ItemID, IFNULL(i.ItemName, '') AS ItemName, m.IssTotalQty, m.RetTotalQty, m.IssRubberWt, m.RetRubberWt, m.IssRubberAmt, m.RetRubberAmt,
+    m.TotalAmount, m.IsReturned, m.IsProcessFinish, m.IsActive
   FROM MasterPiece m LEFT JOIN Customer c ON c.CustID = m.AccountID LEFT JOIN ItemMaster i ON i.ItemID = m.ItemID
   WHERE m.CompID = CompID AND m.IsActive = 1 AND (IFNULL(ProcessTypeID, 0) = 0 OR m.ProcessTypeID = ProcessTypeID)
     AND (IFNULL(ProcessNo, '') = '' OR m.ProcessNo = ProcessNo) AND (IFNULL(AccountName, '') = '' OR c.CustName LIKE CONCAT('%', AccountName, '%'))
