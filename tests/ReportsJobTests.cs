@@ -243,13 +243,14 @@ namespace FentaNia.Tests
             Assert.Equal(12, Convert.ToInt32(r["RefType"]));
         }
 
-        // J41: GSTR-1's JSON export writes the registered sale with the party's GSTIN, and Export All writes the workbook.
+        // J41: GSTR-1's JSON export writes the registered sale with the party's GSTIN, named by its bill number (its one line the
+        // invoice's item 1), and Export All writes the workbook.
         [Fact]
         public void Gstr1ExportsWriteTheSale()
         {
             StartUiTests.LogIn();
             string gstin = "24AAACS" + Name().Substring(1, 5) + "Z1";
-            SaveBill(25, NewParty(gstin), NewItem(Name()), 1000, 30);
+            string billNo = SaveBill(25, NewParty(gstin), NewItem(Name()), 1000, 30);
             string json = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Name() + ".json");
             string xlsx = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Name() + ".xlsx");
             Open(new frmEAGSTR1 { Type = 1 }, f =>
@@ -259,6 +260,7 @@ namespace FentaNia.Tests
             });
             var b2b = Newtonsoft.Json.Linq.JObject.Parse(System.IO.File.ReadAllText(json))["b2b"].Single(x => (string)x["ctin"] == gstin);
             Assert.Equal("1000.00", (string)b2b["inv"][0]["itms"][0]["itm_det"][0]["txval"]);
+            Assert.Equal(new[] { billNo, "11-06-2024", "1" }, new[] { b2b["inv"][0]["inum"], b2b["inv"][0]["idt"], b2b["inv"][0]["itms"][0]["num"] }.Select(v => (string)v));
             Assert.True(new System.IO.FileInfo(xlsx).Length > 0);
         }
 

@@ -669,7 +669,7 @@ namespace FentaNia.LanvaRio
                 itms1 Itms1Info = new itms1();
                 itm_details Itm_detailsInfo = new itm_details();
                         B2B1Info.ctin = dtGsting.Rows[iCtr]["ctin"].ToString();
-                        InvoiceInfo.inum = dtGsting.Rows[iCtr]["idt"].ToString();
+                        InvoiceInfo.inum = dtGsting.Rows[iCtr]["inum"].ToString();
                         InvoiceInfo.idt = dtGsting.Rows[iCtr]["idt"].ToString();
                         InvoiceInfo.val = dtGsting.Rows[iCtr]["val"].ToString();
                         InvoiceInfo.pos = dtGsting.Rows[iCtr]["pos"].ToString();

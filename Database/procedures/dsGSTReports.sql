@@ -79,12 +79,14 @@ BEGIN
   CALL USP_GetDataForGSTR1ForForm(CompID, CompanyYearID, FromDate, ToDate, 0);
 END //
 
--- The B2B invoices as the GSTR-1 JSON names them (frmEAGSTR1Mgmt), then the B2CS rows.
+-- The B2B invoices as the GSTR-1 JSON names them (frmEAGSTR1Mgmt: inum the bill number, num the line's serial in its bill), then the
+-- B2CS rows.
 CREATE OR REPLACE PROCEDURE USP_GetDataForGSTR1ForFormJSON(IN CompID INT, IN CompanyYearID INT, IN FromDate DATETIME, IN ToDate DATETIME,
   IN UserID BIGINT)
 BEGIN
   CALL GstFillLines(CompID, FromDate, ToDate);
-  SELECT t.GSTIN AS ctin, 'R' AS inv_typ, t.BillNo AS num, DATE_FORMAT(t.BillDt, '%d-%m-%Y') AS idt, t.InvoiceValue AS val,
+  SELECT t.GSTIN AS ctin, 'R' AS inv_typ, t.BillNo AS inum, ROW_NUMBER() OVER (PARTITION BY t.BillID ORDER BY t.Rate) AS num,
+    DATE_FORMAT(t.BillDt, '%d-%m-%Y') AS idt, t.InvoiceValue AS val,
     t.StateCode AS pos, 'N' AS rchrg, t.Rate AS rt, t.Taxable AS txval, t.IGST AS iamt, t.CGST AS camt, t.SGST AS samt, 0.00 AS csamt
   FROM tmpGstBill t WHERE t.BillType = 25 AND t.GSTIN <> '' ORDER BY t.GSTIN, t.BillDt, t.BillID, t.Rate;
   SELECT IF(t.Inter, 'INTER', 'INTRA') AS sply_ty, t.StateCode AS pos, 'OE' AS typ, t.Rate AS rt, SUM(t.Taxable) AS txval,
