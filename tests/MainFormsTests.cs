@@ -83,11 +83,14 @@ namespace FentaNia.Tests
             Assert.NotNull(opened);
         }
 
-        [Fact] // J02: the strip's Financial Year (frmEAChangeFinYear) takes the seed password and opens the company's other year.
+        [Fact] // J02: the strip's Financial Year (frmEAChangeFinYear) takes the seed password and opens the company's other year; the
+               // main window stays usable, its strip shows the chosen year, and the year switches back (#37).
         public void FinancialYearSwitchOpensTheOtherYear()
         {
             StartUiTests.LogIn();
             var main = new FentaNia.LanvaRio.frmMainPro();
+            var item = Ui.Find<System.Windows.Forms.MenuStrip>(main, "mnuLoginInfo").Items["fToolStripMenuItem"];
+            string year = null;
             var timer = new System.Windows.Forms.Timer { Interval = 300 };
             timer.Tick += (s, e) =>
             {
@@ -96,13 +99,27 @@ namespace FentaNia.Tests
                     Ui.Find<System.Windows.Forms.TextBox>(f, "txtPassword").Text = "demo123";
                     Ui.Call(f, "txtPassword_Leave", f, EventArgs.Empty);
                     var years = Ui.Find<System.Windows.Forms.ComboBox>(f, "cmbCompYear");
-                    years.SelectedIndex = years.FindStringExact("2023-2024");
-                    Ui.Find<System.Windows.Forms.Button>(f, "btnLogin").PerformClick();
+                    years.SelectedIndex = years.FindStringExact(year);
+                    Ui.Call(f, "btnLogin_Click", f, EventArgs.Empty);
                 }
             };
-            try { Assert.Empty(StartUiTests.AnswerMessages(() => { main.Show(); timer.Start(); Ui.Find<System.Windows.Forms.MenuStrip>(main, "mnuLoginInfo").Items["fToolStripMenuItem"].PerformClick(); })); }
+            try
+            {
+                Assert.Empty(StartUiTests.AnswerMessages(() =>
+                {
+                    main.Show();
+                    timer.Start();
+                    foreach (string y in new[] { "2023-2024", "2024-2025" })
+                    {
+                        year = y;
+                        item.PerformClick();
+                        Assert.True(main.Enabled);
+                        Assert.Equal("Financial Year: " + y.Replace("-", " - "), item.Text);
+                        Assert.Equal(y, Scalar("SELECT FinYear FROM CompanyYear WHERE CompYearID = @p0", FentaNia.LanvaRio.GV.CompanyYearID));
+                    }
+                }));
+            }
             finally { timer.Dispose(); main.Close(); }
-            Assert.Equal("2023-2024", Scalar("SELECT FinYear FROM CompanyYear WHERE CompYearID = @p0", FentaNia.LanvaRio.GV.CompanyYearID));
         }
 
         [Fact]

@@ -83,7 +83,7 @@ namespace FentaNia.LanvaRio
                     txtUserName.Focus();
                     return;
                 }
-                Dispose();
+                DialogResult = DialogResult.OK;
             }
         }
 
