@@ -203,6 +203,12 @@ INSERT IGNORE INTO AcType (AcTypeID, AcTypeName, AcTypeNickName, UnderGroup, AcT
   (8, 'Cash-in-Hand', 'Cash', 0, 8, 1, 0),
   (14, 'Duties & Taxes', 'Taxes', 0, 14, 1, 0),
   (16, 'Round Off', 'Round Off', 0, 16, 1, 0);
+-- #37 the groups of the sales, purchase and job-work accounts that Voucher A/c Tax Mapping lists (13, 27, 12), which the
+-- contact screen offers so that the accounts can be made.
+INSERT IGNORE INTO AcType (AcTypeID, AcTypeName, AcTypeNickName, UnderGroup, AcTypeIDEasy, IsSystem, CompID) VALUES
+  (12, 'Job Work Accounts', 'Job Work', 0, 12, 1, 0),
+  (13, 'Sales Accounts', 'Sales', 0, 13, 1, 0),
+  (27, 'Purchase Accounts', 'Purchase', 0, 27, 1, 0);
 
 -- The outside servers' stand-ins on this machine (stubs/start-servers.sh): e-invoice API and catalogue FTP.
 UPDATE CompanySetting SET EInvoiceAPIURL = 'http://127.0.0.1:8026/einvoice', EInvoiceAuthoURL = 'http://127.0.0.1:8026/auth/token',
