@@ -411,25 +411,50 @@ namespace FentaNia.Tests
             Assert.Contains(new CatalogCategory().GetCatelogeCategoryList(1, catID).Rows.Cast<DataRow>(), r => Convert.ToInt64(r["CatID"]) == catID);
         }
 
-        [Fact] // J12: Voucher A/c Tax Mapping saves a tax group and account for each voucher kind and shows them again when reopened.
+        [Fact] // J12: a double-entry company (feature 63) makes a sales, a purchase and a job-work account on the contact screen (groups 13,
+               // 27, 12); Voucher A/c Tax Mapping offers them, saves a tax group and account for each voucher kind and shows them again when
+               // reopened (#37).
         public void VoucherTaxMappingSavesAndReloads()
         {
             long tax = Db.NewRow("INSERT INTO tblEATax (TaxName, EffectiveTax, CompanyID) VALUES (@p0, 3, 1)", "Map GST " + Tag);
-            var acc = new[] { 13, 27, 12 }.ToDictionary(g => g, g => Db.NewRow("INSERT INTO tblEAAccount (AccountName, GroupID, CompanyID) VALUES (@p0, @p1, 1)", "Map " + g + " " + Tag, g));
-            StartUiTests.LogIn();
-            EAGM.RefreshInitialTable(true, true, true, true, true); // as the menu handler
-            Func<ComboBox, long> pick = c => c.Name.EndsWith("TaxAcc") ? tax : acc[c.Name == "cmbPurchaseJobworkInvoiceAccount" ? 12 : c.Name.StartsWith("cmbPurchase") ? 27 : 13];
-            var f = new frmEAVouTaxMap();
-            f.Show();
-            var combos = f.Controls.Find("pnladdedit", true)[0].Controls.OfType<ComboBox>().ToList();
-            Assert.Equal(16, combos.Count);
-            foreach (ComboBox c in combos) c.SelectedValue = (int)pick(c);
-            Assert.Equal(new[] { "Record Saved Successfully" }, StartUiTests.AnswerMessages(() => Press(Get<Button>(f, "btnSave"))).Select(t => t.Split('|')[0]));
-            Assert.Equal(8L, Db.Scalar("SELECT COUNT(*) FROM tblVouTaxMap WHERE CompanyID = 1 AND TaxID = @p0", tax));
-            f = new frmEAVouTaxMap();
-            f.Show();
-            Assert.All(f.Controls.Find("pnladdedit", true)[0].Controls.OfType<ComboBox>(), c => Assert.Equal(pick(c), Convert.ToInt64(c.SelectedValue)));
-            f.Close();
+            var groups = new Dictionary<int, string> { { 13, "Sales Accounts" }, { 27, "Purchase Accounts" }, { 12, "Job Work Accounts" } };
+            var before = typeof(GV).GetFields(BindingFlags.Static | BindingFlags.Public).Where(x => !x.IsInitOnly && !x.IsLiteral).ToDictionary(x => x, x => x.GetValue(null));
+            Db.Scalar("UPDATE CompanySetting SET CompanyFeatures = INSERT(REPEAT('0', 250), 63, 1, '1') WHERE CompID = 1");
+            try
+            {
+                StartUiTests.LogIn();
+                foreach (var g in groups)
+                {
+                    var contact = new frmCustomer2(); // as the Contact menu
+                    StartUiTests.AnswerMessages(() => contact.Show());
+                    Press(Get<Button>(contact, "btnAddNew"));
+                    Get<TextBox>(contact, "txtName").Text = "Map " + g.Key + " " + Tag;
+                    ComboBox group = Get<ComboBox>(contact, "cmbGroup");
+                    group.SelectedIndex = group.FindStringExact(g.Value);
+                    Assert.Equal(g.Key, group.SelectedValue);
+                    Assert.Equal("Record Saved Successfully", string.Join(" // ", StartUiTests.AnswerMessages(() => Press(Get<Button>(contact, "btnSave"))).Select(t => t.Split('|')[0])));
+                    contact.Close();
+                }
+                var acc = groups.Keys.ToDictionary(g => g, g => Convert.ToInt64(Db.Scalar("SELECT CustID FROM Customer WHERE CustName = @p0", "Map " + g + " " + Tag)));
+                EAGM.RefreshInitialTable(true, true, true, true, true); // as the menu handler
+                Func<ComboBox, object> pick = c => c.Name.EndsWith("TaxAcc") ? (object)(int)tax : acc[c.Name == "cmbPurchaseJobworkInvoiceAccount" ? 12 : c.Name.StartsWith("cmbPurchase") ? 27 : 13];
+                var f = new frmEAVouTaxMap();
+                f.Show();
+                var combos = f.Controls.Find("pnladdedit", true)[0].Controls.OfType<ComboBox>().ToList();
+                Assert.Equal(16, combos.Count);
+                foreach (ComboBox c in combos) c.SelectedValue = pick(c);
+                Assert.Equal(new[] { "Record Saved Successfully" }, StartUiTests.AnswerMessages(() => Press(Get<Button>(f, "btnSave"))).Select(t => t.Split('|')[0]));
+                Assert.Equal(8L, Db.Scalar("SELECT COUNT(*) FROM tblVouTaxMap WHERE CompanyID = 1 AND TaxID = @p0", tax));
+                f = new frmEAVouTaxMap();
+                f.Show();
+                Assert.All(f.Controls.Find("pnladdedit", true)[0].Controls.OfType<ComboBox>(), c => Assert.Equal(pick(c), c.SelectedValue));
+                f.Close();
+            }
+            finally
+            {
+                Db.Scalar("UPDATE CompanySetting SET CompanyFeatures = '' WHERE CompID = 1");
+                foreach (var field in before) field.Key.SetValue(null, field.Value);
+            }
         }
         [Fact] // J11: Company Process (ultiowner): a process row loaded by a double-click, given due days, saved and read back.
         public void CompanyProcessSavesAChangeAndReadsItBack()

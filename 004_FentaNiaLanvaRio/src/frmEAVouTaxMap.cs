@@ -45,42 +45,42 @@ namespace FentaNia.LanvaRio
                     if (Convert.ToInt32(dt.Rows[i]["FuncTypeID"]) == 2)
                     {
                         cmbSalesTaxInvoiceTaxAcc.SelectedValue = Convert.ToInt32(dt.Rows[i]["TaxID"]);
-                        cmbSalesTaxInvoiceAccont.SelectedValue = Convert.ToInt32(dt.Rows[i]["AccountID"]);
+                        cmbSalesTaxInvoiceAccont.SelectedValue = Convert.ToInt64(dt.Rows[i]["AccountID"]);
                     }
                     else if (Convert.ToInt32(dt.Rows[i]["FuncTypeID"]) == 1)
                     {
                         cmbSalesJobworkInvoiceTaxAcc.SelectedValue = Convert.ToInt32(dt.Rows[i]["TaxID"]);
-                        cmbSalelsJobworkInvoiceAccount.SelectedValue = Convert.ToInt32(dt.Rows[i]["AccountID"]);
+                        cmbSalelsJobworkInvoiceAccount.SelectedValue = Convert.ToInt64(dt.Rows[i]["AccountID"]);
                     }
                     else if (Convert.ToInt32(dt.Rows[i]["FuncTypeID"]) == 4)
                     {
                         cmbPurchaseReturnTaxAcc.SelectedValue = Convert.ToInt32(dt.Rows[i]["TaxID"]);
-                        cmbPurchaseReturnAccount.SelectedValue = Convert.ToInt32(dt.Rows[i]["AccountID"]);
+                        cmbPurchaseReturnAccount.SelectedValue = Convert.ToInt64(dt.Rows[i]["AccountID"]);
                     }
                     else if (Convert.ToInt32(dt.Rows[i]["FuncTypeID"]) == 11)
                     {
                         cmbPurchaseJobWorkInvoiceTaxAcc.SelectedValue = Convert.ToInt32(dt.Rows[i]["TaxID"]);
-                        cmbPurchaseJobworkInvoiceAccount.SelectedValue = Convert.ToInt32(dt.Rows[i]["AccountID"]);
+                        cmbPurchaseJobworkInvoiceAccount.SelectedValue = Convert.ToInt64(dt.Rows[i]["AccountID"]);
                     }
                     else if (Convert.ToInt32(dt.Rows[i]["FuncTypeID"]) == 12)
                     {
                         cmbPurchaseTaxInvoiceTaxAcc.SelectedValue = Convert.ToInt32(dt.Rows[i]["TaxID"]);
-                        cmbPurchaseTaxInvoiceAccount.SelectedValue = Convert.ToInt32(dt.Rows[i]["AccountID"]);
+                        cmbPurchaseTaxInvoiceAccount.SelectedValue = Convert.ToInt64(dt.Rows[i]["AccountID"]);
                     }
                     else if (Convert.ToInt32(dt.Rows[i]["FuncTypeID"]) == 14)
                     {
                         cmbSalesReturnTaxAcc.SelectedValue = Convert.ToInt32(dt.Rows[i]["TaxID"]);
-                        cmbSalesReturnAccount.SelectedValue = Convert.ToInt32(dt.Rows[i]["AccountID"]);
+                        cmbSalesReturnAccount.SelectedValue = Convert.ToInt64(dt.Rows[i]["AccountID"]);
                     }
                     else if (Convert.ToInt32(dt.Rows[i]["FuncTypeID"]) == 3)
                     {
                         cmbSalesRetailInvoiceTaxAcc.SelectedValue = Convert.ToInt32(dt.Rows[i]["TaxID"]);
-                        cmbSalesRetailInvoceAccount.SelectedValue = Convert.ToInt32(dt.Rows[i]["AccountID"]);
+                        cmbSalesRetailInvoceAccount.SelectedValue = Convert.ToInt64(dt.Rows[i]["AccountID"]);
                     }
                     else if (Convert.ToInt32(dt.Rows[i]["FuncTypeID"]) == 13)
                     {
                         cmbPurchaseRetailInvoiceTaxAcc.SelectedValue = Convert.ToInt32(dt.Rows[i]["TaxID"]);
-                        cmbPurchaseRetailInvoiceAccount.SelectedValue = Convert.ToInt32(dt.Rows[i]["AccountID"]);
+                        cmbPurchaseRetailInvoiceAccount.SelectedValue = Convert.ToInt64(dt.Rows[i]["AccountID"]);
                     }
 
                 }
