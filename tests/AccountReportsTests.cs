@@ -137,6 +137,31 @@ namespace FentaNia.Tests
             Assert.Single(new Customer().GetKarigarList(Comp, 34, 1, name, false, 0, false, 0, true).Rows);
         }
 
+        // #37 (J18/J42): an other GST purchase of two lines, 1000 + 500 under a 3 % tax of two accounts (1545, saved as frmGSTPurchase.SaveData
+        // saves it), is a purchase of its purchase account in Trading; Profit & Loss and the balance sheet carry the same result, and the
+        // balance sheet lists the purchase account nowhere (not among Sundry Debtors).
+        [Fact]
+        public void OtherGstPurchaseIsAPurchaseInTheFinalAccounts()
+        {
+            var day = new DateTime(2024, 11, 6);
+            Func<int, int> account = group => (int)NewRow("INSERT INTO Customer (CustName, CustType, CompID) VALUES (@p0, @p1, @p2)", Name(), group, Comp);
+            int supplier = account(33), purchases = account(27), cgst = account(14), sgst = account(14);
+            var p = new FentaNia.BLL.EasyAccount.GSTPurchase { PurchaseNo = Name(), PurchaseDate = day, RefDate = day, RefNo = "", SupplierID = supplier,
+                PurchaseAccountID = purchases, Amount = 1500, Tax = 45, TotalAmount = 1545, CompanyID = Comp, CompanyYearID = Year, Narration = "",
+                UserFullName = "", LogNote = "", OldCustomer = "", NewCustomer = "", KasarAccID = 30 };
+            p.SaveEAGSTPurchaseWithDetails(new[] { ("Gold wire", 10m), ("Gold sheet", 5m) }.Select(l => new FentaNia.BLL.EasyAccount.GSTPurchaseDetails
+                { ItemName = l.Item1, HSNCode = "", Qty = l.Item2, Rate = 100, TaxPer = 3, TaxAmount = l.Item2 * 3, Amount = l.Item2 * 100, Note = "" }).ToList(),
+                new[] { cgst, sgst }.Select(a => new FentaNia.BOProperties.TaxDetails { AccountID = a, Amount = 22.5m }).ToList());
+
+            Func<DataTable, string, decimal> sum = (t, filter) => t.Select(filter).Sum(r => Convert.ToDecimal(r["SumOfAmt"]));
+            DataTable purchasesSide = new Customer2().GetDataForTrading(day, day, Year, Comp).Tables[1];
+            Assert.Equal(1500m, sum(purchasesSide, "GroupID = 4 AND Type = 1 AND AccountId = " + purchases));
+            DataSet pl = new Customer2().GetDataForProfitLoss(new DateTime(2024, 4, 1), day, Year, Comp);
+            DataTable bs = new EAAccounts().GetDataForBalanceSheet(day, day, Year, Comp);
+            Assert.Equal(sum(pl.Tables[0], "Type = 0") - sum(pl.Tables[1], "Type = 0"), sum(bs, "GrpName = 'Net Profit'") - sum(bs, "GrpName = 'Net Loss'"));
+            Assert.Empty(bs.Select("AccountId = " + purchases));
+        }
+
         // A date range with no documents gives empty reports, not an error.
         [Fact]
         public void EmptyRangeGivesEmptyReports()

@@ -6,7 +6,8 @@
 -- bills, output less input), the net profit. Assets: fixed assets (group 9), the closing stock as Trading values it, debtors
 -- (accounts in debit), cash (group 8 and the cash of bills and payment / receipt vouchers, which post only to the party) and bank
 -- (group 4 and their bank money), a net loss. The profit is the Profit & Loss of the company year (CompanyYearID) up to ToDate;
--- the expense, interest and depreciation vouchers' debits it counts (ProfitLossFill) are not listed again as balances. Fromdate is not read: the screen passes the calendar's
+-- the expense, interest and depreciation vouchers' debits and the other GST purchases' debits to their purchase accounts that it
+-- counts (ProfitLossFill) are not listed again as balances. Fromdate is not read: the screen passes the calendar's
 -- financial year (GV.FinStartDate), which may lie after ToDate. The capital also carries what the books hold no account for (the
 -- opening stock, opening balances, earlier years' profit, kasar, labour): the capital line "Opening Capital" is the difference of
 -- the two sides, so both sides total alike.
@@ -19,14 +20,18 @@ BEGIN
   CALL ProfitLossFill(CompanyID, vStart, ToDate, vProfit);
   SELECT vProfit - IFNULL(SUM(e.Amt), 0) INTO vProfit FROM tmpPLExp e;
 
-  -- Balances (> 0 credit) up to ToDate, less the expense vouchers' debits, which the profits hold.
+  -- Balances (> 0 credit) up to ToDate, less the expense vouchers' and other GST purchases' debits, which the profits hold.
   DROP TEMPORARY TABLE IF EXISTS tmpBSAcc;
   CREATE TEMPORARY TABLE tmpBSAcc AS
   SELECT x.AccID, IFNULL(MAX(c.CustName), '') AS CustName, IFNULL(MAX(c.CustType), 0) AS CustType, SUM(x.Amt) AS Bal
   FROM (SELECT a.AccID, a.Cash AS Amt FROM AccountTrans a WHERE a.CompanyID = CompanyID AND a.TransDt < vTo
         UNION ALL
         SELECT t.AccID, -t.Amount FROM tblVoucher v JOIN tblVoucherTrans t ON t.VoucherID = v.VoucherID
-        WHERE v.CompanyID = CompanyID AND v.VoucherType IN (5, 9, 10) AND t.Amount < 0 AND t.IsLastTrans = 0 AND v.VoucherDate < vTo) x
+        WHERE v.CompanyID = CompanyID AND v.VoucherType IN (5, 9, 10) AND t.Amount < 0 AND t.IsLastTrans = 0 AND v.VoucherDate < vTo
+        UNION ALL
+        SELECT a.AccID, -a.Cash FROM tblGSTPurchase p
+        JOIN AccountTrans a ON a.RefType = 15 AND a.RefID = p.PurchaseID AND a.AccID = p.PurchaseAccountID AND a.CompanyID = p.CompanyID
+        WHERE p.CompanyID = CompanyID AND p.IsActive = 1 AND a.TransDt < vTo) x
   LEFT JOIN Customer c ON c.CustID = x.AccID
   GROUP BY x.AccID HAVING SUM(x.Amt) <> 0;
 
