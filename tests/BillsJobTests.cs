@@ -786,7 +786,8 @@ namespace FentaNia.Tests
         }
 
         // J19: a receipt saved on the receipt screen (mnuReceipt) lowers what the party owes; a payment (mnuPayment) raises it.
-        // Found again through the search grid, the voucher shows its party and is saved again without moving the balance twice.
+        // Entered after Add New, a receipt's lines are Jama and a payment's Udhar, and so is the closing. Found again through the
+        // search grid, the voucher shows its party and its lines so, and is saved again without moving the balance twice.
         [Theory]
         [InlineData(6, 1)]
         [InlineData(5, -1)]
@@ -799,6 +800,7 @@ namespace FentaNia.Tests
             form.Show();
             List<string> shown = StartUiTests.AnswerMessages(() =>
             {
+                Click(form, "btnAddNew_Click");
                 Find<ComboBox>(form, "cmbName").SelectedValue = party;
                 Find<ComboBox>(form, "cmbType").SelectedIndex = 0;
                 Find<TextBox>(form, "txtAmount").Text = "250";
@@ -813,6 +815,9 @@ namespace FentaNia.Tests
             found.CurrentCell = row.Cells["gcRecNo"];
             Click(form, "grdSearch_CellDoubleClick", found, new DataGridViewCellEventArgs(found.Columns["gcRecNo"].Index, row.Index));
             Assert.Equal(party, Find<ComboBox>(form, "cmbName").SelectedValue);
+            string term = sign > 0 ? GV.CrTerm : GV.DbTerm;
+            Assert.Equal(term, Find<DataGridView>(form, "grdPayRec").Rows.Cast<DataGridViewRow>().Single().Cells["gcPayRecName"].Value);
+            Assert.Equal("250 " + term, Find<Label>(form, "LBLCLOSINGCASHCRDB").Text);
             Assert.Equal(new[] { "Record Saved Successfully||" }, StartUiTests.AnswerMessages(() => Click(form, "btnSave_Click")));
             form.Close();
             Assert.Equal(250m * sign, Balance(party));
@@ -847,13 +852,13 @@ namespace FentaNia.Tests
         }
 
         // J19: with the combined Udhar-Jama voucher (company feature 50), each line moves the balance its own way (Jama credits
-        // the party, Udhar debits it) and reloads under the name it was entered with.
+        // the party, Udhar debits it), reloads under the name it was entered with and prints as its own kind.
         [Fact]
         public void CombinedVoucherPostsEachLineItsWayAndReloadsItsNames()
         {
             long party = NewParty(34);
             Scalar("UPDATE CompanySetting SET CompanyFeatures = SetFeatureFlag(CompanyFeatures, 50, 1) WHERE CompID = 1");
-            List<string> shown, names;
+            List<string> shown, names, printed;
             try
             {
                 StartUiTests.LogIn();
@@ -877,6 +882,8 @@ namespace FentaNia.Tests
                     Click(form, "grdSearch_CellDoubleClick", found, new DataGridViewCellEventArgs(found.Columns["gcRecNo"].Index, 0));
                 });
                 names = Find<DataGridView>(form, "grdPayRec").Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["gcPayRecName"].Value)).ToList();
+                printed = PrintedTables(() => StartUiTests.AnswerMessages(() => Click(form, "btnPrint_Click")))["Table1"].Rows.Cast<DataRow>()
+                    .Select(r => Convert.ToDecimal(r["Amount"]).ToString("0") + " " + r["PayRecName"]).ToList();
                 form.Close();
             }
             finally
@@ -887,6 +894,7 @@ namespace FentaNia.Tests
             Assert.Equal(new[] { "Record Saved Successfully||" }, shown);
             Assert.Equal(90m, Balance(party));
             Assert.Equal(new[] { GV.CrTerm, GV.CrTerm, GV.DbTerm }, names);
+            Assert.Equal(new[] { "70 Receipt", "40 Receipt", "20 Payment" }, printed);
         }
 
         // J19: the receipt screen opens on the party's balance with the day's earlier sale in it (90 owed) and closes at what the

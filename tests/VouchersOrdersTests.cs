@@ -199,83 +199,11 @@ namespace FentaNia.Tests
         }
     }
 
-    // Vouchers and reminders on their screens, opened as frmMainPro's menu handlers and icons open them after the owner's login.
+    // Reminders on their screens, opened as frmMainPro's icons open them after the owner's login.
     [Collection("UI")]
-    public class VouchersRemindersUiTests
+    public class RemindersUiTests
     {
         static long NewParty() => NewRow("INSERT INTO Customer (CustName, CustType, CompID, IsActive) VALUES (@p0, 34, 1, 1)", "V" + Guid.NewGuid().ToString("N").Substring(0, 8));
-
-        // Party, lines and closing balance as frmReceipt shows them.
-        static string Shown(Form f) => Ui.Find<ComboBox>(f, "cmbName").Text + ": " + string.Join(", ", Ui.Find<DataGridView>(f, "grdPayRec").Rows.Cast<DataGridViewRow>()
-            .Select(r => r.Cells["gcPayRecName"].Value + " " + Convert.ToDecimal(r.Cells["gcAmount"].Value).ToString("0"))) + " / " + Ui.Find<Label>(f, "LBLCLOSINGCASHCRDB").Text;
-
-        // Enters the party and the lines (cmbPayRec index, amount) on a new voucher of the open frmReceipt.
-        static void EnterVoucher(Form f, long party, params (int payRec, string amount)[] lines)
-        {
-            Ui.Find<Button>(f, "btnAddNew").PerformClick();
-            Ui.Find<ComboBox>(f, "cmbName").SelectedValue = party;
-            Ui.Call(f, "cmbName_Leave", f, EventArgs.Empty);
-            foreach (var l in lines)
-            {
-                if (l.payRec >= 0) Ui.Find<ComboBox>(f, "cmbPayRec").SelectedIndex = l.payRec;
-                Ui.Find<ComboBox>(f, "cmbType").SelectedIndex = 0;
-                Ui.Find<TextBox>(f, "txtAmount").Text = l.amount;
-                Ui.Call(f, "btnAddDetail_Click", f, EventArgs.Empty);
-            }
-        }
-
-        // Outward > Udhar (PRType 5): a new payment voucher's lines are Udhar and its closing reads Udhar; found again, the same.
-        [Fact]
-        public void PaymentVoucherLinesAreUdharAndFoundAgainSo()
-        {
-            long party = NewParty();
-            string name = Convert.ToString(Scalar("SELECT CustName FROM Customer WHERE CustID = @p0", party)), entered = null, found = null;
-            StartUiTests.LogIn();
-            List<string> shown = Ui.FromMenu(new FentaNia.LanvaRio.frmMainPro(), "mnuPayment_Click", f =>
-            {
-                EnterVoucher(f, party, (-1, "40"), (-1, "25"));
-                entered = Shown(f);
-                Ui.Call(f, "btnSave_Click", f, EventArgs.Empty);
-                Ui.Call(f, "btnSearch_Click", f, EventArgs.Empty);
-                DataGridView grid = Ui.Find<DataGridView>(f, "grdSearch");
-                DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToInt64(r.Cells["gcRecID"].Value) == Convert.ToInt64(Scalar("SELECT RecID FROM Receipt WHERE CustID = @p0", party)));
-                grid.CurrentCell = row.Cells["gcRecNo"];
-                Ui.Call(f, "grdSearch_CellDoubleClick", grid, new DataGridViewCellEventArgs(grid.Columns["gcRecNo"].Index, row.Index));
-                found = Shown(f);
-            });
-            string udhar = FentaNia.LanvaRio.GV.DbTerm;
-            Assert.Equal(new[] { "Record Saved Successfully||" }, shown);
-            Assert.Equal($"{name}: {udhar} 40, {udhar} 25 / 65 {udhar}", entered);
-            Assert.Equal(entered, found);
-            Assert.Equal(-65m, Convert.ToDecimal(Scalar("SELECT SUM(Cash) FROM AccountTrans WHERE AccID = @p0", party)));
-        }
-
-        // Inward > Udhar-Jama (company feature 50): Jama 70 and Udhar 20 on one voucher print each line as its own kind.
-        [Fact]
-        public void CombinedVoucherPrintsEachLineItsWay()
-        {
-            long party = NewParty();
-            Dictionary<string, DataTable> printed = null;
-            List<string> shown;
-            Scalar("UPDATE CompanySetting SET CompanyFeatures = SetFeatureFlag(CompanyFeatures, 50, 1) WHERE CompID = 1");
-            try
-            {
-                StartUiTests.LogIn();
-                shown = Ui.FromMenu(new FentaNia.LanvaRio.frmMainPro(), "mnPaymentReceipt_Click", f =>
-                {
-                    EnterVoucher(f, party, (0, "70"), (1, "20"));
-                    Ui.Call(f, "btnSave_Click", f, EventArgs.Empty);
-                    printed = Ui.PrintedTables(() => StartUiTests.AnswerMessages(() => Ui.Call(f, "btnPrint_Click", f, EventArgs.Empty)));
-                });
-            }
-            finally
-            {
-                Scalar("UPDATE CompanySetting SET CompanyFeatures = SetFeatureFlag(CompanyFeatures, 50, 0) WHERE CompID = 1");
-                StartUiTests.LogIn(); // GV back to separate vouchers
-            }
-            Assert.Equal(new[] { "Record Saved Successfully||" }, shown);
-            Assert.Equal(new[] { "70 Receipt", "20 Payment" }, printed["Table1"].Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["Amount"]).ToString("0") + " " + r["PayRecName"]));
-        }
 
         // The Reminder widget's full-screen icon (frmMainPro's pictureBox2): Print of a party's three reminders lists each once.
         [Fact]
