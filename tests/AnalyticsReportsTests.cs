@@ -379,7 +379,7 @@ namespace FentaNia.Tests
 
         // J40: the karigar account in T format, opened as the main forms open it, lists the karigar (of the karigar screens' type, 44)
         // and shows a process entry's issue on the left (udhar) and its return on the right (jama) of one row, with the totals row
-        // under them; a karigar receipt (frmKarigarIR) with labour shows on the right with its labour and amount.
+        // under them; a karigar receipt (frmKarigarIR) with labour shows on the right with its labour, per and amount.
         [Fact]
         public void KarigarTFormatPairsIssueAndReturn()
         {
@@ -390,7 +390,7 @@ namespace FentaNia.Tests
                 TotalAmount = 0m, Narration = "", UserFullName = "t", LogNote = "", OldCustomer = "", NewCustomer = "", LotNo = "" }.SaveProcess(new List<ProcessDetailNew> {
                 new ProcessDetailNew { IRTypeID = 0, IRDate = day, ISID = item, ItemID = item, Gross = 20m, Pcs = 4, RefType = 38, CompID = Comp, AccID = k, ProcessNo = no },
                 new ProcessDetailNew { IRTypeID = 1, IRDate = day, ItemID = item, Gross = 12m, Pcs = 4, RefType = 38, CompID = Comp, AccID = k, ProcessNo = no } }, "", "", "");
-            string rec = Name(); // 9 g and 5 pieces received, labour 100 per piece (RateUnit 1): the voucher credits him 500
+            string rec = Name(); // 9 g and 5 pieces received, labour 100 per Pcs (MU 1): the voucher credits him 500
             new KarigarIR { KarigarIRNo = rec, KarigarIRDate = day, CustID = k, FirstDt = day, LastDt = day, IsActive = true, CompID = Comp, UserFullName = "t",
                 Remarks = "", LogNote = "", ProcessStatusID = 1 }.SaveRecord(new List<KarigarIRDetail> { new KarigarIRDetail { SrNo = 1, KarigarIRType = 2,
                 KarigarIRDt = day, ItemID = item, Gross = 9m, NetWt = 9m, UnitID = 3, Qty = 5, Labor = 100m, LaborPer = 1, Amount = 500m, Remarks = "",
@@ -413,6 +413,7 @@ namespace FentaNia.Tests
             Assert.Equal(no, r["JRecNo"]);
             DataRow j = shown.Select("JRecNo = '" + rec + "'").Single();
             Assert.Equal(new[] { 9m, 100m, 500m }, new[] { "JNet", "JLabour", "JAmount" }.Select(c => Convert.ToDecimal(j[c])));
+            Assert.Equal("Pcs", j["JPer"]);
             Assert.Equal(20m, Convert.ToDecimal(shown.Select("PayModeLabel = '     Total:'").Single()["Gross"]));
         }
 

@@ -63,13 +63,13 @@ CREATE OR REPLACE PROCEDURE USP_GetAccountDetailsForKarigarTFormat(IN CompID INT
 BEGIN
   CALL KarigarMovesFill(CompID, CustID, 0, NULL, NULL);
   SELECT m.Date AS RecDt, COALESCE(k.KarigarIRNo, p.ProcessNo, CAST(m.RefID AS CHAR)) AS RecNo, m.ItemName AS PayModeLabel,
-    ABS(s.Gross) AS Gross, ABS(s.Less) AS Less, ABS(s.Net) AS Net, ABS(s.Qty) AS Qty, IFNULL(r.RateUnit, '') AS Per, IFNULL(d.Labor, 0) AS Labour,
+    ABS(s.Gross) AS Gross, ABS(s.Less) AS Less, ABS(s.Net) AS Net, ABS(s.Qty) AS Qty, IFNULL(r.MUName, '') AS Per, IFNULL(d.Labor, 0) AS Labour,
     IFNULL(d.Amount, ABS(s.Amount)) AS Amount,
     m.Narration, 0.00 AS Cash, 0.00 AS Bank, 0 AS PayMode, m.RefType AS PRTypeID, m.RefID AS RecID, m.RefType,
     IF(m.IssueNet > 0 OR m.IssueQty > 0, 0, 1) AS DataType, IF(IFNULL(g.CatType, 0) = 0, 1, 0) AS IsOrnament
   FROM tmpKarMove m JOIN ItemStock s ON s.ISID = m.ISID
   LEFT JOIN KarigarIR k ON m.RefType = 9 AND k.KarigarIRID = m.RefID
-  LEFT JOIN KarigarIRDetail d ON d.KarigarIRID = k.KarigarIRID AND d.SrNo = s.RefSrNo LEFT JOIN RateUnit r ON r.RateUnitID = d.LaborPer
+  LEFT JOIN KarigarIRDetail d ON d.KarigarIRID = k.KarigarIRID AND d.SrNo = s.RefSrNo LEFT JOIN MU r ON r.MUID = d.LaborPer
   LEFT JOIN ProcessNew p ON m.RefType <> 9 AND p.ProcessID = m.RefID AND p.AccountID = m.CustID
   LEFT JOIN ItemMaster i ON i.ItemID = m.ItemID LEFT JOIN Category g ON g.CatID = i.CatID
   WHERE (IFNULL(ProcessNo, '') = '' OR COALESCE(k.KarigarIRNo, p.ProcessNo) = ProcessNo)
