@@ -30,7 +30,7 @@ namespace FentaNia.Tests
         public void AmountFollowsTheRateUnit()
         {
             CommonFunctions cf = new CommonFunctions();
-            Assert.Equal(750m, cf.CalculateAmount(10, 300m, 0.001m, 2500m, 4));
+            Assert.Equal(750m, cf.CalculateAmount(10, 300m, 0.001m, 2500m, 3));
             Assert.Equal(180m, cf.CalculateAmount(12, 15m, 0.001m, 2500m, 2));
             Assert.Equal(300m, cf.CalculateAmountNew(3, 40, 100m, 2500m, 0.001m, 0));
             Assert.Equal(4000m, cf.CalculateAmountNew(3, 40, 100m, 2500m, 0.001m, 1));

@@ -375,8 +375,9 @@ namespace FentaNia.Tests
             Assert.Equal(1m, Convert.ToDecimal(Scalar("SELECT TotalWtDiff FROM ProcessNew WHERE AccountID = @p0", k)));
         }
 
-        // frmKarigarIRCombine as frmMainPro's Karigar Issue/Receipt opens it: a line typed and added on the issue or receipt side.
-        internal static void KarigarLine(frmKarigarIRCombine f, int type, long item, string gross, string pcs)
+        // frmKarigarIRCombine as frmMainPro's Karigar Issue/Receipt opens it: a line typed and added on the issue or receipt side,
+        // with labour 5 per the unit per (MU id) when one is given.
+        internal static void KarigarLine(frmKarigarIRCombine f, int type, long item, string gross, string pcs, int per = 0)
         {
             Assert.Empty(StartUiTests.AnswerMessages(() =>
             {
@@ -386,6 +387,7 @@ namespace FentaNia.Tests
                 Find<TextBox>(f, "txtGross").Text = gross;
                 Find<TextBox>(f, "txtPc").Text = pcs;
                 Find<TextBox>(f, "txtQty").Text = pcs;
+                if (per > 0) { Find<TextBox>(f, "txtLabor").Text = "5"; Find<ComboBox>(f, "cmbLabourPer").SelectedValue = per; }
                 Call(f, "btnAddDetail_Click", f, EventArgs.Empty);
             }));
         }
@@ -419,12 +421,13 @@ namespace FentaNia.Tests
             Assert.Equal(-8m, Bal("Qty", k));
 
             f = KarigarVoucher(k);
-            KarigarLine(f, 0, ring, "9", "5"); // whole grams: the company does not weigh in mg
-            KarigarLine(f, 0, chain, "20.000", "3");
+            KarigarLine(f, 0, ring, "9", "5", 4); // whole grams: the company does not weigh in mg; 5 per Gram
+            KarigarLine(f, 0, chain, "20.000", "3", 3); // 5 per Kg
             Assert.Equal(2, Find<DataGridView>(f, "grdDetailsJama").Rows.Count);
             Assert.Contains(StartUiTests.AnswerMessages(() => Find<Button>(f, "btnSave").PerformClick()), m => m.Contains("Record Saved Successfully"));
             Assert.Equal(-1m, Bal("Gross", k));
             Assert.Equal(0m, Bal("Qty", k));
+            Assert.Equal(45.10m, Bal("Cash", k)); // labour 9 x 5 + 20 / 1000 x 5
             Dictionary<string, DataTable> slip = PrintedTables(() => StartUiTests.AnswerMessages(() => Find<Button>(f, "btnPrint").PerformClick()));
             f.Close();
             Assert.Equal(2, slip["Details"].Rows.Count);
@@ -669,7 +672,7 @@ namespace FentaNia.Tests
                     Field<TextBox>(f, "txtReceiptQty").Text = l.Item4;
                     Call(f, "btnAddReceipt_Click", f, EventArgs.Empty);
                 }
-                Field<TextBox>(f, "txtRate").Text = "5";
+                Field<TextBox>(f, "txtRate").Text = "5000";
                 Call(f, "txtRate_Leave", Field<TextBox>(f, "txtRate"), EventArgs.Empty);
             }));
             Assert.Equal(2, Field<DataGridView>(f, "grdDetailsIssue").Rows.Count);
@@ -678,7 +681,7 @@ namespace FentaNia.Tests
             Assert.Equal(-1m, Bal("Gross", k));
             Assert.Equal(0m, Bal("Qty", k));
             Assert.Equal(-1m, Stock(a));
-            Assert.Equal(80m, Bal("Cash", k)); // 5 a gram of the 16 issued
+            Assert.Equal(80m, Bal("Cash", k)); // 5000 a Kg of the 16 issued
             Dictionary<string, DataTable> slip = PrintedTables(() => StartUiTests.AnswerMessages(() => Call(f, "btnPrint_Click", f, EventArgs.Empty)));
             f.Close();
             Assert.Equal(2, slip["Issue"].Rows.Count);

@@ -116,10 +116,10 @@ namespace FentaNia.BLL
             return CalculateFine(Weight + ghatWt, 0, Touch, RoundOffBase, IsMg);
         }
 
-        /// <summary>Amount of a line by its unit (MUID): 3 gram and 4 Kg price the weight, any other unit the quantity.</summary>
+        /// <summary>Amount of a line by its unit (MUID): 3 Kg prices the weight / 1000, 4 Gram the weight, any other unit the quantity.</summary>
         public decimal CalculateAmount(decimal Qty, decimal Rate, decimal RoundOffBase, decimal Weight, int Per)
         {
-            return CalculateAmountNew(0, Qty, Rate, Weight, RoundOffBase, Per == 3 ? 2 : Per == 4 ? 3 : 1);
+            return CalculateAmountNew(0, Qty, Rate, Weight, RoundOffBase, Per == 4 ? 2 : Per == 3 ? 3 : 1);
         }
 
         /// <summary>Amount of a bill line by its rate unit (RateUnitID): 0 per pack, 1 per quantity, 2 per weight, 3 per 1000 of weight.</summary>
