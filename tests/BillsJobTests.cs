@@ -544,6 +544,15 @@ namespace FentaNia.Tests
             Assert.Equal(826m, Balance(supplier)); // (10 x 20 + 2 x 250) + 18%, the first posting replaced
             Assert.Equal(-63m, Balance(sgst));
             form.Close();
+
+            // The supplier's ledger (Account > Account Ledger > Print > Account Detail) names the purchase by its number.
+            var ledger = new FentaNia.CymeTroSilverPro.frmAccountDetail();
+            StartUiTests.AnswerMessages(() => ledger.Show());
+            ledger.AccountID = supplier;
+            var printed = PrintedTables(() => StartUiTests.AnswerMessages(() => Click(ledger, "cmPrintThisKOT_Click")));
+            ledger.Close();
+            Assert.Equal(Scalar("SELECT PurchaseNo FROM tblGSTPurchase WHERE PurchaseID = @p0", id),
+                printed["tbl_A_GetAccountDetailsForReport"].Rows.Cast<DataRow>().Single()["No"]);
         }
 
         // J18: a double-entry company (feature 63) makes a tax group of two of its Duties & Taxes accounts on Master > Tax Group; the

@@ -17,6 +17,7 @@ CREATE OR REPLACE FUNCTION LedgerRefNo(RefType INT, RefID BIGINT) RETURNS VARCHA
     WHEN RefType IN (21,22,23,24,25,26,45,53,54) THEN (SELECT b.BillNo FROM Bill b WHERE b.BillID = RefID)
     WHEN RefType = 4 THEN (SELECT v.VoucherNo FROM tblVoucher v WHERE v.VoucherID = RefID)
     WHEN RefType IN (7, 15) THEN (SELECT c.CastNo FROM Casting c WHERE c.CastID = RefID)
+    WHEN RefType = 85 THEN (SELECT p.PurchaseNo FROM tblGSTPurchase p WHERE p.PurchaseID = RefID)
     WHEN RefType = 13 THEN 'Opening' END, CAST(RefID AS CHAR)) //
 
 -- tmpLedger: a party's postings from FromDate to ToDate (either may be NULL: no bound); with IncludeOpening and a FromDate, the

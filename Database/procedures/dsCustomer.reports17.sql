@@ -2,7 +2,7 @@
 -- and Type (0 a group line that the screens total, 1 a detail line under it, shown with Show Details).
 -- Trading: left (table 0) sales less sales returns (bills 25 / 26, total less discount) and the closing stock; right (table 1)
 -- the opening stock and purchases less purchase returns (21 / 22) and the other GST purchases (tblGSTPurchase: what each posts to
--- its purchase account, RefType 15, a line per account). Stock is valued at the purchase-average cost rate
+-- its purchase account, RefType 85, a line per account). Stock is valued at the purchase-average cost rate
 -- (ItemCostRate, dsItemStock.reports17.sql) of opening + in - out on that day. Gross profit = left - right.
 -- Profit and loss: income (table 0) the gross profit; expenses (table 1) a gross loss and the debits of the expense, interest and
 -- depreciation vouchers (tblVoucher types 5, 9, 10) by account. Net profit = income - expenses.
@@ -31,7 +31,7 @@ BEGIN
   GROUP BY b.BillType, b.CustID, c.CustName
   UNION ALL
   SELECT 21, a.AccID, IFNULL(c.CustName, ''), SUM(-a.Cash)
-  FROM tblGSTPurchase p JOIN AccountTrans a ON a.RefType = 15 AND a.RefID = p.PurchaseID AND a.AccID = p.PurchaseAccountID AND a.CompanyID = p.CompanyID
+  FROM tblGSTPurchase p JOIN AccountTrans a ON a.RefType = 85 AND a.RefID = p.PurchaseID AND a.AccID = p.PurchaseAccountID AND a.CompanyID = p.CompanyID
   LEFT JOIN Customer c ON c.CustID = a.AccID
   WHERE p.CompanyID = pCompID AND p.IsActive = 1 AND p.PurchaseDate >= vFrom AND p.PurchaseDate < vTo
   GROUP BY a.AccID, c.CustName;

@@ -30,7 +30,7 @@ BEGIN
         WHERE v.CompanyID = CompanyID AND v.VoucherType IN (5, 9, 10) AND t.Amount < 0 AND t.IsLastTrans = 0 AND v.VoucherDate < vTo
         UNION ALL
         SELECT a.AccID, -a.Cash FROM tblGSTPurchase p
-        JOIN AccountTrans a ON a.RefType = 15 AND a.RefID = p.PurchaseID AND a.AccID = p.PurchaseAccountID AND a.CompanyID = p.CompanyID
+        JOIN AccountTrans a ON a.RefType = 85 AND a.RefID = p.PurchaseID AND a.AccID = p.PurchaseAccountID AND a.CompanyID = p.CompanyID
         WHERE p.CompanyID = CompanyID AND p.IsActive = 1 AND a.TransDt < vTo) x
   LEFT JOIN Customer c ON c.CustID = x.AccID
   GROUP BY x.AccID HAVING SUM(x.Amt) <> 0;
