@@ -255,15 +255,15 @@ namespace FentaNia.LanvaRio
                     txtFTPUN.Text = dtCompSetting.Rows[0]["FTPUN"].ToString();
                     txtFTPPWD.Text = dtCompSetting.Rows[0]["FTPPWD"].ToString();
 
-                    cmbSilver.SelectedValue = Convert.ToInt32(dtCompSetting.Rows[0]["SilverItemID"]);
-                    cmbRoopu.SelectedValue = Convert.ToInt32(dtCompSetting.Rows[0]["RoopuItemID"]);
+                    cmbSilver.SelectedValue = Convert.ToInt64(dtCompSetting.Rows[0]["SilverItemID"]);
+                    cmbRoopu.SelectedValue = Convert.ToInt64(dtCompSetting.Rows[0]["RoopuItemID"]);
 
-                    cmbRubber.SelectedValue = Convert.ToInt32(dtCompSetting.Rows[0]["RubberItemID"]);
-                    cmbWax.SelectedValue = Convert.ToInt32(dtCompSetting.Rows[0]["WaxItemID"]);
+                    cmbRubber.SelectedValue = Convert.ToInt64(dtCompSetting.Rows[0]["RubberItemID"]);
+                    cmbWax.SelectedValue = Convert.ToInt64(dtCompSetting.Rows[0]["WaxItemID"]);
 
-                    cmbScrap.SelectedValue = Convert.ToInt32(dtCompSetting.Rows[0]["ScrapItemID"]);
-                    cmbScrap2.SelectedValue = Convert.ToInt32(dtCompSetting.Rows[0]["ScrapItemID1"]);
-                    cmbCopper.SelectedValue = Convert.ToInt32(dtCompSetting.Rows[0]["CopperItemID"]);
+                    cmbScrap.SelectedValue = Convert.ToInt64(dtCompSetting.Rows[0]["ScrapItemID"]);
+                    cmbScrap2.SelectedValue = Convert.ToInt64(dtCompSetting.Rows[0]["ScrapItemID1"]);
+                    cmbCopper.SelectedValue = Convert.ToInt64(dtCompSetting.Rows[0]["CopperItemID"]);
 
 
                     cmbBill.SelectedValue = Convert.ToInt64(dtCompSetting.Rows[0]["BillReportIDNew"]);
