@@ -345,31 +345,39 @@ namespace FentaNia.Tests
             Assert.Equal(party, Convert.ToInt64(Scalar("SELECT AccID FROM Remainder WHERE RemID = @p0", rem)));
             f.Close();
         }
-            [Fact] // J48: a footer saved on frmCompanySetting is read back at the next login; the save keeps the other settings it shows.
+            [Fact] // J48: a footer saved on frmCompanySetting (ultiowner) is read back at the next login; the save keeps the other
+        // settings, those it shows (its item combos, loaded from the row) and those no screen sets (SMSService, Setting2 = tours,
+        // AutoOpenDropDown).
         public void CompanySettingScreenSavesAndLoginReadsBack()
         {
-            StartUiTests.LogIn();
             Func<DataRow> row = () => { var t = new DataTable(); using (var c = new MySqlConnection(ConfigurationManager.ConnectionStrings["FentaNiaConnectionString"].ConnectionString))
-                new MySqlDataAdapter("SELECT * FROM CompanySetting WHERE CompID = 1", c).Fill(t); return t.Rows[0]; };
+                new MySqlDataAdapter("SELECT * FROM CompanySetting WHERE CompID = 2", c).Fill(t); return t.Rows[0]; };
             DataRow before = row();
+            Scalar("UPDATE CompanySetting SET WaxItemID = @p0, SMSService = 1 WHERE CompID = 2",
+                NewRow("INSERT INTO ItemMaster (ItemName, CompID, SaleRate) VALUES (@p0, 2, 0)", "Wax Tree " + Name()));
+            DataRow set = row();
+            StartUiTests.LogIn("ultiowner");
             string footer = "Thanks " + Name();
             var f = new frmCompanySetting();
             Assert.Empty(Yes(() => f.Show()));
             Find<TextBox>(f, "txtFooter").Text = footer;
             try
             {
+                Assert.Equal(set["WaxItemID"], Find<ComboBox>(f, "cmbWax").SelectedValue);
                 Assert.Empty(Yes(() => Assert.True((bool)Call(f, "ValidateData")))); // as Save checks it first
                 Assert.Empty(Yes(() => Call(f, "SaveData")));
-                StartUiTests.LogIn();
+                StartUiTests.LogIn("ultiowner");
                 Assert.Equal(footer, GV.Footer);
+                Assert.True(GV.AllowTour);
                 DataRow after = row();
-                Assert.Equal(new[] { before["BillTitle"], before["CrTerm"], before["RawMaterial"] }, new[] { after["BillTitle"], after["CrTerm"], after["RawMaterial"] });
+                string[] kept = { "BillTitle", "CrTerm", "RawMaterial", "SilverItemID", "WaxItemID", "SMSService", "Setting2", "AutoOpenDropDown" };
+                Assert.Equal(kept.Select(c => set[c]), kept.Select(c => after[c]));
             }
             finally
             {
                 f.Close();
                 var cols = before.Table.Columns.Cast<DataColumn>().Where(c => c.ColumnName != "CompID").ToList();
-                Scalar("UPDATE CompanySetting SET " + string.Join(", ", cols.Select((c, i) => "`" + c.ColumnName + "` = @p" + i)) + " WHERE CompID = 1",
+                Scalar("UPDATE CompanySetting SET " + string.Join(", ", cols.Select((c, i) => "`" + c.ColumnName + "` = @p" + i)) + " WHERE CompID = 2",
                     cols.Select(c => before[c]).ToArray());
             }
         }

@@ -2,7 +2,8 @@
 -- ticks are in dsCompanySetting.reports.sql). The settings saved are the row USP_UserLogin (dsUser.sql) reads at the next login.
 DELIMITER //
 
--- Saves a company's settings (one row per CompID; a parameter the caller leaves NULL keeps the saved value), its
+-- Saves a company's settings (one row per CompID; a parameter the caller leaves NULL keeps the saved value; SMSService,
+-- Setting2 (tours) and AutoOpenDropDown, which no screen sets and the BLL sends as false, keep theirs), its
 -- deactivation action and refresh time on Company, and its terms (TermDetails: JSON list of TermID, TermName,
 -- TermNameGuj, TermNameHindi, TermNameMarathi) in CompTerms.
 CREATE PROCEDURE USP_IU_CompanySetting(
@@ -237,14 +238,12 @@ BEGIN
     s.LabourUnitID = IFNULL(LabourUnitID, s.LabourUnitID),
     s.PrintAmount = IFNULL(PrintAmount, s.PrintAmount),
     s.RoundOffUnitID = IFNULL(RoundOffUnitID, s.RoundOffUnitID),
-    s.SMSService = IFNULL(SMSService, s.SMSService),
     s.ShowStockInKarigar = IFNULL(ShowStockInKarigar, s.ShowStockInKarigar),
     s.IsPrintAfterSave = IFNULL(IsPrintAfterSave, s.IsPrintAfterSave),
     s.IsPrintAfterAddBarcodeDetail = IFNULL(IsPrintAfterAddBarcodeDetail, s.IsPrintAfterAddBarcodeDetail),
     s.IsWeightScale = IFNULL(IsWeightScale, s.IsWeightScale),
     s.IsWeightScaleInBill = IFNULL(IsWeightScaleInBill, s.IsWeightScaleInBill),
     s.Setting1 = IFNULL(Setting1, s.Setting1),
-    s.Setting2 = IFNULL(Setting2, s.Setting2),
     s.Setting3 = IFNULL(Setting3, s.Setting3),
     s.ShowOrderInCasting = IFNULL(ShowOrderInCasting, s.ShowOrderInCasting),
     s.AskSilverRate = IFNULL(AskSilverRate, s.AskSilverRate),
@@ -329,7 +328,6 @@ BEGIN
     s.MultipleLaborInKarigar = IFNULL(MultipleLaborInKarigar, s.MultipleLaborInKarigar),
     s.ShowBarcodeSaleRate = IFNULL(ShowBarcodeSaleRate, s.ShowBarcodeSaleRate),
     s.TransportationDetails = IFNULL(TransportationDetails, s.TransportationDetails),
-    s.AutoOpenDropDown = IFNULL(AutoOpenDropDown, s.AutoOpenDropDown),
     s.PrintSystemDateInBarcode = IFNULL(PrintSystemDateInBarcode, s.PrintSystemDateInBarcode),
     s.SuppCodeCompulsory = IFNULL(SuppCodeCompulsory, s.SuppCodeCompulsory),
     s.FinishedItemStockEffect = IFNULL(FinishedItemStockEffect, s.FinishedItemStockEffect),
