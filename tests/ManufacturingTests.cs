@@ -32,7 +32,7 @@ namespace FentaNia.Tests
             var list = new List<KarigarIRDetail>();
             foreach (var l in lines)
                 list.Add(new KarigarIRDetail { SrNo = list.Count + 1, KarigarIRType = l.type, KarigarIRDt = Day, ItemID = l.item, Gross = l.net,
-                    NetWt = l.net, UnitID = 3, Qty = l.qty, Amount = l.amt, Remarks = "", BagInfo = "", MulLabourString = "", CustID = karigar,
+                    NetWt = l.net, UnitID = 3, Qty = l.qty, LaborPer = 2, Amount = l.amt, Remarks = "", BagInfo = "", MulLabourString = "", CustID = karigar,
                     RefType = 9, Narration = "KarIR: K1", CompID = Comp });
             return ir.SaveRecord(list, new List<KarigarIRBags>(), 1m,
                 "[{\"SrNo\":1,\"ItemID\":1,\"ItemName\":\"Polish\",\"Qty\":2.0,\"Rate\":5.0,\"Amount\":10.0,\"Point\":0,\"PerID\":1,\"Per\":\"Pcs\"}]");
@@ -74,6 +74,8 @@ namespace FentaNia.Tests
             DataSet rpt = new KarigarIR().GetKarigarIRForReport(id, "", "", "", Comp);
             Assert.Equal(2, rpt.Tables[1].Rows.Count);
             Assert.Equal(10m, Convert.ToDecimal(rpt.Tables[2].Rows[0]["Amount"]));
+            // The labour per (an MU id, 2 Box) is named so on the next process's lines, the reopened voucher and its slip.
+            Assert.Equal(new object[] { "Box", "Box", "Box" }, new[] { next.Rows[0]["LaborPer"], ds.Tables[1].Rows[0]["LaborPer"], rpt.Tables[1].Rows[0]["LaborPer"] });
         }
 
         [Fact]
@@ -108,11 +110,12 @@ namespace FentaNia.Tests
             var c = new Casting { CastNo = "C1", CastType = 7, CastDt = Day, AccTypeID = 3, CustID = k, Remarks = "", IsActive = true, CompID = Comp,
                 UserFullName = "t", TotalNet = 9.5m, TotalAmount = 50m, LogNote = "", LotStatusID = 1, Qty = 4, OldCustomer = "" };
             long id = c.SaveRecord(new List<CastingDetail> { new CastingDetail { SrNo = 1, ItemID = item, Gross = 10m, BagWt = 0.5m, Pairs = 4,
-                Rate = 12.5m, Amount = 50m, Remarks = "" } }, new List<CastingBags>(), new List<CastingMetRec>(), 0, 1m, 0);
+                Rate = 12.5m, LaborPer = 2, Amount = 50m, Remarks = "" } }, new List<CastingBags>(), new List<CastingMetRec>(), 0, 1m, 0);
             Assert.Equal(-9.5m, Sum("Net", "ItemStock", "ItemID", item));
             Assert.Equal(-50m, Sum("Cash", "AccountTrans", "AccID", k));
             DataSet ds = new Casting().GetCastingByID(id, 1m);
             Assert.Equal(9.5m, Convert.ToDecimal(ds.Tables[1].Rows[0]["NetWt"]));
+            Assert.Equal(new object[] { "Box", "Box" }, new[] { ds.Tables[1].Rows[0]["Per"], new Casting().GetCastingByIDForReport(id, false, 1m).Tables[1].Rows[0]["Per"] }); // MU 2
             Assert.Contains(new Casting().GetCastingForSearch("C1", 7, "", 1m, Day, Day, Comp, 1).Select(), r => Convert.ToInt64(r["CastID"]) == id);
         }
 

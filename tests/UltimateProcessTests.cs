@@ -464,7 +464,8 @@ namespace FentaNia.Tests
         }
 
         [Fact] // J28: a casting process entry opens from the register (frmRegister) and a master piece entry from the karigar's
-        // account (frmAccountKarigar) as those screens open them, whole and without a message, and each prints its slip.
+        // account (frmAccountKarigar) as those screens open them, whole (a return's labour per named) and without a message, and each
+        // prints its slip.
         public void CastingProcessAndMasterPieceOpenFromTheirOpenersAndPrint()
         {
             StartUiTests.LogIn("ultiowner");
@@ -475,10 +476,13 @@ namespace FentaNia.Tests
             long id = new CastingProcess { ProcessNo = "C1", ProcessDate = DateTime.Today, ProcessTypeID = 16, AccountID = k, Status = 2, Remarks = "",
                 RefType = 38, CompID = comp, Narration = "", UserFullName = "t", LogNote = "", LotNo = "", RejectionPc = 2m, GaynanoRate = 7m }
                 .SaveProcess(new List<CastingProcessDetails> { new CastingProcessDetails { IRTypeID = 0, IRDate = DateTime.Today, ISID = metal,
-                    ItemID = metal, Gross = 25m, MinRate = 3m, RefType = 99, CompID = comp, AccID = k, ProcessNo = "C1", ProcessTypeID = 16 } });
+                    ItemID = metal, Gross = 25m, MinRate = 3m, RefType = 99, CompID = comp, AccID = k, ProcessNo = "C1", ProcessTypeID = 16 },
+                  new CastingProcessDetails { IRTypeID = 1, IRDate = DateTime.Today, ItemID = metal, Gross = 5m, LabourPerID = 24, RefType = 99, CompID = comp,
+                    AccID = k, ProcessNo = "C1", ProcessTypeID = 16 } });
             var casting = new frmCastingProcess { ID = id, ProcessTypeID = 0, OntheFly = true };
             Assert.Empty(StartUiTests.AnswerMessages(() => casting.Show()));
             Assert.Equal(25m, Convert.ToDecimal(Find<DataGridView>(casting, "grdIssue").Rows.Cast<DataGridViewRow>().Single().Cells["gcGrossI"].Value));
+            Assert.Equal("Per Pc", Find<DataGridView>(casting, "grdReturn").Rows.Cast<DataGridViewRow>().Single().Cells["gcLabourPerR"].Value); // MU 24
             Assert.NotEmpty(PrintedTables(() => Press(casting, "btnPrint")).Values.Where(t => t.Columns.Contains("ItemID") && t.Rows.Count > 0));
             casting.Close();
 

@@ -48,8 +48,8 @@ BEGIN
   FROM Casting c LEFT JOIN Customer p ON p.CustID = c.CustID LEFT JOIN LotSeries l ON l.LotID = c.LotID WHERE c.CastID = CastID;
   SELECT d.SrNo, d.ItemID, IFNULL(i.ItemName, '') AS ItemName, d.Gross, d.BagWt, d.Gross - d.BagWt AS NetWt, d.Ghat, d.Touch, d.Wastage,
     d.IsBadlo, IF(d.IsBadlo = 1, 'Badlo', 'Wastage') AS WastOrBadlo, IF(d.Gross - d.BagWt = 0, 0, d.Ghat * 1000 / (d.Gross - d.BagWt)) AS GhatInKg,
-    d.Fine, d.Pairs, d.Rate, d.LaborPer AS PerID, IFNULL(r.RateUnit, '') AS Per, d.Amount, d.Remarks, '' AS LessString
-  FROM CastingDetail d LEFT JOIN ItemMaster i ON i.ItemID = d.ItemID LEFT JOIN RateUnit r ON r.RateUnitID = d.LaborPer
+    d.Fine, d.Pairs, d.Rate, d.LaborPer AS PerID, IFNULL(r.MUName, '') AS Per, d.Amount, d.Remarks, '' AS LessString
+  FROM CastingDetail d LEFT JOIN ItemMaster i ON i.ItemID = d.ItemID LEFT JOIN MU r ON r.MUID = d.LaborPer
   WHERE d.CastID = CastID ORDER BY d.SrNo;
   SELECT b.SrNo, b.Bags, b.WtPerBag, b.Bags * b.WtPerBag AS BagWt FROM CastingBags b WHERE b.CastingID = CastID ORDER BY b.SrNo;
   SELECT ROW_NUMBER() OVER (ORDER BY m.CastingMetRecID) AS SrNo, m.RecWt AS Weight, m.RecWt, m.Purity, m.Fine, m.FineItemID
@@ -78,8 +78,8 @@ BEGIN
     IFNULL(p.Address1, '') AS Address, IFNULL(p.City, '') AS City, IFNULL(p.Mobile, '') AS Mobile, co.CompName, co.Address AS CompAddress
   FROM Casting c LEFT JOIN Customer p ON p.CustID = c.CustID LEFT JOIN Company co ON co.CompID = c.CompID WHERE c.CastID = CastID;
   SELECT d.SrNo, d.ItemID, IFNULL(i.ItemName, '') AS ItemName, d.Gross, d.BagWt, d.Gross - d.BagWt AS NetWt, d.Ghat, d.Touch, d.Wastage,
-    d.Fine, d.Pairs, d.Rate, IFNULL(r.RateUnit, '') AS Per, d.Amount, d.Remarks
-  FROM CastingDetail d LEFT JOIN ItemMaster i ON i.ItemID = d.ItemID LEFT JOIN RateUnit r ON r.RateUnitID = d.LaborPer
+    d.Fine, d.Pairs, d.Rate, IFNULL(r.MUName, '') AS Per, d.Amount, d.Remarks
+  FROM CastingDetail d LEFT JOIN ItemMaster i ON i.ItemID = d.ItemID LEFT JOIN MU r ON r.MUID = d.LaborPer
   WHERE d.CastID = CastID ORDER BY d.SrNo;
   SELECT IFNULL(SUM(t.Cash), 0) AS Cash, IFNULL(SUM(t.Fine), 0) AS Fine, IFNULL(SUM(t.Gross), 0) AS Gross, IFNULL(SUM(t.Qty), 0) AS Qty,
     (SELECT IFNULL(MAX(p.PrintBal), 0) FROM Customer p WHERE p.CustID = vCust) AS PrintBal

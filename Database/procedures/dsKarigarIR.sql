@@ -85,10 +85,10 @@ BEGIN
     d.ItemID, CASE d.ItemID WHEN -4 THEN 'ITEM ISSUE PC' WHEN -3 THEN 'TOTAL ISSUE PC' WHEN -2 THEN 'ITEM ISSUE NET'
       WHEN -1 THEN 'TOTAL ISSUE NET' WHEN 0 THEN 'MANUAL' ELSE IFNULL(i.ItemName, '') END AS ItemName,
     d.Gross, d.BagWt, d.NetWt, d.UnitID, IFNULL(u.MUName, '') AS Unit, d.Pc, d.Weight, d.Qty, d.Labor, d.LaborPer AS LaborPerID,
-    IFNULL(r.RateUnit, '') AS LaborPer, d.Amount, d.StockValue, d.Remarks, d.BagInfo, d.MulLabourString, d.Pack, d.PackUnitID,
+    IFNULL(r.MUName, '') AS LaborPer, d.Amount, d.StockValue, d.Remarks, d.BagInfo, d.MulLabourString, d.Pack, d.PackUnitID,
     d.QtyPerPack, d.QtyPerPackID, d.LotItemID, d.LotID
   FROM KarigarIRDetail d LEFT JOIN ItemMaster i ON i.ItemID = d.ItemID LEFT JOIN MU u ON u.MUID = d.UnitID
-    LEFT JOIN RateUnit r ON r.RateUnitID = d.LaborPer
+    LEFT JOIN MU r ON r.MUID = d.LaborPer
   WHERE d.KarigarIRID = pID AND (d.KarigarIRType = 1) = pIssue
   ORDER BY d.SrNo;
 END //
@@ -128,9 +128,9 @@ BEGIN
   WHERE k.KarigarIRID = KarigarIRID;
   SELECT d.SrNo, d.KarigarIRType AS TypeID, IF(d.KarigarIRType = 1, 'Issue', 'Receipt') AS `Type`, d.KarigarIRDt AS KarigarIRDate,
     d.ItemID, IFNULL(i.ItemName, '') AS ItemName, d.Gross, d.BagWt, d.NetWt, IFNULL(u.MUName, '') AS Unit, d.Pc, d.Weight, d.Qty,
-    d.Labor, IFNULL(r.RateUnit, '') AS LaborPer, d.Amount, d.Remarks
+    d.Labor, IFNULL(r.MUName, '') AS LaborPer, d.Amount, d.Remarks
   FROM KarigarIRDetail d LEFT JOIN ItemMaster i ON i.ItemID = d.ItemID LEFT JOIN MU u ON u.MUID = d.UnitID
-    LEFT JOIN RateUnit r ON r.RateUnitID = d.LaborPer
+    LEFT JOIN MU r ON r.MUID = d.LaborPer
   WHERE d.KarigarIRID = KarigarIRID ORDER BY d.KarigarIRType <> 1, d.SrNo;
   SELECT k.KarigarIRID, j.SrNo, j.ItemID, j.ItemName, j.Qty, j.Rate, j.Amount, j.Point, j.PerID, j.Per
   FROM KarigarIR k JOIN JSON_TABLE(IF(JSON_VALID(k.KarigarIRLaborString), k.KarigarIRLaborString, '[]'), '$[*]' COLUMNS (
@@ -158,10 +158,10 @@ CREATE OR REPLACE PROCEDURE USP_GetReceiptItemsByRetProcessIDFroPro(IN ProcessID
 BEGIN
   SELECT 0 AS IsActive, d.SrNo, 1 AS TypeID, 'Issue' AS `Type`, d.KarigarIRDt AS KarigarIRDate, d.ItemID,
     IFNULL(i.ItemName, '') AS ItemName, d.Gross, d.BagWt, d.NetWt, d.UnitID, d.Pc, d.Weight, d.Qty, d.Labor, d.LaborPer AS LaborPerID,
-    IFNULL(r.RateUnit, '') AS LaborPer, d.Amount, d.StockValue, d.Remarks, d.BagInfo, d.Pack, d.PackUnitID, d.QtyPerPack, d.QtyPerPackID,
+    IFNULL(r.MUName, '') AS LaborPer, d.Amount, d.StockValue, d.Remarks, d.BagInfo, d.Pack, d.PackUnitID, d.QtyPerPack, d.QtyPerPackID,
     d.LotID, d.KarigarIRID AS ProcessID
   FROM KarigarIRDetail d JOIN KarigarIR k ON k.KarigarIRID = d.KarigarIRID LEFT JOIN ItemMaster i ON i.ItemID = d.ItemID
-    LEFT JOIN RateUnit r ON r.RateUnitID = d.LaborPer
+    LEFT JOIN MU r ON r.MUID = d.LaborPer
   WHERE d.KarigarIRID = ProcessID AND k.CompID = CompID AND d.KarigarIRType <> 1 AND d.ItemID > 0
   ORDER BY d.SrNo;
 END //
