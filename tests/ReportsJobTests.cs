@@ -71,7 +71,8 @@ namespace FentaNia.Tests
             ((DataTable)f.Controls.Find(grid, true).OfType<DataGridView>().First().DataSource).Select(filter);
 
         // J31: frmAccount, opened as frmMainPro's menu opens it, shows a party that a sale made owe us 1000 (less a receipt of 300)
-        // with its balance as "700 Db" (the first commit's Cr/Db rule: > 0 CrTerm), a supplier's purchase as "Cr".
+        // with its balance as "700 Db" (the first commit's Cr/Db rule: > 0 CrTerm), a supplier's purchase as "Cr";
+        // the party's Show Detail lists the receipt and the sale, each side with its TOTAL row.
         [Fact]
         public void AccountScreenShowsWhoOwesWhomAsDbOrCr()
         {
@@ -83,15 +84,22 @@ namespace FentaNia.Tests
                 false, false, 0, "");
             SaveBill(21, b, NewItem(Name()), 400, 0);
             var shown = new Dictionary<long, string>();
+            string detail = null;
             Open(new frmAccount(), f =>
             {
                 DataGridView grid = f.Controls.Find("grdCustomer", true).OfType<DataGridView>().First();
-                foreach (long party in new[] { a, b })
+                foreach (long party in new[] { b, a })
                 {
                     grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToInt64(r.Cells["gcID"].Value) == party).Cells["gcName"];
                     shown[party] = f.Controls.Find("lblRunningCashCrDb", true).First().Text;
                 }
+                // a's account, Show Detail: the receipt on the jama side, the sale on the udhar side, each with its TOTAL row
+                Ui.Call(f, "grdCustomer_CellDoubleClick", grid, new DataGridViewCellEventArgs(grid.CurrentCell.ColumnIndex, grid.CurrentCell.RowIndex));
+                f.Controls.Find("chkShowDetail", true).OfType<CheckBox>().First().Checked = true;
+                detail = string.Join(" | ", new[] { "grdReceiptDetail", "grdPaymentDetail" }.Select(g => string.Join(" ", f.Controls.Find(g, true)
+                    .OfType<DataGridView>().First().Rows.Cast<DataGridViewRow>().Select(r => Convert.ToDecimal(r.Cells[g == "grdReceiptDetail" ? "gcAmount" : "gcPayAmount"].Value).ToString("0")))));
             });
+            Assert.Equal("300 300 | 1000 1000", detail);
             Assert.Equal("700 " + GV.DbTerm, shown[a]);
             Assert.Equal("400 " + GV.CrTerm, shown[b]);
         }

@@ -51,7 +51,7 @@ BEGIN
   SELECT l.TransDt AS RecDt, LedgerRefNo(l.RefType, l.RefID) AS RecNo, l.RefID AS RecID, LedgerRefType(l.RefType, l.Side) AS RefType,
     l.RefType AS PRTypeID, IF(l.Side < 0, 'Cr', 'Db') AS PayModeLabel, IF(l.Side < 0, 'Cr', 'Db') AS PayMode,
     IFNULL(d.Gross, 0) AS Gross, IFNULL(d.Less, 0) AS Less, IF(l.Fine <> 0, ABS(l.Fine), IFNULL(d.Weight, 0)) AS Net,
-    IFNULL(d.Qty, 0) AS Qty, CAST(0 AS DECIMAL(18,3)) AS Per, IFNULL(d.Weight, 0) AS Weight, IFNULL(d.Labour, 0) AS Labour,
+    IFNULL(d.Qty, 0) AS Qty, '' AS Per, IFNULL(d.Weight, 0) AS Weight, IFNULL(d.Labour, 0) AS Labour,
     ABS(l.Cash1) AS Cash, ABS(l.Bank) AS Bank, IF(l.RefType = 13, l.Cash, ABS(l.Cash)) AS Amount, l.Fine, l.Cash AS SignedAmount,
     l.Narration, 0 AS DataType, 0 AS IsOrnament, l.TransID, l.AccID AS CustID, c.CustName,
     SUM(l.Cash) OVER (ORDER BY l.SeqNo) AS Balance, SUM(l.Fine) OVER (ORDER BY l.SeqNo) AS FineBalance
