@@ -595,7 +595,7 @@ namespace FentaNia.Tests
             Assert.Equal(970m, Convert.ToDecimal(Scalar("SELECT SUM(Qty) FROM ItemStock WHERE ItemID = @p0", stone))); // the 30 stones set stay out
             Assert.Empty(new ProcessNew().GetIssueMetalByProcessID(0, k, comp, 1, "").Rows);
         }
-        [Fact] // J28: Manufacturing > Wax Piece opens the wax piece screen: an entry of two items issued to a karigar is named and
+        [Fact] // J28: Manufacturing > Wax Piece opens the wax piece screen, laid out: an entry of two items issued to a karigar is named and
         // numbered as that process, saved, and found again in the screen's search grid with its two lines.
         public void WaxPieceMenuSavesAnEntryOfTwoItemsAndFindsItAgain()
         {
@@ -613,6 +613,9 @@ namespace FentaNia.Tests
             Assert.Equal(new[] { "Save Record Successfully||" }, FromMenu(main, "waxPiecesToolStripMenuItem_Click", f =>
             {
                 Assert.Equal("Wax Piece", Find<Label>(f, "lblFormCaption").Text);
+                // Laid out: every button captioned, no control shown but the title strip's pictures left at the top left corner.
+                Assert.Empty(f.GetType().GetFields(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Select(x => x.GetValue(f))
+                    .OfType<Control>().Where(c => c is Button && c.Text == "" || c.Visible && c.Location.IsEmpty && !(c is PictureBox)).Select(c => c.Name));
                 Find<Button>(f, "btnAddNew").PerformClick();
                 no = Find<TextBox>(f, "txtProcessNo").Text;
                 Find<ComboBox>(f, "cmbKarigar").SelectedValue = k;
