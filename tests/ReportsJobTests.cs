@@ -72,7 +72,8 @@ namespace FentaNia.Tests
 
         // J31: frmAccount, opened as frmMainPro's menu opens it, shows a party that a sale made owe us 1000 (less a receipt of 300)
         // with its balance as "700 Db" (the first commit's Cr/Db rule: > 0 CrTerm), a supplier's purchase as "Cr";
-        // the party's Show Detail lists the receipt and the sale, each side with its TOTAL row.
+        // the party's Show Detail lists the receipt and the sale, each side with its TOTAL row, and the same balance below;
+        // frmAccountKarigar's Show Detail, of a karigar given 10 fine and returning 9, the fine balance "1 Db".
         [Fact]
         public void AccountScreenShowsWhoOwesWhomAsDbOrCr()
         {
@@ -97,9 +98,22 @@ namespace FentaNia.Tests
                 Ui.Call(f, "grdCustomer_CellDoubleClick", grid, new DataGridViewCellEventArgs(grid.CurrentCell.ColumnIndex, grid.CurrentCell.RowIndex));
                 f.Controls.Find("chkShowDetail", true).OfType<CheckBox>().First().Checked = true;
                 detail = string.Join(" | ", new[] { "grdReceiptDetail", "grdPaymentDetail" }.Select(g => string.Join(" ", f.Controls.Find(g, true)
-                    .OfType<DataGridView>().First().Rows.Cast<DataGridViewRow>().Select(r => Convert.ToDecimal(r.Cells[g == "grdReceiptDetail" ? "gcAmount" : "gcPayAmount"].Value).ToString("0")))));
+                    .OfType<DataGridView>().First().Rows.Cast<DataGridViewRow>().Select(r => Convert.ToDecimal(r.Cells[g == "grdReceiptDetail" ? "gcAmount" : "gcPayAmount"].Value).ToString("0"))))
+                    .Append(f.Controls.Find("lblRunningCashCrDb", true).First().Text));
             });
-            Assert.Equal("300 300 | 1000 1000", detail);
+            Assert.Equal("300 300 | 1000 1000 | 700 " + GV.DbTerm, detail);
+            long k = NewRow("INSERT INTO Customer (CustName, CustType, CompID) VALUES (@p0, 3, @p1)", Name(), Comp);
+            new AccountTrans().SaveAccountTrans(Day, k, -10, 0, 7, 0, "", Comp, Year, null);
+            new AccountTrans().SaveAccountTrans(Day, k, 9, 0, 15, 0, "", Comp, Year, null);
+            Open(new frmAccountKarigar { AccTypeIDOntheFly = 3 }, f =>
+            {
+                DataGridView grid = f.Controls.Find("grdCustomer", true).OfType<DataGridView>().First();
+                int row = grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToInt64(r.Cells["gcID"].Value) == k).Index;
+                Ui.Call(f, "grdCustomer_CellDoubleClick", grid, new DataGridViewCellEventArgs(grid.Columns["gcName"].Index, row));
+                f.Controls.Find("chkShowDetail", true).OfType<CheckBox>().First().Checked = true;
+                detail = f.Controls.Find("lblRunningNetCrDb", true).First().Text;
+            });
+            Assert.Equal("1 " + GV.DbTerm, detail);
             Assert.Equal("700 " + GV.DbTerm, shown[a]);
             Assert.Equal("400 " + GV.CrTerm, shown[b]);
         }

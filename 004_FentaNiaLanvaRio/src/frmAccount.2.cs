@@ -390,9 +390,9 @@ namespace FentaNia.LanvaRio
                 {
                     for (int i = 0; i <= dsAccount.Tables[0].Rows.Count - 1; i++)
                     {
-                        Cash += Math.Round(Convert.ToDecimal(dsAccount.Tables[0].Rows[i]["Amount"]), 2);
+                        Cash += Math.Round(Convert.ToDecimal(dsAccount.Tables[0].Rows[i]["SignedAmount"]), 2);
                         Cash1 += Math.Round(Convert.ToDecimal(dsAccount.Tables[0].Rows[i]["Cash"]), 2);
-                        Net += Math.Round(Convert.ToDecimal(dsAccount.Tables[0].Rows[i]["Net"]), 3);
+                        Net += Math.Round(Convert.ToDecimal(dsAccount.Tables[0].Rows[i]["Fine"]), 3);
                         Qty += Convert.ToDecimal(dsAccount.Tables[0].Rows[i]["Qty"]);
                         Bank += Math.Round(Convert.ToDecimal(dsAccount.Tables[0].Rows[i]["Bank"]), 2);
                     }

@@ -144,9 +144,9 @@ namespace FentaNia.LanvaRio
                     {
                         for (int j = 0; j <= dsAccount.Tables[0].Rows.Count - 1; j++)
                         {
-                            Cash = Cash + Math.Round(Convert.ToDecimal(dsAccount.Tables[0].Rows[j]["Amount"]), 2);
+                            Cash = Cash + Math.Round(Convert.ToDecimal(dsAccount.Tables[0].Rows[j]["SignedAmount"]), 2);
                             Cash1  = Cash1 + Math.Round(Convert.ToDecimal(dsAccount.Tables[0].Rows[j]["Cash"]), 2);
-                            Net = Net + Math.Round(Convert.ToDecimal(dsAccount.Tables[0].Rows[j]["Net"]), 3);
+                            Net = Net + Math.Round(Convert.ToDecimal(dsAccount.Tables[0].Rows[j]["Fine"]), 3);
                             Qty = Qty + Convert.ToInt64(dsAccount.Tables[0].Rows[j]["Qty"]);
                             Bank  = Bank + Math.Round(Convert.ToDecimal(dsAccount.Tables[0].Rows[j]["Bank"]), 2);
                         }
