@@ -125,14 +125,13 @@ namespace FentaNia.Tests
             string user = Name();
             NewRow("INSERT INTO Users (Username, UserPass, FullName, CompID, UserType) VALUES (@p0, @p1, 'Admin', @p2, 2)",
                 user, new UserMgmt().EncryptPassword("pw1"), comp);
-            var s = new CompanySetting { CompID = comp, BillTitle1 = "Shree " + user, CrTerm = "Credit", DbTerm = "Debit", WithMfg = true, RoundOffBase = 0.01m };
+            var s = new CompanySetting { CompID = comp, BillTitle1 = "Shree " + user, CrTerm = "Credit", DbTerm = "Debit", RoundOffBase = 0.01m };
             s.SaveCompanySetting(s, "[{\"TermID\":1,\"TermName\":\"Pay\"}]", "[]");
 
             DataSet ds = new User { Username = user, UserPass = "pw1", CompID = comp, LogNote = "test", LanguageID = 1 }.UserLogin(false, 3);
             DataRow row = ds.Tables[0].Rows[0];
             Assert.Equal("Shree " + user, row["BillTitle"].ToString());
             Assert.Equal("Credit", row["CrTerm"].ToString());
-            Assert.True(Convert.ToBoolean(row["WithMfg"]));
             Assert.Equal(0.01m, Convert.ToDecimal(row["RoundOffBase"]));
             Assert.Equal("Pay", ds.Tables[3].Rows[0]["TermName"].ToString());
             Assert.Equal("Shree " + user, new CompanySetting().GetCompanySettingByCompID(comp).Tables[0].Rows[0]["BillTitle"].ToString());
@@ -346,14 +345,14 @@ namespace FentaNia.Tests
             f.Close();
         }
             [Fact] // J48: a footer saved on frmCompanySetting (ultiowner) is read back at the next login; the save keeps the other
-        // settings, those it shows (its item combos, loaded from the row) and those no screen sets (SMSService, Setting2 = tours,
-        // AutoOpenDropDown).
+        // settings, those it shows (its item combos, loaded from the row) and the on/off ones it does not set (SMSService, Setting2 =
+        // tours, AutoOpenDropDown, IsMg, Setting1, DblConfDel).
         public void CompanySettingScreenSavesAndLoginReadsBack()
         {
             Func<DataRow> row = () => { var t = new DataTable(); using (var c = new MySqlConnection(ConfigurationManager.ConnectionStrings["FentaNiaConnectionString"].ConnectionString))
                 new MySqlDataAdapter("SELECT * FROM CompanySetting WHERE CompID = 2", c).Fill(t); return t.Rows[0]; };
             DataRow before = row();
-            Scalar("UPDATE CompanySetting SET WaxItemID = @p0, SMSService = 1 WHERE CompID = 2",
+            Scalar("UPDATE CompanySetting SET WaxItemID = @p0, SMSService = 1, IsMg = 1, Setting1 = 1, DblConfDel = 1 WHERE CompID = 2",
                 NewRow("INSERT INTO ItemMaster (ItemName, CompID, SaleRate) VALUES (@p0, 2, 0)", "Wax Tree " + Name()));
             DataRow set = row();
             StartUiTests.LogIn("ultiowner");
@@ -370,7 +369,7 @@ namespace FentaNia.Tests
                 Assert.Equal(footer, GV.Footer);
                 Assert.True(GV.AllowTour);
                 DataRow after = row();
-                string[] kept = { "BillTitle", "CrTerm", "RawMaterial", "SilverItemID", "WaxItemID", "SMSService", "Setting2", "AutoOpenDropDown" };
+                string[] kept = { "BillTitle", "CrTerm", "RawMaterial", "SilverItemID", "WaxItemID", "SMSService", "Setting2", "AutoOpenDropDown", "IsMg", "Setting1", "DblConfDel" };
                 Assert.Equal(kept.Select(c => set[c]), kept.Select(c => after[c]));
             }
             finally
