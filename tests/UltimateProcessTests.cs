@@ -623,6 +623,13 @@ namespace FentaNia.Tests
                 Find<Button>(f, "btnAddNew").PerformClick();
                 no = Find<TextBox>(f, "txtProcessNo").Text;
                 Find<ComboBox>(f, "cmbKarigar").SelectedValue = k;
+                // The issue wax amount (weight x rate / 1000) is worked out on leaving the wax rate box and the wax weight box.
+                foreach (var (box, text, amount) in new[] { ("txtIssWaxRate", "40", "0"), ("txtIssWaxWt", "250", "10") })
+                {
+                    Find<TextBox>(f, box).Text = text;
+                    Raise(Find<TextBox>(f, box), "OnLeave");
+                    Assert.Equal(amount, Find<TextBox>(f, "txtIssWaxAmt").Text);
+                }
                 foreach (var (die, pcs) in new[] { (dies[0], "3"), (dies[1], "2") })
                 {
                     Find<ComboBox>(f, "cmbItemNameI").SelectedValue = die;

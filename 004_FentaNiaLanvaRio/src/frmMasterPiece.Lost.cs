@@ -752,7 +752,7 @@ namespace FentaNia.LanvaRio
             this.dtpDate.Leave += this.dtpDate_Leave;
             this.chkReturn.CheckedChanged += this.chkReturn_CheckedChanged;
             this.btnAddKarigar.Click += this.btnAddKarigar_Click;
-            this.btnAddLotNo.Click += this.btnAddLotNo_Click;
+            this.btnAddLotNo.Click += this.btnAddLotNo_Click_1;
             this.btnAddI.Click += this.btnAddI_Click;
             this.cmbItemNameI.Leave += this.cmbItemNameI_Leave;
             this.cmbItemNameR.Leave += this.cmbItemNameR_Leave;
@@ -760,6 +760,19 @@ namespace FentaNia.LanvaRio
             this.cmbLotNo.Leave += this.cmbLotNo_Leave;
             this.txtDieR.Leave += this.txtDieR_Leave;
             this.txtRateR.Leave += this.txtRateR_Leave;
+            // The wax boxes' handlers bear the boxes' earlier names (txtIssRubber.., txtRetRubber.., txtMin..); the issue weight's own
+            // txtIssRubberWt_Leave is empty, TextBox_LeaveForThreeDigit formats it and works out the issue amount.
+            this.txtIssWaxWt.Leave += this.TextBox_LeaveForThreeDigit;
+            this.txtIssWaxRate.Leave += this.txtIssRubberRate_Leave;
+            this.txtIssWaxRate.KeyPress += this.txtIssRubberRate_KeyPress;
+            this.txtIssWaxAmt.Leave += this.txtIssRubberAmt_Leave;
+            this.txtRetWaxWt.Leave += this.txtRetRubberWt_Leave_1;
+            this.txtRetWaxRate.Leave += this.txtRetRubberRate_Leave;
+            this.txtRetWaxAmt.Leave += this.txtRetRubberAmt_Leave;
+            this.txtWaxWt.Leave += this.txtMinWt_Leave;
+            this.txtWaxRate.Leave += this.txtMinRate_Leave;
+            this.txtWaxRate.KeyPress += this.txtMinRate_KeyPress;
+            this.btnSendSMS.Click += this.btnSendSMS_Click_1;
             this.grdIssueDetails.CellDoubleClick += this.grdIssueDetails_CellDoubleClick;
             this.btnAddNew.Click += this.btnAddNew_Click;
             this.btnSave.Click += this.btnSave_Click;
