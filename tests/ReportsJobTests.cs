@@ -70,10 +70,22 @@ namespace FentaNia.Tests
         static DataRow[] GridRows(Form f, string grid, string filter) =>
             ((DataTable)f.Controls.Find(grid, true).OfType<DataGridView>().First().DataSource).Select(filter);
 
+        static string LastRow(Form f, string grid, string column) => Convert.ToDecimal(f.Controls.Find(grid, true).OfType<DataGridView>().First()
+            .Rows.Cast<DataGridViewRow>().Last().Cells[column].Value).ToString("0");
+
+        static void FromNextDayWithOpening(Form f)
+        {
+            DateTimePicker from = f.Controls.Find("dtpFromDate", true).OfType<DateTimePicker>().First();
+            from.Checked = true;
+            from.Value = Day.AddDays(1);
+            f.Controls.Find("chkIncludeOpening", true).OfType<CheckBox>().First().Checked = true;
+        }
+
         // J31: frmAccount, opened as frmMainPro's menu opens it, shows a party that a sale made owe us 1000 (less a receipt of 300)
         // with its balance as "700 Db" (the first commit's Cr/Db rule: > 0 CrTerm), a supplier's purchase as "Cr";
         // the party's Show Detail lists the receipt and the sale, each side with its TOTAL row, and the same balance below;
-        // frmAccountKarigar's Show Detail, of a karigar given 10 fine and returning 9, the fine balance "1 Db".
+        // frmAccountKarigar's Show Detail, of a karigar given 10 fine and returning 9, the fine balance "1 Db"; from the next day with
+        // Include Opening, each owed balance is its udhar side's opening (the udhar TOTAL and the plain view's closing box count it).
         [Fact]
         public void AccountScreenShowsWhoOwesWhomAsDbOrCr()
         {
@@ -85,7 +97,7 @@ namespace FentaNia.Tests
                 false, false, 0, "");
             SaveBill(21, b, NewItem(Name()), 400, 0);
             var shown = new Dictionary<long, string>();
-            string detail = null;
+            string detail = null, opening = null;
             Open(new frmAccount(), f =>
             {
                 DataGridView grid = f.Controls.Find("grdCustomer", true).OfType<DataGridView>().First();
@@ -100,8 +112,14 @@ namespace FentaNia.Tests
                 detail = string.Join(" | ", new[] { "grdReceiptDetail", "grdPaymentDetail" }.Select(g => string.Join(" ", f.Controls.Find(g, true)
                     .OfType<DataGridView>().First().Rows.Cast<DataGridViewRow>().Select(r => Convert.ToDecimal(r.Cells[g == "grdReceiptDetail" ? "gcAmount" : "gcPayAmount"].Value).ToString("0"))))
                     .Append(f.Controls.Find("lblRunningCashCrDb", true).First().Text));
+                // from the next day with Include Opening: the 700 owed is the udhar side's opening, in both views
+                FromNextDayWithOpening(f);
+                opening = LastRow(f, "grdPaymentDetail", "gcPayAmount");
+                f.Controls.Find("chkShowDetail", true).OfType<CheckBox>().First().Checked = false;
+                opening += " " + LastRow(f, "grdPayment", "gcPAmount") + " " + f.Controls.Find("lblRunningCashCrDb", true).First().Text;
             });
             Assert.Equal("300 300 | 1000 1000 | 700 " + GV.DbTerm, detail);
+            Assert.Equal("700 700 700 " + GV.DbTerm, opening);
             long k = NewRow("INSERT INTO Customer (CustName, CustType, CompID) VALUES (@p0, 3, @p1)", Name(), Comp);
             new AccountTrans().SaveAccountTrans(Day, k, -10, 0, 7, 0, "", Comp, Year, null);
             new AccountTrans().SaveAccountTrans(Day, k, 9, 0, 15, 0, "", Comp, Year, null);
@@ -112,8 +130,10 @@ namespace FentaNia.Tests
                 Ui.Call(f, "grdCustomer_CellDoubleClick", grid, new DataGridViewCellEventArgs(grid.Columns["gcName"].Index, row));
                 f.Controls.Find("chkShowDetail", true).OfType<CheckBox>().First().Checked = true;
                 detail = f.Controls.Find("lblRunningNetCrDb", true).First().Text;
+                FromNextDayWithOpening(f);
+                detail += " " + LastRow(f, "grdPaymentDetail", "gcNet1");
             });
-            Assert.Equal("1 " + GV.DbTerm, detail);
+            Assert.Equal("1 " + GV.DbTerm + " 1", detail);
             Assert.Equal("700 " + GV.DbTerm, shown[a]);
             Assert.Equal("400 " + GV.CrTerm, shown[b]);
         }

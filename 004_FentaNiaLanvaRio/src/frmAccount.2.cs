@@ -410,7 +410,7 @@ namespace FentaNia.LanvaRio
 
                     for (int i = 0; i <= grdPaymentDetail.Rows.Count - 1; i++)
                     {
-                        CashPayment += Math.Round(Convert.ToDecimal(grdPaymentDetail.Rows[i].Cells["gcPayAmount"].Value), 2);
+                        CashPayment += Math.Round(Math.Abs(Convert.ToDecimal(grdPaymentDetail.Rows[i].Cells["gcPayAmount"].Value)), 2);
                         Cash1Payment += Math.Round(Convert.ToDecimal(grdPaymentDetail.Rows[i].Cells["gcPayCash"].Value), 2);
                         NetPayment += Math.Round(Convert.ToDecimal(grdPaymentDetail.Rows[i].Cells["gcNet1"].Value), 3);
                         QtyPayment += Convert.ToDecimal(grdPaymentDetail.Rows[i].Cells["gcQty1"].Value);

@@ -165,7 +165,7 @@ namespace FentaNia.LanvaRio
                         // Payment
                         for (int j = 0; j <= grdPaymentDetail.Rows.Count - 1; j++)
                         {
-                            CashPayment = CashPayment + Math.Round(Convert.ToDecimal(grdPaymentDetail.Rows[j].Cells["gcPayAmount"].Value), 2);
+                            CashPayment = CashPayment + Math.Round(Math.Abs(Convert.ToDecimal(grdPaymentDetail.Rows[j].Cells["gcPayAmount"].Value)), 2);
                             Cash1Payment = Cash1Payment + Math.Round(Convert.ToDecimal(grdPaymentDetail.Rows[j].Cells["gcPayCash"].Value), 2);
                             NetPayment = NetPayment + Math.Round(Convert.ToDecimal(grdPaymentDetail.Rows[j].Cells["gcNet1"].Value), 3);
                             QtyPayment = QtyPayment + Convert.ToInt64(grdPaymentDetail.Rows[j].Cells["gcQty1"].Value);

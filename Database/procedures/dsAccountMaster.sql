@@ -44,15 +44,16 @@ BEGIN
   ORDER BY t.TransDt, IF(t.RefType = 13, 0, 1), t.TransID;
 END //
 
--- The rows of tmpLedger as the ledger grids and reports read them (Amount: the rupee amount; for the opening its sign tells
--- the side, > 0 credit; Balance: the running balance, > 0 credit; a bill's own posting carries its items' totals).
+-- The rows of tmpLedger as the ledger grids and reports read them (Amount: the rupee amount; for the opening of the one-table
+-- ledger (pSide 0) its sign tells the side, > 0 credit; Balance: the running balance, > 0 credit; a bill's own posting carries
+-- its items' totals).
 CREATE OR REPLACE PROCEDURE LedgerSelect(IN pSide INT)
 BEGIN
   SELECT l.TransDt AS RecDt, LedgerRefNo(l.RefType, l.RefID) AS RecNo, l.RefID AS RecID, LedgerRefType(l.RefType, l.Side) AS RefType,
     l.RefType AS PRTypeID, IF(l.Side < 0, 'Cr', 'Db') AS PayModeLabel, IF(l.Side < 0, 'Cr', 'Db') AS PayMode,
     IFNULL(d.Gross, 0) AS Gross, IFNULL(d.Less, 0) AS Less, IF(l.Fine <> 0, ABS(l.Fine), IFNULL(d.Weight, 0)) AS Net,
     IFNULL(d.Qty, 0) AS Qty, '' AS Per, IFNULL(d.Weight, 0) AS Weight, IFNULL(d.Labour, 0) AS Labour,
-    ABS(l.Cash1) AS Cash, ABS(l.Bank) AS Bank, IF(l.RefType = 13, l.Cash, ABS(l.Cash)) AS Amount, l.Fine, l.Cash AS SignedAmount,
+    ABS(l.Cash1) AS Cash, ABS(l.Bank) AS Bank, IF(l.RefType = 13 AND pSide = 0, l.Cash, ABS(l.Cash)) AS Amount, l.Fine, l.Cash AS SignedAmount,
     l.Narration, 0 AS DataType, 0 AS IsOrnament, l.TransID, l.AccID AS CustID, c.CustName,
     SUM(l.Cash) OVER (ORDER BY l.SeqNo) AS Balance, SUM(l.Fine) OVER (ORDER BY l.SeqNo) AS FineBalance
   FROM tmpLedger l LEFT JOIN Customer c ON c.CustID = l.AccID
