@@ -161,7 +161,7 @@ namespace FentaNia.Tests
         }
 
         [Fact] // J25: frmMainUltimate's Packing (frmProcessNew, type 16): two items issued to a karigar and returned packed, the
-        // stock and his metal, pieces and labour follow; the slip prints.
+        // stock and his metal, pieces and labour follow; the slip prints; opened again, the returns name their labour per.
         public void PackingOfTwoItemsOnTheProcessScreen()
         {
             StartUiTests.LogIn("ultiowner");
@@ -192,6 +192,11 @@ namespace FentaNia.Tests
             Assert.Equal(0m, Bal("Qty", k));
             Dictionary<string, DataTable> slip = PrintedTables(() => StartUiTests.AnswerMessages(() => Find<Button>(f, "btnPrint").PerformClick()));
             f.Close();
+            // Opened again (as the process page opens an entry): each return names its labour per from the MU list (21 Issue Wt).
+            var again = new frmProcessNew { ProcessTypeID = f.ProcessTypeID, ID = f.ID, OnTheFly = true };
+            Assert.Empty(StartUiTests.AnswerMessages(() => again.Show()));
+            Assert.Equal(new object[] { "Issue Wt", "Issue Wt" }, Find<DataGridView>(again, "grdReturn").Rows.Cast<DataGridViewRow>().Select(r => r.Cells["gcLabourPerR"].Value));
+            again.Close();
             Assert.Equal(4, slip["ProcessNewDetail"].Rows.Count);
             Assert.Equal(0m, Convert.ToDecimal(slip["PreBal"].Rows.Cast<DataRow>().Single()["Gross"])); // nothing before this entry
         }

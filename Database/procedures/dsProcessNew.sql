@@ -111,12 +111,12 @@ BEGIN
   SELECT d.DetailSrNo AS SrNo, d.IRDate, d.ISID, d.IssueTypeID, IF(d.IssueTypeID = 0, 'Stock', '') AS IssueTypeName, d.RetTypeID,
     IF(d.IRTypeID = 1, 'Return', '') AS RetTypeName, d.ItemID, IFNULL(i.ItemName, '') AS ItemName, IFNULL(i.ItemName, '') AS MetalFrom,
     d.Weight AS Gross, d.Less, d.LessString, d.Weight - d.Less AS Net, d.Pcs, d.APcs, d.UnitID, d.Ghat, d.GhatInML, d.Labour,
-    d.LabourPerID, IFNULL(r.RateUnit, '') AS LabourPer, d.Amount, d.OrderDetails, d.Note, d.CPG, d.MetalTypeID, d.CatID, d.CostUnitID,
+    d.LabourPerID, IFNULL(r.MUName, '') AS LabourPer, d.Amount, d.OrderDetails, d.Note, d.CPG, d.MetalTypeID, d.CatID, d.CostUnitID,
     d.StockValue, d.StockMUID, d.LotID, d.LotItemID, d.Pack, d.PkgUnitID, d.QtyPerPack, CAST(0 AS SIGNED) AS Bags,
     CAST(0 AS DECIMAL(18,3)) AS WtPerBag, d.Less AS BagWt, d.IRTypeID, IFNULL(u.MUName, '') AS Unit, IFNULL(cu.MUName, '') AS CostUnit,
     d.SrNoBarcode, d.Note AS Detail, d.RecipeSrNo, d.RecipeTypeID, d.RecipeItemID, d.RecipePc, d.RecipeWt, d.IssueRecipeOn, d.ReturnItemID,
     d.ReturnPc, d.ReturnWt, d.ReturnRecipeOn, CAST(0 AS DECIMAL(18,3)) AS UsedWt, IFNULL(pu.MUName, '') AS PkgUnit, '' AS MulLabourString
-  FROM ProcessDetailNew d LEFT JOIN ItemMaster i ON i.ItemID = d.ItemID LEFT JOIN RateUnit r ON r.RateUnitID = d.LabourPerID
+  FROM ProcessDetailNew d LEFT JOIN ItemMaster i ON i.ItemID = d.ItemID LEFT JOIN MU r ON r.MUID = d.LabourPerID
     LEFT JOIN MU u ON u.MUID = d.UnitID LEFT JOIN MU cu ON cu.MUID = d.CostUnitID LEFT JOIN MU pu ON pu.MUID = d.PkgUnitID
   WHERE d.ProcessID = pID AND d.IRTypeID = pIR ORDER BY d.ProcessDetailID;
 END //
