@@ -465,7 +465,7 @@ namespace FentaNia.Tests
 
         [Fact] // J28: a casting process entry opens from the register (frmRegister) and a master piece entry from the karigar's
         // account (frmAccountKarigar) as those screens open them, whole (a return's labour per named) and without a message, and each
-        // prints its slip.
+        // prints its slip; a return added on the casting process with its Add button is saved with the entry.
         public void CastingProcessAndMasterPieceOpenFromTheirOpenersAndPrint()
         {
             StartUiTests.LogIn("ultiowner");
@@ -484,6 +484,15 @@ namespace FentaNia.Tests
             Assert.Equal(25m, Convert.ToDecimal(Find<DataGridView>(casting, "grdIssue").Rows.Cast<DataGridViewRow>().Single().Cells["gcGrossI"].Value));
             Assert.Equal("Per Pc", Find<DataGridView>(casting, "grdReturn").Rows.Cast<DataGridViewRow>().Single().Cells["gcLabourPerR"].Value); // MU 24
             Assert.NotEmpty(PrintedTables(() => Press(casting, "btnPrint")).Values.Where(t => t.Columns.Contains("ItemID") && t.Rows.Count > 0));
+            // A second return added with the screen's Add and saved: the entry holds both returns as it reopens them.
+            Find<CheckBox>(casting, "chkReturn").Checked = true;
+            Find<ComboBox>(casting, "cmbTypeR").SelectedIndex = 0;
+            Find<ComboBox>(casting, "cmbItemNameR").SelectedValue = metal;
+            Call(casting, "cmbItemNameR_Leave", casting, EventArgs.Empty);
+            Find<TextBox>(casting, "txtGrossR").Text = "4";
+            Click(casting, "btnAddReturn");
+            Click(casting, "btnSave");
+            Assert.Equal(2, new CastingProcess().GetCastingProcessNewByID(id, false).Tables[2].Rows.Count);
             casting.Close();
 
             long mid = new MasterPiece { ProcessNo = "M1", ProcessDate = DateTime.Today, ProcessTypeID = 24, AccountID = k, Remarks = "", TotalAmount = 40m,

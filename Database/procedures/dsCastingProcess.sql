@@ -43,6 +43,7 @@ BEGIN
   SELECT MAX(d.ProcessDetailID), IFNULL(MinRate, 0), IFNULL(MinAmount, 0) FROM ProcessDetailNew d WHERE d.ProcessID = ProcessID;
 END //
 
+-- Lines as the screen's issue (IRTypeID 0) and return (1) grids hold them; UsedWt is 0 as in ProcessNewLines (dsProcessNew.sql).
 CREATE OR REPLACE PROCEDURE CastingProcessLines(IN pID BIGINT, IN pIR INT)
 BEGIN
   SELECT d.ProcessDetailID, d.IRDate, d.ISID, d.IssueTypeID, IF(d.IssueTypeID = 0, 'Stock', '') AS IssueTypeName, d.RetTypeID,
@@ -50,7 +51,8 @@ BEGIN
     d.Weight AS Gross, d.Weight, d.Less, d.LessString, d.Weight - d.Less AS Net, d.Pcs, d.Pcs AS Pc, d.UnitID, IFNULL(u.MUName, '') AS Unit,
     d.Ghat, d.GhatInML, d.Labour, d.LabourPerID, IFNULL(r.MUName, '') AS LabourPer, d.Amount, d.OrderDetails, d.Note, d.Note AS Detail,
     d.CPG, d.MetalTypeID, d.CatID, d.CostUnitID, d.StockValue, d.StockMUID, IFNULL(x.MinRate, 0) AS MinRate,
-    IFNULL(x.MinAmount, 0) AS MinAmount, CAST(0 AS SIGNED) AS Bags, CAST(0 AS DECIMAL(18,3)) AS WtPerBag, d.Less AS BagWt
+    IFNULL(x.MinAmount, 0) AS MinAmount, CAST(0 AS SIGNED) AS Bags, CAST(0 AS DECIMAL(18,3)) AS WtPerBag, d.Less AS BagWt,
+    CAST(0 AS DECIMAL(18,3)) AS UsedWt
   FROM ProcessDetailNew d LEFT JOIN ItemMaster i ON i.ItemID = d.ItemID LEFT JOIN MU r ON r.MUID = d.LabourPerID
     LEFT JOIN MU u ON u.MUID = d.UnitID LEFT JOIN CastingProcessDetailNew x ON x.ProcessDetailID = d.ProcessDetailID
   WHERE d.ProcessID = pID AND d.IRTypeID = pIR ORDER BY d.ProcessDetailID;

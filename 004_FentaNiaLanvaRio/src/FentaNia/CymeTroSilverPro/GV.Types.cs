@@ -92,7 +92,7 @@ namespace FentaNia.LanvaRio
         public enum ReceiptType { DebitNote = 5 } // frmReceipt's payment (udhar) voucher, PRType 5
         public enum RefTypes { ProcessIssue = 38 }
         public enum TranType { STlacturnCOST = 42, NPlace = 44 }
-        public enum IRType { ISS = 1, RET = 2 }
+        public enum IRType { ISS = 0, RET = 1 }
         public enum DocumentMode { SaleOrderBill = 1, PurchaseBill = 21, SaleBill = 25 }
 
         public enum InvoiceTypes { JobWork = 1, Sales = 2, PurchaseReturn = 4, JWReturn = 11, Purchase = 12, SalesReturn = 14 }
