@@ -20,13 +20,22 @@ export MONO_IOMAP=all
 mkdir -p stubs/serialport/bin && gcc -shared -fPIC -o stubs/serialport/bin/ptyserial.so stubs/serialport/ptyserial.c -ldl
 export LD_PRELOAD=$PWD/stubs/serialport/bin/ptyserial.so
 runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
+# The tests run in the runner's own AppDomain (-appdomains denied): it writes results.xml before its teardown, which under Mono
+# can abort or hang (unloading a test AppDomain did). A copy of the runner beside the tests reads their .config as its own.
+cp "$runner" "$(dirname "$runner")"/xunit.runner.*.dll tests/bin/Debug/
+cp tests/bin/Debug/FentaNia.Tests.dll.config tests/bin/Debug/xunit.console.exe.config
 rm -f tests/bin/Debug/results.xml
 set +e
-xvfb-run -a mono "$runner" tests/bin/Debug/FentaNia.Tests.dll -xml tests/bin/Debug/results.xml -noshadow
+xvfb-run -a timeout -k 30 1200 mono tests/bin/Debug/xunit.console.exe tests/bin/Debug/FentaNia.Tests.dll \
+  -xml tests/bin/Debug/results.xml -noshadow -appdomains denied
+status=$?
 set -e
-python3 - <<'PY'
-import sys, xml.etree.ElementTree as ET
-r = ET.parse("tests/bin/Debug/results.xml").getroot()
+STATUS=$status python3 - <<'PY'
+import os, sys, xml.etree.ElementTree as ET
+try:
+    r = ET.parse("tests/bin/Debug/results.xml").getroot()
+except (OSError, ET.ParseError):
+    sys.exit(f"no results: the test runner ended (status {os.environ['STATUS']}) without a complete results.xml")
 p = sum(int(a.get("passed", 0)) for a in r.iter("assembly"))
 f = sum(int(a.get("failed", 0)) + int(a.get("errors", 0)) for a in r.iter("assembly"))
 s = sum(int(a.get("skipped", 0)) for a in r.iter("assembly"))
