@@ -72,8 +72,9 @@ CREATE OR REPLACE PROCEDURE USP_GetMasterPieceForSearch(IN ProcessNo VARCHAR(50)
 BEGIN
   SELECT m.ProcessID, m.ProcessID AS ID, m.ProcessNo, m.ProcessDate, IFNULL(c.CustName, '') AS Name, IFNULL(c.CustName, '') AS CustName,
     m.AccountID, m.ItemID, IFNULL(i.ItemName, '') AS ItemName, m.IssTotalQty, m.RetTotalQty, m.IssRubberWt, m.RetRubberWt, m.IssRubberAmt, m.RetRubberAmt,
-    m.TotalAmount, m.IsReturned, m.IsProcessFinish, m.IsActive
+    m.TotalAmount, m.IsReturned, m.IsProcessFinish, m.IsActive, l.LotNo
   FROM MasterPiece m LEFT JOIN Customer c ON c.CustID = m.AccountID LEFT JOIN ItemMaster i ON i.ItemID = m.ItemID
+    LEFT JOIN LotSeries l ON l.LotID = m.RefLotID
   WHERE m.CompID = CompID AND m.IsActive = 1 AND (IFNULL(ProcessTypeID, 0) = 0 OR m.ProcessTypeID = ProcessTypeID)
     AND (IFNULL(ProcessNo, '') = '' OR m.ProcessNo = ProcessNo) AND (IFNULL(AccountName, '') = '' OR c.CustName LIKE CONCAT('%', AccountName, '%'))
     AND (FromDate IS NULL OR m.ProcessDate >= DATE(FromDate)) AND (ToDate IS NULL OR m.ProcessDate < DATE(ToDate) + INTERVAL 1 DAY)
