@@ -345,8 +345,8 @@ namespace FentaNia.Tests
             f.Close();
         }
             [Fact] // J48: a footer saved on frmCompanySetting (ultiowner) is read back at the next login; the save keeps the other
-        // settings, those it shows (its item combos, loaded from the row) and the on/off ones it does not set (SMSService, Setting2 =
-        // tours, AutoOpenDropDown, IsMg, Setting1, DblConfDel).
+        // settings, those it shows (its item combos, loaded from the row; they list the company's items only) and the on/off ones it
+        // does not set (SMSService, Setting2 = tours, AutoOpenDropDown, IsMg, Setting1, DblConfDel).
         public void CompanySettingScreenSavesAndLoginReadsBack()
         {
             Func<DataRow> row = () => { var t = new DataTable(); using (var c = new MySqlConnection(ConfigurationManager.ConnectionStrings["FentaNiaConnectionString"].ConnectionString))
@@ -363,6 +363,8 @@ namespace FentaNia.Tests
             try
             {
                 Assert.Equal(set["WaxItemID"], Find<ComboBox>(f, "cmbWax").SelectedValue);
+                var listed = ((DataTable)Find<ComboBox>(f, "cmbWax").DataSource).Rows.Cast<DataRow>().Select(r => r["ItemID"]);
+                Assert.Equal(0L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM ItemMaster WHERE CompID <> 2 AND FIND_IN_SET(ItemID, @p0)", string.Join(",", listed))));
                 Assert.Empty(Yes(() => Assert.True((bool)Call(f, "ValidateData")))); // as Save checks it first
                 Assert.Empty(Yes(() => Call(f, "SaveData")));
                 StartUiTests.LogIn("ultiowner");
@@ -519,9 +521,14 @@ namespace FentaNia.Tests
             Assert.Equal(new[] { "Demo Manufacturers", GV.JewelleryNameE, GV.KarigarE }, new[] { menu("mnuCompName"), menu("master1ToolStripMenuItem"), menu("master6ToolStripMenuItem") });
             main.Close();
         }
-            [Fact] // J48: Settings > Company Details saves the company's details it shows.
+            [Fact] // J48: Settings > Company Details saves the company's details it shows; the company's settings stay (#45).
         public void CompanyDetailsScreenSaves()
         {
+            Func<DataRow> row = () => { var t = new DataTable(); using (var c = new MySqlConnection(ConfigurationManager.ConnectionStrings["FentaNiaConnectionString"].ConnectionString))
+                new MySqlDataAdapter("SELECT * FROM CompanySetting WHERE CompID = 1", c).Fill(t); return t.Rows[0]; };
+            DataRow before = row();
+            Scalar("UPDATE CompanySetting SET IsMg = 1, ConvertRtoF = 1, PrefixLength = 4, HeaderHeightInInvoice = 2.5 WHERE CompID = 1");
+            DataRow set = row();
             StartUiTests.LogIn();
             string city = Convert.ToString(Scalar("SELECT City FROM Company WHERE CompID = 1"));
             var f = new frmCompany();
@@ -531,8 +538,14 @@ namespace FentaNia.Tests
             {
                 Assert.Equal(new[] { "Record Saved Successfully." }, Yes(() => Call(f, "btnSave_Click", f, EventArgs.Empty)).Select(m => m.Split('|')[0]));
                 Assert.Equal("Surat", Scalar("SELECT City FROM Company WHERE CompID = 1"));
+                Assert.Equal(set.ItemArray, row().ItemArray);
             }
-            finally { Scalar("UPDATE Company SET City = @p0 WHERE CompID = 1", city); }
+            finally
+            {
+                Scalar("UPDATE Company SET City = @p0 WHERE CompID = 1", city);
+                Scalar("UPDATE CompanySetting SET IsMg = @p0, ConvertRtoF = @p1, PrefixLength = @p2, HeaderHeightInInvoice = @p3 WHERE CompID = 1",
+                    before["IsMg"], before["ConvertRtoF"], before["PrefixLength"], before["HeaderHeightInInvoice"]);
+            }
         }
             [Fact] // J49: the Packing Barcode menu's screen puts the latest packing on its label (item, barcode, quantity).
         public void PackingBarcodeScreenLabelsLatestPacking()

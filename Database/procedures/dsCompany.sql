@@ -45,9 +45,14 @@ BEGIN
   WHERE c.IsActive = 1 AND (c.CompID = ParentCompID OR c.ParentCompID = ParentCompID) ORDER BY c.CompID;
 END //
 
+-- The company's row with its settings (frmCompany fills the Company and Setting it saves back from it, so what the screen does
+-- not show stays; frmUser reads SubType, CompID, ParentCompID). First the columns whose name both tables have or whose settings
+-- text the objects hold in another type: GSTIN the company's GSTNo, GSTNo the settings' own.
 CREATE PROCEDURE USP_GetCompanyByID(IN CompanyID INT)
 BEGIN
-  SELECT c.* FROM Company c WHERE c.CompID = CompanyID;
+  SELECT c.GSTNo AS GSTIN, s.GSTNo, s.Rateinline IN ('1', 'True') AS Rateinline, CAST(NULLIF(s.QRImageHeight, '') AS SIGNED) AS QRImageHeight,
+         CAST(NULLIF(s.QRImageWidth, '') AS SIGNED) AS QRImageWidth, c.*, s.*
+  FROM Company c LEFT JOIN CompanySetting s ON s.CompID = c.CompID WHERE c.CompID = CompanyID;
 END //
 
 -- Every feature position (1 to the highest CFID; a position no feature holds has an empty CFName) with whether the company has
@@ -94,8 +99,8 @@ END //
 DELIMITER ;
 
 -- The company's own row (frmCompany, Company.SaveCompany; its settings follow through USP_IU_Settings in the same
--- transaction). CompID 0 adds a company with its settings row; otherwise a value the caller leaves out (NULL) keeps the
--- stored one. RetCompID: the company's CompID.
+-- transaction). CompID 0 adds a company with its settings row; otherwise a value the caller leaves out (NULL; 0 for SubType,
+-- SubUsers and the QR sizes) keeps the stored one. RetCompID: the company's CompID.
 DELIMITER //
 
 CREATE OR REPLACE PROCEDURE USP_IU_SaveCompany(IN CompID INT, IN CompName VARCHAR(200), IN Address VARCHAR(500),
@@ -133,7 +138,7 @@ BEGIN
     s.ConvertRtoF = COALESCE(ConvertRtoF, s.ConvertRtoF), s.IsExtraInDecimal = COALESCE(IsExtraInDecimal, s.IsExtraInDecimal),
     s.IsLessIsExtra = COALESCE(IsLessIsExtra, s.IsLessIsExtra), s.ORG_ID = COALESCE(ORGID, s.ORG_ID),
     s.GSTUserID = COALESCE(GSTUserID, s.GSTUserID), s.GSTUserPSWD = COALESCE(GSTUserPSWD, s.GSTUserPSWD),
-    s.QRImageHeight = COALESCE(QRImageHeight, s.QRImageHeight), s.QRImageWidth = COALESCE(QRImageWidth, s.QRImageWidth),
+    s.QRImageHeight = COALESCE(NULLIF(QRImageHeight, 0), s.QRImageHeight), s.QRImageWidth = COALESCE(NULLIF(QRImageWidth, 0), s.QRImageWidth),
     s.EInvoiceAPIURL = COALESCE(EInvoiceAPIURL, s.EInvoiceAPIURL), s.EInvoiceAuthoURL = COALESCE(EInvoiceAuthoURL, s.EInvoiceAuthoURL)
   WHERE s.CompID = RetCompID;
 END //

@@ -313,13 +313,14 @@ BEGIN
 END //
 
 -- A company's settings for frmCompanySetting: 0 the settings (with the company's DeactivateAction, RefreshTime);
--- 1 the items the metal/scrap pickers offer; 2 the company prefix and SubType; 3 its terms; 4 the company; 5 its paid features
--- (none are kept in this database).
+-- 1 the items the metal/scrap pickers offer (the company's and its parent's, as the other item lists); 2 the company prefix
+-- and SubType; 3 its terms; 4 the company; 5 its paid features (none are kept in this database).
 CREATE PROCEDURE USP_GetCompanySettingByCompID(IN CompID INT)
 BEGIN
   SELECT s.*, c.DeactivateAction, c.RefreshTime FROM CompanySetting s JOIN Company c ON c.CompID = s.CompID
   WHERE s.CompID = CompID;
-  SELECT i.ItemID, i.ItemName FROM ItemMaster i WHERE i.IsActive = 1 ORDER BY i.ItemName;
+  SELECT i.ItemID, i.ItemName FROM ItemMaster i
+  WHERE i.IsActive = 1 AND i.CompID IN (CompID, (SELECT c.ParentCompID FROM Company c WHERE c.CompID = CompID)) ORDER BY i.ItemName;
   SELECT s.CompPrefix, c.SubType FROM CompanySetting s JOIN Company c ON c.CompID = s.CompID WHERE s.CompID = CompID;
   SELECT t.TermID, '' AS TermType, t.TermName, t.TermNameGuj, t.TermNameHindi, t.TermNameMarathi, t.CompID
   FROM CompTerms t WHERE t.CompID = CompID ORDER BY t.TermID;
