@@ -493,6 +493,20 @@ namespace FentaNia.Tests
             Click(casting, "btnAddReturn");
             Click(casting, "btnSave");
             Assert.Equal(2, new CastingProcess().GetCastingProcessNewByID(id, false).Tables[2].Rows.Count);
+            // Add New (its handler; the opened entry keeps the button off) numbers the next casting order, after the company's
+            // highest CO1 number, and the new entry issued from stock saves under it.
+            string next = "CO1" + (Convert.ToInt32(Scalar("SELECT IFNULL(MAX(CAST(SUBSTRING(ProcessNo, 4) AS UNSIGNED)), 0) FROM ProcessNew " +
+                "WHERE CompID = @p0 AND ProcessNo LIKE 'CO1%'", comp)) + 1).ToString("000000");
+            Scalar("INSERT INTO ItemStock (ItemID, Date, RefType, Net, Gross, CompID) VALUES (@p0, @p1, 21, 50, 50, @p2)", metal, DateTime.Today, comp);
+            Assert.Empty(StartUiTests.AnswerMessages(() => Call(casting, "btnAddNew_Click", casting, EventArgs.Empty)));
+            Assert.Equal(next, Find<TextBox>(casting, "txtProcessNo").Text);
+            Find<ComboBox>(casting, "cmbKarigar").SelectedValue = k;
+            Find<ComboBox>(casting, "cmbItemNameI").SelectedValue = metal;
+            Call(casting, "cmbItemNameI_Leave", casting, EventArgs.Empty);
+            Find<TextBox>(casting, "txtGrossI").Text = "3";
+            Call(casting, "btnAddDetails_Click", casting, EventArgs.Empty);
+            Click(casting, "btnSave");
+            Assert.Equal(k, Convert.ToInt64(Scalar("SELECT AccountID FROM ProcessNew WHERE CompID = @p0 AND ProcessNo = @p1", comp, next)));
             casting.Close();
 
             long mid = new MasterPiece { ProcessNo = "M1", ProcessDate = DateTime.Today, ProcessTypeID = 24, AccountID = k, Remarks = "", TotalAmount = 40m,
