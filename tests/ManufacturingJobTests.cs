@@ -408,7 +408,7 @@ namespace FentaNia.Tests
             return f;
         }
 
-        [Fact] // J24: two items issued to a karigar and received back on frmKarigarIRCombine move his metal and pieces; the slip prints.
+        [Fact] // J24: two items issued to a karigar and received back on frmKarigarIRCombine move his metal and pieces; each slip prints his balance after it as its closing.
         public void KarigarIssueAndReceiptOnTheScreenMoveTheKarigarsBalance()
         {
             StartUiTests.LogIn();
@@ -421,6 +421,7 @@ namespace FentaNia.Tests
             KarigarLine(f, 1, chain, "20.000", "3");
             Assert.Equal(2, Find<DataGridView>(f, "grdDetailsUdhar").Rows.Count);
             Assert.Contains(StartUiTests.AnswerMessages(() => Find<Button>(f, "btnSave").PerformClick()), m => m.Contains("Record Saved Successfully"));
+            Assert.Equal(new[] { "'0.00 " + GV.CrTerm + "'", "'30 " + GV.DbTerm + "'", "'8 " + GV.DbTerm + "'" }, Closing(PrintedTables(() => StartUiTests.AnswerMessages(() => Find<Button>(f, "btnPrint").PerformClick()))));
             f.Close();
             Assert.Equal(-30m, Bal("Gross", k));
             Assert.Equal(-8m, Bal("Qty", k));
@@ -436,7 +437,12 @@ namespace FentaNia.Tests
             Dictionary<string, DataTable> slip = PrintedTables(() => StartUiTests.AnswerMessages(() => Find<Button>(f, "btnPrint").PerformClick()));
             f.Close();
             Assert.Equal(2, slip["Details"].Rows.Count);
+            Assert.Equal(new[] { "'45.10 " + GV.CrTerm + "'", "'1 " + GV.DbTerm + "'", "'0 " + GV.CrTerm + "'" }, Closing(slip)); // the balance after it
         }
+
+        // The closing cash, metal and pieces a karigar slip (frmRptKarigarIR) prints.
+        static object[] Closing(Dictionary<string, DataTable> slip) => new[] { "ClosingOpeningAmt", "ClosingOpeningGross", "ClosingOpeningQty" }
+            .Select(n => slip.Values.First(t => t.Columns.Contains("Formula")).Select("Formula = '" + n + "'")[0]["Text"]).ToArray();
 
         [Fact] // J24: a receipt of two items on a process with a next process, "send to the next process?" answered Yes: on
         // frmNextProcessIssuePro the received items are ticked and issued to the next process's karigar, whose balance follows.

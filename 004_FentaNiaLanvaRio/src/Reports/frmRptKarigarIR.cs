@@ -182,18 +182,19 @@ namespace FentaNia.LanvaRio.Reports
                     Boolean Title = false;
                     Boolean ReceiptTitle = false;
                     decimal Qty = 0;
-                    // The totals start from the header's Kasar values and then add every detail
-                    // row. For example, with KasarNet 0 and detail NetWt values 10 and -4, Fine
-                    // ends the loop at 6.
+                    // The totals start from the header's Kasar values and then add every issue
+                    // line and take off every receipt line (the lines come unsigned). For example,
+                    // with KasarNet 0, an issue NetWt 10 and a receipt NetWt 4, Fine ends at 6.
                     decimal Amount = Convert.ToDecimal(ds.Tables[0].Rows[0]["KasarAmount"]);
                     decimal Fine = Convert.ToDecimal(ds.Tables[0].Rows[0]["KasarNet"]);
                     long GrossQty = Convert.ToInt64(ds.Tables[0].Rows[0]["KasarQty"]);
                     // Qty is not changed in this loop and stays 0 until the balance step below.
                     for (int i = 0; i < dsPrint.Details.Rows.Count; i++)
                     {
-                        Fine = Fine + Convert.ToDecimal(dsPrint.Details.Rows[i]["NetWt"]);
-                        GrossQty = GrossQty + Convert.ToInt64(dsPrint.Details.Rows[i]["Qty"]);
-                        Amount = Amount + Convert.ToDecimal(dsPrint.Details.Rows[i]["Amount"]);
+                        int Sign = Convert.ToInt32(dsPrint.Details.Rows[i]["TypeID"]) == 1 ? 1 : -1;
+                        Fine = Fine + Sign * Convert.ToDecimal(dsPrint.Details.Rows[i]["NetWt"]);
+                        GrossQty = GrossQty + Sign * Convert.ToInt64(dsPrint.Details.Rows[i]["Qty"]);
+                        Amount = Amount + Sign * Convert.ToDecimal(dsPrint.Details.Rows[i]["Amount"]);
                         // Each row's TypeID sets one of two flags: 1 sets ReceiptTitle and any
                         // other value sets Title; the pair then chooses the caption.
                         if (Convert.ToInt32(dsPrint.Details.Rows[i]["TypeID"]) == 1)
