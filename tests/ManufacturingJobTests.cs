@@ -408,7 +408,7 @@ namespace FentaNia.Tests
             return f;
         }
 
-        [Fact] // J24: two items issued to a karigar and received back on frmKarigarIRCombine move his metal and pieces; each slip prints his balance after it as its closing.
+        [Fact] // J24: two items issued to a karigar and received back with a kasar on frmKarigarIRCombine move his metal and pieces; each slip prints his balance after it as its closing.
         public void KarigarIssueAndReceiptOnTheScreenMoveTheKarigarsBalance()
         {
             StartUiTests.LogIn();
@@ -430,14 +430,15 @@ namespace FentaNia.Tests
             KarigarLine(f, 0, ring, "9", "5", 4); // whole grams: the company does not weigh in mg; 5 per Gram
             KarigarLine(f, 0, chain, "20.000", "3", 3); // 5 per Kg
             Assert.Equal(2, Find<DataGridView>(f, "grdDetailsJama").Rows.Count);
+            Find<TextBox>(f, "txtKasarNet").Text = Find<TextBox>(f, "txtKasarQty").Text = "1"; Find<TextBox>(f, "txtKasarAmount").Text = "5.00"; // kasar: received, charged
             Assert.Contains(StartUiTests.AnswerMessages(() => Find<Button>(f, "btnSave").PerformClick()), m => m.Contains("Record Saved Successfully"));
-            Assert.Equal(-1m, Bal("Gross", k));
-            Assert.Equal(0m, Bal("Qty", k));
-            Assert.Equal(45.10m, Bal("Cash", k)); // labour 9 x 5 + 20 / 1000 x 5
+            Assert.Equal(0m, Bal("Gross", k));
+            Assert.Equal(1m, Bal("Qty", k));
+            Assert.Equal(40.10m, Bal("Cash", k)); // labour 9 x 5 + 20 / 1000 x 5, less kasar 5
             Dictionary<string, DataTable> slip = PrintedTables(() => StartUiTests.AnswerMessages(() => Find<Button>(f, "btnPrint").PerformClick()));
             f.Close();
             Assert.Equal(2, slip["Details"].Rows.Count);
-            Assert.Equal(new[] { "'45.10 " + GV.CrTerm + "'", "'1 " + GV.DbTerm + "'", "'0 " + GV.CrTerm + "'" }, Closing(slip)); // the balance after it
+            Assert.Equal(new[] { "'40.10 " + GV.CrTerm + "'", "'0 " + GV.CrTerm + "'", "'1 " + GV.CrTerm + "'" }, Closing(slip)); // the balance after it
         }
 
         // The closing cash, metal and pieces a karigar slip (frmRptKarigarIR) prints.

@@ -182,12 +182,12 @@ namespace FentaNia.LanvaRio.Reports
                     Boolean Title = false;
                     Boolean ReceiptTitle = false;
                     decimal Qty = 0;
-                    // The totals start from the header's Kasar values and then add every issue
-                    // line and take off every receipt line (the lines come unsigned). For example,
-                    // with KasarNet 0, an issue NetWt 10 and a receipt NetWt 4, Fine ends at 6.
+                    // The totals start from the header's Kasar (metal and pieces as received, amount
+                    // as charged), add every issue line and take off every receipt line (the lines
+                    // come unsigned). E.g. KasarNet 0, issue NetWt 10, receipt NetWt 4: Fine ends at 6.
                     decimal Amount = Convert.ToDecimal(ds.Tables[0].Rows[0]["KasarAmount"]);
-                    decimal Fine = Convert.ToDecimal(ds.Tables[0].Rows[0]["KasarNet"]);
-                    long GrossQty = Convert.ToInt64(ds.Tables[0].Rows[0]["KasarQty"]);
+                    decimal Fine = -Convert.ToDecimal(ds.Tables[0].Rows[0]["KasarNet"]);
+                    long GrossQty = -Convert.ToInt64(ds.Tables[0].Rows[0]["KasarQty"]);
                     // Qty is not changed in this loop and stays 0 until the balance step below.
                     for (int i = 0; i < dsPrint.Details.Rows.Count; i++)
                     {
