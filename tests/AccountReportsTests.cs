@@ -89,9 +89,9 @@ namespace FentaNia.Tests
             Assert.Equal(13, Convert.ToInt32(fromD2.Rows[0]["RefType"]));
             Assert.Equal(-700m, Convert.ToDecimal(fromD2.Rows[fromD2.Rows.Count - 1]["Balance"]));
             // frmAccount's detail grids: its own filters put every row on one side; udhar less jama is the balance.
-            decimal jamaRows = fromD2.Select("(RefType in (6,21,24,54,26,8,15,11,17,19,29,31,20,39,40)) OR ((Amount>0) AND RefType=13)")
+            decimal jamaRows = fromD2.Select("(PayMode='Cr' AND RefType<>13) OR ((Amount>0) AND RefType=13)")
                 .Sum(r => Convert.ToDecimal(r["Amount"]));
-            decimal udharRows = fromD2.Select("(RefType in (5,22,23,53,25,9,7,12,16,28,30,32,18,38)) OR ((Amount<0) AND  RefType=13)")
+            decimal udharRows = fromD2.Select("(PayMode='Db' AND RefType<>13) OR ((Amount<0) AND  RefType=13)")
                 .Sum(r => Math.Abs(Convert.ToDecimal(r["Amount"])));
             Assert.Equal(700m, udharRows - jamaRows);
         }

@@ -551,8 +551,35 @@ namespace FentaNia.Tests
             ledger.AccountID = supplier;
             var printed = PrintedTables(() => StartUiTests.AnswerMessages(() => Click(ledger, "cmPrintThisKOT_Click")));
             ledger.Close();
-            Assert.Equal(Scalar("SELECT PurchaseNo FROM tblGSTPurchase WHERE PurchaseID = @p0", id),
-                printed["tbl_A_GetAccountDetailsForReport"].Rows.Cast<DataRow>().Single()["No"]);
+            object no = Scalar("SELECT PurchaseNo FROM tblGSTPurchase WHERE PurchaseID = @p0", id);
+            Assert.Equal(no, printed["tbl_A_GetAccountDetailsForReport"].Rows.Cast<DataRow>().Single()["No"]);
+
+            // #45: on General Account (frmAccount) the purchase stays on the supplier's jama side, plain and Show Detail, by its number
+            // and amount; a double-click on it opens no other document (no screen there opens a purchase), where it opened a receipt.
+            var account = new frmAccount();
+            var opened = new List<string>();
+            var closer = new Timer { Interval = 100 };
+            closer.Tick += (s, e) => Application.OpenForms.Cast<Form>().Where(w => w.Modal && w.GetType().Name != "MessageBoxForm").ToList()
+                .ForEach(w => { opened.Add(w.GetType().Name); w.Close(); });
+            closer.Start();
+            StartUiTests.AnswerMessages(() =>
+            {
+                account.Show();
+                DataGridView parties = Find<DataGridView>(account, "grdCustomer");
+                parties.CurrentCell = parties.Rows.Cast<DataGridViewRow>().First(r => Convert.ToInt64(r.Cells["gcID"].Value) == supplier).Cells["gcName"];
+                Click(account, "grdCustomer_CellDoubleClick", parties, new DataGridViewCellEventArgs(parties.CurrentCell.ColumnIndex, parties.CurrentCell.RowIndex));
+                foreach (var view in new[] { ("grdReceipt", "gcRRecNo", "gcRAmount"), ("grdReceiptDetail", "gcRecNo", "gcAmount") })
+                {
+                    Find<CheckBox>(account, "chkShowDetail").Checked = view.Item1 == "grdReceiptDetail";
+                    DataGridView jama = Find<DataGridView>(account, view.Item1);
+                    Assert.Equal(no + " 826", jama.Rows[0].Cells[view.Item2].Value + " " + Convert.ToDecimal(jama.Rows[0].Cells[view.Item3].Value).ToString("0"));
+                    jama.CurrentCell = jama.Rows[0].Cells[view.Item3];
+                    Click(account, view.Item1 + "_CellDoubleClick", jama, new DataGridViewCellEventArgs(jama.CurrentCell.ColumnIndex, 0));
+                }
+                account.Close();
+            });
+            closer.Dispose();
+            Assert.Empty(opened);
         }
 
         // J18: a double-entry company (feature 63) makes a tax group of two of its Duties & Taxes accounts on Master > Tax Group; the

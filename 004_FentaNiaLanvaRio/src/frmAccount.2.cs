@@ -89,12 +89,12 @@ namespace FentaNia.LanvaRio
                     , GV.StockOnlyInPcAndGm, chkIncludingZero.Checked);
 
                     DataView ven = new DataView(dsAccount.Tables[0]);
-                    ven.RowFilter = "(RefType in (6,21,24,54,26,8,15,11,17,19,29,31,20,39,40)) OR ((Amount>0) AND RefType=13)";
+                    ven.RowFilter = "(PayMode='Cr' AND RefType<>13) OR ((Amount>0) AND RefType=13)";
                     grdReceiptDetail.DataSource = ven;
                     dtReceiptDetail = ven.ToTable();
 
                     DataView pen = new DataView(dsAccount.Tables[0]);
-                    pen.RowFilter = "(RefType in (5,22,23,53,25,9,7,12,16,28,30,32,18,38)) OR ((Amount<0) AND  RefType=13)";
+                    pen.RowFilter = "(PayMode='Db' AND RefType<>13) OR ((Amount<0) AND  RefType=13)";
                     grdPaymentDetail.DataSource = pen;
                     dtPaymentDetail = pen.ToTable();
 

@@ -565,12 +565,12 @@ namespace FentaNia.LanvaRio
 
                 #region Fill Details
 
-                dvDetails.RowFilter = "(RefType in (1,2,3,4,5,6,21,24,26,8,15,11,17,19,29,31,20,39,40,43)) OR ((PayMode='Cr') AND RefType=13)";
+                dvDetails.RowFilter = "PayMode='Cr'";
                 grdReceiptDetail.DataSource = dvDetails;
                 dtReceiptDetail = dvDetails.ToTable();
 
                 dvDetails = new DataView(dsAccount.Tables[0]);
-                dvDetails.RowFilter = "(RefType in (5,22,23,25,9,7,12,16,28,30,32,18,38,41)) OR ((PayMode='Db') AND  RefType=13)";
+                dvDetails.RowFilter = "PayMode='Db'";
                 grdPaymentDetail.DataSource = dvDetails;
                 dtPaymentDetail = dvDetails.ToTable();
                 #endregion

@@ -4,13 +4,6 @@
 -- balance, the account summary (dsCustomer) and the due list (dsBill) agree.
 DELIMITER //
 
--- The side of a ledger row the screens file it under: the credit (jama) types, the debit (udhar) types; a row whose sign is the
--- other way round (money received on a sale, a voucher line) is shown as a receipt (6) or a payment (5). 13 stays the opening.
-CREATE OR REPLACE FUNCTION LedgerRefType(RefType INT, Side INT) RETURNS INT DETERMINISTIC
-  RETURN CASE WHEN RefType = 13 THEN 13
-    WHEN Side < 0 THEN IF(RefType IN (6,21,24,54,26,8,15,11,17,19,29,31,20,39,40), RefType, 6)
-    ELSE IF(RefType IN (5,22,23,53,25,9,7,12,16,28,30,32,18,38), RefType, 5) END //
-
 -- The document number of a posting.
 CREATE OR REPLACE FUNCTION LedgerRefNo(RefType INT, RefID BIGINT) RETURNS VARCHAR(50) READS SQL DATA
   RETURN IFNULL(CASE WHEN RefType IN (5, 6) THEN (SELECT r.RecNo FROM Receipt r WHERE r.RecID = RefID)
@@ -44,12 +37,12 @@ BEGIN
   ORDER BY t.TransDt, IF(t.RefType = 13, 0, 1), t.TransID;
 END //
 
--- The rows of tmpLedger as the ledger grids and reports read them (Amount: the rupee amount; for the opening of the one-table
--- ledger (pSide 0) its sign tells the side, > 0 credit; Balance: the running balance, > 0 credit; a bill's own posting carries
--- its items' totals).
+-- The rows of tmpLedger as the ledger grids and reports read them (RefType and RecID: the posting's own document, which the
+-- screens open by them; PayMode: its side; Amount: the rupee amount; for the opening of the one-table ledger (pSide 0) its sign
+-- tells the side, > 0 credit; Balance: the running balance, > 0 credit; a bill's own posting carries its items' totals).
 CREATE OR REPLACE PROCEDURE LedgerSelect(IN pSide INT)
 BEGIN
-  SELECT l.TransDt AS RecDt, LedgerRefNo(l.RefType, l.RefID) AS RecNo, l.RefID AS RecID, LedgerRefType(l.RefType, l.Side) AS RefType,
+  SELECT l.TransDt AS RecDt, LedgerRefNo(l.RefType, l.RefID) AS RecNo, l.RefID AS RecID, l.RefType,
     l.RefType AS PRTypeID, IF(l.Side < 0, 'Cr', 'Db') AS PayModeLabel, IF(l.Side < 0, 'Cr', 'Db') AS PayMode,
     IFNULL(d.Gross, 0) AS Gross, IFNULL(d.Less, 0) AS Less, IF(l.Fine <> 0, ABS(l.Fine), IFNULL(d.Weight, 0)) AS Net,
     IFNULL(d.Qty, 0) AS Qty, '' AS Per, IFNULL(d.Weight, 0) AS Weight, IFNULL(d.Labour, 0) AS Labour,
