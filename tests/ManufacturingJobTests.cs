@@ -426,6 +426,7 @@ namespace FentaNia.Tests
             Assert.Equal(-30m, Bal("Gross", k));
             Assert.Equal(-8m, Bal("Qty", k));
 
+            System.Threading.Thread.Sleep(1000); // opened a moment later: its slip's opening is what was posted before its time
             f = KarigarVoucher(k);
             KarigarLine(f, 0, ring, "9", "5", 4); // whole grams: the company does not weigh in mg; 5 per Gram
             KarigarLine(f, 0, chain, "20.000", "3", 3); // 5 per Kg
