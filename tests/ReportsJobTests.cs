@@ -67,6 +67,15 @@ namespace FentaNia.Tests
             return StartUiTests.AnswerMessages(() => form.ShowDialog());
         }
 
+        // Exit does what Escape does: from a party's account back to the list, then from the list it closes the window.
+        static string ExitTwice(Form f, DataGridView parties)
+        {
+            Ui.Find<Button>(f, "btnExit").PerformClick();
+            string listed = parties.Visible + " ";
+            Ui.Find<Button>(f, "btnExit").PerformClick();
+            return listed + (f.Visible ? "open" : "closed");
+        }
+
         static DataRow[] GridRows(Form f, string grid, string filter) =>
             ((DataTable)f.Controls.Find(grid, true).OfType<DataGridView>().First().DataSource).Select(filter);
 
@@ -85,7 +94,8 @@ namespace FentaNia.Tests
         // with its balance as "700 Db" (the first commit's Cr/Db rule: > 0 CrTerm), a supplier's purchase as "Cr";
         // the party's Show Detail lists the receipt and the sale, each side with its TOTAL row, and the same balance below;
         // frmAccountKarigar's Show Detail, of a karigar given 10 fine and returning 9, the fine balance "1 Db"; from the next day with
-        // Include Opening, each owed balance is its udhar side's opening (the udhar TOTAL and the plain view's closing box count it).
+        // Include Opening, each owed balance is its udhar side's opening (the udhar TOTAL and the plain view's closing box count it);
+        // on both screens Exit, as Escape, goes from the party's account back to the list and then closes the window.
         [Fact]
         public void AccountScreenShowsWhoOwesWhomAsDbOrCr()
         {
@@ -97,7 +107,7 @@ namespace FentaNia.Tests
                 false, false, 0, "");
             SaveBill(21, b, NewItem(Name()), 400, 0);
             var shown = new Dictionary<long, string>();
-            string detail = null, opening = null;
+            string detail = null, opening = null, exit = null;
             Open(new frmAccount(), f =>
             {
                 DataGridView grid = f.Controls.Find("grdCustomer", true).OfType<DataGridView>().First();
@@ -117,6 +127,7 @@ namespace FentaNia.Tests
                 opening = LastRow(f, "grdPaymentDetail", "gcPayAmount");
                 f.Controls.Find("chkShowDetail", true).OfType<CheckBox>().First().Checked = false;
                 opening += " " + LastRow(f, "grdPayment", "gcPAmount") + " " + f.Controls.Find("lblRunningCashCrDb", true).First().Text;
+                exit = ExitTwice(f, grid);
             });
             Assert.Equal("300 300 | 1000 1000 | 700 " + GV.DbTerm, detail);
             Assert.Equal("700 700 700 " + GV.DbTerm, opening);
@@ -132,8 +143,11 @@ namespace FentaNia.Tests
                 detail = f.Controls.Find("lblRunningNetCrDb", true).First().Text;
                 FromNextDayWithOpening(f);
                 detail += " " + LastRow(f, "grdPaymentDetail", "gcNet1");
+                f.Controls.Find("chkShowDetail", true).OfType<CheckBox>().First().Checked = false;
+                exit += " " + ExitTwice(f, grid);
             });
             Assert.Equal("1 " + GV.DbTerm + " 1", detail);
+            Assert.Equal("True closed True closed", exit);
             Assert.Equal("700 " + GV.DbTerm, shown[a]);
             Assert.Equal("400 " + GV.CrTerm, shown[b]);
         }

@@ -355,7 +355,7 @@ namespace FentaNia.LanvaRio
         {
             try
             {
-                SendKeys.SendWait("{Escape}");
+                frmAccountKarigar_KeyPress(this, new KeyPressEventArgs((char)Keys.Escape));
 
             }
             catch (Exception ex)

@@ -455,7 +455,7 @@ namespace FentaNia.LanvaRio
         {
             try
             {
-                SendKeys.SendWait("{Escape}");
+                frmAccount_KeyPress(this, new KeyPressEventArgs((char)27));
             }
             catch (Exception exc)
             { MessageBox.Show(exc.Message, GV.MsgTitle, MessageBoxButtons.OK); }
