@@ -22,12 +22,13 @@ export LD_PRELOAD=$PWD/stubs/serialport/bin/ptyserial.so
 runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
 # The tests run in the runner's own AppDomain (-appdomains denied): it writes results.xml before its teardown, which under Mono
 # can abort or hang (unloading a test AppDomain did). A copy of the runner beside the tests reads their .config as its own.
+# -verbose names each test as it starts, so that a run cut off by the timeout shows the test it stopped in.
 cp "$runner" "$(dirname "$runner")"/xunit.runner.*.dll tests/bin/Debug/
 cp tests/bin/Debug/FentaNia.Tests.dll.config tests/bin/Debug/xunit.console.exe.config
 rm -f tests/bin/Debug/results.xml
 set +e
 xvfb-run -a timeout -k 30 1200 mono tests/bin/Debug/xunit.console.exe tests/bin/Debug/FentaNia.Tests.dll \
-  -xml tests/bin/Debug/results.xml -noshadow -appdomains denied
+  -xml tests/bin/Debug/results.xml -noshadow -appdomains denied -verbose
 status=$?
 set -e
 STATUS=$status python3 - <<'PY'

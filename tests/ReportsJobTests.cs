@@ -45,6 +45,9 @@ namespace FentaNia.Tests
         // Answers the file dialog (save, or open) that the action opens with the given file, as the user would.
         internal static void SaveAs(string file, Action action)
         {
+            // Mono's file dialog opens in the user's Desktop folder (or its last folder) and refuses any name while the folder it is in
+            // does not exist, as on a new machine, answering "... does not exist" to every Save.
+            System.IO.Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory));
             var timer = new Timer { Interval = 100 };
             timer.Tick += (s, e) =>
             {
