@@ -521,6 +521,58 @@ namespace FentaNia.Tests
             piece.Close();
         }
 
+        // A casting process entry as frmCastingProcess saves it (RefType 42, GV.TranType.STlacturnCOST): 25 issued, 5 returned.
+        static (string no, string itemName) SaveCastingOrder()
+        {
+            StartUiTests.LogIn("ultiowner");
+            int comp = GV.CompanyID;
+            long k = NewRow("INSERT INTO Customer (CustName, CustType, CompID) VALUES (@p0, 3, @p1)", Name(), comp);
+            string itemName = Name(), no = "CO1" + Name();
+            long metal = NewRow("INSERT INTO ItemMaster (ItemName, CatID, CompID) VALUES (@p0, 1, @p1)", itemName, comp);
+            int refType = (int)GV.TranType.STlacturnCOST;
+            new CastingProcess { ProcessNo = no, ProcessDate = DateTime.Today, ProcessTypeID = 16, AccountID = k, Status = 2, Remarks = "",
+                RefType = refType, CompID = comp, Narration = "", UserFullName = "t", LogNote = "", LotNo = "" }
+                .SaveProcess(new List<CastingProcessDetails> { new CastingProcessDetails { IRTypeID = 0, IRDate = DateTime.Today, ISID = metal,
+                    ItemID = metal, Gross = 25m, RefType = refType, CompID = comp, AccID = k, ProcessNo = no, ProcessTypeID = 16 },
+                  new CastingProcessDetails { IRTypeID = 1, IRDate = DateTime.Today, ItemID = metal, Gross = 5m, RefType = refType, CompID = comp,
+                    AccID = k, ProcessNo = no, ProcessTypeID = 16 } });
+            return (no, itemName);
+        }
+
+        [Fact] // #48: Reports > Register > Item Register lists a casting process entry's lines (it listed bill lines only), and a line's
+        // double-click opens the entry (frmCastingProcess, whose only way in this is) with its number.
+        public void ItemRegisterListsACastingProcessAndOpensIt()
+        {
+            string no = SaveCastingOrder().no;
+            var main = new frmMainUltimate();
+            Assert.Empty(StartUiTests.AnswerMessages(() => main.Show()));
+            Assert.Empty(FromMenu(main, "itemRegisterToolStripMenuItem_Click", f =>
+            {
+                DataGridView g = Find<DataGridView>(f, "grdRegister");
+                DataGridViewRow[] lines = g.Rows.Cast<DataGridViewRow>().Where(r => Convert.ToString(r.Cells["gcBillNo"].Value) == no).ToArray();
+                Assert.Equal(new[] { 5m, 25m }, lines.Select(r => Convert.ToDecimal(r.Cells["RWeight"].Value)).OrderBy(x => x));
+                g.CurrentCell = lines[0].Cells["gcDate"];
+                Assert.Empty(Opened(() => Call(f, "grdRegister_CellDoubleClick", g, new DataGridViewCellEventArgs(0, lines[0].Index)),
+                    c => Assert.Equal(no, Find<TextBox>(c, "txtProcessNo").Text)));
+            }));
+            main.Close();
+        }
+
+        [Fact] // #48: the item register's Type narrows to what goes out (Issue 5) or comes back (Receipt 6) by a document other than a bill,
+        // Purchase (21) to purchase bills; its print (frmRptRegister) passes the chosen item by name (ItemID 0) and gets that item only.
+        public void ItemRegisterTypeAndThePrintsItemNameNarrowTheLines()
+        {
+            var (no, itemName) = SaveCastingOrder();
+            Func<int, string, decimal[]> lines = (type, name) => new Bill().GetRegisterForReport(0, 0, name, 0, 0, DateTime.Today, DateTime.Today,
+                GV.CompanyID, 0, type, GV.UserID, 0, 0, 0).Rows.Cast<DataRow>().Where(r => Convert.ToString(r["BillNo"]) == no)
+                .Select(r => Convert.ToDecimal(r["Gross"])).OrderBy(x => x).ToArray();
+            Assert.Equal(new[] { 25m }, lines(5, ""));
+            Assert.Equal(new[] { 5m }, lines(6, ""));
+            Assert.Empty(lines(21, ""));
+            Assert.Equal(new[] { 5m, 25m }, lines(0, itemName));
+            Assert.Empty(lines(0, "X" + itemName));
+        }
+
         [Fact] // J28: on the Diamond Fitting screen (Manufacturing menu) two items are issued to a karigar (choosing one fills its
         // stock), each with its stones from the stones pop-up; the entry shows in process with him, opens from the process page's
         // Can Receipt, and comes back through the same entry found in the search grid with its stones; both prints show them.

@@ -521,29 +521,64 @@ DELIMITER ;
 -- Registers and due lists of the bills (frmRegister, frmRegisterForBranch, frmRptRegister*, frmRptDueListReport, frmRptTranspoter).
 DELIMITER //
 
--- Item register: the lines of the active bills of a type (0: sales and purchases) in the period, by party, item or category. The
--- order, melting, casting, process, karigar and vibrator registers call the same name with their own type and ID (no BillType): they
--- get no bill rows.
+-- Register of the lines of the active bills of a type in the period, by party, item (its ID, or else its name, contained or with
+-- SearchType 1 begun) or category. BillType 0 is the item register: every stock movement of the company's items (ItemStock), one
+-- line each, weights, pieces and amount unsigned: the lines of the bills that move stock, as the bill holds them, and the rows of
+-- the other documents with their number, party or karigar, and the RefType, RefID and PRTypeID by which frmRegister's double-click
+-- opens them (a karigar voucher 9 with PRTypeID 9, as the ledger gives it; a process entry 38 or casting process 42 with its
+-- process type; a vibrator batch's receipt under its issue 16; an item's opening 13 by the item); units of the general list (a
+-- process return's unit holds its labour per). Its Type: 21 the purchase bills, 25 (7 where the sale is keyed so) the sale bills,
+-- 5 issue / 6 receipt what goes out of and comes back to stock by the other documents (karigars, processes, tours). The order,
+-- melting, casting, process, karigar and vibrator registers call the same name with their own type and ID (no BillType): they get
+-- no rows.
 CREATE OR REPLACE PROCEDURE USP_GetRegisterforReport(IN CustID BIGINT, IN ItemName VARCHAR(200), IN ItemID VARCHAR(50), IN FromDate DATETIME,
   IN ToDate DATETIME, IN CompID INT, IN BillType INT, IN BillID BIGINT, IN RoundOffBase DECIMAL(18,3), IN Type INT, IN UserID BIGINT,
   IN SearchType BIGINT, IN Category INT, IN TypeID INT, IN OrderType INT, IN OrderID BIGINT, IN MeltingType INT, IN LotID BIGINT, IN CastType INT,
   IN CastID BIGINT, IN StockToProcessType INT, IN StockToProcessID BIGINT, IN KarigarIRType INT, IN KarigarIRID BIGINT, IN KarigarType INT,
   IN KarigarID BIGINT, IN VibratoreType INT, IN VibratoreID BIGINT)
 BEGIN
-  SELECT b.BillNo, b.BillDt AS Date, b.BillType AS RefType, b.BillID AS RefID, b.BillType AS PRTypeID, c.CustName, i.ItemName, d.ItemID,
-    IFNULL(g.CatName, '') AS CatName, d.Gross, d.Less, d.Weight AS Net, d.Box AS Pack, d.PkgUnitID AS PackUnitID, d.Qty AS QtyPerPack,
-    d.MUID AS QtyPerPackUnitID, d.StockValue, d.Box, 0 AS PackDigit, 2 AS RateDigit, 2 AS LabourDigit, IFNULL(pu.MUName, '') AS PackUnit,
-    d.TotalQty AS Qty, d.MUID, IFNULL(mu.MUName, '') AS Unit, d.Labor, IFNULL(ru.RateUnit, '') AS Per, d.PerID, d.ItemAmount AS Amount,
-    d.Remark AS Narration
-  FROM Bill b JOIN BillDetail d ON d.BillID = b.BillID LEFT JOIN Customer c ON c.CustID = b.CustID
-    LEFT JOIN ItemMaster i ON i.ItemID = d.ItemID LEFT JOIN Category g ON g.CatID = i.CatID
-    LEFT JOIN MU mu ON mu.MUID = d.MUID LEFT JOIN MU pu ON pu.MUID = d.PkgUnitID LEFT JOIN RateUnit ru ON ru.RateUnitID = d.RatePer
-  WHERE BillType IS NOT NULL AND b.CompID = CompID AND b.IsActive = 1 AND (BillType = 0 AND b.BillType IN (21, 25) OR b.BillType = BillType)
-    AND (IFNULL(BillID, 0) = 0 OR b.BillID = BillID) AND (IFNULL(CustID, 0) = 0 OR b.CustID = CustID)
-    AND (IFNULL(ItemID, '0') IN ('', '0') OR d.ItemID = ItemID) AND (IFNULL(Category, 0) = 0 OR i.CatID = Category)
-    AND (IFNULL(TypeID, 0) = 0 OR b.IsRawMaterialPurchase = IF(TypeID = 2, 1, 0))
-    AND DATE(b.BillDt) BETWEEN DATE(FromDate) AND DATE(ToDate)
-  ORDER BY b.BillDt, b.BillID, d.SrNo;
+  SELECT x.BillNo, x.Date, x.RefType, x.RefID, x.PRTypeID, x.CustName, x.ItemName, x.ItemID, x.CatName, x.Gross, x.Less, x.Net, x.Pack,
+    x.PackUnitID, x.QtyPerPack, x.QtyPerPackUnitID, x.StockValue, x.Box, x.PackDigit, x.RateDigit, x.LabourDigit, x.PackUnit, x.Qty, x.MUID,
+    x.Unit, x.Labor, x.Per, x.PerID, x.Amount, x.Narration
+  FROM (
+    SELECT b.BillNo, b.BillDt AS Date, b.BillType AS RefType, b.BillID AS RefID, b.BillType AS PRTypeID, c.CustName, i.ItemName, d.ItemID,
+      IFNULL(g.CatName, '') AS CatName, d.Gross, d.Less, d.Weight AS Net, d.Box AS Pack, d.PkgUnitID AS PackUnitID, d.Qty AS QtyPerPack,
+      d.MUID AS QtyPerPackUnitID, d.StockValue, d.Box, 0 AS PackDigit, 2 AS RateDigit, 2 AS LabourDigit, IFNULL(pu.MUName, '') AS PackUnit,
+      d.TotalQty AS Qty, d.MUID, IFNULL(mu.MUName, '') AS Unit, d.Labor, IFNULL(ru.RateUnit, '') AS Per, d.PerID, d.ItemAmount AS Amount,
+      d.Remark AS Narration, d.SrNo
+    FROM Bill b JOIN BillDetail d ON d.BillID = b.BillID LEFT JOIN Customer c ON c.CustID = b.CustID
+      LEFT JOIN ItemMaster i ON i.ItemID = d.ItemID LEFT JOIN Category g ON g.CatID = i.CatID
+      LEFT JOIN MU mu ON mu.MUID = d.MUID LEFT JOIN MU pu ON pu.MUID = d.PkgUnitID LEFT JOIN RateUnit ru ON ru.RateUnitID = d.RatePer
+    WHERE BillType IS NOT NULL AND b.CompID = CompID AND b.IsActive = 1
+      AND (BillType = 0 AND BillStockSign(b.BillType) <> 0 AND (IFNULL(Type, 0) = 0 OR b.BillType = IF(Type = 7, 25, Type)) OR b.BillType = BillType)
+      AND (IFNULL(BillID, 0) = 0 OR b.BillID = BillID) AND (IFNULL(CustID, 0) = 0 OR b.CustID = CustID)
+      AND (IFNULL(ItemID, '0') IN ('', '0') AND (IFNULL(ItemName, '') = '' OR i.ItemName LIKE CONCAT(IF(SearchType = 1, '', '%'), ItemName, '%'))
+        OR d.ItemID = ItemID) AND (IFNULL(Category, 0) = 0 OR i.CatID = Category)
+      AND (IFNULL(TypeID, 0) = 0 OR b.IsRawMaterialPurchase = IF(TypeID = 2, 1, 0))
+      AND DATE(b.BillDt) BETWEEN DATE(FromDate) AND DATE(ToDate)
+    UNION ALL
+    SELECT COALESCE(k.KarigarIRNo, t.StockToProcessNo, v.VibratoreNo, p.ProcessNo, r.TourIRNo, '') AS BillNo, s.Date,
+      IF(s.RefType = 17, 16, s.RefType) AS RefType, IF(s.RefType = 13, s.ItemID, s.RefID) AS RefID, IFNULL(p.ProcessTypeID, s.RefType) AS PRTypeID,
+      IFNULL(c.CustName, '') AS CustName, i.ItemName, s.ItemID, IFNULL(g.CatName, '') AS CatName, ABS(s.Gross) AS Gross, ABS(s.Less) AS Less,
+      ABS(s.Net) AS Net, ABS(s.Pack) AS Pack, s.PackUnitID, s.QtyPerPack, s.QtyUnitID AS QtyPerPackUnitID,
+      CAST(IF(s.Net <> 0, ABS(s.Amount / s.Net), 0) AS DECIMAL(18,3)) AS StockValue, ABS(s.Pack) AS Box, 0 AS PackDigit, 2 AS RateDigit, 2 AS LabourDigit,
+      IFNULL(pu.MUName, '') AS PackUnit, ABS(s.Qty) AS Qty, s.QtyUnitID AS MUID, IFNULL(mu.MUName, '') AS Unit, 0 AS Labor, '' AS Per, 0 AS PerID,
+      ABS(s.Amount) AS Amount, COALESCE(k.Remarks, t.Remarks, p.Remarks, r.Remarks, '') AS Narration, s.RefSrNo AS SrNo
+    FROM ItemStock s JOIN ItemMaster i ON i.ItemID = s.ItemID LEFT JOIN Category g ON g.CatID = i.CatID LEFT JOIN Customer c ON c.CustID = s.CustID
+      LEFT JOIN MU mu ON mu.MUID = s.QtyUnitID AND mu.MUType = 0 LEFT JOIN MU pu ON pu.MUID = s.PackUnitID AND pu.MUType = 0
+      LEFT JOIN KarigarIR k ON s.RefType = 9 AND k.KarigarIRID = s.RefID
+      LEFT JOIN StockToProcess t ON s.RefType = 10 AND t.StockToProcessID = s.RefID
+      LEFT JOIN Vibratore v ON s.RefType IN (16, 17) AND v.VibratoreID = s.RefID
+      LEFT JOIN TourIR r ON s.RefType IN (39, 40) AND r.TourIRID = s.RefID
+      LEFT JOIN ProcessNew p ON s.RefType > 0 AND p.RefType = s.RefType AND p.ProcessID = s.RefID
+    WHERE BillType = 0 AND s.CompID = CompID AND BillStockSign(s.RefType) = 0
+      AND (IFNULL(Type, 0) = 0 OR Type IN (5, 6) AND s.RefType NOT IN (0, 13) AND (s.Gross + s.Net + s.Qty + s.Pack < 0) = (Type = 5))
+      AND (IFNULL(CustID, 0) = 0 OR s.CustID = CustID)
+      AND (IFNULL(ItemID, '0') IN ('', '0') AND (IFNULL(ItemName, '') = '' OR i.ItemName LIKE CONCAT(IF(SearchType = 1, '', '%'), ItemName, '%'))
+        OR s.ItemID = ItemID) AND (IFNULL(Category, 0) = 0 OR i.CatID = Category)
+      AND DATE(s.Date) BETWEEN DATE(FromDate) AND DATE(ToDate)
+  ) x
+  ORDER BY x.Date, x.RefType, x.RefID, x.SrNo;
 END //
 
 -- Bill register: one row per active bill of the type in the period; Amount is what the bill posts to the party (no BillType: none,
