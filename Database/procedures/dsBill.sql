@@ -545,17 +545,13 @@ BEGIN
       IFNULL(g.CatName, '') AS CatName, d.Gross, d.Less, d.Weight AS Net, d.Box AS Pack, d.PkgUnitID AS PackUnitID, d.Qty AS QtyPerPack,
       d.MUID AS QtyPerPackUnitID, d.StockValue, d.Box, 0 AS PackDigit, 2 AS RateDigit, 2 AS LabourDigit, IFNULL(pu.MUName, '') AS PackUnit,
       d.TotalQty AS Qty, d.MUID, IFNULL(mu.MUName, '') AS Unit, d.Labor, IFNULL(ru.RateUnit, '') AS Per, d.PerID, d.ItemAmount AS Amount,
-      d.Remark AS Narration, d.SrNo
+      d.Remark AS Narration, d.SrNo, b.CustID, i.CatID
     FROM Bill b JOIN BillDetail d ON d.BillID = b.BillID LEFT JOIN Customer c ON c.CustID = b.CustID
       LEFT JOIN ItemMaster i ON i.ItemID = d.ItemID LEFT JOIN Category g ON g.CatID = i.CatID
       LEFT JOIN MU mu ON mu.MUID = d.MUID LEFT JOIN MU pu ON pu.MUID = d.PkgUnitID LEFT JOIN RateUnit ru ON ru.RateUnitID = d.RatePer
     WHERE BillType IS NOT NULL AND b.CompID = CompID AND b.IsActive = 1
       AND (BillType = 0 AND BillStockSign(b.BillType) <> 0 AND (IFNULL(Type, 0) = 0 OR b.BillType = IF(Type = 7, 25, Type)) OR b.BillType = BillType)
-      AND (IFNULL(BillID, 0) = 0 OR b.BillID = BillID) AND (IFNULL(CustID, 0) = 0 OR b.CustID = CustID)
-      AND (IFNULL(ItemID, '0') IN ('', '0') AND (IFNULL(ItemName, '') = '' OR i.ItemName LIKE CONCAT(IF(SearchType = 1, '', '%'), ItemName, '%'))
-        OR d.ItemID = ItemID) AND (IFNULL(Category, 0) = 0 OR i.CatID = Category)
-      AND (IFNULL(TypeID, 0) = 0 OR b.IsRawMaterialPurchase = IF(TypeID = 2, 1, 0))
-      AND DATE(b.BillDt) BETWEEN DATE(FromDate) AND DATE(ToDate)
+      AND (IFNULL(BillID, 0) = 0 OR b.BillID = BillID) AND (IFNULL(TypeID, 0) = 0 OR b.IsRawMaterialPurchase = IF(TypeID = 2, 1, 0))
     UNION ALL
     SELECT COALESCE(k.KarigarIRNo, t.StockToProcessNo, v.VibratoreNo, p.ProcessNo, r.TourIRNo, '') AS BillNo, s.Date,
       IF(s.RefType = 17, 16, s.RefType) AS RefType, IF(s.RefType = 13, s.ItemID, s.RefID) AS RefID, IFNULL(p.ProcessTypeID, s.RefType) AS PRTypeID,
@@ -563,7 +559,8 @@ BEGIN
       ABS(s.Net) AS Net, ABS(s.Pack) AS Pack, s.PackUnitID, s.QtyPerPack, s.QtyUnitID AS QtyPerPackUnitID,
       CAST(IF(s.Net <> 0, ABS(s.Amount / s.Net), 0) AS DECIMAL(18,3)) AS StockValue, ABS(s.Pack) AS Box, 0 AS PackDigit, 2 AS RateDigit, 2 AS LabourDigit,
       IFNULL(pu.MUName, '') AS PackUnit, ABS(s.Qty) AS Qty, s.QtyUnitID AS MUID, IFNULL(mu.MUName, '') AS Unit, 0 AS Labor, '' AS Per, 0 AS PerID,
-      ABS(s.Amount) AS Amount, COALESCE(k.Remarks, t.Remarks, p.Remarks, r.Remarks, '') AS Narration, s.RefSrNo AS SrNo
+      ABS(s.Amount) AS Amount, COALESCE(k.Remarks, t.Remarks, p.Remarks, r.Remarks, '') AS Narration, s.RefSrNo AS SrNo,
+      s.CustID, i.CatID
     FROM ItemStock s JOIN ItemMaster i ON i.ItemID = s.ItemID LEFT JOIN Category g ON g.CatID = i.CatID LEFT JOIN Customer c ON c.CustID = s.CustID
       LEFT JOIN MU mu ON mu.MUID = s.QtyUnitID AND mu.MUType = 0 LEFT JOIN MU pu ON pu.MUID = s.PackUnitID AND pu.MUType = 0
       LEFT JOIN KarigarIR k ON s.RefType = 9 AND k.KarigarIRID = s.RefID
@@ -573,11 +570,10 @@ BEGIN
       LEFT JOIN ProcessNew p ON s.RefType > 0 AND p.RefType = s.RefType AND p.ProcessID = s.RefID
     WHERE BillType = 0 AND s.CompID = CompID AND BillStockSign(s.RefType) = 0
       AND (IFNULL(Type, 0) = 0 OR Type IN (5, 6) AND s.RefType NOT IN (0, 13) AND (s.Gross + s.Net + s.Qty + s.Pack < 0) = (Type = 5))
-      AND (IFNULL(CustID, 0) = 0 OR s.CustID = CustID)
-      AND (IFNULL(ItemID, '0') IN ('', '0') AND (IFNULL(ItemName, '') = '' OR i.ItemName LIKE CONCAT(IF(SearchType = 1, '', '%'), ItemName, '%'))
-        OR s.ItemID = ItemID) AND (IFNULL(Category, 0) = 0 OR i.CatID = Category)
-      AND DATE(s.Date) BETWEEN DATE(FromDate) AND DATE(ToDate)
   ) x
+  WHERE (IFNULL(CustID, 0) = 0 OR x.CustID = CustID) AND DATE(x.Date) BETWEEN DATE(FromDate) AND DATE(ToDate)
+    AND (IFNULL(ItemID, '0') IN ('', '0') AND (IFNULL(ItemName, '') = '' OR x.ItemName LIKE CONCAT(IF(SearchType = 1, '', '%'), ItemName, '%'))
+      OR x.ItemID = ItemID) AND (IFNULL(Category, 0) = 0 OR x.CatID = Category)
   ORDER BY x.Date, x.RefType, x.RefID, x.SrNo;
 END //
 
