@@ -356,18 +356,25 @@ namespace FentaNia.Tests
             return form.ID;
         }
 
+        // A bill of one line of the item, saved as frmBill saves it; its number.
+        static string SaveBill(long party, long item, int type, decimal amount)
+        {
+            var li = new List<BillDetail> { new BillDetail { SrNo = 1, ItemID = item, Box = 1, Qty = 2, TotalQty = 2, Gross = 2, Weight = 2,
+                ItemAmount = amount, TransDt = Day, ExpDate = Day, RefType = type, CompID = Comp } };
+            string no = Name();
+            new Bill { BillNo = no, BillDate = Day, RefDate = Day, CustID = party, BillType = type, IsActive = true, CompID = Comp, CompYearID = Year,
+                TotalAmount = amount, Amt = amount }.SaveRecord(li, new BillParcel(), 1, 0, "Bill", "", false,
+                JsonConvert.SerializeObject(li, new IsoDateTimeConverter()), "", false, "[]", false, "[]");
+            return no;
+        }
+
         [Fact]
         public void SalesRegisterListsASavedSaleWithItsTotal()
         {
             StartUiTests.LogIn();
             long party = NewRow("INSERT INTO Customer (CustName, CustType, CompID) VALUES (@p0, 34, @p1)", Name(), Comp);
             long item = NewRow("INSERT INTO ItemMaster (ItemName, CompID, SaleRate) VALUES (@p0, @p1, 10)", Name(), Comp);
-            var li = new List<BillDetail> { new BillDetail { SrNo = 1, ItemID = item, Box = 1, Qty = 2, TotalQty = 2, Gross = 2, Weight = 2,
-                ItemAmount = 345m, TransDt = Day, ExpDate = Day, RefType = 25, CompID = Comp } };
-            string no = Name();
-            new Bill { BillNo = no, BillDate = Day, RefDate = Day, CustID = party, BillType = 25, IsActive = true, CompID = Comp, CompYearID = Year,
-                TotalAmount = 345m, Amt = 345m }.SaveRecord(li, new BillParcel(), 1, 0, "Bill", "", false,
-                JsonConvert.SerializeObject(li, new IsoDateTimeConverter()), "", false, "[]", false, "[]");
+            string no = SaveBill(party, item, 25, 345m);
 
             // As mnuSalesRegister opens it.
             var form = new frmRegister { BillType = (int)GV.BillType.Sale, Summory = true };
@@ -387,6 +394,47 @@ namespace FentaNia.Tests
                 Assert.Empty(StartUiTests.AnswerMessages(() => branch.Show()));
                 branch.Close();
             }
+        }
+
+        [Fact]
+        public void PurchaseRegisterOnBothListsAPartysPurchasesAndReturnsAndTheSelectorNarrowsThem()
+        {
+            StartUiTests.LogIn();
+            long party = NewRow("INSERT INTO Customer (CustName, CustType, CompID) VALUES (@p0, 33, @p1)", Name(), Comp);
+            long item = NewRow("INSERT INTO ItemMaster (ItemName, CompID, SaleRate) VALUES (@p0, @p1, 10)", Name(), Comp);
+            string purchase = SaveBill(party, item, 21, 440m), purchaseReturn = SaveBill(party, item, 22, 100m);
+
+            // As the Purchase Register menu (sampleToolStripMenuItem_Click) opens it; its selector opens on Both.
+            var form = new frmRegister { BillType = (int)GV.BillType.Purchase, Summory = true };
+            Assert.Empty(StartUiTests.AnswerMessages(() => form.Show()));
+            Find<DateTimePicker>(form, "dtpFromDate").Value = Day;
+            Find<DateTimePicker>(form, "dtpToDate").Value = Day;
+            ComboBox selector = Find<ComboBox>(form, "cmbSPType");
+            DataGridView summary = Find<DataGridView>(form, "grdSummary"), lines = Find<DataGridView>(form, "grdRegister");
+            string[] Listed(DataGridView grid, string column) => grid.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells[column].Value))
+                .Where(no => no == purchase || no == purchaseReturn).Distinct().OrderBy(no => no == purchaseReturn).ToArray();
+            void Search(string key)
+            {
+                selector.SelectedValue = key;
+                Assert.Empty(StartUiTests.AnswerMessages(() => Call(form, "btnSearch_Click", null, EventArgs.Empty)));
+            }
+
+            Assert.Equal("2", Convert.ToString(selector.SelectedValue));
+            Search("2");
+            Assert.Equal(new[] { purchase, purchaseReturn }, Listed(summary, "Column1"));
+            Search("22");
+            Assert.Equal(new[] { purchaseReturn }, Listed(summary, "Column1"));
+
+            // The party's row double-clicked on Both: his line register lists the purchase and the return, each with its own type.
+            Search("2");
+            DataGridViewRow row = summary.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells["Column1"].Value) == purchase);
+            summary.CurrentCell = row.Cells["gcPartyName"];
+            Assert.Empty(StartUiTests.AnswerMessages(() => Call(form, "grdSummary_CellDoubleClick", null, new DataGridViewCellEventArgs(0, row.Index))));
+            Assert.Equal(new[] { purchase, purchaseReturn }, Listed(lines, "gcBillNo"));
+            Assert.Equal(22, Convert.ToInt32(lines.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells["gcBillNo"].Value) == purchaseReturn).Cells["RefType"].Value));
+            Search("22");
+            Assert.Equal(new[] { purchaseReturn }, Listed(lines, "gcBillNo"));
+            form.Close();
         }
 
         [Fact]

@@ -11,6 +11,13 @@ CREATE OR REPLACE FUNCTION BillStockSign(BillType INT) RETURNS INT DETERMINISTIC
 CREATE OR REPLACE FUNCTION BillAccountSign(BillType INT) RETURNS INT DETERMINISTIC
   RETURN BillStockSign(BillType) //
 
+-- Whether a bill register of BillType lists a bill of RowType under frmRegister's Both / bill / return selector (cmbSPType): on the
+-- purchase (21) and sale (25) registers Both (2 / 1) lists their bills and returns (22 / 26), 21, 22, 25 or 26 that type alone;
+-- with no selector (0), and on the other registers, the register's own type.
+CREATE OR REPLACE FUNCTION RegisterHasBillType(BillType INT, Selector INT, RowType INT) RETURNS BOOLEAN DETERMINISTIC
+  RETURN IF(BillType NOT IN (21, 25) OR IFNULL(Selector, 0) = 0, RowType = BillType,
+    IF(Selector IN (1, 2), RowType IN (BillType, BillType + 1), RowType = Selector)) //
+
 -- ISO date text as Json.NET writes it ("2024-05-01T10:20:30.1234567+05:30") to a DATETIME.
 CREATE OR REPLACE FUNCTION JsonDate(D VARCHAR(40)) RETURNS DATETIME DETERMINISTIC
   RETURN IF(IFNULL(D, '') = '', NULL, CAST(REPLACE(LEFT(D, 19), 'T', ' ') AS DATETIME)) //
@@ -521,7 +528,7 @@ DELIMITER ;
 -- Registers and due lists of the bills (frmRegister, frmRegisterForBranch, frmRptRegister*, frmRptDueListReport, frmRptTranspoter).
 DELIMITER //
 
--- Register of the lines of the active bills of a type in the period, by party, item (its ID, or else its name, contained or with
+-- Register of the lines of the active bills of a type (TypeID: the selector, see RegisterHasBillType) in the period, by party, item (its ID, or else its name, contained or with
 -- SearchType 1 begun) or category. BillType 0 is the item register: every stock movement of the company's items (ItemStock), one
 -- line each, weights, pieces and amount unsigned: the lines of the bills that move stock, as the bill holds them, and the rows of
 -- the other documents with their number, party or karigar, and the RefType, RefID and PRTypeID by which frmRegister's double-click
@@ -550,8 +557,8 @@ BEGIN
       LEFT JOIN ItemMaster i ON i.ItemID = d.ItemID LEFT JOIN Category g ON g.CatID = i.CatID
       LEFT JOIN MU mu ON mu.MUID = d.MUID LEFT JOIN MU pu ON pu.MUID = d.PkgUnitID LEFT JOIN RateUnit ru ON ru.RateUnitID = d.RatePer
     WHERE BillType IS NOT NULL AND b.CompID = CompID AND b.IsActive = 1
-      AND (BillType = 0 AND BillStockSign(b.BillType) <> 0 AND (IFNULL(Type, 0) = 0 OR b.BillType = IF(Type = 7, 25, Type)) OR b.BillType = BillType)
-      AND (IFNULL(BillID, 0) = 0 OR b.BillID = BillID) AND (IFNULL(TypeID, 0) = 0 OR b.IsRawMaterialPurchase = IF(TypeID = 2, 1, 0))
+      AND (BillType = 0 AND BillStockSign(b.BillType) <> 0 AND (IFNULL(Type, 0) = 0 OR b.BillType = IF(Type = 7, 25, Type))
+        OR RegisterHasBillType(BillType, TypeID, b.BillType)) AND (IFNULL(BillID, 0) = 0 OR b.BillID = BillID)
     UNION ALL
     SELECT COALESCE(k.KarigarIRNo, t.StockToProcessNo, v.VibratoreNo, p.ProcessNo, r.TourIRNo, '') AS BillNo, s.Date,
       IF(s.RefType = 17, 16, s.RefType) AS RefType, IF(s.RefType = 13, s.ItemID, s.RefID) AS RefID, IFNULL(p.ProcessTypeID, s.RefType) AS PRTypeID,
@@ -577,7 +584,7 @@ BEGIN
   ORDER BY x.Date, x.RefType, x.RefID, x.SrNo;
 END //
 
--- Bill register: one row per active bill of the type in the period; Amount is what the bill posts to the party (no BillType: none,
+-- Bill register: one row per active bill of the type (ProcesTypeID: the selector, see RegisterHasBillType) in the period; Amount is what the bill posts to the party (no BillType: none,
 -- as above).
 CREATE OR REPLACE PROCEDURE USP_GetRegisterSummaryForReport(IN CustID BIGINT, IN FromDate DATETIME, IN ToDate DATETIME, IN CompID INT,
   IN BillType INT, IN BillID BIGINT, IN RoundOffBase DECIMAL(18,3), IN UserID BIGINT, IN IncludingQty BOOLEAN, IN ProcesTypeID INT,
@@ -594,7 +601,8 @@ BEGIN
     b.KasarAmount, b.TotalAmount - b.Discount + IF(b.GSTAmt <> 0, b.GSTAmt, b.TaxAmount) + b.TCSAmt + b.ParcelExp - b.KasarAmount AS Amount,
     b.Remarks AS Narration, b.BillType, '' AS Footer, 0 AS PackDigit, 2 AS AmountDigit
   FROM Bill b LEFT JOIN Customer c ON c.CustID = b.CustID
-  WHERE BillType IS NOT NULL AND b.CompID = CompID AND b.IsActive = 1 AND (BillType = 0 AND b.BillType IN (21, 25) OR b.BillType = BillType)
+  WHERE BillType IS NOT NULL AND b.CompID = CompID AND b.IsActive = 1
+    AND (BillType = 0 AND b.BillType IN (21, 25) OR RegisterHasBillType(BillType, ProcesTypeID, b.BillType))
     AND (IFNULL(BillID, 0) = 0 OR b.BillID = BillID) AND (IFNULL(CustID, 0) = 0 OR b.CustID = CustID)
     AND DATE(b.BillDt) BETWEEN DATE(FromDate) AND DATE(ToDate)
   ORDER BY b.BillDt, b.BillID;
