@@ -257,8 +257,8 @@ namespace FentaNia
         public static string _652 => "or more";
         public static string _653 => "Rs./Kg";
         public static string _654 => "Item Category";
-        public static string _655 => "Branch Transfer Register";
-        public static string _656 => "Branch Purchase Register";
+        public static string _655 => "Purchase Register";
+        public static string _656 => "Sale Register";
         public static string _665 => "Job Issue";
         public static string _666 => "Exit";
         public static string _667 => "General Account";

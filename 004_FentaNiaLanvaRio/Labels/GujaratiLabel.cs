@@ -257,8 +257,8 @@ namespace FentaNia
         public static string _652 => "કે એથી વધારે";
         public static string _653 => "રૂ./કિલો";
         public static string _654 => "આઇટમ કેટેગરી";
-        public static string _655 => "બ્રાન્ચ ટ્રાન્સફર રજિસ્ટર";
-        public static string _656 => "બ્રાન્ચ ખરીદી રજિસ્ટર";
+        public static string _655 => "ખરીદી રજિસ્ટર";
+        public static string _656 => "વેચાણ રજિસ્ટર";
         public static string _665 => "જોબ ઇશ્યૂ";
         public static string _666 => "બહાર નીકળો";
         public static string _667 => "સામાન્ય ખાતું";

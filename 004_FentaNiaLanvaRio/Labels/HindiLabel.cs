@@ -257,8 +257,8 @@ namespace FentaNia
         public static string _652 => "या उससे अधिक";
         public static string _653 => "रु./किलो";
         public static string _654 => "आइटम श्रेणी";
-        public static string _655 => "शाखा स्थानांतरण रजिस्टर";
-        public static string _656 => "शाखा खरीद रजिस्टर";
+        public static string _655 => "खरीद रजिस्टर";
+        public static string _656 => "बिक्री रजिस्टर";
         public static string _665 => "जॉब इश्यू";
         public static string _666 => "बाहर निकलें";
         public static string _667 => "सामान्य खाता";
