@@ -44,7 +44,7 @@ namespace FentaNia.BLL
             catch (Exception exp)
             {
 
-                dtrans.Rollback();
+                if (dtrans != null) dtrans.Rollback();
                 throw exp;
             }
             return iCompanyID;
@@ -74,7 +74,7 @@ namespace FentaNia.BLL
             }
             catch (Exception exp)
             {
-                dtrans.Rollback();
+                if (dtrans != null) dtrans.Rollback();
                 throw exp;
             }
             return dt;
@@ -104,7 +104,7 @@ namespace FentaNia.BLL
             }
             catch (Exception exp)
             {
-                dtrans.Rollback();
+                if (dtrans != null) dtrans.Rollback();
                 throw exp;
             }
             return dt;
@@ -131,7 +131,7 @@ namespace FentaNia.BLL
             }
             catch (Exception exp)
             {
-                dtrans.Rollback();
+                if (dtrans != null) dtrans.Rollback();
                 throw exp;
             }
             return dt;
