@@ -411,7 +411,8 @@ namespace FentaNia.BLL
             }
             catch (Exception ex)
             {
-                dbTrans.Rollback();
+                if (dbTrans != null)
+                    dbTrans.Rollback();
                 throw ex;
 
             }
@@ -455,7 +456,8 @@ namespace FentaNia.BLL
             }
             catch (Exception ex)
             {
-                dbTrans.Rollback();
+                if (dbTrans != null)
+                    dbTrans.Rollback();
                 throw ex;
             }
             return dtDetails;
