@@ -15,6 +15,7 @@ namespace FentaNia.BLL
         public long SaveSubGroup(AccountSubGrp objASG)
         {
             DbTransaction DbTrans = null;
+            long RetSubGrpID = base.SubGrpID;
             try
             {
                 DbTrans = GenericDAL.BeginDBTransaction();
@@ -30,14 +31,17 @@ namespace FentaNia.BLL
 
                 dsAccountSubGrp objDSAccSubGrp = new dsAccountSubGrp();
                 objDSAccSubGrp.SaveSubGroup(objdbparam, DbTrans);
+                if (base.SubGrpID == 0)
+                    RetSubGrpID = Convert.ToInt64(objdbparam[i].Value);
                 DbTrans.Commit();
             }
             catch (Exception ex)
             {
-                DbTrans.Rollback();
+                if (DbTrans != null)
+                    DbTrans.Rollback();
                 throw ex;
             }
-            return base.SubGrpID;
+            return RetSubGrpID;
         }
 
         public DataSet GetSubGroupByID(long GrpID, int CompanyID)
