@@ -17,10 +17,10 @@ namespace FentaNia.BLL
             DbTransaction DbTrans = null;
             int i = 0;
             DbParameter[] obdDbParam = new DbParameter[4];
-            obdDbParam[i++] = GenericDAL.PrepareParameter("MacID", DbType.String, base.MacID);
-            obdDbParam[i++] = GenericDAL.PrepareParameter("NameOfOwner", DbType.String, base.NameOfOwner);
-            obdDbParam[i++] = GenericDAL.PrepareParameter("UUID", DbType.String, base.UUID);
-            obdDbParam[i++] = GenericDAL.PrepareParameter("AMID", DbType.Int64, base.AMID);
+            obdDbParam[i++] = GenericDAL.PrepareParameter("MacID", DbType.String, obj.MacID);
+            obdDbParam[i++] = GenericDAL.PrepareParameter("NameOfOwner", DbType.String, obj.NameOfOwner);
+            obdDbParam[i++] = GenericDAL.PrepareParameter("UUID", DbType.String, obj.UUID);
+            obdDbParam[i++] = GenericDAL.PrepareParameter("AMID", DbType.Int64, obj.AMID);
 
             dsAddMacAddress objdsAdd = new dsAddMacAddress();
             objdsAdd.SaveAddMacAddress(obdDbParam, DbTrans);                       
