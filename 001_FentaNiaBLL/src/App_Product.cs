@@ -21,7 +21,8 @@ namespace FentaNia.BLL
             }
             catch (Exception exc)
             {
-                dbTrans.Rollback();
+                if (dbTrans != null)
+                    dbTrans.Rollback();
                 throw exc;
             }
         }
