@@ -18,7 +18,7 @@ namespace FentaNia.BLL
 
                 System.Data.Common.DbParameter[] param = new System.Data.Common.DbParameter[6];
                 param[icnt++] = GenericDAL.PrepareParameter("BSDetailsID", System.Data.DbType.Int64, obj.BSDetailsID);
-                param[icnt++] = GenericDAL.PrepareParameter("BSID", System.Data.DbType.Int32, obj.BSID);
+                param[icnt++] = GenericDAL.PrepareParameter("BSID", System.Data.DbType.Int32, BSID);
                 param[icnt++] = GenericDAL.PrepareParameter("BSGroupID", System.Data.DbType.Int32, obj.BSGroupID);
                 param[icnt++] = GenericDAL.PrepareParameter("Narration", System.Data.DbType.String, obj.Narration);
                 param[icnt++] = GenericDAL.PrepareParameter("Amount", System.Data.DbType.Decimal, obj.Amount);
