@@ -739,7 +739,8 @@ namespace FentaNia.BLL
             }
             catch (Exception ex)
             {
-                DbTrans.Rollback();
+                if (DbTrans != null)
+                    DbTrans.Rollback();
                 throw ex;
             }
         }
@@ -1020,7 +1021,8 @@ namespace FentaNia.BLL
             }
             catch (Exception ex)
             {
-                DbTrans.Rollback();
+                if (DbTrans != null)
+                    DbTrans.Rollback();
                 throw ex;
             }
         }
