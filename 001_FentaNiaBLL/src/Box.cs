@@ -57,7 +57,8 @@ namespace FentaNia.BLL
             }
             catch (Exception ex)
             {
-                DbTrans.Rollback();
+                if (DbTrans != null)
+                    DbTrans.Rollback();
                 throw ex;
             }
             return obj.BoxID;
@@ -274,7 +275,7 @@ namespace FentaNia.BLL
                 else
                 {
 
-                    MaxBarocde = PreFix + "01";
+                    MaxBarocde = PreFix + "001";
                 }
             }
             catch (Exception ex)
