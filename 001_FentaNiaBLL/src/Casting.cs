@@ -311,6 +311,11 @@ namespace FentaNia.BLL
                         MetalBook_BLL.RefID = CastID;
                         MetalBook_BLL.TransDt = CastDt;
                         MetalBook_BLL.Gross = CastingMetRecList[i].RecWt;
+                        MetalBook_BLL.Less = 0;
+                        MetalBook_BLL.Net = MetalBook_BLL.Gross;
+                        MetalBook_BLL.Qty = 0;
+                        MetalBook_BLL.Rate = 0;
+                        MetalBook_BLL.MetalAmount = 0;
                         MetalBook_BLL.RefType = Convert.ToByte(CastType);
                         MetalBook_BLL.Narration = "Casting: " + CastNo;
                         MetalBook_BLL.CompID = CompID;
@@ -323,6 +328,11 @@ namespace FentaNia.BLL
                         MetalBook_BLL.RefID = CastID;
                         MetalBook_BLL.TransDt = CastDt;
                         MetalBook_BLL.Gross = CastingMetRecList[i].RecWt * -1;
+                        MetalBook_BLL.Less = 0;
+                        MetalBook_BLL.Net = MetalBook_BLL.Gross;
+                        MetalBook_BLL.Qty = 0;
+                        MetalBook_BLL.Rate = 0;
+                        MetalBook_BLL.MetalAmount = 0;
                         MetalBook_BLL.RefType = Convert.ToByte(CastType);
                         MetalBook_BLL.Narration = "Casting: " + CastNo;
                         MetalBook_BLL.CompID = CompID;
@@ -365,7 +375,8 @@ namespace FentaNia.BLL
             }
             catch (Exception exc)
             {
-                DbTrans.Rollback();
+                if (DbTrans != null)
+                    DbTrans.Rollback();
                 throw exc;
             }
         }
@@ -435,7 +446,8 @@ namespace FentaNia.BLL
             }
             catch (Exception ex)
             {
-                DbTrans.Rollback();
+                if (DbTrans != null)
+                    DbTrans.Rollback();
                 throw ex;
             }
         }
@@ -455,7 +467,6 @@ namespace FentaNia.BLL
                 FentaNia.BLL.Remainder Remainder_BLL = new FentaNia.BLL.Remainder();
                 DataSet dsCasting = new Casting().GetCastingByID(CastID, RoundOffBase);
                 DataTable dtblDetailCasting = dsCasting.Tables[1];
-                DataTable dtblMetCasting = dsCasting.Tables[3];
                 {
                     for (int j = 0; j < dtblDetailCasting.Rows.Count; j++)
                     {
@@ -487,21 +498,6 @@ namespace FentaNia.BLL
                             ItemStock_BLL.Pack = 0;
                             ItemStock_BLL.QtyPerPack = 0;
                             ItemStock_BLL.Date = DateTime.Now;
-                            ItemStock_BLL.SaveItemStock(ItemStock_BLL, DbTrans);
-                        }
-                    }
-                }
-                {
-                    for (int j = 0; j < dtblMetCasting.Rows.Count; j++)
-                    {
-                        if (CastType == 7)
-                        {
-                            ItemStock_BLL.ItemID = FineItemID;
-                            ItemStock_BLL.SaveItemStock(ItemStock_BLL, DbTrans);
-                        }
-                        else
-                        {
-                            ItemStock_BLL.ItemID = FineItemID;
                             ItemStock_BLL.SaveItemStock(ItemStock_BLL, DbTrans);
                         }
                     }
