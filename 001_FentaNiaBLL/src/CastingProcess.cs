@@ -34,7 +34,7 @@ namespace FentaNia.BLL
                 DbParameter[] prm = new DbParameter[8];
                 prm[0] = GenericDAL.PrepareParameter("ProcessID", DbType.Int64, LotID);
                 prm[1] = GenericDAL.PrepareParameter("RefType", DbType.Int32, RefType);
-                prm[2] = GenericDAL.PrepareParameter("StatusID", DbType.Int32, ProcessTypeID);
+                prm[2] = GenericDAL.PrepareParameter("StatusID", DbType.Int32, StatusID);
                 prm[3] = GenericDAL.PrepareParameter("VoucherNo", DbType.String, VoucherNo);
                 prm[4] = GenericDAL.PrepareParameter("VoucherDt", DbType.DateTime, VoucherDt);
                 prm[5] = GenericDAL.PrepareParameter("LogNote", DbType.String, LogNote);
@@ -45,7 +45,7 @@ namespace FentaNia.BLL
             }
             catch (Exception ex)
             {
-                dbTrans.Rollback();
+                if (dbTrans != null) dbTrans.Rollback();
                 throw ex;
             }
         }
@@ -377,7 +377,7 @@ namespace FentaNia.BLL
             }
             catch (Exception ex)
             {
-                dbTrans.Rollback();
+                if (dbTrans != null) dbTrans.Rollback();
                 throw ex;
             }
         }
@@ -395,7 +395,7 @@ namespace FentaNia.BLL
 
             for (int i = 0; i < dt.Rows.Count; i++)
             {
-                TotalTouch = TotalTouch + Convert.ToDecimal(dt.Rows[0]["IssueTouch"]);
+                TotalTouch = TotalTouch + Convert.ToDecimal(dt.Rows[i]["IssueTouch"]);
             }
 
             return TotalTouch / (dt.Rows.Count > 0 ? dt.Rows.Count : 1);
