@@ -67,7 +67,7 @@ namespace FentaNia.BLL
         {
             int c = 0;
             DbParameter[] para = new DbParameter[1];
-            para[c++] = GenericDAL.PrepareParameter("LotID", DbType.Int32, LotID);
+            para[c++] = GenericDAL.PrepareParameter("LotID", DbType.Int64, LotID);
 
             dsCastingProcessDetails dsCastingProcessDetails = new dsCastingProcessDetails();
             dsCastingProcessDetails.DeleteProcessDetailsNew(para, dbTrans);
