@@ -66,7 +66,7 @@ namespace FentaNia.BLL
 
                 paramsCustomer[intPos] = GenericDAL.PrepareParameter("RetCatItemID", DbType.Int64, ParameterDirection.Output, 0);
                 Mydbtrans = GenericDAL.BeginDBTransaction();
-                objds.SaveItemCatalog(paramsCustomer, dbTrans);
+                objds.SaveItemCatalog(paramsCustomer, Mydbtrans);
 
                 objItem.CatItemID = Convert.ToInt64(GenericDAL.GetParameterValue(paramsCustomer[intPos], "RetCatItemID"));
                 //commit transaction.
@@ -76,7 +76,8 @@ namespace FentaNia.BLL
             }
             catch (Exception ex)
             {
-                Mydbtrans.Rollback();
+                if (Mydbtrans != null)
+                    Mydbtrans.Rollback();
                 throw (ex);
             }
         }
@@ -358,7 +359,7 @@ namespace FentaNia.BLL
                 paramsCustomer[intPos++] = GenericDAL.PrepareParameter("PhotoNo", DbType.Int16, objItem.PhotoNo);
                 Mydbtrans = GenericDAL.BeginDBTransaction();
 
-                objds.UpdateItemCatalogImage(paramsCustomer, dbTrans);
+                objds.UpdateItemCatalogImage(paramsCustomer, Mydbtrans);
                 //commit transaction.
 
                 Mydbtrans.Commit();
@@ -366,7 +367,8 @@ namespace FentaNia.BLL
             }
             catch (Exception ex)
             {
-                Mydbtrans.Rollback();
+                if (Mydbtrans != null)
+                    Mydbtrans.Rollback();
                 throw (ex);
             }
 
