@@ -54,7 +54,8 @@ namespace FentaNia.BLL
             }
             catch (Exception ex)
             {
-                dbTrans.Rollback();
+                if (dbTrans != null)
+                    dbTrans.Rollback();
                 throw ex;
             }
         }
@@ -75,7 +76,9 @@ namespace FentaNia.BLL
                 parameters[ParamIdx++] = GenericDAL.PrepareParameter("InUlti", System.Data.DbType.String, InUlti);
                 parameters[ParamIdx++] = GenericDAL.PrepareParameter("InUltiEasy", System.Data.DbType.String, InUltiEasy);
                 var objCompany = new dsCompany();
-                return objCompany.GetCompanyFetures(parameters);
+                DataSet dsFeatures = objCompany.GetCompanyFetures(parameters);
+                dbTrans.Commit();
+                return dsFeatures;
             }
             catch (Exception ex)
             {
@@ -140,7 +143,8 @@ namespace FentaNia.BLL
             }
             catch (Exception ex)
             {
-                dbTrans.Rollback();
+                if (dbTrans != null)
+                    dbTrans.Rollback();
                 throw ex;
             }
             return CompID;
@@ -165,7 +169,8 @@ namespace FentaNia.BLL
             }
             catch (Exception ex)
             {
-                dbTrans.Rollback();
+                if (dbTrans != null)
+                    dbTrans.Rollback();
                 throw ex;
             }
         
