@@ -136,13 +136,21 @@ namespace FentaNia.BLL
 
 
                 dsCompanyCatalogSetting objds = new dsCompanyCatalogSetting();
-                return objds.GetCatalogFetures(arr);
+                DataSet ds = objds.GetCatalogFetures(arr);
+                trans.Commit();
+                return ds;
                 
             }
             catch (Exception ex)
             {
-                trans.Rollback();
+                if (trans != null)
+                    trans.Rollback();
                 throw ex;
+            }
+            finally
+            {
+                if (trans != null)
+                    trans.Dispose();
             }
         }
 
