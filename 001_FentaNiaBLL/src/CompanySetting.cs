@@ -232,7 +232,7 @@ namespace FentaNia.BLL
             }
             catch (Exception ex)
             {
-                trans.Rollback();
+                if (trans != null) trans.Rollback();
                 throw ex;
             }
         }
@@ -445,6 +445,7 @@ namespace FentaNia.BLL
 
             catch (Exception ex)
             {
+                if (trans != null) trans.Rollback();
                 throw ex;
             }
 
