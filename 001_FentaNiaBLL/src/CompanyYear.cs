@@ -22,7 +22,7 @@ namespace FentaNia.BLL
             }
             catch (Exception ex)
             {
-                tran.Rollback();
+                if (tran != null) tran.Rollback();
                 throw ex;
             }
             return ID; ;
