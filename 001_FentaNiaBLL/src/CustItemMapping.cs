@@ -66,7 +66,8 @@ namespace FentaNia.BLL
             }
             catch (Exception ex)
             {
-                trans.Rollback();
+                if (trans != null)
+                    trans.Rollback();
                 throw ex;
             }
         }
