@@ -52,7 +52,8 @@ namespace FentaNia.BLL
             }
             catch (Exception err)
             {
-                dbTrans.Rollback();
+                if (dbTrans != null)
+                    dbTrans.Rollback();
                 throw err;
             }
         }
