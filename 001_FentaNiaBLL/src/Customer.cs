@@ -52,7 +52,7 @@ namespace FentaNia.BLL
             }
             catch (Exception ex)
             {
-                dbTrans.Rollback();
+                if (dbTrans != null) dbTrans.Rollback();
                 throw ex;
             }
         }
@@ -977,7 +977,7 @@ namespace FentaNia.BLL
             }
             catch (Exception ex)
             {
-                dbTrans.Rollback();
+                if (dbTrans != null) dbTrans.Rollback();
                 throw ex;
             }
         }
@@ -1001,7 +1001,7 @@ namespace FentaNia.BLL
             }
             catch (Exception ex)
             {
-                dbTrans.Rollback();
+                if (dbTrans != null) dbTrans.Rollback();
                 throw ex;
             }
         }
