@@ -37,7 +37,8 @@ namespace FentaNia.BLL
             }
             catch (Exception e)
             {
-                dbTrans.Rollback();
+                if (dbTrans != null)
+                    dbTrans.Rollback();
                 throw e;
             }
         }
