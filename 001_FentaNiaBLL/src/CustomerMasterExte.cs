@@ -91,7 +91,7 @@ namespace FentaNia.BLL
                     objParam[index++] = GenericDAL.PrepareParameter("Notes", DbType.String, objCust.Notes);
 
                     objParam[index++] = GenericDAL.PrepareParameter("HavaloCharge", DbType.String, objCust.HavaloCharge);
-                    objParam[index++] = GenericDAL.PrepareParameter("VimoCharge", DbType.String, objCust.HavaloCharge);
+                    objParam[index++] = GenericDAL.PrepareParameter("VimoCharge", DbType.String, objCust.VimoCharge);
                     objParam[index++] = GenericDAL.PrepareParameter("Charge", DbType.String, objCust.Charge);
                     objParam[index++] = GenericDAL.PrepareParameter("Loss", DbType.String, objCust.Loss);
 
@@ -282,10 +282,11 @@ namespace FentaNia.BLL
                 objBLL.VCardImg1 = objBLL.byteArrayToImage(VCardByte);
                 Guid g = Guid.NewGuid();
                 string VCard = g.ToString() + Img;
-                string path = HostingEnvironment.MapPath(@"/VCard");
+                string path = HostingEnvironment.MapPath(@"~/VCard");
                 VCardPath = path + @"/" + VCard;
 
                 objBLL.VCardImg1.Save(VCardPath);
+                objBLL.VCardImg1.Dispose();
             }
             return VCardPath;
         }
