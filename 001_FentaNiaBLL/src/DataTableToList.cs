@@ -27,7 +27,8 @@ namespace FentaNia.BLL
                 var aTSource = new TSource();
                 foreach (var aProperty in commonProperties)
                 {
-                    PropertyInfo propertyInfos = aTSource.GetType().GetProperty(aProperty.Name);
+                    PropertyInfo propertyInfos = aTSource.GetType().GetProperty(aProperty.Name,
+                        BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance);
                     var value = dataRow[aProperty.Name] == DBNull.Value ? null : dataRow[aProperty.Name];
                     propertyInfos.SetValue(aTSource, value, null);
                 }
