@@ -31,7 +31,8 @@ namespace FentaNia.BLL
             }
             catch (Exception error)
             {
-                dbTrans.Rollback();
+                if (dbTrans != null)
+                    dbTrans.Rollback();
                 throw error;
             }
         }
