@@ -37,7 +37,8 @@ namespace FentaNia.BLL
             }
             catch (Exception ex)
             {
-                tran.Rollback();
+                if (tran != null)
+                    tran.Rollback();
                 throw ex;
             }
         }
@@ -81,18 +82,23 @@ namespace FentaNia.BLL
         }
         public long DeleteDesignOrder(long DOID)
         {
+            DbTransaction tran = null;
             try
             {
                 
-                GenericDAL.BeginDBTransaction();
+                tran = GenericDAL.BeginDBTransaction();
                 int i = 0;
                 DbParameter[] prm = new DbParameter[1];
                 prm[i++] = GenericDAL.PrepareParameter("DOID", DbType.Int64, DOID);
                 dsDesignOrder ds = new dsDesignOrder();
-                return ds.DeleteDesignOrder(prm);
+                long ret = ds.DeleteDesignOrder(prm);
+                tran.Commit();
+                return ret;
             }
             catch (Exception ex)
             {
+                if (tran != null)
+                    tran.Rollback();
                 throw ex;
             }
         }
