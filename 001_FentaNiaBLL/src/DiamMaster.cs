@@ -36,7 +36,8 @@ namespace FentaNia.BLL
             }
             catch (Exception ex)
             {
-                dbTrans.Rollback();
+                if (dbTrans != null)
+                    dbTrans.Rollback();
                 throw ex;
             }
             return base.DiamID;
@@ -90,7 +91,8 @@ namespace FentaNia.BLL
             catch (Exception ex)
             {
 
-                dbTrans.Rollback();
+                if (dbTrans != null)
+                    dbTrans.Rollback();
 
                 throw ex;
             }
