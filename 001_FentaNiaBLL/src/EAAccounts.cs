@@ -90,7 +90,8 @@ namespace FentaNia.BLL
             catch (Exception ex)
             {
                 // Rollback transaction
-                dbTrans.Rollback();
+                if (dbTrans != null)
+                    dbTrans.Rollback();
                 //  Throw An Exception After rolling Back.
                 throw ex;
             }
