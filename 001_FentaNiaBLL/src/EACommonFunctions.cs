@@ -135,7 +135,7 @@ namespace FentaNia.BLL
 
             if (n == 0)
             {
-                Amt += "Zero ";
+                Amt += Int32.Parse(szDecimal) > 0 ? "Zero Rupees And " + AmtCnvrt("", Int32.Parse(szDecimal), "Paise Only.") : "Zero ";
             }
             else
             {
