@@ -42,7 +42,8 @@ namespace FentaNia.BLL
             }
             catch (Exception Ex)
             {
-                dbTransaction.Rollback();
+                if (dbTransaction != null)
+                    dbTransaction.Rollback();
                 throw Ex;
             }
             return retCompYearID;
