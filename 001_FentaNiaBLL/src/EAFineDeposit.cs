@@ -80,7 +80,7 @@ namespace FentaNia.BLL
             }
             catch (Exception ex)
             {
-                DbTrans.Rollback();
+                if (DbTrans != null) DbTrans.Rollback();
                 throw ex;
             }
 
@@ -155,7 +155,7 @@ namespace FentaNia.BLL
                 DbParameter[] objParam = new DbParameter[3];
                 objParam[index++] = GenericDAL.PrepareParameter("DepositType", DbType.Int32, DepositType);
                 objParam[index++] = GenericDAL.PrepareParameter("CompanyID", DbType.Int64, CompanyID);
-                objParam[index++] = GenericDAL.PrepareParameter("CompanyYearID", DbType.Byte, CompanyYearID);
+                objParam[index++] = GenericDAL.PrepareParameter("CompanyYearID", DbType.Int32, CompanyYearID);
 
                 dtbl = objDAL.GetDepositListByType(objParam);
             }
@@ -288,7 +288,7 @@ namespace FentaNia.BLL
             }
             catch (Exception ex)
             {
-                DbTrans.Rollback();
+                if (DbTrans != null) DbTrans.Rollback();
                 throw ex;
             }
         }
