@@ -55,7 +55,8 @@ namespace FentaNia.BLL
             }
             catch (Exception ex)
             {
-                objDbTranc.Rollback();
+                if (objDbTranc != null)
+                    objDbTranc.Rollback();
                 throw ex;
             }
         }
@@ -186,7 +187,9 @@ namespace FentaNia.BLL
             }
             catch (Exception)
             {
-                tran.Rollback();
+                if (tran != null)
+                    tran.Rollback();
+                throw;
             }
         }
 
