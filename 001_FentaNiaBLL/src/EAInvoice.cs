@@ -79,7 +79,7 @@ namespace FentaNia.BLL
                                     Decimal InvVatAmt = Convert.ToDecimal(dt.Rows[i]["Amount"]);
                                     Decimal calAmount = RecAmt * InvVatAmt / 100;
 
-                                    RndOff = RndOff - (Math.Round(calAmount, 2) - calAmount);
+                                    RndOff = RndOff + (Math.Round(calAmount, 2) - calAmount);
 
                                     if (SPTypeID == 1)
                                         DALAccTrans.SaveAccountTrans(InvoiceDate, Convert.ToInt32(InvVatAcID)
@@ -220,7 +220,7 @@ namespace FentaNia.BLL
             }
             catch (Exception ex)
             {
-                DbTrans.Rollback();
+                if (DbTrans != null) DbTrans.Rollback();
                 throw ex;
             }
         }
@@ -393,7 +393,7 @@ namespace FentaNia.BLL
                 DAL.DeleteInvoiceByID(arrPara, DbTrans);
                 DbTrans.Commit();
             }
-            catch (Exception ex) { DbTrans.Rollback(); throw ex; }
+            catch (Exception ex) { if (DbTrans != null) DbTrans.Rollback(); throw ex; }
         }
         public void RevertBack(long InvoiceID, int CompanyYearID, DbTransaction DbTrans)
         {
@@ -420,7 +420,7 @@ namespace FentaNia.BLL
                 DALAccTrans.DeleteAccountTrans(InvoiceID, 8, CompanyYearID, DbTrans);
                 DALFine.DeleteFineTrans(InvoiceID, 8, CompanyYearID, DbTrans);
             }
-            catch (Exception ex) { DbTrans.Rollback(); throw ex; }
+            catch (Exception ex) { throw ex; }
         }
         public DataTable GetRegisterByTypeForReport(int RegisterType, DateTime FromDate, DateTime ToDate, long AccountID, int InvoiceTypeID, int CompanyID,
             int CompanyYearID)
