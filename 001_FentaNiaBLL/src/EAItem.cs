@@ -116,7 +116,8 @@ namespace FentaNia.BLL
             }
             catch (Exception e)
             {
-                dbTran.Rollback();
+                if (dbTran != null)
+                    dbTran.Rollback();
                 throw e;
             }
         }
@@ -178,7 +179,9 @@ namespace FentaNia.BLL
                     objMetalBook.RefType = Convert.ToInt16(EAEnumeration.RefTypeForDB.ItemMaster);
                     objMetalBook.Narration = "Opening Stock";
                     objMetalBook.CompID = CompanyID;
+                    objMetalBook.CompYearID = CompYearID;
                     objMetalBook.AccID = 0;
+                    objMetalBook.InOut = true;
                     objMetalBook.DeleteMetalBook(ItemID, (Int16)EAEnumeration.RefTypeForDB.ItemMaster, CompYearID, dbTran);
                     objMetalBook.SaveMetalBook(objMetalBook, dbTran);
                 }
