@@ -34,7 +34,8 @@ namespace FentaNia.BLL
             }
             catch (System.Exception ex)
             {
-                objDbTranc.Rollback();
+                if (objDbTranc != null)
+                    objDbTranc.Rollback();
                 throw ex;
             }
         }
