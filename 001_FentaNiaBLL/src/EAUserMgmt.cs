@@ -101,7 +101,8 @@ namespace FentaNia.BLL
             }
             catch (Exception ex)
             {
-                objDbTransaction.Rollback();
+                if (objDbTransaction != null)
+                    objDbTransaction.Rollback();
                 throw ex;
             }
         }
