@@ -29,7 +29,8 @@ namespace FentaNia.BLL
             }
             catch (Exception ex)
             {
-                DbTrans.Rollback();
+                if (DbTrans != null)
+                    DbTrans.Rollback();
                 throw ex;
             }
         }
@@ -152,6 +153,7 @@ namespace FentaNia.BLL
             catch (Exception)
             {
                 DbTrans.Rollback();
+                throw;
             }
         }
     }
