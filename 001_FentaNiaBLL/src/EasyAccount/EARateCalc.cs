@@ -29,7 +29,8 @@ namespace FentaNia.BLL.EasyAccount
             }
             catch (Exception ex)
             {
-                DbTrans.Rollback();
+                if (DbTrans != null)
+                    DbTrans.Rollback();
                 throw ex;
             }
         }
