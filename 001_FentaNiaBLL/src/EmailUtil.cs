@@ -14,11 +14,14 @@ namespace FentaNia.BLL
                 string FromMail = ConfigurationSettings.AppSettings["Email"].ToString();
                 string Smtp = ConfigurationSettings.AppSettings["Smtp"].ToString();
                 string Port = ConfigurationSettings.AppSettings["Port"].ToString();
-                MailMessage mail = new MailMessage();
-                SmtpClient SmtpServer = new SmtpClient(Smtp);
+                using (MailMessage mail = new MailMessage())
+                using (SmtpClient SmtpServer = new SmtpClient(Smtp))
+                {
                 mail.From = new MailAddress(FromMail);
                 mail.To.Add(ToMail);
                 mail.CC.Add("copies@mail.example");
+                if (!string.IsNullOrEmpty(Attachment))
+                    mail.Attachments.Add(new System.Net.Mail.Attachment(Attachment));
                
                 mail.Subject = Subject;
                 mail.Body = Body;
@@ -27,9 +30,11 @@ namespace FentaNia.BLL
                 SmtpServer.Credentials = new System.Net.NetworkCredential(FromMail, Pass);
                 SmtpServer.EnableSsl = true;
                 SmtpServer.Send(mail);
+                }
             }
             catch (Exception)
             {
+                throw;
             }
         }
     }
