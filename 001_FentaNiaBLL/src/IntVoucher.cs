@@ -161,6 +161,7 @@ namespace FentaNia.BLL
            catch (Exception)
            {
                dbTrans.Rollback();
+               throw;
            }
        }
    }
