@@ -36,7 +36,7 @@ namespace FentaNia.BLL
         public void DeleteVoucherTrans(Int64 VouID,System.Data.Common.DbTransaction dbTrans)
         {
             System.Data.Common.DbParameter[] dpc = new System.Data.Common.DbParameter[1];
-            dpc[0] = this.GenericDAL.PrepareParameter("VoucherID", DbType.Int32, VouID);
+            dpc[0] = this.GenericDAL.PrepareParameter("VoucherID", DbType.Int64, VouID);
             FentaNia.DAL.dsIntVoucherDetail objIntVoucher = new DAL.dsIntVoucherDetail();
             objIntVoucher.DeleteVoucherTrans(dpc, dbTrans);
            
