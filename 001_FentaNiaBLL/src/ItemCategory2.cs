@@ -31,7 +31,8 @@ namespace FentaNia.BLL
             }
             catch (Exception ex)
             {
-                Tran.Rollback();
+                if (Tran != null)
+                    Tran.Rollback();
                 throw ex;
             }
             return obj.ID;
