@@ -168,6 +168,7 @@ namespace FentaNia.BLL
                 dbTrans = GenericDAL.BeginDBTransaction();
 
                 dsItemMaster2 objDS = new dsItemMaster2();
+                objDS.DeleteItem(Parameter, dbTrans);
                 dbTrans.Commit();
             }
             catch (Exception ex)
