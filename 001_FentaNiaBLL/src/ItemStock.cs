@@ -318,6 +318,7 @@ namespace FentaNia.BLL
                     objb.Less = obj.Less;
                     objb.Net = obj.Net;
                     objb.Pack = obj.Pack;
+                    objb.PackUnitID = obj.PackUnitID;
                     objb.QtyPerPackUnitID = obj.QtyUnitID;
                     objb.QtyPerPack = obj.QtyPerPack;
                     objb.Qty = obj.Qty;
@@ -356,7 +357,8 @@ namespace FentaNia.BLL
             }
             catch (Exception)
             {
-                dbTrans.Rollback();
+                if (dbTrans != null)
+                    dbTrans.Rollback();
                 throw;
             }
         }
