@@ -58,7 +58,8 @@ namespace FentaNia.BLL
             }
             catch (Exception Ex)
             {
-                dbTrans.Rollback();
+                if (dbTrans != null)
+                    dbTrans.Rollback();
                 throw Ex;
             }
             return JWID;
