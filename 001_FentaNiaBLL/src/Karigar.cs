@@ -296,7 +296,7 @@ namespace FentaNia.BLL
             }
             catch (Exception ex)
             {
-                DbTrans.Rollback();
+                if (DbTrans != null) DbTrans.Rollback();
                 throw ex;
             }
 
@@ -371,7 +371,7 @@ namespace FentaNia.BLL
             }
             catch (Exception ex)
             {
-                DbTrans.Rollback();
+                if (DbTrans != null) DbTrans.Rollback();
                 throw ex;
             }
         }
