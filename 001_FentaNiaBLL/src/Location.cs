@@ -46,7 +46,7 @@ namespace FentaNia.BLL
             }
             catch (Exception ex)
             {
-                tran.Rollback();
+                if (tran != null) tran.Rollback();
                 throw ex;
             }
         }
