@@ -90,7 +90,8 @@ namespace FentaNia.BLL
             }
             catch (Exception ex)
             {
-                masterSaveTransation.Rollback();
+                if (masterSaveTransation != null)
+                    masterSaveTransation.Rollback();
                 throw ex;
             }
         }
@@ -194,7 +195,7 @@ namespace FentaNia.BLL
             myParam[i++] = GenericDAL.PrepareParameter("CustID", DbType.Int64, CustID);
             myParam[i++] = GenericDAL.PrepareParameter("CatID", DbType.Int64, CatID);
             myParam[i++] = GenericDAL.PrepareParameter("Status", DbType.Boolean, Status);
-            myParam[i++] = GenericDAL.PrepareParameter("ParentCompID", DbType.Boolean, ParentCompID);
+            myParam[i++] = GenericDAL.PrepareParameter("ParentCompID", DbType.Int32, ParentCompID);
 
             dsMasterPiece dsMasterPiece = new dsMasterPiece();
             return dsMasterPiece.GetItemsForProcess(myParam);
