@@ -41,7 +41,7 @@ namespace FentaNia.BLL
             }
             catch (Exception ex)
             {
-                dbTrans.Rollback();
+                if (dbTrans != null) dbTrans.Rollback();
                 throw ex;
             }
             return obj.ID;
