@@ -328,7 +328,8 @@ namespace FentaNia.BLL
 
             catch (Exception ex)
             {
-                DbTrans.Rollback();
+                if (DbTrans != null)
+                    DbTrans.Rollback();
                 throw ex;
             }
         }
@@ -422,7 +423,8 @@ namespace FentaNia.BLL
 
             catch (Exception ex)
             {
-                DbTrans.Rollback();
+                if (DbTrans != null)
+                    DbTrans.Rollback();
                 throw ex;
             }
         }
