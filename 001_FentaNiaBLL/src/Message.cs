@@ -14,7 +14,7 @@ namespace FentaNia.BLL
 
             System.Data.Common.DbParameter[] paramArray = new System.Data.Common.DbParameter[1];
 
-            paramArray[i++] = GenericDAL.PrepareParameter("MessageID", System.Data.DbType.Boolean, MessageID);
+            paramArray[i++] = GenericDAL.PrepareParameter("MessageID", System.Data.DbType.Int32, MessageID);
             dsMessage objdsMessage = new dsMessage();
             return objdsMessage.GetMessageList(paramArray);
         }
