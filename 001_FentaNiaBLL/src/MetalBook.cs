@@ -124,7 +124,8 @@ namespace FentaNia.BLL
             }
             catch (Exception e)
             {
-                dbTrans.Rollback();
+                if (dbTrans != null)
+                    dbTrans.Rollback();
                 throw e;
             }
 
