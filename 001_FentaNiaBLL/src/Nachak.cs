@@ -105,7 +105,8 @@ namespace FentaNia.BLL
             }
             catch (Exception ex)
             {
-                trans.Rollback();
+                if (trans != null)
+                    trans.Rollback();
                 throw ex;
             }
 
@@ -183,7 +184,8 @@ namespace FentaNia.BLL
             }
             catch (Exception ex)
             {
-                objDbTrans.Rollback();
+                if (objDbTrans != null)
+                    objDbTrans.Rollback();
                 throw ex;
             }
         }
