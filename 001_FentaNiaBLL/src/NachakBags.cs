@@ -37,7 +37,7 @@ namespace FentaNia.BLL
             {
                 int p = 0;
                 DbParameter[] parms = new DbParameter[1];
-                parms[p++] = GenericDAL.PrepareParameter("NachakID", DbType.Int64, LotID);
+                parms[p++] = GenericDAL.PrepareParameter("NachakID", DbType.Int64, CastingID);
                 dsNachakBags dsNachakBags = new dsNachakBags();
                 dsNachakBags.DeleteNachakBags(parms, DbTrans);
             }
