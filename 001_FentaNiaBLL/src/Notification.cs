@@ -194,6 +194,7 @@ namespace FentaNia.BLL
         {
             // ServicePointManager is process-wide, so this callback applies to every HTTPS request
             // made in the application domain, not just this one.
+            ServicePointManager.ServerCertificateValidationCallback -= new RemoteCertificateValidationCallback(ValidateServerCertificate);
             ServicePointManager.ServerCertificateValidationCallback += new RemoteCertificateValidationCallback(ValidateServerCertificate);
 
             byte[] byteArray = Encoding.UTF8.GetBytes(postData);
