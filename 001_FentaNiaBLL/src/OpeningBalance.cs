@@ -28,13 +28,14 @@ namespace FentaNia.BLL
             }
             catch (Exception ex)
             {
-                dbTrans.Rollback();
+                if (dbTrans != null) dbTrans.Rollback();
                 throw ex;
             }
             return base.ItemID;
         }
         public Int64 SaveOpeningBalance(OpeningBalance obj, DbTransaction dbTrans)
         {
+            Int64 RetISID = 0;
             try
             {
                 int Idx = 0;
@@ -55,13 +56,13 @@ namespace FentaNia.BLL
                 DBParameters[Idx] = GenericDAL.PrepareParameter("RetISID", DbType.Int64, ParameterDirection.Output, 0);
                 dsItemStock ds = new dsItemStock();
                 ds.SaveItemStock(DBParameters, dbTrans);
-                obj.ItemID = Convert.ToInt64(GenericDAL.GetParameterValue(DBParameters[Idx], "RetISID"));
+                RetISID = Convert.ToInt64(GenericDAL.GetParameterValue(DBParameters[Idx], "RetISID"));
             }
             catch (Exception ex)
             {
                 throw ex;
             }
-            return base.ItemID;
+            return RetISID;
         }
 
         public DataTable GetItemList(int CompID, byte Status)
