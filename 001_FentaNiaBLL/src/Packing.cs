@@ -356,7 +356,8 @@ public class Packing:BOProperties.Packing
             }
             catch (Exception ex)
             {
-                dbTrans.Rollback();
+                if (dbTrans != null)
+                    dbTrans.Rollback();
                 throw ex;
             }
         }
@@ -723,6 +724,7 @@ public class Packing:BOProperties.Packing
 
                 dsPacking objds = new dsPacking();
                 objds.SavePackingForItemWiseBarcode(Param, dbTrans);
+                obj.PackingID = Convert.ToInt64(GenericDAL.GetParameterValue(Param[J], "RetPackingID"));
             }
             catch (Exception ex)
             {
