@@ -90,7 +90,8 @@ namespace FentaNia.BLL
             }
             catch (Exception ex)
             {
-                DbTrans.Rollback();
+                if (DbTrans != null)
+                    DbTrans.Rollback();
                 throw ex;
             }
 
@@ -161,7 +162,8 @@ namespace FentaNia.BLL
             }
             catch (Exception ex)
             {
-                DbTrans.Rollback();
+                if (DbTrans != null)
+                    DbTrans.Rollback();
                 throw ex;
             }
         }
