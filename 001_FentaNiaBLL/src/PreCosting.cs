@@ -112,7 +112,7 @@ namespace FentaNia.BLL
             }
             catch (Exception ex)
             {
-                dbTrans.Rollback();
+                if (dbTrans != null) dbTrans.Rollback();
                 throw ex;
             }
         }
@@ -247,7 +247,7 @@ namespace FentaNia.BLL
           }
           catch (Exception ex)
           {
-              dbTrans.Rollback();
+              if (dbTrans != null) dbTrans.Rollback();
               throw ex;
           }
       }
