@@ -156,7 +156,8 @@ namespace FentaNia.BLL
             catch (Exception exp)
             {
 
-                dtrans.Rollback();
+                if (dtrans != null)
+                    dtrans.Rollback();
                 throw exp;
             }
         }
