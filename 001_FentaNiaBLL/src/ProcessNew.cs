@@ -67,7 +67,7 @@ namespace FentaNia.BLL
                 System.Data.Common.DbParameter[] Params = new System.Data.Common.DbParameter[10];
                 Params[i++] = GenericDAL.PrepareParameter("ProcessID", System.Data.DbType.Int64, LotID);
                 Params[i++] = GenericDAL.PrepareParameter("RefType", System.Data.DbType.Int32, RefType);
-                Params[i++] = GenericDAL.PrepareParameter("StatusID", System.Data.DbType.Int32, ProcessTypeID);
+                Params[i++] = GenericDAL.PrepareParameter("StatusID", System.Data.DbType.Int32, StatusID);
                 Params[i++] = GenericDAL.PrepareParameter("VoucherNo", System.Data.DbType.String, VoucherNo);
                 Params[i++] = GenericDAL.PrepareParameter("VoucherDt", System.Data.DbType.DateTime, VoucherDt);
                 Params[i++] = GenericDAL.PrepareParameter("LogNote", System.Data.DbType.String, LogNote);
@@ -81,7 +81,8 @@ namespace FentaNia.BLL
             }
             catch (Exception ex)
             {
-                dbTrans.Rollback();
+                if (dbTrans != null)
+                    dbTrans.Rollback();
                 throw ex;
             }
         }
@@ -102,7 +103,8 @@ namespace FentaNia.BLL
             }
             catch (Exception ex)
             {
-                dbTrans.Rollback();
+                if (dbTrans != null)
+                    dbTrans.Rollback();
                 throw ex;
             }
         }
@@ -162,7 +164,7 @@ namespace FentaNia.BLL
             Params[i++] = GenericDAL.PrepareParameter("ProcessTypeID", System.Data.DbType.Int32, ProcessTypeID);
             Params[i++] = GenericDAL.PrepareParameter("LotItemID", System.Data.DbType.Int64, LotItemID);
             Params[i++] = GenericDAL.PrepareParameter("ItemID", System.Data.DbType.Int64, ItemID);
-            Params[i++] = GenericDAL.PrepareParameter("LotWeight", System.Data.DbType.Int64, LotWeight);
+            Params[i++] = GenericDAL.PrepareParameter("LotWeight", System.Data.DbType.Decimal, LotWeight);
             Params[i++] = GenericDAL.PrepareParameter("LotQty", System.Data.DbType.Int64, LotQty);
 
             FentaNia.DAL.dsProcessNew objProcessNew = new FentaNia.DAL.dsProcessNew();
@@ -275,7 +277,8 @@ namespace FentaNia.BLL
             }
             catch (Exception ex)
             {
-                dbTrans.Rollback();
+                if (dbTrans != null)
+                    dbTrans.Rollback();
                 throw ex;
             }
         }
@@ -508,7 +511,8 @@ namespace FentaNia.BLL
             }
             catch (Exception ex)
             {
-                dbTrans.Rollback();
+                if (dbTrans != null)
+                    dbTrans.Rollback();
                 throw ex;
             }
         }
