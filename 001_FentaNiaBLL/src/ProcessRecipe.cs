@@ -306,7 +306,8 @@ namespace FentaNia.BLL
             }
             catch (System.Exception ex)
             {
-                DbTrans.Rollback();
+                if (DbTrans != null)
+                    DbTrans.Rollback();
                 throw ex;
             }
         }
@@ -329,7 +330,8 @@ namespace FentaNia.BLL
             }
             catch (System.Exception ex)
             {
-                dbtrans.Rollback();
+                if (dbtrans != null)
+                    dbtrans.Rollback();
                 throw ex;
             }
         }
@@ -372,7 +374,8 @@ namespace FentaNia.BLL
             }
             catch (System.Exception ex)
             {
-                DbTrans.Rollback();
+                if (DbTrans != null)
+                    DbTrans.Rollback();
                 throw ex;
             }
         }
@@ -420,6 +423,7 @@ namespace FentaNia.BLL
                 {
                     //***********ItemStock*****************//
                     objItemStock.ItemID = System.Convert.ToInt64(MetalDt.Rows[counter]["ItemID"]);
+                    objItemStock.SaveItemStock(objItemStock, DbTrans);
                     
 
                     //*****Profit*************//
