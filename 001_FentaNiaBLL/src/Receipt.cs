@@ -281,11 +281,13 @@ namespace FentaNia.BLL
                         this.RecAmt = this.RecAmt * -1;
                         this.BankAmt = this.BankAmt * -1;
 
-                        // Reads the primary through the open transaction, so the row reflects the
-                        // save just made.
-                        DataSet DSetReceipt1 = GetReceiptByID((long)this.HavaloRecID, dbTrans);
-                        // The mirror takes this RecNo rather than a new one from NxtPayOrRecptNO.
-                        RecNo = Convert.ToString(DSetReceipt1.Tables[0].Rows[0]["RecNo"].ToString());
+                        // Reads the mirror through the open transaction, so it keeps its own
+                        // stored number.
+                        DataSet DSetReceipt1 = GetReceiptByID(this.RecID, dbTrans);
+                        // The mirror keeps its stored RecNo; one not stored yet (RecID 0: the transfer party is
+                        // added on this edit) takes a new one from NxtPayOrRecptNO, as a new mirror does.
+                        RecNo = this.RecID != 0 ? Convert.ToString(DSetReceipt1.Tables[0].Rows[0]["RecNo"].ToString())
+                            : Convert.ToString(NxtPayOrRecptNO(dbTrans, BillNoClientWise).Rows[0]["NextRecNo"].ToString());
 
                         Save(ReceiptDetailList, IsCombinePaymentReceipt, KasarAccountID, true, this.RecNo,"", dbTrans);
                     }
@@ -301,7 +303,8 @@ namespace FentaNia.BLL
             catch (Exception ex)
             {
                 // Undoes every write of this call before the exception reaches the caller.
-                dbTrans.Rollback();
+                if (dbTrans != null)
+                    dbTrans.Rollback();
                 throw ex;
             }
             finally
