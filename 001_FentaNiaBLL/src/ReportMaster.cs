@@ -40,7 +40,8 @@ namespace FentaNia.BLL
             }
             catch (Exception ex)
             {
-                Tran.Rollback();
+                if (Tran != null)
+                    Tran.Rollback();
                 throw ex;
             }
 
