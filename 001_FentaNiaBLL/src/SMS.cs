@@ -33,7 +33,8 @@ namespace FentaNia.BLL
             }
             catch (System.Exception)
             {
-                dbTrans.Rollback();
+                if (dbTrans != null)
+                    dbTrans.Rollback();
                 return false;
             }
         }
