@@ -43,6 +43,10 @@ namespace FentaNia.BLL
             {
                 throw ex;
             }
+            finally
+            {
+                client.Dispose();
+            }
         }
 
         public static DataTable IsLatestVersion()
