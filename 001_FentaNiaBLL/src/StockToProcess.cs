@@ -308,7 +308,7 @@ namespace FentaNia.BLL
             }
             catch (Exception ex)
             {
-                DbTrans.Rollback();
+                if (DbTrans != null) DbTrans.Rollback();
                 throw ex;
             }
         }
@@ -380,7 +380,7 @@ namespace FentaNia.BLL
             }
             catch (Exception ex)
             {
-                DbTrans.Rollback();
+                if (DbTrans != null) DbTrans.Rollback();
                 throw ex;
             }
         }
