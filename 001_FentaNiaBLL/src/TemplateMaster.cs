@@ -55,7 +55,8 @@ namespace FentaNia.BLL
             }
             catch (Exception ex)
             {
-                trans.Rollback();
+                if (trans != null)
+                    trans.Rollback();
                 throw ex;
             }
 
