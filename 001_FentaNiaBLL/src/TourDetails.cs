@@ -22,7 +22,7 @@ namespace FentaNia.BLL
             int i = 0;
             DbParameter[] DBParameter = new DbParameter[3];
             DBParameter[i++] = GenericDAL.PrepareParameter("CompID", DbType.Int32, CompId);
-            DBParameter[i++] = GenericDAL.PrepareParameter("UserID", DbType.Boolean, UserId);
+            DBParameter[i++] = GenericDAL.PrepareParameter("UserID", DbType.Int64, UserId);
             DBParameter[i++] = GenericDAL.PrepareParameter("AcTypeID", DbType.Int32, AcTypeID);
             dsTour Obj = new dsTour();
             return Obj.GetCustomerTypeByTypeID(DBParameter);
@@ -136,7 +136,7 @@ namespace FentaNia.BLL
             }
             catch (Exception ex)
             {
-                DBTrans.Rollback();
+                if (DBTrans != null) DBTrans.Rollback();
                 throw ex;
             }
         }
@@ -221,7 +221,7 @@ namespace FentaNia.BLL
             }
             catch (Exception ex)
             {
-                DBTrans.Rollback();
+                if (DBTrans != null) DBTrans.Rollback();
                 throw ex;
             }
         }
@@ -254,7 +254,7 @@ namespace FentaNia.BLL
             }
             catch (Exception ex)
             {
-                DBTrans.Rollback();
+                if (DBTrans != null) DBTrans.Rollback();
                 throw ex;
             }
         }
