@@ -127,7 +127,8 @@ namespace FentaNia.BLL
             }
             catch (Exception)
             {
-                dbTrans.Rollback();
+                if (dbTrans != null)
+                    dbTrans.Rollback();
                 throw;
             }
         }
@@ -198,7 +199,8 @@ namespace FentaNia.BLL
             }
             catch
             {
-                dbTrans.Rollback();
+                if (dbTrans != null)
+                    dbTrans.Rollback();
                 throw;
             }
         }
@@ -213,15 +215,19 @@ namespace FentaNia.BLL
             try
             {
                 UserCustMap ObjUserCustMap = new UserCustMap();
+                dbTrans = GenericDAL.BeginDBTransaction();
                 ObjUserCustMap.DeleteUserCustMapByUserID(UserId, dbTrans);
 
                 for (int i = 0; i < ObjUserCustMapList.Count; i++)
                 {
                     ObjUserCustMap.SaveUserCustMap(ObjUserCustMapList[i].CustID, Convert.ToInt32(UserId), dbTrans);
                 }
+                dbTrans.Commit();
             }
             catch (Exception ex)
             {
+                if (dbTrans != null)
+                    dbTrans.Rollback();
                 throw ex;
             }
         }
