@@ -33,6 +33,7 @@ namespace FentaNia.BLL
             }
             catch (Exception ex)
             {
+                if (dbTrans != null) dbTrans.Rollback();
                 throw ex;
             }
         }
@@ -80,7 +81,7 @@ namespace FentaNia.BLL
             }
             catch (Exception ex)
             {
-                dbTrans.Rollback();
+                if (dbTrans != null) dbTrans.Rollback();
                 throw ex;
             }
         }
@@ -106,10 +107,11 @@ namespace FentaNia.BLL
                 dbParams[i++] = GenericDAL.PrepareParameter("NewUserPass", DbType.String, NewUserPass);
                 dsUserSecurity dsUserSecurity1 = new dsUserSecurity();
                 objro = dsUserSecurity1.ResetPassword(dbParams);
+                dbTrans.Commit();
             }
             catch(Exception ex)
             {
-                dbTrans.Rollback();
+                if (dbTrans != null) dbTrans.Rollback();
                 throw ex;
             }
 
@@ -141,6 +143,7 @@ namespace FentaNia.BLL
             }
             catch (Exception ex)
             {
+                if (dbTrans != null) dbTrans.Rollback();
                 throw ex;
             }
             return objro;
