@@ -243,7 +243,7 @@ namespace FentaNia.BLL
             }
             catch (Exception ex)
             {
-                DbTrans.Rollback();
+                if (DbTrans != null) DbTrans.Rollback();
                 throw ex;
             }
         }
@@ -309,7 +309,7 @@ namespace FentaNia.BLL
             }
             catch (System.Exception ex)
             {
-                DbTrans.Rollback();
+                if (DbTrans != null) DbTrans.Rollback();
                 throw ex;
             }
         }
