@@ -32,7 +32,7 @@ namespace FentaNia.BLL
             }
             catch (Exception ex)
             {
-                dbTrans.Rollback();
+                if (dbTrans != null) dbTrans.Rollback();
                 throw ex;
             }
         }
@@ -166,6 +166,7 @@ namespace FentaNia.BLL
             catch (Exception)
             {
                 dbTrans.Rollback();
+                throw;
             }
         }
         public DataTable GetBTVoucherList(long CustID, int CompAccID, long BTVoucherID, int VoucherType)
