@@ -38,14 +38,14 @@ namespace FentaNia.BLL
                 dbParams[i++] = GenericDAL.PrepareParameter("ShowOnlyInstock", DbType.String, obj.ShowOnlyInstock);
                 dbParams[i] = GenericDAL.PrepareParameter("RetContactID", DbType.Int64, ParameterDirection.Output, 0);
                 ds_CatalogContact dsDAL = new ds_CatalogContact();
-                dsDAL.SaveContact(dbParams,null);
+                dsDAL.SaveContact(dbParams,dbTrans);
                 obj.ContactID = Convert.ToInt64(GenericDAL.GetParameterValue(dbParams[i], "RetContactID"));
             }
             catch (Exception ex)
             {
                 throw ex;
             }
-                return ContactID;
+                return obj.ContactID;
         }
 
         /// <summary>
