@@ -45,7 +45,7 @@ namespace FentaNia.DAL
         }
         public DataSet GetAccountDetailsForReport(DbParameter[] param)
         {
-            return GenericDAL.ExecuteDataSet("USP_EAGetAccountSummaryForReport", true, param);
+            return GenericDAL.ExecuteDataSet("USP_GetAccountDetailsForReport", true, param);
         }
         public DataSet GetEAAccountDetailsForReport(DbParameter[] param)
         {
