@@ -10,7 +10,7 @@ namespace FentaNia.DAL
 
         public void SaveBalanceSheet(DbParameter[] param, DbTransaction dbTrans)
         {
-            GenericDAL.ExecuteNonQuery("USP_IU_BalanceSheet", true, param);
+            GenericDAL.ExecuteNonQuery("USP_IU_BalanceSheet", true, param, dbTrans);
         }
         public void DeleteBalanceSheetWithDetails(DbParameter[] param)
         {
