@@ -30,7 +30,7 @@ namespace FentaNia.DAL
 
         public void DeleteCompanyData(DbParameter[] param, DbTransaction DbTrans)
         {
-            GenericDAL.ExecuteNonQuery("USP_DeleteAllTransactionPRO", true, param);
+            GenericDAL.ExecuteNonQuery("USP_DeleteAllTransactionPRO", true, param, DbTrans);
         }
 
         public DataTable GetCompanyListByParentID(DbParameter[] param)
@@ -77,7 +77,7 @@ namespace FentaNia.DAL
 
         public void UpdateEmailAddress(DbParameter[] param,DbTransaction DbTrans)
         {
-            GenericDAL.ExecuteNonQuery("USP_IU_UpdateEmailAddress", true, param);
+            GenericDAL.ExecuteNonQuery("USP_IU_UpdateEmailAddress", true, param, DbTrans);
 
         }
 
