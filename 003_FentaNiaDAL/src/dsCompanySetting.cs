@@ -27,12 +27,12 @@ namespace FentaNia.DAL
 
         public void UpdateCompSettingForStockSummary(DbParameter[] param,DbTransaction DbTrans)
         {
-            GenericDAL.ExecuteNonQuery("USP_IU_UpdateCompSettingForStockSummary", true, param);
+            GenericDAL.ExecuteNonQuery("USP_IU_UpdateCompSettingForStockSummary", true, param, DbTrans);
         }
 
         public void UpdateCompSettingForProcessSummary(DbParameter[] param, DbTransaction DbTrans)
         {
-            GenericDAL.ExecuteNonQuery("USP_IU_UpdateCompSettingForProcessSummary", true, param);
+            GenericDAL.ExecuteNonQuery("USP_IU_UpdateCompSettingForProcessSummary", true, param, DbTrans);
         }
 
         public DataSet GetCompanySettingByCompID(DbParameter[] param)
@@ -46,11 +46,11 @@ namespace FentaNia.DAL
         }
         public void UpdateCompSettingByCFID(DbParameter[] param, DbTransaction DbTrans)
         {
-            GenericDAL.ExecuteNonQuery("USP_IU_CompanyFeaturesFromSuperAdmin", true, param);
+            GenericDAL.ExecuteNonQuery("USP_IU_CompanyFeaturesFromSuperAdmin", true, param, DbTrans);
         }
         public void UpdateCompSettingForAccount(DbParameter[] param, DbTransaction DbTrans)
         {
-            GenericDAL.ExecuteNonQuery("USP_IU_UpdateCompSettingForAccount", true, param);
+            GenericDAL.ExecuteNonQuery("USP_IU_UpdateCompSettingForAccount", true, param, DbTrans);
         }
         public void UpdateDateFilterForSalesDetailsReport(DbParameter[] param, DbTransaction DbTrans)
         {
