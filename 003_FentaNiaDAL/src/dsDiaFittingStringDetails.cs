@@ -12,7 +12,7 @@ namespace FentaNia.DAL
         }
         public void DeleteDiaFittingStringDetails(DbParameter[] param, DbTransaction Trans)
         {
-            GenericDAL.ExecuteNonQuery("USP_DeleteItemLessItem", true, param, Trans);
+            GenericDAL.ExecuteNonQuery("USP_DeleteDiaFittingStringDetails", true, param, Trans);
         }
     }
 }
