@@ -33,7 +33,7 @@ namespace FentaNia.DAL
         // Update Account Opening Balance
         public void UpdateAccountOpeningBalance(DbParameter[] param, DbTransaction dbTrans)
         {
-            GenericDAL.ExecuteNonQuery("USP_EAUpdateAccountOpeningBalance", true, param);
+            GenericDAL.ExecuteNonQuery("USP_EAUpdateAccountOpeningBalance", true, param, dbTrans);
         }
 
         #endregion
