@@ -17,7 +17,7 @@ namespace FentaNia.DAL
 
         public void DeleteProcessDetailsNew(DbParameter[] param, DbTransaction dbTrans)
         {
-            GenericDAL.ExecuteNonQuery("USP_DeleteProcessDetailNew", true, param);
+            GenericDAL.ExecuteNonQuery("USP_DeleteProcessDetailNew", true, param, dbTrans);
         }
 
         public DataTable GetMetalTransByID(DbParameter[] param)
