@@ -22,7 +22,7 @@ namespace FentaNia.DAL
         /// <returns></returns>
         public void DeleteProcessDetailsNew(DbParameter[] param, DbTransaction dbTrans)
         {
-            GenericDAL.ExecuteNonQuery("USP_DeleteProcessDetailNew", true, param);
+            GenericDAL.ExecuteNonQuery("USP_DeleteProcessDetailNew", true, param, dbTrans);
         }
 
         public DataTable GetMetalTransByID(DbParameter[] param)
