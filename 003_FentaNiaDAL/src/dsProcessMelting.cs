@@ -20,7 +20,7 @@ namespace FentaNia.DAL
 
         public void DeleteProcessMelting(DbParameter[] param, DbTransaction dbTrans)
         {
-            GenericDAL.ExecuteNonQuery("USP_DeleteProcessMelting", true, param);
+            GenericDAL.ExecuteNonQuery("USP_DeleteProcessMelting", true, param, dbTrans);
         }
     }
 }
