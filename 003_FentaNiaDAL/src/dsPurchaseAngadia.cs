@@ -41,7 +41,7 @@ namespace FentaNia.DAL
         /// <returns></returns>
         public long UpdateAngdiaReceivedStatus(DbTransaction DbTrans, DbParameter[] param)
         {
-            GenericDAL.ExecuteNonQuery("USP_IU_AngdiaStatus", true, param);
+            GenericDAL.ExecuteNonQuery("USP_IU_AngdiaStatus", true, param, DbTrans);
             return 1;
         }
 
