@@ -56,12 +56,12 @@ namespace FentaNia.DAL
 
         public void SaveTourStockDetails(DbParameter[] param, DbTransaction DbTrans)
         {
-            GenericDAL.ExecuteNonQuery("USP_IU_TourStockAddUpdate", true, param);
+            GenericDAL.ExecuteNonQuery("USP_IU_TourStockAddUpdate", true, param, DbTrans);
         }
 
         public void UpdatePayRecBillTourStock(DbParameter[] param, DbTransaction DbTrans)
         {
-            GenericDAL.ExecuteNonQuery("USP_UpdateBillPayRecAndTourStock", true, param);
+            GenericDAL.ExecuteNonQuery("USP_UpdateBillPayRecAndTourStock", true, param, DbTrans);
         }
 
         public DataTable GetPayRecBillByTourID(DbParameter[] param)
