@@ -22,7 +22,7 @@ namespace FentaNia.DAL
         }
         public void UpdateAccountOpeningBalance(DbParameter[] param, DbTransaction dbTrans)
         {
-            GenericDAL.ExecuteNonQuery("USP_UpdateAccountOpeningBalance", true, param);
+            GenericDAL.ExecuteNonQuery("USP_UpdateAccountOpeningBalance", true, param, dbTrans);
         }
     }
 }
