@@ -160,6 +160,7 @@ namespace FentaNia.LanvaRio.Account.Report
                     childform.ToDate = dtToDate.Value;
                     childform.ShowOnlyReport = true;
                     childform.ShowDialog();
+                    childform.Dispose();
                 }
                 catch (Exception ex)
                 {
