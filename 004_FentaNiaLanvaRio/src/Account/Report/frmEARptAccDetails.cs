@@ -34,7 +34,7 @@ namespace FentaNia.LanvaRio.Account.Report
         private void frmRptECR_Load(object sender, EventArgs e)
         {
             FormBgSettings.SetBg(this, "Account Detail", EAUserMgmt.GetUserRightsforPage(GV.UserRights, 83));
-            this.rptView.LocalReport.DisplayName = System.DateTime.Now.ToString("yyyyMMddhmmss") + " Account Detail";
+            this.rptView.LocalReport.DisplayName = System.DateTime.Now.ToString("yyyyMMddHHmmss") + " Account Detail";
             KeyPreview = true;
             FillComboBoxes();
             if (GV.IsMg == true)
