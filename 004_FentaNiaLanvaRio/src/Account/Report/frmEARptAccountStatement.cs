@@ -370,7 +370,7 @@ namespace FentaNia.LanvaRio.Account.Report
         {
             //User Rights
             FormBgSettings.SetBg(this, "Account Statement", EAUserMgmt.GetUserRightsforPage(GV.UserRights, 86));
-            rptView.LocalReport.DisplayName = ( DateTime.Now.ToString("yyyyMMddhmmss") + " Account Statement");
+            rptView.LocalReport.DisplayName = ( DateTime.Now.ToString("yyyyMMddHHmmss") + " Account Statement");
             rptView.LocalReport.ReportEmbeddedResource = "FentaNia.LanvaRio.EasyAccount.Report." + "RptAccountStatement.rdlc";
             Title = "Account Statement";
             KeyPreview = true;
