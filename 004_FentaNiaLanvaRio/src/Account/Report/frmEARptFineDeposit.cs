@@ -26,12 +26,12 @@ namespace FentaNia.LanvaRio.Account.Report
             if (DepositType == 1)
             {
                 FormBgSettings.SetBg(this, "Fine-Deposit Issue", BLL.EAUserMgmt.GetUserRightsforPage(GV.UserRights, 83));
-                rptView.LocalReport.DisplayName = System.DateTime.Now.ToString("yyyyMMddhmmss") + " Fine-Deposit Issue";
+                rptView.LocalReport.DisplayName = System.DateTime.Now.ToString("yyyyMMddHHmmss") + " Fine-Deposit Issue";
             }
             else
             {
                 FormBgSettings.SetBg(this, "Fine-Deposit Receipt", BLL.EAUserMgmt.GetUserRightsforPage(GV.UserRights, 83));
-                rptView.LocalReport.DisplayName = System.DateTime.Now.ToString("yyyyMMddhmmss") + " Fine-Deposit Receipt";
+                rptView.LocalReport.DisplayName = System.DateTime.Now.ToString("yyyyMMddHHmmss") + " Fine-Deposit Receipt";
             }
             if (GV.IsMg)
             {
