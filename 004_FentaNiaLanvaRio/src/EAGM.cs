@@ -22,7 +22,7 @@ namespace FentaNia.LanvaRio
             }
             else
             {
-                byte ItemType = 0;
+                byte ItemType = (byte)(GV.Gold == true ? 0 : 1);
                 string DataBit = (tblAccount ? "1" : "0") + (tblItem ? "1" : "0") + (tblAcType ? "1" : "0") + (tblUnit ? "1" : "0") + (tblTax ? "1" : "0");
                 DataSet ds = new FentaNia.BLL.EAAccounts().EAGetAllInitialDataList(GV.CompanyID, DataBit, ItemType);
 
