@@ -21,6 +21,9 @@ namespace FentaNia.LanvaRio.EasyAccount
         bool[] ButtonUserRights = new bool[4];
 
         public bool OnTheFly;
+        private readonly Image imgActive = new Bitmap(Properties.Resources.IsActive);
+        private readonly Image imgInactive = new Bitmap(Properties.Resources.Inactive);
+        private readonly ToolTip ttButtons = new ToolTip();
         #endregion
 
         #region Constructor
@@ -125,9 +128,9 @@ namespace FentaNia.LanvaRio.EasyAccount
                 if (e.Value != null)
                 {
                     if (e.Value.ToString().ToLower() == "true")
-                        e.Value = new Bitmap(Properties.Resources.IsActive);
+                        e.Value = imgActive;
                     else
-                        e.Value = new Bitmap(Properties.Resources.Inactive);
+                        e.Value = imgInactive;
                 }
             }
         }
@@ -497,25 +500,25 @@ namespace FentaNia.LanvaRio.EasyAccount
 
         private void btnAddNew_MouseHover(object sender, EventArgs e)
         {
-            ToolTip tt = new ToolTip();
+            ToolTip tt = ttButtons;
             tt.SetToolTip(btnAddNew, "Add New(Alt+A)");
         }
 
         private void btnSave_MouseHover(object sender, EventArgs e)
         {
-            ToolTip tt = new ToolTip();
+            ToolTip tt = ttButtons;
             tt.SetToolTip(btnSave, "Save(Alt+S)");
         }
 
         private void btnExit_MouseHover(object sender, EventArgs e)
         {
-            ToolTip tt = new ToolTip();
+            ToolTip tt = ttButtons;
             tt.SetToolTip(btnExit, "Exit(Alt+E)");
         }
 
         private void btnCancel_MouseHover(object sender, EventArgs e)
         {
-            ToolTip tt = new ToolTip();
+            ToolTip tt = ttButtons;
             tt.SetToolTip(btnCancel, "Cancel(Alt+C)");
         }
         
@@ -605,9 +608,8 @@ namespace FentaNia.LanvaRio.EasyAccount
 
                 for (int i = 0; i <= grdDetail.Rows.Count - 1; i += 1)
                 {
-                    TotalAmount = TotalAmount + ((Convert.ToDecimal(grdDetail.Rows[i].Cells["gcQty"].Value.ToString() == "" ? "0.00" : grdDetail.Rows[i].Cells["gcQty"].Value) *
-                                                Convert.ToDecimal(grdDetail.Rows[i].Cells["gcRate"].Value.ToString() == "" ? "0.00" : grdDetail.Rows[i].Cells["gcRate"].Value)) - 
-                                                Convert.ToDecimal(grdDetail.Rows[i].Cells["gcDiscount"].Value.ToString() == "" ? "0.00" : grdDetail.Rows[i].Cells["gcDiscount"].Value));
+                    TotalAmount = TotalAmount + (Convert.ToDecimal(grdDetail.Rows[i].Cells["gcAmount"].Value.ToString() == "" ? "0.00" : grdDetail.Rows[i].Cells["gcAmount"].Value) -
+                                                Convert.ToDecimal(grdDetail.Rows[i].Cells["gcTaxAmount"].Value.ToString() == "" ? "0.00" : grdDetail.Rows[i].Cells["gcTaxAmount"].Value));
                     TaxTotal += Convert.ToDecimal(grdDetail.Rows[i].Cells["gcTaxAmount"].Value.ToString() == "" ? "0.00" : grdDetail.Rows[i].Cells["gcTaxAmount"].Value);
                 }
 
@@ -999,7 +1001,7 @@ namespace FentaNia.LanvaRio.EasyAccount
         private void CalculateRoundOffAmount()
         {
             decimal dkasar = Convert.ToDecimal((txtRndoff.Text.Trim() == "") ? "0" : txtRndoff.Text.Trim());
-            decimal dAmount = Convert.ToDecimal((txtTotalAmount.Text.Trim() == "") ? "0" : txtTotalAmount.Text.Trim());
+            decimal dAmount = Convert.ToDecimal((txtItemTotalAmount.Text.Trim() == "") ? "0" : txtItemTotalAmount.Text.Trim());
             decimal dTaxAmount = Convert.ToDecimal((txtTaxTotal.Text.Trim() == "") ? "0" : txtTaxTotal.Text.Trim());
 
             if (Math.Abs(dkasar) <= Convert.ToDecimal(0.50) || dkasar == Convert.ToDecimal(0))
@@ -1034,9 +1036,14 @@ namespace FentaNia.LanvaRio.EasyAccount
             {
                 if (e.RowIndex >= 0)
                 {
+                    int detailIndex = dtDetails.Rows.IndexOf(((DataRowView)grdDetail.Rows[e.RowIndex].DataBoundItem).Row);
                     if (grdDetail.Columns[e.ColumnIndex].Name == "gcDelete")
                     {
-                        dtDetails.Rows.RemoveAt(e.RowIndex);
+                        dtDetails.Rows.RemoveAt(detailIndex);
+                        if (detailIndex < GridDetailsIndex)
+                            GridDetailsIndex--;
+                        else if (detailIndex == GridDetailsIndex)
+                            IsEditDetails = false;
                         grdDetail.DataSource = dtDetails;
                         if (dtDetails.Rows.Count == 0)
                             IsEditDetails = false;
@@ -1059,7 +1066,7 @@ namespace FentaNia.LanvaRio.EasyAccount
                         txtNote.Text = grdDetail.CurrentRow.Cells["gcNote"].Value.ToString();
 
                         IsEditDetails = true;
-                        GridDetailsIndex = e.RowIndex;
+                        GridDetailsIndex = detailIndex;
                     }
                 }
             }
@@ -1103,8 +1110,8 @@ namespace FentaNia.LanvaRio.EasyAccount
                 frmAccounts.ShowDialog();
 
                 EAAccounts EASM = new EAAccounts();
-                FentaNiaLib.Utilities.ComboUtils.FillComboBox(cmbName, EASM.GetAccountList((byte)GV.AccountGroup.SundryDebtors, 0, GV.CompanyID),
-                                                            true, "AccountName", "AccountID");
+                FentaNiaLib.Utilities.ComboUtils.FillComboBox(cmbName, EAGM.GetCustomerList((cmbUnderGroup.SelectedIndex >= 0) ? cmbUnderGroup.SelectedValue.ToString() : "33"),
+                                                            true, "ACCOUNTNAME", "ACCOUNTID");
                 if (frmAccounts.OTFID != 0)
                 {
                     cmbName.SelectedValue = Convert.ToInt32(frmAccounts.OTFID);
