@@ -202,11 +202,11 @@ namespace FentaNia.AlveVoPro
             else
             {
                 // A zero or negative result lands here. Example: income 300 and expense 500 give
-                // -200. The Net Loss row carries -200, while the income total rises by 200 to 500
+                // -200. The Net Loss row carries 200, while the income total rises by 200 to 500
                 // and matches the expense total.
                 DataRow dr = IncomeTbl.NewRow();
                 dr["GrpName"] = "Net Loss";
-                dr["SumOfAmt"] = Profit;
+                dr["SumOfAmt"] = -Profit;
                 dr["GroupID"] = 0;
                 dr["AccountID"] = 0;
                 dr["Type"] = 0;
