@@ -95,6 +95,12 @@ namespace FentaNia.LanvaRio
         /// </summary>
         public int SPTypeID = 1;
 
+        private void SetColumnHeader(DataGridView grid, string columnName, string text)
+        {
+            if (grid.Columns.Contains(columnName))
+                grid.Columns[columnName].HeaderText = text;
+        }
+
         /// <summary>
         /// Sets the caption and grid headers from the label class chosen by GV.LanguageID. A
         /// LanguageID outside 0 to 2 leaves the designer text, and the last three lines apply to
@@ -133,26 +139,26 @@ namespace FentaNia.LanvaRio
                 grdSummary.Columns["Column1"].HeaderText = GujaratiLabel._398;
                 grdSummary.Columns["gcBillDate"].HeaderText = GujaratiLabel._304;
                 grdSummary.Columns["gcPartyName"].HeaderText = GujaratiLabel._19;
-                grdSummary.Columns["gcTotalFine"].HeaderText = GujaratiLabel._48;
-                grdSummary.Columns["gcTotalNetWt"].HeaderText = GujaratiLabel._259;
+                SetColumnHeader(grdSummary, "gcTotalFine", GujaratiLabel._48);
+                SetColumnHeader(grdSummary, "gcTotalNetWt", GujaratiLabel._259);
                 grdSummary.Columns["gcTotalAmount"].HeaderText = GujaratiLabel._57;
                 grdSummary.Columns["gcNarration"].HeaderText = GujaratiLabel._130;
 
                 grdRegister.Columns["dataGridViewTextBoxColumn5"].HeaderText = GujaratiLabel._36;
                 grdRegister.Columns["gcDate"].HeaderText = GujaratiLabel._304;
-                grdRegister.Columns["gcGross"].HeaderText = GujaratiLabel._52;
-                grdRegister.Columns["gcBagWt"].HeaderText = GujaratiLabel._479;
-                grdRegister.Columns["gcNetWt"].HeaderText = GujaratiLabel._259;
-                grdRegister.Columns["gcTouch"].HeaderText = GujaratiLabel._53;
-                grdRegister.Columns["gcWast"].HeaderText = GujaratiLabel._397;
-                grdRegister.Columns["gcFine"].HeaderText = GujaratiLabel._48;
-                grdRegister.Columns["dataGridViewTextBoxColumn7"].HeaderText = GujaratiLabel._176;
+                SetColumnHeader(grdRegister, "gcGross", GujaratiLabel._52);
+                SetColumnHeader(grdRegister, "gcBagWt", GujaratiLabel._479);
+                SetColumnHeader(grdRegister, "gcNetWt", GujaratiLabel._259);
+                SetColumnHeader(grdRegister, "gcTouch", GujaratiLabel._53);
+                SetColumnHeader(grdRegister, "gcWast", GujaratiLabel._397);
+                SetColumnHeader(grdRegister, "gcFine", GujaratiLabel._48);
+                SetColumnHeader(grdRegister, "dataGridViewTextBoxColumn7", GujaratiLabel._176);
                 grdRegister.Columns["dataGridViewTextBoxColumn8"].HeaderText = GujaratiLabel._288;
                 grdRegister.Columns["dataGridViewTextBoxColumn9"].HeaderText = GujaratiLabel._433;
                 grdRegister.Columns["dataGridViewTextBoxColumn10"].HeaderText = GujaratiLabel._276;
-                grdRegister.Columns["gcDiamonds"].HeaderText = GujaratiLabel._485;
-                grdRegister.Columns["gcDiaRate"].HeaderText = GujaratiLabel._110;
-                grdRegister.Columns["gcVibRate"].HeaderText = GujaratiLabel._486;
+                SetColumnHeader(grdRegister, "gcDiamonds", GujaratiLabel._485);
+                SetColumnHeader(grdRegister, "gcDiaRate", GujaratiLabel._110);
+                SetColumnHeader(grdRegister, "gcVibRate", GujaratiLabel._486);
                 grdRegister.Columns["gcAmount"].HeaderText = GujaratiLabel._57;
                 grdRegister.Columns["gcNarration1"].HeaderText = GujaratiLabel._130;
                 grdRegister.Columns["gcQty"].HeaderText = GujaratiLabel._186;
@@ -220,26 +226,26 @@ namespace FentaNia.LanvaRio
                 grdSummary.Columns["Column1"].HeaderText = HindiLabel._398;
                 grdSummary.Columns["gcBillDate"].HeaderText = HindiLabel._304;
                 grdSummary.Columns["gcPartyName"].HeaderText = HindiLabel._19;
-                grdSummary.Columns["gcTotalFine"].HeaderText = HindiLabel._48;
-                grdSummary.Columns["gcTotalNetWt"].HeaderText = HindiLabel._259;
+                SetColumnHeader(grdSummary, "gcTotalFine", HindiLabel._48);
+                SetColumnHeader(grdSummary, "gcTotalNetWt", HindiLabel._259);
                 grdSummary.Columns["gcTotalAmount"].HeaderText = HindiLabel._57;
                 grdSummary.Columns["gcNarration"].HeaderText = HindiLabel._130;
 
                 grdRegister.Columns["dataGridViewTextBoxColumn5"].HeaderText = HindiLabel._36;
                 grdRegister.Columns["gcDate"].HeaderText = HindiLabel._304;
-                grdRegister.Columns["gcGross"].HeaderText = HindiLabel._52;
-                grdRegister.Columns["gcBagWt"].HeaderText = HindiLabel._479;
-                grdRegister.Columns["gcNetWt"].HeaderText = HindiLabel._259;
-                grdRegister.Columns["gcTouch"].HeaderText = HindiLabel._53;
-                grdRegister.Columns["gcWast"].HeaderText = HindiLabel._397;
-                grdRegister.Columns["gcFine"].HeaderText = HindiLabel._48;
-                grdRegister.Columns["dataGridViewTextBoxColumn7"].HeaderText = HindiLabel._176;
+                SetColumnHeader(grdRegister, "gcGross", HindiLabel._52);
+                SetColumnHeader(grdRegister, "gcBagWt", HindiLabel._479);
+                SetColumnHeader(grdRegister, "gcNetWt", HindiLabel._259);
+                SetColumnHeader(grdRegister, "gcTouch", HindiLabel._53);
+                SetColumnHeader(grdRegister, "gcWast", HindiLabel._397);
+                SetColumnHeader(grdRegister, "gcFine", HindiLabel._48);
+                SetColumnHeader(grdRegister, "dataGridViewTextBoxColumn7", HindiLabel._176);
                 grdRegister.Columns["dataGridViewTextBoxColumn8"].HeaderText = HindiLabel._288;
                 grdRegister.Columns["dataGridViewTextBoxColumn9"].HeaderText = HindiLabel._433;
                 grdRegister.Columns["dataGridViewTextBoxColumn10"].HeaderText = HindiLabel._276;
-                grdRegister.Columns["gcDiamonds"].HeaderText = HindiLabel._485;
-                grdRegister.Columns["gcDiaRate"].HeaderText = HindiLabel._110;
-                grdRegister.Columns["gcVibRate"].HeaderText = HindiLabel._486;
+                SetColumnHeader(grdRegister, "gcDiamonds", HindiLabel._485);
+                SetColumnHeader(grdRegister, "gcDiaRate", HindiLabel._110);
+                SetColumnHeader(grdRegister, "gcVibRate", HindiLabel._486);
                 grdRegister.Columns["gcAmount"].HeaderText = HindiLabel._57;
                 grdRegister.Columns["gcNarration1"].HeaderText = HindiLabel._130;
             }
@@ -639,7 +645,7 @@ namespace FentaNia.LanvaRio
             {
                 WtDecimal = "0.000";
             }
-            grdRegister.Columns["RWeight"].DefaultCellStyle.Format = "0";
+            grdRegister.Columns["RWeight"].DefaultCellStyle.Format = WtDecimal;
 
             if (GV.WithLengthWidthThickness)
             {
@@ -675,11 +681,11 @@ namespace FentaNia.LanvaRio
                 grdRegister.Columns["dataGridViewTextBoxColumn9"].DefaultCellStyle.Format = GV.RateDigit;
 
             grdRegister.Columns["gcAmount"].DefaultCellStyle.Format =  "0.00";
-            grdSummary.Columns["Weight"].DefaultCellStyle.Format = "0";
+            grdSummary.Columns["Weight"].DefaultCellStyle.Format = WtDecimal;
 
-            grdStockSummary.Columns["gcGross"].DefaultCellStyle.Format = "0";
-            grdStockSummary.Columns["gcLess"].DefaultCellStyle.Format = "0";
-            grdStockSummary.Columns["gcNet"].DefaultCellStyle.Format = "0";
+            grdStockSummary.Columns["gcGross"].DefaultCellStyle.Format = WtDecimal;
+            grdStockSummary.Columns["gcLess"].DefaultCellStyle.Format = WtDecimal;
+            grdStockSummary.Columns["gcNet"].DefaultCellStyle.Format = WtDecimal;
             grdStockSummary.Columns["gcQtyPerPack"].DefaultCellStyle.Format = "0";
             grdStockSummary.Columns["gcValue"].DefaultCellStyle.Format = "0";
             grdStockSummary.Columns["gcStockValue"].DefaultCellStyle.Format = "0";
@@ -1282,33 +1288,33 @@ namespace FentaNia.LanvaRio
 
                     if (RefType == 13)
                     {
-                        new frmItem2() { ID = Convert.ToInt64(grdRegister.CurrentRow.Cells["gcRefID"].Value.ToString()), OnTheFly = true }.ShowDialog();
+                        using (Form f = new frmItem2() { ID = Convert.ToInt64(grdRegister.CurrentRow.Cells["gcRefID"].Value.ToString()), OnTheFly = true }) f.ShowDialog();
                     }
                     else if (RefType == 15)
                     {
-                        new frmCasting() { ID = Convert.ToInt64(grdRegister.CurrentRow.Cells["gcRefID"].Value.ToString()), CastingType = 15, OntheFly = true }.ShowDialog();
+                        using (Form f = new frmCasting() { ID = Convert.ToInt64(grdRegister.CurrentRow.Cells["gcRefID"].Value.ToString()), CastingType = 15, OntheFly = true }) f.ShowDialog();
                     }
                     else if (RefType == 7)
                     {
-                        new frmCasting() { ID = Convert.ToInt64(grdRegister.CurrentRow.Cells["gcRefID"].Value.ToString()), CastingType = 7, OntheFly = true }.ShowDialog();
+                        using (Form f = new frmCasting() { ID = Convert.ToInt64(grdRegister.CurrentRow.Cells["gcRefID"].Value.ToString()), CastingType = 7, OntheFly = true }) f.ShowDialog();
                     }
                     else if (RefType == 21 || RefType == 22 || RefType == 23 || RefType == 24 || RefType == 25 || RefType == 26)
                     {
                         // For 21 to 26, the RefType itself is passed to frmBill as its bill type.
-                        new frmBill() { ID = Convert.ToInt64(grdRegister.CurrentRow.Cells["gcRefID"].Value.ToString()), BillType = RefType, OntheFly = true }.ShowDialog();
+                        using (Form f = new frmBill() { ID = Convert.ToInt64(grdRegister.CurrentRow.Cells["gcRefID"].Value.ToString()), BillType = RefType, OntheFly = true }) f.ShowDialog();
                     }
                     else if (RefType == 16)
                     {
-                        new frmVibrator() { ID = Convert.ToInt64(grdRegister.CurrentRow.Cells["gcRefID"].Value.ToString()), OntheFly = true }.ShowDialog();
+                        using (Form f = new frmVibrator() { ID = Convert.ToInt64(grdRegister.CurrentRow.Cells["gcRefID"].Value.ToString()), OntheFly = true }) f.ShowDialog();
                     }
                     else if (RefType == 38)
                     {
                         // RefType 38 passes the row's PRTypeID on as the process type.
-                        new frmProcessNew() { ID = Convert.ToInt64(grdRegister.CurrentRow.Cells["gcRefID"].Value.ToString()),ProcessTypeID = ProcessType, OnTheFly = true }.ShowDialog();
+                        using (Form f = new frmProcessNew() { ID = Convert.ToInt64(grdRegister.CurrentRow.Cells["gcRefID"].Value.ToString()),ProcessTypeID = ProcessType, OnTheFly = true }) f.ShowDialog();
                     }
                     else if (RefType == 42)
                     {
-                        new frmCastingProcess() { ID = Convert.ToInt64(grdRegister.CurrentRow.Cells["gcRefID"].Value.ToString()), ProcessTypeID = 0, OntheFly = true }.ShowDialog();
+                        using (Form f = new frmCastingProcess() { ID = Convert.ToInt64(grdRegister.CurrentRow.Cells["gcRefID"].Value.ToString()), ProcessTypeID = 0, OntheFly = true }) f.ShowDialog();
                     }
                     else if (RefType == 9)
                     {
@@ -1316,15 +1322,15 @@ namespace FentaNia.LanvaRio
                         // it with type 0, and any other value opens frmKarigarIRCombine.
                         if (Convert.ToInt32(grdRegister.CurrentRow.Cells["gcPRTypeID"].Value.ToString()) == 1)
                         {
-                            new frmKarigarIR() { ID = Convert.ToInt64(grdRegister.CurrentRow.Cells["gcRefID"].Value.ToString()), KarigarIRTypeID = 1, OntheFly = true }.ShowDialog();
+                            using (Form f = new frmKarigarIR() { ID = Convert.ToInt64(grdRegister.CurrentRow.Cells["gcRefID"].Value.ToString()), KarigarIRTypeID = 1, OntheFly = true }) f.ShowDialog();
                         }
                         else if (Convert.ToInt32(grdRegister.CurrentRow.Cells["gcPRTypeID"].Value.ToString()) == 2)
                         {
-                            new frmKarigarIR() { ID = Convert.ToInt64(grdRegister.CurrentRow.Cells["gcRefID"].Value.ToString()), KarigarIRTypeID = 0, OntheFly = true }.ShowDialog();
+                            using (Form f = new frmKarigarIR() { ID = Convert.ToInt64(grdRegister.CurrentRow.Cells["gcRefID"].Value.ToString()), KarigarIRTypeID = 0, OntheFly = true }) f.ShowDialog();
                         }
                         else
                         {
-                            new frmKarigarIRCombine() { ID = Convert.ToInt64(grdRegister.CurrentRow.Cells["gcRefID"].Value.ToString()), OntheFly = true }.ShowDialog();
+                            using (Form f = new frmKarigarIRCombine() { ID = Convert.ToInt64(grdRegister.CurrentRow.Cells["gcRefID"].Value.ToString()), OntheFly = true }) f.ShowDialog();
                         }
                     }
                 }
