@@ -122,6 +122,10 @@ namespace FentaNia.CymeTro.Account.Report
             try
             {
                 this.Cursor = Cursors.WaitCursor;
+                if (!ShowOnlyReport && cmbAccountName.SelectedValue != null)
+                {
+                    AccountID = Convert.ToInt32(cmbAccountName.SelectedValue);
+                }
                 DataTable dtbl = new DataTable();
                 AccountDetails objBLL = new AccountDetails();
 
@@ -153,23 +157,25 @@ namespace FentaNia.CymeTro.Account.Report
                 // String formulas must be quoted Crystal literals, so each value is wrapped in
                 // single quotes; for example a CrTerm of Cr becomes 'Cr'. AccountID is numeric and
                 // stays unquoted. The dates are sent as dd/MM/yyyy text.
-                rpt.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text + "'";
-                rpt.DataDefinition.FormulaFields["Header"].Text = "'" + GV.BillTitle + "'";
-                rpt.DataDefinition.FormulaFields["Credit"].Text = "'" + GV.CrTerm + "'";
-                rpt.DataDefinition.FormulaFields["Debit"].Text = "'" + GV.DbTerm + "'";
+                rpt.DataDefinition.FormulaFields["Title"].Text = CrQuote(lblFormCaption.Text);
+                rpt.DataDefinition.FormulaFields["Header"].Text = CrQuote(GV.BillTitle);
+                rpt.DataDefinition.FormulaFields["Credit"].Text = CrQuote(GV.CrTerm);
+                rpt.DataDefinition.FormulaFields["Debit"].Text = CrQuote(GV.DbTerm);
                 rpt.DataDefinition.FormulaFields["FromDate"].Text = "'" + dtFromDate.Value.Date.ToString("dd/MM/yyyy") + "'";
                 rpt.DataDefinition.FormulaFields["ToDate"].Text = "'" + dtToDate.Value.Date.ToString("dd/MM/yyyy") + "'";
 
-                rpt.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2 + "'";
-                rpt.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl + "'";
-                rpt.DataDefinition.FormulaFields["GSTNO"].Text = "'" + GV.GSTIN + "'";
-                rpt.DataDefinition.FormulaFields["PAN"].Text = "'" + GV.PAN + "'";
-                rpt.DataDefinition.FormulaFields["Address"].Text = "'" + GV.CompanyAddress + "'";
+                rpt.DataDefinition.FormulaFields["Header2"].Text = CrQuote(GV.BillTitle2);
+                rpt.DataDefinition.FormulaFields["LogoImgUrl"].Text = CrQuote(GV.LogoImgUrl);
+                rpt.DataDefinition.FormulaFields["GSTNO"].Text = CrQuote(GV.GSTIN);
+                rpt.DataDefinition.FormulaFields["PAN"].Text = CrQuote(GV.PAN);
+                rpt.DataDefinition.FormulaFields["Address"].Text = CrQuote(GV.CompanyAddress);
                 rpt.DataDefinition.FormulaFields["AccountID"].Text = AccountID.ToString();
                 // Formula fields are set before the data source and the viewer assignment.
                 // Clearing rpt drops only the local reference; the viewer still holds the report.
                 rpt.SetDataSource(Ds);
+                ReportDocument oldRpt = rptView.ReportSource as ReportDocument;
                 rptView.ReportSource = rpt;
+                if (oldRpt != null && oldRpt != rpt) { oldRpt.Close(); oldRpt.Dispose(); }
                 rpt = null;
             }
             catch (Exception e1)
@@ -180,6 +186,11 @@ namespace FentaNia.CymeTro.Account.Report
             {
                 this.Cursor = Cursors.Arrow;
             }
+        }
+
+        private static string CrQuote(object value)
+        {
+            return "'" + Convert.ToString(value).Replace("'", "''") + "'";
         }
         /// <summary>
         /// Autocomplete runs only when the combo's text is not blank.
@@ -214,6 +225,8 @@ namespace FentaNia.CymeTro.Account.Report
         private void frmRptECR_FormClosing(object sender, FormClosingEventArgs e)
         {
             // The viewer is disposed here on closing, and a full collection is then forced.
+            ReportDocument shownRpt = this.rptView.ReportSource as ReportDocument;
+            if (shownRpt != null) { shownRpt.Close(); shownRpt.Dispose(); }
             this.rptView.Dispose();
             GC.Collect();
 
