@@ -181,11 +181,11 @@ namespace FentaNia.CymeTro.Account.Report
               rptView.ToolPanelView = CrystalDecisions.Windows.Forms.ToolPanelViewType.None;
 
                 // String formulas are wrapped in single quotes so Crystal reads them as literals;
-                // a value containing a quote would break the formula.
+                // a quote inside the account or company name is doubled so it stays in the literal.
                 rpt.DataDefinition.FormulaFields["Title"].Text = "'Account Statement'";
 
-                rpt.DataDefinition.FormulaFields["Header"].Text = "'" + GV.CompanyName + "'";
-                rpt.DataDefinition.FormulaFields["CompanyName"].Text = "'" + GV.CompanyName + "'";
+                rpt.DataDefinition.FormulaFields["Header"].Text = "'" + ("" + GV.CompanyName).Replace("'", "''") + "'";
+                rpt.DataDefinition.FormulaFields["CompanyName"].Text = "'" + ("" + GV.CompanyName).Replace("'", "''") + "'";
                 rpt.DataDefinition.FormulaFields["State"].Text = "' STATECODE :" + GV.StateCode + "-" + GV.StateName + "'";
                 rpt.DataDefinition.FormulaFields["Credit"].Text = "'" + GV.CrTerm + "'";
                 rpt.DataDefinition.FormulaFields["Debit"].Text = "'" + GV.DbTerm + "'";
@@ -197,7 +197,7 @@ namespace FentaNia.CymeTro.Account.Report
                 rpt.DataDefinition.FormulaFields["Address"].Text = "'" + GV.CompanyAddress + "'";
                 // The grand total is left unquoted so the report treats it as a number.
                 rpt.DataDefinition.FormulaFields["GrandTotalRs"].Text = GrandTotalRs.ToString();
-                rpt.DataDefinition.FormulaFields["AccountName"].Text = "'" + cmbAccountName.Text.Trim() + "'";
+                rpt.DataDefinition.FormulaFields["AccountName"].Text = "'" + cmbAccountName.Text.Trim().Replace("'", "''") + "'";
                                 
                 rpt.SetDataSource(ds);
                 rptView.ReportSource = rpt;
@@ -210,8 +210,8 @@ namespace FentaNia.CymeTro.Account.Report
               rptView.ToolPanelView = CrystalDecisions.Windows.Forms.ToolPanelViewType.None;
 
               cr.DataDefinition.FormulaFields["Title"].Text = "'Account Statement'";
-              cr.DataDefinition.FormulaFields["Header"].Text = "'" + GV.CompanyName + "'";
-              cr.DataDefinition.FormulaFields["CompanyName"].Text = "'" + GV.CompanyName + "'";
+              cr.DataDefinition.FormulaFields["Header"].Text = "'" + ("" + GV.CompanyName).Replace("'", "''") + "'";
+              cr.DataDefinition.FormulaFields["CompanyName"].Text = "'" + ("" + GV.CompanyName).Replace("'", "''") + "'";
               cr.DataDefinition.FormulaFields["State"].Text = "' STATECODE :" + GV.StateCode + "-" + GV.StateName + "'";
               cr.DataDefinition.FormulaFields["Credit"].Text = "'" + GV.CrTerm + "'";
               cr.DataDefinition.FormulaFields["Debit"].Text = "'" + GV.DbTerm + "'";
@@ -222,10 +222,16 @@ namespace FentaNia.CymeTro.Account.Report
               cr.DataDefinition.FormulaFields["PAN"].Text = "'" + GV.PAN + "'";
               cr.DataDefinition.FormulaFields["Address"].Text = "'" + GV.CompanyAddress + "'";
               cr.DataDefinition.FormulaFields["GrandTotalRs"].Text = GrandTotalRs.ToString();
-              cr.DataDefinition.FormulaFields["AccountName"].Text = "'" + cmbAccountName.Text.Trim() + "'";
+              cr.DataDefinition.FormulaFields["AccountName"].Text = "'" + cmbAccountName.Text.Trim().Replace("'", "''") + "'";
               
               cr.SetDataSource(ds);
+              ReportDocument oldReport = rptView.ReportSource as ReportDocument;
               rptView.ReportSource = cr;
+              if (oldReport != null && oldReport != rpt)
+              {
+                oldReport.Close();
+                oldReport.Dispose();
+              }
               cr = null;
             }
           }
@@ -276,7 +282,15 @@ namespace FentaNia.CymeTro.Account.Report
     private void frmRptECR_FormClosing(object sender, FormClosingEventArgs e)
     {
       // Releases the viewer and its report when the form closes.
+      ReportDocument shownReport = rptView.ReportSource as ReportDocument;
       rptView.Dispose();
+      if (shownReport != null && shownReport != rpt)
+      {
+        shownReport.Close();
+        shownReport.Dispose();
+      }
+      rpt.Close();
+      rpt.Dispose();
       GC.Collect();
     }
 
