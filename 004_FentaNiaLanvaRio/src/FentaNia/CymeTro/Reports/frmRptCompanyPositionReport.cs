@@ -151,7 +151,7 @@ namespace FentaNia.CymeTro.Reports
                 // throws and the catch block shows the message.
                 DS = new ItemStock().GetDataForCompanyPositionReport(FentaNia.LanvaRio.GV.CompanyID, FromDate, ToDate, PriceListID, FentaNia.LanvaRio.GV.UserID);
 
-                if (DS.Tables[0].Rows.Count >= 0)
+                if (DS.Tables[0].Rows.Count > 0 || DS.Tables[1].Rows.Count > 0)
                 {
                     // A relative path resolves against the process's current directory, so a
                     // layout file placed there overrides the compiled-in report.
@@ -170,8 +170,8 @@ namespace FentaNia.CymeTro.Reports
                         rptView.ToolPanelView = CrystalDecisions.Windows.Forms.ToolPanelViewType.None;
                         // Formula text is a quoted string literal, so the report treats each value
                         // as text, not as an expression.
-                        Rpt1.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text + "'";
-                        Rpt1.DataDefinition.FormulaFields["Header"].Text = "'" + GV.BillTitle + "'";
+                        Rpt1.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text.Replace("'", "''") + "'";
+                        Rpt1.DataDefinition.FormulaFields["Header"].Text = "'" + (GV.BillTitle ?? "").Replace("'", "''") + "'";
                         Rpt1.DataDefinition.FormulaFields["ToDate"].Text = "'" + ToDate.ToString("dd/MM/yyyy") + "'";
                         Rpt1.DataDefinition.FormulaFields["FromDate"].Text = "'" + FromDate.ToString("dd/MM/yyyy") + "'";
                         Rpt1.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
@@ -194,7 +194,7 @@ namespace FentaNia.CymeTro.Reports
                         // ReportSource is assigned, the viewer holds the report, so clearing the
                         // local variable does not unload it.
                         Rpt1.SetDataSource(dsLocal);
-                        rptView.ReportSource = Rpt1;
+                        ShowReport(Rpt1);
                         Rpt1 = null;
                     }
                     else
@@ -208,9 +208,9 @@ namespace FentaNia.CymeTro.Reports
 
 
                         rptView.ToolPanelView = CrystalDecisions.Windows.Forms.ToolPanelViewType.None;
-                        Rpt1.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text + "'";
+                        Rpt1.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text.Replace("'", "''") + "'";
 
-                        Rpt1.DataDefinition.FormulaFields["Header"].Text = "'" + GV.BillTitle + "'";
+                        Rpt1.DataDefinition.FormulaFields["Header"].Text = "'" + (GV.BillTitle ?? "").Replace("'", "''") + "'";
                         Rpt1.DataDefinition.FormulaFields["ToDate"].Text = "'" + ToDate.ToString("dd/MM/yyyy") + "'";
                         Rpt1.DataDefinition.FormulaFields["FromDate"].Text = "'" + FromDate.ToString("dd/MM/yyyy") + "'";
                         Rpt1.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
@@ -227,7 +227,7 @@ namespace FentaNia.CymeTro.Reports
 
 
                         Rpt1.SetDataSource(dsLocal);
-                        rptView.ReportSource = Rpt1;
+                        ShowReport(Rpt1);
                         Rpt1 = null;
                     }
 
@@ -248,6 +248,17 @@ namespace FentaNia.CymeTro.Reports
             finally
             {
                 this.Cursor = Cursors.Arrow;
+            }
+        }
+
+        private void ShowReport(CrystalDecisions.CrystalReports.Engine.ReportDocument doc)
+        {
+            CrystalDecisions.CrystalReports.Engine.ReportDocument old = rptView.ReportSource as CrystalDecisions.CrystalReports.Engine.ReportDocument;
+            rptView.ReportSource = doc;
+            if (old != null && old != doc)
+            {
+                old.Close();
+                old.Dispose();
             }
         }
 
@@ -309,6 +320,13 @@ namespace FentaNia.CymeTro.Reports
         {
             // Disposes the viewer before the form is torn down and forces a collection so the
             // report's memory is released at once.
+            CrystalDecisions.CrystalReports.Engine.ReportDocument current = rptView.ReportSource as CrystalDecisions.CrystalReports.Engine.ReportDocument;
+            if (current != null)
+            {
+                current.Close();
+                current.Dispose();
+            }
+            report.Dispose();
             rptView.Dispose();
             GC.Collect();
         }
