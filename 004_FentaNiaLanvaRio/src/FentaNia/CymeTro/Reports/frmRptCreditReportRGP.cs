@@ -296,11 +296,19 @@ namespace FentaNia.CymeTro.Reports
                 // pnlPrint is hidden for the run and is not shown again here.
                 this.pnlPrint.Visible = false;
 
+                if (this.report != null)
+                {
+                    rptView.ReportSource = null;
+                    this.report.Close();
+                    this.report.Dispose();
+                    this.report = null;
+                }
+
                 // Only table 0 and table 1 of the result are read below; AccountID, the company,
                 // the date range, FineRate, Type and IsGold shape the query.
                 dsFromTo = objItemStock.GetAccTransForCreditReport(AccountID, GV.CompanyID, FromDate, ToDate, true, true, FineRate, Type, IsGold);
 
-                if (dsFromTo.Tables[0].Rows.Count < 0)
+                if (dsFromTo.Tables[0].Rows.Count == 0 && dsFromTo.Tables[1].Rows.Count == 0)
                 {
                     MessageBox.Show(NoRecordMatcheswithSelectedCriteria, GV.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     if (ShowOnlyReport)
@@ -575,6 +583,11 @@ namespace FentaNia.CymeTro.Reports
         private void frmRptCreditReportRGP_FormClosing(object sender, FormClosingEventArgs e)
         {
             rptView.Dispose();
+            if (report != null)
+            {
+                report.Close();
+                report.Dispose();
+            }
             GC.Collect();
         }
         #endregion
