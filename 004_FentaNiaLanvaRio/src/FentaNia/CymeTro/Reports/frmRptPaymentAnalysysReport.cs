@@ -240,7 +240,7 @@ namespace FentaNia.CymeTro.Reports
                         // text literal in its formula. Both branches must set the same formula
                         // names, because a name the layout lacks cannot be found.
                         rptExternal.DataDefinition.FormulaFields["Title"].Text = "'Payment Analysis Report'";
-                        rptExternal.DataDefinition.FormulaFields["Header"].Text = "'" + GV.BillTitle + "'";
+                        rptExternal.DataDefinition.FormulaFields["Header"].Text = "'" + ("" + GV.BillTitle).Replace("'", "''") + "'";
                         rptExternal.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
                         rptExternal.DataDefinition.FormulaFields["ToDate"].Text = "'" + ToDate.ToString("dd/MM/yyyy") + "'";
                         // A null FromDate gives an empty string. A set FromDate uses the default
@@ -248,8 +248,8 @@ namespace FentaNia.CymeTro.Reports
                         rptExternal.DataDefinition.FormulaFields["FromDate"].Text = "'" + FromDate.ToString() + "'";
                         rptExternal.DataDefinition.FormulaFields["ReportDate"].Text = "'" + ReportDate.ToString("dd/MM/yyyy") + "'";
                         rptExternal.DataDefinition.FormulaFields["CreditDays"].Text = "'" + CreditDays + "'";
-                        rptExternal.DataDefinition.FormulaFields["Name"].Text = "'" + Name + "'";
-                        rptExternal.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2 + "'";
+                        rptExternal.DataDefinition.FormulaFields["Name"].Text = "'" + ("" + Name).Replace("'", "''") + "'";
+                        rptExternal.DataDefinition.FormulaFields["Header2"].Text = "'" + ("" + GV.BillTitle2).Replace("'", "''") + "'";
                         rptExternal.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl + "'";
                         rptExternal.DataDefinition.FormulaFields["NetWt"].Text = "'" + GV.Net + "'";
                         rptExternal.DataDefinition.FormulaFields["FineRate"].Text = "'" + FineRate + "'";
@@ -269,6 +269,8 @@ namespace FentaNia.CymeTro.Reports
                         // goes to the viewer and the export.
                         rptExternal.SetDataSource(dsPaymentAnalysysReport);
                         rptView.ReportSource = rptExternal;
+                        report.Close();
+                        report.Dispose();
                         report = rptExternal;
                         // The PDF is written from the report just bound, so it carries the same
                         // formulas and rows as the viewer.
@@ -288,14 +290,14 @@ namespace FentaNia.CymeTro.Reports
                         RptPaymentAnalysisReport rpt = new RptPaymentAnalysisReport();
                         rptView.ToolPanelView = CrystalDecisions.Windows.Forms.ToolPanelViewType.None;
                         rpt.DataDefinition.FormulaFields["Title"].Text = "'Payment Analysis Report'";
-                        rpt.DataDefinition.FormulaFields["Header"].Text = "'" + GV.BillTitle + "'";
+                        rpt.DataDefinition.FormulaFields["Header"].Text = "'" + ("" + GV.BillTitle).Replace("'", "''") + "'";
                         rpt.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
                         rpt.DataDefinition.FormulaFields["ToDate"].Text = "'" + ToDate.ToString("dd/MM/yyyy") + "'";
                         rpt.DataDefinition.FormulaFields["FromDate"].Text = "'" + FromDate.ToString() + "'";
                         rpt.DataDefinition.FormulaFields["ReportDate"].Text = "'" + ReportDate.ToString("dd/MM/yyyy") + "'";
                         rpt.DataDefinition.FormulaFields["CreditDays"].Text = "'" + CreditDays + "'";
-                        rpt.DataDefinition.FormulaFields["Name"].Text = "'" + Name + "'";
-                        rpt.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2 + "'";
+                        rpt.DataDefinition.FormulaFields["Name"].Text = "'" + ("" + Name).Replace("'", "''") + "'";
+                        rpt.DataDefinition.FormulaFields["Header2"].Text = "'" + ("" + GV.BillTitle2).Replace("'", "''") + "'";
                         rpt.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl + "'";
                         rpt.DataDefinition.FormulaFields["NetWt"].Text = "'" + GV.Net + "'";
                         rpt.DataDefinition.FormulaFields["FineRate"].Text = "'" + FineRate + "'";
@@ -313,6 +315,8 @@ namespace FentaNia.CymeTro.Reports
                         rpt.DataDefinition.FormulaFields["TotalDebitExpenseAmountFine"].Text = "'" + TotalDebitExpenseAmountFine + "'";
                         rpt.SetDataSource(dsPaymentAnalysysReport);
                         rptView.ReportSource = rpt;
+                        report.Close();
+                        report.Dispose();
                         report = rpt;
                         if (DirectExport)
                         {
@@ -391,6 +395,8 @@ namespace FentaNia.CymeTro.Reports
         private void frmRptPaymentAnalysysReport_FormClosing(object sender, FormClosingEventArgs e)
         {
             this.rptView.Dispose();
+            report.Close();
+            report.Dispose();
             GC.Collect();
         }
 
