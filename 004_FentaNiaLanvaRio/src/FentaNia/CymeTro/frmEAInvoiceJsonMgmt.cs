@@ -405,7 +405,18 @@ namespace FentaNia.CymeTro
                 {
                     Bill obj = new Bill();
                     DataSet ds = obj.GetInvoiceListByInvoiceIDs(InvoiceIDs, GV.CompanyID,1);
-                    GenerateInvoiceJson(ds);
+                    string sJSON = GenerateInvoiceJson(ds, true);
+                    if (sJSON != "")
+                    {
+                        using (SaveFileDialog sfd = new SaveFileDialog())
+                        {
+                            sfd.Filter = "JSON files (*.json)|*.json";
+                            if (sfd.ShowDialog(this) == DialogResult.OK)
+                            {
+                                System.IO.File.WriteAllText(sfd.FileName, sJSON);
+                            }
+                        }
+                    }
                 }
             }
             catch (Exception ex)
@@ -454,26 +465,27 @@ namespace FentaNia.CymeTro
         #endregion
 
         #region"Button Hover"
+        private readonly ToolTip btnToolTip = new ToolTip();
         private void btnAddNew_MouseHover(System.Object sender, System.EventArgs e)
         {
-            // Each hover creates a new ToolTip for the button. The text names the Alt shortcut
-            // that FunctionToAccessKeys handles.
-            ToolTip t = new ToolTip();
+            // Each hover sets the shared ToolTip's text for the button. The text names the Alt
+            // shortcut that FunctionToAccessKeys handles.
+            ToolTip t = btnToolTip;
             t.SetToolTip(this.btnAddNew, "Add New(Alt+A)");
         }
         private void btnSave_MouseHover(System.Object sender, System.EventArgs e)
         {
-            ToolTip t = new ToolTip();
+            ToolTip t = btnToolTip;
             t.SetToolTip(this.btnSave, "Save(Alt+S)");
         }
         private void btnExit_MouseHover(System.Object sender, System.EventArgs e)
         {
-            ToolTip t = new ToolTip();
+            ToolTip t = btnToolTip;
             t.SetToolTip(this.btnExit, "Exit(Alt+E)");
         }
         private void btnCancel_MouseHover(System.Object sender, System.EventArgs e)
         {
-            ToolTip t = new ToolTip();
+            ToolTip t = btnToolTip;
             t.SetToolTip(this.btnCancel, "Cancel(Alt+C)");
         }
         private void btnSearch_Leave(System.Object sender, System.EventArgs e)
@@ -501,7 +513,7 @@ namespace FentaNia.CymeTro
         }
         private void btnSearch_MouseHover(System.Object sender, System.EventArgs e)
         {
-            ToolTip t = new ToolTip();
+            ToolTip t = btnToolTip;
         }
         private void cmbSubGroupSrch_KeyUp(object sender, KeyEventArgs e)
         {
@@ -541,11 +553,12 @@ namespace FentaNia.CymeTro
         /// <summary>
         /// Builds the e-invoice data from the header rows of dsInvoice.Tables[0]. For each row it
         /// filters that invoice's items from Tables[1], takes the seller from the GV company
-        /// globals, and returns the JsonConvert serialization of Main. A blank buyer address, city,
-        /// state code or PIN, or any blank company field checked below, shows a warning and returns
-        /// an empty string instead of JSON.
+        /// globals, and returns the JsonConvert serialization of Main, one invoice's object as the
+        /// e-invoice API takes it, or with asList that of loJSON, one Main per row (the saved file).
+        /// A blank buyer address, city, state code or PIN, or any blank company field checked below,
+        /// shows a warning and returns an empty string instead of JSON.
         /// </summary>
-        public string GenerateInvoiceJson(DataSet dsInvoice)
+        public string GenerateInvoiceJson(DataSet dsInvoice, bool asList = false)
         {
             List<InvoiceJson> loJSON = new List<InvoiceJson>();
             List<transdetail> tran_details = new List<transdetail>();
@@ -584,6 +597,13 @@ namespace FentaNia.CymeTro
 
             for (int invoiceCnt = 0; invoiceCnt < dsInvoice.Tables[0].Rows.Count; invoiceCnt++)
             {
+                Main = new InvoiceJson();
+                tran_detail = new transdetail();
+                Document_Details = new documentdetails();
+                S_details = new sallerdetails();
+                B_details = new buyerdetails();
+                Value_Details = new valDetails();
+                object_Item_List = new List<ItemsList>();
                 // Most header values are fixed: version 1.1, tax scheme GST, supply type B2B and
                 // IgstOnIntra "N". Only the reverse-charge flag is read from the row's RC column.
                 Main.Version = "1.1";
@@ -886,9 +906,9 @@ namespace FentaNia.CymeTro
                 Main.ValDtls = Value_Details;
                 loJSON.Add(Main);
             }
-            // Serializes Main with default JsonConvert settings: no indentation, and property
-            // names as the types declare them.
-            string sJSON = JsonConvert.SerializeObject(Main);
+            // Serializes Main, or loJSON, with default JsonConvert settings: no indentation, and
+            // property names as the types declare them.
+            string sJSON = JsonConvert.SerializeObject(asList ? (object)loJSON : Main);
             return sJSON;
         }
         #endregion
