@@ -434,8 +434,8 @@ namespace FentaNia.LanvaRio
         /// <summary>
         /// Writes the editor's values through a new business object. ID 0 comes from Add New, and
         /// the ID returned by SaveMasterData replaces it, so the next save targets the same record.
-        /// A null parent selection converts to 0. Errors are shown here and are not passed back to
-        /// btnSave_Click.
+        /// A null parent selection converts to 0. Errors are passed back to btnSave_Click, which
+        /// shows them.
         /// </summary>
         private void SaveData()
         {
@@ -453,9 +453,9 @@ namespace FentaNia.LanvaRio
                 objMaster.CompID = GV.CompanyID;
                 ID = objMaster.SaveMasterData(objMaster);
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                MessageBox.Show(ex.Message, GV.MsgTitle, MessageBoxButtons.OK);
+                throw;
             }
         }
 
@@ -667,13 +667,14 @@ namespace FentaNia.LanvaRio
         }
 
         /// <summary>
-        /// Runs its checks in order and stops at the first failure: code present, name present,
+        /// Runs its checks in order and stops at the first failure: code present (for types with a
+        /// code), name present,
         /// name not a duplicate, code not a duplicate. On a duplicate, the offending box is cleared
         /// and focused so the user can type it again.
         /// </summary>
         private bool ValidateData()
         {
-           if (txtFieldCode.Text.Trim() == "")
+           if (objpro.HasFieldCode && txtFieldCode.Text.Trim() == "")
             {
                 MessageBox.Show("Please Enter Code", GV.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 txtFieldCode.Focus();
@@ -705,12 +706,12 @@ namespace FentaNia.LanvaRio
 
         /// <summary>
         /// Checks tblMasterData.FieldText for the company, passing the current ID with its key
-        /// column. Unlike IsDuplicateCode, no TypeID condition is added.
+        /// column. Like IsDuplicateCode, a TypeID condition is added.
         /// </summary>
         private bool IsDuplicateName()
         {
             CommonFunctions objCF = new CommonFunctions();
-            return objCF.CheckDuplicate("tblMasterData", "FieldText", txtFieldText.Text.Trim(), "FieldID", ID, "CompID", GV.CompanyID);
+            return objCF.CheckDuplicate("tblMasterData", "FieldText", txtFieldText.Text.Trim(), "FieldID", ID, "CompID", GV.CompanyID, "TypeID=" + Convert.ToInt64(cmbType.SelectedValue));
         }
         /// <summary>
         /// Adds the extra condition "TypeID=" plus the selected type's value, so a selected value
@@ -1335,14 +1336,17 @@ namespace FentaNia.LanvaRio
             {
                 if (e.Value.ToString().ToLower() == "true")
                 {
-                    e.Value = new Bitmap(Resources.IsActive); ;
+                    e.Value = imgActiveIcon;
                 }
                 else
                 {
-                    e.Value = new Bitmap(Resources.Inactive); ;
+                    e.Value = imgInactiveIcon;
                 }
             }
 
         }
+
+        private static readonly Bitmap imgActiveIcon = Resources.IsActive;
+        private static readonly Bitmap imgInactiveIcon = Resources.Inactive;
     }
 }
