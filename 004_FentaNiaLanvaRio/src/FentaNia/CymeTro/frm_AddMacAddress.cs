@@ -35,6 +35,7 @@ namespace FentaNia.CymeTro
         long ID;
         AddMacAddress obj = new AddMacAddress();
         public DataTable dsSearch = new DataTable();
+        private System.Windows.Forms.ToolTip ToolTip1;
 
         public frm_AddMacAddress()
         {
@@ -259,7 +260,7 @@ namespace FentaNia.CymeTro
         /// </summary>
         private void btnSearch_MouseHover(object sender, EventArgs e)
         {
-            System.Windows.Forms.ToolTip ToolTip1 = new System.Windows.Forms.ToolTip();
+            if (ToolTip1 == null) { ToolTip1 = new System.Windows.Forms.ToolTip(); }
             ToolTip1.SetToolTip(this.btnSearch, "Search(Alt+F)");
 
         }
