@@ -499,7 +499,7 @@ namespace FentaNia.CymeTro
             // dtpExpiryDate
             // 
             this.dtpExpiryDate.Checked = false;
-            this.dtpExpiryDate.CustomFormat = "dd/MM/yyyy      hh:mm";
+            this.dtpExpiryDate.CustomFormat = "dd/MM/yyyy      HH:mm";
             this.dtpExpiryDate.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtpExpiryDate.Location = new System.Drawing.Point(271, 447);
             this.dtpExpiryDate.Name = "dtpExpiryDate";
