@@ -56,8 +56,8 @@ namespace FentaNia.CymeTro
         public long objfp;
         /// <summary>
         /// IsSave is raised after a successful save, so a caller can read it once the form closes.
-        /// IsEdit is set by cmbCompanyName_Leave when the chosen customer already has a catalog
-        /// contact, and while it is true SaveData skips creating an OTP.
+        /// IsEdit is set by EditRecord, and by cmbCompanyName_Leave when the chosen customer already
+        /// has a catalog contact, and while it is true SaveData skips creating an OTP.
         /// </summary>
         public bool IsSave, IsEdit;
         /// <summary>
@@ -95,6 +95,7 @@ namespace FentaNia.CymeTro
         private string PleaseSelectTypeFromList;
         private string PleaseEnterCategoryName;
         private string NoRecordsFound;
+        private ToolTip hoverToolTip = new ToolTip();
         #endregion Variables
 
         #region Constructor
@@ -102,6 +103,7 @@ namespace FentaNia.CymeTro
         public frm_CatalogContact()
         {
             InitializeComponent();
+            this.Disposed += (s, ev) => hoverToolTip.Dispose();
         }
 
         #endregion Constructor
@@ -210,7 +212,8 @@ namespace FentaNia.CymeTro
         /// has at least one OTP request row. It reads the selected customer's mobile number, which
         /// is also copied into txtContactNo, and looks up the OTP request for that mobile. If the
         /// first result table is empty it falls back to the first row of the second table. With no
-        /// customer selected, Convert.ToInt64(null) gives 0, so customer 0 is looked up.
+        /// customer selected, Convert.ToInt64(null) gives 0, so customer 0 is looked up; with no
+        /// customer row, or no OTP row at all, the picker is left as it is.
         /// </summary>
         void GetOTPExpiryDate()
         {
@@ -222,6 +225,8 @@ namespace FentaNia.CymeTro
             {
                 DataSet ds = new DataSet();
                 ds = new Customer().getCustomerByID(Convert.ToInt64(cmbCompanyName.SelectedValue), GV.CompanyID, GV.ParentCompID);
+                if (ds.Tables.Count == 0 || ds.Tables[0].Rows.Count == 0)
+                    return;
 
                 DateTime otpCreationTime = Convert.ToDateTime(dtOtpRequest.Rows[0]["CreationTime"].ToString());
                 // The mobile number from the customer record replaces whatever is in the contact
@@ -236,7 +241,7 @@ namespace FentaNia.CymeTro
                     DateTime mobilecreationtime = Convert.ToDateTime(ds2.Tables[0].Rows[0]["CreationTime"].ToString());
                     dtpExpiryDate.Value = Convert.ToDateTime(mobilecreationtime);
                 }
-                else
+                else if (ds2.Tables.Count > 1 && ds2.Tables[1].Rows.Count > 0)
                 {
                     DateTime mobilecreationtime = Convert.ToDateTime(ds2.Tables[1].Rows[0]["CreationTime"].ToString());
                     dtpExpiryDate.Value = Convert.ToDateTime(mobilecreationtime);
@@ -497,7 +502,7 @@ namespace FentaNia.CymeTro
                 AttendedDate = dtpExpiryDate.Value;                
                 if (dtpExpiryDate.Checked == false)
                     AttendedDate = null;
-                // The expiry is taken from the picker's text in its custom dd/MM/yyyy hh:mm
+                // The expiry is taken from the picker's text in its custom dd/MM/yyyy HH:mm
                 // format, whether or not the picker's check box is ticked.
                 optRequest.ExpiryDate = dtpExpiryDate.Text;
                 optRequest.RequestOTPSave(optRequest);
@@ -761,6 +766,7 @@ namespace FentaNia.CymeTro
                 btnSave.Enabled = true;
 
 
+            ID = 0;
             AddEdit = false;
         }
 
@@ -870,9 +876,9 @@ namespace FentaNia.CymeTro
         }
 
         /// <summary>
-        /// Fills the entry panel from the stored contact with the current ID and unticks every item
-        /// in both checklists. With no matching row the fields are left as the caller cleared them,
-        /// but editing is still enabled. Save stays disabled unless right [1] allows editing.
+        /// Fills the entry panel from the stored contact with the current ID and ticks only the
+        /// stored items in both checklists. With no matching row the fields are left as the caller
+        /// cleared them, but editing is still enabled. Save stays disabled unless right [1] allows editing.
         /// </summary>
         private void EditRecord()
         {
@@ -893,8 +899,12 @@ namespace FentaNia.CymeTro
                 cmbSelectGroup.Text = dt.Rows[0]["SelectGroup"].ToString();
                 string productLists = dt.Rows[0]["AssignProduct"].ToString();
                 ComboUtils.CheckAllItems(clbAssignProduct, false);
+                if (productLists != "")
+                    ComboUtils.CheckItemsInListBoxByIDs(clbAssignProduct, productLists);
                 string categoriesLists = dt.Rows[0]["AssignCategories"].ToString();
                 ComboUtils.CheckAllItems(clbAssignCategory, false);
+                if (categoriesLists != "")
+                    ComboUtils.CheckItemsInListBoxByIDs(clbAssignCategory, categoriesLists);
                 Boolean stat;
                 stat = Convert.ToBoolean(dt.Rows[0]["Status"]);
                 // The stored status sets Approved and, as its opposite, the hidden Not Approved
@@ -903,6 +913,8 @@ namespace FentaNia.CymeTro
                 rbtnNotApproved.Checked = !stat;
 
                 cbShowNewArrivalProduct.Checked = Convert.ToBoolean(dt.Rows[0]["ShowNewArrivalProduct"]);
+                chkShowOnlyInstock.Checked = Convert.ToBoolean(dt.Rows[0]["ShowOnlyInstock"]);
+                IsEdit = true;
             }
             FormNavigation.EnableEditing(this, true, ButtonUserRights);
             if (ButtonUserRights[1] == false)
@@ -1018,26 +1030,26 @@ namespace FentaNia.CymeTro
 
         private void btnAddNew_MouseHover(object sender, EventArgs e)
         {
-            // A new ToolTip object is created on each hover to show the shortcut hint.
-            ToolTip tp = new ToolTip();
+            // A shared ToolTip object shows the shortcut hint on each hover.
+            ToolTip tp = hoverToolTip;
             tp.SetToolTip(btnAddNew, "Add New(Alt+A)");
         }
 
         private void btnSave_MouseHover(object sender, EventArgs e)
         {
-            ToolTip tp = new ToolTip();
+            ToolTip tp = hoverToolTip;
             tp.SetToolTip(btnSave, "Save(Alt+S)");
         }
 
         private void btnExit_MouseHover(object sender, EventArgs e)
         {
-            ToolTip tp = new ToolTip();
+            ToolTip tp = hoverToolTip;
             tp.SetToolTip(btnExit, "Exit(Alt+E)");
         }
 
         private void btnCancel_MouseHover(object sender, EventArgs e)
         {
-            ToolTip tp = new ToolTip();
+            ToolTip tp = hoverToolTip;
             tp.SetToolTip(btnCancel, "Cancel(Alt+C)");
         }
 
@@ -1062,7 +1074,7 @@ namespace FentaNia.CymeTro
 
         private void btnSearch_MouseHover(object sender, EventArgs e)
         {
-            ToolTip tp = new ToolTip();
+            ToolTip tp = hoverToolTip;
             tp.SetToolTip(btnSearch, "Search(Alt+F)");
         }
 
@@ -1230,10 +1242,10 @@ namespace FentaNia.CymeTro
         /// <summary>
         /// Prefills the panel when a customer is chosen. The customer's mobile, contact person,
         /// type and email are copied first. Then an existing catalog contact is looked up by the
-        /// customer's name and ID. If one is found, IsEdit is set and its optional fields, ticked
-        /// categories and products, approval and display flags are loaded. If none is found, IsEdit
-        /// is cleared, so the next approved save also creates an OTP. The customer table is assumed
-        /// to have a row whenever it exists.
+        /// customer's name and ID. If one is found, IsEdit and ID are set and its optional fields,
+        /// ticked categories and products, approval and display flags are loaded. If none is found,
+        /// IsEdit is cleared and ID reset, so the next save adds a contact and, if approved, an OTP.
+        /// The customer table is assumed to have a row whenever it exists.
         /// </summary>
         private void cmbCompanyName_Leave(object sender, EventArgs e)
         {
@@ -1256,6 +1268,7 @@ namespace FentaNia.CymeTro
                     if(dt.Rows.Count>0)
                     {
                         IsEdit = true;
+                        ID = Convert.ToInt64(dt.Rows[0]["ContactID"]);
                         txtFieldLabel1.Text = dt.Rows[0]["PAN"].ToString();
                         txtFieldLabel2.Text = dt.Rows[0]["GSTNumber"].ToString();
                         txtFieldLabel3.Text = dt.Rows[0]["Field3"].ToString();
@@ -1283,6 +1296,7 @@ namespace FentaNia.CymeTro
                     else
                     {
                         IsEdit=false;
+                        ID = 0;
                     }
                    
 
