@@ -1164,7 +1164,7 @@ namespace FentaNia.LanvaRio
 
                 foreach (var aProperty in commonProperties)
                 {
-                    var propertyInfo = aTSource.GetType().GetProperty(aProperty.Name);
+                    var propertyInfo = aTSource.GetType().GetProperty(aProperty.Name, System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
                     var value = aRecord[aProperty.Name] == DBNull.Value ? null : aRecord[aProperty.Name];
                     propertyInfo.SetValue(aTSource, value, null);
                 }
