@@ -798,7 +798,6 @@ namespace FentaNia.CymeTroSilverPro
             panel1.Location = grdCreditAccount.Location;
             BindAccountDetail(AccountID);
             grdCreditAccountDetail.Focus();
-            IsCreditAccount = true;
             pnlDetail.Enabled = false;
             cmbAccountName.SelectedValue = AccountID;
             cmbAccountName.Enabled = false;
@@ -814,6 +813,7 @@ namespace FentaNia.CymeTroSilverPro
         /// </summary>
         private void grdCreditAccount_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex < 0) return;
             AccountID = Convert.ToInt32(grdCreditAccount.Rows[e.RowIndex].Cells["gcCrAccID"].Value);
             AccountIndex = e.RowIndex;
             AccountName = grdCreditAccount.Rows[e.RowIndex].Cells["gcCreditAccount"].Value.ToString();
@@ -829,6 +829,7 @@ namespace FentaNia.CymeTroSilverPro
         /// </summary>
         private void grdDebitAccount_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex < 0) return;
             AccountID = Convert.ToInt32(grdDebitAccount.Rows[e.RowIndex].Cells["gcDbAccID"].Value);
             AccountIndex = e.RowIndex;
             AccountName = grdDebitAccount.Rows[e.RowIndex].Cells["gcDebitAccount"].Value.ToString();
@@ -900,8 +901,7 @@ namespace FentaNia.CymeTroSilverPro
         /// Opens the record behind a transaction row by its RefType. 13 opens frmCustomer2 with the
         /// row's RefID; 21 to 26 open frmBill with BillType equal to RefType; anything up to 5
         /// opens frmVoucher with the row's VouType; other types do nothing. The detail grids reload
-        /// after the customer and voucher dialogs. The row index is stored first so the caller can
-        /// reselect it.
+        /// after each dialog. The row index is stored first so the caller can reselect it.
         /// </summary>
         private void grdAccountDetailCellDouleClick(int Index, Int64 RefID, int RefType, int VouType)
         {
@@ -915,6 +915,7 @@ namespace FentaNia.CymeTroSilverPro
             else if (RefType == 21 || RefType == 22 || RefType == 23 || RefType == 24 || RefType == 25 ||RefType==26)
             {
                 new frmBill { OntheFly = true, ID = RefID, BillType = (byte)RefType }.ShowDialog();
+                BindAccountDetail(AccountID);
             }
             else if (RefType <= 5)
             {
@@ -931,6 +932,7 @@ namespace FentaNia.CymeTroSilverPro
         /// </summary>
         private void grdCreditAccountDetail_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex < 0) return;
             if (grdCreditAccountDetail.Columns[e.ColumnIndex].Name == "gcDel")
             {
                 int RefType;
@@ -952,7 +954,8 @@ namespace FentaNia.CymeTroSilverPro
                 int VouType = Convert.ToByte(grdCreditAccountDetail.Rows[e.RowIndex].Cells["gcVouType"].Value);
                 grdAccountDetailCellDouleClick(e.RowIndex, RefID, RefType, VouType);
                 grdCreditAccountDetail.ClearSelection();
-                grdCreditAccountDetail.Rows[AccountDetailIndex].Selected = true;
+                if (AccountDetailIndex < grdCreditAccountDetail.Rows.Count)
+                    grdCreditAccountDetail.Rows[AccountDetailIndex].Selected = true;
                 grdCreditAccountDetail.Focus();
             }
         }
@@ -962,6 +965,7 @@ namespace FentaNia.CymeTroSilverPro
         /// </summary>
         private void grdDebitAccountDetail_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex < 0) return;
             if (grdDebitAccountDetail.Columns[e.ColumnIndex].Name == "gcRDel")
             {
                 int RefType;
@@ -983,7 +987,8 @@ namespace FentaNia.CymeTroSilverPro
                 int VouType = Convert.ToByte(grdDebitAccountDetail.Rows[e.RowIndex].Cells["gcRVouType"].Value);
                 grdAccountDetailCellDouleClick(e.RowIndex, RefID, RefType, VouType);
                 grdDebitAccountDetail.ClearSelection();
-                grdDebitAccountDetail.Rows[AccountDetailIndex].Selected = true;
+                if (AccountDetailIndex < grdDebitAccountDetail.Rows.Count)
+                    grdDebitAccountDetail.Rows[AccountDetailIndex].Selected = true;
                 grdDebitAccountDetail.Focus();
             }
         }
