@@ -76,6 +76,9 @@ namespace FentaNia.CymeTroSilverPro
         /// "http".
         /// </summary>
         string CategoryPhotoFullPath = "";
+        private readonly Bitmap IsActiveIcon = new Bitmap(CymeTroSilverPro.Properties.Resources.IsActive);
+        private readonly Bitmap InactiveIcon = new Bitmap(CymeTroSilverPro.Properties.Resources.Inactive);
+        private readonly ToolTip buttonToolTip = new ToolTip();
         #endregion Variable Declaration
 
         #region FormLevel Events
@@ -193,9 +196,9 @@ namespace FentaNia.CymeTroSilverPro
             if (grdSearch.Columns[e.ColumnIndex].Name == "gcIsActive" && e.Value != null)
             {
                 if (e.Value.ToString().ToLower() == "true")
-                    e.Value = new Bitmap(CymeTroSilverPro.Properties.Resources.IsActive);
+                    e.Value = IsActiveIcon;
                 else
-                    e.Value = new Bitmap(CymeTroSilverPro.Properties.Resources.Inactive);
+                    e.Value = InactiveIcon;
             }
         }
         #endregion FormLevel Events
@@ -473,6 +476,7 @@ namespace FentaNia.CymeTroSilverPro
             txtSuffix.Focus();
             // Resetting ID to 0 makes the next SaveData send CatID 0.
             ID = 0;
+            CategoryPhotoFullPath = "";
             // With GV.WithPack the pack option starts checked, and its CheckedChanged handler then
             // clears weight and less.
             if (GV.WithPack)
@@ -657,6 +661,8 @@ namespace FentaNia.CymeTroSilverPro
                 CategoryPhotoFullPath = dtbl.Rows[0]["CategoryPhotoFullPath"].ToString();
             }
             
+            if (dtbl.Rows.Count == 0)
+                return;
             // A CompID of 0 means a system default record. Name, type and active state are locked,
             // and the flag makes SaveData keep it company-less.
             if (Convert.ToInt32(dtbl.Rows[0]["CompID"]) == 0)
@@ -766,26 +772,26 @@ namespace FentaNia.CymeTroSilverPro
 
         private void btnAddNew_MouseHover(object sender, EventArgs e)
         {
-            // A new ToolTip is created on every hover.
-            ToolTip toolTip = new ToolTip();
+            // One shared ToolTip serves every hover.
+            ToolTip toolTip = buttonToolTip;
             toolTip.SetToolTip(btnAddNew, "Add New(Alt+A)");
         }
 
         private void btnSave_MouseHover(object sender, EventArgs e)
         {
-            ToolTip toolTip = new ToolTip();
+            ToolTip toolTip = buttonToolTip;
             toolTip.SetToolTip(btnSave, "Save(Alt+S)");
         }
 
         private void btnExit_MouseHover(object sender, EventArgs e)
         {
-            ToolTip toolTip = new ToolTip();
+            ToolTip toolTip = buttonToolTip;
             toolTip.SetToolTip(btnExit, "Exit(Alt+E)");
         }
 
         private void btnCancel_MouseHover(object sender, EventArgs e)
         {
-            ToolTip toolTip = new ToolTip();
+            ToolTip toolTip = buttonToolTip;
             toolTip.SetToolTip(btnCancel, "Cancel(Alt+C)");
         }
 
@@ -815,7 +821,7 @@ namespace FentaNia.CymeTroSilverPro
 
         private void btnSearch_MouseHover(object sender, EventArgs e)
         {
-            ToolTip toolTip = new ToolTip();
+            ToolTip toolTip = buttonToolTip;
             toolTip.SetToolTip(btnSearch, "Search(Alt+F)");
         }
 
@@ -924,13 +930,13 @@ namespace FentaNia.CymeTroSilverPro
                         if (ImagePath.Trim().ToString().Substring(0, 4) == "http")
                         {
                             // The file name is taken from the end of the URL and deleted by FTP
-                            // with GV.FTPUN and GV.FTPPWD. The photo box is cleared before the
-                            // request is sent.
+                            // from the company folder with GV.CatalogFTPUN and GV.CatalogFTPPWD.
+                            // The photo box is cleared before the request is sent.
                             string fileName = System.IO.Path.GetFileName(ImagePath);
                             System.Net.FtpWebRequest request = (System.Net.FtpWebRequest)
-                          System.Net.WebRequest.Create("ftp://203.0.113.10/" + fileName);
+                          System.Net.WebRequest.Create(GV.CatalogFTPURL + "upload/image/category/" + GV.CompanyID + "/" + fileName);
                             request.Method = System.Net.WebRequestMethods.Ftp.DeleteFile;
-                            request.Credentials = new System.Net.NetworkCredential(GV.FTPUN, GV.FTPPWD);
+                            request.Credentials = new System.Net.NetworkCredential(GV.CatalogFTPUN, GV.CatalogFTPPWD);
                             txtCatagoryPhoto.Text = "";
                             // GetResponse sends the delete, and the success message appears only
                             // after the server answers.
