@@ -472,7 +472,8 @@ namespace FentaNia.LanvaRio
                     if (GV.CompanyID != -1)
                     {
                         Application.Exit();
-                        DialogResult result = new frmLogin { IsMain=true }.ShowDialog();                        
+                        DialogResult result;
+                        using (frmLogin frmLoginMain = new frmLogin { IsMain=true }) result = frmLoginMain.ShowDialog();
 
                         if (result.ToString().ToUpper() == "OK" && GV.IsResetPassword)
                         {
@@ -502,22 +503,22 @@ namespace FentaNia.LanvaRio
                             else if (GV.SubType == 3)
                             {
                                 this.Hide();
-                                new frmMainPro().ShowDialog();
+                                using (frmMainPro frmMain = new frmMainPro()) frmMain.ShowDialog();
                             }
                             else if (GV.SubType == 4)
                             {
                                 this.Hide();
-                                new frmMainPro().ShowDialog();
+                                using (frmMainPro frmMain = new frmMainPro()) frmMain.ShowDialog();
                             }
                             else if (GV.SubType == 5)
                             {
                                 this.Hide();
-                                new frmMainUltimate().ShowDialog();
+                                using (frmMainUltimate frmMain = new frmMainUltimate()) frmMain.ShowDialog();
                             }
                             else if (GV.SubType == 6)
                             {
                                 this.Hide();
-                                new frmMainUltimate().ShowDialog();
+                                using (frmMainUltimate frmMain = new frmMainUltimate()) frmMain.ShowDialog();
                             }
                         }
                     }
@@ -541,20 +542,22 @@ namespace FentaNia.LanvaRio
         #endregion AddNew, Save,Delete Update Events        
 
         #region MouseHover
+        private readonly ToolTip hoverToolTip = new ToolTip();
+
         private void btnAddNew_MouseHover(object sender, EventArgs e)
         {
-            ToolTip ToolTip1 = new ToolTip();
+            ToolTip ToolTip1 = hoverToolTip;
             ToolTip1.SetToolTip(this.btnAddNew, "Add New(Alt+A)");
         }
 
         private void btnSave_MouseHover(object sender, EventArgs e)
         {
-            ToolTip ToolTip1 = new ToolTip();
+            ToolTip ToolTip1 = hoverToolTip;
             ToolTip1.SetToolTip(this.btnSave, "Save(Alt+S)");
         }
         private void btnExit_MouseHover(object sender, EventArgs e)
         {
-            ToolTip ToolTip1 = new ToolTip();
+            ToolTip ToolTip1 = hoverToolTip;
             ToolTip1.SetToolTip(this.btnExit, "Exit(Alt+E)");
         }
         #endregion MouseHover
