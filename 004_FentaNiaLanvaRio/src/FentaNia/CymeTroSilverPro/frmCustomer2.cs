@@ -101,10 +101,14 @@ namespace FentaNia.LanvaRio
             // Moving off the search button sends focus straight back to the name search combo.
             cmbNameSearch.Focus();
         }
+        private ToolTip hoverToolTip;
         private void btnSearch_MouseHover(object sender, EventArgs e)
         {
-            ToolTip ToolTip1 = new ToolTip();
-            ToolTip1.SetToolTip(this.btnSearch, "Search(Alt+F)");
+            if (hoverToolTip == null)
+            {
+                hoverToolTip = new ToolTip();
+            }
+            hoverToolTip.SetToolTip(this.btnSearch, "Search(Alt+F)");
         }
         private void imgParcelCharge_Click_1(object sender, EventArgs e)
         {
@@ -180,11 +184,11 @@ namespace FentaNia.LanvaRio
         }
         private void txtEmail_Leave_1(object sender, EventArgs e)
         {
-            txtContactPerson.BackColor = Color.White;
+            txtEmail.BackColor = Color.White;
         }
         private void txtEmail_Enter_1(object sender, EventArgs e)
         {
-            txtContactPerson.BackColor = Color.FromArgb(255, 192, 192);
+            txtEmail.BackColor = Color.FromArgb(255, 192, 192);
         }
         private void btnPrint_Click(object sender, EventArgs e)
         {
@@ -376,7 +380,7 @@ namespace FentaNia.LanvaRio
         /// Removal depends on whether the account is saved. For a saved account (ID non-zero),
         /// double-clicking the Delete column deletes that mapping in the database at once and then
         /// reloads the panel through IsBranchMapping. For a new account nothing is stored yet, so
-        /// double-clicking any cell drops that row from dtMap only.
+        /// double-clicking any cell drops that row from the grid's table only.
         /// </summary>
         private void grdBranchMap_CellContentDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
@@ -416,10 +420,18 @@ namespace FentaNia.LanvaRio
             }
             else
             {
-                // AcceptChanges makes the removal final in dtMap, so the row is gone from the
-                // table rather than left marked as deleted.
-                dtMap.Rows.RemoveAt(e.RowIndex);
-                dtMap.AcceptChanges();
+                // AcceptChanges makes the removal final in the grid's table, so the row is gone
+                // from the table rather than left marked as deleted.
+                if (e.RowIndex >= 0)
+                {
+                    DataRowView drv = grdBranchMap.Rows[e.RowIndex].DataBoundItem as DataRowView;
+                    if (drv != null)
+                    {
+                        DataTable dtGrid = drv.Row.Table;
+                        dtGrid.Rows.Remove(drv.Row);
+                        dtGrid.AcceptChanges();
+                    }
+                }
             }
         }
 
@@ -809,6 +821,10 @@ namespace FentaNia.LanvaRio
             if (disposing && components != null)
             {
                 components.Dispose();
+            }
+            if (disposing && hoverToolTip != null)
+            {
+                hoverToolTip.Dispose();
             }
             base.Dispose(disposing);
         }
