@@ -77,16 +77,21 @@ namespace FentaNia.CymeTroSilverPro
                         crptDayBook oRpt = new crptDayBook();
                         
                         rptView.ToolPanelView = CrystalDecisions.Windows.Forms.ToolPanelViewType.None;
-                        oRpt.DataDefinition.FormulaFields["Title"].Text = "'" + Title + "'";
-                        oRpt.DataDefinition.FormulaFields["CompanyName"].Text = "'" + GV.CompanyName + "'";
-                        oRpt.DataDefinition.FormulaFields["Header"].Text = "'" + GV.HeaderText + "'";
-                        oRpt.DataDefinition.FormulaFields["Address"].Text = "'" + GV.CompanyAddress + "'";
+                        oRpt.DataDefinition.FormulaFields["Title"].Text = "'" + Title.Replace("'", "''") + "'";
+                        oRpt.DataDefinition.FormulaFields["CompanyName"].Text = "'" + GV.CompanyName.Replace("'", "''") + "'";
+                        oRpt.DataDefinition.FormulaFields["Header"].Text = "'" + GV.HeaderText.Replace("'", "''") + "'";
+                        oRpt.DataDefinition.FormulaFields["Address"].Text = "'" + GV.CompanyAddress.Replace("'", "''") + "'";
                         oRpt.DataDefinition.FormulaFields["GSTNo"].Text = "'" + GV.GSTIN + "'";
                         oRpt.DataDefinition.FormulaFields["GSTShowHide"].Text = "'" + GV.GST.ToString() + "'";
                         oRpt.DataDefinition.FormulaFields["PANNo"].Text = "'" + GV.PAN + "'";
                         oRpt.DataDefinition.FormulaFields["State"].Text = "' STATECODE:" + GV.StateCode + "-" + GV.StateName + "'";
                         oRpt.SetDataSource(DSValueReturn);
+                        IDisposable oldRpt = rptView.ReportSource as IDisposable;
                         rptView.ReportSource = oRpt;
+                        if (oldRpt != null && !ReferenceEquals(oldRpt, oRpt))
+                        {
+                            oldRpt.Dispose();
+                        }
                     }
                     
                 }
