@@ -225,8 +225,7 @@ namespace FentaNia.LanvaRio
 
             if (txtPassword.Text.Trim() == "")
             {
-                if(!txtUserName.Focus())
-                    MessageBox.Show("Please Enter Password", GV.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Stop);
+                MessageBox.Show("Please Enter Password", GV.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Stop);
                 txtPassword.Focus();
                 return false;
             }
