@@ -175,6 +175,7 @@ namespace FentaNia.LanvaRio
             // Integer arithmetic divides exactly: 2000 * 60 * 60 = 7,200,000, and 7,200,000 / 24 =
             // 300,000 ms.
             timer.Interval = 2000 * 60 * 60 /24;  // 2000 ms * 60 s * 60 min /24 = 5 minuts
+            timer.Tick -= new EventHandler(timer_Tick);
             timer.Tick += new EventHandler(timer_Tick);
             timer.Start();
             // Stays disabled until timer_Tick re-enables it, so a second manual refresh is refused
@@ -403,25 +404,38 @@ namespace FentaNia.LanvaRio
         {
             // 1000 * 60 = 60,000 ms, so the button stays locked for one minute.
             timer1.Interval = 1000 * 60;  // 1 second = 1000 (1 minute)
+            timer1.Tick -= new EventHandler(Timer1_Tick);
             timer1.Tick += new EventHandler(Timer1_Tick);
             // The timer starts before the fetch, so the lock period is counted from the click, not
             // from when the data arrives.
             timer1.Start();
-            this.Cursor = Cursors.WaitCursor;
-            DataTable dtOrder = new DataTable();
-            // The order search is called with 1, an empty string, GV.CompanyID and the current
-            // time. The returned table replaces the grid's DataSource outright.
-            dtOrder = new FentaNia.BLL.Order().GetOrderForSearch(1, "", GV.CompanyID, DateTime.Now);
-            grdCatalogReminder.DataSource = dtOrder;
-            this.Cursor = Cursors.Arrow;
-            // The button is disabled only after the grid has been rebound.
-            pbRefreshgrdCatalog.Enabled = false;
+            try
+            {
+                this.Cursor = Cursors.WaitCursor;
+                DataTable dtOrder = new DataTable();
+                // The order search is called with 1, an empty string, GV.CompanyID and the current
+                // time. The returned table replaces the grid's DataSource outright.
+                dtOrder = new FentaNia.BLL.Order().GetOrderForSearch(1, "", GV.CompanyID, DateTime.Now);
+                grdCatalogReminder.DataSource = dtOrder;
+                // The button is disabled only after the grid has been rebound.
+                pbRefreshgrdCatalog.Enabled = false;
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, GV.MsgTitle, MessageBoxButtons.OK);
+            }
+            finally
+            {
+                this.Cursor = Cursors.Arrow;
+            }
         }
 
         private void grdCatalogReminder_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
             // Opens the order behind the current grid row. OrderType 1 matches the first argument
             // passed to GetOrderForSearch when the grid is filled.
+            if (e.RowIndex < 0 || grdCatalogReminder.CurrentRow == null)
+                return;
             new frmOrder
             {
                 OnTheFlyFromReminderMainScreen = true,
