@@ -40,6 +40,10 @@ namespace FentaNia.LanvaRio
 
 
                     DtDetails.Rows.RemoveAt(e.RowIndex);
+                    if (IsEditDetails && GridDetailsIndex == e.RowIndex)
+                        IsEditDetails = false;
+                    else if (IsEditDetails && GridDetailsIndex > e.RowIndex)
+                        GridDetailsIndex--;
                     grdDetails.DataSource = DtDetails;
                     CalculateTotal();
                     if (grdDetails.Rows.Count == 0)
@@ -51,7 +55,7 @@ namespace FentaNia.LanvaRio
                 }
                 else if (grdDetails.Columns[e.ColumnIndex].Name == "gcIsPO")
                 {
-                    if (Convert.ToInt64(DtDetails.Rows[e.RowIndex]["DPack"]) > 0)
+                    if (Convert.ToInt64(DtDetails.Rows[e.RowIndex]["DPackP"]) > 0)
                     {
                         MessageBox.Show("You Can Not Changes PO, " + Convert.ToInt64(DtDetails.Rows[e.RowIndex]["DPackP"]).ToString() + " Pack Already Received.", GV.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
                         return;
@@ -402,7 +406,7 @@ namespace FentaNia.LanvaRio
         private void txtRate_Leave(object sender, EventArgs e)
         {
             ControlLeaveColor(sender, e);
-            ((TextBox)sender).Text = NumChecking.GetFormattedValue(((TextBox)sender).Text, 2);
+            ((TextBox)sender).Text = NumChecking.GetFormattedValue(((TextBox)sender).Text, GV.IsDisplayRateWithThreeDigit == true ? 3 : (GV.RateDigit == "0.000" ? 3 : (GV.RateDigit == "0.00" ? 2 : (GV.RateDigit == "0.0" ? 1 : (GV.RateDigit == "0.0000" ? 4 : 0)))));
             CalTotalQty();
             CalculateAmount();
         }
