@@ -12,6 +12,9 @@ namespace FentaNia.LanvaRio
 {
     public partial class frmProcessNew : Form
     {
+        // The return rows' share of ProcessCostAmount at their last count; the rest is the issue rows'.
+        decimal ReturnCostAmount = 0;
+
         private void CalculateTotalIssue()
         {
             try
@@ -29,6 +32,7 @@ namespace FentaNia.LanvaRio
                 decimal TotalBags = 0;
                 decimal TotalAmount = 0;
                 TotalIssueCost = 0;
+                ProcessCostAmount = ReturnCostAmount;
 
                 for (int i = 0; i <= grdIssue.Rows.Count - 1; i++)
                 {
