@@ -257,7 +257,7 @@ namespace FentaNia.BLL
             }
             catch (Exception ex)
             {
-                trans.Rollback();
+                if (trans != null) trans.Rollback();
                 throw ex;
             }
         }
@@ -282,7 +282,7 @@ namespace FentaNia.BLL
             }
             catch (Exception ex)
             {
-                trans.Rollback();
+                if (trans != null) trans.Rollback();
                 throw ex;
             }
         }
@@ -311,7 +311,7 @@ namespace FentaNia.BLL
             }
             catch (Exception ex)
             {
-                trans.Rollback();
+                if (trans != null) trans.Rollback();
                 throw ex;
             }
         }
@@ -334,7 +334,7 @@ namespace FentaNia.BLL
             }
             catch (Exception ex)
             {
-                trans.Rollback();
+                if (trans != null) trans.Rollback();
                 throw ex;
             }
         }
@@ -472,7 +472,7 @@ namespace FentaNia.BLL
             }
             catch (Exception ex)
             {
-                trans.Rollback();
+                if (trans != null) trans.Rollback();
                 throw ex;
             }
         }
