@@ -260,7 +260,8 @@ namespace FentaNia.BLL
 
             catch (Exception ecc)
             {
-                dbTrans.Rollback();
+                if (dbTrans != null)
+                    dbTrans.Rollback();
                 throw ecc;
             }
 
@@ -293,7 +294,8 @@ namespace FentaNia.BLL
 
             catch (Exception ecc)
             {
-                dbTrans.Rollback();
+                if (dbTrans != null)
+                    dbTrans.Rollback();
                 throw ecc;
             }
 
