@@ -119,6 +119,22 @@ namespace FentaNia.Tests
             Assert.Contains(new Casting().GetCastingForSearch("C1", 7, "", 1m, Day, Day, Comp, 1).Select(), r => Convert.ToInt64(r["CastID"]) == id);
         }
 
+        // A casting with a metal receipt line: saving posts no stock of the fine item, so deleting it posts none either.
+        [Fact]
+        public void CastingWithMetalReceiptDeletedLeavesTheFineStockAlone()
+        {
+            long k = NewKarigar(), item = NewItem(), fine = NewItem();
+            var c = new Casting { CastNo = "C2", CastType = 7, CastDt = Day, AccTypeID = 3, CustID = k, Remarks = "", IsActive = true, CompID = Comp,
+                UserFullName = "t", TotalNet = 9.5m, TotalAmount = 50m, LogNote = "", LotStatusID = 1, Qty = 4, OldCustomer = "" };
+            long id = c.SaveRecord(new List<CastingDetail> { new CastingDetail { SrNo = 1, ItemID = item, Gross = 10m, BagWt = 0.5m, Pairs = 4,
+                Rate = 12.5m, LaborPer = 2, Amount = 50m, Remarks = "" } }, new List<CastingBags>(),
+                new List<CastingMetRec> { new CastingMetRec { RecWt = 3m, Purity = 100m, Fine = 3m, FineItemID = fine, Narration = "", CompID = Comp } }, fine, 1m, 0);
+            new Casting().DeleteCasting(id, 7, fine, 1m, "C2", Day, "", "t", Comp, 9.5m, 50m, 4m);
+            Assert.Equal(0m, Sum("Net", "ItemStock", "ItemID", item));
+            Assert.Equal(0m, Sum("Net", "ItemStock", "ItemID", fine));
+            Assert.Equal(0L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM ItemStock WHERE ItemID = @p0", fine)));
+        }
+
         static long SaveVibrator(long karigar, params (int type, long item, decimal net, long qty)[] lines)
         {
             var v = new Vibrator { VibratoreNo = "V1", CustID = karigar, VibratoreDate = Day, FirstDate = Day, LastDate = Day, Amount = 25m,
