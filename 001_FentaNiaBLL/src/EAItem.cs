@@ -190,7 +190,8 @@ namespace FentaNia.BLL
             }
             catch (Exception e)
             {
-                dbTran.Rollback();
+                if (dbTran != null)
+                    dbTran.Rollback();
                 throw e;
             }
         }
