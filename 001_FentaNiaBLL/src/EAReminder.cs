@@ -72,7 +72,8 @@ namespace FentaNia.BLL
             }
             catch (Exception e)
             {
-                DbTrans.Rollback();
+                if (DbTrans != null)
+                    DbTrans.Rollback();
                 throw e;
             }
         }
