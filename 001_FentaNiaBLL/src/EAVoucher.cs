@@ -152,7 +152,8 @@ namespace FentaNia.BLL
             }
             catch (Exception)
             {
-                DbTrans.Rollback();
+                if (DbTrans != null)
+                    DbTrans.Rollback();
                 throw;
             }
         }
