@@ -130,7 +130,8 @@ namespace FentaNia.BLL.EasyAccount
             }
             catch (Exception e)
             {
-                DbTrans.Rollback();
+                if (DbTrans != null)
+                    DbTrans.Rollback();
                 throw e;
             }
         }
@@ -290,7 +291,8 @@ namespace FentaNia.BLL.EasyAccount
             }
             catch (Exception e)
             {
-                DbTrans.Rollback();
+                if (DbTrans != null)
+                    DbTrans.Rollback();
                 throw e;
             }
         }
