@@ -75,7 +75,8 @@ namespace FentaNia.BLL.EasyAccount
             }
             catch (Exception ex)
             {
-                dbTrans.Rollback();
+                if (dbTrans != null)
+                    dbTrans.Rollback();
                 throw ex;
             }
         }
@@ -223,7 +224,8 @@ namespace FentaNia.BLL.EasyAccount
             }
             catch (Exception ex)
             {
-                dbTrans.Rollback();
+                if (dbTrans != null)
+                    dbTrans.Rollback();
                 throw ex;
             }
         }
