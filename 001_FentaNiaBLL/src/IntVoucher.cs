@@ -36,7 +36,8 @@ namespace FentaNia.BLL
            }
            catch (Exception ex)
            {
-               dbTrans.Rollback();
+               if (dbTrans != null)
+                   dbTrans.Rollback();
                throw ex;
            }
        }
@@ -160,7 +161,8 @@ namespace FentaNia.BLL
            }
            catch (Exception)
            {
-               dbTrans.Rollback();
+               if (dbTrans != null)
+                   dbTrans.Rollback();
                throw;
            }
        }
