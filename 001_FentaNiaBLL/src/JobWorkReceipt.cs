@@ -146,7 +146,8 @@ namespace FentaNia.BLL
             }
             catch (Exception Ex)
             {
-                DbTrans.Rollback();
+                if (DbTrans != null)
+                    DbTrans.Rollback();
                 throw Ex;
             }
 
