@@ -168,7 +168,8 @@ namespace FentaNia.BLL
             }
             catch (Exception ex)
             {
-                objDbTrans.Rollback();
+                if (objDbTrans != null)
+                    objDbTrans.Rollback();
                 throw ex;
             }
 
