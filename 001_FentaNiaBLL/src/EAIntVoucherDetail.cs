@@ -41,7 +41,7 @@ namespace FentaNia.BLL
         public void DeleteVoucherTrans(long VouID, DbTransaction dbTrans)
         {
             System.Data.Common.DbParameter[] arrPara = new System.Data.Common.DbParameter[1];
-            arrPara[0] = GenericDAL.PrepareParameter("VoucherID", DbType.Int32, VouID);
+            arrPara[0] = GenericDAL.PrepareParameter("VoucherID", DbType.Int64, VouID);
             FentaNia.DAL.dsEAIntVoucherDetail ds = new FentaNia.DAL.dsEAIntVoucherDetail();
             ds.DeleteVoucherTrans(arrPara, dbTrans);
         }
