@@ -60,7 +60,7 @@ namespace FentaNia.BLL
         public void DeleteVoucherTrans(Int64 VouID, DbTransaction dbTrans)
         {
             System.Data.Common.DbParameter[] parameters = new DbParameter[1];
-            parameters[0] = GenericDAL.PrepareParameter("VoucherID", DbType.Int32, VouID);
+            parameters[0] = GenericDAL.PrepareParameter("VoucherID", DbType.Int64, VouID);
 
             dsEAVoucherTrans ds = new dsEAVoucherTrans();
             ds.DeleteVoucherTrans(parameters, dbTrans);
