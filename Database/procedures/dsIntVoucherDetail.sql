@@ -10,7 +10,7 @@ BEGIN
   VALUES (VoucherID, IFNULL(SrNo, 0), IFNULL(CrDbAmt, 0), FromDate, ToDate, IFNULL(Principal, 0), IFNULL(ROI, 0), IFNULL(Days, 0), IFNULL(IntAmt, 0));
 END //
 
-CREATE OR REPLACE PROCEDURE USP_DeleteIntVoucherDetails(IN VoucherID INT)
+CREATE OR REPLACE PROCEDURE USP_DeleteIntVoucherDetails(IN VoucherID BIGINT)
 BEGIN
   DELETE FROM tblIntVoucherDetail WHERE tblIntVoucherDetail.VoucherID = VoucherID;
 END //
