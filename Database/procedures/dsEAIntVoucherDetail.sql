@@ -9,7 +9,7 @@ BEGIN
   VALUES (VoucherID, IFNULL(SrNo, 0), IFNULL(CrDbAmt, 0), FromDate, ToDate, IFNULL(Principal, 0), IFNULL(ROI, 0), IFNULL(IntAmt, 0));
 END //
 
-CREATE OR REPLACE PROCEDURE USP_EADeleteIntVoucherDetails(IN VoucherID INT)
+CREATE OR REPLACE PROCEDURE USP_EADeleteIntVoucherDetails(IN VoucherID BIGINT)
 BEGIN
   DELETE FROM tblEAIntVoucherDetail WHERE tblEAIntVoucherDetail.IntVoucherID = VoucherID;
 END //
