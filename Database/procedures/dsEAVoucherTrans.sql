@@ -18,7 +18,7 @@ BEGIN
   END IF;
 END //
 
-CREATE OR REPLACE PROCEDURE USP_EADeleteVoucherTrans(IN VoucherID INT)
+CREATE OR REPLACE PROCEDURE USP_EADeleteVoucherTrans(IN VoucherID BIGINT)
 BEGIN
   DELETE FROM tblEAVoucherTrans WHERE tblEAVoucherTrans.VoucherID = VoucherID;
 END //
