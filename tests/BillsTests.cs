@@ -167,5 +167,24 @@ namespace FentaNia.Tests
             new EAInvoice().DeleteInvoiceByID(id, Year);
             Assert.Equal(100m, stock());
         }
+
+        // J18: a reverse-charge invoice posts each tax line and its reverse-charge line, which cancel, so its postings balance
+        // (50.85 + 2 x 9% is 60.00: no round off).
+        [Fact]
+        public void ReverseChargeGstInvoicePostingsBalance()
+        {
+            int comp = (int)NewRow("INSERT INTO Company (CompName, SubType, SubEndDate, WhatsAppFeaturesExpDate, EInvoiceFeaturesExpDate) " +
+                "VALUES (@p0, 3, '2020-01-01', '2020-01-01', '2020-01-01')", Name());
+            Func<int, long> acc = g => NewRow("INSERT INTO tblEAAccount (AccountName, GroupID, CompanyID) VALUES (@p0, @p1, @p2)", Name(), g, comp);
+            long party = acc(34), sales = acc(13), roundOff = acc(16);
+            long tax = NewRow("INSERT INTO tblEATax (TaxName, EffectiveTax, CompanyID) VALUES (@p0, 18, @p1)", Name(), comp);
+            for (int i = 0; i < 2; i++)
+                Scalar("INSERT INTO tblEATaxDetails (TaxID, AccountID, RCMAccountID, Amount) VALUES (@p0, @p1, @p2, 9)", tax, acc(14), acc(14));
+            long id = new EAInvoice { InvoiceType = 2, InvoiceNo = Name(), InvoiceDate = Day, RefDate = Day, FineDate = Day, AccID = party,
+                SPTypeID = 1, ReverseCharge = true, TaxID = (int)tax, TaxPerc = 18, VatAmount = 9.15m, Amt = 60, RecAmt = 50.85m,
+                SalesAcID = sales, CompanyID = comp, CompanyYearID = Year }.SaveRecord(new List<EAInvoiceDetails>(), new List<EAInvoiceDepositMap>(), "", "", "");
+            Assert.Equal(0m, Convert.ToDecimal(Scalar("SELECT SUM(Amount) FROM tblEAAccountTrans WHERE RefType = 8 AND RefID = @p0", id)));
+            Assert.Equal(0L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM tblEAAccountTrans WHERE AccID = @p0", roundOff)));
+        }
     }
 }

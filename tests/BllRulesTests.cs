@@ -43,6 +43,7 @@ namespace FentaNia.Tests
             CommonFunctions cf = new CommonFunctions();
             Assert.Equal("Rupees Twelve Lakh  Thirty Four Thousand  Five Hundred  Sixty Seven Only.", cf.Amt2Wrds(1234567m));
             Assert.Equal(" Five Hundred Rupees And  Five Paise Only.", cf.Amt2Wrds(500.05m));
+            Assert.Equal("Zero Rupees And  Seventy Five Paise Only.", new EACommonFunctions().Amt2Wrds(0.75m));
         }
 
         // Codes are numbered from the highest of their series through USP_GetMaxCode and USP_SelectMaxCode, and a
