@@ -438,7 +438,8 @@ namespace FentaNia.BLL
             }
             catch (Exception Ex)
             {
-                Trans.Rollback();
+                if (Trans != null)
+                    Trans.Rollback();
                 throw Ex;
             }
         }
@@ -471,7 +472,8 @@ namespace FentaNia.BLL
             }
             catch (Exception Ex)
             {
-                Trans.Rollback();
+                if (Trans != null)
+                    Trans.Rollback();
                 throw Ex;
             }
         }
@@ -494,7 +496,8 @@ namespace FentaNia.BLL
             }
             catch (Exception Ex)
             {
-                Trans.Rollback();
+                if (Trans != null)
+                    Trans.Rollback();
                 throw Ex;
             }
         }
