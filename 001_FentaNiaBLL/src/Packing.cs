@@ -409,7 +409,8 @@ public class Packing:BOProperties.Packing
             }
             catch (Exception ex)
             {
-                dbTrans.Rollback();
+                if (dbTrans != null)
+                    dbTrans.Rollback();
                 throw;
             }
         }
@@ -464,7 +465,8 @@ public class Packing:BOProperties.Packing
             }
             catch (Exception ex)
             {
-                dbTrans.Rollback();
+                if (dbTrans != null)
+                    dbTrans.Rollback();
                 throw;
             }
         }
@@ -588,7 +590,8 @@ public class Packing:BOProperties.Packing
             }
             catch (Exception ex)
             {
-                dbTrans.Rollback();
+                if (dbTrans != null)
+                    dbTrans.Rollback();
                 throw ex;
             }
         }
@@ -759,7 +762,8 @@ public class Packing:BOProperties.Packing
             }
             catch (Exception ex)
             {
-                dbTrans.Rollback();
+                if (dbTrans != null)
+                    dbTrans.Rollback();
                 throw ex;
             }
         }
@@ -781,7 +785,8 @@ public class Packing:BOProperties.Packing
             }
             catch (Exception ex)
             {
-                dbTrans.Rollback();
+                if (dbTrans != null)
+                    dbTrans.Rollback();
                 throw ex;
             }
         }
