@@ -482,7 +482,8 @@ namespace FentaNia.BLL
             }
             catch (Exception ex)
             {
-                DbTrans.Rollback();
+                if (DbTrans != null)
+                    DbTrans.Rollback();
                 throw ex;
             }
             finally
