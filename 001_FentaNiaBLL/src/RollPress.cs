@@ -176,7 +176,8 @@ namespace FentaNia.BLL
            }
            catch (Exception ex)
            {
-               DbTrans.Rollback();
+               if (DbTrans != null)
+                   DbTrans.Rollback();
                throw ex;
            }
 
