@@ -95,7 +95,8 @@ namespace FentaNia.BLL
                 }
                 catch (Exception ex)
                 {
-                    dbTrans.Rollback();
+                    if (dbTrans != null)
+                        dbTrans.Rollback();
                     throw ex;
                 }
             }
