@@ -165,7 +165,8 @@ namespace FentaNia.BLL
             }
             catch (Exception)
             {
-                dbTrans.Rollback();
+                if (dbTrans != null)
+                    dbTrans.Rollback();
                 throw;
             }
         }
