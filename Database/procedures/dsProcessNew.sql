@@ -214,7 +214,7 @@ END //
 -- frmProcessNew: stock that can be issued (0, as above) and the recipe of the item being made (LotItemID, 1): each ingredient
 -- with the pieces and weight used per the recipe's basis (UnitID) and its stock conversion.
 CREATE OR REPLACE PROCEDURE USP_GetItemStockListForProcessNEW(IN CompID INT, IN ISID BIGINT, IN ProcessTypeID INT, IN LotItemID BIGINT,
-  IN ItemID BIGINT, IN LotWeight BIGINT, IN LotQty BIGINT)
+  IN ItemID BIGINT, IN LotWeight DECIMAL(18,3), IN LotQty BIGINT)
 BEGIN
   SELECT i.ItemID AS ISID, i.ItemID, i.ItemName AS MetalFrom, i.ItemName, i.CatID, i.MUID AS CostUnitID, i.MUID AS StockUnitID,
     0 AS IssueTypeID, 'Stock' AS IssueTypeName, CAST(0 AS DECIMAL(18,3)) AS CPG, i.PurRate AS StockValue,
