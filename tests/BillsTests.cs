@@ -146,6 +146,30 @@ namespace FentaNia.Tests
             Assert.Equal(200m, Balance(party));
         }
 
+        // frmReceipt.SaveData on an edit: a transfer party added to a stored receipt gets its mirror payment with a number of its
+        // own, and a later edit keeps that number.
+        [Fact]
+        public void ReceiptEditKeepsTheMirrorsOwnNumber()
+        {
+            long party = NewParty(), other = NewParty(), rec = 0, mirror = 0;
+            string no = Name();
+            Func<long, long> save = transferTo =>
+            {
+                var r = new Receipt { RecID = rec, RecNo = no, RecDt = Day, CustID = party, PayRec = false, PRType = 6, RefType = 6,
+                    CompID = Comp, IsActive = true, TotalAmount = 100, HavaloCustID = transferTo, HavaloRecID = mirror };
+                var line = new ReceiptDetail { RecAmt = 100, PayMode = 0, TransDt = Day, CompID = Comp, CustID = party };
+                return r.SaveRecord(new List<ReceiptDetail> { line }, false, false, 0, "");
+            };
+            Func<string> mirrorNo = () => Convert.ToString(Scalar("SELECT RecNo FROM Receipt WHERE RecID = @p0", mirror));
+            rec = save(0);
+            save(other);
+            mirror = Convert.ToInt64(Scalar("SELECT HavaloRecID FROM Receipt WHERE RecID = @p0", rec));
+            string first = mirrorNo();
+            Assert.NotEqual(no, first);
+            save(other);
+            Assert.Equal(first, mirrorNo());
+        }
+
         // J18: a GST invoice of two lines is saved, found, takes the items out of metal stock, and deleting puts them back.
         [Fact]
         public void GstInvoiceOfTwoLinesIsSavedFoundAndMovesMetalStock()
