@@ -105,7 +105,8 @@ namespace FentaNia.BLL
                 dbTrans = GenericDAL.BeginDBTransaction();
                 dsPreCosting objds = new dsPreCosting();
 
-                PreCostID = objds.SavePreCostingWithDetails(dbParam, dbTrans);
+                objds.SavePreCostingWithDetails(dbParam, dbTrans);
+                PreCostID = Convert.ToInt64(GenericDAL.GetParameterValue(dbParam[i], "RetPreCostID"));
                 dbTrans.Commit();
 
                 return PreCostID;
