@@ -269,14 +269,17 @@ namespace FentaNia.Tests
                 rows.Rows.Add(wire, 2m, 10m, 1m, 22m);
                 rows.Rows.Add(stone, 1m, 5m, 0m, 5m);
                 ManufacturingJobTests.Field<Button>(f, "btnSave").PerformClick();
+                // Saved again on the open screen, the same costing takes the gross profit.
+                ManufacturingJobTests.Field<TextBox>(f, "txtGrossProfit").Text = "3";
+                ManufacturingJobTests.Field<Button>(f, "btnSave").PerformClick();
             });
-            Assert.Equal(new[] { "Pre costing saved.||" }, shown);
+            Assert.Equal(new[] { "Pre costing saved.||", "Pre costing saved.||" }, shown);
             List<long> loaded = null;
             FromMenu(main, "preCostingMasterToolStripMenuItem_Click", f =>
                 loaded = choose(f).Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => Convert.ToInt64(r.Cells["RowMaterial"].Value)).ToList());
             main.Close();
             Assert.Equal(new[] { wire, stone }, loaded);
-            Assert.Equal(27m, Sum("SELECT GrandTotal FROM PreCosting WHERE ItemID = @p0", item));
+            Assert.Equal(30m, Sum("SELECT SUM(GrandTotal) FROM PreCosting WHERE ItemID = @p0", item));
         }
 
         [Fact] // Utilities > Item Opening Balance: the item is chosen on frmItemOpeningBalance and its opening of 2 packs of 5 saved into
