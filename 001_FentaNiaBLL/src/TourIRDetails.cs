@@ -56,7 +56,6 @@ namespace FentaNia.BLL
         {
             try
             {
-                GenericDAL.BeginDBTransaction();
                 int ParIndex = 0;
                 DbParameter[] parms = new DbParameter[7];
                 parms[ParIndex++] = GenericDAL.PrepareParameter("TourID", DbType.Int64, TourID);
