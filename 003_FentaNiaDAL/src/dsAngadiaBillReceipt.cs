@@ -26,7 +26,7 @@ public class dsAngadiaBillReceipt
         }
         public long UpdateAngdiaReceivedStatus(DbTransaction DbTrans,DbParameter[] param)
         {
-            GenericDAL.ExecuteNonQuery("USP_IU_AngdiaStatus", true, param);
+            GenericDAL.ExecuteNonQuery("USP_IU_AngdiaStatus", true, param, DbTrans);
             return 1;
         }
 
