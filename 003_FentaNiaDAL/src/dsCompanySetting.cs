@@ -54,7 +54,7 @@ namespace FentaNia.DAL
         }
         public void UpdateDateFilterForSalesDetailsReport(DbParameter[] param, DbTransaction DbTrans)
         {
-            GenericDAL.ExecuteNonQuery("USP_IU_UpdateDateFilterForSalesDetailsReport", true, param);
+            GenericDAL.ExecuteNonQuery("USP_IU_UpdateDateFilterForSalesDetailsReport", true, param, DbTrans);
         }
     }
 }
