@@ -24,7 +24,7 @@ namespace FentaNia.LanvaRio.Account.Report
             if (RegisterType == 1)
             {
                 FormBgSettings.SetBg(this, "Sales Register", EAUserMgmt.GetUserRightsforPage(GV.UserRights, 88));
-                rptView.LocalReport.DisplayName = DateTime.Now.ToString("yyyyMMddhmmss") + " Sales Register";
+                rptView.LocalReport.DisplayName = DateTime.Now.ToString("yyyyMMddHHmmss") + " Sales Register";
                 pnlItem.Visible = false;
                 grdItemRegister.Visible = false;
                 pnlItemTotal.Visible = false;
@@ -32,7 +32,7 @@ namespace FentaNia.LanvaRio.Account.Report
             else if (RegisterType == 2)
             {
                 FormBgSettings.SetBg(this, "Purchase Register", EAUserMgmt.GetUserRightsforPage(GV.UserRights, 89));
-                rptView.LocalReport.DisplayName = DateTime.Now.ToString("yyyyMMddhmmss") + " Purchase Register";
+                rptView.LocalReport.DisplayName = DateTime.Now.ToString("yyyyMMddHHmmss") + " Purchase Register";
                 pnlItem.Visible = false;
                 grdItemRegister.Visible = false;
                 pnlItemTotal.Visible = false;
@@ -40,7 +40,7 @@ namespace FentaNia.LanvaRio.Account.Report
             else if (RegisterType == 3)
             {
                 FormBgSettings.SetBg(this, "Item Register", EAUserMgmt.GetUserRightsforPage(GV.UserRights, 90));
-                rptView.LocalReport.DisplayName = DateTime.Now.ToString("yyyyMMddhmmss") + " Item Register";
+                rptView.LocalReport.DisplayName = DateTime.Now.ToString("yyyyMMddHHmmss") + " Item Register";
                 pnlInvoceType.Visible = false;
                 grdRegister.Visible = false;
                 pnlRegisterTotal.Visible = false;
