@@ -37,21 +37,21 @@ namespace FentaNia.LanvaRio.Account.Report
             {
                 FormBgSettings.SetBg(this, "Sales Register", 
                     EAUserMgmt.GetUserRightsforPage(GV.UserRights, 83));
-                this.rptView.LocalReport.DisplayName = DateTime.Now.ToString("yyyyMMddhmmss") + " Sales Register";
+                this.rptView.LocalReport.DisplayName = DateTime.Now.ToString("yyyyMMddHHmmss") + " Sales Register";
                 this.pnlItem.Visible = false;
             }
             else if (RegisterType == 2)
             {
                 FormBgSettings.SetBg(this, "Purchase Register",
                     EAUserMgmt.GetUserRightsforPage(GV.UserRights, 83));
-                this.rptView.LocalReport.DisplayName = DateTime.Now.ToString("yyyyMMddhmmss") + " Purchase Register";
+                this.rptView.LocalReport.DisplayName = DateTime.Now.ToString("yyyyMMddHHmmss") + " Purchase Register";
                 this.pnlItem.Visible = false;
             }
             else if (RegisterType == 3)
             {
                 FormBgSettings.SetBg(this, "Item Register",
                     EAUserMgmt.GetUserRightsforPage(GV.UserRights, 83));
-                this.rptView.LocalReport.DisplayName = DateTime.Now.ToString("yyyyMMddhmmss") + " Item Register";
+                this.rptView.LocalReport.DisplayName = DateTime.Now.ToString("yyyyMMddHHmmss") + " Item Register";
                 this.pnlInvoceType.Visible = false;
             }
 
