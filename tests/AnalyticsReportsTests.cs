@@ -240,6 +240,30 @@ namespace FentaNia.Tests
                 Sum(bs, "SumOfAmt", "GrpName = 'Net Profit'") - Sum(bs, "SumOfAmt", "GrpName = 'Net Loss'"));
         }
 
+        // J42: Account > Profit Loss (frmProfitLoss, as frmMainPro's menu opens it) over a day whose interest expense makes a loss: the Net
+        // Loss row balances the income side, whose rows add up to the total shown, the expense total.
+        [Fact]
+        public void ProfitAndLossScreenShowsTheNetLossThatBalancesTheIncomeSide()
+        {
+            var day = new DateTime(2024, 8, 23);
+            StartUiTests.LogIn();
+            Func<int, long> account = group => NewRow("INSERT INTO Customer (CustName, CustType, CompID) VALUES (@p0, @p1, @p2)", Name(), group, Comp);
+            var v = new IntVoucher { IntVoucherNo = Name(), VoucherType = 9, VoucherDate = day, FromDate = day.AddMonths(-1), ToDate = day, Principal = 1000000,
+                ROI = 12, OnAccountID = account(16), AccountID = account(7), TotIntAmt = 100000m, Narration = "", CompanyID = Comp, CompanyYearID = Year };
+            v.SaveRecord(v, new List<IntVoucherDetail>(), true);
+            Assert.Empty(Ui.Opened(() => Ui.Call(new FentaNia.LanvaRio.frmMainPro(), "mnuProfitLoss_Click", null, EventArgs.Empty), f =>
+            {
+                Ui.Find<System.Windows.Forms.DateTimePicker>(f, "dtpFromDate").Value = day;
+                Ui.Find<System.Windows.Forms.DateTimePicker>(f, "dtpToDate").Value = day;
+                ((FentaNia.AlveVoPro.frmProfitLoss)f).DisplayData();
+                var income = (DataTable)Ui.Find<System.Windows.Forms.DataGridView>(f, "grdLeft").DataSource;
+                decimal total = Convert.ToDecimal(Ui.Find<System.Windows.Forms.TextBox>(f, "txtLeftTotal").Text);
+                Assert.Equal(Convert.ToDecimal(Ui.Find<System.Windows.Forms.TextBox>(f, "txtRightTotal").Text), total);
+                Assert.True(Sum(income, "SumOfAmt", "GrpName = 'Net Loss'") >= 100000m);
+                Assert.Equal(total, Sum(income, "SumOfAmt", "Type = 0"));
+            }));
+        }
+
         // J42: trading's gross profit is sales + closing stock - opening stock - purchases, and profit and loss carries it.
         [Fact]
         public void ProfitAndLossAgreesWithTrading()

@@ -396,6 +396,32 @@ namespace FentaNia.Tests
             }
         }
 
+        // The Sales Register opens in the login's Gujarati (0) and Hindi (2) too: its headers in that language, the sale listed.
+        [Theory]
+        [InlineData(0)]
+        [InlineData(2)]
+        public void SalesRegisterOpensInGujaratiAndHindi(int language)
+        {
+            StartUiTests.LogIn();
+            long party = NewRow("INSERT INTO Customer (CustName, CustType, CompID) VALUES (@p0, 34, @p1)", Name(), Comp);
+            long item = NewRow("INSERT INTO ItemMaster (ItemName, CompID, SaleRate) VALUES (@p0, @p1, 10)", Name(), Comp);
+            string no = SaveBill(party, item, 25, 345m);
+            GV.LanguageID = (byte)language;
+            try
+            {
+                var form = new frmRegister { BillType = (int)GV.BillType.Sale, Summory = true };
+                Assert.Empty(StartUiTests.AnswerMessages(() => form.Show()));
+                DataGridView grid = Find<DataGridView>(form, "grdSummary");
+                Assert.Equal(language == 0 ? GujaratiLabel._57 : HindiLabel._57, grid.Columns["gcTotalAmount"].HeaderText);
+                Find<DateTimePicker>(form, "dtpFromDate").Value = Day;
+                Find<DateTimePicker>(form, "dtpToDate").Value = Day;
+                Call(form, "btnSearch_Click", null, EventArgs.Empty);
+                Assert.Equal(345m, Convert.ToDecimal(grid.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells["Column1"].Value) == no).Cells["gcTotal"].Value));
+                form.Close();
+            }
+            finally { GV.LanguageID = 1; }
+        }
+
         [Fact]
         public void PurchaseRegisterOnBothListsAPartysPurchasesAndReturnsAndTheSelectorNarrowsThem()
         {
