@@ -357,14 +357,14 @@ namespace FentaNia.CymeTro.Reports
                             // Each formula field gets a quoted string literal, so every value,
                             // numbers and dates included, reaches the report as text.
                             report.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text + "'";
-                            report.DataDefinition.FormulaFields["Header"].Text = "'" + GV.BillTitle + "'";
+                            report.DataDefinition.FormulaFields["Header"].Text = "'" + ("" + GV.BillTitle).Replace("'", "''") + "'";
                             report.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
                             report.DataDefinition.FormulaFields["ToDate"].Text = "'" + ToDate.ToString("dd/MM/yyyy") + "'";
                             report.DataDefinition.FormulaFields["FromDate"].Text = "'" + FromDate + "'";
                             report.DataDefinition.FormulaFields["ReportDate"].Text = "'" + ReportDate.ToString("dd/MM/yyyy") + "'";
                             report.DataDefinition.FormulaFields["CreditDays"].Text = "'" + CreditDays + "'";
-                            report.DataDefinition.FormulaFields["Name"].Text = "'" + Name + "'";
-                            report.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2 + "'";
+                            report.DataDefinition.FormulaFields["Name"].Text = "'" + ("" + Name).Replace("'", "''") + "'";
+                            report.DataDefinition.FormulaFields["Header2"].Text = "'" + ("" + GV.BillTitle2).Replace("'", "''") + "'";
                             report.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl + "'";
                             report.DataDefinition.FormulaFields["FineRate"].Text = "'" + FineRate + "'";
                             report.DataDefinition.FormulaFields["Receiptlbl"].Text = "'" + Receiptlbl + "'";
@@ -398,14 +398,14 @@ namespace FentaNia.CymeTro.Reports
 
                             rptView.ToolPanelView = CrystalDecisions.Windows.Forms.ToolPanelViewType.None;
                             rpt.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text + "'";
-                            rpt.DataDefinition.FormulaFields["Header"].Text = "'" + GV.BillTitle + "'";
+                            rpt.DataDefinition.FormulaFields["Header"].Text = "'" + ("" + GV.BillTitle).Replace("'", "''") + "'";
                             rpt.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
                             rpt.DataDefinition.FormulaFields["ToDate"].Text = "'" + ToDate.ToString("dd/MM/yyyy") + "'";
                             rpt.DataDefinition.FormulaFields["FromDate"].Text = "'" + FromDate + "'";
                             rpt.DataDefinition.FormulaFields["ReportDate"].Text = "'" + ReportDate.ToString("dd/MM/yyyy") + "'";
                             rpt.DataDefinition.FormulaFields["CreditDays"].Text = "'" + CreditDays + "'";
-                            rpt.DataDefinition.FormulaFields["Name"].Text = "'" + Name + "'";
-                            rpt.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2 + "'";
+                            rpt.DataDefinition.FormulaFields["Name"].Text = "'" + ("" + Name).Replace("'", "''") + "'";
+                            rpt.DataDefinition.FormulaFields["Header2"].Text = "'" + ("" + GV.BillTitle2).Replace("'", "''") + "'";
                             rpt.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl + "'";
                             rpt.DataDefinition.FormulaFields["FineRate"].Text = "'" + FineRate + "'";
                             rpt.DataDefinition.FormulaFields["Receiptlbl"].Text = "'" + Receiptlbl + "'";
@@ -444,14 +444,14 @@ namespace FentaNia.CymeTro.Reports
 
                             rptView.ToolPanelView = CrystalDecisions.Windows.Forms.ToolPanelViewType.None;
                             report.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text + "'";
-                            report.DataDefinition.FormulaFields["Header"].Text = "'" + GV.BillTitle + "'";
+                            report.DataDefinition.FormulaFields["Header"].Text = "'" + ("" + GV.BillTitle).Replace("'", "''") + "'";
                             report.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
                             report.DataDefinition.FormulaFields["ToDate"].Text = "'" + ToDate.ToString("dd/MM/yyyy") + "'";
                             report.DataDefinition.FormulaFields["FromDate"].Text = "'" + FromDate + "'";
                             report.DataDefinition.FormulaFields["ReportDate"].Text = "'" + ReportDate.ToString("dd/MM/yyyy") + "'";
                             report.DataDefinition.FormulaFields["CreditDays"].Text = "'" + CreditDays + "'";
-                            report.DataDefinition.FormulaFields["Name"].Text = "'" + Name + "'";
-                            report.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2 + "'";
+                            report.DataDefinition.FormulaFields["Name"].Text = "'" + ("" + Name).Replace("'", "''") + "'";
+                            report.DataDefinition.FormulaFields["Header2"].Text = "'" + ("" + GV.BillTitle2).Replace("'", "''") + "'";
                             report.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl + "'";
                             report.DataDefinition.FormulaFields["FineRate"].Text = "'" + FineRate + "'";
                             report.DataDefinition.FormulaFields["Receiptlbl"].Text = "'" + Receiptlbl + "'";
@@ -479,14 +479,14 @@ namespace FentaNia.CymeTro.Reports
 
                             rptView.ToolPanelView = CrystalDecisions.Windows.Forms.ToolPanelViewType.None;
                             rpt.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text + "'";
-                            rpt.DataDefinition.FormulaFields["Header"].Text = "'" + GV.BillTitle + "'";
+                            rpt.DataDefinition.FormulaFields["Header"].Text = "'" + ("" + GV.BillTitle).Replace("'", "''") + "'";
                             rpt.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
                             rpt.DataDefinition.FormulaFields["ToDate"].Text = "'" + ToDate.ToString("dd/MM/yyyy") + "'";
                             rpt.DataDefinition.FormulaFields["FromDate"].Text = "'" + FromDate + "'";
                             rpt.DataDefinition.FormulaFields["ReportDate"].Text = "'" + ReportDate.ToString("dd/MM/yyyy") + "'";
                             rpt.DataDefinition.FormulaFields["CreditDays"].Text = "'" + CreditDays + "'";
-                            rpt.DataDefinition.FormulaFields["Name"].Text = "'" + Name + "'";
-                            rpt.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2 + "'";
+                            rpt.DataDefinition.FormulaFields["Name"].Text = "'" + ("" + Name).Replace("'", "''") + "'";
+                            rpt.DataDefinition.FormulaFields["Header2"].Text = "'" + ("" + GV.BillTitle2).Replace("'", "''") + "'";
                             rpt.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl + "'";
                             rpt.DataDefinition.FormulaFields["FineRate"].Text = "'" + FineRate + "'";
                             rpt.DataDefinition.FormulaFields["Receiptlbl"].Text = "'" + Receiptlbl + "'";
