@@ -6,6 +6,9 @@ CREATE OR REPLACE PROCEDURE USP_savecontact(IN ContactID BIGINT, IN CustID BIGIN
   IN AssignProduct TEXT, IN AssignCategories TEXT, IN ShowNewArrivalProduct BOOLEAN, IN Status BOOLEAN, IN CompID INT, IN Field3 VARCHAR(200),
   IN Field4 VARCHAR(200), IN ShowOnlyInstock VARCHAR(10), OUT RetContactID BIGINT)
 BEGIN
+  -- The in-stock flag, a bool the screen sends as a string, is kept as 'True' or 'False', which frm_CatalogContact reads back with
+  -- Convert.ToBoolean (MariaDB passes the bool as 1 or 0).
+  SET ShowOnlyInstock = IF(ShowOnlyInstock IN ('1', 'True'), 'True', 'False');
   -- A contact saved without its ContactID (frmOTPApproved's update) is the company's contact of that number, if there is one.
   IF IFNULL(ContactID, 0) = 0 THEN
     SELECT k.ContactID INTO ContactID FROM CatalogContact k WHERE k.CompID = CompID AND k.ContactNo = ContactNo ORDER BY k.ContactID LIMIT 1;
