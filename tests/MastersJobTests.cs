@@ -387,6 +387,31 @@ namespace FentaNia.Tests
             report.Close();
         }
 
+        // J15: a catalogue contact opened from the contact screen's list and saved again keeps its ticked category, and gets no
+        // second OTP request.
+        [Fact]
+        public void CatalogueContactEditedFromTheListKeepsItsCategory()
+        {
+            long cust = Db.NewRow("INSERT INTO Customer (CustName, CustType, CompID, IsActive) VALUES (@p0, 34, 1, 1)", "Catalogue C " + Tag);
+            long cat = Db.NewRow("INSERT INTO Category (CatName, CatType, CompID, IsActive) VALUES (@p0, 0, 1, 1)", "Showcase " + Tag); // after Ornament in the category lists, which other tests pick from by position
+            string mobile = "96" + Tag.PadLeft(8, '0');
+            StartUiTests.LogIn();
+            var f = new FentaNia.CymeTro.frm_CatalogContact { OnTheFlyAdd = true, CustName = "Catalogue C " + Tag, CustID = cust }; // as frmCustomer2's Contact button
+            Assert.Empty(StartUiTests.AnswerMessages(() => f.Show()));
+            Get<TextBox>(f, "txtContactNo").Text = mobile;
+            Get<CheckBox>(f, "rbtnApproved").Checked = true;
+            CheckedListBox categories = Get<CheckedListBox>(f, "clbAssignCategory");
+            categories.SetItemChecked(categories.Items.Cast<DataRowView>().ToList().FindIndex(v => Convert.ToInt64(v["CatID"]) == cat), true);
+            Assert.Equal(new[] { "Record Saved Successfully" }, StartUiTests.AnswerMessages(() => Press(Get<Button>(f, "btnSave"))).Select(t => t.Split('|')[0]));
+            var g = new FentaNia.CymeTro.frm_CatalogContact { OnTheFlyAdd = true, CustName = "Catalogue C " + Tag, CustID = cust };
+            Assert.Empty(StartUiTests.AnswerMessages(() => g.Show()));
+            StartUiTests.AnswerMessages(() => Press(Get<Button>(g, "btnSearch")));
+            Assert.Empty(DoubleClick(g, Row(g, "ContactNo", mobile), "gcContactNo", DialogResult.No));
+            Assert.Equal(new[] { "Record Saved Successfully" }, StartUiTests.AnswerMessages(() => Press(Get<Button>(g, "btnSave"))).Select(t => t.Split('|')[0]));
+            Assert.Equal(cat.ToString(), Convert.ToString(Db.Scalar("SELECT AssignCategories FROM CatalogContact WHERE ContactNo = @p0", mobile)).Trim(','));
+            Assert.Equal(1L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM CatalogOTPRequest WHERE MobileNumber = @p0", mobile)));
+        }
+
         [Fact] // J12: a double-entry hint text is saved, searched and listed for the voucher screens.
         public void DoubleEntryHintTexts()
         {
