@@ -986,26 +986,26 @@ namespace FentaNia.LanvaRio
         /// </summary>
         private void btnAddNew_MouseHover(object sender, EventArgs e)
         {
-            ToolTip tooltip = new ToolTip();
+            ToolTip tooltip = hoverToolTip ?? (hoverToolTip = new ToolTip());
             tooltip.SetToolTip(btnAddNew, "Add New(Alt+A)");
         }
 
         private void btnSave_MouseHover(object sender, EventArgs e)
         {
 
-            ToolTip tooltip = new ToolTip();
+            ToolTip tooltip = hoverToolTip ?? (hoverToolTip = new ToolTip());
             tooltip.SetToolTip(btnSave, "Save(Alt+S)");
         }
 
         private void btnExit_MouseHover(object sender, EventArgs e)
         {
-            ToolTip tooltip = new ToolTip();
+            ToolTip tooltip = hoverToolTip ?? (hoverToolTip = new ToolTip());
             tooltip.SetToolTip(btnExit, "Exit(Alt+E)");
         }
 
         private void btnCancel_MouseHover(object sender, EventArgs e)
         {
-            ToolTip tooltip = new ToolTip();
+            ToolTip tooltip = hoverToolTip ?? (hoverToolTip = new ToolTip());
             tooltip.SetToolTip(btnCancel, "Cancel(Alt+C)");
         }
 
