@@ -15,7 +15,7 @@ namespace FentaNia.LanvaRio
 
         private void btnCancel_MouseHover(object sender, EventArgs e)
         {
-            ToolTip toolTip = new ToolTip();
+            ToolTip toolTip = hoverToolTip;
             toolTip.SetToolTip(this.btnCancel, "Cancel(Alt+C)");
 
         }
