@@ -454,6 +454,8 @@ namespace FentaNia.LanvaRio
         // as frmMainLiteV
         private void grdAccountSearch_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex < 0 || grdAccountSearch.CurrentRow == null)
+                return;
             this.cmbAccountName.SelectedValue = Convert.ToInt64(grdAccountSearch.CurrentRow.Cells["gcAccountID"].Value.ToString());
             this.cmbAccountName.Focus();
             pnlSearchAccount.Visible = false;
