@@ -346,6 +346,9 @@ namespace FentaNia.LanvaRio
                 aTotalADScrap = 0;
                 TotalReturnCost = 0;
                 TotalExRetCost = 0;
+                // The return rows are counted afresh on the issue rows' cost.
+                ProcessCostAmount -= ReturnCostAmount;
+                decimal IssueCostAmount = ProcessCostAmount;
 
                 for (int i = 0; i <= grdReturn.Rows.Count - 1; i++)
                 {
@@ -428,6 +431,7 @@ namespace FentaNia.LanvaRio
                         SrNoBarcode = Convert.ToInt32(grdReturn.Rows[i].Cells["gcSrNoBarcode"].Value);
                     }
                 }
+                ReturnCostAmount = ProcessCostAmount - IssueCostAmount;
 
                 SrNoBarcode = SrNoBarcode + 1;
 
@@ -1586,6 +1590,7 @@ namespace FentaNia.LanvaRio
                 }
 
                 ID = 0;
+                ProcessCostAmount = ReturnCostAmount = 0;
 
 
                 chkReturn.Checked = false;
@@ -2459,6 +2464,10 @@ namespace FentaNia.LanvaRio
                     if (grdMulLabour.Columns[e.ColumnIndex].Name == "gcDeleteMulLabour")
                     {
                         dtMulLabour.Rows.RemoveAt(e.RowIndex);
+                        if (IsEditDetailsMulLabour && MulLabourIndex == e.RowIndex)
+                            IsEditDetailsMulLabour = false;
+                        else if (IsEditDetailsMulLabour && MulLabourIndex > e.RowIndex)
+                            MulLabourIndex--;
                         grdMulLabour.DataSource = dtMulLabour;
                         CalMLTotalLabour();
                         MakeMulLabourTableToString();
@@ -2500,9 +2509,13 @@ namespace FentaNia.LanvaRio
                     if (grdOrder.Columns[e.ColumnIndex].Name == "gcDeleteO")
                     {
                         // This removes by the grid's row index, so it relies on grdOrder rows
-                        // staying in the same order as dtOrder rows. Edit mode is cancelled only
-                        // when the table becomes empty.
+                        // staying in the same order as dtOrder rows. Deleting the row in edit
+                        // cancels edit mode, and deleting an earlier row moves the edit index up.
                         dtOrder.Rows.RemoveAt(e.RowIndex);
+                        if (IsEditOrder && GridOrderIndex == e.RowIndex)
+                            IsEditOrder = false;
+                        else if (IsEditOrder && GridOrderIndex > e.RowIndex)
+                            GridOrderIndex--;
                         grdOrder.DataSource = dtOrder;
                         if (dtOrder.Rows.Count == 0)
                         {
@@ -2594,6 +2607,10 @@ namespace FentaNia.LanvaRio
                     if (grdReturnLess.Columns[e.ColumnIndex].Name == "gcDeleteReturnLess")
                     {
                         dtReturnLess.Rows.RemoveAt(e.RowIndex);
+                        if (IsEditDetailsReturnLess && GridReturnLessIndex == e.RowIndex)
+                            IsEditDetailsReturnLess = false;
+                        else if (IsEditDetailsReturnLess && GridReturnLessIndex > e.RowIndex)
+                            GridReturnLessIndex--;
                         grdReturnLess.DataSource = dtReturnLess;
                         MakeReturnLessTableToString();
                         if (dtReturnLess.Rows.Count == 0)
@@ -2677,6 +2694,10 @@ namespace FentaNia.LanvaRio
                         if (MessageBox.Show("Are You Sure, You Want To Delete " + grdReturn.CurrentRow.Cells["gcItemNameR"].Value.ToString() + " ?", GV.MsgTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes)
                         {
                             dtReturn.Rows.RemoveAt(e.RowIndex);
+                            if (IsEditReturn && GridReturnIndex == e.RowIndex)
+                                IsEditReturn = false;
+                            else if (IsEditReturn && GridReturnIndex > e.RowIndex)
+                                GridReturnIndex--;
                             grdReturn.DataSource = dtReturn;
 
                             CalculateTotalReturn();
@@ -3979,6 +4000,10 @@ namespace FentaNia.LanvaRio
                         // After a delete the string and txtBagWtI are rebuilt straight away, so
                         // the saved deduction total follows the grid without pressing Save.
                         dtIssueLess.Rows.RemoveAt(e.RowIndex);
+                        if (IsEditDetailsIssueLess && GridIssueLessIndex == e.RowIndex)
+                            IsEditDetailsIssueLess = false;
+                        else if (IsEditDetailsIssueLess && GridIssueLessIndex > e.RowIndex)
+                            GridIssueLessIndex--;
                         grdIssueLess.DataSource = dtIssueLess;
                         MakeIssueLessTableToString();
                         // When the last row is deleted, edit mode is cleared so that a stale
