@@ -120,6 +120,10 @@ namespace FentaNia.LanvaRio
                         if (MessageBox.Show("Are You Sure, You Want To Delete " + grdIssue.CurrentRow.Cells["gcItemNameI"].Value.ToString() + " ?", GV.MsgTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes)
                         {
                             dtIssue.Rows.RemoveAt(e.RowIndex);
+                            if (IsEditIssue && GridIssueIndex == e.RowIndex)
+                                IsEditIssue = false;
+                            else if (IsEditIssue && GridIssueIndex > e.RowIndex)
+                                GridIssueIndex--;
                             grdIssue.DataSource = dtIssue;
                             CalculateTotalIssue();
                             if (dtIssue.Rows.Count == 0)
