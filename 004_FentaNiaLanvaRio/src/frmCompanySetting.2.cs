@@ -534,6 +534,10 @@ namespace FentaNia.LanvaRio
                 if (grdPaidFeatures.Columns[e.ColumnIndex].Name == gcPFDelete.Name)
                 {
                     dtPF.Rows.RemoveAt(e.RowIndex);
+                    if (IsEditPF && GridPFIndex == e.RowIndex)
+                        IsEditPF = false;
+                    else if (IsEditPF && GridPFIndex > e.RowIndex)
+                        GridPFIndex--;
                     grdPaidFeatures.DataSource = dtPF;
                     if (dtPF.Rows.Count == 0)
                     {
