@@ -81,8 +81,8 @@ namespace FentaNia.Tests
             }));
         }
 
-        // A returned finished item (type 6, Item(F): the ornament category) in pieces.
-        static void Return(Form f, long item, string gross, string pcs)
+        // A returned finished item (type 6, Item(F): the ornament category) in pieces, with a fixed labour when given.
+        static void Return(Form f, long item, string gross, string pcs, string labour = null)
         {
             Assert.Empty(StartUiTests.AnswerMessages(() =>
             {
@@ -91,6 +91,7 @@ namespace FentaNia.Tests
                 Find<ComboBox>(f, "cmbUnitR").SelectedValue = 2;
                 Find<TextBox>(f, "txtGrossR").Text = gross;
                 Find<TextBox>(f, "txtPcR").Text = pcs;
+                if (labour != null) { Find<TextBox>(f, "txtLaborR").Text = labour; Find<ComboBox>(f, "cmbLaborPerR").SelectedIndex = 2; }
                 Find<Button>(f, "btnAddReturn").PerformClick();
             }));
         }
@@ -199,6 +200,34 @@ namespace FentaNia.Tests
             again.Close();
             Assert.Equal(4, slip["ProcessNewDetail"].Rows.Count);
             Assert.Equal(0m, Convert.ToDecimal(slip["PreBal"].Rows.Cast<DataRow>().Single()["Gross"])); // nothing before this entry
+        }
+
+        [Fact] // J25: the process cost saved with a Packing entry counts each row once, however often the totals are counted
+        // again: 3 and 2 pieces issued at a purchase rate of 2, and two returns of 10 fixed labour, make 30.
+        public void PackingProcessCostCountsEachRowOnce()
+        {
+            StartUiTests.LogIn("ultiowner");
+            int comp = GV.CompanyID;
+            long k = NewRow("INSERT INTO Customer (CustName, CustType, CompID) VALUES (@p0, 3, @p1)", Name(), comp);
+            Scalar("INSERT INTO ProcessCustMap (CustID, ProcessID) VALUES (@p0, 16)", k);
+            long ring = NewRow("INSERT INTO ItemMaster (ItemName, CatID, CompID, PurRate) VALUES (@p0, 1, @p1, 2)", Name(), comp);
+            long chain = NewRow("INSERT INTO ItemMaster (ItemName, CatID, CompID, PurRate) VALUES (@p0, 1, @p1, 2)", Name(), comp);
+            foreach (long item in new[] { ring, chain })
+                Scalar("INSERT INTO ItemStock (ItemID, Date, RefType, Net, Gross, Qty, CompID) VALUES (@p0, @p1, 21, 50, 50, 10, @p2)", item, DateTime.Today, comp);
+            GM.RefreshInitialTable(true, true, true, true, true, false);
+
+            frmProcessNew f = new frmProcessNew { ProcessTypeID = (int)FentaNia.BLL.Enumerations.ProcessType.Packing };
+            Assert.Empty(StartUiTests.AnswerMessages(() => f.Show()));
+            Find<Button>(f, "btnAddNew").PerformClick();
+            Find<ComboBox>(f, "cmbKarigar").SelectedValue = k;
+            Issue(f, ring, "12.000", "3");
+            Issue(f, chain, "8.000", "2");
+            Find<CheckBox>(f, "chkReturn").Checked = true;
+            Return(f, ring, "12.000", "3", "10");
+            Return(f, chain, "8.000", "2", "10");
+            Assert.Contains(StartUiTests.AnswerMessages(() => Find<Button>(f, "btnSave").PerformClick()), m => m.Contains("Save Record Successfully"));
+            f.Close();
+            Assert.Equal(30m, Convert.ToDecimal(Scalar("SELECT ProcessCostAmount FROM ProcessNew WHERE ProcessID = @p0", f.ID)));
         }
 
         [Fact] // J25: Alt+W in the pieces box of frmProcessNew's item panel opens frmRecipeCalC with the item's stock conversion

@@ -119,6 +119,29 @@ namespace FentaNia.Tests
             f.Close();
         }
 
+        [Fact] // J09: after a category with an uploaded photo is taken up for editing, Add New saves a new category without that photo.
+        public void CategoryAddedAfterEditingOneWithAPhotoHasNoPhoto()
+        {
+            StartUiTests.LogIn();
+            var f = new FentaNia.CymeTroSilverPro.frmCategory();
+            StartUiTests.AnswerMessages(() => f.Show());
+            string a = "Photo " + Tag, b = "Plain " + Tag;
+            Action<string> add = n => StartUiTests.AnswerMessages(() =>
+            {
+                Press(Get<Button>(f, "btnAddNew"));
+                Get<TextBox>(f, "txtCategoryName").Text = n;
+                Get<ComboBox>(f, "cmbCategoryType").SelectedIndex = 0;
+                Press(Get<Button>(f, "btnSave"));
+            });
+            add(a);
+            Db.Scalar("UPDATE Category SET CategoryPhotoPath = 'a.jpg', CategoryPhotoFullPath = 'http://127.0.0.1:8027/upload/image/category/1/a.jpg' WHERE CatName = @p0", a);
+            StartUiTests.AnswerMessages(() => Press(Get<Button>(f, "btnSearch")));
+            Assert.Empty(DoubleClick(f, Row(f, "CatName", a), "gcCatName", DialogResult.No));
+            add(b);
+            f.Close();
+            Assert.Equal("", Db.Scalar("SELECT CategoryPhotoFullPath FROM Category WHERE CatName = @p0", b));
+        }
+
         [Fact] // J05: a contact's opening of 600 with Udhar chosen in its side box before the amount is typed is saved as -600.
         public void ContactOpeningWithUdharChosenFirstIsSavedAsUdhar()
         {

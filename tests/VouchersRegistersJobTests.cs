@@ -258,6 +258,40 @@ namespace FentaNia.Tests
             Assert.Equal(5m, Convert.ToDecimal(Assert.Single(printed["USP_GetOrderByIDForReport1"].Rows.Cast<DataRow>())["Qty"]));
         }
 
+        // frmOrder: the third line is taken up for editing and the first line deleted; Add then writes the edit into that same
+        // line, now the second.
+        [Fact]
+        public void EditedOrderLineKeepsItsRowWhenAnEarlierLineIsDeleted()
+        {
+            long party = NewRow("INSERT INTO Customer (CustName, CustType, CompID) VALUES (@p0, 34, @p1)", Name(), Comp);
+            long[] items = { NewItem(), NewItem(), NewItem() };
+            StartUiTests.LogIn();
+            var form = new frmOrder { OrderType = 1 };
+            form.Show();
+            Call(form, "btnAddNew_Click", null, EventArgs.Empty);
+            Find<ComboBox>(form, "cmbName").Focus();
+            Find<ComboBox>(form, "cmbName").SelectedValue = party;
+            Call(form, "cmbName_Leave", null, EventArgs.Empty);
+            foreach (long item in items)
+            {
+                Find<ComboBox>(form, "cmbItemName").SelectedValue = item;
+                Call(form, "cmbItemName_Leave", null, EventArgs.Empty);
+                Find<TextBox>(form, "txtPack").Text = "5";
+                Find<TextBox>(form, "txtQtyPerPack").Text = "1";
+                Assert.Empty(StartUiTests.AnswerMessages(() => Call(form, "btnAdd_Click", null, EventArgs.Empty)));
+            }
+            DataGridView grid = Find<DataGridView>(form, "grdDetails");
+            grid.CurrentCell = grid.Rows[2].Cells["gcItemName"];
+            Call(form, "grdDetails_CellDoubleClick", null, new DataGridViewCellEventArgs(grid.Columns["gcItemName"].Index, 2));
+            Call(form, "grdDetails_CellDoubleClick", null, new DataGridViewCellEventArgs(grid.Columns["gcDelete"].Index, 0));
+            Find<TextBox>(form, "txtPack").Text = "7";
+            Assert.Empty(StartUiTests.AnswerMessages(() => Call(form, "btnAdd_Click", null, EventArgs.Empty)));
+            DataRow[] lines = ((DataTable)grid.DataSource).Rows.Cast<DataRow>().ToArray();
+            form.Close();
+            Assert.Equal(new[] { items[1], items[2] }, lines.Select(r => Convert.ToInt64(r["ItemID"])));
+            Assert.Equal(new[] { 5m, 7m }, lines.Select(r => Convert.ToDecimal(r["Pack"])));
+        }
+
         // frmOrder's Add Item button with a name not in the list opens the item screen (frmItem2) on that name; the item saved there
         // is chosen on the line and the sale order's item list (categories 1 and 24, as the screen fills it) is filled again.
         [Fact]
