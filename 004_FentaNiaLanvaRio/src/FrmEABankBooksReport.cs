@@ -126,7 +126,7 @@ namespace FentaNia.LanvaRio
         private void frmEABankBooks_Load(object sender, EventArgs e)
         {
             FormBgSettings.SetBg(this, "Bank Book", EAUserMgmt.GetUserRightsforPage(GV.UserRights, 84));
-            rptView.LocalReport.DisplayName = DateTime.Now.ToString("yyyyMMddhmmss") + " Bank Book";
+            rptView.LocalReport.DisplayName = DateTime.Now.ToString("yyyyMMddHHmmss") + " Bank Book";
             FillComboBoxes();
             dtpFromDate.Value = GV.CompanyYearStartDate.Date;
             dtpToDate.Value = GV.CompanyYearEndDate;

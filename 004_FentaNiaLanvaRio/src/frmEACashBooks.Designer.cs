@@ -120,7 +120,7 @@ namespace FentaNia.LanvaRio
         {
             FentaNiaLib.Utilities.FormBgSettings.SetBg(this, "Cash Book", FentaNia.BLL.EAUserMgmt.GetUserRightsforPage(GV.UserRights, 83));
 
-            rptView.LocalReport.DisplayName = DateTime.Now.ToString("yyyyMMddhmmss") + " Cash Book";
+            rptView.LocalReport.DisplayName = DateTime.Now.ToString("yyyyMMddHHmmss") + " Cash Book";
 
             FillComboBoxes();
             dtpFromDate.Value = GV.CompanyYearStartDate.Date;

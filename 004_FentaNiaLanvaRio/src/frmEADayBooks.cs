@@ -130,7 +130,7 @@ namespace FentaNia.LanvaRio
         private void frmEADayBooks_Load(object sender, EventArgs e)
         {
             FormBgSettings.SetBg(this, "Day Book", EAUserMgmt.GetUserRightsforPage(GV.UserRights, 82));
-            rptView.LocalReport.DisplayName = DateTime.Now.ToString("yyyyMMddhmmss") + " Day Book";
+            rptView.LocalReport.DisplayName = DateTime.Now.ToString("yyyyMMddHHmmss") + " Day Book";
             FillComboBoxes();
             dtpFromDate.Value = GV.CompanyYearStartDate.Date;
             dtpToDate.Value = GV.CompanyYearEndDate;

@@ -51,7 +51,7 @@ namespace FentaNia.LanvaRio
                 Top = 0;
                 FormNavigation.ClearControls(pnlMain.Controls);
                 FormBgSettings.SetBg(this, "Item Stock Summary",(EAUserMgmt.GetUserRightsforPage(GV.UserRights, 87)), GV.LanguageID);
-                rptView.LocalReport.DisplayName = DateTime.Now.ToString("yyyyMMddhmmss") + " Item Stock Summary";
+                rptView.LocalReport.DisplayName = DateTime.Now.ToString("yyyyMMddHHmmss") + " Item Stock Summary";
                 pnlMain.Top = pnlSearch.Top;
                 FillComboBoxes();
                 pnlMain.Height += 27;

@@ -176,7 +176,7 @@ namespace FentaNia.LanvaRio
                 if (InvoiceType == 1)
                 {
                     FormBgSettings.SetBg(this, "Sales Job Work Invoice", EAUserMgmt.GetUserRightsforPage(GV.UserRights, 144), GV.LanguageID);
-                    Title = System.DateTime.Now.ToString("yyyyMMddhmmss") + " JobWork Payment Voucher";
+                    Title = System.DateTime.Now.ToString("yyyyMMddHHmmss") + " JobWork Payment Voucher";
                     PRType = 1;
                     if (IsParcelPrint)
                     {
@@ -197,7 +197,7 @@ namespace FentaNia.LanvaRio
                 else if (InvoiceType == 2)
                 {
                     FormBgSettings.SetBg(this, "Tax Invoice", EAUserMgmt.GetUserRightsforPage(GV.UserRights, 142), GV.LanguageID);
-                    Title = System.DateTime.Now.ToString("yyyyMMddhmmss") + " Tax Invoice";
+                    Title = System.DateTime.Now.ToString("yyyyMMddHHmmss") + " Tax Invoice";
                     PRType = 1;
                     if (IsParcelPrint)
                     {
@@ -218,7 +218,7 @@ namespace FentaNia.LanvaRio
                 else if (InvoiceType == 4)
                 {
                     FormBgSettings.SetBg(this, "Purchase Return", EAUserMgmt.GetUserRightsforPage(GV.UserRights, 145), GV.LanguageID);
-                    Title = System.DateTime.Now.ToString("yyyyMMddhmmss") + " Purchase Return";
+                    Title = System.DateTime.Now.ToString("yyyyMMddHHmmss") + " Purchase Return";
                     PRType = 1;
                     if (IsParcelPrint)
                     {
@@ -239,7 +239,7 @@ namespace FentaNia.LanvaRio
                 else if (InvoiceType == 12)
                 {
                     FormBgSettings.SetBg(this, "Purchase Tax Invoice", EAUserMgmt.GetUserRightsforPage(GV.UserRights, 145), GV.LanguageID);
-                    Title = System.DateTime.Now.ToString("yyyyMMddhmmss") + " Purchase Tax Invoice";
+                    Title = System.DateTime.Now.ToString("yyyyMMddHHmmss") + " Purchase Tax Invoice";
                     PRType = 2;
                     if (IsParcelPrint)
                     {
@@ -260,7 +260,7 @@ namespace FentaNia.LanvaRio
                 else if (InvoiceType == 11)
                 {
                     FormBgSettings.SetBg(this, "JobWork Receipt Voucher", EAUserMgmt.GetUserRightsforPage(GV.UserRights, 145), GV.LanguageID);
-                    Title = System.DateTime.Now.ToString("yyyyMMddhmmss") + " JobWork Receipt Voucher";
+                    Title = System.DateTime.Now.ToString("yyyyMMddHHmmss") + " JobWork Receipt Voucher";
                     PRType = 2;
                     if (IsParcelPrint)
                     {
@@ -281,7 +281,7 @@ namespace FentaNia.LanvaRio
                 else if (InvoiceType == 14)
                 {
                     FormBgSettings.SetBg(this, "Sales Return", EAUserMgmt.GetUserRightsforPage(GV.UserRights, 145), GV.LanguageID);
-                    Title = System.DateTime.Now.ToString("yyyyMMddhmmss") + " Sales Return";
+                    Title = System.DateTime.Now.ToString("yyyyMMddHHmmss") + " Sales Return";
                     PRType = 2;
                     if (IsParcelPrint)
                     {

@@ -343,7 +343,7 @@ namespace FentaNia.LanvaRio
 				SetLabelText();
 				FormNavigation.ClearControls(pnlMain.Controls);
 				FormBgSettings.SetBg(this, "Expenses Voucher", EAUserMgmt.GetUserRightsforPage(GV.UserRights, 142), GV.LanguageID);
-				Title = DateTime.Now.ToString("yyyyMMddhmmss") + " Expenses Voucher";
+				Title = DateTime.Now.ToString("yyyyMMddHHmmss") + " Expenses Voucher";
 				ReportFormat = GV.BillFormatDuplicate;
 				HeaderShowHide = GV.PrintHeaderOnInvoice;
 				FooterShowHide = GV.PrintFooterOnInvoice;

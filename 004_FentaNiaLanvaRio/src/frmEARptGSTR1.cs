@@ -258,37 +258,37 @@ namespace FentaNia.LanvaRio
             if (Type == 1)
             {
                 FentaNiaLib.Utilities.FormBgSettings.SetBg(this, "GSTR-1 B2B", EAUserMgmt.GetUserRightsforPage(GV.UserRights, 82));
-                rptView.LocalReport.DisplayName = DateTime.Now.ToString("yyyyMMddhmmss") + "GSTR-1 B2B";
+                rptView.LocalReport.DisplayName = DateTime.Now.ToString("yyyyMMddHHmmss") + "GSTR-1 B2B";
                 Title = "GSTR-1 B2B";
             }
             else if (Type == 2)
             {
                 FentaNiaLib.Utilities.FormBgSettings.SetBg(this, "GSTR-1 B2CL", EAUserMgmt.GetUserRightsforPage(GV.UserRights, 82));
-                rptView.LocalReport.DisplayName = DateTime.Now.ToString("yyyyMMddhmmss") + "GSTR-1 B2CL";
+                rptView.LocalReport.DisplayName = DateTime.Now.ToString("yyyyMMddHHmmss") + "GSTR-1 B2CL";
                 Title = "GSTR-1 B2CL";
             }
             else if (Type == 3)
             {
                 FentaNiaLib.Utilities.FormBgSettings.SetBg(this, "GSTR-1 B2CS", EAUserMgmt.GetUserRightsforPage(GV.UserRights, 82));
-                rptView.LocalReport.DisplayName = DateTime.Now.ToString("yyyyMMddhmmss") + "GSTR-1 B2CS";
+                rptView.LocalReport.DisplayName = DateTime.Now.ToString("yyyyMMddHHmmss") + "GSTR-1 B2CS";
                 Title = "GSTR-1 B2CS";
             }
             else if (Type == 4)
             {
                 FentaNiaLib.Utilities.FormBgSettings.SetBg(this, "GSTR-1 HSN", EAUserMgmt.GetUserRightsforPage(GV.UserRights, 82));
-                rptView.LocalReport.DisplayName = DateTime.Now.ToString("yyyyMMddhmmss") + "GSTR-1 HSN";
+                rptView.LocalReport.DisplayName = DateTime.Now.ToString("yyyyMMddHHmmss") + "GSTR-1 HSN";
                 Title = "GSTR-1 HSN";
             }
             else if (Type == 5)
             {
                 FentaNiaLib.Utilities.FormBgSettings.SetBg(this, "GSTR-1 CDNR", EAUserMgmt.GetUserRightsforPage(GV.UserRights, 82));
-                rptView.LocalReport.DisplayName = DateTime.Now.ToString("yyyyMMddhmmss") + "GSTR-1 CDNR";
+                rptView.LocalReport.DisplayName = DateTime.Now.ToString("yyyyMMddHHmmss") + "GSTR-1 CDNR";
                 Title = "GSTR-1 CDNR";
             }
             else if (Type == 6)
             {
                 FentaNiaLib.Utilities.FormBgSettings.SetBg(this, "GSTR-1 CDNUR", EAUserMgmt.GetUserRightsforPage(GV.UserRights, 82));
-                rptView.LocalReport.DisplayName = DateTime.Now.ToString("yyyyMMddhmmss") + "GSTR-1 CDNUR";
+                rptView.LocalReport.DisplayName = DateTime.Now.ToString("yyyyMMddHHmmss") + "GSTR-1 CDNUR";
                 Title = "GSTR-1 CDNUR";
             }
 

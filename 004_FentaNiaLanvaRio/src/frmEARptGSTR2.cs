@@ -195,31 +195,31 @@ namespace FentaNia.LanvaRio
             if (Type == 1)
             {
                 FormBgSettings.SetBg(this, "GSTR-2 B2B", EAUserMgmt.GetUserRightsforPage(GV.UserRights, 82));
-                rptView.LocalReport.DisplayName = DateTime.Now.ToString("yyyyMMddhmmss") + "GSTR-2 B2B";
+                rptView.LocalReport.DisplayName = DateTime.Now.ToString("yyyyMMddHHmmss") + "GSTR-2 B2B";
                 Title = "GSTR-2 B2B";
             }
             else if (Type == 2)
             {
                 FormBgSettings.SetBg(this, "GSTR-2 B2BUR", EAUserMgmt.GetUserRightsforPage(GV.UserRights, 82));
-                rptView.LocalReport.DisplayName = DateTime.Now.ToString("yyyyMMddhmmss") + "GSTR-2 B2BUR";
+                rptView.LocalReport.DisplayName = DateTime.Now.ToString("yyyyMMddHHmmss") + "GSTR-2 B2BUR";
                 Title = "GSTR-2 B2BUR";
             }
             else if (Type == 3)
             {
                 FormBgSettings.SetBg(this, "GSTR-2 Execmp", EAUserMgmt.GetUserRightsforPage(GV.UserRights, 82));
-                rptView.LocalReport.DisplayName = DateTime.Now.ToString("yyyyMMddhmmss") + "GSTR-2 Execmp";
+                rptView.LocalReport.DisplayName = DateTime.Now.ToString("yyyyMMddHHmmss") + "GSTR-2 Execmp";
                 Title = "GSTR-2 Execmp";
             }
             else if (Type == 4)
             {
                 FormBgSettings.SetBg(this, "GSTR-2 ITCR", EAUserMgmt.GetUserRightsforPage(GV.UserRights, 82));
-                rptView.LocalReport.DisplayName = DateTime.Now.ToString("yyyyMMddhmmss") + "GSTR-2 ITCR";
+                rptView.LocalReport.DisplayName = DateTime.Now.ToString("yyyyMMddHHmmss") + "GSTR-2 ITCR";
                 Title = "GSTR-2 ITCR";
             }
             else if (Type == 5)
             {
                 FormBgSettings.SetBg(this, "GSTR-2 HSN", EAUserMgmt.GetUserRightsforPage(GV.UserRights, 82));
-                rptView.LocalReport.DisplayName = DateTime.Now.ToString("yyyyMMddhmmss") + "GSTR-2 HSN";
+                rptView.LocalReport.DisplayName = DateTime.Now.ToString("yyyyMMddHHmmss") + "GSTR-2 HSN";
                 Title = "GSTR-2 HSN";
             }
             FillComboBoxes();

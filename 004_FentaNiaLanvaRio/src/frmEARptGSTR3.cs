@@ -162,7 +162,7 @@ namespace FentaNia.LanvaRio
         private void frmEARptGSTR3_Load(object sender, EventArgs e)
         {
             FormBgSettings.SetBg(this, "GSTR-3B", EAUserMgmt.GetUserRightsforPage(GV.UserRights, 103));
-            rptView.LocalReport.DisplayName = System.DateTime.Now.ToString("yyyyMMddhmmss") + "GSTR-3B";
+            rptView.LocalReport.DisplayName = System.DateTime.Now.ToString("yyyyMMddHHmmss") + "GSTR-3B";
             Title = "GSTR-3B";
             FillComboBoxes();
             dtpFromDate.Value = GV.CompanyYearStartDate.Date;

@@ -149,13 +149,13 @@ namespace FentaNia.LanvaRio
             if (Type == 1)
             {
                 FormBgSettings.SetBg(this, "GSTR-4 MANUFACTURING TO JOBWORK", EAUserMgmt.GetUserRightsforPage(GV.UserRights, 82));
-                rptView.LocalReport.DisplayName = DateTime.Now.ToString("yyyyMMddhmmss") + "GSTR-4 MANUFACTURING TO JOBWORK";
+                rptView.LocalReport.DisplayName = DateTime.Now.ToString("yyyyMMddHHmmss") + "GSTR-4 MANUFACTURING TO JOBWORK";
                 Title = "GSTR-4 MANUFACTURING TO JOBWORK";
             }
             else if (Type == 2)
             {
                 FormBgSettings.SetBg(this, "GSTR-4 JOB WORK TO MANUFACTRING", EAUserMgmt.GetUserRightsforPage(GV.UserRights, 82));
-                rptView.LocalReport.DisplayName = DateTime.Now.ToString("yyyyMMddhmmss") + "GSTR-4  JOB WORK TO MANUFACTRING";
+                rptView.LocalReport.DisplayName = DateTime.Now.ToString("yyyyMMddHHmmss") + "GSTR-4  JOB WORK TO MANUFACTRING";
                 Title = "GSTR-4 JOB WORK TO MANUFACTRING";
             }
             if (OnTheFly)

@@ -232,7 +232,7 @@ namespace FentaNia.LanvaRio
                 if (InvoiceType == 1)
                 {
                     FormBgSettings.SetBg(this, "Sales Job Work Invoice", EAUserMgmt.GetUserRightsforPage(GV.UserRights, 144), GV.LanguageID);
-                    rptView.LocalReport.DisplayName = System.DateTime.Now.ToString("yyyyMMddhmmss") + " Sales Job Work Invoice";
+                    rptView.LocalReport.DisplayName = System.DateTime.Now.ToString("yyyyMMddHHmmss") + " Sales Job Work Invoice";
                     PRType = 1;
                     if (IsParcelPrint == true)
                     {
@@ -254,7 +254,7 @@ namespace FentaNia.LanvaRio
                 else if (InvoiceType == 2)
                 {
                     FormBgSettings.SetBg(this, "Sales Tax Invoice", EAUserMgmt.GetUserRightsforPage(GV.UserRights, 142), GV.LanguageID);
-                    rptView.LocalReport.DisplayName = System.DateTime.Now.ToString("yyyyMMddhmmss") + " Sales Tax Invoice";
+                    rptView.LocalReport.DisplayName = System.DateTime.Now.ToString("yyyyMMddHHmmss") + " Sales Tax Invoice";
                     PRType = 1;
                     if (IsParcelPrint == true)
                     {
@@ -282,7 +282,7 @@ namespace FentaNia.LanvaRio
                 else if (InvoiceType == 4)
                 {
                     FormBgSettings.SetBg(this, "Purchase Return", EAUserMgmt.GetUserRightsforPage(GV.UserRights, 145), GV.LanguageID);
-                    rptView.LocalReport.DisplayName = System.DateTime.Now.ToString("yyyyMMddhmmss") + " Purchase Return";
+                    rptView.LocalReport.DisplayName = System.DateTime.Now.ToString("yyyyMMddHHmmss") + " Purchase Return";
                     PRType = 1;
                     if (IsParcelPrint == true)
                     {
@@ -309,7 +309,7 @@ namespace FentaNia.LanvaRio
                 else if (InvoiceType == 12)
                 {
                     FormBgSettings.SetBg(this, "Purchase Tax Invoice", EAUserMgmt.GetUserRightsforPage(GV.UserRights, 145), GV.LanguageID);
-                    rptView.LocalReport.DisplayName = System.DateTime.Now.ToString("yyyyMMddhmmss") + " Purchase Tax Invoice";
+                    rptView.LocalReport.DisplayName = System.DateTime.Now.ToString("yyyyMMddHHmmss") + " Purchase Tax Invoice";
                     PRType = 2;
                     if (IsParcelPrint == true)
                     {
@@ -337,7 +337,7 @@ namespace FentaNia.LanvaRio
                 else if (InvoiceType == 11)
                 {
                     FormBgSettings.SetBg(this, "Purchase Jobwork Invoice", EAUserMgmt.GetUserRightsforPage(GV.UserRights, 145), GV.LanguageID);
-                    rptView.LocalReport.DisplayName = System.DateTime.Now.ToString("yyyyMMddhmmss") + " Purchase Jobwork Invoice";
+                    rptView.LocalReport.DisplayName = System.DateTime.Now.ToString("yyyyMMddHHmmss") + " Purchase Jobwork Invoice";
                     PRType = 2;
                     if (IsParcelPrint == true)
                     {
@@ -358,7 +358,7 @@ namespace FentaNia.LanvaRio
                 else if (InvoiceType == 14)
                 {
                     FormBgSettings.SetBg(this, "Sales Return", EAUserMgmt.GetUserRightsforPage(GV.UserRights, 145), GV.LanguageID);
-                    rptView.LocalReport.DisplayName = System.DateTime.Now.ToString("yyyyMMddhmmss") + " Sales Return";
+                    rptView.LocalReport.DisplayName = System.DateTime.Now.ToString("yyyyMMddHHmmss") + " Sales Return";
                     PRType = 2;
                     if (IsParcelPrint == true)
                     {

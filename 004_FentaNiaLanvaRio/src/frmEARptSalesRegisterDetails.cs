@@ -204,7 +204,7 @@ namespace FentaNia.LanvaRio
                 SetLabelText();
                 FormNavigation.ClearControls(pnlMain.Controls);
                 FormBgSettings.SetBg(this, "Sales Register Details", EAUserMgmt.GetUserRightsforPage(GV.UserRights, 108), GV.LanguageID);
-                rptView.Name = System.DateTime.Now.ToString("yyyyMMddhmmss") + " Sales Register Details";
+                rptView.Name = System.DateTime.Now.ToString("yyyyMMddHHmmss") + " Sales Register Details";
                 FillComboBoxes();
                 dtpFromDate.Value = GV.CompanyYearStartDate.Date;
                 dtpToDate.Value = GV.CompanyYearEndDate;

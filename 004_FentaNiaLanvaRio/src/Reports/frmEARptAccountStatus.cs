@@ -38,7 +38,7 @@ namespace FentaNia.LanvaRio.Reports
         private void frmRptECR_Load(object sender, EventArgs e)
         {
             FormBgSettings.SetBg(this, "Account Status", EAUserMgmt.GetUserRightsforPage(GV.UserRights, 83));
-            rptView.LocalReport.DisplayName = DateTime.Now.ToString("yyyyMMddhmmss") + " Account Status";
+            rptView.LocalReport.DisplayName = DateTime.Now.ToString("yyyyMMddHHmmss") + " Account Status";
             this.KeyPreview = true;
             rptView.LocalReport.ReportEmbeddedResource = "FentaNia.LanvaRio.EasyAccount.Report.rptAccountStatus.rdlc";
     

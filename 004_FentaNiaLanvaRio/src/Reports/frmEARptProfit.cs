@@ -238,7 +238,7 @@ namespace FentaNia.LanvaRio.Reports
         private void frmEARptProfit_Load(object sender, EventArgs e)
         {
             FentaNiaLib.Utilities.FormBgSettings.SetBg(this, "Profit Loss", FentaNia.BLL.EAUserMgmt.GetUserRightsforPage(GV.UserRights, 66));
-            rptView.LocalReport.DisplayName = DateTime.Now.ToString("yyyyMMddhmmss") + " Profit Loss"; 
+            rptView.LocalReport.DisplayName = DateTime.Now.ToString("yyyyMMddHHmmss") + " Profit Loss"; 
 
             if (GV.IsMg)
             {

@@ -212,7 +212,7 @@ namespace FentaNia.LanvaRio.Reports
         {
             FormBgSettings.SetBg(this, "Rate Calculation", FentaNia.BLL.EAUserMgmt.GetUserRightsforPage(GV.UserRights, 83));
 
-            rptView.LocalReport.DisplayName = DateTime.Now.ToString("yyyyMMddhmmss") + " Rate Calculation";
+            rptView.LocalReport.DisplayName = DateTime.Now.ToString("yyyyMMddHHmmss") + " Rate Calculation";
             if (ShowOnlyReport)
             {
                 pnlPrint.Visible = false;

@@ -32,7 +32,7 @@ namespace FentaNia.LanvaRio.Account.Report
         private void frmRptECR_Load(object sender, EventArgs e)
         {
             FentaNiaLib.Utilities.FormBgSettings.SetBg(this, "Ledger", BLL.EAUserMgmt.GetUserRightsforPage(GV.UserRights, 85));
-            this.rptView.LocalReport.DisplayName = DateTime.Now.ToString("yyyyMMddhmmss") + " Ledger";
+            this.rptView.LocalReport.DisplayName = DateTime.Now.ToString("yyyyMMddHHmmss") + " Ledger";
             this.rptView.LocalReport.ReportEmbeddedResource = "FentaNia.LanvaRio.EasyAccount.Report.RptLedger.rdlc";
             Title = "Ledger";
             KeyPreview = true;
@@ -41,7 +41,7 @@ namespace FentaNia.LanvaRio.Account.Report
             if (ShowOnlyReport)
             {
                 FentaNiaLib.Utilities.FormBgSettings.SetBg(this, "Account Summary", BLL.EAUserMgmt.GetUserRightsforPage(GV.UserRights, 85));
-                this.rptView.LocalReport.DisplayName = DateTime.Now.ToString("yyyyMMddhmmss") + " Account Summary";
+                this.rptView.LocalReport.DisplayName = DateTime.Now.ToString("yyyyMMddHHmmss") + " Account Summary";
                 this.rptView.LocalReport.ReportEmbeddedResource = "FentaNia.LanvaRio.EasyAccount.Report.RptAccSummary.rdlc";
                 Title = "Account Summary";
                 pnlPrint.Visible = false;
