@@ -76,6 +76,7 @@ namespace FentaNia.LanvaRio
                     rpt.btnPrint_Click(null, null);
                     CommonFunctions cf = new CommonFunctions();
                     cf.WhatsAppSingleMessage(MobileNumber, "", rpt.WhatsappFileName, "");
+                    rpt.Dispose();
                 }
                 else
                     MessageBox.Show("Mobile Number is not valid", GV.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -138,6 +139,7 @@ namespace FentaNia.LanvaRio
                     rpt.btnPrint_Click(null, null);
                     CommonFunctions cf = new CommonFunctions();
                     cf.WhatsAppSingleMessage(MobileNumber, "", rpt.WhatsappFileName, "");
+                    rpt.Dispose();
                 }
                 else
                     MessageBox.Show("Mobile Number is not valid", GV.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -181,6 +183,7 @@ namespace FentaNia.LanvaRio
                     rpt.btnPrint_Click(null, null);
                     CommonFunctions cf = new CommonFunctions();
                     cf.WhatsAppSingleMessage(MobileNumber, "", rpt.WhatsappFileName, "");
+                    rpt.Dispose();
                 }
                 else
                     MessageBox.Show("Mobile Number is not valid", GV.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -223,6 +226,7 @@ namespace FentaNia.LanvaRio
                     rpt.btnPrint_Click(null, null);
                     CommonFunctions cf = new CommonFunctions();
                     cf.WhatsAppSingleMessage(MobileNumber, "", rpt.WhatsappFileName, "");
+                    rpt.Dispose();
                 }
                 else
                     MessageBox.Show("Mobile Number is not valid", GV.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -265,6 +269,7 @@ namespace FentaNia.LanvaRio
                     rpt.btnPrint_Click(null, null);
                     CommonFunctions cf = new CommonFunctions();
                     cf.WhatsAppSingleMessage(MobileNumber, "", rpt.WhatsappFileName, "");
+                    rpt.Dispose();
                 }
                 else
                     MessageBox.Show("Mobile Number is not valid", GV.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -298,6 +303,7 @@ namespace FentaNia.LanvaRio
                     rpt.frmRptItemWiseSummoryForKarigar_Load(null, null);
                     CommonFunctions cf = new CommonFunctions();
                     cf.WhatsAppSingleMessage(MobileNumber, "", rpt.WhatsappFileName, "");
+                    rpt.Dispose();
                 }
                 else
                     MessageBox.Show("Mobile Number is not valid", GV.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
