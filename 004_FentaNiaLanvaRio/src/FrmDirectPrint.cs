@@ -54,7 +54,7 @@ namespace FentaNia.LanvaRio
         DataTable dt = new DataTable();
         DataTable dtSummary = new DataTable();
         DataSet ds = new DataSet();
-        string FilePath = System.IO.Path.GetTempFileName();
+        string FilePath = System.IO.Path.Combine(System.IO.Path.GetTempPath(), System.IO.Path.GetRandomFileName());
 
         CrystalDecisions.CrystalReports.Engine.ReportDocument rptdoc = new CrystalDecisions.CrystalReports.Engine.ReportDocument();
         string Date = DateTime.Now.Date.ToString();
@@ -110,7 +110,7 @@ namespace FentaNia.LanvaRio
             // The branch picks the category name passed to GetReportFormatNameList and the GV
             // field used to preselect an item. With BillType 25 and IsRawMaterial false, the
             // "Bill" list loads with GV.BillReportID selected.
-            if ((BillType == 25 || BillType == 28 || BillType == 23 || BillType == 26 || BillType == 24 || BillType == 61) && IsRawMaterial == false)
+            if ((BillType == 25 || BillType == 28 || BillType == 23 || BillType == 61) && IsRawMaterial == false)
             {
                 ComboUtils.FillComboBox(cmbSilverBill, new FentaNia.BLL.ReportMaster().GetReportFormatNameList(GV.CompanyID, "Bill"), true, "ReportName", "ReportID");
                 // If the stored ID is not in the list, nothing is selected and SelectedIndex stays
@@ -301,6 +301,7 @@ namespace FentaNia.LanvaRio
             {
                 GV.IsReportPrint = false;
             }
+            this.Cursor = Cursors.Default;
         }
 
         private void frmDirectPrint_KeyPress(object sender, KeyPressEventArgs e)
@@ -324,7 +325,7 @@ namespace FentaNia.LanvaRio
 
         private void btnPdf_Click(object sender, EventArgs e)
         {
-            if ((BillType == 25 || BillType == 28 || BillType == 23 || BillType == 26 || BillType == 24 || BillType == 61) && IsRawMaterial == false)            
+            if ((BillType == 25 || BillType == 28 || BillType == 23 || BillType == 61) && IsRawMaterial == false)            
             {
                 GV.BillReportID = Convert.ToInt64(cmbSilverBill.SelectedValue);
             }
@@ -349,7 +350,7 @@ namespace FentaNia.LanvaRio
         /// </summary>
         private void btnPrint_Click(object sender, EventArgs e)
         {
-            if ((BillType == 25 || BillType == 28 || BillType == 23 || BillType == 26 || BillType == 24 || BillType == 61) && IsRawMaterial == false)            
+            if ((BillType == 25 || BillType == 28 || BillType == 23 || BillType == 61) && IsRawMaterial == false)            
             {
                 GV.BillReportID = Convert.ToInt64(cmbSilverBill.SelectedValue);
             }
