@@ -161,8 +161,14 @@ namespace FentaNia.LanvaRio
                 tmpDS.Tables.Add(GV.dsInitial.Tables[6].Copy());
                 tmpDS.Tables.Add(ds.Tables[7].Copy());
                 tmpDS.Tables.Add(GV.dsInitial.Tables[8].Copy());
-                
+                if (Category)
+                {
+                    tmpDS.Tables.Add(ds.Tables[9].Copy());
+                }
+                else
+                {
                     tmpDS.Tables.Add(GV.dsInitial.Tables[9].Copy());
+                }
                 
                 GV.dsInitial = new DataSet();
                 GV.dsInitial = tmpDS.Copy();
@@ -446,10 +452,7 @@ namespace FentaNia.LanvaRio
                     QStr += "AND (CatType in (1,2,13,14,15)OR  CatID in (1,2,13,14,15))";
                 }
                 dv.RowFilter = QStr;
-                if (GV.SubType == 2 || GV.SubType == 13 || GV.SubType == 14)
-                {
-                    dt = dv.ToTable();
-                }
+                dt = dv.ToTable();
                 if (FromItemMaster == true)
                 {
                     string qryStr = "Isactive = 1";
@@ -487,7 +490,7 @@ namespace FentaNia.LanvaRio
                 dt = dv.ToTable();
                 if (dt.Rows.Count == 0)
                 {
-                    dt = GetItemListByCatIDs(Status, CatIDs, NotInCatIDs, ItemTypeID);
+                    dt = GetItemListByCatIDs(Status, CatIDs, NotInCatIDs);
                 }
 
                 DataView distinctView = new DataView(dt);
