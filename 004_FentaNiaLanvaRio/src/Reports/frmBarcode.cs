@@ -41,8 +41,7 @@ namespace FentaNia.LanvaRio.Reports
         public string Barcode = "";
 
         /// <summary>
-        /// Weights for the single-item row. Print also copies them into every padding row, so they
-        /// stay 0 there unless the caller set them.
+        /// Weights for the single-item row. Padding rows leave the weights empty.
         /// </summary>
         public decimal Gross = 0;
         public decimal Less = 0;
@@ -212,18 +211,17 @@ namespace FentaNia.LanvaRio.Reports
                 return;
             }
 
-            // Pads for the start label. Choosing "4" gives SelectedIndex 3, so rows with Barcode
-            // "0", "1" and "2" are each inserted at the top, giving the order "2", "1", "0". The
-            // real rows then start at the fourth position.
+            // Pads for the start label. Choosing "4" gives SelectedIndex 3, so three blank rows
+            // are inserted at the top. The real rows then start at the fourth position.
             if (this.cmbStartFrom.SelectedIndex > 0)
             {
                 for (int i = 0; i < this.cmbStartFrom.SelectedIndex; i++)
                 {
                     DataRow row = dt.NewRow();
-                    row["Barcode"] = i.ToString();
-                    row["Gross"] = Gross;
-                    row["LessWeight"] = Less;
-                    row["NetWeight"] = Net;
+                    row["Barcode"] = DBNull.Value;
+                    row["Gross"] = DBNull.Value;
+                    row["LessWeight"] = DBNull.Value;
+                    row["NetWeight"] = DBNull.Value;
                     dt.Rows.InsertAt(row, 0);
                 }
             }
