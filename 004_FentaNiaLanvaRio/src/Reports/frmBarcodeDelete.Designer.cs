@@ -415,7 +415,7 @@ namespace FentaNia.LanvaRio.Reports
             // gcDesignNo
             // 
             this.gcDesignNo.DataPropertyName = "DesignNo";
-            this.gcDesignNo.HeaderText = "Item Name";
+            this.gcDesignNo.HeaderText = "Design No.";
             this.gcDesignNo.Name = "gcDesignNo";
             // 
             // gcPackingDate
@@ -430,7 +430,7 @@ namespace FentaNia.LanvaRio.Reports
             // 
             this.gcItemName.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
             this.gcItemName.DataPropertyName = "ItemName";
-            this.gcItemName.HeaderText = "Design No.";
+            this.gcItemName.HeaderText = "Item Name";
             this.gcItemName.Name = "gcItemName";
             this.gcItemName.ReadOnly = true;
             this.gcItemName.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
