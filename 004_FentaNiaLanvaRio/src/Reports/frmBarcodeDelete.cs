@@ -249,15 +249,16 @@ namespace FentaNia.LanvaRio.Reports
                     {
                         if (MessageBox.Show("Are you sure you want to Delete this Barcode?", GV.MsgTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                         {
-                            // Reads the row from dtDetails by the grid row index. A printed
+                            // Reads the table row bound to the clicked grid row. A printed
                             // barcode needs a second confirmation before it is deleted.
-                            bool IsPrinted = Convert.ToBoolean(dtDetails.Rows[e.RowIndex]["IsPrinted"]);
+                            DataRow drSel = ((DataRowView)grdItemStock.Rows[e.RowIndex].DataBoundItem).Row;
+                            bool IsPrinted = Convert.ToBoolean(drSel["IsPrinted"]);
                             if (IsPrinted)
                             {
                                 if (MessageBox.Show("This barcode is printed and no longer used.Are you sure you want to Delete this Barcode?", GV.MsgTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                                 {
-                                    long PackingID = Convert.ToInt32(dtDetails.Rows[e.RowIndex]["PackingID"]);
-                                    string PackingNo = dtDetails.Rows[e.RowIndex]["PackingNo"].ToString();
+                                    long PackingID = Convert.ToInt32(drSel["PackingID"]);
+                                    string PackingNo = drSel["PackingNo"].ToString();
                                     new FentaNia.BLL.Packing().DeletePackingByID(PackingID, PackingNo, DateTime.Now, "", GV.UserFullName);
                                     // Fetches the table again so the deleted row disappears, then
                                     // recounts.
@@ -269,8 +270,8 @@ namespace FentaNia.LanvaRio.Reports
                             else
                             {
 
-                                long PackingID = Convert.ToInt32(dtDetails.Rows[e.RowIndex]["PackingID"]);
-                                string PackingNo = dtDetails.Rows[e.RowIndex]["PackingNo"].ToString();
+                                long PackingID = Convert.ToInt32(drSel["PackingID"]);
+                                string PackingNo = drSel["PackingNo"].ToString();
                                 new FentaNia.BLL.Packing().DeletePackingByID(PackingID, PackingNo, DateTime.Now, "", GV.UserFullName);
                                 grdItemStock.DataSource = dtDetails = GetData();
                                 GetTotalBarcode();
@@ -375,6 +376,7 @@ namespace FentaNia.LanvaRio.Reports
                                 // grid.
                                 dtDetails = GetData();
                                 grdItemStock.DataSource = dtDetails;
+                                GetTotalBarcode();
                             }
                         }
                     }
