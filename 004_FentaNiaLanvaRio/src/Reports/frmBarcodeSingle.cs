@@ -50,6 +50,7 @@ namespace FentaNia.LanvaRio.Reports
         public frmBarcodeSingle()
         {
             InitializeComponent();
+            this.FormClosed += (s, e) => { ReleaseReport(); rpt.Dispose(); };
 
             
         }  
@@ -127,6 +128,17 @@ namespace FentaNia.LanvaRio.Reports
                 ButtonUserRights[i] = buttonEnable[i];
             }
         }
+
+        private void ReleaseReport()
+        {
+            CrystalDecisions.CrystalReports.Engine.ReportDocument old = rptView.ReportSource as CrystalDecisions.CrystalReports.Engine.ReportDocument;
+            rptView.ReportSource = null;
+            if (old != null && old != rpt)
+            {
+                old.Close();
+                old.Dispose();
+            }
+        }
         private DataTable GetData()
         {
            
@@ -159,7 +171,7 @@ namespace FentaNia.LanvaRio.Reports
         }
 
         /// <summary>
-        /// Fills the placeholders in the GV.UniqueNo template in order MM, YY, DD, RRR, PP. For
+        /// Fills the placeholders in the GV.UniqueNo template in order YY, MM, DD, RRR, PP. For
         /// example, template "DD-RRR.PP", day 15 and Rate 45.50 give "RV-045.50". When no template
         /// is set, the label code is left empty.
         /// </summary>
@@ -181,8 +193,8 @@ namespace FentaNia.LanvaRio.Reports
 
 
                 Str = GV.UniqueNo;
-                Str = Str.Replace("MM", RepString(Date.ToString("MM")));
                 Str = Str.Replace("YY", RepString(Date.ToString("yy")));
+                Str = Str.Replace("MM", RepString(Date.ToString("MM")));
                 Str = Str.Replace("DD", RepString(Date.ToString("dd")));
                 Str = Str.Replace("RRR", RateRep);
 
@@ -232,7 +244,7 @@ namespace FentaNia.LanvaRio.Reports
                 
                 if (ShowOnlyReport)
                 {
-                  
+                    ReleaseReport();
 
                     // Formats 3, 2, 8 and 9 each have a branch; any other ID falls to the last
                     // branch, which uses the same dataset and layout as format 3.
@@ -261,8 +273,6 @@ namespace FentaNia.LanvaRio.Reports
                         rpt.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + System.Windows.Forms.Application.StartupPath + "\\" + GV.BarcodeLogoImgUrl + "'";
                         rpt.SetDataSource(DS);
                         rptView.ReportSource = rpt;
-                        rpt.Close();
-                        rpt.Dispose();
                     }
                     else if (GV.BarcodeFormatID == 8)
                     {
