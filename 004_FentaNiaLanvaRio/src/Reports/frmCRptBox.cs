@@ -129,6 +129,15 @@ namespace FentaNia.LanvaRio.Reports
 
         protected override void Dispose(bool disposing)
         {
+            if (disposing && (this.rptView != null))
+            {
+                ReportDocument shownReport = this.rptView.ReportSource as ReportDocument;
+                if (shownReport != null)
+                {
+                    shownReport.Close();
+                    shownReport.Dispose();
+                }
+            }
             if (disposing && (this.components != null))
             {
                 this.components.Dispose();
@@ -459,6 +468,7 @@ namespace FentaNia.LanvaRio.Reports
             base.StartPosition = FormStartPosition.CenterScreen;
             this.Text = "frmEAAccountsummaryCMgmt";
             base.Load += new EventHandler(this.frmEAAccountsummaryCMgmt_Load);
+            base.KeyPreview = true;
             base.KeyDown += new KeyEventHandler(this.frmCRptBox_KeyDown);
             base.KeyPress += new KeyPressEventHandler(this.frmCRptBox_KeyPress);
             ((ISupportInitialize) this.imgMin).EndInit();
@@ -503,7 +513,13 @@ namespace FentaNia.LanvaRio.Reports
                 document.SetDataSource(rptDataSet);
                 // Assigning ReportSource replaces any earlier report in the viewer, so each Print
                 // shows only the latest range.
+                ReportDocument previousReport = this.rptView.ReportSource as ReportDocument;
                 this.rptView.ReportSource = document;
+                if (previousReport != null)
+                {
+                    previousReport.Close();
+                    previousReport.Dispose();
+                }
             }
             else
             {
