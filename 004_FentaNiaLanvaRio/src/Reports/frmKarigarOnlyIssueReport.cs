@@ -48,6 +48,7 @@ namespace FentaNia.LanvaRio.Reports
         public frmKarigarOnlyIssueReport()
         {
             InitializeComponent();
+            this.FormClosed += (s, ev) => { report.Close(); report.Dispose(); };
         }
 
         /// <summary>
@@ -219,7 +220,10 @@ namespace FentaNia.LanvaRio.Reports
             // Merge with preserveChanges false copies the rows into the typed table, matching
             // columns by name.
             ds.tblKarigarIssue.Merge(dt, false);
+            report.Close();
+            report.Dispose();
             FentaNia.Report.Reports.rptKarigarOnlyIssue_ rpt = new FentaNia.Report.Reports.rptKarigarOnlyIssue_();
+            report = rpt;
 
             rptView.ToolPanelView = ToolPanelViewType.None;
             // Formula fields take formula text, so each value is wrapped in single quotes to
@@ -389,7 +393,7 @@ namespace FentaNia.LanvaRio.Reports
                 // totals row of 25 and 5.
                 for (int i = 0; i <= grdDetails.Rows.Count - 1; i++)
                 {
-                    Gross = Gross + Convert.ToInt64(this.grdDetails.Rows[i].Cells["gcGross"].Value);
+                    Gross = Gross + Convert.ToDecimal(this.grdDetails.Rows[i].Cells["gcGross"].Value);
                     Pcs = Pcs + Convert.ToInt64(this.grdDetails.Rows[i].Cells["gcPcs"].Value);
                 }
 
