@@ -13,6 +13,7 @@ using System.Windows.Forms;
 using FentaNia.Report.Reports;
 using FentaNia.BLL;
 using System.Management;
+using CrystalDecisions.CrystalReports.Engine;
 
 namespace FentaNia.LanvaRio.Reports
 {
@@ -50,6 +51,23 @@ namespace FentaNia.LanvaRio.Reports
         private void imgClose_Click(object sender, EventArgs e)
         {
             this.Close();
+        }
+
+        private void ReleaseReport()
+        {
+            ReportDocument old = crptReportViewer.ReportSource as ReportDocument;
+            if (old != null)
+            {
+                crptReportViewer.ReportSource = null;
+                old.Close();
+                old.Dispose();
+            }
+        }
+
+        protected override void OnFormClosed(FormClosedEventArgs e)
+        {
+            ReleaseReport();
+            base.OnFormClosed(e);
         }
 
         private void frmEAAccountsummaryCMgmt_Load(object sender, EventArgs e)
@@ -148,6 +166,7 @@ namespace FentaNia.LanvaRio.Reports
                 // Rate and date are read back from their string forms, so they must parse in the
                 // current culture.
                 string MRP = MRPString(Convert.ToDecimal(dt.Rows[0]["Rate"].ToString()), Convert.ToDateTime(dt.Rows[0]["PackingDate"].ToString()));
+                ReleaseReport();
                 if (Format == 0)
                 {
                     crptPackingBarcode crpt = new crptPackingBarcode();
@@ -185,7 +204,7 @@ namespace FentaNia.LanvaRio.Reports
 
         /// <summary>
         /// Returns an empty string when GV.UniqueNo is empty. Otherwise it replaces the tokens MM,
-        /// RRR, YY, PP and DD in that order. For a rate of 120.50 in month 3, RRR becomes "RSK",
+        /// YY, RRR, PP and DD in that order. For a rate of 120.50 in month 3, RRR becomes "RSK",
         /// from "120", and PP becomes "VK", from "50", while MM becomes "03".
         /// </summary>
         public string MRPString(decimal Rate, DateTime Date)
@@ -198,8 +217,8 @@ namespace FentaNia.LanvaRio.Reports
                 string Price = Math.Floor(Rate).ToString("000");
                 Result = GV.UniqueNo;
                 Result = Result.Replace("MM", Date.ToString("MM"));
-                Result = Result.Replace("RRR", RepString(Price));
                 Result = Result.Replace("YY", Date.ToString("yy"));
+                Result = Result.Replace("RRR", RepString(Price));
                 // Takes the fractional part in hundredths: 0.50 × 100 = 50.00, formatted as "50".
                 Result = Result.Replace("PP", RepString(((Rate - Math.Floor(Rate)) * 100).ToString("00")));
                 Result = Result.Replace("DD", Date.ToString("dd"));
