@@ -405,6 +405,7 @@ namespace FentaNia.LanvaRio.Reports
                         if (UserRightsMgmt.UserRights(GV.UserRights.Substring(42, 1))[3] == false)
                         {
                             Close();
+                            return;
                         }
                         else
                         {
@@ -416,6 +417,7 @@ namespace FentaNia.LanvaRio.Reports
                         if (UserRightsMgmt.UserRights(GV.UserRights.Substring(197, 1))[3] == false)
                         {
                             Close();
+                            return;
                         }
                         else
                         {
@@ -517,7 +519,7 @@ namespace FentaNia.LanvaRio.Reports
                                             AccountName, City, Days, Criteria, GV.UserID);
                 }
 
-                if (dtSummary.Rows.Count < 0)
+                if (dtSummary.Rows.Count == 0)
                 {
                     MessageBox.Show(NoRecordMatcheswithSelectedCriteria, GV.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     if (ShowOnlyReport)
@@ -532,6 +534,13 @@ namespace FentaNia.LanvaRio.Reports
                     // (title, dates, company headers, logo, weight format, credit and debit
                     // terms). It then binds dtSummary and hands the layout to rptView. Values are
                     // wrapped in single quotes so Crystal reads each formula as a string literal.
+                    ReportDocument previous = rptView.ReportSource as ReportDocument;
+                    if (previous != null)
+                    {
+                        rptView.ReportSource = null;
+                        previous.Close();
+                        previous.Dispose();
+                    }
                     if (ReportType == 0)
                     {
                         // Type 0 requires GV.AccountSummary to be exactly "AccountSummary"; any
@@ -754,11 +763,11 @@ namespace FentaNia.LanvaRio.Reports
                         report = new ReportDocument();
                         // DetailType 3 and 2 only extend the caption, and the extended text then
                         // reaches the Title formula and the PDF file name.
-                        if (DetailType == 3)
+                        if (DetailType == 3 && !lblFormCaption.Text.EndsWith(" - Jama"))
                         {
                             lblFormCaption.Text = lblFormCaption.Text + " - Jama";
                         }
-                        else if (DetailType == 2)
+                        else if (DetailType == 2 && !lblFormCaption.Text.EndsWith(" - Udhar"))
                         {
                             lblFormCaption.Text = lblFormCaption.Text + " - Udhar";
                         }
@@ -1080,7 +1089,7 @@ namespace FentaNia.LanvaRio.Reports
         }
 
         /// <summary>
-        /// Escape (char 27) steps back. In report-only mode it closes the form; with IsBranch and
+        /// Escape (char 27) steps back. In report-only mode it closes the form; with IsBranch false and
         /// the report showing, it swaps to the grid; otherwise it closes the form. KeyPreview is
         /// on, so this fires whichever control has focus.
         /// </summary>
@@ -1092,7 +1101,7 @@ namespace FentaNia.LanvaRio.Reports
                 {
                     imgClose_Click(sender, e);
                 }
-                else if (rptView.Visible && IsBranch)
+                else if (rptView.Visible && !IsBranch)
                 {
                     rptView.Visible = false;
                     grdDetails.Visible = true;
