@@ -643,7 +643,7 @@ namespace FentaNia.LanvaRio.Reports
                     }
                 }
 
-                if (dtSummary.Rows.Count < 0)
+                if (dtSummary.Rows.Count <= 0)
                 {
                     MessageBox.Show(NoRecordMatcheswithSelectedCriteria, GV.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     if (ShowOnlyReport)
