@@ -34,6 +34,21 @@ namespace FentaNia.LanvaRio.Reports
         public frmRptAcidDrum()
         {
             InitializeComponent();
+            this.FormClosed += (s, ev) => CloseReport(rptView.ReportSource as ReportDocument);
+        }
+
+        private void CloseReport(ReportDocument doc)
+        {
+            if (doc != null)
+            {
+                doc.Close();
+                doc.Dispose();
+            }
+        }
+
+        private string CrystalText(string value)
+        {
+            return "'" + (value ?? "").Replace("'", "''") + "'";
         }
 
         private void frmRptAcidDrum_Load(object sender, EventArgs e)
@@ -103,7 +118,7 @@ namespace FentaNia.LanvaRio.Reports
                     // Formula text is a Crystal expression, so each value is wrapped in single
                     // quotes to make it a string literal.
                     objReport.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text + "'";
-                    objReport.DataDefinition.FormulaFields["Header"].Text = "'" + GV.BillTitle + "'";
+                    objReport.DataDefinition.FormulaFields["Header"].Text = CrystalText(GV.BillTitle);
                     objReport.DataDefinition.FormulaFields["ClosingOpeningAmt"].Text = "''";
                     objReport.DataDefinition.FormulaFields["ClosingOpeningFine"].Text = "''";
                     objReport.DataDefinition.FormulaFields["OpeningAmt"].Text = "''";
@@ -113,12 +128,14 @@ namespace FentaNia.LanvaRio.Reports
                     objReport.DataDefinition.FormulaFields["IsPrintLastBalance"].Text = "'" + IsPrintClosingBalance + "'";
                     objReport.DataDefinition.FormulaFields["IsPrintClosingBalance"].Text = "'" + IsPrintClosingBalance + "'";
                     objReport.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
-                    objReport.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2 + "'";
-                    objReport.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl + "'";
+                    objReport.DataDefinition.FormulaFields["Header2"].Text = CrystalText(GV.BillTitle2);
+                    objReport.DataDefinition.FormulaFields["LogoImgUrl"].Text = CrystalText(GV.LogoImgUrl);
                     // Data is bound after the formulas are set, and the new report replaces the
                     // viewer's designer-assigned source.
                     objReport.SetDataSource(objDsECR);
+                    ReportDocument oldReport = rptView.ReportSource as ReportDocument;
                     rptView.ReportSource = objReport;
+                    CloseReport(oldReport);
                 }
             }
             catch (Exception ex)
