@@ -40,9 +40,23 @@ namespace FentaNia.LanvaRio.Reports
         public frmRptAddress()
         {
             InitializeComponent();
+            this.FormClosed += (s, a) => { report.Close(); report.Dispose(); };
         }
 
         ReportDocument report = new ReportDocument();
+
+        private void SetReport(ReportDocument doc)
+        {
+            rptView.ReportSource = doc;
+            report.Close();
+            report.Dispose();
+            report = doc;
+        }
+
+        private static string Quote(string value)
+        {
+            return "'" + (value ?? "").Replace("'", "''") + "'";
+        }
         string Title = "Address Report";
         private void frmRptAddress_Load(object sender, EventArgs e)
         {
@@ -113,7 +127,7 @@ namespace FentaNia.LanvaRio.Reports
                     {
                         FentaNia.Report.Reports.rptContactList rptContactList = new FentaNia.Report.Reports.rptContactList();
                         rptContactList.SetDataSource(DsGSPTFileMonthlyDetails);
-                        rptView.ReportSource = rptContactList;
+                        SetReport(rptContactList);
                     }
                     else
                     {
@@ -124,12 +138,12 @@ namespace FentaNia.LanvaRio.Reports
 
                             // Formula text is a Crystal string literal, so each value is wrapped
                             // in single quotes; for example, a value X becomes 'X'.
-                            crptEnvelopePreview.DataDefinition.FormulaFields["CompanyName"].Text = "'" + GV.CompanyName + "'";
+                            crptEnvelopePreview.DataDefinition.FormulaFields["CompanyName"].Text = Quote(GV.CompanyName);
                             crptEnvelopePreview.DataDefinition.FormulaFields["City"].Text = "'Sampletown'";
                             crptEnvelopePreview.DataDefinition.FormulaFields["Pincode"].Text = "'100001'";
                             crptEnvelopePreview.SetDataSource(DsGSPTFileMonthlyDetails);
                             CommonFunctions.SetReportSize(crptEnvelopePreview, "ENV90x160MM");
-                            rptView.ReportSource = crptEnvelopePreview;
+                            SetReport(crptEnvelopePreview);
                         }
                         else
                         {
@@ -139,10 +153,10 @@ namespace FentaNia.LanvaRio.Reports
                             // A bool concatenates as True or False, so the formula receives 'True'
                             // or 'False'.
                             rptPriceStickerTheme.DataDefinition.FormulaFields["WithCompName"].Text = "'" + IsWithCompName + "'";
-                            rptPriceStickerTheme.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2 + "'";
-                            rptPriceStickerTheme.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl + "'";
+                            rptPriceStickerTheme.DataDefinition.FormulaFields["Header2"].Text = Quote(GV.BillTitle2);
+                            rptPriceStickerTheme.DataDefinition.FormulaFields["LogoImgUrl"].Text = Quote(GV.LogoImgUrl);
                             rptPriceStickerTheme.SetDataSource(DsGSPTFileMonthlyDetails);
-                            rptView.ReportSource = rptPriceStickerTheme;
+                            SetReport(rptPriceStickerTheme);
                         }
                     }
                 }
