@@ -20,7 +20,14 @@ namespace FentaNia.LanvaRio.Reports {
         public bool ShowOnlyReport;
         public bool IsShowToolbar;
         public bool IsPrintClosingBalance;
-        public frmRptAdvMelting() { InitializeComponent(); }
+        public frmRptAdvMelting() {
+            InitializeComponent();
+            this.FormClosed += (s, a) => {
+                report.Close();
+                report.Dispose();
+                report = new CrystalDecisions.CrystalReports.Engine.ReportDocument();
+            };
+        }
         private void frmRptAdvMelting_Load(object sender, EventArgs e) {
             // One character of the rights string is turned into flags; if flag 3 is false the form
             // closes before anything is loaded.
@@ -88,6 +95,9 @@ namespace FentaNia.LanvaRio.Reports {
                 rpt.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl + "'";
                 rpt.SetDataSource(dsAdvMelting);
                 rptView.ReportSource = rpt;
+                report.Close();
+                report.Dispose();
+                report = rpt;
             }catch (Exception ex){
                 MessageBox.Show(ex.Message, GV.MsgTitle, MessageBoxButtons.OK);
             }finally{
