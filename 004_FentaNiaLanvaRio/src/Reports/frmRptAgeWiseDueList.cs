@@ -402,7 +402,7 @@ namespace FentaNia.LanvaRio.Reports
                 dt = new FentaNia.BLL.Customer().GetAgeWiseDueList(Convert.ToInt32(cmbAccountType.SelectedIndex < 0 ? 0 : cmbAccountType.SelectedValue), GV.CompanyID, GV.UserID, Convert.ToInt32(NumChecking.IsInteger(txtDays30.Text) ? txtDays30.Text : "1"), Convert.ToInt32(NumChecking.IsInteger(txtDaysNew45.Text) ? txtDaysNew45.Text : "1"), cmbCity.Text.Trim(), Convert.ToInt64(cmbName.SelectedIndex < 0 ? 0 : cmbName.SelectedValue), Convert.ToInt32(NumChecking.IsInteger(txtDays60.Text) ? txtDays60.Text : "1"), Fromdate, cmbType.SelectedIndex);
 
 
-                if (dt.Rows.Count < 0)
+                if (dt.Rows.Count == 0)
                 {
                     MessageBox.Show(NoRecordMatcheswithSelectedCriteria, GV.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 
@@ -419,6 +419,14 @@ namespace FentaNia.LanvaRio.Reports
                 // Rows are merged into the typed table, so their column names must match
                 // tblAgeWiseDueList for the values to land.
                 DS.tblAgeWiseDueList.Merge(dt);
+
+                ReportDocument oldReport = rptView.ReportSource as ReportDocument;
+                rptView.ReportSource = null;
+                if (oldReport != null)
+                {
+                    oldReport.Close();
+                    oldReport.Dispose();
+                }
 
                 // Use the client specific report if it exists
                 if (File.Exists("AgeWiseDueList.rpt"))
