@@ -129,7 +129,7 @@ namespace FentaNia.LanvaRio.Reports
             {
                 MessageBox.Show("Please Enter Day Less Then " + txtDaysNew.Text, GV.MsgTitle, MessageBoxButtons.OK,
                                 MessageBoxIcon.Error);
-                txtDaysNew.Focus();
+                txtDays.Focus();
                 return false;
             }
 
@@ -147,8 +147,12 @@ namespace FentaNia.LanvaRio.Reports
                 {
                     dt = new Customer().GetAgeWiseDueList(Convert.ToInt32(cmbAccountType.SelectedIndex < 0 ? 0 : cmbAccountType.SelectedValue), GV.CompanyID, GV.UserID, Convert.ToInt32(NumChecking.IsInteger(txtDays.Text) ? txtDays.Text : "1"), Convert.ToInt32(NumChecking.IsInteger(txtDaysNew.Text) ? txtDaysNew.Text : "1"), cmbCity.Text.Trim(), 0, Convert.ToInt32(NumChecking.IsInteger(txtDaysNew2.Text) ? txtDaysNew2.Text : "1"));
                 }
+                else
+                {
+                    return;
+                }
 
-                if (dt.Rows.Count < 0)
+                if (dt.Rows.Count == 0)
                 {
                     MessageBox.Show(NoRecordMatcheswithSelectedCriteria, GV.MsgTitle, MessageBoxButtons.OK,
                         MessageBoxIcon.Exclamation);
@@ -173,6 +177,9 @@ namespace FentaNia.LanvaRio.Reports
 
                     ageReport.SetDataSource(ds);
                     rptView.ReportSource = ageReport;
+                    report.Close();
+                    report.Dispose();
+                    report = ageReport;
                 }
             }
             catch (System.Exception ex)
