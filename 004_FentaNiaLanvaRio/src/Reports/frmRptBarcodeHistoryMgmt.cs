@@ -41,6 +41,13 @@ namespace FentaNia.LanvaRio.Reports
             this.Close();
         }
 
+        protected override void OnFormClosed(FormClosedEventArgs e)
+        {
+            ReportDocument doc = rptView.ReportSource as ReportDocument;
+            if (doc != null) { rptView.ReportSource = null; doc.Close(); doc.Dispose(); }
+            base.OnFormClosed(e);
+        }
+
         private void frmRptBarcodeHistoryMgmt_Load(object sender, EventArgs e)
         {
             try
@@ -68,7 +75,7 @@ namespace FentaNia.LanvaRio.Reports
                     this.pnlMain.Height = this.pnlMain.Height + 27;
                     // Takes the width from a freshly built instance, so it is the designed width
                     // and not this form's current width.
-                    this.pnlMain.Width = new frmRptBarcodeHistory().Width - 20;
+                    using (frmRptBarcodeHistory sizeForm = new frmRptBarcodeHistory()) { this.pnlMain.Width = sizeForm.Width - 20; }
                     this.grdLot.Height = this.rptView.Height = this.pnlMain.Height - pnlDetail.Height - 15;
                     this.grdLot.Top = this.rptView.Top = this.pnlDetail.Bottom + 5;
                     this.rptView.Visible = false;
@@ -162,7 +169,9 @@ namespace FentaNia.LanvaRio.Reports
             rpt.DataDefinition.FormulaFields["Header"].Text = "''";
             rpt.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
             rpt.SetDataSource(dtSearch);
+            ReportDocument oldRpt = rptView.ReportSource as ReportDocument;
             rptView.ReportSource = rpt;
+            if (oldRpt != null) { oldRpt.Close(); oldRpt.Dispose(); }
         }
 
         #endregion
