@@ -305,7 +305,7 @@ namespace FentaNia.LanvaRio.Reports
             if (GV.PrintOriginalWithDuplicate == true)
             {
                 rpt.PrintToPrinter(1, true, 0, 0);
-                rpt.DataDefinition.FormulaFields["ReportType"].Text = "2";
+                rpt.DataDefinition.FormulaFields["ReportType"].Text = "'Duplicate'";
                 rpt.PrintToPrinter(1, true, 0, 0);
                 Close();
             }
@@ -319,7 +319,10 @@ namespace FentaNia.LanvaRio.Reports
             }
             // The viewer gets the document with the formula values as they stand at this point.
             rptView.ReportSource = rpt;
-            report = new CrystalDecisions.CrystalReports.Engine.ReportDocument();
+            if (report != null && !ReferenceEquals(report, rpt) && !ReferenceEquals(report, this.rpt))
+            {
+                report.Dispose();
+            }
             // report now refers to the same document as rpt, and the triplicate steps below change
             // formulas through it.
             report = rpt;
@@ -471,7 +474,7 @@ namespace FentaNia.LanvaRio.Reports
                             // inner test.
                             if (IsRawMaterial == true)
                             {
-                                if (GV.RawMaterial != "RawMaterialForElsavikJalrera" || GV.RawMaterial != "rptRowMatrialForElsavikJalreraPrilevikBhai")
+                                if (GV.RawMaterial != "RawMaterialForElsavikJalrera" && GV.RawMaterial != "rptRowMatrialForElsavikJalreraPrilevikBhai")
                                 {
                                     if (Convert.ToInt32(dsobjEasy.InvoiceDetails.Rows[i]["UnitID"]) == 3 || Convert.ToInt32(dsobjEasy.InvoiceDetails.Rows[i]["UnitID"]) == 4)
                                     {
@@ -484,7 +487,7 @@ namespace FentaNia.LanvaRio.Reports
                             }
 
                         }
-                        if (ds.Tables[3].Rows.Count > 0)
+                        if (ds.Tables[2].Rows.Count > 0)
                         {
                             // Customer address, mobile ("-" when blank), credit days and the
                             // Jangad flag come from the first row of ds.Tables[2].
@@ -598,6 +601,7 @@ namespace FentaNia.LanvaRio.Reports
                         {
                             if(UserRightsMgmt.UserRights(GV.UserRights.Substring(23,1))[3]==false){
                                 Close();
+                                return;
                             }
                             BillType = "Purchase Return";
                         }
@@ -606,6 +610,7 @@ namespace FentaNia.LanvaRio.Reports
                             if (UserRightsMgmt.UserRights(GV.UserRights.Substring(25, 1))[3] == false)
                             {
                                 Close();
+                                return;
                             }
                             BillType = "Branch Transfer";
                         }
@@ -614,6 +619,7 @@ namespace FentaNia.LanvaRio.Reports
                             if (UserRightsMgmt.UserRights(GV.UserRights.Substring(21, 1))[3] == false)
                             {
                                 Close();
+                                return;
                             }
                             // In this branch types 25 and 45 are titled Tax Invoice; the
                             // single-entry branch titles them Sales Estimate.
@@ -624,6 +630,7 @@ namespace FentaNia.LanvaRio.Reports
                             if (UserRightsMgmt.UserRights(GV.UserRights.Substring(12, 1))[3] == false)
                             {
                                 Close();
+                                return;
                             }
                             BillType = "Purchase Estimate";
                         }
@@ -632,6 +639,7 @@ namespace FentaNia.LanvaRio.Reports
                             if (UserRightsMgmt.UserRights(GV.UserRights.Substring(17, 1))[3] == false)
                             {
                                 Close();
+                                return;
                             }
                             BillType = "Branch Purchase";
                         }
@@ -640,6 +648,7 @@ namespace FentaNia.LanvaRio.Reports
                             if (UserRightsMgmt.UserRights(GV.UserRights.Substring(13, 1))[3] == false)
                             {
                                 Close();
+                                return;
                             }
                             BillType = "Sales Return";
                         }
@@ -740,7 +749,7 @@ namespace FentaNia.LanvaRio.Reports
 
                             if (IsRawMaterial == true)
                             {
-                                if (GV.RawMaterial != "RawMaterialForElsavikJalrera" || GV.RawMaterial != "rptRowMatrialForElsavikJalreraPrilevikBhai")
+                                if (GV.RawMaterial != "RawMaterialForElsavikJalrera" && GV.RawMaterial != "rptRowMatrialForElsavikJalreraPrilevikBhai")
                                 {
                                     if (Convert.ToInt32(dsObj.BillDetails.Rows[i]["UnitID"]) == 3 || Convert.ToInt32(dsObj.BillDetails.Rows[i]["UnitID"]) == 4)
                                     {
@@ -753,7 +762,7 @@ namespace FentaNia.LanvaRio.Reports
                             }
 
                         }
-                        if (ds.Tables[3].Rows.Count > 0)
+                        if (ds.Tables[2].Rows.Count > 0)
                         {
                             CustAddress = ds.Tables[2].Rows[0]["Address"].ToString();
                             CustMobile = ds.Tables[2].Rows[0]["Mobile"].ToString();
@@ -841,6 +850,7 @@ namespace FentaNia.LanvaRio.Reports
                             if (UserRightsMgmt.UserRights(GV.UserRights.Substring(23, 1))[3] == false)
                             {
                                 Close();
+                                return;
                             }
                             BillType = "Purchase Return";
                         }
@@ -849,6 +859,7 @@ namespace FentaNia.LanvaRio.Reports
                             if (UserRightsMgmt.UserRights(GV.UserRights.Substring(25, 1))[3] == false)
                             {
                                 Close();
+                                return;
                             }
                             BillType = "Branch Transfer";
                         }
@@ -857,6 +868,7 @@ namespace FentaNia.LanvaRio.Reports
                             if (UserRightsMgmt.UserRights(GV.UserRights.Substring(21, 1))[3] == false)
                             {
                                 Close();
+                                return;
                             }
                             // Types 25 and 45 are titled Sales Estimate in this branch.
                             BillType = "Sales Estimate";
@@ -866,6 +878,7 @@ namespace FentaNia.LanvaRio.Reports
                             if (UserRightsMgmt.UserRights(GV.UserRights.Substring(12, 1))[3] == false)
                             {
                                 Close();
+                                return;
                             }
                             BillType = "Purchase Estimate";
                         }
@@ -874,6 +887,7 @@ namespace FentaNia.LanvaRio.Reports
                             if (UserRightsMgmt.UserRights(GV.UserRights.Substring(17, 1))[3] == false)
                             {
                                 Close();
+                                return;
                             }
                             BillType = "Branch Purchase";
                         }
@@ -882,6 +896,7 @@ namespace FentaNia.LanvaRio.Reports
                             if (UserRightsMgmt.UserRights(GV.UserRights.Substring(13, 1))[3] == false)
                             {
                                 Close();
+                                return;
                             }
                             BillType = "Sales Return";
                         }
