@@ -223,8 +223,8 @@ namespace FentaNia.LanvaRio.Reports
                 RptViewer.ToolPanelView = CrystalDecisions.Windows.Forms.ToolPanelViewType.None;
 
                 // The text is wrapped in single quotes so the formula is a string literal.
-                crp.DataDefinition.FormulaFields["Title"].Text = "'" + this.lblFormCaption.Text + "'";
-                crp.DataDefinition.FormulaFields["Header"].Text = "'" + GV.BillTitle2 + "'";
+                crp.DataDefinition.FormulaFields["Title"].Text = "'" + this.lblFormCaption.Text.Replace("'", "''") + "'";
+                crp.DataDefinition.FormulaFields["Header"].Text = "'" + (GV.BillTitle2 + "").Replace("'", "''") + "'";
 
                 // The data source is attached before the report is handed to the viewer, so the
                 // viewer renders it with rows.
