@@ -320,6 +320,13 @@ namespace FentaNia.LanvaRio.Reports
         {
             DataTable dtReport = new DataTable();
             CashBook objMaster = new CashBook();
+            ReportDocument previousReport = rptView.ReportSource as ReportDocument;
+            if (previousReport != null)
+            {
+                rptView.ReportSource = null;
+                previousReport.Close();
+                previousReport.Dispose();
+            }
             rptView.Visible = true;
             grdDetails.Visible = false;
             if (!IsBranch)
@@ -1090,9 +1097,11 @@ namespace FentaNia.LanvaRio.Reports
                 }
                 else if (13 == Convert.ToByte(grdDetails.CurrentRow.Cells["gcRefType"].Value))
                 {
+                    IsPrint = false;
                 }
                 else if (40 == Convert.ToByte(grdDetails.CurrentRow.Cells["gcRefType"].Value))
                 {
+                    IsPrint = false;
                     frmTourIR frmTourIR = new frmTourIR();
                     frmTourIR.OntheFly = true;
                     frmTourIR.IRType = Convert.ToByte(grdDetails.CurrentRow.Cells["gcRefType"].Value);
@@ -1101,6 +1110,7 @@ namespace FentaNia.LanvaRio.Reports
                 }
                 else if (39 == Convert.ToByte(grdDetails.CurrentRow.Cells["gcRefType"].Value))
                 {
+                    IsPrint = false;
                     frmTourIR frmTourIR = new frmTourIR();
                     frmTourIR.OntheFly = true;
                     frmTourIR.IRType = Convert.ToByte(grdDetails.CurrentRow.Cells["gcRefType"].Value);
