@@ -144,8 +144,10 @@ namespace FentaNia.LanvaRio.Reports
                     if (dtClosing.Rows.Count > 0)
                     {
                         CCash = Convert.ToDecimal(dtClosing.Rows[0]["Cash"]);
+                        CFine = Convert.ToDecimal(dtClosing.Rows[0]["Fine"]);
                     }
 
+                    CrystalDecisions.CrystalReports.Engine.ReportDocument previousReport = report;
                     report = new CrystalDecisions.CrystalReports.Engine.ReportDocument();
 
                     rptCasting objRpt = new rptCasting();
@@ -178,7 +180,14 @@ namespace FentaNia.LanvaRio.Reports
                     objRpt.SetDataSource(ds);
 
                     this.rptView.ReportSource = objRpt;
+                    report.Close();
+                    report.Dispose();
                     report = objRpt;
+                    if (previousReport != null && previousReport != objRpt)
+                    {
+                        previousReport.Close();
+                        previousReport.Dispose();
+                    }
                     // Only after the report has been assigned is it exported. The stored path is
                     // built from the application startup folder and the same file name.
                     if(DirectExport)
