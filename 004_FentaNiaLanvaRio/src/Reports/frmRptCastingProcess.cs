@@ -58,6 +58,7 @@ namespace FentaNia.LanvaRio.Reports
         public frmRptCastingProcess()
         {
             InitializeComponent();
+            FormClosed += (s, ev) => { rptView.ReportSource = null; report.Dispose(); rpt.Dispose(); };
         }
 
         private void frmRptCastingProcess_Load(object sender, EventArgs e)
@@ -261,6 +262,11 @@ namespace FentaNia.LanvaRio.Reports
 
                 // Reset before choosing a report, so an earlier run's report is not exported by
                 // mistake if no branch assigns one.
+                if (report != rpt)
+                {
+                    rptView.ReportSource = null;
+                    report.Dispose();
+                }
                 report = new ReportDocument();
 
                 if (Print == 4)
