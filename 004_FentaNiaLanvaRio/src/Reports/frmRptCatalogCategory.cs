@@ -101,12 +101,14 @@ namespace FentaNia.LanvaRio.Reports
             crptCatalogCategory oRpt = new crptCatalogCategory();
             rptView.ToolPanelView = ToolPanelViewType.None;
             // The quotes make each formula a string literal, e.g. a title of Gold becomes 'Gold'.
-            oRpt.DataDefinition.FormulaFields["CompanyName"].Text = "'" + GV.BillTitle + "'";
-            oRpt.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text + "'";
+            oRpt.DataDefinition.FormulaFields["CompanyName"].Text = "'" + GV.BillTitle.Replace("'", "''") + "'";
+            oRpt.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text.Replace("'", "''") + "'";
             oRpt.DataDefinition.FormulaFields["Header"].Text = "''";
 
             oRpt.SetDataSource(objDs);
+            IDisposable oldRpt = rptView.ReportSource as IDisposable;
             rptView.ReportSource = oRpt;
+            if (oldRpt != null) oldRpt.Dispose();
             oRpt = null;
         }
     }
