@@ -69,6 +69,14 @@ namespace FentaNia.LanvaRio.Reports
         public frmRptDayBook()
         {
             InitializeComponent();
+            this.FormClosed += delegate { CloseReportSource(); };
+        }
+
+        private void CloseReportSource()
+        {
+            CrystalDecisions.CrystalReports.Engine.ReportDocument doc = rptView.ReportSource as CrystalDecisions.CrystalReports.Engine.ReportDocument;
+            rptView.ReportSource = null;
+            if (doc != null) { doc.Close(); doc.Dispose(); }
         }
 
         #endregion
@@ -218,8 +226,8 @@ namespace FentaNia.LanvaRio.Reports
                         imgClose_Click(null, null);
                     }
                 }
-                // Cleared after the first run, so a later Escape with the report showing switches
-                // back to the grid instead of closing the form.
+                // Cleared after the first run. Escape still closes the form while the search panel
+                // is hidden.
                 ShowOnlyReport = false;
 
 
@@ -227,6 +235,7 @@ namespace FentaNia.LanvaRio.Reports
                 // and closes the form.
                 if (GV.DayBook == "DayBook")
                 {
+                    CloseReportSource();
                     if (!IsNoBranch)
                     {
                         rptDayBook objDayBook = new rptDayBook();
@@ -334,7 +343,7 @@ namespace FentaNia.LanvaRio.Reports
             // this fires whichever control has focus.
             if (e.KeyChar == (char)Keys.Escape)
             {
-                if (rptView.Visible && ShowOnlyReport) { imgClose_Click(sender, e); }
+                if (rptView.Visible && (ShowOnlyReport || !pnlPrint.Visible)) { imgClose_Click(sender, e); }
                 else if (rptView.Visible) { rptView.Visible = false; grdDetails.Visible = true; }
                 else { imgClose_Click(sender, e); }
             }
@@ -455,6 +464,7 @@ namespace FentaNia.LanvaRio.Reports
         /// </summary>
         private void grdDetails_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex < 0) return;
             try
             {
                 this.Cursor = Cursors.WaitCursor;
@@ -798,15 +808,18 @@ namespace FentaNia.LanvaRio.Reports
                 }
                 else if (13 == Convert.ToByte(grdDetails.CurrentRow.Cells["gcRefType"].Value))
                 {
+                    IsPrint = false;
                 }
                 else if (40 == Convert.ToByte(grdDetails.CurrentRow.Cells["gcRefType"].Value))
                 {
                     // RefTypes 40 and 39 have no print path. frmTourIR receives the RefType itself
                     // as its IRType.
+                    IsPrint = false;
                     new frmTourIR { OntheFly = true, IRType = Convert.ToByte(grdDetails.CurrentRow.Cells["gcRefType"].Value), ID = Convert.ToInt64(grdDetails.CurrentRow.Cells["gcRefID"].Value) }.ShowDialog();
                 }
                 else if (39 == Convert.ToByte(grdDetails.CurrentRow.Cells["gcRefType"].Value))
                 {
+                    IsPrint = false;
                     new frmTourIR { OntheFly = true, IRType = Convert.ToByte(grdDetails.CurrentRow.Cells["gcRefType"].Value), ID = Convert.ToInt64(grdDetails.CurrentRow.Cells["gcRefID"].Value) }.ShowDialog();
                 }
                 else if (38 == Convert.ToByte(grdDetails.CurrentRow.Cells["gcRefType"].Value))
