@@ -118,7 +118,10 @@ namespace FentaNia.LanvaRio.Reports
 				this.pnlMain.Height = this.pnlMain.Height + 27;
 				// Takes the width from a new instance, so this form's current size is ignored; a
 				// borderless new form is 867 wide, giving 847.
-				this.pnlMain.Width = new frmRptDesignBarcode().Width - 20;
+				using (frmRptDesignBarcode sizeForm = new frmRptDesignBarcode())
+				{
+					this.pnlMain.Width = sizeForm.Width - 20;
+				}
 				this.rptView.Visible = false;
 				if (this.OnTheFly)
 				{
@@ -179,7 +182,13 @@ namespace FentaNia.LanvaRio.Reports
 			// The single quotes make the formula a string literal; for example, 12345 becomes
 			// '12345'.
 			component_crptDesignBarcode1.DataDefinition.FormulaFields["Barcode"].Text = "'" + this.Barcode + "'";
+			crptDesignBarcode previousReport = this.crptDesignBarcode1;
 			this.rptView.ReportSource = component_crptDesignBarcode1;
+			this.crptDesignBarcode1 = component_crptDesignBarcode1;
+			if (previousReport != null)
+			{
+				previousReport.Dispose();
+			}
 		}
 
 		private void frmRptDesignBarcode_KeyPress(object sender, KeyPressEventArgs e)
@@ -247,6 +256,11 @@ namespace FentaNia.LanvaRio.Reports
 			if (disposing && this.components != null)
 			{
 				this.components.Dispose();
+			}
+			if (disposing && this.crptDesignBarcode1 != null)
+			{
+				this.crptDesignBarcode1.Dispose();
+				this.crptDesignBarcode1 = null;
 			}
 			base.Dispose(disposing);
 		}
