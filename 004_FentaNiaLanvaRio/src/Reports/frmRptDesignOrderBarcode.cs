@@ -20,6 +20,29 @@ namespace FentaNia.LanvaRio.Reports
         public frmRptDesignOrderBarcode()
         {
             InitializeComponent();
+            this.FormClosed += frmRptDesignOrderBarcode_FormClosed;
+        }
+
+        private void frmRptDesignOrderBarcode_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            DisposeReport();
+            report.Dispose();
+        }
+
+        private void DisposeReport()
+        {
+            CrystalDecisions.CrystalReports.Engine.ReportDocument old = rptView.ReportSource as CrystalDecisions.CrystalReports.Engine.ReportDocument;
+            rptView.ReportSource = null;
+            if (old != null)
+            {
+                old.Close();
+                old.Dispose();
+            }
+        }
+
+        private static string Quote(string value)
+        {
+            return "'" + value.Replace("'", "''") + "'";
         }
         /// <summary>
         /// When true, Load hides the print panel, lets the viewer take its space and builds the
@@ -111,12 +134,13 @@ namespace FentaNia.LanvaRio.Reports
 
                 // Formula texts are Crystal string literals, so each value is wrapped in single
                 // quotes.
-                _crpt.DataDefinition.FormulaFields["Header"].Text = "'" + DisableHeader + "'";
+                _crpt.DataDefinition.FormulaFields["Header"].Text = Quote(DisableHeader);
                 _crpt.DataDefinition.FormulaFields["Title"].Text = "'Design Order'";
                 _crpt.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
-                _crpt.DataDefinition.FormulaFields["BarcodeDesign"].Text = "'" + Barcode + "'";
-                _crpt.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.DesignOrderLogoImgUrl + "'";
+                _crpt.DataDefinition.FormulaFields["BarcodeDesign"].Text = Quote(Barcode);
+                _crpt.DataDefinition.FormulaFields["LogoImgUrl"].Text = Quote(GV.DesignOrderLogoImgUrl);
                 _crpt.SetDataSource(crpt);
+                DisposeReport();
                 rptView.ReportSource = _crpt;
             }
             catch (Exception ex)
