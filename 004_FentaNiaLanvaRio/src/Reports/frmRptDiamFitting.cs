@@ -123,6 +123,14 @@ namespace FentaNia.LanvaRio.Reports
             ComboUtils.FillComboBox(cmbFromToSearch, dtTemp.Copy(), true, "LotNo", "DiaFittingID");
         }
 
+        protected override void OnFormClosed(FormClosedEventArgs e)
+        {
+            base.OnFormClosed(e);
+            rptView.ReportSource = null;
+            report.Close();
+            report.Dispose();
+        }
+
         #endregion Form Events
 
         #region Off Form Control Events
@@ -147,16 +155,19 @@ namespace FentaNia.LanvaRio.Reports
             {
                 this.Cursor = Cursors.WaitCursor;
                 DataSet ds = new DataSet();
+                rptView.ReportSource = null;
+                report.Close();
+                report.Dispose();
                 report = new ReportDocument();
-                // The monthly branch runs whenever ShowOnlyReport, IsTotalSummary and
-                // IsDiamondSummary are all false; with ShowOnlyReport set but no lot flag, no
+                // The monthly branch runs whenever ShowOnlyReport, IsDetailReport, IsTotalSummary
+                // and IsDiamondSummary are all false; with ShowOnlyReport set but no lot flag, no
                 // report is built.
-                if( !ShowOnlyReport && !IsTotalSummary && !IsDiamondSummary)
+                if( !ShowOnlyReport && !IsDetailReport && !IsTotalSummary && !IsDiamondSummary)
                 {
                      // Worker ID 0 is sent when nothing is selected (SelectedIndex -1). The lot
                      // bounds are the combos' trimmed typed text, not their selected values.
                      ds = new DiaFitting().GetDiaFittingMonthlySummaryReport(Convert.ToInt64(cmbPartyName.SelectedIndex < 0 ? 0 : cmbPartyName.SelectedValue), GV.CompanyID, dtpFromDateSearch.Value.Date, dtpToDateSearch.Value.Date, cmbFromNoSearch.Text.Trim(), cmbFromToSearch.Text.Trim(), GV.UserID);
-                    if (ds.Tables[0].Rows.Count < 0)
+                    if (ds.Tables[0].Rows.Count == 0)
                     {
                         MessageBox.Show("No Record Matches with Selected Criteria", GV.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         return;
@@ -178,14 +189,14 @@ namespace FentaNia.LanvaRio.Reports
                     rptView.ReportSource = objRpt;
                     report = objRpt;
                 }
-                else if (ShowOnlyReport)
+                else if (ShowOnlyReport || IsDetailReport)
                 {
                     // One call returns both lot tables: Tables[0] feeds the total summary and
                     // Tables[1] the diamond summary. The detail slip ignores this result.
                     ds = new DiaFitting().GetDiaFittingReport(DiaFittingID, GV.CompanyID);
                     if (IsTotalSummary)
                     {
-                        if (ds.Tables[0].Rows.Count < 0)
+                        if (ds.Tables[0].Rows.Count == 0)
                         {
                             MessageBox.Show("No Record Matches with Selected Criteria", GV.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                             return;
@@ -274,7 +285,7 @@ namespace FentaNia.LanvaRio.Reports
                                 dtDiamFittingDetail.Rows.Add(dr);
                             }
                         }
-                        if (dtDiamFittingDetail.Rows.Count < 0)
+                        if (dtDiamFittingDetail.Rows.Count == 0)
                         {
                             MessageBox.Show("No Record Matches with Selected Criteria", GV.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                             return;
