@@ -96,6 +96,7 @@ namespace FentaNia.LanvaRio.Reports
                 return;
             }
 
+            this.FormClosed += (s, args) => CloseReportSource();
             pnlPrint.Visible = true;
             // The list must be filled before SelectedValue is set, or AccID has no item to match.
             FillComboBoxes();
@@ -168,6 +169,17 @@ namespace FentaNia.LanvaRio.Reports
             WindowState = FormWindowState.Minimized;
         }
 
+        private void CloseReportSource()
+        {
+            var shownReport = rptView.ReportSource as CrystalDecisions.CrystalReports.Engine.ReportDocument;
+            if (shownReport != null)
+            {
+                rptView.ReportSource = null;
+                shownReport.Close();
+                shownReport.Dispose();
+            }
+        }
+
 
         private void btnPrint_Click(object sender, EventArgs e)
         {
@@ -191,7 +203,8 @@ namespace FentaNia.LanvaRio.Reports
             // throw. The type index is 0 for Sale and 1 for Purchase, and no selection is sent as
             // 0.
             dtSummary = new FentaNia.BLL.Bill().GetDueListForReport(this.CustTypeID, this.FromDate, this.ToDate, GV.CompanyID, Convert.ToInt32(txtDays.Text.Trim()=="" ? "0" : txtDays.Text.Trim()), GV.UserID, Convert.ToInt32(cmbSPType.SelectedIndex<0 ? 0: cmbSPType.SelectedIndex));
-            if (dtSummary.Rows.Count < 0)
+            // With the filters shown, Load's own first run shows an empty list without the warning.
+            if (dtSummary.Rows.Count == 0 && (sender != null || ShowOnlyReport))
             {
                 MessageBox.Show(this.NoRecordMatcheswithSelectedCriteria, GV.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 if (ShowOnlyReport)
@@ -202,12 +215,13 @@ namespace FentaNia.LanvaRio.Reports
                 return;
             }
 
+            CloseReportSource();
             Report.Reports.rptDueList report = new FentaNia.Report.Reports.rptDueList();
             rptView.ToolPanelView = CrystalDecisions.Windows.Forms.ToolPanelViewType.None;
             // The values are wrapped in single quotes so the Crystal formula reads them as string
             // literals.
             report.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text + "'";
-            report.DataDefinition.FormulaFields["Header"].Text = "'" + GV.BillTitle2 + "'";
+            report.DataDefinition.FormulaFields["Header"].Text = "'" + (GV.BillTitle2 ?? "").Replace("'", "''") + "'";
             report.SetDataSource(dtSummary);
 
             rptView.ReportSource = report;
