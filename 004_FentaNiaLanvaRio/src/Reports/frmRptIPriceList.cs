@@ -110,6 +110,7 @@ namespace FentaNia.LanvaRio.Reports
                     // columns the dataset does not define.
                     oDs.EnforceConstraints = false;
                     oDs.tblPriceListDetail.Merge(ds.Tables[1], false, MissingSchemaAction.Ignore);
+                    ReportDocument previousReport = rptView.ReportSource as ReportDocument;
 
                     // The relative path resolves against the current working directory; a file
                     // found there takes precedence over the compiled report.
@@ -133,6 +134,11 @@ namespace FentaNia.LanvaRio.Reports
                         oRpt.DataDefinition.FormulaFields["Header"].Text = "'" + GV.BillTitle + "'";
                         oRpt.SetDataSource(oDs);
                         rptView.ReportSource = oRpt;
+                    }
+                    if (previousReport != null)
+                    {
+                        previousReport.Close();
+                        previousReport.Dispose();
                     }
 
                 }
