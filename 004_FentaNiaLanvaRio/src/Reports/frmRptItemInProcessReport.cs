@@ -279,12 +279,18 @@ namespace FentaNia.LanvaRio.Reports
                     // An unchecked picker sends '' so the report prints no date.
                     objRpt.DataDefinition.FormulaFields["FromDate"].Text = "'" + (dtpFromDate.Checked ? dtpFromDate.Value.Date.ToString("dd/MM/yyyy") : "") + "'";
                     objRpt.DataDefinition.FormulaFields["ToDate"].Text = "'" + (dtpToDate.Checked ? dtpToDate.Value.Date.ToString("dd/MM/yyyy") : "") + "'";
-                    objRpt.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2 + "'";
-                    objRpt.DataDefinition.FormulaFields["CompanyName"].Text = "'" + GV.BillTitle + "'";
+                    objRpt.DataDefinition.FormulaFields["Header2"].Text = "'" + (GV.BillTitle2 + "").Replace("'", "''") + "'";
+                    objRpt.DataDefinition.FormulaFields["CompanyName"].Text = "'" + (GV.BillTitle + "").Replace("'", "''") + "'";
                     objRpt.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
 
                     objRpt.SetDataSource(objDs);
+                    ReportDocument oldRpt = rptView.ReportSource as ReportDocument;
                     rptView.ReportSource = objRpt;
+                    if (oldRpt != null)
+                    {
+                        oldRpt.Close();
+                        oldRpt.Dispose();
+                    }
                     // Only the local reference is dropped; the viewer still holds the report
                     // through ReportSource.
                     objRpt = null;
@@ -297,12 +303,18 @@ namespace FentaNia.LanvaRio.Reports
                     crt.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text + "'";
                     crt.DataDefinition.FormulaFields["FromDate"].Text = "'" + (dtpFromDate.Checked ? dtpFromDate.Value.Date.ToString("dd/MM/yyyy") : "") + "'";
                     crt.DataDefinition.FormulaFields["ToDate"].Text = "'" + (dtpToDate.Checked ? dtpToDate.Value.Date.ToString("dd/MM/yyyy") : "") + "'";
-                    crt.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2 + "'";
-                    crt.DataDefinition.FormulaFields["CompanyName"].Text = "'" + GV.BillTitle + "'";
+                    crt.DataDefinition.FormulaFields["Header2"].Text = "'" + (GV.BillTitle2 + "").Replace("'", "''") + "'";
+                    crt.DataDefinition.FormulaFields["CompanyName"].Text = "'" + (GV.BillTitle + "").Replace("'", "''") + "'";
                     crt.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
 
                     crt.SetDataSource(objDs);
+                    ReportDocument oldRpt = rptView.ReportSource as ReportDocument;
                     rptView.ReportSource = crt;
+                    if (oldRpt != null)
+                    {
+                        oldRpt.Close();
+                        oldRpt.Dispose();
+                    }
                     crt = null;
                 }
             }
@@ -423,12 +435,18 @@ namespace FentaNia.LanvaRio.Reports
                     objRpt.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text + "'";
                     objRpt.DataDefinition.FormulaFields["FromDate"].Text = "'" + (dtpFromDate.Checked ? dtpFromDate.Value.Date.ToString("dd/MM/yyyy") : "") + "'";
                     objRpt.DataDefinition.FormulaFields["ToDate"].Text = "'" + (dtpToDate.Checked ? dtpToDate.Value.Date.ToString("dd/MM/yyyy") : "") + "'";
-                    objRpt.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2 + "'";
-                    objRpt.DataDefinition.FormulaFields["CompanyName"].Text = "'" + GV.BillTitle + "'";
+                    objRpt.DataDefinition.FormulaFields["Header2"].Text = "'" + (GV.BillTitle2 + "").Replace("'", "''") + "'";
+                    objRpt.DataDefinition.FormulaFields["CompanyName"].Text = "'" + (GV.BillTitle + "").Replace("'", "''") + "'";
                     objRpt.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
 
                     objRpt.SetDataSource(objDs);
+                    ReportDocument oldRpt = rptView.ReportSource as ReportDocument;
                     rptView.ReportSource = objRpt;
+                    if (oldRpt != null)
+                    {
+                        oldRpt.Close();
+                        oldRpt.Dispose();
+                    }
                     objRpt = null;
                 }
                 else//if file not exists
@@ -439,12 +457,18 @@ namespace FentaNia.LanvaRio.Reports
                     crt.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text + "'";
                     crt.DataDefinition.FormulaFields["FromDate"].Text = "'" + (dtpFromDate.Checked ? dtpFromDate.Value.Date.ToString("dd/MM/yyyy") : "") + "'";
                     crt.DataDefinition.FormulaFields["ToDate"].Text = "'" + (dtpToDate.Checked ? dtpToDate.Value.Date.ToString("dd/MM/yyyy") : "") + "'";
-                    crt.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2 + "'";
-                    crt.DataDefinition.FormulaFields["CompanyName"].Text = "'" + GV.BillTitle + "'";
+                    crt.DataDefinition.FormulaFields["Header2"].Text = "'" + (GV.BillTitle2 + "").Replace("'", "''") + "'";
+                    crt.DataDefinition.FormulaFields["CompanyName"].Text = "'" + (GV.BillTitle + "").Replace("'", "''") + "'";
                     crt.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
 
                     crt.SetDataSource(objDs);
+                    ReportDocument oldRpt = rptView.ReportSource as ReportDocument;
                     rptView.ReportSource = crt;
+                    if (oldRpt != null)
+                    {
+                        oldRpt.Close();
+                        oldRpt.Dispose();
+                    }
                     crt = null;
                 }
             }
