@@ -105,9 +105,9 @@ namespace FentaNia.LanvaRio.Reports
                         DS1.tblGetItemListForReport.Merge(dtReport, false);
                         FentaNia.Report.Reports.rptItemList rpt = new FentaNia.Report.Reports.rptItemList();
                         rptView.ToolPanelView = CrystalDecisions.Windows.Forms.ToolPanelViewType.None;
-                        rpt.DataDefinition.FormulaFields["Title"].Text = "'" + this.lblFormCaption.Text + "'";
-                        rpt.DataDefinition.FormulaFields["Header"].Text = "'" + GV.BillTitle + "'";
-                        rpt.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2 + "'";
+                        rpt.DataDefinition.FormulaFields["Title"].Text = "'" + this.lblFormCaption.Text.Replace("'", "''") + "'";
+                        rpt.DataDefinition.FormulaFields["Header"].Text = "'" + (GV.BillTitle ?? "").Replace("'", "''") + "'";
+                        rpt.DataDefinition.FormulaFields["Header2"].Text = "'" + (GV.BillTitle2 ?? "").Replace("'", "''") + "'";
                         rpt.SetDataSource(DS1);
                         rptView.ReportSource = rpt;
                     }
