@@ -39,6 +39,7 @@ namespace FentaNia.LanvaRio.Reports
         public frmRptItemSaleRate()
 	    {
             InitializeComponent();
+            this.FormClosed += (s, args) => { report.Close(); report.Dispose(); };
         }
 
         /// <summary>
@@ -126,6 +127,9 @@ namespace FentaNia.LanvaRio.Reports
                    oReport.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.DesignOrderLogoImgUrl + "'";
                    oReport.SetDataSource(ds);
                    rptView.ReportSource = oReport;
+                   report.Close();
+                   report.Dispose();
+                   report = oReport;
                } 
 	       }
 	       catch (Exception ex)
