@@ -29,6 +29,7 @@ namespace FentaNia.LanvaRio.Reports
         public frmRptItemSaleRateForBranch()
         {
             InitializeComponent();
+            this.FormClosed += (s, a) => { report.Close(); report.Dispose(); };
 
         }
 
@@ -76,7 +77,7 @@ namespace FentaNia.LanvaRio.Reports
                 ItemMaster _clsItemMaster = new ItemMaster();
                 this.Cursor = Cursors.WaitCursor;
 
-                System.Data.DataTable tbl = _clsItemMaster.GetItemSaleRateForBranch(cmbItemNameSearch.SelectedIndex>=0?0: Convert.ToInt32(cmbItemNameSearch.SelectedValue), GV.CompanyID);
+                System.Data.DataTable tbl = _clsItemMaster.GetItemSaleRateForBranch(cmbItemNameSearch.SelectedIndex<0?0: Convert.ToInt32(cmbItemNameSearch.SelectedValue), GV.CompanyID);
                 if (tbl.Rows.Count == 0)
                 {
                     MessageBox.Show("No Record Matches with Selected Criteria", GV.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -94,7 +95,11 @@ namespace FentaNia.LanvaRio.Reports
                     // on.
                     DS_Barcode.tblItemSaleRateForBranch.Merge(tbl);
 
+                    this.rptView.ReportSource = null;
+                    report.Close();
+                    report.Dispose();
                     crptItemSaleRateForBranch rptItemSales = new crptItemSaleRateForBranch();
+                    report = rptItemSales;
 
                     rptView.ToolPanelView = ToolPanelViewType.None;
 
