@@ -218,7 +218,13 @@ namespace FentaNia.LanvaRio.Reports
             // Formulas are set before the data source and viewer binding so the first render
             // already carries the titles and range.
             rpt.SetDataSource(dsItemTransactionSummary);
+            ReportDocument previousReport = rptView.ReportSource as ReportDocument;
             rptView.ReportSource = rpt;
+            if (previousReport != null)
+            {
+                previousReport.Close();
+                previousReport.Dispose();
+            }
 
         }
 
@@ -359,12 +365,13 @@ namespace FentaNia.LanvaRio.Reports
                 frm.BillType = 0;
                 frm.Summory = true;
                 // Passes the name in the double-clicked row; on the totals row this is "Total".
-                // Any error is caught and dropped, and only the cursor is reset.
+                // Any error is shown in a message box, and the cursor is reset.
                 frm.ItemName = grdDetails.CurrentRow.Cells["gcName"].Value.ToString();
                 frm.ShowDialog();
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, GV.MsgTitle, MessageBoxButtons.OK);
             }
             finally
             {
