@@ -143,6 +143,7 @@ namespace FentaNia.LanvaRio.Reports
                         ShowOnlyReport = false;
                         imgClose_Click(null, null);
                     }
+                    return;
                 }
                 // Cleared after the first build, so a later empty result from the Print button
                 // shows the message without closing the form.
@@ -158,8 +159,8 @@ namespace FentaNia.LanvaRio.Reports
 
                 // Formula text is a Crystal expression, so each value is wrapped in single quotes
                 // to form a string literal.
-                rpt.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text + "'";
-                rpt.DataDefinition.FormulaFields["Header"].Text = "'" + GV.BillTitle + "'";
+                rpt.DataDefinition.FormulaFields["Title"].Text = "'" + (lblFormCaption.Text ?? "").Replace("'", "''") + "'";
+                rpt.DataDefinition.FormulaFields["Header"].Text = "'" + (GV.BillTitle ?? "").Replace("'", "''") + "'";
                 rpt.DataDefinition.FormulaFields["CrText"].Text = "'" + GV.CrTerm + "'";
                 rpt.DataDefinition.FormulaFields["DbText"].Text = "'" + GV.DbTerm + "'";
                 // Embedded quotes are doubled, so an account named A'B becomes 'A''B'.
@@ -168,11 +169,16 @@ namespace FentaNia.LanvaRio.Reports
                 rpt.DataDefinition.FormulaFields["FromDate"].Text = "'" + dtpFromDateSearch.Value.ToString("dd/MM/yyyy") + "'";
                 rpt.DataDefinition.FormulaFields["ToDate"].Text = "'" + dtpToDateSearch.Value.ToString("dd/MM/yyyy") + "'";
                 rpt.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
-                rpt.DataDefinition.FormulaFields["Header2"].Text = "'" + (GV.BillTitle2) + "'";
+                rpt.DataDefinition.FormulaFields["Header2"].Text = "'" + (GV.BillTitle2 ?? "").Replace("'", "''") + "'";
                 rpt.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + (GV.LogoImgUrl) + "'";
                 rpt.SetDataSource(objDS);
 
                 rptView.ReportSource = rpt;
+                if (report != null)
+                {
+                    report.Close();
+                    report.Dispose();
+                }
                 report = rpt;
 
                 if (DirectExport == true)
