@@ -280,6 +280,7 @@ namespace FentaNia.LanvaRio.Reports
                         Amount = (Amount - OpeningAmount) * -1;
                     }
                     // Each branch below replaces this placeholder with the layout it builds.
+                    ReportDocument previousReport = report;
                     report = new ReportDocument();
 
                     //customer specific report
@@ -597,6 +598,14 @@ namespace FentaNia.LanvaRio.Reports
                                 FileName = Application.StartupPath + "\\KarigarIR.pdf";
                             }
                         }
+                    }
+
+                    // The layout from the previous print is no longer shown, so it is closed and
+                    // released; the shared rpt document is reused and kept.
+                    if (previousReport != report && previousReport != rpt)
+                    {
+                        previousReport.Close();
+                        previousReport.Dispose();
                     }
                 }
             }
