@@ -91,6 +91,16 @@ namespace FentaNia.LanvaRio.Reports
         public frmRptKarigarIssue()
         {
             InitializeComponent();
+            this.FormClosed += (s, ev) => ReleaseReport(rptView.ReportSource as ReportDocument);
+        }
+
+        private static void ReleaseReport(ReportDocument doc)
+        {
+            if (doc != null)
+            {
+                doc.Close();
+                doc.Dispose();
+            }
         }
 
         private void frmRptKarigarIssue_Load(object sender, EventArgs e)
@@ -227,7 +237,9 @@ namespace FentaNia.LanvaRio.Reports
                     Report.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
 
                     Report.SetDataSource(dtSummary);
+                    ReportDocument previousReport = rptView.ReportSource as ReportDocument;
                     rptView.ReportSource = Report;
+                    ReleaseReport(previousReport);
             }
         }
 
