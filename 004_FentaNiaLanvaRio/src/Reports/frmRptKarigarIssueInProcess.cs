@@ -153,7 +153,7 @@ namespace FentaNia.LanvaRio.Reports
             // gathered above do not filter the rows.
             dtSummary = new ProcessNew().GetIssueMetalByProcessID(0, 0, GV.CompanyID, GV.LanguageID, ProcessTypeIDs);
 
-            if (dtSummary.Rows.Count < 0) {
+            if (dtSummary.Rows.Count == 0) {
                 MessageBox.Show(NoRecordMatcheswithSelectedCriteria, GV.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 if (this.ShowOnlyReport) {
                     this.ShowOnlyReport = false;
