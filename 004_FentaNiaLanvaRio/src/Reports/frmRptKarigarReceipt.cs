@@ -81,6 +81,7 @@ namespace FentaNia.LanvaRio.Reports
         public frmRptKarigarReceipt()
         {
             InitializeComponent();
+            FormClosed += (s, ev) => { report.Close(); report.Dispose(); };
         }
 
         public String AccountName = "", City = "ALL";
@@ -191,8 +192,10 @@ namespace FentaNia.LanvaRio.Reports
                 }
                 return;
             }
-            // This local hides the report field of the same name.
-            FentaNia.Report.Reports.rptKarigarReceipt report = new FentaNia.Report.Reports.rptKarigarReceipt();
+            // The previous report held in the field is closed and released before it is replaced.
+            report.Close();
+            report.Dispose();
+            report = new FentaNia.Report.Reports.rptKarigarReceipt();
             rptView.ToolPanelView = CrystalDecisions.Windows.Forms.ToolPanelViewType.None;
 
             // Each value is wrapped in single quotes to form a Crystal string literal. For
