@@ -266,6 +266,11 @@ namespace FentaNia.LanvaRio.Reports
 
             rptView.Visible = true;
             grdDetails.Visible = false;
+            if (!ShowOnlyReport)
+            {
+                if (dtpFromDateSearch.Checked) FromDate = dtpFromDateSearch.Value.Date; else FromDate = null;
+                if (dtpToDateSearch.Checked) ToDate = dtpToDateSearch.Value.Date.AddDays(1).AddSeconds(-1); else ToDate = null;
+            }
             dt = BLL.GetKarigarStockByProcessRecipe(Convert.ToInt64(cmbItemNameSearch.SelectedValue),Convert.ToInt64(cmbKarigarName.SelectedValue), FromDate, ToDate, GV.CompanyID);
 
             if (dt.Rows.Count == 0)
@@ -290,17 +295,23 @@ namespace FentaNia.LanvaRio.Reports
             rptView.ToolPanelView = CrystalDecisions.Windows.Forms.ToolPanelViewType.None;
 
             // Each formula is wrapped in single quotes so the report treats it as a string
-            // literal. The printed dates come from the pickers, while the query uses the FromDate
-            // and ToDate fields.
+            // literal. The printed dates come from the FromDate and ToDate fields that the query
+            // uses; a missing bound prints as empty.
             rp.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text + "'";
             rp.DataDefinition.FormulaFields["Header"].Text = "'" + GV.BillTitle + "'";
-            rp.DataDefinition.FormulaFields["FromDate"].Text = "'" + dtpFromDateSearch.Value.Date.ToString("d/M/yyyy") + "'";
-            rp.DataDefinition.FormulaFields["ToDate"].Text = "'" + dtpToDateSearch.Value.Date.ToString("d/M/yyyy") + "'";
+            rp.DataDefinition.FormulaFields["FromDate"].Text = "'" + (FromDate.HasValue ? FromDate.Value.Date.ToString("d/M/yyyy") : "") + "'";
+            rp.DataDefinition.FormulaFields["ToDate"].Text = "'" + (ToDate.HasValue ? ToDate.Value.Date.ToString("d/M/yyyy") : "") + "'";
             rp.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2 + "'";
             rp.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
 
             rp.SetDataSource(DS);
+            CrystalDecisions.CrystalReports.Engine.ReportDocument oldReport = rptView.ReportSource as CrystalDecisions.CrystalReports.Engine.ReportDocument;
             rptView.ReportSource = rp;
+            if (oldReport != null)
+            {
+                oldReport.Close();
+                oldReport.Dispose();
+            }
 
         }
 
