@@ -169,7 +169,13 @@ namespace FentaNia.LanvaRio.Reports
                 dtFromDate.Value = DateTime.Today.Date.AddMonths(-3);
             }
             // End of today at 23:59:59, so entries made later today still fall inside the range.
-            dtToDate.Value = DateTime.Today.AddHours(23).AddMinutes(59).AddSeconds(59);
+            if (ToDate.HasValue)
+            {
+                dtToDate.Checked = true;
+                dtToDate.Value = ToDate.Value;
+            }
+            else
+                dtToDate.Value = DateTime.Today.AddHours(23).AddMinutes(59).AddSeconds(59);
 
             rptView.ToolPanelView = CrystalDecisions.Windows.Forms.ToolPanelViewType.None;
             // Where the caller gave dates, the pickers are ticked so btnPrint_Click keeps those
@@ -248,7 +254,9 @@ namespace FentaNia.LanvaRio.Reports
             }
             else
             {
-                FentaNia.Report.Reports.crptKasar report = new FentaNia.Report.Reports.crptKasar();
+                report.Close();
+                report.Dispose();
+                report = new FentaNia.Report.Reports.crptKasar();
                 rptView.ToolPanelView = CrystalDecisions.Windows.Forms.ToolPanelViewType.None;
                 // Formula fields take Crystal formula text, so each value is wrapped in single
                 // quotes to become a string literal; an unticked picker yields '' as an empty
@@ -257,8 +265,8 @@ namespace FentaNia.LanvaRio.Reports
                 // Whether a date is printed follows the picker's Checked state, not FromDate.
                 report.DataDefinition.FormulaFields["FromDate"].Text = "'" + (dtFromDate.Checked ? dtFromDate.Value.Date.ToString("dd/MM/yyyy") : "") + "'";
                 report.DataDefinition.FormulaFields["ToDate"].Text = "'" + (dtToDate.Checked ? dtToDate.Value.Date.ToString("dd/MM/yyyy") : "") + "'";
-                report.DataDefinition.FormulaFields["Header"].Text = "'" + GV.BillTitle2 + "'";
-                report.DataDefinition.FormulaFields["CompanyName"].Text = "'" + GV.BillTitle + "'";
+                report.DataDefinition.FormulaFields["Header"].Text = "'" + (GV.BillTitle2 ?? "").Replace("'", "''") + "'";
+                report.DataDefinition.FormulaFields["CompanyName"].Text = "'" + (GV.BillTitle ?? "").Replace("'", "''") + "'";
                 report.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
 
                 // A new report instance is bound on every run, replacing the designer's crptKasar1
@@ -310,6 +318,11 @@ namespace FentaNia.LanvaRio.Reports
                 components.Dispose();
             }
             base.Dispose(disposing);
+            if (disposing)
+            {
+                report.Close();
+                report.Dispose();
+            }
         }
 
         /// <summary>
