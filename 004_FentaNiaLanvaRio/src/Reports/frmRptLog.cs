@@ -114,7 +114,7 @@ namespace FentaNia.LanvaRio.Reports
                     // from a fresh instance's designer width minus 20.
                     grdLog.Left = rptView.Left = pnlMain.Left;
                     pnlMain.Height = pnlMain.Height + 27;
-                    pnlMain.Width = new frmRptLog().Width - 20;
+                    using (frmRptLog frmSize = new frmRptLog()) pnlMain.Width = frmSize.Width - 20;
                     grdLog.Height = rptView.Height = pnlMain.Height - pnlDetail.Height - 15;
                     grdLog.Top = rptView.Top = pnlDetail.Bottom + 5;                    
                     // The viewer starts hidden, and the search that follows fills the grid before
@@ -258,11 +258,11 @@ namespace FentaNia.LanvaRio.Reports
             rptView.ToolPanelView = CrystalDecisions.Windows.Forms.ToolPanelViewType.None;
             // Each formula gets a quoted string literal so the report treats it as text. An
             // unchecked picker gives '' and the report prints no date.
-            rpt.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text + "'";
+            rpt.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text.Replace("'", "''") + "'";
             rpt.DataDefinition.FormulaFields["FromDate"].Text = "'" + (dtpFromDate.Checked == true ? dtpFromDate.Value.Date.ToString("dd/MM/yyyy") : "") + "'";
             rpt.DataDefinition.FormulaFields["ToDate"].Text = "'" + (dtpToDate.Checked == true ? dtpToDate.Value.Date.ToString("dd/MM/yyyy") : "") + "'";
-            rpt.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2 + "'";
-            rpt.DataDefinition.FormulaFields["CompanyName"].Text = "'" + GV.BillTitle + "'";
+            rpt.DataDefinition.FormulaFields["Header2"].Text = "'" + (GV.BillTitle2 ?? "").Replace("'", "''") + "'";
+            rpt.DataDefinition.FormulaFields["CompanyName"].Text = "'" + (GV.BillTitle ?? "").Replace("'", "''") + "'";
             rpt.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
             rpt.SetDataSource(dtSearch);
             rptView.ReportSource = rpt;
