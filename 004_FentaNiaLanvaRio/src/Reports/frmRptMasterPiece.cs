@@ -92,13 +92,14 @@ namespace FentaNia.LanvaRio.Reports
                 // Convert.ToInt64 turns a null SelectedValue into 0, while a non-numeric one
                 // throws into the catch below.
                 DataSet ds = new MasterPiece().GetMasterPieceForReport(Convert.ToInt64(cmbItemName.SelectedValue), Convert.ToInt64(cmbKarigar.SelectedValue), GV.CompanyID, ProcessID);
-                if (ds.Tables[0].Rows.Count < 0)
+                if (ds.Tables[0].Rows.Count <= 0)
                 {
                     MessageBox.Show("No Record Matches with Selected Criteria", GV.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     if (ShowOnlyReport)
                     {
                         this.imgClose_Click(null, null);
                     }
+                    return;
                 }
                 else
                 {
@@ -118,10 +119,11 @@ namespace FentaNia.LanvaRio.Reports
                     rpt.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
                     rpt.SetDataSource(ds1);
                     this.rptView.ReportSource = rpt;
+                    this.report.Close();
+                    this.report.Dispose();
                     this.report = rpt;
                 }
-                // Runs after either branch, so it exports whatever report the field holds at that
-                // point.
+                // Runs only after a build, so it exports the report just bound.
                 if (DirectExport)
                 {
                     CommonFunctions.ExportToPDF(report, "\\KarigarIR.pdf");
@@ -208,6 +210,9 @@ namespace FentaNia.LanvaRio.Reports
 
         private void frmRptECR_FormClosing(object sender, FormClosingEventArgs e)
         {
+            this.rptView.ReportSource = null;
+            report.Close();
+            report.Dispose();
         }
 
         private void frmRptTourIssue_KeyPress(object sender, KeyPressEventArgs e)
