@@ -29,6 +29,7 @@ namespace FentaNia.LanvaRio.Reports
         /// checks for that.
         /// </summary>
         public DataTable dtSearch;
+        private DateTime searchFromDate, searchToDate;
 
         public frmRptMasterPieceHistory()
         {
@@ -69,7 +70,8 @@ namespace FentaNia.LanvaRio.Reports
                 pnlMain.Height = pnlMain.Height + 27;
                 // Builds a second, unshown instance of this form only to read its unchanged width,
                 // then takes 20 off it.
-                pnlMain.Width = new frmRptMasterPieceHistory().Width - 20;
+                using (frmRptMasterPieceHistory frmWidth = new frmRptMasterPieceHistory())
+                    pnlMain.Width = frmWidth.Width - 20;
                 // The grid and the viewer overlap in the same spot and only one is visible at a
                 // time. With the designer sizes this gives 551 + 27 − 73 − 15 = 490 for the
                 // height.
@@ -156,7 +158,7 @@ namespace FentaNia.LanvaRio.Reports
 
         private void PrintReport()
         {
-            DateTime dtFromDate = dtpFromDate.Value, dtToDate = dtpToDate.Value;
+            DateTime dtFromDate = searchFromDate, dtToDate = searchToDate;
 
             // This runs after the caller has already shown the viewer. With no rows, the user sees
             // an empty viewer and the message.
@@ -173,14 +175,17 @@ namespace FentaNia.LanvaRio.Reports
             // literal.
             objReport.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text + "'";
             objReport.DataDefinition.FormulaFields["Header"].Text = "''";
-            // The header dates come from the pickers at print time, not from the range used by the
-            // last search.
+            // The header dates come from the range used by the last search, not from the pickers
+            // at print time.
             objReport.DataDefinition.FormulaFields["FromDate"].Text = "'" + dtFromDate.ToString("dd/MM/yyyy") + "'";
             objReport.DataDefinition.FormulaFields["ToDate"].Text = "'" + dtToDate.ToString("dd/MM/yyyy") + "'";
             objReport.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
 
             objReport.SetDataSource(dtSearch);
+            IDisposable oldReport = rptView.ReportSource as IDisposable;
             rptView.ReportSource = objReport;
+            if (oldReport != null)
+                oldReport.Dispose();
         }
 
         private void frmRptMasterPieceHistory_KeyPress(object sender, KeyPressEventArgs e)
@@ -211,6 +216,8 @@ namespace FentaNia.LanvaRio.Reports
                 // With no item selected, SelectedValue is null and Convert.ToInt64 returns 0, so
                 // the query runs for item 0.
                 dtSearch = obj.GetMasterPieceHistory(GV.CompanyID, Convert.ToInt64(cmbItemName.SelectedValue), dtpFromDate.Value, dtpToDate.Value);
+                searchFromDate = dtpFromDate.Value;
+                searchToDate = dtpToDate.Value;
                 grdLot.DataSource = dtSearch;
             }
             catch (Exception ex)
