@@ -54,13 +54,12 @@ namespace FentaNia.LanvaRio.Reports
             pnlPrint.Visible = true;
             rptView.ToolPanelView = CrystalDecisions.Windows.Forms.ToolPanelViewType.None;
             FormBgSettings.SetBg(this, "Master Piece Stock", UserMgmt.GetUserRightsforPage(GV.UserRights, 173), GV.LanguageID);
-            // Runs before WtDecimal is updated and before the combos are filled, so this render
-            // uses the "0" pattern and an unset karigar combo.
-            btnPrint_Click(null, null);            
             if (GV.IsMg)
             {
                 WtDecimal = "0.000";
             }
+            // Runs before the combos are filled, so this render uses an unset karigar combo.
+            btnPrint_Click(null, null);            
             if (ShowOnlyReport)
             {
                 FormBgSettings.SetBg(this, ProcessType, UserMgmt.GetUserRightsforPage(GV.UserRights, 173));
@@ -69,7 +68,7 @@ namespace FentaNia.LanvaRio.Reports
                 // filter panel used.
                 rptView.Top = pnlPrint.Top;
                 rptView.Height += pnlPrint.Height;
-                // Renders again, so this report carries the WtDecimal value set above.
+                // Renders again into the enlarged viewer.
                 btnPrint_Click(null, null);                
                 return;
             }
@@ -133,13 +132,16 @@ namespace FentaNia.LanvaRio.Reports
                 rptView.ToolPanelView = CrystalDecisions.Windows.Forms.ToolPanelViewType.None;
                 // Each value is wrapped in single quotes so Crystal reads the formula as a string
                 // literal.
-                rpt.DataDefinition.FormulaFields["Header"].Text = "'" + BillCompanyName + "'";
-                rpt.DataDefinition.FormulaFields["Title"].Text = "'" + ProcessType + "'";
+                rpt.DataDefinition.FormulaFields["Header"].Text = "'" + BillCompanyName.Replace("'", "''") + "'";
+                rpt.DataDefinition.FormulaFields["Title"].Text = "'" + ProcessType.Replace("'", "''") + "'";
                 rpt.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
 
                 rpt.SetDataSource(ds);
 
                 rptView.ReportSource = rpt;
+                report.Close();
+                report.Dispose();
+                report = rpt;
             }
             catch (Exception ex)
             {
@@ -187,6 +189,8 @@ namespace FentaNia.LanvaRio.Reports
 
         private void frmRptECR_FormClosing(object sender, FormClosingEventArgs e)
         {
+            report.Close();
+            report.Dispose();
         }
 
         private void frmRptTourIssue_KeyPress(object sender, KeyPressEventArgs e)
