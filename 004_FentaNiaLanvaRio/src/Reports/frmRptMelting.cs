@@ -43,6 +43,7 @@ namespace FentaNia.LanvaRio.Reports
         public frmRptMelting()
         {
             InitializeComponent();
+            this.FormClosed += (s, a) => { report.Close(); report.Dispose(); };
         }
 
         private void frmRptMelting_Load(object sender, EventArgs e)
@@ -141,6 +142,9 @@ namespace FentaNia.LanvaRio.Reports
                 // handed to the viewer.
                 rpt.SetDataSource(ds1);
                 rptView.ReportSource = rpt;
+                report.Close();
+                report.Dispose();
+                report = rpt;
             }
             catch (Exception ex)
             {
