@@ -107,7 +107,7 @@ namespace FentaNia.LanvaRio.Reports
                 rptView.ToolPanelView = CrystalDecisions.Windows.Forms.ToolPanelViewType.None;
                 // Formula text is a Crystal expression, so plain values are wrapped in single
                 // quotes to become string literals.
-                r.DataDefinition.FormulaFields["Header"].Text = "'" + GV.BillTitle + "'";
+                r.DataDefinition.FormulaFields["Header"].Text = "'" + ("" + GV.BillTitle).Replace("'", "''") + "'";
                 r.DataDefinition.FormulaFields["ClosingOpeningAmt"].Text = "''";
                 r.DataDefinition.FormulaFields["ClosingOpeningFine"].Text = "''";
                 r.DataDefinition.FormulaFields["OpeningAmt"].Text = "''";
