@@ -52,6 +52,7 @@ namespace FentaNia.LanvaRio.Reports
         public frmRptMetalBook()
         {
             InitializeComponent();
+            this.FormClosed += (s, ev) => { report.Close(); report.Dispose(); };
         }
         #endregion
 
@@ -78,6 +79,7 @@ namespace FentaNia.LanvaRio.Reports
                 if (!UserRightsMgmt.UserRights(GV.UserRights.Substring(49, 1))[3])
                 {
                     this.Close();
+                    return;
                 }
                 else
                 {
@@ -297,18 +299,21 @@ namespace FentaNia.LanvaRio.Reports
                         rptView.ToolPanelView = CrystalDecisions.Windows.Forms.ToolPanelViewType.None;
                         // Each formula value is wrapped in single quotes so that Crystal treats it
                         // as a string literal.
-                        rptMetalBook.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text + "'";
-                        rptMetalBook.DataDefinition.FormulaFields["Header"].Text = "'" + GV.BillTitle + "'";
-                        rptMetalBook.DataDefinition.FormulaFields["CrText"].Text = "'" + GV.CrTerm + "'";
-                        rptMetalBook.DataDefinition.FormulaFields["DbText"].Text = "'" + GV.DbTerm + "'";
+                        rptMetalBook.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text.Replace("'", "''") + "'";
+                        rptMetalBook.DataDefinition.FormulaFields["Header"].Text = "'" + GV.BillTitle.Replace("'", "''") + "'";
+                        rptMetalBook.DataDefinition.FormulaFields["CrText"].Text = "'" + GV.CrTerm.Replace("'", "''") + "'";
+                        rptMetalBook.DataDefinition.FormulaFields["DbText"].Text = "'" + GV.DbTerm.Replace("'", "''") + "'";
                         // Dates are written as dd/MM/yyyy, the same format the pickers display.
                         rptMetalBook.DataDefinition.FormulaFields["FromDate"].Text = "'" + dtpFromDateSearch.Value.ToString("dd/MM/yyyy") + "'";
                         rptMetalBook.DataDefinition.FormulaFields["ToDate"].Text = "'" + dtpToDateSearch.Value.ToString("dd/MM/yyyy") + "'";
                         rptMetalBook.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
-                        rptMetalBook.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2 + "'";
-                        rptMetalBook.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl + "'";
+                        rptMetalBook.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2.Replace("'", "''") + "'";
+                        rptMetalBook.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl.Replace("'", "''") + "'";
                         rptMetalBook.SetDataSource(ds);
                         this.rptView.ReportSource = rptMetalBook;
+                        report.Close();
+                        report.Dispose();
+                        report = rptMetalBook;
                     }
                     else
                     {
@@ -344,17 +349,20 @@ namespace FentaNia.LanvaRio.Reports
                         ds.tblGetOrnamentBookforReport.Merge(dt, false);
                         rptOrnamentBook rptOrnamentBook = new rptOrnamentBook();
                         rptView.ToolPanelView = CrystalDecisions.Windows.Forms.ToolPanelViewType.None;
-                        rptOrnamentBook.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text + "'";
-                        rptOrnamentBook.DataDefinition.FormulaFields["Header"].Text = "'" + GV.BillTitle + "'";
-                        rptOrnamentBook.DataDefinition.FormulaFields["CrText"].Text = "'" + GV.CrTerm + "'";
-                        rptOrnamentBook.DataDefinition.FormulaFields["DbText"].Text = "'" + GV.DbTerm + "'";
+                        rptOrnamentBook.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text.Replace("'", "''") + "'";
+                        rptOrnamentBook.DataDefinition.FormulaFields["Header"].Text = "'" + GV.BillTitle.Replace("'", "''") + "'";
+                        rptOrnamentBook.DataDefinition.FormulaFields["CrText"].Text = "'" + GV.CrTerm.Replace("'", "''") + "'";
+                        rptOrnamentBook.DataDefinition.FormulaFields["DbText"].Text = "'" + GV.DbTerm.Replace("'", "''") + "'";
                         rptOrnamentBook.DataDefinition.FormulaFields["FromDate"].Text = "'" + dtpFromDateSearch.Value.ToString("dd/MM/yyyy") + "'";
                         rptOrnamentBook.DataDefinition.FormulaFields["ToDate"].Text = "'" + dtpToDateSearch.Value.ToString("dd/MM/yyyy") + "'";
                         rptOrnamentBook.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
-                        rptOrnamentBook.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2 + "'";
-                        rptOrnamentBook.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl + "'";
+                        rptOrnamentBook.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2.Replace("'", "''") + "'";
+                        rptOrnamentBook.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl.Replace("'", "''") + "'";
                         rptOrnamentBook.SetDataSource(ds);
                         this.rptView.ReportSource = rptOrnamentBook;
+                        report.Close();
+                        report.Dispose();
+                        report = rptOrnamentBook;
                     }
                     else
                     {
