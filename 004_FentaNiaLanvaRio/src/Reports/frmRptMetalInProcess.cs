@@ -73,6 +73,18 @@ namespace FentaNia.LanvaRio.Reports
         public frmRptMetalInProcess()
         {
             InitializeComponent();
+            FormClosed += (s, ev) => ReleaseReport();
+        }
+
+        private void ReleaseReport()
+        {
+            ReportDocument oldReport = rptView.ReportSource as ReportDocument;
+            rptView.ReportSource = null;
+            if (oldReport != null)
+            {
+                oldReport.Close();
+                oldReport.Dispose();
+            }
         }
 
         private void frmRptMetalInProcess_Load(object sender, EventArgs e)
@@ -172,6 +184,12 @@ namespace FentaNia.LanvaRio.Reports
 
         private void SetLabelText()
         {
+            if (GV.LanguageID == 0)
+                NoRecordMatcheswithSelectedCriteria = GujaratiLabel._643;
+            else if (GV.LanguageID == 1)
+                NoRecordMatcheswithSelectedCriteria = EnglishLabel._643;
+            else if (GV.LanguageID == 2)
+                NoRecordMatcheswithSelectedCriteria = HindiLabel._643;
         }
 
         private void btnPrint_Click(object sender, EventArgs e)
@@ -202,7 +220,7 @@ namespace FentaNia.LanvaRio.Reports
             dtSummary= objRpt.GetRecieptMetalByProcessID(0, 0, GV.CompanyID, (int) GV.LanguageID, ProcessTypeIDs);
           
            
-            if (dtSummary.Rows.Count < 0)
+            if (dtSummary.Rows.Count == 0)
             {
                 MessageBox.Show(NoRecordMatcheswithSelectedCriteria, GV.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 if (ShowOnlyReport)
@@ -227,6 +245,7 @@ namespace FentaNia.LanvaRio.Reports
 
             else  
             {
+                    ReleaseReport();
                     rptMetalInProcess report1 = new rptMetalInProcess();
                     rptView.ToolPanelView = CrystalDecisions.Windows.Forms.ToolPanelViewType.None;
                     // Each value is wrapped in single quotes so Crystal treats it as a string
