@@ -29,6 +29,7 @@ namespace FentaNia.LanvaRio.Reports
         /// (whole numbers) unless SetWtDecimals changes it.
         /// </summary>
         String WtDecimal = "0";
+        DateTime dtSearchFromDate, dtSearchToDate;
 
         #endregion Members & Properties
 
@@ -167,8 +168,8 @@ namespace FentaNia.LanvaRio.Reports
 
         private void PrintReport()
         {
-            DateTime dtFromDate = dtpFromDate.Value;
-            DateTime dtToDate = dtpToDate.Value;
+            DateTime dtFromDate = dtSearchFromDate;
+            DateTime dtToDate = dtSearchToDate;
             // A null or empty dtSearch, as before any Search, stops here with a warning and no
             // report.
             if (dtSearch == null || dtSearch.Rows.Count <= 0)
@@ -186,7 +187,13 @@ namespace FentaNia.LanvaRio.Reports
             rptReport.DataDefinition.FormulaFields["ToDate"].Text = "'" + dtToDate.ToString("dd/MM/yyyy") + "'";
             rptReport.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
             rptReport.SetDataSource(dtSearch);
+            ReportDocument rptOld = rptView.ReportSource as ReportDocument;
             rptView.ReportSource = rptReport;
+            if (rptOld != null)
+            {
+                rptOld.Close();
+                rptOld.Dispose();
+            }
         }
 
         private void frmRptMfgLotWise_KeyPress(object sender, KeyPressEventArgs e)
@@ -219,6 +226,8 @@ namespace FentaNia.LanvaRio.Reports
                 // the combo's LotID value is sent.
                 long lLotID = Convert.ToInt64(cmbLotNo.SelectedIndex < 0 ? 0 : cmbLotNo.SelectedValue);
                 dtSearch = new BLL.ProcessNew().GetLotWiseReport(lLotID, dtpFromDate.Value, dtpToDate.Value, GV.LanguageID, GV.CompanyID);
+                dtSearchFromDate = dtpFromDate.Value;
+                dtSearchToDate = dtpToDate.Value;
                 grdLot.DataSource = dtSearch;
             }
             catch (Exception ex)
@@ -243,6 +252,7 @@ namespace FentaNia.LanvaRio.Reports
                 frm.LotID = Convert.ToInt64(grdLot.Rows[e.RowIndex].Cells["gcLotID"].Value);
                 frm.LotNo = Convert.ToString(grdLot.Rows[e.RowIndex].Cells["gcLotNo"].Value);
                 frm.ShowDialog();
+                frm.Dispose();
             }
         }
 
