@@ -18,7 +18,13 @@ namespace FentaNia.LanvaRio.Reports
 {
     public partial class frmRptNachak : Form
     {
-        public frmRptNachak() { InitializeComponent(); }
+        public frmRptNachak() { InitializeComponent(); this.FormClosed += CloseShownReport; }
+        private void CloseShownReport(object sender, FormClosedEventArgs e)
+        {
+            CrystalDecisions.CrystalReports.Engine.ReportDocument doc = rptView.ReportSource as CrystalDecisions.CrystalReports.Engine.ReportDocument;
+            rptView.ReportSource = null;
+            if (doc != null) { doc.Close(); doc.Dispose(); }
+        }
         CrystalDecisions.CrystalReports.Engine.ReportDocument report = new CrystalDecisions.CrystalReports.Engine.ReportDocument();
         /// <summary>
         /// A .NET numeric format string for weights: "0" rounds 12.3456 to "12", while "0.000"
@@ -107,7 +113,9 @@ namespace FentaNia.LanvaRio.Reports
                     // The data source is set after the formulas, and assigning the report to the
                     // viewer displays it.
                     rpt.SetDataSource(dpNachak);
+                    CrystalDecisions.CrystalReports.Engine.ReportDocument oldRpt = rptView.ReportSource as CrystalDecisions.CrystalReports.Engine.ReportDocument;
                     rptView.ReportSource = rpt;
+                    if (oldRpt != null && oldRpt != rpt) { oldRpt.Close(); oldRpt.Dispose(); }
                 }
 
             }
