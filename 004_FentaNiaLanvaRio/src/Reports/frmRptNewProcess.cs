@@ -327,6 +327,15 @@ namespace FentaNia.LanvaRio.Reports
 
                     // Reset before choosing a layout; every branch below replaces it, so the
                     // export always gets the document just shown.
+                    if (report != null)
+                    {
+                        rptView.ReportSource = null;
+                        report.Close();
+                        if (report != rpt)
+                        {
+                            report.Dispose();
+                        }
+                    }
                     report = new CrystalDecisions.CrystalReports.Engine.ReportDocument();
 
                     // Vibrator processes use the crptVibratore layout, which gets the same formula
