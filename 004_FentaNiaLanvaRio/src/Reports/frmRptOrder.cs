@@ -110,6 +110,22 @@ namespace FentaNia.LanvaRio.Reports
             WindowState = FormWindowState.Minimized;
         }
 
+        private void ReleaseReport()
+        {
+            if (report != null)
+            {
+                report.Close();
+                report.Dispose();
+            }
+        }
+
+        protected override void OnFormClosed(FormClosedEventArgs e)
+        {
+            rptView.ReportSource = null;
+            ReleaseReport();
+            base.OnFormClosed(e);
+        }
+
         private void btnPrint_Click(object sender, EventArgs e)
         {
             try
@@ -118,8 +134,10 @@ namespace FentaNia.LanvaRio.Reports
                 DataSet ds = new DataSet();
                 Order objOrder = new Order();
                 ds = objOrder.GetOrderByIDForReport(OrderID);
+                rptView.ReportSource = null;
+                ReleaseReport();
                 report = new CrystalDecisions.CrystalReports.Engine.ReportDocument();
-                if (ds.Tables[0].Rows.Count < 0)
+                if (ds.Tables[0].Rows.Count == 0)
                 {
                     MessageBox.Show("No Record Matches with Selected Criteria", GV.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 }
