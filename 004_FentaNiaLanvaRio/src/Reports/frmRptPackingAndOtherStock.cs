@@ -156,18 +156,21 @@ namespace FentaNia.LanvaRio.Reports
                 rptView.ToolPanelView = CrystalDecisions.Windows.Forms.ToolPanelViewType.None;
                 // Each formula value is wrapped in single quotes so Crystal reads it as a string
                 // literal.
-                report.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text + "'";
-                report.DataDefinition.FormulaFields["Header"].Text = "'" + GV.BillTitle + "'";
+                report.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text.Replace("'", "''") + "'";
+                report.DataDefinition.FormulaFields["Header"].Text = "'" + GV.BillTitle.Replace("'", "''") + "'";
                 report.DataDefinition.FormulaFields["ToDate"].Text = "'" + DateTime.Now.ToString("dd/MM/yyyy") + "'";
                 report.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
-                report.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2 + "'";
-                report.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl + "'";
+                report.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2.Replace("'", "''") + "'";
+                report.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl.Replace("'", "''") + "'";
                 // The checkbox states go in as the text 'True' or 'False', e.g. both boxes at
                 // their designer defaults give 'True' and 'False'.
                 report.DataDefinition.FormulaFields["WithAmount"].Text = "'" + chkWithAmount.Checked + "'";
                 report.DataDefinition.FormulaFields["WithZeroQty"].Text = "'" + chkIncludingZero.Checked + "'";
                 report.SetDataSource(dsPackingAndOtherStock);
                 rptView.ReportSource = report;
+                this.report.Close();
+                this.report.Dispose();
+                this.report = report;
                 // The finally block still restores the cursor after this return.
                 return;
 
