@@ -40,6 +40,7 @@ namespace FentaNia.LanvaRio.Reports
         public frmRptPairingAndChecking()
         {
             InitializeComponent();
+            this.FormClosed += (s, ev) => { report.Close(); report.Dispose(); };
         }
         #endregion Constructor 
 
@@ -137,7 +138,7 @@ namespace FentaNia.LanvaRio.Reports
                     // Formula text is a Crystal expression, so each value is wrapped in single
                     // quotes to make a string literal, e.g. 'Pairing Slip'.
                     rptObj.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text + "'";
-                    rptObj.DataDefinition.FormulaFields["Header"].Text = "'" + GV.BillTitle + "'";
+                    rptObj.DataDefinition.FormulaFields["Header"].Text = "'" + GV.BillTitle.Replace("'", "''") + "'";
 
                     // The four balance formulas get empty literals, so they print nothing on this
                     // slip.
@@ -152,13 +153,16 @@ namespace FentaNia.LanvaRio.Reports
                     rptObj.DataDefinition.FormulaFields["IsPrintClosingBalance"].Text = "'" + IsPrintClosingBalance + "'";
                     rptObj.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
 
-                    rptObj.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2 + "'";
+                    rptObj.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2.Replace("'", "''") + "'";
 
-                    rptObj.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl + "'";
+                    rptObj.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl.Replace("'", "''") + "'";
                     // Formulas are set before the data source, and assigning ReportSource makes
                     // the viewer render the result.
                     rptObj.SetDataSource(dsRpt);
                     rptView.ReportSource = rptObj;
+                    report.Close();
+                    report.Dispose();
+                    report = rptObj;
                 }
                 #endregion Print
 
