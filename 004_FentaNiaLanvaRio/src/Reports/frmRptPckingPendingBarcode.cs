@@ -95,6 +95,15 @@ namespace FentaNia.LanvaRio.Reports
         public frmRptPckingPendingBarcode()
         {
             InitializeComponent();
+            this.FormClosed += (s, ev) =>
+            {
+                ReportDocument shown = rptView.ReportSource as ReportDocument;
+                if (shown != null)
+                {
+                    shown.Close();
+                    shown.Dispose();
+                }
+            };
         }
         private void frmRptPckingPendingBarcode_Load(object sender, EventArgs e)
         {
@@ -221,12 +230,18 @@ namespace FentaNia.LanvaRio.Reports
             // literal; ToDate is blank when unchecked, else dd/MM/yyyy.
             r.DataDefinition.FormulaFields["Title"].Text = "'" + this.lblFormCaption.Text + "'";
             r.DataDefinition.FormulaFields["ToDate"].Text = "'" + (dtToDate.Checked ? dtToDate.Value.Date.ToString("dd/MM/yyyy") : "") + "'";
-            r.DataDefinition.FormulaFields["Header"].Text = "'" + GV.BillTitle2 + "'";
+            r.DataDefinition.FormulaFields["Header"].Text = "'" + (GV.BillTitle2 ?? "").Replace("'", "''") + "'";
             r.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
             // The formulas are set first, then the data, and the viewer is given the finished
             // report last.
             r.SetDataSource(dtSummary);
+            ReportDocument previous = rptView.ReportSource as ReportDocument;
             rptView.ReportSource = r;
+            if (previous != null)
+            {
+                previous.Close();
+                previous.Dispose();
+            }
         }
 
         private void frmRptPckingPendingBarcode_KeyPress(object sender, KeyPressEventArgs e)
