@@ -125,6 +125,9 @@ namespace FentaNia.LanvaRio.Reports
                 // renders with data.
                 rNobar.SetDataSource(ds);
                 rptView.ReportSource = rNobar;
+                report.Close();
+                report.Dispose();
+                report = rNobar;
             }
             catch (Exception ex)
             {
@@ -275,6 +278,11 @@ namespace FentaNia.LanvaRio.Reports
             if (disposing && (components != null))
             {
                 components.Dispose();
+            }
+            if (disposing)
+            {
+                report.Close();
+                report.Dispose();
             }
             base.Dispose(disposing);
         }
