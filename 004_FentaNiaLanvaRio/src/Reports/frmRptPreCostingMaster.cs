@@ -98,7 +98,25 @@ namespace FentaNia.LanvaRio.Reports
 
         private void imgClose_Click(object sender, EventArgs e)
         {
+            ReleaseReportSource();
+            report.Dispose();
             this.Close();
+        }
+
+        private void ReleaseReportSource()
+        {
+            ReportDocument shown = rptView.ReportSource as ReportDocument;
+            rptView.ReportSource = null;
+            if (shown != null)
+            {
+                shown.Close();
+                shown.Dispose();
+            }
+        }
+
+        private static string EscapeFormulaText(object value)
+        {
+            return Convert.ToString(value).Replace("'", "''");
         }
 
         private void imgMin_Click(object sender, EventArgs e)
@@ -140,6 +158,8 @@ namespace FentaNia.LanvaRio.Reports
                 DSPreCosting ds1 = new DSPreCosting();
                 ((DataTable)ds1.tblMain).Merge(ds.Tables[0], false);
                 ((DataTable)ds1.tblDetails).Merge(ds.Tables[1], false);
+
+                ReleaseReportSource();
                 
                
                 // The relative path is resolved against the process's current directory, so a file
@@ -153,11 +173,11 @@ namespace FentaNia.LanvaRio.Reports
 
                     // Each value is wrapped in single quotes so the formula evaluates to a string
                     // literal; both branches must set the same formula names.
-                    rdc.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text + "'";
-                    rdc.DataDefinition.FormulaFields["Header"].Text = "'" + GV.BillTitle + "'";
+                    rdc.DataDefinition.FormulaFields["Title"].Text = "'" + EscapeFormulaText(lblFormCaption.Text) + "'";
+                    rdc.DataDefinition.FormulaFields["Header"].Text = "'" + EscapeFormulaText(GV.BillTitle) + "'";
                     rdc.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
-                    rdc.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2 + "'";
-                    rdc.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl + "'";
+                    rdc.DataDefinition.FormulaFields["Header2"].Text = "'" + EscapeFormulaText(GV.BillTitle2) + "'";
+                    rdc.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + EscapeFormulaText(GV.LogoImgUrl) + "'";
                     rdc.DataDefinition.FormulaFields["ShowTimeInReports"].Text = "'" + GV.ShowTimeInReports + "'";
                     rdc.DataDefinition.FormulaFields["PreCostRateDigits"].Text = "'" + GV.PreCostRateDigits + "'";
                     rdc.DataDefinition.FormulaFields["AmountDigit"].Text = "'" + GV.AmountDigit + "'";
@@ -172,11 +192,11 @@ namespace FentaNia.LanvaRio.Reports
 
                     rptView.ToolPanelView = ToolPanelViewType.None;
 
-                    rptCosting.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text + "'";
-                    rptCosting.DataDefinition.FormulaFields["Header"].Text = "'" + GV.BillTitle + "'";
+                    rptCosting.DataDefinition.FormulaFields["Title"].Text = "'" + EscapeFormulaText(lblFormCaption.Text) + "'";
+                    rptCosting.DataDefinition.FormulaFields["Header"].Text = "'" + EscapeFormulaText(GV.BillTitle) + "'";
                     rptCosting.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
-                    rptCosting.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2 + "'";
-                    rptCosting.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl + "'";
+                    rptCosting.DataDefinition.FormulaFields["Header2"].Text = "'" + EscapeFormulaText(GV.BillTitle2) + "'";
+                    rptCosting.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + EscapeFormulaText(GV.LogoImgUrl) + "'";
                     rptCosting.DataDefinition.FormulaFields["ShowTimeInReports"].Text = "'" + GV.ShowTimeInReports + "'";
                     rptCosting.DataDefinition.FormulaFields["PreCostRateDigits"].Text = "'" + GV.PreCostRateDigits + "'";
                     rptCosting.DataDefinition.FormulaFields["AmountDigit"].Text = "'" + GV.AmountDigit + "'";
