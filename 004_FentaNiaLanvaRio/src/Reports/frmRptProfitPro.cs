@@ -81,6 +81,7 @@ namespace FentaNia.LanvaRio.Reports
         public frmRptProfitPro()
         {
             InitializeComponent();
+            this.FormClosed += (s, ev) => { report.Close(); report.Dispose(); };
         }
 
         #region Form Load
@@ -168,14 +169,17 @@ namespace FentaNia.LanvaRio.Reports
 
                     // Each value is wrapped in single quotes so the report engine reads it as a
                     // string literal. For example, WtDecimal "0.000" becomes '0.000'.
-                    r.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text + "'";
-                    r.DataDefinition.FormulaFields["Header"].Text = "'" + GV.BillTitle + "'";
+                    r.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text.Replace("'", "''") + "'";
+                    r.DataDefinition.FormulaFields["Header"].Text = "'" + (GV.BillTitle ?? "").Replace("'", "''") + "'";
                     r.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
-                    r.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2 + "'";
-                    r.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl + "'";
+                    r.DataDefinition.FormulaFields["Header2"].Text = "'" + (GV.BillTitle2 ?? "").Replace("'", "''") + "'";
+                    r.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + (GV.LogoImgUrl ?? "").Replace("'", "''") + "'";
 
                     r.SetDataSource(dtbl);
                     rptView.ReportSource = r;
+                    report.Close();
+                    report.Dispose();
+                    report = r;
                 }
                 else
                 {
