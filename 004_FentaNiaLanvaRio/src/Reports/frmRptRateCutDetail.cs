@@ -86,11 +86,11 @@ namespace FentaNia.LanvaRio.Reports
                 // and WtDecimal formulas read it.
                 WtDecimal = "0.000";
             }
+            SetLabelText();
             // Builds the report once at load, with null sender and args, so the viewer is filled
             // before the user acts.
             btnPrint_Click(null, null);
             rptView.ToolPanelView = CrystalDecisions.Windows.Forms.ToolPanelViewType.None;
-            SetLabelText();
             FillComboBoxes();
         }
         private void FillComboBoxes()
@@ -130,8 +130,8 @@ namespace FentaNia.LanvaRio.Reports
                         xsdrptECORTA.tblGetRateCutDetailForReport.Merge(ds.Tables[0]);
                         FentaNia.Report.Reports.rptRateCut rptECORTA = new FentaNia.Report.Reports.rptRateCut();
                         rptView.ToolPanelView = CrystalDecisions.Windows.Forms.ToolPanelViewType.None;
-                        rptECORTA.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text + "'";
-                        rptECORTA.DataDefinition.FormulaFields["Header"].Text = "'" + GV.BillTitle + "'";
+                        rptECORTA.DataDefinition.FormulaFields["Title"].Text = "'" + (lblFormCaption.Text ?? "").Replace("'", "''") + "'";
+                        rptECORTA.DataDefinition.FormulaFields["Header"].Text = "'" + (GV.BillTitle ?? "").Replace("'", "''") + "'";
                         rptECORTA.DataDefinition.FormulaFields["FromDate"].Text = "'" + FromDate.ToString("dd/MM/yyyy") + "'";
                         rptECORTA.DataDefinition.FormulaFields["ToDate"].Text = "'" + ToDate.ToString("dd/MM/yyyy") + "'";
                         // The value is rounded through WtDecimal, then parsed back: 12.34567 gives
@@ -144,8 +144,8 @@ namespace FentaNia.LanvaRio.Reports
                         // literal, so O'Neil becomes 'O''Neil'; a null narration prints as empty.
                         rptECORTA.DataDefinition.FormulaFields["Narration"].Text = "'" + (Narration ?? "").Replace("'", "''") + "'";
                         rptECORTA.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
-                        rptECORTA.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2 + "'";
-                        rptECORTA.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl + "'";
+                        rptECORTA.DataDefinition.FormulaFields["Header2"].Text = "'" + (GV.BillTitle2 ?? "").Replace("'", "''") + "'";
+                        rptECORTA.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + (GV.LogoImgUrl ?? "").Replace("'", "''") + "'";
                         rptECORTA.SetDataSource(xsdrptECORTA);
                         rptView.ReportSource = rptECORTA;
                 }
