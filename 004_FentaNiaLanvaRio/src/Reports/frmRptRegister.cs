@@ -102,7 +102,7 @@ namespace FentaNia.LanvaRio.Reports
                 // GV.UserRights into an array, and element 3 of it decides whether the form stays
                 // open. BillType 21 and 24 read the same character and pass the same page number,
                 // 54, to GetUserRightsforPage.
-                if (!UserRightsMgmt.UserRights(GV.UserRights.Substring(53, 1))[3]) { Close(); }
+                if (!UserRightsMgmt.UserRights(GV.UserRights.Substring(53, 1))[3]) { Close(); return; }
                 else
                 {
                     // The caption set here becomes the Title formula in every report and is passed
@@ -112,7 +112,7 @@ namespace FentaNia.LanvaRio.Reports
             }
             else if (BillType == 24)
             {
-                if (!UserRightsMgmt.UserRights(GV.UserRights.Substring(53, 1))[3]) { Close(); }
+                if (!UserRightsMgmt.UserRights(GV.UserRights.Substring(53, 1))[3]) { Close(); return; }
                 else
                 {
                     FormBgSettings.SetBg(this, "Branch Purchase Estimation Register", UserMgmt.GetUserRightsforPage(GV.UserRights, 54), GV.LanguageID); lblFormCaption.Text = "Branch Purchase Estimation Register";
@@ -121,7 +121,7 @@ namespace FentaNia.LanvaRio.Reports
             else if (BillType == 25)
             {
                 // BillType 25 and 23 share index 52 and page number 53.
-                if (!UserRightsMgmt.UserRights(GV.UserRights.Substring(52, 1))[3]) { Close(); }
+                if (!UserRightsMgmt.UserRights(GV.UserRights.Substring(52, 1))[3]) { Close(); return; }
                 else
                 {
                     FormBgSettings.SetBg(this, "Sales Estimation Register", UserMgmt.GetUserRightsforPage(GV.UserRights, 53), GV.LanguageID); lblFormCaption.Text = "Sales Estimation Summary";
@@ -129,7 +129,7 @@ namespace FentaNia.LanvaRio.Reports
             }
             else if (BillType == 23)
             {
-                if (!UserRightsMgmt.UserRights(GV.UserRights.Substring(52, 1))[3]) { Close(); }
+                if (!UserRightsMgmt.UserRights(GV.UserRights.Substring(52, 1))[3]) { Close(); return; }
                 else
                 {
                     FormBgSettings.SetBg(this, "Branch Transfer Estimation Register", UserMgmt.GetUserRightsforPage(GV.UserRights, 53), GV.LanguageID); lblFormCaption.Text = "Branch Transfer Estimation Summary";
@@ -138,7 +138,7 @@ namespace FentaNia.LanvaRio.Reports
             else
             {
                 // Every other BillType, including 0, uses index 54 and page number 55.
-                if (!UserRightsMgmt.UserRights(GV.UserRights.Substring(54, 1))[3]) { Close(); }
+                if (!UserRightsMgmt.UserRights(GV.UserRights.Substring(54, 1))[3]) { Close(); return; }
                 else
                 {
                     FormBgSettings.SetBg(this, "Item Register", UserMgmt.GetUserRightsforPage(GV.UserRights, 55), GV.LanguageID);
@@ -208,6 +208,18 @@ namespace FentaNia.LanvaRio.Reports
 
         private void imgMin_Click(object sender, EventArgs e) { WindowState = FormWindowState.Minimized; }
 
+        private static string CrystalText(object value)
+        {
+            return "'" + Convert.ToString(value).Replace("'", "''") + "'";
+        }
+
+        private void ShowReport(ReportDocument rpt)
+        {
+            ReportDocument old = rptView.ReportSource as ReportDocument;
+            rptView.ReportSource = rpt;
+            if (old != null && old != rpt) { old.Close(); old.Dispose(); }
+        }
+
         /// <summary>
         /// Detail mode always uses GetRegisterForReport. Summary mode uses the stock summary for
         /// BillType 0 and GetRegisterSummaryForReport otherwise. Any exception is shown as a
@@ -263,33 +275,33 @@ namespace FentaNia.LanvaRio.Reports
                                 // Single quotes turn each value into a string literal in the
                                 // report's formula language. Dates go in as dd/MM/yyyy text,
                                 // matching the pickers' display format.
-                                rpt.DataDefinition.FormulaFields["Title"].Text = "'" + this.lblFormCaption.Text + "'";
+                                rpt.DataDefinition.FormulaFields["Title"].Text = CrystalText(this.lblFormCaption.Text);
                                 rpt.DataDefinition.FormulaFields["FromDate"].Text = "'" + dtpFromDate.Value.ToString("dd/MM/yyyy") + "'";
                                 rpt.DataDefinition.FormulaFields["ToDate"].Text = "'" + dtpToDate.Value.ToString("dd/MM/yyyy") + "'";
-                                rpt.DataDefinition.FormulaFields["CompanyName"].Text = "'" + GV.BillTitle + "'";
+                                rpt.DataDefinition.FormulaFields["CompanyName"].Text = CrystalText(GV.BillTitle);
                                 rpt.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
-                                rpt.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2 + "'";
+                                rpt.DataDefinition.FormulaFields["Header2"].Text = CrystalText(GV.BillTitle2);
                                 rpt.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl + "'";
                                 // Formulas are set first, then the DataTable is bound directly
                                 // before the viewer gets the report.
                                 rpt.SetDataSource(dt);
                                 rptView.BackColor = System.Drawing.Color.Red;
-                                rptView.ReportSource = rpt;
+                                ShowReport(rpt);
                             }
                             else
                             {
                                 RptRegisterSummory rpt = new RptRegisterSummory();
                                 rptView.ToolPanelView = CrystalDecisions.Windows.Forms.ToolPanelViewType.None;
-                                rpt.DataDefinition.FormulaFields["Title"].Text = "'" + this.lblFormCaption.Text + "'";
+                                rpt.DataDefinition.FormulaFields["Title"].Text = CrystalText(this.lblFormCaption.Text);
                                 rpt.DataDefinition.FormulaFields["FromDate"].Text = "'" + dtpFromDate.Value.ToString("dd/MM/yyyy") + "'";
                                 rpt.DataDefinition.FormulaFields["ToDate"].Text = "'" + dtpToDate.Value.ToString("dd/MM/yyyy") + "'";
-                                rpt.DataDefinition.FormulaFields["CompanyName"].Text = "'" + GV.BillTitle + "'";
+                                rpt.DataDefinition.FormulaFields["CompanyName"].Text = CrystalText(GV.BillTitle);
                                 rpt.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
-                                rpt.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2 + "'";
+                                rpt.DataDefinition.FormulaFields["Header2"].Text = CrystalText(GV.BillTitle2);
                                 rpt.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl + "'";
                                 rpt.SetDataSource(dt);
                                 rptView.BackColor = System.Drawing.Color.Red;
-                                rptView.ReportSource = rpt;
+                                ShowReport(rpt);
                             }
                         }
                         else
@@ -302,16 +314,16 @@ namespace FentaNia.LanvaRio.Reports
                         {
                             RptRegisterDetails rpt = new RptRegisterDetails();
                             rptView.ToolPanelView = CrystalDecisions.Windows.Forms.ToolPanelViewType.None;
-                            rpt.DataDefinition.FormulaFields["Title"].Text = "'" + this.lblFormCaption.Text + "'";
+                            rpt.DataDefinition.FormulaFields["Title"].Text = CrystalText(this.lblFormCaption.Text);
                             rpt.DataDefinition.FormulaFields["FromDate"].Text = "'" + dtpFromDate.Value.ToString("dd/MM/yyyy") + "'";
                             rpt.DataDefinition.FormulaFields["ToDate"].Text = "'" + dtpToDate.Value.ToString("dd/MM/yyyy") + "'";
-                            rpt.DataDefinition.FormulaFields["CompanyName"].Text = "'" + GV.BillTitle + "'";
+                            rpt.DataDefinition.FormulaFields["CompanyName"].Text = CrystalText(GV.BillTitle);
                             rpt.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
-                            rpt.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2 + "'";
+                            rpt.DataDefinition.FormulaFields["Header2"].Text = CrystalText(GV.BillTitle2);
                             rpt.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl + "'";
                             rpt.SetDataSource(dt);
                             rptView.BackColor = System.Drawing.Color.Red;
-                            rptView.ReportSource = rpt;
+                            ShowReport(rpt);
                         }
                         else { MessageBox.Show("Report Format Not Available", GV.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Error); Close(); }
                     }
@@ -324,12 +336,12 @@ namespace FentaNia.LanvaRio.Reports
                             // This report is bound to a typed dataset instead of the raw table.
                             DSRegisterDetails ds1 = new DSRegisterDetails();
                             rptView.ToolPanelView = CrystalDecisions.Windows.Forms.ToolPanelViewType.None;
-                            rpt.DataDefinition.FormulaFields["Title"].Text = "'" + this.lblFormCaption.Text + "'";
+                            rpt.DataDefinition.FormulaFields["Title"].Text = CrystalText(this.lblFormCaption.Text);
                             rpt.DataDefinition.FormulaFields["FromDate"].Text = "'" + dtpFromDate.Value.ToString("dd/MM/yyyy") + "'";
                             rpt.DataDefinition.FormulaFields["ToDate"].Text = "'" + dtpToDate.Value.ToString("dd/MM/yyyy") + "'";
-                            rpt.DataDefinition.FormulaFields["CompanyName"].Text = "'" + GV.BillTitle + "'";
+                            rpt.DataDefinition.FormulaFields["CompanyName"].Text = CrystalText(GV.BillTitle);
                             rpt.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
-                            rpt.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2 + "'";
+                            rpt.DataDefinition.FormulaFields["Header2"].Text = CrystalText(GV.BillTitle2);
                             rpt.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl + "'";
                             // Only the item register receives QtyIn3Digit.
                             rpt.DataDefinition.FormulaFields["QtyIn3Digit"].Text = "'" + GV.QtyIn3Digit + "'";
@@ -340,7 +352,7 @@ namespace FentaNia.LanvaRio.Reports
                             // the typed schema are added rather than dropped.
                             ds1.tbl_GetRegisterforReport.Merge(dt, false);
                             rpt.SetDataSource(ds1);
-                            rptView.ReportSource = rpt;
+                            ShowReport(rpt);
                         }
                         else { MessageBox.Show("Report Format Not Available", GV.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Error); Close(); }
                     }
@@ -414,6 +426,7 @@ namespace FentaNia.LanvaRio.Reports
 
         protected override void Dispose(bool disposing)
         {
+            if (disposing && rptView != null && rptView.ReportSource is ReportDocument) { ((ReportDocument)rptView.ReportSource).Close(); ((ReportDocument)rptView.ReportSource).Dispose(); }
             if (disposing && (components != null)) { components.Dispose(); }
             base.Dispose(disposing);
         }
