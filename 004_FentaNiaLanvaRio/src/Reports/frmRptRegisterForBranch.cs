@@ -65,6 +65,23 @@ namespace FentaNia.LanvaRio.Reports
         public frmRptRegisterForBranch()
         {
             InitializeComponent();
+            this.FormClosed += (s, args) => ReplaceReport(null);
+        }
+
+        private void ReplaceReport(ReportDocument newReport)
+        {
+            ReportDocument old = report;
+            report = newReport;
+            if (old != null && old != newReport)
+            {
+                old.Close();
+                old.Dispose();
+            }
+        }
+
+        private static string FormulaText(string value)
+        {
+            return "'" + (value ?? "").Replace("'", "''") + "'";
         }
 
         private void frmRptRegisterForBranch_Load(object sender, EventArgs e)
@@ -217,18 +234,19 @@ namespace FentaNia.LanvaRio.Reports
                             // Each value is wrapped in single quotes so the report reads it as a
                             // string literal; the dates are fixed to dd/MM/yyyy whatever the
                             // culture.
-                            report.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text + "'";
+                            report.DataDefinition.FormulaFields["Title"].Text = FormulaText(lblFormCaption.Text);
                             report.DataDefinition.FormulaFields["FromDate"].Text = "'" + dtpFromDate.Value.ToString("dd/MM/yyyy") + "'";
                             report.DataDefinition.FormulaFields["ToDate"].Text = "'" + dtpToDate.Value.ToString("dd/MM/yyyy") + "'";
-                            report.DataDefinition.FormulaFields["CompanyName"].Text = "'" + GV.BillTitle + "'";
+                            report.DataDefinition.FormulaFields["CompanyName"].Text = FormulaText(GV.BillTitle);
                             report.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
-                            report.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2 + "'";
-                            report.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl + "'";
+                            report.DataDefinition.FormulaFields["Header2"].Text = FormulaText(GV.BillTitle2);
+                            report.DataDefinition.FormulaFields["LogoImgUrl"].Text = FormulaText(GV.LogoImgUrl);
                             // Formulas are set before the data source and ReportSource, so the
                             // viewer renders the report with its header already filled.
                             report.SetDataSource(dt);
                             rptView.BackColor = Color.Red;
                             rptView.ReportSource = report;
+                            ReplaceReport(report);
                         }
                         else
                         {
@@ -245,16 +263,17 @@ namespace FentaNia.LanvaRio.Reports
                             rptRegisterDetailsForBranch report = new rptRegisterDetailsForBranch();
                             rptView.ToolPanelView = CrystalDecisions.Windows.Forms.ToolPanelViewType.None;
 
-                            report.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text + "'";
+                            report.DataDefinition.FormulaFields["Title"].Text = FormulaText(lblFormCaption.Text);
                             report.DataDefinition.FormulaFields["FromDate"].Text = "'" + dtpFromDate.Value.ToString("dd/MM/yyyy") + "'";
                             report.DataDefinition.FormulaFields["ToDate"].Text = "'" + dtpToDate.Value.ToString("dd/MM/yyyy") + "'";
-                            report.DataDefinition.FormulaFields["CompanyName"].Text = "'" + GV.BillTitle + "'";
+                            report.DataDefinition.FormulaFields["CompanyName"].Text = FormulaText(GV.BillTitle);
                             report.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
-                            report.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2 + "'";
-                            report.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl + "'";
+                            report.DataDefinition.FormulaFields["Header2"].Text = FormulaText(GV.BillTitle2);
+                            report.DataDefinition.FormulaFields["LogoImgUrl"].Text = FormulaText(GV.LogoImgUrl);
                             report.SetDataSource(dt);
                             rptView.BackColor = Color.Red;
                             rptView.ReportSource = report;
+                            ReplaceReport(report);
                         }
                         else
                         {
@@ -269,17 +288,18 @@ namespace FentaNia.LanvaRio.Reports
                             RptItemRegister report = new RptItemRegister();
                             rptView.ToolPanelView = CrystalDecisions.Windows.Forms.ToolPanelViewType.None;                           
 
-                            report.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text + "'";
+                            report.DataDefinition.FormulaFields["Title"].Text = FormulaText(lblFormCaption.Text);
                             report.DataDefinition.FormulaFields["FromDate"].Text = "'" + dtpFromDate.Value.ToString("dd/MM/yyyy") + "'";
                             report.DataDefinition.FormulaFields["ToDate"].Text = "'" + dtpToDate.Value.ToString("dd/MM/yyyy") + "'";
-                            report.DataDefinition.FormulaFields["CompanyName"].Text = "'" + GV.BillTitle + "'";
+                            report.DataDefinition.FormulaFields["CompanyName"].Text = FormulaText(GV.BillTitle);
                             report.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
-                            report.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2 + "'";
-                            report.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl + "'";
+                            report.DataDefinition.FormulaFields["Header2"].Text = FormulaText(GV.BillTitle2);
+                            report.DataDefinition.FormulaFields["LogoImgUrl"].Text = FormulaText(GV.LogoImgUrl);
 
                             report.SetDataSource(dt);
                             rptView.BackColor = Color.Red;
                             rptView.ReportSource = report;
+                            ReplaceReport(report);
                         }
                         else
                         {
