@@ -168,6 +168,10 @@ namespace FentaNia.LanvaRio.Reports
                     objReturnOfInvestment.tblReturnOfInvestment.Merge(dtResult, false);
                     objReturnOfInvestment.tblDiscount.Merge(dsResult.Tables[1], false);
                     objReturnOfInvestment.tblExpenses.Merge(dsResult.Tables[2], false);
+                    CrystalDecisions.CrystalReports.Engine.ReportDocument oldDocument = rptView.ReportSource as CrystalDecisions.CrystalReports.Engine.ReportDocument;
+                    rptView.ReportSource = null;
+                    if (oldDocument != null)
+                        oldDocument.Dispose();
                     if (System.IO.File.Exists("ReturnOfInvestment.rpt"))
                     {
                         CrystalDecisions.CrystalReports.Engine.ReportDocument rptDocument = new CrystalDecisions.CrystalReports.Engine.ReportDocument();
@@ -311,6 +315,8 @@ namespace FentaNia.LanvaRio.Reports
 
         private void grdProcess_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (grdProcess.CurrentRow == null || Convert.ToString(grdProcess.CurrentRow.Cells["gcItemID"].Value) == "")
+                return;
             DateTime? fromDate = null,toDate=null;
 
             if (dtpFromDate.Checked == true)
