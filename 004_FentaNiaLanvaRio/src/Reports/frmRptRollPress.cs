@@ -34,6 +34,7 @@ namespace FentaNia.LanvaRio.Reports
         public frmRptRollPress()
         {
             InitializeComponent();
+            this.FormClosed += frmRptRollPress_FormClosed;
         }
         private void frmRptRollPress_Load(object sender, EventArgs e)
         {
@@ -68,6 +69,13 @@ namespace FentaNia.LanvaRio.Reports
         private void imgClose_Click(object sender, EventArgs e)
         {
             this.Close();
+        }
+
+        private void frmRptRollPress_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            rptView.ReportSource = null;
+            report.Close();
+            report.Dispose();
         }
 
         private void imgMin_Click(object sender, EventArgs e)
@@ -123,6 +131,9 @@ namespace FentaNia.LanvaRio.Reports
                     rptRP.SetDataSource(ds1);
 
                     rptView.ReportSource = rptRP;
+                    report.Close();
+                    report.Dispose();
+                    report = rptRP;
                 }
             }
             catch (Exception ex)
