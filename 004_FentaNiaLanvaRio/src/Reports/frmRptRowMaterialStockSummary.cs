@@ -117,16 +117,18 @@ namespace FentaNia.LanvaRio.Reports
                         // Each value is wrapped in single quotes so the report treats it as a
                         // string literal; the checkbox states below arrive as the text True or
                         // False.
-                        rptSS.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text + "'";
-                        rptSS.DataDefinition.FormulaFields["Header"].Text = "'" + GV.BillTitle + "'";
+                        rptSS.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text.Replace("'", "''") + "'";
+                        rptSS.DataDefinition.FormulaFields["Header"].Text = "'" + (GV.BillTitle ?? "").Replace("'", "''") + "'";
                         rptSS.DataDefinition.FormulaFields["ToDate"].Text = "'" + DateTime.Now.ToString("dd/MM/yyyy") + "'";
                         rptSS.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
-                        rptSS.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2 + "'";
+                        rptSS.DataDefinition.FormulaFields["Header2"].Text = "'" + (GV.BillTitle2 ?? "").Replace("'", "''") + "'";
                         rptSS.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl + "'";
                         rptSS.DataDefinition.FormulaFields["WithAmount"].Text = "'" + chkWithAmount.Checked + "'";
                         rptSS.DataDefinition.FormulaFields["WithZeroQty"].Text = "'" + chkIncludingZero.Checked + "'";
                         rptSS.SetDataSource(rpt);
+                        ReportDocument oldRpt = rptView.ReportSource as ReportDocument;
                         rptView.ReportSource = rptSS;
+                        if (oldRpt != null) { oldRpt.Close(); oldRpt.Dispose(); }
                     }
                     else
                     {
@@ -163,14 +165,16 @@ namespace FentaNia.LanvaRio.Reports
 
                         // This branch does not set the WithAmount and WithZeroQty formulas, so the
                         // two checkboxes have no effect on it.
-                        rptSS.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text + "'";
-                        rptSS.DataDefinition.FormulaFields["Header"].Text = "'" + GV.BillTitle + "'";
+                        rptSS.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text.Replace("'", "''") + "'";
+                        rptSS.DataDefinition.FormulaFields["Header"].Text = "'" + (GV.BillTitle ?? "").Replace("'", "''") + "'";
                         rptSS.DataDefinition.FormulaFields["ToDate"].Text = "'" + DateTime.Now.ToString("dd/MM/yyyy") + "'";
                         rptSS.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
-                        rptSS.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2 + "'";
+                        rptSS.DataDefinition.FormulaFields["Header2"].Text = "'" + (GV.BillTitle2 ?? "").Replace("'", "''") + "'";
                         rptSS.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl + "'";
                         rptSS.SetDataSource(rpt);
+                        ReportDocument oldRpt = rptView.ReportSource as ReportDocument;
                         rptView.ReportSource = rptSS;
+                        if (oldRpt != null) { oldRpt.Close(); oldRpt.Dispose(); }
                     }
                     else
                     {
