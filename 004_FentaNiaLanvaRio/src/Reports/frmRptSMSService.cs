@@ -74,7 +74,8 @@ namespace FentaNia.LanvaRio.Reports
                 pnlMain.Height = pnlMain.Height + 27;
                 // A new instance has the designer's borderless size, 1034 pixels wide, so the
                 // panel becomes 1014 wide.
-                pnlMain.Width = (new frmRptSMSService().Width - 20);
+                using (frmRptSMSService frmSize = new frmRptSMSService())
+                    pnlMain.Width = (frmSize.Width - 20);
 
                 // The grid and viewer share one area below pnlDetail. With designer sizes, 551 +
                 // 27 = 578, minus 73 and 15, gives 490.
@@ -202,7 +203,13 @@ namespace FentaNia.LanvaRio.Reports
                 // The report shows the rows from the last search, even if the filters were changed
                 // after it.
                 crptSMSService1.SetDataSource(dtSearch);
+                CrystalDecisions.CrystalReports.Engine.ReportDocument oldReport = rptView.ReportSource as CrystalDecisions.CrystalReports.Engine.ReportDocument;
                 rptView.ReportSource = crptSMSService1;
+                if (oldReport != null)
+                {
+                    oldReport.Close();
+                    oldReport.Dispose();
+                }
             }
             else
             {
