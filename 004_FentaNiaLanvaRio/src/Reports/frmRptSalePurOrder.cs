@@ -31,6 +31,7 @@ namespace FentaNia.LanvaRio.Reports
         public frmRptSalePurOrder()
         {
             InitializeComponent();
+            this.FormClosed += (s, a) => { report.Close(); report.Dispose(); };
         }
 
         private void frmRptSalePurOrder_Load(object sender, EventArgs e)
@@ -60,14 +61,16 @@ namespace FentaNia.LanvaRio.Reports
                 // break its schema do not throw during Merge.
                 dsobj.EnforceConstraints = false;
                 dsobj.tbl_GetOrderDetailsForPurchaseOrderAnalysis.Merge(dt, false);
-                RptSalePurOrderAnalysis report = new RptSalePurOrderAnalysis();
+                report.Close();
+                report.Dispose();
+                report = new RptSalePurOrderAnalysis();
                 rptView.ToolPanelView = CrystalDecisions.Windows.Forms.ToolPanelViewType.None;
 
-                report.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text + "'";
-                report.DataDefinition.FormulaFields["CompanyName"].Text = "'" + GV.BillTitle + "'";
+                report.DataDefinition.FormulaFields["Title"].Text = "'" + ("" + lblFormCaption.Text).Replace("'", "''") + "'";
+                report.DataDefinition.FormulaFields["CompanyName"].Text = "'" + ("" + GV.BillTitle).Replace("'", "''") + "'";
                 report.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
-                report.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2 + "'";
-                report.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl + "'";
+                report.DataDefinition.FormulaFields["Header2"].Text = "'" + ("" + GV.BillTitle2).Replace("'", "''") + "'";
+                report.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + ("" + GV.LogoImgUrl).Replace("'", "''") + "'";
                 report.SetDataSource(dsobj);
                 rptView.BackColor = System.Drawing.Color.Red;
                 rptView.ReportSource = report;
