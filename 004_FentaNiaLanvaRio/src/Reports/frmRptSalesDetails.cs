@@ -229,6 +229,11 @@ namespace FentaNia.LanvaRio.Reports
             btnSearch_Click(null, null);
             // The register grid stays hidden after this first search.
             grdRegister.Visible = false;
+            if (ReportType == 6)
+            {
+                grdSalesItem.Visible = false;
+                rptView.Visible = true;
+            }
             // Gives Print the same width as Search and places it three pixels below it.
             btnPrint.Width = btnSearch.Width;
             btnPrint.Top = btnSearch.Bottom + 3;
@@ -445,6 +450,13 @@ namespace FentaNia.LanvaRio.Reports
                         rpt.DataDefinition.FormulaFields["WithLabor"].Text = "'" + (chkLabor.Checked) + "'";
                         rpt.SetDataSource(ds);
                         rptView.ReportSource = rpt;
+                    }
+                    CrystalDecisions.CrystalReports.Engine.ReportDocument shown = rptView.ReportSource as CrystalDecisions.CrystalReports.Engine.ReportDocument;
+                    if (shown != null && shown != report)
+                    {
+                        report.Close();
+                        report.Dispose();
+                        report = shown;
                     }
                 }
             }
@@ -718,6 +730,7 @@ namespace FentaNia.LanvaRio.Reports
             // current date range.
             dt = new FentaNia.BLL.Bill().GetRegisterForReport(CustID, ItemID, cmbName.Text.Trim(), BillType, 0, dtpFromDateSearch.Value, dtpToDateSearch.Value, GV.CompanyID, GV.RoundOffBase, 0, GV.UserID, 0,0);
             grdRegister.DataSource = dt;
+            grdRegister.Visible = true;
            
             
         }
