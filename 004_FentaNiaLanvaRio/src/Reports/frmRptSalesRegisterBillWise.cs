@@ -177,6 +177,7 @@ namespace FentaNia.LanvaRio.Reports
 
                 if (dt.Rows.Count == 0)
                 {
+                    grdYear.DataSource = dt;
                     MessageBox.Show("No Record Matches with Selected Criteria", GV.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return;
                 }
@@ -201,6 +202,9 @@ namespace FentaNia.LanvaRio.Reports
         {
             try
             {
+                if (string.IsNullOrEmpty(Convert.ToString(grdYear.CurrentRow.Cells["gcBillID"].Value)))
+                    return;
+
                 frmBill frm = new frmBill();
 
                 frm.ID = Convert.ToInt64(grdYear.CurrentRow.Cells["gcBillID"].Value.ToString());
@@ -208,6 +212,7 @@ namespace FentaNia.LanvaRio.Reports
                 frm.OntheFly = true;
 
                 frm.ShowDialog();
+                frm.Dispose();
             }
             catch (Exception ex)
             {
