@@ -245,14 +245,16 @@ namespace FentaNia.LanvaRio.Reports
                 return;
             }
 
-            frmRptSalesRegisterDayWise obj = new frmRptSalesRegisterDayWise();
-            obj.date = billDate;
-            obj.Year = Year;
-            obj.MainMonth = MainMonth;
-            obj.Year2 = Year2;
-            obj.YeartType = YeartType;
-            obj.OntheFly = true;
-            obj.ShowDialog();
+            using (frmRptSalesRegisterDayWise obj = new frmRptSalesRegisterDayWise())
+            {
+                obj.date = billDate;
+                obj.Year = Year;
+                obj.MainMonth = MainMonth;
+                obj.Year2 = Year2;
+                obj.YeartType = YeartType;
+                obj.OntheFly = true;
+                obj.ShowDialog();
+            }
         }
     }
 }
