@@ -213,6 +213,7 @@ namespace FentaNia.LanvaRio.Reports
             frm.OntheFly = true;
 
             frm.ShowDialog();
+            frm.Dispose();
         }
     }
 }
