@@ -362,6 +362,7 @@ namespace FentaNia.LanvaRio.Reports
                 }
                 else
                 {
+                    ReportDocument oldRpt = rptView.ReportSource as ReportDocument;
 
                     // Each branch fills the typed table its report expects, sets the same seven
                     // formula fields, binds the dataset and hands the report to the viewer.
@@ -514,6 +515,11 @@ namespace FentaNia.LanvaRio.Reports
                         rpt.DataDefinition.FormulaFields["WithLabor"].Text = "'" + chkLabor.Checked + "'";
                         rpt.SetDataSource(ds);
                         rptView.ReportSource = rpt;
+                    }
+                    if (oldRpt != null && !ReferenceEquals(oldRpt, rptView.ReportSource))
+                    {
+                        oldRpt.Close();
+                        oldRpt.Dispose();
                     }
                 }//else of no records
 
@@ -993,6 +999,7 @@ namespace FentaNia.LanvaRio.Reports
                         frmItem.ID = Convert.ToInt64(grdRegister.CurrentRow.Cells["gcRefID"].Value.ToString());
                         frmItem.OnTheFly = true;
                         frmItem.ShowDialog();
+                        frmItem.Dispose();
                     }
                     else if (BilllType == 21 || BilllType == 22 || BilllType == 23 || BilllType == 24 || BilllType == 25 || BilllType == 26)
                     {
@@ -1006,6 +1013,7 @@ namespace FentaNia.LanvaRio.Reports
                         // reloaded afterwards, so edits made there show only after the next
                         // Search.
                         frmBillIss.ShowDialog();
+                        frmBillIss.Dispose();
                     }
                 }
             }
