@@ -164,7 +164,7 @@ namespace FentaNia.LanvaRio.Reports
             if (e.KeyChar == (char)Keys.Escape)
             {
                 if (grdYear.Visible) { this.Close(); return; }
-                else if (grdDate.Visible) { grdDate.Visible = false; grdYear.Visible = true; lblType.Visible = true; label1.Visible = true; dtpFromMonth.Visible = true; dtpToMonth.Visible = true; label2.Visible = label4.Visible = dtpToDate.Visible = dtpFromDate.Visible = false; }
+                else if (grdDate.Visible) { grdDate.Visible = false; grdYear.Visible = true; lblType.Visible = true; label1.Visible = true; dtpFromMonth.Visible = true; dtpToMonth.Visible = true; label2.Visible = label4.Visible = dtpToDate.Visible = dtpFromDate.Visible = false; cmbYear.Enabled = dtpYear.Enabled = label3.Enabled = !OntheFly; }
                 else if (grdBill.Visible) { grdBill.Visible = false; grdDate.Visible = true; dtpToDate.Enabled = dtpFromDate.Enabled = true; }
             }
         }
@@ -320,6 +320,8 @@ namespace FentaNia.LanvaRio.Reports
             if (YeartType == 0) { cmbYear.SelectedIndex = 0; } else { cmbYear.SelectedIndex = 1; }
             if (YeartType == 1)
             {
+                dtpFromDate.MaxDate = DateTimePicker.MaximumDateTime;
+                dtpToDate.MinDate = DateTimePicker.MinimumDateTime;
                 if (MainMonth <= 3)
                 {
                     dtpFromDate.MinDate = new DateTime(Convert.ToInt16(Year2+1), Convert.ToInt16(Year), 1);
@@ -417,6 +419,7 @@ namespace FentaNia.LanvaRio.Reports
             frm.BillType = 25;
             frm.OntheFly = true;
             frm.ShowDialog();
+            frm.Dispose();
         }
 
         #region Dispose
