@@ -193,6 +193,7 @@ namespace FentaNia.LanvaRio.Reports
                 dt = bill.GetRegisterSummaryParty(BillType, GV.CompanyID, GV.UserID, dtpFromDate.Value, dtpToDate.Value, Convert.ToInt32(cmbState.SelectedIndex >= 0 ? cmbState.SelectedValue : 0), cmbCity.Text.Trim());
                 if (dt.Rows.Count == 0)
                 {
+                    grdYear.DataSource = dt;
                     MessageBox.Show("No Record Matches with Selected Criteria", GV.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return;
                 }
@@ -225,6 +226,7 @@ namespace FentaNia.LanvaRio.Reports
                 Bill.ToDate = dtpToDate.Value;
                 Bill.OntheFly = true;
                 Bill.ShowDialog();
+                Bill.Dispose();
             }
             catch (Exception x)
             {
@@ -246,6 +248,10 @@ namespace FentaNia.LanvaRio.Reports
             if (disposing && (components != null))
             {
                 components.Dispose();
+            }
+            if (disposing)
+            {
+                report.Dispose();
             }
             base.Dispose(disposing);
         }
