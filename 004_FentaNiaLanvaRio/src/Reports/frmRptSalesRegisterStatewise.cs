@@ -353,6 +353,7 @@ namespace FentaNia.LanvaRio.Reports
 
         private void grdYear_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (Convert.ToString(grdState.CurrentRow.Cells["gcStateID"].Value) == "") return;
             grdState.Visible = false;
             grdDisctrict.Visible = true;
             grdDisctrict.Top = grdState.Top;
@@ -381,6 +382,7 @@ namespace FentaNia.LanvaRio.Reports
 
         private void grdDisctrict_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (Convert.ToString(grdDisctrict.CurrentRow.Cells["gcStateIDDistrict"].Value) == "") return;
             grdDisctrict.Visible = false;
             grdCity.Visible = true;
             grdCity.Top = grdState.Top;
@@ -400,6 +402,7 @@ namespace FentaNia.LanvaRio.Reports
 
         private void grdCity_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (Convert.ToString(grdCity.CurrentRow.Cells["dataGridViewTextBoxColumn1"].Value) == "") return;
             grdCity.Visible = false;
             grdParty.Visible = true;
             grdParty.Top = grdState.Top;
@@ -413,6 +416,7 @@ namespace FentaNia.LanvaRio.Reports
 
         private void grdParty_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (Convert.ToString(grdParty.CurrentRow.Cells["gcCustID"].Value) == "") return;
             CustID = Convert.ToInt64(grdParty.CurrentRow.Cells["gcCustID"].Value.ToString());
             grdParty.Visible = false;
             grdBill.Visible = true;
@@ -427,11 +431,13 @@ namespace FentaNia.LanvaRio.Reports
             {
 
                 
-                frmBill frm = new frmBill();
+                using (frmBill frm = new frmBill())
+                {
                 frm.ID = Convert.ToInt64(grdBill.CurrentRow.Cells["gcBillID"].Value.ToString());
                 frm.BillType = 25;
                 frm.OntheFly = true;
                 frm.ShowDialog();
+                }
             }
             catch (Exception exp)
             {
