@@ -141,6 +141,7 @@ namespace FentaNia.LanvaRio.Reports
                 dt = new Bill().GetRegisterSummaryYear(BillType, GV.CompanyID, GV.UserID, YearType,dtpFromDateSearch.Value,dtpToDateSearch.Value);
                 if (dt.Rows.Count == 0)
                 {
+                    grdYear.DataSource = dt;
                     MessageBox.Show("No Record Matches with Selected Criteria", GV.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     return;
                 }
@@ -161,11 +162,17 @@ namespace FentaNia.LanvaRio.Reports
         {
             try
             {
-                frmRptSalesRegisterMonthWise frmRptSalesRegisterMnthWise = new frmRptSalesRegisterMonthWise();
-                frmRptSalesRegisterMnthWise.Year= grdYear.CurrentRow.Cells["gcBillYear"].Value.ToString();
-                frmRptSalesRegisterMnthWise.YeartType = YearType;
-                frmRptSalesRegisterMnthWise.OntheFly = true;
-                frmRptSalesRegisterMnthWise.ShowDialog();
+                if (Convert.ToString(grdYear.CurrentRow.Cells["gcBillYear"].Value) == "Total")
+                {
+                    return;
+                }
+                using (frmRptSalesRegisterMonthWise frmRptSalesRegisterMnthWise = new frmRptSalesRegisterMonthWise())
+                {
+                    frmRptSalesRegisterMnthWise.Year= grdYear.CurrentRow.Cells["gcBillYear"].Value.ToString();
+                    frmRptSalesRegisterMnthWise.YeartType = YearType;
+                    frmRptSalesRegisterMnthWise.OntheFly = true;
+                    frmRptSalesRegisterMnthWise.ShowDialog();
+                }
 
             }
             catch (Exception ex)
