@@ -70,7 +70,10 @@ namespace FentaNia.LanvaRio.Reports
                 rptView.Height = pnlMain.Height - 80;
                 // Builds a fresh instance only to read its designer width, so the panel width does
                 // not depend on this form's current size.
-                pnlMain.Width = new frmRptStockDetails().Width - 20;
+                using (frmRptStockDetails frmSize = new frmRptStockDetails())
+                {
+                    pnlMain.Width = frmSize.Width - 20;
+                }
                
                 if (OnTheFly)
                 {
@@ -216,11 +219,11 @@ namespace FentaNia.LanvaRio.Reports
                     rptView.ToolPanelView = CrystalDecisions.Windows.Forms.ToolPanelViewType.None;
                     // Crystal formula text must be a valid expression, so each value is wrapped in
                     // single quotes to make it a string literal.
-                    objRpt.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text + "'";
-                    objRpt.DataDefinition.FormulaFields["Header"].Text = "'" + GV.BillTitle + "'";
+                    objRpt.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text.Replace("'", "''") + "'";
+                    objRpt.DataDefinition.FormulaFields["Header"].Text = "'" + GV.BillTitle.Replace("'", "''") + "'";
                     objRpt.DataDefinition.FormulaFields["ToDate"].Text = "'" + System.DateTime.Now.ToString("dd/MM/yyyy") + "'";
-                    objRpt.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2 + "'";
-                    objRpt.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl + "'";
+                    objRpt.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2.Replace("'", "''") + "'";
+                    objRpt.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl.Replace("'", "''") + "'";
 
                     // The data source is attached after the formula fields are set, and only then
                     // is the report given to the viewer.
