@@ -31,7 +31,7 @@ namespace FentaNia.LanvaRio.Reports
         /// </summary>
         string WtDecimal = "0";
         string Title = "Stock Summary Report";
-        string NoRecordMatcheswithSelectedCriteria, ReportFormatNotAvailable;
+        string NoRecordMatcheswithSelectedCriteria = "No Record Matches with Selected Criteria", ReportFormatNotAvailable;
         /// <summary>
         /// Holds the result of the last search plus the appended total row. It is the grid's data
         /// source and the table that printing filters, and every search replaces it.
@@ -160,7 +160,7 @@ namespace FentaNia.LanvaRio.Reports
                 // Copies only the rows whose IsChk is true into a new table. Rows where it is
                 // false or null are left out.
                 dt2 = new DataView(dt) { RowFilter = "IsChk=true" }.ToTable();
-                if (dt2.Rows.Count < 0)
+                if (dt2.Rows.Count == 0)
                 {
                     MessageBox.Show(NoRecordMatcheswithSelectedCriteria, GV.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     if (ShowOnlyReport)
@@ -188,6 +188,9 @@ namespace FentaNia.LanvaRio.Reports
                     rpt1.DataDefinition.FormulaFields["QtyIn3Digit"].Text = "'" + GV.QtyIn3Digit + "'";
                     rpt1.SetDataSource(DSItemJangedLess);
                     rptView.ReportSource = rpt1;
+                    report.Close();
+                    report.Dispose();
+                    report = rpt1;
                 }
             }
             catch (Exception ex)
@@ -291,8 +294,8 @@ namespace FentaNia.LanvaRio.Reports
             Cursor = Cursors.Arrow;
         }
         /// <summary>
-        /// Sums current, minimum and maximum stock over the grid rows, and sums Qty as a whole
-        /// number. Rows above their maximum or below their minimum get a colour, and a TOTAL row is
+        /// Sums current, minimum and maximum stock and Qty over the grid
+        /// rows. Rows above their maximum or below their minimum get a colour, and a TOTAL row is
         /// then appended. For example, rows with current 5 and 7.5 give a total of 12.5.
         /// </summary>
         public void CalculateTotal()
@@ -303,7 +306,7 @@ namespace FentaNia.LanvaRio.Reports
                 decimal wStockBalance = 0;
                 decimal wMinimumStock = 0;
                 decimal wMaximumStock = 0;
-                long wQty = 0;
+                decimal wQty = 0;
                 for (int i = 0; i < grdRegister.Rows.Count; i++)
                 {
                     decimal rowStockBalance = Convert.ToDecimal(grdRegister.Rows[i].Cells["gcCurrentStock"].Value);
@@ -312,9 +315,8 @@ namespace FentaNia.LanvaRio.Reports
                     wStockBalance = wStockBalance + rowStockBalance;
                     wMinimumStock = wMinimumStock + rowMinimumStock;
                     wMaximumStock = wMaximumStock + rowMaximumStock;
-                    // A fractional numeric Qty is rounded to the nearest whole number, with halves
-                    // going to even, so 2.5 adds 2.
-                    wQty = wQty + Convert.ToInt64(grdRegister.Rows[i].Cells["gcQty"].Value);
+                    // A fractional numeric Qty is added as it is, so 2.5 adds 2.5.
+                    wQty = wQty + Convert.ToDecimal(grdRegister.Rows[i].Cells["gcQty"].Value);
                     // No zero-limit exception applies here: a row with maximum 0 and any positive
                     // stock takes this colour.
                     if (rowStockBalance > rowMaximumStock)
@@ -347,6 +349,8 @@ namespace FentaNia.LanvaRio.Reports
 
         private void grdRegister_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex < 0 || Convert.IsDBNull(grdRegister.Rows[e.RowIndex].Cells["gcItemID"].Value))
+                return;
             // Opens the register as a modal summary for the clicked row's hidden item ID.
             frmRegister f = new FentaNia.LanvaRio.frmRegister
             {
