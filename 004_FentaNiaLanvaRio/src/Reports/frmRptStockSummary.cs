@@ -183,6 +183,18 @@ namespace FentaNia.LanvaRio.Reports
             this.WindowState = FormWindowState.Minimized;
         }
 
+        private void ShowReport(ReportDocument rpt)
+        {
+            ReportDocument old = report;
+            rptView.ReportSource = rpt;
+            report = rpt;
+            if (old != null && old != rpt)
+            {
+                old.Close();
+                old.Dispose();
+            }
+        }
+
         private void btnPrint_Click(object sender, EventArgs e)
         {
             try
@@ -242,7 +254,7 @@ namespace FentaNia.LanvaRio.Reports
                             
                             #endregion
                             rpt.SetDataSource(ds);
-                            rptView.ReportSource = rpt;
+                            ShowReport(rpt);
                         }
                         else
                         {
@@ -263,7 +275,7 @@ namespace FentaNia.LanvaRio.Reports
 
                             #endregion
                             rpt.SetDataSource(ds);
-                            rptView.ReportSource = rpt;
+                            ShowReport(rpt);
                         }
                     }
                     else if (GV.StockSummary == "StockInDoz")
@@ -290,7 +302,7 @@ namespace FentaNia.LanvaRio.Reports
                                
                         #endregion
                         rpt.SetDataSource(ds);
-                        rptView.ReportSource = rpt;
+                        ShowReport(rpt);
 
                     }
                     else
@@ -341,7 +353,7 @@ namespace FentaNia.LanvaRio.Reports
 
                         #endregion
                         rpt.SetDataSource(ds);
-                        rptView.ReportSource = rpt;
+                        ShowReport(rpt);
                     }
                     else
                     {
