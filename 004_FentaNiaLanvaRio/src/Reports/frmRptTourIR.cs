@@ -135,8 +135,8 @@ namespace FentaNia.LanvaRio.Reports
                     rptView.ToolPanelView = CrystalDecisions.Windows.Forms.ToolPanelViewType.None;
                     // Each value is wrapped in single quotes so that the Crystal formula text is a
                     // string literal.
-                    crp.DataDefinition.FormulaFields["Header"].Text = "'" + heading + "'";
-                    crp.DataDefinition.FormulaFields["Title"].Text = "'" + TourIRType + "'";
+                    crp.DataDefinition.FormulaFields["Header"].Text = "'" + (heading ?? "").Replace("'", "''") + "'";
+                    crp.DataDefinition.FormulaFields["Title"].Text = "'" + (TourIRType ?? "").Replace("'", "''") + "'";
                     // The opening and closing balance formulas are set to empty literals, so those
                     // fields print blank.
                     crp.DataDefinition.FormulaFields["ClosingOpeningAmt"].Text = "''";
@@ -148,6 +148,9 @@ namespace FentaNia.LanvaRio.Reports
                     // to the viewer then makes it render.
                     crp.SetDataSource(dsECRRpt);
                     rptView.ReportSource = crp;
+                    report.Close();
+                    report.Dispose();
+                    report = crp;
                 }
             }
             catch (Exception ex)
@@ -246,6 +249,9 @@ namespace FentaNia.LanvaRio.Reports
 
         private void frmRptECR_FormClosing(object sender, FormClosingEventArgs e)
         {
+            rptView.ReportSource = null;
+            report.Close();
+            report.Dispose();
         }
         private void frmRptTourIssue_KeyPress(object sender, KeyPressEventArgs e)
         {
