@@ -61,6 +61,7 @@ namespace FentaNia.LanvaRio.Reports
         public frmRptTourStockSummary()
         {
             InitializeComponent();
+            this.FormClosed += (s, ev) => { report.Close(); report.Dispose(); };
         }
         #endregion Constructor
 
@@ -188,7 +189,7 @@ namespace FentaNia.LanvaRio.Reports
             // reading SelectedValue.
             dtSummary = VS.GetTourDetailsByIDForEditTour(Convert.ToInt64(cmbTourName.SelectedIndex<0?0:cmbTourName.SelectedValue), GV.CompanyID, GV.UserID, GV.RoundOffBase, 0, 0, 0, FromDate, ToDate).Tables[0];
             
-            if (dtSummary.Rows.Count < 0)
+            if (dtSummary.Rows.Count == 0)
             {
                 MessageBox.Show(NoRecordMatcheswithSelectedCriteria, GV.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 if (ShowOnlyReport == true)
@@ -220,6 +221,9 @@ namespace FentaNia.LanvaRio.Reports
                 // is never reused.
                 r.SetDataSource(dtSummary);
                 rptView.ReportSource = r;
+                report.Close();
+                report.Dispose();
+                report = r;
             }
         }
         private void frmRptTourStockSummary_KeyPress(object sender, KeyPressEventArgs e)
