@@ -514,7 +514,7 @@ namespace FentaNia.LanvaRio.Reports
         {
             // The grid is read-only, so ticks are flipped by hand here, only on Unpaid rows other
             // than the TOTAL row. Selection is recalculated after a click on any cell.
-            if(grdDetails.Columns[e.ColumnIndex].Name == "gcIsPaidID" && e.RowIndex != (grdDetails.Rows.Count - 1) && grdDetails.CurrentRow.Cells["gcIsPaid"].Value.ToString() == "Unpaid")
+            if(e.ColumnIndex >= 0 && e.RowIndex >= 0 && grdDetails.Columns[e.ColumnIndex].Name == "gcIsPaidID" && e.RowIndex != (grdDetails.Rows.Count - 1) && grdDetails.CurrentRow.Cells["gcIsPaid"].Value.ToString() == "Unpaid")
             {
                 if(Convert.ToBoolean(grdDetails.CurrentRow.Cells["gcIsPaidID"].Value))
                 {
@@ -530,9 +530,9 @@ namespace FentaNia.LanvaRio.Reports
 
         private void cmbType_SelectedIndexChanged(object sender, EventArgs e)
         {
-            // Hides the bank label and combo for either choice, Cash or Bank.
-            lblBank.Visible = false;
-            cmbBank.Visible = false;
+            // Shows the bank label and combo only for the Bank choice (index 1, after Cash).
+            lblBank.Visible = cmbType.SelectedIndex == 1;
+            cmbBank.Visible = cmbType.SelectedIndex == 1;
         }
 
         private void btnPayment_Click(object sender, EventArgs e)
