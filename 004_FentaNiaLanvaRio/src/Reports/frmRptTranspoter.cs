@@ -80,11 +80,20 @@ namespace FentaNia.LanvaRio.Reports
                 {
                     FromDate = null;
                 }
+                else
+                {
+                    FromDate = dtpFromDate.Value;
+                }
                 if (!dtpToDate.Checked)
                 {
                     ToDate = null;
                 }
+                else
+                {
+                    ToDate = dtpToDate.Value;
+                }
                 PaidAmtTotal = 0;
+                decimal paidTotal = 0;
 
                 // A combo with nothing selected has index -1, so 0 is sent in place of an id.
                 DataSet ds = new Bill().GetBillParcelReport(FromDate, ToDate, Convert.ToInt64(cmbTranspoterName.SelectedIndex < 0 ? 0 : cmbTranspoterName.SelectedValue), Convert.ToInt32(cmbPayMode.SelectedIndex < 0 ? 0 : cmbPayMode.SelectedIndex), Convert.ToInt64(cmbPartyName.SelectedIndex < 0 ? 0 : cmbPartyName.SelectedValue), Convert.ToString(cmbCity.SelectedValue == "" ? "" : cmbCity.Text));
@@ -104,18 +113,21 @@ namespace FentaNia.LanvaRio.Reports
                 // and 200 give a total of 350.
                 for (int i = 0; i <= ds.Tables[0].Rows.Count - 1; i++)
                 {
-                    if (ds.Tables[0].Rows[i][7].ToString() == "1")
+                    if (ds.Tables[0].Rows[i][7].ToString() == "1" && ds.Tables[0].Rows[i][6] != DBNull.Value)
                     {
-                        PaidAmtTotal = PaidAmtTotal = PaidAmtTotal + Convert.ToInt32(ds.Tables[0].Rows[i][6]);
+                        paidTotal = paidTotal + Convert.ToDecimal(ds.Tables[0].Rows[i][6]);
                     }
                 }
-                rptTranspoter report = new rptTranspoter();
+                PaidAmtTotal = Convert.ToInt32(paidTotal);
+                ReportDocument oldReport = report;
+                report = new rptTranspoter();
                 rptView.ToolPanelView = CrystalDecisions.Windows.Forms.ToolPanelViewType.None;
                 report.DataDefinition.FormulaFields["Title"].Text = "'Parcel Details'";
                 // The quotes make the value a string literal in the formula, for example '350'.
-                report.DataDefinition.FormulaFields["PaidAmtTotal"].Text = "'" + PaidAmtTotal.ToString() + "'";
+                report.DataDefinition.FormulaFields["PaidAmtTotal"].Text = "'" + paidTotal.ToString() + "'";
                 report.SetDataSource(g);
                 rptView.ReportSource = report;
+                oldReport.Dispose();
 
             }
             catch (Exception ex)
