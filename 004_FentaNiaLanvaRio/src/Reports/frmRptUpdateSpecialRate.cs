@@ -212,6 +212,7 @@ namespace FentaNia.LanvaRio.Reports
             dtblRptUpdateFixedRate = new Customer().GetCustRateForUpdateSpecialRate(ItemID, GV.CompanyID, 0, 0);
             if (dtblRptUpdateFixedRate.Rows.Count > 0)
             {
+                ReportDocument prevRpt = rptView.ReportSource as ReportDocument;
                 if (ItemID == 0)
                 {
                     DSUpdateSpecialRate DsCust = new DSUpdateSpecialRate();
@@ -232,6 +233,11 @@ namespace FentaNia.LanvaRio.Reports
                     rptView.ToolPanelView = CrystalDecisions.Windows.Forms.ToolPanelViewType.None;
                     rptItem.SetDataSource(DsItem);
                     rptView.ReportSource = rptItem; 
+                }
+                if (prevRpt != null)
+                {
+                    prevRpt.Close();
+                    prevRpt.Dispose();
                 }
             
                
