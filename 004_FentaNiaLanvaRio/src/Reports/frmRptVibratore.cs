@@ -53,6 +53,12 @@ namespace FentaNia.LanvaRio.Reports
         public frmRptVibratore()
         {
             InitializeComponent();
+            this.FormClosed += frmRptVibratore_FormClosed;
+        }
+
+        private void frmRptVibratore_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            if (report != null) { report.Close(); report.Dispose(); report = null; }
         }
         #endregion
 
@@ -112,9 +118,10 @@ namespace FentaNia.LanvaRio.Reports
                 FentaNia.BLL.Vibrator objVibrator = new FentaNia.BLL.Vibrator();
                 ds = objVibrator.GetVibratoreForReport(VibratoreID, "", GV.CompanyID);
 
+                if (report != null) { rptView.ReportSource = null; report.Close(); report.Dispose(); }
                 report = new ReportDocument();
 
-                if (ds.Tables[0].Rows.Count < 0)
+                if (ds.Tables[0].Rows.Count == 0)
                 {
                     MessageBox.Show("No Record Matches with Selected Criteria", GV.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 }
@@ -151,7 +158,7 @@ namespace FentaNia.LanvaRio.Reports
                     rptView.ReportSource = objReport;
                     report = objReport;
                 }
-                if (DirectExport == true)
+                if (DirectExport == true && ds.Tables[0].Rows.Count > 0)
                 {
                     CommonFunctions.ExportToPDF(report, "\\Vibrator.pdf");
                     // Built from Application.StartupPath and the same name that is passed to
