@@ -184,6 +184,17 @@ namespace FentaNia.LanvaRio.Reports
             this.WindowState = FormWindowState.Minimized;
         }
 
+        private void SetReportSource(ReportDocument rpt)
+        {
+            ReportDocument old = rptView.ReportSource as ReportDocument;
+            rptView.ReportSource = rpt;
+            if (old != null && old != rpt)
+            {
+                old.Close();
+                old.Dispose();
+            }
+        }
+
         /// <summary>
         /// Builds the printable register. It switches from the grid to the viewer, queries again
         /// with the current account and dates instead of reusing the grid's table, copies the rows
@@ -252,7 +263,7 @@ namespace FentaNia.LanvaRio.Reports
                             // report is handed to the viewer last, so it renders with both in
                             // place.
                             rpt1.SetDataSource(ds);
-                            rptView.ReportSource = rpt1;
+                            SetReportSource(rpt1);
                         }
                     }
                 }
@@ -270,10 +281,11 @@ namespace FentaNia.LanvaRio.Reports
                         }
                     }
 
-                    // On this path the reset and the report build below run whether or not rows
+                    // On this path the reset and the report build below run only when rows
                     // were found.
-                    ShowOnlyReport = false;
+                    else
                     {
+                        ShowOnlyReport = false;
                         if (IsGold == false)
                         {
                             FentaNia.Report.Reports.RptVoucherRegister rpt1 = new FentaNia.Report.Reports.RptVoucherRegister();
@@ -290,7 +302,7 @@ namespace FentaNia.LanvaRio.Reports
                             rpt1.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2 + "'";
                             rpt1.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl + "'";
                             rpt1.SetDataSource(ds);
-                            rptView.ReportSource = rpt1;
+                            SetReportSource(rpt1);
                         }
                     }
                 }
