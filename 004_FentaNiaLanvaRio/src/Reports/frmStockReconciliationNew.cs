@@ -67,6 +67,7 @@ namespace FentaNia.LanvaRio.Reports
         public frmStockReconciliationNew()
         {
             InitializeComponent();
+            grdDetails.Leave += delegate { KeyPreview = true; };
         }
 
         /// <summary>
@@ -308,7 +309,7 @@ namespace FentaNia.LanvaRio.Reports
                     StockTable = _ItmStk.GetItemStockForReconciliation(GV.CompanyID,
                           Convert.ToInt32(cmbItemNameSearch.SelectedIndex >= 0 ? cmbItemNameSearch.SelectedValue : 0), ComboUtils.GetIDStringFromChkList(chkCategory), chkIncludingZero.Checked);
 
-                    if (StockTable.Rows.Count < 0)
+                    if (StockTable.Rows.Count == 0)
                     {
                         MessageBox.Show(NoRecordMatcheswithSelectedCriteria, GV.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                         if (ShowOnlyReport)
@@ -319,6 +320,13 @@ namespace FentaNia.LanvaRio.Reports
                         // Merge copies the fetched rows into the typed dataset table the reports
                         // are designed against; false means incoming values overwrite any matching
                         // rows.
+                        ReportDocument oldReport = rptView.ReportSource as ReportDocument;
+                        if (oldReport != null)
+                        {
+                            rptView.ReportSource = null;
+                            oldReport.Close();
+                            oldReport.Dispose();
+                        }
                         DSStockSummary ob = new DSStockSummary();
                         ob.tbl_GetItemStockForStockSummaryNEW.Merge(StockTable, false);
                        
@@ -407,9 +415,10 @@ namespace FentaNia.LanvaRio.Reports
                         Close();
                     }
 
-                    // The total is worked out from the rows the grid shows at this moment,
-                    // appended to StockTable, and StockTable then becomes the grid's source. The
+                    // StockTable is bound to the grid first, then the total is worked out from its
+                    // rows and appended to it. The
                     // report already holds its merged copy, so the total row never reaches it.
+                    grdDetails.DataSource = StockTable;
                     CalculateStockSummaryTotal(StockTable);
                 }
             }
@@ -600,7 +609,7 @@ namespace FentaNia.LanvaRio.Reports
                     StockTable1 = _ItmStk.GetItemStockForReconciliation(GV.CompanyID,
                           Convert.ToInt32(cmbItemNameSearch.SelectedIndex >= 0 ? cmbItemNameSearch.SelectedValue : 0), ComboUtils.GetIDStringFromChkList(chkCategory), chkIncludingZero.Checked);
 
-                    if (StockTable1.Rows.Count < 0)
+                    if (StockTable1.Rows.Count == 0)
                     {
                         MessageBox.Show(NoRecordMatcheswithSelectedCriteria, GV.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                         if (ShowOnlyReport)
@@ -738,7 +747,7 @@ namespace FentaNia.LanvaRio.Reports
 
         /// <summary>
         /// Once the grid has focus, the form no longer previews keys, so Esc, Enter and the
-        /// Ctrl/Alt shortcuts stop working there; nothing in this form turns KeyPreview back on.
+        /// Ctrl/Alt shortcuts stop working there until focus leaves the grid and KeyPreview is turned back on.
         /// </summary>
         private void grdDetails_Enter(object sender, EventArgs e)
         {
@@ -816,16 +825,14 @@ namespace FentaNia.LanvaRio.Reports
                 String stockListJson = JsonConvert.SerializeObject(stockListForReconciliation);
                 StockReconciliationNew obj = new StockReconciliationNew();
 
-                // An empty list serializes to "[]", so this test passes and SaveRecord is called
-                // even when no row is ticked.
-                if( stockListJson != "")
+                // SaveRecord is called only when at least one row is ticked.
+                if( stockListForReconciliation.Count > 0)
                 {
                     obj.SaveRecord(stockListJson, GV.UserFullName);
-                }
 
-                // The success message follows any save that did not throw, including a save of
-                // zero rows.
-                MessageBox.Show("Item Stock Update Successfully", GV.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    // The success message follows any save that did not throw.
+                    MessageBox.Show("Item Stock Update Successfully", GV.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                }
             }
             catch (Exception ex)
             {
