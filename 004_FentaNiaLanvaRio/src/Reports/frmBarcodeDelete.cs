@@ -146,8 +146,8 @@ namespace FentaNia.LanvaRio.Reports
                 decimal Itg = Math.Floor(Rate);
                 string Rs = Itg.ToString("000");
                 sUniqueNo = GV.UniqueNo;
-                sUniqueNo = sUniqueNo.Replace("MM", RepString(Date.ToString("MM")));
                 sUniqueNo = sUniqueNo.Replace("YY", RepString(Date.ToString("yy")));
+                sUniqueNo = sUniqueNo.Replace("MM", RepString(Date.ToString("MM")));
                 sUniqueNo = sUniqueNo.Replace("DD", RepString(Date.ToString("dd")));
 
                 sUniqueNo = sUniqueNo.Replace("RRR", Rs);
