@@ -543,6 +543,26 @@ namespace FentaNia.Tests
             Assert.Equal(Convert.ToInt64(rows[formats.SelectedIndex]["ReportID"]), GV.RawMaterialReportID);
         }
 
+        [Fact] // J12: a sale return's Ctrl+P picker lists the purchase formats (its print reads that one); Save keeps the one picked as it.
+        public void DirectPrintSavesASaleReturnsFormatAsThePurchaseFormat()
+        {
+            StartUiTests.LogIn();
+            object[] before = { Db.Scalar("SELECT BillReportIDNew FROM CompanySetting WHERE CompID = 1"), Db.Scalar("SELECT PurchaseReportIDNew FROM CompanySetting WHERE CompID = 1") };
+            long format = Convert.ToInt64(Db.Scalar("SELECT ReportID FROM PrintFormatMaster WHERE ReportType = 'Purchase' AND ReportName = 'BillForDelta'"));
+            try
+            {
+                var f = new frmDirectPrint { BillType = 26 };
+                f.Show();
+                ComboBox formats = Get<ComboBox>(f, "cmbSilverBill");
+                formats.SelectedIndex = ((DataTable)formats.DataSource).Rows.Cast<DataRow>().ToList().FindIndex(r => r["ReportName"].ToString() == "BillForDelta");
+                StartUiTests.AnswerMessages(() => Press(Get<Button>(f, "btnSave")));
+                f.Close();
+                Assert.Equal(format, Convert.ToInt64(Db.Scalar("SELECT PurchaseReportIDNew FROM CompanySetting WHERE CompID = 1")));
+                Assert.Equal(before[0].ToString(), Db.Scalar("SELECT BillReportIDNew FROM CompanySetting WHERE CompID = 1").ToString());
+            }
+            finally { Db.Scalar("UPDATE CompanySetting SET BillReportIDNew = @p0, PurchaseReportIDNew = @p1 WHERE CompID = 1", before); }
+        }
+
         [Theory] // J13: App Item / App Contact Mapping: two ticked app rows get the chosen desktop item (account) on Add; the one then
                  // ticked in the mapping grid is cleared by UnMapped; Save keeps one link and no other.
         [InlineData("frmAppItemMapping", "AppProduct", "productName", "productID", "DesktopItemID", "grdAppProduct", "grdItemMapping", "cmbDesktopItem")]
