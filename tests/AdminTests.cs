@@ -562,6 +562,24 @@ namespace FentaNia.Tests
             Assert.Equal("'5'", label.DataDefinition.FormulaFields["Qty"].Text);
             f.Close();
         }
+            [Fact] // J49: the label's price mark (company template RRRPPYY) keeps a rate's eights as letters: 188.50 gives RYY, VK, the year.
+        public void PackingBarcodePriceMarkKeepsTheRateOfEights()
+        {
+            long id = NewRow("INSERT INTO ItemMaster (ItemName, CompID, SaleRate) VALUES (@p0, 1, 10)", Name());
+            NewRow("INSERT INTO Packing (PackingNo, PackingDate, ItemID, Qty, CostUnitID, Rate, CompID) VALUES (@p0, NOW(), @p1, 5, 1, 188.5, 1)", Name(), id);
+            StartUiTests.LogIn();
+            string template = GV.UniqueNo;
+            GV.UniqueNo = "RRRPPYY";
+            try
+            {
+                var f = new FentaNia.LanvaRio.Reports.frmPackingBarcode();
+                Assert.Empty(Yes(() => f.Show()));
+                var label = (CrystalDecisions.CrystalReports.Engine.ReportDocument)Find<CrystalDecisions.Windows.Forms.CrystalReportViewer>(f, "crptReportViewer").ReportSource;
+                Assert.Equal("'RYYVK" + DateTime.Now.ToString("yy") + "'", label.DataDefinition.FormulaFields["MRP"].Text);
+                f.Close();
+            }
+            finally { GV.UniqueNo = template; }
+        }
             [Fact] // J44: frmMergeItems refuses an item merged into itself, and merges one item into another (its bill line follows).
         public void MergeItemsScreenMovesBillLinesAndRefusesSelf()
         {
