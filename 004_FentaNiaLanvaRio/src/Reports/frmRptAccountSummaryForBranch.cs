@@ -477,8 +477,7 @@ namespace FentaNia.LanvaRio.Reports
             }
             else
             {
-                // Here the report opens first. Esc then switches to the grid, which stays empty
-                // until btnSearch_Click binds it.
+                // Here the report opens first.
                 this.btnPrint_Click(null, null);
             }
             rptView.ShowLogo = false;
@@ -1237,8 +1236,8 @@ namespace FentaNia.LanvaRio.Reports
         }
 
         /// <summary>
-        /// KeyChar 27 is Esc. With ShowOnlyReport the form closes. For an IsBranch report it
-        /// switches to the grid, which keeps its last binding. Otherwise the form closes.
+        /// KeyChar 27 is Esc. With ShowOnlyReport the form closes. With IsBranch false and the
+        /// report showing, it switches back to the grid. Otherwise the form closes.
         /// </summary>
         private void frmRptAccountSummaryForBranch_KeyPress(object sender, KeyPressEventArgs e)
         {
@@ -1248,7 +1247,7 @@ namespace FentaNia.LanvaRio.Reports
                 {
                     imgClose_Click(sender, e);
                 }
-                else if (rptView.Visible && IsBranch)
+                else if (rptView.Visible && !IsBranch)
                 {
                     rptView.Visible = false;
                     grdDetails.Visible = true;
