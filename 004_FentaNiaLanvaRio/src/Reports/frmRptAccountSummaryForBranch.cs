@@ -653,6 +653,13 @@ namespace FentaNia.LanvaRio.Reports
                 }
                 else
                 {
+                    CrystalDecisions.CrystalReports.Engine.ReportDocument previous = rptView.ReportSource as CrystalDecisions.CrystalReports.Engine.ReportDocument;
+                    if (previous != null)
+                    {
+                        rptView.ReportSource = null;
+                        previous.Close();
+                        previous.Dispose();
+                    }
                     // A GV format string must match exactly, or the error message shows and the
                     // form closes.
                     if (ReportType == 0)
