@@ -229,7 +229,9 @@ namespace FentaNia.LanvaRio.Reports
                 // The data source is attached before the report is handed to the viewer, so the
                 // viewer renders it with rows.
                 crp.SetDataSource(ds);
+                CrystalDecisions.CrystalReports.Engine.ReportDocument previous = RptViewer.ReportSource as CrystalDecisions.CrystalReports.Engine.ReportDocument;
                 RptViewer.ReportSource = crp;
+                if (previous != null) { previous.Close(); previous.Dispose(); }
 
             }
             else
