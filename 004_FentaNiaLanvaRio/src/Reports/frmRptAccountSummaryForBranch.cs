@@ -684,9 +684,9 @@ namespace FentaNia.LanvaRio.Reports
                                     // unchecked one prints '' so the header date stays blank.
                                     oRpt.DataDefinition.FormulaFields["FromDate"].Text = "'" + (dtFromDate.Checked ? dtFromDate.Value.Date.ToString("dd/MM/yyyy") : "") + "'";
                                     oRpt.DataDefinition.FormulaFields["ToDate"].Text = "'" + (dtToDate.Checked ? dtToDate.Value.Date.ToString("dd/MM/yyyy") : "") + "'";
-                                    oRpt.DataDefinition.FormulaFields["CompanyName"].Text = "'" + GV.BillTitle + "'";
-                                    oRpt.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2 + "'";
-                                    oRpt.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl + "'";
+                                    oRpt.DataDefinition.FormulaFields["CompanyName"].Text = "'" + GV.BillTitle.Replace("'", "''") + "'";
+                                    oRpt.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2.Replace("'", "''") + "'";
+                                    oRpt.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl.Replace("'", "''") + "'";
 
                                     oRpt.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
                                     oRpt.DataDefinition.FormulaFields["CrTerm"].Text = "'" + GV.CrTerm + "'";
@@ -705,9 +705,9 @@ namespace FentaNia.LanvaRio.Reports
                                     oRpt.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text + "'";
                                     oRpt.DataDefinition.FormulaFields["FromDate"].Text = "'" + (dtFromDate.Checked ? dtFromDate.Value.Date.ToString("dd/MM/yyyy") : "") + "'";
                                     oRpt.DataDefinition.FormulaFields["ToDate"].Text = "'" + (dtToDate.Checked ? dtToDate.Value.Date.ToString("dd/MM/yyyy") : "") + "'";
-                                    oRpt.DataDefinition.FormulaFields["CompanyName"].Text = "'" + GV.BillTitle + "'";
-                                    oRpt.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2 + "'";
-                                    oRpt.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl + "'";
+                                    oRpt.DataDefinition.FormulaFields["CompanyName"].Text = "'" + GV.BillTitle.Replace("'", "''") + "'";
+                                    oRpt.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2.Replace("'", "''") + "'";
+                                    oRpt.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl.Replace("'", "''") + "'";
                                     oRpt.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
                                     oRpt.DataDefinition.FormulaFields["CrTerm"].Text = "'" + GV.CrTerm + "'";
                                     oRpt.DataDefinition.FormulaFields["DbTerm"].Text = "'" + GV.DbTerm + "'";
@@ -727,9 +727,9 @@ namespace FentaNia.LanvaRio.Reports
                                 oRpt.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text + "'";
                                 oRpt.DataDefinition.FormulaFields["FromDate"].Text = "'" + (dtFromDate.Checked ? dtFromDate.Value.Date.ToString("dd/MM/yyyy") : "") + "'";
                                 oRpt.DataDefinition.FormulaFields["ToDate"].Text = "'" + (dtToDate.Checked ? dtToDate.Value.Date.ToString("dd/MM/yyyy") : "") + "'";
-                                oRpt.DataDefinition.FormulaFields["CompanyName"].Text = "'" + GV.BillTitle + "'";
-                                oRpt.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2 + "'";
-                                oRpt.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl + "'";
+                                oRpt.DataDefinition.FormulaFields["CompanyName"].Text = "'" + GV.BillTitle.Replace("'", "''") + "'";
+                                oRpt.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2.Replace("'", "''") + "'";
+                                oRpt.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl.Replace("'", "''") + "'";
 
                                 oRpt.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
                                 oRpt.DataDefinition.FormulaFields["CrTerm"].Text = "'" + GV.CrTerm + "'";
@@ -774,11 +774,11 @@ namespace FentaNia.LanvaRio.Reports
                                 oRpt.DataDefinition.FormulaFields["Title"].Text = "'Karigar Account'";
                                 oRpt.DataDefinition.FormulaFields["FromDate"].Text = "'" + (dtFromDate.Checked ? dtFromDate.Value.Date.ToString("dd/MM/yyyy") : "") + "'";
                                 oRpt.DataDefinition.FormulaFields["ToDate"].Text = "'" + (dtToDate.Checked ? dtToDate.Value.Date.ToString("dd/MM/yyyy") : "") + "'";
-                                oRpt.DataDefinition.FormulaFields["CompanyName"].Text = "'" + GV.BillTitle + "'";
+                                oRpt.DataDefinition.FormulaFields["CompanyName"].Text = "'" + GV.BillTitle.Replace("'", "''") + "'";
 
                                 oRpt.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
-                                oRpt.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2 + "'";
-                                oRpt.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl + "'";
+                                oRpt.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2.Replace("'", "''") + "'";
+                                oRpt.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl.Replace("'", "''") + "'";
                                 oRpt.DataDefinition.FormulaFields["crterm"].Text = "'" + GV.CrTerm + "'";
                                 oRpt.DataDefinition.FormulaFields["DbTerm"].Text = "'" + GV.DbTerm + "'";
 
@@ -797,10 +797,10 @@ namespace FentaNia.LanvaRio.Reports
                                 oRpt.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text + "'";
                                 oRpt.DataDefinition.FormulaFields["FromDate"].Text = "'" + (dtFromDate.Checked ? dtFromDate.Value.Date.ToString("dd/MM/yyyy") : "") + "'";
                                 oRpt.DataDefinition.FormulaFields["ToDate"].Text = "'" + (dtToDate.Checked ? dtToDate.Value.Date.ToString("dd/MM/yyyy") : "") + "'";
-                                oRpt.DataDefinition.FormulaFields["CompanyName"].Text = "'" + GV.BillTitle + "'";
+                                oRpt.DataDefinition.FormulaFields["CompanyName"].Text = "'" + GV.BillTitle.Replace("'", "''") + "'";
                                 oRpt.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
-                                oRpt.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2 + "'";
-                                oRpt.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl + "'";
+                                oRpt.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2.Replace("'", "''") + "'";
+                                oRpt.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl.Replace("'", "''") + "'";
                                 oRpt.DataDefinition.FormulaFields["CrTerm"].Text = "'" + GV.CrTerm + "'";
                                 oRpt.DataDefinition.FormulaFields["DbTerm"].Text = "'" + GV.DbTerm + "'";
 
@@ -821,10 +821,10 @@ namespace FentaNia.LanvaRio.Reports
                             oRpt.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text + "'";
                             oRpt.DataDefinition.FormulaFields["FromDate"].Text = "'" + (dtFromDate.Checked ? dtFromDate.Value.Date.ToString("dd/MM/yyyy") : "") + "'";
                             oRpt.DataDefinition.FormulaFields["ToDate"].Text = "'" + (dtToDate.Checked ? dtToDate.Value.Date.ToString("dd/MM/yyyy") : "") + "'";
-                            oRpt.DataDefinition.FormulaFields["CompanyName"].Text = "'" + GV.BillTitle + "'";
+                            oRpt.DataDefinition.FormulaFields["CompanyName"].Text = "'" + GV.BillTitle.Replace("'", "''") + "'";
                             oRpt.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
-                            oRpt.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2 + "'";
-                            oRpt.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl + "'";
+                            oRpt.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2.Replace("'", "''") + "'";
+                            oRpt.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl.Replace("'", "''") + "'";
                             oRpt.DataDefinition.FormulaFields["CrTerm"].Text = "'" + GV.CrTerm + "'";
                             oRpt.DataDefinition.FormulaFields["DbTerm"].Text = "'" + GV.DbTerm + "'";
 
@@ -843,10 +843,10 @@ namespace FentaNia.LanvaRio.Reports
                             oRpt.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text + "'";
                             oRpt.DataDefinition.FormulaFields["FromDate"].Text = "'" + (dtFromDate.Checked ? dtFromDate.Value.Date.ToString("dd/MM/yyyy") : "") + "'";
                             oRpt.DataDefinition.FormulaFields["ToDate"].Text = "'" + (dtToDate.Checked ? dtToDate.Value.Date.ToString("dd/MM/yyyy") : "") + "'";
-                            oRpt.DataDefinition.FormulaFields["CompanyName"].Text = "'" + GV.BillTitle + "'";
+                            oRpt.DataDefinition.FormulaFields["CompanyName"].Text = "'" + GV.BillTitle.Replace("'", "''") + "'";
                             oRpt.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
-                            oRpt.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2 + "'";
-                            oRpt.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl + "'";
+                            oRpt.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2.Replace("'", "''") + "'";
+                            oRpt.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl.Replace("'", "''") + "'";
                             oRpt.DataDefinition.FormulaFields["CrTerm"].Text = "'" + GV.CrTerm + "'";
                             oRpt.DataDefinition.FormulaFields["DbTerm"].Text = "'" + GV.DbTerm + "'";
 
@@ -879,10 +879,10 @@ namespace FentaNia.LanvaRio.Reports
                         oRpt.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text + "'";
                         oRpt.DataDefinition.FormulaFields["FromDate"].Text = "'" + (dtFromDate.Checked ? dtFromDate.Value.Date.ToString("dd/MM/yyyy") : "") + "'";
                         oRpt.DataDefinition.FormulaFields["ToDate"].Text = "'" + (dtToDate.Checked ? dtToDate.Value.Date.ToString("dd/MM/yyyy") : "") + "'";
-                        oRpt.DataDefinition.FormulaFields["CompanyName"].Text = "'" + GV.BillTitle + "'";
+                        oRpt.DataDefinition.FormulaFields["CompanyName"].Text = "'" + GV.BillTitle.Replace("'", "''") + "'";
                         oRpt.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
-                        oRpt.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2 + "'";
-                        oRpt.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl + "'";
+                        oRpt.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2.Replace("'", "''") + "'";
+                        oRpt.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl.Replace("'", "''") + "'";
                         oRpt.DataDefinition.FormulaFields["CrTerm"].Text = "'" + GV.CrTerm + "'";
                         oRpt.DataDefinition.FormulaFields["DbTerm"].Text = "'" + GV.DbTerm + "'";
 
@@ -927,7 +927,7 @@ namespace FentaNia.LanvaRio.Reports
                                     oRpt.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text + "'";
                                     oRpt.DataDefinition.FormulaFields["FromDate"].Text = "'" + (dtFromDate.Checked ? dtFromDate.Value.Date.ToString("dd/MM/yyyy") : "") + "'";
                                     oRpt.DataDefinition.FormulaFields["ToDate"].Text = "'" + (dtToDate.Checked ? dtToDate.Value.Date.ToString("dd/MM/yyyy") : "") + "'";
-                                    oRpt.DataDefinition.FormulaFields["CompanyName"].Text = "'" + GV.BillTitle + "'";
+                                    oRpt.DataDefinition.FormulaFields["CompanyName"].Text = "'" + GV.BillTitle.Replace("'", "''") + "'";
                                     oRpt.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
                                     oRpt.DataDefinition.FormulaFields["AccountName"].Text = "'" + AccountName + "'";
 
@@ -935,8 +935,8 @@ namespace FentaNia.LanvaRio.Reports
                                     // '1', so the report formula compares strings.
                                     oRpt.DataDefinition.FormulaFields["DetailType"].Text = "'" + DetailType + "'";
 
-                                    oRpt.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2 + "'";
-                                    oRpt.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl + "'";
+                                    oRpt.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2.Replace("'", "''") + "'";
+                                    oRpt.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl.Replace("'", "''") + "'";
                                     oRpt.DataDefinition.FormulaFields["CrTerm"].Text = "'" + GV.CrTerm + "'";
                                     oRpt.DataDefinition.FormulaFields["DbTerm"].Text = "'" + GV.DbTerm + "'";
                                     oRpt.SetDataSource(dtSummary);
@@ -955,14 +955,14 @@ namespace FentaNia.LanvaRio.Reports
                                         oRpt.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text + "'";
                                         oRpt.DataDefinition.FormulaFields["FromDate"].Text = "'" + (dtFromDate.Checked ? dtFromDate.Value.Date.ToString("dd/MM/yyyy") : "") + "'";
                                         oRpt.DataDefinition.FormulaFields["ToDate"].Text = "'" + (dtToDate.Checked ? dtToDate.Value.Date.ToString("dd/MM/yyyy") : "") + "'";
-                                        oRpt.DataDefinition.FormulaFields["CompanyName"].Text = "'" + GV.BillTitle + "'";
+                                        oRpt.DataDefinition.FormulaFields["CompanyName"].Text = "'" + GV.BillTitle.Replace("'", "''") + "'";
                                         oRpt.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
                                         oRpt.DataDefinition.FormulaFields["AccountName"].Text = "'" + AccountName + "'";
 
                                         oRpt.DataDefinition.FormulaFields["DetailType"].Text = "'" + DetailType + "'";
 
-                                        oRpt.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2 + "'";
-                                        oRpt.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl + "'";
+                                        oRpt.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2.Replace("'", "''") + "'";
+                                        oRpt.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl.Replace("'", "''") + "'";
                                         oRpt.DataDefinition.FormulaFields["CrTerm"].Text = "'" + GV.CrTerm + "'";
                                         oRpt.DataDefinition.FormulaFields["DbTerm"].Text = "'" + GV.DbTerm + "'";
                                         oRpt.SetDataSource(dtSummary);
@@ -977,14 +977,14 @@ namespace FentaNia.LanvaRio.Reports
                                         oRpt.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text + "'";
                                         oRpt.DataDefinition.FormulaFields["FromDate"].Text = "'" + (dtFromDate.Checked ? dtFromDate.Value.Date.ToString("dd/MM/yyyy") : "") + "'";
                                         oRpt.DataDefinition.FormulaFields["ToDate"].Text = "'" + (dtToDate.Checked ? dtToDate.Value.Date.ToString("dd/MM/yyyy") : "") + "'";
-                                        oRpt.DataDefinition.FormulaFields["CompanyName"].Text = "'" + GV.BillTitle + "'";
+                                        oRpt.DataDefinition.FormulaFields["CompanyName"].Text = "'" + GV.BillTitle.Replace("'", "''") + "'";
                                         oRpt.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
                                         oRpt.DataDefinition.FormulaFields["AccountName"].Text = "'" + AccountName + "'";
 
                                         oRpt.DataDefinition.FormulaFields["DetailType"].Text = "'" + DetailType + "'";
 
-                                        oRpt.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2 + "'";
-                                        oRpt.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl + "'";
+                                        oRpt.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2.Replace("'", "''") + "'";
+                                        oRpt.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl.Replace("'", "''") + "'";
                                         oRpt.DataDefinition.FormulaFields["CrTerm"].Text = "'" + GV.CrTerm + "'";
                                         oRpt.DataDefinition.FormulaFields["DbTerm"].Text = "'" + GV.DbTerm + "'";
                                         oRpt.SetDataSource(dtSummary);
@@ -1004,14 +1004,14 @@ namespace FentaNia.LanvaRio.Reports
                                 oRpt.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text + "'";
                                 oRpt.DataDefinition.FormulaFields["FromDate"].Text = "'" + (dtFromDate.Checked ? dtFromDate.Value.Date.ToString("dd/MM/yyyy") : "") + "'";
                                 oRpt.DataDefinition.FormulaFields["ToDate"].Text = "'" + (dtToDate.Checked ? dtToDate.Value.Date.ToString("dd/MM/yyyy") : "") + "'";
-                                oRpt.DataDefinition.FormulaFields["CompanyName"].Text = "'" + GV.BillTitle + "'";
+                                oRpt.DataDefinition.FormulaFields["CompanyName"].Text = "'" + GV.BillTitle.Replace("'", "''") + "'";
                                 oRpt.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
                                 oRpt.DataDefinition.FormulaFields["AccountName"].Text = "'" + AccountName + "'";
 
                                 oRpt.DataDefinition.FormulaFields["DetailType"].Text = "'" + DetailType + "'";
 
-                                oRpt.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2 + "'";
-                                oRpt.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl + "'";
+                                oRpt.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2.Replace("'", "''") + "'";
+                                oRpt.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl.Replace("'", "''") + "'";
                                 oRpt.DataDefinition.FormulaFields["CrTerm"].Text = "'" + GV.CrTerm + "'";
                                 oRpt.DataDefinition.FormulaFields["DbTerm"].Text = "'" + GV.DbTerm + "'";
                                 oRpt.SetDataSource(dtSummary);
@@ -1029,14 +1029,14 @@ namespace FentaNia.LanvaRio.Reports
                                 oRpt.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text + "'";
                                 oRpt.DataDefinition.FormulaFields["FromDate"].Text = "'" + (dtFromDate.Checked ? dtFromDate.Value.Date.ToString("dd/MM/yyyy") : "") + "'";
                                 oRpt.DataDefinition.FormulaFields["ToDate"].Text = "'" + (dtToDate.Checked ? dtToDate.Value.Date.ToString("dd/MM/yyyy") : "") + "'";
-                                oRpt.DataDefinition.FormulaFields["CompanyName"].Text = "'" + GV.BillTitle + "'";
+                                oRpt.DataDefinition.FormulaFields["CompanyName"].Text = "'" + GV.BillTitle.Replace("'", "''") + "'";
                                 oRpt.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
                                 oRpt.DataDefinition.FormulaFields["AccountName"].Text = "'" + AccountName + "'";
 
                                 oRpt.DataDefinition.FormulaFields["DetailType"].Text = "'" + DetailType + "'";
 
-                                oRpt.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2 + "'";
-                                oRpt.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl + "'";
+                                oRpt.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2.Replace("'", "''") + "'";
+                                oRpt.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl.Replace("'", "''") + "'";
                                 oRpt.SetDataSource(dtSummary);
                                 rptView.ReportSource = oRpt;
                                 report = oRpt;
@@ -1060,15 +1060,15 @@ namespace FentaNia.LanvaRio.Reports
                                 oRpt.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text + "'";
                                 oRpt.DataDefinition.FormulaFields["FromDate"].Text = "'" + (dtFromDate.Checked ? dtFromDate.Value.Date.ToString("dd/MM/yyyy") : "") + "'";
                                 oRpt.DataDefinition.FormulaFields["ToDate"].Text = "'" + (dtToDate.Checked ? dtToDate.Value.Date.ToString("dd/MM/yyyy") : "") + "'";
-                                oRpt.DataDefinition.FormulaFields["CompanyName"].Text = "'" + GV.BillTitle + "'";
+                                oRpt.DataDefinition.FormulaFields["CompanyName"].Text = "'" + GV.BillTitle.Replace("'", "''") + "'";
                                 oRpt.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
                                 oRpt.DataDefinition.FormulaFields["AccountName"].Text = "'" + AccountName + "'";
 
                                 oRpt.DataDefinition.FormulaFields["DetailType"].Text = "'" + DetailType + "'";
                                 // WithSubTotal arrives as 'True' or 'False', the text of the bool.
                                 oRpt.DataDefinition.FormulaFields["WithSubTotal"].Text = "'" + WithSubTotal + "'";
-                                oRpt.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2 + "'";
-                                oRpt.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl + "'";
+                                oRpt.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2.Replace("'", "''") + "'";
+                                oRpt.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl.Replace("'", "''") + "'";
                                 oRpt.DataDefinition.FormulaFields["CrTerm"].Text = "'" + GV.CrTerm + "'";
                                 oRpt.DataDefinition.FormulaFields["DbTerm"].Text = "'" + GV.DbTerm + "'";
                                 oRpt.SetDataSource(dtSummary);
@@ -1087,14 +1087,14 @@ namespace FentaNia.LanvaRio.Reports
                                     oRpt.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text + "'";
                                     oRpt.DataDefinition.FormulaFields["FromDate"].Text = "'" + (dtFromDate.Checked ? dtFromDate.Value.Date.ToString("dd/MM/yyyy") : "") + "'";
                                     oRpt.DataDefinition.FormulaFields["ToDate"].Text = "'" + (dtToDate.Checked ? dtToDate.Value.Date.ToString("dd/MM/yyyy") : "") + "'";
-                                    oRpt.DataDefinition.FormulaFields["CompanyName"].Text = "'" + GV.BillTitle + "'";
+                                    oRpt.DataDefinition.FormulaFields["CompanyName"].Text = "'" + GV.BillTitle.Replace("'", "''") + "'";
                                     oRpt.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
                                     oRpt.DataDefinition.FormulaFields["AccountName"].Text = "'" + AccountName + "'";
 
                                     oRpt.DataDefinition.FormulaFields["DetailType"].Text = "'" + DetailType + "'";
                                     oRpt.DataDefinition.FormulaFields["WithSubTotal"].Text = "'" + WithSubTotal + "'";
-                                    oRpt.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2 + "'";
-                                    oRpt.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl + "'";
+                                    oRpt.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2.Replace("'", "''") + "'";
+                                    oRpt.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl.Replace("'", "''") + "'";
                                     oRpt.DataDefinition.FormulaFields["CrTerm"].Text = "'" + GV.CrTerm + "'";
                                     oRpt.DataDefinition.FormulaFields["DbTerm"].Text = "'" + GV.DbTerm + "'";
                                     oRpt.SetDataSource(dtSummary);
@@ -1110,14 +1110,14 @@ namespace FentaNia.LanvaRio.Reports
                                     oRpt.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text + "'";
                                     oRpt.DataDefinition.FormulaFields["FromDate"].Text = "'" + (dtFromDate.Checked ? dtFromDate.Value.Date.ToString("dd/MM/yyyy") : "") + "'";
                                     oRpt.DataDefinition.FormulaFields["ToDate"].Text = "'" + (dtToDate.Checked ? dtToDate.Value.Date.ToString("dd/MM/yyyy") : "") + "'";
-                                    oRpt.DataDefinition.FormulaFields["CompanyName"].Text = "'" + GV.BillTitle + "'";
+                                    oRpt.DataDefinition.FormulaFields["CompanyName"].Text = "'" + GV.BillTitle.Replace("'", "''") + "'";
                                     oRpt.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
                                     oRpt.DataDefinition.FormulaFields["AccountName"].Text = "'" + AccountName + "'";
 
                                     oRpt.DataDefinition.FormulaFields["DetailType"].Text = "'" + DetailType + "'";
                                     oRpt.DataDefinition.FormulaFields["WithSubTotal"].Text = "'" + WithSubTotal + "'";
-                                    oRpt.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2 + "'";
-                                    oRpt.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl + "'";
+                                    oRpt.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2.Replace("'", "''") + "'";
+                                    oRpt.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl.Replace("'", "''") + "'";
                                     oRpt.DataDefinition.FormulaFields["CrTerm"].Text = "'" + GV.CrTerm + "'";
                                     oRpt.DataDefinition.FormulaFields["DbTerm"].Text = "'" + GV.DbTerm + "'";
                                     oRpt.SetDataSource(dtSummary);
@@ -1131,14 +1131,14 @@ namespace FentaNia.LanvaRio.Reports
                                     oRpt.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text + "'";
                                     oRpt.DataDefinition.FormulaFields["FromDate"].Text = "'" + (dtFromDate.Checked ? dtFromDate.Value.Date.ToString("dd/MM/yyyy") : "") + "'";
                                     oRpt.DataDefinition.FormulaFields["ToDate"].Text = "'" + (dtToDate.Checked ? dtToDate.Value.Date.ToString("dd/MM/yyyy") : "") + "'";
-                                    oRpt.DataDefinition.FormulaFields["CompanyName"].Text = "'" + GV.BillTitle + "'";
+                                    oRpt.DataDefinition.FormulaFields["CompanyName"].Text = "'" + GV.BillTitle.Replace("'", "''") + "'";
                                     oRpt.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
                                     oRpt.DataDefinition.FormulaFields["AccountName"].Text = "'" + AccountName + "'";
 
                                     oRpt.DataDefinition.FormulaFields["DetailType"].Text = "'" + DetailType + "'";
                                     oRpt.DataDefinition.FormulaFields["WithSubTotal"].Text = "'" + WithSubTotal + "'";
-                                    oRpt.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2 + "'";
-                                    oRpt.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl + "'";
+                                    oRpt.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2.Replace("'", "''") + "'";
+                                    oRpt.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl.Replace("'", "''") + "'";
                                     oRpt.DataDefinition.FormulaFields["CrTerm"].Text = "'" + GV.CrTerm + "'";
                                     oRpt.DataDefinition.FormulaFields["DbTerm"].Text = "'" + GV.DbTerm + "'";
                                     oRpt.SetDataSource(dtSummary);
@@ -1158,13 +1158,13 @@ namespace FentaNia.LanvaRio.Reports
                                 oRpt.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text + "'";
                                 oRpt.DataDefinition.FormulaFields["FromDate"].Text = "'" + (dtFromDate.Checked ? dtFromDate.Value.Date.ToString("dd/MM/yyyy") : "") + "'";
                                 oRpt.DataDefinition.FormulaFields["ToDate"].Text = "'" + (dtToDate.Checked ? dtToDate.Value.Date.ToString("dd/MM/yyyy") : "") + "'";
-                                oRpt.DataDefinition.FormulaFields["CompanyName"].Text = "'" + GV.BillTitle + "'";
+                                oRpt.DataDefinition.FormulaFields["CompanyName"].Text = "'" + GV.BillTitle.Replace("'", "''") + "'";
                                 oRpt.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
                                 oRpt.DataDefinition.FormulaFields["AccountName"].Text = "'" + AccountName + "'";
 
                                 oRpt.DataDefinition.FormulaFields["DetailType"].Text = "'" + DetailType + "'";
-                            oRpt.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2 + "'";
-                                oRpt.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl + "'";
+                            oRpt.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2.Replace("'", "''") + "'";
+                                oRpt.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl.Replace("'", "''") + "'";
                                 oRpt.DataDefinition.FormulaFields["CrTerm"].Text = "'" + GV.CrTerm + "'";
                                 oRpt.DataDefinition.FormulaFields["DbTerm"].Text = "'" + GV.DbTerm + "'";
                                 oRpt.SetDataSource(dtSummary);
