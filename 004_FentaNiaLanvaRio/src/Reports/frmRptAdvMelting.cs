@@ -82,7 +82,7 @@ namespace FentaNia.LanvaRio.Reports {
                 // Formula text must be a quoted literal, so each value is wrapped in single
                 // quotes; the bool becomes 'True' or 'False'.
                 rpt.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text + "'";
-                rpt.DataDefinition.FormulaFields["Header"].Text = "'" + GV.BillTitle + "'";
+                rpt.DataDefinition.FormulaFields["Header"].Text = "'" + GV.BillTitle.Replace("'", "''") + "'";
                 // Opening and closing balance fields are always sent blank from this screen.
                 rpt.DataDefinition.FormulaFields["ClosingOpeningAmt"].Text = "''";
                 rpt.DataDefinition.FormulaFields["ClosingOpeningFine"].Text = "''";
@@ -91,8 +91,8 @@ namespace FentaNia.LanvaRio.Reports {
                 rpt.DataDefinition.FormulaFields["IsPrintLastBalance"].Text = "'" + this.IsPrintClosingBalance + "'";
                 rpt.DataDefinition.FormulaFields["IsPrintClosingBalance"].Text = "'" + this.IsPrintClosingBalance + "'";
                 rpt.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
-                rpt.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2 + "'";
-                rpt.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl + "'";
+                rpt.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2.Replace("'", "''") + "'";
+                rpt.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl.Replace("'", "''") + "'";
                 rpt.SetDataSource(dsAdvMelting);
                 rptView.ReportSource = rpt;
                 report.Close();
