@@ -438,13 +438,13 @@ namespace FentaNia.LanvaRio.Reports
                     // Each formula value is wrapped in single quotes so the report reads it as a
                     // string literal. ToDate is today's date, not the as-on date.
                     rptAgeWiseDueList1.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text + "'";
-                    rptAgeWiseDueList1.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle + "'";
+                    rptAgeWiseDueList1.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle.Replace("'", "''") + "'";
                     rptAgeWiseDueList1.DataDefinition.FormulaFields["ToDate"].Text = "'" + DateTime.Now.ToString("dd/MM/yyyy") + "'";
                     rptAgeWiseDueList1.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
                     rptAgeWiseDueList1.DataDefinition.FormulaFields["Days"].Text = "'" + txtDays30.Text.Trim() + "'";
                     rptAgeWiseDueList1.DataDefinition.FormulaFields["NewDays"].Text = "'" + txtDaysNew45.Text.Trim() + "'";
                     rptAgeWiseDueList1.DataDefinition.FormulaFields["Days60"].Text = "'" + txtDays60.Text.Trim() + "'";
-                    rptAgeWiseDueList1.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl + "'";
+                    rptAgeWiseDueList1.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl.Replace("'", "''") + "'";
                     rptAgeWiseDueList1.SetDataSource(DS);
                     rptView.ReportSource = rptAgeWiseDueList1;
                 }
@@ -455,13 +455,13 @@ namespace FentaNia.LanvaRio.Reports
                     rptAgeWiseDueList r = new rptAgeWiseDueList();
                     rptView.ToolPanelView = CrystalDecisions.Windows.Forms.ToolPanelViewType.None;
                     r.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text + "'";
-                    r.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle + "'";
+                    r.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle.Replace("'", "''") + "'";
                     r.DataDefinition.FormulaFields["ToDate"].Text = "'" + DateTime.Now.ToString("dd/MM/yyyy") + "'";
                     r.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
                     r.DataDefinition.FormulaFields["Days"].Text = "'" + txtDays30.Text.Trim() + "'";
                     r.DataDefinition.FormulaFields["NewDays"].Text = "'" + txtDaysNew45.Text.Trim() + "'";
                     r.DataDefinition.FormulaFields["Days60"].Text = "'" + txtDays60.Text.Trim() + "'";
-                    r.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl + "'";
+                    r.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl.Replace("'", "''") + "'";
                 
                     r.SetDataSource(DS);
                     rptView.ReportSource = r;
