@@ -167,13 +167,13 @@ namespace FentaNia.LanvaRio.Reports
                     rptView.ToolPanelView = CrystalDecisions.Windows.Forms.ToolPanelViewType.None;
 
                     ageReport.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text + "'";
-                    ageReport.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle + "'";
+                    ageReport.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle.Replace("'", "''") + "'";
                     ageReport.DataDefinition.FormulaFields["ToDate"].Text = "'" + DateTime.Now.ToString("dd/MM/yyyy") + "'";
                     ageReport.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
                     ageReport.DataDefinition.FormulaFields["Days"].Text = "'" + txtDays.Text.Trim() + "'";
                     ageReport.DataDefinition.FormulaFields["NewDays"].Text = "'" + txtDaysNew.Text.Trim() + "'";
                     ageReport.DataDefinition.FormulaFields["NewDays2"].Text = "'" + txtDaysNew2.Text.Trim() + "'";
-                    ageReport.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl + "'";
+                    ageReport.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl.Replace("'", "''") + "'";
 
                     ageReport.SetDataSource(ds);
                     rptView.ReportSource = ageReport;
