@@ -254,7 +254,7 @@ namespace FentaNia.LanvaRio.Reports
             // Formula texts are Crystal formula expressions, so string values are wrapped in
             // single quotes; a BillType of Sales Return becomes the formula 'Sales Return'.
             rpt.DataDefinition.FormulaFields["Title"].Text = "'" + BillType + "'";
-            rpt.DataDefinition.FormulaFields["Header"].Text = "'" + Title + "'";
+            rpt.DataDefinition.FormulaFields["Header"].Text = "'" + Title.Replace("'", "''") + "'";
                 // Raw material bills and the two A4 half layouts get the magnitude as a quoted
                 // two-decimal string, e.g. -1250.5 becomes '1250.50'. Other layouts get the signed
                 // number as a numeric formula, e.g. -1250.5.
@@ -277,7 +277,7 @@ namespace FentaNia.LanvaRio.Reports
             rpt.DataDefinition.FormulaFields["PrvsOpeningDate"].Text = "'" + PrvsOpeningDate.ToString("dd/MM/yyyy") + "'";
                 rpt.DataDefinition.FormulaFields["ReceiptShowHide"].Text = "'" + ReceiptShowHide + "'";
             rpt.DataDefinition.FormulaFields["IsRateThreeDigit"].Text = "'" + GV.IsPrintRateWithThreeDigit + "'";
-            rpt.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2 + "'";
+            rpt.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2.Replace("'", "''") + "'";
             rpt.DataDefinition.FormulaFields["ShowTimeInReports"].Text = "'" + GV.ShowTimeInReports + "'";
             rpt.DataDefinition.FormulaFields["AmtInWord"].Text = "'" + AmtInWordClosing + "'";
             // ReportType is first taken from GV.ReportCopyType; in double-entry mode the next
@@ -291,7 +291,7 @@ namespace FentaNia.LanvaRio.Reports
             if (GV.IsDoubleEntryAccounting == true)
             {
                 rpt.DataDefinition.FormulaFields["ReportType"].Text = "'" + ReportType + "'";
-                rpt.DataDefinition.FormulaFields["CompanyName"].Text = "'" + GV.CompanyName + "'";
+                rpt.DataDefinition.FormulaFields["CompanyName"].Text = "'" + GV.CompanyName.Replace("'", "''") + "'";
                 rpt.DataDefinition.FormulaFields["GrandTotalInWord"].Text = "'" + GrandTotalInWord + "'";
                 rpt.SetDataSource(dsobjEasy);
             }
