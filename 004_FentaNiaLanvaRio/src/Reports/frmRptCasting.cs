@@ -164,7 +164,7 @@ namespace FentaNia.LanvaRio.Reports
                     // Each value is wrapped in single quotes so that the formula evaluates as a
                     // Crystal string literal.
                     objRpt.DataDefinition.FormulaFields["Title"].Text = "'" + this.lblFormCaption.Text + "'";
-                    objRpt.DataDefinition.FormulaFields["Header"].Text = "'" + GV.BillTitle + "'";
+                    objRpt.DataDefinition.FormulaFields["Header"].Text = "'" + GV.BillTitle.Replace("'", "''") + "'";
                     objRpt.DataDefinition.FormulaFields["ClosingOpeningAmt"].Text = "'" + JamaUdarAmount(CCash) + "'";
                     objRpt.DataDefinition.FormulaFields["ClosingOpeningFine"].Text = "'" + JamaUdarFine(CFine) + "'";
                     objRpt.DataDefinition.FormulaFields["OpeningAmt"].Text = "'" + JamaUdarAmount(OCash) + "'";
@@ -174,8 +174,8 @@ namespace FentaNia.LanvaRio.Reports
                     // formulas.
                     objRpt.DataDefinition.FormulaFields["IsPrintClosingBalance"].Text = "'" + IsPrintClosingBalance + "'";
                     objRpt.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";                    
-                    objRpt.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2 + "'";
-                    objRpt.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl + "'";
+                    objRpt.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2.Replace("'", "''") + "'";
+                    objRpt.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl.Replace("'", "''") + "'";
                     objRpt.DataDefinition.FormulaFields["ShowTimeInReports"].Text = "'" + GV.ShowTimeInReports + "'";
                     objRpt.SetDataSource(ds);
 
