@@ -277,7 +277,7 @@ namespace FentaNia.LanvaRio.Reports
                     // Every formula value is wrapped in single quotes so Crystal reads it as a
                     // string literal. Booleans arrive as 'True' or 'False' through string
                     // concatenation.
-                    r.DataDefinition.FormulaFields["Header"].Text = "'" + GV.BillTitle + "'";
+                    r.DataDefinition.FormulaFields["Header"].Text = "'" + GV.BillTitle.Replace("'", "''") + "'";
                     r.DataDefinition.FormulaFields["ClosingOpeningAmt"].Text = "''";
                     r.DataDefinition.FormulaFields["ClosingOpeningFine"].Text = "''";
                     r.DataDefinition.FormulaFields["OpeningAmt"].Text = "''";
@@ -303,7 +303,7 @@ namespace FentaNia.LanvaRio.Reports
                     crptVibratore crptVibratore = new crptVibratore();
 
                     rptView.ToolPanelView = ToolPanelViewType.None;
-                    crptVibratore.DataDefinition.FormulaFields["Header"].Text = "'" + GV.BillTitle + "'";
+                    crptVibratore.DataDefinition.FormulaFields["Header"].Text = "'" + GV.BillTitle.Replace("'", "''") + "'";
                     crptVibratore.DataDefinition.FormulaFields["ClosingOpeningAmt"].Text = "''";
                     crptVibratore.DataDefinition.FormulaFields["ClosingOpeningFine"].Text = "''";
                     crptVibratore.DataDefinition.FormulaFields["OpeningAmt"].Text = "''";
@@ -326,7 +326,7 @@ namespace FentaNia.LanvaRio.Reports
                     rpt.Load("rptCastingProcess.rpt");
 
                     rptView.ToolPanelView = ToolPanelViewType.None;
-                    rpt.DataDefinition.FormulaFields["Header"].Text = "'" + GV.BillTitle + "'";
+                    rpt.DataDefinition.FormulaFields["Header"].Text = "'" + GV.BillTitle.Replace("'", "''") + "'";
                     rpt.DataDefinition.FormulaFields["ClosingOpeningAmt"].Text = "''";
                     rpt.DataDefinition.FormulaFields["ClosingOpeningFine"].Text = "''";
                     rpt.DataDefinition.FormulaFields["OpeningAmt"].Text = "''";
@@ -349,7 +349,7 @@ namespace FentaNia.LanvaRio.Reports
                     // the same formula fields as the file-loaded report.
                     rptCastingProcess r = new rptCastingProcess();
                     rptView.ToolPanelView = ToolPanelViewType.None;
-                    r.DataDefinition.FormulaFields["Header"].Text = "'" + GV.BillTitle + "'";
+                    r.DataDefinition.FormulaFields["Header"].Text = "'" + GV.BillTitle.Replace("'", "''") + "'";
                     r.DataDefinition.FormulaFields["ClosingOpeningAmt"].Text = "''";
                     r.DataDefinition.FormulaFields["ClosingOpeningFine"].Text = "''";
                     r.DataDefinition.FormulaFields["OpeningAmt"].Text = "''";
