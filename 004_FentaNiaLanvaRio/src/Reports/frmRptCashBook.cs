@@ -380,7 +380,7 @@ namespace FentaNia.LanvaRio.Reports
                         // reads it as a string literal. The caption is whatever SetLabelText chose
                         // for the current language.
                         rptTrialBal.DataDefinition.FormulaFields["Title"].Text = '\'' + lblFormCaption.Text + '\'';
-                        rptTrialBal.DataDefinition.FormulaFields["Header"].Text = '\'' + GV.BillTitle + '\'';
+                        rptTrialBal.DataDefinition.FormulaFields["Header"].Text = '\'' + GV.BillTitle.Replace("'", "''") + '\'';
                         rptTrialBal.DataDefinition.FormulaFields["Credit"].Text = '\'' + GV.CrTerm + '\'';
                         rptTrialBal.DataDefinition.FormulaFields["Debit"].Text = '\'' + GV.DbTerm + '\'';
                         // Dates go to the report as day/month/year without leading zeros on day
@@ -388,7 +388,7 @@ namespace FentaNia.LanvaRio.Reports
                         // end time does not appear.
                         rptTrialBal.DataDefinition.FormulaFields["FromDate"].Text = '\'' + this.dtpFromDateSearch.Value.Date.ToString("d/M/yyyy") + '\'';
                         rptTrialBal.DataDefinition.FormulaFields["ToDate"].Text = '\'' + this.dtpToDateSearch.Value.Date.ToString("d/M/yyyy") + '\'';
-                        rptTrialBal.DataDefinition.FormulaFields["Header2"].Text = '\'' + GV.BillTitle2 + '\'';
+                        rptTrialBal.DataDefinition.FormulaFields["Header2"].Text = '\'' + GV.BillTitle2.Replace("'", "''") + '\'';
                         // The data source is set after the formula fields are filled, and the
                         // viewer receives the report last, so it renders with both the titles and
                         // the rows in place.
@@ -413,12 +413,12 @@ namespace FentaNia.LanvaRio.Reports
                         rptCashBookForBranch rptTrialBal = new rptCashBookForBranch();
                         rptView.ToolPanelView = ToolPanelViewType.None;
                         rptTrialBal.DataDefinition.FormulaFields["Title"].Text = '\'' + lblFormCaption.Text + '\'';
-                        rptTrialBal.DataDefinition.FormulaFields["Header"].Text = '\'' + GV.BillTitle + '\'';
+                        rptTrialBal.DataDefinition.FormulaFields["Header"].Text = '\'' + GV.BillTitle.Replace("'", "''") + '\'';
                         rptTrialBal.DataDefinition.FormulaFields["Credit"].Text = '\'' + GV.CrTerm + '\'';
                         rptTrialBal.DataDefinition.FormulaFields["Debit"].Text = '\'' + GV.DbTerm + '\'';
                         rptTrialBal.DataDefinition.FormulaFields["FromDate"].Text = '\'' + this.dtpFromDateSearch.Value.Date.ToString("d/M/yyyy") + '\'';
                         rptTrialBal.DataDefinition.FormulaFields["ToDate"].Text = '\'' + this.dtpToDateSearch.Value.Date.ToString("d/M/yyyy") + '\'';
-                        rptTrialBal.DataDefinition.FormulaFields["Header2"].Text = '\'' + GV.BillTitle2 + '\'';
+                        rptTrialBal.DataDefinition.FormulaFields["Header2"].Text = '\'' + GV.BillTitle2.Replace("'", "''") + '\'';
                         rptTrialBal.SetDataSource(dsReport);
                         rptView.ReportSource = rptTrialBal;
 
@@ -447,13 +447,13 @@ namespace FentaNia.LanvaRio.Reports
                     rptCashBook rptTrialBal = new rptCashBook();
                     rptView.ToolPanelView = ToolPanelViewType.None;
                     rptTrialBal.DataDefinition.FormulaFields["Title"].Text = '\'' + lblFormCaption.Text + '\'';
-                    rptTrialBal.DataDefinition.FormulaFields["Header"].Text = '\'' + GV.BillTitle + '\'';
+                    rptTrialBal.DataDefinition.FormulaFields["Header"].Text = '\'' + GV.BillTitle.Replace("'", "''") + '\'';
                     rptTrialBal.DataDefinition.FormulaFields["Credit"].Text = '\'' + GV.CrTerm + '\'';
                     rptTrialBal.DataDefinition.FormulaFields["Debit"].Text = '\'' + GV.DbTerm + '\'';
                     rptTrialBal.DataDefinition.FormulaFields["FromDate"].Text = '\'' + this.dtpFromDateSearch.Value.Date.ToString("d/M/yyyy") + '\'';
                     rptTrialBal.DataDefinition.FormulaFields["ToDate"].Text = '\'' + this.dtpToDateSearch.Value.Date.ToString("d/M/yyyy") + '\'';
-                    rptTrialBal.DataDefinition.FormulaFields["Header2"].Text = '\'' + GV.BillTitle2 + '\'';
-                    rptTrialBal.DataDefinition.FormulaFields["LogoImgUrl"].Text = '\'' + GV.LogoImgUrl + '\'';
+                    rptTrialBal.DataDefinition.FormulaFields["Header2"].Text = '\'' + GV.BillTitle2.Replace("'", "''") + '\'';
+                    rptTrialBal.DataDefinition.FormulaFields["LogoImgUrl"].Text = '\'' + GV.LogoImgUrl.Replace("'", "''") + '\'';
                     rptTrialBal.SetDataSource(dsReport);
                     rptView.ReportSource = rptTrialBal;
                 }
@@ -466,13 +466,13 @@ namespace FentaNia.LanvaRio.Reports
                     rptCashBookForBranch rptTrialBal = new rptCashBookForBranch();
                     rptView.ToolPanelView = ToolPanelViewType.None;
                     rptTrialBal.DataDefinition.FormulaFields["Title"].Text = '\'' + lblFormCaption.Text + '\'';
-                    rptTrialBal.DataDefinition.FormulaFields["Header"].Text = '\'' + GV.BillTitle + '\'';
+                    rptTrialBal.DataDefinition.FormulaFields["Header"].Text = '\'' + GV.BillTitle.Replace("'", "''") + '\'';
                     rptTrialBal.DataDefinition.FormulaFields["Credit"].Text = '\'' + GV.CrTerm + '\'';
                     rptTrialBal.DataDefinition.FormulaFields["Debit"].Text = '\'' + GV.DbTerm + '\'';
                     rptTrialBal.DataDefinition.FormulaFields["FromDate"].Text = '\'' + this.dtpFromDateSearch.Value.Date.ToString("d/M/yyyy") + '\'';
                     rptTrialBal.DataDefinition.FormulaFields["ToDate"].Text = '\'' + this.dtpToDateSearch.Value.Date.ToString("d/M/yyyy") + '\'';
-                    rptTrialBal.DataDefinition.FormulaFields["Header2"].Text = '\'' + GV.BillTitle2 + '\'';
-                    rptTrialBal.DataDefinition.FormulaFields["LogoImgUrl"].Text = '\'' + GV.LogoImgUrl + '\'';
+                    rptTrialBal.DataDefinition.FormulaFields["Header2"].Text = '\'' + GV.BillTitle2.Replace("'", "''") + '\'';
+                    rptTrialBal.DataDefinition.FormulaFields["LogoImgUrl"].Text = '\'' + GV.LogoImgUrl.Replace("'", "''") + '\'';
                     rptTrialBal.SetDataSource(dsReport);
                     rptView.ReportSource = rptTrialBal;
                 }
