@@ -163,6 +163,28 @@ namespace FentaNia.Tests
             form.Close();
         }
 
+        // J16: a sale ticked Jangad, the party's first bill, prints under the Jangad title.
+        [Fact]
+        public void FirstJangadSaleOfAPartyPrintsAsJangad()
+        {
+            long party = NewParty(34), item = NewItem();
+            StartUiTests.LogIn();
+            frmBill form = OpenBill(25);
+            Assert.Empty(StartUiTests.AnswerMessages(() =>
+            {
+                Find<ComboBox>(form, "cmbName").SelectedValue = party;
+                Find<CheckBox>(form, "chkJangad").Checked = true;
+                AddLine(form, item, "1", "10");
+                Click(form, "btnSave_Click");
+                Find<ComboBox>(form, "cmbNameSearch").SelectedValue = party;
+                Click(form, "btnSearch_Click");
+                OpenFound(form, "gcBillNoSearch");
+            }));
+            var printed = PrintedTables(() => StartUiTests.AnswerMessages(() => Click(form, "btnPrint_Click")));
+            form.Close();
+            Assert.Equal("'Sales Estimate Jangad'", printed.Values.First(t => t.Columns.Contains("Formula")).Select("Formula = 'Title'")[0]["Text"]);
+        }
+
         // J16: a company with the discount in its bills (feature 123): the discount percent typed in the sale's amounts column is
         // worked out into the discount amount and the balance once the box is left, and the party owes the bill less the discount.
         [Fact]

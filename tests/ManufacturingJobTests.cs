@@ -655,12 +655,15 @@ namespace FentaNia.Tests
             }));
             Assert.Equal(2, Find<DataGridView>(f, "grdDetails").Rows.Count);
             List<string> m = StartUiTests.AnswerMessages(() => Call(f, "btnSave_Click", f, EventArgs.Empty));
+            Dictionary<string, DataTable> slip = PrintedTables(() => StartUiTests.AnswerMessages(() => Call(f, "btnPrint_Click", f, EventArgs.Empty)));
             f.Close();
             Assert.Contains(m, x => x.Contains("Record Saved Successfully"));
             Assert.Equal(-10m, Stock(a));
             Assert.Equal(-6m, Stock(b));
             Assert.Equal(1L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM Casting WHERE CustID = @p0 AND CastType = 7", k)));
             Assert.Equal(-16m, Bal("Fine", k));
+            // The slip prints his fine balance after it as its closing.
+            Assert.Equal("'16 " + GV.DbTerm + "'", slip.Values.First(t => t.Columns.Contains("Formula")).Select("Formula = 'ClosingOpeningFine'")[0]["Text"]);
         }
 
         [Fact] // J26: frmMainPro's Melting (frmMelting): a lot of silver issued to a karigar at a required touch is saved.
