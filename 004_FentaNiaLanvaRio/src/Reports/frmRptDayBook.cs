@@ -249,7 +249,7 @@ namespace FentaNia.LanvaRio.Reports
                         // Each formula value is wrapped in single quotes so the report treats it
                         // as a string literal.
                         objDayBook.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text + "'";
-                        objDayBook.DataDefinition.FormulaFields["Header"].Text = "'" + GV.BillTitle + "'";
+                        objDayBook.DataDefinition.FormulaFields["Header"].Text = "'" + GV.BillTitle.Replace("'", "''") + "'";
                         objDayBook.DataDefinition.FormulaFields["CrText"].Text = "'" + GV.CrTerm + "'";
                         objDayBook.DataDefinition.FormulaFields["DbText"].Text = "'" + GV.DbTerm + "'";
                         objDayBook.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
@@ -257,8 +257,8 @@ namespace FentaNia.LanvaRio.Reports
                         // has no leading zero.
                         objDayBook.DataDefinition.FormulaFields["FromDate"].Text = "'" + dtpFromDateSearch.Value.Date.ToString("d/M/yyyy") + "'";
                         objDayBook.DataDefinition.FormulaFields["ToDate"].Text = "'" + dtpToDateSearch.Value.Date.ToString("d/M/yyyy") + "'";
-                        objDayBook.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2 + "'";
-                        objDayBook.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl + "'";
+                        objDayBook.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2.Replace("'", "''") + "'";
+                        objDayBook.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl.Replace("'", "''") + "'";
                         objDayBook.SetDataSource(objds);
                         rptView.ReportSource = objDayBook;
                     }
@@ -272,14 +272,14 @@ namespace FentaNia.LanvaRio.Reports
                         objds.tblGetDayBookforSubReport.Merge(ds1.Tables[0], false);
                         rptView.ToolPanelView = CrystalDecisions.Windows.Forms.ToolPanelViewType.None;
                         objBranchDayBook.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text + "'";
-                        objBranchDayBook.DataDefinition.FormulaFields["Header"].Text = "'" + GV.BillTitle + "'";
+                        objBranchDayBook.DataDefinition.FormulaFields["Header"].Text = "'" + GV.BillTitle.Replace("'", "''") + "'";
                         objBranchDayBook.DataDefinition.FormulaFields["CrText"].Text = "'" + GV.CrTerm + "'";
                         objBranchDayBook.DataDefinition.FormulaFields["DbText"].Text = "'" + GV.DbTerm + "'";
                         objBranchDayBook.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
                         objBranchDayBook.DataDefinition.FormulaFields["FromDate"].Text = "'" + dtpFromDateSearch.Value.Date.ToString("d/M/yyyy") + "'";
                         objBranchDayBook.DataDefinition.FormulaFields["ToDate"].Text = "'" + dtpToDateSearch.Value.Date.ToString("d/M/yyyy") + "'";
-                        objBranchDayBook.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2 + "'";
-                        objBranchDayBook.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl + "'";
+                        objBranchDayBook.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2.Replace("'", "''") + "'";
+                        objBranchDayBook.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl.Replace("'", "''") + "'";
 
                         objBranchDayBook.SetDataSource(objds);
                         rptView.ReportSource = objBranchDayBook;
