@@ -181,7 +181,7 @@ namespace FentaNia.LanvaRio.Reports
 			crptDesignBarcode component_crptDesignBarcode1 = new crptDesignBarcode();
 			// The single quotes make the formula a string literal; for example, 12345 becomes
 			// '12345'.
-			component_crptDesignBarcode1.DataDefinition.FormulaFields["Barcode"].Text = "'" + this.Barcode + "'";
+			component_crptDesignBarcode1.DataDefinition.FormulaFields["Barcode"].Text = "'" + this.Barcode.Replace("'", "''") + "'";
 			crptDesignBarcode previousReport = this.crptDesignBarcode1;
 			this.rptView.ReportSource = component_crptDesignBarcode1;
 			this.crptDesignBarcode1 = component_crptDesignBarcode1;
