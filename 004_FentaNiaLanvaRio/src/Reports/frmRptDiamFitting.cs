@@ -181,7 +181,7 @@ namespace FentaNia.LanvaRio.Reports
                     // Formula text is a quoted Crystal literal, e.g. the caption becomes 'Diamond
                     // Fitting Item Detail Slip'. Dates follow as dd/MM/yyyy text.
                     objRpt.DataDefinition.FormulaFields["Title"].Text = @"'" + lblFormCaption.Text + @"'";
-                    objRpt.DataDefinition.FormulaFields["Header"].Text = @"'" + GV.BillTitle + @"'";
+                    objRpt.DataDefinition.FormulaFields["Header"].Text = @"'" + GV.BillTitle.Replace("'", "''") + @"'";
                     objRpt.DataDefinition.FormulaFields["ToDate"].Text = @"'" + dtpToDateSearch.Value.Date.ToString("dd/MM/yyyy") + @"'";
                     objRpt.DataDefinition.FormulaFields["FromDate"].Text = @"'" + dtpFromDateSearch.Value.Date.ToString("dd/MM/yyyy") + @"'";
                     objRpt.DataDefinition.FormulaFields["WtDecimal"].Text = @"'" + WtDecimal + @"'";
@@ -206,7 +206,7 @@ namespace FentaNia.LanvaRio.Reports
                         crptDiamFittingTotalSummary objRpt = new crptDiamFittingTotalSummary();
                         rptView.ToolPanelView = CrystalDecisions.Windows.Forms.ToolPanelViewType.None;
                         objRpt.DataDefinition.FormulaFields["Title"].Text = @"'" + lblFormCaption.Text + @"'";
-                        objRpt.DataDefinition.FormulaFields["Header"].Text = @"'" + GV.BillTitle + @"'";
+                        objRpt.DataDefinition.FormulaFields["Header"].Text = @"'" + GV.BillTitle.Replace("'", "''") + @"'";
                         objRpt.DataDefinition.FormulaFields["SrNo"].Text = @"'" + SrNo + @"'";
                         objRpt.DataDefinition.FormulaFields["LotNo"].Text = @"'" + LotNo + @"'";
                         // GrossWt and Piece become text through string concatenation, so the
@@ -230,7 +230,7 @@ namespace FentaNia.LanvaRio.Reports
                         crptDiamFittingDiamondSummary objRpt = new crptDiamFittingDiamondSummary();
                         rptView.ToolPanelView = CrystalDecisions.Windows.Forms.ToolPanelViewType.None;
                         objRpt.DataDefinition.FormulaFields["Title"].Text = @"'" + lblFormCaption.Text + @"'";
-                        objRpt.DataDefinition.FormulaFields["Header"].Text = @"'" + GV.BillTitle + @"'";
+                        objRpt.DataDefinition.FormulaFields["Header"].Text = @"'" + GV.BillTitle.Replace("'", "''") + @"'";
                         objRpt.DataDefinition.FormulaFields["SrNo"].Text = @"'" + SrNo + @"'";
                         objRpt.DataDefinition.FormulaFields["LotNo"].Text = @"'" + LotNo + @"'";
                         objRpt.DataDefinition.FormulaFields["GrossWt"].Text = @"'" + GrossWt + @"'";
@@ -295,7 +295,7 @@ namespace FentaNia.LanvaRio.Reports
                         crptDiamFittingDetail objRpt = new crptDiamFittingDetail();
                         rptView.ToolPanelView = CrystalDecisions.Windows.Forms.ToolPanelViewType.None;
                         objRpt.DataDefinition.FormulaFields["Title"].Text = @"'" + lblFormCaption.Text + @"'";
-                        objRpt.DataDefinition.FormulaFields["Header"].Text = @"'" + GV.BillTitle + @"'";
+                        objRpt.DataDefinition.FormulaFields["Header"].Text = @"'" + GV.BillTitle.Replace("'", "''") + @"'";
                         objRpt.DataDefinition.FormulaFields["SrNo"].Text = @"'" + SrNo + @"'";
                         objRpt.DataDefinition.FormulaFields["LotNo"].Text = @"'" + LotNo + @"'";
                         objRpt.DataDefinition.FormulaFields["GrossWt"].Text = @"'" + GrossWt + @"'";
