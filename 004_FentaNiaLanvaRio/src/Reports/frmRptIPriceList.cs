@@ -122,7 +122,7 @@ namespace FentaNia.LanvaRio.Reports
                         // The single quotes make each value a string literal in the report
                         // formula.
                         report.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text + "'";
-                        report.DataDefinition.FormulaFields["Header"].Text = "'" + GV.BillTitle + "'";
+                        report.DataDefinition.FormulaFields["Header"].Text = "'" + GV.BillTitle.Replace("'", "''") + "'";
                         report.SetDataSource(oDs);
                         rptView.ReportSource = report;
                     }
@@ -131,7 +131,7 @@ namespace FentaNia.LanvaRio.Reports
                         FentaNia.Report.Reports.rptPriceList oRpt = new FentaNia.Report.Reports.rptPriceList();
                         rptView.ToolPanelView = CrystalDecisions.Windows.Forms.ToolPanelViewType.None;
                         oRpt.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text + "'";
-                        oRpt.DataDefinition.FormulaFields["Header"].Text = "'" + GV.BillTitle + "'";
+                        oRpt.DataDefinition.FormulaFields["Header"].Text = "'" + GV.BillTitle.Replace("'", "''") + "'";
                         oRpt.SetDataSource(oDs);
                         rptView.ReportSource = oRpt;
                     }
