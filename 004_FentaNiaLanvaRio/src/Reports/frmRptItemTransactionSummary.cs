@@ -210,10 +210,10 @@ namespace FentaNia.LanvaRio.Reports
             // Crystal formula text must be a literal, so each value is wrapped in single quotes;
             // only the date part is printed, in d/M/yyyy form.
             rpt.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text + "'";
-            rpt.DataDefinition.FormulaFields["Header"].Text = "'" + GV.BillTitle + "'";
+            rpt.DataDefinition.FormulaFields["Header"].Text = "'" + GV.BillTitle.Replace("'", "''") + "'";
             rpt.DataDefinition.FormulaFields["FromDate"].Text = "'" + dtpFromDateSearch.Value.Date.ToString("d/M/yyyy") + "'";
             rpt.DataDefinition.FormulaFields["ToDate"].Text = "'" + dtpToDateSearch.Value.Date.ToString("d/M/yyyy") + "'";
-            rpt.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2 + "'";
+            rpt.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2.Replace("'", "''") + "'";
 
             // Formulas are set before the data source and viewer binding so the first render
             // already carries the titles and range.
