@@ -124,7 +124,7 @@ namespace FentaNia.LanvaRio.Reports
                    oReport.DataDefinition.FormulaFields["Header"].Text = "''";
                    oReport.DataDefinition.FormulaFields["Title"].Text = "'" + Title + "'";
                    oReport.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
-                   oReport.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.DesignOrderLogoImgUrl + "'";
+                   oReport.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.DesignOrderLogoImgUrl.Replace("'", "''") + "'";
                    oReport.SetDataSource(ds);
                    rptView.ReportSource = oReport;
                    report.Close();
