@@ -108,7 +108,7 @@ namespace FentaNia.LanvaRio.Reports
                     rptItemSales.DataDefinition.FormulaFields["Header"].Text = "''";
                     rptItemSales.DataDefinition.FormulaFields["Title"].Text = "'Item Sale Rate Report'";
                     rptItemSales.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
-                    rptItemSales.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.DesignOrderLogoImgUrl + "'"; 
+                    rptItemSales.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.DesignOrderLogoImgUrl.Replace("'", "''") + "'"; 
                     rptItemSales.SetDataSource(DS_Barcode);
                     this.rptView.ReportSource = rptItemSales;
 
