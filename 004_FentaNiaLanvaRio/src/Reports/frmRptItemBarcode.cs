@@ -161,7 +161,7 @@ namespace FentaNia.LanvaRio.Reports
 
                                 // GV.LogoImgUrl is passed only as text; the layout decides how it
                                 // is used for the logo.
-                                rpt.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl + "'";
+                                rpt.DataDefinition.FormulaFields["LogoImgUrl"].Text = FormulaText(GV.LogoImgUrl);
 
                                 crptReportViewer.ReportSource = rpt;
                             }
@@ -178,7 +178,7 @@ namespace FentaNia.LanvaRio.Reports
                                 crptItemBarcode.DataDefinition.FormulaFields["Barcode"].Text = "'" + Barcode + "'";
                                 crptItemBarcode.DataDefinition.FormulaFields["Header2"].Text = FormulaText(GV.BillTitle2);
 
-                                crptItemBarcode.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl + "'";
+                                crptItemBarcode.DataDefinition.FormulaFields["LogoImgUrl"].Text = FormulaText(GV.LogoImgUrl);
                                 crptReportViewer.ReportSource = crptItemBarcode;
                             }
                         }
@@ -225,7 +225,7 @@ namespace FentaNia.LanvaRio.Reports
                                 rpt.DataDefinition.FormulaFields["NetWt"].Text = "'" + NetWt.ToString() + "'";
                                 rpt.DataDefinition.FormulaFields["Barcode"].Text = "'" + Barcode + "'";
                                 rpt.DataDefinition.FormulaFields["Header2"].Text = FormulaText(GV.BillTitle2);
-                                rpt.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl + "'";
+                                rpt.DataDefinition.FormulaFields["LogoImgUrl"].Text = FormulaText(GV.LogoImgUrl);
                                 // Concatenating the bool gives its C# text, so MultiPrint receives
                                 // 'False'; only the external-file path sets this field.
                                 rpt.DataDefinition.FormulaFields["MultiPrint"].Text = "'" + false + "'";
@@ -243,7 +243,7 @@ namespace FentaNia.LanvaRio.Reports
                                 crptItemBarcode.DataDefinition.FormulaFields["Barcode"].Text = "'" + Barcode + "'";
                                 crptItemBarcode.DataDefinition.FormulaFields["Header2"].Text = FormulaText(GV.BillTitle2);
 
-                                crptItemBarcode.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl + "'";
+                                crptItemBarcode.DataDefinition.FormulaFields["LogoImgUrl"].Text = FormulaText(GV.LogoImgUrl);
                                 crptReportViewer.ReportSource = crptItemBarcode;
                             }
                         }
@@ -260,7 +260,7 @@ namespace FentaNia.LanvaRio.Reports
                             rptBarcode.DataDefinition.FormulaFields["Barcode"].Text = "'" + Barcode + "'";
                             rptBarcode.DataDefinition.FormulaFields["Header2"].Text = FormulaText(GV.BillTitle2);
 
-                            rptBarcode.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl + "'";
+                            rptBarcode.DataDefinition.FormulaFields["LogoImgUrl"].Text = FormulaText(GV.LogoImgUrl);
                             crptReportViewer.ReportSource = rptBarcode;
                         }
                     }
