@@ -28,6 +28,12 @@ namespace FentaNia.LanvaRio.Reports
         public frmRptCatalogCategory()
         {
             InitializeComponent();
+            this.FormClosed += delegate
+            {
+                IDisposable shownRpt = rptView.ReportSource as IDisposable;
+                rptView.ReportSource = null;
+                if (shownRpt != null) shownRpt.Dispose();
+            };
         }
         private void imgMin_Click(object sender, EventArgs e)
         {
