@@ -35,6 +35,16 @@ namespace FentaNia.LanvaRio.Reports
         public frmRptIPriceList()
         {
             InitializeComponent();
+            this.FormClosed += delegate
+            {
+                ReportDocument shownRpt = rptView.ReportSource as ReportDocument;
+                rptView.ReportSource = null;
+                if (shownRpt != null)
+                {
+                    shownRpt.Close();
+                    shownRpt.Dispose();
+                }
+            };
         }
 
         private void frmRptIPriceList_Load(System.Object sender, System.EventArgs e)
