@@ -29,6 +29,16 @@ namespace FentaNia.LanvaRio.Reports
         public frmRptItemInProcessReport()
         {
             InitializeComponent();
+            this.FormClosed += delegate
+            {
+                ReportDocument shownRpt = rptView.ReportSource as ReportDocument;
+                rptView.ReportSource = null;
+                if (shownRpt != null)
+                {
+                    shownRpt.Close();
+                    shownRpt.Dispose();
+                }
+            };
         }
 
         #region V2 Menu
