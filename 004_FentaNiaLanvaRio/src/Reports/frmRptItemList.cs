@@ -30,6 +30,16 @@ namespace FentaNia.LanvaRio.Reports
         public frmRptItemList()
         {
             InitializeComponent();
+            this.FormClosed += delegate
+            {
+                ReportDocument shownRpt = rptView.ReportSource as ReportDocument;
+                rptView.ReportSource = null;
+                if (shownRpt != null)
+                {
+                    shownRpt.Close();
+                    shownRpt.Dispose();
+                }
+            };
         }
         private void frmRptItemList_Load(object sender, EventArgs e)
         {
