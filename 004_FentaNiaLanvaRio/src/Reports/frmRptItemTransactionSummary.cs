@@ -58,6 +58,16 @@ namespace FentaNia.LanvaRio.Reports
         public frmRptItemTransactionSummary()
         {
             InitializeComponent();
+            this.FormClosed += delegate
+            {
+                ReportDocument shownRpt = rptView.ReportSource as ReportDocument;
+                rptView.ReportSource = null;
+                if (shownRpt != null)
+                {
+                    shownRpt.Close();
+                    shownRpt.Dispose();
+                }
+            };
         }
 
         private void imgMin_Click(object sender, EventArgs e)
