@@ -368,6 +368,7 @@ namespace FentaNia.LanvaRio.Reports
 
         private void grdDetails_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex < 0) return;
             this.Cursor = Cursors.WaitCursor;
             try
             {
