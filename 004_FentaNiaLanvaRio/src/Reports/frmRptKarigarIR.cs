@@ -295,7 +295,7 @@ namespace FentaNia.LanvaRio.Reports
                         // receives it as a string literal; booleans arrive as the text 'True' or
                         // 'False'.
                         objRptIRSilver.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text + "'";
-                        objRptIRSilver.DataDefinition.FormulaFields["Header"].Text = "'" + GV.BillTitle + "'";
+                        objRptIRSilver.DataDefinition.FormulaFields["Header"].Text = "'" + (GV.BillTitle ?? "").Replace("'", "''") + "'";
 
                         // The same sixteen formula fields are filled in every branch; a layout
                         // missing any of these names would throw on lookup and the error would be
@@ -314,7 +314,7 @@ namespace FentaNia.LanvaRio.Reports
                         // WtDecimal passes the same weight format string that JamaUdarFine used to
                         // the report, so the report's own weight figures can match.
                         objRptIRSilver.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
-                        objRptIRSilver.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2 + "'";
+                        objRptIRSilver.DataDefinition.FormulaFields["Header2"].Text = "'" + (GV.BillTitle2 ?? "").Replace("'", "''") + "'";
                         objRptIRSilver.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl + "'";
                         objRptIRSilver.DataDefinition.FormulaFields["ShowTimeInReports"].Text = "'" + GV.ShowTimeInReports + "'";
                         objRptIRSilver.DataDefinition.FormulaFields["IsPrintRateWithThreeDigit"].Text = "'" + GV.IsPrintRateWithThreeDigit + "'";
@@ -334,7 +334,7 @@ namespace FentaNia.LanvaRio.Reports
                         rptView.ToolPanelView = ToolPanelViewType.None;
 
                         objRptIRSilver.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text + "'";
-                        objRptIRSilver.DataDefinition.FormulaFields["Header"].Text = "'" + GV.BillTitle + "'";
+                        objRptIRSilver.DataDefinition.FormulaFields["Header"].Text = "'" + (GV.BillTitle ?? "").Replace("'", "''") + "'";
 
                         objRptIRSilver.DataDefinition.FormulaFields["ClosingOpeningAmt"].Text = "'" + JamaUdarAmount(Amount) + "'";
                         objRptIRSilver.DataDefinition.FormulaFields["ClosingOpeningFine"].Text = "'" + JamaUdarFine(Qty) + "'";
@@ -348,7 +348,7 @@ namespace FentaNia.LanvaRio.Reports
                         objRptIRSilver.DataDefinition.FormulaFields["IsPrintClosingBalance"].Text = "'" + IsPrintClosingBalance + "'";
 
                         objRptIRSilver.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
-                        objRptIRSilver.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2 + "'";
+                        objRptIRSilver.DataDefinition.FormulaFields["Header2"].Text = "'" + (GV.BillTitle2 ?? "").Replace("'", "''") + "'";
                         objRptIRSilver.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl + "'";
                         objRptIRSilver.DataDefinition.FormulaFields["ShowTimeInReports"].Text = "'" + GV.ShowTimeInReports + "'";
                         objRptIRSilver.DataDefinition.FormulaFields["IsPrintRateWithThreeDigit"].Text = "'" + GV.IsPrintRateWithThreeDigit + "'";
@@ -365,7 +365,7 @@ namespace FentaNia.LanvaRio.Reports
                         rptView.ToolPanelView = ToolPanelViewType.None;
 
                         objRptIRSilver.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text + "'";
-                        objRptIRSilver.DataDefinition.FormulaFields["Header"].Text = "'" + GV.BillTitle + "'";
+                        objRptIRSilver.DataDefinition.FormulaFields["Header"].Text = "'" + (GV.BillTitle ?? "").Replace("'", "''") + "'";
 
                         objRptIRSilver.DataDefinition.FormulaFields["ClosingOpeningAmt"].Text = "'" + JamaUdarAmount(Amount) + "'";
                         objRptIRSilver.DataDefinition.FormulaFields["ClosingOpeningFine"].Text = "'" + JamaUdarFine(Qty) + "'";
@@ -379,7 +379,7 @@ namespace FentaNia.LanvaRio.Reports
                         objRptIRSilver.DataDefinition.FormulaFields["IsPrintClosingBalance"].Text = "'" + IsPrintClosingBalance + "'";
 
                         objRptIRSilver.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
-                        objRptIRSilver.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2 + "'";
+                        objRptIRSilver.DataDefinition.FormulaFields["Header2"].Text = "'" + (GV.BillTitle2 ?? "").Replace("'", "''") + "'";
                         objRptIRSilver.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl + "'";
                         objRptIRSilver.DataDefinition.FormulaFields["ShowTimeInReports"].Text = "'" + GV.ShowTimeInReports + "'";
                         objRptIRSilver.DataDefinition.FormulaFields["IsPrintRateWithThreeDigit"].Text = "'" + GV.IsPrintRateWithThreeDigit + "'";
@@ -401,7 +401,7 @@ namespace FentaNia.LanvaRio.Reports
                             this.rpt.Load("CommonKarigarIR.rpt");
                             this.rptView.ToolPanelView = CrystalDecisions.Windows.Forms.ToolPanelViewType.None;                            
                             this.rpt.DataDefinition.FormulaFields["Title"].Text = "'" + this.lblFormCaption.Text + "'";
-                            this.rpt.DataDefinition.FormulaFields["Header"].Text = "'" + GV.BillTitle + "'";
+                            this.rpt.DataDefinition.FormulaFields["Header"].Text = "'" + (GV.BillTitle ?? "").Replace("'", "''") + "'";
                             this.rpt.DataDefinition.FormulaFields["ClosingOpeningAmt"].Text = "'" + JamaUdarAmount(Amount) + "'";
                             this.rpt.DataDefinition.FormulaFields["ClosingOpeningFine"].Text = "'" + JamaUdarFine(Qty) + "'";
                             this.rpt.DataDefinition.FormulaFields["ClosingOpeningGross"].Text = "'" + JamaUdarFine(Fine) + "'";
@@ -413,7 +413,7 @@ namespace FentaNia.LanvaRio.Reports
                             this.rpt.DataDefinition.FormulaFields["IsPrintLastBalance"].Text = "'" + this.IsPrintClosingBalance + "'";
                             this.rpt.DataDefinition.FormulaFields["IsPrintClosingBalance"].Text = "'" + this.IsPrintClosingBalance + "'";
                             this.rpt.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + this.WtDecimal + "'";
-                            this.rpt.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2 + "'";
+                            this.rpt.DataDefinition.FormulaFields["Header2"].Text = "'" + (GV.BillTitle2 ?? "").Replace("'", "''") + "'";
                             this.rpt.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl + "'";
                             this.rpt.DataDefinition.FormulaFields["ShowTimeInReports"].Text = "'" + GV.ShowTimeInReports + "'";
                             this.rpt.DataDefinition.FormulaFields["IsPrintRateWithThreeDigit"].Text = "'" + GV.IsPrintRateWithThreeDigit + "'";
@@ -429,7 +429,7 @@ namespace FentaNia.LanvaRio.Reports
                             rptView.ToolPanelView = ToolPanelViewType.None;
 
                             objRptIRSilver.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text + "'";
-                            objRptIRSilver.DataDefinition.FormulaFields["Header"].Text = "'" + GV.BillTitle + "'";
+                            objRptIRSilver.DataDefinition.FormulaFields["Header"].Text = "'" + (GV.BillTitle ?? "").Replace("'", "''") + "'";
 
                             objRptIRSilver.DataDefinition.FormulaFields["ClosingOpeningAmt"].Text = "'" + JamaUdarAmount(Amount) + "'";
                             objRptIRSilver.DataDefinition.FormulaFields["ClosingOpeningFine"].Text = "'" + JamaUdarFine(Qty) + "'";
@@ -443,7 +443,7 @@ namespace FentaNia.LanvaRio.Reports
                             objRptIRSilver.DataDefinition.FormulaFields["IsPrintClosingBalance"].Text = "'" + IsPrintClosingBalance + "'";
 
                             objRptIRSilver.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
-                            objRptIRSilver.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2 + "'";
+                            objRptIRSilver.DataDefinition.FormulaFields["Header2"].Text = "'" + (GV.BillTitle2 ?? "").Replace("'", "''") + "'";
                             objRptIRSilver.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl + "'";
                             objRptIRSilver.DataDefinition.FormulaFields["ShowTimeInReports"].Text = "'" + GV.ShowTimeInReports + "'";
                             objRptIRSilver.DataDefinition.FormulaFields["IsPrintRateWithThreeDigit"].Text = "'" + GV.IsPrintRateWithThreeDigit + "'";
@@ -461,7 +461,7 @@ namespace FentaNia.LanvaRio.Reports
                         rptView.ToolPanelView = ToolPanelViewType.None;
 
                         objRptIRSilver.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text + "'";
-                        objRptIRSilver.DataDefinition.FormulaFields["Header"].Text = "'" + GV.BillTitle + "'";
+                        objRptIRSilver.DataDefinition.FormulaFields["Header"].Text = "'" + (GV.BillTitle ?? "").Replace("'", "''") + "'";
 
                         objRptIRSilver.DataDefinition.FormulaFields["ClosingOpeningAmt"].Text = "'" + JamaUdarAmount(Amount) + "'";
                         objRptIRSilver.DataDefinition.FormulaFields["ClosingOpeningFine"].Text = "'" + JamaUdarFine(Qty) + "'";
@@ -475,7 +475,7 @@ namespace FentaNia.LanvaRio.Reports
                         objRptIRSilver.DataDefinition.FormulaFields["IsPrintClosingBalance"].Text = "'" + IsPrintClosingBalance + "'";
 
                         objRptIRSilver.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
-                        objRptIRSilver.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2 + "'";
+                        objRptIRSilver.DataDefinition.FormulaFields["Header2"].Text = "'" + (GV.BillTitle2 ?? "").Replace("'", "''") + "'";
                         objRptIRSilver.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl + "'";
                         objRptIRSilver.DataDefinition.FormulaFields["ShowTimeInReports"].Text = "'" + GV.ShowTimeInReports + "'";
                         objRptIRSilver.DataDefinition.FormulaFields["IsPrintRateWithThreeDigit"].Text = "'" + GV.IsPrintRateWithThreeDigit + "'";
@@ -492,7 +492,7 @@ namespace FentaNia.LanvaRio.Reports
                         rptView.ToolPanelView = ToolPanelViewType.None;
 
                         objRptIRSilver.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text + "'";
-                        objRptIRSilver.DataDefinition.FormulaFields["Header"].Text = "'" + GV.BillTitle + "'";
+                        objRptIRSilver.DataDefinition.FormulaFields["Header"].Text = "'" + (GV.BillTitle ?? "").Replace("'", "''") + "'";
 
                         objRptIRSilver.DataDefinition.FormulaFields["ClosingOpeningAmt"].Text = "'" + JamaUdarAmount(Amount) + "'";
                         objRptIRSilver.DataDefinition.FormulaFields["ClosingOpeningFine"].Text = "'" + JamaUdarFine(Qty) + "'";
@@ -506,7 +506,7 @@ namespace FentaNia.LanvaRio.Reports
                         objRptIRSilver.DataDefinition.FormulaFields["IsPrintClosingBalance"].Text = "'" + IsPrintClosingBalance + "'";
 
                         objRptIRSilver.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
-                        objRptIRSilver.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2 + "'";
+                        objRptIRSilver.DataDefinition.FormulaFields["Header2"].Text = "'" + (GV.BillTitle2 ?? "").Replace("'", "''") + "'";
                         objRptIRSilver.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl + "'";
                         objRptIRSilver.DataDefinition.FormulaFields["ShowTimeInReports"].Text = "'" + GV.ShowTimeInReports + "'";
                         objRptIRSilver.DataDefinition.FormulaFields["IsPrintRateWithThreeDigit"].Text = "'" + GV.IsPrintRateWithThreeDigit + "'";
@@ -523,7 +523,7 @@ namespace FentaNia.LanvaRio.Reports
                         rptView.ToolPanelView = ToolPanelViewType.None;
 
                         objRptIRSilver.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text + "'";
-                        objRptIRSilver.DataDefinition.FormulaFields["Header"].Text = "'" + GV.BillTitle + "'";
+                        objRptIRSilver.DataDefinition.FormulaFields["Header"].Text = "'" + (GV.BillTitle ?? "").Replace("'", "''") + "'";
 
                         objRptIRSilver.DataDefinition.FormulaFields["ClosingOpeningAmt"].Text = "'" + JamaUdarAmount(Amount) + "'";
                         objRptIRSilver.DataDefinition.FormulaFields["ClosingOpeningFine"].Text = "'" + JamaUdarFine(Qty) + "'";
@@ -537,7 +537,7 @@ namespace FentaNia.LanvaRio.Reports
                         objRptIRSilver.DataDefinition.FormulaFields["IsPrintClosingBalance"].Text = "'" + IsPrintClosingBalance + "'";
 
                         objRptIRSilver.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
-                        objRptIRSilver.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2 + "'";
+                        objRptIRSilver.DataDefinition.FormulaFields["Header2"].Text = "'" + (GV.BillTitle2 ?? "").Replace("'", "''") + "'";
                         objRptIRSilver.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl + "'";
                         objRptIRSilver.DataDefinition.FormulaFields["ShowTimeInReports"].Text = "'" + GV.ShowTimeInReports + "'";
                         objRptIRSilver.DataDefinition.FormulaFields["IsPrintRateWithThreeDigit"].Text = "'" + GV.IsPrintRateWithThreeDigit + "'";
