@@ -233,7 +233,7 @@ namespace FentaNia.LanvaRio.Reports
                     // picker is unchecked and otherwise uses dd/MM/yyyy, for example '05/03/2024'.
                     Report.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text + "'";
                     Report.DataDefinition.FormulaFields["ToDate"].Text = "'" + (dtToDate.Checked ? dtToDate.Value.Date.ToString("dd/MM/yyyy") : "") + "'";
-                    Report.DataDefinition.FormulaFields["Header"].Text = "'" + GV.BillTitle2 + "'";
+                    Report.DataDefinition.FormulaFields["Header"].Text = "'" + (GV.BillTitle2 ?? "").Replace("'", "''") + "'";
                     Report.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
 
                     Report.SetDataSource(dtSummary);
