@@ -175,7 +175,7 @@ namespace FentaNia.LanvaRio.Reports
                     rpt.DataDefinition.FormulaFields["Title"].Text = "'" + "Karigar Issue In Process" + "'";
                     // Printed as dd/MM/yyyy, or as an empty string when the to-date is unchecked.
                     rpt.DataDefinition.FormulaFields["ToDate"].Text = "'" + (dtToDate.Checked ? dtToDate.Value.Date.ToString("dd/MM/yyyy") : "") + "'" ;
-                    rpt.DataDefinition.FormulaFields["Header"].Text = "'" + GV.BillTitle2 + "'";
+                    rpt.DataDefinition.FormulaFields["Header"].Text = "'" + (GV.BillTitle2 ?? "").Replace("'", "''") + "'";
                     rpt.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
                     rpt.SetDataSource(dtSummary);
                     rptView.ReportSource = rpt;
