@@ -203,7 +203,7 @@ namespace FentaNia.LanvaRio.Reports
             // picker gives ''.
             report.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text + "'";
             report.DataDefinition.FormulaFields["ToDate"].Text = "'" + (dtToDate.Checked ? dtToDate.Value.Date.ToString("dd/MM/yyyy") : "") + "'";
-            report.DataDefinition.FormulaFields["Header"].Text = "'" + GV.BillTitle2 + "'";
+            report.DataDefinition.FormulaFields["Header"].Text = "'" + (GV.BillTitle2 ?? "").Replace("'", "''") + "'";
             report.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
             report.SetDataSource(dtSummary);
             rptView.ReportSource = report;
