@@ -298,10 +298,10 @@ namespace FentaNia.LanvaRio.Reports
             // literal. The printed dates come from the FromDate and ToDate fields that the query
             // uses; a missing bound prints as empty.
             rp.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text + "'";
-            rp.DataDefinition.FormulaFields["Header"].Text = "'" + GV.BillTitle + "'";
+            rp.DataDefinition.FormulaFields["Header"].Text = "'" + (GV.BillTitle ?? "").Replace("'", "''") + "'";
             rp.DataDefinition.FormulaFields["FromDate"].Text = "'" + (FromDate.HasValue ? FromDate.Value.Date.ToString("d/M/yyyy") : "") + "'";
             rp.DataDefinition.FormulaFields["ToDate"].Text = "'" + (ToDate.HasValue ? ToDate.Value.Date.ToString("d/M/yyyy") : "") + "'";
-            rp.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2 + "'";
+            rp.DataDefinition.FormulaFields["Header2"].Text = "'" + (GV.BillTitle2 ?? "").Replace("'", "''") + "'";
             rp.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
 
             rp.SetDataSource(DS);
