@@ -113,7 +113,7 @@ namespace FentaNia.LanvaRio.Reports
                     rptView.ToolPanelView = CrystalDecisions.Windows.Forms.ToolPanelViewType.None;
                     // Formula text is a Crystal expression, so each value is wrapped in single
                     // quotes to become a string literal, e.g. 'Rubber Cutting'.
-                    rpt.DataDefinition.FormulaFields["Header"].Text = "'" + Header + "'";
+                    rpt.DataDefinition.FormulaFields["Header"].Text = "'" + Header.Replace("'", "''") + "'";
 
                     rpt.DataDefinition.FormulaFields["Title"].Text = "'" + ProcessType + "'";
                     rpt.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
