@@ -123,7 +123,7 @@ namespace FentaNia.LanvaRio.Reports
                 // Each value is wrapped in single quotes so the report formula sees a string
                 // literal.
                 rpt.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text + "'";
-                rpt.DataDefinition.FormulaFields["Header"].Text = "'" + GV.BillTitle + "'";
+                rpt.DataDefinition.FormulaFields["Header"].Text = "'" + (GV.BillTitle ?? "").Replace("'", "''") + "'";
                 // The opening and closing fields are set to empty literals, so the report prints
                 // nothing there.
                 rpt.DataDefinition.FormulaFields["ClosingOpeningAmt"].Text = "''";
@@ -134,7 +134,7 @@ namespace FentaNia.LanvaRio.Reports
                 rpt.DataDefinition.FormulaFields["IsPrintClosingBalance"].Text = "'" + IsPrintClosingBalance + "'";
                 rpt.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
 
-                rpt.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2 + "'";
+                rpt.DataDefinition.FormulaFields["Header2"].Text = "'" + (GV.BillTitle2 ?? "").Replace("'", "''") + "'";
                 rpt.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl + "'";
                 rpt.DataDefinition.FormulaFields["ShowTimeInReports"].Text = "'" + GV.ShowTimeInReports + "'";
 
