@@ -265,7 +265,13 @@ namespace FentaNia.LanvaRio.Reports
             rpt.DataDefinition.FormulaFields["CompanyName"].Text = "'" + (GV.BillTitle ?? "").Replace("'", "''") + "'";
             rpt.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
             rpt.SetDataSource(dtSearch);
+            CrystalDecisions.CrystalReports.Engine.ReportDocument oldReport = rptView.ReportSource as CrystalDecisions.CrystalReports.Engine.ReportDocument;
             rptView.ReportSource = rpt;
+            if (oldReport != null)
+            {
+                oldReport.Close();
+                oldReport.Dispose();
+            }
         }
         
         /// <summary>
