@@ -29,6 +29,7 @@ namespace FentaNia.LanvaRio.Reports
         /// reflects the last search, not filter edits made after it.
         /// </summary>
         public DataTable dtSearch;
+        private DateTime searchFromDate, searchToDate;
         
         /// <summary>
         /// Set by the caller before showing. Load uses FromDate to seed the from-picker, and uses
@@ -256,11 +257,11 @@ namespace FentaNia.LanvaRio.Reports
             crptLog rpt = new crptLog();
             rptView.ToolPanelView = CrystalDecisions.Windows.Forms.ToolPanelViewType.None;
             rptView.ToolPanelView = CrystalDecisions.Windows.Forms.ToolPanelViewType.None;
-            // Each formula gets a quoted string literal so the report treats it as text. An
-            // unchecked picker gives '' and the report prints no date.
+            // Each formula gets a quoted string literal so the report treats it as text. The dates
+            // are the last search's; an unchecked picker gives '' and the report prints no date.
             rpt.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text.Replace("'", "''") + "'";
-            rpt.DataDefinition.FormulaFields["FromDate"].Text = "'" + (dtpFromDate.Checked == true ? dtpFromDate.Value.Date.ToString("dd/MM/yyyy") : "") + "'";
-            rpt.DataDefinition.FormulaFields["ToDate"].Text = "'" + (dtpToDate.Checked == true ? dtpToDate.Value.Date.ToString("dd/MM/yyyy") : "") + "'";
+            rpt.DataDefinition.FormulaFields["FromDate"].Text = "'" + (dtpFromDate.Checked == true ? searchFromDate.Date.ToString("dd/MM/yyyy") : "") + "'";
+            rpt.DataDefinition.FormulaFields["ToDate"].Text = "'" + (dtpToDate.Checked == true ? searchToDate.Date.ToString("dd/MM/yyyy") : "") + "'";
             rpt.DataDefinition.FormulaFields["Header2"].Text = "'" + (GV.BillTitle2 ?? "").Replace("'", "''") + "'";
             rpt.DataDefinition.FormulaFields["CompanyName"].Text = "'" + (GV.BillTitle ?? "").Replace("'", "''") + "'";
             rpt.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
@@ -304,6 +305,8 @@ namespace FentaNia.LanvaRio.Reports
                 // operation are sent as typed text. The company falls back to GV.CompanyID when
                 // nothing is selected.
                 dtSearch = new FentaNia.BLL.UserMgmt().GetLogReport(Convert.ToDateTime(dtpFromDate.Value), Convert.ToDateTime(dtpToDate.Value), cmbUser.Text.ToString(), cmbOperation.Text.ToString(), Convert.ToInt32(cmbCompany.SelectedIndex < 0 ? GV.CompanyID : cmbCompany.SelectedValue));                
+                searchFromDate = dtpFromDate.Value;
+                searchToDate = dtpToDate.Value;
                 // Old amounts get two decimals on every search. New amounts get N2 from the
                 // designer.
                 grdLog.Columns["gcOldAmount"].DefaultCellStyle.Format = "0.00";                
