@@ -176,6 +176,21 @@ namespace FentaNia.Tests
             DataRow ip = new ProcessNew().GetItemStockforReport(Comp, day, day, 1, item, 0, 0).Rows[0];
             Assert.Equal(new[] { 20m, 12m }, new[] { "InStock", "OutStock" }.Select(c => Convert.ToDecimal(ip[c])));
             Assert.Empty(new AccountMaster().GetItemWiseKarigarStock(Comp, k, day.AddDays(1), day.AddDays(1), item).Tables[0].Rows);
+            // Karigar Item Stock (frmMainPro's menu): Print without a new search prints the dates ticked on the screen.
+            StartUiTests.LogIn();
+            DataTable printed = null;
+            Ui.Opened(() => Ui.Call(new FentaNia.LanvaRio.frmMainPro(), "karigarItemStockToolStripMenuItem_Click", null, EventArgs.Empty), f =>
+            {
+                foreach (string name in new[] { "dtpFromDateSearch", "dtpToDateSearch" })
+                {
+                    var picker = Ui.Find<System.Windows.Forms.DateTimePicker>(f, name);
+                    picker.Checked = true;
+                    picker.Value = day.AddDays(1);
+                }
+                Ui.Find<System.Windows.Forms.Button>(f, "btnPrint").PerformClick();
+                printed = Ui.ReportTables(f)["tblKarigarStockByProcessRecipe"];
+            });
+            Assert.Empty(printed.Select("ItemID = " + item));
         }
 
         // J41: GSTR-1 (HSN), GSTR-3B and GSTR-9 carry the invoices' tax; a period without bills gives empty tables.
