@@ -253,7 +253,7 @@ namespace FentaNia.LanvaRio.Reports
                     report1.DataDefinition.FormulaFields["Title"].Text = "'Metal In Process Report'";
                     // An unchecked end picker sends an empty string, so no end date is printed.
                     report1.DataDefinition.FormulaFields["ToDate"].Text = "'" + (dtToDate.Checked ? dtToDate.Value.Date.ToString("dd/MM/yyyy") : "") + "'";
-                    report1.DataDefinition.FormulaFields["Header"].Text = "'" + GV.BillTitle2 + "'";
+                    report1.DataDefinition.FormulaFields["Header"].Text = "'" + GV.BillTitle2.Replace("'", "''") + "'";
                    report1.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
                     report1.SetDataSource(dtSummary);
                     rptView.ReportSource = report1;
