@@ -99,7 +99,7 @@ namespace FentaNia.LanvaRio.Reports
                     // Each formula text is wrapped in single quotes so that Crystal reads it as a
                     // string literal; a bool becomes 'True' or 'False'.
                     rpt.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text + "'";
-                    rpt.DataDefinition.FormulaFields["Header"].Text = "'" + GV.BillTitle + "'";
+                    rpt.DataDefinition.FormulaFields["Header"].Text = "'" + GV.BillTitle.Replace("'", "''") + "'";
                     // The four opening and closing amount fields are always given empty strings
                     // here.
                     rpt.DataDefinition.FormulaFields["ClosingOpeningAmt"].Text = "''";
@@ -109,7 +109,7 @@ namespace FentaNia.LanvaRio.Reports
                     rpt.DataDefinition.FormulaFields["IsPrintLastBalance"].Text = "'" + this.IsPrintClosingBalance + "'";
                     rpt.DataDefinition.FormulaFields["IsPrintClosingBalance"].Text = "'" + this.IsPrintClosingBalance + "'";
                     rpt.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
-                    rpt.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2 + "'"; rpt.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl + "'";
+                    rpt.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2.Replace("'", "''") + "'"; rpt.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl.Replace("'", "''") + "'";
                     // The data source is set after the formulas, and assigning the report to the
                     // viewer displays it.
                     rpt.SetDataSource(dpNachak);
