@@ -349,7 +349,7 @@ namespace FentaNia.LanvaRio.Reports
                             // Formula values are wrapped in single quotes so Crystal reads them as
                             // string literals; booleans arrive as 'True' or 'False', and the
                             // opening and closing amount fields are set to empty strings.
-                            objReport.DataDefinition.FormulaFields["Header"].Text = "'" + GV.BillTitle + "'";                            
+                            objReport.DataDefinition.FormulaFields["Header"].Text = "'" + GV.BillTitle.Replace("'", "''") + "'";                            
                             objReport.DataDefinition.FormulaFields["ClosingOpeningAmt"].Text = "''";
                             objReport.DataDefinition.FormulaFields["ClosingOpeningFine"].Text = "''";
                             objReport.DataDefinition.FormulaFields["OpeningAmt"].Text = "''";
@@ -377,7 +377,7 @@ namespace FentaNia.LanvaRio.Reports
                         rptProcessNew objReport = new rptProcessNew();
                         
                         rptView.ToolPanelView = ToolPanelViewType.None;
-                        objReport.DataDefinition.FormulaFields["Header"].Text = "'" + GV.BillTitle + "'";
+                        objReport.DataDefinition.FormulaFields["Header"].Text = "'" + GV.BillTitle.Replace("'", "''") + "'";
                         objReport.DataDefinition.FormulaFields["ClosingOpeningAmt"].Text = "''";
                         objReport.DataDefinition.FormulaFields["ClosingOpeningFine"].Text = "''";
                         objReport.DataDefinition.FormulaFields["OpeningAmt"].Text = "''";
@@ -410,7 +410,7 @@ namespace FentaNia.LanvaRio.Reports
                             rpt.Load(@"rptProcessNew.rpt");
                             rptView.ToolPanelView = ToolPanelViewType.None;
 
-                            rpt.DataDefinition.FormulaFields["Header"].Text = "'" + GV.BillTitle + "'";
+                            rpt.DataDefinition.FormulaFields["Header"].Text = "'" + GV.BillTitle.Replace("'", "''") + "'";
                             rpt.DataDefinition.FormulaFields["ClosingOpeningAmt"].Text = "''";
                             rpt.DataDefinition.FormulaFields["ClosingOpeningFine"].Text = "''";
                             rpt.DataDefinition.FormulaFields["OpeningAmt"].Text = "''";
@@ -434,7 +434,7 @@ namespace FentaNia.LanvaRio.Reports
                             rptProcessNew objReport = new rptProcessNew();
                             
                             rptView.ToolPanelView = ToolPanelViewType.None;
-                            objReport.DataDefinition.FormulaFields["Header"].Text = "'" + GV.BillTitle + "'";
+                            objReport.DataDefinition.FormulaFields["Header"].Text = "'" + GV.BillTitle.Replace("'", "''") + "'";
                             objReport.DataDefinition.FormulaFields["ClosingOpeningAmt"].Text = "''";
                             objReport.DataDefinition.FormulaFields["ClosingOpeningFine"].Text = "''";
                             objReport.DataDefinition.FormulaFields["OpeningAmt"].Text = "''";
