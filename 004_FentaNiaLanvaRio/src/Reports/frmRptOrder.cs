@@ -162,7 +162,7 @@ namespace FentaNia.LanvaRio.Reports
                         // Each value is wrapped in single quotes to form a Crystal string literal,
                         // so booleans reach the report as 'True' or 'False'.
                         Report.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text + "'";
-                        Report.DataDefinition.FormulaFields["Header"].Text = "'" + GV.BillTitle + "'";
+                        Report.DataDefinition.FormulaFields["Header"].Text = "'" + GV.BillTitle.Replace("'", "''") + "'";
                         Report.DataDefinition.FormulaFields["ClosingOpeningAmt"].Text = "''";
                         Report.DataDefinition.FormulaFields["ClosingOpeningFine"].Text = "''";
                         Report.DataDefinition.FormulaFields["OpeningAmt"].Text = "''";
@@ -170,8 +170,8 @@ namespace FentaNia.LanvaRio.Reports
                         Report.DataDefinition.FormulaFields["IsPrintLastBalance"].Text = "'" + IsPrintClosingBalance + "'";
                         Report.DataDefinition.FormulaFields["IsPrintClosingBalance"].Text = "'" + IsPrintClosingBalance + "'";
                         Report.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
-                        Report.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2 + "'";
-                        Report.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl + "'";
+                        Report.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2.Replace("'", "''") + "'";
+                        Report.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl.Replace("'", "''") + "'";
                         Report.DataDefinition.FormulaFields["AmountDigit"].Text = "'" + AmountDigit + "'";
                         Report.DataDefinition.FormulaFields["ShowTimeInReports"].Text = "'" + GV.ShowTimeInReports + "'";
                         Report.SetDataSource(ObjDataSetOrder);
@@ -185,7 +185,7 @@ namespace FentaNia.LanvaRio.Reports
                         CrptOrder rptObj = new CrptOrder();
                         rptView.ToolPanelView = CrystalDecisions.Windows.Forms.ToolPanelViewType.None;
                         rptObj.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text + "'";
-                        rptObj.DataDefinition.FormulaFields["Header"].Text = "'" + GV.BillTitle + "'";
+                        rptObj.DataDefinition.FormulaFields["Header"].Text = "'" + GV.BillTitle.Replace("'", "''") + "'";
                         rptObj.DataDefinition.FormulaFields["ClosingOpeningAmt"].Text = "''";
                         rptObj.DataDefinition.FormulaFields["ClosingOpeningFine"].Text = "''";
                         rptObj.DataDefinition.FormulaFields["OpeningAmt"].Text = "''";
@@ -193,8 +193,8 @@ namespace FentaNia.LanvaRio.Reports
                         rptObj.DataDefinition.FormulaFields["IsPrintLastBalance"].Text = "'" + IsPrintClosingBalance + "'";
                         rptObj.DataDefinition.FormulaFields["IsPrintClosingBalance"].Text = "'" + IsPrintClosingBalance + "'";
                         rptObj.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
-                        rptObj.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2 + "'";
-                        rptObj.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl + "'";
+                        rptObj.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2.Replace("'", "''") + "'";
+                        rptObj.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl.Replace("'", "''") + "'";
                         rptObj.DataDefinition.FormulaFields["AmountDigit"].Text = "'" + AmountDigit + "'";
                         rptObj.DataDefinition.FormulaFields["ShowTimeInReports"].Text = "'" + GV.ShowTimeInReports + "'";
                         rptObj.SetDataSource(ObjDataSetOrder);
