@@ -573,6 +573,26 @@ namespace FentaNia.Tests
             Assert.Empty(lines(0, "X" + itemName));
         }
 
+        [Fact] // Reports > Lot Status Report (frmRptMfgLotWise): the print of a search's lots is headed with that search's dates, though
+        // a date was changed after it.
+        public void LotStatusPrintIsHeadedWithTheDatesOfItsSearch()
+        {
+            StartUiTests.LogIn("ultiowner");
+            NewRow("INSERT INTO LotSeries (LotNo, LotDate, CompanyID) VALUES (@p0, @p1, @p2)", Name(), DateTime.Today, GV.CompanyID);
+            var main = new frmMainUltimate();
+            Assert.Empty(StartUiTests.AnswerMessages(() => main.Show()));
+            DataTable formulas = null;
+            Assert.Empty(FromMenu(main, "lotStatusReportToolStripMenuItem_Click", f =>
+            {
+                Find<Button>(f, "btnSearch").PerformClick();
+                Find<DateTimePicker>(f, "dtpFromDate").Value = DateTime.Today.AddYears(-1);
+                Find<Button>(f, "btnPrint").PerformClick();
+                formulas = ReportTables(f)["rptMfgLotWise"];
+            }));
+            main.Close();
+            Assert.Equal("'" + DateTime.Today.AddMonths(-1).ToString("dd/MM/yyyy") + "'", formulas.Select("Formula = 'FromDate'").Single()["Text"]);
+        }
+
         [Fact] // J28: on the Diamond Fitting screen (Manufacturing menu) two items are issued to a karigar (choosing one fills its
         // stock), each with its stones from the stones pop-up; the entry shows in process with him, opens from the process page's
         // Can Receipt, and comes back through the same entry found in the search grid with its stones; both prints show them.
