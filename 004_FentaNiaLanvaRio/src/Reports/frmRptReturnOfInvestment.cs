@@ -178,11 +178,11 @@ namespace FentaNia.LanvaRio.Reports
                         rptDocument.Load("ReturnOfInvestment.rpt");
                         rptView.ToolPanelView = CrystalDecisions.Windows.Forms.ToolPanelViewType.None;
                         rptDocument.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text + "'";
-                        rptDocument.DataDefinition.FormulaFields["Header"].Text = "'" + GV.BillTitle + "'";
+                        rptDocument.DataDefinition.FormulaFields["Header"].Text = "'" + (GV.BillTitle ?? "").Replace("'", "''") + "'";
                         rptDocument.DataDefinition.FormulaFields["ToDate"].Text = "'" + DateTime.Now.ToString("dd/MM/yyyy") + "'";
                         rptDocument.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
-                        rptDocument.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2 + "'";
-                        rptDocument.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl + "'";
+                        rptDocument.DataDefinition.FormulaFields["Header2"].Text = "'" + (GV.BillTitle2 ?? "").Replace("'", "''") + "'";
+                        rptDocument.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + (GV.LogoImgUrl ?? "").Replace("'", "''") + "'";
                         rptDocument.SetDataSource(objReturnOfInvestment);
                         rptView.ReportSource = rptDocument;
                     }
@@ -191,11 +191,11 @@ namespace FentaNia.LanvaRio.Reports
                         FentaNia.Report.Reports.rptReturnOfInvestment rptReport = new FentaNia.Report.Reports.rptReturnOfInvestment();
                         rptView.ToolPanelView = CrystalDecisions.Windows.Forms.ToolPanelViewType.None;
                         rptReport.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text + "'";
-                        rptReport.DataDefinition.FormulaFields["Header"].Text = "'" + GV.BillTitle + "'";
+                        rptReport.DataDefinition.FormulaFields["Header"].Text = "'" + (GV.BillTitle ?? "").Replace("'", "''") + "'";
                         rptReport.DataDefinition.FormulaFields["ToDate"].Text = "'" + DateTime.Now.ToString("dd/MM/yyyy") + "'";
                         rptReport.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
-                        rptReport.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2 + "'";
-                        rptReport.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl + "'";
+                        rptReport.DataDefinition.FormulaFields["Header2"].Text = "'" + (GV.BillTitle2 ?? "").Replace("'", "''") + "'";
+                        rptReport.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + (GV.LogoImgUrl ?? "").Replace("'", "''") + "'";
                         rptReport.SetDataSource(objReturnOfInvestment);
                         rptView.ReportSource = rptReport;
                     }
