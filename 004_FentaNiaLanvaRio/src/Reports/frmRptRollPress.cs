@@ -113,7 +113,7 @@ namespace FentaNia.LanvaRio.Reports
                     // Each value is wrapped in single quotes so that the report formula reads it
                     // as a string literal.
                     rptRP.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text + "'";
-                    rptRP.DataDefinition.FormulaFields["Header"].Text = "'" + GV.BillTitle + "'";
+                    rptRP.DataDefinition.FormulaFields["Header"].Text = "'" + (GV.BillTitle ?? "").Replace("'", "''") + "'";
                     rptRP.DataDefinition.FormulaFields["ClosingOpeningAmt"].Text = "''";
                     rptRP.DataDefinition.FormulaFields["ClosingOpeningFine"].Text = "''";
                     rptRP.DataDefinition.FormulaFields["OpeningAmt"].Text = "''";
@@ -125,8 +125,8 @@ namespace FentaNia.LanvaRio.Reports
                     rptRP.DataDefinition.FormulaFields["IsPrintClosingBalance"].Text = "'" + IsPrintClosingBalance + "'";
 
                     rptRP.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
-                    rptRP.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2 + "'";
-                    rptRP.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl + "'";
+                    rptRP.DataDefinition.FormulaFields["Header2"].Text = "'" + (GV.BillTitle2 ?? "").Replace("'", "''") + "'";
+                    rptRP.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + (GV.LogoImgUrl ?? "").Replace("'", "''") + "'";
 
                     rptRP.SetDataSource(ds1);
 
