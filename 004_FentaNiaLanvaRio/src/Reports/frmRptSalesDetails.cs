@@ -349,9 +349,9 @@ namespace FentaNia.LanvaRio.Reports
                         // reports Checked, otherwise as an empty string, and the labour flag
                         // prints as True or False.
                         rpt.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text + "'";
-                        rpt.DataDefinition.FormulaFields["Header"].Text = "'" + GV.BillTitle + "'";
-                        rpt.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2 + "'";
-                        rpt.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl + "'";
+                        rpt.DataDefinition.FormulaFields["Header"].Text = "'" + (GV.BillTitle ?? "").Replace("'", "''") + "'";
+                        rpt.DataDefinition.FormulaFields["Header2"].Text = "'" + (GV.BillTitle2 ?? "").Replace("'", "''") + "'";
+                        rpt.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + (GV.LogoImgUrl ?? "").Replace("'", "''") + "'";
                         rpt.DataDefinition.FormulaFields["FromDate"].Text = "'" + (dtpFromDateSearch.Checked ? (dtpFromDateSearch.Value.Date.ToString("dd/MM/yyyy")) : "") + "'";
                         rpt.DataDefinition.FormulaFields["ToDate"].Text = "'" + (dtpToDateSearch.Checked ? (dtpToDateSearch.Value.Date.ToString("dd/MM/yyyy")) : "") + "'";
                         rpt.DataDefinition.FormulaFields["WithLabor"].Text = "'" + (chkLabor.Checked) + "'";
@@ -370,9 +370,9 @@ namespace FentaNia.LanvaRio.Reports
                         FentaNia.Report.Reports.rptPartyWiseIssueSummary rpt = new FentaNia.Report.Reports.rptPartyWiseIssueSummary();
                         rptView.ToolPanelView = CrystalDecisions.Windows.Forms.ToolPanelViewType.None;
                         rpt.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text + "'";
-                        rpt.DataDefinition.FormulaFields["Header"].Text = "'" + GV.BillTitle + "'";
-                        rpt.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2 + "'";
-                        rpt.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl + "'";
+                        rpt.DataDefinition.FormulaFields["Header"].Text = "'" + (GV.BillTitle ?? "").Replace("'", "''") + "'";
+                        rpt.DataDefinition.FormulaFields["Header2"].Text = "'" + (GV.BillTitle2 ?? "").Replace("'", "''") + "'";
+                        rpt.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + (GV.LogoImgUrl ?? "").Replace("'", "''") + "'";
                         rpt.DataDefinition.FormulaFields["FromDate"].Text = "'" + (dtpFromDateSearch.Checked ? (dtpFromDateSearch.Value.Date.ToString("dd/MM/yyyy")) : "") + "'";
                         rpt.DataDefinition.FormulaFields["ToDate"].Text = "'" + (dtpToDateSearch.Checked ? (dtpToDateSearch.Value.Date.ToString("dd/MM/yyyy")) : "") + "'";
                         rpt.DataDefinition.FormulaFields["WithLabor"].Text = "'" + (chkLabor.Checked) + "'";
@@ -388,9 +388,9 @@ namespace FentaNia.LanvaRio.Reports
                         FentaNia.Report.Reports.rptPartyWiseGroupWiseSales rpt = new FentaNia.Report.Reports.rptPartyWiseGroupWiseSales();
                         rptView.ToolPanelView = CrystalDecisions.Windows.Forms.ToolPanelViewType.None;
                         rpt.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text + "'";
-                        rpt.DataDefinition.FormulaFields["Header"].Text = "'" + GV.BillTitle + "'";
-                        rpt.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2 + "'";
-                        rpt.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl + "'";
+                        rpt.DataDefinition.FormulaFields["Header"].Text = "'" + (GV.BillTitle ?? "").Replace("'", "''") + "'";
+                        rpt.DataDefinition.FormulaFields["Header2"].Text = "'" + (GV.BillTitle2 ?? "").Replace("'", "''") + "'";
+                        rpt.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + (GV.LogoImgUrl ?? "").Replace("'", "''") + "'";
                         rpt.DataDefinition.FormulaFields["FromDate"].Text = "'" + (dtpFromDateSearch.Checked ? (dtpFromDateSearch.Value.Date.ToString("dd/MM/yyyy")) : "") + "'";
                         rpt.DataDefinition.FormulaFields["ToDate"].Text = "'" + (dtpToDateSearch.Checked ? (dtpToDateSearch.Value.Date.ToString("dd/MM/yyyy")) : "") + "'";
                         rpt.DataDefinition.FormulaFields["WithLabor"].Text = "'" + (chkLabor.Checked) + "'";
@@ -406,9 +406,9 @@ namespace FentaNia.LanvaRio.Reports
                         FentaNia.Report.Reports.rptSalesRegisterPartyWise rpt = new FentaNia.Report.Reports.rptSalesRegisterPartyWise();
                         rptView.ToolPanelView = CrystalDecisions.Windows.Forms.ToolPanelViewType.None;
                         rpt.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text + "'";
-                        rpt.DataDefinition.FormulaFields["Header"].Text = "'" + GV.BillTitle + "'";
-                        rpt.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2 + "'";
-                        rpt.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl + "'";
+                        rpt.DataDefinition.FormulaFields["Header"].Text = "'" + (GV.BillTitle ?? "").Replace("'", "''") + "'";
+                        rpt.DataDefinition.FormulaFields["Header2"].Text = "'" + (GV.BillTitle2 ?? "").Replace("'", "''") + "'";
+                        rpt.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + (GV.LogoImgUrl ?? "").Replace("'", "''") + "'";
                         rpt.DataDefinition.FormulaFields["FromDate"].Text = "'" + (dtpFromDateSearch.Checked ? (dtpFromDateSearch.Value.Date.ToString("dd/MM/yyyy")) : "") + "'";
                         rpt.DataDefinition.FormulaFields["ToDate"].Text = "'" + (dtpToDateSearch.Checked ? (dtpToDateSearch.Value.Date.ToString("dd/MM/yyyy")) : "") + "'";
                         rpt.DataDefinition.FormulaFields["WithLabor"].Text = "'" + (chkLabor.Checked) + "'";
@@ -424,9 +424,9 @@ namespace FentaNia.LanvaRio.Reports
                         FentaNia.Report.Reports.rptSalesRegisterItemWise rpt = new FentaNia.Report.Reports.rptSalesRegisterItemWise();
                         rptView.ToolPanelView = CrystalDecisions.Windows.Forms.ToolPanelViewType.None;
                         rpt.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text + "'";
-                        rpt.DataDefinition.FormulaFields["Header"].Text = "'" + GV.BillTitle + "'";
-                        rpt.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2 + "'";
-                        rpt.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl + "'";
+                        rpt.DataDefinition.FormulaFields["Header"].Text = "'" + (GV.BillTitle ?? "").Replace("'", "''") + "'";
+                        rpt.DataDefinition.FormulaFields["Header2"].Text = "'" + (GV.BillTitle2 ?? "").Replace("'", "''") + "'";
+                        rpt.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + (GV.LogoImgUrl ?? "").Replace("'", "''") + "'";
                         rpt.DataDefinition.FormulaFields["FromDate"].Text = "'" + (dtpFromDateSearch.Checked ? (dtpFromDateSearch.Value.Date.ToString("dd/MM/yyyy")) : "") + "'";
                         rpt.DataDefinition.FormulaFields["ToDate"].Text = "'" + (dtpToDateSearch.Checked ? (dtpToDateSearch.Value.Date.ToString("dd/MM/yyyy")) : "") + "'";
                         rpt.DataDefinition.FormulaFields["WithLabor"].Text = "'" + (chkLabor.Checked) + "'";
@@ -442,9 +442,9 @@ namespace FentaNia.LanvaRio.Reports
                         FentaNia.Report.Reports.rptPartyWiseGroupWiseMonthWiseVelveTia rpt = new FentaNia.Report.Reports.rptPartyWiseGroupWiseMonthWiseVelveTia();
                         rptView.ToolPanelView = CrystalDecisions.Windows.Forms.ToolPanelViewType.None;
                         rpt.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text + "'";
-                        rpt.DataDefinition.FormulaFields["Header"].Text = "'" + GV.BillTitle + "'";
-                        rpt.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2 + "'";
-                        rpt.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl + "'";
+                        rpt.DataDefinition.FormulaFields["Header"].Text = "'" + (GV.BillTitle ?? "").Replace("'", "''") + "'";
+                        rpt.DataDefinition.FormulaFields["Header2"].Text = "'" + (GV.BillTitle2 ?? "").Replace("'", "''") + "'";
+                        rpt.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + (GV.LogoImgUrl ?? "").Replace("'", "''") + "'";
                         rpt.DataDefinition.FormulaFields["FromDate"].Text = "'" + (dtpFromDateSearch.Checked ? (dtpFromDateSearch.Value.Date.ToString("dd/MM/yyyy")) : "") + "'";
                         rpt.DataDefinition.FormulaFields["ToDate"].Text = "'" + (dtpToDateSearch.Checked ? (dtpToDateSearch.Value.Date.ToString("dd/MM/yyyy")) : "") + "'";
                         rpt.DataDefinition.FormulaFields["WithLabor"].Text = "'" + (chkLabor.Checked) + "'";
