@@ -381,9 +381,9 @@ namespace FentaNia.LanvaRio.Reports
                         // in single quotes; a quote inside the caption or bill titles would end
                         // the literal early.
                         rpt.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text + "'";
-                        rpt.DataDefinition.FormulaFields["Header"].Text = "'" + GV.BillTitle + "'";
-                        rpt.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2 + "'";
-                        rpt.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl + "'";
+                        rpt.DataDefinition.FormulaFields["Header"].Text = "'" + (GV.BillTitle ?? "").Replace("'", "''") + "'";
+                        rpt.DataDefinition.FormulaFields["Header2"].Text = "'" + (GV.BillTitle2 ?? "").Replace("'", "''") + "'";
+                        rpt.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + (GV.LogoImgUrl ?? "").Replace("'", "''") + "'";
                         // A date prints only when the picker reports Checked; otherwise an empty
                         // string is sent, as dd/MM/yyyy text with the time dropped.
                         rpt.DataDefinition.FormulaFields["FromDate"].Text = "'" + (dtpFromDateSearch.Checked ? dtpFromDateSearch.Value.Date.ToString("dd/MM/yyyy") : "") + "'";
@@ -406,9 +406,9 @@ namespace FentaNia.LanvaRio.Reports
                         rptPartyWiseIssueSummary rpt = new rptPartyWiseIssueSummary();
                         rptView.ToolPanelView = ToolPanelViewType.None;
                         rpt.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text + "'";
-                        rpt.DataDefinition.FormulaFields["Header"].Text = "'" + GV.BillTitle + "'";
-                        rpt.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2 + "'";
-                        rpt.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl + "'";
+                        rpt.DataDefinition.FormulaFields["Header"].Text = "'" + (GV.BillTitle ?? "").Replace("'", "''") + "'";
+                        rpt.DataDefinition.FormulaFields["Header2"].Text = "'" + (GV.BillTitle2 ?? "").Replace("'", "''") + "'";
+                        rpt.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + (GV.LogoImgUrl ?? "").Replace("'", "''") + "'";
                         rpt.DataDefinition.FormulaFields["FromDate"].Text = "'" + (dtpFromDateSearch.Checked ? dtpFromDateSearch.Value.Date.ToString("dd/MM/yyyy") : "") + "'";
                         rpt.DataDefinition.FormulaFields["ToDate"].Text = "'" + (dtpToDateSearch.Checked ? dtpToDateSearch.Value.Date.ToString("dd/MM/yyyy") : "") + "'";
                         rpt.DataDefinition.FormulaFields["WithLabor"].Text = "'" + chkLabor.Checked + "'";
@@ -425,9 +425,9 @@ namespace FentaNia.LanvaRio.Reports
                         rptPartyWiseGroupWiseSales rpt = new rptPartyWiseGroupWiseSales();
                         rptView.ToolPanelView = ToolPanelViewType.None;
                         rpt.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text + "'";
-                        rpt.DataDefinition.FormulaFields["Header"].Text = "'" + GV.BillTitle + "'";
-                        rpt.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2 + "'";
-                        rpt.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl + "'";
+                        rpt.DataDefinition.FormulaFields["Header"].Text = "'" + (GV.BillTitle ?? "").Replace("'", "''") + "'";
+                        rpt.DataDefinition.FormulaFields["Header2"].Text = "'" + (GV.BillTitle2 ?? "").Replace("'", "''") + "'";
+                        rpt.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + (GV.LogoImgUrl ?? "").Replace("'", "''") + "'";
                         rpt.DataDefinition.FormulaFields["FromDate"].Text = "'" + (dtpFromDateSearch.Checked ? dtpFromDateSearch.Value.Date.ToString("dd/MM/yyyy") : "") + "'";
                         rpt.DataDefinition.FormulaFields["ToDate"].Text = "'" + (dtpToDateSearch.Checked ? dtpToDateSearch.Value.Date.ToString("dd/MM/yyyy") : "") + "'";
                         rpt.DataDefinition.FormulaFields["WithLabor"].Text = "'" + chkLabor.Checked + "'";
@@ -444,9 +444,9 @@ namespace FentaNia.LanvaRio.Reports
                         rptSalesRegisterPartyWise rpt = new rptSalesRegisterPartyWise();
                         rptView.ToolPanelView = ToolPanelViewType.None;
                         rpt.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text + "'";
-                        rpt.DataDefinition.FormulaFields["Header"].Text = "'" + GV.BillTitle + "'";
-                        rpt.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2 + "'";
-                        rpt.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl + "'";
+                        rpt.DataDefinition.FormulaFields["Header"].Text = "'" + (GV.BillTitle ?? "").Replace("'", "''") + "'";
+                        rpt.DataDefinition.FormulaFields["Header2"].Text = "'" + (GV.BillTitle2 ?? "").Replace("'", "''") + "'";
+                        rpt.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + (GV.LogoImgUrl ?? "").Replace("'", "''") + "'";
                         rpt.DataDefinition.FormulaFields["FromDate"].Text = "'" + (dtpFromDateSearch.Checked ? dtpFromDateSearch.Value.Date.ToString("dd/MM/yyyy") : "") + "'";
                         rpt.DataDefinition.FormulaFields["ToDate"].Text = "'" + (dtpToDateSearch.Checked ? dtpToDateSearch.Value.Date.ToString("dd/MM/yyyy") : "") + "'";
                         rpt.DataDefinition.FormulaFields["WithLabor"].Text = "'" + chkLabor.Checked + "'";
@@ -471,9 +471,9 @@ namespace FentaNia.LanvaRio.Reports
                             rpt.Load("rptSalesRegisterItemWise.rpt");
                             rptView.ToolPanelView = ToolPanelViewType.None;
                             rpt.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text + "'";
-                            rpt.DataDefinition.FormulaFields["Header"].Text = "'" + GV.BillTitle + "'";
-                            rpt.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2 + "'";
-                            rpt.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl + "'";
+                            rpt.DataDefinition.FormulaFields["Header"].Text = "'" + (GV.BillTitle ?? "").Replace("'", "''") + "'";
+                            rpt.DataDefinition.FormulaFields["Header2"].Text = "'" + (GV.BillTitle2 ?? "").Replace("'", "''") + "'";
+                            rpt.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + (GV.LogoImgUrl ?? "").Replace("'", "''") + "'";
                             rpt.DataDefinition.FormulaFields["FromDate"].Text = "'" + (dtpFromDateSearch.Checked ? dtpFromDateSearch.Value.Date.ToString("dd/MM/yyyy") : "") + "'";
                             rpt.DataDefinition.FormulaFields["ToDate"].Text = "'" + (dtpToDateSearch.Checked ? dtpToDateSearch.Value.Date.ToString("dd/MM/yyyy") : "") + "'";
                             rpt.DataDefinition.FormulaFields["WithLabor"].Text = "'" + chkLabor.Checked + "'";
@@ -487,9 +487,9 @@ namespace FentaNia.LanvaRio.Reports
                             rptSalesRegisterItemWise rpt = new rptSalesRegisterItemWise();
                             rptView.ToolPanelView = ToolPanelViewType.None;
                             rpt.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text + "'";
-                            rpt.DataDefinition.FormulaFields["Header"].Text = "'" + GV.BillTitle + "'";
-                            rpt.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2 + "'";
-                            rpt.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl + "'";
+                            rpt.DataDefinition.FormulaFields["Header"].Text = "'" + (GV.BillTitle ?? "").Replace("'", "''") + "'";
+                            rpt.DataDefinition.FormulaFields["Header2"].Text = "'" + (GV.BillTitle2 ?? "").Replace("'", "''") + "'";
+                            rpt.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + (GV.LogoImgUrl ?? "").Replace("'", "''") + "'";
                             rpt.DataDefinition.FormulaFields["FromDate"].Text = "'" + (dtpFromDateSearch.Checked ? dtpFromDateSearch.Value.Date.ToString("dd/MM/yyyy") : "") + "'";
                             rpt.DataDefinition.FormulaFields["ToDate"].Text = "'" + (dtpToDateSearch.Checked ? dtpToDateSearch.Value.Date.ToString("dd/MM/yyyy") : "") + "'";
                             rpt.DataDefinition.FormulaFields["WithLabor"].Text = "'" + chkLabor.Checked + "'";
@@ -507,9 +507,9 @@ namespace FentaNia.LanvaRio.Reports
                         var rpt = new rptPartyWiseGroupWiseMonthWiseVelveTia();
                         rptView.ToolPanelView = ToolPanelViewType.None;
                         rpt.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text + "'";
-                        rpt.DataDefinition.FormulaFields["Header"].Text = "'" + GV.BillTitle + "'";
-                        rpt.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2 + "'";
-                        rpt.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl + "'";
+                        rpt.DataDefinition.FormulaFields["Header"].Text = "'" + (GV.BillTitle ?? "").Replace("'", "''") + "'";
+                        rpt.DataDefinition.FormulaFields["Header2"].Text = "'" + (GV.BillTitle2 ?? "").Replace("'", "''") + "'";
+                        rpt.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + (GV.LogoImgUrl ?? "").Replace("'", "''") + "'";
                         rpt.DataDefinition.FormulaFields["FromDate"].Text = "'" + (dtpFromDateSearch.Checked ? dtpFromDateSearch.Value.Date.ToString("dd/MM/yyyy") : "") + "'";
                         rpt.DataDefinition.FormulaFields["ToDate"].Text = "'" + (dtpToDateSearch.Checked ? dtpToDateSearch.Value.Date.ToString("dd/MM/yyyy") : "") + "'";
                         rpt.DataDefinition.FormulaFields["WithLabor"].Text = "'" + chkLabor.Checked + "'";
