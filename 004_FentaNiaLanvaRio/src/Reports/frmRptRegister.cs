@@ -281,7 +281,7 @@ namespace FentaNia.LanvaRio.Reports
                                 rpt.DataDefinition.FormulaFields["CompanyName"].Text = CrystalText(GV.BillTitle);
                                 rpt.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
                                 rpt.DataDefinition.FormulaFields["Header2"].Text = CrystalText(GV.BillTitle2);
-                                rpt.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl + "'";
+                                rpt.DataDefinition.FormulaFields["LogoImgUrl"].Text = CrystalText(GV.LogoImgUrl);
                                 // Formulas are set first, then the DataTable is bound directly
                                 // before the viewer gets the report.
                                 rpt.SetDataSource(dt);
@@ -298,7 +298,7 @@ namespace FentaNia.LanvaRio.Reports
                                 rpt.DataDefinition.FormulaFields["CompanyName"].Text = CrystalText(GV.BillTitle);
                                 rpt.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
                                 rpt.DataDefinition.FormulaFields["Header2"].Text = CrystalText(GV.BillTitle2);
-                                rpt.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl + "'";
+                                rpt.DataDefinition.FormulaFields["LogoImgUrl"].Text = CrystalText(GV.LogoImgUrl);
                                 rpt.SetDataSource(dt);
                                 rptView.BackColor = System.Drawing.Color.Red;
                                 ShowReport(rpt);
@@ -320,7 +320,7 @@ namespace FentaNia.LanvaRio.Reports
                             rpt.DataDefinition.FormulaFields["CompanyName"].Text = CrystalText(GV.BillTitle);
                             rpt.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
                             rpt.DataDefinition.FormulaFields["Header2"].Text = CrystalText(GV.BillTitle2);
-                            rpt.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl + "'";
+                            rpt.DataDefinition.FormulaFields["LogoImgUrl"].Text = CrystalText(GV.LogoImgUrl);
                             rpt.SetDataSource(dt);
                             rptView.BackColor = System.Drawing.Color.Red;
                             ShowReport(rpt);
@@ -342,7 +342,7 @@ namespace FentaNia.LanvaRio.Reports
                             rpt.DataDefinition.FormulaFields["CompanyName"].Text = CrystalText(GV.BillTitle);
                             rpt.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
                             rpt.DataDefinition.FormulaFields["Header2"].Text = CrystalText(GV.BillTitle2);
-                            rpt.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl + "'";
+                            rpt.DataDefinition.FormulaFields["LogoImgUrl"].Text = CrystalText(GV.LogoImgUrl);
                             // Only the item register receives QtyIn3Digit.
                             rpt.DataDefinition.FormulaFields["QtyIn3Digit"].Text = "'" + GV.QtyIn3Digit + "'";
                             rptView.BackColor = System.Drawing.Color.Red;
