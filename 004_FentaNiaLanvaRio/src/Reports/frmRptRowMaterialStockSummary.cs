@@ -122,7 +122,7 @@ namespace FentaNia.LanvaRio.Reports
                         rptSS.DataDefinition.FormulaFields["ToDate"].Text = "'" + DateTime.Now.ToString("dd/MM/yyyy") + "'";
                         rptSS.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
                         rptSS.DataDefinition.FormulaFields["Header2"].Text = "'" + (GV.BillTitle2 ?? "").Replace("'", "''") + "'";
-                        rptSS.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl + "'";
+                        rptSS.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + (GV.LogoImgUrl ?? "").Replace("'", "''") + "'";
                         rptSS.DataDefinition.FormulaFields["WithAmount"].Text = "'" + chkWithAmount.Checked + "'";
                         rptSS.DataDefinition.FormulaFields["WithZeroQty"].Text = "'" + chkIncludingZero.Checked + "'";
                         rptSS.SetDataSource(rpt);
@@ -170,7 +170,7 @@ namespace FentaNia.LanvaRio.Reports
                         rptSS.DataDefinition.FormulaFields["ToDate"].Text = "'" + DateTime.Now.ToString("dd/MM/yyyy") + "'";
                         rptSS.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
                         rptSS.DataDefinition.FormulaFields["Header2"].Text = "'" + (GV.BillTitle2 ?? "").Replace("'", "''") + "'";
-                        rptSS.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl + "'";
+                        rptSS.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + (GV.LogoImgUrl ?? "").Replace("'", "''") + "'";
                         rptSS.SetDataSource(rpt);
                         ReportDocument oldRpt = rptView.ReportSource as ReportDocument;
                         rptView.ReportSource = rptSS;
