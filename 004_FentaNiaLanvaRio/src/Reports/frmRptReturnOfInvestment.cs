@@ -344,6 +344,7 @@ namespace FentaNia.LanvaRio.Reports
                     BillType = Convert.ToByte(grdRegister.CurrentRow.Cells["RefType"].Value.ToString());
                     frmBill bBill = new frmBill() { ID = Convert.ToInt64(grdRegister.CurrentRow.Cells["gcRefID"].Value.ToString()), BillType = BillType, OntheFly = true };
                     bBill.ShowDialog();
+                    bBill.Dispose();
                 }
             }
             catch (Exception ex)
