@@ -754,7 +754,7 @@ namespace FentaNia.LanvaRio.Reports
                     {
                         // RefType 13 opens the item form as a modal dialog for the referenced ID.
                         case 13:
-                            new frmItem2 { ID = Convert.ToInt64(grdRegister.CurrentRow.Cells["gcRefID"].Value.ToString()), OnTheFly = true }.ShowDialog();
+                            using (frmItem2 frm = new frmItem2 { ID = Convert.ToInt64(grdRegister.CurrentRow.Cells["gcRefID"].Value.ToString()), OnTheFly = true }) frm.ShowDialog();
                             break;
                         // RefTypes 21 to 26 open the bill form modally, passing the RefType itself
                         // as its BillType; any other RefType does nothing.
@@ -764,7 +764,7 @@ namespace FentaNia.LanvaRio.Reports
                         case 24:
                         case 25:
                         case 26:
-                            new frmBill { ID = Convert.ToInt64(grdRegister.CurrentRow.Cells["gcRefID"].Value.ToString()), BillType = bRefType, OntheFly = true }.ShowDialog();
+                            using (frmBill frm = new frmBill { ID = Convert.ToInt64(grdRegister.CurrentRow.Cells["gcRefID"].Value.ToString()), BillType = bRefType, OntheFly = true }) frm.ShowDialog();
                             break;
                     }
                 }
