@@ -984,8 +984,11 @@ namespace FentaNia.LanvaRio.Reports
                 // A negative row index is the header row, so header double-clicks do nothing.
                 if (e.RowIndex >= 0)
                 {
+                    // The appended TOTAL row has no RefType and opens nothing.
+                    if (Convert.ToString(grdRegister.CurrentRow.Cells["RefType"].Value) == "")
+                        return;
                     // The row's RefType must parse as a byte; the hidden RefType column keeps it
-                    // on every row.
+                    // on every other row.
                     BilllType = Convert.ToByte(grdRegister.CurrentRow.Cells["RefType"].Value.ToString());
                     // These two types have no source form, so the double-click is ignored.
                     if (BilllType == 7 || BilllType == 15)
