@@ -121,25 +121,33 @@ namespace FentaNia.Tests
             Assert.Empty(new Customer().GetSalesAnalyticReport(Comp, day.AddDays(2), day.AddDays(3), 0, party, 1, 0, 0, 0).Rows);
         }
 
-        // J38: Item Purchase Analytic > Party Wise Purchase, opened by frmMainPro's menu, lists the party's purchases, not its sales.
+        // J38: Item Purchase Analytic > Party Wise Purchase, opened by frmMainPro's menu, lists the party's purchases, not its sales;
+        // a double-click on the party's line shows its purchase bill in the register grid.
         [Fact]
         public void PurchaseAnalyticMenuListsThePurchases()
         {
             var day = new DateTime(2019, 8, 20);
             long party = NewParty(), item = NewItem(0, 0);
-            SaveBill(21, party, day, (item, 2, 400, 0));
+            long purchase = SaveBill(21, party, day, (item, 2, 400, 0));
             SaveBill(25, party, day, (item, 1, 600, 0));
             StartUiTests.LogIn();
             DataRow[] shown = null;
+            bool drilled = false;
             Assert.Empty(Ui.Opened(() => Ui.Call(new FentaNia.LanvaRio.frmMainPro(), "partyWisePurchaseToolStripMenuItem_Click", null, EventArgs.Empty), f =>
             {
                 Ui.Find<System.Windows.Forms.ComboBox>(f, "cmbCustName").SelectedValue = party;
                 foreach (string d in new[] { "dtpFromDateSearch", "dtpToDateSearch" })
                     Ui.Find<System.Windows.Forms.DateTimePicker>(f, d).Value = day;
                 Ui.Find<System.Windows.Forms.Button>(f, "btnSearch").PerformClick();
-                shown = ((DataTable)Ui.Find<System.Windows.Forms.DataGridView>(f, "grdSalesItem").DataSource).Select("CustID = " + party);
+                var grid = Ui.Find<System.Windows.Forms.DataGridView>(f, "grdSalesItem");
+                shown = ((DataTable)grid.DataSource).Select("CustID = " + party);
+                grid.CurrentCell = grid.Rows[((DataTable)grid.DataSource).Rows.IndexOf(shown.Single())].Cells["gcCustomer"];
+                Ui.Call(f, "grdSalesItem_CellDoubleClick", grid, new System.Windows.Forms.DataGridViewCellEventArgs(grid.CurrentCell.ColumnIndex, grid.CurrentCell.RowIndex));
+                var register = Ui.Find<System.Windows.Forms.DataGridView>(f, "grdRegister");
+                drilled = register.Visible && ((DataTable)register.DataSource).Select("RefID = " + purchase).Length > 0;
             }));
             Assert.Equal(400m, Convert.ToDecimal(shown.Single()["Amount"]));
+            Assert.True(drilled);
         }
 
         // J38: Sale/Purchase Details opens on the current calendar year while the company has saved no range of its own.
