@@ -122,7 +122,7 @@ namespace FentaNia.LanvaRio
         public enum EumItemCategory { Gold = 1, Silver = 2, Imitation = 3, Silver_Stone = 4 }
         public enum ItemCategory { Ornament = 1 }
         public enum ItemEntryTypeD { OnlyQty = 1, OnlyWeight = 2, Pc_with_Weight = 3, Pc_Weight_Less = 4 }
-        public enum ItemRateRoundOffMethodEnum { Ceiling = 1, Half = 2, Quarter = 3, Next_level = 4 }
+        public enum ItemRateRoundOffMethodEnum { Next_level = 1, Quarter = 2, Half = 3, Ceiling = 4 }
         public enum EumWastageWG { ByWastage = 1, ByWeight = 2, ByFine = 3 }
         public enum EumFilterType { WithoutStockItem = 1 }
         public enum AccountGroup { SundryDebtors = 3, PurchaseAccounts = 5 }
