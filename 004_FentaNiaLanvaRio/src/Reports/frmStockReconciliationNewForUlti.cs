@@ -95,6 +95,19 @@ namespace FentaNia.LanvaRio.Reports
         public frmStockReconciliationNewForUlti()
         {
             InitializeComponent();
+            grdDetails.Leave += delegate { KeyPreview = true; };
+            FormClosed += delegate { ShowReport(null); };
+        }
+
+        /// <summary>
+        /// Shows rpt in the viewer and closes and disposes the report it replaces; null releases the
+        /// shown report when the form closes.
+        /// </summary>
+        private void ShowReport(ReportDocument rpt)
+        {
+            ReportDocument old = rptView.ReportSource as ReportDocument;
+            rptView.ReportSource = rpt;
+            if (old != null && old != rpt) { old.Close(); old.Dispose(); }
         }
 
         /// <summary>
@@ -286,7 +299,7 @@ namespace FentaNia.LanvaRio.Reports
                     // Category IDs come from the ticked entries of chkCategory.
                     dt = ItemStockBLL.GetItemStockForReconciliation(GV.CompanyID, Convert.ToInt32(cmbItemNameSearch.SelectedIndex >= 0 ? cmbItemNameSearch.SelectedValue : 0), ComboUtils.GetIDStringFromChkList(chkCategory), true);
                    
-                    if (dt.Rows.Count < 0)
+                    if (dt.Rows.Count == 0)
                     {
                         MessageBox.Show(NoRecordMatcheswithSelectedCriteria, GV.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         if (ShowOnlyReport == true)
@@ -314,37 +327,37 @@ namespace FentaNia.LanvaRio.Reports
                                     rptStockSummaryWithCategoryWithStockValueNew rpt = new rptStockSummaryWithCategoryWithStockValueNew();
                                     rptView.ToolPanelView = ToolPanelViewType.None;
                                     // Each formula is given a Crystal string literal, so every
-                                    // value is wrapped in single quotes. The booleans below become
-                                    // 'False'.
-                                    rpt.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text + "'";
-                                    rpt.DataDefinition.FormulaFields["Header"].Text = "'" + GV.BillTitle + "'";
+                                    // value is wrapped in single quotes, and a quote inside a text
+                                    // is doubled. The booleans below become 'False'.
+                                    rpt.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text.Replace("'", "''") + "'";
+                                    rpt.DataDefinition.FormulaFields["Header"].Text = "'" + GV.BillTitle.Replace("'", "''") + "'";
                                     // The report date is the current machine date in the
                                     // day/month/year form, for example 05/03/2024.
                                     rpt.DataDefinition.FormulaFields["ToDate"].Text = "'" + DateTime.Now.ToString("dd/MM/yyyy") + "'";
                                     rpt.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
-                                    rpt.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2 + "'";
-                                    rpt.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl + "'";
+                                    rpt.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2.Replace("'", "''") + "'";
+                                    rpt.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl.Replace("'", "''") + "'";
                                     rpt.DataDefinition.FormulaFields["WithAmount"].Text = "'" + false + "'";
                                     rpt.DataDefinition.FormulaFields["WithZeroQty"].Text = "'" + false + "'";
 
                                     rpt.SetDataSource(dTable);
-                                    rptView.ReportSource = rpt;
+                                    ShowReport(rpt);
                                 }
                                 else
                                 {
                                     rptStockSummaryWithCategoryNew rpt = new rptStockSummaryWithCategoryNew();
                                     rptView.ToolPanelView = ToolPanelViewType.None;
-                                    rpt.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text + "'";
-                                    rpt.DataDefinition.FormulaFields["Header"].Text = "'" + GV.BillTitle + "'";
+                                    rpt.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text.Replace("'", "''") + "'";
+                                    rpt.DataDefinition.FormulaFields["Header"].Text = "'" + GV.BillTitle.Replace("'", "''") + "'";
                                     rpt.DataDefinition.FormulaFields["ToDate"].Text = "'" + DateTime.Now.ToString("dd/MM/yyyy") + "'";
                                     rpt.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
-                                    rpt.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2 + "'";
-                                    rpt.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl + "'";
+                                    rpt.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2.Replace("'", "''") + "'";
+                                    rpt.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl.Replace("'", "''") + "'";
                                     rpt.DataDefinition.FormulaFields["WithAmount"].Text = "'" + false + "'";
                                     rpt.DataDefinition.FormulaFields["WithZeroQty"].Text = "'" + false + "'";
 
                                     rpt.SetDataSource(dTable);
-                                    rptView.ReportSource = rpt;
+                                    ShowReport(rpt);
                                 }
                             }
                             else
@@ -353,33 +366,33 @@ namespace FentaNia.LanvaRio.Reports
                                 {
                                     rptStockSummaryWithStockValueNew rpt = new rptStockSummaryWithStockValueNew();
                                     rptView.ToolPanelView = ToolPanelViewType.None;
-                                    rpt.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text + "'";
-                                    rpt.DataDefinition.FormulaFields["Header"].Text = "'" + GV.BillTitle + "'";
+                                    rpt.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text.Replace("'", "''") + "'";
+                                    rpt.DataDefinition.FormulaFields["Header"].Text = "'" + GV.BillTitle.Replace("'", "''") + "'";
                                     rpt.DataDefinition.FormulaFields["ToDate"].Text = "'" + DateTime.Now.ToString("dd/MM/yyyy") + "'";
                                     rpt.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
-                                    rpt.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2 + "'";
-                                    rpt.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl + "'";
+                                    rpt.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2.Replace("'", "''") + "'";
+                                    rpt.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl.Replace("'", "''") + "'";
                                     rpt.DataDefinition.FormulaFields["WithAmount"].Text = "'" + false + "'";
                                     rpt.DataDefinition.FormulaFields["WithZeroQty"].Text = "'" + false + "'";
 
                                     rpt.SetDataSource(dTable);
-                                    rptView.ReportSource = rpt;
+                                    ShowReport(rpt);
                                 }
                                 else
                                 {
                                     rptStockSummaryNew rpt = new rptStockSummaryNew();
                                     rptView.ToolPanelView = ToolPanelViewType.None;
-                                    rpt.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text + "'";
-                                    rpt.DataDefinition.FormulaFields["Header"].Text = "'" + GV.BillTitle + "'";
+                                    rpt.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text.Replace("'", "''") + "'";
+                                    rpt.DataDefinition.FormulaFields["Header"].Text = "'" + GV.BillTitle.Replace("'", "''") + "'";
                                     rpt.DataDefinition.FormulaFields["ToDate"].Text = "'" + DateTime.Now.ToString("dd/MM/yyyy") + "'";
                                     rpt.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
-                                    rpt.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2 + "'";
-                                    rpt.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl + "'";
+                                    rpt.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2.Replace("'", "''") + "'";
+                                    rpt.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl.Replace("'", "''") + "'";
                                     rpt.DataDefinition.FormulaFields["WithAmount"].Text = "'" + false + "'";
                                     rpt.DataDefinition.FormulaFields["WithZeroQty"].Text = "'" + false + "'";
 
                                     rpt.SetDataSource(dTable);
-                                    rptView.ReportSource = rpt;
+                                    ShowReport(rpt);
                                 }
                             }
 
@@ -390,8 +403,9 @@ namespace FentaNia.LanvaRio.Reports
                             MessageBox.Show(ReportFormatNotAvailable, GV.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
                             this.Close();
                         }
-                        // Appends a TOTAL row to dt using sums read from the grid's current rows,
-                        // then binds dt to the grid, which is hidden at this point.
+                        // Binds dt to the grid, which is hidden at this point, then appends a TOTAL
+                        // row to dt using sums read from the grid's rows.
+                        grdDetails.DataSource = dt;
                         CalculateStockSummaryTotal(dt);
                     }
                 }
@@ -570,7 +584,7 @@ namespace FentaNia.LanvaRio.Reports
                     // saved.
                     dtDetails = ItemStockBLL.GetItemStockForReconciliationForUlti(GV.CompanyID, Convert.ToInt32(cmbItemNameSearch.SelectedIndex >= 0 ? cmbItemNameSearch.SelectedValue : 0), ComboUtils.GetIDStringFromChkList(chkCategory));
 
-                    if (dtDetails.Rows.Count < 0)
+                    if (dtDetails.Rows.Count == 0)
                     {
                         MessageBox.Show(NoRecordMatcheswithSelectedCriteria, GV.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         if (ShowOnlyReport == true)
@@ -597,16 +611,18 @@ namespace FentaNia.LanvaRio.Reports
 
         /// <summary>
         /// Only rows whose ISID is "0", meaning rows added on screen, can be removed. The TOTAL row
-        /// never sets ISID, so its DBNull turns into "" and it stays. e.RowIndex is used as the
-        /// dtDetails index, so grid rows must stay in table order.
+        /// never sets ISID, so its DBNull turns into "" and it stays. The row is the table row bound
+        /// to the clicked grid row, so a sorted grid removes the row clicked; a header does nothing.
         /// </summary>
         private void grdDetails_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex < 0) return;
             if (grdDetails.Columns[e.ColumnIndex].Name == "gcDelete")
             {
-                if (dtDetails.Rows[e.RowIndex]["ISID"].ToString() == "0")
+                DataRow dr = ((DataRowView)grdDetails.Rows[e.RowIndex].DataBoundItem).Row;
+                if (dr["ISID"].ToString() == "0")
                 {
-                    dtDetails.Rows.RemoveAt(e.RowIndex);
+                    dtDetails.Rows.Remove(dr);
                     grdDetails.DataSource = dtDetails;
                     CalculateStockSummaryTotal(dtDetails);
                 }
@@ -703,9 +719,9 @@ namespace FentaNia.LanvaRio.Reports
         }
 
         /// <summary>
-        /// Once the grid gets focus, the form stops previewing keys. From then on, Escape, Ctrl+P,
-        /// Alt+S, Ctrl+E and Enter no longer reach the form's handlers, and nothing in this form
-        /// turns KeyPreview back on.
+        /// Once the grid gets focus, the form stops previewing keys. Escape, Ctrl+P, Alt+S, Ctrl+E
+        /// and Enter then no longer reach the form's handlers until focus leaves the grid and
+        /// KeyPreview is turned back on.
         /// </summary>
         private void grdDetails_Enter(object sender, EventArgs e)
         {
