@@ -57,6 +57,18 @@ namespace FentaNia.LanvaRio.Reports
         public frmRptStockSummaryNew()
         {
             InitializeComponent();
+            FormClosed += delegate { ShowReport(null); rpt.Close(); rpt.Dispose(); };
+        }
+
+        /// <summary>
+        /// Shows doc in the viewer and closes and disposes the report it replaces, except the
+        /// form-level rpt, which the external layout reuses and the form's close releases.
+        /// </summary>
+        private void ShowReport(ReportDocument doc)
+        {
+            ReportDocument old = rptView.ReportSource as ReportDocument;
+            rptView.ReportSource = doc;
+            if (old != null && old != doc && old != rpt) { old.Close(); old.Dispose(); }
         }
         /// <summary>
         /// Sets display formats for the numeric grid columns from GV settings. Later assignments
@@ -311,7 +323,7 @@ namespace FentaNia.LanvaRio.Reports
                         Convert.ToInt64(cmbSupplier.SelectedIndex < 0 ? 0 : cmbSupplier.SelectedValue)
                     );
 
-                    if (dtItemStock.Rows.Count < 0)
+                    if (dtItemStock.Rows.Count == 0)
                     {
                         MessageBox.Show(NoRecordMatcheswithSelectedCriteria, GV.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 
@@ -339,38 +351,39 @@ namespace FentaNia.LanvaRio.Reports
                                     rptStockSummaryWithCategoryWithStockValueNew = new Report.Reports.rptStockSummaryWithCategoryWithStockValueNew();
                                     rptView.ToolPanelView = CrystalDecisions.Windows.Forms.ToolPanelViewType.None;
                                     // Crystal formula text is a formula expression, so each value
-                                    // is wrapped in single quotes as a string literal. For
+                                    // is wrapped in single quotes as a string literal, with a
+                                    // quote inside a text doubled. For
                                     // example, chkIncludingZero checked becomes 'True' and the
                                     // date becomes 'dd/MM/yyyy' text.
-                                    rptStockSummaryWithCategoryWithStockValueNew.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text + "'";//'Title
-                                    rptStockSummaryWithCategoryWithStockValueNew.DataDefinition.FormulaFields["Header"].Text = "'" + GV.BillTitle + "'";//'Bill Title
+                                    rptStockSummaryWithCategoryWithStockValueNew.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text.Replace("'", "''") + "'";//'Title
+                                    rptStockSummaryWithCategoryWithStockValueNew.DataDefinition.FormulaFields["Header"].Text = "'" + GV.BillTitle.Replace("'", "''") + "'";//'Bill Title
                                     rptStockSummaryWithCategoryWithStockValueNew.DataDefinition.FormulaFields["ToDate"].Text = "'" + DateTime.Now.ToString("dd/MM/yyyy") + "'";//'Date
                                     rptStockSummaryWithCategoryWithStockValueNew.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
                                     rptStockSummaryWithCategoryWithStockValueNew.DataDefinition.FormulaFields["RateDigit"].Text = "'" + GV.RateDigit + "'";
                                     rptStockSummaryWithCategoryWithStockValueNew.DataDefinition.FormulaFields["PackDigit"].Text = "'" + GV.PackDigit + "'";
-                                    rptStockSummaryWithCategoryWithStockValueNew.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2 + "'";//'Bill Title
-                                    rptStockSummaryWithCategoryWithStockValueNew.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl + "'";
+                                    rptStockSummaryWithCategoryWithStockValueNew.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2.Replace("'", "''") + "'";//'Bill Title
+                                    rptStockSummaryWithCategoryWithStockValueNew.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl.Replace("'", "''") + "'";
                                     rptStockSummaryWithCategoryWithStockValueNew.DataDefinition.FormulaFields["WithAmount"].Text = "'" + true + "'";
                                     rptStockSummaryWithCategoryWithStockValueNew.DataDefinition.FormulaFields["WithZeroQty"].Text = "'" + chkIncludingZero.Checked + "'";
                                     rptStockSummaryWithCategoryWithStockValueNew.SetDataSource(dsStockSummary);
-                                    rptView.ReportSource = rptStockSummaryWithCategoryWithStockValueNew;
+                                    ShowReport(rptStockSummaryWithCategoryWithStockValueNew);
                                 }
                                 else
                                 {
                                     FentaNia.Report.Reports.rptStockSummaryWithCategoryNew rptStockSummaryWithCategoryNew = new FentaNia.Report.Reports.rptStockSummaryWithCategoryNew();
                                     rptView.ToolPanelView = CrystalDecisions.Windows.Forms.ToolPanelViewType.None;
-                                    rptStockSummaryWithCategoryNew.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text + "'";//'Title
-                                    rptStockSummaryWithCategoryNew.DataDefinition.FormulaFields["Header"].Text = "'" + GV.BillTitle + "'";//'Bill Title
+                                    rptStockSummaryWithCategoryNew.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text.Replace("'", "''") + "'";//'Title
+                                    rptStockSummaryWithCategoryNew.DataDefinition.FormulaFields["Header"].Text = "'" + GV.BillTitle.Replace("'", "''") + "'";//'Bill Title
                                     rptStockSummaryWithCategoryNew.DataDefinition.FormulaFields["ToDate"].Text = "'" + DateTime.Now.ToString("dd/MM/yyyy") + "'";//'Date
                                     rptStockSummaryWithCategoryNew.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
                                     rptStockSummaryWithCategoryNew.DataDefinition.FormulaFields["RateDigit"].Text = "'" + GV.RateDigit + "'";
                                     rptStockSummaryWithCategoryNew.DataDefinition.FormulaFields["PackDigit"].Text = "'" + GV.PackDigit + "'";
-                                    rptStockSummaryWithCategoryNew.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2 + "'";//'Bill Title
-                                    rptStockSummaryWithCategoryNew.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl + "'";
+                                    rptStockSummaryWithCategoryNew.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2.Replace("'", "''") + "'";//'Bill Title
+                                    rptStockSummaryWithCategoryNew.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl.Replace("'", "''") + "'";
                                     rptStockSummaryWithCategoryNew.DataDefinition.FormulaFields["WithAmount"].Text = "'" + true + "'";
                                     rptStockSummaryWithCategoryNew.DataDefinition.FormulaFields["WithZeroQty"].Text = "'" + chkIncludingZero.Checked + "'";
                                     rptStockSummaryWithCategoryNew.SetDataSource(dsStockSummary);
-                                    rptView.ReportSource = rptStockSummaryWithCategoryNew;
+                                    ShowReport(rptStockSummaryWithCategoryNew);
                                 }
                             }
                             else
@@ -380,53 +393,53 @@ namespace FentaNia.LanvaRio.Reports
                                     FentaNia.Report.Reports.rptStockSummaryWithStockValueNew rptStockSummaryWithStockValueNew;
                                     rptStockSummaryWithStockValueNew = new Report.Reports.rptStockSummaryWithStockValueNew();
                                     rptView.ToolPanelView = CrystalDecisions.Windows.Forms.ToolPanelViewType.None;
-                                    rptStockSummaryWithStockValueNew.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text + "'";//'Title
-                                    rptStockSummaryWithStockValueNew.DataDefinition.FormulaFields["Header"].Text = "'" + GV.BillTitle + "'";//'Bill Title
+                                    rptStockSummaryWithStockValueNew.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text.Replace("'", "''") + "'";//'Title
+                                    rptStockSummaryWithStockValueNew.DataDefinition.FormulaFields["Header"].Text = "'" + GV.BillTitle.Replace("'", "''") + "'";//'Bill Title
                                     rptStockSummaryWithStockValueNew.DataDefinition.FormulaFields["ToDate"].Text = "'" + DateTime.Now.ToString("dd/MM/yyyy") + "'";//'Date
                                     rptStockSummaryWithStockValueNew.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
                                     rptStockSummaryWithStockValueNew.DataDefinition.FormulaFields["RateDigit"].Text = "'" + GV.RateDigit + "'";
                                     rptStockSummaryWithStockValueNew.DataDefinition.FormulaFields["PackDigit"].Text = "'" + GV.PackDigit + "'";
-                                    rptStockSummaryWithStockValueNew.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2 + "'";//'Bill Title
-                                    rptStockSummaryWithStockValueNew.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl + "'";
+                                    rptStockSummaryWithStockValueNew.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2.Replace("'", "''") + "'";//'Bill Title
+                                    rptStockSummaryWithStockValueNew.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl.Replace("'", "''") + "'";
                                     rptStockSummaryWithStockValueNew.DataDefinition.FormulaFields["WithAmount"].Text = "'" + true + "'";
                                     rptStockSummaryWithStockValueNew.DataDefinition.FormulaFields["WithZeroQty"].Text = "'" + chkIncludingZero.Checked + "'";
                                     rptStockSummaryWithStockValueNew.SetDataSource(dsStockSummary);
-                                    rptView.ReportSource = rptStockSummaryWithStockValueNew;
+                                    ShowReport(rptStockSummaryWithStockValueNew);
                                 }
                                 else if (chkWithQtyPerPack.Checked == true)
                                 {
                                     FentaNia.Report.Reports.rptStockSummaryWithQtyPerPack rptStockSummaryWithQtyPerPack = new FentaNia.Report.Reports.rptStockSummaryWithQtyPerPack();
                                     rptView.ToolPanelView = CrystalDecisions.Windows.Forms.ToolPanelViewType.None;
-                                    rptStockSummaryWithQtyPerPack.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text + "'";//'Title
-                                    rptStockSummaryWithQtyPerPack.DataDefinition.FormulaFields["Header"].Text = "'" + GV.BillTitle + "'";//'Bill Title
+                                    rptStockSummaryWithQtyPerPack.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text.Replace("'", "''") + "'";//'Title
+                                    rptStockSummaryWithQtyPerPack.DataDefinition.FormulaFields["Header"].Text = "'" + GV.BillTitle.Replace("'", "''") + "'";//'Bill Title
                                     rptStockSummaryWithQtyPerPack.DataDefinition.FormulaFields["ToDate"].Text = "'" + DateTime.Now.ToString("dd/MM/yyyy") + "'";//'Date
                                     rptStockSummaryWithQtyPerPack.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
                                     rptStockSummaryWithQtyPerPack.DataDefinition.FormulaFields["RateDigit"].Text = "'" + GV.RateDigit + "'";
                                     rptStockSummaryWithQtyPerPack.DataDefinition.FormulaFields["PackDigit"].Text = "'" + GV.PackDigit + "'";
-                                    rptStockSummaryWithQtyPerPack.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2 + "'";//'Bill Title
-                                    rptStockSummaryWithQtyPerPack.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl + "'";
+                                    rptStockSummaryWithQtyPerPack.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2.Replace("'", "''") + "'";//'Bill Title
+                                    rptStockSummaryWithQtyPerPack.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl.Replace("'", "''") + "'";
                                     rptStockSummaryWithQtyPerPack.DataDefinition.FormulaFields["WithAmount"].Text = "'" + true + "'";
                                     rptStockSummaryWithQtyPerPack.DataDefinition.FormulaFields["WithZeroQty"].Text = "'" + chkIncludingZero.Checked + "'";
                                     rptStockSummaryWithQtyPerPack.SetDataSource(dsStockSummary);
-                                    rptView.ReportSource = rptStockSummaryWithQtyPerPack;
+                                    ShowReport(rptStockSummaryWithQtyPerPack);
                                 }
                                 else
                                 {
                                     FentaNia.Report.Reports.rptStockSummaryNew rptStockSummary = new FentaNia.Report.Reports.rptStockSummaryNew();
 
                                     rptView.ToolPanelView = CrystalDecisions.Windows.Forms.ToolPanelViewType.None;
-                                    rptStockSummary.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text + "'";//'Title
-                                    rptStockSummary.DataDefinition.FormulaFields["Header"].Text = "'" + GV.BillTitle + "'";//'Bill Title
+                                    rptStockSummary.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text.Replace("'", "''") + "'";//'Title
+                                    rptStockSummary.DataDefinition.FormulaFields["Header"].Text = "'" + GV.BillTitle.Replace("'", "''") + "'";//'Bill Title
                                     rptStockSummary.DataDefinition.FormulaFields["ToDate"].Text = "'" + DateTime.Now.ToString("dd/MM/yyyy") + "'";//'Date
                                     rptStockSummary.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
                                     rptStockSummary.DataDefinition.FormulaFields["RateDigit"].Text = "'" + GV.RateDigit + "'";
                                     rptStockSummary.DataDefinition.FormulaFields["PackDigit"].Text = "'" + GV.PackDigit + "'";
-                                    rptStockSummary.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2 + "'";//'Bill Title
-                                    rptStockSummary.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl + "'";
+                                    rptStockSummary.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2.Replace("'", "''") + "'";//'Bill Title
+                                    rptStockSummary.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl.Replace("'", "''") + "'";
                                     rptStockSummary.DataDefinition.FormulaFields["WithAmount"].Text = "'" + true + "'";
                                     rptStockSummary.DataDefinition.FormulaFields["WithZeroQty"].Text = "'" + chkIncludingZero.Checked + "'";
                                     rptStockSummary.SetDataSource(dsStockSummary);
-                                    rptView.ReportSource = rptStockSummary;
+                                    ShowReport(rptStockSummary);
                                 }
                             }
                         }
@@ -442,31 +455,31 @@ namespace FentaNia.LanvaRio.Reports
                                 // every click.
                                 rpt.Load(GV.StockSummaryFormat + ".rpt");
                                 rptView.ToolPanelView = CrystalDecisions.Windows.Forms.ToolPanelViewType.None;
-                                rpt.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text + "'";//'Title
-                                rpt.DataDefinition.FormulaFields["Header"].Text = "'" + GV.BillTitle + "'";//'Bill Title
+                                rpt.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text.Replace("'", "''") + "'";//'Title
+                                rpt.DataDefinition.FormulaFields["Header"].Text = "'" + GV.BillTitle.Replace("'", "''") + "'";//'Bill Title
                                 rpt.DataDefinition.FormulaFields["ToDate"].Text = "'" + DateTime.Now.ToString("dd/MM/yyyy") + "'";//'Date
                                 rpt.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
-                                rpt.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2 + "'";//'Bill Title
-                                rpt.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl + "'";
+                                rpt.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2.Replace("'", "''") + "'";//'Bill Title
+                                rpt.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl.Replace("'", "''") + "'";
                                 rpt.DataDefinition.FormulaFields["WithAmount"].Text = "'" + true + "'";
                                 rpt.DataDefinition.FormulaFields["WithZeroQty"].Text = "'" + chkIncludingZero.Checked + "'";
                                 rpt.SetDataSource(dsStockSummary);
-                                rptView.ReportSource = rpt;
+                                ShowReport(rpt);
                             }
                             else
                             {
                                 FentaNia.Report.Reports.rptStockSummaryNew rptStockSummary = new FentaNia.Report.Reports.rptStockSummaryNew();
                                 rptView.ToolPanelView = CrystalDecisions.Windows.Forms.ToolPanelViewType.None;
-                                rptStockSummary.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text + "'";//'Title
-                                rptStockSummary.DataDefinition.FormulaFields["Header"].Text = "'" + GV.BillTitle + "'";//'Bill Title
+                                rptStockSummary.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text.Replace("'", "''") + "'";//'Title
+                                rptStockSummary.DataDefinition.FormulaFields["Header"].Text = "'" + GV.BillTitle.Replace("'", "''") + "'";//'Bill Title
                                 rptStockSummary.DataDefinition.FormulaFields["ToDate"].Text = "'" + DateTime.Now.ToString("dd/MM/yyyy") + "'";//'Date
                                 rptStockSummary.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
-                                rptStockSummary.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2 + "'";//'Bill Title
-                                rptStockSummary.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl + "'";
+                                rptStockSummary.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2.Replace("'", "''") + "'";//'Bill Title
+                                rptStockSummary.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl.Replace("'", "''") + "'";
                                 rptStockSummary.DataDefinition.FormulaFields["WithAmount"].Text = "'" + true + "'";
                                 rptStockSummary.DataDefinition.FormulaFields["WithZeroQty"].Text = "'" + chkIncludingZero.Checked + "'";
                                 rptStockSummary.SetDataSource(dsStockSummary);
-                                rptView.ReportSource = rptStockSummary;
+                                ShowReport(rptStockSummary);
                             }
                         }
                         else
@@ -653,7 +666,7 @@ namespace FentaNia.LanvaRio.Reports
                         Convert.ToInt64(cmbSupplier.SelectedIndex < 0 ? 0 : cmbSupplier.SelectedValue)
                     );
 
-                    if (dtItemStock.Rows.Count < 0)
+                    if (dtItemStock.Rows.Count == 0)
                     {
                         MessageBox.Show(NoRecordMatcheswithSelectedCriteria, GV.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                         if (ShowOnlyReport == true) { imgClose_Click(null, null); }
@@ -689,10 +702,12 @@ namespace FentaNia.LanvaRio.Reports
                     string ItemName = Convert.ToString(grdDetails.CurrentRow.Cells["gcItemName"].Value);
                     if (ItemName != "TOTAL :")
                     {
-                        frmRegister register = new frmRegister();
-                        register.OnTheFlyFromStock = true;
-                        register.OnTheFlyFromStockItemID = ItemID;
-                        register.ShowDialog();
+                        using (frmRegister register = new frmRegister())
+                        {
+                            register.OnTheFlyFromStock = true;
+                            register.OnTheFlyFromStockItemID = ItemID;
+                            register.ShowDialog();
+                        }
                     }
                 }
             }
@@ -710,22 +725,20 @@ namespace FentaNia.LanvaRio.Reports
         {
             if (grdDetails.Rows.Count > 0)
             {
-                // Gross, Less, Net, Qty and Value are each rounded to a whole number per row by
-                // Convert.ToInt64 before they are added. Pack and Amount keep their decimals. For
-                // example, Qty 1.6 and 2.6 give 2 + 3 = 5, not 4.2.
-                Int64 Gross = 0, Less = 0, Net = 0;
+                // Every column is added with its decimals. For example, Qty 1.6 and 2.6 give 4.2.
+                decimal Gross = 0, Less = 0, Net = 0;
                 decimal Pack = 0;
-                Int64 Qty = 0, Value = 0;
+                decimal Qty = 0, Value = 0;
                 decimal Amount = 0;
 
                 for (int i = 0; i <= grdDetails.Rows.Count - 1; i++)
                 {
-                    Gross = Gross + Convert.ToInt64(grdDetails.Rows[i].Cells["gcGross"].Value);
-                    Less = Less + Convert.ToInt64(grdDetails.Rows[i].Cells["gcLess"].Value);
-                    Net = Net + Convert.ToInt64(grdDetails.Rows[i].Cells["gcNet"].Value);
+                    Gross = Gross + Convert.ToDecimal(grdDetails.Rows[i].Cells["gcGross"].Value);
+                    Less = Less + Convert.ToDecimal(grdDetails.Rows[i].Cells["gcLess"].Value);
+                    Net = Net + Convert.ToDecimal(grdDetails.Rows[i].Cells["gcNet"].Value);
                     Pack = Pack + Convert.ToDecimal(grdDetails.Rows[i].Cells["gcPack"].Value);
-                    Qty = Qty + Convert.ToInt64(grdDetails.Rows[i].Cells["gcQty"].Value);
-                    Value = Value + Convert.ToInt64(grdDetails.Rows[i].Cells["gcValue"].Value);
+                    Qty = Qty + Convert.ToDecimal(grdDetails.Rows[i].Cells["gcQty"].Value);
+                    Value = Value + Convert.ToDecimal(grdDetails.Rows[i].Cells["gcValue"].Value);
                     Amount = Amount + Convert.ToDecimal(grdDetails.Rows[i].Cells["gcAmount"].Value);
                 }
 
