@@ -72,6 +72,18 @@ namespace FentaNia.LanvaRio.Reports
         public frmRptPaymentReceipt()
         {
             InitializeComponent();
+            FormClosed += delegate { ShowReport(null); };
+        }
+
+        /// <summary>
+        /// Shows rpt in the viewer and closes and disposes the report it replaces; null releases the
+        /// shown report when the form closes.
+        /// </summary>
+        private void ShowReport(ReportDocument rpt)
+        {
+            ReportDocument old = rptView.ReportSource as ReportDocument;
+            rptView.ReportSource = rpt;
+            if (old != null && old != rpt) { old.Close(); old.Dispose(); }
         }
 
         /// <summary>
@@ -218,21 +230,21 @@ namespace FentaNia.LanvaRio.Reports
                             // Formula field values are Crystal string literals, so each value is
                             // wrapped in single quotes; a bool such as IsPrintClosingBalance
                             // becomes 'True' or 'False'.
-                            rptPayReceiptCombine.DataDefinition.FormulaFields["Title"].Text = "'" + this.lblFormCaption.Text + "'";
-                            rptPayReceiptCombine.DataDefinition.FormulaFields["Header"].Text = "'" + GV.BillTitle + "'";
+                            rptPayReceiptCombine.DataDefinition.FormulaFields["Title"].Text = "'" + this.lblFormCaption.Text.Replace("'", "''") + "'";
+                            rptPayReceiptCombine.DataDefinition.FormulaFields["Header"].Text = "'" + GV.BillTitle.Replace("'", "''") + "'";
                             // Balances reach the report as formatted text with a credit or debit
                             // suffix from JamaUdarAmount, not as numbers.
                             rptPayReceiptCombine.DataDefinition.FormulaFields["ClosingOpeningAmt"].Text = "'" + JamaUdarAmount(ClosingCashBal) + "'";
                             rptPayReceiptCombine.DataDefinition.FormulaFields["OpeningAmt"].Text = "'" + JamaUdarAmount(OpeningCashBal) + "'";
                             rptPayReceiptCombine.DataDefinition.FormulaFields["IsPrintLastBalance"].Text = "'" + IsPrintClosingBalance + "'";
                             rptPayReceiptCombine.DataDefinition.FormulaFields["IsPrintClosingBalance"].Text = "'" + IsPrintClosingBalance + "'";
-                            rptPayReceiptCombine.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2 + "'";
+                            rptPayReceiptCombine.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2.Replace("'", "''") + "'";
                             rptPayReceiptCombine.DataDefinition.FormulaFields["ShowTimeInReports"].Text = "'" + GV.ShowTimeInReports + "'";
                             rptPayReceiptCombine.SetDataSource(dt);
                             // Stored in report as well as bound to the viewer, so the DirectExport
                             // step below exports the same document.
                             report = rptPayReceiptCombine;
-                            this.rptView.ReportSource = rptPayReceiptCombine;
+                            ShowReport(rptPayReceiptCombine);
                         }
                         else if (GV.IsCombinePaymentReceipt)
                         {
@@ -241,17 +253,17 @@ namespace FentaNia.LanvaRio.Reports
                             CrystalDecisions.CrystalReports.Engine.ReportDocument rptPayReceiptCombine = new rptPayReceiptCombine();
                             DSPayReceipt ds = new DSPayReceipt();
                             this.rptView.ToolPanelView = CrystalDecisions.Windows.Forms.ToolPanelViewType.None;
-                            rptPayReceiptCombine.DataDefinition.FormulaFields["Title"].Text = "'" + this.lblFormCaption.Text + "'";
-                            rptPayReceiptCombine.DataDefinition.FormulaFields["Header"].Text = "'" + GV.BillTitle + "'";
+                            rptPayReceiptCombine.DataDefinition.FormulaFields["Title"].Text = "'" + this.lblFormCaption.Text.Replace("'", "''") + "'";
+                            rptPayReceiptCombine.DataDefinition.FormulaFields["Header"].Text = "'" + GV.BillTitle.Replace("'", "''") + "'";
                             rptPayReceiptCombine.DataDefinition.FormulaFields["ClosingOpeningAmt"].Text = "'" + JamaUdarAmount(ClosingCashBal) + "'";
                             rptPayReceiptCombine.DataDefinition.FormulaFields["OpeningAmt"].Text = "'" + JamaUdarAmount(OpeningCashBal) + "'";
                             rptPayReceiptCombine.DataDefinition.FormulaFields["IsPrintLastBalance"].Text = "'" + IsPrintClosingBalance + "'";
                             rptPayReceiptCombine.DataDefinition.FormulaFields["IsPrintClosingBalance"].Text = "'" + IsPrintClosingBalance + "'";
-                            rptPayReceiptCombine.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2 + "'";
+                            rptPayReceiptCombine.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2.Replace("'", "''") + "'";
                             rptPayReceiptCombine.DataDefinition.FormulaFields["ShowTimeInReports"].Text = "'" + GV.ShowTimeInReports + "'";
                             rptPayReceiptCombine.SetDataSource(dt);
                             report = rptPayReceiptCombine;
-                            this.rptView.ReportSource = rptPayReceiptCombine;  
+                            ShowReport(rptPayReceiptCombine);  
                         }
                         else
                         {
@@ -259,17 +271,17 @@ namespace FentaNia.LanvaRio.Reports
                             CrystalDecisions.CrystalReports.Engine.ReportDocument rptPayReceipt = new rptPayReceipt();
                             DSPayReceipt ds = new DSPayReceipt();
                             this.rptView.ToolPanelView = CrystalDecisions.Windows.Forms.ToolPanelViewType.None;
-                            rptPayReceipt.DataDefinition.FormulaFields["Title"].Text = "'" + this.lblFormCaption.Text + "'";
-                            rptPayReceipt.DataDefinition.FormulaFields["Header"].Text = "'" + GV.BillTitle + "'";
+                            rptPayReceipt.DataDefinition.FormulaFields["Title"].Text = "'" + this.lblFormCaption.Text.Replace("'", "''") + "'";
+                            rptPayReceipt.DataDefinition.FormulaFields["Header"].Text = "'" + GV.BillTitle.Replace("'", "''") + "'";
                             rptPayReceipt.DataDefinition.FormulaFields["ClosingOpeningAmt"].Text = "'" + JamaUdarAmount(ClosingCashBal) + "'";
                             rptPayReceipt.DataDefinition.FormulaFields["OpeningAmt"].Text = "'" + JamaUdarAmount(OpeningCashBal) + "'";
                             rptPayReceipt.DataDefinition.FormulaFields["IsPrintLastBalance"].Text = "'" + IsPrintClosingBalance + "'";
                             rptPayReceipt.DataDefinition.FormulaFields["IsPrintClosingBalance"].Text = "'" + IsPrintClosingBalance + "'";                            
-                            rptPayReceipt.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2 + "'";
+                            rptPayReceipt.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2.Replace("'", "''") + "'";
                             rptPayReceipt.DataDefinition.FormulaFields["ShowTimeInReports"].Text = "'" + GV.ShowTimeInReports + "'";
                             rptPayReceipt.SetDataSource(dt);
                             report = rptPayReceipt;
-                            this.rptView.ReportSource = rptPayReceipt;
+                            ShowReport(rptPayReceipt);
                         }
                     }
                     else if (GV.PayReceipt == "PayReceiptForVelveTia")
@@ -280,18 +292,18 @@ namespace FentaNia.LanvaRio.Reports
                         CrystalDecisions.CrystalReports.Engine.ReportDocument rptPayReceiptCombine = new rptPayReceiptCombineForVelveTiaNew();
                         DSPayReceipt ds = new DSPayReceipt();
                         this.rptView.ToolPanelView = CrystalDecisions.Windows.Forms.ToolPanelViewType.None;
-                        rptPayReceiptCombine.DataDefinition.FormulaFields["Title"].Text = "'" + this.lblFormCaption.Text + "'";
-                        rptPayReceiptCombine.DataDefinition.FormulaFields["Header"].Text = "'" + GV.BillTitle + "'";
+                        rptPayReceiptCombine.DataDefinition.FormulaFields["Title"].Text = "'" + this.lblFormCaption.Text.Replace("'", "''") + "'";
+                        rptPayReceiptCombine.DataDefinition.FormulaFields["Header"].Text = "'" + GV.BillTitle.Replace("'", "''") + "'";
                         rptPayReceiptCombine.DataDefinition.FormulaFields["ClosingOpeningAmt"].Text = "'" + JamaUdarAmount(ClosingCashBal) + "'";
                         rptPayReceiptCombine.DataDefinition.FormulaFields["OpeningAmt"].Text = "'" + JamaUdarAmount(OpeningCashBal) + "'";
                         rptPayReceiptCombine.DataDefinition.FormulaFields["IsPrintLastBalance"].Text = "'" + IsPrintClosingBalance + "'";
                         rptPayReceiptCombine.DataDefinition.FormulaFields["IsPrintClosingBalance"].Text = "'" + IsPrintClosingBalance + "'";
-                        rptPayReceiptCombine.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2 + "'";
+                        rptPayReceiptCombine.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2.Replace("'", "''") + "'";
                         rptPayReceiptCombine.DataDefinition.FormulaFields["ShowTimeInReports"].Text = "'" + GV.ShowTimeInReports + "'";
-                        rptPayReceiptCombine.DataDefinition.FormulaFields["CompanyName"].Text = "'" + GV.CompanyName + "'";
+                        rptPayReceiptCombine.DataDefinition.FormulaFields["CompanyName"].Text = "'" + ("" + GV.CompanyName).Replace("'", "''") + "'";
                         rptPayReceiptCombine.SetDataSource(dt);
                         report = rptPayReceiptCombine;
-                        this.rptView.ReportSource = rptPayReceiptCombine;
+                        ShowReport(rptPayReceiptCombine);
                     }
                     else if (GV.PayReceipt == "CommonPayReceipt")
                     {
@@ -307,17 +319,17 @@ namespace FentaNia.LanvaRio.Reports
                                 this.rptView.ToolPanelView = CrystalDecisions.Windows.Forms.ToolPanelViewType.None;
                                 // The load path is built from the application startup folder.
                                 rptPayReceiptCombine.Load(System.Windows.Forms.Application.StartupPath + @"\" + ReportTxt + ".rpt");
-                                rptPayReceiptCombine.DataDefinition.FormulaFields["Title"].Text = "'" + this.lblFormCaption.Text + "'";
-                                rptPayReceiptCombine.DataDefinition.FormulaFields["Header"].Text = "'" + GV.BillTitle + "'";
+                                rptPayReceiptCombine.DataDefinition.FormulaFields["Title"].Text = "'" + this.lblFormCaption.Text.Replace("'", "''") + "'";
+                                rptPayReceiptCombine.DataDefinition.FormulaFields["Header"].Text = "'" + GV.BillTitle.Replace("'", "''") + "'";
                                 rptPayReceiptCombine.DataDefinition.FormulaFields["ClosingOpeningAmt"].Text = "'" + JamaUdarAmount(ClosingCashBal) + "'";
                                 rptPayReceiptCombine.DataDefinition.FormulaFields["OpeningAmt"].Text = "'" + JamaUdarAmount(OpeningCashBal) + "'";
                                 rptPayReceiptCombine.DataDefinition.FormulaFields["IsPrintLastBalance"].Text = "'" + IsPrintClosingBalance + "'";
                                 rptPayReceiptCombine.DataDefinition.FormulaFields["IsPrintClosingBalance"].Text = "'" + IsPrintClosingBalance + "'";
-                                rptPayReceiptCombine.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2 + "'";
+                                rptPayReceiptCombine.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2.Replace("'", "''") + "'";
                                 rptPayReceiptCombine.DataDefinition.FormulaFields["ShowTimeInReports"].Text = "'" + GV.ShowTimeInReports + "'";
                                 rptPayReceiptCombine.SetDataSource(dt);
                                 report = rptPayReceiptCombine;
-                                this.rptView.ReportSource = rptPayReceiptCombine;
+                                ShowReport(rptPayReceiptCombine);
                             }
                         }
                         else
@@ -325,17 +337,17 @@ namespace FentaNia.LanvaRio.Reports
                             CrystalDecisions.CrystalReports.Engine.ReportDocument rptPayReceipt = new rptPayReceipt();
                             DSPayReceipt ds = new DSPayReceipt();
                             this.rptView.ToolPanelView = CrystalDecisions.Windows.Forms.ToolPanelViewType.None;
-                            rptPayReceipt.DataDefinition.FormulaFields["Title"].Text = "'" + this.lblFormCaption.Text + "'";
-                            rptPayReceipt.DataDefinition.FormulaFields["Header"].Text = "'" + GV.BillTitle + "'";
+                            rptPayReceipt.DataDefinition.FormulaFields["Title"].Text = "'" + this.lblFormCaption.Text.Replace("'", "''") + "'";
+                            rptPayReceipt.DataDefinition.FormulaFields["Header"].Text = "'" + GV.BillTitle.Replace("'", "''") + "'";
                             rptPayReceipt.DataDefinition.FormulaFields["ClosingOpeningAmt"].Text = "'" + JamaUdarAmount(ClosingCashBal) + "'";
                             rptPayReceipt.DataDefinition.FormulaFields["OpeningAmt"].Text = "'" + JamaUdarAmount(OpeningCashBal) + "'";
                             rptPayReceipt.DataDefinition.FormulaFields["IsPrintLastBalance"].Text = "'" + IsPrintClosingBalance + "'";
                             rptPayReceipt.DataDefinition.FormulaFields["IsPrintClosingBalance"].Text = "'" + IsPrintClosingBalance + "'";
-                            rptPayReceipt.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2 + "'";
+                            rptPayReceipt.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2.Replace("'", "''") + "'";
                             rptPayReceipt.DataDefinition.FormulaFields["ShowTimeInReports"].Text = "'" + GV.ShowTimeInReports + "'";
                             rptPayReceipt.SetDataSource(dt);
                             report = rptPayReceipt;
-                            this.rptView.ReportSource = rptPayReceipt;
+                            ShowReport(rptPayReceipt);
                         }
                     }
                     else
