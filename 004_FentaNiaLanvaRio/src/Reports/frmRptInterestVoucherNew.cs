@@ -35,6 +35,7 @@ namespace FentaNia.LanvaRio.Reports
         public frmRptInterestVoucherNew()
         {
             InitializeComponent();
+            FormClosed += delegate { ReportDocument shown = rptView.ReportSource as ReportDocument; if (shown != null) { shown.Close(); shown.Dispose(); } };
         }
 
         /// <summary>
