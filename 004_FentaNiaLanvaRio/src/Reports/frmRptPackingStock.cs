@@ -92,6 +92,18 @@ namespace FentaNia.LanvaRio.Reports
         public frmRptPackingStock()
         {
             InitializeComponent();
+            FormClosed += delegate { ShowReport(null); };
+        }
+
+        /// <summary>
+        /// Shows rpt in the viewer and closes and disposes the report it replaces; null releases the
+        /// shown report when the form closes.
+        /// </summary>
+        private void ShowReport(ReportDocument rpt)
+        {
+            ReportDocument old = rptView.ReportSource as ReportDocument;
+            rptView.ReportSource = rpt;
+            if (old != null && old != rpt) { old.Close(); old.Dispose(); }
         }
         #endregion
         #region Events
@@ -218,12 +230,12 @@ namespace FentaNia.LanvaRio.Reports
                 rptView.ToolPanelView = CrystalDecisions.Windows.Forms.ToolPanelViewType.None;
                 // Each formula text is wrapped in single quotes so Crystal Reports reads it as a
                 // string literal; an unchecked to-date gives the empty literal ''.
-                reports.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text + "'";
+                reports.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text.Replace("'", "''") + "'";
                 reports.DataDefinition.FormulaFields["ToDate"].Text = "'" + ((dtToDate.Checked) ? dtToDate.Value.Date.ToString("dd/MM/yyyy") : "") + "'";
-                reports.DataDefinition.FormulaFields["Header"].Text = "'" + GV.BillTitle2 + "'";
+                reports.DataDefinition.FormulaFields["Header"].Text = "'" + GV.BillTitle2.Replace("'", "''") + "'";
                 reports.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
                 reports.SetDataSource(dtSummary);
-                this.rptView.ReportSource = reports;
+                ShowReport(reports);
             }
         }
         #endregion
