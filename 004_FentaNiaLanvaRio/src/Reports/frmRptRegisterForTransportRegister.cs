@@ -34,6 +34,18 @@ namespace FentaNia.LanvaRio.Reports
         public frmRptRegisterForTransportRegister()
         {
             InitializeComponent();
+            FormClosed += delegate { ShowReport(null); };
+        }
+
+        /// <summary>
+        /// Shows rpt in the viewer and closes and disposes the report it replaces; null releases the
+        /// shown report when the form closes.
+        /// </summary>
+        private void ShowReport(ReportDocument rpt)
+        {
+            ReportDocument old = rptView.ReportSource as ReportDocument;
+            rptView.ReportSource = rpt;
+            if (old != null && old != rpt) { old.Close(); old.Dispose(); }
         }
 
         private void frmRptRegisterForTransportRegister_Load(object sender, EventArgs e)
@@ -66,18 +78,18 @@ namespace FentaNia.LanvaRio.Reports
                 RptTransportRegister report = new RptTransportRegister();
                 rptView.ToolPanelView = CrystalDecisions.Windows.Forms.ToolPanelViewType.None;
 
-                report.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text + "'";
+                report.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text.Replace("'", "''") + "'";
                 // Formula fields take Crystal formula text, so each value is wrapped in single
                 // quotes to make a string literal; a null date becomes ''.
                 report.DataDefinition.FormulaFields["FromDate"].Text = "'" + (FromDate == null ? "" : FromDate) + "'";
                 report.DataDefinition.FormulaFields["ToDate"].Text = "'" + (Todate == null ? "" : Todate) + "'";
-                report.DataDefinition.FormulaFields["CompanyName"].Text = "'" + GV.BillTitle + "'";
+                report.DataDefinition.FormulaFields["CompanyName"].Text = "'" + GV.BillTitle.Replace("'", "''") + "'";
                 report.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
-                report.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2 + "'";
-                report.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl + "'";
+                report.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2.Replace("'", "''") + "'";
+                report.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl.Replace("'", "''") + "'";
                 report.SetDataSource(dsobj);
                 rptView.BackColor = System.Drawing.Color.Red;
-                rptView.ReportSource = report;
+                ShowReport(report);
 
             }
             catch (Exception ex)
