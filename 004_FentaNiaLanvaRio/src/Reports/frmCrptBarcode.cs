@@ -27,6 +27,18 @@ namespace FentaNia.LanvaRio.Reports
         public frmCrptBarcode()
         {
             InitializeComponent();
+            FormClosed += delegate { ShowReport(null); };
+        }
+
+        /// <summary>
+        /// Shows rpt in the viewer and closes and disposes the report it replaces; null releases the
+        /// shown report when the form closes.
+        /// </summary>
+        private void ShowReport(ReportDocument rpt)
+        {
+            ReportDocument old = rptView.ReportSource as ReportDocument;
+            rptView.ReportSource = rpt;
+            if (old != null && old != rpt) { old.Close(); old.Dispose(); }
         }
 
         #region Variable
@@ -49,8 +61,8 @@ namespace FentaNia.LanvaRio.Reports
         public string Barcode = "";
 
         /// <summary>
-        /// Weights written into the caller's own row when printing directly, and also into every
-        /// filler row added for a skipped position.
+        /// Weights written into the caller's own row when printing directly; filler rows added for a
+        /// skipped position stay blank.
         /// </summary>
         public decimal Gross = 0;
         public decimal Less = 0;
@@ -293,18 +305,18 @@ namespace FentaNia.LanvaRio.Reports
                 MessageBox.Show("No Record Found", GV.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
-            // Adds one filler row at the front for each skipped position. Choosing "4" gives index
-            // 3, so rows "0", "1" and "2" are each inserted at the top. They end up as "2", "1",
-            // "0" before the real labels, and printing begins at the fourth position.
+            // Adds one blank filler row at the front for each skipped position. Choosing "4" gives
+            // index 3, so three blank rows are inserted at the top, and printing begins at the
+            // fourth position.
             if (cmbStartFrom.SelectedIndex > 0)
             {
                 for (int i = 0; i < cmbStartFrom.SelectedIndex; i++)
                 {
                     DataRow dr = dtMain.NewRow();
-                    dr["Barcode"] = i.ToString();
-                    dr["Gross"] = Gross;
-                    dr["LessWeight"] = Less;
-                    dr["NetWeight"] = Net;
+                    dr["Barcode"] = DBNull.Value;
+                    dr["Gross"] = DBNull.Value;
+                    dr["LessWeight"] = DBNull.Value;
+                    dr["NetWeight"] = DBNull.Value;
                     dtMain.Rows.InsertAt(dr, 0);
                 }
             }
@@ -314,7 +326,7 @@ namespace FentaNia.LanvaRio.Reports
             DS.tbl_GetBarcodeForReport.Merge(dtMain, false);
             crptBarcode_New crpt = new crptBarcode_New();
             crpt.SetDataSource(DS);
-            rptView.ReportSource = crpt;
+            ShowReport(crpt);
         }
 
         private void btnPrint_Click(object sender, EventArgs e)
