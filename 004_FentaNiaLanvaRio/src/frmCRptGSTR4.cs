@@ -14,6 +14,7 @@ using System.Windows.Forms;
 using FentaNia.BLL;
 using FentaNia.Report.Reports;
 using FentaNiaLib.Utilities;
+using CrystalDecisions.CrystalReports.Engine;
 
 namespace FentaNia.LanvaRio
 {
@@ -51,6 +52,17 @@ namespace FentaNia.LanvaRio
         public frmCRptGSTR4()
         {
             InitializeComponent();
+        }
+
+        /// <summary>
+        /// Shows rpt in the viewer and closes and disposes the report it replaces; null releases the
+        /// shown report when the form closes.
+        /// </summary>
+        private void ShowReport(ReportDocument rpt)
+        {
+            ReportDocument old = rptView.ReportSource as ReportDocument;
+            rptView.ReportSource = rpt;
+            if (old != null && old != rpt) { old.Close(); old.Dispose(); }
         }
 
         #endregion
@@ -107,16 +119,16 @@ namespace FentaNia.LanvaRio
                         // Formula text must be a Crystal string literal, so each value is wrapped
                         // in single quotes, e.g. Title becomes 'GSTR-4 MANUFACTURING TO JOBWORK'.
                         crpt.DataDefinition.FormulaFields["Title"].Text = "'" + Title + "'";
-                        crpt.DataDefinition.FormulaFields["Header"].Text = "'" + GV.CompanyName.ToString() + "'";
-                        crpt.DataDefinition.FormulaFields["Address"].Text = "'" + GV.CompanyAddress + "'";
+                        crpt.DataDefinition.FormulaFields["Header"].Text = "'" + GV.CompanyName.ToString().Replace("'", "''") + "'";
+                        crpt.DataDefinition.FormulaFields["Address"].Text = "'" + GV.CompanyAddress.Replace("'", "''") + "'";
                         crpt.DataDefinition.FormulaFields["GSTNO"].Text = "'" + GV.GSTIN.ToString() + "'";
                         crpt.DataDefinition.FormulaFields["PAN"].Text = "'" + GV.PAN.ToString() + "'";
                         // Uses dd/MM/yyyy, matching the pickers' custom format.
                         crpt.DataDefinition.FormulaFields["FromDate"].Text = "'" + dtpFromDate.Value.Date.ToString("dd/MM/yyyy") + "'";
                         crpt.DataDefinition.FormulaFields["ToDate"].Text = "'" + dtpToDate.Value.Date.ToString("dd/MM/yyyy") + "'";
-                        crpt.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl + "'";
+                        crpt.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl.Replace("'", "''") + "'";
                         crpt.SetDataSource(ds);
-                        rptView.ReportSource = crpt;
+                        ShowReport(crpt);
                         // Drops only the local reference; the viewer still holds the report as its
                         // source.
                         crpt = null;
@@ -133,15 +145,15 @@ namespace FentaNia.LanvaRio
                         CrptGSTR4JMT crpt = new CrptGSTR4JMT();
                         rptView.ToolPanelView = CrystalDecisions.Windows.Forms.ToolPanelViewType.None;
                         crpt.DataDefinition.FormulaFields["Title"].Text = "'" + Title + "'";
-                        crpt.DataDefinition.FormulaFields["Header"].Text = "'" + GV.CompanyName.ToString() + "'";
-                        crpt.DataDefinition.FormulaFields["Address"].Text = "'" + GV.CompanyAddress + "'";
+                        crpt.DataDefinition.FormulaFields["Header"].Text = "'" + GV.CompanyName.ToString().Replace("'", "''") + "'";
+                        crpt.DataDefinition.FormulaFields["Address"].Text = "'" + GV.CompanyAddress.Replace("'", "''") + "'";
                         crpt.DataDefinition.FormulaFields["GSTNO"].Text = "'" + GV.GSTIN.ToString() + "'";
                         crpt.DataDefinition.FormulaFields["PAN"].Text = "'" + GV.PAN.ToString() + "'";
                         crpt.DataDefinition.FormulaFields["FromDate"].Text = "'" + dtpFromDate.Value.Date.ToString("dd/MM/yyyy") + "'";
                         crpt.DataDefinition.FormulaFields["ToDate"].Text = "'" + dtpToDate.Value.Date.ToString("dd/MM/yyyy") + "'";
-                        crpt.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl + "'";
+                        crpt.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl.Replace("'", "''") + "'";
                         crpt.SetDataSource(ds);
-                        rptView.ReportSource = crpt;
+                        ShowReport(crpt);
                         crpt = null;
                     }
                 }
@@ -346,7 +358,9 @@ namespace FentaNia.LanvaRio
 
         private void frmCRptGSTR4_FormClosing(object sender, FormClosingEventArgs e)
         {
-            // Disposes the report viewer as the form closes, then forces a garbage collection.
+            // Releases the shown report and disposes the report viewer as the form closes, then
+            // forces a garbage collection.
+            ShowReport(null);
             rptView.Dispose();
             GC.Collect();
         }
