@@ -20,6 +20,7 @@ using System.Data;
 using System.Drawing;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
+using CrystalDecisions.CrystalReports.Engine;
 
 namespace FentaNia.LanvaRio
 {
@@ -56,6 +57,18 @@ namespace FentaNia.LanvaRio
         public frmCustItemMapping()
         {
             InitializeComponent();
+            FormClosed += delegate { ShowReport(null); };
+        }
+
+        /// <summary>
+        /// Shows rpt in the viewer and closes and disposes the report it replaces; null releases the
+        /// shown report when the form closes.
+        /// </summary>
+        private void ShowReport(ReportDocument rpt)
+        {
+            ReportDocument old = rptView.ReportSource as ReportDocument;
+            rptView.ReportSource = rpt;
+            if (old != null && old != rpt) { old.Close(); old.Dispose(); }
         }
 
         private void imgMin_Click(object sender, EventArgs e)
@@ -780,11 +793,11 @@ namespace FentaNia.LanvaRio
             rptView.ToolPanelView = CrystalDecisions.Windows.Forms.ToolPanelViewType.None;
             // The formula fields take Crystal string literals, hence the single quotes; the title
             // comes from the form caption.
-            rpt.DataDefinition.FormulaFields["CompanyName"].Text = "'" + GV.BillTitle + "'";
-            rpt.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text + "'";
+            rpt.DataDefinition.FormulaFields["CompanyName"].Text = "'" + GV.BillTitle.Replace("'", "''") + "'";
+            rpt.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text.Replace("'", "''") + "'";
             rpt.DataDefinition.FormulaFields["Header"].Text = "''";
             rpt.SetDataSource(ds);
-            rptView.ReportSource = rpt;
+            ShowReport(rpt);
             // Clearing the local reference leaves the report held by the viewer.
             rpt = null;
 
