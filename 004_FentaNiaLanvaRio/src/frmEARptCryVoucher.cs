@@ -10,6 +10,7 @@ using CrystalDecisions.Shared;
 using FentaNia.LanvaRio.Account.Report;
 using EAUserMgmt = FentaNia.BLL.EAUserMgmt;
 using EAVoucher = FentaNia.BLL.EAVoucher;
+using CrystalDecisions.CrystalReports.Engine;
 
 namespace FentaNia.LanvaRio
 {
@@ -28,6 +29,18 @@ namespace FentaNia.LanvaRio
         public frmEARptCryVoucher()
         {
             InitializeComponent();
+            FormClosed += delegate { ShowReport(null); };
+        }
+
+        /// <summary>
+        /// Shows rpt in the viewer and closes and disposes the report it replaces; null releases the
+        /// shown report when the form closes.
+        /// </summary>
+        private void ShowReport(ReportDocument rpt)
+        {
+            ReportDocument old = rptView.ReportSource as ReportDocument;
+            rptView.ReportSource = rpt;
+            if (old != null && old != rpt) { old.Close(); old.Dispose(); }
         }
 
         private void imgMin_Click(object sender, EventArgs e)
@@ -155,26 +168,26 @@ namespace FentaNia.LanvaRio
                             crptVoucherWithLogo rpt = new crptVoucherWithLogo();
                             rptView.ToolPanelView = CrystalDecisions.Windows.Forms.ToolPanelViewType.None;
                             rpt.DataDefinition.FormulaFields["Title"].Text = "'" + Title + "'";
-                            rpt.DataDefinition.FormulaFields["CompanyName"].Text = "'" + GV.CompanyName + "'";
-                            rpt.DataDefinition.FormulaFields["Header"].Text = "'" + GV.HeaderText + "'";
-                            rpt.DataDefinition.FormulaFields["Address"].Text = "'" + GV.CompanyAddress + "'";
+                            rpt.DataDefinition.FormulaFields["CompanyName"].Text = "'" + ("" + GV.CompanyName).Replace("'", "''") + "'";
+                            rpt.DataDefinition.FormulaFields["Header"].Text = "'" + GV.HeaderText.Replace("'", "''") + "'";
+                            rpt.DataDefinition.FormulaFields["Address"].Text = "'" + GV.CompanyAddress.Replace("'", "''") + "'";
                             rpt.DataDefinition.FormulaFields["GSTNo"].Text = "'" + GV.GSTIN + "'";
                             rpt.DataDefinition.FormulaFields["GSTShowHide"].Text = "'" + GV.GST.ToString() + "'";
                             rpt.DataDefinition.FormulaFields["PANNo"].Text = "'" + GV.PAN + "'";
                             rpt.DataDefinition.FormulaFields["State"].Text = "' STATECODE:" + GV.StateCode + "-" + GV.StateName + "'";
-                            rpt.DataDefinition.FormulaFields["Footer1"].Text = "'" + GV.Footer1 + "'";
-                            rpt.DataDefinition.FormulaFields["Footer2"].Text = "'" + GV.Footer2 + "'";
-                            rpt.DataDefinition.FormulaFields["Footer3"].Text = "'" + GV.Footer3 + "'";
-                            rpt.DataDefinition.FormulaFields["Footer4"].Text = "'" + GV.Footer4 + "'";
-                            rpt.DataDefinition.FormulaFields["Footer5"].Text = "'" + GV.Footer5 + "'";
+                            rpt.DataDefinition.FormulaFields["Footer1"].Text = "'" + GV.Footer1.Replace("'", "''") + "'";
+                            rpt.DataDefinition.FormulaFields["Footer2"].Text = "'" + GV.Footer2.Replace("'", "''") + "'";
+                            rpt.DataDefinition.FormulaFields["Footer3"].Text = "'" + GV.Footer3.Replace("'", "''") + "'";
+                            rpt.DataDefinition.FormulaFields["Footer4"].Text = "'" + GV.Footer4.Replace("'", "''") + "'";
+                            rpt.DataDefinition.FormulaFields["Footer5"].Text = "'" + GV.Footer5.Replace("'", "''") + "'";
                             rpt.DataDefinition.FormulaFields["HeaderHeight"].Text = "'" + GV.HeaderHeightInInvoice.ToString() + "'";
                             rpt.DataDefinition.FormulaFields["FooterHeight"].Text = "'" + GV.FooterHeightInInvoice.ToString() + "'";
                             rpt.DataDefinition.FormulaFields["HeaderShowHide"].Text = "'True'";
                             rpt.DataDefinition.FormulaFields["FooterShowHide"].Text = "'True '";
                             rpt.DataDefinition.FormulaFields["AmtInWord"].Text = "'-'";
-                            rpt.DataDefinition.FormulaFields["ImageUrl"].Text = "'" + GV.LogoImgUrl + "'" ;
+                            rpt.DataDefinition.FormulaFields["ImageUrl"].Text = "'" + GV.LogoImgUrl.Replace("'", "''") + "'" ;
                             rpt.SetDataSource(Ds);
-                            rptView.ReportSource = rpt;
+                            ShowReport(rpt);
                         }
                         else if (ReportFormat == "crptVoucher.rpt")
                         {
@@ -183,27 +196,27 @@ namespace FentaNia.LanvaRio
                             crptVoucher rpt = new crptVoucher();
                             rptView.ToolPanelView = CrystalDecisions.Windows.Forms.ToolPanelViewType.None;
                             rpt.DataDefinition.FormulaFields["Title"].Text = "'" + Title + "'";
-                            rpt.DataDefinition.FormulaFields["CompanyName"].Text = "'" + GV.CompanyName + "'";
-                            rpt.DataDefinition.FormulaFields["Header"].Text = "'" + GV.HeaderText + "'";
-                            rpt.DataDefinition.FormulaFields["Address"].Text = "'" + GV.CompanyAddress + "'";
+                            rpt.DataDefinition.FormulaFields["CompanyName"].Text = "'" + ("" + GV.CompanyName).Replace("'", "''") + "'";
+                            rpt.DataDefinition.FormulaFields["Header"].Text = "'" + GV.HeaderText.Replace("'", "''") + "'";
+                            rpt.DataDefinition.FormulaFields["Address"].Text = "'" + GV.CompanyAddress.Replace("'", "''") + "'";
                             rpt.DataDefinition.FormulaFields["GSTNo"].Text = "'" + GV.GSTIN + "'";
                             rpt.DataDefinition.FormulaFields["GSTShowHide"].Text = "'" + GV.GST.ToString() + "'";
                             rpt.DataDefinition.FormulaFields["PANNo"].Text = "'" + GV.PAN + "'";
                             rpt.DataDefinition.FormulaFields["State"].Text = "' STATECODE:" + GV.StateCode + "-" + GV.StateName + "'";
-                            rpt.DataDefinition.FormulaFields["Footer1"].Text = "'" + GV.Footer1 + "'";
-                            rpt.DataDefinition.FormulaFields["Footer2"].Text = "'" + GV.Footer2 + "'";
-                            rpt.DataDefinition.FormulaFields["Footer3"].Text = "'" + GV.Footer3 + "'";
-                            rpt.DataDefinition.FormulaFields["Footer4"].Text = "'" + GV.Footer4 + "'";
-                            rpt.DataDefinition.FormulaFields["Footer5"].Text = "'" + GV.Footer5 + "'";
+                            rpt.DataDefinition.FormulaFields["Footer1"].Text = "'" + GV.Footer1.Replace("'", "''") + "'";
+                            rpt.DataDefinition.FormulaFields["Footer2"].Text = "'" + GV.Footer2.Replace("'", "''") + "'";
+                            rpt.DataDefinition.FormulaFields["Footer3"].Text = "'" + GV.Footer3.Replace("'", "''") + "'";
+                            rpt.DataDefinition.FormulaFields["Footer4"].Text = "'" + GV.Footer4.Replace("'", "''") + "'";
+                            rpt.DataDefinition.FormulaFields["Footer5"].Text = "'" + GV.Footer5.Replace("'", "''") + "'";
                             rpt.DataDefinition.FormulaFields["HeaderHeight"].Text = "'" + GV.HeaderHeightInInvoice.ToString() + "'";
                             rpt.DataDefinition.FormulaFields["FooterHeight"].Text = "'" + GV.FooterHeightInInvoice.ToString() + "'";
                             rpt.DataDefinition.FormulaFields["HeaderShowHide"].Text = "'True'";
                             rpt.DataDefinition.FormulaFields["FooterShowHide"].Text = "'True '";
                             rpt.DataDefinition.FormulaFields["AmtInWord"].Text = "'-'";
                             rpt.DataDefinition.FormulaFields["ReportType"].Text = "'" + ReportType + "'";
-                            rpt.DataDefinition.FormulaFields["ImageUrl"].Text = "'" + GV.LogoImgUrl + "'";
+                            rpt.DataDefinition.FormulaFields["ImageUrl"].Text = "'" + GV.LogoImgUrl.Replace("'", "''") + "'";
                             rpt.SetDataSource(Ds);
-                            rptView.ReportSource = rpt;
+                            ShowReport(rpt);
                         }
                         else
                         {
@@ -215,6 +228,7 @@ namespace FentaNia.LanvaRio
                             rpt.ShowOnlyReport = true;
                             rpt.ShowDialog();
                             rpt.ShowOnlyReport = false;
+                            rpt.Dispose();
                         }
 
                     }
