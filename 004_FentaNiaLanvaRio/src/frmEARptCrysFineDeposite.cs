@@ -5,6 +5,7 @@ using System.Data;
 using System.Windows.Forms;
 using System.Collections.Generic;
 using System.Linq;
+using CrystalDecisions.CrystalReports.Engine;
 
 namespace FentaNia.LanvaRio
 {
@@ -24,6 +25,18 @@ namespace FentaNia.LanvaRio
         public frmEARptCrysFineDeposite()
         {
             InitializeComponent();
+            FormClosed += delegate { ShowReport(null); };
+        }
+
+        /// <summary>
+        /// Shows rpt in the viewer and closes and disposes the report it replaces; null releases the
+        /// shown report when the form closes.
+        /// </summary>
+        private void ShowReport(ReportDocument rpt)
+        {
+            ReportDocument old = rptView.ReportSource as ReportDocument;
+            rptView.ReportSource = rpt;
+            if (old != null && old != rpt) { old.Close(); old.Dispose(); }
         }
 
         private void imgMin_Click(object sender, EventArgs e)
@@ -140,7 +153,7 @@ namespace FentaNia.LanvaRio
                             default:
                                 {
                                     Close();
-                                    new Account.Report.frmEARptFineDeposit { ShowOnlyReport = true, DepositType = DepositType, DepositID = DepositID, Dupl = Dupl }.ShowDialog();
+                                    using (Account.Report.frmEARptFineDeposit f = new Account.Report.frmEARptFineDeposit { ShowOnlyReport = true, DepositType = DepositType, DepositID = DepositID, Dupl = Dupl }) f.ShowDialog();
                                     break;
                                 }
 
@@ -154,19 +167,19 @@ namespace FentaNia.LanvaRio
                                     rptView.ToolPanelView = CrystalDecisions.Windows.Forms.ToolPanelViewType.None;
                                     cRpt.DataDefinition.FormulaFields["Title"].Text = "'" + Title + "'";
 
-                                    cRpt.DataDefinition.FormulaFields["CompanyName"].Text = "'" + GV.CompanyName + "'";
-                                    cRpt.DataDefinition.FormulaFields["Header"].Text = "'" + GV.HeaderText + "'";
-                                    cRpt.DataDefinition.FormulaFields["Address"].Text = "'" + GV.CompanyAddress + "'";
+                                    cRpt.DataDefinition.FormulaFields["CompanyName"].Text = "'" + ("" + GV.CompanyName).Replace("'", "''") + "'";
+                                    cRpt.DataDefinition.FormulaFields["Header"].Text = "'" + GV.HeaderText.Replace("'", "''") + "'";
+                                    cRpt.DataDefinition.FormulaFields["Address"].Text = "'" + GV.CompanyAddress.Replace("'", "''") + "'";
                                     cRpt.DataDefinition.FormulaFields["GSTNo"].Text = "'" + GV.GSTIN + "'";
                                     cRpt.DataDefinition.FormulaFields["GSTShowHide"].Text = "'" + GV.GST + "'";
                                     cRpt.DataDefinition.FormulaFields["PANNo"].Text = "'" + GV.PAN + "'";
                                     cRpt.DataDefinition.FormulaFields["State"].Text = "' STATECODE:" + GV.StateCode + "-" + GV.StateName + "'";
 
-                                    cRpt.DataDefinition.FormulaFields["Footer1"].Text = "'" + GV.Footer1 + "'";
-                                    cRpt.DataDefinition.FormulaFields["Footer2"].Text = "'" + GV.Footer2 + "'";
-                                    cRpt.DataDefinition.FormulaFields["Footer3"].Text = "'" + GV.Footer3 + "'";
-                                    cRpt.DataDefinition.FormulaFields["Footer4"].Text = "'" + GV.Footer4 + "'";
-                                    cRpt.DataDefinition.FormulaFields["Footer5"].Text = "'" + GV.Footer5 + "'";
+                                    cRpt.DataDefinition.FormulaFields["Footer1"].Text = "'" + GV.Footer1.Replace("'", "''") + "'";
+                                    cRpt.DataDefinition.FormulaFields["Footer2"].Text = "'" + GV.Footer2.Replace("'", "''") + "'";
+                                    cRpt.DataDefinition.FormulaFields["Footer3"].Text = "'" + GV.Footer3.Replace("'", "''") + "'";
+                                    cRpt.DataDefinition.FormulaFields["Footer4"].Text = "'" + GV.Footer4.Replace("'", "''") + "'";
+                                    cRpt.DataDefinition.FormulaFields["Footer5"].Text = "'" + GV.Footer5.Replace("'", "''") + "'";
                                     cRpt.DataDefinition.FormulaFields["HeaderHeight"].Text = "'" + GV.HeaderHeightInInvoice.ToString() + "'";
                                     cRpt.DataDefinition.FormulaFields["FooterHeight"].Text = "'" + GV.FooterHeightInInvoice.ToString() + "'";
                                     cRpt.DataDefinition.FormulaFields["HeaderShowHide"].Text = "'True'";
@@ -176,7 +189,7 @@ namespace FentaNia.LanvaRio
                                     cRpt.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
 
                                     cRpt.SetDataSource(rptDs);
-                                    rptView.ReportSource = cRpt;
+                                    ShowReport(cRpt);
                                     break;
                                 }
                         }
