@@ -58,6 +58,18 @@ namespace FentaNia.LanvaRio
         public frmEARptSalesRegisterDetails()
         {
             InitializeComponent();
+            FormClosed += delegate { ShowReport(null); };
+        }
+
+        /// <summary>
+        /// Shows rpt in the viewer and closes and disposes the report it replaces; null releases the
+        /// shown report when the form closes.
+        /// </summary>
+        private void ShowReport(ReportDocument rpt)
+        {
+            ReportDocument old = rptView.ReportSource as ReportDocument;
+            rptView.ReportSource = rpt;
+            if (old != null && old != rpt) { old.Close(); old.Dispose(); }
         }
 
         private void imgMin_Click(object sender, EventArgs e)
@@ -271,14 +283,14 @@ namespace FentaNia.LanvaRio
                 crptSalesRegisterDetails oRpt = new crptSalesRegisterDetails();
                 rptView.ToolPanelView = CrystalDecisions.Windows.Forms.ToolPanelViewType.None;
                 oRpt.DataDefinition.FormulaFields["Title"].Text = "' Sales Register Details'";
-                oRpt.DataDefinition.FormulaFields["Header"].Text = "'" + GV.HeaderText + "'";
-                oRpt.DataDefinition.FormulaFields["CompanyName"].Text = "'" + GV.CompanyName + "'";
+                oRpt.DataDefinition.FormulaFields["Header"].Text = "'" + GV.HeaderText.Replace("'", "''") + "'";
+                oRpt.DataDefinition.FormulaFields["CompanyName"].Text = "'" + ("" + GV.CompanyName).Replace("'", "''") + "'";
                 oRpt.DataDefinition.FormulaFields["FromDate"].Text = "'" + dtpFromDate.Value.Date.ToString("d/M/yyyy") + "'";
                 oRpt.DataDefinition.FormulaFields["ToDate"].Text = "'" + dtpToDate.Value.Date.ToString("d/M/yyyy") + "'";
-                oRpt.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl + "'";
+                oRpt.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl.Replace("'", "''") + "'";
                 oRpt.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
                 oRpt.SetDataSource(oDS);
-                rptView.ReportSource = oRpt;
+                ShowReport(oRpt);
                 rptView.RefreshReport();
             }
             else
