@@ -17,6 +17,7 @@ using FentaNiaLib.Utilities;
 using FentaNia.BLL;
 using WhatsApp;
 using FentaNia.Report.Reports;
+using CrystalDecisions.CrystalReports.Engine;
 
 namespace FentaNia.LanvaRio
 {
@@ -79,6 +80,18 @@ namespace FentaNia.LanvaRio
         public frmReminderFullScreen()
         {
             InitializeComponent();
+            FormClosed += delegate { ShowReport(null); };
+        }
+
+        /// <summary>
+        /// Shows rpt in the viewer and closes and disposes the report it replaces; null releases the
+        /// shown report when the form closes.
+        /// </summary>
+        private void ShowReport(ReportDocument rpt)
+        {
+            ReportDocument old = rptView.ReportSource as ReportDocument;
+            rptView.ReportSource = rpt;
+            if (old != null && old != rpt) { old.Close(); old.Dispose(); }
         }
 
         #endregion
@@ -649,6 +662,7 @@ namespace FentaNia.LanvaRio
                                 // When the dialog closes, the form is activated again and the
                                 // Activated handler reloads the grids with the edit included.
                                 a.ShowDialog();
+                                a.Dispose();
                             }
                             else
                             {
@@ -656,6 +670,7 @@ namespace FentaNia.LanvaRio
                                 a.ID = Convert.ToInt64(grdReminderGen.CurrentRow.Cells["gcReminderID"].Value.ToString());
                                 a.OntheFly = true;
                                 a.ShowDialog();
+                                a.Dispose();
                             }
                         }
                     }
@@ -731,6 +746,7 @@ namespace FentaNia.LanvaRio
                             a.CustID = Convert.ToInt32(grdReminderProc.CurrentRow.Cells["gcPReminderCustID"].Value.ToString());
                             a.OntheFlyAdd = true;
                             a.ShowDialog();
+                            a.Dispose();
                         }
                         else
                         {
@@ -738,6 +754,7 @@ namespace FentaNia.LanvaRio
                             a.ID = Convert.ToInt64(grdReminderProc.CurrentRow.Cells["gcPReminderID"].Value.ToString());
                             a.OntheFly = true;
                             a.ShowDialog();
+                            a.Dispose();
                         }
                     }
                 }
@@ -862,11 +879,11 @@ namespace FentaNia.LanvaRio
                 // Crystal formula fields take formula text, so the company name and title are
                 // wrapped in single quotes to become string literals; Header is set to an empty
                 // literal.
-                objrptReminder.DataDefinition.FormulaFields["CompanyName"].Text = "'" + GV.BillTitle + "'";
-                objrptReminder.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text + "'";
+                objrptReminder.DataDefinition.FormulaFields["CompanyName"].Text = "'" + GV.BillTitle.Replace("'", "''") + "'";
+                objrptReminder.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text.Replace("'", "''") + "'";
                 objrptReminder.DataDefinition.FormulaFields["Header"].Text = "''";
                 objrptReminder.SetDataSource(dsRemaider);
-                rptView.ReportSource = objrptReminder;
+                ShowReport(objrptReminder);
             }
             else
             {
@@ -881,12 +898,12 @@ namespace FentaNia.LanvaRio
                 rptReminderMaster objrptReminder = new rptReminderMaster();   
                 rptView.ToolPanelView = CrystalDecisions.Windows.Forms.ToolPanelViewType.None;
                 
-                objrptReminder.DataDefinition.FormulaFields["CompanyName"].Text = "'" + GV.BillTitle + "'";
-                objrptReminder.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text + "'";
+                objrptReminder.DataDefinition.FormulaFields["CompanyName"].Text = "'" + GV.BillTitle.Replace("'", "''") + "'";
+                objrptReminder.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text.Replace("'", "''") + "'";
                 objrptReminder.DataDefinition.FormulaFields["Header"].Text = "''";
 
                 objrptReminder.SetDataSource(dsRemaider);
-                rptView.ReportSource = objrptReminder;
+                ShowReport(objrptReminder);
             }
         }
 
