@@ -16,6 +16,7 @@ using FentaNia.BOProperties;
 using System.IO;
 using FentaNia.Report.Reports;
 using FentaNiaLib.Utilities;
+using CrystalDecisions.CrystalReports.Engine;
 using CompanySetting = FentaNia.BLL.CompanySetting;
 using Customer = FentaNia.BLL.Customer;
 using UserMgmt = FentaNia.BLL.UserMgmt;
@@ -69,6 +70,18 @@ namespace FentaNia.LanvaRio
         public frmSalesDetailsReport()
         {
             InitializeComponent();
+            FormClosed += delegate { ShowReport(null); rpt.Close(); rpt.Dispose(); };
+        }
+
+        /// <summary>
+        /// Shows rpt in the viewer and closes and disposes the report it replaces; null releases the
+        /// shown report when the form closes.
+        /// </summary>
+        private void ShowReport(ReportDocument rpt)
+        {
+            ReportDocument old = rptView.ReportSource as ReportDocument;
+            rptView.ReportSource = rpt;
+            if (old != null && old != rpt && old != this.rpt) { old.Close(); old.Dispose(); }
         }
         #endregion
 
@@ -368,10 +381,12 @@ namespace FentaNia.LanvaRio
 
         /// <summary>
         /// Drills from the summary grid to the month-wise rows for the clicked row's kind. It reads
-        /// grdSalesDetails.CurrentRow rather than e, so btnSearch can call it with null arguments.
+        /// grdSalesDetails.CurrentRow rather than e, so btnSearch can call it with null arguments. A
+        /// double-click on the header or on the TOTAL row does nothing.
         /// </summary>
         private void grdDetails_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e != null && (e.RowIndex < 0 || e.RowIndex == grdSalesDetails.Rows.Count - 1)) return;
             DataTable dtTemp = new DataTable();
             grdSalesDetails.Visible = false;
             grdMonthWiseDetails.Visible = true;
@@ -431,12 +446,12 @@ namespace FentaNia.LanvaRio
                 long Sale = 0;
                 decimal Gross = 0;
                 decimal SaleGross = 0;
-                long BoxT = 0;
-                long Box = 0;
-                long QtyT = 0;
-                long Qty = 0;
-                long AmtT = 0;
-                long Amt = 0;
+                decimal BoxT = 0;
+                decimal Box = 0;
+                decimal QtyT = 0;
+                decimal Qty = 0;
+                decimal AmtT = 0;
+                decimal Amt = 0;
 
                 // The grid allows no new-row placeholder, so RowCount covers exactly the rows
                 // bound from dtSummary.
@@ -445,22 +460,21 @@ namespace FentaNia.LanvaRio
 
                     if (grdSalesDetails.Rows[j].Cells["TotalSale"].Value.ToString() == "Total Sales")
                     {
-                        // Convert.ToInt64 rounds decimal or double cells to the nearest whole
-                        // number with ties to even, so 12.5 adds 12 and 13.5 adds 14; a DBNull
-                        // cell throws, and the search's catch shows the message.
-                        AmtT += Convert.ToInt64(grdSalesDetails.Rows[j].Cells["gcUdharFine"].Value);
+                        // Bill counts are added as whole numbers and the other cells with their
+                        // decimals; a DBNull cell throws, and the search's catch shows the message.
+                        AmtT += Convert.ToDecimal(grdSalesDetails.Rows[j].Cells["gcUdharFine"].Value);
                         TSale += Convert.ToInt64(grdSalesDetails.Rows[j].Cells["gcTotalSale"].Value);
                         Gross += Convert.ToDecimal(grdSalesDetails.Rows[j].Cells["Gross"].Value);
-                        BoxT += Convert.ToInt64(grdSalesDetails.Rows[j].Cells["Box"].Value);
-                        QtyT += Convert.ToInt64(grdSalesDetails.Rows[j].Cells["Qty"].Value);
+                        BoxT += Convert.ToDecimal(grdSalesDetails.Rows[j].Cells["Box"].Value);
+                        QtyT += Convert.ToDecimal(grdSalesDetails.Rows[j].Cells["Qty"].Value);
                     }
                     else
                     {
-                        Amt += Convert.ToInt64(grdSalesDetails.Rows[j].Cells["gcUdharFine"].Value);
+                        Amt += Convert.ToDecimal(grdSalesDetails.Rows[j].Cells["gcUdharFine"].Value);
                         Sale += Convert.ToInt64(grdSalesDetails.Rows[j].Cells["gcTotalSale"].Value);
                         SaleGross += Convert.ToDecimal(grdSalesDetails.Rows[j].Cells["Gross"].Value);
-                        Box += Convert.ToInt64(grdSalesDetails.Rows[j].Cells["Box"].Value);
-                        Qty += Convert.ToInt64(grdSalesDetails.Rows[j].Cells["Qty"].Value);
+                        Box += Convert.ToDecimal(grdSalesDetails.Rows[j].Cells["Box"].Value);
+                        Qty += Convert.ToDecimal(grdSalesDetails.Rows[j].Cells["Qty"].Value);
                     }
                 }
 
@@ -489,21 +503,21 @@ namespace FentaNia.LanvaRio
         /// Sums every month row and appends a TOTAL row to dtSummary. The local names do not follow
         /// the columns: SaleGross accumulates the Box column and SaleBox the Qty column, while Sale
         /// holds the amount, and each goes to its matching field below. Box and qty are summed as
-        /// decimals here, whereas the summary total sums them as whole numbers.
+        /// decimals here, as in the summary total.
         /// </summary>
         public void CalculateMonthWiseTotal()
         {
             if (grdMonthWiseDetails.Rows.Count > 0)
             {
-                long TSale = 0; long Sale = 0;
+                long TSale = 0; decimal Sale = 0;
                 decimal Gross = 0; decimal SaleGross = 0;
                 decimal SaleBox = 0;
                 for (int j = 0; j <= grdMonthWiseDetails.Rows.Count-1; ++j)
                 {
-                    // Bill counts and amounts go through Convert.ToInt64, so fractional amounts
-                    // are rounded before adding, while gross, box and qty keep their decimals.
+                    // Bill counts go through Convert.ToInt64, while amounts, gross, box and qty keep
+                    // their decimals.
                     TSale += Convert.ToInt64(grdMonthWiseDetails.Rows[j].Cells["gcTotalBillM"].Value);
-                    Sale += Convert.ToInt64(grdMonthWiseDetails.Rows[j].Cells["gcAmountM"].Value);
+                    Sale += Convert.ToDecimal(grdMonthWiseDetails.Rows[j].Cells["gcAmountM"].Value);
                     Gross += Convert.ToDecimal(grdMonthWiseDetails.Rows[j].Cells["gcGrossM"].Value);
                     SaleGross += Convert.ToDecimal(grdMonthWiseDetails.Rows[j].Cells["gcBoxM"].Value);
                     SaleBox += Convert.ToDecimal(grdMonthWiseDetails.Rows[j].Cells["gcQtyM"].Value);
@@ -535,13 +549,13 @@ namespace FentaNia.LanvaRio
         {
             if (grdCustomerWiseDetails.Rows.Count > 0)
             {
-                long TSale = 0; long Sale = 0;
+                long TSale = 0; decimal Sale = 0;
                 decimal Gross = 0; decimal SaleGross = 0;
                 decimal SaleBox = 0;
                 for (int j = 0; j <= grdCustomerWiseDetails.Rows.Count - 1; ++j)
                 {
                     TSale += Convert.ToInt64(grdCustomerWiseDetails.Rows[j].Cells["gcTotalBillP"].Value);
-                    Sale += Convert.ToInt64(grdCustomerWiseDetails.Rows[j].Cells["gcAmountP"].Value);
+                    Sale += Convert.ToDecimal(grdCustomerWiseDetails.Rows[j].Cells["gcAmountP"].Value);
                     Gross += Convert.ToDecimal(grdCustomerWiseDetails.Rows[j].Cells["gcGrossP"].Value);
                     SaleGross += Convert.ToDecimal(grdCustomerWiseDetails.Rows[j].Cells["gcBoxP"].Value);
                     SaleBox += Convert.ToDecimal(grdCustomerWiseDetails.Rows[j].Cells["gcQtyP"].Value);
@@ -572,19 +586,19 @@ namespace FentaNia.LanvaRio
         {
             if (grdRegister.Rows.Count > 0)
             {
-                long Total = 0;
+                decimal Total = 0;
                 decimal WTotal = 0;
-                long BoxTotal = 0;
-                long QtyTotal = 0;
+                decimal BoxTotal = 0;
+                decimal QtyTotal = 0;
 
                 for (int j = 0; j <= grdRegister.Rows.Count - 1; ++j)
                 {
-                    // Box and qty are summed as whole numbers here, so a fractional value is
-                    // rounded by Convert.ToInt64 before adding, e.g. 2.5 counts as 2.
-                    Total += Convert.ToInt64(grdRegister.Rows[j].Cells["gcAmount"].Value);
+                    // Amount, weight, box and qty are summed with their decimals, e.g. 2.5 counts
+                    // as 2.5.
+                    Total += Convert.ToDecimal(grdRegister.Rows[j].Cells["gcAmount"].Value);
                     WTotal += Convert.ToDecimal(grdRegister.Rows[j].Cells["RWeight"].Value);                   
-                    BoxTotal += Convert.ToInt64(grdRegister.Rows[j].Cells["gcBoxD"].Value);
-                    QtyTotal += Convert.ToInt64(grdRegister.Rows[j].Cells["gcQty"].Value);
+                    BoxTotal += Convert.ToDecimal(grdRegister.Rows[j].Cells["gcBoxD"].Value);
+                    QtyTotal += Convert.ToDecimal(grdRegister.Rows[j].Cells["gcQty"].Value);
                 }
 
                 DataRow dr = dtSummary.NewRow();
@@ -670,10 +684,12 @@ namespace FentaNia.LanvaRio
         /// Drills from a month row to customer-wise totals for that month. It saves the current
         /// range in dtFrom and dtTo, narrows both pickers to the chosen month and re-queries with
         /// that month number. For example, double-clicking the third row gives Month 3, so the
-        /// pickers become 1 March and 31 March 23:59:59 of the From picker's year.
+        /// pickers become 1 March and 31 March 23:59:59 of the From picker's year. A double-click on
+        /// the header or on the TOTAL row does nothing.
         /// </summary>
         private void grdMonthWiseDetails_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e != null && (e.RowIndex < 0 || e.RowIndex == grdMonthWiseDetails.Rows.Count - 1)) return;
             DataTable dtTemp = new DataTable();
             grdMonthWiseDetails.Visible = false;
             cmbNameSearch.Visible = lblNameSearch.Visible = grdCustomerWiseDetails.Visible = true;
@@ -730,10 +746,12 @@ namespace FentaNia.LanvaRio
         /// Drills from a customer row to that customer's bills in the register grid. It reads the
         /// customer from grdCustomerWiseDetails.CurrentRow, not from e, so btnSearch can replay it
         /// with null arguments for new dates. The customer ID travels through the name combo: it is
-        /// selected there, read back for the query, and then the combo is hidden and cleared.
+        /// selected there, read back for the query, and then the combo is hidden and cleared. A
+        /// double-click on the header or on the TOTAL row does nothing.
         /// </summary>
         private void grdCustomerWiseDetails_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e != null && (e.RowIndex < 0 || e.RowIndex == grdCustomerWiseDetails.Rows.Count - 1)) return;
             long customerID = 0;
             DateTime FromDate1, ToDate1;
             int ReportType1 = 0;
@@ -800,6 +818,7 @@ namespace FentaNia.LanvaRio
                         vf1.ID = Convert.ToInt64(grdRegister.CurrentRow.Cells["RefID"].Value.ToString());
                         vf1.OnTheFly = true;                        
                         vf1.ShowDialog();
+                        vf1.Dispose();
                     }
                     else if (RefType == 21 || RefType == 22 || RefType == 23 || RefType == 24 || RefType == 25 || RefType == 26)
                     {
@@ -810,6 +829,7 @@ namespace FentaNia.LanvaRio
                         vf1.BillType = RefType;
                         vf1.OntheFly = true;
                         vf1.ShowDialog();
+                        vf1.Dispose();
                     }
                     else if (RefType == (int)EntryType.Vibrator)
                     {
@@ -818,6 +838,7 @@ namespace FentaNia.LanvaRio
                         vf1.ID = Convert.ToInt64(grdRegister.CurrentRow.Cells["RefID"].Value.ToString());
                         vf1.OntheFly = true;
                         vf1.ShowDialog();
+                        vf1.Dispose();
                     }
                     else if (RefType == (int)EntryType.IssueReceived)
                     {
@@ -830,6 +851,7 @@ namespace FentaNia.LanvaRio
                             vf1.KarigarIRTypeID = (int)KarigarType.Karigar;
                             vf1.OntheFly = true;
                             vf1.ShowDialog();
+                            vf1.Dispose();
                         }
                         else if (Convert.ToInt32(grdRegister.CurrentRow.Cells["gcPRTypeID"].Value.ToString()) == (int)PurchaseReceiveType.Receive)
                         {
@@ -838,6 +860,7 @@ namespace FentaNia.LanvaRio
                             vf1.KarigarIRTypeID = (int)KarigarType.Customer;
                             vf1.OntheFly = true;
                             vf1.ShowDialog();
+                            vf1.Dispose();
                         }
                         else
                         {
@@ -845,6 +868,7 @@ namespace FentaNia.LanvaRio
                             vf1.ID = Convert.ToInt64(grdRegister.CurrentRow.Cells["RefID"].Value.ToString()); 
                             vf1.OntheFly = true;
                             vf1.ShowDialog();
+                            vf1.Dispose();
                         }
 
                     }
@@ -969,10 +993,10 @@ namespace FentaNia.LanvaRio
                         rpt.DataDefinition.FormulaFields["Title"].Text = "'Sale/Purchase Details Analytic Report'";
                         rpt.DataDefinition.FormulaFields["FromDate"].Text = "'" + dtpFromDateSearch.Value.ToString("dd/MM/yyyy")+ "'";
                         rpt.DataDefinition.FormulaFields["ToDate"].Text = "'" +  dtpToDateSearch.Value.ToString("dd/MM/yyyy") + "'";
-                        rpt.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2 + "'";
+                        rpt.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2.Replace("'", "''") + "'";
                         // The report is bound to the grid's DataTable, TOTAL row included.
                         rpt.SetDataSource(dtSummary);
-                        rptView.ReportSource = rpt;
+                        ShowReport(rpt);
                     }
                     else
                     {
@@ -983,9 +1007,9 @@ namespace FentaNia.LanvaRio
                         objDetailsReport.DataDefinition.FormulaFields["Title"].Text = "'Sale/Purchase Details Analytic Report'";
                         objDetailsReport.DataDefinition.FormulaFields["FromDate"].Text = "'" + dtpFromDateSearch.Value.ToString("dd/MM/yyyy")+ "'";
                         objDetailsReport.DataDefinition.FormulaFields["ToDate"].Text = "'" + dtpToDateSearch.Value.ToString("dd/MM/yyyy") + "'";
-                        objDetailsReport.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2 + "'";
+                        objDetailsReport.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2.Replace("'", "''") + "'";
                         objDetailsReport.SetDataSource(dtSummary);
-                        rptView.ReportSource = objDetailsReport;
+                        ShowReport(objDetailsReport);
                     }
                 }
                 else if (PrintReportType == 2)
@@ -999,9 +1023,9 @@ namespace FentaNia.LanvaRio
                         rpt.DataDefinition.FormulaFields["Title"].Text = "'Sale/Purchase  MonthWise Analytic Report'";
                         rpt.DataDefinition.FormulaFields["FromDate"].Text = "'" + dtpFromDateSearch.Value.ToString("dd/MM/yyyy") + "'";
                         rpt.DataDefinition.FormulaFields["ToDate"].Text = "'" + dtpToDateSearch.Value.ToString("dd/MM/yyyy") + "'";
-                        rpt.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2 + "'";
+                        rpt.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2.Replace("'", "''") + "'";
                         rpt.SetDataSource(dtSummary);
-                        rptView.ReportSource = rpt;
+                        ShowReport(rpt);
                     }
                     else
                     {
@@ -1010,9 +1034,9 @@ namespace FentaNia.LanvaRio
                         objDetailsReport.DataDefinition.FormulaFields["Title"].Text = "'Sale/Purchase  MonthWise Analytic Report'";
                         objDetailsReport.DataDefinition.FormulaFields["FromDate"].Text = "'" + dtpFromDateSearch.Value.ToString("dd/MM/yyyy") + "'";
                         objDetailsReport.DataDefinition.FormulaFields["ToDate"].Text = "'" + dtpToDateSearch.Value.ToString("dd/MM/yyyy") + "'";
-                        objDetailsReport.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2 + "'";
+                        objDetailsReport.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2.Replace("'", "''") + "'";
                         objDetailsReport.SetDataSource(dtSummary);
-                        rptView.ReportSource = objDetailsReport;
+                        ShowReport(objDetailsReport);
                     }
                 }
                 else if (PrintReportType == 1)
@@ -1026,9 +1050,9 @@ namespace FentaNia.LanvaRio
                         rpt.DataDefinition.FormulaFields["Title"].Text = "'Sale/Purchase CustomerWise Analytic Report'";
                         rpt.DataDefinition.FormulaFields["FromDate"].Text = "'" + dtpFromDateSearch.Value.ToString("dd/MM/yyyy") + "'";
                         rpt.DataDefinition.FormulaFields["ToDate"].Text = "'" + dtpToDateSearch.Value.ToString("dd/MM/yyyy") + "'";
-                        rpt.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2 + "'";
+                        rpt.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2.Replace("'", "''") + "'";
                         rpt.SetDataSource(dtSummary);
-                        rptView.ReportSource = rpt;                        
+                        ShowReport(rpt);                        
                     }
                     else
                     {
@@ -1037,9 +1061,9 @@ namespace FentaNia.LanvaRio
                         objDetailsReport.DataDefinition.FormulaFields["Title"].Text = "'Sale/Purchase CustomerWise Analytic Report'";
                         objDetailsReport.DataDefinition.FormulaFields["FromDate"].Text = "'" + dtpFromDateSearch.Value.ToString("dd/MM/yyyy") + "'";
                         objDetailsReport.DataDefinition.FormulaFields["ToDate"].Text = "'" + dtpToDateSearch.Value.ToString("dd/MM/yyyy") + "'";
-                        objDetailsReport.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2 + "'";
+                        objDetailsReport.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2.Replace("'", "''") + "'";
                         objDetailsReport.SetDataSource(dtSummary);
-                        rptView.ReportSource = objDetailsReport;
+                        ShowReport(objDetailsReport);
                     }
                 }
                 else
@@ -1052,9 +1076,9 @@ namespace FentaNia.LanvaRio
                         rpt.DataDefinition.FormulaFields["Title"].Text = "'Sale/Purchase Analytic Report'";
                         rpt.DataDefinition.FormulaFields["FromDate"].Text = "'" + dtpFromDateSearch.Value.ToString("dd/MM/yyyy") + "'";
                         rpt.DataDefinition.FormulaFields["ToDate"].Text = "'" + dtpToDateSearch.Value.ToString("dd/MM/yyyy") + "'";
-                        rpt.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2 + "'";
+                        rpt.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2.Replace("'", "''") + "'";
                         rpt.SetDataSource(dtSummary);
-                        rptView.ReportSource = rpt;
+                        ShowReport(rpt);
                     }
                     else
                     {
@@ -1063,9 +1087,9 @@ namespace FentaNia.LanvaRio
                         objDetailsReport.DataDefinition.FormulaFields["Title"].Text = "'Sale/Purchase Analytic Report'";
                         objDetailsReport.DataDefinition.FormulaFields["FromDate"].Text = "'" + dtpFromDateSearch.Value.ToString("dd/MM/yyyy") + "'";
                         objDetailsReport.DataDefinition.FormulaFields["ToDate"].Text = "'" + dtpToDateSearch.Value.ToString("dd/MM/yyyy") + "'";
-                        objDetailsReport.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2 + "'";
+                        objDetailsReport.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2.Replace("'", "''") + "'";
                         objDetailsReport.SetDataSource(dtSummary);
-                        rptView.ReportSource = objDetailsReport;
+                        ShowReport(objDetailsReport);
                     }
                 }
             }
@@ -1081,9 +1105,9 @@ namespace FentaNia.LanvaRio
                         rpt.DataDefinition.FormulaFields["Title"].Text = "'Sale/Purchase Details Analytic Report'";
                         rpt.DataDefinition.FormulaFields["FromDate"].Text = "'" + dtpFromDateSearch.Value.ToString("dd/MM/yyyy") + "'";
                         rpt.DataDefinition.FormulaFields["ToDate"].Text = "'" + dtpToDateSearch.Value.ToString("dd/MM/yyyy") + "'";
-                        rpt.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2 + "'";
+                        rpt.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2.Replace("'", "''") + "'";
                         rpt.SetDataSource(dtSummary);
-                        rptView.ReportSource = rpt;
+                        ShowReport(rpt);
                     }
                     else
                     {
@@ -1092,9 +1116,9 @@ namespace FentaNia.LanvaRio
                         objDetailsReport.DataDefinition.FormulaFields["Title"].Text = "'Sale/Purchase Details Analytic Report'";
                         objDetailsReport.DataDefinition.FormulaFields["FromDate"].Text = "'" + dtpFromDateSearch.Value.ToString("dd/MM/yyyy") + "'";
                         objDetailsReport.DataDefinition.FormulaFields["ToDate"].Text = "'" + dtpToDateSearch.Value.ToString("dd/MM/yyyy") + "'";
-                        objDetailsReport.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2 + "'";
+                        objDetailsReport.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2.Replace("'", "''") + "'";
                         objDetailsReport.SetDataSource(dtSummary);
-                        rptView.ReportSource = objDetailsReport;
+                        ShowReport(objDetailsReport);
                     }
                 }
                 else if (PrintReportType == 2)
@@ -1106,9 +1130,9 @@ namespace FentaNia.LanvaRio
                         rpt.DataDefinition.FormulaFields["Title"].Text = "'Sale/Purchase  MonthWise Analytic Report'";
                         rpt.DataDefinition.FormulaFields["FromDate"].Text = "'" + dtpFromDateSearch.Value.ToString("dd/MM/yyyy") + "'";
                         rpt.DataDefinition.FormulaFields["ToDate"].Text = "'" + dtpToDateSearch.Value.ToString("dd/MM/yyyy") + "'";
-                        rpt.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2 + "'";
+                        rpt.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2.Replace("'", "''") + "'";
                         rpt.SetDataSource(dtSummary);
-                        rptView.ReportSource = rpt;
+                        ShowReport(rpt);
                     }
                     else
                     {
@@ -1117,9 +1141,9 @@ namespace FentaNia.LanvaRio
                         objDetailsReport.DataDefinition.FormulaFields["Title"].Text = "'Sale/Purchase  MonthWise Analytic Report'";
                         objDetailsReport.DataDefinition.FormulaFields["FromDate"].Text = "'" + dtpFromDateSearch.Value.ToString("dd/MM/yyyy") + "'";
                         objDetailsReport.DataDefinition.FormulaFields["ToDate"].Text = "'" + dtpToDateSearch.Value.ToString("dd/MM/yyyy") + "'";
-                        objDetailsReport.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2 + "'";
+                        objDetailsReport.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2.Replace("'", "''") + "'";
                         objDetailsReport.SetDataSource(dtSummary);
-                        rptView.ReportSource = objDetailsReport;
+                        ShowReport(objDetailsReport);
                     }
                 }
                 else if (PrintReportType == 1)
@@ -1131,9 +1155,9 @@ namespace FentaNia.LanvaRio
                         rpt.DataDefinition.FormulaFields["Title"].Text = "'Sale/Purchase CustomerWise Analytic Report'";
                         rpt.DataDefinition.FormulaFields["FromDate"].Text = "'" + dtpFromDateSearch.Value.ToString("dd/MM/yyyy") + "'";
                         rpt.DataDefinition.FormulaFields["ToDate"].Text = "'" + dtpToDateSearch.Value.ToString("dd/MM/yyyy") + "'";
-                        rpt.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2 + "'";
+                        rpt.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2.Replace("'", "''") + "'";
                         rpt.SetDataSource(dtSummary);
-                        rptView.ReportSource = rpt;
+                        ShowReport(rpt);
                     }
                     else
                     {
@@ -1142,9 +1166,9 @@ namespace FentaNia.LanvaRio
                         objDetailsReport.DataDefinition.FormulaFields["Title"].Text = "'Sale/Purchase CustomerWise Analytic Report'";
                         objDetailsReport.DataDefinition.FormulaFields["FromDate"].Text = "'" + dtpFromDateSearch.Value.ToString("dd/MM/yyyy") + "'";
                         objDetailsReport.DataDefinition.FormulaFields["ToDate"].Text = "'" + dtpToDateSearch.Value.ToString("dd/MM/yyyy") + "'";
-                        objDetailsReport.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2 + "'";
+                        objDetailsReport.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2.Replace("'", "''") + "'";
                         objDetailsReport.SetDataSource(dtSummary);
-                        rptView.ReportSource = objDetailsReport;
+                        ShowReport(objDetailsReport);
                     }
                 }
                 else
@@ -1156,9 +1180,9 @@ namespace FentaNia.LanvaRio
                         rpt.DataDefinition.FormulaFields["Title"].Text = "'Sale/Purchase Analytic Report'";
                         rpt.DataDefinition.FormulaFields["FromDate"].Text = "'" + dtpFromDateSearch.Value.ToString("dd/MM/yyyy") + "'";
                         rpt.DataDefinition.FormulaFields["ToDate"].Text = "'" + dtpToDateSearch.Value.ToString("dd/MM/yyyy") + "'";
-                        rpt.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2 + "'";
+                        rpt.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2.Replace("'", "''") + "'";
                         rpt.SetDataSource(dtSummary);
-                        rptView.ReportSource = rpt;
+                        ShowReport(rpt);
                     }
                     else
                     {
@@ -1167,9 +1191,9 @@ namespace FentaNia.LanvaRio
                         objDetailsReport.DataDefinition.FormulaFields["Title"].Text = "'Sale/Purchase Analytic Report'";
                         objDetailsReport.DataDefinition.FormulaFields["FromDate"].Text = "'" + dtpFromDateSearch.Value.ToString("dd/MM/yyyy") + "'";
                         objDetailsReport.DataDefinition.FormulaFields["ToDate"].Text = "'" + dtpToDateSearch.Value.ToString("dd/MM/yyyy") + "'";
-                        objDetailsReport.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2 + "'";
+                        objDetailsReport.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2.Replace("'", "''") + "'";
                         objDetailsReport.SetDataSource(dtSummary);
-                        rptView.ReportSource = objDetailsReport;
+                        ShowReport(objDetailsReport);
                     }
                 }
             }
