@@ -18,6 +18,7 @@ using System.Windows.Forms;
 using FentaNia.BLL;
 using FentaNiaLib.Utilities;
 using FentaNia.LanvaRio.Reports;
+using CrystalDecisions.CrystalReports.Engine;
 
 namespace FentaNia.LanvaRio
 {
@@ -119,6 +120,18 @@ namespace FentaNia.LanvaRio
         public frmRptMfgProcessWise()
         {
             InitializeComponent();
+            FormClosed += delegate { ShowReport(null); };
+        }
+
+        /// <summary>
+        /// Shows rpt in the viewer and closes and disposes the report it replaces; null releases the
+        /// shown report when the form closes.
+        /// </summary>
+        private void ShowReport(ReportDocument rpt)
+        {
+            ReportDocument old = rptViewer.ReportSource as ReportDocument;
+            rptViewer.ReportSource = rpt;
+            if (old != null && old != rpt) { old.Close(); old.Dispose(); }
         }
 
         protected override void Dispose(bool disposing)
@@ -166,7 +179,7 @@ namespace FentaNia.LanvaRio
                     dtpFromDate.Value = DateTime.Now.AddMonths(-1).Date;
                     // Width is read from a new instance of this form, so it is the designer width;
                     // with no border and the designer client width of 1360 this gives 1340.
-                    pnlMain.Width = new frmRptMfgProcessWise().Width - 20;
+                    using (frmRptMfgProcessWise sizeForm = new frmRptMfgProcessWise()) { pnlMain.Width = sizeForm.Width - 20; }
                     rptViewer.Visible = false;
                     rptViewer.Height = rptViewer.Height + 70;
                     grdProcess.Height = grdProcess.Height + 70;
@@ -321,12 +334,12 @@ namespace FentaNia.LanvaRio
             rptViewer.ToolPanelView = CrystalDecisions.Windows.Forms.ToolPanelViewType.None;
             // Formula text is wrapped in single quotes so Crystal Reports reads each value as a
             // string literal.
-            rpt.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text + "'";
+            rpt.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text.Replace("'", "''") + "'";
             rpt.DataDefinition.FormulaFields["Header"].Text = "''";
             rpt.DataDefinition.FormulaFields["LotNo"].Text = "'" + LotNo + "'";
             rpt.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
             rpt.SetDataSource(dtSearch);
-            rptViewer.ReportSource = rpt;
+            ShowReport(rpt);
         }
 
         /// <summary>
@@ -476,12 +489,13 @@ namespace FentaNia.LanvaRio
         }
 
         /// <summary>
-        /// A negative row index means the header was clicked, and nothing happens. The reference
-        /// type decides which editor or report opens for the row's ID.
+        /// A negative row index means the header was clicked, and nothing happens, nor on the TOTAL
+        /// row, which has no process ID. The reference type decides which editor or report opens
+        /// for the row's ID.
         /// </summary>
         private void grdReport_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (e.RowIndex >= 0)
+            if (e.RowIndex >= 0 && !Convert.IsDBNull(grdProcess.Rows[e.RowIndex].Cells["gcProcessID"].Value))
             {
                 DataSet ds = new DataSet();
                 long ID = Convert.ToInt64(grdProcess.Rows[e.RowIndex].Cells["gcProcessID"].Value);
@@ -496,13 +510,13 @@ namespace FentaNia.LanvaRio
                     // A click in the print column opens the report only and skips the editor.
                     if (grdProcess.Columns[e.ColumnIndex].Name == "gcPrint")
                     {
-                        new frmRptNewProcess() { ProcessID = ID, ShowOnlyReport = true, IsPrintClosingBalance = true }.ShowDialog();
+                        using (frmRptNewProcess dlg = new frmRptNewProcess() { ProcessID = ID, ShowOnlyReport = true, IsPrintClosingBalance = true }) dlg.ShowDialog();
                         return;
                     }
                     if (ProcessTypeID == 1)//Advance Melting
-                        new frmAdvMelting() { OnTheFly = true, ID = ID, ProcessTypeID = ProcessTypeID }.ShowDialog();
+                        using (frmAdvMelting dlg = new frmAdvMelting() { OnTheFly = true, ID = ID, ProcessTypeID = ProcessTypeID }) dlg.ShowDialog();
                     else
-                        new frmProcessNew() { OnTheFly = true, ID = ID, ProcessTypeID = ProcessTypeID }.ShowDialog();
+                        using (frmProcessNew dlg = new frmProcessNew() { OnTheFly = true, ID = ID, ProcessTypeID = ProcessTypeID }) dlg.ShowDialog();
                 }
                 else if (RefType == 15 || RefType == 7)
                 {
@@ -510,10 +524,10 @@ namespace FentaNia.LanvaRio
                     // as the casting type.
                     if (grdProcess.Columns[e.ColumnIndex].Name == "gcPrint")
                     {
-                        new FentaNia.LanvaRio.Reports.frmRptCasting() { CastID = ID, CastingType = (byte)RefType, ShowOnlyReport = true }.ShowDialog();
+                        using (FentaNia.LanvaRio.Reports.frmRptCasting dlg = new FentaNia.LanvaRio.Reports.frmRptCasting() { CastID = ID, CastingType = (byte)RefType, ShowOnlyReport = true }) dlg.ShowDialog();
                         return;
                     }
-                    new frmCasting() { ID = ID, CastingType = (int)RefType, OntheFly = true }.ShowDialog();
+                    using (frmCasting dlg = new frmCasting() { ID = ID, CastingType = (int)RefType, OntheFly = true }) dlg.ShowDialog();
                 }
             }
         }
