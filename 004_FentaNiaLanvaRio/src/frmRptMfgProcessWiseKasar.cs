@@ -55,6 +55,18 @@ namespace FentaNia.LanvaRio
         public frmRptMfgProcessWiseKasar()
         {
             InitializeComponent();
+            FormClosed += delegate { ShowReport(null); };
+        }
+
+        /// <summary>
+        /// Shows rpt in the viewer and closes and disposes the report it replaces; null releases the
+        /// shown report when the form closes.
+        /// </summary>
+        private void ShowReport(ReportDocument rpt)
+        {
+            ReportDocument old = rptViewer.ReportSource as ReportDocument;
+            rptViewer.ReportSource = rpt;
+            if (old != null && old != rpt) { old.Close(); old.Dispose(); }
         }
         #endregion Constructor
 
@@ -93,7 +105,7 @@ namespace FentaNia.LanvaRio
                 pnlMain.Height = pnlMain.Height + 20;
                 dtpToDate.Value = DateTime.Now.Date;
                 dtpFromDate.Value = DateTime.Now.AddMonths(-1).Date;
-                pnlMain.Width = new frmRptMfgProcessWiseKasar().Width - 20;
+                using (frmRptMfgProcessWiseKasar sizeForm = new frmRptMfgProcessWiseKasar()) { pnlMain.Width = sizeForm.Width - 20; }
                 rptViewer.Visible = false;
                 txtSilverRate.Text = GV.SilverRate.ToString("0");
                 if (OnTheFly)
@@ -227,12 +239,12 @@ namespace FentaNia.LanvaRio
             rptViewer.ToolPanelView = CrystalDecisions.Windows.Forms.ToolPanelViewType.None;
             // Formula values are Crystal string literals, so each is wrapped in single quotes; a
             // quote inside the caption or LotNo would end the literal early.
-            rptDoc.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text + "'";
+            rptDoc.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text.Replace("'", "''") + "'";
             rptDoc.DataDefinition.FormulaFields["Header"].Text = "''";
             rptDoc.DataDefinition.FormulaFields["LotNo"].Text = "'" + LotNo + "'";
             rptDoc.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
             rptDoc.SetDataSource(ds);
-            rptViewer.ReportSource = rptDoc;
+            ShowReport(rptDoc);
         }
 
         private void frmRptMfgProcessWiseKasar_KeyPress(object sender, KeyPressEventArgs e)
@@ -331,6 +343,7 @@ namespace FentaNia.LanvaRio
                     frmRptNewProcess objReport = new frmRptNewProcess { ProcessID = ProcID, ShowOnlyReport = true, 
                         IsPrintClosingBalance = true };
                     objReport.ShowDialog();
+                    objReport.Dispose();
                 }
                 else
                 {
@@ -344,11 +357,13 @@ namespace FentaNia.LanvaRio
                     {
                         frmAdvMelting objMelt = new frmAdvMelting() { OnTheFly = true, ID = ProcessID, ProcessTypeID = ProcTypeID };
                         objMelt.ShowDialog();
+                        objMelt.Dispose();
                     }
                     else
                     {
                         frmProcessNew obj = new frmProcessNew() { OnTheFly = true, ID = ProcessID, ProcessTypeID = ProcTypeID };
                         obj.ShowDialog();
+                        obj.Dispose();
                     }
                 }
             }
