@@ -22,6 +22,18 @@ namespace FentaNia.LanvaRio
         public frmRptProcessWiseItemStockReport()
         {
             InitializeComponent();
+            FormClosed += delegate { ShowReport(null); };
+        }
+
+        /// <summary>
+        /// Shows rpt in the viewer and closes and disposes the report it replaces; null releases the
+        /// shown report when the form closes.
+        /// </summary>
+        private void ShowReport(ReportDocument rpt)
+        {
+            ReportDocument old = rptViewer.ReportSource as ReportDocument;
+            rptViewer.ReportSource = rpt;
+            if (old != null && old != rpt) { old.Close(); old.Dispose(); }
         }
 
         /// <summary>
@@ -84,7 +96,7 @@ namespace FentaNia.LanvaRio
                 dtpFromDate.Value = System.DateTime.Now.AddMonths(-1).Date;
                 // A fresh instance gives the designer width. This borderless form is 1360 wide, so
                 // the panel becomes 1340.
-                pnlMain.Width = new frmRptProcessWiseItemStockReport().Width - 20;
+                using (frmRptProcessWiseItemStockReport sizeForm = new frmRptProcessWiseItemStockReport()) { pnlMain.Width = sizeForm.Width - 20; }
                 // The viewer stays hidden until Print swaps it in for the grid.
                 rptViewer.Visible = false;
                 rptViewer.Height = rptViewer.Height + 70;
@@ -204,12 +216,12 @@ namespace FentaNia.LanvaRio
             rptViewer.ToolPanelView = CrystalDecisions.Windows.Forms.ToolPanelViewType.None;
             // Crystal formula text is an expression, so each value is wrapped in single quotes to
             // make a string literal; a WtDecimal of 0.000 becomes '0.000'.
-            rpt.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text + "'";
+            rpt.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text.Replace("'", "''") + "'";
             rpt.DataDefinition.FormulaFields["Header"].Text = "''";
             rpt.DataDefinition.FormulaFields["LotNo"].Text = "'" + LotNo + "'";
             rpt.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
             rpt.SetDataSource(dtSearch);
-            rptViewer.ReportSource = rpt;
+            ShowReport(rpt);
         }
 
         private void frmRptProcessWiseItemStockReport_KeyPress(object sender, KeyPressEventArgs e)
@@ -262,8 +274,8 @@ namespace FentaNia.LanvaRio
 
         /// <summary>
         /// Sums the listed columns over every grid row, then appends one row labelled "TOTAL :" to
-        /// dtSearch and shades it. Each cell is turned into a whole number before it is added, so
-        /// 2.4 and 3.5 add up as 2 + 4 = 6.
+        /// dtSearch and shades it. Each cell is added with its decimals, so 2.4 and 3.5 add up to
+        /// 5.9.
         /// </summary>
         public void CalculateTotal()
         {
@@ -272,17 +284,17 @@ namespace FentaNia.LanvaRio
                 decimal dcIssueWt = 0, dcIssuePcs = 0, dcReturnWt = 0, dcReturnPcs = 0, dcExRet = 0, dcExRetPc = 0, dcScrap = 0, dcLoss = 0, dcKasar = 0, dcLabor = 0, dcCost = 0;
                 for (int iRowIndex = 0; iRowIndex <= grdProcess.Rows.Count - 1; iRowIndex++)
                 {
-                    dcIssueWt = dcIssueWt + Convert.ToInt64(grdProcess.Rows[iRowIndex].Cells["gcIssueWt"].Value);
-                    dcIssuePcs = dcIssuePcs + Convert.ToInt64(grdProcess.Rows[iRowIndex].Cells["gcIssuePcs"].Value);
-                    dcReturnWt = dcReturnWt + Convert.ToInt64(grdProcess.Rows[iRowIndex].Cells["gcReturnWt"].Value);
-                    dcReturnPcs = dcReturnPcs + Convert.ToInt64(grdProcess.Rows[iRowIndex].Cells["gcReturnPcs"].Value);
-                    dcExRet = dcExRet + Convert.ToInt64(grdProcess.Rows[iRowIndex].Cells["gcExRet"].Value);
-                    dcExRetPc = dcExRetPc + Convert.ToInt64(grdProcess.Rows[iRowIndex].Cells["ExRetPc"].Value);
-                    dcScrap = dcScrap + Convert.ToInt64(grdProcess.Rows[iRowIndex].Cells["gcScrap"].Value);
-                    dcLoss = dcLoss + Convert.ToInt64(grdProcess.Rows[iRowIndex].Cells["gcLoss"].Value);
-                    dcKasar = dcKasar + Convert.ToInt64(grdProcess.Rows[iRowIndex].Cells["gcKasar"].Value);
-                    dcLabor = dcLabor + Convert.ToInt64(grdProcess.Rows[iRowIndex].Cells["gcLabor"].Value);
-                    dcCost = dcCost + Convert.ToInt64(grdProcess.Rows[iRowIndex].Cells["gcCost"].Value);
+                    dcIssueWt = dcIssueWt + Convert.ToDecimal(grdProcess.Rows[iRowIndex].Cells["gcIssueWt"].Value);
+                    dcIssuePcs = dcIssuePcs + Convert.ToDecimal(grdProcess.Rows[iRowIndex].Cells["gcIssuePcs"].Value);
+                    dcReturnWt = dcReturnWt + Convert.ToDecimal(grdProcess.Rows[iRowIndex].Cells["gcReturnWt"].Value);
+                    dcReturnPcs = dcReturnPcs + Convert.ToDecimal(grdProcess.Rows[iRowIndex].Cells["gcReturnPcs"].Value);
+                    dcExRet = dcExRet + Convert.ToDecimal(grdProcess.Rows[iRowIndex].Cells["gcExRet"].Value);
+                    dcExRetPc = dcExRetPc + Convert.ToDecimal(grdProcess.Rows[iRowIndex].Cells["ExRetPc"].Value);
+                    dcScrap = dcScrap + Convert.ToDecimal(grdProcess.Rows[iRowIndex].Cells["gcScrap"].Value);
+                    dcLoss = dcLoss + Convert.ToDecimal(grdProcess.Rows[iRowIndex].Cells["gcLoss"].Value);
+                    dcKasar = dcKasar + Convert.ToDecimal(grdProcess.Rows[iRowIndex].Cells["gcKasar"].Value);
+                    dcLabor = dcLabor + Convert.ToDecimal(grdProcess.Rows[iRowIndex].Cells["gcLabor"].Value);
+                    dcCost = dcCost + Convert.ToDecimal(grdProcess.Rows[iRowIndex].Cells["gcCost"].Value);
                 }
 
                 DataRow drFoot = dtSearch.NewRow();
