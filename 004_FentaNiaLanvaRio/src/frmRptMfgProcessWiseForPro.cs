@@ -159,6 +159,18 @@ namespace FentaNia.LanvaRio
         public frmRptMfgProcessWiseForPro()
         {
             this.InitializeComponent();
+            this.FormClosed += delegate { this.ShowReport(null); };
+        }
+
+        /// <summary>
+        /// Shows rpt in the viewer and closes and disposes the report it replaces; null releases the
+        /// shown report when the form closes.
+        /// </summary>
+        private void ShowReport(ReportDocument rpt)
+        {
+            ReportDocument old = this.rptViewer.ReportSource as ReportDocument;
+            this.rptViewer.ReportSource = rpt;
+            if (old != null && old != rpt) { old.Close(); old.Dispose(); }
         }
 
         /// <summary>
@@ -601,7 +613,7 @@ namespace FentaNia.LanvaRio
                 this.dtpFromDate.Value = DateTime.Now.AddMonths(-1).Date;
                 // Reads the width of a newly built instance of this form, keeping the main panel
                 // 20 pixels narrower than the form's default width.
-                this.pnlMain.Width = new frmRptMfgProcessWiseForPro().Width - 20;
+                using (frmRptMfgProcessWiseForPro sizeForm = new frmRptMfgProcessWiseForPro()) { this.pnlMain.Width = sizeForm.Width - 20; }
                 this.rptViewer.Visible = false;
                 this.rptViewer.Height += 70;
                 this.grdProcess.Height += 70;
@@ -645,7 +657,8 @@ namespace FentaNia.LanvaRio
         }
 
         /// <summary>
-        /// Header clicks (row -1) are ignored. The row's hidden gcProcessID and gcProcessTypeID
+        /// Header clicks (row -1 or column -1) and the TOTAL row, which has no process type, are
+        /// ignored. The row's hidden gcProcessID and gcProcessTypeID
         /// cells decide what opens. The print column opens a report preview, the gcLD column opens
         /// the multiple-labour panel, and any other column opens the entry's edit form. Types -1,
         /// -2, -4 and -5 map to the melting, vibrator, casting and process screens, -3 opens
@@ -653,7 +666,7 @@ namespace FentaNia.LanvaRio
         /// </summary>
         private void grdReport_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (e.RowIndex >= 0)
+            if (e.RowIndex >= 0 && e.ColumnIndex >= 0 && !Convert.IsDBNull(this.grdProcess.Rows[e.RowIndex].Cells["gcProcessTypeID"].Value))
             {
                 long result = 0L;
                 result = Convert.ToInt64(this.grdProcess.Rows[e.RowIndex].Cells["gcProcessID"].Value);
@@ -664,13 +677,13 @@ namespace FentaNia.LanvaRio
                     if (num2 == -1)
                     {
                         this.Cursor = Cursors.WaitCursor;
-                        new frmRptMelting { LotID = result, ShowOnlyReport = true, IsPrintClosingBalance = true }.ShowDialog();
+                        using (frmRptMelting dlg = new frmRptMelting { LotID = result, ShowOnlyReport = true, IsPrintClosingBalance = true }) dlg.ShowDialog();
                         this.Cursor = Cursors.Arrow;
                     }
                     else if (num2 == -2)
                     {
                         this.Cursor = Cursors.WaitCursor;
-                        new frmRptVibratore { VibratoreID = result, ShowOnlyReport = true, IsPrintClosingBalance = true }.ShowDialog();
+                        using (frmRptVibratore dlg = new frmRptVibratore { VibratoreID = result, ShowOnlyReport = true, IsPrintClosingBalance = true }) dlg.ShowDialog();
                         this.Cursor = Cursors.Arrow;
                     }
                     else if (num2 == -4)
@@ -680,19 +693,19 @@ namespace FentaNia.LanvaRio
                         DataTable table = new Casting().GetCastingByID(result, GV.RoundOffBase).Tables[0];
                         int num3 = Convert.ToInt32(table.Rows[0]["CastType"]);
                         this.Cursor = Cursors.WaitCursor;
-                        new frmRptCasting { CastID = result, CastingType = (byte)num3, ShowOnlyReport = true, IsPrintClosingBalance = true }.ShowDialog();
+                        using (frmRptCasting dlg = new frmRptCasting { CastID = result, CastingType = (byte)num3, ShowOnlyReport = true, IsPrintClosingBalance = true }) dlg.ShowDialog();
                         this.Cursor = Cursors.Arrow;
                     }
                     else if (num2 == -5)
                     {
                         this.Cursor = Cursors.WaitCursor;
-                        new frmRptNewProcess { ProcessID = result, ShowOnlyReport = true, IsPrintClosingBalance = true }.ShowDialog();
+                        using (frmRptNewProcess dlg = new frmRptNewProcess { ProcessID = result, ShowOnlyReport = true, IsPrintClosingBalance = true }) dlg.ShowDialog();
                         this.Cursor = Cursors.Arrow;
                     }
                     else if (num2 != -3)
                     {
                         this.Cursor = Cursors.WaitCursor;
-                        new frmRptKarigarIR { KarigarIRID = result, ShowOnlyReport = true, IsPrintClosingBalance = true }.ShowDialog();
+                        using (frmRptKarigarIR dlg = new frmRptKarigarIR { KarigarIRID = result, ShowOnlyReport = true, IsPrintClosingBalance = true }) dlg.ShowDialog();
                         this.Cursor = Cursors.Arrow;
                     }
                 }
@@ -726,21 +739,21 @@ namespace FentaNia.LanvaRio
                 }
                 else if (num2 == -1)
                 {
-                    new frmMelting { OntheFly = true, ID = result }.ShowDialog();
+                    using (frmMelting dlg = new frmMelting { OntheFly = true, ID = result }) dlg.ShowDialog();
                 }
                 else if (num2 == -2)
                 {
-                    new frmVibrator { OntheFly = true, ID = result }.ShowDialog();
+                    using (frmVibrator dlg = new frmVibrator { OntheFly = true, ID = result }) dlg.ShowDialog();
                 }
                 else if (num2 == -4)
                 {
                     DataTable table2 = new Casting().GetCastingByID(result, GV.RoundOffBase).Tables[0];
                     int num4 = Convert.ToInt32(table2.Rows[0]["CastType"]);
-                    new frmCasting { OntheFly = true, ID = result, CastingType = num4 }.ShowDialog();
+                    using (frmCasting dlg = new frmCasting { OntheFly = true, ID = result, CastingType = num4 }) dlg.ShowDialog();
                 }
                 else if (num2 == -5)
                 {
-                    new frmProcessNew { OnTheFly = true, ID = result, ProcessTypeID = 0x10 }.ShowDialog();
+                    using (frmProcessNew dlg = new frmProcessNew { OnTheFly = true, ID = result, ProcessTypeID = 0x10 }) dlg.ShowDialog();
                 }
                 else if (num2 != -3)
                 {
@@ -754,15 +767,15 @@ namespace FentaNia.LanvaRio
                         int num5 = Convert.ToInt32(table3.Rows[0]["KarigarTypeID"]);
                         if (num5 == 1)
                         {
-                            new frmKarigarIR { ID = iD, KarigarIRTypeID = 1, OntheFly = true }.ShowDialog();
+                            using (frmKarigarIR dlg = new frmKarigarIR { ID = iD, KarigarIRTypeID = 1, OntheFly = true }) dlg.ShowDialog();
                         }
                         else if (num5 == 2)
                         {
-                            new frmKarigarIR { ID = iD, KarigarIRTypeID = 0, OntheFly = true }.ShowDialog();
+                            using (frmKarigarIR dlg = new frmKarigarIR { ID = iD, KarigarIRTypeID = 0, OntheFly = true }) dlg.ShowDialog();
                         }
                         else
                         {
-                            new frmKarigarIRCombine { ID = iD, OntheFly = true }.ShowDialog();
+                            using (frmKarigarIRCombine dlg = new frmKarigarIRCombine { ID = iD, OntheFly = true }) dlg.ShowDialog();
                         }
                     }
                     catch (Exception exception)
@@ -1885,12 +1898,12 @@ namespace FentaNia.LanvaRio
                 this.rptViewer.ToolPanelView = ToolPanelViewType.None;
                 // Crystal formula text must be a string literal, so each value is wrapped in
                 // single quotes. Header is an empty literal.
-                pro2.DataDefinition.FormulaFields["Title"].Text = "'" + this.lblFormCaption.Text + "'";
+                pro2.DataDefinition.FormulaFields["Title"].Text = "'" + this.lblFormCaption.Text.Replace("'", "''") + "'";
                 pro2.DataDefinition.FormulaFields["Header"].Text = "''";
                 pro2.DataDefinition.FormulaFields["LotNo"].Text = "'" + this.LotNo + "'";
                 pro2.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + this.WtDecimal + "'";
                 pro2.SetDataSource(pro);
-                this.rptViewer.ReportSource = pro2;
+                this.ShowReport(pro2);
             }
         }
 
@@ -2056,7 +2069,7 @@ namespace FentaNia.LanvaRio
         /// </summary>
         private void btnMeltingIssue_Click(object sender, EventArgs e)
         {
-            new frmStockToProcess { OntheFlyAdd = true, OntheFlyLotID = Convert.ToInt32(this.cmbLotNo.SelectedIndex < 0 ? ((object)0) : ((object)this.cmbLotNo.SelectedValue)), OntheFlyProcessID = Convert.ToInt64(this.cmbProcessName.SelectedIndex < 0 ? ((object)0) : ((object)this.cmbProcessName.SelectedValue)), OntheFlyCustID = Convert.ToInt64(this.cmbKarigar.SelectedIndex < 0 ? ((object)0) : ((object)this.cmbKarigar.SelectedValue)) }.ShowDialog();
+            using (frmStockToProcess dlg = new frmStockToProcess { OntheFlyAdd = true, OntheFlyLotID = Convert.ToInt32(this.cmbLotNo.SelectedIndex < 0 ? ((object)0) : ((object)this.cmbLotNo.SelectedValue)), OntheFlyProcessID = Convert.ToInt64(this.cmbProcessName.SelectedIndex < 0 ? ((object)0) : ((object)this.cmbProcessName.SelectedValue)), OntheFlyCustID = Convert.ToInt64(this.cmbKarigar.SelectedIndex < 0 ? ((object)0) : ((object)this.cmbKarigar.SelectedValue)) }) dlg.ShowDialog();
             this.btnSearch_Click(null, null);
         }
     }
