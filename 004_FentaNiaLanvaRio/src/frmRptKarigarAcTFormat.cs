@@ -21,6 +21,7 @@ using System.Data.Odbc;
 using FentaNia.LanvaRio.Reports;
 using FentaNia.BLL;
 using FentaNia.Report.Reports;
+using CrystalDecisions.CrystalReports.Engine;
 
 namespace FentaNia.LanvaRio
 {
@@ -117,6 +118,18 @@ namespace FentaNia.LanvaRio
         public frmRptKarigarAcTFormat()
         {
             InitializeComponent();
+            FormClosed += delegate { ShowReport(null); };
+        }
+
+        /// <summary>
+        /// Shows rpt in the viewer and closes and disposes the report it replaces; null releases the
+        /// shown report when the form closes.
+        /// </summary>
+        private void ShowReport(ReportDocument rpt)
+        {
+            ReportDocument old = rptViewer.ReportSource as ReportDocument;
+            rptViewer.ReportSource = rpt;
+            if (old != null && old != rpt) { old.Close(); old.Dispose(); }
         }
 
         #endregion
@@ -175,7 +188,7 @@ namespace FentaNia.LanvaRio
                 // Creates a second instance that is not shown, only to read the width the designer
                 // gave the form. The panel is then set 20 pixels narrower than that design width,
                 // whatever size this instance has.
-                pnlMain.Width = new frmRptKarigarAcTFormat().Width - 20;
+                using (frmRptKarigarAcTFormat sizeForm = new frmRptKarigarAcTFormat()) { pnlMain.Width = sizeForm.Width - 20; }
                 // The grid is visible first; the report viewer appears only after Print.
                 rptViewer.Visible = false;
                 rptViewer.Height = rptViewer.Height + 70;
@@ -423,7 +436,7 @@ namespace FentaNia.LanvaRio
             rptViewer.ToolPanelView = CrystalDecisions.Windows.Forms.ToolPanelViewType.None;
             // Crystal formula text is an expression, so each value is wrapped in single quotes to
             // make it a string literal. Header gets an empty literal.
-            rdoc.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text + "'";
+            rdoc.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text.Replace("'", "''") + "'";
             rdoc.DataDefinition.FormulaFields["Header"].Text = "''";
             rdoc.DataDefinition.FormulaFields["LotNo"].Text = "'" + LotNo + "'";
             rdoc.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
@@ -431,7 +444,7 @@ namespace FentaNia.LanvaRio
             // ReportSource is assigned last, so the viewer shows the report with the formulas and
             // data above already in place.
             rdoc.SetDataSource(ds);
-            rptViewer.ReportSource = rdoc;
+            ShowReport(rdoc);
         }
 
         private void frmRptKarigarAcTFormat_KeyPress(object sender, KeyPressEventArgs e)
@@ -818,10 +831,12 @@ namespace FentaNia.LanvaRio
         /// <summary>
         /// Works out which record the clicked cell belongs to, then dispatches on the row's RefType
         /// to open an editor form, or a report form when the print column was clicked. Every form
-        /// opens modally, and any exception is shown in a message box.
+        /// opens modally, and any exception is shown in a message box. The header and the total row
+        /// open nothing.
         /// </summary>
         private void grdReport_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex < 0 || e.RowIndex == grdReceiptDetail.Rows.Count - 1) return;
             try
             {
                 long MainID = 0;
@@ -869,6 +884,7 @@ namespace FentaNia.LanvaRio
                         DataSet dtCust = new Customer().getCustomerByID(AccID, GV.CompanyID, GV.ParentCompID);
                         FormNewRpt.IsPrintClosingBalance = Convert.ToBoolean(dtCust.Tables[0].Rows[0]["PrintBal"]);
                         FormNewRpt.ShowDialog();
+                        FormNewRpt.Dispose();
                         this.Cursor = Cursors.Arrow;
                     }
                     else
@@ -893,6 +909,7 @@ namespace FentaNia.LanvaRio
                             }
                             frm.ID = MainID;
                             frm.ShowDialog();
+                            frm.Dispose();
                         }
                         else
                         {
@@ -908,6 +925,7 @@ namespace FentaNia.LanvaRio
                             }
                             frm.ID = MainID;
                             frm.ShowDialog();
+                            frm.Dispose();
                         }
                     }
                 }
@@ -934,6 +952,7 @@ namespace FentaNia.LanvaRio
                         DataSet dtCust = new Customer().getCustomerByID(AccID, GV.CompanyID, GV.ParentCompID);
                         FormNewRpt.IsPrintClosingBalance = Convert.ToBoolean(dtCust.Tables[0].Rows[0]["PrintBal"]);
                         FormNewRpt.ShowDialog();
+                        FormNewRpt.Dispose();
                         this.Cursor = Cursors.Arrow;
                     }
                     else
@@ -952,6 +971,7 @@ namespace FentaNia.LanvaRio
                             }
                             frm.ID = MainID;
                             frm.ShowDialog();
+                            frm.Dispose();
                         }
                         else
                         {
@@ -967,6 +987,7 @@ namespace FentaNia.LanvaRio
                             }
                             frm.ID = MainID;
                             frm.ShowDialog();
+                            frm.Dispose();
                         }
                     }
                 }
@@ -986,6 +1007,7 @@ namespace FentaNia.LanvaRio
                         DataSet dtCust = new Customer().getCustomerByID(AccID, GV.CompanyID, GV.ParentCompID);
                         FormNewRpt.PrintClosingBal = Convert.ToInt32(dtCust.Tables[0].Rows[0]["PrintBal"]);
                         FormNewRpt.ShowDialog();
+                        FormNewRpt.Dispose();
                         this.Cursor = Cursors.Arrow;
                     }
                     else
@@ -1004,6 +1026,7 @@ namespace FentaNia.LanvaRio
                         }
                         frm.ID = MainID;
                         frm.ShowDialog();
+                        frm.Dispose();
                     }
                 }
                 else if (Convert.ToByte(grdReceiptDetail.CurrentRow.Cells["gcDRefType"].Value) == (byte)Account.Sales)
@@ -1019,6 +1042,7 @@ namespace FentaNia.LanvaRio
                         DataSet dtCust = new Customer().getCustomerByID(AccID, GV.CompanyID, GV.ParentCompID);
                         FormNewRpt.PrintClosingBal = Convert.ToInt32(dtCust.Tables[0].Rows[0]["PrintBal"]);
                         FormNewRpt.ShowDialog();
+                        FormNewRpt.Dispose();
                         this.Cursor = Cursors.Arrow;
                     }
                     else
@@ -1035,6 +1059,7 @@ namespace FentaNia.LanvaRio
                         }
                         frm.ID = MainID;
                         frm.ShowDialog();
+                        frm.Dispose();
                     }
                 }
 
@@ -1053,6 +1078,7 @@ namespace FentaNia.LanvaRio
                         FormNewRpt.ShowOnlyReport = true;
                         FormNewRpt.OnTheFlyFromBill = false;
                         FormNewRpt.ShowDialog();
+                        FormNewRpt.Dispose();
                         this.Cursor = Cursors.Arrow;
                     }
                     else
@@ -1069,6 +1095,7 @@ namespace FentaNia.LanvaRio
                         }
                         frm.ID = MainID;
                         frm.ShowDialog();
+                        frm.Dispose();
                     }
                 }
                 else if (Convert.ToByte(grdReceiptDetail.CurrentRow.Cells["gcDRefType"].Value) == (byte)Account.StockFromKarigar)
@@ -1083,6 +1110,7 @@ namespace FentaNia.LanvaRio
                         FormNewRpt.ShowOnlyReport = true;
                         FormNewRpt.OnTheFlyFromBill = false;
                         FormNewRpt.ShowDialog();
+                        FormNewRpt.Dispose();
                         this.Cursor = Cursors.Arrow;
                     }
                     else
@@ -1099,6 +1127,7 @@ namespace FentaNia.LanvaRio
                         }
                         frm.ID = MainID;
                         frm.ShowDialog();
+                        frm.Dispose();
                     }
                 }
                 else if (Convert.ToByte(grdReceiptDetail.CurrentRow.Cells["gcDRefType"].Value) == (byte)Account.KarigarIssue)
@@ -1114,6 +1143,7 @@ namespace FentaNia.LanvaRio
                         // without consulting the customer record.
                         FormNewRpt.IsPrintClosingBalance = true;
                         FormNewRpt.ShowDialog();
+                        FormNewRpt.Dispose();
                         this.Cursor = Cursors.Arrow;
                     }
                     else
@@ -1135,6 +1165,7 @@ namespace FentaNia.LanvaRio
                             }
                             frm.ID = MainID;
                             frm.ShowDialog();
+                            frm.Dispose();
                         }
                         else if (Convert.ToInt32(grdReceiptDetail.CurrentRow.Cells["gcPRTypeID"].Value.ToString()) == 2)
                         {
@@ -1150,6 +1181,7 @@ namespace FentaNia.LanvaRio
                             }
                             frm.ID = MainID;
                             frm.ShowDialog();
+                            frm.Dispose();
                         }
                         else 
                         {
@@ -1164,6 +1196,7 @@ namespace FentaNia.LanvaRio
                             }
                             frm.ID = MainID;
                             frm.ShowDialog();
+                            frm.Dispose();
                         }
                     }
                 }
@@ -1180,6 +1213,7 @@ namespace FentaNia.LanvaRio
                         FormNewRpt.ShowOnlyReport = true;
                         FormNewRpt.IsPrintClosingBalance = true;
                         FormNewRpt.ShowDialog();
+                        FormNewRpt.Dispose();
                         this.Cursor = Cursors.Arrow;
                     }
                     else
@@ -1198,6 +1232,7 @@ namespace FentaNia.LanvaRio
                             }
                             frm.ID = MainID;
                             frm.ShowDialog();
+                            frm.Dispose();
                         }
                         else if (Convert.ToInt32(grdReceiptDetail.CurrentRow.Cells["gcPRTypeID"].Value.ToString()) == 2)
                         {
@@ -1213,6 +1248,7 @@ namespace FentaNia.LanvaRio
                             }
                             frm.ID = MainID;
                             frm.ShowDialog();
+                            frm.Dispose();
                         }
                         else
                         {
@@ -1228,6 +1264,7 @@ namespace FentaNia.LanvaRio
                             }
                             frm.ID = MainID;
                             frm.ShowDialog();
+                            frm.Dispose();
 
                         }
                     }
@@ -1243,6 +1280,7 @@ namespace FentaNia.LanvaRio
                         FormNewRpt.ShowOnlyReport = true;
                         FormNewRpt.IsPrintClosingBalance = true;
                         FormNewRpt.ShowDialog();
+                        FormNewRpt.Dispose();
                         this.Cursor = Cursors.Arrow;
                     }
                     else
@@ -1258,6 +1296,7 @@ namespace FentaNia.LanvaRio
                         }
                         frm.ID = MainID;
                         frm.ShowDialog();
+                        frm.Dispose();
                     }
                 }
                 else if (Convert.ToByte(grdReceiptDetail.CurrentRow.Cells["gcDRefType"].Value) == (byte)ChkType.Mfg_Vibratore)
@@ -1271,6 +1310,7 @@ namespace FentaNia.LanvaRio
                         FormNewRpt.ShowOnlyReport = true;
                         FormNewRpt.IsPrintClosingBalance = true;
                         FormNewRpt.ShowDialog();
+                        FormNewRpt.Dispose();
                         this.Cursor = Cursors.Arrow;
                     }
                     else
@@ -1286,6 +1326,7 @@ namespace FentaNia.LanvaRio
                         }
                         frm.ID = MainID;
                         frm.ShowDialog();
+                        frm.Dispose();
                     }
 
                 }
@@ -1302,6 +1343,7 @@ namespace FentaNia.LanvaRio
                         FormNewRpt.ShowOnlyReport = true;
                         FormNewRpt.IsPrintClosingBalance = true;
                         FormNewRpt.ShowDialog();
+                        FormNewRpt.Dispose();
                         this.Cursor = Cursors.Arrow;
                     }
                     else
@@ -1317,6 +1359,7 @@ namespace FentaNia.LanvaRio
                         }
                         frm.ID = MainID;
                         frm.ShowDialog();
+                        frm.Dispose();
                     }
 
                 }
@@ -1333,6 +1376,7 @@ namespace FentaNia.LanvaRio
                         DataSet dtCust = new Customer().getCustomerByID(AccID, GV.CompanyID, GV.ParentCompID);
                         FormNewRpt.PrintClosingBal = Convert.ToInt32(dtCust.Tables[0].Rows[0]["PrintBal"]);
                         FormNewRpt.ShowDialog();
+                        FormNewRpt.Dispose();
                         this.Cursor = Cursors.Arrow;
                     }
                     else
@@ -1349,6 +1393,7 @@ namespace FentaNia.LanvaRio
                         }
                         frm.ID = MainID;
                         frm.ShowDialog();
+                        frm.Dispose();
                     }
                 }
                 else if (Convert.ToByte(grdReceiptDetail.CurrentRow.Cells["gcDRefType"].Value) == (byte)Account.PurchaseReturn)
@@ -1364,6 +1409,7 @@ namespace FentaNia.LanvaRio
                         DataSet dtCust = new Customer().getCustomerByID(AccID, GV.CompanyID, GV.ParentCompID);
                         FormNewRpt.PrintClosingBal = Convert.ToInt32(dtCust.Tables[0].Rows[0]["PrintBal"]);
                         FormNewRpt.ShowDialog();
+                        FormNewRpt.Dispose();
                         this.Cursor = Cursors.Arrow;
                     }
                     else
@@ -1380,6 +1426,7 @@ namespace FentaNia.LanvaRio
                         }
                         frm.ID = MainID;
                         frm.ShowDialog();
+                        frm.Dispose();
                     }
                 }
                 else if (Convert.ToByte(grdReceiptDetail.CurrentRow.Cells["gcDRefType"].Value) == (byte)Account.Journal &&
@@ -1391,6 +1438,7 @@ namespace FentaNia.LanvaRio
                     frm.OnTheFly = true;
                     frm.ID = MainID;
                     frm.ShowDialog();
+                    frm.Dispose();
                 }
 
                 else if (Convert.ToByte(grdReceiptDetail.CurrentRow.Cells["gcDRefType"].Value) == (byte)Account.ProcessReceive)
@@ -1423,6 +1471,7 @@ namespace FentaNia.LanvaRio
                             FormNewRpt.ShowOnlyReport = true;
                             FormNewRpt.IsPrintClosingBalance = true;
                             FormNewRpt.ShowDialog();
+                            FormNewRpt.Dispose();
                             this.Cursor = Cursors.Arrow;
                         }
                         else
@@ -1443,6 +1492,7 @@ namespace FentaNia.LanvaRio
                             }
                             frm.ID = MainID;
                             frm.ShowDialog();
+                            frm.Dispose();
                         }
                     }
                     else if (ProcTypeID == (byte)ProcessType.Gold_Fitting)
@@ -1457,6 +1507,7 @@ namespace FentaNia.LanvaRio
                             FormNewRpt.ShowOnlyReport = true;
                             FormNewRpt.IsPrintClosingBalance = true;
                             FormNewRpt.ShowDialog();
+                            FormNewRpt.Dispose();
                             this.Cursor = Cursors.Arrow;
                         }
                         else
@@ -1475,6 +1526,7 @@ namespace FentaNia.LanvaRio
                             }
                             frm.ID = MainID;
                             frm.ShowDialog();
+                            frm.Dispose();
                         }
                     }
                     else if (ProcTypeID == (byte)ProcessType.Gold_Vibratore)
@@ -1488,6 +1540,7 @@ namespace FentaNia.LanvaRio
                             FormNewRpt.ShowOnlyReport = true;
                             FormNewRpt.IsPrintClosingBalance = true;
                             FormNewRpt.ShowDialog();
+                            FormNewRpt.Dispose();
                             this.Cursor = Cursors.Arrow;
                         }
                         else
@@ -1506,6 +1559,7 @@ namespace FentaNia.LanvaRio
                             }
                             frm.ID = MainID;
                             frm.ShowDialog();
+                            frm.Dispose();
                         }
                     }
                     else
@@ -1519,6 +1573,7 @@ namespace FentaNia.LanvaRio
                             FormNewRpt.ShowOnlyReport = true;
                             FormNewRpt.IsPrintClosingBalance = true;
                             FormNewRpt.ShowDialog();
+                            FormNewRpt.Dispose();
                             this.Cursor = Cursors.Arrow;
                         }
                         else
@@ -1537,6 +1592,7 @@ namespace FentaNia.LanvaRio
                             }
                             frm.ID = MainID;
                             frm.ShowDialog();
+                            frm.Dispose();
                         }
                     }       
                 }
@@ -1703,6 +1759,7 @@ namespace FentaNia.LanvaRio
             frm.OntheFlyProcessID = Convert.ToInt64(cmbProcessName.SelectedIndex < 0 ? 0 : cmbProcessName.SelectedValue);
             frm.OntheFlyCustID = Convert.ToInt64(cmbKarigar.SelectedIndex < 0 ? 0 : cmbKarigar.SelectedValue);
             frm.ShowDialog();
+            frm.Dispose();
             btnSearch_Click(null, null);
         }
 
