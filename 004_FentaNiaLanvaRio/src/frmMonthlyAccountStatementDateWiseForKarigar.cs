@@ -13,6 +13,7 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using FentaNiaLib.Utilities;
+using CrystalDecisions.CrystalReports.Engine;
 namespace FentaNia.LanvaRio
 {
 	public partial class frmMonthlyAccountStatementDateWiseForKarigar: Form
@@ -20,7 +21,19 @@ namespace FentaNia.LanvaRio
 		public frmMonthlyAccountStatementDateWiseForKarigar()
 		{
 			this.InitializeComponent();
+			FormClosed += delegate { ShowReport(null); };
 		}
+
+        /// <summary>
+        /// Shows rpt in the viewer and closes and disposes the report it replaces; null releases the
+        /// shown report when the form closes.
+        /// </summary>
+        private void ShowReport(ReportDocument rpt)
+        {
+            ReportDocument old = rptView.ReportSource as ReportDocument;
+            rptView.ReportSource = rpt;
+            if (old != null && old != rpt) { old.Close(); old.Dispose(); }
+        }
         /// <summary>
         /// Chooses between the two outcomes of a grid double-click: when true, the row's document
         /// opens as a report only; when false, it opens in its own entry form. Each print branch
@@ -297,9 +310,9 @@ namespace FentaNia.LanvaRio
         /// </summary>
         private void grdDetails_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
-            // Uses the grid's current row, not e.RowIndex, so a double-click on a header still
-            // acts on the selected row; with no rows at all the method returns here.
-            if (grdDetails.CurrentRow == null)
+            // Uses the grid's current row, not e.RowIndex; a double-click on a header, or with no
+            // rows at all, returns here.
+            if (e.RowIndex < 0 || grdDetails.CurrentRow == null)
                 return;
 
             if (Convert.ToByte(grdDetails.CurrentRow.Cells["gcRefType"].Value) == (byte)LM.Payment)
@@ -316,6 +329,7 @@ namespace FentaNia.LanvaRio
                     frmPR.ShowOnlyReport = true;
                     frmPR.IsPrintClosingBalance = true;
                     frmPR.ShowDialog();
+                    frmPR.Dispose();
                     this.Cursor = Cursors.Arrow;
                 }
                 else
@@ -328,6 +342,7 @@ namespace FentaNia.LanvaRio
                         frmL1.OntheFly = true;
                         frmL1.ID = Convert.ToInt64(grdDetails.CurrentRow.Cells["gcRefID"].Value);
                         frmL1.ShowDialog();
+                        frmL1.Dispose();
                     }
                     else
                     {
@@ -336,6 +351,7 @@ namespace FentaNia.LanvaRio
                         frmL.OntheFly = true;
                         frmL.ID = Convert.ToInt64(grdDetails.CurrentRow.Cells["gcRefID"].Value);
                         frmL.ShowDialog();
+                        frmL.Dispose();
                     }
                 }
             }
@@ -351,6 +367,7 @@ namespace FentaNia.LanvaRio
                     frmPR.ShowOnlyReport = true;
                     frmPR.IsPrintClosingBalance = true;
                     frmPR.ShowDialog();
+                    frmPR.Dispose();
                     this.Cursor = Cursors.Arrow;
                 }
                 else
@@ -363,6 +380,7 @@ namespace FentaNia.LanvaRio
                         frmR1.OntheFly = true;
                         frmR1.ID = Convert.ToInt64(grdDetails.CurrentRow.Cells["gcRefID"].Value);
                         frmR1.ShowDialog();
+                        frmR1.Dispose();
                     }
                     else
                     {
@@ -371,6 +389,7 @@ namespace FentaNia.LanvaRio
                         frmR.OntheFly = true;
                         frmR.ID = Convert.ToInt64(grdDetails.CurrentRow.Cells["gcRefID"].Value);
                         frmR.ShowDialog();
+                        frmR.Dispose();
                     }
                 }
             }
@@ -389,6 +408,7 @@ namespace FentaNia.LanvaRio
                     frmJV.ShowOnlyReport = true;
                     frmJV.PrintClosingBal = 1;
                     frmJV.ShowDialog();
+                    frmJV.Dispose();
                     this.Cursor = Cursors.Arrow;
                 }
                 else
@@ -398,6 +418,7 @@ namespace FentaNia.LanvaRio
                     frmItemBill.OntheFly = true;
                     frmItemBill.ID = Convert.ToInt64(grdDetails.CurrentRow.Cells["gcRefID"].Value);
                     frmItemBill.ShowDialog();
+                    frmItemBill.Dispose();
                 }
             }
             else if (Convert.ToByte(grdDetails.CurrentRow.Cells["gcRefType"].Value) == (byte)LM.PurchaseInvoice)
@@ -412,6 +433,7 @@ namespace FentaNia.LanvaRio
                     frmJV.ShowOnlyReport = true;
                     frmJV.PrintClosingBal = 1;
                     frmJV.ShowDialog();
+                    frmJV.Dispose();
                     this.Cursor = Cursors.Arrow;
                 }
                 else
@@ -421,6 +443,7 @@ namespace FentaNia.LanvaRio
                     frmItemBill.OntheFly = true;
                     frmItemBill.ID = Convert.ToInt64(grdDetails.CurrentRow.Cells["gcRefID"].Value);
                     frmItemBill.ShowDialog();
+                    frmItemBill.Dispose();
                 }
 
             }
@@ -439,6 +462,7 @@ namespace FentaNia.LanvaRio
                     frmPCast.ShowOnlyReport = true;
                     frmPCast.OnTheFlyFromBill = false;
                     frmPCast.ShowDialog();
+                    frmPCast.Dispose();
                     this.Cursor = Cursors.Arrow;
                 }
                 else
@@ -449,6 +473,7 @@ namespace FentaNia.LanvaRio
                     frmP1.OntheFly = true;
                     frmP1.ID = Convert.ToInt64(grdDetails.CurrentRow.Cells["gcRefID"].Value);
                     frmP1.ShowDialog();
+                    frmP1.Dispose();
                 }
 
 
@@ -465,6 +490,7 @@ namespace FentaNia.LanvaRio
                     frmPCast.ShowOnlyReport = true;
                     frmPCast.OnTheFlyFromBill = false;
                     frmPCast.ShowDialog();
+                    frmPCast.Dispose();
                     this.Cursor = Cursors.Arrow;
                 }
                 else
@@ -475,6 +501,7 @@ namespace FentaNia.LanvaRio
                     frmP1.OntheFly = true;
                     frmP1.ID = Convert.ToInt64(grdDetails.CurrentRow.Cells["gcRefID"].Value);
                     frmP1.ShowDialog();
+                    frmP1.Dispose();
                 }
 
 
@@ -490,6 +517,7 @@ namespace FentaNia.LanvaRio
                     frmKR.ShowOnlyReport = true;
                     frmKR.IsPrintClosingBalance = true;
                     frmKR.ShowDialog();
+                    frmKR.Dispose();
                     this.Cursor = Cursors.Arrow;
                 }
                 else
@@ -503,6 +531,7 @@ namespace FentaNia.LanvaRio
                         frmK.KarigarIRTypeID = (int)LV.KarigarIRType.LossType;
                         frmK.ID = Convert.ToInt64(grdDetails.CurrentRow.Cells["gcRefID"].Value);
                         frmK.ShowDialog();
+                        frmK.Dispose();
                     }
                     else if (Convert.ToInt32(grdDetails.CurrentRow.Cells["gcRPRTypeID"].Value.ToString()) == 2)
                     {
@@ -511,6 +540,7 @@ namespace FentaNia.LanvaRio
                         frmK.KarigarIRTypeID = (int)LV.KarigarIRType.GainType;
                         frmK.ID = Convert.ToInt64(grdDetails.CurrentRow.Cells["gcRefID"].Value);
                         frmK.ShowDialog();
+                        frmK.Dispose();
                     }
 
                     else
@@ -519,6 +549,7 @@ namespace FentaNia.LanvaRio
                         frmKR.OntheFly = true;
                         frmKR.ID = Convert.ToInt64(grdDetails.CurrentRow.Cells["gcRefID"].Value);
                         frmKR.ShowDialog();
+                        frmKR.Dispose();
                     }
                 }
             }
@@ -534,6 +565,7 @@ namespace FentaNia.LanvaRio
                     frmJV.ShowOnlyReport = true;
                     frmJV.PrintClosingBal = 1;
                     frmJV.ShowDialog();
+                    frmJV.Dispose();
                     this.Cursor = Cursors.Arrow;
                 }
                 else
@@ -543,6 +575,7 @@ namespace FentaNia.LanvaRio
                     frmItemBill.OntheFly = true;
                     frmItemBill.ID = Convert.ToInt64(grdDetails.CurrentRow.Cells["gcRefID"].Value);
                     frmItemBill.ShowDialog();
+                    frmItemBill.Dispose();
                 }
             }
             else if (Convert.ToByte(grdDetails.CurrentRow.Cells["gcRefType"].Value) == (byte)LM.BranchTransfer)
@@ -558,6 +591,7 @@ namespace FentaNia.LanvaRio
                     frmJV.ShowOnlyReport = true;
                     frmJV.PrintClosingBal = 1;
                     frmJV.ShowDialog();
+                    frmJV.Dispose();
                     this.Cursor = Cursors.Arrow;
                 }
                 else
@@ -567,6 +601,7 @@ namespace FentaNia.LanvaRio
                     frmItemBill.OntheFly = true;
                     frmItemBill.ID = Convert.ToInt64(grdDetails.CurrentRow.Cells["gcRefID"].Value);
                     frmItemBill.ShowDialog();
+                    frmItemBill.Dispose();
                 }
             }
             else if (Convert.ToByte(grdDetails.CurrentRow.Cells["gcRefType"].Value) == (byte)LM.BranchPurchaseRawMaterial)
@@ -581,6 +616,7 @@ namespace FentaNia.LanvaRio
                     frmJV.ShowOnlyReport = true;
                     frmJV.PrintClosingBal = 1;
                     frmJV.ShowDialog();
+                    frmJV.Dispose();
                     this.Cursor = Cursors.Arrow;
                 }
                 else
@@ -594,6 +630,7 @@ namespace FentaNia.LanvaRio
                     frmItemBill.OntheFly = true;
                     frmItemBill.ID = Convert.ToInt64(grdDetails.CurrentRow.Cells["gcRefID"].Value);
                     frmItemBill.ShowDialog();
+                    frmItemBill.Dispose();
                 }
             }
             else if (Convert.ToByte(grdDetails.CurrentRow.Cells["gcRefType"].Value) == (byte)LM.BranchTransferRawMaterial)
@@ -608,6 +645,7 @@ namespace FentaNia.LanvaRio
                     frmJV.ShowOnlyReport = true;
                     frmJV.PrintClosingBal = 1;
                     frmJV.ShowDialog();
+                    frmJV.Dispose();
                     this.Cursor = Cursors.Arrow;
                 }
                 else
@@ -618,6 +656,7 @@ namespace FentaNia.LanvaRio
                     frmItemBill.OntheFly = true;
                     frmItemBill.ID = Convert.ToInt64(grdDetails.CurrentRow.Cells["gcRefID"].Value);
                     frmItemBill.ShowDialog();
+                    frmItemBill.Dispose();
                 }
             }
             else if (Convert.ToByte(grdDetails.CurrentRow.Cells["gcRefType"].Value) == (byte)LM.Melting)
@@ -632,6 +671,7 @@ namespace FentaNia.LanvaRio
                     frmHR.ShowOnlyReport = true;
                     frmHR.IsPrintClosingBalance = true;
                     frmHR.ShowDialog();
+                    frmHR.Dispose();
                     this.Cursor = Cursors.Arrow;
                 }
                 else
@@ -640,6 +680,7 @@ namespace FentaNia.LanvaRio
                     frmM.OntheFly = true;
                     frmM.ID = Convert.ToInt64(grdDetails.CurrentRow.Cells["gcRefID"].Value);
                     frmM.ShowDialog();
+                    frmM.Dispose();
                 }
             }
             else if (Convert.ToByte(grdDetails.CurrentRow.Cells["gcRefType"].Value) == (byte)LM.ReArrangementRFIDIssue || Convert.ToByte(grdDetails.CurrentRow.Cells["gcRefType"].Value) == (byte)LM.ReArrangementRFIDReceive)
@@ -654,6 +695,7 @@ namespace FentaNia.LanvaRio
                     frmVRep.ShowOnlyReport = true;
                     frmVRep.IsPrintClosingBalance = true;
                     frmVRep.ShowDialog();
+                    frmVRep.Dispose();
                     this.Cursor = Cursors.Arrow;
                 }
                 else
@@ -662,6 +704,7 @@ namespace FentaNia.LanvaRio
                     frmV.OntheFly = true;
                     frmV.ID = Convert.ToInt64(grdDetails.CurrentRow.Cells["gcRefID"].Value);
                     frmV.ShowDialog();
+                    frmV.Dispose();
                 }
             }
             else if (Convert.ToByte(grdDetails.CurrentRow.Cells["gcRefType"].Value) == (byte)LM.BillReturn)
@@ -676,6 +719,7 @@ namespace FentaNia.LanvaRio
                     frmJV.ShowOnlyReport = true;
                     frmJV.PrintClosingBal = 1;
                     frmJV.ShowDialog();
+                    frmJV.Dispose();
                     this.Cursor = Cursors.Arrow;
                 }
                 else
@@ -685,6 +729,7 @@ namespace FentaNia.LanvaRio
                     frmItemBill.OntheFly = true;
                     frmItemBill.ID = Convert.ToInt64(grdDetails.CurrentRow.Cells["gcRefID"].Value);
                     frmItemBill.ShowDialog();
+                    frmItemBill.Dispose();
                 }
 
             }
@@ -700,6 +745,7 @@ namespace FentaNia.LanvaRio
                     frmJV.ShowOnlyReport = true;
                     frmJV.PrintClosingBal = 1;
                     frmJV.ShowDialog();
+                    frmJV.Dispose();
                     this.Cursor = Cursors.Arrow;
                 }
                 else
@@ -709,6 +755,7 @@ namespace FentaNia.LanvaRio
                     frmItemBill.OntheFly = true;
                     frmItemBill.ID = Convert.ToInt64(grdDetails.CurrentRow.Cells["gcRefID"].Value);
                     frmItemBill.ShowDialog();
+                    frmItemBill.Dispose();
                 }
             }
             else if (Convert.ToByte(grdDetails.CurrentRow.Cells["gcRefType"].Value) == (byte)LM.AadatReceive)
@@ -721,6 +768,7 @@ namespace FentaNia.LanvaRio
                 frmT.IRType = Convert.ToByte(grdDetails.CurrentRow.Cells["gcRefType"].Value);
                 frmT.ID = Convert.ToInt64(grdDetails.CurrentRow.Cells["gcRefID"].Value);
                 frmT.ShowDialog();
+                frmT.Dispose();
             }
             else if (Convert.ToByte(grdDetails.CurrentRow.Cells["gcRefType"].Value) == (byte)LM.ReceiveAadatRFID)
             {
@@ -729,6 +777,7 @@ namespace FentaNia.LanvaRio
                 frmT.IRType = Convert.ToByte(grdDetails.CurrentRow.Cells["gcRefType"].Value);
                 frmT.ID = Convert.ToInt64(grdDetails.CurrentRow.Cells["gcRefID"].Value);
                 frmT.ShowDialog();
+                frmT.Dispose();
             }
             else if (Convert.ToByte(grdDetails.CurrentRow.Cells["gcRefType"].Value) == (byte)LM.Process)
             {
@@ -752,6 +801,7 @@ namespace FentaNia.LanvaRio
                         frmPR.ShowOnlyReport = true;
                         frmPR.IsPrintClosingBalance = true;
                         frmPR.ShowDialog();
+                        frmPR.Dispose();
                         this.Cursor = Cursors.Arrow;
                     }
                     else
@@ -765,6 +815,7 @@ namespace FentaNia.LanvaRio
                         frmAdvMeltingRecovery.StatusID = StatusID;
                         frmAdvMeltingRecovery.ID = Convert.ToInt64(grdDetails.CurrentRow.Cells["gcRefID"].Value);
                         frmAdvMeltingRecovery.ShowDialog();
+                        frmAdvMeltingRecovery.Dispose();
                     }
                 }
                 else if (ProcessTypeID == (int)LM.ChemicalPurification)
@@ -781,6 +832,7 @@ namespace FentaNia.LanvaRio
                         frmPR.ShowOnlyReport = true;
                         frmPR.IsPrintClosingBalance = true;
                         frmPR.ShowDialog();
+                        frmPR.Dispose();
                         this.Cursor = Cursors.Arrow;
                     }
                     else
@@ -792,6 +844,7 @@ namespace FentaNia.LanvaRio
                         frmNewProcessChemicalPurification.StatusID = StatusID;
                         frmNewProcessChemicalPurification.ID = Convert.ToInt64(grdDetails.CurrentRow.Cells["gcRefID"].Value);
                         frmNewProcessChemicalPurification.ShowDialog();
+                        frmNewProcessChemicalPurification.Dispose();
                     }
                 }
                 else if (ProcessTypeID == (int)LM.ReArrangementRFID)
@@ -805,6 +858,7 @@ namespace FentaNia.LanvaRio
                         frmPR.ShowOnlyReport = true;
                         frmPR.IsPrintClosingBalance = true;
                         frmPR.ShowDialog();
+                        frmPR.Dispose();
                         this.Cursor = Cursors.Arrow;
                     }
                     else
@@ -816,6 +870,7 @@ namespace FentaNia.LanvaRio
                         frmVibProcess.StatusID = StatusID;
                         frmVibProcess.ID = Convert.ToInt64(grdDetails.CurrentRow.Cells["gcRefID"].Value);
                         frmVibProcess.ShowDialog();
+                        frmVibProcess.Dispose();
                     }
                 }
                 else
@@ -829,6 +884,7 @@ namespace FentaNia.LanvaRio
                         frmPR.ShowOnlyReport = true;
                         frmPR.IsPrintClosingBalance = true;
                         frmPR.ShowDialog();
+                        frmPR.Dispose();
                         this.Cursor = Cursors.Arrow;
                     }
                     else
@@ -840,6 +896,7 @@ namespace FentaNia.LanvaRio
                         frmNewProcess.StatusID = StatusID;
                         frmNewProcess.ID = Convert.ToInt64(grdDetails.CurrentRow.Cells["gcRefID"].Value);
                         frmNewProcess.ShowDialog();
+                        frmNewProcess.Dispose();
                     }
 
                 }
@@ -885,8 +942,8 @@ namespace FentaNia.LanvaRio
             rptMonAccStatement.DataDefinition.FormulaFields["Title"].Text = "'Monthly Account Statement Date Wise'";
             rptMonAccStatement.DataDefinition.FormulaFields["FromDate"].Text = "'" + dtpFromDateSearch.Value.ToString("dd/MM/yyyy") + "'";
             rptMonAccStatement.DataDefinition.FormulaFields["ToDate"].Text = "'" + dtpToDateSearch.Value.ToString("dd/MM/yyyy") + "'";
-            rptMonAccStatement.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2 + "'";
-            rptMonAccStatement.DataDefinition.FormulaFields["CompanyName"].Text = "'" + GV.BillTitle + "'";
+            rptMonAccStatement.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2.Replace("'", "''") + "'";
+            rptMonAccStatement.DataDefinition.FormulaFields["CompanyName"].Text = "'" + GV.BillTitle.Replace("'", "''") + "'";
             // Passes "0" or "0.000" from SetWeightDecimals so the report can format weights; the
             // grid's own formats ignore it.
             rptMonAccStatement.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
@@ -894,7 +951,7 @@ namespace FentaNia.LanvaRio
             // The report is bound to the DataTable directly, so its columns must match the fields
             // the report expects.
             rptMonAccStatement.SetDataSource(dtSummary);
-            rptView.ReportSource = rptMonAccStatement;
+            ShowReport(rptMonAccStatement);
             this.Cursor = Cursors.Arrow;
 
         }
@@ -919,12 +976,11 @@ namespace FentaNia.LanvaRio
                 // reports the error in a message box.
                 for (int i = 0; i <= grdDetails.Rows.Count - 1; i++)
                 {
-                    // Amount and Pcs pass through Convert.ToInt64 before being added, which rounds
-                    // each cell to a whole number first; amounts of 100.4 and 200.6 add up as 100
-                    // + 201 = 301. Weight keeps its decimals, so 1.250 + 2.5 gives 3.750.
-                    DecTUdharFine += Convert.ToInt64(grdDetails.Rows[i].Cells["gcUdharFine"].Value);
+                    // Amount, Pcs and weight keep their decimals; amounts of 100.4 and 200.6 add up
+                    // to 301.0, and 1.250 + 2.5 gives 3.750.
+                    DecTUdharFine += Convert.ToDecimal(grdDetails.Rows[i].Cells["gcUdharFine"].Value);
                     DecTPayGross += Convert.ToDecimal(grdDetails.Rows[i].Cells["gcPayGross"].Value);
-                    DecTBox += Convert.ToInt64(grdDetails.Rows[i].Cells["gcBox"].Value);
+                    DecTBox += Convert.ToDecimal(grdDetails.Rows[i].Cells["gcBox"].Value);
                 }
 
                 // The new row gets values for the columns the grid shows plus ProcessID and
