@@ -24,6 +24,7 @@ using PdfSharp.Pdf;
 using System.Diagnostics;
 using FentaNia.BLL;
 using Newtonsoft.Json;
+using CrystalDecisions.CrystalReports.Engine;
 
 namespace FentaNia.LanvaRio
 {
@@ -58,6 +59,18 @@ namespace FentaNia.LanvaRio
         public frmSalesAnalyticReport()
         {
             InitializeComponent();
+            FormClosed += delegate { ShowReport(null); };
+        }
+
+        /// <summary>
+        /// Shows rpt in the viewer and closes and disposes the report it replaces; null releases the
+        /// shown report when the form closes.
+        /// </summary>
+        private void ShowReport(ReportDocument rpt)
+        {
+            ReportDocument old = rptView.ReportSource as ReportDocument;
+            rptView.ReportSource = rpt;
+            if (old != null && old != rpt) { old.Close(); old.Dispose(); }
         }
 
         #region ContainerCreation
@@ -358,10 +371,11 @@ namespace FentaNia.LanvaRio
         /// Opens the voucher behind the current row: gcRefType picks the branch and gcRefID is the
         /// record ID given to the form. Branches are tested in order and values from several enums
         /// are compared against the same byte, so if two enums share a number the earlier branch
-        /// wins. The TOTAL row carries RefType 0 and RefID 0.
+        /// wins. The TOTAL row carries RefType 0 and RefID 0; a header double-click opens nothing.
         /// </summary>
         private void grdDetails_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex < 0) return;
             if (Convert.ToByte(ReceiptType.Receipt) == Convert.ToByte(grdDetails.CurrentRow.Cells["gcRefType"].Value))
             {
                 // Report branches wrap the dialog in a wait cursor. Editing branches set OntheFly
@@ -377,6 +391,7 @@ namespace FentaNia.LanvaRio
                     obj.ShowOnlyReport = true;
                     obj.IsPrintClosingBalance = true;
                     obj.ShowDialog();
+                    obj.Dispose();
                     this.Cursor = System.Windows.Forms.Cursors.Arrow;
 
                 }
@@ -390,6 +405,7 @@ namespace FentaNia.LanvaRio
                         frm.OntheFly = true;
                         frm.ID = Convert.ToInt64(grdDetails.CurrentRow.Cells["gcRefID"].Value);
                         frm.ShowDialog();
+                        frm.Dispose();
                     }
                     else
                     {
@@ -398,6 +414,7 @@ namespace FentaNia.LanvaRio
                         frm.OntheFly = true;
                         frm.ID = Convert.ToInt64(grdDetails.CurrentRow.Cells["gcRefID"].Value);
                         frm.ShowDialog();
+                        frm.Dispose();
                     }
                 }
             }
@@ -413,6 +430,7 @@ namespace FentaNia.LanvaRio
                     obj.ShowOnlyReport = true;
                     obj.IsPrintClosingBalance = true;
                     obj.ShowDialog();
+                    obj.Dispose();
                     this.Cursor = System.Windows.Forms.Cursors.Arrow;
 
                 }
@@ -426,6 +444,7 @@ namespace FentaNia.LanvaRio
                         frm.OntheFly = true;
                         frm.ID = Convert.ToInt64(grdDetails.CurrentRow.Cells["gcRefID"].Value);
                         frm.ShowDialog();
+                        frm.Dispose();
                     }
                     else
                     {
@@ -434,6 +453,7 @@ namespace FentaNia.LanvaRio
                         frm.OntheFly = true;
                         frm.ID = Convert.ToInt64(grdDetails.CurrentRow.Cells["gcRefID"].Value);
                         frm.ShowDialog();
+                        frm.Dispose();
                     }
                 }
             }
@@ -449,6 +469,7 @@ namespace FentaNia.LanvaRio
                     obj.ShowOnlyReport = true;
                     obj.PrintClosingBal = 1;
                     obj.ShowDialog();
+                    obj.Dispose();
                     this.Cursor = System.Windows.Forms.Cursors.Arrow;
                 }
                 else
@@ -458,6 +479,7 @@ namespace FentaNia.LanvaRio
                     frm.OntheFly = true;
                     frm.ID = Convert.ToInt64(grdDetails.CurrentRow.Cells["gcRefID"].Value);
                     frm.ShowDialog();
+                    frm.Dispose();
                 }
             }
             else if (Convert.ToByte(BillType.PurchaseBill) == Convert.ToByte(grdDetails.CurrentRow.Cells["gcRefType"].Value))
@@ -472,6 +494,7 @@ namespace FentaNia.LanvaRio
                     obj.ShowOnlyReport = true;
                     obj.PrintClosingBal = 1;
                     obj.ShowDialog();
+                    obj.Dispose();
                     this.Cursor = System.Windows.Forms.Cursors.Arrow;
                 }
                 else
@@ -481,6 +504,7 @@ namespace FentaNia.LanvaRio
                     frm.OntheFly = true;
                     frm.ID = Convert.ToInt64(grdDetails.CurrentRow.Cells["gcRefID"].Value);
                     frm.ShowDialog();
+                    frm.Dispose();
                 }
             }
             else if (Convert.ToByte(CastingType.CastingReceiptFromBillItem) == Convert.ToByte(grdDetails.CurrentRow.Cells["gcRefType"].Value))
@@ -495,6 +519,7 @@ namespace FentaNia.LanvaRio
                     obj.ShowOnlyReport = true;
                     obj.OnTheFlyFromBill = false;
                     obj.ShowDialog();
+                    obj.Dispose();
                     this.Cursor = System.Windows.Forms.Cursors.Arrow;
                 }
                 else
@@ -504,6 +529,7 @@ namespace FentaNia.LanvaRio
                     frm.OntheFly = true;
                     frm.ID = Convert.ToInt64(grdDetails.CurrentRow.Cells["gcRefID"].Value);
                     frm.ShowDialog();
+                    frm.Dispose();
                 }
             }
             else if (Convert.ToByte(CastingType.LabourCastingEntry) == Convert.ToByte(grdDetails.CurrentRow.Cells["gcRefType"].Value))
@@ -518,6 +544,7 @@ namespace FentaNia.LanvaRio
                     obj.ShowOnlyReport = true;
                     obj.OnTheFlyFromBill = false;
                     obj.ShowDialog();
+                    obj.Dispose();
                     this.Cursor = System.Windows.Forms.Cursors.Arrow;
                 }
                 else
@@ -527,6 +554,7 @@ namespace FentaNia.LanvaRio
                     frm.OntheFly = true;
                     frm.ID = Convert.ToInt64(grdDetails.CurrentRow.Cells["gcRefID"].Value);
                     frm.ShowDialog();
+                    frm.Dispose();
                 }
             }
             else if (Convert.ToByte(KarigarIR.KarigarIssue) == Convert.ToByte(grdDetails.CurrentRow.Cells["gcRefType"].Value) || Convert.ToByte(KarigarIR.KarigarReceive) == Convert.ToByte(grdDetails.CurrentRow.Cells["gcRefType"].Value))
@@ -542,6 +570,7 @@ namespace FentaNia.LanvaRio
                     obj.ShowOnlyReport = true;
                     obj.IsPrintClosingBalance = true;
                     obj.ShowDialog();
+                    obj.Dispose();
                     this.Cursor = System.Windows.Forms.Cursors.Arrow;
                 }
                 else
@@ -556,6 +585,7 @@ namespace FentaNia.LanvaRio
                         frm.KarigarIRTypeID = 1;
                         frm.ID = Convert.ToInt64(grdDetails.CurrentRow.Cells["gcRefID"].Value);
                         frm.ShowDialog();
+                        frm.Dispose();
                     }
                     else if (Convert.ToInt32(grdDetails.CurrentRow.Cells["gcRPRTypeID"].Value.ToString()) == 2)
                     {
@@ -564,6 +594,7 @@ namespace FentaNia.LanvaRio
                         frm.KarigarIRTypeID = 0;
                         frm.ID = Convert.ToInt64(grdDetails.CurrentRow.Cells["gcRefID"].Value);
                         frm.ShowDialog();
+                        frm.Dispose();
                     }
                     else
                     {
@@ -571,6 +602,7 @@ namespace FentaNia.LanvaRio
                         frm.OntheFly = true; 
                         frm.ID = Convert.ToInt64(grdDetails.CurrentRow.Cells["gcRefID"].Value);
                         frm.ShowDialog();
+                        frm.Dispose();
                     }
                 }
             }
@@ -586,6 +618,7 @@ namespace FentaNia.LanvaRio
                     obj.ShowOnlyReport = true;
                     obj.PrintClosingBal = 1;
                     obj.ShowDialog();
+                    obj.Dispose();
                     this.Cursor = System.Windows.Forms.Cursors.Arrow;
                 }
                 else
@@ -595,6 +628,7 @@ namespace FentaNia.LanvaRio
                     frm.OntheFly = true;
                     frm.ID = Convert.ToInt64(grdDetails.CurrentRow.Cells["gcRefID"].Value);
                     frm.ShowDialog();
+                    frm.Dispose();
                 }
             }
             else if (Convert.ToByte(BillType.BranchTransfer) == Convert.ToByte(grdDetails.CurrentRow.Cells["gcRefType"].Value))
@@ -609,6 +643,7 @@ namespace FentaNia.LanvaRio
                     obj.ShowOnlyReport = true;
                     obj.PrintClosingBal = 1;
                     obj.ShowDialog();
+                    obj.Dispose();
                     this.Cursor = System.Windows.Forms.Cursors.Arrow;
                 }
                 else
@@ -618,6 +653,7 @@ namespace FentaNia.LanvaRio
                     frm.OntheFly = true;
                     frm.ID = Convert.ToInt64(grdDetails.CurrentRow.Cells["gcRefID"].Value);
                     frm.ShowDialog();
+                    frm.Dispose();
                 }
             }
             else if (Convert.ToByte(BillType.RawMaterialBranch) == Convert.ToByte(grdDetails.CurrentRow.Cells["gcRefType"].Value))
@@ -634,6 +670,7 @@ namespace FentaNia.LanvaRio
                     obj.ShowOnlyReport = true;
                     obj.PrintClosingBal = 1;
                     obj.ShowDialog();
+                    obj.Dispose();
                     this.Cursor = System.Windows.Forms.Cursors.Arrow;
                 }
                 else
@@ -643,6 +680,7 @@ namespace FentaNia.LanvaRio
                     frmNew.OntheFly = true;
                     frmNew.ID = Convert.ToInt64(grdDetails.CurrentRow.Cells["gcRefID"].Value);
                     frmNew.ShowDialog();
+                    frmNew.Dispose();
                 }
             }
             else if (Convert.ToByte(BillType.RawMaterialBranchTrf) == Convert.ToByte(grdDetails.CurrentRow.Cells["gcRefType"].Value))
@@ -659,6 +697,7 @@ namespace FentaNia.LanvaRio
                     obj.ShowOnlyReport = true;
                     obj.PrintClosingBal = 1;
                     obj.ShowDialog();
+                    obj.Dispose();
                     this.Cursor = System.Windows.Forms.Cursors.Arrow;
                 }
                 else
@@ -668,6 +707,7 @@ namespace FentaNia.LanvaRio
                     frmNew1.OntheFly = true;
                     frmNew1.ID = Convert.ToInt64(grdDetails.CurrentRow.Cells["gcRefID"].Value);
                     frmNew1.ShowDialog();
+                    frmNew1.Dispose();
                 }
             }
             else if (Convert.ToByte(ReceiptType.MeltingReceipt) == Convert.ToByte(grdDetails.CurrentRow.Cells["gcRefType"].Value))
@@ -681,6 +721,7 @@ namespace FentaNia.LanvaRio
                     obj.ShowOnlyReport = true;
                     obj.IsPrintClosingBalance = true;
                     obj.ShowDialog();
+                    obj.Dispose();
                     this.Cursor = System.Windows.Forms.Cursors.Arrow;
                 }
                 else
@@ -689,6 +730,7 @@ namespace FentaNia.LanvaRio
                     frm.OntheFly = true;
                     frm.ID = Convert.ToInt64(grdDetails.CurrentRow.Cells["gcRefID"].Value);
                     frm.ShowDialog();
+                    frm.Dispose();
                 }
             }
             else if (Convert.ToByte(VibratoreType.VibratoreReceive) == Convert.ToByte(grdDetails.CurrentRow.Cells["gcRefType"].Value) || Convert.ToByte(VibratoreType.VibratoreIssue) == Convert.ToByte(grdDetails.CurrentRow.Cells["gcRefType"].Value))
@@ -702,6 +744,7 @@ namespace FentaNia.LanvaRio
                     obj.ShowOnlyReport = true;
                     obj.IsPrintClosingBalance = true;
                     obj.ShowDialog();
+                    obj.Dispose();
                     this.Cursor = System.Windows.Forms.Cursors.Arrow;
                 }
                 else
@@ -710,6 +753,7 @@ namespace FentaNia.LanvaRio
                     frm.OntheFly = true;
                     frm.ID = Convert.ToInt64(grdDetails.CurrentRow.Cells["gcRefID"].Value);
                     frm.ShowDialog();
+                    frm.Dispose();
                 }
             }
             else if (Convert.ToByte(BillType.SaleReturn) == Convert.ToByte(grdDetails.CurrentRow.Cells["gcRefType"].Value))
@@ -724,6 +768,7 @@ namespace FentaNia.LanvaRio
                     obj.ShowOnlyReport = true;
                     obj.PrintClosingBal = 1;
                     obj.ShowDialog();
+                    obj.Dispose();
                     this.Cursor = System.Windows.Forms.Cursors.Arrow;
                 }
                 else
@@ -733,6 +778,7 @@ namespace FentaNia.LanvaRio
                     frm.OntheFly = true;
                     frm.ID = Convert.ToInt64(grdDetails.CurrentRow.Cells["gcRefID"].Value);
                     frm.ShowDialog();
+                    frm.Dispose();
                 }
             }
             else if (Convert.ToByte(BillType.PurchaseReturn) == Convert.ToByte(grdDetails.CurrentRow.Cells["gcRefType"].Value))
@@ -747,6 +793,7 @@ namespace FentaNia.LanvaRio
                     obj.ShowOnlyReport = true;
                     obj.PrintClosingBal = 1;
                     obj.ShowDialog();
+                    obj.Dispose();
                     this.Cursor = System.Windows.Forms.Cursors.Arrow;
                 }
                 else
@@ -756,6 +803,7 @@ namespace FentaNia.LanvaRio
                     frm.OntheFly = true;
                     frm.ID = Convert.ToInt64(grdDetails.CurrentRow.Cells["gcRefID"].Value);
                     frm.ShowDialog();
+                    frm.Dispose();
                 }
             }
             else if (Convert.ToByte(MISType.Journal) == Convert.ToByte(grdDetails.CurrentRow.Cells["gcRefType"].Value))
@@ -770,6 +818,7 @@ namespace FentaNia.LanvaRio
                 frm.IRType = Convert.ToByte(grdDetails.CurrentRow.Cells["gcRefType"].Value);
                 frm.ID = Convert.ToInt64(grdDetails.CurrentRow.Cells["gcRefID"].Value);
                 frm.ShowDialog();
+                frm.Dispose();
             }
             else if (Convert.ToByte(MISType.TourReceive) == Convert.ToByte(grdDetails.CurrentRow.Cells["gcRefType"].Value))
             {
@@ -778,6 +827,7 @@ namespace FentaNia.LanvaRio
                 frm.IRType = Convert.ToByte(grdDetails.CurrentRow.Cells["gcRefType"].Value);
                 frm.ID = Convert.ToInt64(grdDetails.CurrentRow.Cells["gcRefID"].Value);
                 frm.ShowDialog();
+                frm.Dispose();
             }
             else if (Convert.ToByte(ReceiptType.Process) == Convert.ToByte(grdDetails.CurrentRow.Cells["gcRefType"].Value))
             {
@@ -805,6 +855,7 @@ namespace FentaNia.LanvaRio
                         obj.ShowOnlyReport = true;
                         obj.IsPrintClosingBalance = true;
                         obj.ShowDialog();
+                        obj.Dispose();
                         this.Cursor = System.Windows.Forms.Cursors.Arrow;
                     }
                     else
@@ -819,6 +870,7 @@ namespace FentaNia.LanvaRio
                         frm.StatusID = StatusID;
                         frm.ID = Convert.ToInt64(grdDetails.CurrentRow.Cells["gcRefID"].Value);
                         frm.ShowDialog();
+                        frm.Dispose();
                     }
                 }
                 else if (ProcessTypeID == Convert.ToByte(ProcessType.VibratorProcess))
@@ -835,6 +887,7 @@ namespace FentaNia.LanvaRio
                         obj.ShowOnlyReport = true;
                         obj.IsPrintClosingBalance = true;
                         obj.ShowDialog();
+                        obj.Dispose();
                         this.Cursor = System.Windows.Forms.Cursors.Arrow;
                     }
                     else
@@ -847,6 +900,7 @@ namespace FentaNia.LanvaRio
                         frm.StatusID = StatusID;
                         frm.ID = Convert.ToInt64(grdDetails.CurrentRow.Cells["gcRefID"].Value);
                         frm.ShowDialog();
+                        frm.Dispose();
                     }
                 }
                 else if (ProcessTypeID == Convert.ToByte(ProcessType.VibratorProcessCombine))
@@ -860,6 +914,7 @@ namespace FentaNia.LanvaRio
                         obj.ShowOnlyReport = true;
                         obj.IsPrintClosingBalance = true;
                         obj.ShowDialog();
+                        obj.Dispose();
                         this.Cursor = System.Windows.Forms.Cursors.Arrow;
                     }
                     else
@@ -872,6 +927,7 @@ namespace FentaNia.LanvaRio
                         frm.StatusID = StatusID;
                         frm.ID = Convert.ToInt64(grdDetails.CurrentRow.Cells["gcRefID"].Value);
                         frm.ShowDialog();
+                        frm.Dispose();
                     }
                 }
                 else
@@ -885,6 +941,7 @@ namespace FentaNia.LanvaRio
                         obj.ShowOnlyReport = true;
                         obj.IsPrintClosingBalance = true;
                         obj.ShowDialog();
+                        obj.Dispose();
                         this.Cursor = System.Windows.Forms.Cursors.Arrow;
                     }
                     else
@@ -897,6 +954,7 @@ namespace FentaNia.LanvaRio
                         frm.StatusID = StatusID;
                         frm.ID = Convert.ToInt64(grdDetails.CurrentRow.Cells["gcRefID"].Value);
                         frm.ShowDialog();
+                        frm.Dispose();
                     }
                 }
             }
@@ -942,15 +1000,15 @@ namespace FentaNia.LanvaRio
                     // display.
                     objreport.DataDefinition.FormulaFields["FromDate"].Text = "'" + this.dtpFromDateSearch.Value.ToString("dd/MM/yyyy") + "'";
                     objreport.DataDefinition.FormulaFields["ToDate"].Text = "'" + this.dtpToDateSearch.Value.ToString("dd/MM/yyyy") + "'";
-                    objreport.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2 + "'";
-                    objreport.DataDefinition.FormulaFields["CompanyName"].Text = "'" + GV.BillTitle + "'";
+                    objreport.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2.Replace("'", "''") + "'";
+                    objreport.DataDefinition.FormulaFields["CompanyName"].Text = "'" + GV.BillTitle.Replace("'", "''") + "'";
                     // Passes the same weight format as the grid, so the report rounds weights the
                     // same way as the grid.
                     objreport.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + this.WtDecimal + "'";
                     // The data source is set before the report is assigned to the viewer, so the
                     // viewer renders it with these rows.
                     objreport.SetDataSource(this.dtSummary);
-                    rptView.ReportSource = objreport;
+                    ShowReport(objreport);
                 }
                 else
                 {
@@ -959,11 +1017,11 @@ namespace FentaNia.LanvaRio
                     objreport.DataDefinition.FormulaFields["Title"].Text = "'Sales Analytic Report'";
                     objreport.DataDefinition.FormulaFields["FromDate"].Text = "'" + this.dtpFromDateSearch.Value.ToString("dd/MM/yyyy") + "'";
                     objreport.DataDefinition.FormulaFields["ToDate"].Text = "'" + this.dtpToDateSearch.Value.ToString("dd/MM/yyyy") + "'";
-                    objreport.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2 + "'";
-                    objreport.DataDefinition.FormulaFields["CompanyName"].Text = "'" + GV.BillTitle + "'";
+                    objreport.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2.Replace("'", "''") + "'";
+                    objreport.DataDefinition.FormulaFields["CompanyName"].Text = "'" + GV.BillTitle.Replace("'", "''") + "'";
                     objreport.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + this.WtDecimal + "'";
                     objreport.SetDataSource(this.dtSummary);
-                    rptView.ReportSource = objreport;
+                    ShowReport(objreport);
                 }
             }
             else
@@ -1004,21 +1062,21 @@ namespace FentaNia.LanvaRio
             // On an empty result no TOTAL row is added, so the grid stays empty.
             if (grdDetails.Rows.Count > 0)
             {
-                // Amount, TotalSale, Box and Qty are summed as Int64 and Gross as decimal, so the
-                // fractional net weight is kept. Rows with Amount 1500 and 2500 and Gross 10.250
+                // TotalSale, a bill count, is summed as Int64 and Amount, Gross, Box and Qty as
+                // decimal, so fractions are kept. Rows with Amount 1500 and 2500 and Gross 10.250
                 // and 5.125 give a total of 4000 and 15.375.
-                Int64 Amount = 0, TotalSale = 0;
+                decimal Amount = 0; Int64 TotalSale = 0;
                 decimal gross = 0;
-                Int64 Box = 0, qty = 0;
+                decimal Box = 0, qty = 0;
                 // Reads the values through the grid's columns; gcUdharFine is bound to the Amount
                 // field and gcPayGross to Gross.
                 for (int i = 0; i <= grdDetails.Rows.Count - 1; i++)
                 {
-                    Amount += Convert.ToInt64(grdDetails.Rows[i].Cells["gcUdharFine"].Value);
+                    Amount += Convert.ToDecimal(grdDetails.Rows[i].Cells["gcUdharFine"].Value);
                     TotalSale += Convert.ToInt64(grdDetails.Rows[i].Cells["gcTotalSale"].Value);
                     gross += Convert.ToDecimal(grdDetails.Rows[i].Cells["gcPayGross"].Value);
-                    Box += Convert.ToInt64(grdDetails.Rows[i].Cells["gcBox"].Value);
-                    qty += Convert.ToInt64(grdDetails.Rows[i].Cells["gcQty"].Value);
+                    Box += Convert.ToDecimal(grdDetails.Rows[i].Cells["gcBox"].Value);
+                    qty += Convert.ToDecimal(grdDetails.Rows[i].Cells["gcQty"].Value);
 
                 }
 
