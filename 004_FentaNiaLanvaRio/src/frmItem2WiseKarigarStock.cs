@@ -22,6 +22,18 @@ namespace FentaNia.LanvaRio
         public frmItem2WiseKarigarStock()
         {
             this.InitializeComponent();
+            this.FormClosed += delegate { this.ShowReport(null); };
+        }
+
+        /// <summary>
+        /// Shows rpt in the viewer and closes and disposes the report it replaces; null releases the
+        /// shown report when the form closes.
+        /// </summary>
+        private void ShowReport(ReportDocument rpt)
+        {
+            ReportDocument old = this.rptViewer.ReportSource as ReportDocument;
+            this.rptViewer.ReportSource = rpt;
+            if (old != null && old != rpt) { old.Close(); old.Dispose(); }
         }
         private long ID;
         private int SendSMSCount;
@@ -233,16 +245,16 @@ namespace FentaNia.LanvaRio
                     // Each formula value is wrapped in single quotes so Crystal reads it as a
                     // string literal. ToDate receives today's date in dd/MM/yyyy, not the picked
                     // range.
-                    MyReport.DataDefinition.FormulaFields["Title"].Text = "'" + this.lblFormCaption.Text + "'";
-                    MyReport.DataDefinition.FormulaFields["Header"].Text = "'" + GV.BillTitle + "'";
+                    MyReport.DataDefinition.FormulaFields["Title"].Text = "'" + this.lblFormCaption.Text.Replace("'", "''") + "'";
+                    MyReport.DataDefinition.FormulaFields["Header"].Text = "'" + GV.BillTitle.Replace("'", "''") + "'";
                     MyReport.DataDefinition.FormulaFields["ToDate"].Text = "'" + DateTime.Now.ToString("dd/MM/yyyy") + "'";
                     MyReport.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
                     MyReport.DataDefinition.FormulaFields["Header2"].Text="'"+ GV.BillTitle2 + "'";
-                    MyReport.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl + "'";
+                    MyReport.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl.Replace("'", "''") + "'";
                     // The report is bound to the typed dataset filled above and then handed to the
                     // viewer, which draws it in place of the grids.
                     MyReport.SetDataSource(MyDataSetPrint);
-                    this.rptViewer.ReportSource=MyReport;
+                    this.ShowReport(MyReport);
                 }
                 else
                 {
@@ -262,14 +274,14 @@ namespace FentaNia.LanvaRio
                     MyDataSetPrint.EnforceConstraints = false;
                     FentaNia.Report.Reports.rptItemWiseKarigarStockDetails MyReport = new FentaNia.Report.Reports.rptItemWiseKarigarStockDetails();
                     this.rptViewer.ToolPanelView = ToolPanelViewType.None;
-                    MyReport.DataDefinition.FormulaFields["Title"].Text = "'" + this.lblFormCaption.Text + "'";
-                    MyReport.DataDefinition.FormulaFields["Header"].Text = "'" + GV.BillTitle + "'";
+                    MyReport.DataDefinition.FormulaFields["Title"].Text = "'" + this.lblFormCaption.Text.Replace("'", "''") + "'";
+                    MyReport.DataDefinition.FormulaFields["Header"].Text = "'" + GV.BillTitle.Replace("'", "''") + "'";
                     MyReport.DataDefinition.FormulaFields["ToDate"].Text = "'" + DateTime.Now.ToString("dd/MM/yyyy") + "'";
                     MyReport.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
-                    MyReport.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2 + "'";
-                    MyReport.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl + "'";
+                    MyReport.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2.Replace("'", "''") + "'";
+                    MyReport.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl.Replace("'", "''") + "'";
                     MyReport.SetDataSource(MyDataSetPrint);
-                    this.rptViewer.ReportSource = MyReport;
+                    this.ShowReport(MyReport);
                 }
                 this.grdIssue.Visible = false;
                 this.grdDetails.Visible= false;
@@ -344,9 +356,9 @@ namespace FentaNia.LanvaRio
                 decimal Net = 0, ReceiptNet=0, Pendingnet=0;  long quantity = 0, quantity2=0, quantity3=0;
                 for (int i = 0; i <= this.grdIssue.Rows.Count - 1; i++)
                 {
-                    Net += Convert.ToInt64(this.grdIssue.Rows[i].Cells["gcIssueNet"].Value);
-                    ReceiptNet += Convert.ToInt64(this.grdIssue.Rows[i].Cells["gcRecieptNet"].Value);
-                    Pendingnet += Convert.ToInt64(this.grdIssue.Rows[i].Cells["gcPendingNet"].Value);
+                    Net += Convert.ToDecimal(this.grdIssue.Rows[i].Cells["gcIssueNet"].Value);
+                    ReceiptNet += Convert.ToDecimal(this.grdIssue.Rows[i].Cells["gcRecieptNet"].Value);
+                    Pendingnet += Convert.ToDecimal(this.grdIssue.Rows[i].Cells["gcPendingNet"].Value);
                     quantity += Convert.ToInt64(this.grdIssue.Rows[i].Cells["gcIssueQty"].Value);
                     quantity2 += Convert.ToInt64(this.grdIssue.Rows[i].Cells["gcReceiptQty"].Value);
                     quantity3 += Convert.ToInt64(this.grdIssue.Rows[i].Cells["gcPendingQty"].Value);
@@ -472,8 +484,9 @@ namespace FentaNia.LanvaRio
 
         private void grdIssue_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
-                // A double-click on the column header reports row -1 and is ignored.
-                if (e.RowIndex < 0)
+                // A double-click on the column header reports row -1 and is ignored, as is the TOTAL
+                // row, which has no item.
+                if (e.RowIndex < 0 || Convert.IsDBNull(grdIssue.Rows[e.RowIndex].Cells["ItemID"].Value))
                 {
                     return;
                 }
@@ -545,17 +558,17 @@ namespace FentaNia.LanvaRio
                     if (RefType == 13)
                     {
                         frmItem2 frm = new frmItem2(); frm.ID = Convert.ToInt64(grdDetails.CurrentRow.Cells["RefID"].Value.ToString()); 
-                        frm.OnTheFly=true; frm.ShowDialog();
+                        frm.OnTheFly=true; frm.ShowDialog(); frm.Dispose();
 
                     }
                     else if (((RefType == 21 || RefType == 22) || RefType == 23 || RefType == 24) || RefType == 25 || RefType == 26)
                     {
-                        frmBill frm = new frmBill(); frm.ID = Convert.ToInt64(grdDetails.CurrentRow.Cells["RefID"].Value.ToString()); frm.BillType = RefType; frm.OntheFly=true; frm.ShowDialog();
+                        frmBill frm = new frmBill(); frm.ID = Convert.ToInt64(grdDetails.CurrentRow.Cells["RefID"].Value.ToString()); frm.BillType = RefType; frm.OntheFly=true; frm.ShowDialog(); frm.Dispose();
 
                     }
                     else if (RefType == 16)
                     {
-                        frmVibrator frm = new frmVibrator(); frm.ID = Convert.ToInt64(grdDetails.CurrentRow.Cells["RefID"].Value.ToString()); frm.OntheFly=true; frm.ShowDialog();
+                        frmVibrator frm = new frmVibrator(); frm.ID = Convert.ToInt64(grdDetails.CurrentRow.Cells["RefID"].Value.ToString()); frm.OntheFly=true; frm.ShowDialog(); frm.Dispose();
 
                     }
                     else if (RefType == 9)
@@ -567,18 +580,18 @@ namespace FentaNia.LanvaRio
                         {
                             frmKarigarIR frm1 = new frmKarigarIR();
                             frm1.ID = Convert.ToInt64(this.grdDetails.CurrentRow.Cells["RefID"].Value.ToString());
-                            frm1.KarigarIRTypeID = 1; frm1.OntheFly = true; frm1.ShowDialog();
+                            frm1.KarigarIRTypeID = 1; frm1.OntheFly = true; frm1.ShowDialog(); frm1.Dispose();
                         }
                         else if (Convert.ToInt32(grdDetails.CurrentRow.Cells["gcKarigarTypeID"].Value.ToString()) == 2)
                         {
                             frmKarigarIR frm1 = new frmKarigarIR();
                             frm1.ID = Convert.ToInt64(this.grdDetails.CurrentRow.Cells["RefID"].Value.ToString());
-                            frm1.KarigarIRTypeID = 0; frm1.OntheFly = true; frm1.ShowDialog();
+                            frm1.KarigarIRTypeID = 0; frm1.OntheFly = true; frm1.ShowDialog(); frm1.Dispose();
                         }
                         else
                         {
                             frmKarigarIRCombine frm1 = new frmKarigarIRCombine();
-                            frm1.ID = Convert.ToInt64(this.grdDetails.CurrentRow.Cells["RefID"].Value.ToString()); frm1.OntheFly = true; frm1.ShowDialog();
+                            frm1.ID = Convert.ToInt64(this.grdDetails.CurrentRow.Cells["RefID"].Value.ToString()); frm1.OntheFly = true; frm1.ShowDialog(); frm1.Dispose();
                         }
                     }
                     // This check stands apart from the chain above, but 38 matches none of those
@@ -594,11 +607,11 @@ namespace FentaNia.LanvaRio
                         int currentPTypeID = Convert.ToByte(dsProcessNew.Tables[0].Rows[0]["ProcessTypeID"]);
                         if (currentPTypeID == 1)
                         {
-                            new frmAdvMelting() { OnTheFly = true, ID = CurrentRefNo, ProcessTypeID = currentPTypeID }.ShowDialog();
+                            using (frmAdvMelting dlg = new frmAdvMelting() { OnTheFly = true, ID = CurrentRefNo, ProcessTypeID = currentPTypeID }) dlg.ShowDialog();
                         }
                         else
                         {
-                            new frmProcessNew() { OnTheFly = true, ID = CurrentRefNo, ProcessTypeID = currentPTypeID }.ShowDialog();
+                            using (frmProcessNew dlg = new frmProcessNew() { OnTheFly = true, ID = CurrentRefNo, ProcessTypeID = currentPTypeID }) dlg.ShowDialog();
                         }
                     }
                 }
