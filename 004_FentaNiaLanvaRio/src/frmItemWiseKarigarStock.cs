@@ -17,6 +17,7 @@ using AccountMaster = FentaNia.BLL.AccountMaster;
 using Customer = FentaNia.BLL.Customer;
 using ProcessNew = FentaNia.BLL.ProcessNew;
 using UserMgmt = FentaNia.BLL.UserMgmt;
+using CrystalDecisions.CrystalReports.Engine;
 
 namespace FentaNia.LanvaRio
 {
@@ -78,6 +79,18 @@ namespace FentaNia.LanvaRio
         public frmItemWiseKarigarStock()
         {
             InitializeComponent();
+            FormClosed += delegate { ShowReport(null); };
+        }
+
+        /// <summary>
+        /// Shows rpt in the viewer and closes and disposes the report it replaces; null releases the
+        /// shown report when the form closes.
+        /// </summary>
+        private void ShowReport(ReportDocument rpt)
+        {
+            ReportDocument old = rptViewer.ReportSource as ReportDocument;
+            rptViewer.ReportSource = rpt;
+            if (old != null && old != rpt) { old.Close(); old.Dispose(); }
         }
 
         private void frmItemWiseKarigarStock_Load(object sender, EventArgs e)
@@ -217,15 +230,15 @@ namespace FentaNia.LanvaRio
 
                     rptItemWiseKarigarStock rptItemWiseKarigarStockrpt = new rptItemWiseKarigarStock();
                     rptViewer.ToolPanelView = CrystalDecisions.Windows.Forms.ToolPanelViewType.None;
-                    rptItemWiseKarigarStockrpt.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text + "'";
-                    rptItemWiseKarigarStockrpt.DataDefinition.FormulaFields["Header"].Text = "'" + GV.BillTitle + "'";
+                    rptItemWiseKarigarStockrpt.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text.Replace("'", "''") + "'";
+                    rptItemWiseKarigarStockrpt.DataDefinition.FormulaFields["Header"].Text = "'" + GV.BillTitle.Replace("'", "''") + "'";
                     rptItemWiseKarigarStockrpt.DataDefinition.FormulaFields["ToDate"].Text = "'" + DateTime.Now.ToString("dd/MM/yyyy") + "'";
                     rptItemWiseKarigarStockrpt.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
 
-                    rptItemWiseKarigarStockrpt.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2 + "'";
-                    rptItemWiseKarigarStockrpt.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl + "'";
+                    rptItemWiseKarigarStockrpt.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2.Replace("'", "''") + "'";
+                    rptItemWiseKarigarStockrpt.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl.Replace("'", "''") + "'";
                     rptItemWiseKarigarStockrpt.SetDataSource(ItemWiseKarigarStockRpaStock);
-                    rptViewer.ReportSource = rptItemWiseKarigarStockrpt;                    
+                    ShowReport(rptItemWiseKarigarStockrpt);                    
                 }
                 else
                 {
@@ -242,15 +255,15 @@ namespace FentaNia.LanvaRio
 
                     rptItemWiseKarigarStockDetails rptItemWiseKarigarStockDetails = new rptItemWiseKarigarStockDetails();
                     rptViewer.ToolPanelView = CrystalDecisions.Windows.Forms.ToolPanelViewType.None;
-                    rptItemWiseKarigarStockDetails.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text + "'";
-                    rptItemWiseKarigarStockDetails.DataDefinition.FormulaFields["Header"].Text = "'" + GV.BillTitle + "'";
+                    rptItemWiseKarigarStockDetails.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text.Replace("'", "''") + "'";
+                    rptItemWiseKarigarStockDetails.DataDefinition.FormulaFields["Header"].Text = "'" + GV.BillTitle.Replace("'", "''") + "'";
                     rptItemWiseKarigarStockDetails.DataDefinition.FormulaFields["ToDate"].Text = "'" + DateTime.Now.ToString("dd/MM/yyyy") + "'";
                     rptItemWiseKarigarStockDetails.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
 
-                    rptItemWiseKarigarStockDetails.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2 + "'";
-                    rptItemWiseKarigarStockDetails.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl + "'";
+                    rptItemWiseKarigarStockDetails.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2.Replace("'", "''") + "'";
+                    rptItemWiseKarigarStockDetails.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl.Replace("'", "''") + "'";
                     rptItemWiseKarigarStockDetails.SetDataSource(ItemWiseKarigarStockRpaStock);
-                    rptViewer.ReportSource = rptItemWiseKarigarStockDetails;
+                    ShowReport(rptItemWiseKarigarStockDetails);
                 }
                 grdIssue.Visible = false;
                 grdDetails.Visible = false;
@@ -308,9 +321,9 @@ namespace FentaNia.LanvaRio
                 long IssueQty = 0,ReceiptQty=0, PendingQty = 0;
                 for (int r = 0; r < grdIssue.Rows.Count; r++)
                 {
-                    IssueNet += (decimal)Convert.ToInt64(grdIssue.Rows[r].Cells["gcIssueNet"].Value);
-                    RecieptNet += (decimal)Convert.ToInt64(grdIssue.Rows[r].Cells["gcRecieptNet"].Value);
-                    PendingNet += (decimal)Convert.ToInt64(grdIssue.Rows[r].Cells["gcPendingNet"].Value);
+                    IssueNet += Convert.ToDecimal(grdIssue.Rows[r].Cells["gcIssueNet"].Value);
+                    RecieptNet += Convert.ToDecimal(grdIssue.Rows[r].Cells["gcRecieptNet"].Value);
+                    PendingNet += Convert.ToDecimal(grdIssue.Rows[r].Cells["gcPendingNet"].Value);
 
                     IssueQty += Convert.ToInt64(grdIssue.Rows[r].Cells["gcIssueQty"].Value);
                     ReceiptQty += Convert.ToInt64(grdIssue.Rows[r].Cells["gcReceiptQty"].Value);
@@ -393,7 +406,7 @@ namespace FentaNia.LanvaRio
 
         private void grdIssue_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (e.RowIndex < 0)
+            if (e.RowIndex < 0 || Convert.IsDBNull(grdIssue.Rows[e.RowIndex].Cells["ItemID"].Value))
                 return;
             try
             {
@@ -449,6 +462,7 @@ namespace FentaNia.LanvaRio
                         frm.ID = Convert.ToInt64(grdDetails.CurrentRow.Cells["RefID"].Value.ToString());
                         frm.OnTheFly = true;
                         frm.ShowDialog();
+                        frm.Dispose();
                     }
                     else if (RefType == 21 || RefType == 22 || RefType == 23 || RefType == 24 || RefType == 25 || RefType == 26)
                     {
@@ -457,6 +471,7 @@ namespace FentaNia.LanvaRio
                         frm.BillType = RefType;
                         frm.OntheFly = true;
                         frm.ShowDialog();
+                        frm.Dispose();
                     }
                     else if (RefType == 16)
                     {
@@ -464,6 +479,7 @@ namespace FentaNia.LanvaRio
                         frm.ID = Convert.ToInt64(grdDetails.CurrentRow.Cells["RefID"].Value.ToString());
                         frm.OntheFly = true;
                         frm.ShowDialog();
+                        frm.Dispose();
                     }
                     else if (RefType == 9)
                     {
@@ -474,6 +490,7 @@ namespace FentaNia.LanvaRio
                             frmKarigarIR.KarigarIRTypeID = (byte)KarigarType.Jamdar;
                             frmKarigarIR.OntheFly = true;
                             frmKarigarIR.ShowDialog();
+                            frmKarigarIR.Dispose();
                         }
                         else if (Convert.ToInt32(grdDetails.CurrentRow.Cells["gcKarigarTypeID"].Value.ToString()) == (byte)KarigarType.Karigar)
                         {
@@ -482,6 +499,7 @@ namespace FentaNia.LanvaRio
                             frmKarigarIR.KarigarIRTypeID = 0;
                             frmKarigarIR.OntheFly = true;
                             frmKarigarIR.ShowDialog();
+                            frmKarigarIR.Dispose();
                         }
                         else
                         {
@@ -489,6 +507,7 @@ namespace FentaNia.LanvaRio
                             frmKarigarIR.ID = Convert.ToInt64(grdDetails.CurrentRow.Cells["RefID"].Value.ToString());
                             frmKarigarIR.OntheFly = true;
                             frmKarigarIR.ShowDialog();
+                            frmKarigarIR.Dispose();
                         }
                     }
                     
@@ -501,11 +520,11 @@ namespace FentaNia.LanvaRio
                         Byte ProcessType = Convert.ToByte(ds.Tables[0].Rows[0]["ProcessTypeID"]);
                         if (ProcessType == 1)
                         {
-                            new frmAdvMelting { OnTheFly = true, ID = ID, ProcessTypeID = ProcessType }.ShowDialog();
+                            using (frmAdvMelting dlg = new frmAdvMelting { OnTheFly = true, ID = ID, ProcessTypeID = ProcessType }) dlg.ShowDialog();
                         }
                         else
                         {
-                            new frmProcessNew { OnTheFly = true, ID = ID, ProcessTypeID = ProcessType }.ShowDialog();
+                            using (frmProcessNew dlg = new frmProcessNew { OnTheFly = true, ID = ID, ProcessTypeID = ProcessType }) dlg.ShowDialog();
                         }
                     }
                 }
