@@ -14,6 +14,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
+using CrystalDecisions.CrystalReports.Engine;
 
 namespace FentaNia.LanvaRio
 {
@@ -116,6 +117,18 @@ namespace FentaNia.LanvaRio
 		public frmProcessWiseKarigarStock()
 		{
 			InitializeComponent();
+			FormClosed += delegate { ShowReport(null); };
+		}
+
+		/// <summary>
+		/// Shows rpt in the viewer and closes and disposes the report it replaces; null releases the
+		/// shown report when the form closes.
+		/// </summary>
+		private void ShowReport(ReportDocument rpt)
+		{
+			ReportDocument old = rptView.ReportSource as ReportDocument;
+			rptView.ReportSource = rpt;
+			if (old != null && old != rpt) { old.Close(); old.Dispose(); }
 		}
 
 		private void frmProcessWiseKarigarStock_Load(object sender, EventArgs e)
@@ -311,13 +324,13 @@ namespace FentaNia.LanvaRio
 					// Formula texts are Crystal string literals, so each value is wrapped in
 					// single quotes. Name and Process double any embedded quote, so O'Neil becomes
 					// 'O''Neil'.
-					rptKarigarStockSummary.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text + "'";
+					rptKarigarStockSummary.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text.Replace("'", "''") + "'";
 					rptKarigarStockSummary.DataDefinition.FormulaFields["Header"].Text = "''";
 					rptKarigarStockSummary.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
 					rptKarigarStockSummary.DataDefinition.FormulaFields["Name"].Text = "'" + Name.Replace("'", "''") + "'";
 					rptKarigarStockSummary.DataDefinition.FormulaFields["Process"].Text = "'" + Process.Replace("'", "''") + "'";
 					rptKarigarStockSummary.SetDataSource(DtKarigarStock);
-					rptView.ReportSource = rptKarigarStockSummary;
+					ShowReport(rptKarigarStockSummary);
 				}
 			}
 			catch (Exception ex)
