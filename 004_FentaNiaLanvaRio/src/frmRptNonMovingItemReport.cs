@@ -52,6 +52,18 @@ namespace FentaNia.LanvaRio
         {
             //This call is required by the designer.
             InitializeComponent();
+            FormClosed += delegate { ShowReport(null); };
+        }
+
+        /// <summary>
+        /// Shows rpt in the viewer and closes and disposes the report it replaces; null releases the
+        /// shown report when the form closes.
+        /// </summary>
+        private void ShowReport(ReportDocument rpt)
+        {
+            ReportDocument old = rptView.ReportSource as ReportDocument;
+            rptView.ReportSource = rpt;
+            if (old != null && old != rpt) { old.Close(); old.Dispose(); }
         }
         private void imgMin_Click(Object sender, System.EventArgs e)
         {
@@ -211,12 +223,12 @@ namespace FentaNia.LanvaRio
                 rDoc.DataDefinition.FormulaFields["Title"].Text = "'Non-Moving Item Detail'";
                 rDoc.DataDefinition.FormulaFields["FromDate"].Text = "'" + FromDate + "'";
                 rDoc.DataDefinition.FormulaFields["ToDate"].Text = "'" + ToDate + "'";
-                rDoc.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2 + "'";
-                rDoc.DataDefinition.FormulaFields["CompanyName"].Text = "'" + GV.BillTitle + "'";
+                rDoc.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2.Replace("'", "''") + "'";
+                rDoc.DataDefinition.FormulaFields["CompanyName"].Text = "'" + GV.BillTitle.Replace("'", "''") + "'";
                 rDoc.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
                 // The DataTable's columns must match the fields that the loaded layout expects.
                 rDoc.SetDataSource(dtSearch);
-                rptView.ReportSource = rDoc;
+                ShowReport(rDoc);
             }
 
             else
@@ -227,11 +239,11 @@ namespace FentaNia.LanvaRio
                 rDoc.DataDefinition.FormulaFields["Title"].Text = "'Non-Moving Item Detail'";
                 rDoc.DataDefinition.FormulaFields["FromDate"].Text = "'" + FromDate + "'";
                 rDoc.DataDefinition.FormulaFields["ToDate"].Text = "'" + ToDate + "'";
-                rDoc.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2 + "'";
-                rDoc.DataDefinition.FormulaFields["CompanyName"].Text = "'" + GV.BillTitle + "'";
+                rDoc.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2.Replace("'", "''") + "'";
+                rDoc.DataDefinition.FormulaFields["CompanyName"].Text = "'" + GV.BillTitle.Replace("'", "''") + "'";
                 rDoc.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
                 rDoc.SetDataSource(dtSearch);
-                rptView.ReportSource = rDoc;
+                ShowReport(rDoc);
             }
         }
         #endregion
