@@ -86,6 +86,17 @@ namespace FentaNia.LanvaRio
 			InitializeComponent();
 		}
 
+        /// <summary>
+        /// Shows rpt in the viewer and closes and disposes the report it replaces; null releases the
+        /// shown report when the form closes.
+        /// </summary>
+        private void ShowReport(ReportDocument rpt)
+        {
+            ReportDocument old = rptViewer.ReportSource as ReportDocument;
+            rptViewer.ReportSource = rpt;
+            if (old != null && old != rpt) { old.Close(); old.Dispose(); }
+        }
+
 		protected override void Dispose( bool disposing )
 		{
 			if( disposing )
@@ -689,7 +700,7 @@ namespace FentaNia.LanvaRio
                         // report. Setting the local variable to null afterwards leaves the
                         // viewer's reference untouched.
                         objReport.SetDataSource(dsGSTR3);
-                        rptViewer.ReportSource = objReport;
+                        ShowReport(objReport);
                         objReport = null;
                     }
                 }
@@ -865,8 +876,9 @@ namespace FentaNia.LanvaRio
 
         private void frmCrptGSTR3_FormClosing(object sender, FormClosingEventArgs e)
         {
-            // Disposes the viewer and the report it holds, then forces a garbage collection while
-            // the form closes.
+            // Closes and disposes the report, disposes the viewer, then forces a garbage collection
+            // while the form closes.
+            ShowReport(null);
             rptViewer.Dispose();
             GC.Collect();
         }
