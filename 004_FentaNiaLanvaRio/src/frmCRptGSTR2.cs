@@ -54,6 +54,17 @@ namespace FentaNia.LanvaRio
         {
             InitializeComponent();
         }
+
+        /// <summary>
+        /// Shows rpt in the viewer and closes and disposes the report it replaces; null releases the
+        /// shown report when the form closes.
+        /// </summary>
+        private void ShowReport(ReportDocument rpt)
+        {
+            ReportDocument old = rptView.ReportSource as ReportDocument;
+            rptView.ReportSource = rpt;
+            if (old != null && old != rpt) { old.Close(); old.Dispose(); }
+        }
         #endregion
 
         #region Controls' Events
@@ -109,19 +120,19 @@ namespace FentaNia.LanvaRio
                     // Each value is wrapped in single quotes so the formula is a string literal;
                     // Title "GSTR-2 B2B" becomes 'GSTR-2 B2B'.
                     cryrptGSTR2B2B.DataDefinition.FormulaFields["Title"].Text = "'" + Title + "'";
-                    cryrptGSTR2B2B.DataDefinition.FormulaFields["Header"].Text = "'" + GV.CompanyName.ToString() + "'";
-                    cryrptGSTR2B2B.DataDefinition.FormulaFields["Address"].Text = "'" + GV.CompanyAddress + "'";
+                    cryrptGSTR2B2B.DataDefinition.FormulaFields["Header"].Text = "'" + GV.CompanyName.ToString().Replace("'", "''") + "'";
+                    cryrptGSTR2B2B.DataDefinition.FormulaFields["Address"].Text = "'" + GV.CompanyAddress.Replace("'", "''") + "'";
                     cryrptGSTR2B2B.DataDefinition.FormulaFields["GSTNO"].Text = "'" + GV.GSTIN.ToString() + "'";
                     cryrptGSTR2B2B.DataDefinition.FormulaFields["PAN"].Text = "'" + GV.PAN.ToString() + "'";
                     // Only the date part is printed, as day, month and four-digit year separated
                     // by slashes.
                     cryrptGSTR2B2B.DataDefinition.FormulaFields["FromDate"].Text = "'" + dtpFromDate.Value.Date.ToString("dd/MM/yyyy") + "'"; ;
                     cryrptGSTR2B2B.DataDefinition.FormulaFields["ToDate"].Text = "'" + dtpToDate.Value.Date.ToString("dd/MM/yyyy") + "'"; ;
-                    cryrptGSTR2B2B.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl + "'";
+                    cryrptGSTR2B2B.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl.Replace("'", "''") + "'";
                     // The data source is set after the formula fields, and the report is then
                     // handed to the viewer, which renders it.
                     cryrptGSTR2B2B.SetDataSource(objDs);
-                    rptView.ReportSource = cryrptGSTR2B2B;
+                    ShowReport(cryrptGSTR2B2B);
                     // Clears only this local reference; the viewer keeps the report through
                     // ReportSource.
                     cryrptGSTR2B2B = null; 
@@ -133,15 +144,15 @@ namespace FentaNia.LanvaRio
                     CrptGSTR2B2BUR cryrptGSTR2B2BUR = new CrptGSTR2B2BUR();
                     rptView.ToolPanelView = CrystalDecisions.Windows.Forms.ToolPanelViewType.None;
                     cryrptGSTR2B2BUR.DataDefinition.FormulaFields["Title"].Text = "'" + Title + "'";
-                    cryrptGSTR2B2BUR.DataDefinition.FormulaFields["Header"].Text = "'" + GV.CompanyName.ToString() + "'";
-                    cryrptGSTR2B2BUR.DataDefinition.FormulaFields["Address"].Text = "'" + GV.CompanyAddress + "'";
+                    cryrptGSTR2B2BUR.DataDefinition.FormulaFields["Header"].Text = "'" + GV.CompanyName.ToString().Replace("'", "''") + "'";
+                    cryrptGSTR2B2BUR.DataDefinition.FormulaFields["Address"].Text = "'" + GV.CompanyAddress.Replace("'", "''") + "'";
                     cryrptGSTR2B2BUR.DataDefinition.FormulaFields["GSTNO"].Text = "'" + GV.GSTIN.ToString() + "'";
                     cryrptGSTR2B2BUR.DataDefinition.FormulaFields["PAN"].Text = "'" + GV.PAN.ToString() + "'";
                     cryrptGSTR2B2BUR.DataDefinition.FormulaFields["FromDate"].Text = "'" + dtpFromDate.Value.Date.ToString("dd/MM/yyyy") + "'"; ;
                     cryrptGSTR2B2BUR.DataDefinition.FormulaFields["ToDate"].Text = "'" + dtpToDate.Value.Date.ToString("dd/MM/yyyy") + "'"; ;
-                    cryrptGSTR2B2BUR.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl + "'";
+                    cryrptGSTR2B2BUR.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl.Replace("'", "''") + "'";
                     cryrptGSTR2B2BUR.SetDataSource(objDs);
-                    rptView.ReportSource = cryrptGSTR2B2BUR;
+                    ShowReport(cryrptGSTR2B2BUR);
                     cryrptGSTR2B2BUR = null; 
                 }
                 else if (Type == 3)
@@ -153,15 +164,15 @@ namespace FentaNia.LanvaRio
                     CrptGSTR1B2CS cryrptGSTR1B2CS = new CrptGSTR1B2CS();
                     rptView.ToolPanelView = CrystalDecisions.Windows.Forms.ToolPanelViewType.None;
                     cryrptGSTR1B2CS.DataDefinition.FormulaFields["Title"].Text = "'" + Title + "'";
-                    cryrptGSTR1B2CS.DataDefinition.FormulaFields["Header"].Text = "'" + GV.CompanyName.ToString() + "'";
-                    cryrptGSTR1B2CS.DataDefinition.FormulaFields["Address"].Text = "'" + GV.CompanyAddress + "'";
+                    cryrptGSTR1B2CS.DataDefinition.FormulaFields["Header"].Text = "'" + GV.CompanyName.ToString().Replace("'", "''") + "'";
+                    cryrptGSTR1B2CS.DataDefinition.FormulaFields["Address"].Text = "'" + GV.CompanyAddress.Replace("'", "''") + "'";
                     cryrptGSTR1B2CS.DataDefinition.FormulaFields["GSTNO"].Text = "'" + GV.GSTIN.ToString() + "'";
                     cryrptGSTR1B2CS.DataDefinition.FormulaFields["PAN"].Text = "'" + GV.PAN.ToString() + "'";
                     cryrptGSTR1B2CS.DataDefinition.FormulaFields["FromDate"].Text = "'" + dtpFromDate.Value.Date.ToString("dd/MM/yyyy") + "'"; ;
                     cryrptGSTR1B2CS.DataDefinition.FormulaFields["ToDate"].Text = "'" + dtpToDate.Value.Date.ToString("dd/MM/yyyy") + "'"; ;
-                    cryrptGSTR1B2CS.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl + "'";
+                    cryrptGSTR1B2CS.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl.Replace("'", "''") + "'";
                     cryrptGSTR1B2CS.SetDataSource(objDs);
-                    rptView.ReportSource = cryrptGSTR1B2CS;
+                    ShowReport(cryrptGSTR1B2CS);
                     cryrptGSTR1B2CS = null; 
                 }
                 else if (Type == 4)
@@ -172,15 +183,15 @@ namespace FentaNia.LanvaRio
                     CrptGSTR1HSN cryrptGSTR1HSN = new CrptGSTR1HSN();
                     rptView.ToolPanelView = CrystalDecisions.Windows.Forms.ToolPanelViewType.None;
                     cryrptGSTR1HSN.DataDefinition.FormulaFields["Title"].Text = "'" + Title + "'";
-                    cryrptGSTR1HSN.DataDefinition.FormulaFields["Header"].Text = "'" + GV.CompanyName.ToString() + "'";
-                    cryrptGSTR1HSN.DataDefinition.FormulaFields["Address"].Text = "'" + GV.CompanyAddress + "'";
+                    cryrptGSTR1HSN.DataDefinition.FormulaFields["Header"].Text = "'" + GV.CompanyName.ToString().Replace("'", "''") + "'";
+                    cryrptGSTR1HSN.DataDefinition.FormulaFields["Address"].Text = "'" + GV.CompanyAddress.Replace("'", "''") + "'";
                     cryrptGSTR1HSN.DataDefinition.FormulaFields["GSTNO"].Text = "'" + GV.GSTIN.ToString() + "'";
                     cryrptGSTR1HSN.DataDefinition.FormulaFields["PAN"].Text = "'" + GV.PAN.ToString() + "'";
                     cryrptGSTR1HSN.DataDefinition.FormulaFields["FromDate"].Text = "'" + dtpFromDate.Value.Date.ToString("dd/MM/yyyy") + "'"; ;
                     cryrptGSTR1HSN.DataDefinition.FormulaFields["ToDate"].Text = "'" + dtpToDate.Value.Date.ToString("dd/MM/yyyy") + "'"; ;
-                    cryrptGSTR1HSN.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl + "'";
+                    cryrptGSTR1HSN.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl.Replace("'", "''") + "'";
                     cryrptGSTR1HSN.SetDataSource(objDs);
-                    rptView.ReportSource = cryrptGSTR1HSN;
+                    ShowReport(cryrptGSTR1HSN);
                     cryrptGSTR1HSN = null;
                 }
                 else if (Type == 5) // HSN
@@ -192,15 +203,15 @@ namespace FentaNia.LanvaRio
                     CrptGSTR2HSN cryrptGSTR2HSN = new CrptGSTR2HSN();
                     rptView.ToolPanelView = CrystalDecisions.Windows.Forms.ToolPanelViewType.None;
                     cryrptGSTR2HSN.DataDefinition.FormulaFields["Title"].Text = "'" + Title + "'";
-                    cryrptGSTR2HSN.DataDefinition.FormulaFields["Header"].Text = "'" + GV.CompanyName.ToString() + "'";
-                    cryrptGSTR2HSN.DataDefinition.FormulaFields["Address"].Text = "'" + GV.CompanyAddress + "'";
+                    cryrptGSTR2HSN.DataDefinition.FormulaFields["Header"].Text = "'" + GV.CompanyName.ToString().Replace("'", "''") + "'";
+                    cryrptGSTR2HSN.DataDefinition.FormulaFields["Address"].Text = "'" + GV.CompanyAddress.Replace("'", "''") + "'";
                     cryrptGSTR2HSN.DataDefinition.FormulaFields["GSTNO"].Text = "'" + GV.GSTIN.ToString() + "'";
                     cryrptGSTR2HSN.DataDefinition.FormulaFields["PAN"].Text = "'" + GV.PAN.ToString() + "'";
                     cryrptGSTR2HSN.DataDefinition.FormulaFields["FromDate"].Text = "'" + dtpFromDate.Value.Date.ToString("dd/MM/yyyy") + "'"; ;
                     cryrptGSTR2HSN.DataDefinition.FormulaFields["ToDate"].Text = "'" + dtpToDate.Value.Date.ToString("dd/MM/yyyy") + "'"; ;
-                    cryrptGSTR2HSN.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl + "'";
+                    cryrptGSTR2HSN.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl.Replace("'", "''") + "'";
                     cryrptGSTR2HSN.SetDataSource(objDs);
-                    rptView.ReportSource = cryrptGSTR2HSN;
+                    ShowReport(cryrptGSTR2HSN);
                     cryrptGSTR2HSN = null; 
                 }
             }
@@ -453,10 +464,12 @@ namespace FentaNia.LanvaRio
         }
 
         /// <summary>
-        /// Disposes the report viewer and forces a garbage collection as the form closes.
+        /// Releases the shown report, disposes the report viewer and forces a garbage collection as
+        /// the form closes.
         /// </summary>
         private void frmCRptGSTR2_FormClosing(object sender, FormClosingEventArgs e)
         {
+            ShowReport(null);
             rptView.Dispose();
             GC.Collect();
         }
