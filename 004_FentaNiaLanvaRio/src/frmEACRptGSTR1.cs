@@ -63,6 +63,17 @@ namespace FentaNia.LanvaRio
             InitializeComponent();
         }
 
+        /// <summary>
+        /// Shows rpt in the viewer and closes and disposes the report it replaces; null releases the
+        /// shown report when the form closes.
+        /// </summary>
+        private void ShowReport(ReportDocument rpt)
+        {
+            ReportDocument old = rptView.ReportSource as ReportDocument;
+            rptView.ReportSource = rpt;
+            if (old != null && old != rpt) { old.Close(); old.Dispose(); }
+        }
+
         #region Event
 
         private void imgMin_Click(object sender, EventArgs e)
@@ -122,19 +133,19 @@ namespace FentaNia.LanvaRio
                         // Values are wrapped in single quotes so that each formula evaluates as a
                         // string literal in the report.
                         rpt.DataDefinition.FormulaFields["Title"].Text = "'" + this.Title + "'";
-                        rpt.DataDefinition.FormulaFields["Header"].Text = "'" + GV.CompanyName.ToString() + "'";
-                        rpt.DataDefinition.FormulaFields["Address"].Text = "'" + GV.CompanyAddress + "'";
+                        rpt.DataDefinition.FormulaFields["Header"].Text = "'" + GV.CompanyName.ToString().Replace("'", "''") + "'";
+                        rpt.DataDefinition.FormulaFields["Address"].Text = "'" + GV.CompanyAddress.Replace("'", "''") + "'";
                         rpt.DataDefinition.FormulaFields["GSTNO"].Text = "'" + GV.GSTIN.ToString() + "'";
                         rpt.DataDefinition.FormulaFields["PAN"].Text = "'" + GV.PAN.ToString() + "'";
                         // Dates go to the report as day/month/year text, matching the pickers'
                         // CustomFormat.
                         rpt.DataDefinition.FormulaFields["FromDate"].Text = "'" + dtpFromDate.Value.Date.ToString("dd/MM/yyyy") + "'";
                         rpt.DataDefinition.FormulaFields["ToDate"].Text = "'" + dtpToDate.Value.Date.ToString("dd/MM/yyyy") + "'";
-                        rpt.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl + "'";
+                        rpt.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl.Replace("'", "''") + "'";
                         // The report is bound to the whole merged dataset; which tables it reads
                         // is decided by the report's own definition.
                         rpt.SetDataSource(ds);
-                        rptView.ReportSource = rpt;
+                        ShowReport(rpt);
                         rpt = null;
                     }
                     else if (Type == 2)
@@ -148,15 +159,15 @@ namespace FentaNia.LanvaRio
                         CrptGSTR1B2CL rpt = new CrptGSTR1B2CL();
                         rptView.ToolPanelView = CrystalDecisions.Windows.Forms.ToolPanelViewType.None;
                         rpt.DataDefinition.FormulaFields["Title"].Text = "'" + this.Title + "'";
-                        rpt.DataDefinition.FormulaFields["Header"].Text = "'" + GV.CompanyName.ToString() + "'";
-                        rpt.DataDefinition.FormulaFields["Address"].Text = "'" + GV.CompanyAddress + "'";
+                        rpt.DataDefinition.FormulaFields["Header"].Text = "'" + GV.CompanyName.ToString().Replace("'", "''") + "'";
+                        rpt.DataDefinition.FormulaFields["Address"].Text = "'" + GV.CompanyAddress.Replace("'", "''") + "'";
                         rpt.DataDefinition.FormulaFields["GSTNO"].Text = "'" + GV.GSTIN.ToString() + "'";
                         rpt.DataDefinition.FormulaFields["PAN"].Text = "'" + GV.PAN.ToString() + "'";
                         rpt.DataDefinition.FormulaFields["FromDate"].Text = "'" + dtpFromDate.Value.Date.ToString("dd/MM/yyyy") + "'";
                         rpt.DataDefinition.FormulaFields["ToDate"].Text = "'" + dtpToDate.Value.Date.ToString("dd/MM/yyyy") + "'";
-                        rpt.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl + "'";
+                        rpt.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl.Replace("'", "''") + "'";
                         rpt.SetDataSource(ds);
-                        rptView.ReportSource = rpt;
+                        ShowReport(rpt);
                         rpt = null;
                     }
 
@@ -171,15 +182,15 @@ namespace FentaNia.LanvaRio
                         CrptGSTR1B2CS rpt = new CrptGSTR1B2CS();
                         rptView.ToolPanelView = CrystalDecisions.Windows.Forms.ToolPanelViewType.None;
                         rpt.DataDefinition.FormulaFields["Title"].Text = "'" + this.Title + "'";
-                        rpt.DataDefinition.FormulaFields["Header"].Text = "'" + GV.CompanyName.ToString() + "'";
-                        rpt.DataDefinition.FormulaFields["Address"].Text = "'" + GV.CompanyAddress + "'";
+                        rpt.DataDefinition.FormulaFields["Header"].Text = "'" + GV.CompanyName.ToString().Replace("'", "''") + "'";
+                        rpt.DataDefinition.FormulaFields["Address"].Text = "'" + GV.CompanyAddress.Replace("'", "''") + "'";
                         rpt.DataDefinition.FormulaFields["GSTNO"].Text = "'" + GV.GSTIN.ToString() + "'";
                         rpt.DataDefinition.FormulaFields["PAN"].Text = "'" + GV.PAN.ToString() + "'";
                         rpt.DataDefinition.FormulaFields["FromDate"].Text = "'" + dtpFromDate.Value.Date.ToString("dd/MM/yyyy") + "'";
                         rpt.DataDefinition.FormulaFields["ToDate"].Text = "'" + dtpToDate.Value.Date.ToString("dd/MM/yyyy") + "'";
-                        rpt.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl + "'";
+                        rpt.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl.Replace("'", "''") + "'";
                         rpt.SetDataSource(ds);
-                        rptView.ReportSource = rpt;
+                        ShowReport(rpt);
                         rpt = null;
                     }
 
@@ -194,15 +205,15 @@ namespace FentaNia.LanvaRio
                         CrptGSTR1HSN rpt = new CrptGSTR1HSN();
                         rptView.ToolPanelView = CrystalDecisions.Windows.Forms.ToolPanelViewType.None;
                         rpt.DataDefinition.FormulaFields["Title"].Text = "'" + this.Title + "'";
-                        rpt.DataDefinition.FormulaFields["Header"].Text = "'" + GV.CompanyName.ToString() + "'";
-                        rpt.DataDefinition.FormulaFields["Address"].Text = "'" + GV.CompanyAddress + "'";
+                        rpt.DataDefinition.FormulaFields["Header"].Text = "'" + GV.CompanyName.ToString().Replace("'", "''") + "'";
+                        rpt.DataDefinition.FormulaFields["Address"].Text = "'" + GV.CompanyAddress.Replace("'", "''") + "'";
                         rpt.DataDefinition.FormulaFields["GSTNO"].Text = "'" + GV.GSTIN.ToString() + "'";
                         rpt.DataDefinition.FormulaFields["PAN"].Text = "'" + GV.PAN.ToString() + "'";
                         rpt.DataDefinition.FormulaFields["FromDate"].Text = "'" + dtpFromDate.Value.Date.ToString("dd/MM/yyyy") + "'";
                         rpt.DataDefinition.FormulaFields["ToDate"].Text = "'" + dtpToDate.Value.Date.ToString("dd/MM/yyyy") + "'";
-                        rpt.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl + "'";
+                        rpt.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl.Replace("'", "''") + "'";
                         rpt.SetDataSource(ds);
-                        rptView.ReportSource = rpt;
+                        ShowReport(rpt);
                         rpt = null;
                     }
 
@@ -218,15 +229,15 @@ namespace FentaNia.LanvaRio
                         CrptGSTR1CNDR rpt = new CrptGSTR1CNDR();
                         rptView.ToolPanelView = CrystalDecisions.Windows.Forms.ToolPanelViewType.None;
                         rpt.DataDefinition.FormulaFields["Title"].Text = "'" + this.Title + "'";
-                        rpt.DataDefinition.FormulaFields["Header"].Text = "'" + GV.CompanyName.ToString() + "'";
-                        rpt.DataDefinition.FormulaFields["Address"].Text = "'" + GV.CompanyAddress + "'";
+                        rpt.DataDefinition.FormulaFields["Header"].Text = "'" + GV.CompanyName.ToString().Replace("'", "''") + "'";
+                        rpt.DataDefinition.FormulaFields["Address"].Text = "'" + GV.CompanyAddress.Replace("'", "''") + "'";
                         rpt.DataDefinition.FormulaFields["GSTNO"].Text = "'" + GV.GSTIN.ToString() + "'";
                         rpt.DataDefinition.FormulaFields["PAN"].Text = "'" + GV.PAN.ToString() + "'";
                         rpt.DataDefinition.FormulaFields["FromDate"].Text = "'" + dtpFromDate.Value.Date.ToString("dd/MM/yyyy") + "'";
                         rpt.DataDefinition.FormulaFields["ToDate"].Text = "'" + dtpToDate.Value.Date.ToString("dd/MM/yyyy") + "'";
-                        rpt.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl + "'";
+                        rpt.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl.Replace("'", "''") + "'";
                         rpt.SetDataSource(ds);
-                        rptView.ReportSource = rpt;
+                        ShowReport(rpt);
                         rpt = null;
                     }
 
@@ -241,15 +252,15 @@ namespace FentaNia.LanvaRio
                         CrptGSTR1CDNUR rpt = new CrptGSTR1CDNUR();
                         rptView.ToolPanelView = CrystalDecisions.Windows.Forms.ToolPanelViewType.None;
                         rpt.DataDefinition.FormulaFields["Title"].Text = "'" + this.Title + "'";
-                        rpt.DataDefinition.FormulaFields["Header"].Text = "'" + GV.CompanyName.ToString() + "'";
-                        rpt.DataDefinition.FormulaFields["Address"].Text = "'" + GV.CompanyAddress + "'";
+                        rpt.DataDefinition.FormulaFields["Header"].Text = "'" + GV.CompanyName.ToString().Replace("'", "''") + "'";
+                        rpt.DataDefinition.FormulaFields["Address"].Text = "'" + GV.CompanyAddress.Replace("'", "''") + "'";
                         rpt.DataDefinition.FormulaFields["GSTNO"].Text = "'" + GV.GSTIN.ToString() + "'";
                         rpt.DataDefinition.FormulaFields["PAN"].Text = "'" + GV.PAN.ToString() + "'";
                         rpt.DataDefinition.FormulaFields["FromDate"].Text = "'" + dtpFromDate.Value.Date.ToString("dd/MM/yyyy") + "'";
                         rpt.DataDefinition.FormulaFields["ToDate"].Text = "'" + dtpToDate.Value.Date.ToString("dd/MM/yyyy") + "'";
-                        rpt.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl + "'";
+                        rpt.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl.Replace("'", "''") + "'";
                         rpt.SetDataSource(ds);
-                        rptView.ReportSource = rpt;
+                        ShowReport(rpt);
                         rpt = null;
                     }
                 }
@@ -497,11 +508,12 @@ namespace FentaNia.LanvaRio
         }
 
         /// <summary>
-        /// Disposes the report viewer as the form closes, then asks the runtime for a full garbage
-        /// collection.
+        /// Releases the shown report and disposes the report viewer as the form closes, then asks the
+        /// runtime for a full garbage collection.
         /// </summary>
         private void frmEACRptGSTR1_FormClosing(object sender, FormClosingEventArgs e)
         {
+            ShowReport(null);
             this.rptView.Dispose();
             GC.Collect();
         }
