@@ -14,6 +14,7 @@ using System.Data;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using CrystalDecisions.CrystalReports.Engine;
 
 namespace FentaNia.LanvaRio
 {
@@ -73,6 +74,17 @@ namespace FentaNia.LanvaRio
         public frmRptGSTR9()
         {
             InitializeComponent();
+        }
+
+        /// <summary>
+        /// Shows rpt in the viewer and closes and disposes the report it replaces; null releases the
+        /// shown report when the form closes.
+        /// </summary>
+        private void ShowReport(ReportDocument rpt)
+        {
+            ReportDocument old = rptViewer.ReportSource as ReportDocument;
+            rptViewer.ReportSource = rpt;
+            if (old != null && old != rpt) { old.Close(); old.Dispose(); }
         }
 
         private void imgMin_Click(object sender, EventArgs e)
@@ -229,14 +241,14 @@ namespace FentaNia.LanvaRio
                     // The formula values are wrapped in single quotes so the report reads them as
                     // string literals. The dates are shown as dd/MM/yyyy to match the pickers.
                     rptViewer.ToolPanelView = CrystalDecisions.Windows.Forms.ToolPanelViewType.None;
-                    (RptGSTR9B.DataDefinition.FormulaFields["Title"]).Text = "'" + lblFormCaption.Text + "'";
-                    (RptGSTR9B.DataDefinition.FormulaFields["CompanyName"]).Text = "'" + GV.CompanyName + "'";
-                    (RptGSTR9B.DataDefinition.FormulaFields["Header"]).Text = "'" + GV.HeaderText + "'";
-                    (RptGSTR9B.DataDefinition.FormulaFields["Address"]).Text = "'" + GV.CompanyAddress + "'";
+                    (RptGSTR9B.DataDefinition.FormulaFields["Title"]).Text = "'" + lblFormCaption.Text.Replace("'", "''") + "'";
+                    (RptGSTR9B.DataDefinition.FormulaFields["CompanyName"]).Text = "'" + ("" + GV.CompanyName).Replace("'", "''") + "'";
+                    (RptGSTR9B.DataDefinition.FormulaFields["Header"]).Text = "'" + GV.HeaderText.Replace("'", "''") + "'";
+                    (RptGSTR9B.DataDefinition.FormulaFields["Address"]).Text = "'" + GV.CompanyAddress.Replace("'", "''") + "'";
                     (RptGSTR9B.DataDefinition.FormulaFields["FromDate"]).Text = "'" + dtpFromDate.Value.ToString("dd/MM/yyyy") + "'";
                     (RptGSTR9B.DataDefinition.FormulaFields["ToDate"]).Text = "'" + dtpToDate.Value.ToString("dd/MM/yyyy") + "'";
                     RptGSTR9B.SetDataSource(objDSGSTR3B);
-                    rptViewer.ReportSource = RptGSTR9B;
+                    ShowReport(RptGSTR9B);
                     // Only the local reference is cleared; the viewer still holds the report as
                     // its source.
                     RptGSTR9B = null;
@@ -412,10 +424,12 @@ namespace FentaNia.LanvaRio
         }
 
         /// <summary>
-        /// Disposes the report viewer before the form goes, then forces a garbage collection.
+        /// Releases the shown report and disposes the report viewer before the form goes, then forces
+        /// a garbage collection.
         /// </summary>
         private void frmRptGSTR9_FormClosing(object sender, FormClosingEventArgs e)
         {
+            ShowReport(null);
             rptViewer.Dispose();
             GC.Collect();
         }
