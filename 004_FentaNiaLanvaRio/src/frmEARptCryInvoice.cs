@@ -5,6 +5,7 @@ using System.Linq;
 using System.Windows.Forms;
 using FentaNia.BLL;
 using FentaNiaLib.Utilities;
+using CrystalDecisions.CrystalReports.Engine;
 
 namespace FentaNia.LanvaRio
 {
@@ -27,6 +28,18 @@ namespace FentaNia.LanvaRio
         public frmEARptCryInvoice()
         {
             InitializeComponent();
+            FormClosed += delegate { ShowReport(null); };
+        }
+
+        /// <summary>
+        /// Shows rpt in the viewer and closes and disposes the report it replaces; null releases the
+        /// shown report when the form closes.
+        /// </summary>
+        private void ShowReport(ReportDocument rpt)
+        {
+            ReportDocument old = rptView.ReportSource as ReportDocument;
+            rptView.ReportSource = rpt;
+            if (old != null && old != rpt) { old.Close(); old.Dispose(); }
         }
 
         private void imgMin_Click(object sender, EventArgs e)
@@ -405,20 +418,20 @@ namespace FentaNia.LanvaRio
                 if (ReportFormat == "crptInvoiceWithNoTouch.rpt")
                 {
                     crptInvoiceWithNoTouch objRpt = new crptInvoiceWithNoTouch();
-                    objRpt.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text + "'";
-                    objRpt.DataDefinition.FormulaFields["CompanyName"].Text = "'" + GV.CompanyName + "'";
-                    objRpt.DataDefinition.FormulaFields["Header"].Text = "'" + GV.HeaderText + "'";
-                    objRpt.DataDefinition.FormulaFields["Address"].Text = "'" + GV.CompanyAddress + "'";
+                    objRpt.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text.Replace("'", "''") + "'";
+                    objRpt.DataDefinition.FormulaFields["CompanyName"].Text = "'" + ("" + GV.CompanyName).Replace("'", "''") + "'";
+                    objRpt.DataDefinition.FormulaFields["Header"].Text = "'" + GV.HeaderText.Replace("'", "''") + "'";
+                    objRpt.DataDefinition.FormulaFields["Address"].Text = "'" + GV.CompanyAddress.Replace("'", "''") + "'";
                     objRpt.DataDefinition.FormulaFields["GSTNo"].Text = "'" + GV.GSTIN + "'";
                     objRpt.DataDefinition.FormulaFields["GSTShowHide"].Text = "'" + GV.GST.ToString() + "'";
                     objRpt.DataDefinition.FormulaFields["PANNo"].Text = "'" + GV.PAN + "'";
                     objRpt.DataDefinition.FormulaFields["State"].Text = "' STATECODE:" + GV.StateCode + "-" + GV.StateName + "'";
 
-                    objRpt.DataDefinition.FormulaFields["Footer1"].Text = "'" + GV.Footer1 + "'";
-                    objRpt.DataDefinition.FormulaFields["Footer2"].Text = "'" + GV.Footer2 + "'";
-                    objRpt.DataDefinition.FormulaFields["Footer3"].Text = "'" + GV.Footer3 + "'";
-                    objRpt.DataDefinition.FormulaFields["Footer4"].Text = "'" + GV.Footer4 + "'";
-                    objRpt.DataDefinition.FormulaFields["Footer5"].Text = "'" + GV.Footer5 + "'";
+                    objRpt.DataDefinition.FormulaFields["Footer1"].Text = "'" + GV.Footer1.Replace("'", "''") + "'";
+                    objRpt.DataDefinition.FormulaFields["Footer2"].Text = "'" + GV.Footer2.Replace("'", "''") + "'";
+                    objRpt.DataDefinition.FormulaFields["Footer3"].Text = "'" + GV.Footer3.Replace("'", "''") + "'";
+                    objRpt.DataDefinition.FormulaFields["Footer4"].Text = "'" + GV.Footer4.Replace("'", "''") + "'";
+                    objRpt.DataDefinition.FormulaFields["Footer5"].Text = "'" + GV.Footer5.Replace("'", "''") + "'";
 
                     objRpt.DataDefinition.FormulaFields["HeaderHeight"].Text = "'" + GV.HeaderHeightInInvoice.ToString() + "'";
                     objRpt.DataDefinition.FormulaFields["FooterHeight"].Text = "'" + GV.FooterHeightInInvoice.ToString() + "'";
@@ -427,30 +440,30 @@ namespace FentaNia.LanvaRio
                     objRpt.DataDefinition.FormulaFields["AmtInWord"].Text = "'" + Amt2Wrds + "'";
                     objRpt.DataDefinition.FormulaFields["ReportType"].Text = "'" + ReportType + "'";
 
-                    objRpt.DataDefinition.FormulaFields["ImageUrl"].Text = "'" + GV.LogoImgUrl + "'";
+                    objRpt.DataDefinition.FormulaFields["ImageUrl"].Text = "'" + GV.LogoImgUrl.Replace("'", "''") + "'";
                     objRpt.DataDefinition.FormulaFields["InvoiceType"].Text = "'" + InvoiceType + "'";
                     objRpt.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
                     objRpt.DataDefinition.FormulaFields["IsTaxRndOff"].Text = "'" + GV.IsTaxRndOff + "'";
                     objRpt.SetDataSource(rptDs);
-                    this.rptView.ReportSource = objRpt;
+                    ShowReport(objRpt);
                 }
                 else if (ReportFormat == "crptInvoice.rpt")
                 {
                     crptInvoice objRpt = new crptInvoice();
-                    objRpt.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text + "'";
-                    objRpt.DataDefinition.FormulaFields["CompanyName"].Text = "'" + GV.CompanyName + "'";
-                    objRpt.DataDefinition.FormulaFields["Header"].Text = "'" + GV.HeaderText + "'";
-                    objRpt.DataDefinition.FormulaFields["Address"].Text = "'" + GV.CompanyAddress + "'";
+                    objRpt.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text.Replace("'", "''") + "'";
+                    objRpt.DataDefinition.FormulaFields["CompanyName"].Text = "'" + ("" + GV.CompanyName).Replace("'", "''") + "'";
+                    objRpt.DataDefinition.FormulaFields["Header"].Text = "'" + GV.HeaderText.Replace("'", "''") + "'";
+                    objRpt.DataDefinition.FormulaFields["Address"].Text = "'" + GV.CompanyAddress.Replace("'", "''") + "'";
                     objRpt.DataDefinition.FormulaFields["GSTNo"].Text = "'" + GV.GSTIN + "'";
                     objRpt.DataDefinition.FormulaFields["GSTShowHide"].Text = "'" + GV.GST.ToString() + "'";
                     objRpt.DataDefinition.FormulaFields["PANNo"].Text = "'" + GV.PAN + "'";
                     objRpt.DataDefinition.FormulaFields["State"].Text = "' STATECODE:" + GV.StateCode + "-" + GV.StateName + "'";
 
-                    objRpt.DataDefinition.FormulaFields["Footer1"].Text = "'" + GV.Footer1 + "'";
-                    objRpt.DataDefinition.FormulaFields["Footer2"].Text = "'" + GV.Footer2 + "'";
-                    objRpt.DataDefinition.FormulaFields["Footer3"].Text = "'" + GV.Footer3 + "'";
-                    objRpt.DataDefinition.FormulaFields["Footer4"].Text = "'" + GV.Footer4 + "'";
-                    objRpt.DataDefinition.FormulaFields["Footer5"].Text = "'" + GV.Footer5 + "'";
+                    objRpt.DataDefinition.FormulaFields["Footer1"].Text = "'" + GV.Footer1.Replace("'", "''") + "'";
+                    objRpt.DataDefinition.FormulaFields["Footer2"].Text = "'" + GV.Footer2.Replace("'", "''") + "'";
+                    objRpt.DataDefinition.FormulaFields["Footer3"].Text = "'" + GV.Footer3.Replace("'", "''") + "'";
+                    objRpt.DataDefinition.FormulaFields["Footer4"].Text = "'" + GV.Footer4.Replace("'", "''") + "'";
+                    objRpt.DataDefinition.FormulaFields["Footer5"].Text = "'" + GV.Footer5.Replace("'", "''") + "'";
 
                     objRpt.DataDefinition.FormulaFields["HeaderHeight"].Text = "'" + GV.HeaderHeightInInvoice.ToString() + "'";
                     objRpt.DataDefinition.FormulaFields["FooterHeight"].Text = "'" + GV.FooterHeightInInvoice.ToString() + "'";
@@ -459,30 +472,30 @@ namespace FentaNia.LanvaRio
                     objRpt.DataDefinition.FormulaFields["AmtInWord"].Text = "'" + Amt2Wrds + "'";
                     objRpt.DataDefinition.FormulaFields["ReportType"].Text = "'" + ReportType + "'";
 
-                    objRpt.DataDefinition.FormulaFields["ImageUrl"].Text = "'" + GV.LogoImgUrl + "'";
+                    objRpt.DataDefinition.FormulaFields["ImageUrl"].Text = "'" + GV.LogoImgUrl.Replace("'", "''") + "'";
                     objRpt.DataDefinition.FormulaFields["InvoiceType"].Text = "'" + InvoiceType + "'";
                     objRpt.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
                     objRpt.DataDefinition.FormulaFields["IsTaxRndOff"].Text = "'" + GV.IsTaxRndOff + "'";
                     objRpt.SetDataSource(rptDs);
-                    this.rptView.ReportSource = objRpt;
+                    ShowReport(objRpt);
                 }
                 else if (ReportFormat == "crptInvoiceWithDynamicLogo.rpt")
                 {
                     crptInvoiceWithDynamicLogo objRpt = new crptInvoiceWithDynamicLogo();
-                    objRpt.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text + "'";
-                    objRpt.DataDefinition.FormulaFields["CompanyName"].Text = "'" + GV.CompanyName + "'";
-                    objRpt.DataDefinition.FormulaFields["Header"].Text = "'" + GV.HeaderText + "'";
-                    objRpt.DataDefinition.FormulaFields["Address"].Text = "'" + GV.CompanyAddress.ToString() + "'";
+                    objRpt.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text.Replace("'", "''") + "'";
+                    objRpt.DataDefinition.FormulaFields["CompanyName"].Text = "'" + ("" + GV.CompanyName).Replace("'", "''") + "'";
+                    objRpt.DataDefinition.FormulaFields["Header"].Text = "'" + GV.HeaderText.Replace("'", "''") + "'";
+                    objRpt.DataDefinition.FormulaFields["Address"].Text = "'" + GV.CompanyAddress.ToString().Replace("'", "''") + "'";
                     objRpt.DataDefinition.FormulaFields["GSTNo"].Text = "'" + GV.GSTIN + "'";
                     objRpt.DataDefinition.FormulaFields["GSTShowHide"].Text = "'" + GV.GST.ToString() + "'";
                     objRpt.DataDefinition.FormulaFields["PANNo"].Text = "'" + GV.PAN + "'";
                     objRpt.DataDefinition.FormulaFields["State"].Text = "' STATECODE:" + GV.StateCode + "-" + GV.StateName + "'";
 
-                    objRpt.DataDefinition.FormulaFields["Footer1"].Text = "'" + GV.Footer1 + "'";
-                    objRpt.DataDefinition.FormulaFields["Footer2"].Text = "'" + GV.Footer2 + "'";
-                    objRpt.DataDefinition.FormulaFields["Footer3"].Text = "'" + GV.Footer3 + "'";
-                    objRpt.DataDefinition.FormulaFields["Footer4"].Text = "'" + GV.Footer4 + "'";
-                    objRpt.DataDefinition.FormulaFields["Footer5"].Text = "'" + GV.Footer5 + "'";
+                    objRpt.DataDefinition.FormulaFields["Footer1"].Text = "'" + GV.Footer1.Replace("'", "''") + "'";
+                    objRpt.DataDefinition.FormulaFields["Footer2"].Text = "'" + GV.Footer2.Replace("'", "''") + "'";
+                    objRpt.DataDefinition.FormulaFields["Footer3"].Text = "'" + GV.Footer3.Replace("'", "''") + "'";
+                    objRpt.DataDefinition.FormulaFields["Footer4"].Text = "'" + GV.Footer4.Replace("'", "''") + "'";
+                    objRpt.DataDefinition.FormulaFields["Footer5"].Text = "'" + GV.Footer5.Replace("'", "''") + "'";
 
                     objRpt.DataDefinition.FormulaFields["HeaderHeight"].Text = "'" + GV.HeaderHeightInInvoice.ToString() + "'";
                     objRpt.DataDefinition.FormulaFields["FooterHeight"].Text = "'" + GV.FooterHeightInInvoice.ToString() + "'";
@@ -491,30 +504,30 @@ namespace FentaNia.LanvaRio
                     objRpt.DataDefinition.FormulaFields["AmtInWord"].Text = "'" + Amt2Wrds + "'";
                     objRpt.DataDefinition.FormulaFields["ReportType"].Text = "'" + ReportType + "'";
 
-                    objRpt.DataDefinition.FormulaFields["ImageUrl"].Text = "'" + GV.LogoImgUrl + "'";
+                    objRpt.DataDefinition.FormulaFields["ImageUrl"].Text = "'" + GV.LogoImgUrl.Replace("'", "''") + "'";
                     objRpt.DataDefinition.FormulaFields["InvoiceType"].Text = "'" + InvoiceType + "'";
                     objRpt.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
                     objRpt.DataDefinition.FormulaFields["IsTaxRndOff"].Text = "'" + GV.IsTaxRndOff + "'";
                     objRpt.SetDataSource(rptDs);
-                    this.rptView.ReportSource = objRpt;
+                    ShowReport(objRpt);
                 }
                 else if (ReportFormat == "crptInvoiceInKg.rpt")
                 {
                     crptInvoiceInKg objRpt = new crptInvoiceInKg();
-                    objRpt.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text + "'";
-                    objRpt.DataDefinition.FormulaFields["CompanyName"].Text = "'" + GV.CompanyName + "'";
-                    objRpt.DataDefinition.FormulaFields["Header"].Text = "'" + GV.HeaderText + "'";
-                    objRpt.DataDefinition.FormulaFields["Address"].Text = "'" + GV.CompanyAddress.ToString() + "'";
+                    objRpt.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text.Replace("'", "''") + "'";
+                    objRpt.DataDefinition.FormulaFields["CompanyName"].Text = "'" + ("" + GV.CompanyName).Replace("'", "''") + "'";
+                    objRpt.DataDefinition.FormulaFields["Header"].Text = "'" + GV.HeaderText.Replace("'", "''") + "'";
+                    objRpt.DataDefinition.FormulaFields["Address"].Text = "'" + GV.CompanyAddress.ToString().Replace("'", "''") + "'";
                     objRpt.DataDefinition.FormulaFields["GSTNo"].Text = "'" + GV.GSTIN + "'";
                     objRpt.DataDefinition.FormulaFields["GSTShowHide"].Text = "'" + GV.GST.ToString() + "'";
                     objRpt.DataDefinition.FormulaFields["PANNo"].Text = "'" + GV.PAN + "'";
                     objRpt.DataDefinition.FormulaFields["State"].Text = "' STATECODE:" + GV.StateCode + "-" + GV.StateName + "'";
 
-                    objRpt.DataDefinition.FormulaFields["Footer1"].Text = "'" + GV.Footer1 + "'";
-                    objRpt.DataDefinition.FormulaFields["Footer2"].Text = "'" + GV.Footer2 + "'";
-                    objRpt.DataDefinition.FormulaFields["Footer3"].Text = "'" + GV.Footer3 + "'";
-                    objRpt.DataDefinition.FormulaFields["Footer4"].Text = "'" + GV.Footer4 + "'";
-                    objRpt.DataDefinition.FormulaFields["Footer5"].Text = "'" + GV.Footer5 + "'";
+                    objRpt.DataDefinition.FormulaFields["Footer1"].Text = "'" + GV.Footer1.Replace("'", "''") + "'";
+                    objRpt.DataDefinition.FormulaFields["Footer2"].Text = "'" + GV.Footer2.Replace("'", "''") + "'";
+                    objRpt.DataDefinition.FormulaFields["Footer3"].Text = "'" + GV.Footer3.Replace("'", "''") + "'";
+                    objRpt.DataDefinition.FormulaFields["Footer4"].Text = "'" + GV.Footer4.Replace("'", "''") + "'";
+                    objRpt.DataDefinition.FormulaFields["Footer5"].Text = "'" + GV.Footer5.Replace("'", "''") + "'";
 
                     objRpt.DataDefinition.FormulaFields["HeaderHeight"].Text = "'" + GV.HeaderHeightInInvoice.ToString() + "'";
                     objRpt.DataDefinition.FormulaFields["FooterHeight"].Text = "'" + GV.FooterHeightInInvoice.ToString() + "'";
@@ -523,31 +536,31 @@ namespace FentaNia.LanvaRio
                     objRpt.DataDefinition.FormulaFields["AmtInWord"].Text = "'" + Amt2Wrds + "'";
                     objRpt.DataDefinition.FormulaFields["ReportType"].Text = "'" + ReportType + "'";
 
-                    objRpt.DataDefinition.FormulaFields["ImageUrl"].Text = "'" + GV.LogoImgUrl + "'";
+                    objRpt.DataDefinition.FormulaFields["ImageUrl"].Text = "'" + GV.LogoImgUrl.Replace("'", "''") + "'";
                     objRpt.DataDefinition.FormulaFields["InvoiceType"].Text = "'" + InvoiceType + "'";
                     objRpt.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
                     objRpt.DataDefinition.FormulaFields["IsTaxRndOff"].Text = "'" + GV.IsTaxRndOff + "'";
                     objRpt.SetDataSource(rptDs);
-                    this.rptView.ReportSource = objRpt;
+                    ShowReport(objRpt);
                 }
                 else if (ReportFormat == "InvoiceFormatForEnvelop")
                 {
 
                     crptInvoiceForEnvelop objRpt = new crptInvoiceForEnvelop();
-                    objRpt.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text + "'";
-                    objRpt.DataDefinition.FormulaFields["CompanyName"].Text = "'" + GV.CompanyName + "'";
-                    objRpt.DataDefinition.FormulaFields["Header"].Text = "'" + GV.HeaderText + "'";
-                    objRpt.DataDefinition.FormulaFields["Address"].Text = "'" + GV.CompanyAddress.ToString() + "'";
+                    objRpt.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text.Replace("'", "''") + "'";
+                    objRpt.DataDefinition.FormulaFields["CompanyName"].Text = "'" + ("" + GV.CompanyName).Replace("'", "''") + "'";
+                    objRpt.DataDefinition.FormulaFields["Header"].Text = "'" + GV.HeaderText.Replace("'", "''") + "'";
+                    objRpt.DataDefinition.FormulaFields["Address"].Text = "'" + GV.CompanyAddress.ToString().Replace("'", "''") + "'";
                     objRpt.DataDefinition.FormulaFields["GSTNo"].Text = "'" + GV.GSTIN + "'";
                     objRpt.DataDefinition.FormulaFields["GSTShowHide"].Text = "'" + GV.GST.ToString() + "'";
                     objRpt.DataDefinition.FormulaFields["PANNo"].Text = "'" + GV.PAN + "'";
                     objRpt.DataDefinition.FormulaFields["State"].Text = "' STATECODE:" + GV.StateCode + "-" + GV.StateName + "'";
 
-                    objRpt.DataDefinition.FormulaFields["Footer1"].Text = "'" + GV.Footer1 + "'";
-                    objRpt.DataDefinition.FormulaFields["Footer2"].Text = "'" + GV.Footer2 + "'";
-                    objRpt.DataDefinition.FormulaFields["Footer3"].Text = "'" + GV.Footer3 + "'";
-                    objRpt.DataDefinition.FormulaFields["Footer4"].Text = "'" + GV.Footer4 + "'";
-                    objRpt.DataDefinition.FormulaFields["Footer5"].Text = "'" + GV.Footer5 + "'";
+                    objRpt.DataDefinition.FormulaFields["Footer1"].Text = "'" + GV.Footer1.Replace("'", "''") + "'";
+                    objRpt.DataDefinition.FormulaFields["Footer2"].Text = "'" + GV.Footer2.Replace("'", "''") + "'";
+                    objRpt.DataDefinition.FormulaFields["Footer3"].Text = "'" + GV.Footer3.Replace("'", "''") + "'";
+                    objRpt.DataDefinition.FormulaFields["Footer4"].Text = "'" + GV.Footer4.Replace("'", "''") + "'";
+                    objRpt.DataDefinition.FormulaFields["Footer5"].Text = "'" + GV.Footer5.Replace("'", "''") + "'";
 
                     objRpt.DataDefinition.FormulaFields["HeaderHeight"].Text = "'" + GV.HeaderHeightInInvoice.ToString() + "'";
                     objRpt.DataDefinition.FormulaFields["FooterHeight"].Text = "'" + GV.FooterHeightInInvoice.ToString() + "'";
@@ -556,29 +569,29 @@ namespace FentaNia.LanvaRio
                     objRpt.DataDefinition.FormulaFields["AmtInWord"].Text = "'" + Amt2Wrds + "'";
                     objRpt.DataDefinition.FormulaFields["ReportType"].Text = "'" + ReportType + "'";
 
-                    objRpt.DataDefinition.FormulaFields["ImageUrl"].Text = "'" + GV.LogoImgUrl + "'";
+                    objRpt.DataDefinition.FormulaFields["ImageUrl"].Text = "'" + GV.LogoImgUrl.Replace("'", "''") + "'";
                     objRpt.DataDefinition.FormulaFields["InvoiceType"].Text = "'" + InvoiceType + "'";
                     objRpt.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
                     objRpt.SetDataSource(rptDs);
-                    this.rptView.ReportSource = objRpt;
+                    ShowReport(objRpt);
                 }
                 else if (ReportFormat == "InvoiceFormatForParcel")
                 {
                     crptInvoiceForParcel objRpt = new crptInvoiceForParcel();
-                    objRpt.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text + "'";
-                    objRpt.DataDefinition.FormulaFields["CompanyName"].Text = "'" + GV.CompanyName + "'";
-                    objRpt.DataDefinition.FormulaFields["Header"].Text = "'" + GV.HeaderText + "'";
-                    objRpt.DataDefinition.FormulaFields["Address"].Text = "'" + GV.CompanyAddress + "'";
+                    objRpt.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text.Replace("'", "''") + "'";
+                    objRpt.DataDefinition.FormulaFields["CompanyName"].Text = "'" + ("" + GV.CompanyName).Replace("'", "''") + "'";
+                    objRpt.DataDefinition.FormulaFields["Header"].Text = "'" + GV.HeaderText.Replace("'", "''") + "'";
+                    objRpt.DataDefinition.FormulaFields["Address"].Text = "'" + GV.CompanyAddress.Replace("'", "''") + "'";
                     objRpt.DataDefinition.FormulaFields["GSTNo"].Text = "'" + GV.GSTIN + "'";
                     objRpt.DataDefinition.FormulaFields["GSTShowHide"].Text = "'" + GV.GST.ToString() + "'";
                     objRpt.DataDefinition.FormulaFields["PANNo"].Text = "'" + GV.PAN + "'";
                     objRpt.DataDefinition.FormulaFields["State"].Text = "' STATECODE:" + GV.StateCode + "-" + GV.StateName + "'";
 
-                    objRpt.DataDefinition.FormulaFields["Footer1"].Text = "'" + GV.Footer1 + "'";
-                    objRpt.DataDefinition.FormulaFields["Footer2"].Text = "'" + GV.Footer2 + "'";
-                    objRpt.DataDefinition.FormulaFields["Footer3"].Text = "'" + GV.Footer3 + "'";
-                    objRpt.DataDefinition.FormulaFields["Footer4"].Text = "'" + GV.Footer4 + "'";
-                    objRpt.DataDefinition.FormulaFields["Footer5"].Text = "'" + GV.Footer5 + "'";
+                    objRpt.DataDefinition.FormulaFields["Footer1"].Text = "'" + GV.Footer1.Replace("'", "''") + "'";
+                    objRpt.DataDefinition.FormulaFields["Footer2"].Text = "'" + GV.Footer2.Replace("'", "''") + "'";
+                    objRpt.DataDefinition.FormulaFields["Footer3"].Text = "'" + GV.Footer3.Replace("'", "''") + "'";
+                    objRpt.DataDefinition.FormulaFields["Footer4"].Text = "'" + GV.Footer4.Replace("'", "''") + "'";
+                    objRpt.DataDefinition.FormulaFields["Footer5"].Text = "'" + GV.Footer5.Replace("'", "''") + "'";
 
                     objRpt.DataDefinition.FormulaFields["HeaderHeight"].Text = "'" + GV.HeaderHeightInInvoice.ToString() + "'";
                     objRpt.DataDefinition.FormulaFields["FooterHeight"].Text = "'" + GV.FooterHeightInInvoice.ToString() + "'";
@@ -587,11 +600,11 @@ namespace FentaNia.LanvaRio
                     objRpt.DataDefinition.FormulaFields["AmtInWord"].Text = "'" + Amt2Wrds + "'";
                     objRpt.DataDefinition.FormulaFields["ReportType"].Text = "'" + ReportType + "'";
 
-                    objRpt.DataDefinition.FormulaFields["ImageUrl"].Text = "'" + GV.LogoImgUrl + "'";
+                    objRpt.DataDefinition.FormulaFields["ImageUrl"].Text = "'" + GV.LogoImgUrl.Replace("'", "''") + "'";
                     objRpt.DataDefinition.FormulaFields["InvoiceType"].Text = "'" + InvoiceType + "'";
                     objRpt.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
                     objRpt.SetDataSource(rptDs);
-                    this.rptView.ReportSource = objRpt;
+                    ShowReport(objRpt);
                 }
                 else
                 {
@@ -602,6 +615,7 @@ namespace FentaNia.LanvaRio
                     frmObj.ReportType = ReportType;
                     frmObj.InvoiceID = InvoiceID;
                     frmObj.ShowDialog();
+                    frmObj.Dispose();
                 }
                 rptView.RefreshReport();
             }
