@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using FentaNia.BLL.EasyAccount;
 using FentaNia.BLL;
 using FentaNiaLib.Utilities;
+using CrystalDecisions.CrystalReports.Engine;
 
 namespace FentaNia.LanvaRio
 {
@@ -183,6 +184,18 @@ namespace FentaNia.LanvaRio
 		public frmEARptCrysGSTPurchase()
 		{
 			InitializeComponent();
+			FormClosed += delegate { ShowReport(null); };
+		}
+
+		/// <summary>
+		/// Shows rpt in the viewer and closes and disposes the report it replaces; null releases the
+		/// shown report when the form closes.
+		/// </summary>
+		private void ShowReport(ReportDocument rpt)
+		{
+			ReportDocument old = rptView.ReportSource as ReportDocument;
+			rptView.ReportSource = rpt;
+			if (old != null && old != rpt) { old.Close(); old.Dispose(); }
 		}
 
 		private void imgMin_Click(object sender, EventArgs e)
@@ -430,31 +443,31 @@ namespace FentaNia.LanvaRio
 			string text = new EACommonFunctions().Amt2Wrds(Convert.ToDecimal(dataSet.Tables[0].Rows[0]["Amount"]));
 			rptView.ToolPanelView = CrystalDecisions.Windows.Forms.ToolPanelViewType.None;
 			crptGSTPurchase crptGSTPurchase = new crptGSTPurchase();
-			crptGSTPurchase.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text + "'";
-			crptGSTPurchase.DataDefinition.FormulaFields["CompanyName"].Text = "'" + GV.CompanyName + "'";
-			crptGSTPurchase.DataDefinition.FormulaFields["Header"].Text = "'" + GV.HeaderText + "'";
-			crptGSTPurchase.DataDefinition.FormulaFields["Address"].Text = "'" + GV.CompanyAddress + "'";
+			crptGSTPurchase.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text.Replace("'", "''") + "'";
+			crptGSTPurchase.DataDefinition.FormulaFields["CompanyName"].Text = "'" + ("" + GV.CompanyName).Replace("'", "''") + "'";
+			crptGSTPurchase.DataDefinition.FormulaFields["Header"].Text = "'" + GV.HeaderText.Replace("'", "''") + "'";
+			crptGSTPurchase.DataDefinition.FormulaFields["Address"].Text = "'" + GV.CompanyAddress.Replace("'", "''") + "'";
 			crptGSTPurchase.DataDefinition.FormulaFields["GSTNo"].Text = "'" + GV.GSTIN + "'";
 			crptGSTPurchase.DataDefinition.FormulaFields["GSTShowHide"].Text = "'" + GV.GST + "'";
 			crptGSTPurchase.DataDefinition.FormulaFields["PANNo"].Text = "'" + GV.PAN + "'";
 			crptGSTPurchase.DataDefinition.FormulaFields["State"].Text = "' STATECODE:" + GV.StateCode + "-" + GV.StateName + "'";
-			crptGSTPurchase.DataDefinition.FormulaFields["Footer1"].Text = "'" + GV.Footer1 + "'";
-			crptGSTPurchase.DataDefinition.FormulaFields["Footer2"].Text = "'" + GV.Footer2 + "'";
-			crptGSTPurchase.DataDefinition.FormulaFields["Footer3"].Text = "'" + GV.Footer3 + "'";
-			crptGSTPurchase.DataDefinition.FormulaFields["Footer4"].Text = "'" + GV.Footer4 + "'";
-			crptGSTPurchase.DataDefinition.FormulaFields["Footer5"].Text = "'" + GV.Footer5 + "'";
+			crptGSTPurchase.DataDefinition.FormulaFields["Footer1"].Text = "'" + GV.Footer1.Replace("'", "''") + "'";
+			crptGSTPurchase.DataDefinition.FormulaFields["Footer2"].Text = "'" + GV.Footer2.Replace("'", "''") + "'";
+			crptGSTPurchase.DataDefinition.FormulaFields["Footer3"].Text = "'" + GV.Footer3.Replace("'", "''") + "'";
+			crptGSTPurchase.DataDefinition.FormulaFields["Footer4"].Text = "'" + GV.Footer4.Replace("'", "''") + "'";
+			crptGSTPurchase.DataDefinition.FormulaFields["Footer5"].Text = "'" + GV.Footer5.Replace("'", "''") + "'";
 			crptGSTPurchase.DataDefinition.FormulaFields["HeaderHeight"].Text = "'" + GV.HeaderHeightInInvoice + "'";
 			crptGSTPurchase.DataDefinition.FormulaFields["FooterHeight"].Text = "'" + GV.FooterHeightInInvoice + "'";
 			crptGSTPurchase.DataDefinition.FormulaFields["HeaderShowHide"].Text = "'" + HeaderShowHide + "'";
 			crptGSTPurchase.DataDefinition.FormulaFields["FooterShowHide"].Text = "'" + FooterShowHide + "'";
 			crptGSTPurchase.DataDefinition.FormulaFields["AmtInWord"].Text = "'" + text + "'";
 			crptGSTPurchase.DataDefinition.FormulaFields["ReportType"].Text = "'" + ReportType + "'";
-			crptGSTPurchase.DataDefinition.FormulaFields["ImageUrl"].Text = "'" + GV.LogoImgUrl + "'";
+			crptGSTPurchase.DataDefinition.FormulaFields["ImageUrl"].Text = "'" + GV.LogoImgUrl.Replace("'", "''") + "'";
 			crptGSTPurchase.DataDefinition.FormulaFields["InvoiceType"].Text = "'" + InvoiceType + "'";
 			crptGSTPurchase.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
 			crptGSTPurchase.DataDefinition.FormulaFields["IsTaxRndOff"].Text = "'" + GV.IsTaxRndOff + "'";
 			crptGSTPurchase.SetDataSource(dsGSTPurchase);
-			rptView.ReportSource = crptGSTPurchase;
+			ShowReport(crptGSTPurchase);
 			rptView.RefreshReport();
 		}
 
