@@ -13,6 +13,7 @@ namespace FentaNia.CymeTroSilverPro
         public frmEARptCrysDayBook()
         {
             this.InitializeComponent();
+            this.FormClosed += delegate { IDisposable shown = rptView.ReportSource as IDisposable; if (shown != null) shown.Dispose(); };
         }
 
         private void imgMin_Click(object sender, EventArgs e)
