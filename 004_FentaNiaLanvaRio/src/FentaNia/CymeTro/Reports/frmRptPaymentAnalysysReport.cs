@@ -250,7 +250,7 @@ namespace FentaNia.CymeTro.Reports
                         rptExternal.DataDefinition.FormulaFields["CreditDays"].Text = "'" + CreditDays + "'";
                         rptExternal.DataDefinition.FormulaFields["Name"].Text = "'" + ("" + Name).Replace("'", "''") + "'";
                         rptExternal.DataDefinition.FormulaFields["Header2"].Text = "'" + ("" + GV.BillTitle2).Replace("'", "''") + "'";
-                        rptExternal.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl + "'";
+                        rptExternal.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl.Replace("'", "''") + "'";
                         rptExternal.DataDefinition.FormulaFields["NetWt"].Text = "'" + GV.Net + "'";
                         rptExternal.DataDefinition.FormulaFields["FineRate"].Text = "'" + FineRate + "'";
                         rptExternal.DataDefinition.FormulaFields["Receiptlbl"].Text = "'" + Receiptlbl + "'";
@@ -298,7 +298,7 @@ namespace FentaNia.CymeTro.Reports
                         rpt.DataDefinition.FormulaFields["CreditDays"].Text = "'" + CreditDays + "'";
                         rpt.DataDefinition.FormulaFields["Name"].Text = "'" + ("" + Name).Replace("'", "''") + "'";
                         rpt.DataDefinition.FormulaFields["Header2"].Text = "'" + ("" + GV.BillTitle2).Replace("'", "''") + "'";
-                        rpt.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl + "'";
+                        rpt.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl.Replace("'", "''") + "'";
                         rpt.DataDefinition.FormulaFields["NetWt"].Text = "'" + GV.Net + "'";
                         rpt.DataDefinition.FormulaFields["FineRate"].Text = "'" + FineRate + "'";
                         rpt.DataDefinition.FormulaFields["Receiptlbl"].Text = "'" + Receiptlbl + "'";
