@@ -365,7 +365,7 @@ namespace FentaNia.CymeTro.Reports
                             report.DataDefinition.FormulaFields["CreditDays"].Text = "'" + CreditDays + "'";
                             report.DataDefinition.FormulaFields["Name"].Text = "'" + ("" + Name).Replace("'", "''") + "'";
                             report.DataDefinition.FormulaFields["Header2"].Text = "'" + ("" + GV.BillTitle2).Replace("'", "''") + "'";
-                            report.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl + "'";
+                            report.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl.Replace("'", "''") + "'";
                             report.DataDefinition.FormulaFields["FineRate"].Text = "'" + FineRate + "'";
                             report.DataDefinition.FormulaFields["Receiptlbl"].Text = "'" + Receiptlbl + "'";
                             report.DataDefinition.FormulaFields["Paymentlbl"].Text = "'" + Paymentlbl + "'";
@@ -406,7 +406,7 @@ namespace FentaNia.CymeTro.Reports
                             rpt.DataDefinition.FormulaFields["CreditDays"].Text = "'" + CreditDays + "'";
                             rpt.DataDefinition.FormulaFields["Name"].Text = "'" + ("" + Name).Replace("'", "''") + "'";
                             rpt.DataDefinition.FormulaFields["Header2"].Text = "'" + ("" + GV.BillTitle2).Replace("'", "''") + "'";
-                            rpt.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl + "'";
+                            rpt.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl.Replace("'", "''") + "'";
                             rpt.DataDefinition.FormulaFields["FineRate"].Text = "'" + FineRate + "'";
                             rpt.DataDefinition.FormulaFields["Receiptlbl"].Text = "'" + Receiptlbl + "'";
                             rpt.DataDefinition.FormulaFields["Paymentlbl"].Text = "'" + Paymentlbl + "'";
@@ -452,7 +452,7 @@ namespace FentaNia.CymeTro.Reports
                             report.DataDefinition.FormulaFields["CreditDays"].Text = "'" + CreditDays + "'";
                             report.DataDefinition.FormulaFields["Name"].Text = "'" + ("" + Name).Replace("'", "''") + "'";
                             report.DataDefinition.FormulaFields["Header2"].Text = "'" + ("" + GV.BillTitle2).Replace("'", "''") + "'";
-                            report.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl + "'";
+                            report.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl.Replace("'", "''") + "'";
                             report.DataDefinition.FormulaFields["FineRate"].Text = "'" + FineRate + "'";
                             report.DataDefinition.FormulaFields["Receiptlbl"].Text = "'" + Receiptlbl + "'";
                             report.DataDefinition.FormulaFields["Paymentlbl"].Text = "'" + Paymentlbl + "'";
@@ -487,7 +487,7 @@ namespace FentaNia.CymeTro.Reports
                             rpt.DataDefinition.FormulaFields["CreditDays"].Text = "'" + CreditDays + "'";
                             rpt.DataDefinition.FormulaFields["Name"].Text = "'" + ("" + Name).Replace("'", "''") + "'";
                             rpt.DataDefinition.FormulaFields["Header2"].Text = "'" + ("" + GV.BillTitle2).Replace("'", "''") + "'";
-                            rpt.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl + "'";
+                            rpt.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl.Replace("'", "''") + "'";
                             rpt.DataDefinition.FormulaFields["FineRate"].Text = "'" + FineRate + "'";
                             rpt.DataDefinition.FormulaFields["Receiptlbl"].Text = "'" + Receiptlbl + "'";
                             rpt.DataDefinition.FormulaFields["Paymentlbl"].Text = "'" + Paymentlbl + "'";
