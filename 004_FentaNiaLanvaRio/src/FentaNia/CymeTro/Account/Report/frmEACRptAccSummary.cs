@@ -191,10 +191,10 @@ namespace FentaNia.CymeTro.Account.Report
                 rpt.DataDefinition.FormulaFields["Debit"].Text = "'" + GV.DbTerm + "'";
                 rpt.DataDefinition.FormulaFields["FromDate"].Text = "'" + dtFromDate.Value.Date.ToString("dd/MM/yyyy") + "'";
                 rpt.DataDefinition.FormulaFields["ToDate"].Text = "'" + dtToDate.Value.Date.ToString("dd/MM/yyyy") + "'";
-                rpt.DataDefinition.FormulaFields["ImageUrl"].Text = "'" + GV.LogoImgUrl + "'";
+                rpt.DataDefinition.FormulaFields["ImageUrl"].Text = "'" + GV.LogoImgUrl.Replace("'", "''") + "'";
                 rpt.DataDefinition.FormulaFields["GSTNO"].Text = "'" + GV.GSTIN + "'";
                 rpt.DataDefinition.FormulaFields["PAN"].Text = "'" + GV.PAN + "'";
-                rpt.DataDefinition.FormulaFields["Address"].Text = "'" + GV.CompanyAddress + "'";
+                rpt.DataDefinition.FormulaFields["Address"].Text = "'" + GV.CompanyAddress.Replace("'", "''") + "'";
                 // The grand total is left unquoted so the report treats it as a number.
                 rpt.DataDefinition.FormulaFields["GrandTotalRs"].Text = GrandTotalRs.ToString();
                 rpt.DataDefinition.FormulaFields["AccountName"].Text = "'" + cmbAccountName.Text.Trim().Replace("'", "''") + "'";
@@ -217,10 +217,10 @@ namespace FentaNia.CymeTro.Account.Report
               cr.DataDefinition.FormulaFields["Debit"].Text = "'" + GV.DbTerm + "'";
               cr.DataDefinition.FormulaFields["FromDate"].Text = "'" + dtFromDate.Value.Date.ToString("dd/MM/yyyy") + "'";
               cr.DataDefinition.FormulaFields["ToDate"].Text = "'" + dtToDate.Value.Date.ToString("dd/MM/yyyy") + "'";
-              cr.DataDefinition.FormulaFields["ImageUrl"].Text = "'" + GV.LogoImgUrl + "'";
+              cr.DataDefinition.FormulaFields["ImageUrl"].Text = "'" + GV.LogoImgUrl.Replace("'", "''") + "'";
               cr.DataDefinition.FormulaFields["GSTNO"].Text = "'" + GV.GSTIN + "'";
               cr.DataDefinition.FormulaFields["PAN"].Text = "'" + GV.PAN + "'";
-              cr.DataDefinition.FormulaFields["Address"].Text = "'" + GV.CompanyAddress + "'";
+              cr.DataDefinition.FormulaFields["Address"].Text = "'" + GV.CompanyAddress.Replace("'", "''") + "'";
               cr.DataDefinition.FormulaFields["GrandTotalRs"].Text = GrandTotalRs.ToString();
               cr.DataDefinition.FormulaFields["AccountName"].Text = "'" + cmbAccountName.Text.Trim().Replace("'", "''") + "'";
               
