@@ -31,6 +31,7 @@ namespace FentaNia.LanvaRio.EasyAccount
         public frmEAGSTPurchase()
         {
             InitializeComponent();
+            pnlSearch.Leave += delegate { KeyPreview = true; };
         }
 
         #endregion
