@@ -161,6 +161,38 @@ namespace FentaNia.Tests
             Assert.Equal(new DateTime(DateTime.Today.Year, 1, 1), from);
         }
 
+        // J38: Sale/Purchase Details drills from the sales to their months; the months' TOTAL keeps the paise, and a double-click
+        // on the month grid's header opens no month. The bills are set inactive after, so the year's totals are only this test's.
+        [Fact]
+        public void SalesDetailsMonthTotalKeepsPaiseAndItsHeaderOpensNothing()
+        {
+            var day = new DateTime(2011, 6, 10);
+            long party = NewParty(), item = NewItem(0, 0);
+            long[] bills = { SaveBill(25, party, day, (item, 1, 100.4m, 0)), SaveBill(25, party, day.AddDays(1), (item, 1, 200.4m, 0)) };
+            StartUiTests.LogIn();
+            decimal total = 0;
+            bool monthsShown = false;
+            try
+            {
+                Assert.Empty(Ui.Opened(() => Ui.Call(new FentaNia.LanvaRio.frmMainPro(), "salesDetailsReportToolStripMenuItem_Click", null, EventArgs.Empty), f =>
+                {
+                    Ui.Find<System.Windows.Forms.DateTimePicker>(f, "dtpFromDateSearch").Value = new DateTime(2011, 1, 1);
+                    Ui.Find<System.Windows.Forms.DateTimePicker>(f, "dtpToDateSearch").Value = new DateTime(2011, 12, 31);
+                    Ui.Find<System.Windows.Forms.Button>(f, "btnSearch").PerformClick();
+                    var sales = Ui.Find<System.Windows.Forms.DataGridView>(f, "grdSalesDetails");
+                    sales.CurrentCell = sales.Rows[0].Cells.Cast<System.Windows.Forms.DataGridViewCell>().First(c => c.Visible);
+                    Ui.Call(f, "grdDetails_CellDoubleClick", sales, new System.Windows.Forms.DataGridViewCellEventArgs(0, 0));
+                    var months = Ui.Find<System.Windows.Forms.DataGridView>(f, "grdMonthWiseDetails");
+                    total = Convert.ToDecimal(((DataTable)months.DataSource).Select("TotalSaleLbl = 'TOTAL'").Single()["Amount"]);
+                    Ui.Call(f, "grdMonthWiseDetails_CellDoubleClick", months, new System.Windows.Forms.DataGridViewCellEventArgs(0, -1));
+                    monthsShown = months.Visible;
+                }));
+            }
+            finally { Scalar("UPDATE Bill SET IsActive = 0 WHERE BillID IN (@p0, @p1)", bills[0], bills[1]); }
+            Assert.Equal(300.8m, total);
+            Assert.True(monthsShown);
+        }
+
         // J40: a process entry's issue and return to a karigar give his item-wise stock (issued - returned), the process report's loss
         // and the item still in process.
         [Fact]
@@ -199,6 +231,33 @@ namespace FentaNia.Tests
                 printed = Ui.ReportTables(f)["tblKarigarStockByProcessRecipe"];
             });
             Assert.Empty(printed.Select("ItemID = " + item));
+        }
+
+        // J40: the process summary lists a day's process entry under a TOTAL row, and a double-click on that row opens nothing.
+        [Fact]
+        public void ProcessSummaryTotalRowOpensNothing()
+        {
+            var day = new DateTime(2012, 3, 3);
+            long k = NewRow("INSERT INTO Customer (CustName, CustType, CompID) VALUES (@p0, 3, @p1)", Name(), Comp), item = NewItem(0, 0);
+            string no = Name();
+            new ProcessNew { ProcessNo = no, ProcessDate = day, ProcessTypeID = 2, AccountID = k, Status = 2, Remarks = "", RefType = 38,
+                CompID = Comp, TotalAmount = 0m, Narration = "", UserFullName = "t", LogNote = "", OldCustomer = "", NewCustomer = "", LotNo = "" }
+                .SaveProcess(new List<ProcessDetailNew> {
+                new ProcessDetailNew { IRTypeID = 0, IRDate = day, ISID = item, ItemID = item, Gross = 20m, Pcs = 4, RefType = 38, CompID = Comp, AccID = k, ProcessNo = no },
+                new ProcessDetailNew { IRTypeID = 1, IRDate = day, ItemID = item, Gross = 12m, Pcs = 4, RefType = 38, CompID = Comp, AccID = k, ProcessNo = no } },
+                "", "", "");
+            StartUiTests.LogIn();
+            string last = null;
+            Assert.Empty(Ui.Opened(() => new FentaNia.LanvaRio.frmRptMfgProcessWise().ShowDialog(), f =>
+            {
+                Ui.Find<System.Windows.Forms.DateTimePicker>(f, "dtpFromDate").Value = day;
+                Ui.Find<System.Windows.Forms.DateTimePicker>(f, "dtpToDate").Value = day;
+                Ui.Find<System.Windows.Forms.Button>(f, "btnSearch").PerformClick();
+                var grid = Ui.Find<System.Windows.Forms.DataGridView>(f, "grdProcess");
+                last = ((DataTable)grid.DataSource).Rows[grid.Rows.Count - 1]["Karigar"].ToString();
+                Ui.Call(f, "grdReport_CellDoubleClick", grid, new System.Windows.Forms.DataGridViewCellEventArgs(0, grid.Rows.Count - 1));
+            }));
+            Assert.Equal("TOTAL :", last);
         }
 
         // J41: GSTR-1 (HSN), GSTR-3B and GSTR-9 carry the invoices' tax; a period without bills gives empty tables.
