@@ -179,11 +179,11 @@ namespace FentaNia.LanvaRio.Reports
                     // Each formula is set to a quoted string literal, so the report receives text;
                     // for example, WtDecimal arrives as '0.000'.
                     rpt1.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text + "'";
-                    rpt1.DataDefinition.FormulaFields["Header"].Text = "'" + GV.BillTitle + "'";
+                    rpt1.DataDefinition.FormulaFields["Header"].Text = "'" + GV.BillTitle.Replace("'", "''") + "'";
                     // The report date is the current local date, formatted as day/month/year.
                     rpt1.DataDefinition.FormulaFields["ToDate"].Text = "'" + System.DateTime.Now.ToString("dd/MM/yyyy")+ "'";
                     rpt1.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
-                    rpt1.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2 + "'";
+                    rpt1.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2.Replace("'", "''") + "'";
                     rpt1.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl + "'";
                     rpt1.DataDefinition.FormulaFields["QtyIn3Digit"].Text = "'" + GV.QtyIn3Digit + "'";
                     rpt1.SetDataSource(DSItemJangedLess);
