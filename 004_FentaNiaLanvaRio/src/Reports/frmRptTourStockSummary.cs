@@ -211,8 +211,8 @@ namespace FentaNia.LanvaRio.Reports
                 // an unticked picker prints as an empty string.
                 r.DataDefinition.FormulaFields["FromDate"].Text = "'" + (dtFromDate.Checked ? dtFromDate.Value.Date.ToString("dd/MM/yyyy") : "") + "'";
                 r.DataDefinition.FormulaFields["ToDate"].Text = "'" + (dtToDate.Checked ? dtToDate.Value.Date.ToString("dd/MM/yyyy") : "") + "'";
-                r.DataDefinition.FormulaFields["Header"].Text = "'" + GV.BillTitle2 + "'";
-                r.DataDefinition.FormulaFields["CompanyName"].Text = "'" + GV.BillTitle + "'";
+                r.DataDefinition.FormulaFields["Header"].Text = "'" + GV.BillTitle2.Replace("'", "''") + "'";
+                r.DataDefinition.FormulaFields["CompanyName"].Text = "'" + GV.BillTitle.Replace("'", "''") + "'";
                 r.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
                 r.DataDefinition.FormulaFields["TotalNet"].Text = "'" + NetTotal.ToString(WtDecimal) + "'";
                 r.DataDefinition.FormulaFields["TotalFine"].Text = "'" + FineTotal.ToString(WtDecimal) + "'";
