@@ -141,7 +141,7 @@ namespace FentaNia.LanvaRio.Reports
                     // Quotes make each value a string literal in the formula; for example,
                     // WtDecimal becomes '0.000' and a true flag becomes 'True'.
                     objReport.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text + "'";
-                    objReport.DataDefinition.FormulaFields["Header"].Text = "'" + GV.BillTitle + "'";
+                    objReport.DataDefinition.FormulaFields["Header"].Text = "'" + GV.BillTitle.Replace("'", "''") + "'";
                     objReport.DataDefinition.FormulaFields["ClosingOpeningAmt"].Text = "''";
                     objReport.DataDefinition.FormulaFields["ClosingOpeningFine"].Text = "''";
                     objReport.DataDefinition.FormulaFields["OpeningAmt"].Text = "''";
@@ -150,7 +150,7 @@ namespace FentaNia.LanvaRio.Reports
                     objReport.DataDefinition.FormulaFields["IsPrintClosingBalance"].Text = "'" + IsPrintClosingBalance + "'";
                     objReport.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
 
-                    objReport.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2 + "'";
+                    objReport.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2.Replace("'", "''") + "'";
                     objReport.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl + "'";
                     objReport.DataDefinition.FormulaFields["ShowTimeInReports"].Text = "'" + GV.ShowTimeInReports + "'";
 
