@@ -255,9 +255,9 @@ namespace FentaNia.LanvaRio.Reports
                             // display, so the report header matches the screen.
                             rpt1.DataDefinition.FormulaFields["FromDate"].Text = "'" + dtpFromDateSearch.Value.ToString("dd/MM/yyyy") + "'";
                             rpt1.DataDefinition.FormulaFields["ToDate"].Text = "'" + dtpToDateSearch.Value.ToString("dd/MM/yyyy") + "'";
-                            rpt1.DataDefinition.FormulaFields["CompanyName"].Text = "'" + GV.BillTitle + "'";
+                            rpt1.DataDefinition.FormulaFields["CompanyName"].Text = "'" + GV.BillTitle.Replace("'", "''") + "'";
                             rpt1.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
-                            rpt1.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2 + "'";
+                            rpt1.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2.Replace("'", "''") + "'";
                             rpt1.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl + "'";
                             // The data source is attached after the formulas are set, and the
                             // report is handed to the viewer last, so it renders with both in
@@ -297,9 +297,9 @@ namespace FentaNia.LanvaRio.Reports
                             rpt1.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text + "'";
                             rpt1.DataDefinition.FormulaFields["FromDate"].Text = "'" + dtpFromDateSearch.Value.ToString("dd/MM/yyyy") + "'";
                             rpt1.DataDefinition.FormulaFields["ToDate"].Text = "'" + dtpToDateSearch.Value.ToString("dd/MM/yyyy") + "'";
-                            rpt1.DataDefinition.FormulaFields["CompanyName"].Text = "'" + GV.BillTitle + "'";
+                            rpt1.DataDefinition.FormulaFields["CompanyName"].Text = "'" + GV.BillTitle.Replace("'", "''") + "'";
                             rpt1.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
-                            rpt1.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2 + "'";
+                            rpt1.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2.Replace("'", "''") + "'";
                             rpt1.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl + "'";
                             rpt1.SetDataSource(ds);
                             SetReportSource(rpt1);
