@@ -343,12 +343,12 @@ namespace FentaNia.LanvaRio.Reports
                                 // it as a string literal; the title is the localized caption set
                                 // in SetLabelText.
                                 RPT1.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text + "'";
-                                RPT1.DataDefinition.FormulaFields["Header"].Text = "'" + GV.BillTitle + "'";
+                                RPT1.DataDefinition.FormulaFields["Header"].Text = "'" + GV.BillTitle.Replace("'", "''") + "'";
                                 // The report date is always the current machine date in dd/MM/yyyy
                                 // form; there is no date filter on this screen.
                                 RPT1.DataDefinition.FormulaFields["ToDate"].Text = "'" + DateTime.Now.ToString("dd/MM/yyyy") + "'";
                                 RPT1.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
-                                RPT1.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2 + "'";
+                                RPT1.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2.Replace("'", "''") + "'";
                                 RPT1.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl + "'";
                                 // A bool concatenated into a string becomes True or False, so
                                 // these formulas receive 'True' or 'False' as text.
@@ -362,10 +362,10 @@ namespace FentaNia.LanvaRio.Reports
                                 rptStockSummaryWithCategoryNew RPT1 = new rptStockSummaryWithCategoryNew();
                                 rptView.ToolPanelView = CrystalDecisions.Windows.Forms.ToolPanelViewType.None;
                                 RPT1.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text + "'";
-                                RPT1.DataDefinition.FormulaFields["Header"].Text = "'" + GV.BillTitle + "'";
+                                RPT1.DataDefinition.FormulaFields["Header"].Text = "'" + GV.BillTitle.Replace("'", "''") + "'";
                                 RPT1.DataDefinition.FormulaFields["ToDate"].Text = "'" + DateTime.Now.ToString("dd/MM/yyyy") + "'";
                                 RPT1.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
-                                RPT1.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2 + "'";
+                                RPT1.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2.Replace("'", "''") + "'";
                                 RPT1.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl + "'";
                                 RPT1.DataDefinition.FormulaFields["WithAmount"].Text = "'" + chkWithAmount.Checked + "'";
                                 RPT1.DataDefinition.FormulaFields["WithZeroQty"].Text = "'" + chkIncludingZero.Checked + "'";
@@ -380,10 +380,10 @@ namespace FentaNia.LanvaRio.Reports
                                 rptStockSummaryWithStockValueNew RPT2 = new rptStockSummaryWithStockValueNew();
                                 rptView.ToolPanelView = CrystalDecisions.Windows.Forms.ToolPanelViewType.None;
                                 RPT2.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text + "'";
-                                RPT2.DataDefinition.FormulaFields["Header"].Text = "'" + GV.BillTitle + "'";
+                                RPT2.DataDefinition.FormulaFields["Header"].Text = "'" + GV.BillTitle.Replace("'", "''") + "'";
                                 RPT2.DataDefinition.FormulaFields["ToDate"].Text = "'" + DateTime.Now.ToString("dd/MM/yyyy") + "'";
                                 RPT2.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
-                                RPT2.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2 + "'";
+                                RPT2.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2.Replace("'", "''") + "'";
                                 RPT2.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl + "'";
                                 RPT2.DataDefinition.FormulaFields["WithAmount"].Text = "'" + chkWithAmount.Checked + "'";
                                 RPT2.DataDefinition.FormulaFields["WithZeroQty"].Text = "'" + chkIncludingZero.Checked + "'";
@@ -395,10 +395,10 @@ namespace FentaNia.LanvaRio.Reports
                                 rptStockSummaryNew RPT3 = new rptStockSummaryNew();
                                 rptView.ToolPanelView = CrystalDecisions.Windows.Forms.ToolPanelViewType.None;
                                 RPT3.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text + "'";
-                                RPT3.DataDefinition.FormulaFields["Header"].Text = "'" + GV.BillTitle + "'";
+                                RPT3.DataDefinition.FormulaFields["Header"].Text = "'" + GV.BillTitle.Replace("'", "''") + "'";
                                 RPT3.DataDefinition.FormulaFields["ToDate"].Text = "'" + DateTime.Now.ToString("dd/MM/yyyy") + "'";
                                 RPT3.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
-                                RPT3.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2 + "'";
+                                RPT3.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2.Replace("'", "''") + "'";
                                 RPT3.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl + "'";
                                 RPT3.DataDefinition.FormulaFields["WithAmount"].Text = "'" + chkWithAmount.Checked + "'";
                                 RPT3.DataDefinition.FormulaFields["WithZeroQty"].Text = "'" + chkIncludingZero.Checked + "'";
