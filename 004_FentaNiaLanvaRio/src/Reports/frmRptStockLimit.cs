@@ -360,6 +360,7 @@ namespace FentaNia.LanvaRio.Reports
                 OnTheFlyFromStockItemID = Convert.ToInt64(grdRegister.Rows[e.RowIndex].Cells["gcItemID"].Value)
             };
             f.ShowDialog();
+            f.Dispose();
         }
 
         private void ChkSelectAll_CheckedChanged(object sender, EventArgs e)
