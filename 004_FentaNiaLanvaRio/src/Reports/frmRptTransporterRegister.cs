@@ -360,6 +360,7 @@ namespace FentaNia.LanvaRio.Reports
                         objBill.OntheFly = true;
                         objBill.ID = ID;
                         objBill.ShowDialog();
+                        objBill.Dispose();
                     }
 
                 }
