@@ -460,6 +460,7 @@ namespace FentaNia.LanvaRio.Reports
                 ftm.ShowOnlyReport = true;
                 ftm.IsPrintClosingBalance = true;
                 ftm.ShowDialog();
+                ftm.Dispose();
                 Cursor = Cursors.Arrow;
             }
             else if (Type == Convert.ToInt32(BO.TransactionType.StockPayment))
@@ -471,6 +472,7 @@ namespace FentaNia.LanvaRio.Reports
                 ftm.ShowOnlyReport = true;
                 ftm.IsPrintClosingBalance = true;
                 ftm.ShowDialog();
+                ftm.Dispose();
                 Cursor = Cursors.Arrow;
             }
             else if (Type == Convert.ToInt32(BO.TransactionType.PurchaseEstimate))
@@ -486,6 +488,7 @@ namespace FentaNia.LanvaRio.Reports
 
                 frb.PrintClosingBal = 1;
                 frb.ShowDialog();
+                frb.Dispose();
                 Cursor = Cursors.Arrow;
             }
             else if (Type == Convert.ToInt32(BO.TransactionType.Bill))
@@ -498,6 +501,7 @@ namespace FentaNia.LanvaRio.Reports
 
                 frb.PrintClosingBal = 1;
                 frb.ShowDialog();
+                frb.Dispose();
                 Cursor = Cursors.Arrow;
             }
             else if (Type == Convert.ToInt32(BO.TransactionType.BranchTransfer))
@@ -510,6 +514,7 @@ namespace FentaNia.LanvaRio.Reports
 
                 frb.PrintClosingBal = 1;
                 frb.ShowDialog();
+                frb.Dispose();
                 Cursor = Cursors.Arrow;
             }
             else if (Type == Convert.ToInt32(BO.TransactionType.BranchPurchase))
@@ -522,6 +527,7 @@ namespace FentaNia.LanvaRio.Reports
 
                 frb.PrintClosingBal = 1;
                 frb.ShowDialog();
+                frb.Dispose();
                 Cursor = Cursors.Arrow;
             }
             else if (Type == Convert.ToInt32(BO.TransactionType.BranchTransferRM))
@@ -533,6 +539,7 @@ namespace FentaNia.LanvaRio.Reports
                 frb.ShowOnlyReport = true;
                 frb.PrintClosingBal = 1;
                 frb.ShowDialog();
+                frb.Dispose();
                 Cursor = Cursors.Arrow;
             }
             else if (Type == Convert.ToInt32(BO.TransactionType.BranchPurchaseRM))
@@ -544,6 +551,7 @@ namespace FentaNia.LanvaRio.Reports
                 frb.ShowOnlyReport = true;
                 frb.PrintClosingBal = 1;
                 frb.ShowDialog();
+                frb.Dispose();
                 Cursor = Cursors.Arrow;
             }
             else if (Type == Convert.ToInt32(BO.TransactionType.Casting))
@@ -558,6 +566,7 @@ namespace FentaNia.LanvaRio.Reports
                 frc.ShowOnlyReport = true;
                 frc.OnTheFlyFromBill = false;
                 frc.ShowDialog();
+                frc.Dispose();
                 Cursor = Cursors.Arrow;
             }
             else if (Type == Convert.ToInt32(BO.TransactionType.Vibratore))
@@ -569,6 +578,7 @@ namespace FentaNia.LanvaRio.Reports
                 frc.ShowOnlyReport = true;
                 frc.OnTheFlyFromBill = false;
                 frc.ShowDialog();
+                frc.Dispose();
                 Cursor = Cursors.Arrow;
             }
             else if (Convert.ToByte(grdDetails.CurrentRow.Cells["gcRefType"].Value) == Convert.ToInt32(BO.TransactionType.KarigarIR) || Convert.ToByte(grdDetails.CurrentRow.Cells["gcRefType"].Value) == Convert.ToInt32(BO.TransactionType.KarigarRR))
@@ -579,6 +589,7 @@ namespace FentaNia.LanvaRio.Reports
                 frk.ShowOnlyReport = true;
                 frk.IsPrintClosingBalance = true;
                 frk.ShowDialog();
+                frk.Dispose();
                 Cursor = Cursors.Arrow;
             }
             else if (Type == Convert.ToInt32(BO.TransactionType.MeltLot))
@@ -589,6 +600,7 @@ namespace FentaNia.LanvaRio.Reports
                 frm.ShowOnlyReport = true;
                 frm.IsPrintClosingBalance = true;
                 frm.ShowDialog();
+                frm.Dispose();
                 Cursor = Cursors.Arrow;
             }
             else if (Type == Convert.ToInt32(BO.TransactionType.VibratorIR) || Type == Convert.ToInt32(BO.TransactionType.VibratorRR))
@@ -601,6 +613,7 @@ namespace FentaNia.LanvaRio.Reports
                 frv.ShowOnlyReport = true;
                 frv.IsPrintClosingBalance = true;
                 frv.ShowDialog();
+                frv.Dispose();
                 Cursor = Cursors.Arrow;
             }
             else if (Type == Convert.ToInt32(BO.TransactionType.BillReturn))
@@ -613,6 +626,7 @@ namespace FentaNia.LanvaRio.Reports
 
                 frb.PrintClosingBal = 1;
                 frb.ShowDialog();
+                frb.Dispose();
                 Cursor = Cursors.Arrow;
             }
             else if (Type == Convert.ToInt32(BO.TransactionType.PurchaseReturn))
@@ -625,6 +639,7 @@ namespace FentaNia.LanvaRio.Reports
 
                 frb.PrintClosingBal = 1;
                 frb.ShowDialog();
+                frb.Dispose();
                 Cursor = Cursors.Arrow;
             }
             else if (Type == Convert.ToInt32(BO.TransactionType.ManufacturingProcess))
@@ -645,6 +660,7 @@ namespace FentaNia.LanvaRio.Reports
                     frm.ShowOnlyReport = true;
                     frm.IsPrintClosingBalance = true;
                     frm.ShowDialog();
+                    frm.Dispose();
                     Cursor = Cursors.Arrow;
                 }
                 else if (processtypeid == 15)
@@ -655,6 +671,7 @@ namespace FentaNia.LanvaRio.Reports
                     frm.ShowOnlyReport = true;
                     frm.IsPrintClosingBalance = true;
                     frm.ShowDialog();
+                    frm.Dispose();
                     Cursor = Cursors.Arrow;
                 }
                 else
@@ -665,6 +682,7 @@ namespace FentaNia.LanvaRio.Reports
                     frm.ShowOnlyReport = true;
                     frm.IsPrintClosingBalance = true;
                     frm.ShowDialog();
+                    frm.Dispose();
                     Cursor = Cursors.Arrow;
                 }
             }
@@ -710,6 +728,7 @@ namespace FentaNia.LanvaRio.Reports
                             frm.OntheFly = true;
                             frm.ID = Convert.ToInt64(grdDetails.CurrentRow.Cells["gcRefID"].Value);
                             frm.ShowDialog();
+                            frm.Dispose();
                         }
                         else
                         {
@@ -718,6 +737,7 @@ namespace FentaNia.LanvaRio.Reports
                             frm.OntheFly = true;
                             frm.ID = Convert.ToInt64(grdDetails.CurrentRow.Cells["gcRefID"].Value);
                             frm.ShowDialog();
+                            frm.Dispose();
                         }
                     }
                     else if (Convert.ToByte(grdDetails.CurrentRow.Cells["gcRefType"].Value) == Convert.ToInt32(BO.TransactionType.StockPayment))
@@ -728,6 +748,7 @@ namespace FentaNia.LanvaRio.Reports
                             frm.OntheFly = true;
                             frm.ID = Convert.ToInt64(grdDetails.CurrentRow.Cells["gcRefID"].Value);
                             frm.ShowDialog();
+                            frm.Dispose();
                         }
                         else
                         {
@@ -736,6 +757,7 @@ namespace FentaNia.LanvaRio.Reports
                             frm.OntheFly = true;
                             frm.ID = Convert.ToInt64(grdDetails.CurrentRow.Cells["gcRefID"].Value);
                             frm.ShowDialog();
+                            frm.Dispose();
                         }
                     }
                     else if (Convert.ToByte(grdDetails.CurrentRow.Cells["gcRefType"].Value) == Convert.ToInt32(BO.TransactionType.PurchaseEstimate))
@@ -747,6 +769,7 @@ namespace FentaNia.LanvaRio.Reports
                         frm.OntheFly = true;
                         frm.ID = Convert.ToInt64(grdDetails.CurrentRow.Cells["gcRefID"].Value);
                         frm.ShowDialog();
+                        frm.Dispose();
                     }
                     else if (Convert.ToByte(grdDetails.CurrentRow.Cells["gcRefType"].Value) == Convert.ToInt32(BO.TransactionType.Bill))
                     {
@@ -755,6 +778,7 @@ namespace FentaNia.LanvaRio.Reports
                         frm.OntheFly = true;
                         frm.ID = Convert.ToInt64(grdDetails.CurrentRow.Cells["gcRefID"].Value);
                         frm.ShowDialog();
+                        frm.Dispose();
                     }
                     else if (Convert.ToByte(grdDetails.CurrentRow.Cells["gcRefType"].Value) == Convert.ToInt32(BO.TransactionType.BranchTransfer))
                     {
@@ -763,6 +787,7 @@ namespace FentaNia.LanvaRio.Reports
                         frm.OntheFly = true;
                         frm.ID = Convert.ToInt64(grdDetails.CurrentRow.Cells["gcRefID"].Value);
                         frm.ShowDialog();
+                        frm.Dispose();
                     }
                     else if (Convert.ToByte(grdDetails.CurrentRow.Cells["gcRefType"].Value) == Convert.ToInt32(BO.TransactionType.BranchPurchase))
                     {
@@ -771,6 +796,7 @@ namespace FentaNia.LanvaRio.Reports
                         frm.OntheFly = true;
                         frm.ID = Convert.ToInt64(grdDetails.CurrentRow.Cells["gcRefID"].Value);
                         frm.ShowDialog();
+                        frm.Dispose();
                     }
                     else if (Convert.ToByte(grdDetails.CurrentRow.Cells["gcRefType"].Value) == Convert.ToInt32(BO.TransactionType.BranchTransferRM))
                     {
@@ -781,6 +807,7 @@ namespace FentaNia.LanvaRio.Reports
                         frm.OntheFly = true;
                         frm.ID = Convert.ToInt64(grdDetails.CurrentRow.Cells["gcRefID"].Value);
                         frm.ShowDialog();
+                        frm.Dispose();
                     }
                     else if (Convert.ToByte(grdDetails.CurrentRow.Cells["gcRefType"].Value) == Convert.ToInt32(BO.TransactionType.BranchPurchaseRM))
                     {
@@ -789,6 +816,7 @@ namespace FentaNia.LanvaRio.Reports
                         frm.OntheFly = true;
                         frm.ID = Convert.ToInt64(grdDetails.CurrentRow.Cells["gcRefID"].Value);
                         frm.ShowDialog();
+                        frm.Dispose();
                     }
                     else if (Convert.ToByte(grdDetails.CurrentRow.Cells["gcRefType"].Value) == Convert.ToInt32(BO.TransactionType.Casting))
                     {
@@ -799,6 +827,7 @@ namespace FentaNia.LanvaRio.Reports
                         frm.OntheFly = true;
                         frm.ID = Convert.ToInt64(grdDetails.CurrentRow.Cells["gcRefID"].Value);
                         frm.ShowDialog();
+                        frm.Dispose();
                     }
                     else if (Convert.ToByte(grdDetails.CurrentRow.Cells["gcRefType"].Value) == Convert.ToInt32(BO.TransactionType.Vibratore))
                     {
@@ -807,6 +836,7 @@ namespace FentaNia.LanvaRio.Reports
                         frm.OntheFly = true;
                         frm.ID = Convert.ToInt64(grdDetails.CurrentRow.Cells["gcRefID"].Value);
                         frm.ShowDialog();
+                        frm.Dispose();
                     }
                     else if (Convert.ToByte(grdDetails.CurrentRow.Cells["gcRefType"].Value) == Convert.ToInt32(BO.TransactionType.KarigarIR) || Convert.ToByte(grdDetails.CurrentRow.Cells["gcRefType"].Value) == Convert.ToInt32(BO.TransactionType.KarigarRR))
                     {
@@ -814,6 +844,7 @@ namespace FentaNia.LanvaRio.Reports
                         frm.OntheFly = true;
                         frm.ID = Convert.ToInt64(grdDetails.CurrentRow.Cells["gcRefID"].Value);
                         frm.ShowDialog();
+                        frm.Dispose();
                     }
                     else if (Convert.ToByte(grdDetails.CurrentRow.Cells["gcRefType"].Value) == Convert.ToInt32(BO.TransactionType.MeltLot))
                     {
@@ -821,6 +852,7 @@ namespace FentaNia.LanvaRio.Reports
                         frm.OntheFly = true;
                         frm.ID = Convert.ToInt64(grdDetails.CurrentRow.Cells["gcRefID"].Value);
                         frm.ShowDialog();
+                        frm.Dispose();
                     }
                     else if (Convert.ToByte(grdDetails.CurrentRow.Cells["gcRefType"].Value) == Convert.ToInt32(BO.TransactionType.VibratorIR)
                         || Convert.ToByte(grdDetails.CurrentRow.Cells["gcRefType"].Value) == Convert.ToInt32(BO.TransactionType.VibratorRR))
@@ -829,6 +861,7 @@ namespace FentaNia.LanvaRio.Reports
                         frm.OntheFly = true;
                         frm.ID = Convert.ToInt64(grdDetails.CurrentRow.Cells["gcRefID"].Value);
                         frm.ShowDialog();
+                        frm.Dispose();
                     }
                     else if (Convert.ToByte(grdDetails.CurrentRow.Cells["gcRefType"].Value) == Convert.ToInt32(BO.TransactionType.BillReturn))
                     {
@@ -837,6 +870,7 @@ namespace FentaNia.LanvaRio.Reports
                         frm.OntheFly = true;
                         frm.ID = Convert.ToInt64(grdDetails.CurrentRow.Cells["gcRefID"].Value);
                         frm.ShowDialog();
+                        frm.Dispose();
                     }
                     else if (Convert.ToByte(grdDetails.CurrentRow.Cells["gcRefType"].Value) == Convert.ToInt32(BO.TransactionType.PurchaseReturn))
                     {
@@ -845,6 +879,7 @@ namespace FentaNia.LanvaRio.Reports
                         frm.OntheFly = true;
                         frm.ID = Convert.ToInt64(grdDetails.CurrentRow.Cells["gcRefID"].Value);
                         frm.ShowDialog();
+                        frm.Dispose();
                     }
                     else if (Convert.ToByte(grdDetails.CurrentRow.Cells["gcRefType"].Value) == Convert.ToInt32(BO.TransactionType.CustomerType))
                     {
@@ -853,6 +888,7 @@ namespace FentaNia.LanvaRio.Reports
                         frm.OnTheFly = true;
                         frm.ID = Convert.ToInt64(grdDetails.CurrentRow.Cells["gcRefID"].Value);
                         frm.ShowDialog();
+                        frm.Dispose();
                     }
                     else if (Convert.ToByte(grdDetails.CurrentRow.Cells["gcRefType"].Value) == Convert.ToInt32(BO.TransactionType.ManufacturingProcess))
                     {
@@ -872,6 +908,7 @@ namespace FentaNia.LanvaRio.Reports
                             frm.StatusID = status;
                             frm.ID = Convert.ToInt64(grdDetails.CurrentRow.Cells["gcRefID"].Value);
                             frm.ShowDialog();
+                            frm.Dispose();
                         }
                         else if (processtypeid == 15)
                         {
@@ -882,6 +919,7 @@ namespace FentaNia.LanvaRio.Reports
                             frm.StatusID = status;
                             frm.ID = Convert.ToInt64(grdDetails.CurrentRow.Cells["gcRefID"].Value);
                             frm.ShowDialog();
+                            frm.Dispose();
                         }
                         else
                         {
@@ -892,6 +930,7 @@ namespace FentaNia.LanvaRio.Reports
                             frm.StatusID = status;
                             frm.ID = Convert.ToInt64(grdDetails.CurrentRow.Cells["gcRefID"].Value);
                             frm.ShowDialog();
+                            frm.Dispose();
                         }
                     }
                 }
