@@ -228,7 +228,13 @@ namespace FentaNia.LanvaRio.Reports
                     // The data source is attached after the formula fields are set, and only then
                     // is the report given to the viewer.
                     objRpt.SetDataSource(ds);
+                    CrystalDecisions.CrystalReports.Engine.ReportDocument oldRpt = rptView.ReportSource as CrystalDecisions.CrystalReports.Engine.ReportDocument;
                     rptView.ReportSource = objRpt;
+                    if (oldRpt != null)
+                    {
+                        oldRpt.Close();
+                        oldRpt.Dispose();
+                    }
                 }
             }
             catch (Exception ex)
