@@ -681,19 +681,17 @@ namespace FentaNia.LanvaRio.Reports
             // rebound.
             if (grdDetails.Rows.Count > 0)
             {
-                // Sums are kept as Int64, so the total row holds whole numbers only.
-                Int64 TotalGross = 0, TotalLess = 0, TotalNet = 0, TotalPack = 0, TotalQty = 0, TotalValue = 0;
+                decimal TotalGross = 0, TotalLess = 0, TotalNet = 0, TotalPack = 0, TotalQty = 0, TotalValue = 0;
                 for (int RowIndex = 0; RowIndex <= (grdDetails.Rows.Count) - 1; RowIndex++)
                 {
-                    // Convert.ToInt64 rounds each cell to the nearest whole number, with ties
-                    // going to even: 12.6 becomes 13 and 2.5 becomes 2. For example, two rows with
-                    // Gross 120 and 80 give a TOTAL Gross of 200.
-                    TotalGross += Convert.ToInt64(grdDetails.Rows[RowIndex].Cells["gcGross"].Value);
-                    TotalLess += Convert.ToInt64(grdDetails.Rows[RowIndex].Cells["gcLess"].Value);
-                    TotalNet += Convert.ToInt64(grdDetails.Rows[RowIndex].Cells["gcNet"].Value);
-                    TotalPack += Convert.ToInt64(grdDetails.Rows[RowIndex].Cells["gcPack"].Value);
-                    TotalQty += Convert.ToInt64(grdDetails.Rows[RowIndex].Cells["gcQty"].Value);
-                    TotalValue += Convert.ToInt64(grdDetails.Rows[RowIndex].Cells["gcValue"].Value);
+                    // Each cell is added as it is, so rows with Gross 2.5 and 2.5 give a TOTAL Gross
+                    // of 5.
+                    TotalGross += Convert.ToDecimal(grdDetails.Rows[RowIndex].Cells["gcGross"].Value);
+                    TotalLess += Convert.ToDecimal(grdDetails.Rows[RowIndex].Cells["gcLess"].Value);
+                    TotalNet += Convert.ToDecimal(grdDetails.Rows[RowIndex].Cells["gcNet"].Value);
+                    TotalPack += Convert.ToDecimal(grdDetails.Rows[RowIndex].Cells["gcPack"].Value);
+                    TotalQty += Convert.ToDecimal(grdDetails.Rows[RowIndex].Cells["gcQty"].Value);
+                    TotalValue += Convert.ToDecimal(grdDetails.Rows[RowIndex].Cells["gcValue"].Value);
                 }
 
                 // The total row has ItemID 0, which is what the save and zero loops use to skip
