@@ -379,7 +379,7 @@ namespace FentaNia.LanvaRio.Reports
         private void grdRegister_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
 
-            if (grdRegister.Columns[e.ColumnIndex].Name == "gcChk")
+            if (e.RowIndex >= 0 && grdRegister.Columns[e.ColumnIndex].Name == "gcChk")
             {
                 // The grid and column are read-only, so a click does not toggle the box by itself.
                 // This flips the shown value and writes it through the binding into dt's IsChk.
