@@ -332,13 +332,13 @@ namespace FentaNia.Tests
             Assert.Equal(12m, Convert.ToDecimal(slip["TourDetails"].Rows.Cast<DataRow>().Single()["Net"]));
         }
         [Fact] // J30: the Ultimate company's Master menu offers the tour screen (the seed allows tours); a tour for the seed's
-        // Sales Person is made on it and its stock summary prints.
+        // Sales Person is made on it; its stock summary, of a tour with no goods yet, says so (#59).
         public void UltimateMenuMakesATourForTheSeedSalesPersonAndPrintsItsStock()
         {
             StartUiTests.LogIn("ultiowner");
             string tourName = Name();
             var main = new frmMainUltimate();
-            Dictionary<string, DataTable> printed = null;
+            List<string> shown = null;
             var timer = new Timer { Interval = 300 };
             timer.Tick += (s, e) =>
             {
@@ -350,24 +350,26 @@ namespace FentaNia.Tests
                 man.SelectedIndex = man.FindStringExact("Demo Sales Person");
                 Find<TextBox>(m, "txtTourName").Text = tourName;
                 Find<Button>(m, "btnSave").PerformClick();
-                printed = PrintedTables(() => StartUiTests.AnswerMessages(() => Call(m, "btnPrint_Click", m, EventArgs.Empty)));
+                // A report window is closed; a message is answered, and kept, by the menu's answering below.
+                PrintedTables(() => { Call(m, "btnPrint_Click", m, EventArgs.Empty); return new List<string>(); });
                 m.Close();
             };
             ToolStripItem tour = null;
             try
             {
-                Assert.Contains("Record Saved Successfully", string.Join("/", StartUiTests.AnswerMessages(() =>
+                shown = StartUiTests.AnswerMessages(() =>
                 {
                     main.Show();
                     tour = ((ToolStripMenuItem)Find<MenuStrip>(main, "mnuMainMenu").Items["mnuMaster"]).DropDownItems["tourToolStripMenuItem"];
                     timer.Start();
                     tour.PerformClick();
-                })));
+                });
+                Assert.Contains("Record Saved Successfully", string.Join("/", shown));
             }
             finally { timer.Dispose(); main.Close(); }
             Assert.True(tour.Available);
             Assert.Equal("Demo Sales Person", Scalar("SELECT c.CustName FROM Tour t JOIN Customer c ON c.CustID = t.CustID WHERE t.TourName = @p0", tourName));
-            Assert.NotNull(printed);
+            Assert.Contains(shown, p => p.Contains(EnglishLabel._643));
         }
             // frmWaxSetting as the Manufacturing menu opens it (ProcessTypeID set): an entry issuing one item to a karigar, saved.
         static void IssueOnProcess(int type, long karigar, long item, string gross, string pcs)
