@@ -242,6 +242,30 @@ namespace FentaNia.Tests
             Assert.Equal(-1m, Convert.ToDecimal(print(new frmCompanyPositionReport())["tbl1"].Select("ItemID = " + item).Single()["Qty"]));
         }
 
+        // Reports > Transpoter Report: Print lists the chosen carrier's parcels of the dates ticked on the screen (#59).
+        [Fact]
+        public void TranspoterReportListsTheParcelsOfTheTickedDates()
+        {
+            long party = NewParty(""), carrier = NewRow("INSERT INTO Customer (CustName, CustType, CompID) VALUES (@p0, 22, @p1)", Name(), Comp);
+            foreach (DateTime d in new[] { Day, Day.AddDays(-40) })
+                NewRow("INSERT INTO Bill (BillNo, BillDt, CustID, BillType, IsActive, CompID, TranspoterID) VALUES (@p0, @p1, @p2, 25, 1, @p3, @p4)",
+                    Name(), d, party, Comp, carrier);
+            StartUiTests.LogIn();
+            Dictionary<string, DataTable> printed = null;
+            Assert.Empty(Ui.FromMenu(new frmMainPro(), "transpoterReportToolStripMenuItem_Click", f =>
+            {
+                ((ComboBox)f.Controls.Find("cmbTranspoterName", true)[0]).SelectedValue = carrier;
+                foreach (DateTimePicker picker in new[] { "dtpFromDate", "dtpToDate" }.Select(n => (DateTimePicker)f.Controls.Find(n, true)[0]))
+                {
+                    picker.Value = Day;
+                    picker.Checked = true;
+                }
+                Click(f, "btnSearch");
+                printed = Ui.ReportTables(f);
+            }));
+            Assert.Single(printed["Transpoter"].Rows);
+        }
+
         // J35: the due list (Reports > Due List) searches and shows the parties with a balance, one never sent a WhatsApp
         // reminder among them.
         [Fact]
