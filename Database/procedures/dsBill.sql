@@ -673,16 +673,18 @@ BEGIN
   ORDER BY CustName, BillDt, BillID;
 END //
 
--- Parcel report: bills sent through a transporter.
+-- Parcel report: bills sent through a transporter. frmRptTranspoter totals column 6 (the parcel amount) over the rows whose
+-- column 7 (PayModeID) is 1 (Cash: paid); a null date is no limit.
 CREATE OR REPLACE PROCEDURE USP_GetDetailsForTranspoter(IN FromDate DATETIME, IN ToDate DATETIME, IN TranspoterId BIGINT, IN PayModeId INT,
   IN PartyId BIGINT, IN City VARCHAR(200))
 BEGIN
-  SELECT b.BillID, b.BillNo, b.BillDt, b.BillType, c.CustName AS PartyName, c.City, IFNULL(tr.CustName, '') AS TranspoterName,
-    b.PayModeID, b.ParcelWt, b.ParcelQty, b.ParcelRate, b.ParcelAmount, b.ParcelExp, b.QtyTotal, b.TotalAmount
+  SELECT b.BillID, b.BillNo, b.BillDt, b.BillType, c.CustName AS PartyName, c.City, b.ParcelAmount, b.PayModeID,
+    IFNULL(tr.CustName, '') AS TranspoterName, b.ParcelWt, b.ParcelQty, b.ParcelRate, b.ParcelExp, b.QtyTotal, b.TotalAmount
   FROM Bill b LEFT JOIN Customer c ON c.CustID = b.CustID LEFT JOIN Customer tr ON tr.CustID = b.TranspoterID
   WHERE b.IsActive = 1 AND b.TranspoterID > 0 AND (IFNULL(TranspoterId, 0) = 0 OR b.TranspoterID = TranspoterId)
     AND (IFNULL(PayModeId, 0) = 0 OR b.PayModeID = PayModeId) AND (IFNULL(PartyId, 0) = 0 OR b.CustID = PartyId)
-    AND (IFNULL(City, '') IN ('', 'ALL') OR c.City = City) AND DATE(b.BillDt) BETWEEN DATE(FromDate) AND DATE(ToDate)
+    AND (IFNULL(City, '') IN ('', 'ALL') OR c.City = City)
+    AND (FromDate IS NULL OR DATE(b.BillDt) >= DATE(FromDate)) AND (ToDate IS NULL OR DATE(b.BillDt) <= DATE(ToDate))
   ORDER BY b.BillDt, b.BillID;
 END //
 
