@@ -566,6 +566,7 @@ namespace FentaNia.LanvaRio
                     cmbName_Leave(null, null);
                     cmbPayRec.SelectedIndex = OntheFlyPaymentPayRec;
                     cmbType.SelectedIndex = OntheFlyPaymentTypeID;
+                    cmbBank.SelectedValue = OntheFlyPaymentBankID;
                     txtAmount.Text = OntheFlyPaymentAmount.ToString("0");
                     txtRemarks.Text = OntheFlyPaymentRemark;
                     btnAddDetail_Click(null, null);
