@@ -242,16 +242,18 @@ namespace FentaNia.Tests
             Assert.Equal(-1m, Convert.ToDecimal(print(new frmCompanyPositionReport())["tbl1"].Select("ItemID = " + item).Single()["Qty"]));
         }
 
-        // Reports > Transpoter Report: Print lists the chosen carrier's parcels of the dates ticked on the screen (#59).
+        // Reports > Transpoter Report: Print lists the chosen carrier's parcels of the dates ticked on the screen, and all of them
+        // with no date ticked, and totals the freight paid in cash (pay mode 1) (#59).
         [Fact]
         public void TranspoterReportListsTheParcelsOfTheTickedDates()
         {
             long party = NewParty(""), carrier = NewRow("INSERT INTO Customer (CustName, CustType, CompID) VALUES (@p0, 22, @p1)", Name(), Comp);
             foreach (DateTime d in new[] { Day, Day.AddDays(-40) })
-                NewRow("INSERT INTO Bill (BillNo, BillDt, CustID, BillType, IsActive, CompID, TranspoterID) VALUES (@p0, @p1, @p2, 25, 1, @p3, @p4)",
-                    Name(), d, party, Comp, carrier);
+                NewRow("INSERT INTO Bill (BillNo, BillDt, CustID, BillType, IsActive, CompID, TranspoterID, PayModeID, ParcelAmount) " +
+                    "VALUES (@p0, @p1, @p2, 25, 1, @p3, @p4, 1, @p5)", Name(), d, party, Comp, carrier, d == Day ? 150 : 90);
             StartUiTests.LogIn();
-            Dictionary<string, DataTable> printed = null;
+            Dictionary<string, DataTable> printed = null, all = null;
+            int paid = 0;
             Assert.Empty(Ui.FromMenu(new frmMainPro(), "transpoterReportToolStripMenuItem_Click", f =>
             {
                 ((ComboBox)f.Controls.Find("cmbTranspoterName", true)[0]).SelectedValue = carrier;
@@ -262,8 +264,15 @@ namespace FentaNia.Tests
                 }
                 Click(f, "btnSearch");
                 printed = Ui.ReportTables(f);
+                paid = ((FentaNia.LanvaRio.Reports.frmRptTranspoter)f).PaidAmtTotal;
+                foreach (string n in new[] { "dtpFromDate", "dtpToDate" })
+                    ((DateTimePicker)f.Controls.Find(n, true)[0]).Checked = false;
+                Click(f, "btnSearch");
+                all = Ui.ReportTables(f);
             }));
             Assert.Single(printed["Transpoter"].Rows);
+            Assert.Equal(150, paid);
+            Assert.Equal(2, all["Transpoter"].Rows.Count);
         }
 
         // J35: the due list (Reports > Due List) searches and shows the parties with a balance, one never sent a WhatsApp
