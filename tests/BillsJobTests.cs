@@ -994,6 +994,24 @@ namespace FentaNia.Tests
             Assert.Equal(-90m, Convert.ToDecimal(new BLL.Customer().GetAccountSumByDateAndAccountID(reopened, party, 1, false).Tables[0].Rows[0]["Cash"]));
         }
 
+        // J19: a payment entered on the Bank Book (frmRptCashBook's entry line, saved through frmReceipt) goes out through the bank
+        // chosen on that line (#59).
+        [Fact]
+        public void BankBookPaymentGoesOutThroughTheChosenBank()
+        {
+            long party = NewParty(34), bank = NewParty(4);
+            StartUiTests.LogIn();
+            FromMenu(new frmMainPro(), "bankBookToolStripMenuItem_Click", f =>
+            {
+                Find<ComboBox>(f, "cmbPayRec").SelectedIndex = 1;
+                Find<ComboBox>(f, "cmbAccountName").SelectedValue = party;
+                Find<ComboBox>(f, "cmbBank").SelectedValue = bank;
+                Find<TextBox>(f, "txtAmount").Text = "250";
+                Click((Form)f, "btnAddDetail_Click");
+            });
+            Assert.Equal(bank, Convert.ToInt64(Scalar("SELECT d.BankAccID FROM ReceiptDetail d JOIN Receipt r ON r.RecID = d.RecID WHERE r.CustID = @p0", party)));
+        }
+
         // The account list of General Account (mnuGeneralAccount) shows the party with its balance.
         [Fact]
         public void GeneralAccountListsThePartyWithItsBalance()
