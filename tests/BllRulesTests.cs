@@ -1,5 +1,6 @@
 using System.Configuration;
 using FentaNia.BLL;
+using FentaNia.LanvaRio;
 using MySqlConnector;
 using Xunit;
 
@@ -35,6 +36,27 @@ namespace FentaNia.Tests
             Assert.Equal(300m, cf.CalculateAmountNew(3, 40, 100m, 2500m, 0.001m, 0));
             Assert.Equal(4000m, cf.CalculateAmountNew(3, 40, 100m, 2500m, 0.001m, 1));
             Assert.Equal(250m, cf.CalculateAmountNew(3, 40, 100m, 2500m, 0.001m, 3));
+        }
+
+        // The item screen's sale rate rounds to the company setting's step (1 = 0.10 ... 4 = 1.00, as the price list reads it).
+        [Fact]
+        public void ItemSaleRateRoundsToTheSettingsStep()
+        {
+            decimal per = GV.SaleRatePer;
+            int method = GV.ItemRateRoundOffMethodID;
+            try
+            {
+                GV.SaleRatePer = 0;
+                GV.ItemRateRoundOffMethodID = 1;
+                Assert.Equal(100.3m, GM.CalItemSaleRate(100.26m));
+                GV.ItemRateRoundOffMethodID = 4;
+                Assert.Equal(100m, GM.CalItemSaleRate(100.26m));
+            }
+            finally
+            {
+                GV.SaleRatePer = per;
+                GV.ItemRateRoundOffMethodID = method;
+            }
         }
 
         [Fact]
