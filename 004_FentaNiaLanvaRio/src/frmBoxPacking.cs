@@ -570,8 +570,8 @@ namespace FentaNia.LanvaRio
                 MRate = Math.Floor(Rate).ToString("000");
                 MRP = GV.UniqueNo;
                 MRP = MRP.Replace("MM", Date.ToString("MM"));
-                MRP = MRP.Replace("RRR", RepString(MRate));
                 MRP = MRP.Replace("YY", Date.ToString("yy"));
+                MRP = MRP.Replace("RRR", RepString(MRate));
                 // (Rate - floor) * 100 gives the paise, for example 0.40 * 100 = 40.00, which
                 // formats as "40".
                 MRP = MRP.Replace("PP", RepString(((Rate - Math.Floor(Rate)) * 100).ToString("00")));
