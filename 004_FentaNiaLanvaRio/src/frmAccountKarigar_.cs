@@ -68,6 +68,7 @@ namespace FentaNia.LanvaRio
                     frm.btnPrint_Click(null, null);
                     CommonFunctions objCommon = new CommonFunctions();
                     objCommon.WhatsAppSingleMessage(MobileNumber, "", frm.WhatsappFileName, "");
+                    frm.Dispose();
                 }
                 else
                 {
@@ -122,6 +123,7 @@ namespace FentaNia.LanvaRio
                     frm.btnPrint_Click(null, null);
                     CommonFunctions objCommon = new CommonFunctions();
                     objCommon.WhatsAppSingleMessage(MobileNumber, "", frm.WhatsappFileName, "");
+                    frm.Dispose();
                 }
                 else
                 {
@@ -171,6 +173,7 @@ namespace FentaNia.LanvaRio
                     frm.btnPrint_Click(null, null);
                     CommonFunctions objCommon = new CommonFunctions();
                     objCommon.WhatsAppSingleMessage(MobileNumber, "", frm.WhatsappFileName, "");
+                    frm.Dispose();
                 }
                 else
                 {
@@ -221,6 +224,7 @@ namespace FentaNia.LanvaRio
                     frm.btnPrint_Click(null, null);
                     CommonFunctions objCommon = new CommonFunctions();
                     objCommon.WhatsAppSingleMessage(MobileNumber, "", frm.WhatsappFileName, "");
+                    frm.Dispose();
                 }
                 else
                 {
@@ -269,6 +273,7 @@ namespace FentaNia.LanvaRio
                     frm.btnPrint_Click(null, null);
                     CommonFunctions objCommon = new CommonFunctions();
                     objCommon.WhatsAppSingleMessage(MobileNumber, "", frm.WhatsappFileName, "");
+                    frm.Dispose();
                 }
                 else
                 {
@@ -307,7 +312,9 @@ namespace FentaNia.LanvaRio
                     // form, so the export and WhatsappFileName must come from that call.
                     f.frmRptItemWiseSummoryForKarigar_Load(null, null);
                     CommonFunctions objCommon = new CommonFunctions();
-                    objCommon.WhatsAppSingleMessage(MobileNumber, "", f.WhatsappFileName, "");
+                    if (f.WhatsappFileName != "")
+                        objCommon.WhatsAppSingleMessage(MobileNumber, "", f.WhatsappFileName, "");
+                    f.Dispose();
                 }
                 else
                 {
