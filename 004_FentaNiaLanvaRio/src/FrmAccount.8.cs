@@ -302,7 +302,8 @@ namespace FentaNia.LanvaRio
                     // exported without the form being shown; WhatsappFileName is read afterwards.
                     rpt.frmRptItemWiseSummoryForKarigar_Load(null, null);
                     CommonFunctions cf = new CommonFunctions();
-                    cf.WhatsAppSingleMessage(MobileNumber, "", rpt.WhatsappFileName, "");
+                    if (rpt.WhatsappFileName != "")
+                        cf.WhatsAppSingleMessage(MobileNumber, "", rpt.WhatsappFileName, "");
                     rpt.Dispose();
                 }
                 else
