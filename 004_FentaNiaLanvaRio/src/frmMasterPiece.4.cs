@@ -960,6 +960,9 @@ namespace FentaNia.LanvaRio
                     RptMaster.Show();
                     RptMaster.Hide();
                     FileName = RptMaster.FileName;
+                    RptMaster.Dispose();
+                    if (FileName == "")
+                        return;
                     this.Cursor = Cursors.WaitCursor;
                     CommonFunctions _mComFunctions = new CommonFunctions();
                     _mComFunctions.WhatsAppSingleMessage(MobileNumber, "", FileName, "");
