@@ -143,6 +143,7 @@ namespace FentaNia.LanvaRio
                     _AEFormRpt.Show();
                     _AEFormRpt.Hide();
                     FileName = _AEFormRpt.FileName;
+                    _AEFormRpt.Dispose();
                     this.Cursor = System.Windows.Forms.Cursors.WaitCursor;
                     BLL.CommonFunctions _ObjBLLCommonFunctions = new BLL.CommonFunctions();
                     // The exported file path goes in as the third argument, and the message text
