@@ -141,6 +141,7 @@ namespace FentaNia.LanvaRio.Reports
                 frm.ToDate = dtpToDate.Value;
                 frm.OntheFly = true;
                 frm.ShowDialog();
+                frm.Dispose();
             }
             catch (Exception ex)
             { MessageBox.Show(ex.Message, GV.MsgTitle); }
