@@ -155,6 +155,26 @@ namespace FentaNia.Tests
             Assert.Equal("400 " + GV.CrTerm, shown[b]);
         }
 
+        // J31: frmAccountKarigar's WhatsApp > Item Wise Summary, for a karigar no item went to or came from: it says so and sends nothing.
+        [Fact]
+        public void KarigarItemWiseSummaryWithNoItemsSendsNothing()
+        {
+            long k = NewRow("INSERT INTO Customer (CustName, CustType, CompID, Mobile) VALUES (@p0, 3, @p1, '9876500034')", Name(), Comp);
+            new AccountTrans().SaveAccountTrans(Day, k, -10, 0, 7, 0, "", Comp, Year, null);
+            StartUiTests.LogIn(); // loads the contacts, with k's mobile number
+            var sent = new List<string>();
+            CommonFunctions.wSender = new WhatsApp.WhatsAppSender(); // as Program.Main makes it
+            CommonFunctions.wSender.OnMessageProcess += (s, e) => sent.Add(e.FilesToAttach);
+            List<string> shown = Open(new frmAccountKarigar { AccTypeIDOntheFly = 3 }, f =>
+            {
+                DataGridView grid = f.Controls.Find("grdCustomer", true).OfType<DataGridView>().First();
+                grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToInt64(r.Cells["gcID"].Value) == k).Cells["gcName"];
+                Ui.Call(f, "toolStripMenuItem1_Click", null, EventArgs.Empty);
+            });
+            Assert.Contains(shown, m => m.Contains("No Record Matches"));
+            Assert.Empty(sent);
+        }
+
         // J35: Due List's WhatsApp (Reports > Due List): the ticked party is sent the reminder and its last WhatsApp date is stamped.
         [Fact]
         public void DueListWhatsAppStampsThePartysDate()
