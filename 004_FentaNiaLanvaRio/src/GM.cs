@@ -1022,5 +1022,16 @@ namespace FentaNia.LanvaRio
 
             return tmpSaleRate;
         }
+
+        /// <summary>
+        /// Shows rpt in the viewer and closes and disposes the report it replaces; null releases the
+        /// shown report when the form closes.
+        /// </summary>
+        public static void ShowReport(CrystalDecisions.Windows.Forms.CrystalReportViewer viewer, CrystalDecisions.CrystalReports.Engine.ReportDocument rpt)
+        {
+            CrystalDecisions.CrystalReports.Engine.ReportDocument old = viewer.ReportSource as CrystalDecisions.CrystalReports.Engine.ReportDocument;
+            viewer.ReportSource = rpt;
+            if (old != null && old != rpt) { old.Close(); old.Dispose(); }
+        }
     }
 }

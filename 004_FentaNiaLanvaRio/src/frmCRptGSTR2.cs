@@ -55,16 +55,6 @@ namespace FentaNia.LanvaRio
             InitializeComponent();
         }
 
-        /// <summary>
-        /// Shows rpt in the viewer and closes and disposes the report it replaces; null releases the
-        /// shown report when the form closes.
-        /// </summary>
-        private void ShowReport(ReportDocument rpt)
-        {
-            ReportDocument old = rptView.ReportSource as ReportDocument;
-            rptView.ReportSource = rpt;
-            if (old != null && old != rpt) { old.Close(); old.Dispose(); }
-        }
         #endregion
 
         #region Controls' Events
@@ -132,7 +122,7 @@ namespace FentaNia.LanvaRio
                     // The data source is set after the formula fields, and the report is then
                     // handed to the viewer, which renders it.
                     cryrptGSTR2B2B.SetDataSource(objDs);
-                    ShowReport(cryrptGSTR2B2B);
+                    GM.ShowReport(rptView, cryrptGSTR2B2B);
                     // Clears only this local reference; the viewer keeps the report through
                     // ReportSource.
                     cryrptGSTR2B2B = null; 
@@ -152,7 +142,7 @@ namespace FentaNia.LanvaRio
                     cryrptGSTR2B2BUR.DataDefinition.FormulaFields["ToDate"].Text = "'" + dtpToDate.Value.Date.ToString("dd/MM/yyyy") + "'"; ;
                     cryrptGSTR2B2BUR.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl.Replace("'", "''") + "'";
                     cryrptGSTR2B2BUR.SetDataSource(objDs);
-                    ShowReport(cryrptGSTR2B2BUR);
+                    GM.ShowReport(rptView, cryrptGSTR2B2BUR);
                     cryrptGSTR2B2BUR = null; 
                 }
                 else if (Type == 3)
@@ -172,7 +162,7 @@ namespace FentaNia.LanvaRio
                     cryrptGSTR1B2CS.DataDefinition.FormulaFields["ToDate"].Text = "'" + dtpToDate.Value.Date.ToString("dd/MM/yyyy") + "'"; ;
                     cryrptGSTR1B2CS.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl.Replace("'", "''") + "'";
                     cryrptGSTR1B2CS.SetDataSource(objDs);
-                    ShowReport(cryrptGSTR1B2CS);
+                    GM.ShowReport(rptView, cryrptGSTR1B2CS);
                     cryrptGSTR1B2CS = null; 
                 }
                 else if (Type == 4)
@@ -191,7 +181,7 @@ namespace FentaNia.LanvaRio
                     cryrptGSTR1HSN.DataDefinition.FormulaFields["ToDate"].Text = "'" + dtpToDate.Value.Date.ToString("dd/MM/yyyy") + "'"; ;
                     cryrptGSTR1HSN.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl.Replace("'", "''") + "'";
                     cryrptGSTR1HSN.SetDataSource(objDs);
-                    ShowReport(cryrptGSTR1HSN);
+                    GM.ShowReport(rptView, cryrptGSTR1HSN);
                     cryrptGSTR1HSN = null;
                 }
                 else if (Type == 5) // HSN
@@ -211,7 +201,7 @@ namespace FentaNia.LanvaRio
                     cryrptGSTR2HSN.DataDefinition.FormulaFields["ToDate"].Text = "'" + dtpToDate.Value.Date.ToString("dd/MM/yyyy") + "'"; ;
                     cryrptGSTR2HSN.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl.Replace("'", "''") + "'";
                     cryrptGSTR2HSN.SetDataSource(objDs);
-                    ShowReport(cryrptGSTR2HSN);
+                    GM.ShowReport(rptView, cryrptGSTR2HSN);
                     cryrptGSTR2HSN = null; 
                 }
             }
@@ -469,7 +459,7 @@ namespace FentaNia.LanvaRio
         /// </summary>
         private void frmCRptGSTR2_FormClosing(object sender, FormClosingEventArgs e)
         {
-            ShowReport(null);
+            GM.ShowReport(rptView, null);
             rptView.Dispose();
             GC.Collect();
         }

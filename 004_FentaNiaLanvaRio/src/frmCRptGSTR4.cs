@@ -14,7 +14,6 @@ using System.Windows.Forms;
 using FentaNia.BLL;
 using FentaNia.Report.Reports;
 using FentaNiaLib.Utilities;
-using CrystalDecisions.CrystalReports.Engine;
 
 namespace FentaNia.LanvaRio
 {
@@ -52,17 +51,6 @@ namespace FentaNia.LanvaRio
         public frmCRptGSTR4()
         {
             InitializeComponent();
-        }
-
-        /// <summary>
-        /// Shows rpt in the viewer and closes and disposes the report it replaces; null releases the
-        /// shown report when the form closes.
-        /// </summary>
-        private void ShowReport(ReportDocument rpt)
-        {
-            ReportDocument old = rptView.ReportSource as ReportDocument;
-            rptView.ReportSource = rpt;
-            if (old != null && old != rpt) { old.Close(); old.Dispose(); }
         }
 
         #endregion
@@ -128,7 +116,7 @@ namespace FentaNia.LanvaRio
                         crpt.DataDefinition.FormulaFields["ToDate"].Text = "'" + dtpToDate.Value.Date.ToString("dd/MM/yyyy") + "'";
                         crpt.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl.Replace("'", "''") + "'";
                         crpt.SetDataSource(ds);
-                        ShowReport(crpt);
+                        GM.ShowReport(rptView, crpt);
                         // Drops only the local reference; the viewer still holds the report as its
                         // source.
                         crpt = null;
@@ -153,7 +141,7 @@ namespace FentaNia.LanvaRio
                         crpt.DataDefinition.FormulaFields["ToDate"].Text = "'" + dtpToDate.Value.Date.ToString("dd/MM/yyyy") + "'";
                         crpt.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl.Replace("'", "''") + "'";
                         crpt.SetDataSource(ds);
-                        ShowReport(crpt);
+                        GM.ShowReport(rptView, crpt);
                         crpt = null;
                     }
                 }
@@ -360,7 +348,7 @@ namespace FentaNia.LanvaRio
         {
             // Releases the shown report and disposes the report viewer as the form closes, then
             // forces a garbage collection.
-            ShowReport(null);
+            GM.ShowReport(rptView, null);
             rptView.Dispose();
             GC.Collect();
         }

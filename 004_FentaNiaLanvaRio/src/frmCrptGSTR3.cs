@@ -86,17 +86,6 @@ namespace FentaNia.LanvaRio
 			InitializeComponent();
 		}
 
-        /// <summary>
-        /// Shows rpt in the viewer and closes and disposes the report it replaces; null releases the
-        /// shown report when the form closes.
-        /// </summary>
-        private void ShowReport(ReportDocument rpt)
-        {
-            ReportDocument old = rptViewer.ReportSource as ReportDocument;
-            rptViewer.ReportSource = rpt;
-            if (old != null && old != rpt) { old.Close(); old.Dispose(); }
-        }
-
 		protected override void Dispose( bool disposing )
 		{
 			if( disposing )
@@ -700,7 +689,7 @@ namespace FentaNia.LanvaRio
                         // report. Setting the local variable to null afterwards leaves the
                         // viewer's reference untouched.
                         objReport.SetDataSource(dsGSTR3);
-                        ShowReport(objReport);
+                        GM.ShowReport(rptViewer, objReport);
                         objReport = null;
                     }
                 }
@@ -878,7 +867,7 @@ namespace FentaNia.LanvaRio
         {
             // Closes and disposes the report, disposes the viewer, then forces a garbage collection
             // while the form closes.
-            ShowReport(null);
+            GM.ShowReport(rptViewer, null);
             rptViewer.Dispose();
             GC.Collect();
         }

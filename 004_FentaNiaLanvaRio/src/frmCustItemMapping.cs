@@ -20,7 +20,6 @@ using System.Data;
 using System.Drawing;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
-using CrystalDecisions.CrystalReports.Engine;
 
 namespace FentaNia.LanvaRio
 {
@@ -57,18 +56,7 @@ namespace FentaNia.LanvaRio
         public frmCustItemMapping()
         {
             InitializeComponent();
-            FormClosed += delegate { ShowReport(null); };
-        }
-
-        /// <summary>
-        /// Shows rpt in the viewer and closes and disposes the report it replaces; null releases the
-        /// shown report when the form closes.
-        /// </summary>
-        private void ShowReport(ReportDocument rpt)
-        {
-            ReportDocument old = rptView.ReportSource as ReportDocument;
-            rptView.ReportSource = rpt;
-            if (old != null && old != rpt) { old.Close(); old.Dispose(); }
+            FormClosed += delegate { GM.ShowReport(rptView, null); };
         }
 
         private void imgMin_Click(object sender, EventArgs e)
@@ -797,7 +785,7 @@ namespace FentaNia.LanvaRio
             rpt.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text.Replace("'", "''") + "'";
             rpt.DataDefinition.FormulaFields["Header"].Text = "''";
             rpt.SetDataSource(ds);
-            ShowReport(rpt);
+            GM.ShowReport(rptView, rpt);
             // Clearing the local reference leaves the report held by the viewer.
             rpt = null;
 

@@ -63,17 +63,6 @@ namespace FentaNia.LanvaRio
             InitializeComponent();
         }
 
-        /// <summary>
-        /// Shows rpt in the viewer and closes and disposes the report it replaces; null releases the
-        /// shown report when the form closes.
-        /// </summary>
-        private void ShowReport(ReportDocument rpt)
-        {
-            ReportDocument old = rptView.ReportSource as ReportDocument;
-            rptView.ReportSource = rpt;
-            if (old != null && old != rpt) { old.Close(); old.Dispose(); }
-        }
-
         #region Event
 
         private void imgMin_Click(object sender, EventArgs e)
@@ -145,7 +134,7 @@ namespace FentaNia.LanvaRio
                         // The report is bound to the whole merged dataset; which tables it reads
                         // is decided by the report's own definition.
                         rpt.SetDataSource(ds);
-                        ShowReport(rpt);
+                        GM.ShowReport(rptView, rpt);
                         rpt = null;
                     }
                     else if (Type == 2)
@@ -167,7 +156,7 @@ namespace FentaNia.LanvaRio
                         rpt.DataDefinition.FormulaFields["ToDate"].Text = "'" + dtpToDate.Value.Date.ToString("dd/MM/yyyy") + "'";
                         rpt.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl.Replace("'", "''") + "'";
                         rpt.SetDataSource(ds);
-                        ShowReport(rpt);
+                        GM.ShowReport(rptView, rpt);
                         rpt = null;
                     }
 
@@ -190,7 +179,7 @@ namespace FentaNia.LanvaRio
                         rpt.DataDefinition.FormulaFields["ToDate"].Text = "'" + dtpToDate.Value.Date.ToString("dd/MM/yyyy") + "'";
                         rpt.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl.Replace("'", "''") + "'";
                         rpt.SetDataSource(ds);
-                        ShowReport(rpt);
+                        GM.ShowReport(rptView, rpt);
                         rpt = null;
                     }
 
@@ -213,7 +202,7 @@ namespace FentaNia.LanvaRio
                         rpt.DataDefinition.FormulaFields["ToDate"].Text = "'" + dtpToDate.Value.Date.ToString("dd/MM/yyyy") + "'";
                         rpt.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl.Replace("'", "''") + "'";
                         rpt.SetDataSource(ds);
-                        ShowReport(rpt);
+                        GM.ShowReport(rptView, rpt);
                         rpt = null;
                     }
 
@@ -237,7 +226,7 @@ namespace FentaNia.LanvaRio
                         rpt.DataDefinition.FormulaFields["ToDate"].Text = "'" + dtpToDate.Value.Date.ToString("dd/MM/yyyy") + "'";
                         rpt.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl.Replace("'", "''") + "'";
                         rpt.SetDataSource(ds);
-                        ShowReport(rpt);
+                        GM.ShowReport(rptView, rpt);
                         rpt = null;
                     }
 
@@ -260,7 +249,7 @@ namespace FentaNia.LanvaRio
                         rpt.DataDefinition.FormulaFields["ToDate"].Text = "'" + dtpToDate.Value.Date.ToString("dd/MM/yyyy") + "'";
                         rpt.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl.Replace("'", "''") + "'";
                         rpt.SetDataSource(ds);
-                        ShowReport(rpt);
+                        GM.ShowReport(rptView, rpt);
                         rpt = null;
                     }
                 }
@@ -513,7 +502,7 @@ namespace FentaNia.LanvaRio
         /// </summary>
         private void frmEACRptGSTR1_FormClosing(object sender, FormClosingEventArgs e)
         {
-            ShowReport(null);
+            GM.ShowReport(rptView, null);
             this.rptView.Dispose();
             GC.Collect();
         }

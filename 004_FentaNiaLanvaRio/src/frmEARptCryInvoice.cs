@@ -5,7 +5,6 @@ using System.Linq;
 using System.Windows.Forms;
 using FentaNia.BLL;
 using FentaNiaLib.Utilities;
-using CrystalDecisions.CrystalReports.Engine;
 
 namespace FentaNia.LanvaRio
 {
@@ -28,18 +27,7 @@ namespace FentaNia.LanvaRio
         public frmEARptCryInvoice()
         {
             InitializeComponent();
-            FormClosed += delegate { ShowReport(null); };
-        }
-
-        /// <summary>
-        /// Shows rpt in the viewer and closes and disposes the report it replaces; null releases the
-        /// shown report when the form closes.
-        /// </summary>
-        private void ShowReport(ReportDocument rpt)
-        {
-            ReportDocument old = rptView.ReportSource as ReportDocument;
-            rptView.ReportSource = rpt;
-            if (old != null && old != rpt) { old.Close(); old.Dispose(); }
+            FormClosed += delegate { GM.ShowReport(rptView, null); };
         }
 
         private void imgMin_Click(object sender, EventArgs e)
@@ -445,7 +433,7 @@ namespace FentaNia.LanvaRio
                     objRpt.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
                     objRpt.DataDefinition.FormulaFields["IsTaxRndOff"].Text = "'" + GV.IsTaxRndOff + "'";
                     objRpt.SetDataSource(rptDs);
-                    ShowReport(objRpt);
+                    GM.ShowReport(rptView, objRpt);
                 }
                 else if (ReportFormat == "crptInvoice.rpt")
                 {
@@ -477,7 +465,7 @@ namespace FentaNia.LanvaRio
                     objRpt.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
                     objRpt.DataDefinition.FormulaFields["IsTaxRndOff"].Text = "'" + GV.IsTaxRndOff + "'";
                     objRpt.SetDataSource(rptDs);
-                    ShowReport(objRpt);
+                    GM.ShowReport(rptView, objRpt);
                 }
                 else if (ReportFormat == "crptInvoiceWithDynamicLogo.rpt")
                 {
@@ -509,7 +497,7 @@ namespace FentaNia.LanvaRio
                     objRpt.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
                     objRpt.DataDefinition.FormulaFields["IsTaxRndOff"].Text = "'" + GV.IsTaxRndOff + "'";
                     objRpt.SetDataSource(rptDs);
-                    ShowReport(objRpt);
+                    GM.ShowReport(rptView, objRpt);
                 }
                 else if (ReportFormat == "crptInvoiceInKg.rpt")
                 {
@@ -541,7 +529,7 @@ namespace FentaNia.LanvaRio
                     objRpt.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
                     objRpt.DataDefinition.FormulaFields["IsTaxRndOff"].Text = "'" + GV.IsTaxRndOff + "'";
                     objRpt.SetDataSource(rptDs);
-                    ShowReport(objRpt);
+                    GM.ShowReport(rptView, objRpt);
                 }
                 else if (ReportFormat == "InvoiceFormatForEnvelop")
                 {
@@ -573,7 +561,7 @@ namespace FentaNia.LanvaRio
                     objRpt.DataDefinition.FormulaFields["InvoiceType"].Text = "'" + InvoiceType + "'";
                     objRpt.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
                     objRpt.SetDataSource(rptDs);
-                    ShowReport(objRpt);
+                    GM.ShowReport(rptView, objRpt);
                 }
                 else if (ReportFormat == "InvoiceFormatForParcel")
                 {
@@ -604,7 +592,7 @@ namespace FentaNia.LanvaRio
                     objRpt.DataDefinition.FormulaFields["InvoiceType"].Text = "'" + InvoiceType + "'";
                     objRpt.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
                     objRpt.SetDataSource(rptDs);
-                    ShowReport(objRpt);
+                    GM.ShowReport(rptView, objRpt);
                 }
                 else
                 {

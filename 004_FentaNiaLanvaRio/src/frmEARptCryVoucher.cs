@@ -10,7 +10,6 @@ using CrystalDecisions.Shared;
 using FentaNia.LanvaRio.Account.Report;
 using EAUserMgmt = FentaNia.BLL.EAUserMgmt;
 using EAVoucher = FentaNia.BLL.EAVoucher;
-using CrystalDecisions.CrystalReports.Engine;
 
 namespace FentaNia.LanvaRio
 {
@@ -29,18 +28,7 @@ namespace FentaNia.LanvaRio
         public frmEARptCryVoucher()
         {
             InitializeComponent();
-            FormClosed += delegate { ShowReport(null); };
-        }
-
-        /// <summary>
-        /// Shows rpt in the viewer and closes and disposes the report it replaces; null releases the
-        /// shown report when the form closes.
-        /// </summary>
-        private void ShowReport(ReportDocument rpt)
-        {
-            ReportDocument old = rptView.ReportSource as ReportDocument;
-            rptView.ReportSource = rpt;
-            if (old != null && old != rpt) { old.Close(); old.Dispose(); }
+            FormClosed += delegate { GM.ShowReport(rptView, null); };
         }
 
         private void imgMin_Click(object sender, EventArgs e)
@@ -187,7 +175,7 @@ namespace FentaNia.LanvaRio
                             rpt.DataDefinition.FormulaFields["AmtInWord"].Text = "'-'";
                             rpt.DataDefinition.FormulaFields["ImageUrl"].Text = "'" + GV.LogoImgUrl.Replace("'", "''") + "'" ;
                             rpt.SetDataSource(Ds);
-                            ShowReport(rpt);
+                            GM.ShowReport(rptView, rpt);
                         }
                         else if (ReportFormat == "crptVoucher.rpt")
                         {
@@ -216,7 +204,7 @@ namespace FentaNia.LanvaRio
                             rpt.DataDefinition.FormulaFields["ReportType"].Text = "'" + ReportType + "'";
                             rpt.DataDefinition.FormulaFields["ImageUrl"].Text = "'" + GV.LogoImgUrl.Replace("'", "''") + "'";
                             rpt.SetDataSource(Ds);
-                            ShowReport(rpt);
+                            GM.ShowReport(rptView, rpt);
                         }
                         else
                         {

@@ -5,7 +5,6 @@ using System.Data;
 using System.Windows.Forms;
 using System.Collections.Generic;
 using System.Linq;
-using CrystalDecisions.CrystalReports.Engine;
 
 namespace FentaNia.LanvaRio
 {
@@ -25,18 +24,7 @@ namespace FentaNia.LanvaRio
         public frmEARptCrysFineDeposite()
         {
             InitializeComponent();
-            FormClosed += delegate { ShowReport(null); };
-        }
-
-        /// <summary>
-        /// Shows rpt in the viewer and closes and disposes the report it replaces; null releases the
-        /// shown report when the form closes.
-        /// </summary>
-        private void ShowReport(ReportDocument rpt)
-        {
-            ReportDocument old = rptView.ReportSource as ReportDocument;
-            rptView.ReportSource = rpt;
-            if (old != null && old != rpt) { old.Close(); old.Dispose(); }
+            FormClosed += delegate { GM.ShowReport(rptView, null); };
         }
 
         private void imgMin_Click(object sender, EventArgs e)
@@ -189,7 +177,7 @@ namespace FentaNia.LanvaRio
                                     cRpt.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
 
                                     cRpt.SetDataSource(rptDs);
-                                    ShowReport(cRpt);
+                                    GM.ShowReport(rptView, cRpt);
                                     break;
                                 }
                         }

@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using FentaNia.BLL.EasyAccount;
 using FentaNia.BLL;
 using FentaNiaLib.Utilities;
-using CrystalDecisions.CrystalReports.Engine;
 
 namespace FentaNia.LanvaRio
 {
@@ -184,18 +183,7 @@ namespace FentaNia.LanvaRio
 		public frmEARptCrysGSTPurchase()
 		{
 			InitializeComponent();
-			FormClosed += delegate { ShowReport(null); };
-		}
-
-		/// <summary>
-		/// Shows rpt in the viewer and closes and disposes the report it replaces; null releases the
-		/// shown report when the form closes.
-		/// </summary>
-		private void ShowReport(ReportDocument rpt)
-		{
-			ReportDocument old = rptView.ReportSource as ReportDocument;
-			rptView.ReportSource = rpt;
-			if (old != null && old != rpt) { old.Close(); old.Dispose(); }
+			FormClosed += delegate { GM.ShowReport(rptView, null); };
 		}
 
 		private void imgMin_Click(object sender, EventArgs e)
@@ -467,7 +455,7 @@ namespace FentaNia.LanvaRio
 			crptGSTPurchase.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
 			crptGSTPurchase.DataDefinition.FormulaFields["IsTaxRndOff"].Text = "'" + GV.IsTaxRndOff + "'";
 			crptGSTPurchase.SetDataSource(dsGSTPurchase);
-			ShowReport(crptGSTPurchase);
+			GM.ShowReport(rptView, crptGSTPurchase);
 			rptView.RefreshReport();
 		}
 

@@ -58,18 +58,7 @@ namespace FentaNia.LanvaRio
         public frmEARptSalesRegisterDetails()
         {
             InitializeComponent();
-            FormClosed += delegate { ShowReport(null); };
-        }
-
-        /// <summary>
-        /// Shows rpt in the viewer and closes and disposes the report it replaces; null releases the
-        /// shown report when the form closes.
-        /// </summary>
-        private void ShowReport(ReportDocument rpt)
-        {
-            ReportDocument old = rptView.ReportSource as ReportDocument;
-            rptView.ReportSource = rpt;
-            if (old != null && old != rpt) { old.Close(); old.Dispose(); }
+            FormClosed += delegate { GM.ShowReport(rptView, null); };
         }
 
         private void imgMin_Click(object sender, EventArgs e)
@@ -290,7 +279,7 @@ namespace FentaNia.LanvaRio
                 oRpt.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl.Replace("'", "''") + "'";
                 oRpt.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
                 oRpt.SetDataSource(oDS);
-                ShowReport(oRpt);
+                GM.ShowReport(rptView, oRpt);
                 rptView.RefreshReport();
             }
             else

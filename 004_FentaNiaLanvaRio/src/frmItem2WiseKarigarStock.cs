@@ -22,19 +22,9 @@ namespace FentaNia.LanvaRio
         public frmItem2WiseKarigarStock()
         {
             this.InitializeComponent();
-            this.FormClosed += delegate { this.ShowReport(null); };
+            this.FormClosed += delegate { GM.ShowReport(this.rptViewer, null); };
         }
 
-        /// <summary>
-        /// Shows rpt in the viewer and closes and disposes the report it replaces; null releases the
-        /// shown report when the form closes.
-        /// </summary>
-        private void ShowReport(ReportDocument rpt)
-        {
-            ReportDocument old = this.rptViewer.ReportSource as ReportDocument;
-            this.rptViewer.ReportSource = rpt;
-            if (old != null && old != rpt) { old.Close(); old.Dispose(); }
-        }
         private long ID;
         private int SendSMSCount;
         private int FailSMSCount;
@@ -254,7 +244,7 @@ namespace FentaNia.LanvaRio
                     // The report is bound to the typed dataset filled above and then handed to the
                     // viewer, which draws it in place of the grids.
                     MyReport.SetDataSource(MyDataSetPrint);
-                    this.ShowReport(MyReport);
+                    GM.ShowReport(this.rptViewer, MyReport);
                 }
                 else
                 {
@@ -281,7 +271,7 @@ namespace FentaNia.LanvaRio
                     MyReport.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2.Replace("'", "''") + "'";
                     MyReport.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl.Replace("'", "''") + "'";
                     MyReport.SetDataSource(MyDataSetPrint);
-                    this.ShowReport(MyReport);
+                    GM.ShowReport(this.rptViewer, MyReport);
                 }
                 this.grdIssue.Visible = false;
                 this.grdDetails.Visible= false;

@@ -17,7 +17,6 @@ using AccountMaster = FentaNia.BLL.AccountMaster;
 using Customer = FentaNia.BLL.Customer;
 using ProcessNew = FentaNia.BLL.ProcessNew;
 using UserMgmt = FentaNia.BLL.UserMgmt;
-using CrystalDecisions.CrystalReports.Engine;
 
 namespace FentaNia.LanvaRio
 {
@@ -79,18 +78,7 @@ namespace FentaNia.LanvaRio
         public frmItemWiseKarigarStock()
         {
             InitializeComponent();
-            FormClosed += delegate { ShowReport(null); };
-        }
-
-        /// <summary>
-        /// Shows rpt in the viewer and closes and disposes the report it replaces; null releases the
-        /// shown report when the form closes.
-        /// </summary>
-        private void ShowReport(ReportDocument rpt)
-        {
-            ReportDocument old = rptViewer.ReportSource as ReportDocument;
-            rptViewer.ReportSource = rpt;
-            if (old != null && old != rpt) { old.Close(); old.Dispose(); }
+            FormClosed += delegate { GM.ShowReport(rptViewer, null); };
         }
 
         private void frmItemWiseKarigarStock_Load(object sender, EventArgs e)
@@ -238,7 +226,7 @@ namespace FentaNia.LanvaRio
                     rptItemWiseKarigarStockrpt.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2.Replace("'", "''") + "'";
                     rptItemWiseKarigarStockrpt.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl.Replace("'", "''") + "'";
                     rptItemWiseKarigarStockrpt.SetDataSource(ItemWiseKarigarStockRpaStock);
-                    ShowReport(rptItemWiseKarigarStockrpt);                    
+                    GM.ShowReport(rptViewer, rptItemWiseKarigarStockrpt);                    
                 }
                 else
                 {
@@ -263,7 +251,7 @@ namespace FentaNia.LanvaRio
                     rptItemWiseKarigarStockDetails.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2.Replace("'", "''") + "'";
                     rptItemWiseKarigarStockDetails.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl.Replace("'", "''") + "'";
                     rptItemWiseKarigarStockDetails.SetDataSource(ItemWiseKarigarStockRpaStock);
-                    ShowReport(rptItemWiseKarigarStockDetails);
+                    GM.ShowReport(rptViewer, rptItemWiseKarigarStockDetails);
                 }
                 grdIssue.Visible = false;
                 grdDetails.Visible = false;

@@ -13,7 +13,6 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using FentaNiaLib.Utilities;
-using CrystalDecisions.CrystalReports.Engine;
 namespace FentaNia.LanvaRio
 {
 	public partial class frmMonthlyAccountStatementDateWiseForKarigar: Form
@@ -21,19 +20,9 @@ namespace FentaNia.LanvaRio
 		public frmMonthlyAccountStatementDateWiseForKarigar()
 		{
 			this.InitializeComponent();
-			FormClosed += delegate { ShowReport(null); };
+			FormClosed += delegate { GM.ShowReport(rptView, null); };
 		}
 
-        /// <summary>
-        /// Shows rpt in the viewer and closes and disposes the report it replaces; null releases the
-        /// shown report when the form closes.
-        /// </summary>
-        private void ShowReport(ReportDocument rpt)
-        {
-            ReportDocument old = rptView.ReportSource as ReportDocument;
-            rptView.ReportSource = rpt;
-            if (old != null && old != rpt) { old.Close(); old.Dispose(); }
-        }
         /// <summary>
         /// Chooses between the two outcomes of a grid double-click: when true, the row's document
         /// opens as a report only; when false, it opens in its own entry form. Each print branch
@@ -951,7 +940,7 @@ namespace FentaNia.LanvaRio
             // The report is bound to the DataTable directly, so its columns must match the fields
             // the report expects.
             rptMonAccStatement.SetDataSource(dtSummary);
-            ShowReport(rptMonAccStatement);
+            GM.ShowReport(rptView, rptMonAccStatement);
             this.Cursor = Cursors.Arrow;
 
         }

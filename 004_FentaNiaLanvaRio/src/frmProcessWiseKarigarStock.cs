@@ -14,7 +14,6 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using CrystalDecisions.CrystalReports.Engine;
 
 namespace FentaNia.LanvaRio
 {
@@ -117,18 +116,7 @@ namespace FentaNia.LanvaRio
 		public frmProcessWiseKarigarStock()
 		{
 			InitializeComponent();
-			FormClosed += delegate { ShowReport(null); };
-		}
-
-		/// <summary>
-		/// Shows rpt in the viewer and closes and disposes the report it replaces; null releases the
-		/// shown report when the form closes.
-		/// </summary>
-		private void ShowReport(ReportDocument rpt)
-		{
-			ReportDocument old = rptView.ReportSource as ReportDocument;
-			rptView.ReportSource = rpt;
-			if (old != null && old != rpt) { old.Close(); old.Dispose(); }
+			FormClosed += delegate { GM.ShowReport(rptView, null); };
 		}
 
 		private void frmProcessWiseKarigarStock_Load(object sender, EventArgs e)
@@ -330,7 +318,7 @@ namespace FentaNia.LanvaRio
 					rptKarigarStockSummary.DataDefinition.FormulaFields["Name"].Text = "'" + Name.Replace("'", "''") + "'";
 					rptKarigarStockSummary.DataDefinition.FormulaFields["Process"].Text = "'" + Process.Replace("'", "''") + "'";
 					rptKarigarStockSummary.SetDataSource(DtKarigarStock);
-					ShowReport(rptKarigarStockSummary);
+					GM.ShowReport(rptView, rptKarigarStockSummary);
 				}
 			}
 			catch (Exception ex)

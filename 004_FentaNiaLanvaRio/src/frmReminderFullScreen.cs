@@ -17,7 +17,6 @@ using FentaNiaLib.Utilities;
 using FentaNia.BLL;
 using WhatsApp;
 using FentaNia.Report.Reports;
-using CrystalDecisions.CrystalReports.Engine;
 
 namespace FentaNia.LanvaRio
 {
@@ -80,18 +79,7 @@ namespace FentaNia.LanvaRio
         public frmReminderFullScreen()
         {
             InitializeComponent();
-            FormClosed += delegate { ShowReport(null); };
-        }
-
-        /// <summary>
-        /// Shows rpt in the viewer and closes and disposes the report it replaces; null releases the
-        /// shown report when the form closes.
-        /// </summary>
-        private void ShowReport(ReportDocument rpt)
-        {
-            ReportDocument old = rptView.ReportSource as ReportDocument;
-            rptView.ReportSource = rpt;
-            if (old != null && old != rpt) { old.Close(); old.Dispose(); }
+            FormClosed += delegate { GM.ShowReport(rptView, null); };
         }
 
         #endregion
@@ -883,7 +871,7 @@ namespace FentaNia.LanvaRio
                 objrptReminder.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text.Replace("'", "''") + "'";
                 objrptReminder.DataDefinition.FormulaFields["Header"].Text = "''";
                 objrptReminder.SetDataSource(dsRemaider);
-                ShowReport(objrptReminder);
+                GM.ShowReport(rptView, objrptReminder);
             }
             else
             {
@@ -903,7 +891,7 @@ namespace FentaNia.LanvaRio
                 objrptReminder.DataDefinition.FormulaFields["Header"].Text = "''";
 
                 objrptReminder.SetDataSource(dsRemaider);
-                ShowReport(objrptReminder);
+                GM.ShowReport(rptView, objrptReminder);
             }
         }
 

@@ -14,7 +14,6 @@ using System.Data;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
-using CrystalDecisions.CrystalReports.Engine;
 
 namespace FentaNia.LanvaRio
 {
@@ -74,17 +73,6 @@ namespace FentaNia.LanvaRio
         public frmRptGSTR9()
         {
             InitializeComponent();
-        }
-
-        /// <summary>
-        /// Shows rpt in the viewer and closes and disposes the report it replaces; null releases the
-        /// shown report when the form closes.
-        /// </summary>
-        private void ShowReport(ReportDocument rpt)
-        {
-            ReportDocument old = rptViewer.ReportSource as ReportDocument;
-            rptViewer.ReportSource = rpt;
-            if (old != null && old != rpt) { old.Close(); old.Dispose(); }
         }
 
         private void imgMin_Click(object sender, EventArgs e)
@@ -248,7 +236,7 @@ namespace FentaNia.LanvaRio
                     (RptGSTR9B.DataDefinition.FormulaFields["FromDate"]).Text = "'" + dtpFromDate.Value.ToString("dd/MM/yyyy") + "'";
                     (RptGSTR9B.DataDefinition.FormulaFields["ToDate"]).Text = "'" + dtpToDate.Value.ToString("dd/MM/yyyy") + "'";
                     RptGSTR9B.SetDataSource(objDSGSTR3B);
-                    ShowReport(RptGSTR9B);
+                    GM.ShowReport(rptViewer, RptGSTR9B);
                     // Only the local reference is cleared; the viewer still holds the report as
                     // its source.
                     RptGSTR9B = null;
@@ -429,7 +417,7 @@ namespace FentaNia.LanvaRio
         /// </summary>
         private void frmRptGSTR9_FormClosing(object sender, FormClosingEventArgs e)
         {
-            ShowReport(null);
+            GM.ShowReport(rptViewer, null);
             rptViewer.Dispose();
             GC.Collect();
         }

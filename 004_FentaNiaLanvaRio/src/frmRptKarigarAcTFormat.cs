@@ -21,7 +21,6 @@ using System.Data.Odbc;
 using FentaNia.LanvaRio.Reports;
 using FentaNia.BLL;
 using FentaNia.Report.Reports;
-using CrystalDecisions.CrystalReports.Engine;
 
 namespace FentaNia.LanvaRio
 {
@@ -118,18 +117,7 @@ namespace FentaNia.LanvaRio
         public frmRptKarigarAcTFormat()
         {
             InitializeComponent();
-            FormClosed += delegate { ShowReport(null); };
-        }
-
-        /// <summary>
-        /// Shows rpt in the viewer and closes and disposes the report it replaces; null releases the
-        /// shown report when the form closes.
-        /// </summary>
-        private void ShowReport(ReportDocument rpt)
-        {
-            ReportDocument old = rptViewer.ReportSource as ReportDocument;
-            rptViewer.ReportSource = rpt;
-            if (old != null && old != rpt) { old.Close(); old.Dispose(); }
+            FormClosed += delegate { GM.ShowReport(rptViewer, null); };
         }
 
         #endregion
@@ -444,7 +432,7 @@ namespace FentaNia.LanvaRio
             // ReportSource is assigned last, so the viewer shows the report with the formulas and
             // data above already in place.
             rdoc.SetDataSource(ds);
-            ShowReport(rdoc);
+            GM.ShowReport(rptViewer, rdoc);
         }
 
         private void frmRptKarigarAcTFormat_KeyPress(object sender, KeyPressEventArgs e)

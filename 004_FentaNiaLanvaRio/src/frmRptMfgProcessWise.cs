@@ -18,7 +18,6 @@ using System.Windows.Forms;
 using FentaNia.BLL;
 using FentaNiaLib.Utilities;
 using FentaNia.LanvaRio.Reports;
-using CrystalDecisions.CrystalReports.Engine;
 
 namespace FentaNia.LanvaRio
 {
@@ -120,18 +119,7 @@ namespace FentaNia.LanvaRio
         public frmRptMfgProcessWise()
         {
             InitializeComponent();
-            FormClosed += delegate { ShowReport(null); };
-        }
-
-        /// <summary>
-        /// Shows rpt in the viewer and closes and disposes the report it replaces; null releases the
-        /// shown report when the form closes.
-        /// </summary>
-        private void ShowReport(ReportDocument rpt)
-        {
-            ReportDocument old = rptViewer.ReportSource as ReportDocument;
-            rptViewer.ReportSource = rpt;
-            if (old != null && old != rpt) { old.Close(); old.Dispose(); }
+            FormClosed += delegate { GM.ShowReport(rptViewer, null); };
         }
 
         protected override void Dispose(bool disposing)
@@ -339,7 +327,7 @@ namespace FentaNia.LanvaRio
             rpt.DataDefinition.FormulaFields["LotNo"].Text = "'" + LotNo + "'";
             rpt.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
             rpt.SetDataSource(dtSearch);
-            ShowReport(rpt);
+            GM.ShowReport(rptViewer, rpt);
         }
 
         /// <summary>

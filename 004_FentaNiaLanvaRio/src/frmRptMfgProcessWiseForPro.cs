@@ -159,18 +159,7 @@ namespace FentaNia.LanvaRio
         public frmRptMfgProcessWiseForPro()
         {
             this.InitializeComponent();
-            this.FormClosed += delegate { this.ShowReport(null); };
-        }
-
-        /// <summary>
-        /// Shows rpt in the viewer and closes and disposes the report it replaces; null releases the
-        /// shown report when the form closes.
-        /// </summary>
-        private void ShowReport(ReportDocument rpt)
-        {
-            ReportDocument old = this.rptViewer.ReportSource as ReportDocument;
-            this.rptViewer.ReportSource = rpt;
-            if (old != null && old != rpt) { old.Close(); old.Dispose(); }
+            this.FormClosed += delegate { GM.ShowReport(this.rptViewer, null); };
         }
 
         /// <summary>
@@ -1903,7 +1892,7 @@ namespace FentaNia.LanvaRio
                 pro2.DataDefinition.FormulaFields["LotNo"].Text = "'" + this.LotNo + "'";
                 pro2.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + this.WtDecimal + "'";
                 pro2.SetDataSource(pro);
-                this.ShowReport(pro2);
+                GM.ShowReport(this.rptViewer, pro2);
             }
         }
 

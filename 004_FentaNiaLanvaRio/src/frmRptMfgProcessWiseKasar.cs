@@ -55,19 +55,9 @@ namespace FentaNia.LanvaRio
         public frmRptMfgProcessWiseKasar()
         {
             InitializeComponent();
-            FormClosed += delegate { ShowReport(null); };
+            FormClosed += delegate { GM.ShowReport(rptViewer, null); };
         }
 
-        /// <summary>
-        /// Shows rpt in the viewer and closes and disposes the report it replaces; null releases the
-        /// shown report when the form closes.
-        /// </summary>
-        private void ShowReport(ReportDocument rpt)
-        {
-            ReportDocument old = rptViewer.ReportSource as ReportDocument;
-            rptViewer.ReportSource = rpt;
-            if (old != null && old != rpt) { old.Close(); old.Dispose(); }
-        }
         #endregion Constructor
 
         #region "ControlEvents"
@@ -244,7 +234,7 @@ namespace FentaNia.LanvaRio
             rptDoc.DataDefinition.FormulaFields["LotNo"].Text = "'" + LotNo + "'";
             rptDoc.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
             rptDoc.SetDataSource(ds);
-            ShowReport(rptDoc);
+            GM.ShowReport(rptViewer, rptDoc);
         }
 
         private void frmRptMfgProcessWiseKasar_KeyPress(object sender, KeyPressEventArgs e)

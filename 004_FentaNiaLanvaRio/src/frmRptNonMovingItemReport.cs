@@ -52,19 +52,9 @@ namespace FentaNia.LanvaRio
         {
             //This call is required by the designer.
             InitializeComponent();
-            FormClosed += delegate { ShowReport(null); };
+            FormClosed += delegate { GM.ShowReport(rptView, null); };
         }
 
-        /// <summary>
-        /// Shows rpt in the viewer and closes and disposes the report it replaces; null releases the
-        /// shown report when the form closes.
-        /// </summary>
-        private void ShowReport(ReportDocument rpt)
-        {
-            ReportDocument old = rptView.ReportSource as ReportDocument;
-            rptView.ReportSource = rpt;
-            if (old != null && old != rpt) { old.Close(); old.Dispose(); }
-        }
         private void imgMin_Click(Object sender, System.EventArgs e)
         {
             this.WindowState = FormWindowState.Minimized;
@@ -228,7 +218,7 @@ namespace FentaNia.LanvaRio
                 rDoc.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
                 // The DataTable's columns must match the fields that the loaded layout expects.
                 rDoc.SetDataSource(dtSearch);
-                ShowReport(rDoc);
+                GM.ShowReport(rptView, rDoc);
             }
 
             else
@@ -243,7 +233,7 @@ namespace FentaNia.LanvaRio
                 rDoc.DataDefinition.FormulaFields["CompanyName"].Text = "'" + GV.BillTitle.Replace("'", "''") + "'";
                 rDoc.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
                 rDoc.SetDataSource(dtSearch);
-                ShowReport(rDoc);
+                GM.ShowReport(rptView, rDoc);
             }
         }
         #endregion

@@ -22,18 +22,7 @@ namespace FentaNia.LanvaRio
         public frmRptProcessWiseItemStockReport()
         {
             InitializeComponent();
-            FormClosed += delegate { ShowReport(null); };
-        }
-
-        /// <summary>
-        /// Shows rpt in the viewer and closes and disposes the report it replaces; null releases the
-        /// shown report when the form closes.
-        /// </summary>
-        private void ShowReport(ReportDocument rpt)
-        {
-            ReportDocument old = rptViewer.ReportSource as ReportDocument;
-            rptViewer.ReportSource = rpt;
-            if (old != null && old != rpt) { old.Close(); old.Dispose(); }
+            FormClosed += delegate { GM.ShowReport(rptViewer, null); };
         }
 
         /// <summary>
@@ -221,7 +210,7 @@ namespace FentaNia.LanvaRio
             rpt.DataDefinition.FormulaFields["LotNo"].Text = "'" + LotNo + "'";
             rpt.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
             rpt.SetDataSource(dtSearch);
-            ShowReport(rpt);
+            GM.ShowReport(rptViewer, rpt);
         }
 
         private void frmRptProcessWiseItemStockReport_KeyPress(object sender, KeyPressEventArgs e)

@@ -24,7 +24,6 @@ using PdfSharp.Pdf;
 using System.Diagnostics;
 using FentaNia.BLL;
 using Newtonsoft.Json;
-using CrystalDecisions.CrystalReports.Engine;
 
 namespace FentaNia.LanvaRio
 {
@@ -59,18 +58,7 @@ namespace FentaNia.LanvaRio
         public frmSalesAnalyticReport()
         {
             InitializeComponent();
-            FormClosed += delegate { ShowReport(null); };
-        }
-
-        /// <summary>
-        /// Shows rpt in the viewer and closes and disposes the report it replaces; null releases the
-        /// shown report when the form closes.
-        /// </summary>
-        private void ShowReport(ReportDocument rpt)
-        {
-            ReportDocument old = rptView.ReportSource as ReportDocument;
-            rptView.ReportSource = rpt;
-            if (old != null && old != rpt) { old.Close(); old.Dispose(); }
+            FormClosed += delegate { GM.ShowReport(rptView, null); };
         }
 
         #region ContainerCreation
@@ -1008,7 +996,7 @@ namespace FentaNia.LanvaRio
                     // The data source is set before the report is assigned to the viewer, so the
                     // viewer renders it with these rows.
                     objreport.SetDataSource(this.dtSummary);
-                    ShowReport(objreport);
+                    GM.ShowReport(rptView, objreport);
                 }
                 else
                 {
@@ -1021,7 +1009,7 @@ namespace FentaNia.LanvaRio
                     objreport.DataDefinition.FormulaFields["CompanyName"].Text = "'" + GV.BillTitle.Replace("'", "''") + "'";
                     objreport.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + this.WtDecimal + "'";
                     objreport.SetDataSource(this.dtSummary);
-                    ShowReport(objreport);
+                    GM.ShowReport(rptView, objreport);
                 }
             }
             else

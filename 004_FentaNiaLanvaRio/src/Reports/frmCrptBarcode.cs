@@ -27,18 +27,7 @@ namespace FentaNia.LanvaRio.Reports
         public frmCrptBarcode()
         {
             InitializeComponent();
-            FormClosed += delegate { ShowReport(null); };
-        }
-
-        /// <summary>
-        /// Shows rpt in the viewer and closes and disposes the report it replaces; null releases the
-        /// shown report when the form closes.
-        /// </summary>
-        private void ShowReport(ReportDocument rpt)
-        {
-            ReportDocument old = rptView.ReportSource as ReportDocument;
-            rptView.ReportSource = rpt;
-            if (old != null && old != rpt) { old.Close(); old.Dispose(); }
+            FormClosed += delegate { GM.ShowReport(rptView, null); };
         }
 
         #region Variable
@@ -326,7 +315,7 @@ namespace FentaNia.LanvaRio.Reports
             DS.tbl_GetBarcodeForReport.Merge(dtMain, false);
             crptBarcode_New crpt = new crptBarcode_New();
             crpt.SetDataSource(DS);
-            ShowReport(crpt);
+            GM.ShowReport(rptView, crpt);
         }
 
         private void btnPrint_Click(object sender, EventArgs e)

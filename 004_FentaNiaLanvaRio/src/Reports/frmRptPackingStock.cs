@@ -92,19 +92,9 @@ namespace FentaNia.LanvaRio.Reports
         public frmRptPackingStock()
         {
             InitializeComponent();
-            FormClosed += delegate { ShowReport(null); };
+            FormClosed += delegate { GM.ShowReport(rptView, null); };
         }
 
-        /// <summary>
-        /// Shows rpt in the viewer and closes and disposes the report it replaces; null releases the
-        /// shown report when the form closes.
-        /// </summary>
-        private void ShowReport(ReportDocument rpt)
-        {
-            ReportDocument old = rptView.ReportSource as ReportDocument;
-            rptView.ReportSource = rpt;
-            if (old != null && old != rpt) { old.Close(); old.Dispose(); }
-        }
         #endregion
         #region Events
 
@@ -235,7 +225,7 @@ namespace FentaNia.LanvaRio.Reports
                 reports.DataDefinition.FormulaFields["Header"].Text = "'" + GV.BillTitle2.Replace("'", "''") + "'";
                 reports.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
                 reports.SetDataSource(dtSummary);
-                ShowReport(reports);
+                GM.ShowReport(rptView, reports);
             }
         }
         #endregion

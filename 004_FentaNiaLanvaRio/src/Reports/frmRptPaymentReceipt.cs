@@ -72,18 +72,7 @@ namespace FentaNia.LanvaRio.Reports
         public frmRptPaymentReceipt()
         {
             InitializeComponent();
-            FormClosed += delegate { ShowReport(null); };
-        }
-
-        /// <summary>
-        /// Shows rpt in the viewer and closes and disposes the report it replaces; null releases the
-        /// shown report when the form closes.
-        /// </summary>
-        private void ShowReport(ReportDocument rpt)
-        {
-            ReportDocument old = rptView.ReportSource as ReportDocument;
-            rptView.ReportSource = rpt;
-            if (old != null && old != rpt) { old.Close(); old.Dispose(); }
+            FormClosed += delegate { GM.ShowReport(rptView, null); };
         }
 
         /// <summary>
@@ -244,7 +233,7 @@ namespace FentaNia.LanvaRio.Reports
                             // Stored in report as well as bound to the viewer, so the DirectExport
                             // step below exports the same document.
                             report = rptPayReceiptCombine;
-                            ShowReport(rptPayReceiptCombine);
+                            GM.ShowReport(rptView, rptPayReceiptCombine);
                         }
                         else if (GV.IsCombinePaymentReceipt)
                         {
@@ -263,7 +252,7 @@ namespace FentaNia.LanvaRio.Reports
                             rptPayReceiptCombine.DataDefinition.FormulaFields["ShowTimeInReports"].Text = "'" + GV.ShowTimeInReports + "'";
                             rptPayReceiptCombine.SetDataSource(dt);
                             report = rptPayReceiptCombine;
-                            ShowReport(rptPayReceiptCombine);  
+                            GM.ShowReport(rptView, rptPayReceiptCombine);  
                         }
                         else
                         {
@@ -281,7 +270,7 @@ namespace FentaNia.LanvaRio.Reports
                             rptPayReceipt.DataDefinition.FormulaFields["ShowTimeInReports"].Text = "'" + GV.ShowTimeInReports + "'";
                             rptPayReceipt.SetDataSource(dt);
                             report = rptPayReceipt;
-                            ShowReport(rptPayReceipt);
+                            GM.ShowReport(rptView, rptPayReceipt);
                         }
                     }
                     else if (GV.PayReceipt == "PayReceiptForVelveTia")
@@ -303,7 +292,7 @@ namespace FentaNia.LanvaRio.Reports
                         rptPayReceiptCombine.DataDefinition.FormulaFields["CompanyName"].Text = "'" + ("" + GV.CompanyName).Replace("'", "''") + "'";
                         rptPayReceiptCombine.SetDataSource(dt);
                         report = rptPayReceiptCombine;
-                        ShowReport(rptPayReceiptCombine);
+                        GM.ShowReport(rptView, rptPayReceiptCombine);
                     }
                     else if (GV.PayReceipt == "CommonPayReceipt")
                     {
@@ -329,7 +318,7 @@ namespace FentaNia.LanvaRio.Reports
                                 rptPayReceiptCombine.DataDefinition.FormulaFields["ShowTimeInReports"].Text = "'" + GV.ShowTimeInReports + "'";
                                 rptPayReceiptCombine.SetDataSource(dt);
                                 report = rptPayReceiptCombine;
-                                ShowReport(rptPayReceiptCombine);
+                                GM.ShowReport(rptView, rptPayReceiptCombine);
                             }
                         }
                         else
@@ -347,7 +336,7 @@ namespace FentaNia.LanvaRio.Reports
                             rptPayReceipt.DataDefinition.FormulaFields["ShowTimeInReports"].Text = "'" + GV.ShowTimeInReports + "'";
                             rptPayReceipt.SetDataSource(dt);
                             report = rptPayReceipt;
-                            ShowReport(rptPayReceipt);
+                            GM.ShowReport(rptView, rptPayReceipt);
                         }
                     }
                     else

@@ -34,18 +34,7 @@ namespace FentaNia.LanvaRio.Reports
         public frmRptRegisterForTransportRegister()
         {
             InitializeComponent();
-            FormClosed += delegate { ShowReport(null); };
-        }
-
-        /// <summary>
-        /// Shows rpt in the viewer and closes and disposes the report it replaces; null releases the
-        /// shown report when the form closes.
-        /// </summary>
-        private void ShowReport(ReportDocument rpt)
-        {
-            ReportDocument old = rptView.ReportSource as ReportDocument;
-            rptView.ReportSource = rpt;
-            if (old != null && old != rpt) { old.Close(); old.Dispose(); }
+            FormClosed += delegate { GM.ShowReport(rptView, null); };
         }
 
         private void frmRptRegisterForTransportRegister_Load(object sender, EventArgs e)
@@ -89,7 +78,7 @@ namespace FentaNia.LanvaRio.Reports
                 report.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl.Replace("'", "''") + "'";
                 report.SetDataSource(dsobj);
                 rptView.BackColor = System.Drawing.Color.Red;
-                ShowReport(report);
+                GM.ShowReport(rptView, report);
 
             }
             catch (Exception ex)

@@ -96,18 +96,7 @@ namespace FentaNia.LanvaRio.Reports
         {
             InitializeComponent();
             grdDetails.Leave += delegate { KeyPreview = true; };
-            FormClosed += delegate { ShowReport(null); };
-        }
-
-        /// <summary>
-        /// Shows rpt in the viewer and closes and disposes the report it replaces; null releases the
-        /// shown report when the form closes.
-        /// </summary>
-        private void ShowReport(ReportDocument rpt)
-        {
-            ReportDocument old = rptView.ReportSource as ReportDocument;
-            rptView.ReportSource = rpt;
-            if (old != null && old != rpt) { old.Close(); old.Dispose(); }
+            FormClosed += delegate { GM.ShowReport(rptView, null); };
         }
 
         /// <summary>
@@ -341,7 +330,7 @@ namespace FentaNia.LanvaRio.Reports
                                     rpt.DataDefinition.FormulaFields["WithZeroQty"].Text = "'" + false + "'";
 
                                     rpt.SetDataSource(dTable);
-                                    ShowReport(rpt);
+                                    GM.ShowReport(rptView, rpt);
                                 }
                                 else
                                 {
@@ -357,7 +346,7 @@ namespace FentaNia.LanvaRio.Reports
                                     rpt.DataDefinition.FormulaFields["WithZeroQty"].Text = "'" + false + "'";
 
                                     rpt.SetDataSource(dTable);
-                                    ShowReport(rpt);
+                                    GM.ShowReport(rptView, rpt);
                                 }
                             }
                             else
@@ -376,7 +365,7 @@ namespace FentaNia.LanvaRio.Reports
                                     rpt.DataDefinition.FormulaFields["WithZeroQty"].Text = "'" + false + "'";
 
                                     rpt.SetDataSource(dTable);
-                                    ShowReport(rpt);
+                                    GM.ShowReport(rptView, rpt);
                                 }
                                 else
                                 {
@@ -392,7 +381,7 @@ namespace FentaNia.LanvaRio.Reports
                                     rpt.DataDefinition.FormulaFields["WithZeroQty"].Text = "'" + false + "'";
 
                                     rpt.SetDataSource(dTable);
-                                    ShowReport(rpt);
+                                    GM.ShowReport(rptView, rpt);
                                 }
                             }
 
