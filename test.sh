@@ -25,11 +25,19 @@ runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.conso
 # -verbose names each test as it starts, so that a run cut off by the timeout shows the test it stopped in.
 cp "$runner" "$(dirname "$runner")"/xunit.runner.*.dll tests/bin/Debug/
 cp tests/bin/Debug/FentaNia.Tests.dll.config tests/bin/Debug/xunit.console.exe.config
-rm -f tests/bin/Debug/results.xml
+# Mono 6.8 has been seen, once in a CI run on a 2-core machine, to stop with a native SIGSEGV between two tests and then hang in
+# its crash reporter: a run that ends without results.xml (crash or timeout) is cut after 600 s and made once more, on a freshly
+# loaded database.
 set +e
-xvfb-run -a timeout -k 30 1200 mono tests/bin/Debug/xunit.console.exe tests/bin/Debug/FentaNia.Tests.dll \
-  -xml tests/bin/Debug/results.xml -noshadow -appdomains denied -verbose
-status=$?
+for run in 1 2; do
+  rm -f tests/bin/Debug/results.xml
+  xvfb-run -a timeout -k 30 600 mono tests/bin/Debug/xunit.console.exe tests/bin/Debug/FentaNia.Tests.dll \
+    -xml tests/bin/Debug/results.xml -noshadow -appdomains denied -verbose
+  status=$?
+  [ -f tests/bin/Debug/results.xml ] && break
+  echo "test run $run ended (status $status) without results.xml"
+  [ $run = 1 ] && [ -f Database/load.sh ] && bash Database/load.sh
+done
 set -e
 STATUS=$status python3 - <<'PY'
 import os, sys, xml.etree.ElementTree as ET
