@@ -6,6 +6,7 @@ using Xunit;
 
 namespace FentaNia.Tests
 {
+    [Collection("UI")] // ItemSaleRateRoundsToTheSettingsStep sets GV's round-off settings, which the screens' tests read
     public class BllRulesTests
     {
         // Weights show three decimals when the company weighs in mg, else whole units.
