@@ -1033,5 +1033,11 @@ namespace FentaNia.LanvaRio
             viewer.ReportSource = rpt;
             if (old != null && old != rpt) { old.Close(); old.Dispose(); }
         }
+
+        /// <summary>A value as a Crystal formula string literal: in single quotes, a quote inside it doubled (A'B gives 'A''B'; null gives '').</summary>
+        public static string FormulaText(object value)
+        {
+            return "'" + Convert.ToString(value).Replace("'", "''") + "'";
+        }
     }
 }

@@ -13,7 +13,6 @@ using System.Windows.Forms;
 using FentaNia.Report.Reports;
 using FentaNia.BLL;
 using System.Management;
-using CrystalDecisions.CrystalReports.Engine;
 
 namespace FentaNia.LanvaRio.Reports
 {
@@ -53,20 +52,9 @@ namespace FentaNia.LanvaRio.Reports
             this.Close();
         }
 
-        private void ReleaseReport()
-        {
-            ReportDocument old = crptReportViewer.ReportSource as ReportDocument;
-            if (old != null)
-            {
-                crptReportViewer.ReportSource = null;
-                old.Close();
-                old.Dispose();
-            }
-        }
-
         protected override void OnFormClosed(FormClosedEventArgs e)
         {
-            ReleaseReport();
+            GM.ShowReport(crptReportViewer, null);
             base.OnFormClosed(e);
         }
 
@@ -166,7 +154,7 @@ namespace FentaNia.LanvaRio.Reports
                 // Rate and date are read back from their string forms, so they must parse in the
                 // current culture.
                 string MRP = MRPString(Convert.ToDecimal(dt.Rows[0]["Rate"].ToString()), Convert.ToDateTime(dt.Rows[0]["PackingDate"].ToString()));
-                ReleaseReport();
+                GM.ShowReport(crptReportViewer, null);
                 if (Format == 0)
                 {
                     crptPackingBarcode crpt = new crptPackingBarcode();

@@ -46,11 +46,6 @@ namespace FentaNia.LanvaRio.Reports
             }
         }
 
-        private string CrystalText(string value)
-        {
-            return "'" + (value ?? "").Replace("'", "''") + "'";
-        }
-
         private void frmRptAcidDrum_Load(object sender, EventArgs e)
         {
             lblFormCaption.Text = "Acid/Drum Slip";
@@ -118,7 +113,7 @@ namespace FentaNia.LanvaRio.Reports
                     // Formula text is a Crystal expression, so each value is wrapped in single
                     // quotes to make it a string literal.
                     objReport.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text + "'";
-                    objReport.DataDefinition.FormulaFields["Header"].Text = CrystalText(GV.BillTitle);
+                    objReport.DataDefinition.FormulaFields["Header"].Text = GM.FormulaText(GV.BillTitle);
                     objReport.DataDefinition.FormulaFields["ClosingOpeningAmt"].Text = "''";
                     objReport.DataDefinition.FormulaFields["ClosingOpeningFine"].Text = "''";
                     objReport.DataDefinition.FormulaFields["OpeningAmt"].Text = "''";
@@ -128,8 +123,8 @@ namespace FentaNia.LanvaRio.Reports
                     objReport.DataDefinition.FormulaFields["IsPrintLastBalance"].Text = "'" + IsPrintClosingBalance + "'";
                     objReport.DataDefinition.FormulaFields["IsPrintClosingBalance"].Text = "'" + IsPrintClosingBalance + "'";
                     objReport.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
-                    objReport.DataDefinition.FormulaFields["Header2"].Text = CrystalText(GV.BillTitle2);
-                    objReport.DataDefinition.FormulaFields["LogoImgUrl"].Text = CrystalText(GV.LogoImgUrl);
+                    objReport.DataDefinition.FormulaFields["Header2"].Text = GM.FormulaText(GV.BillTitle2);
+                    objReport.DataDefinition.FormulaFields["LogoImgUrl"].Text = GM.FormulaText(GV.LogoImgUrl);
                     // Data is bound after the formulas are set, and the new report replaces the
                     // viewer's designer-assigned source.
                     objReport.SetDataSource(objDsECR);

@@ -53,10 +53,6 @@ namespace FentaNia.LanvaRio.Reports
             report = doc;
         }
 
-        private static string Quote(string value)
-        {
-            return "'" + (value ?? "").Replace("'", "''") + "'";
-        }
         string Title = "Address Report";
         private void frmRptAddress_Load(object sender, EventArgs e)
         {
@@ -138,7 +134,7 @@ namespace FentaNia.LanvaRio.Reports
 
                             // Formula text is a Crystal string literal, so each value is wrapped
                             // in single quotes; for example, a value X becomes 'X'.
-                            crptEnvelopePreview.DataDefinition.FormulaFields["CompanyName"].Text = Quote(GV.CompanyName);
+                            crptEnvelopePreview.DataDefinition.FormulaFields["CompanyName"].Text = GM.FormulaText(GV.CompanyName);
                             crptEnvelopePreview.DataDefinition.FormulaFields["City"].Text = "'Sampletown'";
                             crptEnvelopePreview.DataDefinition.FormulaFields["Pincode"].Text = "'100001'";
                             crptEnvelopePreview.SetDataSource(DsGSPTFileMonthlyDetails);
@@ -153,8 +149,8 @@ namespace FentaNia.LanvaRio.Reports
                             // A bool concatenates as True or False, so the formula receives 'True'
                             // or 'False'.
                             rptPriceStickerTheme.DataDefinition.FormulaFields["WithCompName"].Text = "'" + IsWithCompName + "'";
-                            rptPriceStickerTheme.DataDefinition.FormulaFields["Header2"].Text = Quote(GV.BillTitle2);
-                            rptPriceStickerTheme.DataDefinition.FormulaFields["LogoImgUrl"].Text = Quote(GV.LogoImgUrl);
+                            rptPriceStickerTheme.DataDefinition.FormulaFields["Header2"].Text = GM.FormulaText(GV.BillTitle2);
+                            rptPriceStickerTheme.DataDefinition.FormulaFields["LogoImgUrl"].Text = GM.FormulaText(GV.LogoImgUrl);
                             rptPriceStickerTheme.SetDataSource(DsGSPTFileMonthlyDetails);
                             SetReport(rptPriceStickerTheme);
                         }

@@ -69,14 +69,7 @@ namespace FentaNia.LanvaRio.Reports
         public frmRptDayBook()
         {
             InitializeComponent();
-            this.FormClosed += delegate { CloseReportSource(); };
-        }
-
-        private void CloseReportSource()
-        {
-            CrystalDecisions.CrystalReports.Engine.ReportDocument doc = rptView.ReportSource as CrystalDecisions.CrystalReports.Engine.ReportDocument;
-            rptView.ReportSource = null;
-            if (doc != null) { doc.Close(); doc.Dispose(); }
+            this.FormClosed += delegate { GM.ShowReport(rptView, null); };
         }
 
         #endregion
@@ -235,7 +228,7 @@ namespace FentaNia.LanvaRio.Reports
                 // and closes the form.
                 if (GV.DayBook == "DayBook")
                 {
-                    CloseReportSource();
+                    GM.ShowReport(rptView, null);
                     if (!IsNoBranch)
                     {
                         rptDayBook objDayBook = new rptDayBook();

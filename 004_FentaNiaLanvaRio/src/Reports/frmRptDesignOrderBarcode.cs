@@ -25,25 +25,10 @@ namespace FentaNia.LanvaRio.Reports
 
         private void frmRptDesignOrderBarcode_FormClosed(object sender, FormClosedEventArgs e)
         {
-            DisposeReport();
+            GM.ShowReport(rptView, null);
             report.Dispose();
         }
 
-        private void DisposeReport()
-        {
-            CrystalDecisions.CrystalReports.Engine.ReportDocument old = rptView.ReportSource as CrystalDecisions.CrystalReports.Engine.ReportDocument;
-            rptView.ReportSource = null;
-            if (old != null)
-            {
-                old.Close();
-                old.Dispose();
-            }
-        }
-
-        private static string Quote(string value)
-        {
-            return "'" + value.Replace("'", "''") + "'";
-        }
         /// <summary>
         /// When true, Load hides the print panel, lets the viewer take its space and builds the
         /// report at once; an empty result then also closes the form.
@@ -134,13 +119,13 @@ namespace FentaNia.LanvaRio.Reports
 
                 // Formula texts are Crystal string literals, so each value is wrapped in single
                 // quotes.
-                _crpt.DataDefinition.FormulaFields["Header"].Text = Quote(DisableHeader);
+                _crpt.DataDefinition.FormulaFields["Header"].Text = GM.FormulaText(DisableHeader);
                 _crpt.DataDefinition.FormulaFields["Title"].Text = "'Design Order'";
                 _crpt.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
-                _crpt.DataDefinition.FormulaFields["BarcodeDesign"].Text = Quote(Barcode);
-                _crpt.DataDefinition.FormulaFields["LogoImgUrl"].Text = Quote(GV.DesignOrderLogoImgUrl);
+                _crpt.DataDefinition.FormulaFields["BarcodeDesign"].Text = GM.FormulaText(Barcode);
+                _crpt.DataDefinition.FormulaFields["LogoImgUrl"].Text = GM.FormulaText(GV.DesignOrderLogoImgUrl);
                 _crpt.SetDataSource(crpt);
-                DisposeReport();
+                GM.ShowReport(rptView, null);
                 rptView.ReportSource = _crpt;
             }
             catch (Exception ex)

@@ -96,7 +96,7 @@ namespace FentaNia.LanvaRio.Reports
                 return;
             }
 
-            this.FormClosed += (s, args) => CloseReportSource();
+            this.FormClosed += (s, args) => GM.ShowReport(rptView, null);
             pnlPrint.Visible = true;
             // The list must be filled before SelectedValue is set, or AccID has no item to match.
             FillComboBoxes();
@@ -169,18 +169,6 @@ namespace FentaNia.LanvaRio.Reports
             WindowState = FormWindowState.Minimized;
         }
 
-        private void CloseReportSource()
-        {
-            var shownReport = rptView.ReportSource as CrystalDecisions.CrystalReports.Engine.ReportDocument;
-            if (shownReport != null)
-            {
-                rptView.ReportSource = null;
-                shownReport.Close();
-                shownReport.Dispose();
-            }
-        }
-
-
         private void btnPrint_Click(object sender, EventArgs e)
         {
             // In normal mode the pickers are the source of the dates. Either way, an unchecked
@@ -215,7 +203,7 @@ namespace FentaNia.LanvaRio.Reports
                 return;
             }
 
-            CloseReportSource();
+            GM.ShowReport(rptView, null);
             Report.Reports.rptDueList report = new FentaNia.Report.Reports.rptDueList();
             rptView.ToolPanelView = CrystalDecisions.Windows.Forms.ToolPanelViewType.None;
             // The values are wrapped in single quotes so the Crystal formula reads them as string

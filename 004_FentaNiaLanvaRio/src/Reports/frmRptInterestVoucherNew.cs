@@ -38,15 +38,6 @@ namespace FentaNia.LanvaRio.Reports
             FormClosed += delegate { ReportDocument shown = rptView.ReportSource as ReportDocument; if (shown != null) { shown.Close(); shown.Dispose(); } };
         }
 
-        /// <summary>
-        /// Builds a single-quoted Crystal formula string literal and doubles any embedded quotes,
-        /// so A'B becomes 'A''B'. A null value becomes ''.
-        /// </summary>
-        private static string FormulaText(string value)
-        {
-            return "'" + (value ?? "").Replace("'", "''") + "'";
-        }
-
         private void frmRptInterestVoucherNew_Load(object sender, EventArgs e)
         {
             // Type 9 gives the interest caption and rights and 10 the depreciation ones. Any other
@@ -90,15 +81,15 @@ namespace FentaNia.LanvaRio.Reports
 
             // Text values pass through FormulaText so that a quote in a name or address cannot
             // break the formula syntax.
-            objrpt.DataDefinition.FormulaFields["ReportType"].Text = FormulaText(ReportType);
-            objrpt.DataDefinition.FormulaFields["CompanyName"].Text = FormulaText(GV.CompanyName);
+            objrpt.DataDefinition.FormulaFields["ReportType"].Text = GM.FormulaText(ReportType);
+            objrpt.DataDefinition.FormulaFields["CompanyName"].Text = GM.FormulaText(GV.CompanyName);
             // For any Type other than 9 or 10, Title keeps the formula text stored in the report.
             if (Type == 9)
                 objrpt.DataDefinition.FormulaFields["Title"].Text = "'Intrest Voucher'";
             else if (Type == 10)
                 objrpt.DataDefinition.FormulaFields["Title"].Text = "'Depreciation Voucher'";
 
-            objrpt.DataDefinition.FormulaFields["Address"].Text = FormulaText(GV.CompanyAddress);
+            objrpt.DataDefinition.FormulaFields["Address"].Text = GM.FormulaText(GV.CompanyAddress);
 
             // The data is bound before ReportSource is set, so the viewer's first render already
             // has the rows and formulas.

@@ -152,16 +152,16 @@ namespace FentaNia.LanvaRio.Reports
                                 // string literal: Gross "300.20" becomes the formula text
                                 // '300.20'. The layout must define every named formula field, or
                                 // the lookup throws and the catch below shows its message.
-                                rpt.DataDefinition.FormulaFields["ItemName"].Text = FormulaText(ItemName);
+                                rpt.DataDefinition.FormulaFields["ItemName"].Text = GM.FormulaText(ItemName);
                                 rpt.DataDefinition.FormulaFields["Gross"].Text = "'" + Gross.ToString() + "'";
                                 rpt.DataDefinition.FormulaFields["Less"].Text = "'" + Less.ToString() + "'";
                                 rpt.DataDefinition.FormulaFields["NetWt"].Text = "'" + NetWt.ToString() + "'";
                                 rpt.DataDefinition.FormulaFields["Barcode"].Text = "'" + Barcode + "'";
-                                rpt.DataDefinition.FormulaFields["Header2"].Text = FormulaText(GV.BillTitle2);
+                                rpt.DataDefinition.FormulaFields["Header2"].Text = GM.FormulaText(GV.BillTitle2);
 
                                 // GV.LogoImgUrl is passed only as text; the layout decides how it
                                 // is used for the logo.
-                                rpt.DataDefinition.FormulaFields["LogoImgUrl"].Text = FormulaText(GV.LogoImgUrl);
+                                rpt.DataDefinition.FormulaFields["LogoImgUrl"].Text = GM.FormulaText(GV.LogoImgUrl);
 
                                 crptReportViewer.ReportSource = rpt;
                             }
@@ -171,14 +171,14 @@ namespace FentaNia.LanvaRio.Reports
                                 // seven formula fields but no data source.
                                 crptItemBarcode crptItemBarcode = new crptItemBarcode();
 
-                                crptItemBarcode.DataDefinition.FormulaFields["ItemName"].Text = FormulaText(ItemName);
+                                crptItemBarcode.DataDefinition.FormulaFields["ItemName"].Text = GM.FormulaText(ItemName);
                                 crptItemBarcode.DataDefinition.FormulaFields["Gross"].Text = "'" + Gross.ToString() + "'";
                                 crptItemBarcode.DataDefinition.FormulaFields["Less"].Text = "'" + Less.ToString() + "'";
                                 crptItemBarcode.DataDefinition.FormulaFields["NetWt"].Text = "'" + NetWt.ToString() + "'";
                                 crptItemBarcode.DataDefinition.FormulaFields["Barcode"].Text = "'" + Barcode + "'";
-                                crptItemBarcode.DataDefinition.FormulaFields["Header2"].Text = FormulaText(GV.BillTitle2);
+                                crptItemBarcode.DataDefinition.FormulaFields["Header2"].Text = GM.FormulaText(GV.BillTitle2);
 
-                                crptItemBarcode.DataDefinition.FormulaFields["LogoImgUrl"].Text = FormulaText(GV.LogoImgUrl);
+                                crptItemBarcode.DataDefinition.FormulaFields["LogoImgUrl"].Text = GM.FormulaText(GV.LogoImgUrl);
                                 crptReportViewer.ReportSource = crptItemBarcode;
                             }
                         }
@@ -219,13 +219,13 @@ namespace FentaNia.LanvaRio.Reports
                                 DSPrintBarcode dsBarcode = new DSPrintBarcode();
 
 
-                                rpt.DataDefinition.FormulaFields["ItemName"].Text = FormulaText(ItemName);
+                                rpt.DataDefinition.FormulaFields["ItemName"].Text = GM.FormulaText(ItemName);
                                 rpt.DataDefinition.FormulaFields["Gross"].Text = "'" + Gross.ToString() + "'";
                                 rpt.DataDefinition.FormulaFields["Less"].Text = "'" + Less.ToString() + "'";
                                 rpt.DataDefinition.FormulaFields["NetWt"].Text = "'" + NetWt.ToString() + "'";
                                 rpt.DataDefinition.FormulaFields["Barcode"].Text = "'" + Barcode + "'";
-                                rpt.DataDefinition.FormulaFields["Header2"].Text = FormulaText(GV.BillTitle2);
-                                rpt.DataDefinition.FormulaFields["LogoImgUrl"].Text = FormulaText(GV.LogoImgUrl);
+                                rpt.DataDefinition.FormulaFields["Header2"].Text = GM.FormulaText(GV.BillTitle2);
+                                rpt.DataDefinition.FormulaFields["LogoImgUrl"].Text = GM.FormulaText(GV.LogoImgUrl);
                                 // Concatenating the bool gives its C# text, so MultiPrint receives
                                 // 'False'; only the external-file path sets this field.
                                 rpt.DataDefinition.FormulaFields["MultiPrint"].Text = "'" + false + "'";
@@ -236,14 +236,14 @@ namespace FentaNia.LanvaRio.Reports
                             {
                                 crptItemBarcode crptItemBarcode = new crptItemBarcode();
 
-                                crptItemBarcode.DataDefinition.FormulaFields["ItemName"].Text = FormulaText(ItemName);
+                                crptItemBarcode.DataDefinition.FormulaFields["ItemName"].Text = GM.FormulaText(ItemName);
                                 crptItemBarcode.DataDefinition.FormulaFields["Gross"].Text = "'" + Gross.ToString() + "'";
                                 crptItemBarcode.DataDefinition.FormulaFields["Less"].Text = "'" + Less.ToString() + "'";
                                 crptItemBarcode.DataDefinition.FormulaFields["NetWt"].Text = "'" + NetWt.ToString() + "'";
                                 crptItemBarcode.DataDefinition.FormulaFields["Barcode"].Text = "'" + Barcode + "'";
-                                crptItemBarcode.DataDefinition.FormulaFields["Header2"].Text = FormulaText(GV.BillTitle2);
+                                crptItemBarcode.DataDefinition.FormulaFields["Header2"].Text = GM.FormulaText(GV.BillTitle2);
 
-                                crptItemBarcode.DataDefinition.FormulaFields["LogoImgUrl"].Text = FormulaText(GV.LogoImgUrl);
+                                crptItemBarcode.DataDefinition.FormulaFields["LogoImgUrl"].Text = GM.FormulaText(GV.LogoImgUrl);
                                 crptReportViewer.ReportSource = crptItemBarcode;
                             }
                         }
@@ -253,14 +253,14 @@ namespace FentaNia.LanvaRio.Reports
                             // fields and no data source.
                             crptItemBarcode rptBarcode = new crptItemBarcode();
 
-                            rptBarcode.DataDefinition.FormulaFields["ItemName"].Text = FormulaText(ItemName);
+                            rptBarcode.DataDefinition.FormulaFields["ItemName"].Text = GM.FormulaText(ItemName);
                             rptBarcode.DataDefinition.FormulaFields["Gross"].Text = "'" + Gross.ToString() + "'";
                             rptBarcode.DataDefinition.FormulaFields["Less"].Text = "'" + Less.ToString() + "'";
                             rptBarcode.DataDefinition.FormulaFields["NetWt"].Text = "'" + NetWt.ToString() + "'";
                             rptBarcode.DataDefinition.FormulaFields["Barcode"].Text = "'" + Barcode + "'";
-                            rptBarcode.DataDefinition.FormulaFields["Header2"].Text = FormulaText(GV.BillTitle2);
+                            rptBarcode.DataDefinition.FormulaFields["Header2"].Text = GM.FormulaText(GV.BillTitle2);
 
-                            rptBarcode.DataDefinition.FormulaFields["LogoImgUrl"].Text = FormulaText(GV.LogoImgUrl);
+                            rptBarcode.DataDefinition.FormulaFields["LogoImgUrl"].Text = GM.FormulaText(GV.LogoImgUrl);
                             crptReportViewer.ReportSource = rptBarcode;
                         }
                     }
@@ -279,10 +279,6 @@ namespace FentaNia.LanvaRio.Reports
             {
                 Cursor = Cursors.Arrow;
             }
-        }
-        private static string FormulaText(string value)
-        {
-            return "'" + (value ?? "").Replace("'", "''") + "'";
         }
         #region Auto-Complete ComboBox
         private void cmbAuto_KeyUp(object sender, KeyEventArgs e)

@@ -73,18 +73,7 @@ namespace FentaNia.LanvaRio.Reports
         public frmRptMetalInProcess()
         {
             InitializeComponent();
-            FormClosed += (s, ev) => ReleaseReport();
-        }
-
-        private void ReleaseReport()
-        {
-            ReportDocument oldReport = rptView.ReportSource as ReportDocument;
-            rptView.ReportSource = null;
-            if (oldReport != null)
-            {
-                oldReport.Close();
-                oldReport.Dispose();
-            }
+            FormClosed += (s, ev) => GM.ShowReport(rptView, null);
         }
 
         private void frmRptMetalInProcess_Load(object sender, EventArgs e)
@@ -245,7 +234,7 @@ namespace FentaNia.LanvaRio.Reports
 
             else  
             {
-                    ReleaseReport();
+                    GM.ShowReport(rptView, null);
                     rptMetalInProcess report1 = new rptMetalInProcess();
                     rptView.ToolPanelView = CrystalDecisions.Windows.Forms.ToolPanelViewType.None;
                     // Each value is wrapped in single quotes so Crystal treats it as a string

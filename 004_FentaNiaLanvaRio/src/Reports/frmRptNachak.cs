@@ -18,13 +18,7 @@ namespace FentaNia.LanvaRio.Reports
 {
     public partial class frmRptNachak : Form
     {
-        public frmRptNachak() { InitializeComponent(); this.FormClosed += CloseShownReport; }
-        private void CloseShownReport(object sender, FormClosedEventArgs e)
-        {
-            CrystalDecisions.CrystalReports.Engine.ReportDocument doc = rptView.ReportSource as CrystalDecisions.CrystalReports.Engine.ReportDocument;
-            rptView.ReportSource = null;
-            if (doc != null) { doc.Close(); doc.Dispose(); }
-        }
+        public frmRptNachak() { InitializeComponent(); this.FormClosed += (s, e) => GM.ShowReport(rptView, null); }
         CrystalDecisions.CrystalReports.Engine.ReportDocument report = new CrystalDecisions.CrystalReports.Engine.ReportDocument();
         /// <summary>
         /// A .NET numeric format string for weights: "0" rounds 12.3456 to "12", while "0.000"

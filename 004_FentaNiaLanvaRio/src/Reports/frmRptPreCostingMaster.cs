@@ -98,20 +98,9 @@ namespace FentaNia.LanvaRio.Reports
 
         private void imgClose_Click(object sender, EventArgs e)
         {
-            ReleaseReportSource();
+            GM.ShowReport(rptView, null);
             report.Dispose();
             this.Close();
-        }
-
-        private void ReleaseReportSource()
-        {
-            ReportDocument shown = rptView.ReportSource as ReportDocument;
-            rptView.ReportSource = null;
-            if (shown != null)
-            {
-                shown.Close();
-                shown.Dispose();
-            }
         }
 
         private static string EscapeFormulaText(object value)
@@ -159,7 +148,7 @@ namespace FentaNia.LanvaRio.Reports
                 ((DataTable)ds1.tblMain).Merge(ds.Tables[0], false);
                 ((DataTable)ds1.tblDetails).Merge(ds.Tables[1], false);
 
-                ReleaseReportSource();
+                GM.ShowReport(rptView, null);
                 
                
                 // The relative path is resolved against the process's current directory, so a file

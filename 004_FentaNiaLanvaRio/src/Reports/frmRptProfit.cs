@@ -261,12 +261,12 @@ namespace FentaNia.LanvaRio.Reports
                     rptView.ToolPanelView = CrystalDecisions.Windows.Forms.ToolPanelViewType.None;
                     // Formula fields take Crystal formula text, so each value is wrapped in single
                     // quotes to form a string literal.
-                    rptDaySummary.DataDefinition.FormulaFields["Title"].Text = FormulaString(lblFormCaption.Text);
-                    rptDaySummary.DataDefinition.FormulaFields["Header"].Text = FormulaString(GV.BillTitle);
+                    rptDaySummary.DataDefinition.FormulaFields["Title"].Text = GM.FormulaText(lblFormCaption.Text);
+                    rptDaySummary.DataDefinition.FormulaFields["Header"].Text = GM.FormulaText(GV.BillTitle);
                     rptDaySummary.DataDefinition.FormulaFields["ToDate"].Text = "'" + DateTime.Now.ToString("dd/MM/yyyy") + "'";
                     rptDaySummary.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
-                    rptDaySummary.DataDefinition.FormulaFields["Header2"].Text = FormulaString(GV.BillTitle2);
-                    rptDaySummary.DataDefinition.FormulaFields["LogoImgUrl"].Text = FormulaString(GV.LogoImgUrl);
+                    rptDaySummary.DataDefinition.FormulaFields["Header2"].Text = GM.FormulaText(GV.BillTitle2);
+                    rptDaySummary.DataDefinition.FormulaFields["LogoImgUrl"].Text = GM.FormulaText(GV.LogoImgUrl);
                     // Concatenating a bool gives the text 'True', because bool.ToString returns
                     // "True".
                     rptDaySummary.DataDefinition.FormulaFields["WithAmount"].Text = "'" + true + "'";
@@ -294,14 +294,6 @@ namespace FentaNia.LanvaRio.Reports
             }
 
 
-        }
-
-        /// <summary>
-        /// Wraps a value in single quotes as a Crystal string literal, doubling any quote inside it.
-        /// </summary>
-        private static string FormulaString(object value)
-        {
-            return "'" + Convert.ToString(value).Replace("'", "''") + "'";
         }
 
         private void cmbAuto_Leave(object sender, EventArgs e)

@@ -208,18 +208,6 @@ namespace FentaNia.LanvaRio.Reports
 
         private void imgMin_Click(object sender, EventArgs e) { WindowState = FormWindowState.Minimized; }
 
-        private static string CrystalText(object value)
-        {
-            return "'" + Convert.ToString(value).Replace("'", "''") + "'";
-        }
-
-        private void ShowReport(ReportDocument rpt)
-        {
-            ReportDocument old = rptView.ReportSource as ReportDocument;
-            rptView.ReportSource = rpt;
-            if (old != null && old != rpt) { old.Close(); old.Dispose(); }
-        }
-
         /// <summary>
         /// Detail mode always uses GetRegisterForReport. Summary mode uses the stock summary for
         /// BillType 0 and GetRegisterSummaryForReport otherwise. Any exception is shown as a
@@ -275,33 +263,33 @@ namespace FentaNia.LanvaRio.Reports
                                 // Single quotes turn each value into a string literal in the
                                 // report's formula language. Dates go in as dd/MM/yyyy text,
                                 // matching the pickers' display format.
-                                rpt.DataDefinition.FormulaFields["Title"].Text = CrystalText(this.lblFormCaption.Text);
+                                rpt.DataDefinition.FormulaFields["Title"].Text = GM.FormulaText(this.lblFormCaption.Text);
                                 rpt.DataDefinition.FormulaFields["FromDate"].Text = "'" + dtpFromDate.Value.ToString("dd/MM/yyyy") + "'";
                                 rpt.DataDefinition.FormulaFields["ToDate"].Text = "'" + dtpToDate.Value.ToString("dd/MM/yyyy") + "'";
-                                rpt.DataDefinition.FormulaFields["CompanyName"].Text = CrystalText(GV.BillTitle);
+                                rpt.DataDefinition.FormulaFields["CompanyName"].Text = GM.FormulaText(GV.BillTitle);
                                 rpt.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
-                                rpt.DataDefinition.FormulaFields["Header2"].Text = CrystalText(GV.BillTitle2);
-                                rpt.DataDefinition.FormulaFields["LogoImgUrl"].Text = CrystalText(GV.LogoImgUrl);
+                                rpt.DataDefinition.FormulaFields["Header2"].Text = GM.FormulaText(GV.BillTitle2);
+                                rpt.DataDefinition.FormulaFields["LogoImgUrl"].Text = GM.FormulaText(GV.LogoImgUrl);
                                 // Formulas are set first, then the DataTable is bound directly
                                 // before the viewer gets the report.
                                 rpt.SetDataSource(dt);
                                 rptView.BackColor = System.Drawing.Color.Red;
-                                ShowReport(rpt);
+                                GM.ShowReport(rptView, rpt);
                             }
                             else
                             {
                                 RptRegisterSummory rpt = new RptRegisterSummory();
                                 rptView.ToolPanelView = CrystalDecisions.Windows.Forms.ToolPanelViewType.None;
-                                rpt.DataDefinition.FormulaFields["Title"].Text = CrystalText(this.lblFormCaption.Text);
+                                rpt.DataDefinition.FormulaFields["Title"].Text = GM.FormulaText(this.lblFormCaption.Text);
                                 rpt.DataDefinition.FormulaFields["FromDate"].Text = "'" + dtpFromDate.Value.ToString("dd/MM/yyyy") + "'";
                                 rpt.DataDefinition.FormulaFields["ToDate"].Text = "'" + dtpToDate.Value.ToString("dd/MM/yyyy") + "'";
-                                rpt.DataDefinition.FormulaFields["CompanyName"].Text = CrystalText(GV.BillTitle);
+                                rpt.DataDefinition.FormulaFields["CompanyName"].Text = GM.FormulaText(GV.BillTitle);
                                 rpt.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
-                                rpt.DataDefinition.FormulaFields["Header2"].Text = CrystalText(GV.BillTitle2);
-                                rpt.DataDefinition.FormulaFields["LogoImgUrl"].Text = CrystalText(GV.LogoImgUrl);
+                                rpt.DataDefinition.FormulaFields["Header2"].Text = GM.FormulaText(GV.BillTitle2);
+                                rpt.DataDefinition.FormulaFields["LogoImgUrl"].Text = GM.FormulaText(GV.LogoImgUrl);
                                 rpt.SetDataSource(dt);
                                 rptView.BackColor = System.Drawing.Color.Red;
-                                ShowReport(rpt);
+                                GM.ShowReport(rptView, rpt);
                             }
                         }
                         else
@@ -314,16 +302,16 @@ namespace FentaNia.LanvaRio.Reports
                         {
                             RptRegisterDetails rpt = new RptRegisterDetails();
                             rptView.ToolPanelView = CrystalDecisions.Windows.Forms.ToolPanelViewType.None;
-                            rpt.DataDefinition.FormulaFields["Title"].Text = CrystalText(this.lblFormCaption.Text);
+                            rpt.DataDefinition.FormulaFields["Title"].Text = GM.FormulaText(this.lblFormCaption.Text);
                             rpt.DataDefinition.FormulaFields["FromDate"].Text = "'" + dtpFromDate.Value.ToString("dd/MM/yyyy") + "'";
                             rpt.DataDefinition.FormulaFields["ToDate"].Text = "'" + dtpToDate.Value.ToString("dd/MM/yyyy") + "'";
-                            rpt.DataDefinition.FormulaFields["CompanyName"].Text = CrystalText(GV.BillTitle);
+                            rpt.DataDefinition.FormulaFields["CompanyName"].Text = GM.FormulaText(GV.BillTitle);
                             rpt.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
-                            rpt.DataDefinition.FormulaFields["Header2"].Text = CrystalText(GV.BillTitle2);
-                            rpt.DataDefinition.FormulaFields["LogoImgUrl"].Text = CrystalText(GV.LogoImgUrl);
+                            rpt.DataDefinition.FormulaFields["Header2"].Text = GM.FormulaText(GV.BillTitle2);
+                            rpt.DataDefinition.FormulaFields["LogoImgUrl"].Text = GM.FormulaText(GV.LogoImgUrl);
                             rpt.SetDataSource(dt);
                             rptView.BackColor = System.Drawing.Color.Red;
-                            ShowReport(rpt);
+                            GM.ShowReport(rptView, rpt);
                         }
                         else { MessageBox.Show("Report Format Not Available", GV.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Error); Close(); }
                     }
@@ -336,13 +324,13 @@ namespace FentaNia.LanvaRio.Reports
                             // This report is bound to a typed dataset instead of the raw table.
                             DSRegisterDetails ds1 = new DSRegisterDetails();
                             rptView.ToolPanelView = CrystalDecisions.Windows.Forms.ToolPanelViewType.None;
-                            rpt.DataDefinition.FormulaFields["Title"].Text = CrystalText(this.lblFormCaption.Text);
+                            rpt.DataDefinition.FormulaFields["Title"].Text = GM.FormulaText(this.lblFormCaption.Text);
                             rpt.DataDefinition.FormulaFields["FromDate"].Text = "'" + dtpFromDate.Value.ToString("dd/MM/yyyy") + "'";
                             rpt.DataDefinition.FormulaFields["ToDate"].Text = "'" + dtpToDate.Value.ToString("dd/MM/yyyy") + "'";
-                            rpt.DataDefinition.FormulaFields["CompanyName"].Text = CrystalText(GV.BillTitle);
+                            rpt.DataDefinition.FormulaFields["CompanyName"].Text = GM.FormulaText(GV.BillTitle);
                             rpt.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
-                            rpt.DataDefinition.FormulaFields["Header2"].Text = CrystalText(GV.BillTitle2);
-                            rpt.DataDefinition.FormulaFields["LogoImgUrl"].Text = CrystalText(GV.LogoImgUrl);
+                            rpt.DataDefinition.FormulaFields["Header2"].Text = GM.FormulaText(GV.BillTitle2);
+                            rpt.DataDefinition.FormulaFields["LogoImgUrl"].Text = GM.FormulaText(GV.LogoImgUrl);
                             // Only the item register receives QtyIn3Digit.
                             rpt.DataDefinition.FormulaFields["QtyIn3Digit"].Text = "'" + GV.QtyIn3Digit + "'";
                             rptView.BackColor = System.Drawing.Color.Red;
@@ -352,7 +340,7 @@ namespace FentaNia.LanvaRio.Reports
                             // the typed schema are added rather than dropped.
                             ds1.tbl_GetRegisterforReport.Merge(dt, false);
                             rpt.SetDataSource(ds1);
-                            ShowReport(rpt);
+                            GM.ShowReport(rptView, rpt);
                         }
                         else { MessageBox.Show("Report Format Not Available", GV.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Error); Close(); }
                     }

@@ -79,11 +79,6 @@ namespace FentaNia.LanvaRio.Reports
             }
         }
 
-        private static string FormulaText(string value)
-        {
-            return "'" + (value ?? "").Replace("'", "''") + "'";
-        }
-
         private void frmRptRegisterForBranch_Load(object sender, EventArgs e)
         {
             pnlPrint.Visible = true;
@@ -234,13 +229,13 @@ namespace FentaNia.LanvaRio.Reports
                             // Each value is wrapped in single quotes so the report reads it as a
                             // string literal; the dates are fixed to dd/MM/yyyy whatever the
                             // culture.
-                            report.DataDefinition.FormulaFields["Title"].Text = FormulaText(lblFormCaption.Text);
+                            report.DataDefinition.FormulaFields["Title"].Text = GM.FormulaText(lblFormCaption.Text);
                             report.DataDefinition.FormulaFields["FromDate"].Text = "'" + dtpFromDate.Value.ToString("dd/MM/yyyy") + "'";
                             report.DataDefinition.FormulaFields["ToDate"].Text = "'" + dtpToDate.Value.ToString("dd/MM/yyyy") + "'";
-                            report.DataDefinition.FormulaFields["CompanyName"].Text = FormulaText(GV.BillTitle);
+                            report.DataDefinition.FormulaFields["CompanyName"].Text = GM.FormulaText(GV.BillTitle);
                             report.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
-                            report.DataDefinition.FormulaFields["Header2"].Text = FormulaText(GV.BillTitle2);
-                            report.DataDefinition.FormulaFields["LogoImgUrl"].Text = FormulaText(GV.LogoImgUrl);
+                            report.DataDefinition.FormulaFields["Header2"].Text = GM.FormulaText(GV.BillTitle2);
+                            report.DataDefinition.FormulaFields["LogoImgUrl"].Text = GM.FormulaText(GV.LogoImgUrl);
                             // Formulas are set before the data source and ReportSource, so the
                             // viewer renders the report with its header already filled.
                             report.SetDataSource(dt);
@@ -263,13 +258,13 @@ namespace FentaNia.LanvaRio.Reports
                             rptRegisterDetailsForBranch report = new rptRegisterDetailsForBranch();
                             rptView.ToolPanelView = CrystalDecisions.Windows.Forms.ToolPanelViewType.None;
 
-                            report.DataDefinition.FormulaFields["Title"].Text = FormulaText(lblFormCaption.Text);
+                            report.DataDefinition.FormulaFields["Title"].Text = GM.FormulaText(lblFormCaption.Text);
                             report.DataDefinition.FormulaFields["FromDate"].Text = "'" + dtpFromDate.Value.ToString("dd/MM/yyyy") + "'";
                             report.DataDefinition.FormulaFields["ToDate"].Text = "'" + dtpToDate.Value.ToString("dd/MM/yyyy") + "'";
-                            report.DataDefinition.FormulaFields["CompanyName"].Text = FormulaText(GV.BillTitle);
+                            report.DataDefinition.FormulaFields["CompanyName"].Text = GM.FormulaText(GV.BillTitle);
                             report.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
-                            report.DataDefinition.FormulaFields["Header2"].Text = FormulaText(GV.BillTitle2);
-                            report.DataDefinition.FormulaFields["LogoImgUrl"].Text = FormulaText(GV.LogoImgUrl);
+                            report.DataDefinition.FormulaFields["Header2"].Text = GM.FormulaText(GV.BillTitle2);
+                            report.DataDefinition.FormulaFields["LogoImgUrl"].Text = GM.FormulaText(GV.LogoImgUrl);
                             report.SetDataSource(dt);
                             rptView.BackColor = Color.Red;
                             rptView.ReportSource = report;
@@ -288,13 +283,13 @@ namespace FentaNia.LanvaRio.Reports
                             RptItemRegister report = new RptItemRegister();
                             rptView.ToolPanelView = CrystalDecisions.Windows.Forms.ToolPanelViewType.None;                           
 
-                            report.DataDefinition.FormulaFields["Title"].Text = FormulaText(lblFormCaption.Text);
+                            report.DataDefinition.FormulaFields["Title"].Text = GM.FormulaText(lblFormCaption.Text);
                             report.DataDefinition.FormulaFields["FromDate"].Text = "'" + dtpFromDate.Value.ToString("dd/MM/yyyy") + "'";
                             report.DataDefinition.FormulaFields["ToDate"].Text = "'" + dtpToDate.Value.ToString("dd/MM/yyyy") + "'";
-                            report.DataDefinition.FormulaFields["CompanyName"].Text = FormulaText(GV.BillTitle);
+                            report.DataDefinition.FormulaFields["CompanyName"].Text = GM.FormulaText(GV.BillTitle);
                             report.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
-                            report.DataDefinition.FormulaFields["Header2"].Text = FormulaText(GV.BillTitle2);
-                            report.DataDefinition.FormulaFields["LogoImgUrl"].Text = FormulaText(GV.LogoImgUrl);
+                            report.DataDefinition.FormulaFields["Header2"].Text = GM.FormulaText(GV.BillTitle2);
+                            report.DataDefinition.FormulaFields["LogoImgUrl"].Text = GM.FormulaText(GV.LogoImgUrl);
 
                             report.SetDataSource(dt);
                             rptView.BackColor = Color.Red;

@@ -184,17 +184,6 @@ namespace FentaNia.LanvaRio.Reports
             this.WindowState = FormWindowState.Minimized;
         }
 
-        private void SetReportSource(ReportDocument rpt)
-        {
-            ReportDocument old = rptView.ReportSource as ReportDocument;
-            rptView.ReportSource = rpt;
-            if (old != null && old != rpt)
-            {
-                old.Close();
-                old.Dispose();
-            }
-        }
-
         /// <summary>
         /// Builds the printable register. It switches from the grid to the viewer, queries again
         /// with the current account and dates instead of reusing the grid's table, copies the rows
@@ -263,7 +252,7 @@ namespace FentaNia.LanvaRio.Reports
                             // report is handed to the viewer last, so it renders with both in
                             // place.
                             rpt1.SetDataSource(ds);
-                            SetReportSource(rpt1);
+                            GM.ShowReport(rptView, rpt1);
                         }
                     }
                 }
@@ -302,7 +291,7 @@ namespace FentaNia.LanvaRio.Reports
                             rpt1.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2.Replace("'", "''") + "'";
                             rpt1.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + GV.LogoImgUrl + "'";
                             rpt1.SetDataSource(ds);
-                            SetReportSource(rpt1);
+                            GM.ShowReport(rptView, rpt1);
                         }
                     }
                 }

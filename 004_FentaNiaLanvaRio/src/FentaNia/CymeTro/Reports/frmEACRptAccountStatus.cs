@@ -167,21 +167,21 @@ namespace FentaNia.CymeTro.Reports
                             // Each value is wrapped in single quotes so the report treats it as a
                             // string literal. The same set of fields is set again in the embedded
                             // branch below, and the two lists must stay the same.
-                            rpt.DataDefinition.FormulaFields["Title"].Text = Quoted(this.lblFormCaption.Text);
-                            rpt.DataDefinition.FormulaFields["Header"].Text = Quoted(GV.BillTitle);
-                            rpt.DataDefinition.FormulaFields["Credit"].Text = Quoted(GV.CrTerm);
-                            rpt.DataDefinition.FormulaFields["Debit"].Text = Quoted(GV.DbTerm);
+                            rpt.DataDefinition.FormulaFields["Title"].Text = GM.FormulaText(this.lblFormCaption.Text);
+                            rpt.DataDefinition.FormulaFields["Header"].Text = GM.FormulaText(GV.BillTitle);
+                            rpt.DataDefinition.FormulaFields["Credit"].Text = GM.FormulaText(GV.CrTerm);
+                            rpt.DataDefinition.FormulaFields["Debit"].Text = GM.FormulaText(GV.DbTerm);
                             // The dates are formatted day first, and the "/" in the format string
                             // is replaced by the current culture's date separator.
                             rpt.DataDefinition.FormulaFields["FromDate"].Text = "'" + this.dtFromDate.Value.Date.ToString("dd/MM/yyyy") + "'";
                             rpt.DataDefinition.FormulaFields["ToDate"].Text = "'" + this.dtToDate.Value.Date.ToString("dd/MM/yyyy") + "'";
-                            rpt.DataDefinition.FormulaFields["Header2"].Text = Quoted(GV.BillTitle2);
-                            rpt.DataDefinition.FormulaFields["LogoImgUrl"].Text = Quoted(GV.LogoImgUrl);
+                            rpt.DataDefinition.FormulaFields["Header2"].Text = GM.FormulaText(GV.BillTitle2);
+                            rpt.DataDefinition.FormulaFields["LogoImgUrl"].Text = GM.FormulaText(GV.LogoImgUrl);
                             rpt.DataDefinition.FormulaFields["ShowPageNoAndPrintDate"].Text = "'" + GV.ShowPageNoAndPrintDate + "'";
-                            rpt.DataDefinition.FormulaFields["GSTNO"].Text = Quoted(GV.GSTIN);
-                            rpt.DataDefinition.FormulaFields["PAN"].Text = Quoted(GV.PAN);
-                            rpt.DataDefinition.FormulaFields["Address"].Text = Quoted(GV.CompanyAddress);
-                            rpt.DataDefinition.FormulaFields["ReportType"].Text = Quoted(ReportType);
+                            rpt.DataDefinition.FormulaFields["GSTNO"].Text = GM.FormulaText(GV.GSTIN);
+                            rpt.DataDefinition.FormulaFields["PAN"].Text = GM.FormulaText(GV.PAN);
+                            rpt.DataDefinition.FormulaFields["Address"].Text = GM.FormulaText(GV.CompanyAddress);
+                            rpt.DataDefinition.FormulaFields["ReportType"].Text = GM.FormulaText(ReportType);
                             // ToTable copies only the rows that pass the filter into a new table,
                             // which becomes the report's data.
                             rpt.SetDataSource(dtView.ToTable());
@@ -194,19 +194,19 @@ namespace FentaNia.CymeTro.Reports
                             CrystalDecisions.CrystalReports.Engine.ReportDocument previous = rptView.ReportSource as CrystalDecisions.CrystalReports.Engine.ReportDocument;
                             CrptAccountStatus s = new CrptAccountStatus();
                             rptView.ToolPanelView = CrystalDecisions.Windows.Forms.ToolPanelViewType.None;
-                            s.DataDefinition.FormulaFields["Title"].Text = Quoted(this.lblFormCaption.Text);
-                            s.DataDefinition.FormulaFields["Header"].Text = Quoted(GV.BillTitle);
-                            s.DataDefinition.FormulaFields["Credit"].Text = Quoted(GV.CrTerm);
-                            s.DataDefinition.FormulaFields["Debit"].Text = Quoted(GV.DbTerm);
+                            s.DataDefinition.FormulaFields["Title"].Text = GM.FormulaText(this.lblFormCaption.Text);
+                            s.DataDefinition.FormulaFields["Header"].Text = GM.FormulaText(GV.BillTitle);
+                            s.DataDefinition.FormulaFields["Credit"].Text = GM.FormulaText(GV.CrTerm);
+                            s.DataDefinition.FormulaFields["Debit"].Text = GM.FormulaText(GV.DbTerm);
                             s.DataDefinition.FormulaFields["FromDate"].Text = "'" + this.dtFromDate.Value.Date.ToString("dd/MM/yyyy") + "'";
                             s.DataDefinition.FormulaFields["ToDate"].Text = "'" + this.dtToDate.Value.Date.ToString("dd/MM/yyyy") + "'";
-                            s.DataDefinition.FormulaFields["Header2"].Text = Quoted(GV.BillTitle2);
-                            s.DataDefinition.FormulaFields["LogoImgUrl"].Text = Quoted(GV.LogoImgUrl);
+                            s.DataDefinition.FormulaFields["Header2"].Text = GM.FormulaText(GV.BillTitle2);
+                            s.DataDefinition.FormulaFields["LogoImgUrl"].Text = GM.FormulaText(GV.LogoImgUrl);
                             s.DataDefinition.FormulaFields["ShowPageNoAndPrintDate"].Text = "'" + GV.ShowPageNoAndPrintDate + "'";
-                            s.DataDefinition.FormulaFields["GSTNO"].Text = Quoted(GV.GSTIN);
-                            s.DataDefinition.FormulaFields["PAN"].Text = Quoted(GV.PAN);
-                            s.DataDefinition.FormulaFields["Address"].Text = Quoted(GV.CompanyAddress);
-                            s.DataDefinition.FormulaFields["ReportType"].Text = Quoted(ReportType);
+                            s.DataDefinition.FormulaFields["GSTNO"].Text = GM.FormulaText(GV.GSTIN);
+                            s.DataDefinition.FormulaFields["PAN"].Text = GM.FormulaText(GV.PAN);
+                            s.DataDefinition.FormulaFields["Address"].Text = GM.FormulaText(GV.CompanyAddress);
+                            s.DataDefinition.FormulaFields["ReportType"].Text = GM.FormulaText(ReportType);
                             s.SetDataSource(dtView.ToTable());
                             rptView.ReportSource = s;
                             if (previous != null && previous != rpt)
@@ -231,11 +231,6 @@ namespace FentaNia.CymeTro.Reports
                     this.Cursor = Cursors.Arrow;
                 }
             }
-        }
-
-        private static string Quoted(object value)
-        {
-            return "'" + Convert.ToString(value).Replace("'", "''") + "'";
         }
 
         private void cECRFrom_KeyUp(object sender, KeyEventArgs e)

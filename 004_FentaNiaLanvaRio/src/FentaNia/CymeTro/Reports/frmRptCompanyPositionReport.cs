@@ -194,7 +194,7 @@ namespace FentaNia.CymeTro.Reports
                         // ReportSource is assigned, the viewer holds the report, so clearing the
                         // local variable does not unload it.
                         Rpt1.SetDataSource(dsLocal);
-                        ShowReport(Rpt1);
+                        GM.ShowReport(rptView, Rpt1);
                         Rpt1 = null;
                     }
                     else
@@ -227,7 +227,7 @@ namespace FentaNia.CymeTro.Reports
 
 
                         Rpt1.SetDataSource(dsLocal);
-                        ShowReport(Rpt1);
+                        GM.ShowReport(rptView, Rpt1);
                         Rpt1 = null;
                     }
 
@@ -248,17 +248,6 @@ namespace FentaNia.CymeTro.Reports
             finally
             {
                 this.Cursor = Cursors.Arrow;
-            }
-        }
-
-        private void ShowReport(CrystalDecisions.CrystalReports.Engine.ReportDocument doc)
-        {
-            CrystalDecisions.CrystalReports.Engine.ReportDocument old = rptView.ReportSource as CrystalDecisions.CrystalReports.Engine.ReportDocument;
-            rptView.ReportSource = doc;
-            if (old != null && old != doc)
-            {
-                old.Close();
-                old.Dispose();
             }
         }
 

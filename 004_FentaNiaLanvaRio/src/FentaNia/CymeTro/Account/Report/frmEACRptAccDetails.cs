@@ -157,18 +157,18 @@ namespace FentaNia.CymeTro.Account.Report
                 // String formulas must be quoted Crystal literals, so each value is wrapped in
                 // single quotes; for example a CrTerm of Cr becomes 'Cr'. AccountID is numeric and
                 // stays unquoted. The dates are sent as dd/MM/yyyy text.
-                rpt.DataDefinition.FormulaFields["Title"].Text = CrQuote(lblFormCaption.Text);
-                rpt.DataDefinition.FormulaFields["Header"].Text = CrQuote(GV.BillTitle);
-                rpt.DataDefinition.FormulaFields["Credit"].Text = CrQuote(GV.CrTerm);
-                rpt.DataDefinition.FormulaFields["Debit"].Text = CrQuote(GV.DbTerm);
+                rpt.DataDefinition.FormulaFields["Title"].Text = GM.FormulaText(lblFormCaption.Text);
+                rpt.DataDefinition.FormulaFields["Header"].Text = GM.FormulaText(GV.BillTitle);
+                rpt.DataDefinition.FormulaFields["Credit"].Text = GM.FormulaText(GV.CrTerm);
+                rpt.DataDefinition.FormulaFields["Debit"].Text = GM.FormulaText(GV.DbTerm);
                 rpt.DataDefinition.FormulaFields["FromDate"].Text = "'" + dtFromDate.Value.Date.ToString("dd/MM/yyyy") + "'";
                 rpt.DataDefinition.FormulaFields["ToDate"].Text = "'" + dtToDate.Value.Date.ToString("dd/MM/yyyy") + "'";
 
-                rpt.DataDefinition.FormulaFields["Header2"].Text = CrQuote(GV.BillTitle2);
-                rpt.DataDefinition.FormulaFields["LogoImgUrl"].Text = CrQuote(GV.LogoImgUrl);
-                rpt.DataDefinition.FormulaFields["GSTNO"].Text = CrQuote(GV.GSTIN);
-                rpt.DataDefinition.FormulaFields["PAN"].Text = CrQuote(GV.PAN);
-                rpt.DataDefinition.FormulaFields["Address"].Text = CrQuote(GV.CompanyAddress);
+                rpt.DataDefinition.FormulaFields["Header2"].Text = GM.FormulaText(GV.BillTitle2);
+                rpt.DataDefinition.FormulaFields["LogoImgUrl"].Text = GM.FormulaText(GV.LogoImgUrl);
+                rpt.DataDefinition.FormulaFields["GSTNO"].Text = GM.FormulaText(GV.GSTIN);
+                rpt.DataDefinition.FormulaFields["PAN"].Text = GM.FormulaText(GV.PAN);
+                rpt.DataDefinition.FormulaFields["Address"].Text = GM.FormulaText(GV.CompanyAddress);
                 rpt.DataDefinition.FormulaFields["AccountID"].Text = AccountID.ToString();
                 // Formula fields are set before the data source and the viewer assignment.
                 // Clearing rpt drops only the local reference; the viewer still holds the report.
@@ -188,10 +188,6 @@ namespace FentaNia.CymeTro.Account.Report
             }
         }
 
-        private static string CrQuote(object value)
-        {
-            return "'" + Convert.ToString(value).Replace("'", "''") + "'";
-        }
         /// <summary>
         /// Autocomplete runs only when the combo's text is not blank.
         /// </summary>
