@@ -40,6 +40,10 @@ namespace FentaNia.LanvaRio
         /// switches it to three decimals.
         /// </summary>
         public string WtDecimal = "0";
+        /// <summary>
+        /// Single hint for btnSearch, created on the first hover and reused afterwards.
+        /// </summary>
+        private System.Windows.Forms.ToolTip searchToolTip;
         public frmAccOpeningStock()
         {
             InitializeComponent();
@@ -448,9 +452,10 @@ namespace FentaNia.LanvaRio
 
         private void btnSearch_MouseHover(object sender, EventArgs e)
         {
-            // Attaches the Alt+F hint to btnSearch through a ToolTip built on each hover.
-            System.Windows.Forms.ToolTip ToolTip1 = new System.Windows.Forms.ToolTip();
-            ToolTip1.SetToolTip(this.btnSearch, "Search(Alt+F)");
+            // Attaches the Alt+F hint to btnSearch through a ToolTip built on the first hover.
+            if (searchToolTip == null)
+                searchToolTip = new System.Windows.Forms.ToolTip();
+            searchToolTip.SetToolTip(this.btnSearch, "Search(Alt+F)");
         }
 
         private void btnSearch_Click(object sender, EventArgs e)
@@ -540,12 +545,12 @@ namespace FentaNia.LanvaRio
 
         private void grdDetails_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
-            // Acts only on the image column. The grid is bound to dtDetails, so the row at the
-            // clicked index is removed from the table, and a removed row is left out of the next
-            // save.
-            if (grdDetails.Columns[e.ColumnIndex].Name == "dataGridViewImageColumn2")
+            // Acts only on a row of the image column. The table row bound to the clicked grid row
+            // is removed, so a sorted grid removes the row clicked, and a removed row is left out
+            // of the next save.
+            if (e.RowIndex >= 0 && grdDetails.Columns[e.ColumnIndex].Name == "dataGridViewImageColumn2")
             {
-                dtDetails.Rows.RemoveAt(e.RowIndex);
+                dtDetails.Rows.Remove(((DataRowView)grdDetails.Rows[e.RowIndex].DataBoundItem).Row);
                 grdDetails.DataSource = dtDetails;
             }
         }
