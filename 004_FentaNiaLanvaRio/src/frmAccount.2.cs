@@ -297,7 +297,7 @@ namespace FentaNia.LanvaRio
                             {
                                 Cash = Math.Round(Convert.ToDecimal(grdCustomer.CurrentRow.Cells["gcCustCash"].Value), 2);
                                 Cash1 = Math.Round(Convert.ToDecimal(grdCustomer.CurrentRow.Cells["gcCustCash1"].Value), 2);
-                                Net = Math.Round(Convert.ToDecimal(grdCustomer.CurrentRow.Cells["gcCustNet"].Value), 2);
+                                Net = Math.Round(Convert.ToDecimal(grdCustomer.CurrentRow.Cells["gcCustNet"].Value), 3);
                                 Qty = Convert.ToDecimal(grdCustomer.CurrentRow.Cells["gcCustQty"].Value);
                                 Bank = Math.Round(Convert.ToDecimal(grdCustomer.CurrentRow.Cells["gcCustBank"].Value), 2);
                             }
@@ -316,7 +316,7 @@ namespace FentaNia.LanvaRio
                     {
                         Cash += Math.Round(Convert.ToDecimal(dsAccount.Tables[0].Rows[i]["Amount"]), 2);
                         Cash1 += Math.Round(Convert.ToDecimal(dsAccount.Tables[0].Rows[i]["Cash"]), 2);
-                        Net += Math.Round(Convert.ToDecimal(dsAccount.Tables[0].Rows[i]["Net"]), 2);
+                        Net += Math.Round(Convert.ToDecimal(dsAccount.Tables[0].Rows[i]["Net"]), 3);
                         Qty += Convert.ToDecimal(dsAccount.Tables[0].Rows[i]["Qty"]);
                         Bank += Math.Round(Convert.ToDecimal(dsAccount.Tables[0].Rows[i]["Bank"]), 2);
 
