@@ -183,8 +183,14 @@ namespace FentaNia.LanvaRio
             fRptAccountSummary.AccountName = AccountName;
             fRptAccountSummary.IncludeOpening = chkIncludeOpening.Checked;
             fRptAccountSummary.AccID = this.AccID;
-            fRptAccountSummary.FromDate = dtpFromDate.Value;
-            fRptAccountSummary.ToDate = dtpToDate.Value;
+            if (dtpFromDate.Checked)
+                fRptAccountSummary.FromDate = dtpFromDate.Value.Date;
+            else
+                fRptAccountSummary.FromDate = null;
+            if (dtpToDate.Checked)
+                fRptAccountSummary.ToDate = dtpToDate.Value.Date.AddDays(1).AddSeconds(-1);
+            else
+                fRptAccountSummary.ToDate = null;
             fRptAccountSummary.ShowDialog();
         }
 
