@@ -20,6 +20,8 @@ namespace FentaNia.LanvaRio
             try
             {
                 this.Cursor = Cursors.WaitCursor;
+                if (e != null && e.RowIndex < 0)
+                    return;
                 try
                 {
                     rowIndex = e.RowIndex;
@@ -968,6 +970,7 @@ namespace FentaNia.LanvaRio
             }
             finally
             {
+                IsPrint = false;
                 this.Cursor = Cursors.Arrow;
             }
         }
