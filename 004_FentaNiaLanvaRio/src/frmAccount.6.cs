@@ -17,6 +17,8 @@ namespace FentaNia.LanvaRio
             try
             {
                 this.Cursor = Cursors.WaitCursor;
+                if (e != null && e.RowIndex < 0)
+                    return;
                 try
                 {
                     rowIndex = e.RowIndex;
@@ -1167,6 +1169,7 @@ namespace FentaNia.LanvaRio
             }
             finally
             {
+                IsPrint = false;
                 this.Cursor = Cursors.Arrow;
             }
         }    
