@@ -11,6 +11,8 @@ namespace FentaNia.LanvaRio
             try
             {
                 this.Cursor = Cursors.WaitCursor;
+                if (e != null && e.RowIndex < 0)
+                    return;
                 try
                 {
                     rowIndex = e.RowIndex;
@@ -992,6 +994,7 @@ namespace FentaNia.LanvaRio
             }
             finally
             {
+                IsPrint = false;
                 this.Cursor = Cursors.Arrow;
             }
         }
