@@ -50,12 +50,16 @@ namespace FentaNia.LanvaRio
         /// 1 to allow saving edits and reactivating, and slot 2 to allow deactivating.
         /// </summary>
         bool[] ButtonUserRights = new bool[4];
+        private static readonly Bitmap bmpIsActive = new Bitmap(FentaNia.LanvaRio.Properties.Resources.IsActive);
+        private static readonly Bitmap bmpInactive = new Bitmap(FentaNia.LanvaRio.Properties.Resources.Inactive);
+        private ToolTip tpButtons = new ToolTip();
         #endregion
 
         #region Form
         public frmAccountGroup()
         {
             InitializeComponent();
+            this.Disposed += delegate { tpButtons.Dispose(); };
         }
         private void imgMin_Click(object sender, EventArgs e)
         {
@@ -234,11 +238,11 @@ namespace FentaNia.LanvaRio
                 {
                     if (e.Value.ToString().ToLower() == "true")
                     {
-                        e.Value = new Bitmap(FentaNia.LanvaRio.Properties.Resources.IsActive);
+                        e.Value = bmpIsActive;
                     }
                     else
                     {
-                        e.Value = new Bitmap(FentaNia.LanvaRio.Properties.Resources.Inactive);
+                        e.Value = bmpInactive;
                     }
                 }
             }
@@ -472,9 +476,13 @@ namespace FentaNia.LanvaRio
                 Cursor = Cursors.WaitCursor;
                 if (ValidateData() == true)
                 {
+                    int prevAcTypeID = AcTypeID;
                     SaveData();
                     if (IsDuplicate())
+                    {
+                        AcTypeID = prevAcTypeID;
                         return;
+                    }
                     RefreshCombo();
                     FormNavigation.EnableEditing(this, false, ButtonUserRights);
                     MessageBox.Show("Record saved successfully", Program.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -604,27 +612,27 @@ namespace FentaNia.LanvaRio
         /// </summary>
         private void btnSave_MouseHover(object sender, EventArgs e)
         {
-            ToolTip tp = new ToolTip();
+            ToolTip tp = tpButtons;
             tp.SetToolTip(btnSave, "Save(Alt+S)");
         }
         private void btnCancel_MouseHover(object sender, EventArgs e)
         {
-            ToolTip tp = new ToolTip();
+            ToolTip tp = tpButtons;
             tp.SetToolTip(btnCancel, "Cancel(Alt+C)");
         }
         private void btnAddNew_MouseHover(object sender, EventArgs e)
         {
-            ToolTip tp = new ToolTip();
+            ToolTip tp = tpButtons;
             tp.SetToolTip(btnAddNew, "AddNew(Alt+A)");
         }
         private void btnExit_MouseHover(object sender, EventArgs e)
         {
-            ToolTip tp = new ToolTip();
+            ToolTip tp = tpButtons;
             tp.SetToolTip(btnExit, "Exit(Alt+E)");
         }
         private void btnSearch_MouseHover(object sender, EventArgs e)
         {
-            ToolTip tp = new ToolTip();
+            ToolTip tp = tpButtons;
             tp.SetToolTip(btnSearch, "Search(Alt+F)");
         }
         #endregion
