@@ -49,7 +49,7 @@ namespace FentaNia.LanvaRio
                             if(grdCustomer.CurrentRow!=  null)
                             {
                                 Cash= Math.Round(Convert.ToDecimal(grdCustomer.CurrentRow.Cells["gcCustCash"].Value), 2);
-                            Net = Math.Round(Convert.ToDecimal(grdCustomer.CurrentRow.Cells["gcCustNet"].Value), 2);
+                            Net = Math.Round(Convert.ToDecimal(grdCustomer.CurrentRow.Cells["gcCustNet"].Value), 3);
                             Qty = Convert.ToInt64(grdCustomer.CurrentRow.Cells["gcCustQty"].Value);
                             Cash1 = Math.Round(Convert.ToDecimal(grdCustomer.CurrentRow.Cells["gcCustCash1"].Value), 2);
                             Bank = Math.Round(Convert.ToDecimal(grdCustomer.CurrentRow.Cells["gcCustBank"].Value), 2);
@@ -67,8 +67,9 @@ namespace FentaNia.LanvaRio
                         }
                         for (int i = 0; i <= dsAccount.Tables[0].Rows.Count - 1; i++)
                         {
+                            if (Convert.ToString(dsAccount.Tables[0].Rows[i]["RefType"]) == "0") continue;
                             Cash = Cash + Math.Round(Convert.ToDecimal(dsAccount.Tables[0].Rows[i]["Amount"]), 2);
-                            Net = Net + Math.Round(Convert.ToDecimal(dsAccount.Tables[0].Rows[i]["Net"]), 2);
+                            Net = Net + Math.Round(Convert.ToDecimal(dsAccount.Tables[0].Rows[i]["Net"]), 3);
                             Qty = Qty + Convert.ToInt64(dsAccount.Tables[0].Rows[i]["Qty"]);
                             Cash1 = Cash1 + Math.Round(Convert.ToDecimal(dsAccount.Tables[0].Rows[i]["Cash"]), 2);
                             Bank = Bank + Math.Round(Convert.ToDecimal(dsAccount.Tables[0].Rows[i]["Bank"]), 2);
@@ -82,6 +83,7 @@ namespace FentaNia.LanvaRio
                         }
                         for (int j = 0; j <= dsAccount.Tables[1].Rows.Count - 1; j++)
                         {
+                            if (Convert.ToString(dsAccount.Tables[1].Rows[j]["RefType"]) == "0") continue;
                             Cash = Cash - Math.Round(Convert.ToDecimal(dsAccount.Tables[1].Rows[j]["Amount"]), 2);
                             Net = Net - Math.Round(Convert.ToDecimal(dsAccount.Tables[1].Rows[j]["Net"]), 3);
                             Qty = Qty - Convert.ToInt64(dsAccount.Tables[1].Rows[j]["Qty"]);
