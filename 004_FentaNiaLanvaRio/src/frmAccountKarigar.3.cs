@@ -13,6 +13,8 @@ namespace FentaNia.LanvaRio
             try
             {
                 this.Cursor = Cursors.WaitCursor;
+                if (e != null && e.RowIndex < 0)
+                    return;
                 try
                 {
                     rowIndex = e.RowIndex;
@@ -479,6 +481,8 @@ namespace FentaNia.LanvaRio
                 }
                 else if (Convert.ToByte(grdReceipt.CurrentRow.Cells["gcRRefType"].Value) == (byte)AEConstant.TransactionTypes.StockTransferSoldMemo)
                 {
+                    IsPrint = false;
+                    IsDelete = false;
                     frmCustomer2 frm = new frmCustomer2();
                     frm.AccountTypeID = (byte)AccTypeID;
                     frm.OnTheFly = true;
