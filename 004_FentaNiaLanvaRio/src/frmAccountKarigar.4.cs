@@ -15,6 +15,9 @@ namespace FentaNia.LanvaRio
             {
                 this.Cursor = Cursors.WaitCursor;
 
+                if (e != null && e.RowIndex < 0)
+                    return;
+
                 try
                 {
                     rowIndex = e.RowIndex;
@@ -509,6 +512,8 @@ namespace FentaNia.LanvaRio
                 }
                 else if (Convert.ToByte(grdPayment.CurrentRow.Cells["gcPRefType"].Value) == (byte)RefTypes.AccountOpening)
                 {
+                    IsPrint = false;
+                    IsDelete = false;
                     frmCustomer2 frmCustomerLocal = new frmCustomer2();
                     frmCustomerLocal.AccountTypeID = (byte)AccTypeID;
                     frmCustomerLocal.OnTheFly = true;
@@ -517,6 +522,8 @@ namespace FentaNia.LanvaRio
                 }
                 else if (Convert.ToByte(grdPayment.CurrentRow.Cells["gcPRefType"].Value) == (byte)RefTypes.TourIssue)
                 {
+                    IsPrint = false;
+                    IsDelete = false;
                     frmTourIR frmTourIRLocal = new frmTourIR();
                     frmTourIRLocal.OntheFly = true;
                     frmTourIRLocal.IRType = Convert.ToByte(grdPayment.CurrentRow.Cells["gcPRefType"].Value);
@@ -525,6 +532,8 @@ namespace FentaNia.LanvaRio
                 }
                 else if (Convert.ToByte(grdPayment.CurrentRow.Cells["gcPRefType"].Value) == (byte)RefTypes.TourReceive)
                 {
+                    IsPrint = false;
+                    IsDelete = false;
                     frmTourIR frmTourIRLocal = new frmTourIR();
                     frmTourIRLocal.OntheFly = true;
                     frmTourIRLocal.IRType = Convert.ToByte(grdPayment.CurrentRow.Cells["gcPRefType"].Value);
@@ -533,6 +542,8 @@ namespace FentaNia.LanvaRio
                 }
                 else if (Convert.ToByte(grdPayment.CurrentRow.Cells["gcPRefType"].Value) == (byte)RefTypes.TourReturn)
                 {
+                    IsPrint = false;
+                    IsDelete = false;
                     frmTourIR frmTourIRLocal = new frmTourIR();
                     frmTourIRLocal.OntheFly = true;
                     frmTourIRLocal.IRType = Convert.ToByte(grdPayment.CurrentRow.Cells["gcPRefType"].Value);
