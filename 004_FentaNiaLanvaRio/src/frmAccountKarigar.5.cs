@@ -74,8 +74,15 @@ namespace FentaNia.LanvaRio
             objfrm.ReportType = 1;
             objfrm.IncludeOpening = chkIncludeOpening.Checked;
             objfrm.AccID = 0;
-            objfrm.FromDate = dtpFromDate.Value;
-            objfrm.ToDate = dtpToDate.Value;
+            if (dtpFromDate.Checked)
+                objfrm.FromDate = dtpFromDate.Value.Date;
+            else
+                objfrm.FromDate = null;
+
+            if (dtpToDate.Checked)
+                objfrm.ToDate = dtpToDate.Value.Date.AddDays(1).AddSeconds(-1);
+            else
+                objfrm.ToDate = null;
             objfrm.ShowDialog();
         }
 
@@ -94,8 +101,15 @@ namespace FentaNia.LanvaRio
             objfrm.IncludeOpening = chkIncludeOpening.Checked;
 
             objfrm.AccID = AccID;
-            objfrm.FromDate = dtpFromDate.Value;
-            objfrm.ToDate = dtpToDate.Value;
+            if (dtpFromDate.Checked)
+                objfrm.FromDate = dtpFromDate.Value.Date;
+            else
+                objfrm.FromDate = null;
+
+            if (dtpToDate.Checked)
+                objfrm.ToDate = dtpToDate.Value.Date.AddDays(1).AddSeconds(-1);
+            else
+                objfrm.ToDate = null;
             objfrm.ShowDialog();
         }
     }
