@@ -17,6 +17,8 @@ namespace FentaNia.LanvaRio
             try
             {
                 Cursor = Cursors.WaitCursor;
+                if (e != null && e.RowIndex < 0)
+                    return;
                 //Saving Row And Column Index, so that later we could spefic row and column
                 try { rowIndex = e.RowIndex; if (grdReceiptDetail.Columns[e.ColumnIndex].Name == "gcRDPrint") { IsPrint = true; OntheFlyIsPrint = true; } }
                 catch (Exception) { }
@@ -531,6 +533,8 @@ namespace FentaNia.LanvaRio
                 //Update Customer
                 else if (13 == Convert.ToByte(grdReceiptDetail.CurrentRow.Cells["gcDRefType"].Value) && (Convert.ToByte(grdReceiptDetail.CurrentRow.Cells["gcPRTypeID"].Value) != 0))
                 {
+                    IsPrint = false;
+                    IsDelete = false;
                     frmCustomer2 frmc = new frmCustomer2();
                     frmc.AccountTypeID = (byte)AccTypeID;
                     frmc.OnTheFly = true;
@@ -568,7 +572,7 @@ namespace FentaNia.LanvaRio
                         IsPrint = false;
                         Cursor = Cursors.WaitCursor;
                         frmMasterPieceStock frm = new frmMasterPieceStock();
-                        frm.ID = Convert.ToInt64(grdReceipt.CurrentRow.Cells["gcRecID"].Value);
+                        frm.ID = Convert.ToInt64(grdReceiptDetail.CurrentRow.Cells["gcRecID"].Value);
                         frm.ShowDialog();
                         Cursor = Cursors.Arrow;
                     }
@@ -581,7 +585,7 @@ namespace FentaNia.LanvaRio
                         {
                             IsDelete = false;
                         }
-                        frm.ID = Convert.ToInt64(grdReceipt.CurrentRow.Cells["gcRecID"].Value);
+                        frm.ID = Convert.ToInt64(grdReceiptDetail.CurrentRow.Cells["gcRecID"].Value);
                         frm.ShowDialog();
                     }
                 }
