@@ -16,6 +16,8 @@ namespace FentaNia.LanvaRio
             try
             {
                 Cursor = Cursors.WaitCursor;
+                if (e != null && e.RowIndex < 0)
+                    return;
                 try
                 {
                     rowIndex = e.RowIndex;
@@ -395,7 +397,7 @@ namespace FentaNia.LanvaRio
                         IsPrint = false;
                         Cursor = Cursors.WaitCursor;
                         frmRptMelting frmReport = new frmRptMelting();
-                        frmReport.LotID = Convert.ToInt64(grdReceiptDetail.CurrentRow.Cells["gcRecID"].Value);
+                        frmReport.LotID = Convert.ToInt64(grdPaymentDetail.CurrentRow.Cells["gcDRecID"].Value);
                         frmReport.ShowOnlyReport = true;
                         frmReport.IsPrintClosingBalance = true;
                         frmReport.ShowDialog();
@@ -410,10 +412,10 @@ namespace FentaNia.LanvaRio
                         {
                             frm.OntheFly = false;
                             IsDelete = false;
-                            frm.LotNo = "Lot No. " + grdReceiptDetail.CurrentRow.Cells["gcRecNo"].Value.ToString();
+                            frm.LotNo = "Lot No. " + grdPaymentDetail.CurrentRow.Cells["gcRecNo1"].Value.ToString();
                             frm.OntheFlyDelete = true;
                         }
-                        frm.ID = Convert.ToInt64(grdReceiptDetail.CurrentRow.Cells["gcRecID"].Value);
+                        frm.ID = Convert.ToInt64(grdPaymentDetail.CurrentRow.Cells["gcDRecID"].Value);
                         frm.ShowDialog();
                     }
                 }
@@ -593,6 +595,8 @@ namespace FentaNia.LanvaRio
                     (byte) MyVoucherType.JournalEntry && Convert.ToByte(grdPaymentDetail.CurrentRow.Cells["gcPrTypeID1"].Value) !=
                     (byte) MyLedgerVoucherType.OpeningEntry)
                 {
+                    IsPrint = false;
+                    IsDelete = false;
                     frmCustomer2 frmCustomer = new frmCustomer2();
                     frmCustomer.AccountTypeID = (byte) AccTypeID;
                     frmCustomer.OnTheFly = true;
