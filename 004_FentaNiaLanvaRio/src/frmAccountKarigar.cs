@@ -378,7 +378,7 @@ namespace FentaNia.LanvaRio
                 grdReceiptDetail.ClearSelection();
                 grdPaymentDetail.ClearSelection();
                 grdPayment.ClearSelection();
-                grdPayment.ClearSelection();
+                grdReceipt.ClearSelection();
 
 
                 if (chkShowDetail.Visible == true && chkShowDetail.Checked == true)
@@ -489,6 +489,7 @@ namespace FentaNia.LanvaRio
             try
             {
                 Cursor = Cursors.WaitCursor;
+                if (grdCustomer.CurrentRow == null) return;
                 TempRowID = rowIndex = grdCustomer.CurrentRow.Index;
 
                 if (grdCustomer.Rows.Count > 0)
@@ -630,7 +631,7 @@ namespace FentaNia.LanvaRio
             }
             else
             {
-                grdPaymentDetail.Columns["gcLabour1"].DefaultCellStyle.Format =  "0.00";
+                grdPaymentDetail.Columns["gcLabour1"].DefaultCellStyle.Format = GV.RateDigit;
             }
             grdPaymentDetail.Columns["gcGross1"].DefaultCellStyle.Format = WtDecimal;
             grdPaymentDetail.Columns["gcLess1"].DefaultCellStyle.Format = WtDecimal;
