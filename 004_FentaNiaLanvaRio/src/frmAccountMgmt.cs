@@ -50,6 +50,7 @@ namespace FentaNia.LanvaRio
                 if (AccTypeIDOntheFly == 44) {
                     AccTypeID = AccTypeIDOntheFly;
                     cmbType.Enabled = false;
+                    FormLoading = true;
                     cmbType_Leave(null, null);
                     cmbAccountSearch.Focus();
                 }
@@ -610,6 +611,7 @@ namespace FentaNia.LanvaRio
             try
             {
                 this.Cursor = Cursors.WaitCursor;
+                if (grdCustomer.CurrentRow == null) return;
                 TempAccID = rowIndex = grdCustomer.CurrentRow.Index;
                 if (grdCustomer.Rows.Count > 0)
                 {
