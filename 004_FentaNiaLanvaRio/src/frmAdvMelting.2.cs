@@ -311,6 +311,10 @@ namespace FentaNia.LanvaRio
             p.NewCustomer = NewCustomerDetail;
 
             decimal Cost = 0;
+            decimal RetStockQty = 0;
+            for (int i = 0; i < grdReturn.Rows.Count; i++)
+                if (Convert.ToInt32(dtReturn.Rows[i]["RetTypeID"]) == 0 || Convert.ToInt32(dtReturn.Rows[i]["RetTypeID"]) == 6)
+                    RetStockQty += Convert.ToInt32(dtReturn.Rows[i]["StockMUID"]) == 4 ? Convert.ToDecimal(dtReturn.Rows[i]["Net"]) : Convert.ToInt64(dtReturn.Rows[i]["Pcs"]);
             List<ProcessDetailNew> pd = new List<ProcessDetailNew>();
             // Row i of the grid is read from row i of dtIssue, so the grid must show dtIssue rows
             // in table order. Issue rows carry no labour, ghat or amount, so those fields are set
@@ -387,12 +391,12 @@ namespace FentaNia.LanvaRio
                 // returned quantity. The quantity is Net weight when StockMUID is 4 and Pcs
                 // otherwise. Example: TotalIssueCost 1000, TotalReturnCost 200, TotalExRetCost 100
                 // and Net 10 give StockValue (1000+200-100)/10 = 110, and ProcessCost 110*10-1000
-                // = 100. A zero Net or Pcs makes the decimal division throw. If several rows
-                // qualify, the last one's ProcessCost is kept.
+                // = 100. A zero total quantity makes the decimal division throw. If several rows
+                // qualify, the cost is spread over their combined quantity.
                 if (o.RetTypeID == 0 || o.RetTypeID == 6)
                 {
-                    o.StockValue = (TotalIssueCost + TotalReturnCost - TotalExRetCost) / (o.StockMUID == 4 ? Convert.ToDecimal(dtReturn.Rows[i]["Net"]) : Convert.ToInt64(dtReturn.Rows[i]["Pcs"]));
-                    p.ProcessCost = o.StockValue * (o.StockMUID == 4 ? Convert.ToDecimal(dtReturn.Rows[i]["Net"]) : Convert.ToInt64(dtReturn.Rows[i]["Pcs"])) - TotalIssueCost;
+                    o.StockValue = (TotalIssueCost + TotalReturnCost - TotalExRetCost) / RetStockQty;
+                    p.ProcessCost = o.StockValue * RetStockQty - TotalIssueCost;
                 }
                 else
                 {
