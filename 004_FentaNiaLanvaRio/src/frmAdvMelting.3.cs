@@ -586,6 +586,8 @@ namespace FentaNia.LanvaRio
                                     ProcessNew objbal = new ProcessNew();
                                     int StatusID = Convert.ToInt32(grdSearch.CurrentRow.Cells["gcStatusID"].Value.ToString());
                                     string Remarks = lblFormCaption.Text + ", Karigar: " + grdSearch.CurrentRow.Cells["gcName"].Value.ToString();
+                                    OldCustomer = grdSearch.CurrentRow.Cells["gcName"].Value.ToString();
+                                    OldTotalAmount = Convert.ToDecimal(grdSearch.CurrentRow.Cells["gcTotalAmount"].Value.ToString());
                                     objbal.DeleteProcessNew(ID, 38, StatusID, grdSearch.CurrentRow.Cells["gcProcessNo"].Value.ToString(), Convert.ToDateTime(grdSearch.CurrentRow.Cells["gcProcessDate"].Value.ToString()), Remarks, OldCustomer, OldTotalAmount, GV.UserFullName, GV.CompanyID);
                                     RefreshGrid();
                                     if (!ButtonUserRights[(int)AccessRight.Edit])
@@ -804,7 +806,7 @@ namespace FentaNia.LanvaRio
             }
             else if (cmbTypeI.SelectedIndex == 5)
             {
-                if (GV.KatodoItemID == 0)
+                if (GV.ScrapItemID2 == 0)
                 {
                     MessageBox.Show("Katodo Item Not Available", GV.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Hand);
                     cmbTypeI.Focus();
