@@ -24,6 +24,7 @@ namespace FentaNia.LanvaRio
                         if (Convert.ToInt64(dtReturnItem.Rows[j]["ItemID"].ToString()) == nitemid)
                         {
                             dtReturnItem.Rows.RemoveAt(j);
+                            j--;
                         }
                     }
                 }
@@ -36,6 +37,7 @@ namespace FentaNia.LanvaRio
                         if (Convert.ToInt64(dtReturnItem.Rows[j]["ItemID"].ToString()) == nitemid)
                         {
                             dtReturnItem.Rows.RemoveAt(j);
+                            j--;
                         }
                     }
                 }
@@ -61,6 +63,7 @@ namespace FentaNia.LanvaRio
                         if (Convert.ToInt64(dtReturnItem.Rows[j]["ItemID"].ToString()) == nitemid && Convert.ToInt64(dtReturnItem.Rows[j]["CatID"].ToString()) == 0)
                         {
                             dtReturnItem.Rows.RemoveAt(j);
+                            j--;
                         }
                     }
                     DataRow dr = dtReturnItem.NewRow();
@@ -278,6 +281,7 @@ namespace FentaNia.LanvaRio
                     ComboUtils.FillComboBox(cmbKarigar, new ProcessMaster().GetKarigarListByProcessID(ProcessTypeID, GV.CompanyID, GV.UserID), true, "CustName", "CustID");
                     cmbKarigar.SelectedValue = frm.ID;
                 }
+                frm.Dispose();
             }
             catch (Exception err)
             {
@@ -301,10 +305,12 @@ namespace FentaNia.LanvaRio
             }
         }
 
+        private ToolTip searchTip;
+
         private void btnSearch_MouseHover(object sender, EventArgs e)
         {
-            ToolTip Tip = new ToolTip();
-            Tip.SetToolTip(btnSearch, "Search(Alt+F)");
+            if (searchTip == null) searchTip = new ToolTip();
+            searchTip.SetToolTip(btnSearch, "Search(Alt+F)");
         }
         private void btnAddItem_Click(object sender, EventArgs e)
         {
@@ -444,7 +450,7 @@ namespace FentaNia.LanvaRio
                             if (cmbTypeI.SelectedIndex == 4 || cmbTypeI.SelectedIndex == 6)
                             {
 
-                                if (!NumChecking.IsNumeric(txtGrossI.Text) && Convert.ToDecimal(txtGrossI.Text) == 0)
+                                if (!NumChecking.IsNumeric(txtGrossI.Text) || Convert.ToDecimal(txtGrossI.Text) == 0)
                                 {
                                     MessageBox.Show("Please Enter Either Weight or Per of Zinc or Cadium", GV.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Hand);
                                 }
