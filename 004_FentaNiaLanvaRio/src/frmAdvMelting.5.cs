@@ -361,6 +361,10 @@ namespace FentaNia.LanvaRio
                 if (grdIssueLess.Columns[e.ColumnIndex].Name == "gcDeleteIssueLess")
                 {
                     dtIssueLess.Rows.RemoveAt(e.RowIndex);
+                    if (IsEditDetailsIssueLess && GridIssueLessIndex == e.RowIndex)
+                        IsEditDetailsIssueLess = false;
+                    else if (IsEditDetailsIssueLess && GridIssueLessIndex > e.RowIndex)
+                        GridIssueLessIndex--;
                     grdIssueLess.DataSource = dtIssueLess;
                     MakeIssueLessTableToString();
                     if (dtIssueLess.Rows.Count == 0)
@@ -573,18 +577,18 @@ namespace FentaNia.LanvaRio
                 if (OrderDetails != "")
                 {
                     OrderDetails = OrderDetails + "#" + dtOrder.Rows[i]["ItemID"].ToString()
-                                    + "|" + dtOrder.Rows[i]["ItemName"].ToString()
+                                    + "|" + dtOrder.Rows[i]["ItemName"].ToString().Replace("|", " ").Replace("#", " ")
                                     + "|" + dtOrder.Rows[i]["Weight"].ToString()
                                     + "|" + dtOrder.Rows[i]["Pc"].ToString()
-                                    + "|" + dtOrder.Rows[i]["Detail"].ToString();
+                                    + "|" + dtOrder.Rows[i]["Detail"].ToString().Replace("|", " ").Replace("#", " ");
                 }
                 else
                 {
                     OrderDetails = dtOrder.Rows[i]["ItemID"].ToString()
-                                    + "|" + dtOrder.Rows[i]["ItemName"].ToString()
+                                    + "|" + dtOrder.Rows[i]["ItemName"].ToString().Replace("|", " ").Replace("#", " ")
                                     + "|" + dtOrder.Rows[i]["Weight"].ToString()
                                     + "|" + dtOrder.Rows[i]["Pc"].ToString()
-                                    + "|" + dtOrder.Rows[i]["Detail"].ToString();
+                                    + "|" + dtOrder.Rows[i]["Detail"].ToString().Replace("|", " ").Replace("#", " ");
                 }
             }
         }
