@@ -247,6 +247,10 @@ namespace FentaNia.LanvaRio
                 if (grdReturnLess.Columns[e.ColumnIndex].Name == "gcDeleteReturnLess")
                 {
                     dtReturnLess.Rows.RemoveAt(e.RowIndex);
+                    if (IsEditDetailsReturnLess && GridReturnLessIndex == e.RowIndex)
+                        IsEditDetailsReturnLess = false;
+                    else if (IsEditDetailsReturnLess && GridReturnLessIndex > e.RowIndex)
+                        GridReturnLessIndex--;
                     grdReturnLess.DataSource = dtReturnLess;
                     MakeReturnLessTableToString();
                     if (dtReturnLess.Rows.Count == 0)
@@ -361,7 +365,7 @@ namespace FentaNia.LanvaRio
             {
                 if (IsEditReturn)
                 {
-                    dtReturn.Rows[GridReturnIndex]["IRDate"] = dtpDateI.Value;
+                    dtReturn.Rows[GridReturnIndex]["IRDate"] = dtpDateR.Value;
                     dtReturn.Rows[GridReturnIndex]["RetTypeID"] = cmbTypeR.SelectedIndex;
                     dtReturn.Rows[GridReturnIndex]["RetTypeName"] = cmbTypeR.Text;
                     if (cmbTypeR.SelectedIndex == 1)
@@ -409,14 +413,14 @@ namespace FentaNia.LanvaRio
                     else if (cmbTypeR.SelectedIndex == 3)
                     {
                         dtReturn.Rows[GridReturnIndex]["CPG"] = 0;
-                        dtReturn.Rows[GridReturnIndex]["CatID"] = 10;
+                        dtReturn.Rows[GridReturnIndex]["CatID"] = 6;
                         dtReturn.Rows[GridReturnIndex]["CostUnitID"] = 0;
                         dtReturn.Rows[GridReturnIndex]["MetalTypeID"] = 1;
                     }
                     else if (cmbTypeR.SelectedIndex == 4)
                     {
                         dtReturn.Rows[GridReturnIndex]["CPG"] = 0;
-                        dtReturn.Rows[GridReturnIndex]["CatID"] = 10;
+                        dtReturn.Rows[GridReturnIndex]["CatID"] = 6;
                         dtReturn.Rows[GridReturnIndex]["CostUnitID"] = 0;
                         dtReturn.Rows[GridReturnIndex]["MetalTypeID"] = 1;
                     }
@@ -441,7 +445,7 @@ namespace FentaNia.LanvaRio
                 else
                 {
                     DataRow DRow = dtReturn.NewRow();
-                    DRow["IRDate"] = dtpDateI.Value;
+                    DRow["IRDate"] = dtpDateR.Value;
                     DRow["RetTypeID"] = cmbTypeR.SelectedIndex;
                     DRow["RetTypeName"] = cmbTypeR.Text;
                     if (cmbTypeR.SelectedIndex == 1)
