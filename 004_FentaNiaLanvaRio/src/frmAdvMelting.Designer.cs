@@ -225,6 +225,7 @@ namespace FentaNia.LanvaRio
                 DataSet ds = new FentaNia.BLL.Customer().GetAccountSumByDateAndAccountID(dtpDate.Value, Convert.ToInt64(cmbKarigar.SelectedValue), GV.CompanyID, GV.QtyUnitInAcc);
                 DataTable dtKarigar = ds.Tables[0];
 
+                MobileNumber = "";
                 if (dtKarigar.Rows.Count > 0)
                 {
                     MobileNumber = dtKarigar.Rows[0]["Mobile"].ToString();
@@ -463,7 +464,7 @@ namespace FentaNia.LanvaRio
 
         private void txtStockValueI_Leave(object sender, EventArgs e)
         {
-            NumChecking.GetFormattedValue(Math.Round(Convert.ToDecimal(txtStockValueI.Text.Trim() == "" ? "0" : txtStockValueI.Text.Trim()), 4), 4);
+            txtStockValueI.Text = NumChecking.GetFormattedValue(Math.Round(Convert.ToDecimal(txtStockValueI.Text.Trim() == "" ? "0" : txtStockValueI.Text.Trim()), 4), 4);
             StockValueI = Convert.ToDecimal(txtStockValueI.Text.Trim() == "" ? "0" : txtStockValueI.Text.Trim());
         }
 
@@ -482,6 +483,7 @@ namespace FentaNia.LanvaRio
                     _frmRptNewProcess.Show();
                     _frmRptNewProcess.Hide();
                     FileName = _frmRptNewProcess.FileName;
+                    _frmRptNewProcess.Dispose();
                     Cursor = Cursors.WaitCursor;
 
                     FentaNia.BLL.CommonFunctions c = new FentaNia.BLL.CommonFunctions();
