@@ -66,6 +66,7 @@ namespace FentaNia.LanvaRio
         private DataGridViewTextBoxColumn gcDesktopContactID;
         private DataGridViewTextBoxColumn gcDesktopContactName;
         private DataGridViewImageColumn gcDel;
+        private ToolTip tpCancel;
         #endregion
 
         #endregion
@@ -180,8 +181,9 @@ namespace FentaNia.LanvaRio
         }
         private void btnCancel_MouseHover(object sender, EventArgs e)
         {
-            ToolTip tp = new ToolTip();
-            tp.SetToolTip(btnCancel, "Cancel(Alt+C)");
+            if (components == null) components = new System.ComponentModel.Container();
+            if (tpCancel == null) tpCancel = new ToolTip(components);
+            tpCancel.SetToolTip(btnCancel, "Cancel(Alt+C)");
         }
 
         #endregion
@@ -231,7 +233,21 @@ namespace FentaNia.LanvaRio
             if (string.IsNullOrEmpty(txtAppItemSearch.Text))
                 grdAppContact.DataSource = dt;
 
-            (grdAppContact.DataSource as DataTable).DefaultView.RowFilter = string.Format("contactPersonName like '%{0}%' ", txtAppItemSearch.Text.Trim().Replace("'", "''"));
+            (grdAppContact.DataSource as DataTable).DefaultView.RowFilter = string.Format("contactPersonName like '%{0}%' ", EscapeLikeValue(txtAppItemSearch.Text.Trim()));
+        }
+        private static string EscapeLikeValue(string value)
+        {
+            System.Text.StringBuilder sb = new System.Text.StringBuilder();
+            foreach (char c in value)
+            {
+                if (c == '*' || c == '%' || c == '[' || c == ']')
+                    sb.Append('[').Append(c).Append(']');
+                else if (c == '\'')
+                    sb.Append("''");
+                else
+                    sb.Append(c);
+            }
+            return sb.ToString();
         }
         /// <summary>
         /// Works the same way as `LocalSearch` but filters the mapping table's default view, which
@@ -242,7 +258,7 @@ namespace FentaNia.LanvaRio
             if (string.IsNullOrEmpty(txtMainItemSearch.Text))
                 grdContactMapping.DataSource = dtdetail;
 
-            (grdContactMapping.DataSource as DataTable).DefaultView.RowFilter = string.Format("contactPersonName like '%{0}%' ", txtMainItemSearch.Text.Trim().Replace("'", "''"));
+            (grdContactMapping.DataSource as DataTable).DefaultView.RowFilter = string.Format("contactPersonName like '%{0}%' ", EscapeLikeValue(txtMainItemSearch.Text.Trim()));
         }
         #region--ComboboxKeyUp--
         /// <summary>
@@ -345,15 +361,15 @@ namespace FentaNia.LanvaRio
                         {
                             if (Convert.ToBoolean(dt.Rows[x]["IsChk"]) == true)
                             {
-                                // `Convert.ToInt16` throws `OverflowException` for an ID above
-                                // 32767. The catch shows the message and stops the loop, and rows
-                                // already updated stay changed.
-                                int pdt = Convert.ToInt16(dt.Rows[x]["contactID"]);
+                                // `Convert.ToInt64` reads the ID at its full width. The catch
+                                // shows the message and stops the loop, and rows already updated
+                                // stay changed.
+                                long pdt = Convert.ToInt64(dt.Rows[x]["contactID"]);
                                 string ct = dt.Rows[x]["contactPersonName"].ToString();
 
                                 for (int y = 0; y < dtdetail.Rows.Count; y++)
                                  {
-                                    int pdty = Convert.ToInt16(dtdetail.Rows[y]["contactID"]);
+                                    long pdty = Convert.ToInt64(dtdetail.Rows[y]["contactID"]);
    
                                     if(pdt==pdty)
                                     {
@@ -368,7 +384,7 @@ namespace FentaNia.LanvaRio
                                     #region
                                     for (int y = 0; y < dtdetail.Rows.Count; y++)
                                     {
-                                        int pdty = Convert.ToInt16(dtdetail.Rows[y]["contactID"]);
+                                        long pdty = Convert.ToInt64(dtdetail.Rows[y]["contactID"]);
 
                                         if (pdt == pdty)
                                         {
