@@ -47,6 +47,7 @@ namespace FentaNia.LanvaRio
         public string OntheFlyRate = "";
 
         AppItemMapping obj = new AppItemMapping();
+        ToolTip CancelToolTip = new ToolTip();
         #endregion
 
         public frmAppItemMapping()
@@ -139,7 +140,7 @@ namespace FentaNia.LanvaRio
 
 		private void btnCancel_MouseHover(object sender, EventArgs e)
 		{
-			ToolTip ShortcutKey = new ToolTip();
+			ToolTip ShortcutKey = CancelToolTip;
             ShortcutKey.SetToolTip(btnCancel, "Cancel(Alt+C)");
 		}
 		#endregion
@@ -191,7 +192,7 @@ namespace FentaNia.LanvaRio
             // '%Ann''s%'.
             if (String.IsNullOrEmpty(txtAppItemSearch.Text))
                 grdAppProduct.DataSource = dt;
-            (grdAppProduct.DataSource as DataTable).DefaultView.RowFilter = string.Format("ProductName like '%{0}%' ", txtAppItemSearch.Text.Trim().Replace("'", "''"));
+            (grdAppProduct.DataSource as DataTable).DefaultView.RowFilter = string.Format("ProductName like '%{0}%' ", EscapeLikeValue(txtAppItemSearch.Text.Trim()));
         }
 
 
@@ -202,8 +203,24 @@ namespace FentaNia.LanvaRio
         {
             if (String.IsNullOrEmpty(txtMainItemSearch.Text))
                 grdItemMapping.DataSource = dtdetail;
-            (grdItemMapping.DataSource as DataTable).DefaultView.RowFilter = string.Format("ProductName like '%{0}%' ", txtMainItemSearch.Text.Trim().Replace("'", "''"));
+            (grdItemMapping.DataSource as DataTable).DefaultView.RowFilter = string.Format("ProductName like '%{0}%' ", EscapeLikeValue(txtMainItemSearch.Text.Trim()));
          
+        }
+
+        // Doubles quotes and brackets the LIKE wildcard characters so they match literally.
+        private static string EscapeLikeValue(string value)
+        {
+            System.Text.StringBuilder sb = new System.Text.StringBuilder(value.Length);
+            foreach (char c in value)
+            {
+                if (c == '*' || c == '%' || c == '[' || c == ']')
+                    sb.Append('[').Append(c).Append(']');
+                else if (c == '\'')
+                    sb.Append("''");
+                else
+                    sb.Append(c);
+            }
+            return sb.ToString();
         }
 
            /// <summary>
@@ -314,13 +331,13 @@ namespace FentaNia.LanvaRio
                     {
                         if (Convert.ToBoolean(dt.Rows[i]["IsChk"]))
                         {
-                            // Ids are compared as Int16, so a productID outside -32768 to 32767
-                            // throws OverflowException, and the catch below shows its message.
-                            int rgt = Convert.ToInt16(dt.Rows[i]["productID"]);
+                            // Ids are compared as Int64; a conversion error is shown by the
+                            // catch below.
+                            long rgt = Convert.ToInt64(dt.Rows[i]["productID"]);
                             string asd = dt.Rows[i]["productName"].ToString();
                             for (int j = 0; j < dtdetail.Rows.Count; j++)
                             {
-                                int v = Convert.ToInt16(dtdetail.Rows[j]["productID"]);
+                                long v = Convert.ToInt64(dtdetail.Rows[j]["productID"]);
                                 if (rgt == v)
                                 {
                                     dtdetail.Rows[j]["DesktopItemID"] = cmbDesktopItem.SelectedValue;
@@ -331,7 +348,7 @@ namespace FentaNia.LanvaRio
 
                             for (int v = 0; v < dtdetail.Rows.Count; v++)
                             {
-                                int v3 = Convert.ToInt16(dtdetail.Rows[v]["productID"]);
+                                long v3 = Convert.ToInt64(dtdetail.Rows[v]["productID"]);
                                 if (rgt == v3)
                                 {
                                     dtdetail.Rows[v]["DesktopItemID"] = cmbDesktopItem.SelectedValue;
