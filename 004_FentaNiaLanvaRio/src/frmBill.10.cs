@@ -73,7 +73,7 @@ namespace FentaNia.LanvaRio
                     else
                     {
                         NewBox = 0;
-                        dtDetails.Rows[GridDetailsIndex]["NewBox"] = NewBox - OldBox;
+                        dtDetails.Rows[GridDetailsIndex]["NewBox"] = Convert.ToDecimal(txtPack.Text.Trim() == "" ? "0" : txtPack.Text.Trim()) - OldBox;
                     }
 
                     dtDetails.Rows[GridDetailsIndex]["TotalQty"] = Convert.ToDecimal(txtTotalQty.Text.Trim() == "" ? "0" : txtTotalQty.Text.Trim());
@@ -342,7 +342,7 @@ namespace FentaNia.LanvaRio
                         if (ID == 0)
                         {
                             long ItemStock = 0;
-                            long Qty = Convert.ToInt64(txtQtyPerPack.Text.Trim() == "" ? "0" : txtQtyPerPack.Text.Trim());
+                            long Qty = Convert.ToInt64(Convert.ToDecimal(txtQtyPerPack.Text.Trim() == "" ? "0" : txtQtyPerPack.Text.Trim()));
                             for (int i = 0; i < grdItemStock.Rows.Count; i++)
                             {
                                 if (Convert.ToInt64(grdItemStock.Rows[i].Cells["QtyPerPack"].Value) == Qty)
@@ -378,7 +378,7 @@ namespace FentaNia.LanvaRio
                         else
                         {
                             long ItemStock = 0;
-                            long Qty = Convert.ToInt64(txtQtyPerPack.Text.Trim() == "" ? "0" : txtQtyPerPack.Text.Trim());
+                            long Qty = Convert.ToInt64(Convert.ToDecimal(txtQtyPerPack.Text.Trim() == "" ? "0" : txtQtyPerPack.Text.Trim()));
                             for (int i = 0; i < grdItemStock.Rows.Count; i++)
                             {
                                 if (Convert.ToInt64(grdItemStock.Rows[i].Cells["QtyPerPack"].Value) == Qty)
@@ -457,7 +457,7 @@ namespace FentaNia.LanvaRio
                         Stock = Convert.ToDecimal(txtItemStockTotal.Text.Trim() == "" ? "0" : txtItemStockTotal.Text.Trim());
                         if (IsEditDetails && ID > 0)
                         {
-                            Stock += Convert.ToDecimal(grdDetails.Rows[GridDetailsIndex].Cells["gcTotalQty"].Value);
+                            Stock += Convert.ToDecimal(dtDetails.Rows[GridDetailsIndex]["Net"]);
                         }
                         decimal Qty_ = Convert.ToDecimal(txtNet.Text.Trim());
                         if (Stock < Qty_)
