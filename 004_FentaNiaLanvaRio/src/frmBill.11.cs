@@ -144,6 +144,7 @@ namespace FentaNia.LanvaRio
                 frmpur.IsRawMaterial = true;
                 frmpur.ShowDialog();
                 this.Close();
+                return;
             }
             dtDetails = ds.Tables[1];
             dtDetails2 = ds.Tables[1].Copy();
@@ -279,7 +280,9 @@ namespace FentaNia.LanvaRio
                 MessageBox.Show("You can not Edit this record.", GV.MsgTitle, MessageBoxButtons.OK);
                 btnSave.Enabled = false;
             }
+            bool saveEnabled = btnSave.Enabled;
             BrPrEditDesable();
+            btnSave.Enabled = saveEnabled;
             OldCustomer = cmbName.Text.Trim();
             OldAmount = Convert.ToDecimal(txtTotalAmt.Text.Trim() == "" ? "0" : txtTotalAmt.Text.Trim());
             OldQty = Convert.ToDecimal(txtTotalQtyy.Text.Trim() == "" ? "0" : txtTotalQtyy.Text.Trim());
