@@ -187,10 +187,16 @@ namespace FentaNia.LanvaRio
             txtParcelRate.BackColor = System.Drawing.Color.White;
         }
 
+        private ToolTip btnSearchToolTip;
+
         private void btnSearch_MouseHover(object sender, EventArgs e)
         {
-            ToolTip toolTip1 = new ToolTip();
-            toolTip1.SetToolTip(this.btnSearch, "Search(Alt+F)");
+            if (btnSearchToolTip == null)
+            {
+                btnSearchToolTip = new ToolTip();
+                this.Disposed += (s, a) => btnSearchToolTip.Dispose();
+            }
+            btnSearchToolTip.SetToolTip(this.btnSearch, "Search(Alt+F)");
         }
 
         private void cmbName_Enter(object sender, EventArgs e)
