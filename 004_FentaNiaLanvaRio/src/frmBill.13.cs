@@ -92,6 +92,7 @@ namespace FentaNia.LanvaRio
 
         private void grdItemSearch_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (grdItemSearch.CurrentRow == null) return;
             cmbItemName.SelectedValue = Convert.ToInt64(grdItemSearch.CurrentRow.Cells["gcItemID"].Value.ToString());
             cmbItemName.Focus();
             pnlSearchItem.Visible = false;
@@ -158,6 +159,7 @@ namespace FentaNia.LanvaRio
                 catch (Exception ex)
                 {
                     timer1.Enabled = false;
+                    if (_serialPort != null && _serialPort.IsOpen) _serialPort.Close();
                     MessageBox.Show(ex.Message, GV.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
                     txtQtyPerPack.Enabled = true;
                     txtQtyPerPack.Focus();
@@ -667,7 +669,7 @@ namespace FentaNia.LanvaRio
             finally
             {
                 this.Cursor = Cursors.Arrow;
-
+                BothMessage = false;
 
             }
         }
