@@ -310,6 +310,10 @@ namespace FentaNia.LanvaRio
                 if (grdPRDetails.Columns[e.ColumnIndex].Name == "gcPRDelete")
                 {
                     dtPayment.Rows.RemoveAt(e.RowIndex);
+                    if (IsEditPayment && e.RowIndex < GridPaymentIndex)
+                        GridPaymentIndex--;
+                    else if (IsEditPayment && e.RowIndex == GridPaymentIndex)
+                        IsEditPayment = false;
                     grdPRDetails.DataSource = dtPayment;
                     CalculatePayment();
                     if (grdPRDetails.Rows.Count == 0)
