@@ -413,8 +413,8 @@ namespace FentaNia.LanvaRio
                 lblMaster5.Visible = cmbMaster5.Visible = GV.WithMaster5;
                 lblMaster6.Visible = cmbMaster6.Visible = GV.WithMaster6;
                 pnlMultipleItemSearch.Size = new Size(863, 319);
-                pnlOrder.Top = this.Top;
-                pnlOrder.Left = this.Left;
+                pnlOrder.Top = 0;
+                pnlOrder.Left = 0;
                 pnlOrder.Height = this.Height;
                 pnlOrder.Width = this.Width;
                 #endregion
