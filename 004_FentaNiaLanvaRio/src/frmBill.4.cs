@@ -334,7 +334,7 @@ namespace FentaNia.LanvaRio
             grdDetails.Columns["gcLess"].Width = txtLess.Width; grdDetails.Columns["gcNet"].Width = txtNet.Width; grdDetails.Columns["gcBox"].Width = txtPack.Width; grdDetails.Columns["gcPkgUnit"].Width = cmbPackUnit.Width; grdDetails.Columns["gcQty"].Width = txtQtyPerPack.Width; grdDetails.Columns["gcUnit"].Width = cmbQtyPerPackUnit.Width; grdDetails.Columns["gcPer"].Width = cmbPackUnit.Width;
             grdDetails.Columns["gcTotalQty"].Width = txtTotalQty.Width;
             grdDetails.Columns["gcLabor"].Width = txtRate.Width;
-            int dif = 90 - txtAmount.Width;
+            int dif = 90 - txtRate.Width;
             if (dif > 0)
             {
                 grdDetails.Columns["gcLabor"].Width = grdDetails.Columns["gcLabor"].Width + dif;
@@ -625,6 +625,9 @@ namespace FentaNia.LanvaRio
         }
         #endregion
 
+        private static readonly Bitmap ActiveStatusImage = Resources.IsActive;
+        private static readonly Bitmap InactiveStatusImage = Resources.Inactive;
+
         private void grdSearch_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
             if (grdSearch.Columns[e.ColumnIndex].Name == "gcIsActive")
@@ -633,11 +636,11 @@ namespace FentaNia.LanvaRio
                 {
                     if (e.Value.ToString().ToLower() == "true")
                     {
-                        e.Value = new Bitmap(Resources.IsActive);
+                        e.Value = ActiveStatusImage;
                     }
                     else
                     {
-                        e.Value = new Bitmap(Resources.Inactive);
+                        e.Value = InactiveStatusImage;
                     }
                 }
             }
