@@ -204,7 +204,7 @@ namespace FentaNia.LanvaRio
                     txtBankBal.Text = "0";
                 }
             }
-            else if (BillType == 24 && cmbBTNo.SelectedIndex < 0)
+            if (BillType == 24 && cmbBTNo.SelectedIndex < 0)
             {
                 MessageBox.Show("Plese Select Branch Transfer No.", GV.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 cmbBTNo.Focus();
