@@ -195,7 +195,14 @@ namespace FentaNia.LanvaRio
                                             #region Duplicate IRN
 
                                             FentaNia.BOProperties.IRNResponse IRNRes = new FentaNia.BOProperties.IRNResponse();
-                                            IRNRes.IRNNo = EIRes.error.args.IrpErr.info[0].InfoDesc.Irn;
+                                            if (EIRes.error.args.IrpErr.info[0].InfoDesc != null)
+                                            {
+                                                IRNRes.IRNNo = EIRes.error.args.IrpErr.info[0].InfoDesc.Irn;
+                                            }
+                                            else
+                                            {
+                                                IRNRes.IRNNo = EIRes.error.args.IrpErr.info[0].Desc.Irn;
+                                            }
 
 
                                             FentaNia.BOProperties.GetEInvoiceDetailsByIRN getDetailByIRN = cf.GetEInvoiceDetailsByIRN(GV.EInvoiceAPIURL, Token, GV.GSTIN, GV.GSTUserID, GV.GSTUserPSWD, GV.ORG_ID, IRNRes.IRNNo);
