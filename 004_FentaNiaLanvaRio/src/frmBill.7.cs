@@ -18,6 +18,7 @@ namespace FentaNia.LanvaRio
         private void SaveData(bool IsDeleteEstimate)
         {
             FentaNia.BLL.Bill bs = new FentaNia.BLL.Bill();
+            bool isCancelInvoice = IsCancel;
             if (IsCancel)
             {
                 IsCancel = false;
@@ -277,7 +278,7 @@ namespace FentaNia.LanvaRio
             bp.AddToBill = chkAddToBilled.Checked;
 
             bs.IsGenerateIRN = IsGenerateEInvoiceIRN;
-            bs.IsCancelInvoice = this.IsCancel;
+            bs.IsCancelInvoice = isCancelInvoice;
             if (chkGenerateIRN.Checked)
             {
                 bs.IRNNo = IRNNo;
