@@ -589,11 +589,22 @@ namespace FentaNia.LanvaRio
             }
             btnAddMulLab.Left = txtRate.Left;
         }
+        private System.Drawing.Font lblLastSaleFont;
+        private void SetLastSaleFont(float size)
+        {
+            System.Drawing.Font oldFont = lblLastSaleFont;
+            lblLastSaleFont = new System.Drawing.Font("Segoe UI", size, System.Drawing.FontStyle.Bold);
+            lblLastSale.Font = lblLastSaleFont;
+            if (oldFont != null)
+            {
+                oldFont.Dispose();
+            }
+        }
         private void GetItemLastSale()
         {
             lblLastSale.Text = "";
             lblLastSale.ForeColor = System.Drawing.Color.Blue;
-            lblLastSale.Font = new System.Drawing.Font("Segoe UI", 9, System.Drawing.FontStyle.Bold);
+            SetLastSaleFont(9);
             if (GV.WithItemRateHintInBill)
             {
                 DataSet ds = new Bill().GetLastSale(Convert.ToInt64(cmbName.SelectedIndex < 0 ? 0 : cmbName.SelectedValue), Convert.ToInt64(cmbItemName.SelectedValue), Convert.ToInt32(BillType));
@@ -617,7 +628,7 @@ namespace FentaNia.LanvaRio
                     }
                     else
                     {
-                        lblLastSale.Font = new System.Drawing.Font("Segoe UI", lblLastSale.Font.Size - 1, System.Drawing.FontStyle.Bold);
+                        SetLastSaleFont(lblLastSale.Font.Size - 1);
                         lblLastSale.Text = lblLastSale.Text + System.Environment.NewLine + "Last Purchase From " + LastCustomer + " Dt:" + LastSDt + " L:" + LastLab.ToString(GV.RateDigit);
                     }
                 }
