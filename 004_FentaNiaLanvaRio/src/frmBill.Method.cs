@@ -167,9 +167,13 @@ namespace FentaNia.LanvaRio
                         grdLabourMultiple.DataSource = dtMulLabour;
                         CalculateMulLabour();
 
-                        if (dtMulLabour.Rows.Count == 0)
+                        if (dtMulLabour.Rows.Count == 0 || e.RowIndex == MulLabourIndex)
                         {
                             IsEditDetailsMulLabour = false;
+                        }
+                        else if (e.RowIndex < MulLabourIndex)
+                        {
+                            MulLabourIndex--;
                         }
                     }
                     else
@@ -344,39 +348,40 @@ namespace FentaNia.LanvaRio
         }
         private void cmbOrderCategory_TextChanged(object sender, EventArgs e)
         {
-            if (grdOrderDetailsNew.RowCount > 0)
+            if (grdOrderDetailsNew.RowCount > 0 && cmbOrderCategory.SelectedIndex >= 0)
             {
-                (grdOrderDetailsNew.DataSource as DataTable).DefaultView.RowFilter = string.Format("ItemName like '%{0}%' ", cmbOrderCategory.Text.Trim());
+                cmbOrderCategory_SelectedIndexChanged(sender, e);
             }
         }
         private void grdOrderDetailsNew_CellValueChanged(object sender, DataGridViewCellEventArgs e)
         {
             if (dtOrder != null)
             {
+                DataRow row = ((DataRowView)grdOrderDetailsNew.Rows[e.RowIndex].DataBoundItem).Row;
                 if (e.RowIndex >= 0)
                 {
                     if (grdOrderDetailsNew.Columns[e.ColumnIndex].Name == "gcBillQty")
                     {
 
-                        dtOrder.Rows[e.RowIndex]["BillPack"] = ((Convert.ToDecimal(dtOrder.Rows[e.RowIndex]["BillQty"]) == 0 ? 1 : Convert.ToDecimal(dtOrder.Rows[e.RowIndex]["BillQty"])) / (Convert.ToDecimal(dtOrder.Rows[e.RowIndex]["BillQtyPerPack"]) == 0 ? 1 : Convert.ToDecimal(dtOrder.Rows[e.RowIndex]["BillQtyPerPack"]))).ToString("0");
+                        row["BillPack"] = ((Convert.ToDecimal(row["BillQty"]) == 0 ? 1 : Convert.ToDecimal(row["BillQty"])) / (Convert.ToDecimal(row["BillQtyPerPack"]) == 0 ? 1 : Convert.ToDecimal(row["BillQtyPerPack"]))).ToString("0");
 
                     }
                     else
                     {
-                        dtOrder.Rows[e.RowIndex]["BillQty"] =((Convert.ToDecimal(dtOrder.Rows[e.RowIndex]["BillPack"]) == 0 ? 1 : Convert.ToDecimal(dtOrder.Rows[e.RowIndex]["BillPack"])) * (Convert.ToDecimal(dtOrder.Rows[e.RowIndex]["BillQtyPerPack"]) == 0 ? 1 : Convert.ToDecimal(dtOrder.Rows[e.RowIndex]["BillQtyPerPack"]))).ToString("0");
+                        row["BillQty"] =((Convert.ToDecimal(row["BillPack"]) == 0 ? 1 : Convert.ToDecimal(row["BillPack"])) * (Convert.ToDecimal(row["BillQtyPerPack"]) == 0 ? 1 : Convert.ToDecimal(row["BillQtyPerPack"]))).ToString("0");
 
                     }
                 }
-                dtOrder.Rows[e.RowIndex]["DiffQty"] = Convert.ToInt64(dtOrder.Rows[e.RowIndex]["PQty"]) - Convert.ToInt64(dtOrder.Rows[e.RowIndex]["BillQty"]);
-                dtOrder.Rows[e.RowIndex]["DiffPack"] = Convert.ToInt64(dtOrder.Rows[e.RowIndex]["PPack"]) - Convert.ToInt64(dtOrder.Rows[e.RowIndex]["BillPack"]);
-                dtOrder.Rows[e.RowIndex]["DiffNet"] = Convert.ToInt64(dtOrder.Rows[e.RowIndex]["PNet"]) - Convert.ToInt64(dtOrder.Rows[e.RowIndex]["BillNet"]);
+                row["DiffQty"] = Convert.ToInt64(row["PQty"]) - Convert.ToInt64(row["BillQty"]);
+                row["DiffPack"] = Convert.ToInt64(row["PPack"]) - Convert.ToInt64(row["BillPack"]);
+                row["DiffNet"] = Convert.ToInt64(row["PNet"]) - Convert.ToInt64(row["BillNet"]);
             }
         }
         private void grdOrderDetailsNew_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
             if (grdOrderDetailsNew.Columns[e.ColumnIndex].Name == "gcDeleteOrder")
             {
-                dtOrder.Rows.RemoveAt(e.RowIndex);
+                dtOrder.Rows.Remove(((DataRowView)grdOrderDetailsNew.Rows[e.RowIndex].DataBoundItem).Row);
                 grdOrderDetailsNew.DataSource = dtOrder;
             }
         }
@@ -386,14 +391,15 @@ namespace FentaNia.LanvaRio
             {
                 if (e.RowIndex >= 0)
                 {
+                    DataRow row = ((DataRowView)grdOrderDetailsNew.Rows[e.RowIndex].DataBoundItem).Row;
                     if (grdOrderDetailsNew.Columns[e.ColumnIndex].Name == "gcISSelct")
                     {
-                        dtOrder.Rows[e.RowIndex]["ISSelect"] = Convert.ToInt32(dtOrder.Rows[e.RowIndex]["ISSelect"]) != 0 ? 0 : 1;
+                        row["ISSelect"] = Convert.ToInt32(row["ISSelect"]) != 0 ? 0 : 1;
                     }
                     else if (grdOrderDetailsNew.Columns[e.ColumnIndex].Name == "gcIsClose")
                     {
 
-                        dtOrder.Rows[e.RowIndex]["IsClose"] = Convert.ToInt32(dtOrder.Rows[e.RowIndex]["IsClose"]) != 0 ? 0 : 1;
+                        row["IsClose"] = Convert.ToInt32(row["IsClose"]) != 0 ? 0 : 1;
                     }
                     grdOrderDetailsNew.Refresh();
                 }
@@ -585,7 +591,7 @@ namespace FentaNia.LanvaRio
         }
         private void grdMultipleItemSearch_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode == Keys.Enter)
+            if (e.KeyCode == Keys.Enter && grdMultipleItemSearch.CurrentRow != null)
             {
                 e.SuppressKeyPress = true;
                 int i = grdMultipleItemSearch.CurrentRow.Index;
