@@ -72,6 +72,11 @@ namespace FentaNia.LanvaRio
                         lblOrderNo.Visible = false;
                         cmbOrderNo.Visible = false;
                     }
+                    else
+                    {
+                        lblOrderNo.Visible = true;
+                        cmbOrderNo.Visible = true;
+                    }
                 }
             }
             cmbName.BackColor = Color.White;
@@ -106,6 +111,7 @@ namespace FentaNia.LanvaRio
                     // list and order lists follow the new customer.
                     cmbName_Leave(null, null);
                 }
+                frm.Dispose();
             }
         }
 
@@ -274,10 +280,8 @@ namespace FentaNia.LanvaRio
                             txtQtyPerPkt.Text = Convert.ToDecimal(dtPriceList.Rows[0]["QtyInfo"]).ToString("0");
                         }
                         CalTotalQty();
-                        // Quantity and amount are calculated here before txtRate and txtSaleRate
-                        // are rewritten from the row, so the amount uses whatever rate text is
-                        // present at that moment.
-                        CalculateAmount();
+                        // Quantity is calculated here; the amount is calculated after txtRate and
+                        // txtSaleRate are rewritten from the row, so it uses the row's rate.
                         if (GV.IsDisplayRateWithThreeDigit)
                         {
                             txtRate.Text = Convert.ToDecimal(dtPriceList.Rows[0]["Rate"]).ToString("0.000");
@@ -288,6 +292,7 @@ namespace FentaNia.LanvaRio
                             txtRate.Text = Convert.ToDecimal(dtPriceList.Rows[0]["Rate"]).ToString("0.00");
                             txtSaleRate.Text = Convert.ToDecimal(dtPriceList.Rows[0]["SaleRate"]).ToString("0.00");
                         }
+                        CalculateAmount();
                     }
                 }
             }
