@@ -90,7 +90,7 @@ namespace FentaNia.LanvaRio
                                 dtDetails.Rows[i]["TotalQty"] = Convert.ToDecimal(dtDetails.Rows[i]["TotalQty"]) + Convert.ToDecimal((txtQty.Text.Trim() == "") ? "0" : txtQty.Text.Trim());
                                 dtDetails.Rows[i]["Box"] = Convert.ToDecimal(dtDetails.Rows[i]["Box"]) + Convert.ToDecimal((txtPacket.Text.Trim() == "") ? "0" : txtPacket.Text.Trim());
                                 decimal LaborRate = Convert.ToDecimal(dtDetails.Rows[i]["Labor"]) / GV.AmountDivideBy;
-                                dtDetails.Rows[i]["Amount"] = new CommonFunctions().CalculateAmount(Convert.ToInt64(dtDetails.Rows[i]["TotalQty"]), LaborRate, GV.RoundOffBase, 0, 0).ToString("0.00");
+                                dtDetails.Rows[i]["Amount"] = new CommonFunctions().CalculateAmount(Convert.ToDecimal(dtDetails.Rows[i]["TotalQty"]), LaborRate, GV.RoundOffBase, 0, 0).ToString("0.00");
                                 IsDataExists = true;
                             }
                         }
@@ -290,6 +290,7 @@ namespace FentaNia.LanvaRio
                     if (dr.Length == 0)
                     {
                         dtUpdateRate.Rows.RemoveAt(j);
+                        j--;
                     }
                 }
             }
@@ -300,7 +301,7 @@ namespace FentaNia.LanvaRio
         }
         private void grdDetails_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (e.RowIndex >= 0)
+            if (e.RowIndex >= 0 && e.ColumnIndex >= 0)
             {
                 if (grdDetails.Columns[e.ColumnIndex].Name == "gcDelete")
                 {
