@@ -58,7 +58,6 @@ namespace FentaNia.LanvaRio
                                 this.cmbQtyUnit.SelectedValue = Convert.ToInt32(this.dtPriceList.Rows[0]["CostUnitID"]);
                                 this.cmbRateUnit.SelectedValue = Convert.ToInt32(this.dtPriceList.Rows[0]["CostUnitID"]);
                                 this.CalTotalQty();
-                                this.CalculateAmount();
                                 if (GV.IsDisplayRateWithThreeDigit)
                                 {
                                     this.txtRate.Text = Convert.ToDecimal(this.dtPriceList.Rows[0]["Rate"]).ToString("0.000");
@@ -67,8 +66,9 @@ namespace FentaNia.LanvaRio
                                 else
                                 {
                                     this.txtRate.Text = Convert.ToDecimal(this.dtPriceList.Rows[0]["Rate"]).ToString("0.00");
-                                    this.txtSaleRate.Text = Convert.ToDecimal(this.dtPriceList.Rows[0]["SaleRate"]).ToString("0.000");
+                                    this.txtSaleRate.Text = Convert.ToDecimal(this.dtPriceList.Rows[0]["SaleRate"]).ToString("0.00");
                                 }
+                                this.CalculateAmount();
                                 if (this.chkDirectEntry.Checked)
                                 {
                                     this.btnAdd_Click(null, null);
@@ -244,6 +244,7 @@ namespace FentaNia.LanvaRio
                         frmRptBill.PrintClosingBal = 1;
                     }
                     frmRptBill.ShowDialog();
+                    frmRptBill.Dispose();
                     this.Cursor = Cursors.Arrow;
                 }
                 if (this.OntheFly || this.OntheFlyAdd)
@@ -489,7 +490,7 @@ namespace FentaNia.LanvaRio
                 {
                     if (Convert.ToInt64(this.dtDetails.Rows[i]["ItemNameID"].ToString()) == num)
                     {
-                        decimal d = Convert.ToInt64(this.dtDetails.Rows[i]["TotalQty"].ToString());
+                        decimal d = Convert.ToDecimal(this.dtDetails.Rows[i]["TotalQty"].ToString());
                         if (this.BillType == 25 || this.BillType == 45 || this.BillType == 23 || this.BillType == 26)
                         {
                             this.dtDetails.Rows[i]["Labor"] = newValue;
@@ -651,7 +652,7 @@ namespace FentaNia.LanvaRio
 
         private void grdSubDetails_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (e.RowIndex >= 0 && this.grdBarcode.Columns[e.ColumnIndex].Name == "gcDeleteS" && MessageBox.Show("Are You Sure, Want To Delete This  Barcode?", GV.MsgTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+            if (e.RowIndex >= 0 && e.ColumnIndex >= 0 && this.grdBarcode.Columns[e.ColumnIndex].Name == "gcDeleteS" && MessageBox.Show("Are You Sure, Want To Delete This  Barcode?", GV.MsgTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {
                 this.grdBarcode.Rows.RemoveAt(e.RowIndex);
                 this.dtBarcodes = (DataTable)this.grdBarcode.DataSource;
