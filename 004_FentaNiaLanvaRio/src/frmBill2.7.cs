@@ -123,14 +123,14 @@ namespace FentaNia.LanvaRio
         private void CalculateTotalBarcode()
         {
             decimal TotBox = 0;
-            long TotQty = 0;
+            decimal TotQty = 0;
             decimal TotAmount = 0;
 
             for (int i = 0; i <= DtFilterBarcode.Rows.Count - 1; i++)
             {
                 TotBox = TotBox + Convert.ToDecimal(DtFilterBarcode.Rows[i]["Box"]);
-                TotQty = TotQty + Convert.ToInt64(DtFilterBarcode.Rows[i]["TotalQty"]);
-                TotAmount = TotAmount + Convert.ToInt64(DtFilterBarcode.Rows[i]["Amount"]);
+                TotQty = TotQty + Convert.ToDecimal(DtFilterBarcode.Rows[i]["TotalQty"]);
+                TotAmount = TotAmount + Convert.ToDecimal(DtFilterBarcode.Rows[i]["Amount"]);
             }
                  
             txtTotalBarcode.Text = DtFilterBarcode.Rows.Count.ToString("0");
@@ -219,7 +219,7 @@ namespace FentaNia.LanvaRio
                         drNew["Qty"] = Convert.ToInt64(dtBarcodes.Rows[i]["Qty"]);
                         drNew["MUID"] = Convert.ToInt32(dtBarcodes.Rows[i]["MUID"]);
                         drNew["Unit"] = Convert.ToString(dtBarcodes.Rows[i]["Unit"]);
-                        drNew["TotalQty"] = TotQty = Convert.ToInt32(dtBarcodes.Rows[i]["TotalQty"]);
+                        drNew["TotalQty"] = TotQty = Convert.ToDecimal(dtBarcodes.Rows[i]["TotalQty"]);
                         drNew["Labor"] = Labor = Convert.ToDecimal(dtBarcodes.Rows[i]["Labor"]);
                         drNew["PerID"] = Convert.ToInt32(dtBarcodes.Rows[i]["PerID"]);
                         drNew["Per"] = Convert.ToString(dtBarcodes.Rows[i]["Per"]);
@@ -309,6 +309,7 @@ namespace FentaNia.LanvaRio
                         _serialPort = new SerialPort(Port, BitRate, Parity.None, Bit, StopBits.One);
 
                     _serialPort.Close();
+                    _serialPort.ReadTimeout = timer1.Interval;
                     _serialPort.Open();
                     string _Weight = _serialPort.ReadLine().Trim();
 
@@ -332,6 +333,8 @@ namespace FentaNia.LanvaRio
                 catch (Exception ex)
                 {
                     timer1.Enabled = false;
+                    if (_serialPort != null && _serialPort.IsOpen)
+                        _serialPort.Close();
                     MessageBox.Show(ex.Message, GV.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
                     txtQtyPerPkt.Enabled = true;
                     txtQtyPerPkt.Focus();
@@ -440,6 +443,7 @@ namespace FentaNia.LanvaRio
                 frmSrNoWiseStickerrptfrm.OnTheFlyFromBill = true;
                 frmSrNoWiseStickerrptfrm.dtDetails = dtSrNoWiseSticker;
                 frmSrNoWiseStickerrptfrm.ShowDialog();
+                frmSrNoWiseStickerrptfrm.Dispose();
             }
         }
 
@@ -551,6 +555,7 @@ namespace FentaNia.LanvaRio
                         _fl.PrintClosingBal = 1;
                     }
                     _fl.ShowDialog();
+                    _fl.Dispose();
                     Cursor = Cursors.Arrow;
                 }
                 if (OntheFly == true || OntheFlyAdd == true)
@@ -602,6 +607,7 @@ namespace FentaNia.LanvaRio
                         _fl.PrintClosingBal = 1;
                     }
                     _fl.ShowDialog();
+                    _fl.Dispose();
                     Cursor = Cursors.Arrow;
                 }
                 if (OntheFly == true || OntheFlyAdd == true)
@@ -663,6 +669,7 @@ namespace FentaNia.LanvaRio
                 frmSrNoWiseStickerrptfrm.OnTheFlyFromBill = true;
                 frmSrNoWiseStickerrptfrm.dtDetails = dtSrNoWiseSticker;
                 frmSrNoWiseStickerrptfrm.ShowDialog();
+                frmSrNoWiseStickerrptfrm.Dispose();
             }
         }
 
