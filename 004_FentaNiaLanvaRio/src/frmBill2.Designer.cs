@@ -27,6 +27,7 @@ namespace FentaNia.LanvaRio
                 objRM.IsRawMaterial = true;
                 objRM.ShowDialog();
                 this.Close();
+                return;
             }
             dtDetails = dts.Tables[1];
             dtBarcodes = dts.Tables[2];
@@ -88,6 +89,7 @@ namespace FentaNia.LanvaRio
         {
             if (BillType == 54 || BillType == 24)
             {
+                bool lSaveEnabled = btnSave.Enabled;
                 foreach (Control crtl in pnlMain.Controls)
                 {
                     if (crtl is TextBox)
@@ -239,7 +241,7 @@ namespace FentaNia.LanvaRio
                     }
                 }
                 btnCancel.Enabled = true;                
-                btnSave.Enabled = true;
+                btnSave.Enabled = lSaveEnabled;
                 grdDetails.Enabled = false;
                 grdBarcode.Enabled = false;
                 grdUpdateRate.Enabled = false;
@@ -285,6 +287,7 @@ namespace FentaNia.LanvaRio
                         if (chkPrintClosingBalance.Checked)
                             frmR.PrintClosingBal = 1;
                         frmR.ShowDialog();
+                        frmR.Dispose();
                         this.Cursor = Cursors.Arrow;
                     }
                     if (OntheFly || OntheFlyAdd)
@@ -540,10 +543,13 @@ namespace FentaNia.LanvaRio
         {
         }
 
+        private ToolTip tpSearch;
+
         private void btnSearch_MouseHover(object sender, EventArgs e)
         {
-            ToolTip tp = new ToolTip();
-            tp.SetToolTip(btnSearch, "Search(Alt+F)");
+            if (tpSearch == null)
+                tpSearch = new ToolTip();
+            tpSearch.SetToolTip(btnSearch, "Search(Alt+F)");
         }
 
         private void cmbName_Enter(object sender, EventArgs e)
