@@ -48,6 +48,7 @@ namespace FentaNia.LanvaRio
                         new FentaNia.BLL.Customer().getCustomerByID(CustID, GV.CompanyID, GV.ParentCompID);
                     }
                     ObjList.ShowDialog();
+                    ObjList.Dispose();
                     this.Cursor = Cursors.Arrow;
 
                 }
@@ -89,6 +90,7 @@ namespace FentaNia.LanvaRio
                     ObjList.IsPrintWithBarcode = IsPrintWithBarcode;
 
                     ObjList.ShowDialog();
+                    ObjList.Dispose();
                     this.Cursor = Cursors.Arrow;
 
                 }
@@ -332,6 +334,10 @@ namespace FentaNia.LanvaRio
         }
         private void grdItemSearch_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (grdItemSearch.CurrentRow == null)
+            {
+                return;
+            }
             cmbItemName.SelectedValue = Convert.ToInt32(grdItemSearch.CurrentRow.Cells["gcItemID"].Value.ToString());
             cmbItemName.Focus();
             pnlSearchItem.Visible = false;
@@ -521,6 +527,10 @@ namespace FentaNia.LanvaRio
                 catch (Exception ex)
                 {
                     timer1.Enabled = false;
+                    if (_serialPort != null && _serialPort.IsOpen)
+                    {
+                        _serialPort.Close();
+                    }
                     MessageBox.Show(ex.Message, GV.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
                     txtQtyPerPack.Enabled = true;
                     txtQtyPerPack.Focus();
@@ -632,6 +642,7 @@ namespace FentaNia.LanvaRio
                 objPrnt.OnTheFlyFromBill = true;
                 objPrnt.dtDetails = dtSrNoWiseSticker;
                 objPrnt.ShowDialog();
+                objPrnt.Dispose();
             }
         }
 
@@ -738,6 +749,7 @@ namespace FentaNia.LanvaRio
                         new FentaNia.BLL.Customer().getCustomerByID(CustID, GV.CompanyID, GV.ParentCompID);
                     }
                     ObjList.ShowDialog();
+                    ObjList.Dispose();
                     this.Cursor = Cursors.Arrow;
 
                 }
@@ -784,6 +796,7 @@ namespace FentaNia.LanvaRio
                         new FentaNia.BLL.Customer().getCustomerByID(CustID, GV.CompanyID, GV.ParentCompID);
                     }
                     ObjList.ShowDialog();
+                    ObjList.Dispose();
                     this.Cursor = Cursors.Arrow;
                     
                 }
