@@ -59,6 +59,7 @@ namespace FentaNia.LanvaRio
                 // handler waits until printing is closed.
                 frmprnbrcd.dtDetails = dtSrNoWiseSticker;
                 frmprnbrcd.ShowDialog();
+                frmprnbrcd.Dispose();
             }
         }
 
@@ -211,6 +212,7 @@ namespace FentaNia.LanvaRio
                         frmrptsls.Show();
                         frmrptsls.Hide();
                         FileName = frmrptsls.WhatsappFileName;
+                        frmrptsls.Dispose();
                         Cursor = Cursors.WaitCursor;
                         CommonFunctions SendSMS = new CommonFunctions();
                         // Unlike the SMS path, no text is sent, only the exported file.
