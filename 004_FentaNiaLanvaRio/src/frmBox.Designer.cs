@@ -1014,7 +1014,7 @@ namespace FentaNia.LanvaRio
             this.gcLess.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
             this.gcLess.DataPropertyName = "Less";
             dataGridViewCellStyle16.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
-            dataGridViewCellStyle16.Format = "N0";
+            dataGridViewCellStyle16.Format = "N3";
             this.gcLess.DefaultCellStyle = dataGridViewCellStyle16;
             this.gcLess.HeaderText = "Less";
             this.gcLess.Name = "gcLess";
