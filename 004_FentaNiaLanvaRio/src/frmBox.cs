@@ -95,6 +95,9 @@ namespace FentaNia.LanvaRio
         /// readings.
         /// </summary>
         private System.IO.Ports.SerialPort _serialPort;
+        private Bitmap imgIsActive;
+        private Bitmap imgInactive;
+        private ToolTip ttSearch;
 
         /// <summary>
         /// Set by the caller before the form is shown. When true, the load handler opens a new box
@@ -397,8 +400,8 @@ namespace FentaNia.LanvaRio
 
         /// <summary>
         /// Swaps the text of any gcIsActive cell for an icon. "true" in any casing shows the active
-        /// image; every other non-null value shows the inactive one. A new Bitmap is made on each
-        /// formatting pass.
+        /// image; every other non-null value shows the inactive one. Each Bitmap is made once and
+        /// reused on later formatting passes.
         /// </summary>
         private void grdSearch_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
@@ -406,11 +409,11 @@ namespace FentaNia.LanvaRio
             {
                 if (e.Value.ToString().ToLower() == "true")
                 {
-                    e.Value = new Bitmap(LanvaRio.Properties.Resources.IsActive);
+                    e.Value = imgIsActive ?? (imgIsActive = new Bitmap(LanvaRio.Properties.Resources.IsActive));
                 }
                 else
                 {
-                    e.Value = new Bitmap(LanvaRio.Properties.Resources.Inactive);
+                    e.Value = imgInactive ?? (imgInactive = new Bitmap(LanvaRio.Properties.Resources.Inactive));
                 }
             }
         }
@@ -548,8 +551,8 @@ namespace FentaNia.LanvaRio
         /// <summary>
         /// Hides grid rows for sold or deleted entries. Binding is suspended around setting Visible
         /// because WinForms refuses to hide the row at the currency manager's current position; the
-        /// row height is also set to 0. The rows stay in dtDetails, so they still count in
-        /// CalculateTotal and are still sent by SaveData.
+        /// row height is also set to 0. The rows stay in dtDetails, so they are still sent by
+        /// SaveData.
         /// </summary>
         private void HideSoldBarcode()
         {
@@ -622,7 +625,7 @@ namespace FentaNia.LanvaRio
         }
 
         /// <summary>
-        /// Sums every row of dtDetails, including hidden sold or deleted ones, into the total text
+        /// Sums the rows of dtDetails that are neither sold nor deleted into the total text
         /// boxes. It then compares those totals with the batch totals to fill the pending labels.
         /// </summary>
         private void CalculateTotal()
@@ -646,6 +649,8 @@ namespace FentaNia.LanvaRio
                 GrossPending = 0;
                 for (int i = 0; i < dtDetails.Rows.Count; i++)
                 {
+                    if (Convert.ToBoolean(dtDetails.Rows[i]["IsSold"]) || Convert.ToBoolean(dtDetails.Rows[i]["IsDeleted"]))
+                        continue;
                     TotalGrossWt += Convert.ToDecimal(dtDetails.Rows[i]["Gross"]);
                     TotalLessWt += Convert.ToDecimal(dtDetails.Rows[i]["Less"]);
                     TotalNetWt += Convert.ToDecimal(dtDetails.Rows[i]["Net"]);
@@ -819,9 +824,10 @@ namespace FentaNia.LanvaRio
                 else if (e.Alt && e.KeyCode == Keys.Enter)
                 {
                     // Alt+Enter first stops the scale timer so a late reading cannot overwrite
-                    // txtGross. It then recomputes net from the current entries and adds the row.
+                    // txtGross. It then recomputes net and amount from the current entries and adds the row.
                     timer1.Enabled = false;
                     CalculateNet();
+                    CalculateAmount();
                     btnAdd_Click(sender, e);
                 }
                 else if (e.Alt && e.KeyCode == Keys.C)
@@ -1138,18 +1144,18 @@ namespace FentaNia.LanvaRio
         }
         /// <summary>
         /// Running gross still available in the batch. CalculateTotal sets it and ValidateDetail
-        /// lowers it.
+        /// compares each entry against it.
         /// </summary>
         decimal GrossPending = 0;
         /// <summary>
-        /// Checks one entry before BindGrid. The entered gross is subtracted from GrossPending at
-        /// the start of every call, before any check, so a negative value afterwards means this
+        /// Checks one entry before BindGrid. The entered gross is subtracted from a copy of
+        /// GrossPending at the start of every call, before any check, so a negative result means this
         /// entry goes over the batch. Example: 39.500 pending and 45.000 entered leave -5.500; with
         /// grbPacking visible, the user is asked whether to add it anyway.
         /// </summary>
         private bool ValidateDetail()
         {
-            GrossPending = GrossPending - Convert.ToDecimal(txtGross.Text.Trim() == "" ? "0" : txtGross.Text.Trim());
+            decimal GrossLeft = GrossPending - Convert.ToDecimal(txtGross.Text.Trim() == "" ? "0" : txtGross.Text.Trim());
             if (cmbBarcode.Text == "")
             {
                 MessageBox.Show("Please Select Barcode.", GV.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -1183,7 +1189,7 @@ namespace FentaNia.LanvaRio
                     return false;
                 }
             }
-            if (GrossPending < 0 && grbPacking.Visible)
+            if (GrossLeft < 0 && grbPacking.Visible)
             {
                 if (MessageBox.Show("Item stock is not available.Do you want to add item?", GV.MsgTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                     return true;
@@ -1417,6 +1423,8 @@ namespace FentaNia.LanvaRio
                             rpt.PrintOptions.PrinterName = ps.PrinterName;
                             rpt.SetDataSource(ds);
                             rpt.PrintToPrinter(1, false, 1, 1);
+                            rpt.Close();
+                            rpt.Dispose();
                         }
                     }
                 }
@@ -1454,11 +1462,12 @@ namespace FentaNia.LanvaRio
                     }
                     else
                     {
+                        SetSerialNo();
                         cmbBarcode.Text = "";
                         cmbBarcode.Focus();
                     }
                     // Totals are recomputed after both paths, which also resets GrossPending from
-                    // the table after ValidateDetail lowered it.
+                    // the table.
                     CalculateTotal();
                 }
             }
@@ -1606,6 +1615,8 @@ namespace FentaNia.LanvaRio
                                 oItemBarcode.DataDefinition.FormulaFields["NetWt"].Text = "'" + FentaNiaLib.Utilities.NumChecking.GetFormattedValue(grdDetails.CurrentRow.Cells["gcNet"].Value, 3) + "'";
                                 oItemBarcode.DataDefinition.FormulaFields["Barcode"].Text = "'" + grdDetails.CurrentRow.Cells["gcPackingNo"].Value + "'";
                                 oItemBarcode.PrintToPrinter(1, false, 1, 1);
+                                oItemBarcode.Close();
+                                oItemBarcode.Dispose();
                                 GC.Collect();
                             }
                         }
@@ -1722,7 +1733,7 @@ namespace FentaNia.LanvaRio
 
         private void btnSearch_MouseHover(object sender, EventArgs e)
         {
-            ToolTip tt = new ToolTip();
+            ToolTip tt = ttSearch ?? (ttSearch = new ToolTip());
             tt.SetToolTip(this.btnSearch, "Search(Alt+F)");
         }
 
@@ -1766,8 +1777,8 @@ namespace FentaNia.LanvaRio
 
         /// <summary>
         /// Each tick (every 1000 ms) rebuilds the serial port from the current settings with one
-        /// stop bit, opens it, reads one line and closes it again. With no ReadTimeout set,
-        /// ReadLine waits on the UI thread until a newline arrives.
+        /// stop bit, opens it, reads one line and closes it again. ReadLine waits on the UI thread
+        /// for a newline for at most one timer interval.
         /// </summary>
         private void timer1_Tick(object sender, EventArgs e)
         {
@@ -1804,6 +1815,7 @@ namespace FentaNia.LanvaRio
                         _serialPort = new System.IO.Ports.SerialPort(Port, BitRate, System.IO.Ports.Parity.None, Bit, System.IO.Ports.StopBits.One);
                     }
                     _serialPort.Close();
+                    _serialPort.ReadTimeout = timer1.Interval;
                     _serialPort.Open();
                     string strResult;
                     strResult = _serialPort.ReadLine().Trim();
@@ -1830,8 +1842,10 @@ namespace FentaNia.LanvaRio
                 catch (Exception ex)
                 {
                     // On any failure polling stops until the port is set up again: the timer is
-                    // disabled, IsComAvailable is cleared, and Gross is enabled for typing.
+                    // disabled, the port is closed, IsComAvailable is cleared, and Gross is enabled for typing.
                     timer1.Enabled = false;
+                    if (_serialPort != null && _serialPort.IsOpen)
+                        _serialPort.Close();
                     MessageBox.Show(ex.Message, GV.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
                     txtGross.Enabled = true;
                     txtGross.Focus();
@@ -2028,7 +2042,7 @@ namespace FentaNia.LanvaRio
                     f.ShowDialog();
                     if (f.ID > 0)
                     {
-                        DataTable dt = GM.GetItemListByCatIDs(1, "", "", -1);
+                        DataTable dt = GM.GetItemListByCatIDs(2, "", "", -1);
                         ComboUtils.FillComboBox(cmbItemName, dt.Copy(), true, "ItemName", "ItemID");
                         cmbItemName.SelectedValue = f.ID;
                     }
