@@ -271,7 +271,7 @@ namespace FentaNia.LanvaRio
             // 
             this.gcDate.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
             this.gcDate.DataPropertyName = "PackingDate";
-            dataGridViewCellStyle5.NullValue = "dd/MM/yyyy";
+            dataGridViewCellStyle5.Format = "dd/MM/yyyy";
             this.gcDate.DefaultCellStyle = dataGridViewCellStyle5;
             this.gcDate.HeaderText = "Date";
             this.gcDate.Name = "gcDate";
