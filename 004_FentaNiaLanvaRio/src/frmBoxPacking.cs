@@ -67,6 +67,17 @@ namespace FentaNia.LanvaRio
         /// Set to true when a reprint starts from the search grid; the print menu handlers test it.
         /// </summary>
         public bool PrintFromGrid = false;
+
+        /// <summary>
+        /// Status icons shared by every formatted cell of the search grid.
+        /// </summary>
+        private readonly Bitmap bmpIsActive = Resources.IsActive;
+        private readonly Bitmap bmpInactive = Resources.Inactive;
+
+        /// <summary>
+        /// Tooltip for the search button, set on hover.
+        /// </summary>
+        private readonly ToolTip todo = new ToolTip();
         #endregion
 
         #region [Form Events]
@@ -218,11 +229,11 @@ namespace FentaNia.LanvaRio
                     val = e.Value.ToString().ToLower();
                     if (val == "true")
                     {
-                        e.Value = new Bitmap(Resources.IsActive);
+                        e.Value = bmpIsActive;
                     }
                     else
                     {
-                        e.Value = new Bitmap(Resources.Inactive);
+                        e.Value = bmpInactive;
                     }
                 }
             }
@@ -912,6 +923,9 @@ namespace FentaNia.LanvaRio
                         {
                             dtDetails.Rows.RemoveAt(e.RowIndex);
                             grdItemStock.DataSource = dtDetails;
+                            long Qty = 0;
+                            foreach (DataRow dr in dtDetails.Rows) Qty = Qty + Convert.ToInt64(dr["Qty"]);
+                            txtQty.Text = Qty.ToString("0");
                         }
                     }
                     return;                    
@@ -978,7 +992,6 @@ namespace FentaNia.LanvaRio
         /// </summary>
         private void btnSearch_MouseHover(object sender, EventArgs e)
         {
-            ToolTip todo = new ToolTip();
             todo.SetToolTip(btnSearch, "Search(Alt+F)");
         }
 
