@@ -36,6 +36,7 @@ namespace FentaNia.LanvaRio
         /// btnDelete_Click, and the whole array goes to FormNavigation.EnableEditing.
         /// </summary>
         bool[] ButtonUserRights = new bool[4];
+        private readonly ToolTip hoverToolTip = new ToolTip();
         public frmCarryForwardAll()
         {
             InitializeComponent();
@@ -111,13 +112,13 @@ namespace FentaNia.LanvaRio
 
         private void btnSave_MouseHover(object sender, EventArgs e)
         {
-            ToolTip toolTip = new ToolTip();
+            ToolTip toolTip = hoverToolTip;
             toolTip.SetToolTip(btnSave, "Save(Alt+S)");
         }
 
         private void btnCancel_MouseHover(object sender, EventArgs e)
         {
-            ToolTip toolTip = new ToolTip();
+            ToolTip toolTip = hoverToolTip;
             toolTip.SetToolTip(btnCancel, "Cancel(Alt+C)");
         }
 
@@ -155,7 +156,7 @@ namespace FentaNia.LanvaRio
 
         private void btnExit_MouseHover(object sender, EventArgs e)
         {
-            ToolTip toolTip = new ToolTip();
+            ToolTip toolTip = hoverToolTip;
             toolTip.SetToolTip(btnExit, "Exit(Alt+E)");
         }
 
