@@ -213,16 +213,18 @@ namespace FentaNia.LanvaRio
         /// the active bitmap; every other non-null value gets the inactive one; null is left as it
         /// is.
         /// </summary>
+        private static readonly Bitmap activeIconBitmap = Resources.IsActive;
+        private static readonly Bitmap inactiveIconBitmap = Resources.Inactive;
         private void grdSearch_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
             if (this.grdSearch.Columns[e.ColumnIndex].Name == "gcIsActive" && e.Value != null)
             {
                 if (e.Value.ToString().ToLower() == "true")
                 {
-                    e.Value = new Bitmap(Resources.IsActive);//indicates that member is Active
+                    e.Value = activeIconBitmap;//indicates that member is Active
                 }
                 else
-                { e.Value = new Bitmap(Resources.Inactive); }//indicates that member is Inactive
+                { e.Value = inactiveIconBitmap; }//indicates that member is Inactive
             }
         }
         /// <summary>
@@ -429,9 +431,9 @@ namespace FentaNia.LanvaRio
                 // The row's packed less string goes into the LessString field. A null cell value
                 // would throw here.
                 this.LessString = grdDetails.Rows[i].Cells["gcLessString"].Value.ToString();
-                // Qty is overwritten on every row, so after the loop it holds the Pairs of the
-                // last detail row.
-                clsCast.Qty = clsCastDetail.Pairs;
+                // Qty is added to on every row, so after the loop it holds the Pairs of all
+                // detail rows.
+                clsCast.Qty += clsCastDetail.Pairs;
 
                 // Groups are parsed four fields at a time; fields 3 and 4 of each group are the
                 // bag count and the weight per bag. For example, "1|2|3|0.500#2|1|4|0.250" gives 8
