@@ -244,14 +244,18 @@ namespace FentaNia.LanvaRio
                         {
                             BLL.Casting Fn = new BLL.Casting();
                             Fn.CompID = GV.CompanyID;
+                            decimal DelAmount = Convert.ToDecimal(grdSearch.CurrentRow.Cells["gcTotalAmount"].Value.ToString());
+                            decimal DelNet = Convert.ToDecimal(grdSearch.CurrentRow.Cells["gcTotalNet"].Value.ToString());
+                            DataTable dtOld = Fn.GetCastingByID(ID, GV.RoundOffBase).Tables[1];
+                            decimal DelQty = dtOld.Rows.Count == 0 ? 0 : Convert.ToDecimal(dtOld.Compute("SUM(Pairs)", ""));
                             // The delete comment is worded from the type: type 7 is described as
                             // an issue, every other type as a receipt, each followed by the row's
                             // name.
                             string comments = CastingType == 7 ? "Casting Issue Of " + grdSearch.CurrentRow.Cells["gcName"].Value.ToString() : "Casting Receipt Of " + grdSearch.CurrentRow.Cells["gcName"].Value.ToString();
                             // The deletion receives the row's number and date together with the
-                            // form's current OldNet, OldAmount and OldQty fields, which are filled
-                            // when a record is loaded through FillControls.
-                            Fn.DeleteCasting(ID, CastingType, GV.SilverItemID, GV.RoundOffBase, grdSearch.CurrentRow.Cells["gcCastNo"].Value.ToString(), Convert.ToDateTime(grdSearch.CurrentRow.Cells["gcCastDate"].Value.ToString()), comments, GV.UserFullName, GV.CompanyID, OldNet, OldAmount, OldQty);
+                            // net, amount and quantity taken from this row's record, not from the
+                            // record loaded in the form.
+                            Fn.DeleteCasting(ID, CastingType, GV.SilverItemID, GV.RoundOffBase, grdSearch.CurrentRow.Cells["gcCastNo"].Value.ToString(), Convert.ToDateTime(grdSearch.CurrentRow.Cells["gcCastDate"].Value.ToString()), comments, GV.UserFullName, GV.CompanyID, DelNet, DelAmount, DelQty);
                             RefreshGrid();
                             if (!ButtonUserRights[(int)FNEE.Save])
                                 btnSave.Enabled = false;
@@ -342,9 +346,8 @@ namespace FentaNia.LanvaRio
             OldAmount = Convert.ToDecimal(txtTotalAmt.Text.Trim() == "" ? "0" : txtTotalAmt.Text.Trim());
             OldNet = Convert.ToDecimal(txtTotalNetWt.Text.Trim() == "" ? "0" : txtTotalNetWt.Text.Trim());
             OldCustomer = cmbName.Text.ToString();
-            // OldQty is read from the first detail row's Pairs, so this line needs the loaded
-            // record to have at least one detail row.
-            OldQty = Convert.ToDecimal(dtDetails.Rows[0]["Pairs"].ToString());
+            // OldQty is the total quantity of all loaded detail rows.
+            OldQty = Convert.ToDecimal(txtTotalQty.Text.Trim() == "" ? "0" : txtTotalQty.Text.Trim());
 
             FormNavigation.EnableEditing(this, true, ButtonUserRights);
 
@@ -608,36 +611,38 @@ namespace FentaNia.LanvaRio
             return true;
         }
 
+        private readonly ToolTip hoverToolTip = new ToolTip();
+
         /// <summary>
         /// Each hover sets the button's tooltip text to show its keyboard shortcut.
         /// </summary>
         private void btnAddNew_MouseHover(object sender, EventArgs e)
         {
-            ToolTip tp = new ToolTip();
+            ToolTip tp = hoverToolTip;
             tp.SetToolTip(btnAddNew, "Add New(Alt+A)");
         }
 
         private void btnSave_MouseHover(object sender, EventArgs e)
         {
-            ToolTip tp = new ToolTip();
+            ToolTip tp = hoverToolTip;
             tp.SetToolTip(btnSave, "Save(Alt+S)");
         }
 
         private void btnExit_MouseHover(object sender, EventArgs e)
         {
-            ToolTip tp = new ToolTip();
+            ToolTip tp = hoverToolTip;
             tp.SetToolTip(btnExit, "Exit(Alt+E)");
         }
 
         private void btnCancel_MouseHover(object sender, EventArgs e)
         {
-            ToolTip tp = new ToolTip();
+            ToolTip tp = hoverToolTip;
             tp.SetToolTip(btnCancel, "Cancel(Alt+C)");
         }
 
         private void btnPrint_MouseHover(object sender, EventArgs e)
         {
-            ToolTip tp = new ToolTip();
+            ToolTip tp = hoverToolTip;
             tp.SetToolTip(btnPrint, "Print(Alt+P)");
         }
 
