@@ -90,11 +90,11 @@ namespace FentaNia.LanvaRio
 						// and any other value routes it into the wastage box.
 						if (dataSet.Tables[1].Rows[0]["WastType"].ToString() == "1")
 						{
-							this.txtGhatInKg.Text = dataSet.Tables[1].Rows[0]["PurWastage"].ToString();
+							this.txtGhatInKg.Text = dataSet.Tables[1].Rows[0]["Wastage"].ToString();
 						}
 						else
 						{
-							this.txtWastage.Text = dataSet.Tables[1].Rows[0]["PurWastage"].ToString();
+							this.txtWastage.Text = dataSet.Tables[1].Rows[0]["Wastage"].ToString();
 						}
 						this.txtLabor.Text = NumChecking.GetFormattedValue(dataSet.Tables[1].Rows[0]["LaborRs"].ToString(), GV.RateDigit == "0.0000" ? 4 : GV.RateDigit == "0.000" ? 3 : GV.RateDigit == "0.00" ? 2 :
 								   GV.RateDigit == "0.0" ? 1 : 0);
@@ -445,20 +445,26 @@ namespace FentaNia.LanvaRio
 				if (grdDetails.Columns[e.ColumnIndex].Name == "gcDelete")
 				{
 					// Double-clicking the delete column removes the line, rebinds the grid and
-					// recalculates totals. Once no lines remain, edit mode is turned off.
+					// recalculates totals. Once no lines remain, or the line being edited is
+					// removed, edit mode is turned off; removing an earlier line moves the edited
+					// line's index up by one.
 					dtDetails.Rows.RemoveAt(e.RowIndex);
 					this.grdDetails.DataSource = this.dtDetails;
 					CalculateTotal();
-					if (dtDetails.Rows.Count == 0)
+					if (dtDetails.Rows.Count == 0 || e.RowIndex == GridDetailsIndex)
 					{
 						IsEditDetails = false;
+					}
+					else if (e.RowIndex < GridDetailsIndex)
+					{
+						GridDetailsIndex--;
 					}
 				}
 				else
 				{
 					// Any other column loads the line into the entry fields. Its serial number,
-					// row index, bag string and old quantity are kept so the edited line can be
-					// matched back to this row.
+					// row index and bag string are kept so the edited line can be matched back to
+					// this row; OldQty keeps the loaded record's total.
 					GridEditSrNo = Convert.ToInt32(grdDetails.CurrentRow.Cells["gcSrNo"].Value);
 					this.cmbItemName.SelectedValue = Convert.ToInt64(grdDetails.CurrentRow.Cells["gcItemID"].Value.ToString());
 					this.txtGross.Text = CommonFunctions.FormatWt(Convert.ToDecimal(grdDetails.CurrentRow.Cells["gcGross"].Value), GV.IsMg);
@@ -480,7 +486,6 @@ namespace FentaNia.LanvaRio
 					// This line's bag string is kept so the bag panel can rebuild its list from
 					// it.
 					LessString = grdDetails.CurrentRow.Cells["gcLessString"].Value.ToString();
-					OldQty = Convert.ToDecimal(grdDetails.CurrentRow.Cells["gcPairs"].Value.ToString());
 					IsEditDetails = true;
 					GridDetailsIndex = e.RowIndex;
 				}
@@ -602,7 +607,7 @@ namespace FentaNia.LanvaRio
 				decimal total = 0;
 				for (int i = 0; i <= grdBagWtLess.Rows.Count - 1; i++)
 				{
-					total+= Convert.ToDecimal(grdBagWtLess.Rows[i].Cells["gcBagWtLess"].Value)+GV.RoundOffBase;
+					total+= Convert.ToDecimal(grdBagWtLess.Rows[i].Cells["gcBagWtLess"].Value);
 				}
 				txtBagWt.Text = total.ToString(WtDecimal);
 			}
@@ -714,6 +719,7 @@ namespace FentaNia.LanvaRio
 			// from txtBagWt.
 			CalculateLess();
 			CalculateNetWt();
+			CalculateGhat();
 			CalculateFine();
 			CalculateAmount();
 
