@@ -28,9 +28,13 @@ namespace FentaNia.LanvaRio
                     dtLess.Rows.RemoveAt(e.RowIndex);
                     LessList.RemoveAt(e.RowIndex);
                     grdBagWtLess.DataSource = dtLess;
-                    if (dtLess.Rows.Count == 0)
+                    if (dtLess.Rows.Count == 0 || e.RowIndex == GridBagsIndex)
                     {
                         IsEditBags = false;
+                    }
+                    else if (e.RowIndex < GridBagsIndex)
+                    {
+                        GridBagsIndex--;
                     }
                 }
                 else
@@ -63,11 +67,13 @@ namespace FentaNia.LanvaRio
                 }
             }
         }
+        private ToolTip tipSearch;
         private void btnSearch_MouseHover(object sender, EventArgs e)
         {
 
-            ToolTip tip = new ToolTip();
-            tip.SetToolTip(this.btnSearch, "Search(Alt+F)");
+            if (tipSearch == null)
+                tipSearch = new ToolTip();
+            tipSearch.SetToolTip(this.btnSearch, "Search(Alt+F)");
         }
         private void txtKasarFine_Leave(object sender, EventArgs e)
         {
@@ -261,9 +267,13 @@ namespace FentaNia.LanvaRio
                     dtSilver.Rows.RemoveAt(e.RowIndex);
                     grdSilver.DataSource = dtSilver;
                     CalculateSilver();
-                    if (dtSilver.Rows.Count == 0)
+                    if (dtSilver.Rows.Count == 0 || e.RowIndex == GridSilverIndex)
                     {
                         IsEditSilver = false;
+                    }
+                    else if (e.RowIndex < GridSilverIndex)
+                    {
+                        GridSilverIndex--;
                     }
                 }
                 else
@@ -637,6 +647,7 @@ namespace FentaNia.LanvaRio
                     obj.Hide();
 
                     FileName = obj.FileName;
+                    obj.Dispose();
                     this.Cursor = Cursors.WaitCursor;
                     CommonFunctions WhatsApp = new CommonFunctions();
                     WhatsApp.WhatsAppSingleMessage(MobileNumber, "", FileName);
@@ -698,6 +709,7 @@ namespace FentaNia.LanvaRio
                         txtLotNo.Text = dt.Rows[0]["LotNo"].ToString();
                         cmbItemNameNewLot.SelectedValue = Convert.ToInt64(dt.Rows[0]["ItemID"]);
                         txtWeightLotNew.Text = dt.Rows[0]["Weight"].ToString();
+                        txtQtyLotNew.Text = dt.Rows[0]["LotQty"].ToString();
                     }
                 }
                 txtLotNo.Focus();
@@ -764,6 +776,7 @@ namespace FentaNia.LanvaRio
                     txtLotNo.Text = "";
                     cmbItemNameNewLot.SelectedValue = -1;
                     txtWeightLotNew.Text = "";
+                    txtQtyLotNew.Text = "";
 
                 }
             }
