@@ -2002,7 +2002,7 @@ namespace FentaNia.LanvaRio
             this.gcBagWt.DataPropertyName = "BagWt";
             dataGridViewCellStyle32.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             dataGridViewCellStyle32.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
-            dataGridViewCellStyle32.Format = "C2";
+            dataGridViewCellStyle32.Format = "";
             dataGridViewCellStyle32.NullValue = null;
             this.gcBagWt.DefaultCellStyle = dataGridViewCellStyle32;
             this.gcBagWt.HeaderText = "Bag Wt";
