@@ -184,7 +184,7 @@ namespace FentaNia.LanvaRio
                     FormBgSettings.SetBg(this, lblFormCaption.Text, UserMgmt.GetUserRightsforPage(GV.UserRights, 162), GV.LanguageID);
                     EnableDisableButtons(UserRightsMgmt.UserRights(UserMgmt.GetUserRightsforPage(GV.UserRights, 162)));
 
-                    if (!GV.IsInternalDiamondFitting) { pnlExternal.Enabled = true; }
+                    if (!GV.IsInternalNickle) { pnlExternal.Enabled = true; }
                 }
                 // Issue rows get a light red background and return rows a light green one, on both
                 // the empty grid area and the default cells, so the two grids are told apart at a
@@ -423,13 +423,14 @@ namespace FentaNia.LanvaRio
             dtpFromDateSearch.Value = DateTime.Now.AddMonths(-1);
             dtpToDateSearch.Value = DateTime.Now;
 
-            // The detail strings are cleared so text from an earlier entry is not carried into a
-            // new one.
+            // The detail strings and the process cost are cleared so nothing from an earlier entry
+            // is carried into a new one.
             OrderDetails = "";
             IssueLessADString = "";
             ReturnLessADString = "";
             IssueLessString = "";
             ReturnLessString = "";
+            ProcessCostAmount = ReturnCostAmount = 0;
 
             cmbTypeR.SelectedIndex = 0;
             // SelectedIndex 2 needs at least three items in cmbGhatUnitR; fewer throw
