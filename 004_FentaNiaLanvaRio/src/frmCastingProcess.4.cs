@@ -245,6 +245,7 @@ namespace FentaNia.LanvaRio
         {
             if (cmbKarigar.SelectedIndex >= 0)
             {
+                MobileNumber = "";
                 DataSet ds = new FentaNia.BLL.Customer().GetAccountSumByDateAndAccountID(dtpDate.Value, Convert.ToInt64(cmbKarigar.SelectedValue), GV.CompanyID, GV.QtyUnitInAcc);
 
                 DataTable dt = ds.Tables[0];
@@ -476,7 +477,9 @@ namespace FentaNia.LanvaRio
                         this.dtIssueLess.Rows.RemoveAt(e.RowIndex);
                         this.grdIssueLess.DataSource = this.dtIssueLess;
                         MakeIssueLessTableToString();
-                        if (this.dtIssueLess.Rows.Count == 0)
+                        if (this.IsEditDetailsIssueLess && e.RowIndex < this.GridIssueLessIndex)
+                            this.GridIssueLessIndex--;
+                        else if (this.dtIssueLess.Rows.Count == 0 || e.RowIndex == this.GridIssueLessIndex)
                             this.IsEditDetailsIssueLess = false;
                     }
                     else
