@@ -47,11 +47,16 @@ namespace FentaNia.LanvaRio
                         dtReturnLess.Rows.RemoveAt(e.RowIndex);
                         grdReturnLess.DataSource = dtReturnLess;
                         MakeReturnLessTableToString();
-                        // Once the table is empty there is no row left to edit, so edit mode is
-                        // switched off.
-                        if (dtReturnLess.Rows.Count == 0)
+                        // Once the table is empty, or the row being edited is removed, there is
+                        // no row left to edit, so edit mode is switched off; removing an earlier
+                        // row moves the edited row's index up by one.
+                        if (dtReturnLess.Rows.Count == 0 || e.RowIndex == GridReturnLessIndex)
                         {
                             IsEditDetailsReturnLess = false;
+                        }
+                        else if (e.RowIndex < GridReturnLessIndex)
+                        {
+                            GridReturnLessIndex--;
                         }
                     }
                     else
@@ -238,7 +243,7 @@ namespace FentaNia.LanvaRio
                     CastingProcess objCastingProcess = new CastingProcess();
                     DataTable dtItemCpg = objCastingProcess.GetItemStockByID(Convert.ToInt64(cmbItemNameI.SelectedValue));
                     // Rows[0] on an empty result throws IndexOutOfRangeException, which is caught
-                    // and shown; in that case the boxes keep whatever they held before.
+                    // and shown; in that case the boxes are cleared.
                     txtCpgI.Text = dtItemCpg.Rows[0]["CPG"].ToString();
                     txtItemIDI.Text = dtItemCpg.Rows[0]["ItemID"].ToString();
                     txtCatIDI.Text = dtItemCpg.Rows[0]["CatID"].ToString();
@@ -255,6 +260,9 @@ namespace FentaNia.LanvaRio
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message, GV.MsgTitle, MessageBoxButtons.OK);
+                txtCpgI.Text = "";
+                txtItemIDI.Text = "";
+                txtCatIDI.Text = "";
             }
             finally
             {
@@ -430,9 +438,13 @@ namespace FentaNia.LanvaRio
                     {
                         dtOrder.Rows.RemoveAt(e.RowIndex);
                         grdOrder.DataSource = dtOrder;
-                        if (dtOrder.Rows.Count == 0)
+                        if (dtOrder.Rows.Count == 0 || e.RowIndex == GridOrderIndex)
                         {
                             IsEditOrder = false;
+                        }
+                        else if (e.RowIndex < GridOrderIndex)
+                        {
+                            GridOrderIndex--;
                         }
                     }
                     else
@@ -522,7 +534,7 @@ namespace FentaNia.LanvaRio
                 for (int i = 0; i < dtOrder.Rows.Count; i++)
                 {
                     Int64 ItemID = Convert.ToInt64(dtOrder.Rows[i]["ItemID"].ToString());
-                    for (int j = 0; j < dtReturnItem.Rows.Count; j++)
+                    for (int j = dtReturnItem.Rows.Count - 1; j >= 0; j--)
                     {
                         if (Convert.ToInt64(dtReturnItem.Rows[j]["ItemID"].ToString()) == ItemID)
                         {
@@ -535,7 +547,7 @@ namespace FentaNia.LanvaRio
                 for (int i = 0; i < dtOrderAll.Rows.Count; i++)
                 {
                     Int64 ItemID = Convert.ToInt64(dtOrderAll.Rows[i]["ItemID"].ToString());
-                    for (int j = 0; j < dtReturnItem.Rows.Count; j++)
+                    for (int j = dtReturnItem.Rows.Count - 1; j >= 0; j--)
                     {
                         if (Convert.ToInt64(dtReturnItem.Rows[j]["ItemID"].ToString()) == ItemID)
                         {
@@ -554,8 +566,9 @@ namespace FentaNia.LanvaRio
                 decimal TempAmountI = 0, TempPcI = 0, TempBagsI = 0;
                 decimal TempAmountNetI = 0;
                 // TotalIssueCost restarts at zero on every call and is summed again from the grid
-                // rows.
+                // rows; ProcessCostAmount restarts from the return rows' share.
                 TotalIssueCost = 0;
+                ProcessCostAmount = ReturnCostAmount;
 
                 for (int k = 0; k <= grdIssue.Rows.Count - 1; k++)
                 {
