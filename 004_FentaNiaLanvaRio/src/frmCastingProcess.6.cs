@@ -104,7 +104,7 @@ namespace FentaNia.LanvaRio
                     }
 
                     long ItemREF = Convert.ToInt64(cmbItemNameI.SelectedValue);
-                    decimal Weight = Convert.ToDecimal(txtGrossI.Text.Trim());
+                    decimal Weight = Convert.ToDecimal(txtGrossI.Text.Trim() == "" ? "0" : txtGrossI.Text.Trim());
                     long Pc = Convert.ToInt64(txtPcI.Text.Trim() == "" ? "0" : txtPcI.Text.Trim());
                     DataRow[] drD = DtMetal.Select("ISID = '" + ItemREF + "'");
                     if (drD.Length > 0)
@@ -154,7 +154,7 @@ namespace FentaNia.LanvaRio
                 return false;
             }
             long ItemREF = Convert.ToInt64(cmbItemNameI.SelectedValue);
-            decimal Weight = Convert.ToDecimal(txtGrossI.Text.Trim());
+            decimal Weight = Convert.ToDecimal(txtGrossI.Text.Trim() == "" ? "0" : txtGrossI.Text.Trim());
             DataRow[] drD = DtMetal.Select("ISID = '" + ItemREF + "'");
             if (drD.Length > 0 && ProcessTypeID > 0)
             {
@@ -202,6 +202,20 @@ namespace FentaNia.LanvaRio
                     {
                         if (MessageBox.Show("Are You Sure, You Want To Delete " + grdIssue.CurrentRow.Cells[gcItemNameI.Name].Value.ToString() + " ?", GV.MsgTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes)
                         {
+                            if (!(IsEditIssue && GridIssueIndex == e.RowIndex))
+                            {
+                                long DelREF = Convert.ToInt64(dtIssue.Rows[e.RowIndex]["ISID"]);
+                                decimal DelWeight = Convert.ToDecimal(dtIssue.Rows[e.RowIndex]["Gross"]);
+                                long DelPc = Convert.ToInt64(dtIssue.Rows[e.RowIndex]["Pcs"]);
+                                foreach (DataRow rw in DtMetal.Rows)
+                                {
+                                    if (Convert.ToInt64(rw["ISID"]) == DelREF)
+                                    {
+                                        rw["Gross"] = Convert.ToDecimal(rw["Gross"]) + DelWeight;
+                                        rw["Pcs"] = Convert.ToInt64(rw["Pcs"]) + DelPc;
+                                    }
+                                }
+                            }
                             dtIssue.Rows.RemoveAt(e.RowIndex);
                             grdIssue.DataSource = dtIssue;
 
@@ -211,12 +225,34 @@ namespace FentaNia.LanvaRio
                                 IsEditIssue = false;
                                 IsEditIssueOrder = false;
                             }
+                            else if (e.RowIndex == GridIssueIndex)
+                            {
+                                IsEditIssue = false;
+                            }
+                            else if (e.RowIndex < GridIssueIndex)
+                            {
+                                GridIssueIndex--;
+                            }
                         }
                     }
                     else
                     {
-                        if (!IsEditIssue)
+                        if (!IsEditIssue || GridIssueIndex != e.RowIndex)
                         {
+                            if (IsEditIssue)
+                            {
+                                long PrevREF = Convert.ToInt64(dtIssue.Rows[GridIssueIndex]["ISID"]);
+                                decimal PrevWeight = Convert.ToDecimal(dtIssue.Rows[GridIssueIndex]["Gross"]);
+                                long PrevPc = Convert.ToInt64(dtIssue.Rows[GridIssueIndex]["Pcs"]);
+                                foreach (DataRow rw in DtMetal.Rows)
+                                {
+                                    if (Convert.ToInt64(rw["ISID"]) == PrevREF)
+                                    {
+                                        rw["Gross"] = Convert.ToDecimal(rw["Gross"]) - PrevWeight;
+                                        rw["Pcs"] = Convert.ToInt64(rw["Pcs"]) - PrevPc;
+                                    }
+                                }
+                            }
                             long ItemREF = Convert.ToInt64(grdIssue.CurrentRow.Cells[gcISIDI.Name].Value);
                             decimal Weight = Convert.ToDecimal(grdIssue.CurrentRow.Cells[gcGrossI.Name].Value);
                             long Pc = Convert.ToInt64(grdIssue.CurrentRow.Cells[gcPcsI.Name].Value);
