@@ -22,7 +22,7 @@ namespace FentaNia.LanvaRio
             {
                 if (IsEditReturn)
                 {
-                    dtReturn.Rows[GridReturnIndex]["IRDate"] = dtpDateI.Value;
+                    dtReturn.Rows[GridReturnIndex]["IRDate"] = dtpDateR.Value;
                     dtReturn.Rows[GridReturnIndex]["RetTypeID"] = cmbTypeR.SelectedIndex;
                     dtReturn.Rows[GridReturnIndex]["RetTypeName"] = cmbTypeR.Text;
 
@@ -92,14 +92,14 @@ namespace FentaNia.LanvaRio
                     else if (cmbTypeR.SelectedIndex == 3)
                     {
                         dtReturn.Rows[GridReturnIndex]["CPG"] = 0;
-                        dtReturn.Rows[GridReturnIndex]["CatID"] = 10;
+                        dtReturn.Rows[GridReturnIndex]["CatID"] = 6;
                         dtReturn.Rows[GridReturnIndex]["CostUnitID"] = 0;
                         dtReturn.Rows[GridReturnIndex]["MetalTypeID"] = 1;
                     }
                     else if (cmbTypeR.SelectedIndex == 4)
                     {
                         dtReturn.Rows[GridReturnIndex]["CPG"] = 0;
-                        dtReturn.Rows[GridReturnIndex]["CatID"] = 10;
+                        dtReturn.Rows[GridReturnIndex]["CatID"] = 6;
                         dtReturn.Rows[GridReturnIndex]["CostUnitID"] = 0;
                         dtReturn.Rows[GridReturnIndex]["MetalTypeID"] = 1;
                     }
@@ -125,7 +125,7 @@ namespace FentaNia.LanvaRio
                 else
                 {
                     DataRow NewR = dtReturn.NewRow();
-                    NewR["IRDate"] = dtpDateI.Value;
+                    NewR["IRDate"] = dtpDateR.Value;
                     NewR["RetTypeID"] = cmbTypeR.SelectedIndex;
                     NewR["RetTypeName"] = cmbTypeR.Text;
                     if (cmbTypeR.SelectedIndex == 1)
@@ -246,6 +246,9 @@ namespace FentaNia.LanvaRio
             DisplayLastRow(grdReturn);
             CalculateTotalReturn();
         }
+        // The return rows' share of ProcessCostAmount at their last count; the rest is the issue rows'.
+        decimal ReturnCostAmount = 0;
+
         private void CalculateTotalReturn()
         {
             IsNextProcess = false;
@@ -277,6 +280,8 @@ namespace FentaNia.LanvaRio
                 decimal TotalLoss = 0;
                 TotalReturnCost = 0;
                 TotalExRetCost = 0;
+                ProcessCostAmount -= ReturnCostAmount;
+                decimal IssueCostAmount = ProcessCostAmount;
                 for (int RowCnt = 0; RowCnt < grdReturn.Rows.Count; RowCnt++)
                 {
                     int StockTypeID = Convert.ToInt32(GM.GetItemDetailsByItemID(Convert.ToInt64(grdReturn.Rows[RowCnt].Cells["gcItemIDR"].Value)).Rows[0]["StockTypeID"]);
@@ -344,6 +349,7 @@ namespace FentaNia.LanvaRio
                         TotalItemWeight = TotalItemWeight + Convert.ToDecimal(grdReturn.Rows[RowCnt].Cells["gcGrossR"].Value);
                     }
                 }
+                ReturnCostAmount = ProcessCostAmount - IssueCostAmount;
 
                 grdReturn.DataSource = dtReturn;
                 txtTotalGrossR.Text = TotalGross.ToString(WtDecimal);
@@ -400,9 +406,13 @@ namespace FentaNia.LanvaRio
                                 dtReturn.Rows.RemoveAt(e.RowIndex);
                                 grdReturn.DataSource = dtReturn;
                                 CalculateTotalReturn();
-                                if (dtReturn.Rows.Count == 0)
+                                if (dtReturn.Rows.Count == 0 || e.RowIndex == GridReturnIndex)
                                 {
                                     IsEditReturn = false;
+                                }
+                                else if (e.RowIndex < GridReturnIndex)
+                                {
+                                    GridReturnIndex--;
                                 }
                             }
                         }
