@@ -35,6 +35,7 @@ namespace FentaNia.LanvaRio
                     objRpt.Hide();
 
                     FileName = objRpt.FileName;
+                    objRpt.Dispose();
                     this.Cursor = Cursors.WaitCursor;
 
                     CommonFunctions objFunc = new CommonFunctions();
