@@ -244,7 +244,7 @@ namespace FentaNia.LanvaRio
                         GV.Process27ProcessNameE = GV.CompProcessList.Where(m => m.ProcessTypeID == 27).FirstOrDefault().ProcessTypeE;
                         GV.Process28ProcessNameE = GV.CompProcessList.Where(m => m.ProcessTypeID == 28).FirstOrDefault().ProcessTypeE;
                         GV.Process29ProcessNameE = GV.CompProcessList.Where(m => m.ProcessTypeID == 29).FirstOrDefault().ProcessTypeE;
-                        GV.Process20ProcessNameE = GV.CompProcessList.Where(m => m.ProcessTypeID == 20).FirstOrDefault().ProcessTypeE;
+                        GV.Process30ProcessNameE = GV.CompProcessList.Where(m => m.ProcessTypeID == 30).FirstOrDefault().ProcessTypeE;
 
                         GV.DieCuttingProcessNameG = GV.CompProcessList.Where(m => m.ProcessTypeID == 2).FirstOrDefault().ProcessTypeG;
                         GV.WaxPieceProcessNameG = GV.CompProcessList.Where(m => m.ProcessTypeID == 3).FirstOrDefault().ProcessTypeG;
@@ -274,7 +274,7 @@ namespace FentaNia.LanvaRio
                         GV.Process27ProcessNameG = GV.CompProcessList.Where(m => m.ProcessTypeID == 27).FirstOrDefault().ProcessTypeG;
                         GV.Process28ProcessNameG = GV.CompProcessList.Where(m => m.ProcessTypeID == 28).FirstOrDefault().ProcessTypeG;
                         GV.Process29ProcessNameG = GV.CompProcessList.Where(m => m.ProcessTypeID == 29).FirstOrDefault().ProcessTypeG;
-                        GV.Process20ProcessNameG = GV.CompProcessList.Where(m => m.ProcessTypeID == 20).FirstOrDefault().ProcessTypeG;
+                        GV.Process30ProcessNameG = GV.CompProcessList.Where(m => m.ProcessTypeID == 30).FirstOrDefault().ProcessTypeG;
 
                         GV.DieCuttingProcessNameH = GV.CompProcessList.Where(m => m.ProcessTypeID == 2).FirstOrDefault().ProcessTypeH;
                         GV.WaxPieceProcessNameH = GV.CompProcessList.Where(m => m.ProcessTypeID == 3).FirstOrDefault().ProcessTypeH;
@@ -304,7 +304,7 @@ namespace FentaNia.LanvaRio
                         GV.Process27ProcessNameH = GV.CompProcessList.Where(m => m.ProcessTypeID == 27).FirstOrDefault().ProcessTypeH;
                         GV.Process28ProcessNameH = GV.CompProcessList.Where(m => m.ProcessTypeID == 28).FirstOrDefault().ProcessTypeH;
                         GV.Process29ProcessNameH = GV.CompProcessList.Where(m => m.ProcessTypeID == 29).FirstOrDefault().ProcessTypeH;
-                        GV.Process20ProcessNameH = GV.CompProcessList.Where(m => m.ProcessTypeID == 20).FirstOrDefault().ProcessTypeH;
+                        GV.Process30ProcessNameH = GV.CompProcessList.Where(m => m.ProcessTypeID == 30).FirstOrDefault().ProcessTypeH;
 
                         GV.AproxPcInReturnDieCutting = GV.CompProcessList.Where(m => m.ProcessTypeID == 2).FirstOrDefault().AproxPcInReturn;
                         GV.AproxPcInReturnWaxPiece = GV.CompProcessList.Where(m => m.ProcessTypeID == 3).FirstOrDefault().AproxPcInReturn;
@@ -336,10 +336,10 @@ namespace FentaNia.LanvaRio
                         GV.AproxPcInReturnProcess29 = GV.CompProcessList.Where(m => m.ProcessTypeID == 29).FirstOrDefault().AproxPcInReturn;
                         GV.AproxPcInReturnProcess30 = GV.CompProcessList.Where(m => m.ProcessTypeID == 30).FirstOrDefault().AproxPcInReturn;
                     }
-                }
-                if (OnTheFly)
-                {
-                    this.Close();
+                    if (OnTheFly)
+                    {
+                        this.Close();
+                    }
                 }
             }
             catch (Exception ex)
