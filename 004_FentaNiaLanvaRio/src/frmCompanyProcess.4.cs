@@ -279,12 +279,13 @@ namespace FentaNia.LanvaRio
                 cmbScrap2.Focus();
                 return false;
             }
-            // The duplicate scan runs only when adding, so an edited row can keep its own process
-            // type without matching itself.
-            if (!IsEdit)
+            // The duplicate scan skips the row being edited, so an edited row can keep its own
+            // process type without matching itself.
+            if (grdDetails.Rows.Count > 0)
             {
                 for (int i = 0; i <= grdDetails.Rows.Count - 1; i++)
                 {
+                    if (IsEdit && i == GridIndex) continue;
                     // Compares the chosen process type ID with each grid row's ID as 64-bit
                     // integers. An empty ID cell is replaced by a fixed fallback, and the five
                     // checks differ only in that fallback. So an empty cell counts as a match only
@@ -320,8 +321,8 @@ namespace FentaNia.LanvaRio
 
                 }
             }
-            // Reaching this point means every check passed; in edit mode no duplicate check was
-            // made.
+            // Reaching this point means every check passed; in edit mode the edited row itself was
+            // not compared.
             return true;
         }
 
@@ -340,6 +341,8 @@ namespace FentaNia.LanvaRio
                         // Removes the row by its grid index, which assumes the grid shows the
                         // dtDetails rows in table order.
                         dtDetails.Rows.RemoveAt(e.RowIndex);
+                        if (IsEdit && e.RowIndex == GridIndex) { IsEdit = false; }
+                        else if (IsEdit && e.RowIndex < GridIndex) { GridIndex--; }
                         grdDetails.DataSource = dtDetails;
                         if (dtDetails.Rows.Count == 0)
                         {
@@ -358,6 +361,7 @@ namespace FentaNia.LanvaRio
                         txtDueDays.Text = grdDetails.CurrentRow.Cells["gcDueDays"].Value.ToString();
 
                         chkIsInternal.Checked = Convert.ToBoolean(grdDetails.CurrentRow.Cells["gcIsInternal"].Value);
+                        chkSameIssueReceipt.Checked = dtDetails.Rows[e.RowIndex]["IsSameIssueReceipt"] != DBNull.Value && Convert.ToBoolean(dtDetails.Rows[e.RowIndex]["IsSameIssueReceipt"]);
                         chkAproxPcInReturn.Checked = Convert.ToBoolean(grdDetails.CurrentRow.Cells["gcAproxPcInReturn"].Value);
 
                         // Takes the input IDs from the table rather than the grid, and clears the
@@ -396,6 +400,7 @@ namespace FentaNia.LanvaRio
                 // Replaces dtDetails entirely, dropping any unsaved rows added for the previous
                 // company.
                 dtDetails = new CompanyProcess().GetCompanyProcessByID(Convert.ToInt32(cmbCompanyName.SelectedValue));
+                IsEdit = false;
                 cmbCompanyName.SelectedValue = Convert.ToInt32(cmbCompanyName.SelectedValue);
                 grdDetails.DataSource = dtDetails;
 
