@@ -391,7 +391,7 @@ namespace FentaNia.LanvaRio
                         return;
                     }
                 }
-                if (Savewithvalidation(true))
+                if (e.ColumnIndex != gcDelete.Index)
                 {
                     cmbCompanyName.Enabled = Convert.ToBoolean(grdDetails.Rows[e.RowIndex].Cells["gcIsInternal"].Value);
                     if (!OnTheFly)
@@ -423,6 +423,7 @@ namespace FentaNia.LanvaRio
                     chkProcessInput.DataSource = null; chkProcessInput.DisplayMember = "EItem"; chkProcessInput.ValueMember = "ItemID";
                     chkProcessInput.DataSource = chkProcessInput.Tag;
                     chkProcessInput.Text = grdDetails.Rows[e.RowIndex].Cells["gcProcessInput"].Value.ToString();
+                    if (chkProcessInput.SelectedIndex >= 0) chkProcessInput.SetItemChecked(chkProcessInput.SelectedIndex, true);
 
                     item = grdDetails.Rows[e.RowIndex].Cells["gcIsInternal"].Value;
                     chkIsInternal.Checked = item.ToBool();
