@@ -37,9 +37,11 @@ namespace FentaNia.LanvaRio
         public long OntheFlyItemID;
 
         public string OntheFlyRate = "";
+        private ToolTip DescToolTip;
         public frmCopyPriceListOneToAnotherCompany()
         {
             InitializeComponent();
+            this.Disposed += (s, ev) => { if (DescToolTip != null) DescToolTip.Dispose(); };
         }
 
         private void SetLabelText()
@@ -131,8 +133,11 @@ namespace FentaNia.LanvaRio
 
         private void btnCancel_MouseHover(object sender, EventArgs e)
         {
-            ToolTip DescToolTip = new ToolTip();
-            DescToolTip.SetToolTip(this.btnCancel, "Cancel(Alt+C)");
+            if (DescToolTip == null)
+            {
+                DescToolTip = new ToolTip();
+                DescToolTip.SetToolTip(this.btnCancel, "Cancel(Alt+C)");
+            }
         }
 
         private void frmUpdateCustRate_KeyDown(object sender, KeyEventArgs e)
@@ -233,9 +238,9 @@ namespace FentaNia.LanvaRio
                 // read from the matching combo's SelectedValue.
                 objCust.CopyPriceListOneCompToAnotherComp(Convert.ToInt32(cmbFromCompany.SelectedValue), Convert.ToInt32(cmbToCompany.SelectedValue), Convert.ToInt32(cmbPriceList.SelectedValue));
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                MessageBox.Show(ex.Message, GV.MsgTitle, MessageBoxButtons.OK);
+                throw;
             }
             finally
             {
