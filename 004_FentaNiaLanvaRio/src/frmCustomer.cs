@@ -75,6 +75,7 @@ namespace FentaNia.LanvaRio
         /// under GV.IsMg, so 12.3456 shows as 12 by default or as 12.346 under GV.IsMg.
         /// </summary>
         private string WtDecimal = "0";
+        private ToolTip btnToolTip = new ToolTip();
         public frmCustomer()
         {
             InitializeComponent();
@@ -522,9 +523,9 @@ namespace FentaNia.LanvaRio
             // Because ID is already set, it presets the under-group only when none is selected.
             cmbAccType.SelectedValue = Convert.ToInt32(Ds.Tables[0].Rows[0]["CustType"]);
             chkPrintClosingBal.Checked = Convert.ToBoolean(Ds.Tables[0].Rows[0]["PrintBal"]);
-            // Parcel and diamond rates are shown as whole numbers, so 12.75 shows as 13.
-            txtParcelRate.Text = Convert.ToDecimal(Ds.Tables[0].Rows[0]["ParcelExp"].ToString()).ToString("0");
-            txtDiamondRate.Text = Convert.ToDecimal(Ds.Tables[0].Rows[0]["DiaRate"].ToString()).ToString("0");
+            // Parcel and diamond rates are shown as stored, so 12.75 shows as 12.75.
+            txtParcelRate.Text = Convert.ToDecimal(Ds.Tables[0].Rows[0]["ParcelExp"].ToString()).ToString();
+            txtDiamondRate.Text = Convert.ToDecimal(Ds.Tables[0].Rows[0]["DiaRate"].ToString()).ToString();
             txtCreditLimit.Text = Ds.Tables[0].Rows[0]["CreditLimit"].ToString();            
             txtCreditDays.Text = Ds.Tables[0].Rows[0]["CreditDays"].ToString();
             // An empty IsAutoAdd leaves the checkbox in its current state.
@@ -888,6 +889,9 @@ namespace FentaNia.LanvaRio
                 // ID is cleared only after the type handler has run, so that handler still sees
                 // the previous key.
                 ID = 0;
+                OldCustomer = "";
+                OpeningOldAmount = 0;
+                Narration = "";
                 chkIsActive.Checked = true;
                 rbSpecialRates.Checked = true;
                 cmbJamaUdharAmt.SelectedIndex = 0;
@@ -1051,17 +1055,9 @@ namespace FentaNia.LanvaRio
                                     CommonFunctions objFunctions = new CommonFunctions();
                                     objFunctions.ActivateDeactivateRecord(true, "Customer", "CustID", Convert.ToInt32(grdSearch.CurrentRow.Cells["gcCustIDSearch"].Value.ToString()));
                                     btnSearch_Click(sender, e);
-                                    // The flag raised depends on the type selected in cmbAccType:
-                                    // 3 raises IsChangeKarigar, and any other value raises
-                                    // IsChangeContact.
-                                    if (Convert.ToInt32(cmbAccType.SelectedValue) == 3)
-                                    {
-                                        GV.IsChangeKarigar = true;
-                                    }
-                                    else
-                                    {
-                                        GV.IsChangeContact = true;
-                                    }
+                                    // Both change flags are raised, as for deactivation.
+                                    GV.IsChangeKarigar = true;
+                                    GV.IsChangeContact = true;
                                 }
                             }
                         }
@@ -1091,24 +1087,20 @@ namespace FentaNia.LanvaRio
 
         private void btnAddNew_MouseHover(object sender, EventArgs e)
         {
-            ToolTip toolTip = new ToolTip();
-            toolTip.SetToolTip(btnAddNew, "Add New(Alt+A)");
+            btnToolTip.SetToolTip(btnAddNew, "Add New(Alt+A)");
         }
         private void btnSave_MouseHover(object sender, EventArgs e)
         {
-            ToolTip toolTip = new ToolTip();
-            toolTip.SetToolTip(btnSave, "Save(Alt+S)");
+            btnToolTip.SetToolTip(btnSave, "Save(Alt+S)");
         }
 
         private void btnExit_MouseHover(object sender, EventArgs e)
         {
-            ToolTip toolTip = new ToolTip();
-            toolTip.SetToolTip(btnExit, "Exit(Alt+E)");
+            btnToolTip.SetToolTip(btnExit, "Exit(Alt+E)");
         }
         private void btnCancel_MouseHover(object sender, EventArgs e)
         {
-            ToolTip toolTip = new ToolTip();
-            toolTip.SetToolTip(btnCancel, "Cancel(Alt+C)");
+            btnToolTip.SetToolTip(btnCancel, "Cancel(Alt+C)");
         }
 
         private void pnlSearch_Click(object sender, EventArgs e)
@@ -1362,6 +1354,7 @@ namespace FentaNia.LanvaRio
             frm.ShowOnlyReport = true;
             frm.IsWithCompName = false;
             frm.ShowDialog();
+            frm.Dispose();
         }
 
         private void parcelLabelWithNameToolStripMenuItem_Click(object sender, EventArgs e)
@@ -1371,6 +1364,7 @@ namespace FentaNia.LanvaRio
             frm.ShowOnlyReport = true;
             frm.IsWithCompName = true;
             frm.ShowDialog();
+            frm.Dispose();
         }
 
         private void customerToolStripMenuItem_Click(object sender, EventArgs e)
@@ -1383,6 +1377,7 @@ namespace FentaNia.LanvaRio
             frm.IsWithCompName = true;
             frm.CustType = 1;
             frm.ShowDialog();
+            frm.Dispose();
         }
 
         private void supplierToolStripMenuItem_Click(object sender, EventArgs e)
@@ -1393,6 +1388,7 @@ namespace FentaNia.LanvaRio
             frm.IsWithCompName = true;
             frm.CustType = 2;
             frm.ShowDialog();
+            frm.Dispose();
         }
 
         private void allToolStripMenuItem_Click(object sender, EventArgs e)
@@ -1403,6 +1399,7 @@ namespace FentaNia.LanvaRio
             frm.IsWithCompName = true;
             frm.CustType = 0;
             frm.ShowDialog();
+            frm.Dispose();
         }
 
         private void pnlSearch_Paint(object sender, PaintEventArgs e)
@@ -1535,8 +1532,7 @@ namespace FentaNia.LanvaRio
 
         private void btnSearch_MouseHover(object sender, EventArgs e)
         {
-            ToolTip toolTip = new ToolTip();
-            toolTip.SetToolTip(btnSearch, "Search(Alt+F)");
+            btnToolTip.SetToolTip(btnSearch, "Search(Alt+F)");
         }
 
         /// <summary>
@@ -1578,8 +1574,10 @@ namespace FentaNia.LanvaRio
                 frmAccountGroup.IsAccLedger = true;
                 frmAccountGroup.ShowDialog();
                 cmbAccType.Focus();
-                cmbAccType.SelectedValue = AccountTypeID;
+                object tSelType = cmbAccType.SelectedValue;
                 ComboUtils.FillComboBox(cmbAccType, GM.GetCustomerTypeByTypeID(GV.WithMfg, GV.BranchEnabled), true, "AcTypeNm", "AcTypeID");
+                if (tSelType != null)
+                    cmbAccType.SelectedValue = tSelType;
                 AcTypeID = Convert.ToInt32(cmbAccType.SelectedIndex >= 0 ? cmbAccType.SelectedValue : 0);
 
             }
@@ -1855,6 +1853,7 @@ namespace FentaNia.LanvaRio
             frm.ShowOnlyReport = true;
             frm.IsWithCompName = false;
             frm.ShowDialog();
+            frm.Dispose();
         }
 
         private void cmbUnderGroup_KeyUp(object sender, KeyEventArgs e)
