@@ -853,7 +853,7 @@ namespace FentaNia.LanvaRio
         private bool IsDuplicateNickName()
         {
             CommonFunctions objCommFunc = new CommonFunctions();
-            return (objCommFunc.CheckDuplicate("Customer", "CustName", txtNickName.Text.Trim(), "CustID", ID, "CompID", GV.CompanyID));
+            return (txtNickName.Text.Trim() != "" && objCommFunc.CheckDuplicate("Customer", "AccountNickName", txtNickName.Text.Trim(), "CustID", ID, "CompID", GV.CompanyID));
         }
         private bool IsDuplicateName()
         {
