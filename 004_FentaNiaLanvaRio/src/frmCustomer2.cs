@@ -336,7 +336,7 @@ namespace FentaNia.LanvaRio
             c.GSTIN = txtGSTIN.Text.Trim();
             c.PANNo = txtPAN.Text.Trim();
             c.TDSID = Convert.ToInt64((cmbTdsType.SelectedIndex < 0 ? 0 : cmbTdsType.SelectedValue));
-            c.TDSAccID = Convert.ToInt64((cmbTdsType.SelectedIndex < 0 ? 0 : cmbTdsAc.SelectedValue));
+            c.TDSAccID = Convert.ToInt64((cmbTdsAc.SelectedIndex < 0 ? 0 : cmbTdsAc.SelectedValue));
             // Each numeric box is trimmed and converted with the current culture's number format.
             // Anything the key-press handlers let through that is not a number throws here and
             // stops the save.
