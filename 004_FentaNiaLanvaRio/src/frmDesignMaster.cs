@@ -113,6 +113,10 @@ namespace FentaNia.LanvaRio
         /// </summary>
         bool[] ButtonUserRights = new bool[4];
 
+        private static readonly Bitmap ActiveIcon = new Bitmap(FentaNia.LanvaRio.Properties.Resources.IsActive);
+        private static readonly Bitmap InactiveIcon = new Bitmap(FentaNia.LanvaRio.Properties.Resources.Inactive);
+        private readonly ToolTip buttonToolTip = new ToolTip();
+
         public frmDesignMaster()
         {
             InitializeComponent();
@@ -205,9 +209,9 @@ namespace FentaNia.LanvaRio
             if (grdSearch.Columns[e.ColumnIndex].Name == "gcIsActive" && e.Value != null)
             {
                 if (e.Value.ToString().ToLower() == "true")
-                    e.Value = new Bitmap(FentaNia.LanvaRio.Properties.Resources.IsActive);
+                    e.Value = ActiveIcon;
                 else
-                    e.Value = new Bitmap(FentaNia.LanvaRio.Properties.Resources.Inactive);
+                    e.Value = InactiveIcon;
             }
         }
 
@@ -273,7 +277,7 @@ namespace FentaNia.LanvaRio
         /// </summary>
         private bool ValidateData()
         {
-            if (txtSeries.Text.Length<1)
+            if (txtSeries.Text.Trim().Length<1)
             {
                 MessageBox.Show("Please Enter Series Number",GV.MsgTitle,MessageBoxButtons.OK,MessageBoxIcon.Error);
                 txtSeries.Focus();
@@ -572,26 +576,26 @@ namespace FentaNia.LanvaRio
         private void btnAddNew_MouseHover(object sender, EventArgs e)
         {
             // Sets the hover hint with the matching Alt shortcut handled in FunctionToAccessKeys.
-            ToolTip newToolTip = new ToolTip();
+            ToolTip newToolTip = buttonToolTip;
             newToolTip.SetToolTip(this.btnAddNew, "Add New(Alt+A)");
 
         }
 
         private void btnSave_MouseHover(object sender, EventArgs e)
         {
-            ToolTip newToolTip = new ToolTip();
+            ToolTip newToolTip = buttonToolTip;
             newToolTip.SetToolTip(this.btnSave, "Save(Alt+S)");
         }
 
         private void btnExit_MouseHover(object sender, EventArgs e)
         {
-            ToolTip newToolTip = new ToolTip();
+            ToolTip newToolTip = buttonToolTip;
             newToolTip.SetToolTip(this.btnExit, "Exit(Alt+E)");
         }
 
         private void btnCancel_MouseHover(object sender, EventArgs e)
         {
-            ToolTip newToolTip = new ToolTip();
+            ToolTip newToolTip = buttonToolTip;
             newToolTip.SetToolTip(this.btnCancel, "Cancel(Alt+C)");
         }
 
@@ -625,7 +629,7 @@ namespace FentaNia.LanvaRio
 
         private void btnSearch_MouseHover(object sender, EventArgs e)
         {
-            ToolTip newToolTip = new ToolTip();
+            ToolTip newToolTip = buttonToolTip;
             newToolTip.SetToolTip(this.btnSearch, "Search(Alt+F)");
         }
         #region Print
