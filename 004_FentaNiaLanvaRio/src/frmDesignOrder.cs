@@ -31,6 +31,8 @@ namespace FentaNia.LanvaRio
         /// Closed in imgClose_Click when set, before the form itself closes.
         /// </summary>
         SerialPort _serialPort;
+        static readonly Bitmap ActiveImage = new Bitmap(Resources.IsActive);
+        static readonly Bitmap InactiveImage = new Bitmap(Resources.Inactive);
         #endregion
         #region Constructor
         public frmDesignOrder()
@@ -136,9 +138,9 @@ namespace FentaNia.LanvaRio
                 if (e.Value != null)
                 {
                     if (e.Value.ToString().ToLower() == "true")
-                        e.Value = new Bitmap(Resources.IsActive);
+                        e.Value = ActiveImage;
                     else
-                        e.Value = new Bitmap(Resources.Inactive);
+                        e.Value = InactiveImage;
                 }
             }
         }//Mehod Ends
@@ -558,12 +560,12 @@ namespace FentaNia.LanvaRio
                         {
                             Cursor = Cursors.WaitCursor;
 
-                            DOID = Convert.ToInt64((grdSearch.CurrentRow.Cells[gcDOID.Name].Value).ToString());
+                            long printID = Convert.ToInt64((grdSearch.CurrentRow.Cells[gcDOID.Name].Value).ToString());
                             // The report is only opened for a positive id.
-                            if (DOID > 0)
+                            if (printID > 0)
                             {
                                 FentaNia.LanvaRio.Reports.frmRptDesignOrderBarcode frm = new FentaNia.LanvaRio.Reports.frmRptDesignOrderBarcode();
-                                frm.DOID = DOID;
+                                frm.DOID = printID;
                                 frm.ShowOnlyReport = true;
                                 frm.ShowDialog();
                             }
@@ -579,15 +581,15 @@ namespace FentaNia.LanvaRio
                     }
                     else if (grdSearch.Columns[e.ColumnIndex].Name == "gcDel")
                     {
-                        DOID = Convert.ToInt64((grdSearch.CurrentRow.Cells[gcDOID.Name].Value).ToString());
+                        long delID = Convert.ToInt64((grdSearch.CurrentRow.Cells[gcDOID.Name].Value).ToString());
 
                         // Delete needs the third rights flag; without it the double-click does
-                        // nothing, though DOID has already been set to the clicked row.
+                        // nothing.
                         if (ButtonUserRights[2])
                         {
                             if (MessageBox.Show("Are You Sure   You Want To Delete " + grdSearch.CurrentRow.Cells["gcCustName"].Value.ToString() + " ", GV.MsgTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                             {
-                                objDO.DeleteDesignOrder(Convert.ToInt64((grdSearch.CurrentRow.Cells[gcDOID.Name].Value).ToString()));
+                                objDO.DeleteDesignOrder(delID);
                                 // The search grid is reloaded so the deleted order disappears.
                                 RefreshGridSearch();
 
@@ -707,7 +709,7 @@ namespace FentaNia.LanvaRio
                 dr["SrNo"] = grdDetails.Rows.Count + 1;
                 // Manual entry joins series and number, e.g. "AB" and "123" give "AB123"; in scan
                 // mode the series is empty, so the scanned code is stored as is.
-                dr["DesignIDs"] = txtSeries.Text + txtDesignNo.Text;
+                dr["DesignIDs"] = txtSeries.Text.Trim() + txtDesignNo.Text.Trim();
                 dtDetails.Rows.Add(dr);
             }
             else
@@ -776,7 +778,7 @@ namespace FentaNia.LanvaRio
                         {
                             // AcceptChanges makes the removal final in the table, after which rows
                             // are renumbered and the total recomputed for the smaller count.
-                            dtDetails.Rows.RemoveAt(e.RowIndex);
+                            dtDetails.Rows.Remove(((DataRowView)grdDetails.Rows[e.RowIndex].DataBoundItem).Row);
                             dtDetails.AcceptChanges();
                             grdDetails.DataSource = dtDetails;
                             SetSerialNo();
