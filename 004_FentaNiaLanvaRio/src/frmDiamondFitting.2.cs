@@ -164,13 +164,16 @@ namespace FentaNia.LanvaRio
             }
         }
      
+        private static readonly Bitmap bmpGridIsActive = Properties.Resources.IsActive;
+        private static readonly Bitmap bmpGridInactive = Properties.Resources.Inactive;
+
         private void grdSearch_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
             if (grdSearch.Columns[e.ColumnIndex].Name == "gcIsActive" && e.Value != null)
                 if (e.Value.ToString().ToLower() == "true")
-                    e.Value = new Bitmap(Properties.Resources.IsActive);
+                    e.Value = bmpGridIsActive;
                 else
-                    e.Value = new Bitmap(Properties.Resources.Inactive);
+                    e.Value = bmpGridInactive;
         }
 
         private void ComboSearch_KeyUp(object sender, KeyEventArgs e)
@@ -194,6 +197,7 @@ namespace FentaNia.LanvaRio
                         cmbDiaSize.SelectedValue = frmDiamondMst.ID;
                     }
                 }
+                frmDiamondMst.Dispose();
             }
         }
 
