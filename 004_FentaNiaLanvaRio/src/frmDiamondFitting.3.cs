@@ -319,7 +319,7 @@ namespace FentaNia.LanvaRio
             List<DiaFittingStringDetails> list = new List<DiaFittingStringDetails>();
             string[] arryDiaWt = DiaWt.Split(',', '#');
             int index = 0, length = 0;
-            length = arryDiaWt.Length / 8;
+            length = arryDiaWt.Length / 11;
             if (length != 0)
             {
                 for (int i = 0; i < length; i++)
