@@ -44,22 +44,22 @@ namespace FentaNia.LanvaRio
                         string[] strCalc = DiaFittingString.Split(new char[] { ',', '#' });
                         int col = 0;
                         int Row1 = 0;
-                        Row1 = strCalc.Length / 8;
+                        Row1 = strCalc.Length / 11;
                         if (Row1 != 0)
                         {
                             for (int i = 0; i < Row1; i++)
                             {
                                 DataRow dr = dtData.NewRow();
-                                dr["SizeID"] = Convert.ToInt32(strCalc[col]);
-                                dr["Size"] = strCalc[col + 1].ToString();
-                                dr["Piece"] = Convert.ToInt32(strCalc[col + 2]);
-                                dr["Weight"] = Convert.ToDecimal(strCalc[col + 3]);
-                                dr["DiaBagWt"] = Convert.ToDecimal(strCalc[col + 4]);
-                                dr["MeenaID"] = Convert.ToInt32(strCalc[col + 5]);
-                                dr["Meena"] = strCalc[col + 6].ToString();
-                                dr["HiddenSizeWt"] = Convert.ToDecimal(strCalc[col + 7]);
+                                dr["SizeID"] = Convert.ToInt64(strCalc[col + 1]);
+                                dr["Size"] = strCalc[col + 2].ToString();
+                                dr["Piece"] = Convert.ToInt32(strCalc[col + 3]);
+                                dr["Weight"] = Convert.ToDecimal(strCalc[col + 4]);
+                                dr["DiaBagWt"] = Convert.ToDecimal(strCalc[col + 5]);
+                                dr["MeenaID"] = Convert.ToInt32(strCalc[col + 6]);
+                                dr["Meena"] = strCalc[col + 7].ToString();
+                                dr["HiddenSizeWt"] = Convert.ToDecimal(strCalc[col + 8]);
 
-                                col = col + 8;
+                                col = col + 11;
                                 dtData.Rows.Add(dr);
                             }
                         }
@@ -79,12 +79,14 @@ namespace FentaNia.LanvaRio
 
                         rpt.SetDataSource(dsdiamfitting);
                         rpt.PrintToPrinter(1, false, 0, 0);
+                        rpt.Close();
+                        rpt.Dispose();
                         #endregion
                         #endregion
                         Cursor = Cursors.Arrow;
                     }
                     
-                    if (dtIssue.Rows.Count > 0 && cmbKarigar.SelectedIndex < 0)
+                    if (dtIssue.Rows.Count > 0 && cmbKarigar.SelectedIndex >= 0)
                     {
                         cmbKarigar.Enabled = false;
                     }
@@ -134,6 +136,7 @@ namespace FentaNia.LanvaRio
             {
                 DataSet dsCustomer = new Customer().GetAccountSumByDateAndAccountID(dtpDate.Value, Convert.ToInt64(cmbKarigar.SelectedValue), GV.CompanyID, GV.QtyUnitInAcc);
                 DataTable dtCustomer = dsCustomer.Tables[0];
+                MobileNumber = "";
                 if (dtCustomer.Rows.Count > 0)
                 {
                     MobileNumber = dtCustomer.Rows[0]["Mobile"].ToString();
@@ -277,7 +280,7 @@ namespace FentaNia.LanvaRio
                     {
                         if (MessageBox.Show("Are you sure want to delete this row?", GV.MsgTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                         {
-                            dtDiaFittingString.Rows.RemoveAt(e.RowIndex);
+                            dtDiaFittingString.Rows.Remove(((DataRowView)grdDiaWt.Rows[e.RowIndex].DataBoundItem).Row);
                             dtDiaFittingString.AcceptChanges();
                             DiaFittingStringRowIndex = -1;
                         }
@@ -303,7 +306,7 @@ namespace FentaNia.LanvaRio
             }
             catch (Exception ex)
             {
-                throw ex;
+                MessageBox.Show(ex.Message, GV.MsgTitle, MessageBoxButtons.OK);
             }
         }
 
@@ -326,8 +329,8 @@ namespace FentaNia.LanvaRio
                         dtDiamondSummary.Rows[i]["ExtraWt"] = WtDecimal;
                         dtDiamondSummary.Rows[i]["ExtraPcs"] = 0;
                         dtDiamondSummary.Rows[i]["HiddenSizeWt"] = HiddenSizeWt;
-                        dtDiamondSummary.Rows[i]["DiaBagWt"] = DiaBagWt;
-                        dtDiamondSummary.Rows[i]["TotalWt"] = Convert.ToDecimal(dtDiamondSummary.Rows[i]["IssueWt"]) * HiddenSizeWt + DiaBagWt; ;
+                        dtDiamondSummary.Rows[i]["DiaBagWt"] = Convert.ToDecimal(dtDiamondSummary.Rows[i]["DiaBagWt"]) + DiaBagWt;
+                        dtDiamondSummary.Rows[i]["TotalWt"] = Convert.ToDecimal(dtDiamondSummary.Rows[i]["IssueWt"]) * HiddenSizeWt + Convert.ToDecimal(dtDiamondSummary.Rows[i]["DiaBagWt"]); ;
                         dtDiamondSummary.Rows[i]["CatID"] = Convert.ToInt32(dtDiamondSummary.Rows[i]["CatID"]);
                         dtDiamondSummary.Rows[i]["CostUnitID"] = Convert.ToInt32(dtDiamondSummary.Rows[i]["CostUnitID"]);
 
