@@ -38,7 +38,7 @@ namespace FentaNia.LanvaRio
                         // skipped by the check above.
                         if (MessageBox.Show("Are you sure want to delete this row?", GV.MsgTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes)
                         {
-                            dtIssue.Rows.RemoveAt(e.RowIndex);
+                            dtIssue.Rows.Remove(((DataRowView)grdIssue.Rows[e.RowIndex].DataBoundItem).Row);
                             // AcceptChanges marks the remaining rows unchanged, so the table holds
                             // only committed rows when it is rebound.
                             dtIssue.AcceptChanges();
@@ -49,9 +49,9 @@ namespace FentaNia.LanvaRio
                             MakeGlobalDiamondSummaryString();
                             SetSerialNo();
                             CalculateTotal();
-                            // The craftsman combo is disabled only while rows remain and nothing
-                            // is selected in it. In every other case it stays editable.
-                            if (dtIssue.Rows.Count > 0 && cmbKarigar.SelectedIndex < 0)
+                            // The craftsman combo is disabled only while rows remain and a
+                            // craftsman is selected in it. In every other case it stays editable.
+                            if (dtIssue.Rows.Count > 0 && cmbKarigar.SelectedIndex >= 0)
                             { cmbKarigar.Enabled = false; }
                             else { cmbKarigar.Enabled = true; }
                             // Resetting the edit index means the next detail add is treated as a
@@ -124,9 +124,8 @@ namespace FentaNia.LanvaRio
             }
             catch (Exception ex)
             {
-                // Rethrowing sends any failure in this handler back to the caller and does not
-                // show a message box.
-                throw ex;
+                // Any failure in this handler is shown in a message box.
+                MessageBox.Show(ex.Message, GV.MsgTitle, MessageBoxButtons.OK);
             }
         }
         /// <summary>
@@ -187,11 +186,12 @@ namespace FentaNia.LanvaRio
             TextBoxThreeDigit_Leave(sender, e);
             CalculateNet();
         }
+        private System.Windows.Forms.ToolTip searchToolTip;
         private void btnSearch_MouseHover(object sender, EventArgs e)
         {
-            // A new ToolTip object is created on every hover and attached to btnSearch.
-            System.Windows.Forms.ToolTip ToolTip1 = new System.Windows.Forms.ToolTip();
-            ToolTip1.SetToolTip(btnSearch, @"Search(Alt+F)");
+            // One ToolTip object is created on the first hover and reused for btnSearch.
+            if (searchToolTip == null) { searchToolTip = new System.Windows.Forms.ToolTip(); }
+            searchToolTip.SetToolTip(btnSearch, @"Search(Alt+F)");
         }
         private void TextBox_LeaveForThreeDigit(object sender, EventArgs e)
         {
@@ -288,7 +288,7 @@ namespace FentaNia.LanvaRio
         /// </summary>
         private void txtJamaWt_Leave(object sender, EventArgs e)
         {
-            TextBoxZeroDigit_Leave(sender, e);
+            TextBoxThreeDigit_Leave(sender, e);
             CalculateReturnSummary();
         }
 
@@ -325,9 +325,15 @@ namespace FentaNia.LanvaRio
             }
         }
 
+        /// <summary>
+        /// The entry the search grid's print chose for the print menu; 0 when the menu prints the
+        /// open entry (DiaFittingID), which the search's print leaves as it is.
+        /// </summary>
+        long SearchPrintID = 0;
         private void btnPrint_Click(object sender, EventArgs e)
         {
             // Opens the print menu at the mouse pointer. The menu items choose the report type.
+            SearchPrintID = 0;
             cmPrint.Show(System.Windows.Forms.Control.MousePosition);
         }
 
@@ -338,13 +344,14 @@ namespace FentaNia.LanvaRio
                 this.Cursor = Cursors.WaitCursor;
                 // Summary reports are built from the saved record ID, so nothing opens until the
                 // record is saved. In that case no message is shown either.
-                if (DiaFittingID > 0)
+                long printID = SearchPrintID > 0 ? SearchPrintID : DiaFittingID;
+                if (printID > 0)
                 {
                     this.Cursor = Cursors.WaitCursor;
                     frmRptDiamFitting frmReport = new frmRptDiamFitting();
                     frmReport.ShowOnlyReport = true;
                     frmReport.IsTotalSummary = true;
-                    frmReport.DiaFittingID = DiaFittingID;
+                    frmReport.DiaFittingID = printID;
                     frmReport.ShowDialog();
                     this.Cursor = Cursors.Arrow;
                 }
@@ -368,13 +375,14 @@ namespace FentaNia.LanvaRio
                 this.Cursor = Cursors.WaitCursor;
                 // Same flow as the total summary, but this one requests the stone summary view of
                 // the saved record.
-                if (DiaFittingID > 0)
+                long printID = SearchPrintID > 0 ? SearchPrintID : DiaFittingID;
+                if (printID > 0)
                 {
                     this.Cursor = Cursors.WaitCursor;
                     frmRptDiamFitting frmReport = new frmRptDiamFitting();
                     frmReport.ShowOnlyReport = true;
                     frmReport.IsDiamondSummary = true;
-                    frmReport.DiaFittingID = DiaFittingID;
+                    frmReport.DiaFittingID = printID;
                     frmReport.ShowDialog();
                     this.Cursor = Cursors.Arrow;
                 }
