@@ -70,6 +70,8 @@ namespace FentaNia.LanvaRio
         /// before calling SaveDiam.
         /// </summary>
         DiamMaster objDia = new DiamMaster();
+        Bitmap bmpActive = new Bitmap(Resources.IsActive);
+        Bitmap bmpInactive = new Bitmap(Resources.Inactive);
         #endregion
         #region Global String for Language
 
@@ -417,10 +419,10 @@ namespace FentaNia.LanvaRio
                 // saved with ID 0 comes back holding the id it was given.
                 ID = objDia.DiamID = objDia.SaveDiam(objDia);
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                // Errors are shown here and are not passed on to btnSave_Click.
-                MessageBox.Show(ex.Message);
+                // Errors are passed on to btnSave_Click, which shows them.
+                throw;
             }
             finally
             {
@@ -608,6 +610,7 @@ namespace FentaNia.LanvaRio
                 // Zero marks a new record for the save call, and it must be set before SaveData
                 // reads ID.
                 ID = 0;
+                ItemID = 0;
                 SetCode();
                 MakeDataTables();
 
@@ -667,7 +670,7 @@ namespace FentaNia.LanvaRio
             }
             catch (Exception ex)
             {
-                throw ex;
+                MessageBox.Show(ex.Message, GV.MsgTitle, MessageBoxButtons.OK);
             }
             finally
             {
@@ -722,11 +725,11 @@ namespace FentaNia.LanvaRio
                 {
                     if (e.Value.ToString().ToLower() == "true")
                     {
-                        e.Value = new Bitmap(Resources.IsActive);
+                        e.Value = bmpActive;
                     }
                     else
                     {
-                        e.Value = new Bitmap(Resources.Inactive);
+                        e.Value = bmpInactive;
                     }
                 }
             }
