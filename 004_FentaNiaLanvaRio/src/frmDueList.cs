@@ -375,7 +375,7 @@ namespace FentaNia.LanvaRio
         private void frmDueList_KeyDown(object sender, KeyEventArgs e)
         {
             // KeyPreview lets the form see keys before the focused control. Alt+E closes the form,
-            // Alt+P goes to btnPreview_Click, and Enter moves focus to the next control in tab
+            // Alt+P goes to btnPreview_Click_1, and Enter moves focus to the next control in tab
             // order, wrapping around.
             if (e.Alt && e.KeyCode == Keys.E)
             {
@@ -383,7 +383,7 @@ namespace FentaNia.LanvaRio
             }
             else if (e.Alt && e.KeyCode == Keys.P)
             {
-                btnPreview_Click(sender, e);
+                btnPreview_Click_1(sender, e);
             }
             else if (e.KeyCode == Keys.Return) //Enter key
             {
@@ -600,12 +600,13 @@ namespace FentaNia.LanvaRio
 
 
         /// <summary>
-        /// Builds the ticked-customer list the same way as the summary, but appends to whatever
-        /// CustTypeIDs already holds. The compact report runs only when the criterion is "No
+        /// Builds the ticked-customer list the same way as the summary, starting from an empty
+        /// CustTypeIDs. The compact report runs only when the criterion is "No
         /// Criteria", at index 0.
         /// </summary>
         private void selectedAccountCompactToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            CustTypeIDs = "";
             var dtCloned = dtSummary.Copy();
             var dtCloned1 = dtSummary.Copy();
             System.Data.DataView view1 = new System.Data.DataView(dtCloned);
@@ -789,18 +790,20 @@ namespace FentaNia.LanvaRio
                             DateTime dtTemp = System.Convert.ToDateTime(grdDetails.Rows[i].Cells["gcLastWhatsappDate"].Value);
                             // When ticking all, rows whose last WhatsApp date is today are
                             // skipped, because Compare returns 0 for equal dates. Unticking clears
-                            // every row. Only gcChkSMS is set here, not IsChk, which the print
-                            // filters read.
+                            // every row. Both gcChkSMS and IsChk, which the print filters read,
+                            // are set here.
                             result = DateTime.Compare(dtTemp.Date, DateTime.Now.Date);
                             if (result != 0)
                             {
                                 grdDetails.Rows[i].Cells["gcChkSMS"].Value = true;
+                                grdDetails.Rows[i].Cells["IsChk"].Value = true;
                                 WhatsappListCount++;
                             }
                         }
                         else
                         {
                             grdDetails.Rows[i].Cells["gcChkSMS"].Value = false;
+                            grdDetails.Rows[i].Cells["IsChk"].Value = false;
                         }
                     }
                     else
@@ -887,7 +890,7 @@ namespace FentaNia.LanvaRio
         {
             // Clicking the tick column toggles both gcChkSMS and the hidden IsChk, so the print
             // filters and the senders see the same selection.
-            if (grdDetails.Columns[e.ColumnIndex].Name == "gcChkSMS")
+            if (e.ColumnIndex >= 0 && e.RowIndex >= 0 && grdDetails.Columns[e.ColumnIndex].Name == "gcChkSMS")
             {
                 if (System.Convert.ToBoolean(grdDetails.CurrentRow.Cells["gcChkSMS"].Value) == true)
                 {
@@ -1006,8 +1009,7 @@ namespace FentaNia.LanvaRio
                         DataTable dtLastWhatsappTime = new DataTable();
                         dtLastWhatsappTime = custObj.GetLastWhatsappTime(Convert.ToInt32(GV.CompanyID));
                         // Reads the company's last WhatsApp batch time from the first returned
-                        // row. An empty result throws, and only the inner handler's console line
-                        // records it.
+                        // row. An empty result throws, and the inner handler shows it.
                         LastWhatsappTime = Convert.ToDateTime(dtLastWhatsappTime.Rows[0]["LastWhatsappTime"].ToString());
 
                         // Sends only when more than GV.IntervalBetweenWhatsappMsgInDueList minutes
@@ -1046,9 +1048,9 @@ namespace FentaNia.LanvaRio
                 }
                 catch (Exception Ex)
                 {
-                    // Errors in the send and update step are written to the console only, so the
-                    // cursor reset and the outer handler still run normally.
-                    Console.WriteLine(Ex.Message);
+                    // Errors in the send and update step are shown to the user here, and the
+                    // cursor reset still runs.
+                    MessageBox.Show(Ex.Message, GV.MsgTitle, MessageBoxButtons.OK);
                 }
             }
             catch (Exception ex)
@@ -1149,7 +1151,9 @@ namespace FentaNia.LanvaRio
         private void grdMultipleCity_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
             // When select-all was on, unchecking it fires CheckedChanged and clears every tick.
-            // The toggle below then ticks the clicked row, leaving only that city selected.
+            // The toggle below then ticks the clicked row, leaving only that city selected. A
+            // header click (row or column index -1) changes nothing.
+            if (e.RowIndex < 0 || e.ColumnIndex < 0) return;
             chkMultipleCity.Checked = false;
             if (grdMultipleCity.Columns[e.ColumnIndex].Name == "dataGridViewCheckBoxColumn1")
             {
@@ -1181,6 +1185,11 @@ namespace FentaNia.LanvaRio
                         }
                         stringMultipleCity += row.Cells["gcMultipleCity"].Value.ToString();
                     }
+                }
+                if (stringMultipleCity == "")
+                {
+                    MessageBox.Show("You have not selected any city.", GV.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    return;
                 }
                 // With select-all still on, the combo stays enabled and the search ignores this
                 // list. Otherwise the combo is disabled, so the search uses stringMultipleCity.
