@@ -238,7 +238,7 @@ namespace FentaNia.LanvaRio
             EAAccountDetails bll = new EAAccountDetails();
             GroupID = Convert.ToInt32(cmbUnderGroup.SelectedIndex >= 0 ? cmbUnderGroup.SelectedValue : 0);
             this.dsMain = bll.GetAccountList(((DateTime)this.dtFromDate.Value.Date), ((DateTime)this.dtToDate.Value.Date).AddDays(1).AddSeconds(-1), Convert.ToInt32(cmbAccountName.SelectedIndex>=0 ? cmbAccountName.SelectedValue : 0), GroupID, GV.CompanyID, GV.CompanyYearID);
-            dsMain = bll.GetAccountList((DateTime)this.dtFromDate.Value, (DateTime)this.dtToDate.Value, Convert.ToInt32(cmbAccountName.SelectedIndex >= 0 ? cmbAccountName.SelectedValue : 0), GroupID, GV.CompanyID, GV.CompanyYearID);
+            dsMain = this.dsMain;
 
              if(chkSawAllAccount.Checked == true)
              {
@@ -295,9 +295,9 @@ namespace FentaNia.LanvaRio
         void BindAccountDetail(int i)
         {
             dtAccountDetail.Clear();
-            dsDetail = new EAAccountDetails().GetAccountByAccID((DateTime)this.dtFromDate.Value, (DateTime)this.dtToDate.Value, i, GV.CompanyID, GV.CompanyYearID);
+            dsDetail = new EAAccountDetails().GetAccountByAccID(this.dtFromDate.Value.Date, this.dtToDate.Value.Date.AddDays(1).AddSeconds(-1), i, GV.CompanyID, GV.CompanyYearID);
 
-            if (dsDetail.Tables[0].Rows.Count > 0)
+            if (dsDetail.Tables.Count > 0)
 
                 grdAccountDetail.DataSource = dsDetail.Tables[0];
 
@@ -582,7 +582,8 @@ namespace FentaNia.LanvaRio
                 BindAccountDetail(this.AccountID);
             }
             this.grdAccountDetail.ClearSelection();
-            this.grdAccountDetail.Rows[AccountDetailIndex].Selected = true;
+            if (AccountDetailIndex < this.grdAccountDetail.Rows.Count)
+                this.grdAccountDetail.Rows[AccountDetailIndex].Selected = true;
             this.grdAccountDetail.Focus();
         }
 
@@ -597,7 +598,8 @@ namespace FentaNia.LanvaRio
         {
             if (e.KeyCode == Keys.Enter)
             {
-                grdCreditAccountCellDoubleClick(Convert.ToInt32(grdCreditAccount.CurrentRow.Index));
+                if (grdCreditAccount.CurrentRow != null)
+                    grdCreditAccountCellDoubleClick(Convert.ToInt32(grdCreditAccount.CurrentRow.Index));
                 e.SuppressKeyPress = true;
             }
             if (e.KeyCode == Keys.Right)
@@ -622,7 +624,8 @@ namespace FentaNia.LanvaRio
         {
             if (e.KeyCode == Keys.Enter)
             {
-                grdDebitAccountCellDoubleClick(Convert.ToInt32(grdDebitAccount.CurrentRow.Index));
+                if (grdDebitAccount.CurrentRow != null)
+                    grdDebitAccountCellDoubleClick(Convert.ToInt32(grdDebitAccount.CurrentRow.Index));
                 e.SuppressKeyPress = true;
             }
             if (e.KeyCode == Keys.Left)
@@ -648,7 +651,8 @@ namespace FentaNia.LanvaRio
         {
             if (e.KeyCode == Keys.Enter)
             {
-                grdAccountDetailCellDouleClick(grdAccountDetail.CurrentRow.Index);
+                if (grdAccountDetail.CurrentRow != null)
+                    grdAccountDetailCellDouleClick(grdAccountDetail.CurrentRow.Index);
                 e.SuppressKeyPress = true;
             }
         }
