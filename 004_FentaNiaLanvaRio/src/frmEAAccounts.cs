@@ -26,6 +26,10 @@ namespace FentaNia.LanvaRio
         public Int32 OTFID;
         private Int32 PageNo;
         public String WtDecimal="0";
+        private Boolean EditOnLoad = false;
+        private Image imgActiveStatus = Properties.Resources.IsActive;
+        private Image imgInactiveStatus = Properties.Resources.Inactive;
+        private ToolTip toolTipButtons = new ToolTip();
         #endregion
 
         #region -------Constructor---------------
@@ -46,9 +50,7 @@ namespace FentaNia.LanvaRio
             InitializeComponent();
             AccID=AccountID;
             FormNavigation.ClearControls(pnlMain.Controls);
-            FillControls();
-            FormNavigation.EnableEditing(this, true, ButtonUserRights);
-            if (ButtonUserRights[1] == false) btnSave.Enabled = false;
+            EditOnLoad = true;
             AddEdit = false;
         }
         #endregion
@@ -105,6 +107,13 @@ namespace FentaNia.LanvaRio
                 {
                     FillControls();
                     pnlSearch.Collapse = true;
+                    FormNavigation.EnableEditing(this, true, ButtonUserRights);
+                    if (ButtonUserRights[1] == false) btnSave.Enabled = false;
+                    AddEdit = false;
+                }
+                if (EditOnLoad == true)
+                {
+                    FillControls();
                     FormNavigation.EnableEditing(this, true, ButtonUserRights);
                     if (ButtonUserRights[1] == false) btnSave.Enabled = false;
                     AddEdit = false;
@@ -167,11 +176,11 @@ namespace FentaNia.LanvaRio
                 {
                     if (e.Value.ToString().ToLower() == "true")
                     {
-                        e.Value = new Bitmap(Properties.Resources.IsActive);
+                        e.Value = imgActiveStatus;
                     }
                     else
                     {
-                        e.Value = new Bitmap(Properties.Resources.Inactive);
+                        e.Value = imgInactiveStatus;
                     }
                 }
             }
@@ -318,13 +327,13 @@ namespace FentaNia.LanvaRio
             cmbTaxType.SelectedIndex = Convert.ToInt32(dtAccountRecord.Rows[0]["TaxTypeID"].ToString() == "" ? "0" : dtAccountRecord.Rows[0]["TaxTypeID"]);
             
             txtOpeningBalanceCash.Text = dtAccountRecord.Rows[0]["OpeningBalance"].ToString() == "" ? "0.00" : (Convert.ToDecimal(dtAccountRecord.Rows[0]["OpeningBalance"]) < 0 ? (-1 * Convert.ToDecimal(dtAccountRecord.Rows[0]["OpeningBalance"])).ToString() : dtAccountRecord.Rows[0]["OpeningBalance"].ToString());
-            if (Convert.ToDecimal(dtAccountRecord.Rows[0]["OpeningBalance"]) < 0 && dtAccountRecord.Rows[0]["OpeningBalance"] != DBNull.Value) cmbCreditDebitCash.SelectedIndex = 1;
+            if (dtAccountRecord.Rows[0]["OpeningBalance"] != DBNull.Value && Convert.ToDecimal(dtAccountRecord.Rows[0]["OpeningBalance"]) < 0) cmbCreditDebitCash.SelectedIndex = 1;
             else cmbCreditDebitCash.SelectedIndex = 0;
 
             if (dtAccountRecord.Rows[0]["OpeningBalance"] != DBNull.Value) dtpOpeningDate.Value = Convert.ToDateTime(dtAccountRecord.Rows[0]["OpeningDate"]);
 
             txtOpeningFine.Text = dtAccountRecord.Rows[0]["OpeningFine"].ToString() == "" ? WtDecimal : (Convert.ToDecimal(dtAccountRecord.Rows[0]["OpeningFine"]) < 0 ? (-1 * Convert.ToDecimal(dtAccountRecord.Rows[0]["OpeningFine"])).ToString() : dtAccountRecord.Rows[0]["OpeningFine"].ToString());
-            if (Convert.ToDecimal(dtAccountRecord.Rows[0]["OpeningFine"]) < 0 && dtAccountRecord.Rows[0]["OpeningFine"] != DBNull.Value) cmbCreditDebitFine.SelectedIndex = 1;
+            if (dtAccountRecord.Rows[0]["OpeningFine"] != DBNull.Value && Convert.ToDecimal(dtAccountRecord.Rows[0]["OpeningFine"]) < 0) cmbCreditDebitFine.SelectedIndex = 1;
             else cmbCreditDebitFine.SelectedIndex = 0;
 
             if (dtAccountRecord.Rows[0]["CompanyID"].ToString() == "0") IsSystem = true;
@@ -719,26 +728,22 @@ namespace FentaNia.LanvaRio
 
         private void btnAddNew_MouseHover(object sender, EventArgs e)
         {
-            ToolTip ToolTip1 = new ToolTip();
-            ToolTip1.SetToolTip(this.btnAddNew, "Add New(Alt+A)");
+            toolTipButtons.SetToolTip(this.btnAddNew, "Add New(Alt+A)");
         }
 
         private void btnSave_MouseHover(object sender, EventArgs e)
         {
-            ToolTip ToolTip1 = new ToolTip();
-            ToolTip1.SetToolTip(this.btnSave, "Save(Alt+S)");
+            toolTipButtons.SetToolTip(this.btnSave, "Save(Alt+S)");
         }
 
         private void btnExit_MouseHover(object sender, EventArgs e)
         {
-            ToolTip ToolTip1 = new ToolTip();
-            ToolTip1.SetToolTip(this.btnExit, "Exit(Alt+E)");
+            toolTipButtons.SetToolTip(this.btnExit, "Exit(Alt+E)");
         }
 
         private void btnCancel_MouseHover(object sender, EventArgs e)
         {
-            ToolTip ToolTip1 = new ToolTip();
-            ToolTip1.SetToolTip(this.btnCancel, "Cancel(Alt+C)");
+            toolTipButtons.SetToolTip(this.btnCancel, "Cancel(Alt+C)");
         }
 
         private void cmbCity_KeyDown(object sender, KeyEventArgs e)
