@@ -392,10 +392,9 @@ namespace FentaNia.LanvaRio.Reports
                             MessageBox.Show(ReportFormatNotAvailable, GV.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
                             this.Close();
                         }
-                        // Binds dt to the grid, which is hidden at this point, then appends a TOTAL
-                        // row to dt using sums read from the grid's rows.
-                        grdDetails.DataSource = dt;
-                        CalculateStockSummaryTotal(dt);
+                        // Rebuilds the TOTAL row of dtDetails from the grid's rows and keeps
+                        // dtDetails bound to the grid, which is hidden at this point.
+                        CalculateStockSummaryTotal(dtDetails);
                     }
                 }
 
