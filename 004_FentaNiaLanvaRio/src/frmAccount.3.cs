@@ -24,6 +24,8 @@ namespace FentaNia.LanvaRio
             try
             {
                 Cursor = Cursors.WaitCursor;
+                if (e != null && e.RowIndex < 0)
+                    return;
                 #region Print
                 try
                 {
@@ -1071,6 +1073,7 @@ namespace FentaNia.LanvaRio
             }
             finally
             {
+                IsPrint = false;
                 Cursor = Cursors.Arrow;
             }
         }
