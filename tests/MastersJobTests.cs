@@ -119,6 +119,32 @@ namespace FentaNia.Tests
             f.Close();
         }
 
+        [Fact] // J06: a group taken up for editing and refused a name in use is renamed, not added anew, when saved under a free name.
+        public void AccountGroupRefusedNameThenRenamedIsUpdated()
+        {
+            StartUiTests.LogIn();
+            var f = new frmAccountGroup();
+            StartUiTests.AnswerMessages(() => f.Show());
+            Func<string> save = () => string.Join(" // ", StartUiTests.AnswerMessages(() => Press(Get<Button>(f, "btnSave"))).Select(t => t.Split('|')[0]));
+            string a = "Gold Group " + Tag, b = "Silver Group " + Tag, c = "Copper Group " + Tag;
+            foreach (string n in new[] { a, b })
+            {
+                StartUiTests.AnswerMessages(() => Press(Get<Button>(f, "btnAddNew")));
+                Get<TextBox>(f, "txtName").Text = n;
+                Get<ComboBox>(f, "cmbUnderGroup").SelectedIndex = 0;
+                Assert.Equal("Record saved successfully", save());
+            }
+            StartUiTests.AnswerMessages(() => Press(Get<Button>(f, "btnSearch")), DialogResult.Yes);
+            Assert.Empty(DoubleClick(f, Row(f, "AcTypeNm", b), "gcAcTypeName", DialogResult.No));
+            Get<TextBox>(f, "txtName").Text = a;
+            Assert.Equal("This Group Already exists!", save());
+            Get<TextBox>(f, "txtName").Text = c;
+            Assert.Equal("Record saved successfully", save());
+            f.Close();
+            Assert.Equal(0, Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM AcType WHERE AcTypeName = @p0", b)));
+            Assert.Equal(1, Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM AcType WHERE AcTypeName = @p0", c)));
+        }
+
         [Fact] // J09: after a category with an uploaded photo is taken up for editing, Add New saves a new category without that photo.
         public void CategoryAddedAfterEditingOneWithAPhotoHasNoPhoto()
         {

@@ -155,6 +155,33 @@ namespace FentaNia.Tests
             Assert.Equal("400 " + GV.CrTerm, shown[b]);
         }
 
+        // J31: on frmAccount a double-click on the print icon of a party's opening, which has nothing to print, leaves the next
+        // double-click, on the party's sale, opening the sale rather than printing it.
+        [Fact]
+        public void AccountPrintIconOnAnOpeningLeavesTheNextDoubleClickOpening()
+        {
+            StartUiTests.LogIn();
+            long a = NewParty("");
+            SaveBill(25, a, NewItem(Name()), 1000, 0);
+            new AccountTrans().SaveAccountTrans(Day, a, 0, -100, 13, 0, "", Comp, Year, null);
+            string opened = null;
+            Open(new frmAccount(), f =>
+            {
+                DataGridView grid = Ui.Find<DataGridView>(f, "grdCustomer");
+                grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToInt64(r.Cells["gcID"].Value) == a).Cells["gcName"];
+                Ui.Call(f, "grdCustomer_CellDoubleClick", grid, new DataGridViewCellEventArgs(grid.CurrentCell.ColumnIndex, grid.CurrentCell.RowIndex));
+                DataGridView udhar = Ui.Find<DataGridView>(f, "grdPayment");
+                Func<int, string, DataGridViewCellEventArgs> at = (type, cell) =>
+                {
+                    udhar.CurrentCell = udhar.Rows.Cast<DataGridViewRow>().First(r => Convert.ToInt32(r.Cells["gcPRefType"].Value) == type).Cells[cell];
+                    return new DataGridViewCellEventArgs(udhar.CurrentCell.ColumnIndex, udhar.CurrentCell.RowIndex);
+                };
+                Ui.Call(f, "grdPayment_CellDoubleClick", udhar, at(13, "gcPPrint"));
+                Ui.Opened(() => Ui.Call(f, "grdPayment_CellDoubleClick", udhar, at(25, "gcPAmount")), s => opened = s.GetType().Name);
+            });
+            Assert.Equal("frmBill", opened);
+        }
+
         // J31: frmAccountKarigar's WhatsApp > Item Wise Summary, for a karigar no item went to or came from: it says so and sends nothing.
         [Fact]
         public void KarigarItemWiseSummaryWithNoItemsSendsNothing()
