@@ -1185,17 +1185,17 @@ namespace FentaNia.LanvaRio
         {
             try
             {
-                if (grdDetail.CurrentRow != null)
+                if (e.RowIndex >= 0 && grdDetail.CurrentRow != null)
                 {
-                    // The delete icon removes the row after confirmation, using the grid row index
-                    // as the table index, then recalculates totals and leaves edit mode once the
+                    // The delete icon removes the table row bound to the clicked grid row after
+                    // confirmation, then recalculates totals and leaves edit mode once the
                     // table is empty.
                     if (grdDetail.Columns[e.ColumnIndex].Name == "gcDelete")
                     {
                         DialogResult dResult = MessageBox.Show("Are you sure, you want to Delete Account " + grdDetail.CurrentRow.Cells["gcAccountName"].Value.ToString() + "?", GV.MsgTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
                         if (dResult == DialogResult.Yes)
                         {
-                            dtDetail.Rows.RemoveAt(e.RowIndex);//here only it will remove the selected row
+                            dtDetail.Rows.Remove(((DataRowView)grdDetail.Rows[e.RowIndex].DataBoundItem).Row);//here only it will remove the selected row
                             dtDetail.AcceptChanges();
                             CalculateTotal();
                             if (dtDetail.Rows.Count == 0)
