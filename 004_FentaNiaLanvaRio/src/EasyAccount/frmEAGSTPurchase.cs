@@ -634,11 +634,11 @@ namespace FentaNia.LanvaRio.EasyAccount
         {
             try
             {
-                if (grdDetail.CurrentRow != null)
+                if (e.RowIndex >= 0 && grdDetail.CurrentRow != null)
                     if (grdDetail.Columns[e.ColumnIndex].Name == "gcDelete")
                         if (MessageBox.Show("Are you sure, you want to Delete Item " + grdDetail.CurrentRow.Cells["gcItemName"].Value.ToString() + "?", GV.MsgTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                         {
-                            dtDetails.Rows.RemoveAt(e.RowIndex);
+                            dtDetails.Rows.Remove(((DataRowView)grdDetail.Rows[e.RowIndex].DataBoundItem).Row);
                             dtDetails.AcceptChanges();
 
                         }
