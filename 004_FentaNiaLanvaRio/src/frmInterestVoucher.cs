@@ -773,10 +773,10 @@ namespace FentaNia.LanvaRio
         {
             try
             {
-                if (grdDetail.CurrentRow != null && grdDetail.Columns[e.ColumnIndex].Name == "gcDelete" &&
+                if (e.RowIndex >= 0 && grdDetail.CurrentRow != null && grdDetail.Columns[e.ColumnIndex].Name == "gcDelete" &&
                     MessageBox.Show("Are you sure, you want to Delete Account " + grdDetail.CurrentRow.Cells["gcAccountName"].Value.ToString() + "?", GV.MsgTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                 {
-                    dtDetail.Rows.RemoveAt(e.RowIndex);
+                    dtDetail.Rows.Remove(((DataRowView)grdDetail.Rows[e.RowIndex].DataBoundItem).Row);
                     dtDetail.AcceptChanges();
                     CalculateTotal();
                 }
