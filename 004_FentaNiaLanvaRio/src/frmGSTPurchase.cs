@@ -1344,9 +1344,9 @@ namespace FentaNia.LanvaRio
             {
                 if (grdDetail.Columns[e.ColumnIndex].Name == "gcDelete")
                 {
-                    // The grid row index is used directly as the table index, which relies on the
-                    // grid showing dtDetails in table order.
-                    dtDetails.Rows.RemoveAt(e.RowIndex);
+                    // The table row bound to the clicked grid row is removed, so a sorted grid
+                    // removes the row clicked.
+                    dtDetails.Rows.Remove(((DataRowView)grdDetail.Rows[e.RowIndex].DataBoundItem).Row);
                     grdDetail.DataSource = dtDetails;
                     if (dtDetails.Rows.Count == 0)
                     {
