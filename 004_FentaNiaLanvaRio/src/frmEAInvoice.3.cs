@@ -16,7 +16,7 @@ namespace FentaNia.LanvaRio
             {
                 if (this.grdInvoiceDetails.Columns[e.ColumnIndex].Name == "gcInvoiceDelete")
                 {
-                    dtInvoiceDetails.Rows.RemoveAt(e.RowIndex);
+                    dtInvoiceDetails.Rows.Remove(((DataRowView)grdInvoiceDetails.Rows[e.RowIndex].DataBoundItem).Row);
                     grdInvoiceDetails.DataSource = dtInvoiceDetails;
                     CalculateTotal();
 
