@@ -834,7 +834,7 @@ namespace FentaNia.LanvaRio
             {
                 if (grdIssue.Columns[e.ColumnIndex].Name == "gcDelete")
                 {
-                    dtDetails.Rows.RemoveAt(e.RowIndex);
+                    dtDetails.Rows.Remove(((DataRowView)grdIssue.Rows[e.RowIndex].DataBoundItem).Row);
                     grdIssue.DataSource = dtDetails;
                     if (dtDetails.Rows.Count == 0)
                     {
