@@ -634,7 +634,7 @@ namespace FentaNia.LanvaRio
                     {
                         if (System.Windows.Forms.MessageBox.Show("Are you sure, you want to Delete this " + grdDetails.CurrentRow.Cells["gcAccountName"].Value.ToString() + "?", GV.MsgTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                         {
-                            dtDetails.Rows.RemoveAt(e.RowIndex);
+                            dtDetails.Rows.Remove(((DataRowView)grdDetails.Rows[e.RowIndex].DataBoundItem).Row);
                             dtDetails.AcceptChanges();
                             if(dtDetails.Rows.Count==0)
                             {
