@@ -32,11 +32,15 @@ namespace FentaNia.LanvaRio
         /// </summary>
         public long ID;
         public bool AddEdit = false;
+        private static readonly Bitmap bmpIsActive = new Bitmap(Properties.Resources.IsActive);
+        private static readonly Bitmap bmpInactive = new Bitmap(Properties.Resources.Inactive);
+        private ToolTip toolTip = new ToolTip();
 
         #region Constructor
         public frmAccountSubGroup()
         {
             InitializeComponent();
+            this.Disposed += delegate { toolTip.Dispose(); };
         }
         #endregion
 
@@ -183,8 +187,8 @@ namespace FentaNia.LanvaRio
         /// <summary>
         /// Replaces the raw IsActive value with an icon before it is drawn. A value whose text is
         /// "true" in any letter case gets the active image. Any other non-null value, such as
-        /// "False", gets the inactive image. A null value is left as it is. A new Bitmap is created
-        /// every time the cell is formatted.
+        /// "False", gets the inactive image. A null value is left as it is. The two images are made
+        /// once and shared.
         /// </summary>
         private void grdSearch_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
@@ -193,9 +197,9 @@ namespace FentaNia.LanvaRio
                 if (e.Value != null)
                 {
                     if (e.Value.ToString().ToLower() == "true")
-                        e.Value = new Bitmap(Properties.Resources.IsActive);
+                        e.Value = bmpIsActive;
                     else
-                        e.Value = new Bitmap(Properties.Resources.Inactive);
+                        e.Value = bmpInactive;
                 }
             }
         }
@@ -567,28 +571,24 @@ namespace FentaNia.LanvaRio
         #endregion
 
         /// <summary>
-        /// Builds a new ToolTip on every hover and binds the shortcut hint to the button.
+        /// Binds the shortcut hint to the button through the form's one ToolTip.
         /// </summary>
         private void btnAddNew_MouseHover(object sender, EventArgs e)
         {
-            ToolTip toolTip = new ToolTip();
             toolTip.SetToolTip(btnAddNew, "Add New(Alt+A)");
         }
         private void btnSave_MouseHover(object sender, EventArgs e)
         {
-            ToolTip toolTip = new ToolTip();
             toolTip.SetToolTip(btnSave, "Save(Alt+S)");
         }
 
         private void btnExit_MouseHover(object sender, EventArgs e)
         {
-            ToolTip toolTip = new ToolTip();
             toolTip.SetToolTip(btnExit, "Exit(Alt+E)");
         }
 
         private void btnCancel_MouseHover(object sender, EventArgs e)
         {
-            ToolTip toolTip = new ToolTip();
             toolTip.SetToolTip(btnCancel, "Cancel(Alt+C)");
         }
 
@@ -630,7 +630,6 @@ namespace FentaNia.LanvaRio
 
         private void btnSearch_MouseHover(object sender, EventArgs e)
         {
-            ToolTip toolTip = new ToolTip();
             toolTip.SetToolTip(btnSearch, "Search(Alt+F)");
         }
     }
