@@ -683,8 +683,8 @@ namespace FentaNia.LanvaRio
 
         /// <summary>
         /// Double-clicking the delete column removes the line after confirmation. Any other column
-        /// loads the line into the inputs for editing. RemoveAt uses the grid row index, so grid
-        /// rows must line up one to one with dtDetails rows.
+        /// loads the line into the inputs for editing. The table row bound to the clicked grid row is
+        /// removed, so a sorted grid removes the line clicked.
         /// </summary>
         private void grdDetails_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
@@ -696,7 +696,7 @@ namespace FentaNia.LanvaRio
                     {
                         // After removal the average touch and totals are rebuilt, and the shared
                         // change flags are set.
-                        dtDetails.Rows.RemoveAt(e.RowIndex); grdDetails.DataSource = dtDetails;
+                        dtDetails.Rows.Remove(((DataRowView)grdDetails.Rows[e.RowIndex].DataBoundItem).Row); grdDetails.DataSource = dtDetails;
                         CalcAvgTouch(); CalculateTotal();
                         // With no rows left, any pending edit index would point nowhere, so edit
                         // mode is cleared.
