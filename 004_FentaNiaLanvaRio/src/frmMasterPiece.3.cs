@@ -749,9 +749,9 @@ namespace FentaNia.LanvaRio
 
         #region "Issue Details"
         /// <summary>
-        /// The delete column removes the row from dtIssue at the grid's row index, which relies on
-        /// the grid showing dtIssue rows in table order. Any other column loads the row into the
-        /// issue inputs for editing.
+        /// The delete column removes the dtIssue row bound to the clicked grid row, so a sorted grid
+        /// removes the row clicked. Any other column loads the row into the issue inputs for
+        /// editing.
         /// </summary>
         private void grdIssueDetails_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
@@ -763,7 +763,7 @@ namespace FentaNia.LanvaRio
                     {
                         if (MessageBox.Show("Are You Sure, You Want To Delete " + grdIssueDetails.CurrentRow.Cells["gcItemNameI"].Value.ToString() + " ?", GV.MsgTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                         {
-                            dtIssue.Rows.RemoveAt(e.RowIndex);
+                            dtIssue.Rows.Remove(((DataRowView)grdIssueDetails.Rows[e.RowIndex].DataBoundItem).Row);
                             grdIssueDetails.DataSource = dtIssue;
 
                             // After a delete, the issue totals are recomputed. When the table
