@@ -36,9 +36,9 @@ namespace FentaNia.LanvaRio
                     {
                         if (MessageBox.Show("Are You Sure, You Want To Delete " + grdReturnDetails.CurrentRow.Cells["gcItemNameR"].Value.ToString() + " ?", GV.MsgTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                         {
-                            // The grid row index is used directly as the dtReturn row index, so
-                            // grid rows must stay in the same order as the table rows.
-                            dtReturn.Rows.RemoveAt(e.RowIndex);
+                            // The dtReturn row bound to the clicked grid row is removed, so a
+                            // sorted grid removes the row clicked.
+                            dtReturn.Rows.Remove(((DataRowView)grdReturnDetails.Rows[e.RowIndex].DataBoundItem).Row);
                             // After rebinding, the row amounts and the return totals are
                             // recalculated so the totals match the shortened table.
                             grdReturnDetails.DataSource = dtReturn;
