@@ -374,8 +374,9 @@ namespace FentaNia.LanvaRio
             {
                 if (grdBagWtLess.Columns[e.ColumnIndex].Name == "gcDeleteLess")
                 {
-                    dtLess.Rows.RemoveAt(e.RowIndex);
-                    LessList.RemoveAt(e.RowIndex);
+                    int i = dtLess.Rows.IndexOf(((DataRowView)grdBagWtLess.Rows[e.RowIndex].DataBoundItem).Row);
+                    dtLess.Rows.RemoveAt(i);
+                    LessList.RemoveAt(i);
                     grdBagWtLess.DataSource = dtLess;
                     if (dtLess.Rows.Count == 0)
                     {
@@ -403,7 +404,7 @@ namespace FentaNia.LanvaRio
             {
                 if (grdDetailsUdhar.Columns[e.ColumnIndex].Name == "gcDeleteU")
                 {
-                    dtDetailsUdhar.Rows.RemoveAt(e.RowIndex);
+                    dtDetailsUdhar.Rows.Remove(((DataRowView)grdDetailsUdhar.Rows[e.RowIndex].DataBoundItem).Row);
                     grdDetailsUdhar.DataSource = dtDetailsUdhar;
                     CalculateTotal();
                     if (dtDetailsUdhar.Rows.Count == 0)
@@ -522,7 +523,7 @@ namespace FentaNia.LanvaRio
             {
                 if (grdDetailsJama.Columns[e.ColumnIndex].Name == "gcDeleteJ")
                 {
-                    dtDetailsJama.Rows.RemoveAt(e.RowIndex);
+                    dtDetailsJama.Rows.Remove(((DataRowView)grdDetailsJama.Rows[e.RowIndex].DataBoundItem).Row);
                     grdDetailsJama.DataSource = dtDetailsJama;
                     CalculateTotal();
                     if (dtDetailsJama.Rows.Count == 0)
