@@ -108,7 +108,7 @@ namespace FentaNia.LanvaRio
 
                     if (grdMulLabour.Columns[e.ColumnIndex].Name == "gcDeleteMulLabour")
                     {
-                        dtMulLabour.Rows.RemoveAt(e.RowIndex);
+                        dtMulLabour.Rows.Remove(((DataRowView)grdMulLabour.Rows[e.RowIndex].DataBoundItem).Row);
                         grdMulLabour.DataSource = dtMulLabour;
                         CalMLTotalLabour();
                         MakeMulLabourTableToString();
