@@ -602,8 +602,8 @@ namespace FentaNia.LanvaRio
         }
 
         /// <summary>
-        /// A double-click on the delete column removes that row from dtDetails and recomputes. This
-        /// assumes grid row order matches dtDetails row order. A double-click on any other column
+        /// A double-click on the delete column removes the dtDetails row bound to the clicked grid row,
+        /// so a sorted grid removes the row clicked, and recomputes. A double-click on any other column
         /// loads the current row into the editors and enters edit mode. The stored indexes are
         /// written back to the combos, and the loaded type is remembered so cmbType_Leave can tell
         /// whether it changed.
@@ -614,7 +614,7 @@ namespace FentaNia.LanvaRio
             {
                 if (grdPayRec.Columns[e.ColumnIndex].Name == "gcDelete")
                 {
-                    dtDetails.Rows.RemoveAt(e.RowIndex);
+                    dtDetails.Rows.Remove(((DataRowView)grdPayRec.Rows[e.RowIndex].DataBoundItem).Row);
                     grdPayRec.DataSource = dtDetails;
                     CalculateTotal();
                     // Emptying the grid also drops edit mode, so no stale GridDetailsIndex is used
