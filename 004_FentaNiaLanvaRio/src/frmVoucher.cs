@@ -455,6 +455,9 @@ namespace FentaNia.LanvaRio
             }
         }
 
+        private static readonly Bitmap ActiveIcon = Resources.IsActive;
+        private static readonly Bitmap InactiveIcon = Resources.Inactive;
+
         private void grdSearch_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
             // Replaces a gcIsActive cell value with an icon, comparing its text in lower case so
@@ -463,11 +466,11 @@ namespace FentaNia.LanvaRio
             {
                 if (e.Value.ToString().ToLower() == "true")
                 {
-                    e.Value = new Bitmap(Resources.IsActive);
+                    e.Value = ActiveIcon;
                 }
                 else
                 {
-                    e.Value = new Bitmap(Resources.Inactive);
+                    e.Value = InactiveIcon;
                 }
             }
         }
