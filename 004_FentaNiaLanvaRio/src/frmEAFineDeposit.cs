@@ -188,18 +188,21 @@ namespace FentaNia.LanvaRio
             }
         }
 
+        private static readonly Bitmap ActiveIcon = global::FentaNia.LanvaRio.Properties.Resources.IsActive;
+        private static readonly Bitmap InactiveIcon = global::FentaNia.LanvaRio.Properties.Resources.Inactive;
+
         private void grdSearch_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
             if (grdSearch.Columns[e.ColumnIndex].Name == "gcIsActive" && e.Value != null)
             {
                 if (e.Value.ToString().ToLower() == "true")
                 {
-                    e.Value = new Bitmap(global::FentaNia.LanvaRio.Properties.Resources.IsActive);
+                    e.Value = ActiveIcon;
 
                 }
                 else
                 {
-                    e.Value = new Bitmap(global::FentaNia.LanvaRio.Properties.Resources.Inactive);
+                    e.Value = InactiveIcon;
                 }
             }
         }
