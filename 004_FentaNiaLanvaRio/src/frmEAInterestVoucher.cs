@@ -98,6 +98,9 @@ namespace FentaNia.LanvaRio
             { ButtonUserRights[counter] = buttonEnable[counter]; }
         }
 
+        private static readonly Bitmap ActiveIcon = Properties.Resources.IsActive;
+        private static readonly Bitmap InactiveIcon = Properties.Resources.Inactive;
+
         private void grdSearch_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
             if (grdSearch.Columns[e.ColumnIndex].Name == "gcIsActive")
@@ -105,8 +108,8 @@ namespace FentaNia.LanvaRio
                 if (e.Value != null)
                 {
                     if (e.Value.ToString().ToLower() == "true")
-                    { e.Value = new Bitmap(Properties.Resources.IsActive); }
-                    else { e.Value = new Bitmap(Properties.Resources.Inactive); }
+                    { e.Value = ActiveIcon; }
+                    else { e.Value = InactiveIcon; }
                 }
             }
         }
