@@ -231,6 +231,9 @@ namespace FentaNia.LanvaRio
             }
         }
 
+        private static readonly Bitmap ActiveIcon = Properties.Resources.IsActive;
+        private static readonly Bitmap InactiveIcon = Properties.Resources.Inactive;
+
         /// <summary>
         /// Replaces true/false values in a column named gcIsActive with active or inactive icons,
         /// comparing the values as lower-case text.
@@ -241,11 +244,11 @@ namespace FentaNia.LanvaRio
             {
                 if (e.Value.ToString().ToLower() == "true")
                 {
-                    e.Value = new Bitmap(Properties.Resources.IsActive);
+                    e.Value = ActiveIcon;
                 }
                 else
                 {
-                    e.Value = new Bitmap(Properties.Resources.Inactive);
+                    e.Value = InactiveIcon;
                 }
             }
         }
