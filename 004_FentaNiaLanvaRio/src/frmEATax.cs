@@ -86,6 +86,9 @@ namespace FentaNia.LanvaRio
             }
         }
 
+        private static readonly Bitmap ActiveIcon = Properties.Resources.IsActive;
+        private static readonly Bitmap InactiveIcon = Properties.Resources.Inactive;
+
         private void grdSearch_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
             if (grdSearch.Columns[e.ColumnIndex].Name == "gcIsActive")
@@ -94,11 +97,11 @@ namespace FentaNia.LanvaRio
                 {
                     if (e.Value.ToString().ToLower() == "true")
                     {
-                        e.Value = new Bitmap(Properties.Resources.IsActive);
+                        e.Value = ActiveIcon;
                     }
                     else
                     {
-                        e.Value = new Bitmap(Properties.Resources.Inactive);
+                        e.Value = InactiveIcon;
                     }
                 }
             }
@@ -550,27 +553,29 @@ namespace FentaNia.LanvaRio
             }
         }
 
+        private readonly ToolTip hoverToolTip = new ToolTip();
+
         private void btnAddNew_MouseHover(object sender, EventArgs e)
         {
-            ToolTip ToolHosField1 = new ToolTip();
+            ToolTip ToolHosField1 = hoverToolTip;
             ToolHosField1.SetToolTip(this.btnAddNew, "Add New(Alt+A)");
         }
 
         private void btnSave_MouseHover(object sender, EventArgs e)
         {
-            ToolTip ToolHosField1 = new ToolTip();
+            ToolTip ToolHosField1 = hoverToolTip;
             ToolHosField1.SetToolTip(this.btnSave, "Save(Alt+S)");
         }
 
         private void btnExit_MouseHover(object sender, EventArgs e)
         {
-            ToolTip ToolHosField1 = new ToolTip();
+            ToolTip ToolHosField1 = hoverToolTip;
             ToolHosField1.SetToolTip(this.btnExit, "Exit(Alt+E)");
         }
 
         private void btnCancel_MouseHover(object sender, EventArgs e)
         {
-            ToolTip ToolHosField1 = new ToolTip();
+            ToolTip ToolHosField1 = hoverToolTip;
             ToolHosField1.SetToolTip(this.btnCancel, "Cancel(Alt+C)");
         }
 
