@@ -218,36 +218,38 @@ namespace FentaNia.LanvaRio
             }
         }
 
+        private readonly ToolTip hoverToolTip = new ToolTip();
+
         /// <summary>
         /// Hover handlers attach a tooltip naming each button's keyboard shortcut.
         /// </summary>
         void btnAddNew_MouseHover(object sender, EventArgs e)
         {
-            ToolTip toolTip1 = new ToolTip();
+            ToolTip toolTip1 = hoverToolTip;
             toolTip1.SetToolTip(this.btnAddNew, "Add New(Alt+A)");
         }
 
         void btnSave_MouseHover(object sender, EventArgs e)
         {
-            ToolTip toolTip1 = new ToolTip();
+            ToolTip toolTip1 = hoverToolTip;
             toolTip1.SetToolTip(this.btnSave, "Save(Alt+S)");
         }
 
         void btnExit_MouseHover(object sender, EventArgs e)
         {
-            ToolTip toolTip1 = new ToolTip();
+            ToolTip toolTip1 = hoverToolTip;
             toolTip1.SetToolTip(this.btnExit, "Exit(Alt+E)");
         }
 
         void btnCancel_MouseHover(object sender, EventArgs e)
         {
-            ToolTip toolTip1 = new ToolTip();
+            ToolTip toolTip1 = hoverToolTip;
             toolTip1.SetToolTip(this.btnCancel, "Cancel(Alt+C)");
         }
 
         void btnPrint_MouseHover(object sender, EventArgs e)
         {
-            ToolTip toolTip1 = new ToolTip();
+            ToolTip toolTip1 = hoverToolTip;
             toolTip1.SetToolTip(this.btnPrint, "Print(Alt+P)");
         }
 
@@ -812,7 +814,7 @@ namespace FentaNia.LanvaRio
 
         private void btnSearch_MouseHover(object sender, EventArgs e)
         {
-            ToolTip toolTip1 = new ToolTip();
+            ToolTip toolTip1 = hoverToolTip;
             toolTip1.SetToolTip(this.btnSearch, "Search(Alt+F)");
         }
 
