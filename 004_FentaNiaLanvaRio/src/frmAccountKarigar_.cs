@@ -34,7 +34,7 @@ namespace FentaNia.LanvaRio
                 // rejected.
                 if (MobileNumber.Trim().Length == 10)
                 {
-                    FentaNia.LanvaRio.Reports.frmRptAccountSummary frm = new Reports.frmRptAccountSummary();
+                    using FentaNia.LanvaRio.Reports.frmRptAccountSummary frm = new Reports.frmRptAccountSummary();
                     // ShowOnlyReport and DirectExport are set before btnPrint_Click is called
                     // directly with null arguments, so that handler must not rely on sender or
                     // event args.
@@ -68,7 +68,6 @@ namespace FentaNia.LanvaRio
                     frm.btnPrint_Click(null, null);
                     CommonFunctions objCommon = new CommonFunctions();
                     objCommon.WhatsAppSingleMessage(MobileNumber, "", frm.WhatsappFileName, "");
-                    frm.Dispose();
                 }
                 else
                 {
@@ -99,7 +98,7 @@ namespace FentaNia.LanvaRio
 
                 if (MobileNumber.Trim().Length == 10)
                 {
-                    FentaNia.LanvaRio.Reports.frmRptAccountSummary frm = new Reports.frmRptAccountSummary();
+                    using FentaNia.LanvaRio.Reports.frmRptAccountSummary frm = new Reports.frmRptAccountSummary();
                     frm.ShowOnlyReport = true;
                     frm.ReportType = 2;
                     if (chkWithSubTotal.Checked)
@@ -123,7 +122,6 @@ namespace FentaNia.LanvaRio
                     frm.btnPrint_Click(null, null);
                     CommonFunctions objCommon = new CommonFunctions();
                     objCommon.WhatsAppSingleMessage(MobileNumber, "", frm.WhatsappFileName, "");
-                    frm.Dispose();
                 }
                 else
                 {
@@ -152,7 +150,7 @@ namespace FentaNia.LanvaRio
 
                 if (MobileNumber.Trim().Length == 10)
                 {
-                    FentaNia.LanvaRio.Reports.frmRptAccountSummary frm = new Reports.frmRptAccountSummary();
+                    using FentaNia.LanvaRio.Reports.frmRptAccountSummary frm = new Reports.frmRptAccountSummary();
                     frm.ShowOnlyReport = true;
                     frm.ReportType = 2;
                     frm.DetailType = 4;
@@ -173,7 +171,6 @@ namespace FentaNia.LanvaRio
                     frm.btnPrint_Click(null, null);
                     CommonFunctions objCommon = new CommonFunctions();
                     objCommon.WhatsAppSingleMessage(MobileNumber, "", frm.WhatsappFileName, "");
-                    frm.Dispose();
                 }
                 else
                 {
@@ -202,7 +199,7 @@ namespace FentaNia.LanvaRio
 
                 if (MobileNumber.Trim().Length == 10)
                 {
-                    FentaNia.LanvaRio.Reports.frmRptAccountSummary frm = new Reports.frmRptAccountSummary();
+                    using FentaNia.LanvaRio.Reports.frmRptAccountSummary frm = new Reports.frmRptAccountSummary();
                     frm.ShowOnlyReport = true;
                     frm.ReportType = 2;
                     frm.DetailType = 3;
@@ -224,7 +221,6 @@ namespace FentaNia.LanvaRio
                     frm.btnPrint_Click(null, null);
                     CommonFunctions objCommon = new CommonFunctions();
                     objCommon.WhatsAppSingleMessage(MobileNumber, "", frm.WhatsappFileName, "");
-                    frm.Dispose();
                 }
                 else
                 {
@@ -252,7 +248,7 @@ namespace FentaNia.LanvaRio
 
                 if (MobileNumber.Trim().Length == 10)
                 {
-                    FentaNia.LanvaRio.Reports.frmRptAccountSummary frm = new Reports.frmRptAccountSummary();
+                    using FentaNia.LanvaRio.Reports.frmRptAccountSummary frm = new Reports.frmRptAccountSummary();
                     frm.ShowOnlyReport = true;
                     frm.ReportType = 2;
                     frm.DetailType = 2;
@@ -273,7 +269,6 @@ namespace FentaNia.LanvaRio
                     frm.btnPrint_Click(null, null);
                     CommonFunctions objCommon = new CommonFunctions();
                     objCommon.WhatsAppSingleMessage(MobileNumber, "", frm.WhatsappFileName, "");
-                    frm.Dispose();
                 }
                 else
                 {
@@ -302,7 +297,7 @@ namespace FentaNia.LanvaRio
             {
                 if (MobileNumber.Trim().Length == 10)
                 {
-                    var f = new Reports.frmRptItemWiseSummaryForKarigar();
+                    using var f = new Reports.frmRptItemWiseSummaryForKarigar();
                     f.AccID = AccID;
                     f.DirectExport = true;
                     f.ShowOnlyReport = true;
@@ -314,7 +309,6 @@ namespace FentaNia.LanvaRio
                     CommonFunctions objCommon = new CommonFunctions();
                     if (f.WhatsappFileName != "")
                         objCommon.WhatsAppSingleMessage(MobileNumber, "", f.WhatsappFileName, "");
-                    f.Dispose();
                 }
                 else
                 {
