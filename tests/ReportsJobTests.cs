@@ -202,6 +202,26 @@ namespace FentaNia.Tests
             Assert.Empty(sent);
         }
 
+        // J31: frmAccountKarigar's Print > up/down report of the karigar's account, its dates left unticked as the screen opens:
+        // it lists the account's entries of every date.
+        [Fact]
+        public void KarigarUpDownReportWithoutDatesListsEveryEntry()
+        {
+            long k = NewRow("INSERT INTO Customer (CustName, CustType, CompID) VALUES (@p0, 3, @p1)", Name(), Comp);
+            new AccountTrans().SaveAccountTrans(Day, k, -10, 0, 7, 0, "", Comp, Year, null);
+            new AccountTrans().SaveAccountTrans(Day, k, 9, 0, 15, 0, "", Comp, Year, null);
+            StartUiTests.LogIn(); // loads the contacts, which the report chooses the account from
+            DataTable printed = null;
+            Open(new frmAccountKarigar { AccTypeIDOntheFly = 3 }, f =>
+            {
+                DataGridView grid = f.Controls.Find("grdCustomer", true).OfType<DataGridView>().First();
+                grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToInt64(r.Cells["gcID"].Value) == k).Cells["gcName"];
+                Ui.Call(f, "grdCustomer_CellDoubleClick", grid, new DataGridViewCellEventArgs(grid.CurrentCell.ColumnIndex, grid.CurrentCell.RowIndex));
+                Ui.Opened(() => Ui.Call(f, "UPDownWisePrintSelectedAccount_Click", null, EventArgs.Empty), r => printed = Ui.ReportTables(r)["Table"]);
+            });
+            Assert.Equal(new[] { 9m, 10m }, printed.Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["Net"])).OrderBy(n => n));
+        }
+
         // J35: Due List's WhatsApp (Reports > Due List): the ticked party is sent the reminder and its last WhatsApp date is stamped.
         [Fact]
         public void DueListWhatsAppStampsThePartysDate()
