@@ -222,6 +222,22 @@ namespace FentaNia.Tests
             Assert.Equal(new[] { 9m, 10m }, printed.Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["Net"])).OrderBy(n => n));
         }
 
+        // J31: frmAccount opened for the manufacturing karigars (type 44), as the due list opens it for such a party, lists them alone.
+        [Fact]
+        public void AccountScreenForManufacturingKarigarsListsThemAlone()
+        {
+            StartUiTests.LogIn("ultiowner"); // a manufacturing company, whose account types hold 44
+            long m = NewRow("INSERT INTO Customer (CustName, CustType, CompID) VALUES (@p0, 44, @p1)", Name(), GV.CompanyID),
+                c = NewRow("INSERT INTO Customer (CustName, CustType, CompID) VALUES (@p0, 34, @p1)", Name(), GV.CompanyID);
+            foreach (long party in new[] { m, c })
+                new AccountTrans().SaveAccountTrans(Day, party, 0, -100, 25, 0, "", GV.CompanyID, GV.CompanyYearID, null);
+            List<long> listed = null;
+            Open(new frmAccount { AccTypeIDOntheFly = 44 }, f => listed = f.Controls.Find("grdCustomer", true).OfType<DataGridView>().First()
+                .Rows.Cast<DataGridViewRow>().Select(r => Convert.ToInt64(r.Cells["gcID"].Value)).ToList());
+            Assert.Contains(m, listed);
+            Assert.DoesNotContain(c, listed);
+        }
+
         // J35: Due List's WhatsApp (Reports > Due List): the ticked party is sent the reminder and its last WhatsApp date is stamped.
         [Fact]
         public void DueListWhatsAppStampsThePartysDate()
