@@ -424,10 +424,16 @@ namespace FentaNia.LanvaRio
                     for (int i = 0; i < iColCount; i++)
                     {
                         // Null cells leave an empty field, so a row of 1, null, x becomes "1,,x";
-                        // other values are written with ToString as they are.
+                        // other values are written with ToString, quoted when they hold a
+                        // comma, quote or line break.
                         if (!Convert.IsDBNull(dr[i]))
                         {
-                            sw.Write(dr[i].ToString());
+                            string value = dr[i].ToString();
+                            if (value.IndexOfAny(new char[] { ',', '"', '\r', '\n' }) >= 0)
+                            {
+                                value = "\"" + value.Replace("\"", "\"\"") + "\"";
+                            }
+                            sw.Write(value);
                         }
                         if (i < iColCount - 1)
                         {
@@ -439,11 +445,11 @@ namespace FentaNia.LanvaRio
                 sw.Close();
                 MessageBox.Show("CSV File Saved Successfully", GV.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-                // Any exception, including a file held open by another program, ends in this one
-                // message.
-                MessageBox.Show("Please Close Copy Of CSV File.", GV.MsgTitle, MessageBoxButtons.OK);
+                // Any exception, including a file held open by another program, is shown with
+                // its own message.
+                MessageBox.Show(ex.Message, GV.MsgTitle, MessageBoxButtons.OK);
 
             }
             finally
