@@ -294,8 +294,9 @@ namespace FentaNia.LanvaRio
 
         /// <summary>
         /// Writes the column names as a header line, then one line per row. Fields are joined by
-        /// commas, values are written with ToString as they stand, and DBNull becomes an empty
-        /// field; e.g. columns A,B and a row (1, DBNull) give "A,B" then "1,".
+        /// commas, values are written with ToString and quoted when they hold a comma, quote or
+        /// line break, and DBNull becomes an empty field; e.g. columns A,B and a row (1, DBNull)
+        /// give "A,B" then "1,".
         /// </summary>
         public void CreateCSVFile(DataTable dtDataTablesList, string strFilePath)
         {
@@ -319,7 +320,12 @@ namespace FentaNia.LanvaRio
                     {
                         if (!Convert.IsDBNull(dr[i]))
                         {
-                            sw.Write(dr[i].ToString());
+                            string value = dr[i].ToString();
+                            if (value.IndexOfAny(new char[] { ',', '"', '\r', '\n' }) >= 0)
+                            {
+                                value = "\"" + value.Replace("\"", "\"\"") + "\"";
+                            }
+                            sw.Write(value);
                         }
                         if (i < iColCount - 1)
                         {
@@ -332,10 +338,10 @@ namespace FentaNia.LanvaRio
 
                 MessageBox.Show("CSV File Saved Successfully", GV.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-                // Every exception in writing, whatever its cause, shows this same prompt.
-                MessageBox.Show("Please Close Copy Of CSV File.", GV.MsgTitle, MessageBoxButtons.OK);
+                // Every exception in writing is shown with its own message.
+                MessageBox.Show(ex.Message, GV.MsgTitle, MessageBoxButtons.OK);
             }
             finally
             {
