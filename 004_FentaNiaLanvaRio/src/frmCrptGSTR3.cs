@@ -809,10 +809,10 @@ namespace FentaNia.LanvaRio
         public void CreateCSVFile(DataTable dtDataTablesList, string strFilePath)
         {
             // The first line lists the column names, and each row follows as one line. DBNull
-            // becomes an empty field, and other values are written by ToString with no quoting.
+            // becomes an empty field, and other values are written by ToString, quoted when
+            // they hold a comma, quote or line break.
             // With columns A and B and a row (1, DBNull), the file reads "A,B" then "1,". An
-            // existing file is overwritten. Any exception shows the close-the-file message,
-            // whatever its cause.
+            // existing file is overwritten. Any exception is shown with its own message.
             try
             {
                 #region Export Grid to CSV
@@ -837,7 +837,12 @@ namespace FentaNia.LanvaRio
                     {
                         if (!Convert.IsDBNull(dr[i]))
                         {
-                            sw.Write(dr[i].ToString());
+                            string value = dr[i].ToString();
+                            if (value.IndexOfAny(new char[] { ',', '"', '\r', '\n' }) >= 0)
+                            {
+                                value = "\"" + value.Replace("\"", "\"\"") + "\"";
+                            }
+                            sw.Write(value);
                         }
                         if (i < iColCount - 1)
                         {
@@ -852,9 +857,9 @@ namespace FentaNia.LanvaRio
 
                 #endregion
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-                MessageBox.Show("Please Close Copy Of CSV File.", GV.MsgTitle, MessageBoxButtons.OK);
+                MessageBox.Show(ex.Message, GV.MsgTitle, MessageBoxButtons.OK);
             }
             finally
             {
