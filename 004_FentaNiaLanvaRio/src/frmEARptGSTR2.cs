@@ -326,7 +326,14 @@ namespace FentaNia.LanvaRio
                     for (int i = 0; i < iColCount; i++)
                     {
                         if (!Convert.IsDBNull(dr[i]))
-                            sw.Write(dr[i].ToString());
+                        {
+                            string value = dr[i].ToString();
+                            if (value.IndexOfAny(new char[] { ',', '"', '\r', '\n' }) >= 0)
+                            {
+                                value = "\"" + value.Replace("\"", "\"\"") + "\"";
+                            }
+                            sw.Write(value);
+                        }
                         if (i < iColCount - 1)
                             sw.Write(",");
                     }
@@ -336,9 +343,9 @@ namespace FentaNia.LanvaRio
                 #endregion
                 MessageBox.Show("CSV File Saved Successfully", GV.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-                MessageBox.Show("Please Close Copy Of CSV File.", GV.MsgTitle, MessageBoxButtons.OK);
+                MessageBox.Show(ex.Message, GV.MsgTitle, MessageBoxButtons.OK);
             }
             finally
             {
