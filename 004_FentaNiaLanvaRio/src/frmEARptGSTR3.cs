@@ -245,7 +245,12 @@ namespace FentaNia.LanvaRio
                     {
                         if (!Convert.IsDBNull(dr[iCol]))
                         {
-                            sw.Write(dr[iCol].ToString());
+                            string value = dr[iCol].ToString();
+                            if (value.IndexOfAny(new char[] { ',', '"', '\r', '\n' }) >= 0)
+                            {
+                                value = "\"" + value.Replace("\"", "\"\"") + "\"";
+                            }
+                            sw.Write(value);
                         }
                         if (iCol < iColCount - 1)
                         {
@@ -257,9 +262,9 @@ namespace FentaNia.LanvaRio
                 sw.Close();
                 MessageBox.Show("CSV File Saved Successfully", GV.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-                MessageBox.Show("Please Close Copy Of CSV File.", GV.MsgTitle, MessageBoxButtons.OK);
+                MessageBox.Show(ex.Message, GV.MsgTitle, MessageBoxButtons.OK);
             }
             finally
             {
