@@ -265,7 +265,12 @@ namespace FentaNia.LanvaRio
                     {
                         if (!Convert.IsDBNull(item[i]))
                         {
-                            sw.Write(item[i].ToString());
+                            string value = item[i].ToString();
+                            if (value.IndexOfAny(new char[] { ',', '"', '\r', '\n' }) >= 0)
+                            {
+                                value = "\"" + value.Replace("\"", "\"\"") + "\"";
+                            }
+                            sw.Write(value);
                         }
                         if (i < iColCount - 1)
                         {
@@ -277,9 +282,9 @@ namespace FentaNia.LanvaRio
                 sw.Close();
                 MessageBox.Show("CSV File Saved Successfully", GV.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-                MessageBox.Show("Please Close Copy Of CSV File.", GV.MsgTitle, MessageBoxButtons.OK);
+                MessageBox.Show(ex.Message, GV.MsgTitle, MessageBoxButtons.OK);
             }
             finally
             {
