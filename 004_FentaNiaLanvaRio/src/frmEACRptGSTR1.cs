@@ -433,9 +433,9 @@ namespace FentaNia.LanvaRio
             }
         }
         /// <summary>
-        /// Writes a header line and then one line per row, joining fields with commas and nothing
-        /// else. A table with no rows produces a file holding only the header line. Any exception,
-        /// whatever its cause, is reported with the close-the-file message.
+        /// Writes a header line and then one line per row, joining fields with commas; a field
+        /// holding a comma, quote or line break is quoted. A table with no rows produces a file
+        /// holding only the header line. Any exception is reported with its own message.
         /// </summary>
         public void CreateCSVFile(DataTable dtDataTablesList, string strFilePath)
         {
@@ -471,7 +471,12 @@ namespace FentaNia.LanvaRio
                         {
                             // Values use ToString in the current culture, so numbers and dates
                             // appear in the machine's regional format.
-                            sw.Write(dr[i].ToString());
+                            string value = dr[i].ToString();
+                            if (value.IndexOfAny(new char[] { ',', '"', '\r', '\n' }) >= 0)
+                            {
+                                value = "\"" + value.Replace("\"", "\"\"") + "\"";
+                            }
+                            sw.Write(value);
                         }
                         if (i < iColCount - 1)
                         {
@@ -486,9 +491,9 @@ namespace FentaNia.LanvaRio
 
                 MessageBox.Show("CSV File Saved Successfully", GV.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-                MessageBox.Show("Please Close Copy Of CSV File.", GV.MsgTitle, MessageBoxButtons.OK);
+                MessageBox.Show(ex.Message, GV.MsgTitle, MessageBoxButtons.OK);
             }
             finally
             {
