@@ -386,10 +386,15 @@ namespace FentaNia.LanvaRio
                     {
                         // A DBNull value becomes an empty field, so every line keeps the same
                         // number of commas. Other values are written with their default ToString
-                        // form.
+                        // form, quoted when they hold a comma, quote or line break.
                         if (!Convert.IsDBNull(dr[i]))
                         {
-                            sw.Write(dr[i].ToString());
+                            string value = dr[i].ToString();
+                            if (value.IndexOfAny(new char[] { ',', '"', '\r', '\n' }) >= 0)
+                            {
+                                value = "\"" + value.Replace("\"", "\"\"") + "\"";
+                            }
+                            sw.Write(value);
                         }
                         if (i < iColCount - 1)
                         {
@@ -403,7 +408,7 @@ namespace FentaNia.LanvaRio
             }
             catch (Exception Ex)
             {
-                MessageBox.Show("Please Close Copy Of CSV File.", GV.MsgTitle, MessageBoxButtons.OK);
+                MessageBox.Show(Ex.Message, GV.MsgTitle, MessageBoxButtons.OK);
             }
             finally
             {
