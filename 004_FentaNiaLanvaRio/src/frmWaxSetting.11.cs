@@ -26,7 +26,7 @@ namespace FentaNia.LanvaRio
             {
                 if (IsEditReturn)
                 {
-                    dtReturn.Rows[GridReturnIndex]["IRDate"] = dtpDateI.Value;
+                    dtReturn.Rows[GridReturnIndex]["IRDate"] = dtpDateR.Value;
                     dtReturn.Rows[GridReturnIndex]["RetTypeID"] = cmbTypeR.SelectedIndex;
                     dtReturn.Rows[GridReturnIndex]["RetTypeName"] = cmbTypeR.Text;
                     dtReturn.Rows[GridReturnIndex]["ItemID"] = Convert.ToInt64(cmbItemNameR.SelectedIndex < 0 ? 0 : cmbItemNameR.SelectedValue);
@@ -90,7 +90,7 @@ namespace FentaNia.LanvaRio
                     else if (cmbTypeR.SelectedIndex == 4)
                     {
                         dtReturn.Rows[GridReturnIndex]["CPG"] = 0;
-                        dtReturn.Rows[GridReturnIndex]["CatID"] = 10;
+                        dtReturn.Rows[GridReturnIndex]["CatID"] = 6;
                         dtReturn.Rows[GridReturnIndex]["CostUnitID"] = Convert.ToInt32(cmbUnitR.SelectedIndex < 0 ? 4 : cmbUnitR.SelectedValue);
                         dtReturn.Rows[GridReturnIndex]["CostUnit"] = cmbUnitR.Text.Trim();
                         dtReturn.Rows[GridReturnIndex]["MetalTypeID"] = 1;
@@ -146,7 +146,7 @@ namespace FentaNia.LanvaRio
                 else
                 {
                     DataRow dr = dtReturn.NewRow();
-                    dr["IRDate"] = dtpDateI.Value;
+                    dr["IRDate"] = dtpDateR.Value;
                     dr["RetTypeID"] = cmbTypeR.SelectedIndex;
                     dr["RetTypeName"] = cmbTypeR.Text;
                     dr["ItemID"] = Convert.ToInt64(cmbItemNameR.SelectedIndex < 0 ? 0 : cmbItemNameR.SelectedValue);
