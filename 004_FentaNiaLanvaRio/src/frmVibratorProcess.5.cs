@@ -271,7 +271,7 @@ namespace FentaNia.LanvaRio
       {
         if (IsEditReturn)
         {
-          dtReturn.Rows[GridReturnIndex]["IRDate"] = dtpDateI.Value;
+          dtReturn.Rows[GridReturnIndex]["IRDate"] = dtpDateR.Value;
           dtReturn.Rows[GridReturnIndex]["RetTypeID"] = cmbTypeR.SelectedIndex;
           dtReturn.Rows[GridReturnIndex]["RetTypeName"] = cmbTypeR.Text;
           if (cmbTypeR.SelectedIndex == 1)
@@ -317,13 +317,13 @@ namespace FentaNia.LanvaRio
           }
           else if (cmbTypeR.SelectedIndex == 3)
           {
-            dtReturn.Rows[GridReturnIndex]["CatID"] = 10; //Cut Piece
+            dtReturn.Rows[GridReturnIndex]["CatID"] = 6; //Cut Piece
             dtReturn.Rows[GridReturnIndex]["CostUnitID"] = 0;
             dtReturn.Rows[GridReturnIndex]["MetalTypeID"] = 1;
           }
           else if (cmbTypeR.SelectedIndex == 4)
           {
-            dtReturn.Rows[GridReturnIndex]["CatID"] = 10;
+            dtReturn.Rows[GridReturnIndex]["CatID"] = 6;
             dtReturn.Rows[GridReturnIndex]["CostUnitID"] = 0;
             dtReturn.Rows[GridReturnIndex]["MetalTypeID"] = 1;
           }
@@ -347,7 +347,7 @@ namespace FentaNia.LanvaRio
         else
         {
           DataRow dr = dtReturn.NewRow();
-          dr["IRDate"] = dtpDateI.Value;
+          dr["IRDate"] = dtpDateR.Value;
           dr["RetTypeID"] = cmbTypeR.SelectedIndex;
           dr["RetTypeName"] = cmbTypeR.Text;
           if (cmbTypeR.SelectedIndex == 1)
