@@ -3040,6 +3040,7 @@ namespace FentaNia.LanvaRio
                     objRptNewProcess.Show();
                     objRptNewProcess.Hide();
                     FileName = objRptNewProcess.FileName;
+                    objRptNewProcess.Dispose();
                     Cursor = Cursors.WaitCursor;
                     CommonFunctions objcom = new CommonFunctions();
                     objcom.WhatsAppSingleMessage(MobileNumber, "", FileName, "");
