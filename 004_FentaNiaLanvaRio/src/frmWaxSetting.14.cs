@@ -546,6 +546,7 @@ namespace FentaNia.LanvaRio
                     objRptNewProcess.Show();
                     objRptNewProcess.Hide();
                     FileName = objRptNewProcess.FileName;
+                    objRptNewProcess.Dispose();
                     Cursor = Cursors.WaitCursor;
                     CommonFunctions objcom = new CommonFunctions();
                     objcom.WhatsAppSingleMessage(MobileNumber, "", FileName, "");
