@@ -722,6 +722,7 @@ namespace FentaNia.LanvaRio
                     frm.Show();
                     frm.Hide();
                     FileName = frm.FileName;
+                    frm.Dispose();
                     Cursor = Cursors.WaitCursor;
                     CommonFunctions cf = new CommonFunctions();
                     // The exported file goes out with an empty text.
