@@ -623,6 +623,29 @@ namespace FentaNia.Tests
             Assert.Equal(0L, Convert.ToInt64(Db.Scalar(sql, ids[1])));
         }
 
+        [Theory] // J13: an app row whose id is above 32767 (the online app's ids grow past it) is linked on Add like the others.
+        [InlineData("frmAppItemMapping", "AppProduct", "productName", "productID", "DesktopItemID", "grdAppProduct", "grdItemMapping", "cmbDesktopItem")]
+        [InlineData("frmAppContactMapping", "AppContact", "contactPersonName", "contactID", "DesktopContactID", "grdAppContact", "grdContactMapping", "cmbDesktopContact")]
+        public void AppMappingLinksARowOfALargeID(string screen, string table, string nameCol, string idCol, string linkCol, string appGrid, string mapGrid, string combo)
+        {
+            StartUiTests.LogIn();
+            var item = new ItemMaster2 { ItemName = "App item L" + Tag, CatID = 1, IsActive = true, CompID = 1, dtOpeningDate = DateTime.Today };
+            item.SaveItem(item);
+            GM.RefreshInitialTable(false, true, false, false, false);
+            long id = Convert.ToInt64(Db.Scalar("SELECT GREATEST(IFNULL(MAX(" + idCol + "), 0), 40000) + 1 FROM " + table));
+            Db.Scalar("INSERT INTO " + table + " (" + idCol + ", " + nameCol + ", companyID) VALUES (@p0, @p1, @p2)", id, "App L " + Tag, GV.AppCompID);
+            Form f = (Form)Activator.CreateInstance(typeof(frmItem2).Assembly.GetType("FentaNia.LanvaRio." + screen));
+            f.Show();
+            Func<string, DataGridViewRow> row = grid => Get<DataGridView>(f, grid).Rows.Cast<DataGridViewRow>()
+                .First(r => ((DataRowView)r.DataBoundItem)[nameCol].ToString() == "App L " + Tag);
+            ComboBox desktop = Get<ComboBox>(f, combo);
+            desktop.SelectedIndex = 0;
+            row(appGrid).Cells["gcChk"].Value = "1";
+            Assert.Empty(StartUiTests.AnswerMessages(() => Press(Get<Button>(f, "btnAdd"))));
+            Assert.Equal(Convert.ToInt64(desktop.SelectedValue), Convert.ToInt64(((DataRowView)row(mapGrid).DataBoundItem)[linkCol]));
+            f.Close();
+        }
+
         // Runs open, which shows frmImageUpload modally: Browse is pressed, the file dialog given the picture, then Save clicked (once enabled).
         static List<string> UploadPicture(Action open, string picture)
         {
