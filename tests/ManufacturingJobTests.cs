@@ -311,6 +311,50 @@ namespace FentaNia.Tests
             Assert.Equal(3, slip["ProcessNewDetail"].Rows.Count);
         }
 
+        [Fact] // J26: an Advance Melting returned as two items, the next day: the job's cost is spread over the pieces returned and
+        // the return rows carry the return date.
+        public void AdvanceMeltingOfTwoReturnedItemsSharesItsCost()
+        {
+            StartUiTests.LogIn("ultiowner");
+            int comp = GV.CompanyID;
+            long k = NewRow("INSERT INTO Customer (CustName, CustType, CompID) VALUES (@p0, 3, @p1)", Name(), comp);
+            Scalar("INSERT INTO ProcessCustMap (CustID, ProcessID) VALUES (@p0, 4)", k);
+            long metal = NewRow("INSERT INTO ItemMaster (ItemName, CatID, CompID, PurRate, StockUnitID) VALUES (@p0, 1, @p1, 60, 4)", Name(), comp);
+            long bar1 = NewRow("INSERT INTO ItemMaster (ItemName, CatID, CompID) VALUES (@p0, 1, @p1)", Name(), comp);
+            long bar2 = NewRow("INSERT INTO ItemMaster (ItemName, CatID, CompID) VALUES (@p0, 1, @p1)", Name(), comp);
+            Scalar("INSERT INTO ItemStock (ItemID, Date, RefType, Net, Gross, Qty, CompID) VALUES (@p0, @p1, 21, 50, 50, 0, @p2)", metal, DateTime.Today, comp);
+            GM.RefreshInitialTable(true, true, true, true, true, false);
+
+            frmAdvMelting f = new frmAdvMelting { ProcessTypeID = (int)FentaNia.BLL.Enumerations.ProcessType.Melting };
+            Assert.Empty(StartUiTests.AnswerMessages(() => f.Show()));
+            Assert.Empty(StartUiTests.AnswerMessages(() => Find<Button>(f, "btnAddNew").PerformClick()));
+            Find<ComboBox>(f, "cmbKarigar").SelectedValue = k;
+            Assert.Empty(StartUiTests.AnswerMessages(() =>
+            {
+                Find<ComboBox>(f, "cmbTypeI").SelectedIndex = 7;
+                Find<ComboBox>(f, "cmbItemNameI").SelectedValue = metal;
+                Call(f, "cmbItemNameI_Leave", f, EventArgs.Empty);
+                Find<TextBox>(f, "txtGrossI").Text = "20.000"; // 20 g at 60 a gram: the job costs 1200
+                Find<Button>(f, "btnAddDetails").PerformClick();
+            }));
+            Find<CheckBox>(f, "chkReturn").Checked = true;
+            DateTime returned = DateTime.Today.AddDays(1);
+            foreach (var r in new[] { (bar1, "9.000"), (bar2, "10.000") })
+                Assert.Empty(StartUiTests.AnswerMessages(() =>
+                {
+                    Find<DateTimePicker>(f, "dtpDateR").Value = returned;
+                    Find<ComboBox>(f, "cmbTypeR").SelectedIndex = 6;
+                    Find<ComboBox>(f, "cmbItemNameR").SelectedValue = r.Item1;
+                    Find<TextBox>(f, "txtGrossR").Text = r.Item2;
+                    Find<TextBox>(f, "txtPcR").Text = "1";
+                    Find<Button>(f, "btnAddReturn").PerformClick();
+                }));
+            Assert.Contains(StartUiTests.AnswerMessages(() => Find<Button>(f, "btnSave").PerformClick()), m => m.Contains("Save Record Successfully"));
+            f.Close();
+            Assert.Equal(2L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM ProcessDetailNew WHERE ItemID IN (@p0, @p1) AND IRTypeID = 1 " +
+                "AND StockValue = 600 AND DATE(IRDate) = @p2", bar1, bar2, returned)));
+        }
+
         [Fact] // J27: frmMainUltimate's Vibratore process (frmVibratorProcess, type 15): two items issued to a karigar and returned
         // polished; the stock and his metal and pieces follow and the slip prints.
         public void VibratoreProcessOfTwoItemsOnTheScreen()
