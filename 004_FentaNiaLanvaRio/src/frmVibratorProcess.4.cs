@@ -453,6 +453,7 @@ namespace FentaNia.LanvaRio
                         if (itemID == ItemID)
                         {
                             dtReturnItem.Rows.RemoveAt(j);
+                            j--;
                         }
                     }
                 }
