@@ -75,6 +75,7 @@ namespace FentaNia.LanvaRio
                         if (Convert.ToInt64(dtReturnItem.Rows[j]["ItemID"].ToString()) == ISID && Convert.ToInt64(dtReturnItem.Rows[j]["CatID"].ToString()) == 0)
                         {
                             dtReturnItem.Rows.RemoveAt(j);
+                            j--;
                         }
                     }
 
