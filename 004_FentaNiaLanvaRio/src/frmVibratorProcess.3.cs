@@ -506,6 +506,10 @@ namespace FentaNia.LanvaRio
                     if (grdIssueLess.Columns[e.ColumnIndex].Name == "gcDeleteIssueLess")
                     {
                         dtIssueLess.Rows.RemoveAt(e.RowIndex);
+                        if (IsEditDetailsIssueLess && GridIssueLessIndex == e.RowIndex)
+                            IsEditDetailsIssueLess = false;
+                        else if (IsEditDetailsIssueLess && GridIssueLessIndex > e.RowIndex)
+                            GridIssueLessIndex--;
                         grdIssueLess.DataSource = dtIssueLess;
                         MakeIssueLessTableToString();
                         if (dtIssueLess.Rows.Count == 0)
@@ -692,6 +696,10 @@ namespace FentaNia.LanvaRio
                     if (grdReturnLess.Columns[e.ColumnIndex].Name == "gcDeleteReturnLess")
                     {
                         dtReturnLess.Rows.RemoveAt(e.RowIndex);
+                        if (IsEditDetailsReturnLess && GridReturnLessIndex == e.RowIndex)
+                            IsEditDetailsReturnLess = false;
+                        else if (IsEditDetailsReturnLess && GridReturnLessIndex > e.RowIndex)
+                            GridReturnLessIndex--;
                         grdReturnLess.DataSource = dtReturnLess;
                         MakeReturnLessTableToString();
                         if (dtReturnLess.Rows.Count == 0)
