@@ -223,6 +223,10 @@ namespace FentaNia.LanvaRio
                         // After a delete the string and txtBagWtI are rebuilt straight away, so
                         // the saved deduction total follows the grid without pressing Save.
                         dtIssueLess.Rows.RemoveAt(e.RowIndex);
+                        if (IsEditDetailsIssueLess && GridIssueLessIndex == e.RowIndex)
+                            IsEditDetailsIssueLess = false;
+                        else if (IsEditDetailsIssueLess && GridIssueLessIndex > e.RowIndex)
+                            GridIssueLessIndex--;
                         grdIssueLess.DataSource = dtIssueLess;
                         MakeIssueLessTableToString();
                         // When the last row is deleted, edit mode is cleared so that a stale
@@ -462,6 +466,10 @@ namespace FentaNia.LanvaRio
                     if (grdReturnLess.Columns[e.ColumnIndex].Name == "gcDeleteReturnLess")
                     {
                         dtReturnLess.Rows.RemoveAt(e.RowIndex);
+                        if (IsEditDetailsReturnLess && GridReturnLessIndex == e.RowIndex)
+                            IsEditDetailsReturnLess = false;
+                        else if (IsEditDetailsReturnLess && GridReturnLessIndex > e.RowIndex)
+                            GridReturnLessIndex--;
                         grdReturnLess.DataSource = dtReturnLess;
                         MakeReturnLessTableToString();
                         if (dtReturnLess.Rows.Count == 0)
