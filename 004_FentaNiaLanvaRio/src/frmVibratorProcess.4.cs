@@ -213,8 +213,8 @@ namespace FentaNia.LanvaRio
         /// <summary>
         /// Parses OrderDetails into dtOrder. Records are separated by '#' and fields by '|', in the
         /// order ItemID, ItemName, Weight, Pc, Detail. A Detail or ItemName holding either
-        /// separator would shift every later field, so the five-field layout depends on the values
-        /// not containing them.
+        /// separator would shift every later field, so MakeOrderTableToString writes them as
+        /// spaces.
         /// </summary>
         private void MakeOrderStingToTable()
         {
@@ -634,11 +634,11 @@ namespace FentaNia.LanvaRio
             {
                 if (OrderDetails != "")
                 {
-                    OrderDetails = OrderDetails + "#" + dtOrder.Rows[i]["ItemID"].ToString() + "|" + dtOrder.Rows[i]["ItemName"].ToString() + "|" + dtOrder.Rows[i]["Weight"].ToString() + "|" + dtOrder.Rows[i]["Pc"].ToString() + "|" + dtOrder.Rows[i]["Detail"].ToString();
+                    OrderDetails = OrderDetails + "#" + dtOrder.Rows[i]["ItemID"].ToString() + "|" + dtOrder.Rows[i]["ItemName"].ToString().Replace("|", " ").Replace("#", " ") + "|" + dtOrder.Rows[i]["Weight"].ToString() + "|" + dtOrder.Rows[i]["Pc"].ToString() + "|" + dtOrder.Rows[i]["Detail"].ToString().Replace("|", " ").Replace("#", " ");
                 }
                 else
                 {
-                    OrderDetails = dtOrder.Rows[i]["ItemID"].ToString() + "|" + dtOrder.Rows[i]["ItemName"].ToString() + "|" + dtOrder.Rows[i]["Weight"].ToString() + "|" + dtOrder.Rows[i]["Pc"].ToString() + "|" + dtOrder.Rows[i]["Detail"].ToString();
+                    OrderDetails = dtOrder.Rows[i]["ItemID"].ToString() + "|" + dtOrder.Rows[i]["ItemName"].ToString().Replace("|", " ").Replace("#", " ") + "|" + dtOrder.Rows[i]["Weight"].ToString() + "|" + dtOrder.Rows[i]["Pc"].ToString() + "|" + dtOrder.Rows[i]["Detail"].ToString().Replace("|", " ").Replace("#", " ");
                 }
             }
         }
