@@ -15,7 +15,7 @@ namespace FentaNia.LanvaRio
 
         private void grdDetails_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (e.RowIndex >= 0)
+            if (e.RowIndex >= 0 && e.ColumnIndex >= 0)
             {
                 if ((grdDetails.Columns[e.ColumnIndex].Name == "gcDelete"))
                 {
@@ -423,6 +423,7 @@ namespace FentaNia.LanvaRio
                             objCustomer.getCustomerByID(CustID, GV.CompanyID, GV.ParentCompID);
                         }
                         objfrmRptBill.ShowDialog();
+                        objfrmRptBill.Dispose();
                         this.Cursor = Cursors.Arrow;
                     }
 
@@ -531,9 +532,12 @@ namespace FentaNia.LanvaRio
             }
         }
 
+        private ToolTip ObjBtnsearch;
+
         private void btnSearch_MouseHover(object sender, EventArgs e)
         {
-            ToolTip ObjBtnsearch = new ToolTip();
+            if (ObjBtnsearch == null)
+                ObjBtnsearch = new ToolTip();
             ObjBtnsearch.SetToolTip(btnSearch, "Search(Alt+F)");
 
         }
