@@ -520,6 +520,7 @@ namespace FentaNia.LanvaRio
                     {
                         _serialPort = new SerialPort(Port, BitRate, Parity.None, Bit, StopBits.One);
                     }
+                    _serialPort.ReadTimeout = MS;
                     _serialPort.Open();
                     IsComAvailable = true;
                 }
