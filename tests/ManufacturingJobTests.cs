@@ -671,6 +671,42 @@ namespace FentaNia.Tests
             }
         }
 
+        [Fact] // J24: a scale that is on but sends nothing holds the karigar screen for one timer interval (1 s), not until it
+        // speaks: the tick gives up, says so and stops the timer. (A reading sent after 5 s ends a read that would not give up.)
+        public void KarigarScreenDoesNotWaitForASilentScale()
+        {
+            StartUiTests.LogIn();
+            GV.IsWeightScaleInProcess = true;
+            string port = "/dev/ttyUSB" + System.Diagnostics.Process.GetCurrentProcess().Id;
+            string[] keys = { "Port", "BitRate", "Bit", "parity", "inKg" }, values = { port, "9600", "8", "None", "0" };
+            int scale = posix_openpt(0x102);
+            Assert.True(scale >= 0 && grantpt(scale) == 0 && unlockpt(scale) == 0);
+            unlink(port);
+            Assert.Equal(0, symlink(Marshal.PtrToStringAnsi(ptsname(scale)), port));
+            byte[] reading = System.Text.Encoding.ASCII.GetBytes("  18.000\r\n");
+            var late = new System.Threading.Thread(() => { System.Threading.Thread.Sleep(5000); write(scale, reading, (IntPtr)reading.Length); });
+            frmKarigarIRCombine f = KarigarVoucher(-1);
+            try
+            {
+                for (int i = 0; i < keys.Length; i++) Setting(keys[i], values[i]);
+                Assert.Empty(StartUiTests.AnswerMessages(() => Find<CheckBox>(f, "chkUseWeightScale").Checked = true));
+                late.Start();
+                var clock = System.Diagnostics.Stopwatch.StartNew();
+                Assert.NotEmpty(StartUiTests.AnswerMessages(() => Call(f, "timer1_Tick", f, EventArgs.Empty)));
+                Assert.True(clock.ElapsedMilliseconds < 4000, clock.ElapsedMilliseconds + " ms");
+                Assert.False(Field<Timer>(f, "timer1").Enabled);
+            }
+            finally
+            {
+                f.Close();
+                if (late.IsAlive) late.Join();
+                GV.IsWeightScaleInProcess = false;
+                foreach (string key in keys) Setting(key, null);
+                unlink(port);
+                close(scale);
+            }
+        }
+
         [Fact] // J23: frmMainPro's Casting Issue (frmCasting, type 7): two items to a karigar, his balance and the stock follow.
         public void CastingIssueOfTwoItemsOnTheScreen()
         {
