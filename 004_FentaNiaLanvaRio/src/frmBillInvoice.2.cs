@@ -73,6 +73,7 @@ namespace FentaNia.LanvaRio
                     cmbName.SelectedValue = fCust.ID;
                     this.cmbName_Leave(null, null);
                 }
+                fCust.Dispose();
             }
         }
 
