@@ -285,7 +285,7 @@ namespace FentaNia.LanvaRio
                     txtCreditLimit .Text= dt.Rows[0]["CreditLimit"].ToString();
                     txtCreditDays.Text = dt.Rows[0]["CreditDays"].ToString();
                     txtRateOfInt.Text = dt.Rows[0]["ROI"].ToString();
-                    cmbRatePerOfInt.SelectedText  = Convert.ToString( ds.Tables[0].Rows[0]["ROIPer"]);
+                    cmbRatePerOfInt.SelectedIndex = Convert.ToString(ds.Tables[0].Rows[0]["ROIPer"]).ToInt();
                     cmbTransporter.SelectedValue = Convert.ToInt64(dt.Rows[0]["TranspoterID"]);
                     txtParcelRate.Text = dt.Rows[0]["ParcelExp"].ToString();
                     // ParcelRatePer and PaymodeID are stored as combo positions, so the item order
@@ -410,6 +410,9 @@ namespace FentaNia.LanvaRio
             }
         }
 
+        private static readonly Bitmap ActiveIcon = FentaNia.LanvaRio.Properties.Resources.IsActive;
+        private static readonly Bitmap InactiveIcon = FentaNia.LanvaRio.Properties.Resources.Inactive;
+
         /// <summary>
         /// Swaps the IsActive true or false value for one of two resource bitmaps at display time
         /// only. The cell's bound value stays as it was, which is what the double-click handler
@@ -426,11 +429,11 @@ namespace FentaNia.LanvaRio
                     // match.
                     if (e.Value.ToString().ToLower() == "true")
                     {
-                        e.Value = new System.Drawing.Bitmap(FentaNia.LanvaRio.Properties.Resources.IsActive);
+                        e.Value = ActiveIcon;
                     }
                     else
                     {
-                        e.Value = new System.Drawing.Bitmap(FentaNia.LanvaRio.Properties.Resources.Inactive);
+                        e.Value = InactiveIcon;
                     }
                 }
             }
@@ -490,7 +493,7 @@ namespace FentaNia.LanvaRio
                                     // deactivate
                                     objCommon.ActivateDeactivateRecord(false, "Customer", "CustID", Convert.ToInt32(grdSearch.CurrentRow.Cells["gcCustIDSearch"].Value.ToString()));
                                     // After a deactivate, the grid is reloaded and both GV change
-                                    // flags are raised. The activate path raises only one flag.
+                                    // flags are raised, as after an activate.
                                     btnSearch_Click(sender, e);
                                     GV.IsChangeKarigar = true;
                                     GV.IsChangeContact = true;
@@ -515,15 +518,9 @@ namespace FentaNia.LanvaRio
                                     // activate
                                     objCommon.ActivateDeactivateRecord(true, "Customer", "CustID", Convert.ToInt32(grdSearch.CurrentRow.Cells["gcCustIDSearch"].Value.ToString()));
                                     btnSearch_Click(sender, e);
-                                    // The choice reads cmbGroup on the edit panel, not the grid
-                                    // row. A value of 44 raises GV.IsChangeKarigar; any other
-                                    // value raises GV.IsChangeContact.
-                                    if (Convert.ToInt32(cmbGroup.SelectedValue) == 44)
-                                    { GV.IsChangeKarigar = true; }
-                                    else
-                                    {
-                                        GV.IsChangeContact = true;
-                                    }
+                                    // Both GV change flags are raised, as on the deactivate path.
+                                    GV.IsChangeKarigar = true;
+                                    GV.IsChangeContact = true;
  
                                 }
                             }
