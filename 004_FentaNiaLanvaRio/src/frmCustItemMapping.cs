@@ -3,8 +3,8 @@
  * search panel alongside. On load the form reads the page rights, fills the group and category
  * lists, fixes the group to the customer type and loads the customer names. Leaving the name box
  * fetches that customer's item rows into dtDetails, where each row carries an IsSelect flag, and
- * binds the grid to it. The filter box and the category list rebind the grid to a filtered copy of
- * dtDetails. Save collects the ticked ItemIDs from dtDetails as JSON and sends them with the
+ * binds the grid to it. The filter box and the category list rebind the grid to dtDetails and filter
+ * its view. Save collects the ticked ItemIDs from dtDetails as JSON and sends them with the
  * customer ID. Print swaps the editing controls for a Crystal report, and Escape swaps them back.
  */
 using FentaNia.BLL;
@@ -53,9 +53,11 @@ namespace FentaNia.LanvaRio
         /// </summary>
         DataTable dtDetails = new DataTable();
         public bool AddEdit;
+        private readonly ToolTip btnToolTip = new ToolTip();
         public frmCustItemMapping()
         {
             InitializeComponent();
+            this.Disposed += (s, e) => btnToolTip.Dispose();
             FormClosed += delegate { GM.ShowReport(rptView, null); };
         }
 
@@ -144,10 +146,13 @@ namespace FentaNia.LanvaRio
             }
         }
 
+        private static readonly Bitmap ActiveIcon = Properties.Resources.IsActive;
+        private static readonly Bitmap InactiveIcon = Properties.Resources.Inactive;
+
         /// <summary>
         /// Swaps the bool in the IsActive column for an icon: text equal to "true" in any letter
         /// case gives the active image, and anything else gives the inactive one. A null value is
-        /// left as it is, and each call makes a new Bitmap.
+        /// left as it is. The two icons are made once.
         /// </summary>
         private void grdSearch_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
@@ -155,11 +160,11 @@ namespace FentaNia.LanvaRio
             {
                 if (e.Value.ToString().ToLower() == "true")
                 {
-                    e.Value = new Bitmap(Properties.Resources.IsActive);
+                    e.Value = ActiveIcon;
                 }
                 else
                 {
-                    e.Value = new Bitmap(Properties.Resources.Inactive);
+                    e.Value = InactiveIcon;
                 }
             }
         }
@@ -561,30 +566,30 @@ namespace FentaNia.LanvaRio
         }
 
         /// <summary>
-        /// Each hover creates a new ToolTip; the text names the shortcut handled in
+        /// Each hover sets the text on the shared ToolTip; the text names the shortcut handled in
         /// FunctionToAccessKeys.
         /// </summary>
         private void btnAddNew_MouseHover(object sender, EventArgs e)
         {
-            ToolTip toolTip1 = new ToolTip();
+            ToolTip toolTip1 = btnToolTip;
             toolTip1.SetToolTip(this.btnAddNew, "Add New(Alt+A)");
         }
 
         private void btnSave_MouseHover(object sender, EventArgs e)
         {
-            ToolTip toolTip1 = new ToolTip();
+            ToolTip toolTip1 = btnToolTip;
             toolTip1.SetToolTip(this.btnSave, "Save(Alt+S)");
         }
 
         private void btnExit_MouseHover(object sender, EventArgs e)
         {
-            ToolTip toolTip1 = new ToolTip();
+            ToolTip toolTip1 = btnToolTip;
             toolTip1.SetToolTip(this.btnExit, "Exit(Alt+E)");
         }
 
         private void btnCancel_MouseHover(object sender, EventArgs e)
         {
-            ToolTip toolTip1 = new ToolTip();
+            ToolTip toolTip1 = btnToolTip;
             toolTip1.SetToolTip(this.btnCancel, "Cancel(Alt+C)");
         }
 
@@ -627,7 +632,7 @@ namespace FentaNia.LanvaRio
 
         private void btnSearch_MouseHover(object sender, EventArgs e)
         {
-            ToolTip toolTip1 = new ToolTip();
+            ToolTip toolTip1 = btnToolTip;
             toolTip1.SetToolTip(this.btnSearch, "Search(Alt+F)");
         }
 
@@ -704,11 +709,11 @@ namespace FentaNia.LanvaRio
             LocalSearch();
         }
         /// <summary>
-        /// Rebinds to a fresh copy of dtDetails, then filters it by name and category.
+        /// Rebinds to dtDetails, then filters it by name and category.
         /// </summary>
         void LocalSearch()
         {
-            grdItems.DataSource = dtDetails.Copy();
+            grdItems.DataSource = dtDetails;
             // Single quotes are doubled for the string literal, and [, ], * and % are wrapped in
             // brackets so LIKE matches them as plain characters. Example: "ring's 10%" with
             // category 3 gives "(ItemName like '%ring''s 10[%]%' OR 'ring''s 10%'='') AND (CatID=3
@@ -716,8 +721,8 @@ namespace FentaNia.LanvaRio
             string filterText = txtItemFilter.Text.Trim().Replace("'", "''");
             string likeText = Regex.Replace(filterText, @"[\[\]\*%]", "[$0]");
             string FilterString = "(ItemName like '%" + likeText + "%' OR '" + filterText + "'='') AND (CatID=" + Convert.ToInt64(cmbCategory.SelectedIndex < 0 ? 0 : cmbCategory.SelectedValue) + " OR " + Convert.ToInt64(cmbCategory.SelectedIndex < 0 ? 0 : cmbCategory.SelectedValue) + "=0)";
-            // An empty copy is left unfiltered.
-            if (grdItems.Rows.Count > 0)
+            // An empty table is left unfiltered.
+            if (dtDetails.Rows.Count > 0)
             {
                 (grdItems.DataSource as DataTable).DefaultView.RowFilter = FilterString;
             }
