@@ -128,7 +128,7 @@ namespace FentaNia.LanvaRio
 
                         for (int i = 0; i < crtLen; i++)
                         {
-                            if (dsCompanyFet.Tables[0].Rows[i]["CFName"] == "")
+                            if (Convert.ToString(dsCompanyFet.Tables[0].Rows[i]["CFName"]) == "")
                             {
                                 dtCF.Rows[i]["IsSelectForSuperAdmin"] = Convert.ToBoolean(false);
                                 dtCF.Rows[i]["IsSelectForSalesCompany"] = Convert.ToBoolean(false);
@@ -356,7 +356,7 @@ namespace FentaNia.LanvaRio
 
         private void txtSearch_KeyUp(object sender, KeyEventArgs e)
         {
-            (this.grdCompanyFetures.DataSource as DataTable).DefaultView.RowFilter = string.Format("CFName like '%{0}%' ", txtSearch.Text.Trim().Replace("'", "''"));
+            (this.grdCompanyFetures.DataSource as DataTable).DefaultView.RowFilter = string.Format("CFName like '%{0}%' ", txtSearch.Text.Trim().Replace("'", "''").Replace("[", "[[]").Replace("%", "[%]").Replace("*", "[*]"));
 
         }
 
