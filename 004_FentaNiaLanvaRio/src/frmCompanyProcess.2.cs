@@ -147,10 +147,6 @@ namespace FentaNia.LanvaRio
 
                 objCompanyProcess.SaveCompanyProcess(CompanyProcessSet, Convert.ToInt32(cmbCompanyName.SelectedValue));
             }
-            catch (Exception exp)
-            {
-                MessageBox.Show(exp.Message, GV.MsgTitle, MessageBoxButtons.OK);
-            }
             finally { Cursor = Cursors.Default; }
         }
         private void FillControls()
