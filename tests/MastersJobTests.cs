@@ -188,6 +188,23 @@ namespace FentaNia.Tests
             Assert.Equal(-600m, Convert.ToDecimal(Db.Scalar("SELECT t.Cash FROM AccountTrans t JOIN Customer c ON c.CustID = t.AccID AND t.RefType = 13 WHERE c.CustName = @p0", name)));
         }
 
+        [Fact] // J05: a contact saved with interest per Year opens again from the search grid with Year chosen.
+        public void ContactInterestPeriodLoadsBack()
+        {
+            StartUiTests.LogIn();
+            var f = new frmCustomer2(); // as the Contact menu
+            StartUiTests.AnswerMessages(() => f.Show());
+            Press(Get<Button>(f, "btnAddNew"));
+            string name = "Interest " + Tag;
+            Get<TextBox>(f, "txtName").Text = name;
+            Get<ComboBox>(f, "cmbRatePerOfInt").SelectedIndex = 1; // Year
+            Assert.Equal("Record Saved Successfully", string.Join(" // ", StartUiTests.AnswerMessages(() => Press(Get<Button>(f, "btnSave"))).Select(t => t.Split('|')[0])));
+            StartUiTests.AnswerMessages(() => Press(Get<Button>(f, "btnSearch")), DialogResult.Yes);
+            Assert.Empty(DoubleClick(f, Row(f, "CustName", name), "gcName", DialogResult.No));
+            Assert.Equal("Year", Get<ComboBox>(f, "cmbRatePerOfInt").Text);
+            f.Close();
+        }
+
         [Fact] // J10: a price list saved with a new price for an item prints that price from its search grid's print icon.
         public void PriceListPrintsFromItsGrid()
         {
@@ -258,6 +275,34 @@ namespace FentaNia.Tests
             Assert.Empty(StartUiTests.AnswerMessages(() => Press(Get<Button>(f, "btnPrint"))));
             Assert.Contains(Ui.ReportTables(f)["GetItemSupplierMappingForReport"].Rows.Cast<DataRow>(),
                 r => Convert.ToInt64(r["CustID"]) == supplier && r["ItemID"].Equals(tick["ItemID"]));
+            f.Close();
+        }
+
+        [Fact] // J13: Item Supplier Mapping: items ticked (Select All) after the list is narrowed by the item filter are saved.
+        public void ItemSupplierMappingSavesTicksMadeInAFilteredList()
+        {
+            long supplier = new Customer2 { CustName = "Filter Supplier " + Tag, CustType = 33, IsActive = true, CompID = 1, CompYearID = 1 }.SaveRecord(
+                new BOProperties.AccountTrans { TransDt = DateTime.Today }, new List<CustRate>(), new List<UserCustMap>(), new List<ProcessCustMap>(), "[]", "");
+            var item = new ItemMaster2 { ItemName = "Filter Item " + Tag, CatID = 1, IsActive = true, CompID = 1, dtOpeningDate = DateTime.Today };
+            long itemID = item.SaveItem(item);
+            StartUiTests.LogIn();
+            var f = new frmCustItemMapping();
+            Assert.Empty(StartUiTests.AnswerMessages(() => f.Show()));
+            Action pick = () =>
+            {
+                Get<ComboBox>(f, "cmbAccountType").SelectedIndex = 0; // ALL
+                Ui.Call(f, "cmbAccountType_Leave", f, EventArgs.Empty);
+                Get<ComboBox>(f, "cmbName").SelectedValue = supplier;
+                Ui.Call(f, "cmbName_Leave", f, EventArgs.Empty);
+            };
+            pick();
+            Get<TextBox>(f, "txtItemFilter").Text = "Filter Item " + Tag;
+            Ui.Call(f, "txtItemFilter_KeyUp", f, new KeyEventArgs(Keys.M));
+            Get<CheckBox>(f, "chkSelectAll").Checked = true;
+            Assert.Equal(new[] { "Record Saved Successfully,Are You Want To Add Another Record?" },
+                StartUiTests.AnswerMessages(() => Press(Get<Button>(f, "btnSave")), DialogResult.Yes).Select(t => t.Split('|')[0]));
+            pick();
+            Assert.Equal(new[] { itemID }, Get<DataTable>(f, "dtDetails").Select("IsSelect = 1").Select(r => Convert.ToInt64(r["ItemID"])));
             f.Close();
         }
 
@@ -554,6 +599,28 @@ namespace FentaNia.Tests
                 f.Close();
             }
             finally { Db.Scalar("UPDATE CompanyProcess SET DueDays = 0 WHERE CompID = 2 AND ProcessTypeID = 2"); }
+        }
+        [Fact] // J11: Company Process (ultiowner): a row with Same Issue/Receipt set, loaded by a double-click and added back, keeps it.
+        public void CompanyProcessEditKeepsSameIssueReceipt()
+        {
+            Db.Scalar("UPDATE CompanyProcess SET IsSameIssueReceipt = 1 WHERE CompID = 2 AND ProcessTypeID = 3");
+            try
+            {
+                StartUiTests.LogIn("ultiowner");
+                var f = new frmCompanyProcess();
+                f.Show();
+                DataGridView g = Get<DataGridView>(f, "grdDetails");
+                DataGridViewRow row = g.Rows.Cast<DataGridViewRow>().First(r => Convert.ToInt32(r.Cells["gcProcessTypeID"].Value) == 3);
+                g.CurrentCell = row.Cells["gcDueDays"];
+                Assert.Empty(StartUiTests.AnswerMessages(() => Ui.Call(f, "grdDetails_CellDoubleClick", g, new DataGridViewCellEventArgs(g.Columns["gcDueDays"].Index, row.Index))));
+                Get<CheckedListBox>(f, "chkProcessInput").SetItemChecked(0, true);
+                Get<ComboBox>(f, "cmbScrap1").SelectedIndex = Get<ComboBox>(f, "cmbScrap2").SelectedIndex = 0;
+                Assert.Empty(StartUiTests.AnswerMessages(() => Press(Get<Button>(f, "btnAdd"))));
+                StartUiTests.AnswerMessages(() => Press(Get<Button>(f, "btnSave")));
+                f.Close();
+                Assert.Equal(1, Convert.ToInt32(Db.Scalar("SELECT IsSameIssueReceipt FROM CompanyProcess WHERE CompID = 2 AND ProcessTypeID = 3")));
+            }
+            finally { Db.Scalar("UPDATE CompanyProcess SET IsSameIssueReceipt = 0 WHERE CompID = 2 AND ProcessTypeID = 3"); }
         }
         [Fact] // J12: the weight bill's Ctrl+P format picker lists the raw-material formats, and Print hands the chosen one on to print.
         public void DirectPrintHandsTheChosenFormatToTheWeightBill()
