@@ -329,6 +329,9 @@ namespace FentaNia.LanvaRio
             }
         }
 
+        private static readonly Bitmap ActiveIcon = Resources.IsActive;
+        private static readonly Bitmap InactiveIcon = Resources.Inactive;
+
         /// <summary>
         /// Replaces the IsActive cell's value with a status icon. The test compares lowercased
         /// text, so only a value that prints as "true" gets the active icon and any other value
@@ -340,11 +343,11 @@ namespace FentaNia.LanvaRio
             {
                 if (e.Value.ToString().ToLower() == "true")
                 {
-                    e.Value = new Bitmap(Resources.IsActive); ;
+                    e.Value = ActiveIcon; ;
                 }
                 else
                 {
-                    e.Value = new Bitmap(Resources.Inactive); ;
+                    e.Value = InactiveIcon; ;
                 }
             }
         }
