@@ -414,6 +414,9 @@ namespace FentaNia.CymeTro
             }
         }
 
+        private static readonly Bitmap ActiveIcon = FentaNia.LanvaRio.Properties.Resources.IsActive;
+        private static readonly Bitmap InactiveIcon = FentaNia.LanvaRio.Properties.Resources.Inactive;
+
         /// <summary>
         /// Turns the IsActive cell value into an icon. Any value whose text is "true", in any
         /// letter case, shows the active image; any other non-null value shows the inactive image.
@@ -428,11 +431,11 @@ namespace FentaNia.CymeTro
                 {
                     if (e.Value.ToString().ToLower() == "true")
                     {
-                        e.Value = new Bitmap(FentaNia.LanvaRio.Properties.Resources.IsActive);
+                        e.Value = ActiveIcon;
                     }
                     else
                     {
-                        e.Value = new Bitmap(FentaNia.LanvaRio.Properties.Resources.Inactive);
+                        e.Value = InactiveIcon;
                     }
                 }
 
