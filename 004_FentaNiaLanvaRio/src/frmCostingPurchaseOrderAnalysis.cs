@@ -220,6 +220,9 @@ namespace FentaNia.LanvaRio
             Close();
         }
 
+        private static readonly Bitmap ActiveIcon = Properties.Resources.IsActive;
+        private static readonly Bitmap InactiveIcon = Properties.Resources.Inactive;
+
         /// <summary>
         /// Replaces the IsActive true/false value with an image at display time. A null cell is
         /// left as it is, and any value other than "true" gets the inactive image.
@@ -232,11 +235,11 @@ namespace FentaNia.LanvaRio
                 {
                     if (e.Value.ToString().ToLower() == "true")
                     {
-                        e.Value = new Bitmap(Properties.Resources.IsActive);
+                        e.Value = ActiveIcon;
                     }
                     else
                     {
-                        e.Value = new Bitmap(Properties.Resources.Inactive);
+                        e.Value = InactiveIcon;
                     }
                 }
             }
