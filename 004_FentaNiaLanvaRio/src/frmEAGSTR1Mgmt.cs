@@ -343,10 +343,13 @@ namespace FentaNia.LanvaRio
 
         #region Grid Search
 
+        private static readonly Bitmap ActiveIcon = FentaNia.LanvaRio.Properties.Resources.IsActive;
+        private static readonly Bitmap InactiveIcon = FentaNia.LanvaRio.Properties.Resources.Inactive;
+
         /// <summary>
         /// Swaps the IsActive text for an icon: "true" in any letter case gets the active image,
         /// and any other non-null value gets the inactive one. A null value is left to the grid's
-        /// default. A new Bitmap is created on every formatting pass.
+        /// default. The two images are made once.
         /// </summary>
         private void grdSearch_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
@@ -356,11 +359,11 @@ namespace FentaNia.LanvaRio
                 {
                     if (e.Value.ToString().ToLower() == "true")
                     {
-                        e.Value = new Bitmap(FentaNia.LanvaRio.Properties.Resources.IsActive);
+                        e.Value = ActiveIcon;
                     }
                     else
                     {
-                        e.Value = new Bitmap(FentaNia.LanvaRio.Properties.Resources.Inactive);
+                        e.Value = InactiveIcon;
                     }
                 }
             }
