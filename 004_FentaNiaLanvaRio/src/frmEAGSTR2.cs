@@ -157,6 +157,9 @@ namespace FentaNia.LanvaRio
             }
         }
 
+        private static readonly Bitmap ActiveIcon = Properties.Resources.IsActive;
+        private static readonly Bitmap InactiveIcon = Properties.Resources.Inactive;
+
         private void grdSearch_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
             // Only the gcIsActive column is changed; null values keep their default display.
@@ -166,11 +169,11 @@ namespace FentaNia.LanvaRio
                 // and any other text shows the inactive image.
                 if (e.Value.ToString().ToLower() == "true")
                 {
-                    e.Value = new Bitmap(Properties.Resources.IsActive);
+                    e.Value = ActiveIcon;
                 }
                 else
                 {
-                    e.Value = new Bitmap(Properties.Resources.Inactive);
+                    e.Value = InactiveIcon;
                 }
             }
         }
