@@ -89,6 +89,9 @@ namespace FentaNia.LanvaRio
         #endregion
 
         #region Search Panel
+        private static readonly Bitmap ActiveIcon = Properties.Resources.IsActive;
+        private static readonly Bitmap InactiveIcon = Properties.Resources.Inactive;
+
         private void grdSearch_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
 
@@ -96,11 +99,11 @@ namespace FentaNia.LanvaRio
             {
                 if (e.Value.ToString().ToLower() == "true")
                 {
-                    e.Value = new Bitmap(Properties.Resources.IsActive);
+                    e.Value = ActiveIcon;
                 }
                 else
                 {
-                    e.Value = new Bitmap(Properties.Resources.Inactive);
+                    e.Value = InactiveIcon;
                 }
             }
 
