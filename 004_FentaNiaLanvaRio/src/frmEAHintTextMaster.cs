@@ -100,6 +100,9 @@ namespace FentaNia.LanvaRio
             AddEdit = false;
         }
 
+        private static readonly Bitmap ActiveIcon = Properties.Resources.IsActive;
+        private static readonly Bitmap InactiveIcon = Properties.Resources.Inactive;
+
         // add grid cell images and colors
         private void grdSearch_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
@@ -107,10 +110,10 @@ namespace FentaNia.LanvaRio
             {
                 if ((e.Value.ToString().ToLower() == "true"))
                 {
-                    e.Value = new Bitmap(Properties.Resources.IsActive);
+                    e.Value = ActiveIcon;
                 }
                 else
-                    e.Value = new Bitmap(Properties.Resources.Inactive);
+                    e.Value = InactiveIcon;
             }
         }
 
