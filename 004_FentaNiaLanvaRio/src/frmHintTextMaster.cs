@@ -159,6 +159,9 @@ namespace FentaNia.LanvaRio
             AddEdit = false;
         }
 
+        private static readonly Bitmap ActiveIcon = Resources.IsActive;
+        private static readonly Bitmap InactiveIcon = Resources.Inactive;
+
         /// <summary>
         /// The IsActive column is bound to a boolean; its text form is compared case-insensitively
         /// and swapped for an active or inactive icon, so a true value shows Resources.IsActive.
@@ -169,11 +172,11 @@ namespace FentaNia.LanvaRio
             {
                 if (e.Value.ToString().ToLower() == "true")
                 {
-                    e.Value = new Bitmap(Resources.IsActive);
+                    e.Value = ActiveIcon;
                 }
                 else
                 {
-                    e.Value = new Bitmap(Resources.Inactive);
+                    e.Value = InactiveIcon;
                 }
             }
         }
