@@ -931,6 +931,9 @@ namespace FentaNia.LanvaRio
             }
         }
 
+        private static readonly Bitmap ActiveIcon = FentaNia.LanvaRio.Properties.Resources.IsActive;
+        private static readonly Bitmap InactiveIcon = FentaNia.LanvaRio.Properties.Resources.Inactive;
+
         private void grdSearch_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
             // Replaces the active flag's value with an icon, comparing its text
@@ -941,11 +944,11 @@ namespace FentaNia.LanvaRio
                 {
                     if (e.Value.ToString().ToLower() == "true")
                     {
-                        e.Value = new Bitmap((((System.Drawing.Image)(FentaNia.LanvaRio.Properties.Resources.IsActive))));
+                        e.Value = ActiveIcon;
                     }
                     else
                     {
-                        e.Value = new Bitmap((((System.Drawing.Image)(FentaNia.LanvaRio.Properties.Resources.Inactive))));
+                        e.Value = InactiveIcon;
                     }
                 }
             }
