@@ -10,17 +10,20 @@ namespace FentaNia.LanvaRio
 {
     public partial class frmKarigarIRCombine : Form
     {
+        private static readonly Bitmap ActiveIcon = FentaNia.LanvaRio.Properties.Resources.IsActive;
+        private static readonly Bitmap InactiveIcon = FentaNia.LanvaRio.Properties.Resources.Inactive;
+
         private void grdSearch_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
             if (grdSearch.Columns[e.ColumnIndex].Name == "gcIsActive" && e.Value != null)
             {
                 if (e.Value.ToString().ToLower() == "true")
                 {
-                    e.Value = new System.Drawing.Bitmap((System.Drawing.Image)FentaNia.LanvaRio.Properties.Resources.IsActive);
+                    e.Value = ActiveIcon;
                 }
                 else
                 {
-                    e.Value = new System.Drawing.Bitmap((System.Drawing.Image)FentaNia.LanvaRio.Properties.Resources.Inactive);
+                    e.Value = InactiveIcon;
                 }
             }
         }
