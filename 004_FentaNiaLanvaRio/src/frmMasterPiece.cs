@@ -574,6 +574,9 @@ namespace FentaNia.LanvaRio
             }
         }
 
+        private static readonly Bitmap ActiveIcon = FentaNia.LanvaRio.Properties.Resources.IsActive;
+        private static readonly Bitmap InactiveIcon = FentaNia.LanvaRio.Properties.Resources.Inactive;
+
         /// <summary>
         /// Runs for every search-grid cell that is formatted.
         /// </summary>
@@ -584,12 +587,12 @@ namespace FentaNia.LanvaRio
                 if (e.Value != null)
                 {
                     // Text "true" in any letter case shows the active image. Any other non-null
-                    // value shows the inactive one, and a null value is left unchanged. A new
-                    // Bitmap is created on each formatting pass.
+                    // value shows the inactive one, and a null value is left unchanged. The two
+                    // images are made once.
                     if (e.Value.ToString().ToLower() == "true")
-                        e.Value = new Bitmap(FentaNia.LanvaRio.Properties.Resources.IsActive);
+                        e.Value = ActiveIcon;
                     else
-                        e.Value = new Bitmap(FentaNia.LanvaRio.Properties.Resources.Inactive);
+                        e.Value = InactiveIcon;
                 }
             }
 
