@@ -198,6 +198,9 @@ namespace FentaNia.LanvaRio
 
 	
         #region Search
+        private static readonly Bitmap ActiveIcon = Properties.Resources.IsActive;
+        private static readonly Bitmap InactiveIcon = Properties.Resources.Inactive;
+
         /// <summary>
         /// Grid Cell Formatting to display the respective images for Active and
         /// Inactive in grdSearch Is Active Column.
@@ -219,12 +222,11 @@ namespace FentaNia.LanvaRio
                 {
                     if (e.Value.ToString().ToLower() == "true")
                     {
-                        // A new Bitmap is created on every formatting pass for each visible row.
-                        e.Value = new Bitmap(Properties.Resources.IsActive);
+                        e.Value = ActiveIcon;
                     }
                     else
                     {
-                        e.Value = new Bitmap(Properties.Resources.Inactive);
+                        e.Value = InactiveIcon;
                     }
                 }
             }
