@@ -240,6 +240,9 @@ namespace FentaNia.LanvaRio
             }
         }
 
+        private static readonly Bitmap ActiveIcon = Properties.Resources.IsActive;
+        private static readonly Bitmap InactiveIcon = Properties.Resources.Inactive;
+
         /// <summary>
         /// Replaces the bound IsActive value in the search grid with an icon: "true" in any case
         /// gives the active image, any other value the inactive one, and a null value is left as it
@@ -253,11 +256,11 @@ namespace FentaNia.LanvaRio
                 {
                     if (Convert.ToString(e.Value).ToLower() == "true")
                     {
-                        e.Value = new Bitmap(Properties.Resources.IsActive);
+                        e.Value = ActiveIcon;
                     }
                     else
                     {
-                        e.Value = new Bitmap(Properties.Resources.Inactive);
+                        e.Value = InactiveIcon;
                     }
                 }
             }
