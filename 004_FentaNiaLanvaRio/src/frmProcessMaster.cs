@@ -120,6 +120,9 @@ namespace FentaNia.LanvaRio
             }
         }
 
+        private static readonly Bitmap ActiveIcon = Resources.IsActive;
+        private static readonly Bitmap InactiveIcon = Resources.Inactive;
+
         private void grdSearch_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
             // Swaps the bound IsActive value for an icon at display time. The comparison ignores
@@ -129,11 +132,11 @@ namespace FentaNia.LanvaRio
             {
                 if (e.Value.ToString().ToLower() == "true")
                 {
-                    e.Value = new Bitmap(Resources.IsActive);
+                    e.Value = ActiveIcon;
                 }
                 else
                 {
-                    e.Value = new Bitmap(Resources.Inactive);
+                    e.Value = InactiveIcon;
                 }
             }
         }
