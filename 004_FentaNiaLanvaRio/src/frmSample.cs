@@ -80,6 +80,9 @@ namespace FentaNia.LanvaRio
 
         #region Search
 
+        private static readonly Bitmap ActiveIcon = Properties.Resources.IsActive;
+        private static readonly Bitmap InactiveIcon = Properties.Resources.Inactive;
+
         /// <summary>
         /// Swaps the bound IsActive value for an icon: "true" in any letter case shows the active
         /// image and any other value the inactive one, while null cells are left untouched.
@@ -92,11 +95,11 @@ namespace FentaNia.LanvaRio
                 {
                     if (e.Value.ToString().ToLower() == "true")
                     {
-                        e.Value = new Bitmap(Properties.Resources.IsActive);
+                        e.Value = ActiveIcon;
                     }
                     else
                     {
-                        e.Value = new Bitmap(Properties.Resources.Inactive);
+                        e.Value = InactiveIcon;
                     }
                 }
             }
