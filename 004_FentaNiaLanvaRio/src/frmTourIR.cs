@@ -140,6 +140,9 @@ namespace FentaNia.LanvaRio
 			}
 		}
 
+		private static readonly Bitmap ActiveIcon = FentaNia.LanvaRio.Properties.Resources.IsActive;
+		private static readonly Bitmap InactiveIcon = FentaNia.LanvaRio.Properties.Resources.Inactive;
+
 		/// <summary>
 		/// Replaces the boolean text in the gcIsActive column with an active or inactive icon, and
 		/// gives each cell of the icon columns its column's tooltip.
@@ -150,11 +153,11 @@ namespace FentaNia.LanvaRio
 			{
 				if (e.Value.ToString().ToLower() == "true")
 				{
-					e.Value = new Bitmap(FentaNia.LanvaRio.Properties.Resources.IsActive);
+					e.Value = ActiveIcon;
 				}
 				else
 				{
-					e.Value = new Bitmap(FentaNia.LanvaRio.Properties.Resources.Inactive);
+					e.Value = InactiveIcon;
 				}
 			}
 			if (this.grdSearch.Columns[e.ColumnIndex].Name == "gcItemRegister" || this.grdSearch.Columns[e.ColumnIndex].Name == "gcIsActive" || this.grdSearch.Columns[e.ColumnIndex].Name == "gcEdit" || this.grdSearch.Columns[e.ColumnIndex].Name == "gcPrint")
