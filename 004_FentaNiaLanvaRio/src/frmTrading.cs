@@ -176,10 +176,12 @@ namespace FentaNia.LanvaRio
             }
         }
 
+        private static readonly Bitmap ActiveIcon = Properties.Resources.IsActive;
+        private static readonly Bitmap InactiveIcon = Properties.Resources.Inactive;
+
         /// <summary>
         /// Replaces the IsActive text with an image by comparing the lowercased value with "true".
-        /// Any other non-null value gets the inactive image, and a new Bitmap is made on every
-        /// formatting pass.
+        /// Any other non-null value gets the inactive image; the two images are made once.
         /// </summary>
         private void grdSearch_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
@@ -187,11 +189,11 @@ namespace FentaNia.LanvaRio
             {
                 if (e.Value.ToString().ToLower() == "true")
                 {
-                    e.Value = new Bitmap((Image)Properties.Resources.IsActive);
+                    e.Value = ActiveIcon;
                 }
                 else
                 {
-                    e.Value = new Bitmap((Image)Properties.Resources.Inactive);
+                    e.Value = InactiveIcon;
                 }
             }
         }
