@@ -199,15 +199,17 @@ namespace FentaNia.CymeTro
         private void btnCancel_Click(object sender, EventArgs e)
         {
         }
+        private readonly ToolTip hoverToolTip = new ToolTip();
+
         private void btnSave_MouseHover(object sender, EventArgs e)
         {
             // The tooltip text names the Alt shortcut that frmImageUpload_KeyDown handles.
-            ToolTip savetooltip = new ToolTip();
+            ToolTip savetooltip = hoverToolTip;
             savetooltip.SetToolTip(this.btnSave, "Save(Alt+S)");
         }
         private void btnCancel_MouseHover(object sender, EventArgs e)
         {
-            ToolTip Cancel = new ToolTip();
+            ToolTip Cancel = hoverToolTip;
             Cancel.SetToolTip(btnCancel, "Cancel(Alt+C)");
         }
 
