@@ -497,30 +497,32 @@ namespace FentaNia.LanvaRio
 
         #region Various Event Handlings
 
+        private readonly ToolTip hoverToolTip = new ToolTip();
+
         /// <summary>
-        /// Each hover creates a new ToolTip to show the shortcut text for its button.
+        /// Each hover sets the shared ToolTip to show the shortcut text for its button.
         /// </summary>
         private void btnAddNew_MouseHover(object sender, EventArgs e)
         {
-            ToolTip tip = new ToolTip();
+            ToolTip tip = hoverToolTip;
             tip.SetToolTip(btnAddNew, "Add New(Alt+A)");
         }
 
         private void btnSave_MouseHover(object sender, EventArgs e)
         {
-            ToolTip tip = new ToolTip();
+            ToolTip tip = hoverToolTip;
             tip.SetToolTip(btnSave, "Save(Alt+S)");
         }
 
         private void btnExit_MouseHover(object sender, EventArgs e)
         {
-            ToolTip tip = new ToolTip();
+            ToolTip tip = hoverToolTip;
             tip.SetToolTip(btnPrint, "Exit(Escape)");
         }
         
         private void btnCancel_MouseHover(object sender, EventArgs e)
         {
-            ToolTip tip = new ToolTip();
+            ToolTip tip = hoverToolTip;
             tip.SetToolTip(btnCancel, "Cancel(Alt+C)");
         }
 
