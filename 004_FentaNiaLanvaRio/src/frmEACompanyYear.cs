@@ -590,27 +590,29 @@ namespace FentaNia.LanvaRio
             }
         }
 
+        private readonly ToolTip hoverToolTip = new ToolTip();
+
         private void btnSave_MouseHover(object sender, EventArgs e)
         {
-            ToolTip tip = new ToolTip();
+            ToolTip tip = hoverToolTip;
             tip.SetToolTip(btnSave, "Save(Alt+S)");
         }
 
         private void btnCancel_MouseHover(object sender, EventArgs e)
         {
-            ToolTip tip = new ToolTip();
+            ToolTip tip = hoverToolTip;
             tip.SetToolTip(btnCancel, "Cancel(Alt+C)");
         }
 
         private void btnAddNew_MouseHover(object sender, EventArgs e)
         {
-            ToolTip tip = new ToolTip();
+            ToolTip tip = hoverToolTip;
             tip.SetToolTip(btnSave, "AddNew(Alt+A)");
         }
 
         private void btnExit_MouseHover(object sender, EventArgs e)
         {
-            ToolTip tip = new ToolTip();
+            ToolTip tip = hoverToolTip;
             tip.SetToolTip(btnSave, "Exit(Escape)");
         }
 
