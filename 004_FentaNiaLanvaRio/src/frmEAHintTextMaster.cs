@@ -349,27 +349,29 @@ namespace FentaNia.LanvaRio
         }
         //Mouse Hover Functions
 
+        private readonly ToolTip hoverToolTip = new ToolTip();
+
         private void btnAddNew_MouseHover(object sender, EventArgs e)
         {
-            ToolTip ToolTip1 = new ToolTip();
+            ToolTip ToolTip1 = hoverToolTip;
             ToolTip1.SetToolTip(this.btnAddNew, "Add New(Alt+A)");
         }
 
         private void btnSave_MouseHover(object sender, EventArgs e)
         {
-            ToolTip ToolTip1 = new ToolTip();
+            ToolTip ToolTip1 = hoverToolTip;
             ToolTip1.SetToolTip(this.btnSave, "Save(Alt+S)");
         }
 
         private void btnExit_MouseHover(object sender, EventArgs e)
         {
-            ToolTip ToolTip1 = new ToolTip();
+            ToolTip ToolTip1 = hoverToolTip;
             ToolTip1.SetToolTip(this.btnExit, "Exit(Alt+E)");
         }
 
         private void btnCancel_MouseHover(object sender, EventArgs e)
         {
-            ToolTip ToolTip1 = new ToolTip();
+            ToolTip ToolTip1 = hoverToolTip;
             ToolTip1.SetToolTip(this.btnCancel, "Cancel(Alt+C)");
         }
 
