@@ -592,27 +592,29 @@ namespace FentaNia.LanvaRio
 
         }
 
+        private readonly ToolTip hoverToolTip = new ToolTip();
+
         private void btnAddNew_MouseHover(object sender, EventArgs e)
         {
-            ToolTip buttontip = new ToolTip();
+            ToolTip buttontip = hoverToolTip;
             buttontip.SetToolTip(btnAddNew, "Add New(Alt+A)");
         }
 
         private void btnSave_MouseHover(object sender, EventArgs e)
         {
-            ToolTip buttontip = new ToolTip();
+            ToolTip buttontip = hoverToolTip;
             buttontip.SetToolTip(btnSave, "Save(Alt+S)");
         }
 
         private void btnCancel_MouseHover(object sender, EventArgs e)
         {
-            ToolTip buttontip = new ToolTip();
+            ToolTip buttontip = hoverToolTip;
             buttontip.SetToolTip(btnCancel, "Cancel(Alt+C)");
         }
 
         private void btnExit_MouseHover(object sender, EventArgs e)
         {
-            ToolTip buttontip = new ToolTip();
+            ToolTip buttontip = hoverToolTip;
             buttontip.SetToolTip(btnExit, "Exit(Alt+E)");
         }
 
@@ -660,7 +662,7 @@ namespace FentaNia.LanvaRio
 
         private void btnSearch_MouseLeave(object sender, EventArgs e)
         {
-            ToolTip buttontip = new ToolTip();
+            ToolTip buttontip = hoverToolTip;
             buttontip.SetToolTip(btnSearch, "Search(Alt+F)");
         }
 
