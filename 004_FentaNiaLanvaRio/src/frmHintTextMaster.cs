@@ -510,30 +510,32 @@ namespace FentaNia.LanvaRio
             }
         }
 
+        private readonly ToolTip hoverToolTip = new ToolTip();
+
         /// <summary>
         /// Shows the shortcut that FunctionToAccessKeys maps to this button.
         /// </summary>
         private void btnAddNew_MouseHover(object sender, EventArgs e)
         {
-            ToolTip tool = new ToolTip();
+            ToolTip tool = hoverToolTip;
             tool.SetToolTip(btnAddNew, "Add New(Alt+A)");
         }
 
         private void btnSave_MouseHover(object sender, EventArgs e)
         {
-            ToolTip tool = new ToolTip();
+            ToolTip tool = hoverToolTip;
             tool.SetToolTip(btnSave, "Save(Alt+S)");
         }
 
         private void btnExit_MouseHover(object sender, EventArgs e)
         {
-            ToolTip tool = new ToolTip();
+            ToolTip tool = hoverToolTip;
             tool.SetToolTip(btnExit, "Exit(Escape)");
         }
 
         private void btnCancel_MouseHover(object sender, EventArgs e)
         {
-            ToolTip tool = new ToolTip();
+            ToolTip tool = hoverToolTip;
             tool.SetToolTip(btnCancel, "Cancel(Alt+C)");
         }
 
