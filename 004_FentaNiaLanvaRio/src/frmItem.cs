@@ -797,24 +797,26 @@ namespace FentaNia.LanvaRio
             dt = new ItemMaster().GetItemForSearch(Convert.ToByte(cmbStatus.SelectedIndex == 0 ? 1 : (cmbStatus.SelectedIndex == 1 ? 0 : 2)), cmbItemSearch.Text.Trim(), cmbCategorySearch.Text.Trim(), GV.CompanyID, GV.ParentCompID);
             grdSearch.DataSource = dt;
         }
+        private readonly ToolTip hoverToolTip = new ToolTip();
+
         private void btnAddNew_MouseHover(object sender, EventArgs e)
         {
-            ToolTip ToolTip1 = new ToolTip();
+            ToolTip ToolTip1 = hoverToolTip;
             ToolTip1.SetToolTip(this.btnAddNew, "Add New(Alt+A)");
         }
         private void btnSave_MouseHover(object sender, EventArgs e)
         {
-            ToolTip ToolTip1 = new ToolTip();
+            ToolTip ToolTip1 = hoverToolTip;
             ToolTip1.SetToolTip(this.btnSave, "Save(Alt+S)");
         }
         private void btnExit_MouseHover(object sender, EventArgs e)
         {
-            ToolTip ToolTip1 = new ToolTip();
+            ToolTip ToolTip1 = hoverToolTip;
             ToolTip1.SetToolTip(this.btnExit, "Exit(Alt+E)");
         }
         private void btnCancel_MouseHover(object sender, EventArgs e)
         {
-            ToolTip ToolTip1 = new ToolTip();
+            ToolTip ToolTip1 = hoverToolTip;
             ToolTip1.SetToolTip(this.btnCancel, "Cancel(Alt+C)");
         }
         private void grdSearch_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
@@ -1141,7 +1143,7 @@ namespace FentaNia.LanvaRio
         }
         private void btnSearch_MouseHover(object sender, EventArgs e)
         {
-            ToolTip ToolTip1 = new ToolTip();
+            ToolTip ToolTip1 = hoverToolTip;
             ToolTip1.SetToolTip(this.btnSearch, "Search(Alt+F)");
         }
 
