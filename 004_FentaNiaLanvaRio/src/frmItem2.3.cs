@@ -212,29 +212,31 @@ namespace FentaNia.LanvaRio
             }
         }
 
+        private readonly ToolTip hoverToolTip = new ToolTip();
+
         private void btnAddNew_MouseHover(object sender, EventArgs e)
         {
-            // A new ToolTip object is created on every hover. This handler and the three below
+            // The form's one ToolTip is used on every hover. This handler and the three below
             // each set the shortcut hint shown for their own button.
-            ToolTip ToolTip1 = new ToolTip();
+            ToolTip ToolTip1 = hoverToolTip;
             ToolTip1.SetToolTip(btnAddNew, "Add New(Alt+A)");
         }
 
         private void btnSave_MouseHover(object sender, EventArgs e)
         {
-            ToolTip ToolTip1 = new ToolTip();
+            ToolTip ToolTip1 = hoverToolTip;
             ToolTip1.SetToolTip(btnSave, "Save(Alt+S)");
         }
 
         private void btnExit_MouseHover(object sender, EventArgs e)
         {
-            ToolTip ToolTip1 = new ToolTip();
+            ToolTip ToolTip1 = hoverToolTip;
             ToolTip1.SetToolTip(btnExit, "Exit(Alt+E)");
         }
 
         private void btnCancel_MouseHover(object sender, EventArgs e)
         {
-            ToolTip ToolTip1 = new ToolTip();
+            ToolTip ToolTip1 = hoverToolTip;
             ToolTip1.SetToolTip(btnCancel, "Cancel(Alt+C)");
         }
 
