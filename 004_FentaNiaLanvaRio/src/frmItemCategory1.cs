@@ -413,9 +413,11 @@ namespace FentaNia.LanvaRio
             }
         }
 
+        private readonly ToolTip hoverToolTip = new ToolTip();
+
         private void btnSearch_MouseHover(object sender, EventArgs e)
         {
-            ToolTip helpTip = new ToolTip();
+            ToolTip helpTip = hoverToolTip;
             helpTip.SetToolTip(btnSearch, "Search(Alt+F)");
         }
 
