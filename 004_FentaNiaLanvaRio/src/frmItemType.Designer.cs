@@ -299,9 +299,11 @@ namespace FentaNia.LanvaRio
 
         }
 
+        private readonly ToolTip hoverToolTip = new ToolTip();
+
         private void btnSearch_MouseHover(object sender, EventArgs e)
         {
-            ToolTip ObjT = new ToolTip();
+            ToolTip ObjT = hoverToolTip;
             ObjT.SetToolTip(btnSearch, "Search(Alt+F)");
         }
 
