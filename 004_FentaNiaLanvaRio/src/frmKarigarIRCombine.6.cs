@@ -73,9 +73,11 @@ namespace FentaNia.LanvaRio
 
         }
 
+        private readonly ToolTip hoverToolTip = new ToolTip();
+
         private void btnSearch_MouseHover_1(object sender, EventArgs e)
         {
-            ToolTip ToolTip1 = new ToolTip();
+            ToolTip ToolTip1 = hoverToolTip;
             ToolTip1.SetToolTip(this.btnSearch, "Search(Alt+F)");
         }
 
