@@ -449,25 +449,27 @@ namespace FentaNia.LanvaRio
         Cursor = Cursors.Default;
       }
     }
+    private readonly ToolTip hoverToolTip = new ToolTip();
+
     private void btnAddNew_MouseHover(object sender, EventArgs e)
     {
-      ToolTip toolTip1 = new ToolTip();
+      ToolTip toolTip1 = hoverToolTip;
       toolTip1.SetToolTip(this.btnAddNew, "Add New(Alt+A)");
 
     }
     private void btnSave_MouseHover(object sender, EventArgs e)
     {
-      ToolTip toolTip1 = new ToolTip();
+      ToolTip toolTip1 = hoverToolTip;
       toolTip1.SetToolTip(this.btnSave, "Save(Alt+S)");
     }
     private void btnExit_MouseHover(object sender, EventArgs e)
     {
-      ToolTip toolTip1 = new ToolTip();
+      ToolTip toolTip1 = hoverToolTip;
       toolTip1.SetToolTip(this.btnExit, "Exit(Escape)");
     }
     private void btnCancel_MouseHover(object sender, EventArgs e)
     {
-      ToolTip toolTip1 = new ToolTip();
+      ToolTip toolTip1 = hoverToolTip;
       toolTip1.SetToolTip(this.btnCancel, "Cancel(Alt+C)");
     }
     private void frmLocationMaster_KeyDown(object sender, KeyEventArgs e)
