@@ -406,45 +406,47 @@ namespace FentaNia.LanvaRio
             new frmChangePassword().ShowDialog();
         }
 
+        private readonly ToolTip hoverToolTip = new ToolTip();
+
         private void btnContacts_MouseHover(object sender, EventArgs e)
         {
-            ToolTip tp = new ToolTip();
+            ToolTip tp = hoverToolTip;
             tp.SetToolTip(btnCustomer, "Customer(Ctrl + C)");
         }
 
         private void btnItem_MouseHover(object sender, EventArgs e)
         {
-            ToolTip tp = new ToolTip();
+            ToolTip tp = hoverToolTip;
             tp.SetToolTip(btnItem, "Item (Ctrl + I)");
         }
 
         private void btnPayment_MouseHover(object sender, EventArgs e)
         {
-            ToolTip tp = new ToolTip();
+            ToolTip tp = hoverToolTip;
             tp.SetToolTip(btnPayment, "Payment (Ctrl + P)");
         }
 
         private void btnReceipt_MouseHover(object sender, EventArgs e)
         {
-            ToolTip tp = new ToolTip();
+            ToolTip tp = hoverToolTip;
             tp.SetToolTip(btnReceipt, "Receipt (Ctrl + R)");
         }
 
         private void btnAccount_MouseHover(object sender, EventArgs e)
         {
-            ToolTip tp = new ToolTip();
+            ToolTip tp = hoverToolTip;
             tp.SetToolTip(btnAccount, "Account (Ctrl + A)");
         }
 
         private void btnReport_MouseHover(object sender, EventArgs e)
         {
-            ToolTip tp = new ToolTip();
+            ToolTip tp = hoverToolTip;
             tp.SetToolTip(btnReport, "Report (Ctrl + E)");
         }
 
         private void btnExit_MouseHover(object sender, EventArgs e)
         {
-            ToolTip tp = new ToolTip();
+            ToolTip tp = hoverToolTip;
             tp.SetToolTip(btnExit, "Exit (Ctrl + X)");
         }
 
@@ -987,7 +989,7 @@ namespace FentaNia.LanvaRio
 
         private void btnSale_MouseHover(object sender, EventArgs e)
         {
-            ToolTip tp = new ToolTip();
+            ToolTip tp = hoverToolTip;
             tp.SetToolTip(btnSale, "Sale Bill (Ctrl + B)");
         }
 
@@ -997,7 +999,7 @@ namespace FentaNia.LanvaRio
 
         private void btnPurchase_MouseHover(object sender, EventArgs e)
         {
-            ToolTip tp = new ToolTip();
+            ToolTip tp = hoverToolTip;
             tp.SetToolTip(btnPurchase, "Purchase (Ctrl + U)");
         }
 
