@@ -695,31 +695,31 @@ namespace FentaNia.LanvaRio
 
         private void btnAddAccountSearch_MouseHover(object sender, EventArgs e)
         {
-            ToolTip tp = new ToolTip();
+            ToolTip tp = hoverToolTip;
             tp.SetToolTip(btnAddAccountSearch, "Account Search");
         }
 
         private void btnShowAccount_MouseHover(object sender, EventArgs e)
         {
-            ToolTip tp = new ToolTip();
+            ToolTip tp = hoverToolTip;
             tp.SetToolTip(btnShowAccount, "Show Account");
         }
 
         private void btnAddKarigarAccount_MouseHover(object sender, EventArgs e)
         {
-            ToolTip tp = new ToolTip();
+            ToolTip tp = hoverToolTip;
             tp.SetToolTip(btnAddKarigarAccount, "Show Account");
         }
 
         private void btnAddLike_MouseHover(object sender, EventArgs e)
         {
-            ToolTip tp = new ToolTip();
+            ToolTip tp = hoverToolTip;
             tp.SetToolTip(btnSave, "Save Notes");
         }
 
         private void btnAddUnlike_MouseHover(object sender, EventArgs e)
         {
-            ToolTip tp = new ToolTip();
+            ToolTip tp = hoverToolTip;
             tp.SetToolTip(btnCancel, "Clear UnSaved Characters");
         }
 
