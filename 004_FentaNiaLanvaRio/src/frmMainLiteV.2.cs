@@ -304,45 +304,47 @@ namespace FentaNia.LanvaRio
             f.ShowDialog();
         }
 
+        private readonly ToolTip hoverToolTip = new ToolTip();
+
         private void btnContacts_MouseHover(object sender, EventArgs e)
         {
-            ToolTip toolTip1 = new ToolTip();
+            ToolTip toolTip1 = hoverToolTip;
             toolTip1.SetToolTip(this.btnCustomer, "Customer(Ctrl + C)");
         }
 
         private void btnItem_MouseHover(object sender, EventArgs e)
         {
-            ToolTip toolTip1 = new ToolTip();
+            ToolTip toolTip1 = hoverToolTip;
             toolTip1.SetToolTip(this.btnItem, "Item (Ctrl + I)");
         }
 
         private void btnPayment_MouseHover(object sender, EventArgs e)
         {
-            ToolTip toolTip1 = new ToolTip();
+            ToolTip toolTip1 = hoverToolTip;
             toolTip1.SetToolTip(this.btnPayment, "Payment (Ctrl + P)");
         }
 
         private void btnReceipt_MouseHover(object sender, EventArgs e)
         {
-            ToolTip toolTip1 = new ToolTip();
+            ToolTip toolTip1 = hoverToolTip;
             toolTip1.SetToolTip(this.btnReceipt, "Receipt (Ctrl + R)");
         }
 
         private void btnAccount_MouseHover(object sender, EventArgs e)
         {
-            ToolTip toolTip1 = new ToolTip();
+            ToolTip toolTip1 = hoverToolTip;
             toolTip1.SetToolTip(this.btnAccount, "Account (Ctrl + A)");
         }
 
         private void btnReport_MouseHover(object sender, EventArgs e)
         {
-            ToolTip toolTip1 = new ToolTip();
+            ToolTip toolTip1 = hoverToolTip;
             toolTip1.SetToolTip(this.btnReport, "Report (Ctrl + E)");
         }
 
         private void btnExit_MouseHover(object sender, EventArgs e)
         {
-            ToolTip toolTip1 = new ToolTip();
+            ToolTip toolTip1 = hoverToolTip;
             toolTip1.SetToolTip(this.btnExit, "Exit (Ctrl + X)");
 
         }
@@ -855,13 +857,13 @@ namespace FentaNia.LanvaRio
 
         private void btnSale_MouseHover(object sender, EventArgs e)
         {
-            ToolTip toolTip1 = new ToolTip();
+            ToolTip toolTip1 = hoverToolTip;
             toolTip1.SetToolTip(this.btnSale, "Sale Bill (Ctrl + B)");
         }
 
         private void btnPurchase_MouseHover(object sender, EventArgs e)
         {
-            ToolTip toolTip1 = new ToolTip();
+            ToolTip toolTip1 = hoverToolTip;
             toolTip1.SetToolTip(this.btnPurchase, "Purchase (Ctrl + U)");
         }
 
