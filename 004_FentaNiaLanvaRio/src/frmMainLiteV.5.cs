@@ -556,27 +556,27 @@ namespace FentaNia.LanvaRio
 
         #region "Tool Tip Add"
         private void btnAddAccountSearch_MouseHover(object sender, EventArgs e) {
-            ToolTip toolTip1 = new ToolTip();
+            ToolTip toolTip1 = hoverToolTip;
             toolTip1.SetToolTip(this.btnAddAccountSearch, "Account Search");
         }
 
         private void btnShowAccount_MouseHover(object sender, EventArgs e) {
-            ToolTip toolTip1 = new ToolTip();
+            ToolTip toolTip1 = hoverToolTip;
             toolTip1.SetToolTip(this.btnShowAccount, "Show Account");
         }
 
         private void btnAddKarigarAccount_MouseHover(object sender, EventArgs e) {
-            ToolTip toolTip1 = new ToolTip();
+            ToolTip toolTip1 = hoverToolTip;
             toolTip1.SetToolTip(this.btnAddKarigarAccount, "Show Account");
         }
 
         private void btnAddLike_MouseHover(object sender, EventArgs e) {
-            ToolTip toolTip1 = new ToolTip();
+            ToolTip toolTip1 = hoverToolTip;
             toolTip1.SetToolTip(this.btnAddLike, "Save Notes");
         }
 
         private void btnAddUnlike_MouseHover(object sender, EventArgs e) {
-            ToolTip toolTip1 = new ToolTip();
+            ToolTip toolTip1 = hoverToolTip;
             toolTip1.SetToolTip(this.btnAddUnlike, "Clear UnSaved Characters");
         }
         #endregion
