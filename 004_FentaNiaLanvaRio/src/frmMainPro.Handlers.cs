@@ -68,10 +68,12 @@ namespace FentaNia.LanvaRio
             frm.ShowDialog();
         }
 
+        private readonly ToolTip hoverToolTip = new ToolTip();
+
         // as frmMainLiteV
         private void btnAccount_MouseHover(object sender, EventArgs e)
         {
-            ToolTip toolTip1 = new ToolTip();
+            ToolTip toolTip1 = hoverToolTip;
             toolTip1.SetToolTip(this.btnAccount, "Account (Ctrl + A)");
         }
 
@@ -107,7 +109,7 @@ namespace FentaNia.LanvaRio
         // as frmMainLiteV
         private void btnContacts_MouseHover(object sender, EventArgs e)
         {
-            ToolTip toolTip1 = new ToolTip();
+            ToolTip toolTip1 = hoverToolTip;
             toolTip1.SetToolTip(this.btnCustomer, "Customer(Ctrl + C)");
         }
 
@@ -127,7 +129,7 @@ namespace FentaNia.LanvaRio
         // as frmMainLiteV
         private void btnExit_MouseHover(object sender, EventArgs e)
         {
-            ToolTip toolTip1 = new ToolTip();
+            ToolTip toolTip1 = hoverToolTip;
             toolTip1.SetToolTip(this.btnExit, "Exit (Ctrl + X)");
         }
 
@@ -141,7 +143,7 @@ namespace FentaNia.LanvaRio
         // as frmMainLiteV
         private void btnItem_MouseHover(object sender, EventArgs e)
         {
-            ToolTip toolTip1 = new ToolTip();
+            ToolTip toolTip1 = hoverToolTip;
             toolTip1.SetToolTip(this.btnItem, "Item (Ctrl + I)");
         }
 
@@ -173,7 +175,7 @@ namespace FentaNia.LanvaRio
         // as frmMainLiteV
         private void btnPayment_MouseHover(object sender, EventArgs e)
         {
-            ToolTip toolTip1 = new ToolTip();
+            ToolTip toolTip1 = hoverToolTip;
             toolTip1.SetToolTip(this.btnPayment, "Payment (Ctrl + P)");
         }
 
@@ -188,7 +190,7 @@ namespace FentaNia.LanvaRio
         // as frmMainLiteV
         private void btnPurchase_MouseHover(object sender, EventArgs e)
         {
-            ToolTip toolTip1 = new ToolTip();
+            ToolTip toolTip1 = hoverToolTip;
             toolTip1.SetToolTip(this.btnPurchase, "Purchase (Ctrl + U)");
         }
 
@@ -203,7 +205,7 @@ namespace FentaNia.LanvaRio
         // as frmMainLiteV
         private void btnReceipt_MouseHover(object sender, EventArgs e)
         {
-            ToolTip toolTip1 = new ToolTip();
+            ToolTip toolTip1 = hoverToolTip;
             toolTip1.SetToolTip(this.btnReceipt, "Receipt (Ctrl + R)");
         }
 
@@ -217,7 +219,7 @@ namespace FentaNia.LanvaRio
         // as frmMainLiteV
         private void btnReport_MouseHover(object sender, EventArgs e)
         {
-            ToolTip toolTip1 = new ToolTip();
+            ToolTip toolTip1 = hoverToolTip;
             toolTip1.SetToolTip(this.btnReport, "Report (Ctrl + E)");
         }
 
@@ -232,7 +234,7 @@ namespace FentaNia.LanvaRio
         // as frmMainLiteV
         private void btnSale_MouseHover(object sender, EventArgs e)
         {
-            ToolTip toolTip1 = new ToolTip();
+            ToolTip toolTip1 = hoverToolTip;
             toolTip1.SetToolTip(this.btnSale, "Sale Bill (Ctrl + B)");
         }
 
@@ -1786,7 +1788,7 @@ namespace FentaNia.LanvaRio
         // as frmMainCasting
         private void btnAddLike_MouseHover(object sender, EventArgs e)
         {
-            ToolTip tp = new ToolTip();
+            ToolTip tp = hoverToolTip;
             tp.SetToolTip(btnSave, "Save Notes");
         }
 
@@ -1801,7 +1803,7 @@ namespace FentaNia.LanvaRio
         // as frmMainCasting
         private void btnAddUnlike_MouseHover(object sender, EventArgs e)
         {
-            ToolTip tp = new ToolTip();
+            ToolTip tp = hoverToolTip;
             tp.SetToolTip(btnCancel, "Clear UnSaved Characters");
         }
 
@@ -2163,7 +2165,7 @@ namespace FentaNia.LanvaRio
         // as btnReport_MouseHover
         private void btnKarigarAccount_MouseHover(object sender, EventArgs e)
         {
-            ToolTip toolTip1 = new ToolTip();
+            ToolTip toolTip1 = hoverToolTip;
             toolTip1.SetToolTip(this.btnKarigarAccount, "Karigar");
         }
 
