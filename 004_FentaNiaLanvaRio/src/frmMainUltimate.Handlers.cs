@@ -181,17 +181,19 @@ namespace FentaNia.LanvaRio
             frm.ShowDialog();
         }
 
+        private readonly ToolTip hoverToolTip = new ToolTip();
+
         // as frmMainPro
         private void btnAccount_MouseHover(object sender, EventArgs e)
         {
-            ToolTip toolTip1 = new ToolTip();
+            ToolTip toolTip1 = hoverToolTip;
             toolTip1.SetToolTip(this.btnAccount, "Account (Ctrl + A)");
         }
 
         // as frmMainLiteV
         private void btnAddAccountSearch_MouseHover(object sender, EventArgs e)
         {
-            ToolTip toolTip1 = new ToolTip();
+            ToolTip toolTip1 = hoverToolTip;
             toolTip1.SetToolTip(this.btnAddAccountSearch, "Account Search");
         }
 
@@ -216,7 +218,7 @@ namespace FentaNia.LanvaRio
         // as frmMainPro
         private void btnContacts_MouseHover(object sender, EventArgs e)
         {
-            ToolTip toolTip1 = new ToolTip();
+            ToolTip toolTip1 = hoverToolTip;
             toolTip1.SetToolTip(this.btnCustomer, "Customer(Ctrl + C)");
         }
 
@@ -236,7 +238,7 @@ namespace FentaNia.LanvaRio
         // as frmMainPro
         private void btnExit_MouseHover(object sender, EventArgs e)
         {
-            ToolTip toolTip1 = new ToolTip();
+            ToolTip toolTip1 = hoverToolTip;
             toolTip1.SetToolTip(this.btnExit, "Exit (Ctrl + X)");
         }
 
@@ -250,7 +252,7 @@ namespace FentaNia.LanvaRio
         // as frmMainPro
         private void btnItem_MouseHover(object sender, EventArgs e)
         {
-            ToolTip toolTip1 = new ToolTip();
+            ToolTip toolTip1 = hoverToolTip;
             toolTip1.SetToolTip(this.btnItem, "Item (Ctrl + I)");
         }
 
@@ -281,7 +283,7 @@ namespace FentaNia.LanvaRio
         // as frmMainPro
         private void btnPayment_MouseHover(object sender, EventArgs e)
         {
-            ToolTip toolTip1 = new ToolTip();
+            ToolTip toolTip1 = hoverToolTip;
             toolTip1.SetToolTip(this.btnPayment, "Payment (Ctrl + P)");
         }
 
@@ -296,7 +298,7 @@ namespace FentaNia.LanvaRio
         // as frmMainPro
         private void btnPurchase_MouseHover(object sender, EventArgs e)
         {
-            ToolTip toolTip1 = new ToolTip();
+            ToolTip toolTip1 = hoverToolTip;
             toolTip1.SetToolTip(this.btnPurchase, "Purchase (Ctrl + U)");
         }
 
@@ -311,7 +313,7 @@ namespace FentaNia.LanvaRio
         // as frmMainPro
         private void btnReceipt_MouseHover(object sender, EventArgs e)
         {
-            ToolTip toolTip1 = new ToolTip();
+            ToolTip toolTip1 = hoverToolTip;
             toolTip1.SetToolTip(this.btnReceipt, "Receipt (Ctrl + R)");
         }
 
@@ -325,7 +327,7 @@ namespace FentaNia.LanvaRio
         // as frmMainPro
         private void btnReport_MouseHover(object sender, EventArgs e)
         {
-            ToolTip toolTip1 = new ToolTip();
+            ToolTip toolTip1 = hoverToolTip;
             toolTip1.SetToolTip(this.btnReport, "Report (Ctrl + E)");
         }
 
@@ -340,14 +342,14 @@ namespace FentaNia.LanvaRio
         // as frmMainPro
         private void btnSale_MouseHover(object sender, EventArgs e)
         {
-            ToolTip toolTip1 = new ToolTip();
+            ToolTip toolTip1 = hoverToolTip;
             toolTip1.SetToolTip(this.btnSale, "Sale Bill (Ctrl + B)");
         }
 
         // as frmMainLiteV
         private void btnShowAccount_MouseHover(object sender, EventArgs e)
         {
-            ToolTip toolTip1 = new ToolTip();
+            ToolTip toolTip1 = hoverToolTip;
             toolTip1.SetToolTip(this.btnShowAccount, "Show Account");
         }
 
@@ -2106,7 +2108,7 @@ namespace FentaNia.LanvaRio
         // as frmMainCasting
         private void btnAddLike_MouseHover(object sender, EventArgs e)
         {
-            ToolTip tp = new ToolTip();
+            ToolTip tp = hoverToolTip;
             tp.SetToolTip(btnSave, "Save Notes");
         }
 
@@ -2125,7 +2127,7 @@ namespace FentaNia.LanvaRio
         // as frmMainCasting
         private void btnAddUnlike_MouseHover(object sender, EventArgs e)
         {
-            ToolTip tp = new ToolTip();
+            ToolTip tp = hoverToolTip;
             tp.SetToolTip(btnCancel, "Clear UnSaved Characters");
         }
 
@@ -3147,7 +3149,7 @@ namespace FentaNia.LanvaRio
 
         private void grdMetalInProcess_MouseHover(object sender, EventArgs e)
         {
-            ToolTip toolTip1 = new ToolTip();
+            ToolTip toolTip1 = hoverToolTip;
             toolTip1.SetToolTip(this.grdMetalInProcess, "Right click: issue to the next process");
         }
 
