@@ -663,12 +663,14 @@ namespace FentaNia.LanvaRio
             finally { this.Cursor = Cursors.Arrow; }
         }
 
+        private readonly ToolTip hoverToolTip = new ToolTip();
+
         /// <summary>
         /// Show Tool Tips Of Add New Button
         /// </summary>
         private void btnAddNew_MouseHover(object sender, EventArgs e)
         {
-            ToolTip tt = new ToolTip();
+            ToolTip tt = hoverToolTip;
             tt.SetToolTip(btnAddNew, "Add New(Alt+A)");
         }
 
@@ -677,7 +679,7 @@ namespace FentaNia.LanvaRio
         /// </summary>
         private void btnSave_MouseHover(object sender, EventArgs e)
         {
-            ToolTip tt = new ToolTip();
+            ToolTip tt = hoverToolTip;
             tt.SetToolTip(btnSave, "Save(Alt+S)");
         }
 
@@ -686,7 +688,7 @@ namespace FentaNia.LanvaRio
         /// </summary>
         private void btnExit_MouseHover(object sender, EventArgs e)
         {
-            ToolTip tt = new ToolTip();
+            ToolTip tt = hoverToolTip;
             tt.SetToolTip(btnExit, "Exit(Alt+E)");
         }
 
@@ -695,7 +697,7 @@ namespace FentaNia.LanvaRio
         /// </summary>
         private void btnCancel_MouseHover(object sender, EventArgs e)
         {
-            ToolTip tt = new ToolTip();
+            ToolTip tt = hoverToolTip;
             tt.SetToolTip(btnCancel, "Cancel(Alt+C)");
         }
         /// <summary>
