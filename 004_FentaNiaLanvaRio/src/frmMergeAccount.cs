@@ -118,14 +118,16 @@ namespace FentaNia.LanvaRio
 
 
         }
+        private readonly ToolTip hoverToolTip = new ToolTip();
+
         private void btnSave_MouseHover(object sender, EventArgs e)
         {
-            ToolTip tp = new ToolTip();
+            ToolTip tp = hoverToolTip;
             tp.SetToolTip(this.btnSave, "Save(Alt+S)");
         }
         private void btnCancel_MouseHover(object sender, EventArgs e)
         {
-            ToolTip tp = new ToolTip();
+            ToolTip tp = hoverToolTip;
             tp.SetToolTip(btnCancel, "Cancel(Alt+C)");
         }
         /// <summary>
