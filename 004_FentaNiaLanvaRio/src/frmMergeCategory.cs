@@ -96,15 +96,17 @@ namespace FentaNia.LanvaRio
         {
         }
 
+        private readonly ToolTip hoverToolTip = new ToolTip();
+
         private void btnSave_MouseHover(object sender, EventArgs e)
         {
-            ToolTip tlt = new ToolTip();
+            ToolTip tlt = hoverToolTip;
             tlt.SetToolTip(btnSave, "Save(Alt+S)");
         }
 
         private void btnCancel_MouseHover(object sender, EventArgs e)
         {
-            ToolTip tlt = new ToolTip();
+            ToolTip tlt = hoverToolTip;
             tlt.SetToolTip(btnCancel, "Cancel(Alt+C)");
         }
 
