@@ -115,15 +115,17 @@ namespace FentaNia.LanvaRio
         {
         }
 
+        private readonly ToolTip hoverToolTip = new ToolTip();
+
         private void btnSave_MouseHover(object sender, EventArgs e)
         {
-            var ToolTip = new ToolTip();
+            var ToolTip = hoverToolTip;
             ToolTip.SetToolTip(btnSave, "Save(Alt+S)");
         }
 
         private void btnCancel_MouseHover(object sender, EventArgs e)
         {
-            var ToolTip = new ToolTip();
+            var ToolTip = hoverToolTip;
             ToolTip.SetToolTip(btnCancel, "Cancel(Alt+C)");
         }
 
