@@ -594,28 +594,30 @@ namespace FentaNia.LanvaRio
 
         }
 
+        private readonly ToolTip hoverToolTip = new ToolTip();
+
         private void btnAddNew_MouseHover(object sender, EventArgs e)
         {
-            // Each hover creates a new ToolTip object to show the shortcut text.
-            ToolTip objToolTip = new ToolTip();
+            // Each hover sets the form's one ToolTip to show the shortcut text.
+            ToolTip objToolTip = hoverToolTip;
             objToolTip.SetToolTip(btnAddNew, "Add New(Alt+A)");
         }
 
         private void btnSave_MouseHover(object sender, EventArgs e)
         {
-            ToolTip objToolTip = new ToolTip();
+            ToolTip objToolTip = hoverToolTip;
             objToolTip.SetToolTip(btnSave, "Save(Alt+S)");
         }
 
         private void btnExit_MouseHover(object sender, EventArgs e)
         {
-            ToolTip objToolTip = new ToolTip();
+            ToolTip objToolTip = hoverToolTip;
             objToolTip.SetToolTip(btnExit, "Exit(Alt+E)");
         }
 
         private void btnCancel_MouseHover(object sender, EventArgs e)
         {
-            ToolTip objToolTip = new ToolTip();
+            ToolTip objToolTip = hoverToolTip;
             objToolTip.SetToolTip(btnCancel, "Cancel(Alt+C)");
         }
 
@@ -651,7 +653,7 @@ namespace FentaNia.LanvaRio
 
         private void btnSearch_MouseHover(object sender, EventArgs e)
         {
-            ToolTip objToolTip = new ToolTip();
+            ToolTip objToolTip = hoverToolTip;
             objToolTip.SetToolTip(btnSearch, "Search(Alt+F)");
         }
 
