@@ -660,9 +660,11 @@ namespace FentaNia.LanvaRio
             cmbProcessNameSearch.Focus();
         }
 
+        private readonly ToolTip hoverToolTip = new ToolTip();
+
         private void btnSearch_MouseHover(object sender, EventArgs e)
         {
-            ToolTip tt = new ToolTip();
+            ToolTip tt = hoverToolTip;
             tt.SetToolTip(btnSearch, "Search(Alt+F)");
         }
 
