@@ -648,28 +648,30 @@ namespace FentaNia.LanvaRio
         {
         }
 
+        private readonly ToolTip hoverToolTip = new ToolTip();
+
         private void btnAddNew_MouseHover(object sender, EventArgs e)
         {
-            // Each hover creates a new ToolTip for the button and attaches the shortcut text.
-            ToolTip tp = new ToolTip();
+            // Each hover attaches the shortcut text to the button through the form's one ToolTip.
+            ToolTip tp = hoverToolTip;
             tp.SetToolTip(this.btnAddNew, "Add New(Alt+A)");
         }
 
         private void btnSave_MouseHover(object sender, EventArgs e)
         {
-            ToolTip tp = new ToolTip();
+            ToolTip tp = hoverToolTip;
             tp.SetToolTip(this.btnSave, "Save(Alt+S)");
         }
 
         private void btnCancel_MouseHover(object sender, EventArgs e)
         {
-            ToolTip tp = new ToolTip();
+            ToolTip tp = hoverToolTip;
             tp.SetToolTip(this.btnCancel, "Cancel(Alt+C)");
         }
 
         private void btnExit_MouseHover(object sender, EventArgs e)
         {
-            ToolTip tp = new ToolTip();
+            ToolTip tp = hoverToolTip;
             tp.SetToolTip(this.btnExit, "Exit(Alt+E)");
         }
 
@@ -716,7 +718,7 @@ namespace FentaNia.LanvaRio
 
         private void btnSearch_MouseLeave(object sender, EventArgs e)
         {
-            ToolTip tp = new ToolTip();
+            ToolTip tp = hoverToolTip;
             tp.SetToolTip(this.btnSearch, "Search(Alt+F)");
         }
 
