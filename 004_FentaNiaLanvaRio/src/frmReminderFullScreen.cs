@@ -762,10 +762,12 @@ namespace FentaNia.LanvaRio
             }
         }
 
+        private readonly ToolTip hoverToolTip = new ToolTip();
+
         private void btnCancel_MouseHover_1(object sender, EventArgs e)
         {
-            // A new ToolTip is created on every hover to attach the Alt+C hint to btnCancel.
-            ToolTip ToolTip1 = new ToolTip();
+            // The form's one ToolTip attaches the Alt+C hint to btnCancel on every hover.
+            ToolTip ToolTip1 = hoverToolTip;
             ToolTip1.SetToolTip(this.btnCancel, "Cancel(Alt+C)");
         }
 
