@@ -256,9 +256,11 @@ namespace FentaNia.LanvaRio
             }
         }
 
+        private readonly ToolTip hoverToolTip = new ToolTip();
+
         private void btnSearch_MouseHover(object sender, EventArgs e)
         {
-            ToolTip tool = new ToolTip();
+            ToolTip tool = hoverToolTip;
             // Attaches the Alt+F shortcut hint to the search button when the pointer hovers over
             // it.
             tool.SetToolTip(this.btnSearch, "Search(Alt+F)");
