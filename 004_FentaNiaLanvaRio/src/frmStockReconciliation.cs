@@ -600,9 +600,11 @@ namespace FentaNia.LanvaRio
             }
         }
 
+        private readonly ToolTip hoverToolTip = new ToolTip();
+
         private void btnSearch_MouseHover(object sender, EventArgs e)
         {
-            ToolTip tt = new ToolTip();
+            ToolTip tt = hoverToolTip;
             // Sets the tooltip text with its shortcut on each hover.
             tt.SetToolTip(this.btnSearch, "Search(Alt+F)");
         }
