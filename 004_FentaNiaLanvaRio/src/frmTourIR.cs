@@ -688,27 +688,29 @@ namespace FentaNia.LanvaRio
 			}
 		}
 
+		private readonly ToolTip hoverToolTip = new ToolTip();
+
 		/// <summary>
-		/// Each hover creates a new ToolTip that shows the button's keyboard shortcut.
+		/// Each hover sets the form's one ToolTip to show the button's keyboard shortcut.
 		/// </summary>
 		private void btnAddNew_MouseHover(object sender, EventArgs e)
 		{
-			new ToolTip().SetToolTip(this.btnAddNew, "Add New(Alt+A)");
+			hoverToolTip.SetToolTip(this.btnAddNew, "Add New(Alt+A)");
 		}
 
 		private void btnSave_MouseHover(object sender, EventArgs e)
 		{
-			new ToolTip().SetToolTip(this.btnSave, "Save(Alt+S)");
+			hoverToolTip.SetToolTip(this.btnSave, "Save(Alt+S)");
 		}
 
 		private void btnExit_MouseHover(object sender, EventArgs e)
 		{
-			new ToolTip().SetToolTip(this.btnExit, "Exit(Alt+E)");
+			hoverToolTip.SetToolTip(this.btnExit, "Exit(Alt+E)");
 		}
 
 		private void btnCancel_MouseHover(object sender, EventArgs e)
 		{
-			new ToolTip().SetToolTip(this.btnCancel, "Cancel(Alt+C)");
+			hoverToolTip.SetToolTip(this.btnCancel, "Cancel(Alt+C)");
 		}
 
 		private void btnSearch_KeyDown(object sender, KeyEventArgs e)
