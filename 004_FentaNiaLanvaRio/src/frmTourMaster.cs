@@ -722,31 +722,33 @@ namespace FentaNia.LanvaRio
             }
         }
 
+        private readonly ToolTip hoverToolTip = new ToolTip();
+
         /// <summary>
         /// Each of these hover handlers shows the Alt shortcut that FunctionToAccessKeys handles
         /// for its button.
         /// </summary>
         private void btnAddNew_MouseHover(object sender, EventArgs e)
         {
-            ToolTip Tip = new ToolTip();
+            ToolTip Tip = hoverToolTip;
             Tip.SetToolTip(btnAddNew, "Add New(Alt+A)");
         }
 
         private void btnSave_MouseHover(object sender, EventArgs e)
         {
-            ToolTip Tip = new ToolTip();
+            ToolTip Tip = hoverToolTip;
             Tip.SetToolTip(btnSave, "Save(Alt+S)");
         }
 
         private void btnExit_MouseHover(object sender, EventArgs e)
         {
-            ToolTip Tip = new ToolTip();
+            ToolTip Tip = hoverToolTip;
             Tip.SetToolTip(btnExit, "Exit(Alt+E)");
         }
 
         private void btnCancel_MouseHover(object sender, EventArgs e)
         {
-            ToolTip Tip = new ToolTip();
+            ToolTip Tip = hoverToolTip;
             Tip.SetToolTip(btnCancel, "Cancel(Alt+C)");
         }
 
