@@ -256,9 +256,11 @@ namespace FentaNia.LanvaRio
             }
             FormNavigation.EnableEditing(this, false, ButtonUserRights);
         }
+        private readonly ToolTip hoverToolTip = new ToolTip();
+
         private void btnCancel_MouseHover(object sender, EventArgs e)
         {
-            ToolTip toolTip = new ToolTip();
+            ToolTip toolTip = hoverToolTip;
             toolTip.SetToolTip(btnCancel, "Cancel(Alt+C)");
         }
         /// <summary>
@@ -644,7 +646,7 @@ namespace FentaNia.LanvaRio
 
         private void btnExit_MouseHover(object sender, EventArgs e)
         {
-            ToolTip toolTip = new ToolTip();
+            ToolTip toolTip = hoverToolTip;
             toolTip.SetToolTip(btnExit, "Exit(Alt+E)");
         }
 
