@@ -441,16 +441,18 @@ namespace FentaNia.LanvaRio
         {
            
         }
+        private readonly ToolTip hoverToolTip = new ToolTip();
+
         private void btnSave_MouseHover(object sender, EventArgs e)
         {
-            ToolTip tt = new ToolTip();
+            ToolTip tt = hoverToolTip;
             tt.SetToolTip(btnSav, "Search(Alt+S)");
 
         }
 
         private void btnExit_MouseHover(object sender, EventArgs e)
         {
-            ToolTip tt = new ToolTip();
+            ToolTip tt = hoverToolTip;
             tt.SetToolTip(btnExit, "Search(Alt+E)");
         }
 
