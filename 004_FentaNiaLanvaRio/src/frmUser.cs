@@ -1006,27 +1006,29 @@ namespace FentaNia.LanvaRio
 
         #region ToolTips
 
+        private readonly ToolTip hoverToolTip = new ToolTip();
+
         private void btnAddNew_MouseHover(object sender, EventArgs e)
         {
-            var aToolTip = new ToolTip();
+            var aToolTip = hoverToolTip;
             aToolTip.SetToolTip(btnAddNew, "Add New(Alt+A)");
         }
 
         private void btnSave_MouseHover(object sender, EventArgs e)
         {
-            var aToolTip = new ToolTip();
+            var aToolTip = hoverToolTip;
             aToolTip.SetToolTip(btnSave, "Save(Alt+S)");
         }
 
         private void btnExit_MouseHover(object sender, EventArgs e)
         {
-            var aToolTip = new ToolTip();
+            var aToolTip = hoverToolTip;
             aToolTip.SetToolTip(btnExit, "Exit(Alt+E)");
         }
 
         private void btnCancel_MouseHover(object sender, EventArgs e)
         {
-            var aToolTip = new ToolTip();
+            var aToolTip = hoverToolTip;
             aToolTip.SetToolTip(btnCancel, "Cancel(Alt+C)");
         }
 
@@ -1307,7 +1309,7 @@ namespace FentaNia.LanvaRio
 
         private void btnSearch_MouseHover(object sender, EventArgs e)
         {
-            var aToolTip = new ToolTip();
+            var aToolTip = hoverToolTip;
             aToolTip.SetToolTip(btnSearch, "Search(Alt+F)");
         }
 
