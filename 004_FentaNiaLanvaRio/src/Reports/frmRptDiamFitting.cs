@@ -44,8 +44,9 @@ namespace FentaNia.LanvaRio.Reports
         public decimal GrossWt ;
         public int Piece ;
         /// <summary>
-        /// Flat text for the detail slip: fields split on ',' or '#', read in groups of eight in
-        /// the order SizeID, Size, Piece, Weight, DiaBagWt, MeenaID, Meena, HiddenSizeWt.
+        /// Flat text for the detail slip: fields split on ',' or '#', read in groups of eleven in
+        /// the order ItemID, SizeID, Size, Piece, Weight, DiaBagWt, MeenaID, Meena, HiddenSizeWt,
+        /// CatID, CostUnitID (the line's DiaWtString).
         /// </summary>
         public string DiaWtString = "";
         /// <summary>
@@ -255,15 +256,15 @@ namespace FentaNia.LanvaRio.Reports
                         dtDiamFittingDetail.Columns.Add("HiddenSizeWt", typeof(decimal));
 
                         // Both separators are handled in one split, giving a flat array. E.g.
-                        // "5,2mm,10,0.250,0.300,1,Red,0.050" gives 8 items, count 1, and one row
-                        // with SizeID 5 and Size 2mm.
+                        // "7,5,2mm,10,0.250,0.300,1,Red,0.050,0,0" gives 11 items, count 1, and
+                        // one row with SizeID 5 and Size 2mm.
                         string[] items = DiaWtString.Split(new char[] { ',', '#' });
                         int j = 0;
                         int count = 0;
                         // Integer division drops an incomplete trailing group. A trailing '#' adds
-                        // one empty item (17 items still give count 2), and an empty string gives
+                        // one empty item (23 items still give count 2), and an empty string gives
                         // count 0 and no rows.
-                        count = items.Length / 8;
+                        count = items.Length / 11;
                         if (count != 0)
                         {
                             for (int i = 0; i < count; i++)
@@ -271,17 +272,17 @@ namespace FentaNia.LanvaRio.Reports
                                 DataRow dr = dtDiamFittingDetail.NewRow();
                                 // A non-numeric field throws here, and the outer catch shows the
                                 // message, so no report is shown.
-                                dr["SizeID"] = Convert.ToInt32(items[j]);
-                                dr["Size"] = items[j + 1].ToString();
-                                dr["Piece"] = Convert.ToInt32(items[j + 2]);
-                                dr["Weight"] = Convert.ToDecimal(items[j + 3]);
-                                dr["DiaBagWt"] = Convert.ToDecimal(items[j + 4]);
-                                dr["MeenaID"] =Convert.ToInt32(items[j + 5]);
-                                dr["Meena"] = items[j + 6].ToString();
-                                dr["HiddenSizeWt"] = Convert.ToDecimal(items[j + 7]);
-                                // j always equals 8 × i at the start of each loop, pointing to the
+                                dr["SizeID"] = Convert.ToInt32(items[j + 1]);
+                                dr["Size"] = items[j + 2].ToString();
+                                dr["Piece"] = Convert.ToInt32(items[j + 3]);
+                                dr["Weight"] = Convert.ToDecimal(items[j + 4]);
+                                dr["DiaBagWt"] = Convert.ToDecimal(items[j + 5]);
+                                dr["MeenaID"] =Convert.ToInt32(items[j + 6]);
+                                dr["Meena"] = items[j + 7].ToString();
+                                dr["HiddenSizeWt"] = Convert.ToDecimal(items[j + 8]);
+                                // j always equals 11 × i at the start of each loop, pointing to the
                                 // first field of the group.
-                                j = j + 8;
+                                j = j + 11;
                                 dtDiamFittingDetail.Rows.Add(dr);
                             }
                         }
