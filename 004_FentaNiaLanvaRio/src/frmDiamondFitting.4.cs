@@ -325,7 +325,7 @@ namespace FentaNia.LanvaRio
                         {
                             Cursor = Cursors.WaitCursor;
 
-                            DiaFittingID = Convert.ToInt64(grdSearch.CurrentRow.Cells["gcDiaFittingID"].Value);
+                            SearchPrintID = Convert.ToInt64(grdSearch.CurrentRow.Cells["gcDiaFittingID"].Value);
                             cmPrint.Show(MousePosition);
 
                             Cursor = Cursors.Arrow;
