@@ -1538,6 +1538,10 @@ namespace FentaNia.LanvaRio
             if (grdDetails.Columns[e.ColumnIndex].Name == "gcDelete")
             {
                 dtDetails.Rows.RemoveAt(e.RowIndex);
+                if (IsEditDetails && e.RowIndex < GridDetailsIndex)
+                    GridDetailsIndex--;
+                else if (IsEditDetails && e.RowIndex == GridDetailsIndex)
+                    IsEditDetails = false;
                 grdDetails.DataSource = dtDetails;
                 CalculateTotal();
                 if (dtDetails.Rows.Count == 0)
