@@ -382,6 +382,7 @@ namespace FentaNia.LanvaRio
                     // Any failure stops the timer and clears IsComAvailable, so the error is shown
                     // once and the port is not tried again on later ticks.
                     timer1.Enabled = false;
+                    if (_serialPort != null && _serialPort.IsOpen) _serialPort.Close();
                     MessageBox.Show(ex.Message, GV.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
                     IsComAvailable = false;
                 }
