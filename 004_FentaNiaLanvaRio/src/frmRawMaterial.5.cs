@@ -606,7 +606,7 @@ namespace FentaNia.LanvaRio
 
         private void grdItemSearch_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (ComboSelect == 1)
+            if (ComboSelect == 1 && grdItemSearch.CurrentRow != null)
             {
                 cmbItemName.SelectedValue = Convert.ToInt64(grdItemSearch.CurrentRow.Cells["gcItemID"].Value.ToString());
                 cmbItemName.Focus();
