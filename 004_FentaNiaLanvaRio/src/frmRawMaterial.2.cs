@@ -546,17 +546,20 @@ namespace FentaNia.LanvaRio
             }
         }
 
+        private static readonly Bitmap ActiveStatusImage = FentaNia.LanvaRio.Properties.Resources.IsActive;
+        private static readonly Bitmap InactiveStatusImage = FentaNia.LanvaRio.Properties.Resources.Inactive;
+
         private void grdSearch_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
             if (grdSearch.Columns[e.ColumnIndex].Name == "gcIsActive" && e.Value != null)
             {
                 if (e.Value.ToString().ToLower() == "true")
                 {
-                    e.Value = new Bitmap(FentaNia.LanvaRio.Properties.Resources.IsActive);
+                    e.Value = ActiveStatusImage;
                 }
                 else
                 {
-                    e.Value = new Bitmap(FentaNia.LanvaRio.Properties.Resources.Inactive);
+                    e.Value = InactiveStatusImage;
                 }
             }
         }
