@@ -163,6 +163,64 @@ namespace FentaNia.Tests
             form.Close();
         }
 
+        // J16: a saved sale's line, opened on a new sale screen (found, then double-clicked) and added back as it is, saves without
+        // a message in a company that keeps the pack stock (feature 227) or the weight stock (feature 201) from going negative:
+        // the line's quantity per pack comes back as "1.000", and the line's own weight counts back into the stock.
+        [Theory]
+        [InlineData(227)]
+        [InlineData(201)]
+        public void SavedSaleLineIsAddedBackUnderTheStockChecks(int feature)
+        {
+            bool weight = feature == 201;
+            long party = NewParty(34), item = weight ? NewRow("INSERT INTO ItemMaster (ItemName, CatID, CompID, IsActive, Weight, SaleRate, " +
+                "SalePackUnitID, SaleQtyUnitID, PurPackUnitID, PurQtyUnitID) VALUES (@p0, 1, 1, 1, 10, 10, 2, 4, 2, 4)", Name()) : NewItem();
+            var before = typeof(GV).GetFields(BindingFlags.Static | BindingFlags.Public).Where(f => !f.IsInitOnly && !f.IsLiteral).ToDictionary(f => f, f => f.GetValue(null));
+            List<string> shown;
+            try
+            {
+                StartUiTests.LogIn();
+                frmBill form = OpenBill(25);
+                shown = StartUiTests.AnswerMessages(() =>
+                {
+                    Find<ComboBox>(form, "cmbName").SelectedValue = party;
+                    if (weight)
+                    {
+                        Find<ComboBox>(form, "cmbItemName").SelectedValue = item;
+                        Click(form, "cmbItemName_Leave");
+                        Find<TextBox>(form, "txtGross").Text = "10";
+                        Find<TextBox>(form, "txtRate").Text = "1";
+                        Find<ComboBox>(form, "cmbRatePer").SelectedValue = 1; // per quantity
+                        Click(form, "btnAdd_Click");
+                    }
+                    else
+                        AddLine(form, item, "2", "10");
+                    Click(form, "btnSave_Click");
+                });
+                form.Close();
+                Scalar("UPDATE CompanySetting SET CompanyFeatures = INSERT(REPEAT('0', 250), @p0, 1, '1') WHERE CompID = 1", feature);
+                StartUiTests.LogIn();
+                form = OpenBill(25);
+                shown.AddRange(StartUiTests.AnswerMessages(() =>
+                {
+                    Find<ComboBox>(form, "cmbNameSearch").SelectedValue = party;
+                    Click(form, "btnSearch_Click");
+                    OpenFound(form, "gcBillNoSearch");
+                    DataGridView lines = Find<DataGridView>(form, "grdDetails");
+                    Click(form, "grdDetails_CellDoubleClick", lines, new DataGridViewCellEventArgs(lines.Columns["gcItemName"].Index, 0));
+                    Click(form, "btnAdd_Click");
+                    Click(form, "btnSave_Click");
+                }));
+                form.Close();
+            }
+            finally
+            {
+                Scalar("UPDATE CompanySetting SET CompanyFeatures = '' WHERE CompID = 1");
+                foreach (var field in before) field.Key.SetValue(null, field.Value); // the login and the screen leave their flags in GV
+            }
+            Assert.Empty(shown);
+            Assert.Equal(weight ? -10m : -2m, Convert.ToDecimal(Scalar("SELECT IFNULL(SUM(" + (weight ? "Net" : "Qty") + "), 0) FROM ItemStock WHERE ItemID = @p0", item)));
+        }
+
         // J16: a sale ticked Jangad, the party's first bill, prints under the Jangad title.
         [Fact]
         public void FirstJangadSaleOfAPartyPrintsAsJangad()
