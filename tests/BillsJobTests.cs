@@ -221,6 +221,32 @@ namespace FentaNia.Tests
             Assert.Equal(weight ? -10m : -2m, Convert.ToDecimal(Scalar("SELECT IFNULL(SUM(" + (weight ? "Net" : "Qty") + "), 0) FROM ItemStock WHERE ItemID = @p0", item)));
         }
 
+        // J16: a sale's line opened for editing (double-click), then an earlier line deleted, takes the edit itself when Add is
+        // pressed; the line after it keeps its own.
+        [Fact]
+        public void EditedSaleLineKeepsItsPlaceWhenAnEarlierLineIsDeleted()
+        {
+            long party = NewParty(34), ring = NewItem(), chain = NewItem(), pin = NewItem();
+            StartUiTests.LogIn();
+            frmBill form = OpenBill(25);
+            List<string> shown = StartUiTests.AnswerMessages(() =>
+            {
+                Find<ComboBox>(form, "cmbName").SelectedValue = party;
+                AddLine(form, ring, "1", "10");
+                AddLine(form, chain, "2", "10");
+                AddLine(form, pin, "3", "10");
+                DataGridView lines = Find<DataGridView>(form, "grdDetails");
+                Click(form, "grdDetails_CellDoubleClick", lines, new DataGridViewCellEventArgs(lines.Columns["gcItemName"].Index, 1));
+                Find<TextBox>(form, "txtPack").Text = "5";
+                Click(form, "grdDetails_CellDoubleClick", lines, new DataGridViewCellEventArgs(lines.Columns["gcDelete"].Index, 0));
+                Click(form, "btnAdd_Click");
+                Click(form, "btnSave_Click");
+            });
+            form.Close();
+            Assert.Empty(shown);
+            Assert.Equal(new[] { 0m, -5m, -3m }, new[] { Stock(ring), Stock(chain), Stock(pin) });
+        }
+
         // J16: a sale ticked Jangad, the party's first bill, prints under the Jangad title.
         [Fact]
         public void FirstJangadSaleOfAPartyPrintsAsJangad()
