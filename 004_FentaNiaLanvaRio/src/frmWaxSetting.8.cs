@@ -419,7 +419,7 @@ namespace FentaNia.LanvaRio
             // visible.
             pnlReceipe.BringToFront();
             pnlReceipe.Top = 250;
-            pnlReceipe.Left = this.Left;
+            pnlReceipe.Left = 0;
             pnlReceipe.Visible = true;
 
             lblLotItem.Text = cmbItemNameOrder.Text;
