@@ -163,7 +163,7 @@ namespace FentaNia.LanvaRio
                     FormBgSettings.SetBg(this, lblFormCaption.Text, UserMgmt.GetUserRightsforPage(GV.UserRights, 162), GV.LanguageID);
                     EnableDisableButtons(UserRightsMgmt.UserRights(UserMgmt.GetUserRightsforPage(GV.UserRights, 162)));
                     IsSameIssueReceipt = GV.IsSameIssueReceiptNickle;
-                    if (!GV.IsInternalDiamondFitting) { pnlExternal.Enabled = true; }
+                    if (!GV.IsInternalNickle) { pnlExternal.Enabled = true; }
                 }
 
                 if (ProcessTypeID == 17)
