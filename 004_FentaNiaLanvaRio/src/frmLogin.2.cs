@@ -970,7 +970,7 @@ namespace FentaNia.LanvaRio
                 }
                 DataTable dtcomptRM = ds.Tables[3];
                 GV.CompTermList = GV.ToList<FentaNia.BOProperties.CompTerms>(dtcomptRM).ToList();
-                int AEJWID = GV.CompTermList.Where(m => m.TermID == 1).FirstOrDefault().CompID;
+                int AEJWID = GV.CompTermList.Where(m => m.TermID == 1).Select(m => m.CompID).FirstOrDefault();
                 if (ds.Tables[3].Rows.Count > 0)
                 {
                     GV.Payment = GV.CompTermList.Where(m => m.TermID == 1).FirstOrDefault().TermName;
