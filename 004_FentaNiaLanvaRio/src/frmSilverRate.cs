@@ -76,7 +76,6 @@ namespace FentaNia.LanvaRio
         {
             try
             {
-                GV.UserID = 0;
                 Close();
             }
             catch (Exception ex)
