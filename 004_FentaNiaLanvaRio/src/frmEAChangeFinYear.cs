@@ -58,7 +58,6 @@ namespace FentaNia.LanvaRio
 
         private void btnCancel_Click(object sender, EventArgs e)
         {
-            GV.UserID = 0;
             Close();
         }
 
