@@ -86,6 +86,7 @@ namespace FentaNia.LanvaRio
                             frmRpt.Show();
                             frmRpt.Hide();
                             FileName = frmRpt.FileName;
+                            frmRpt.Dispose();
                             this.Cursor = Cursors.WaitCursor;
                             CommonFunctions CFun = new CommonFunctions();
 
