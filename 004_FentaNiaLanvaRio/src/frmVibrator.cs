@@ -2067,6 +2067,7 @@ namespace FentaNia.LanvaRio
                         objDailyReport.Hide();
                         // Send
                         FileName = objDailyReport.FileName;
+                        objDailyReport.Dispose();
                         this.Cursor = Cursors.WaitCursor;
                         FentaNia.BLL.CommonFunctions Cf = new FentaNia.BLL.CommonFunctions();
                         Cf.WhatsAppSingleMessage(MobileNumber, "", FileName, "");
