@@ -523,6 +523,37 @@ namespace FentaNia.Tests
             piece.Close();
         }
 
+        [Fact] // J28: the process cost frmCastingProcess saves counts each row once, however often its totals are counted again:
+        // two returns of 10 fixed labour added to an entry make 20.
+        public void CastingProcessCostCountsEachRowOnce()
+        {
+            StartUiTests.LogIn("ultiowner");
+            int comp = GV.CompanyID;
+            long k = NewRow("INSERT INTO Customer (CustName, CustType, CompID) VALUES (@p0, 3, @p1)", Name(), comp);
+            long metal = NewRow("INSERT INTO ItemMaster (ItemName, CatID, CompID) VALUES (@p0, 1, @p1)", Name(), comp);
+            GM.RefreshInitialTable(true, true, true, true, true, false);
+            long id = new CastingProcess { ProcessNo = "C1", ProcessDate = DateTime.Today, ProcessTypeID = 16, AccountID = k, Status = 2, Remarks = "",
+                RefType = 38, CompID = comp, Narration = "", UserFullName = "t", LogNote = "", LotNo = "" }
+                .SaveProcess(new List<CastingProcessDetails> { new CastingProcessDetails { IRTypeID = 0, IRDate = DateTime.Today, ISID = metal,
+                    ItemID = metal, Gross = 5m, RefType = 99, CompID = comp, AccID = k, ProcessNo = "C1", ProcessTypeID = 16 } });
+            var casting = new frmCastingProcess { ID = id, ProcessTypeID = 0, OntheFly = true };
+            Assert.Empty(StartUiTests.AnswerMessages(() => casting.Show()));
+            Find<CheckBox>(casting, "chkReturn").Checked = true;
+            foreach (string gross in new[] { "2", "1" })
+            {
+                Find<ComboBox>(casting, "cmbTypeR").SelectedIndex = 0;
+                Find<ComboBox>(casting, "cmbItemNameR").SelectedValue = metal;
+                Call(casting, "cmbItemNameR_Leave", casting, EventArgs.Empty);
+                Find<TextBox>(casting, "txtGrossR").Text = gross;
+                Find<TextBox>(casting, "txtLaborR").Text = "10";
+                Find<ComboBox>(casting, "cmbLaborPerR").SelectedIndex = 2;
+                Assert.Empty(Click(casting, "btnAddReturn"));
+            }
+            Assert.Contains(Click(casting, "btnSave"), m => m.Contains("Save Record Successfully"));
+            casting.Close();
+            Assert.Equal(20m, Convert.ToDecimal(Scalar("SELECT ProcessCostAmount FROM ProcessNew WHERE ProcessID = @p0", id)));
+        }
+
         // A casting process entry as frmCastingProcess saves it (RefType 42, GV.TranType.STlacturnCOST): 25 issued, 5 returned.
         static (string no, string itemName) SaveCastingOrder()
         {
