@@ -138,6 +138,17 @@ namespace FentaNia.Tests
             finally { timer.Dispose(); main.Close(); }
         }
 
+        [Fact] // J02: the strip's Change Password (frmChangePassword) left by its Cancel keeps the owner signed in.
+        public void CancelledPasswordChangeKeepsTheUser()
+        {
+            StartUiTests.LogIn();
+            int user = FentaNia.LanvaRio.GV.UserID;
+            var main = new FentaNia.LanvaRio.frmMainPro();
+            Assert.Empty(Ui.FromMenu(main, "mnuChangeUser_Click_1", f => Ui.Call(f, "btnCancel_Click", f, EventArgs.Empty)));
+            main.Close();
+            Assert.Equal(user, FentaNia.LanvaRio.GV.UserID);
+        }
+
         [Fact]
         public void UltimateOwnerGetsFrmMainUltimate()
         {
