@@ -140,6 +140,7 @@ namespace FentaNia.LanvaRio
                         _serialPort = new System.IO.Ports.SerialPort(Port, BitRate, System.IO.Ports.Parity.None, Bit, System.IO.Ports.StopBits.One);
                     }
                     _serialPort.Close();
+                    _serialPort.ReadTimeout = timer1.Interval;
                     _serialPort.Open();
                     string Weight = _serialPort.ReadLine().Trim();
                     char[] c = Weight.ToCharArray();
@@ -641,6 +642,7 @@ namespace FentaNia.LanvaRio
                         objRpt.DirectExport = true;
                         objRpt.btnPrint_Click(null, null);                        
                         FileName = objRpt.WhatsappFileName;
+                        objRpt.Dispose();
                         this.Cursor = Cursors.WaitCursor;
 
                             CommonFunctions cmf = new CommonFunctions();
