@@ -503,6 +503,7 @@ namespace FentaNia.LanvaRio
                         _serialPort = new SerialPort(Port, BitRate, Parity.None, Bit, StopBits.One);
                     }
                     _serialPort.Close();
+                    _serialPort.ReadTimeout = timer1.Interval;
                     _serialPort.Open();
                     string ComData = _serialPort.ReadLine().Trim();
                     char[] str = (ComData.ToCharArray());
