@@ -330,7 +330,7 @@ namespace FentaNia.LanvaRio
         /// <summary>
         /// Runs only while IsComAvailable is set. Each tick closes and disposes the previous port
         /// and opens a new one from Port, BitRate, Bit and the parity text, always with one stop
-        /// bit. ReadLine waits for a full line from the device.
+        /// bit. ReadLine waits for a full line from the device, at most one timer interval.
         /// </summary>
         private void timer1_Tick(object sender, EventArgs e)
         {
@@ -363,6 +363,7 @@ namespace FentaNia.LanvaRio
                         _serialPort = new System.IO.Ports.SerialPort(Port, BitRate, System.IO.Ports.Parity.None, Bit, System.IO.Ports.StopBits.One);
                     }
                     _serialPort.Close();
+                    _serialPort.ReadTimeout = timer1.Interval;
                     _serialPort.Open();
                     string strvalue = _serialPort.ReadLine().Trim();
                     char[] chars = strvalue.ToCharArray();
@@ -569,6 +570,7 @@ namespace FentaNia.LanvaRio
                         objRptBill.Show();
                         objRptBill.Hide();
                         FileName = objRptBill.WhatsappFileName;
+                        objRptBill.Dispose();
                         Cursor = Cursors.WaitCursor;
                         CommonFunctions objCF = new CommonFunctions();
                         objCF.WhatsAppSingleMessage(MobileNumber, "", FileName, "");
