@@ -480,6 +480,7 @@ namespace FentaNia.LanvaRio
                         frm.btnPrint_Click(null, null);
                         FentaNia.BLL.CommonFunctions objCommonFunctions = new FentaNia.BLL.CommonFunctions();
                         objCommonFunctions.WhatsAppSingleMessage(MobileNumber, "", frm.WhatsAppFileName, "");
+                        frm.Dispose();
 
                     }
                 }
