@@ -320,6 +320,7 @@ namespace FentaNia.LanvaRio
                         txtLotNo.Text = dt.Rows[0]["LotNo"].ToString();
                         cmbItemNameNewLot.SelectedValue = Convert.ToInt64(dt.Rows[0]["ItemID"]);
                         txtWeightLotNew.Text = dt.Rows[0]["Weight"].ToString();
+                        txtQtyLotNew.Text = dt.Rows[0]["LotQty"].ToString();
                     }
                 }
                 txtLotNo.Focus();
