@@ -331,8 +331,8 @@ namespace FentaNia.LanvaRio
         /// per row: ItemID, ItemName, Weight, Pc, Detail. Splitting on both separators gives one
         /// flat array that is read five entries at a time. For example,
         /// "5|Ring|2.5|1|a#7|Chain||2|b" gives 10 entries and so two rows, and the blank weight of
-        /// the second row becomes the WtDecimal value. A field containing '|' or '#' shifts every
-        /// later field.
+        /// the second row becomes the WtDecimal value. A field containing '|' or '#' would shift
+        /// every later field, so MakeOrderTableToString writes them as spaces.
         /// </summary>
         private void MakeOrderStingToTable()
         {
@@ -726,7 +726,8 @@ namespace FentaNia.LanvaRio
 
         /// <summary>
         /// Packs dtOrder into OrderDetails, the reverse of MakeOrderStingToTable. Fields are joined
-        /// by '|' and rows by '#', and an empty table yields "".
+        /// by '|' and rows by '#' (a '|' or '#' in an item name or detail is written as a space),
+        /// and an empty table yields "".
         /// </summary>
         private void MakeOrderTableToString()
         {
@@ -734,9 +735,9 @@ namespace FentaNia.LanvaRio
             for (int i = 0; i < dtOrder.Rows.Count; i++)
             {
                 if (OrderDetails != "")
-                    OrderDetails = OrderDetails + "#" + dtOrder.Rows[i]["ItemID"].ToString() + "|" + dtOrder.Rows[i]["ItemName"].ToString() + "|" + dtOrder.Rows[i]["Weight"].ToString() + "|" + dtOrder.Rows[i]["Pc"].ToString() + "|" + dtOrder.Rows[i]["Detail"].ToString();
+                    OrderDetails = OrderDetails + "#" + dtOrder.Rows[i]["ItemID"].ToString() + "|" + dtOrder.Rows[i]["ItemName"].ToString().Replace("|", " ").Replace("#", " ") + "|" + dtOrder.Rows[i]["Weight"].ToString() + "|" + dtOrder.Rows[i]["Pc"].ToString() + "|" + dtOrder.Rows[i]["Detail"].ToString().Replace("|", " ").Replace("#", " ");
                 else
-                    OrderDetails = dtOrder.Rows[i]["ItemID"].ToString() + "|" + dtOrder.Rows[i]["ItemName"].ToString() + "|" + dtOrder.Rows[i]["Weight"].ToString() + "|" + dtOrder.Rows[i]["Pc"].ToString() + "|" + dtOrder.Rows[i]["Detail"].ToString();
+                    OrderDetails = dtOrder.Rows[i]["ItemID"].ToString() + "|" + dtOrder.Rows[i]["ItemName"].ToString().Replace("|", " ").Replace("#", " ") + "|" + dtOrder.Rows[i]["Weight"].ToString() + "|" + dtOrder.Rows[i]["Pc"].ToString() + "|" + dtOrder.Rows[i]["Detail"].ToString().Replace("|", " ").Replace("#", " ");
             }
         }
 
