@@ -82,45 +82,47 @@ namespace FentaNia.LanvaRio
             objfrmChangePassword.ShowDialog();
         }
 
+        private readonly System.Windows.Forms.ToolTip hoverToolTip = new System.Windows.Forms.ToolTip();
+
         private void btnContacts_MouseHover(object sender, EventArgs e)
         {
-            System.Windows.Forms.ToolTip objbutton = new System.Windows.Forms.ToolTip();
+            System.Windows.Forms.ToolTip objbutton = hoverToolTip;
             objbutton.SetToolTip(btnCustomer, "Customer(Ctrl + C)");
         }
 
         private void btnItem_MouseHover(object sender, EventArgs e)
         {
-            System.Windows.Forms.ToolTip objbutton = new System.Windows.Forms.ToolTip();
+            System.Windows.Forms.ToolTip objbutton = hoverToolTip;
             objbutton.SetToolTip(btnItem, "Item (Ctrl + I)");
         }
 
         private void btnPayment_MouseHover(object sender, EventArgs e)
         {
-            System.Windows.Forms.ToolTip objbutton = new System.Windows.Forms.ToolTip();
+            System.Windows.Forms.ToolTip objbutton = hoverToolTip;
             objbutton.SetToolTip(btnPayment, "Payment (Ctrl + P)");
         }
 
         private void btnReceipt_MouseHover(object sender, EventArgs e)
         {
-            System.Windows.Forms.ToolTip objbutton = new System.Windows.Forms.ToolTip();
+            System.Windows.Forms.ToolTip objbutton = hoverToolTip;
             objbutton.SetToolTip(btnReceipt, "Receipt (Ctrl + R)");
         }
 
         private void btnAccount_MouseHover(object sender, EventArgs e)
         {
-            System.Windows.Forms.ToolTip objbutton = new System.Windows.Forms.ToolTip();
+            System.Windows.Forms.ToolTip objbutton = hoverToolTip;
             objbutton.SetToolTip(btnAccount, "Account (Ctrl + A)");
         }
 
         private void btnReport_MouseHover(object sender, EventArgs e)
         {
-            System.Windows.Forms.ToolTip objbutton = new System.Windows.Forms.ToolTip();
+            System.Windows.Forms.ToolTip objbutton = hoverToolTip;
             objbutton.SetToolTip(btnReport, "Report (Ctrl + E)");
         }
 
         private void btnExit_MouseHover(object sender, EventArgs e)
         {
-            System.Windows.Forms.ToolTip objbutton = new System.Windows.Forms.ToolTip();
+            System.Windows.Forms.ToolTip objbutton = hoverToolTip;
             objbutton.SetToolTip(btnExit, "Exit (Ctrl + X)");
         }
 
@@ -611,13 +613,13 @@ namespace FentaNia.LanvaRio
 
         private void btnSale_MouseHover(object sender, EventArgs e)
         {
-            System.Windows.Forms.ToolTip objbutton = new System.Windows.Forms.ToolTip();
+            System.Windows.Forms.ToolTip objbutton = hoverToolTip;
             objbutton.SetToolTip(btnSale, "Sale Bill (Ctrl + B)");
         }
 
         private void btnPurchase_MouseHover(object sender, EventArgs e)
         {
-            System.Windows.Forms.ToolTip objbutton = new System.Windows.Forms.ToolTip();
+            System.Windows.Forms.ToolTip objbutton = hoverToolTip;
             objbutton.SetToolTip(btnPurchase, "Purchase (Ctrl + U)");
         }
 
