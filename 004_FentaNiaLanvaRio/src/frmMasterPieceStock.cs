@@ -650,28 +650,30 @@ namespace FentaNia.LanvaRio
         }
 
         #region Button Event
+        private readonly ToolTip hoverToolTip = new ToolTip();
+
         /// <summary>
         /// Each hover attaches the shortcut text that matches the keys handled in
         /// FunctionToAccessKeys.
         /// </summary>
         private void btnAddNew_MouseHover(object sender, EventArgs e)
         {
-            ToolTip toolTip1 = new System.Windows.Forms.ToolTip();
+            ToolTip toolTip1 = hoverToolTip;
             toolTip1.SetToolTip(btnAddNew, "Add New(Alt+A)");
         }
         private void btnSave_MouseHover(object sender, EventArgs e)
         {
-            ToolTip toolTip1 = new System.Windows.Forms.ToolTip();
+            ToolTip toolTip1 = hoverToolTip;
             toolTip1.SetToolTip(btnSave, "Save(Alt+S)");
         }
         private void btnExit_MouseHover(object sender, EventArgs e)
         {
-            ToolTip toolTip1 = new System.Windows.Forms.ToolTip();
+            ToolTip toolTip1 = hoverToolTip;
             toolTip1.SetToolTip(btnExit, "Exit(Alt+E)");
         }
         private void btnCancel_MouseHover(object sender, EventArgs e)
         {
-            ToolTip toolTip1 = new System.Windows.Forms.ToolTip();
+            ToolTip toolTip1 = hoverToolTip;
             toolTip1.SetToolTip(btnCancel, "Cancel(Alt+C)");
         }
         #endregion Button Event
@@ -703,7 +705,7 @@ namespace FentaNia.LanvaRio
         }
         private void btnSearch_MouseHover(object sender, EventArgs e)
         {
-            ToolTip toolTip1 = new System.Windows.Forms.ToolTip();
+            ToolTip toolTip1 = hoverToolTip;
             toolTip1.SetToolTip(btnSearch, "Search(Alt+F)");
         }
 
