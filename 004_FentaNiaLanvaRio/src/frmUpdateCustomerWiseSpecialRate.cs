@@ -182,13 +182,15 @@ namespace FentaNia.LanvaRio
         private void btnSave_MouseHover(object sender, EventArgs e)
         {
         }//End btnSave MouseHover
+        private readonly System.Windows.Forms.ToolTip hoverToolTip = new System.Windows.Forms.ToolTip();
+
         /// <summary>
         /// This event will h=be fired when cursor hovers over this button
         /// this is used to show tool tip
         /// </summary>
         private void btnCancel_MouseHover(object sender, EventArgs e)
         {
-            System.Windows.Forms.ToolTip ToolTip1 = new System.Windows.Forms.ToolTip();
+            System.Windows.Forms.ToolTip ToolTip1 = hoverToolTip;
             ToolTip1.SetToolTip(this.btnCancel, "Cancel(Alt+C)");
         }//End btnCancel MouseHover
         #endregion Button Events
