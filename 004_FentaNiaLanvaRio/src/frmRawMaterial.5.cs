@@ -256,9 +256,11 @@ namespace FentaNia.LanvaRio
                 txtTaxAmount.Focus();
         }
 
+        private readonly ToolTip hoverToolTip = new ToolTip();
+
         private void btnSearch_MouseHover(object sender, EventArgs e)
         {
-            ToolTip t = new ToolTip();
+            ToolTip t = hoverToolTip;
             t.SetToolTip(btnSearch, "Search(Alt+F)");
         }
 
