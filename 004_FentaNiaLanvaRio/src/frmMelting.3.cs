@@ -133,10 +133,12 @@ namespace FentaNia.LanvaRio
             CalculateTotal();
         }
 
+        private readonly System.Windows.Forms.ToolTip hoverToolTip = new System.Windows.Forms.ToolTip();
+
         private void btnSearch_MouseHover(object sender, EventArgs e)
         {
-            // A new ToolTip is created on every hover and attached to the search button.
-            System.Windows.Forms.ToolTip toolTip4 = new System.Windows.Forms.ToolTip();
+            // Each hover attaches the text to the search button through the form's one ToolTip.
+            System.Windows.Forms.ToolTip toolTip4 = hoverToolTip;
             toolTip4.SetToolTip(this.btnSearch, "Search(Alt+F)");
         }
 
