@@ -264,6 +264,8 @@ namespace FentaNia.LanvaRio
             }
         }
 
+        private static readonly Bitmap InactiveIcon = Properties.Resources.Inactive;
+
         private void grdSearch_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
             if (grdSearch.Columns[e.ColumnIndex].Name == "gcIsDone")
@@ -272,11 +274,11 @@ namespace FentaNia.LanvaRio
                 {
                     if (e.Value.ToString().ToLower() == "true")
                     {
-                        e.Value = new Bitmap(Properties.Resources.Inactive);
+                        e.Value = InactiveIcon;
                     }
                     else
                     {
-                        e.Value = new Bitmap(Properties.Resources.Inactive);
+                        e.Value = InactiveIcon;
                     }
                 }
             }
