@@ -229,6 +229,8 @@ namespace FentaNia.LanvaRio
 
         #region Search Panel Events
 
+        private static readonly Bitmap InactiveIcon = Properties.Resources.Inactive;
+
         /// <summary>
         /// Shows the image in the done column
         /// </summary>
@@ -238,12 +240,12 @@ namespace FentaNia.LanvaRio
             {
                 if (e.Value.ToString().ToLower() == "true")
                 {
-                    e.Value = new Bitmap(Properties.Resources.Inactive);                   
+                    e.Value = InactiveIcon;
 
                 }
                 else
                 {
-                    e.Value = new Bitmap(Properties.Resources.Inactive);
+                    e.Value = InactiveIcon;
                 }
 
                 
