@@ -134,6 +134,9 @@ namespace FentaNia.LanvaRio
             }
         }
 
+        private static readonly Bitmap ActiveIcon = Properties.Resources.IsActive;
+        private static readonly Bitmap InactiveIcon = Properties.Resources.Inactive;
+
         /// <summary>
         /// For the gcIsActive column, replaces the bound value with an image: the IsActive resource
         /// when the text is "true" in any case, otherwise the Inactive one. Null values are left as
@@ -147,13 +150,11 @@ namespace FentaNia.LanvaRio
                 {
                     if (e.Value.ToString().ToLower() == "true")
                     {
-                        var img = new Bitmap(Properties.Resources.IsActive);
-                        e.Value = img;
+                        e.Value = ActiveIcon;
                     }
                     else
                     {
-                        var img = new Bitmap(Properties.Resources.Inactive);
-                        e.Value = img;
+                        e.Value = InactiveIcon;
                     }
                 }
             }
