@@ -221,22 +221,25 @@ namespace FentaNia.LanvaRio
             }
         }
 
+        private static readonly Bitmap ActiveIcon = IsActive;
+        private static readonly Bitmap InactiveIcon = Inactive;
+
         private void grdSearch_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
             // The bound IsActive value is swapped for an icon at display time. Any text other than
-            // "true", case ignored, shows the inactive icon, and null is left as is. A new Bitmap
-            // is made for each cell each time it is formatted.
+            // "true", case ignored, shows the inactive icon, and null is left as is. The icons are
+            // made once for all cells.
             if (grdSearch.Columns[e.ColumnIndex].Name == "gcIsActive")
             {
                 if (e.Value != null)
                 {
                     if (e.Value.ToString().ToLower() == "true")
                     {
-                        e.Value = new Bitmap(IsActive);
+                        e.Value = ActiveIcon;
                     }
                     else
                     {
-                        e.Value = new Bitmap(Inactive);
+                        e.Value = InactiveIcon;
                     }
                 }
             }
