@@ -258,8 +258,11 @@ namespace FentaNia.LanvaRio
 
         /// <summary>
         /// For a gcIsActive column, replaces the text true or false with the active or inactive
-        /// image. The resource bitmap is copied, so each cell gets its own Bitmap instance.
+        /// image, made once for all cells.
         /// </summary>
+        private static readonly Bitmap ActiveIcon = FentaNia.LanvaRio.Properties.Resources.IsActive;
+        private static readonly Bitmap InactiveIcon = FentaNia.LanvaRio.Properties.Resources.Inactive;
+
         private void grdSearch_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
             if (grdSearch.Columns[e.ColumnIndex].Name == "gcIsActive" && e.Value != null)
@@ -267,15 +270,11 @@ namespace FentaNia.LanvaRio
 
                 if (e.Value.ToString().ToLower() == "true")
                 {
-                    Bitmap bmp = (Bitmap)(FentaNia.LanvaRio.Properties.Resources.IsActive);
-                    Bitmap bmp1 = new Bitmap(bmp);
-                    e.Value = bmp1;
+                    e.Value = ActiveIcon;
                 }
                 else
                 {
-                    Bitmap bmp = (Bitmap)(FentaNia.LanvaRio.Properties.Resources.Inactive);
-                    Bitmap bmp1 = new Bitmap(bmp);
-                    e.Value = bmp1;
+                    e.Value = InactiveIcon;
                 }
             }
         }
