@@ -182,6 +182,9 @@ namespace FentaNia.LanvaRio
         #endregion
 
         #region grid,combo Format event
+        private static readonly System.Drawing.Bitmap ActiveIcon = LanvaRio.Properties.Resources.IsActive;
+        private static readonly System.Drawing.Bitmap InactiveIcon = LanvaRio.Properties.Resources.Inactive;
+
         private void grdSearch_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
             if (grdSearch.Columns[e.ColumnIndex].Name == "gcIsActive")
@@ -189,9 +192,9 @@ namespace FentaNia.LanvaRio
                 if (e.Value != null)
                 {
                     if (e.Value.ToString().ToLower() == "true")
-                        e.Value = new System.Drawing.Bitmap(LanvaRio.Properties.Resources.IsActive);
+                        e.Value = ActiveIcon;
                     else
-                        e.Value = new System.Drawing.Bitmap(LanvaRio.Properties.Resources.Inactive);
+                        e.Value = InactiveIcon;
                     return;
                 }
             }
