@@ -119,10 +119,11 @@ namespace FentaNia.LanvaRio
                     {
                         if (MessageBox.Show("Are You Sure, You Want To Delete " + grdIssue.CurrentRow.Cells["gcItemNameI"].Value.ToString() + " ?", GV.MsgTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes)
                         {
-                            dtIssue.Rows.RemoveAt(e.RowIndex);
-                            if (IsEditIssue && GridIssueIndex == e.RowIndex)
+                            int i = dtIssue.Rows.IndexOf(((DataRowView)grdIssue.Rows[e.RowIndex].DataBoundItem).Row);
+                            dtIssue.Rows.RemoveAt(i);
+                            if (IsEditIssue && GridIssueIndex == i)
                                 IsEditIssue = false;
-                            else if (IsEditIssue && GridIssueIndex > e.RowIndex)
+                            else if (IsEditIssue && GridIssueIndex > i)
                                 GridIssueIndex--;
                             grdIssue.DataSource = dtIssue;
                             CalculateTotalIssue();
@@ -186,7 +187,7 @@ namespace FentaNia.LanvaRio
                         ReturnWtIssue = Convert.ToDecimal(grdIssue.CurrentRow.Cells["gcReturnWtI"].Value);
                         ReturnRecipeOnIssue = Convert.ToInt32(grdIssue.CurrentRow.Cells["gcReturnRecipeOnI"].Value);
                         IsEditIssue = true;
-                        GridIssueIndex = e.RowIndex;
+                        GridIssueIndex = dtIssue.Rows.IndexOf(((DataRowView)grdIssue.Rows[e.RowIndex].DataBoundItem).Row);
                         cmbItemNameI.Focus();
                     }
                 }
