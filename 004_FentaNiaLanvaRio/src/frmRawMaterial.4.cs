@@ -562,6 +562,9 @@ namespace FentaNia.LanvaRio
             {
                 if (grdDetails.Columns[e.ColumnIndex].Name == "gcDelete")
                 {
+                    // The line removed is the table row behind the clicked grid row, so a sorted
+                    // grid removes the line clicked; the edited line's index follows it.
+                    int i = dtDetails.Rows.IndexOf(((DataRowView)grdDetails.Rows[e.RowIndex].DataBoundItem).Row);
                     // For sale, SMS challan and challan bills without item-wise barcodes, the user
                     // must confirm, and the line's barcodes are removed along with it. Answering
                     // No leaves everything unchanged. Every other bill type is deleted straight
@@ -589,7 +592,11 @@ namespace FentaNia.LanvaRio
 
                                 // After removal, CalculateTotal renumbers the remaining lines and
                                 // refreshes the totals and next serials.
-                                dtDetails.Rows.RemoveAt(e.RowIndex);
+                                dtDetails.Rows.RemoveAt(i);
+                                if (IsEditDetails && GridDetailsIndex == i)
+                                    IsEditDetails = false;
+                                else if (IsEditDetails && GridDetailsIndex > i)
+                                    GridDetailsIndex--;
                                 grdDetails.DataSource = dtDetails;
                                 CalculateTotal();
                                 // When the last line is gone, edit mode is cleared so the next Add
@@ -603,7 +610,11 @@ namespace FentaNia.LanvaRio
                             return;
                         }
                     }
-                    dtDetails.Rows.RemoveAt(e.RowIndex);
+                    dtDetails.Rows.RemoveAt(i);
+                    if (IsEditDetails && GridDetailsIndex == i)
+                        IsEditDetails = false;
+                    else if (IsEditDetails && GridDetailsIndex > i)
+                        GridDetailsIndex--;
                     grdDetails.DataSource = dtDetails;
                     CalculateTotal();
                     if (dtDetails.Rows.Count == 0)
@@ -636,7 +647,7 @@ namespace FentaNia.LanvaRio
                     // These two fields make the next Add overwrite this row in place. They also
                     // stop PriceList from replacing the loaded rate.
                     IsEditDetails = true;
-                    GridDetailsIndex = e.RowIndex;
+                    GridDetailsIndex = dtDetails.Rows.IndexOf(((DataRowView)grdDetails.Rows[e.RowIndex].DataBoundItem).Row);
                 }
             }
         }
