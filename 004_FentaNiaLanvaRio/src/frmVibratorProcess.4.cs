@@ -325,9 +325,9 @@ namespace FentaNia.LanvaRio
         }
 
         /// <summary>
-        /// A double-click on the delete column removes the row at e.RowIndex, which relies on the
-        /// grid rows keeping the same order as dtOrder. Any other column loads the row into the
-        /// editor and remembers its index for btnAddDetail_Click.
+        /// A double-click on the delete column removes the dtOrder row behind the clicked grid row,
+        /// so a sorted grid removes the row clicked. Any other column loads the row into the
+        /// editor and remembers its dtOrder index for btnAddDetail_Click.
         /// </summary>
         private void grdOrder_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
@@ -337,7 +337,12 @@ namespace FentaNia.LanvaRio
                 {
                     if (grdOrder.Columns[e.ColumnIndex].Name == "gcDeleteO")
                     {
-                        dtOrder.Rows.RemoveAt(e.RowIndex);
+                        int i = dtOrder.Rows.IndexOf(((DataRowView)grdOrder.Rows[e.RowIndex].DataBoundItem).Row);
+                        dtOrder.Rows.RemoveAt(i);
+                        if (IsEditOrder && GridOrderIndex == i)
+                            IsEditOrder = false;
+                        else if (IsEditOrder && GridOrderIndex > i)
+                            GridOrderIndex--;
                         grdOrder.DataSource = dtOrder;
                         // With no rows left, the edit flag is dropped so the next add appends
                         // rather than writing to an index that no longer exists.
@@ -355,7 +360,7 @@ namespace FentaNia.LanvaRio
                         txtPcO.Text = grdOrder.CurrentRow.Cells["gcPcO"].Value.ToString();
                         txtDetailO.Text = grdOrder.CurrentRow.Cells["gcDetailO"].Value.ToString();
                         IsEditOrder = true;
-                        GridOrderIndex = e.RowIndex;
+                        GridOrderIndex = dtOrder.Rows.IndexOf(((DataRowView)grdOrder.Rows[e.RowIndex].DataBoundItem).Row);
                     }
                 }
             }
