@@ -32,9 +32,8 @@ namespace FentaNia.LanvaRio
             {
                 if (IsEditOrder == true)
                 {
-                    // GridOrderIndex is set by the double-click handler from e.RowIndex. Writing
-                    // in place keeps the row's position, so grid and table indexes still line up
-                    // after the edit.
+                    // GridOrderIndex is the dtOrder index of the row the double-click handler
+                    // loaded. Writing in place keeps the row's position.
                     dtOrder.Rows[GridOrderIndex]["ItemID"] = Convert.ToInt64(cmbItemNameO.SelectedValue);
                     dtOrder.Rows[GridOrderIndex]["ItemName"] = cmbItemNameO.Text.Trim();
                     dtOrder.Rows[GridOrderIndex]["Pc"] = Convert.ToDecimal(txtPcO.Text.Trim() == "" ? "0" : txtPcO.Text.Trim());
@@ -169,10 +168,16 @@ namespace FentaNia.LanvaRio
                 {
                     if (grdOrder.Columns[e.ColumnIndex].Name == "gcDeleteO")
                     {
-                        // This removes by the grid's row index, so it relies on grdOrder rows
-                        // staying in the same order as dtOrder rows. Edit mode is cancelled only
-                        // when the table becomes empty.
-                        dtOrder.Rows.RemoveAt(e.RowIndex);
+                        // This removes the dtOrder row behind the clicked grid row, so a sorted
+                        // grid removes the row clicked. Edit mode is cancelled when the edited
+                        // row goes or the table becomes empty; an earlier row's removal moves the
+                        // edited row's index up by one.
+                        int i = dtOrder.Rows.IndexOf(((DataRowView)grdOrder.Rows[e.RowIndex].DataBoundItem).Row);
+                        dtOrder.Rows.RemoveAt(i);
+                        if (IsEditOrder && GridOrderIndex == i)
+                            IsEditOrder = false;
+                        else if (IsEditOrder && GridOrderIndex > i)
+                            GridOrderIndex--;
                         grdOrder.DataSource = dtOrder;
                         if (dtOrder.Rows.Count == 0)
                         {
@@ -206,7 +211,7 @@ namespace FentaNia.LanvaRio
                         cmbCategoryO.SelectedIndex = -1;
                         cmbCategoryO_Leave(null, null);
                         // The cells are read from CurrentRow, which the double-click has made
-                        // current. The saved index, however, comes from e.RowIndex.
+                        // current. The saved index is that row's dtOrder index.
                         cmbItemNameO.SelectedValue = Convert.ToInt64(grdOrder.CurrentRow.Cells["gcItemIDO"].Value.ToString());
                         txtPcO.Text = grdOrder.CurrentRow.Cells["gcPcO"].Value.ToString();
                         // Weights go through NumChecking.GetFormattedValue with 3, while piece
@@ -240,7 +245,7 @@ namespace FentaNia.LanvaRio
                         // Edit mode is switched on only after every cell has loaded. If any
                         // conversion above throws, the form stays in add mode.
                         IsEditOrder = true;
-                        GridOrderIndex = e.RowIndex;
+                        GridOrderIndex = dtOrder.Rows.IndexOf(((DataRowView)grdOrder.Rows[e.RowIndex].DataBoundItem).Row);
                         txtWeightO.Focus();
                     }
                 }
