@@ -137,7 +137,12 @@ namespace FentaNia.LanvaRio
                             + grdIssue.CurrentRow.Cells["gcItemNameI"].Value.ToString() + " ?",
                             GV.MsgTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                         {
-                            dtIssue.Rows.RemoveAt(e.RowIndex);
+                            int i = dtIssue.Rows.IndexOf(((DataRowView)grdIssue.Rows[e.RowIndex].DataBoundItem).Row);
+                            dtIssue.Rows.RemoveAt(i);
+                            if (IsEditIssue && GridIssueIndex == i)
+                                IsEditIssue = false;
+                            else if (IsEditIssue && GridIssueIndex > i)
+                                GridIssueIndex--;
                             grdIssue.DataSource = dtIssue;
                             CalculateTotalIssue();
                             if (dtIssue.Rows.Count == 0)
@@ -216,7 +221,7 @@ namespace FentaNia.LanvaRio
                         ReturnRecipeOnIssue = Convert.ToInt32(grdIssue.CurrentRow.Cells["gcReturnRecipeOnI"].Value);
 
                         IsEditIssue = true;
-                        GridIssueIndex = e.RowIndex;
+                        GridIssueIndex = dtIssue.Rows.IndexOf(((DataRowView)grdIssue.Rows[e.RowIndex].DataBoundItem).Row);
                         cmbItemNameI.Focus();
                     }
                 }
