@@ -263,7 +263,12 @@ namespace FentaNia.LanvaRio
                     {
                         if (MessageBox.Show("Are You Sure, You Want To Delete " + grdReturn.CurrentRow.Cells["gcItemNameR"].Value.ToString() + " ?", GV.MsgTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes)
                         {
-                            dtReturn.Rows.RemoveAt(e.RowIndex);
+                            int i = dtReturn.Rows.IndexOf(((DataRowView)grdReturn.Rows[e.RowIndex].DataBoundItem).Row);
+                            dtReturn.Rows.RemoveAt(i);
+                            if (IsEditReturn && GridReturnIndex == i)
+                                IsEditReturn = false;
+                            else if (IsEditReturn && GridReturnIndex > i)
+                                GridReturnIndex--;
                             grdReturn.DataSource = dtReturn;
 
                             CalculateTotalReturn();
@@ -355,7 +360,7 @@ namespace FentaNia.LanvaRio
                         ReturnRecipeOnReturn = Convert.ToInt32(grdReturn.CurrentRow.Cells["gcReturnRecipeOnR"].Value);
 
                         IsEditReturn = true;
-                        GridReturnIndex = e.RowIndex;
+                        GridReturnIndex = dtReturn.Rows.IndexOf(((DataRowView)grdReturn.Rows[e.RowIndex].DataBoundItem).Row);
                         if (MulLabourString != "")
                         {
                             txtLaborR.Enabled = true;
