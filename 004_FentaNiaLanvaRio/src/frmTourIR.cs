@@ -1110,7 +1110,12 @@ namespace FentaNia.LanvaRio
 					{
 						if (MessageBox.Show("Are You Sure   You Want To Delete " + this.dgvTourDetails.CurrentRow.Cells["gcItemNM"].Value.ToString() + " ", GV.MsgTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
 						{
-							this.Dts.Rows.RemoveAt(e.RowIndex);
+							int i = this.Dts.Rows.IndexOf(((DataRowView)this.dgvTourDetails.Rows[e.RowIndex].DataBoundItem).Row);
+							this.Dts.Rows.RemoveAt(i);
+							if (this.UpdateNew == 1 && this.selectedRow == i)
+								this.UpdateNew = 0;
+							else if (this.UpdateNew == 1 && this.selectedRow > i)
+								this.selectedRow--;
 							// AcceptChanges commits the remaining rows' pending states after the
 							// removal.
 							this.Dts.AcceptChanges();
@@ -1121,15 +1126,15 @@ namespace FentaNia.LanvaRio
 					else
 					{
 						this.UpdateNew = 1;
-						this.selectedRow = e.RowIndex;
-						this.ID = Convert.ToInt64(this.Dts.Rows[e.RowIndex]["TIRDetailsID"].ToString());
-						this.cmbItem.SelectedValue = Convert.ToInt64(this.Dts.Rows[e.RowIndex]["ISID"]);
-						this.ItemID = Convert.ToInt64(this.Dts.Rows[e.RowIndex]["ItemID"]);
-						this.txtGross.Text = NumChecking.GetFormattedValue(this.Dts.Rows[e.RowIndex]["Gross"], (this.WtDecimal == "0") ? 0 : 3);
-						this.txtLess.Text = NumChecking.GetFormattedValue(this.Dts.Rows[e.RowIndex]["Less"], (this.WtDecimal == "0") ? 0 : 3);
-						this.txtNet.Text = NumChecking.GetFormattedValue(this.Dts.Rows[e.RowIndex]["Net"], (this.WtDecimal == "0") ? 0 : 3);
-						this.txtFine.Text = NumChecking.GetFormattedValue(this.Dts.Rows[e.RowIndex]["Fine"], (this.WtDecimal == "0") ? 0 : 3);
-						this.txtTouch.Text = this.Dts.Rows[e.RowIndex]["Touch"].ToString();
+						this.selectedRow = this.Dts.Rows.IndexOf(((DataRowView)this.dgvTourDetails.Rows[e.RowIndex].DataBoundItem).Row);
+						this.ID = Convert.ToInt64(this.Dts.Rows[this.selectedRow]["TIRDetailsID"].ToString());
+						this.cmbItem.SelectedValue = Convert.ToInt64(this.Dts.Rows[this.selectedRow]["ISID"]);
+						this.ItemID = Convert.ToInt64(this.Dts.Rows[this.selectedRow]["ItemID"]);
+						this.txtGross.Text = NumChecking.GetFormattedValue(this.Dts.Rows[this.selectedRow]["Gross"], (this.WtDecimal == "0") ? 0 : 3);
+						this.txtLess.Text = NumChecking.GetFormattedValue(this.Dts.Rows[this.selectedRow]["Less"], (this.WtDecimal == "0") ? 0 : 3);
+						this.txtNet.Text = NumChecking.GetFormattedValue(this.Dts.Rows[this.selectedRow]["Net"], (this.WtDecimal == "0") ? 0 : 3);
+						this.txtFine.Text = NumChecking.GetFormattedValue(this.Dts.Rows[this.selectedRow]["Fine"], (this.WtDecimal == "0") ? 0 : 3);
+						this.txtTouch.Text = this.Dts.Rows[this.selectedRow]["Touch"].ToString();
 					}
 				}
 			}
