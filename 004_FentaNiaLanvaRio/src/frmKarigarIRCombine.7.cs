@@ -108,7 +108,12 @@ namespace FentaNia.LanvaRio
 
                     if (grdMulLabour.Columns[e.ColumnIndex].Name == "gcDeleteMulLabour")
                     {
-                        dtMulLabour.Rows.Remove(((DataRowView)grdMulLabour.Rows[e.RowIndex].DataBoundItem).Row);
+                        int i = dtMulLabour.Rows.IndexOf(((DataRowView)grdMulLabour.Rows[e.RowIndex].DataBoundItem).Row);
+                        dtMulLabour.Rows.RemoveAt(i);
+                        if (IsEditDetailsMulLabour && MulLabourIndex == i)
+                            IsEditDetailsMulLabour = false;
+                        else if (IsEditDetailsMulLabour && MulLabourIndex > i)
+                            MulLabourIndex--;
                         grdMulLabour.DataSource = dtMulLabour;
                         CalMLTotalLabour();
                         MakeMulLabourTableToString();
@@ -123,15 +128,15 @@ namespace FentaNia.LanvaRio
                     }
                     else
                     {
-                        cmbMLItemName.SelectedValue = Convert.ToInt64(dtMulLabour.Rows[e.RowIndex]["ItemID"]);
-                        txtMLQty.Text = dtMulLabour.Rows[e.RowIndex]["Qty"].ToString();
-                        txtMLPoint.Text = dtMulLabour.Rows[e.RowIndex]["Point"].ToString();
-                        txtMLRate.Text = dtMulLabour.Rows[e.RowIndex]["Rate"].ToString();
-                        cmbMLPer.SelectedValue = Convert.ToInt32(dtMulLabour.Rows[e.RowIndex]["PerID"]);
-                        txtMLAmount.Text = dtMulLabour.Rows[e.RowIndex]["Amount"].ToString();
+                        MulLabourIndex = dtMulLabour.Rows.IndexOf(((DataRowView)grdMulLabour.Rows[e.RowIndex].DataBoundItem).Row);
+                        cmbMLItemName.SelectedValue = Convert.ToInt64(dtMulLabour.Rows[MulLabourIndex]["ItemID"]);
+                        txtMLQty.Text = dtMulLabour.Rows[MulLabourIndex]["Qty"].ToString();
+                        txtMLPoint.Text = dtMulLabour.Rows[MulLabourIndex]["Point"].ToString();
+                        txtMLRate.Text = dtMulLabour.Rows[MulLabourIndex]["Rate"].ToString();
+                        cmbMLPer.SelectedValue = Convert.ToInt32(dtMulLabour.Rows[MulLabourIndex]["PerID"]);
+                        txtMLAmount.Text = dtMulLabour.Rows[MulLabourIndex]["Amount"].ToString();
 
                         IsEditDetailsMulLabour = true;
-                        MulLabourIndex = e.RowIndex;
                     }
                 }
             }
