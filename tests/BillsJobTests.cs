@@ -907,6 +907,39 @@ namespace FentaNia.Tests
             form.Close();
         }
 
+        // J17: in a weight purchase whose lines are sorted by a header, the delete icon removes the line clicked.
+        [Fact]
+        public void WeightBillSortedByAHeaderDeletesTheLineClicked()
+        {
+            long party = NewParty(33), ring = NewItem(), chain = NewItem(), pin = NewItem();
+            StartUiTests.LogIn();
+            var form = new frmRawMaterial { BillType = 21 };
+            List<string> shown = StartUiTests.AnswerMessages(() =>
+            {
+                form.Show();
+                Find<ComboBox>(form, "cmbAccountType").SelectedValue = 33;
+                Click(form, "cmbAccountType_Leave");
+                Find<ComboBox>(form, "cmbName").SelectedValue = party;
+                foreach (var line in new[] { (ring, "1"), (chain, "2"), (pin, "3") })
+                {
+                    Find<ComboBox>(form, "cmbItemName").SelectedValue = line.Item1;
+                    Click(form, "cmbItemName_Leave");
+                    Find<TextBox>(form, "txtGross").Text = Find<TextBox>(form, "txtNet").Text = "1";
+                    Find<TextBox>(form, "txtQty").Text = line.Item2;
+                    Find<TextBox>(form, "txtLabor").Text = "10";
+                    Find<ComboBox>(form, "cmbPer").SelectedValue = 1;
+                    Click(form, "btnAdd_Click");
+                }
+                DataGridView lines = Find<DataGridView>(form, "grdDetails");
+                lines.Sort(lines.Columns["gcTotalQty"], System.ComponentModel.ListSortDirection.Descending);
+                Click(form, "grdDetails_CellDoubleClick", lines, new DataGridViewCellEventArgs(lines.Columns["gcDelete"].Index, 0));
+                Click(form, "btnSave_Click");
+            });
+            form.Close();
+            Assert.Equal(new[] { "Record Saved Successfully||" }, shown);
+            Assert.Equal(new[] { 1m, 2m, 0m }, new[] { Stock(ring), Stock(chain), Stock(pin) });
+        }
+
         // J16: a bill without a party, then without an item, is refused with the screen's messages and nothing is saved.
         [Fact]
         public void BillWithoutPartyOrItemIsRefused()
