@@ -448,14 +448,15 @@ namespace FentaNia.LanvaRio
 					// recalculates totals. Once no lines remain, or the line being edited is
 					// removed, edit mode is turned off; removing an earlier line moves the edited
 					// line's index up by one.
-					dtDetails.Rows.RemoveAt(e.RowIndex);
+					int i = dtDetails.Rows.IndexOf(((DataRowView)grdDetails.Rows[e.RowIndex].DataBoundItem).Row);
+					dtDetails.Rows.RemoveAt(i);
 					this.grdDetails.DataSource = this.dtDetails;
 					CalculateTotal();
-					if (dtDetails.Rows.Count == 0 || e.RowIndex == GridDetailsIndex)
+					if (dtDetails.Rows.Count == 0 || i == GridDetailsIndex)
 					{
 						IsEditDetails = false;
 					}
-					else if (e.RowIndex < GridDetailsIndex)
+					else if (i < GridDetailsIndex)
 					{
 						GridDetailsIndex--;
 					}
@@ -487,7 +488,7 @@ namespace FentaNia.LanvaRio
 					// it.
 					LessString = grdDetails.CurrentRow.Cells["gcLessString"].Value.ToString();
 					IsEditDetails = true;
-					GridDetailsIndex = e.RowIndex;
+					GridDetailsIndex = dtDetails.Rows.IndexOf(((DataRowView)grdDetails.Rows[e.RowIndex].DataBoundItem).Row);
 				}
 			}
 		}
