@@ -25,14 +25,15 @@ namespace FentaNia.LanvaRio
             {
                 if (grdBagWtLess.Columns[e.ColumnIndex].Name == "gcDeleteLess")
                 {
-                    dtLess.Rows.RemoveAt(e.RowIndex);
-                    LessList.RemoveAt(e.RowIndex);
+                    int i = dtLess.Rows.IndexOf(((DataRowView)grdBagWtLess.Rows[e.RowIndex].DataBoundItem).Row);
+                    dtLess.Rows.RemoveAt(i);
+                    LessList.RemoveAt(i);
                     grdBagWtLess.DataSource = dtLess;
-                    if (dtLess.Rows.Count == 0 || e.RowIndex == GridBagsIndex)
+                    if (dtLess.Rows.Count == 0 || i == GridBagsIndex)
                     {
                         IsEditBags = false;
                     }
-                    else if (e.RowIndex < GridBagsIndex)
+                    else if (i < GridBagsIndex)
                     {
                         GridBagsIndex--;
                     }
@@ -44,7 +45,7 @@ namespace FentaNia.LanvaRio
                     txtBagWtLess.Text = NumChecking.GetFormattedValue(grdBagWtLess.CurrentRow.Cells["gcBagWtLess"].Value, (WtDecimal == "0" ? 0 : 3));
 
                     IsEditBags = true;
-                    GridBagsIndex = e.RowIndex;
+                    GridBagsIndex = dtLess.Rows.IndexOf(((DataRowView)grdBagWtLess.Rows[e.RowIndex].DataBoundItem).Row);
                 }
             }
         }
@@ -264,14 +265,15 @@ namespace FentaNia.LanvaRio
             {
                 if (grdSilver.Columns[e.ColumnIndex].Name == "gcDeleteSilver")
                 {
-                    dtSilver.Rows.RemoveAt(e.RowIndex);
+                    int i = dtSilver.Rows.IndexOf(((DataRowView)grdSilver.Rows[e.RowIndex].DataBoundItem).Row);
+                    dtSilver.Rows.RemoveAt(i);
                     grdSilver.DataSource = dtSilver;
                     CalculateSilver();
-                    if (dtSilver.Rows.Count == 0 || e.RowIndex == GridSilverIndex)
+                    if (dtSilver.Rows.Count == 0 || i == GridSilverIndex)
                     {
                         IsEditSilver = false;
                     }
-                    else if (e.RowIndex < GridSilverIndex)
+                    else if (i < GridSilverIndex)
                     {
                         GridSilverIndex--;
                     }
@@ -282,7 +284,7 @@ namespace FentaNia.LanvaRio
                     txtPuritySilver.Text = grdSilver.CurrentRow.Cells["gcPuritySilver"].Value.ToString();
                     txtFineSilver.Text = NumChecking.GetFormattedValue(grdSilver.CurrentRow.Cells["gcFineSilver"].Value, (WtDecimal == "0" ? 0 : 3));
                     IsEditSilver = true;
-                    GridSilverIndex = e.RowIndex;
+                    GridSilverIndex = dtSilver.Rows.IndexOf(((DataRowView)grdSilver.Rows[e.RowIndex].DataBoundItem).Row);
                 }
             }
         }
