@@ -44,17 +44,18 @@ namespace FentaNia.LanvaRio
                         // Removing the row from the bound table also removes it from the grid.
                         // MakeReturnLessTableToString then repacks the remaining rows, so the
                         // stored string never keeps a deleted line.
-                        dtReturnLess.Rows.RemoveAt(e.RowIndex);
+                        int i = dtReturnLess.Rows.IndexOf(((DataRowView)grdReturnLess.Rows[e.RowIndex].DataBoundItem).Row);
+                        dtReturnLess.Rows.RemoveAt(i);
                         grdReturnLess.DataSource = dtReturnLess;
                         MakeReturnLessTableToString();
                         // Once the table is empty, or the row being edited is removed, there is
                         // no row left to edit, so edit mode is switched off; removing an earlier
                         // row moves the edited row's index up by one.
-                        if (dtReturnLess.Rows.Count == 0 || e.RowIndex == GridReturnLessIndex)
+                        if (dtReturnLess.Rows.Count == 0 || i == GridReturnLessIndex)
                         {
                             IsEditDetailsReturnLess = false;
                         }
-                        else if (e.RowIndex < GridReturnLessIndex)
+                        else if (i < GridReturnLessIndex)
                         {
                             GridReturnLessIndex--;
                         }
@@ -68,7 +69,7 @@ namespace FentaNia.LanvaRio
                         IsEditDetailsReturnLess = true;
                         // Together with IsEditDetailsReturnLess, this index marks which
                         // dtReturnLess row the next save should overwrite.
-                        GridReturnLessIndex = e.RowIndex;
+                        GridReturnLessIndex = dtReturnLess.Rows.IndexOf(((DataRowView)grdReturnLess.Rows[e.RowIndex].DataBoundItem).Row);
                     }
                 }
             }
@@ -436,13 +437,14 @@ namespace FentaNia.LanvaRio
                 {
                     if (grdOrder.Columns[e.ColumnIndex].Name == "gcDeleteO")
                     {
-                        dtOrder.Rows.RemoveAt(e.RowIndex);
+                        int i = dtOrder.Rows.IndexOf(((DataRowView)grdOrder.Rows[e.RowIndex].DataBoundItem).Row);
+                        dtOrder.Rows.RemoveAt(i);
                         grdOrder.DataSource = dtOrder;
-                        if (dtOrder.Rows.Count == 0 || e.RowIndex == GridOrderIndex)
+                        if (dtOrder.Rows.Count == 0 || i == GridOrderIndex)
                         {
                             IsEditOrder = false;
                         }
-                        else if (e.RowIndex < GridOrderIndex)
+                        else if (i < GridOrderIndex)
                         {
                             GridOrderIndex--;
                         }
@@ -456,7 +458,7 @@ namespace FentaNia.LanvaRio
                         txtPcO.Text = grdOrder.CurrentRow.Cells["gcPcO"].Value.ToString();
                         txtDetailO.Text = grdOrder.CurrentRow.Cells["gcDetailO"].Value.ToString();
                         IsEditOrder = true;
-                        GridOrderIndex = e.RowIndex;
+                        GridOrderIndex = dtOrder.Rows.IndexOf(((DataRowView)grdOrder.Rows[e.RowIndex].DataBoundItem).Row);
                     }
                 }
             }
