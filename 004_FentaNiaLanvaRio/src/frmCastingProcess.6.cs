@@ -189,6 +189,7 @@ namespace FentaNia.LanvaRio
             {
                 if (e.RowIndex >= 0)
                 {
+                    int i = dtIssue.Rows.IndexOf(((DataRowView)grdIssue.Rows[e.RowIndex].DataBoundItem).Row);
                     if (grdIssue.Columns[e.ColumnIndex].Name == gcOrderI.Name)
                     {
                         OrderDetails = grdIssue.CurrentRow.Cells[gcOrderDetailsI.Name].Value.ToString();
@@ -196,17 +197,17 @@ namespace FentaNia.LanvaRio
                         pnlOrder.Visible = true;
 
                         IsEditIssueOrder = true;
-                        GridIssueIndexOrder = e.RowIndex;
+                        GridIssueIndexOrder = i;
                     }
                     else if (grdIssue.Columns[e.ColumnIndex].Name == gcDeleteI.Name)
                     {
                         if (MessageBox.Show("Are You Sure, You Want To Delete " + grdIssue.CurrentRow.Cells[gcItemNameI.Name].Value.ToString() + " ?", GV.MsgTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes)
                         {
-                            if (!(IsEditIssue && GridIssueIndex == e.RowIndex))
+                            if (!(IsEditIssue && GridIssueIndex == i))
                             {
-                                long DelREF = Convert.ToInt64(dtIssue.Rows[e.RowIndex]["ISID"]);
-                                decimal DelWeight = Convert.ToDecimal(dtIssue.Rows[e.RowIndex]["Gross"]);
-                                long DelPc = Convert.ToInt64(dtIssue.Rows[e.RowIndex]["Pcs"]);
+                                long DelREF = Convert.ToInt64(dtIssue.Rows[i]["ISID"]);
+                                decimal DelWeight = Convert.ToDecimal(dtIssue.Rows[i]["Gross"]);
+                                long DelPc = Convert.ToInt64(dtIssue.Rows[i]["Pcs"]);
                                 foreach (DataRow rw in DtMetal.Rows)
                                 {
                                     if (Convert.ToInt64(rw["ISID"]) == DelREF)
@@ -216,7 +217,7 @@ namespace FentaNia.LanvaRio
                                     }
                                 }
                             }
-                            dtIssue.Rows.RemoveAt(e.RowIndex);
+                            dtIssue.Rows.RemoveAt(i);
                             grdIssue.DataSource = dtIssue;
 
                             CalculateTotalIssue();
@@ -225,11 +226,11 @@ namespace FentaNia.LanvaRio
                                 IsEditIssue = false;
                                 IsEditIssueOrder = false;
                             }
-                            else if (e.RowIndex == GridIssueIndex)
+                            else if (i == GridIssueIndex)
                             {
                                 IsEditIssue = false;
                             }
-                            else if (e.RowIndex < GridIssueIndex)
+                            else if (i < GridIssueIndex)
                             {
                                 GridIssueIndex--;
                             }
@@ -237,7 +238,7 @@ namespace FentaNia.LanvaRio
                     }
                     else
                     {
-                        if (!IsEditIssue || GridIssueIndex != e.RowIndex)
+                        if (!IsEditIssue || GridIssueIndex != i)
                         {
                             if (IsEditIssue)
                             {
@@ -295,7 +296,7 @@ namespace FentaNia.LanvaRio
                         StockMUIDI = Convert.ToInt32(grdIssue.CurrentRow.Cells[gcStockMUIDI.Name].Value);
 
                         IsEditIssue = true;
-                        GridIssueIndex = e.RowIndex;
+                        GridIssueIndex = i;
                         cmbItemNameI.Focus();
                     }
                 }
