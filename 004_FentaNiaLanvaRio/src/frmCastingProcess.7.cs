@@ -403,14 +403,15 @@ namespace FentaNia.LanvaRio
                         {
                             if (MessageBox.Show("Are You Sure, You Want To Delete " + grdReturn.CurrentRow.Cells["gcItemNameR"].Value.ToString() + " ?", GV.MsgTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                             {
-                                dtReturn.Rows.RemoveAt(e.RowIndex);
+                                int i = dtReturn.Rows.IndexOf(((DataRowView)grdReturn.Rows[e.RowIndex].DataBoundItem).Row);
+                                dtReturn.Rows.RemoveAt(i);
                                 grdReturn.DataSource = dtReturn;
                                 CalculateTotalReturn();
-                                if (dtReturn.Rows.Count == 0 || e.RowIndex == GridReturnIndex)
+                                if (dtReturn.Rows.Count == 0 || i == GridReturnIndex)
                                 {
                                     IsEditReturn = false;
                                 }
-                                else if (e.RowIndex < GridReturnIndex)
+                                else if (i < GridReturnIndex)
                                 {
                                     GridReturnIndex--;
                                 }
@@ -454,7 +455,7 @@ namespace FentaNia.LanvaRio
                         StockMUIDR = Convert.ToInt32(grdReturn.CurrentRow.Cells["gcStockMUIDR"].Value);
 
                         IsEditReturn = true;
-                        GridReturnIndex = e.RowIndex;
+                        GridReturnIndex = dtReturn.Rows.IndexOf(((DataRowView)grdReturn.Rows[e.RowIndex].DataBoundItem).Row);
                         if (Convert.ToDecimal(grdReturn.CurrentRow.Cells["gcUsedWtR"].Value.ToString()) != 0)
                         {
                             dtpDateR.Enabled = false;
