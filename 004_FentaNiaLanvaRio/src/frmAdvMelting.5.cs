@@ -360,10 +360,11 @@ namespace FentaNia.LanvaRio
             {
                 if (grdIssueLess.Columns[e.ColumnIndex].Name == "gcDeleteIssueLess")
                 {
-                    dtIssueLess.Rows.RemoveAt(e.RowIndex);
-                    if (IsEditDetailsIssueLess && GridIssueLessIndex == e.RowIndex)
+                    int i = dtIssueLess.Rows.IndexOf(((DataRowView)grdIssueLess.Rows[e.RowIndex].DataBoundItem).Row);
+                    dtIssueLess.Rows.RemoveAt(i);
+                    if (IsEditDetailsIssueLess && GridIssueLessIndex == i)
                         IsEditDetailsIssueLess = false;
-                    else if (IsEditDetailsIssueLess && GridIssueLessIndex > e.RowIndex)
+                    else if (IsEditDetailsIssueLess && GridIssueLessIndex > i)
                         GridIssueLessIndex--;
                     grdIssueLess.DataSource = dtIssueLess;
                     MakeIssueLessTableToString();
@@ -378,7 +379,7 @@ namespace FentaNia.LanvaRio
                     this.txtIssueWtPerBagsLess.Text = grdIssueLess.CurrentRow.Cells["gcWtPerBagLessIssue"].Value.ToString();
                     this.txtIssueBagWtLess.Text = grdIssueLess.CurrentRow.Cells["gcBagWtLessIssue"].Value.ToString();
                     IsEditDetailsIssueLess = true;
-                    GridIssueLessIndex = e.RowIndex;
+                    GridIssueLessIndex = dtIssueLess.Rows.IndexOf(((DataRowView)grdIssueLess.Rows[e.RowIndex].DataBoundItem).Row);
                 }
             }
         }
@@ -510,7 +511,8 @@ namespace FentaNia.LanvaRio
                 {
                     if (grdOrder.Columns[e.ColumnIndex].Name == "gcDeleteO")
                     {
-                        dtOrder.Rows.RemoveAt(e.RowIndex);
+                        int i = dtOrder.Rows.IndexOf(((DataRowView)grdOrder.Rows[e.RowIndex].DataBoundItem).Row);
+                        dtOrder.Rows.RemoveAt(i);
                         grdOrder.DataSource = dtOrder;
                         if (dtOrder.Rows.Count == 0)
                         {
@@ -524,7 +526,7 @@ namespace FentaNia.LanvaRio
                         this.txtPcO.Text = grdOrder.CurrentRow.Cells["gcPcO"].Value.ToString();
                         this.txtDetailO.Text = grdOrder.CurrentRow.Cells["gcDetailO"].Value.ToString();
                         IsEditOrder = true;
-                        GridOrderIndex = e.RowIndex;
+                        GridOrderIndex = dtOrder.Rows.IndexOf(((DataRowView)grdOrder.Rows[e.RowIndex].DataBoundItem).Row);
                     }
                 }
             }
@@ -613,13 +615,14 @@ namespace FentaNia.LanvaRio
             {
                 if (e.RowIndex >= 0)
                 {
+                    int i = dtIssue.Rows.IndexOf(((DataRowView)grdIssue.Rows[e.RowIndex].DataBoundItem).Row);
                     if (grdIssue.Columns[e.ColumnIndex].Name == "gcOrderI")
                     {
                         OrderDetails = grdIssue.CurrentRow.Cells["gcOrderDetailsI"].Value.ToString();
                         MakeOrderStingToTable();
                         this.pnlOrder.Visible = true;
                         IsEditIssueOrder = true;
-                        GridIssueIndexOrder = e.RowIndex;
+                        GridIssueIndexOrder = i;
                     }
                     else if (grdIssue.Columns[e.ColumnIndex].Name == "gcDeleteI")
                     {
@@ -627,7 +630,7 @@ namespace FentaNia.LanvaRio
                         {
                             if (MessageBox.Show("Are You Sure, You Want To Delete " + grdIssue.CurrentRow.Cells["gcItemNameI"].Value.ToString() + " ?", GV.MsgTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                             {
-                                dtIssue.Rows.RemoveAt(e.RowIndex);
+                                dtIssue.Rows.RemoveAt(i);
                                 grdIssue.DataSource = dtIssue;
                                 CalculateTotalIssue();
                                 if (dtIssue.Rows.Count == 0)
@@ -692,7 +695,7 @@ namespace FentaNia.LanvaRio
                             StockValueI = Convert.ToDecimal(grdIssue.CurrentRow.Cells["gcStockValueI"].Value);
                             StockMUIDI = Convert.ToInt32(grdIssue.CurrentRow.Cells["gcStockMUIDI"].Value);
                             IsEditIssue = true;
-                            GridIssueIndex = e.RowIndex;
+                            GridIssueIndex = i;
                             cmbItemNameI.Focus();
                         }
                     }
