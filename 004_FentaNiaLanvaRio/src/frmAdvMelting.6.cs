@@ -246,10 +246,11 @@ namespace FentaNia.LanvaRio
             {
                 if (grdReturnLess.Columns[e.ColumnIndex].Name == "gcDeleteReturnLess")
                 {
-                    dtReturnLess.Rows.RemoveAt(e.RowIndex);
-                    if (IsEditDetailsReturnLess && GridReturnLessIndex == e.RowIndex)
+                    int i = dtReturnLess.Rows.IndexOf(((DataRowView)grdReturnLess.Rows[e.RowIndex].DataBoundItem).Row);
+                    dtReturnLess.Rows.RemoveAt(i);
+                    if (IsEditDetailsReturnLess && GridReturnLessIndex == i)
                         IsEditDetailsReturnLess = false;
-                    else if (IsEditDetailsReturnLess && GridReturnLessIndex > e.RowIndex)
+                    else if (IsEditDetailsReturnLess && GridReturnLessIndex > i)
                         GridReturnLessIndex--;
                     grdReturnLess.DataSource = dtReturnLess;
                     MakeReturnLessTableToString();
@@ -265,7 +266,7 @@ namespace FentaNia.LanvaRio
                     txtReturnWtPerBagsLess.Text = grdReturnLess.CurrentRow.Cells["gcWtPerBagLessReturn"].Value.ToString();
                     txtReturnBagWtLess.Text = grdReturnLess.CurrentRow.Cells["gcBagWtLessReturn"].Value.ToString();
                     IsEditDetailsReturnLess = true;
-                    GridReturnLessIndex = e.RowIndex;
+                    GridReturnLessIndex = dtReturnLess.Rows.IndexOf(((DataRowView)grdReturnLess.Rows[e.RowIndex].DataBoundItem).Row);
                 }
             }
         }
