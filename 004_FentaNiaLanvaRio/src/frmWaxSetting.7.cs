@@ -222,10 +222,11 @@ namespace FentaNia.LanvaRio
                     {
                         // After a delete the string and txtBagWtI are rebuilt straight away, so
                         // the saved deduction total follows the grid without pressing Save.
-                        dtIssueLess.Rows.RemoveAt(e.RowIndex);
-                        if (IsEditDetailsIssueLess && GridIssueLessIndex == e.RowIndex)
+                        int i = dtIssueLess.Rows.IndexOf(((DataRowView)grdIssueLess.Rows[e.RowIndex].DataBoundItem).Row);
+                        dtIssueLess.Rows.RemoveAt(i);
+                        if (IsEditDetailsIssueLess && GridIssueLessIndex == i)
                             IsEditDetailsIssueLess = false;
-                        else if (IsEditDetailsIssueLess && GridIssueLessIndex > e.RowIndex)
+                        else if (IsEditDetailsIssueLess && GridIssueLessIndex > i)
                             GridIssueLessIndex--;
                         grdIssueLess.DataSource = dtIssueLess;
                         MakeIssueLessTableToString();
@@ -245,7 +246,7 @@ namespace FentaNia.LanvaRio
                         txtIssueWtPerBagsLess.Text = grdIssueLess.CurrentRow.Cells["gcWtPerBagLessIssue"].Value.ToString();
                         txtIssueBagWtLess.Text = grdIssueLess.CurrentRow.Cells["gcBagWtLessIssue"].Value.ToString();
                         IsEditDetailsIssueLess = true;
-                        GridIssueLessIndex = e.RowIndex;
+                        GridIssueLessIndex = dtIssueLess.Rows.IndexOf(((DataRowView)grdIssueLess.Rows[e.RowIndex].DataBoundItem).Row);
                     }
                 }
             }
@@ -465,10 +466,11 @@ namespace FentaNia.LanvaRio
                 {
                     if (grdReturnLess.Columns[e.ColumnIndex].Name == "gcDeleteReturnLess")
                     {
-                        dtReturnLess.Rows.RemoveAt(e.RowIndex);
-                        if (IsEditDetailsReturnLess && GridReturnLessIndex == e.RowIndex)
+                        int i = dtReturnLess.Rows.IndexOf(((DataRowView)grdReturnLess.Rows[e.RowIndex].DataBoundItem).Row);
+                        dtReturnLess.Rows.RemoveAt(i);
+                        if (IsEditDetailsReturnLess && GridReturnLessIndex == i)
                             IsEditDetailsReturnLess = false;
-                        else if (IsEditDetailsReturnLess && GridReturnLessIndex > e.RowIndex)
+                        else if (IsEditDetailsReturnLess && GridReturnLessIndex > i)
                             GridReturnLessIndex--;
                         grdReturnLess.DataSource = dtReturnLess;
                         MakeReturnLessTableToString();
@@ -483,7 +485,7 @@ namespace FentaNia.LanvaRio
                         txtReturnWtPerBagsLess.Text = grdReturnLess.CurrentRow.Cells["gcWtPerBagLessReturn"].Value.ToString();
                         txtReturnBagWtLess.Text = grdReturnLess.CurrentRow.Cells["gcBagWtLessReturn"].Value.ToString();
                         IsEditDetailsReturnLess = true;
-                        GridReturnLessIndex = e.RowIndex;
+                        GridReturnLessIndex = dtReturnLess.Rows.IndexOf(((DataRowView)grdReturnLess.Rows[e.RowIndex].DataBoundItem).Row);
                     }
                 }
             }
