@@ -1215,9 +1215,8 @@ namespace FentaNia.LanvaRio
             {
                 if (IsEditOrder == true)
                 {
-                    // GridOrderIndex is set by the double-click handler from e.RowIndex. Writing
-                    // in place keeps the row's position, so grid and table indexes still line up
-                    // after the edit.
+                    // GridOrderIndex is set by the double-click handler to the dtOrder row behind
+                    // the clicked grid row. Writing in place keeps the row's position.
                     dtOrder.Rows[GridOrderIndex]["ItemID"] = Convert.ToInt64(cmbItemNameO.SelectedValue);
                     dtOrder.Rows[GridOrderIndex]["ItemName"] = cmbItemNameO.Text.Trim();
                     dtOrder.Rows[GridOrderIndex]["Pc"] = Convert.ToDecimal(txtPcO.Text.Trim() == "" ? "0" : txtPcO.Text.Trim());
@@ -2509,13 +2508,14 @@ namespace FentaNia.LanvaRio
                 {
                     if (grdOrder.Columns[e.ColumnIndex].Name == "gcDeleteO")
                     {
-                        // This removes by the grid's row index, so it relies on grdOrder rows
-                        // staying in the same order as dtOrder rows. Deleting the row in edit
+                        // This removes the dtOrder row behind the clicked grid row, which a sort
+                        // by a header may have moved. Deleting the row in edit
                         // cancels edit mode, and deleting an earlier row moves the edit index up.
-                        dtOrder.Rows.RemoveAt(e.RowIndex);
-                        if (IsEditOrder && GridOrderIndex == e.RowIndex)
+                        int i = dtOrder.Rows.IndexOf(((DataRowView)grdOrder.Rows[e.RowIndex].DataBoundItem).Row);
+                        dtOrder.Rows.RemoveAt(i);
+                        if (IsEditOrder && GridOrderIndex == i)
                             IsEditOrder = false;
-                        else if (IsEditOrder && GridOrderIndex > e.RowIndex)
+                        else if (IsEditOrder && GridOrderIndex > i)
                             GridOrderIndex--;
                         grdOrder.DataSource = dtOrder;
                         if (dtOrder.Rows.Count == 0)
@@ -2550,7 +2550,7 @@ namespace FentaNia.LanvaRio
                         cmbCategoryO.SelectedIndex = -1;
                         cmbCategoryO_Leave(null, null);
                         // The cells are read from CurrentRow, which the double-click has made
-                        // current. The saved index, however, comes from e.RowIndex.
+                        // current. The saved index is that row's place in dtOrder.
                         cmbItemNameO.SelectedValue = Convert.ToInt64(grdOrder.CurrentRow.Cells["gcItemIDO"].Value.ToString());
                         txtPcO.Text = grdOrder.CurrentRow.Cells["gcPcO"].Value.ToString();
                         // Weights go through NumChecking.GetFormattedValue with 3, while piece
@@ -2584,7 +2584,7 @@ namespace FentaNia.LanvaRio
                         // Edit mode is switched on only after every cell has loaded. If any
                         // conversion above throws, the form stays in add mode.
                         IsEditOrder = true;
-                        GridOrderIndex = e.RowIndex;
+                        GridOrderIndex = dtOrder.Rows.IndexOf(((DataRowView)grdOrder.Rows[e.RowIndex].DataBoundItem).Row);
                         txtWeightO.Focus();
                     }
                 }
@@ -2607,10 +2607,11 @@ namespace FentaNia.LanvaRio
                 {
                     if (grdReturnLess.Columns[e.ColumnIndex].Name == "gcDeleteReturnLess")
                     {
-                        dtReturnLess.Rows.RemoveAt(e.RowIndex);
-                        if (IsEditDetailsReturnLess && GridReturnLessIndex == e.RowIndex)
+                        int i = dtReturnLess.Rows.IndexOf(((DataRowView)grdReturnLess.Rows[e.RowIndex].DataBoundItem).Row);
+                        dtReturnLess.Rows.RemoveAt(i);
+                        if (IsEditDetailsReturnLess && GridReturnLessIndex == i)
                             IsEditDetailsReturnLess = false;
-                        else if (IsEditDetailsReturnLess && GridReturnLessIndex > e.RowIndex)
+                        else if (IsEditDetailsReturnLess && GridReturnLessIndex > i)
                             GridReturnLessIndex--;
                         grdReturnLess.DataSource = dtReturnLess;
                         MakeReturnLessTableToString();
@@ -2625,7 +2626,7 @@ namespace FentaNia.LanvaRio
                         txtReturnWtPerBagsLess.Text = grdReturnLess.CurrentRow.Cells["gcWtPerBagLessReturn"].Value.ToString();
                         txtReturnBagWtLess.Text = grdReturnLess.CurrentRow.Cells["gcBagWtLessReturn"].Value.ToString();
                         IsEditDetailsReturnLess = true;
-                        GridReturnLessIndex = e.RowIndex;
+                        GridReturnLessIndex = dtReturnLess.Rows.IndexOf(((DataRowView)grdReturnLess.Rows[e.RowIndex].DataBoundItem).Row);
                     }
                 }
             }
@@ -2645,6 +2646,7 @@ namespace FentaNia.LanvaRio
             {
                 if (e.RowIndex >= 0)
                 {
+                    int i = dtReturn.Rows.IndexOf(((DataRowView)grdReturn.Rows[e.RowIndex].DataBoundItem).Row);
                     if (grdReturn.Columns[e.ColumnIndex].Name == "gcOrderR")//ORDER
                     {
                         if (grdReturn.CurrentRow.Cells["gcOrderDetailsR"].Value.ToString() != "")
@@ -2687,17 +2689,17 @@ namespace FentaNia.LanvaRio
                             pnlOrder.BringToFront();
 
                             IsEditOrderIR = true;
-                            GridIndexOrderIR = e.RowIndex;
+                            GridIndexOrderIR = i;
                         }
                     }
                     else if (grdReturn.Columns[e.ColumnIndex].Name == "gcDeleteR")
                     {
                         if (MessageBox.Show("Are You Sure, You Want To Delete " + grdReturn.CurrentRow.Cells["gcItemNameR"].Value.ToString() + " ?", GV.MsgTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes)
                         {
-                            dtReturn.Rows.RemoveAt(e.RowIndex);
-                            if (IsEditReturn && GridReturnIndex == e.RowIndex)
+                            dtReturn.Rows.RemoveAt(i);
+                            if (IsEditReturn && GridReturnIndex == i)
                                 IsEditReturn = false;
-                            else if (IsEditReturn && GridReturnIndex > e.RowIndex)
+                            else if (IsEditReturn && GridReturnIndex > i)
                                 GridReturnIndex--;
                             grdReturn.DataSource = dtReturn;
 
@@ -2790,7 +2792,7 @@ namespace FentaNia.LanvaRio
                         ReturnRecipeOnReturn = Convert.ToInt32(grdReturn.CurrentRow.Cells["gcReturnRecipeOnR"].Value);
 
                         IsEditReturn = true;
-                        GridReturnIndex = e.RowIndex;
+                        GridReturnIndex = i;
                         if (MulLabourString != "")
                         {
                             txtLaborR.Enabled = true;
@@ -4001,10 +4003,11 @@ namespace FentaNia.LanvaRio
                     {
                         // After a delete the string and txtBagWtI are rebuilt straight away, so
                         // the saved deduction total follows the grid without pressing Save.
-                        dtIssueLess.Rows.RemoveAt(e.RowIndex);
-                        if (IsEditDetailsIssueLess && GridIssueLessIndex == e.RowIndex)
+                        int i = dtIssueLess.Rows.IndexOf(((DataRowView)grdIssueLess.Rows[e.RowIndex].DataBoundItem).Row);
+                        dtIssueLess.Rows.RemoveAt(i);
+                        if (IsEditDetailsIssueLess && GridIssueLessIndex == i)
                             IsEditDetailsIssueLess = false;
-                        else if (IsEditDetailsIssueLess && GridIssueLessIndex > e.RowIndex)
+                        else if (IsEditDetailsIssueLess && GridIssueLessIndex > i)
                             GridIssueLessIndex--;
                         grdIssueLess.DataSource = dtIssueLess;
                         MakeIssueLessTableToString();
@@ -4024,7 +4027,7 @@ namespace FentaNia.LanvaRio
                         txtIssueWtPerBagsLess.Text = grdIssueLess.CurrentRow.Cells["gcWtPerBagLessIssue"].Value.ToString();
                         txtIssueBagWtLess.Text = grdIssueLess.CurrentRow.Cells["gcBagWtLessIssue"].Value.ToString();
                         IsEditDetailsIssueLess = true;
-                        GridIssueLessIndex = e.RowIndex;
+                        GridIssueLessIndex = dtIssueLess.Rows.IndexOf(((DataRowView)grdIssueLess.Rows[e.RowIndex].DataBoundItem).Row);
                     }
                 }
             }
