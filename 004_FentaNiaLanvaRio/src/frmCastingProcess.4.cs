@@ -472,14 +472,15 @@ namespace FentaNia.LanvaRio
             {
                 if (e.RowIndex >= 0)
                 {
+                    int i = dtIssueLess.Rows.IndexOf(((DataRowView)grdIssueLess.Rows[e.RowIndex].DataBoundItem).Row);
                     if (this.grdIssueLess.Columns[e.ColumnIndex].Name == "gcDeleteIssueLess")
                     {
-                        this.dtIssueLess.Rows.RemoveAt(e.RowIndex);
+                        this.dtIssueLess.Rows.RemoveAt(i);
                         this.grdIssueLess.DataSource = this.dtIssueLess;
                         MakeIssueLessTableToString();
-                        if (this.IsEditDetailsIssueLess && e.RowIndex < this.GridIssueLessIndex)
+                        if (this.IsEditDetailsIssueLess && i < this.GridIssueLessIndex)
                             this.GridIssueLessIndex--;
-                        else if (this.dtIssueLess.Rows.Count == 0 || e.RowIndex == this.GridIssueLessIndex)
+                        else if (this.dtIssueLess.Rows.Count == 0 || i == this.GridIssueLessIndex)
                             this.IsEditDetailsIssueLess = false;
                     }
                     else
@@ -488,7 +489,7 @@ namespace FentaNia.LanvaRio
                         txtIssueWtPerBagsLess.Text = this.grdIssueLess.CurrentRow.Cells["gcWtPerBagLessIssue"].Value.ToString();
                         txtIssueBagWtLess.Text = this.grdIssueLess.CurrentRow.Cells["gcBagWtLessIssue"].Value.ToString();
                         this.IsEditDetailsIssueLess = true;
-                        this.GridIssueLessIndex = e.RowIndex;
+                        this.GridIssueLessIndex = i;
                     }
                 }
             }
