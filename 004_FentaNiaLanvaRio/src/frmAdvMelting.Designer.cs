@@ -15,13 +15,14 @@ namespace FentaNia.LanvaRio
             {
                 if (e.RowIndex >= 0)
                 {
+                    int i = dtReturn.Rows.IndexOf(((DataRowView)grdReturn.Rows[e.RowIndex].DataBoundItem).Row);
                     if (grdReturn.Columns[e.ColumnIndex].Name == gcDeleteR.Name)
                     {
                         if (Convert.ToDecimal(grdReturn.CurrentRow.Cells[gcUsedWtR.Name].Value.ToString()) == 0)
                         {
                             if (MessageBox.Show("Are You Sure, You Want To Delete " + grdReturn.CurrentRow.Cells[gcItemNameR.Name].Value.ToString() + " ?", GV.MsgTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes)
                             {
-                                dtReturn.Rows.RemoveAt(e.RowIndex);
+                                dtReturn.Rows.RemoveAt(i);
                                 grdReturn.DataSource = dtReturn;
                                 CalculateTotalReturn();
                                 if (dtReturn.Rows.Count == 0)
@@ -62,7 +63,7 @@ namespace FentaNia.LanvaRio
                         StockMUIDR = Convert.ToInt32(grdReturn.CurrentRow.Cells[gcStockMUIDR.Name].Value);
 
                         IsEditReturn = true;
-                        GridReturnIndex = e.RowIndex;
+                        GridReturnIndex = i;
 
                         if (Convert.ToDecimal(grdReturn.CurrentRow.Cells[gcUsedWtR.Name].Value.ToString()) != 0)
                         {
