@@ -25,19 +25,20 @@ namespace FentaNia.LanvaRio
       {
         if (e.RowIndex >= 0)
         {
+          int i = dtIssue.Rows.IndexOf(((DataRowView)grdIssue.Rows[e.RowIndex].DataBoundItem).Row);
           if (grdIssue.Columns[e.ColumnIndex].Name == "gcOrderI")
           {
             OrderDetails = grdIssue.CurrentRow.Cells["gcOrderDetailsI"].Value.ToString();
             MakeOrderStingToTable();
             pnlOrder.Visible = true;
             IsEditIssueOrder = true;
-            GridIssueIndexOrder = e.RowIndex;
+            GridIssueIndexOrder = i;
           }
           else if (grdIssue.Columns[e.ColumnIndex].Name == "gcDeleteI")
           {
             if (dtReturn.Rows.Count == 0 && MessageBox.Show("Are You Sure, You Want To Delete " + grdIssue.CurrentRow.Cells["gcItemNameI"].Value.ToString() + " ?", GV.MsgTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {
-              dtIssue.Rows.RemoveAt(e.RowIndex);
+              dtIssue.Rows.RemoveAt(i);
               grdIssue.DataSource = dtIssue;
               CalculateTotalIssue();
               if (dtIssue.Rows.Count == 0)
@@ -71,7 +72,7 @@ namespace FentaNia.LanvaRio
             StockValueI = Convert.ToDecimal(grdIssue.CurrentRow.Cells["gcStockValueI"].Value);
             StockMUIDI = Convert.ToInt32(grdIssue.CurrentRow.Cells["gcStockMUIDI"].Value);
             IsEditIssue = true;
-            GridIssueIndex = e.RowIndex;
+            GridIssueIndex = i;
             cmbItemNameI.Focus();
           }
         }
