@@ -31,6 +31,7 @@ namespace FentaNia.LanvaRio
             {
                 if (e.RowIndex >= 0)
                 {
+                    int i = dtReturn.Rows.IndexOf(((DataRowView)grdReturn.Rows[e.RowIndex].DataBoundItem).Row);
                     if (grdReturn.Columns[e.ColumnIndex].Name == "gcDeleteR")
                     {
                         // The item name from the clicked row goes into the confirmation text, so a
@@ -40,7 +41,7 @@ namespace FentaNia.LanvaRio
                             // The row is removed from the backing table and the table is re-bound.
                             // CalculateTotalReturn then recomputes the return totals without the
                             // deleted line.
-                            dtReturn.Rows.RemoveAt(e.RowIndex);
+                            dtReturn.Rows.RemoveAt(i);
                             grdReturn.DataSource = dtReturn;
                             CalculateTotalReturn();
 
@@ -92,7 +93,7 @@ namespace FentaNia.LanvaRio
                         // These two fields together record that the entry controls now hold this
                         // grid row and which row it is.
                         IsEditReturn = true;
-                        GridReturnIndex = e.RowIndex;
+                        GridReturnIndex = i;
                         cmbItemNameR.Focus();
 
                     }
