@@ -1034,6 +1034,10 @@ namespace FentaNia.LanvaRio
             if (old != null && old != rpt) { old.Close(); old.Dispose(); }
         }
 
+        /// <summary>The search grids' status icons, made once for every grid and cell.</summary>
+        public static readonly System.Drawing.Bitmap ActiveIcon = Properties.Resources.IsActive;
+        public static readonly System.Drawing.Bitmap InactiveIcon = Properties.Resources.Inactive;
+
         /// <summary>A value as a Crystal formula string literal: in single quotes, a quote inside it doubled (A'B gives 'A''B'; null gives '').</summary>
         public static string FormulaText(object value)
         {

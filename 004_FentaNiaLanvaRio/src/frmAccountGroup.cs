@@ -50,8 +50,6 @@ namespace FentaNia.LanvaRio
         /// 1 to allow saving edits and reactivating, and slot 2 to allow deactivating.
         /// </summary>
         bool[] ButtonUserRights = new bool[4];
-        private static readonly Bitmap bmpIsActive = new Bitmap(FentaNia.LanvaRio.Properties.Resources.IsActive);
-        private static readonly Bitmap bmpInactive = new Bitmap(FentaNia.LanvaRio.Properties.Resources.Inactive);
         private ToolTip tpButtons = new ToolTip();
         #endregion
 
@@ -238,11 +236,11 @@ namespace FentaNia.LanvaRio
                 {
                     if (e.Value.ToString().ToLower() == "true")
                     {
-                        e.Value = bmpIsActive;
+                        e.Value = GM.ActiveIcon;
                     }
                     else
                     {
-                        e.Value = bmpInactive;
+                        e.Value = GM.InactiveIcon;
                     }
                 }
             }

@@ -32,8 +32,6 @@ namespace FentaNia.LanvaRio
         /// </summary>
         public long ID;
         public bool AddEdit = false;
-        private static readonly Bitmap bmpIsActive = new Bitmap(Properties.Resources.IsActive);
-        private static readonly Bitmap bmpInactive = new Bitmap(Properties.Resources.Inactive);
         private ToolTip toolTip = new ToolTip();
 
         #region Constructor
@@ -197,9 +195,9 @@ namespace FentaNia.LanvaRio
                 if (e.Value != null)
                 {
                     if (e.Value.ToString().ToLower() == "true")
-                        e.Value = bmpIsActive;
+                        e.Value = GM.ActiveIcon;
                     else
-                        e.Value = bmpInactive;
+                        e.Value = GM.InactiveIcon;
                 }
             }
         }

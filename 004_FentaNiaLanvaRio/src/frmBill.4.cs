@@ -625,9 +625,6 @@ namespace FentaNia.LanvaRio
         }
         #endregion
 
-        private static readonly Bitmap ActiveStatusImage = Resources.IsActive;
-        private static readonly Bitmap InactiveStatusImage = Resources.Inactive;
-
         private void grdSearch_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
             if (grdSearch.Columns[e.ColumnIndex].Name == "gcIsActive")
@@ -636,11 +633,11 @@ namespace FentaNia.LanvaRio
                 {
                     if (e.Value.ToString().ToLower() == "true")
                     {
-                        e.Value = ActiveStatusImage;
+                        e.Value = GM.ActiveIcon;
                     }
                     else
                     {
-                        e.Value = InactiveStatusImage;
+                        e.Value = GM.InactiveIcon;
                     }
                 }
             }

@@ -1054,9 +1054,6 @@ namespace FentaNia.LanvaRio
         {
         }
 
-        private static readonly Bitmap ActiveIcon = Resources.IsActive;
-        private static readonly Bitmap InactiveIcon = Resources.Inactive;
-
         private void grdSearch_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
             if (grdSearch.Columns[e.ColumnIndex].Name == "gcIsActive")
@@ -1065,11 +1062,11 @@ namespace FentaNia.LanvaRio
                 {
                     if (e.Value.ToString().ToLower() == "true")
                     {
-                        e.Value = ActiveIcon;
+                        e.Value = GM.ActiveIcon;
                     }
                     else
                     {
-                        e.Value = InactiveIcon;
+                        e.Value = GM.InactiveIcon;
                     }
                 }
             }

@@ -213,18 +213,16 @@ namespace FentaNia.LanvaRio
         /// the active bitmap; every other non-null value gets the inactive one; null is left as it
         /// is.
         /// </summary>
-        private static readonly Bitmap activeIconBitmap = Resources.IsActive;
-        private static readonly Bitmap inactiveIconBitmap = Resources.Inactive;
         private void grdSearch_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
             if (this.grdSearch.Columns[e.ColumnIndex].Name == "gcIsActive" && e.Value != null)
             {
                 if (e.Value.ToString().ToLower() == "true")
                 {
-                    e.Value = activeIconBitmap;//indicates that member is Active
+                    e.Value = GM.ActiveIcon;//indicates that member is Active
                 }
                 else
-                { e.Value = inactiveIconBitmap; }//indicates that member is Inactive
+                { e.Value = GM.InactiveIcon; }//indicates that member is Inactive
             }
         }
         /// <summary>

@@ -220,9 +220,6 @@ namespace FentaNia.LanvaRio
             Close();
         }
 
-        private static readonly Bitmap ActiveIcon = Properties.Resources.IsActive;
-        private static readonly Bitmap InactiveIcon = Properties.Resources.Inactive;
-
         /// <summary>
         /// Replaces the IsActive true/false value with an image at display time. A null cell is
         /// left as it is, and any value other than "true" gets the inactive image.
@@ -235,11 +232,11 @@ namespace FentaNia.LanvaRio
                 {
                     if (e.Value.ToString().ToLower() == "true")
                     {
-                        e.Value = ActiveIcon;
+                        e.Value = GM.ActiveIcon;
                     }
                     else
                     {
-                        e.Value = InactiveIcon;
+                        e.Value = GM.InactiveIcon;
                     }
                 }
             }

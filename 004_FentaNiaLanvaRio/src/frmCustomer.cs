@@ -350,9 +350,6 @@ namespace FentaNia.LanvaRio
                 ButtonUserRights[i] = buttonEnable[i];
         }
 
-        private static readonly Bitmap ActiveIcon = Resources.IsActive;
-        private static readonly Bitmap InactiveIcon = Resources.Inactive;
-
         private void grdSearch_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
             // The IsActive column is bound to a boolean. Its text is compared with "true" in any
@@ -361,9 +358,9 @@ namespace FentaNia.LanvaRio
                 if (e.Value != null)
                 {
                     if (e.Value.ToString().ToLower() == "true")
-                        e.Value = ActiveIcon;
+                        e.Value = GM.ActiveIcon;
                     else
-                        e.Value = InactiveIcon;
+                        e.Value = GM.InactiveIcon;
                 }
         }
 

@@ -410,9 +410,6 @@ namespace FentaNia.LanvaRio
             }
         }
 
-        private static readonly Bitmap ActiveIcon = FentaNia.LanvaRio.Properties.Resources.IsActive;
-        private static readonly Bitmap InactiveIcon = FentaNia.LanvaRio.Properties.Resources.Inactive;
-
         /// <summary>
         /// Swaps the IsActive true or false value for one of two resource bitmaps at display time
         /// only. The cell's bound value stays as it was, which is what the double-click handler
@@ -429,11 +426,11 @@ namespace FentaNia.LanvaRio
                     // match.
                     if (e.Value.ToString().ToLower() == "true")
                     {
-                        e.Value = ActiveIcon;
+                        e.Value = GM.ActiveIcon;
                     }
                     else
                     {
-                        e.Value = InactiveIcon;
+                        e.Value = GM.InactiveIcon;
                     }
                 }
             }

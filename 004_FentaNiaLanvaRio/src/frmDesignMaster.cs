@@ -113,8 +113,6 @@ namespace FentaNia.LanvaRio
         /// </summary>
         bool[] ButtonUserRights = new bool[4];
 
-        private static readonly Bitmap ActiveIcon = new Bitmap(FentaNia.LanvaRio.Properties.Resources.IsActive);
-        private static readonly Bitmap InactiveIcon = new Bitmap(FentaNia.LanvaRio.Properties.Resources.Inactive);
         private readonly ToolTip buttonToolTip = new ToolTip();
 
         public frmDesignMaster()
@@ -209,9 +207,9 @@ namespace FentaNia.LanvaRio
             if (grdSearch.Columns[e.ColumnIndex].Name == "gcIsActive" && e.Value != null)
             {
                 if (e.Value.ToString().ToLower() == "true")
-                    e.Value = ActiveIcon;
+                    e.Value = GM.ActiveIcon;
                 else
-                    e.Value = InactiveIcon;
+                    e.Value = GM.InactiveIcon;
             }
         }
 

@@ -31,8 +31,6 @@ namespace FentaNia.LanvaRio
         /// Closed in imgClose_Click when set, before the form itself closes.
         /// </summary>
         SerialPort _serialPort;
-        static readonly Bitmap ActiveImage = new Bitmap(Resources.IsActive);
-        static readonly Bitmap InactiveImage = new Bitmap(Resources.Inactive);
         #endregion
         #region Constructor
         public frmDesignOrder()
@@ -138,9 +136,9 @@ namespace FentaNia.LanvaRio
                 if (e.Value != null)
                 {
                     if (e.Value.ToString().ToLower() == "true")
-                        e.Value = ActiveImage;
+                        e.Value = GM.ActiveIcon;
                     else
-                        e.Value = InactiveImage;
+                        e.Value = GM.InactiveIcon;
                 }
             }
         }//Mehod Ends

@@ -164,16 +164,13 @@ namespace FentaNia.LanvaRio
             }
         }
      
-        private static readonly Bitmap bmpGridIsActive = Properties.Resources.IsActive;
-        private static readonly Bitmap bmpGridInactive = Properties.Resources.Inactive;
-
         private void grdSearch_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
             if (grdSearch.Columns[e.ColumnIndex].Name == "gcIsActive" && e.Value != null)
                 if (e.Value.ToString().ToLower() == "true")
-                    e.Value = bmpGridIsActive;
+                    e.Value = GM.ActiveIcon;
                 else
-                    e.Value = bmpGridInactive;
+                    e.Value = GM.InactiveIcon;
         }
 
         private void ComboSearch_KeyUp(object sender, KeyEventArgs e)

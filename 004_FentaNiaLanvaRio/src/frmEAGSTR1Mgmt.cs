@@ -343,9 +343,6 @@ namespace FentaNia.LanvaRio
 
         #region Grid Search
 
-        private static readonly Bitmap ActiveIcon = FentaNia.LanvaRio.Properties.Resources.IsActive;
-        private static readonly Bitmap InactiveIcon = FentaNia.LanvaRio.Properties.Resources.Inactive;
-
         /// <summary>
         /// Swaps the IsActive text for an icon: "true" in any letter case gets the active image,
         /// and any other non-null value gets the inactive one. A null value is left to the grid's
@@ -359,11 +356,11 @@ namespace FentaNia.LanvaRio
                 {
                     if (e.Value.ToString().ToLower() == "true")
                     {
-                        e.Value = ActiveIcon;
+                        e.Value = GM.ActiveIcon;
                     }
                     else
                     {
-                        e.Value = InactiveIcon;
+                        e.Value = GM.InactiveIcon;
                     }
                 }
             }

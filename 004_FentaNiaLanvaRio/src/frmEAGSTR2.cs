@@ -157,9 +157,6 @@ namespace FentaNia.LanvaRio
             }
         }
 
-        private static readonly Bitmap ActiveIcon = Properties.Resources.IsActive;
-        private static readonly Bitmap InactiveIcon = Properties.Resources.Inactive;
-
         private void grdSearch_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
             // Only the gcIsActive column is changed; null values keep their default display.
@@ -169,11 +166,11 @@ namespace FentaNia.LanvaRio
                 // and any other text shows the inactive image.
                 if (e.Value.ToString().ToLower() == "true")
                 {
-                    e.Value = ActiveIcon;
+                    e.Value = GM.ActiveIcon;
                 }
                 else
                 {
-                    e.Value = InactiveIcon;
+                    e.Value = GM.InactiveIcon;
                 }
             }
         }

@@ -100,9 +100,6 @@ namespace FentaNia.LanvaRio
             AddEdit = false;
         }
 
-        private static readonly Bitmap ActiveIcon = Properties.Resources.IsActive;
-        private static readonly Bitmap InactiveIcon = Properties.Resources.Inactive;
-
         // add grid cell images and colors
         private void grdSearch_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
@@ -110,10 +107,10 @@ namespace FentaNia.LanvaRio
             {
                 if ((e.Value.ToString().ToLower() == "true"))
                 {
-                    e.Value = ActiveIcon;
+                    e.Value = GM.ActiveIcon;
                 }
                 else
-                    e.Value = InactiveIcon;
+                    e.Value = GM.InactiveIcon;
             }
         }
 

@@ -98,9 +98,6 @@ namespace FentaNia.LanvaRio
             { ButtonUserRights[counter] = buttonEnable[counter]; }
         }
 
-        private static readonly Bitmap ActiveIcon = Properties.Resources.IsActive;
-        private static readonly Bitmap InactiveIcon = Properties.Resources.Inactive;
-
         private void grdSearch_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
             if (grdSearch.Columns[e.ColumnIndex].Name == "gcIsActive")
@@ -108,8 +105,8 @@ namespace FentaNia.LanvaRio
                 if (e.Value != null)
                 {
                     if (e.Value.ToString().ToLower() == "true")
-                    { e.Value = ActiveIcon; }
-                    else { e.Value = InactiveIcon; }
+                    { e.Value = GM.ActiveIcon; }
+                    else { e.Value = GM.InactiveIcon; }
                 }
             }
         }

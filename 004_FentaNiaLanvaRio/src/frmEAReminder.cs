@@ -229,8 +229,6 @@ namespace FentaNia.LanvaRio
 
         #region Search Panel Events
 
-        private static readonly Bitmap InactiveIcon = Properties.Resources.Inactive;
-
         /// <summary>
         /// Shows the image in the done column
         /// </summary>
@@ -240,12 +238,12 @@ namespace FentaNia.LanvaRio
             {
                 if (e.Value.ToString().ToLower() == "true")
                 {
-                    e.Value = InactiveIcon;
+                    e.Value = GM.InactiveIcon;
 
                 }
                 else
                 {
-                    e.Value = InactiveIcon;
+                    e.Value = GM.InactiveIcon;
                 }
 
                 

@@ -182,9 +182,6 @@ namespace FentaNia.LanvaRio
         #endregion
 
         #region grid,combo Format event
-        private static readonly System.Drawing.Bitmap ActiveIcon = LanvaRio.Properties.Resources.IsActive;
-        private static readonly System.Drawing.Bitmap InactiveIcon = LanvaRio.Properties.Resources.Inactive;
-
         private void grdSearch_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
             if (grdSearch.Columns[e.ColumnIndex].Name == "gcIsActive")
@@ -192,9 +189,9 @@ namespace FentaNia.LanvaRio
                 if (e.Value != null)
                 {
                     if (e.Value.ToString().ToLower() == "true")
-                        e.Value = ActiveIcon;
+                        e.Value = GM.ActiveIcon;
                     else
-                        e.Value = InactiveIcon;
+                        e.Value = GM.InactiveIcon;
                     return;
                 }
             }

@@ -260,9 +260,6 @@ namespace FentaNia.LanvaRio
         /// For a gcIsActive column, replaces the text true or false with the active or inactive
         /// image, made once for all cells.
         /// </summary>
-        private static readonly Bitmap ActiveIcon = FentaNia.LanvaRio.Properties.Resources.IsActive;
-        private static readonly Bitmap InactiveIcon = FentaNia.LanvaRio.Properties.Resources.Inactive;
-
         private void grdSearch_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
             if (grdSearch.Columns[e.ColumnIndex].Name == "gcIsActive" && e.Value != null)
@@ -270,11 +267,11 @@ namespace FentaNia.LanvaRio
 
                 if (e.Value.ToString().ToLower() == "true")
                 {
-                    e.Value = ActiveIcon;
+                    e.Value = GM.ActiveIcon;
                 }
                 else
                 {
-                    e.Value = InactiveIcon;
+                    e.Value = GM.InactiveIcon;
                 }
             }
         }

@@ -134,9 +134,6 @@ namespace FentaNia.LanvaRio
             }
         }
 
-        private static readonly Bitmap ActiveIcon = Properties.Resources.IsActive;
-        private static readonly Bitmap InactiveIcon = Properties.Resources.Inactive;
-
         /// <summary>
         /// For the gcIsActive column, replaces the bound value with an image: the IsActive resource
         /// when the text is "true" in any case, otherwise the Inactive one. Null values are left as
@@ -150,11 +147,11 @@ namespace FentaNia.LanvaRio
                 {
                     if (e.Value.ToString().ToLower() == "true")
                     {
-                        e.Value = ActiveIcon;
+                        e.Value = GM.ActiveIcon;
                     }
                     else
                     {
-                        e.Value = InactiveIcon;
+                        e.Value = GM.InactiveIcon;
                     }
                 }
             }

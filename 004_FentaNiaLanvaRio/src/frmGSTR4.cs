@@ -131,9 +131,6 @@ namespace FentaNia.LanvaRio
 
         #region Search Process
 
-        private static readonly Bitmap ActiveIcon = Properties.Resources.IsActive;
-        private static readonly Bitmap InactiveIcon = Properties.Resources.Inactive;
-
         private void grdSearch_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
             // Swaps the IsActive value for an image: text equal to "true" in any letter case shows
@@ -142,9 +139,9 @@ namespace FentaNia.LanvaRio
             if (grdSearch.Columns[e.ColumnIndex].Name == "gcIsActive" && e.Value != null)
             {
                 if (e.Value.ToString().ToLower() == "true")
-                    e.Value = ActiveIcon;
+                    e.Value = GM.ActiveIcon;
                 else
-                    e.Value = InactiveIcon;
+                    e.Value = GM.InactiveIcon;
             }
         }
 

@@ -159,9 +159,6 @@ namespace FentaNia.LanvaRio
             AddEdit = false;
         }
 
-        private static readonly Bitmap ActiveIcon = Resources.IsActive;
-        private static readonly Bitmap InactiveIcon = Resources.Inactive;
-
         /// <summary>
         /// The IsActive column is bound to a boolean; its text form is compared case-insensitively
         /// and swapped for an active or inactive icon, so a true value shows Resources.IsActive.
@@ -172,11 +169,11 @@ namespace FentaNia.LanvaRio
             {
                 if (e.Value.ToString().ToLower() == "true")
                 {
-                    e.Value = ActiveIcon;
+                    e.Value = GM.ActiveIcon;
                 }
                 else
                 {
-                    e.Value = InactiveIcon;
+                    e.Value = GM.InactiveIcon;
                 }
             }
         }

@@ -261,20 +261,17 @@ namespace FentaNia.LanvaRio
                 ButtonUserRights[i] = buttonEnable[i];
             }
         }
-        private static readonly Bitmap ActiveIcon = Properties.Resources.IsActive;
-        private static readonly Bitmap InactiveIcon = Properties.Resources.Inactive;
-
         private void grdSearch_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
             if ((this.grdSearch.Columns[e.ColumnIndex].Name == "gcIsActive") && (e.Value != null))
             {
                 if (e.Value.ToString().ToLower() == "true")
                 {
-                    e.Value = ActiveIcon;
+                    e.Value = GM.ActiveIcon;
                 }
                 else
                 {
-                    e.Value = InactiveIcon;
+                    e.Value = GM.InactiveIcon;
                 }
             }
             if (grdSearch.Columns[e.ColumnIndex].Name == "gcItemRegister" || grdSearch.Columns[e.ColumnIndex].Name == "gcIsActive" || grdSearch.Columns[e.ColumnIndex].Name == "gcEdit" || grdSearch.Columns[e.ColumnIndex].Name == "gcPrint")

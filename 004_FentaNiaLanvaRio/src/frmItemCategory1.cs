@@ -490,9 +490,6 @@ namespace FentaNia.LanvaRio
             }
         }
 
-        private static readonly Bitmap ActiveIcon = Properties.Resources.IsActive;
-        private static readonly Bitmap InactiveIcon = Properties.Resources.Inactive;
-
         private void grdSearch_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
             // The IsActive column is bound to a boolean, and its value is swapped for the active
@@ -501,9 +498,9 @@ namespace FentaNia.LanvaRio
             if (grdSearch.Columns[e.ColumnIndex].Name == "gcIsActive" && e.Value != null)
             {
                 if (e.Value.ToString().ToLower() == "true")
-                    e.Value = ActiveIcon;
+                    e.Value = GM.ActiveIcon;
                 else
-                    e.Value = InactiveIcon;
+                    e.Value = GM.InactiveIcon;
             }
         }
 

@@ -141,9 +141,6 @@ namespace FentaNia.LanvaRio
       FormNavigation.EnableEditing(this, false, ButtonUserRights);
       AddEdit = false;
     }
-    private static readonly Bitmap ActiveIcon = Resources.IsActive;
-    private static readonly Bitmap InactiveIcon = Resources.Inactive;
-
     private void grdSearch_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
     {
       //Cell Formatting to Show Image in Gridview based on the textvalue of the column
@@ -153,11 +150,11 @@ namespace FentaNia.LanvaRio
         // image. Any other non-null value shows the inactive image.
         if (e.Value.ToString().ToLower() == "true")
         {
-          e.Value = ActiveIcon;
+          e.Value = GM.ActiveIcon;
         }
         else
         {
-          e.Value = InactiveIcon;
+          e.Value = GM.InactiveIcon;
         }
       }
     }

@@ -574,9 +574,6 @@ namespace FentaNia.LanvaRio
             }
         }
 
-        private static readonly Bitmap ActiveIcon = FentaNia.LanvaRio.Properties.Resources.IsActive;
-        private static readonly Bitmap InactiveIcon = FentaNia.LanvaRio.Properties.Resources.Inactive;
-
         /// <summary>
         /// Runs for every search-grid cell that is formatted.
         /// </summary>
@@ -590,9 +587,9 @@ namespace FentaNia.LanvaRio
                     // value shows the inactive one, and a null value is left unchanged. The two
                     // images are made once.
                     if (e.Value.ToString().ToLower() == "true")
-                        e.Value = ActiveIcon;
+                        e.Value = GM.ActiveIcon;
                     else
-                        e.Value = InactiveIcon;
+                        e.Value = GM.InactiveIcon;
                 }
             }
 

@@ -226,9 +226,6 @@ namespace FentaNia.LanvaRio
 
         #region Grid Event
 
-        private static readonly Bitmap ActiveIcon = Properties.Resources.IsActive;
-        private static readonly Bitmap InactiveIcon = Properties.Resources.Inactive;
-
         /// <summary>
         /// Swaps the IsActive value of each row for a status picture at display time. Any value
         /// whose text is not "true" (case ignored) shows the inactive picture; null values are left
@@ -240,11 +237,11 @@ namespace FentaNia.LanvaRio
             {
                 if (e.Value.ToString().ToLower() == "true")
                 {
-                    e.Value = ActiveIcon;
+                    e.Value = GM.ActiveIcon;
                 }
                 else
                 {
-                    e.Value = InactiveIcon;
+                    e.Value = GM.InactiveIcon;
                 }
             }
         }

@@ -221,9 +221,6 @@ namespace FentaNia.LanvaRio
             }
         }
 
-        private static readonly Bitmap ActiveIcon = IsActive;
-        private static readonly Bitmap InactiveIcon = Inactive;
-
         private void grdSearch_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
             // The bound IsActive value is swapped for an icon at display time. Any text other than
@@ -235,11 +232,11 @@ namespace FentaNia.LanvaRio
                 {
                     if (e.Value.ToString().ToLower() == "true")
                     {
-                        e.Value = ActiveIcon;
+                        e.Value = GM.ActiveIcon;
                     }
                     else
                     {
-                        e.Value = InactiveIcon;
+                        e.Value = GM.InactiveIcon;
                     }
                 }
             }

@@ -240,9 +240,6 @@ namespace FentaNia.LanvaRio
             }
         }
 
-        private static readonly Bitmap ActiveIcon = Properties.Resources.IsActive;
-        private static readonly Bitmap InactiveIcon = Properties.Resources.Inactive;
-
         /// <summary>
         /// Replaces the bound IsActive value in the search grid with an icon: "true" in any case
         /// gives the active image, any other value the inactive one, and a null value is left as it
@@ -256,11 +253,11 @@ namespace FentaNia.LanvaRio
                 {
                     if (Convert.ToString(e.Value).ToLower() == "true")
                     {
-                        e.Value = ActiveIcon;
+                        e.Value = GM.ActiveIcon;
                     }
                     else
                     {
-                        e.Value = InactiveIcon;
+                        e.Value = GM.InactiveIcon;
                     }
                 }
             }

@@ -120,9 +120,6 @@ namespace FentaNia.LanvaRio
             }
         }
 
-        private static readonly Bitmap ActiveIcon = Resources.IsActive;
-        private static readonly Bitmap InactiveIcon = Resources.Inactive;
-
         private void grdSearch_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
             // Swaps the bound IsActive value for an icon at display time. The comparison ignores
@@ -132,11 +129,11 @@ namespace FentaNia.LanvaRio
             {
                 if (e.Value.ToString().ToLower() == "true")
                 {
-                    e.Value = ActiveIcon;
+                    e.Value = GM.ActiveIcon;
                 }
                 else
                 {
-                    e.Value = InactiveIcon;
+                    e.Value = GM.InactiveIcon;
                 }
             }
         }

@@ -185,9 +185,6 @@ namespace FentaNia.LanvaRio
             this.Close();
         }
 
-        private static readonly Bitmap ActiveIcon = Properties.Resources.IsActive;
-        private static readonly Bitmap InactiveIcon = Properties.Resources.Inactive;
-
         /// <summary>
         /// Swaps the IsActive value for an image. The string is compared in lower case, so a bool
         /// true or "True" both match, a null value is left alone, and every other value gets the
@@ -201,11 +198,11 @@ namespace FentaNia.LanvaRio
                 {
                     if (e.Value.ToString().ToLower() == "true")
                     {
-                        e.Value = ActiveIcon;
+                        e.Value = GM.ActiveIcon;
                     }
                     else
                     {
-                        e.Value = InactiveIcon;
+                        e.Value = GM.InactiveIcon;
                     }
                 }
             }

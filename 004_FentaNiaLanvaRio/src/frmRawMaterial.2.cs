@@ -546,20 +546,17 @@ namespace FentaNia.LanvaRio
             }
         }
 
-        private static readonly Bitmap ActiveStatusImage = FentaNia.LanvaRio.Properties.Resources.IsActive;
-        private static readonly Bitmap InactiveStatusImage = FentaNia.LanvaRio.Properties.Resources.Inactive;
-
         private void grdSearch_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
             if (grdSearch.Columns[e.ColumnIndex].Name == "gcIsActive" && e.Value != null)
             {
                 if (e.Value.ToString().ToLower() == "true")
                 {
-                    e.Value = ActiveStatusImage;
+                    e.Value = GM.ActiveIcon;
                 }
                 else
                 {
-                    e.Value = InactiveStatusImage;
+                    e.Value = GM.InactiveIcon;
                 }
             }
         }

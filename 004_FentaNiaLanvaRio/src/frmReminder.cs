@@ -264,8 +264,6 @@ namespace FentaNia.LanvaRio
             }
         }
 
-        private static readonly Bitmap InactiveIcon = Properties.Resources.Inactive;
-
         private void grdSearch_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
             if (grdSearch.Columns[e.ColumnIndex].Name == "gcIsDone")
@@ -274,11 +272,11 @@ namespace FentaNia.LanvaRio
                 {
                     if (e.Value.ToString().ToLower() == "true")
                     {
-                        e.Value = InactiveIcon;
+                        e.Value = GM.InactiveIcon;
                     }
                     else
                     {
-                        e.Value = InactiveIcon;
+                        e.Value = GM.InactiveIcon;
                     }
                 }
             }

@@ -80,9 +80,6 @@ namespace FentaNia.LanvaRio
 
         #region Search
 
-        private static readonly Bitmap ActiveIcon = Properties.Resources.IsActive;
-        private static readonly Bitmap InactiveIcon = Properties.Resources.Inactive;
-
         /// <summary>
         /// Swaps the bound IsActive value for an icon: "true" in any letter case shows the active
         /// image and any other value the inactive one, while null cells are left untouched.
@@ -95,11 +92,11 @@ namespace FentaNia.LanvaRio
                 {
                     if (e.Value.ToString().ToLower() == "true")
                     {
-                        e.Value = ActiveIcon;
+                        e.Value = GM.ActiveIcon;
                     }
                     else
                     {
-                        e.Value = InactiveIcon;
+                        e.Value = GM.InactiveIcon;
                     }
                 }
             }

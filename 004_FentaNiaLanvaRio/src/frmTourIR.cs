@@ -140,9 +140,6 @@ namespace FentaNia.LanvaRio
 			}
 		}
 
-		private static readonly Bitmap ActiveIcon = FentaNia.LanvaRio.Properties.Resources.IsActive;
-		private static readonly Bitmap InactiveIcon = FentaNia.LanvaRio.Properties.Resources.Inactive;
-
 		/// <summary>
 		/// Replaces the boolean text in the gcIsActive column with an active or inactive icon, and
 		/// gives each cell of the icon columns its column's tooltip.
@@ -153,11 +150,11 @@ namespace FentaNia.LanvaRio
 			{
 				if (e.Value.ToString().ToLower() == "true")
 				{
-					e.Value = ActiveIcon;
+					e.Value = GM.ActiveIcon;
 				}
 				else
 				{
-					e.Value = InactiveIcon;
+					e.Value = GM.InactiveIcon;
 				}
 			}
 			if (this.grdSearch.Columns[e.ColumnIndex].Name == "gcItemRegister" || this.grdSearch.Columns[e.ColumnIndex].Name == "gcIsActive" || this.grdSearch.Columns[e.ColumnIndex].Name == "gcEdit" || this.grdSearch.Columns[e.ColumnIndex].Name == "gcPrint")

@@ -455,9 +455,6 @@ namespace FentaNia.LanvaRio
             }
         }
 
-        private static readonly Bitmap ActiveIcon = Resources.IsActive;
-        private static readonly Bitmap InactiveIcon = Resources.Inactive;
-
         private void grdSearch_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
             // Replaces a gcIsActive cell value with an icon, comparing its text in lower case so
@@ -466,11 +463,11 @@ namespace FentaNia.LanvaRio
             {
                 if (e.Value.ToString().ToLower() == "true")
                 {
-                    e.Value = ActiveIcon;
+                    e.Value = GM.ActiveIcon;
                 }
                 else
                 {
-                    e.Value = InactiveIcon;
+                    e.Value = GM.InactiveIcon;
                 }
             }
         }

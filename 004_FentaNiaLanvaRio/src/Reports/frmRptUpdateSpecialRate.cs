@@ -122,9 +122,6 @@ namespace FentaNia.LanvaRio.Reports
                 ButtonUserRights[i] = buttonEnable[i];
             }
         }
-        private static readonly Bitmap ActiveIcon = Properties.Resources.IsActive;
-        private static readonly Bitmap InactiveIcon = Properties.Resources.Inactive;
-
         private void grdSearch_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
             // Only IsActive cells with a value are replaced. Null cells are left as they are.
@@ -134,11 +131,11 @@ namespace FentaNia.LanvaRio.Reports
                 // image. Every other value, including "false", gets the inactive image.
                 if (e.Value.ToString().ToLower() == "true")
                 {
-                    e.Value = ActiveIcon;
+                    e.Value = GM.ActiveIcon;
                 }
                 else
                 {
-                    e.Value = InactiveIcon;
+                    e.Value = GM.InactiveIcon;
                 }
             }
         }

@@ -329,9 +329,6 @@ namespace FentaNia.LanvaRio
             }
         }
 
-        private static readonly Bitmap ActiveIcon = Resources.IsActive;
-        private static readonly Bitmap InactiveIcon = Resources.Inactive;
-
         /// <summary>
         /// Replaces the IsActive cell's value with a status icon. The test compares lowercased
         /// text, so only a value that prints as "true" gets the active icon and any other value
@@ -343,11 +340,11 @@ namespace FentaNia.LanvaRio
             {
                 if (e.Value.ToString().ToLower() == "true")
                 {
-                    e.Value = ActiveIcon; ;
+                    e.Value = GM.ActiveIcon; ;
                 }
                 else
                 {
-                    e.Value = InactiveIcon; ;
+                    e.Value = GM.InactiveIcon; ;
                 }
             }
         }
@@ -1339,17 +1336,15 @@ namespace FentaNia.LanvaRio
             {
                 if (e.Value.ToString().ToLower() == "true")
                 {
-                    e.Value = imgActiveIcon;
+                    e.Value = GM.ActiveIcon;
                 }
                 else
                 {
-                    e.Value = imgInactiveIcon;
+                    e.Value = GM.InactiveIcon;
                 }
             }
 
         }
 
-        private static readonly Bitmap imgActiveIcon = Resources.IsActive;
-        private static readonly Bitmap imgInactiveIcon = Resources.Inactive;
     }
 }

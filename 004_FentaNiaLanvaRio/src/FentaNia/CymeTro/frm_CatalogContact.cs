@@ -414,9 +414,6 @@ namespace FentaNia.CymeTro
             }
         }
 
-        private static readonly Bitmap ActiveIcon = FentaNia.LanvaRio.Properties.Resources.IsActive;
-        private static readonly Bitmap InactiveIcon = FentaNia.LanvaRio.Properties.Resources.Inactive;
-
         /// <summary>
         /// Turns the IsActive cell value into an icon. Any value whose text is "true", in any
         /// letter case, shows the active image; any other non-null value shows the inactive image.
@@ -431,11 +428,11 @@ namespace FentaNia.CymeTro
                 {
                     if (e.Value.ToString().ToLower() == "true")
                     {
-                        e.Value = ActiveIcon;
+                        e.Value = GM.ActiveIcon;
                     }
                     else
                     {
-                        e.Value = InactiveIcon;
+                        e.Value = GM.InactiveIcon;
                     }
                 }
 
