@@ -1038,6 +1038,12 @@ namespace FentaNia.LanvaRio
         public static readonly System.Drawing.Bitmap ActiveIcon = Properties.Resources.IsActive;
         public static readonly System.Drawing.Bitmap InactiveIcon = Properties.Resources.Inactive;
 
+        /// <summary>A value as one CSV field: in double quotes, a quote inside it doubled, when it holds a comma, quote or line break (a,b gives "a,b").</summary>
+        public static string CsvField(string value)
+        {
+            return value.IndexOfAny(new char[] { ',', '"', '\r', '\n' }) >= 0 ? "\"" + value.Replace("\"", "\"\"") + "\"" : value;
+        }
+
         /// <summary>A value as a Crystal formula string literal: in single quotes, a quote inside it doubled (A'B gives 'A''B'; null gives '').</summary>
         public static string FormulaText(object value)
         {

@@ -428,12 +428,7 @@ namespace FentaNia.LanvaRio
                         // comma, quote or line break.
                         if (!Convert.IsDBNull(dr[i]))
                         {
-                            string value = dr[i].ToString();
-                            if (value.IndexOfAny(new char[] { ',', '"', '\r', '\n' }) >= 0)
-                            {
-                                value = "\"" + value.Replace("\"", "\"\"") + "\"";
-                            }
-                            sw.Write(value);
+                            sw.Write(GM.CsvField(dr[i].ToString()));
                         }
                         if (i < iColCount - 1)
                         {

@@ -471,12 +471,7 @@ namespace FentaNia.LanvaRio
                         {
                             // Values use ToString in the current culture, so numbers and dates
                             // appear in the machine's regional format.
-                            string value = dr[i].ToString();
-                            if (value.IndexOfAny(new char[] { ',', '"', '\r', '\n' }) >= 0)
-                            {
-                                value = "\"" + value.Replace("\"", "\"\"") + "\"";
-                            }
-                            sw.Write(value);
+                            sw.Write(GM.CsvField(dr[i].ToString()));
                         }
                         if (i < iColCount - 1)
                         {

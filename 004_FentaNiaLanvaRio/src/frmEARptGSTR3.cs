@@ -245,12 +245,7 @@ namespace FentaNia.LanvaRio
                     {
                         if (!Convert.IsDBNull(dr[iCol]))
                         {
-                            string value = dr[iCol].ToString();
-                            if (value.IndexOfAny(new char[] { ',', '"', '\r', '\n' }) >= 0)
-                            {
-                                value = "\"" + value.Replace("\"", "\"\"") + "\"";
-                            }
-                            sw.Write(value);
+                            sw.Write(GM.CsvField(dr[iCol].ToString()));
                         }
                         if (iCol < iColCount - 1)
                         {

@@ -265,12 +265,7 @@ namespace FentaNia.LanvaRio
                     {
                         if (!Convert.IsDBNull(item[i]))
                         {
-                            string value = item[i].ToString();
-                            if (value.IndexOfAny(new char[] { ',', '"', '\r', '\n' }) >= 0)
-                            {
-                                value = "\"" + value.Replace("\"", "\"\"") + "\"";
-                            }
-                            sw.Write(value);
+                            sw.Write(GM.CsvField(item[i].ToString()));
                         }
                         if (i < iColCount - 1)
                         {
