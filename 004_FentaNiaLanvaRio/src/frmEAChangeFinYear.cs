@@ -275,7 +275,7 @@ namespace FentaNia.LanvaRio
                         GV.RecButTitle = Convert.ToString(ds.Tables[0].Rows[0]["RecButTitle"]);
                         GV.PayButTitle = Convert.ToString(ds.Tables[0].Rows[0]["PayButTitle"]);
 
-                        GV.WithMfg = Convert.ToBoolean(ds.Tables[0].Rows[0]["WithMfg"] == "" ? 0 : ds.Tables[0].Rows[0]["WithMfg"]);
+                        GV.WithMfg = Convert.ToBoolean(Convert.ToString(ds.Tables[0].Rows[0]["WithMfg"]) == "" ? 0 : ds.Tables[0].Rows[0]["WithMfg"]);
                         GV.WithSaleDiamond = Convert.ToBoolean(ds.Tables[0].Rows[0]["WithSaleDiamond"]);
                         GV.WithPurDiamond = Convert.ToBoolean(ds.Tables[0].Rows[0]["WithPurDiamond"]);
                         GV.WithSaleVib = Convert.ToBoolean(ds.Tables[0].Rows[0]["WithSaleVib"]);
@@ -647,7 +647,7 @@ namespace FentaNia.LanvaRio
                     }
                 }
 
-                if (ds.Tables[1].Rows.Count > 0)
+                if (ds.Tables[1].Rows.Count > 0 && dtCompYear.Rows.Count > 0)
                 {
                     cmbCompYear.SelectedIndex = 0;
                     cmbCompYear.Visible = true;
