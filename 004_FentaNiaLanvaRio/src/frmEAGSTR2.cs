@@ -352,12 +352,14 @@ namespace FentaNia.LanvaRio
         /// </summary>
         public void DataSetsToExcel(DataSet dataSet, string fileName, string filepath)
         {
+            Excel.Application excelApp = null;
+            Excel._Workbook excelWorkBook = null;
             try
             {
                 //Start Excel and get Application object.
-                var excelApp = new Excel.Application();
+                excelApp = new Excel.Application();
                 // A workbook created from this template starts with one blank worksheet.
-                Excel._Workbook excelWorkBook = (Excel._Workbook)(excelApp.Workbooks.Add(Excel.XlWBATemplate.xlWBATWorksheet));
+                excelWorkBook = (Excel._Workbook)(excelApp.Workbooks.Add(Excel.XlWBATemplate.xlWBATWorksheet));
                 Excel.Sheets sheets = null;
                 Excel.Worksheet excelWorkSheet = null;
                 for (int iTable = 0; iTable < dataSet.Tables.Count; iTable++)
@@ -399,8 +401,11 @@ namespace FentaNia.LanvaRio
 
                     // With 3 rows and 5 columns, this range runs from row 2, column 1 to row 4,
                     // column 5, which is A2:E4, just below the headers.
-                    Excel.Range getRangeofValue = excelWorkSheet.Range[excelApp.Cells[1 + 1, 1], excelApp.Cells[1 + rowCount, columnCount]];
-                    getRangeofValue.Value2 = values;
+                    if (rowCount > 0)
+                    {
+                        Excel.Range getRangeofValue = excelWorkSheet.Range[excelApp.Cells[1 + 1, 1], excelApp.Cells[1 + rowCount, columnCount]];
+                        getRangeofValue.Value2 = values;
+                    }
                     column_indx = 0;
                     foreach (DataColumn dc in sheetdata.Columns)
                     {
@@ -445,7 +450,8 @@ namespace FentaNia.LanvaRio
                         // The format covers the data rows of this column only, so the header in
                         // row 1 keeps its own format.
                         Excel.Range merge = excelWorkSheet.Range[excelApp.Cells[1 + 1, column_indx], excelApp.Cells[1 + rowCount, column_indx]];
-                        merge.NumberFormat = format;
+                        if (rowCount > 0)
+                            merge.NumberFormat = format;
                     }
                 }
 
@@ -454,15 +460,22 @@ namespace FentaNia.LanvaRio
                 // pushed to the end: the blank sheet the workbook started with.
                 excelWorkBook.SaveAs(fileName, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, Microsoft.Office.Interop.Excel.XlSaveAsAccessMode.xlNoChange, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value);
                 excelWorkBook.Close(System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value);
-                excelApp.Quit();
-                // Quits Excel and forces a collection so the released Interop objects are cleaned
-                // up.
-                GC.Collect();
             }
             catch (Exception ex)
             {
                 // Any Interop or file error during export is shown only as its message text.
                 MessageBox.Show(ex.Message);
+            }
+            finally
+            {
+                if (excelApp != null)
+                {
+                    // Quits Excel (without asking to save a workbook an error left open) and forces
+                    // a collection so the released Interop objects are cleaned up.
+                    excelApp.DisplayAlerts = false;
+                    excelApp.Quit();
+                    GC.Collect();
+                }
             }
 
 

@@ -24,6 +24,9 @@ namespace Microsoft.Office.Interop.Excel
 
         public Workbook ActiveWorkbook { get; internal set; }
 
+        /// <summary>Whether Excel asks before closing an unsaved workbook; this stand-in never asks.</summary>
+        public bool DisplayAlerts { get; set; }
+
         /// <summary>All cells of the active sheet; Cells[row, column] is one cell.</summary>
         public Range Cells => new Range(ActiveWorkbook.ActiveSheet, 1, 1, XLHelper.MaxRowNumber, XLHelper.MaxColumnNumber);
 
