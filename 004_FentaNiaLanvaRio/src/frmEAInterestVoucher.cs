@@ -501,7 +501,8 @@ namespace FentaNia.LanvaRio
                     ds = new EAIntVoucher().GetAmountListForIntVoucherByAccID(Convert.ToInt64(cmbAccount.SelectedIndex < 0 ? "0" : cmbAccount.SelectedValue), GV.CompanyID, dtpFromDate.Value.Date, dtpUpToDate.Value.Date);
                     DataTable dtLastBalance = ds.Tables[0];
                     grdDetail.DataSource = dtDetail = ds.Tables[1];
-                    dtpFromDate.Value = Convert.ToDateTime(ds.Tables[1].Rows[0]["FromDate"]);
+                    if (ds.Tables[1].Rows.Count > 0)
+                        dtpFromDate.Value = Convert.ToDateTime(ds.Tables[1].Rows[0]["FromDate"]);
                     CalculateGridTotalAmount();
                     CalculateTotalInterestAmount();
 
