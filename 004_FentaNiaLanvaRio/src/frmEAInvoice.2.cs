@@ -112,17 +112,17 @@ namespace FentaNia.LanvaRio
 
             }
 
-            Narration +=txtInvoiceNo.Text;
+            string InvNarration = Narration + txtInvoiceNo.Text;
             if (txtNarration.Text.Trim() != "")
             {
-                Narration = Narration + Environment.NewLine + txtNarration.Text.Trim();
+                InvNarration = InvNarration + Environment.NewLine + txtNarration.Text.Trim();
             }
             if (chkReverseCharge.Checked)
             {
-                Narration +="(Reverse Charge)";
+                InvNarration +="(Reverse Charge)";
             }
 
-            ID = objBOL.SaveRecord(DetailsList, RecDeposit, Narration, cmbName.Text.Trim(), cmbAccount.Text.Trim());
+            ID = objBOL.SaveRecord(DetailsList, RecDeposit, InvNarration, cmbName.Text.Trim(), cmbAccount.Text.Trim());
         }
 
         private void GetSalesAcID()
@@ -260,7 +260,7 @@ namespace FentaNia.LanvaRio
                     if (Convert.ToDecimal(txtBalanceFine.Text.Trim()) < 0)
                     {
                         MessageBox.Show("Deposit Fine Cannot be Less Than Invoice Fine", GV.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                        return (DateValidation());
+                        return false;
                     }
                 }
             }
@@ -271,7 +271,7 @@ namespace FentaNia.LanvaRio
                     if (Convert.ToDecimal(txtBalanceFine.Text.Trim()) < 0)
                     {
                         MessageBox.Show("Deposit Weight Cannot be Less Than Invoice Weight", GV.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                        return (DateValidation());
+                        return false;
                     }
                 }
             }
@@ -283,7 +283,7 @@ namespace FentaNia.LanvaRio
                     if (Convert.ToDecimal(txtBalanceFine.Text.Trim()) < 0)
                     {
                         MessageBox.Show("Deposit Fine And Weight Cannot be Less Than Invoice Fine & Weight", GV.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                        return (DateValidation());
+                        return false;
                     }
                 }
             }
