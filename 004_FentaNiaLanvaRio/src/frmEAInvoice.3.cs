@@ -133,6 +133,7 @@ namespace FentaNia.LanvaRio
             frmForm.ReportType = "Original";
             frmForm.InvoiceID = this.ID;
             frmForm.ShowDialog();
+            frmForm.Dispose();
 
         }
 
@@ -160,6 +161,7 @@ namespace FentaNia.LanvaRio
             frmForm.ReportType = "Duplicate";
             frmForm.InvoiceID = this.ID;
             frmForm.ShowDialog();
+            frmForm.Dispose();
         }
 
         private void dtpDate_Leave(object sender, EventArgs e)
@@ -207,6 +209,7 @@ namespace FentaNia.LanvaRio
             frmForm.InvoiceID = this.ID;
             frmForm.IsParcelPrint = true;
             frmForm.ShowDialog();
+            frmForm.Dispose();
         }
 
         private void forEnvelopToolStripMenuItem_Click(object sender, EventArgs e)
@@ -223,6 +226,7 @@ namespace FentaNia.LanvaRio
             frmForm.InvoiceID = this.ID;
             frmForm.IsEnvelopPrint = true;
             frmForm.ShowDialog();
+            frmForm.Dispose();
         }
 
         private void cmbUnderGroup_Leave(object sender, EventArgs e)
