@@ -96,6 +96,7 @@ namespace FentaNia.LanvaRio
                 {
                     cmbName.SelectedValue = Convert.ToInt32(frmAccounts.OTFID);
                 }
+                frmAccounts.Dispose();
             }
             else
             {
@@ -108,6 +109,7 @@ namespace FentaNia.LanvaRio
                 {
                     cmbName.SelectedValue = Convert.ToInt32(frmAccounts.OTFID);
                 }
+                frmAccounts.Dispose();
             }
             if (cmbName.SelectedIndex >= 0)
             {
@@ -123,6 +125,7 @@ namespace FentaNia.LanvaRio
             DataTable dtSelectedItems = EAGM.GetItemListByCatIDs(2);
             ComboUtils.FillComboBox(cmbItemName, dtSelectedItems.Copy(), true, "ItemName", "ItemID");
             this.cmbItemName.SelectedValue = frmItem.ID;
+            frmItem.Dispose();
         }
 
         private void cmbName_KeyUp(object sender, System.Windows.Forms.KeyEventArgs e)
@@ -273,6 +276,7 @@ namespace FentaNia.LanvaRio
             {
                 cmbName_Leave(sender, e);
             }
+            frmFineDeposit.Dispose();
         }
 
         private void rbCash_CheckedChanged(object sender, System.EventArgs e)
@@ -634,7 +638,8 @@ namespace FentaNia.LanvaRio
                 return false;
 
             }
-            if (Convert.ToDecimal(this.txtTouch.Text) > 100 || Convert.ToDecimal(this.txtTouch.Text) < 0)
+            decimal dTouch = Convert.ToDecimal(this.txtTouch.Text.Trim() == "" ? "0.00" : this.txtTouch.Text.Trim());
+            if (dTouch > 100 || dTouch < 0)
             {
                 System.Windows.Forms.MessageBox.Show("Please Enter Touch Between 0 And 101", GV.MsgTitle, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
                 this.txtTouch.Focus();
@@ -678,6 +683,10 @@ namespace FentaNia.LanvaRio
             decimal dOldRndOff = Convert.ToDecimal(this.txtRoundOffAmount.Text.Trim() == "" ? "0" : this.txtRoundOffAmount.Text.Trim());
             decimal dNetAmount = Convert.ToDecimal(this.txtTotalAmount.Text.Trim() == "" ? "0" : this.txtTotalAmount.Text.Trim());
             decimal dNetVATAmt = Convert.ToDecimal(this.txtVATAmount.Text.Trim() == "" ? "0" : this.txtVATAmount.Text.Trim());
+            if (GV.IsTaxRndOff)
+            {
+                dNetVATAmt = Math.Round(dNetVATAmt);
+            }
             if (System.Math.Abs(dOldRndOff) <= System.Convert.ToDecimal(0.5) || dOldRndOff == System.Convert.ToDecimal(0))
             {
                 dNetAmount = System.Math.Round(dNetAmount * 100 + dNetVATAmt * 100, 0);
