@@ -285,6 +285,8 @@ namespace FentaNia.LanvaRio
             var prefixList = new List<EAPrefixMaster>();
             for (int i = 1; i <= 15; i++)
             {
+                if (i == 3 || i == 7)
+                    continue;
                 var objData = new EAPrefixMaster();
                 if (i == 1)
                 {
