@@ -416,8 +416,11 @@ namespace FentaNia.LanvaRio
                             objData[x, y] = dataTable.Rows[x][y];
                         }
                     }
-                    Microsoft.Office.Interop.Excel.Range dataRange = worksheet.Range[application.Cells[2, 1], application.Cells[lastRow + 1, lastCol]];
-                    dataRange.Value2 = objData;
+                    if (lastRow > 0)
+                    {
+                        Microsoft.Office.Interop.Excel.Range dataRange = worksheet.Range[application.Cells[2, 1], application.Cells[lastRow + 1, lastCol]];
+                        dataRange.Value2 = objData;
+                    }
 
                     colIdx = 0;
                     foreach (DataColumn col in dataTable.Columns)
