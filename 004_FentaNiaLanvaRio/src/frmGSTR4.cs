@@ -293,12 +293,14 @@ namespace FentaNia.LanvaRio
 
         public void DataSetsToExcel(DataSet dataSet, string fileName, string filepath)
         {
+            Microsoft.Office.Interop.Excel.Application xlApp = null;
+            Microsoft.Office.Interop.Excel.Workbook xlWorkBook = null;
             try
             {
-                Microsoft.Office.Interop.Excel.Application xlApp = (Microsoft.Office.Interop.Excel.Application)Activator.CreateInstance(Marshal.GetTypeFromCLSID(new Guid("00024500-0000-0000-C000-000000000046")));
+                xlApp = (Microsoft.Office.Interop.Excel.Application)Activator.CreateInstance(Marshal.GetTypeFromCLSID(new Guid("00024500-0000-0000-C000-000000000046")));
                 // The workbook starts with exactly one worksheet, which serves as the anchor for
                 // inserting table sheets and is deleted at the end.
-                Microsoft.Office.Interop.Excel.Workbook xlWorkBook = xlApp.Workbooks.Add(Microsoft.Office.Interop.Excel.XlWBATemplate.xlWBATWorksheet);
+                xlWorkBook = xlApp.Workbooks.Add(Microsoft.Office.Interop.Excel.XlWBATemplate.xlWBATWorksheet);
                 Microsoft.Office.Interop.Excel.Sheets xlSheets = null;
                 Microsoft.Office.Interop.Excel.Worksheet xlWorksheet = null;
 
@@ -351,8 +353,11 @@ namespace FentaNia.LanvaRio
 
                     // Data fills rows 2 to rCnt + 1 under the headings; for 3 rows and 5 columns
                     // that is A2:E4.
-                    Range range = (Range)xlWorksheet.get_Range(xlApp.Cells[2, 1], xlApp.Cells[rCnt + 1, cCnt]);
-                    range.Value2 = myData;
+                    if (rCnt > 0)
+                    {
+                        Range range = (Range)xlWorksheet.get_Range(xlApp.Cells[2, 1], xlApp.Cells[rCnt + 1, cCnt]);
+                        range.Value2 = myData;
+                    }
 
                     // Number format of each column by its data type
                     j = 0;
@@ -378,7 +383,8 @@ namespace FentaNia.LanvaRio
                                 Format = "0.00";
                                 break;
                         }
-                        xlWorksheet.get_Range(xlApp.Cells[2, j], xlApp.Cells[rCnt + 1, j]).NumberFormat = Format;
+                        if (rCnt > 0)
+                            xlWorksheet.get_Range(xlApp.Cells[2, j], xlApp.Cells[rCnt + 1, j]).NumberFormat = Format;
                     }
                 }
                 // Removes the last sheet, which is the blank starting sheet, because every table
@@ -391,6 +397,7 @@ namespace FentaNia.LanvaRio
                 // After SaveAs, the workbook is closed and Excel is told to quit, then a full
                 // garbage collection is forced.
                 xlWorkBook.Close(Missing.Value, Missing.Value, Missing.Value);
+                xlWorkBook = null;
                 xlApp.Quit();
                 GC.Collect();
             }
@@ -399,6 +406,10 @@ namespace FentaNia.LanvaRio
                 // Any COM or file failure in the steps above ends here, showing only the exception
                 // text, with no title or icon.
                 MessageBox.Show(ex.Message);
+                if (xlWorkBook != null)
+                    xlWorkBook.Close(false, Missing.Value, Missing.Value);
+                if (xlApp != null)
+                    xlApp.Quit();
             }
         }
 
