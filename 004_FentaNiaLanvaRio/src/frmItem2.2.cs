@@ -307,9 +307,8 @@ namespace FentaNia.LanvaRio
                 cmbCategory.Focus();
                 return false;
             }
-            // The duplicate name check applies only when the selected category index is above 0.
-            // With the first category in the list selected, a repeated name passes here.
-            if (IsDuplicateItem() == true && cmbCategory.SelectedIndex > 0)
+            // The duplicate name check applies to whichever category is selected.
+            if (IsDuplicateItem() == true)
             {
                 MessageBox.Show("Duplicate " + lblItemName.Text + " Not Allowed", GV.MsgTitle, MessageBoxButtons.OK);
                 txtItemName.Focus();
@@ -488,7 +487,7 @@ namespace FentaNia.LanvaRio
                 if (pbItemImage.ImageLocation == null)
                     objItem1.ImageName = "";
                 else
-                    objItem1.ImageName = "ITEM_IMG_" + GV.CompanyID + "_" + objItem1.ItemName + Path.GetExtension(pbItemImage.ImageLocation);
+                    objItem1.ImageName = "ITEM_IMG_" + GV.CompanyID + "_" + string.Join("_", objItem1.ItemName.Split(Path.GetInvalidFileNameChars())) + Path.GetExtension(pbItemImage.ImageLocation);
 
                 // With no stock unit chosen, the opening quantity unit (CostUnitID) is used
                 // instead. Stock unit 0 with opening unit 5 saves 5.
