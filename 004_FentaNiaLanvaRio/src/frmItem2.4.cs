@@ -738,6 +738,7 @@ namespace FentaNia.LanvaRio
                 frm.CatID = Convert.ToInt64(cmbCategory.SelectedIndex < 0 ? 0 : cmbCategory.SelectedValue);
                 frm.ShowDialog();
                 frm.Close();
+                frm.Dispose();
                 FormNavigation.EnableEditing(this, true, ButtonUserRights);
             }
         }
@@ -801,11 +802,11 @@ namespace FentaNia.LanvaRio
         }
 
         /// <summary>
-        /// Runs on every keystroke and rewrites the box with two decimals.
+        /// Runs on every keystroke and limits typing to two decimals.
         /// </summary>
         private void txtLenght_KeyPress(object sender, KeyPressEventArgs e)
         {
-            ((TextBox)sender).Text = NumChecking.GetFormattedValue(((TextBox)sender).Text, 2);
+            NumChecking.HandleKeyPressForFloatDecimal((TextBox)sender, e, ((TextBox)sender).Text, 2);
         }
 
         /// <summary>
@@ -941,9 +942,9 @@ namespace FentaNia.LanvaRio
             frm.OnTheFlyAdd = true;
             frm.ItemName = txtItemName.Text.Trim();
             frm.ItemID = ID;
-            // The category's SelectedValue is read with ToString and converted to a long, so a
-            // missing selection is not turned into 0 here as it is in the pre-costing button.
-            frm.CustID = Convert.ToInt64(cmbCategory.SelectedValue.ToString());
+            // The category's SelectedValue is converted to a long, and a missing selection is
+            // turned into 0 here as it is in the pre-costing button.
+            frm.CustID = Convert.ToInt64(cmbCategory.SelectedIndex < 0 ? 0 : cmbCategory.SelectedValue);
             frm.OnTheFlyAdd = true;
             // The sale rate is passed as Labor, with an empty field sent as 0. UnitID comes from
             // cmbSalePack, and is 0 when nothing is selected.
