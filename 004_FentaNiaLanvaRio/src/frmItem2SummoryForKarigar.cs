@@ -37,6 +37,13 @@ namespace FentaNia.LanvaRio
         DataTable DtIssue;
         DataTable DtReceipt;
         /// <summary>
+        /// Account, range and Include Opening state of the last successful search, which the
+        /// grid rows belong to. Rate saves use these values.
+        /// </summary>
+        private long SearchedAccID;
+        private DateTime? SearchedFromdate, SearchedTodate;
+        private bool SearchedIncludeOpening;
+        /// <summary>
         /// Rebuilt from the pickers in every handler. Null means no bound on that side, and Todate
         /// is always the last second of the chosen day.
         /// </summary>
@@ -347,6 +354,10 @@ namespace FentaNia.LanvaRio
                 DtReceipt = dsAccount.Tables[1];
                 grdIssue.DataSource = DtIssue;
                 grdReceipt.DataSource = DtReceipt;
+                SearchedAccID = Convert.ToInt64(cmbName.SelectedIndex < 0 ? 0 : cmbName.SelectedValue);
+                SearchedFromdate = Fromdate;
+                SearchedTodate = Todate;
+                SearchedIncludeOpening = chkIncludeOpening.Checked;
                 FillPnlSummary();
             }
             catch (Exception ex)
@@ -509,10 +520,9 @@ namespace FentaNia.LanvaRio
                 // never throws. Example: Amount 1200.00 and Qty 4 give 300.00.
                 decimal pRate = Amount / (Qty == 0 ? 1 : Qty);
 
-                // The false flag marks the issue side. The save uses the current picker range,
-                // which differs from the range shown in the grid if the dates changed after the
-                // last search.
-                new AccountMaster().UpdateRateOfKarigar(GV.CompanyID, Convert.ToInt64(cmbName.SelectedIndex < 0 ? 0 : cmbName.SelectedValue), Fromdate, Todate, chkIncludeOpening.Checked, false, ItemID, RateUnitID, Rate, pRate);
+                // The false flag marks the issue side. The save uses the account and range of the
+                // last search, which the grid rows belong to.
+                new AccountMaster().UpdateRateOfKarigar(GV.CompanyID, SearchedAccID, SearchedFromdate, SearchedTodate, SearchedIncludeOpening, false, ItemID, RateUnitID, Rate, pRate);
 
                 // Re-totals from the bound rows, so the summary follows the edited row.
                 FillPnlSummary();
@@ -553,7 +563,7 @@ namespace FentaNia.LanvaRio
                 decimal pRate = Amount / (Qty == 0 ? 1 : Qty);
 
                 // The true flag marks the receipt side. All other arguments match the issue save.
-                new AccountMaster().UpdateRateOfKarigar(GV.CompanyID, Convert.ToInt64(cmbName.SelectedIndex < 0 ? 0 : cmbName.SelectedValue), Fromdate, Todate, chkIncludeOpening.Checked, true, ItemID, RateUnitID, Rate, pRate);
+                new AccountMaster().UpdateRateOfKarigar(GV.CompanyID, SearchedAccID, SearchedFromdate, SearchedTodate, SearchedIncludeOpening, true, ItemID, RateUnitID, Rate, pRate);
 
                 FillPnlSummary();
             }
