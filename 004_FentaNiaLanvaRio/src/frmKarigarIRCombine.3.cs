@@ -143,7 +143,7 @@ namespace FentaNia.LanvaRio
             }
 
             // If Save Panel Open
-            if (pnlSave.Visible == true)
+            if ((e.KeyChar == (char)27) && pnlSave.Visible == true)
             {
                 this.pictureBox2_Click(sender, e);
                 return;
@@ -474,7 +474,7 @@ namespace FentaNia.LanvaRio
                         {
                             chkAddNew.Checked = GV.IsCheckedForClickAddNewButtonAfterSavePopup;
                             if (GV.WhatsAppInKarigar)
-                                btnWhatsAppAndPrint.Enabled =  btnWhatsapp1.Enabled ? true : false;
+                                btnWhatsAppAndPrint.Enabled =  GV.WhatsAppInKarigar ? true : false;
                             else
                                 btnWhatsAppAndPrint.Enabled =  GV.IsPrintAfterSave ? true : false;
 
