@@ -211,6 +211,7 @@ namespace FentaNia.LanvaRio
                 DiffNet = 0;
                 DiffQty = 0;
                 DiffAmount = 0;
+                FirstDate = null;
 
                 //U - Udhar | J - Jama
                 //Gross - Gross | Net - NetWt | Qty - Qty | Amount - Amount
