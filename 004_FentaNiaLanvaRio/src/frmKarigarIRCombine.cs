@@ -35,6 +35,7 @@ namespace FentaNia.LanvaRio
                 lblRemarks.Text = grdDetailsUdhar.Columns["gcRemarksU"].HeaderText = grdDetailsJama.Columns["gcRemarksJ"].HeaderText = GujaratiLabel._58;
                 lblUddharNet.Text = GujaratiLabel._708;
                 lblUddharAmount.Text = GujaratiLabel._57;
+                lblTotal.Text = GujaratiLabel._712;
                 lblTotalJama.Text = GujaratiLabel._739;
                 lblJamaNet.Text = GujaratiLabel._708;
                 lblJamaAmount.Text = GujaratiLabel._57;
@@ -96,6 +97,7 @@ namespace FentaNia.LanvaRio
                 lblDiffAmount.Text = grdSearch.Columns["gcAmount"].HeaderText = EnglishLabel._57;
                 lblDiffGrossWt.Text = EnglishLabel._713;
                 grdDetailsUdhar.Columns["gcTypeU"].HeaderText = EnglishLabel._714;
+                grdDetailsJama.Columns["gcTypej"].HeaderText = EnglishLabel._714;
                 grdBagWtLess.Columns["gcWtPerBagLess"].HeaderText = EnglishLabel._481;
                 grdBagWtLess.Columns["gcBagsLess"].HeaderText = EnglishLabel._480;
                 grdBagWtLess.Columns["gcBagWtLess"].HeaderText = EnglishLabel._479;
