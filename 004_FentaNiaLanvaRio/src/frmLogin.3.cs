@@ -115,6 +115,10 @@ namespace FentaNia.LanvaRio
                             cmbKadaliFor.SelectedIndex = (int)AEconstant.Purpose.Sale;
                         }
                     }
+                    else
+                    {
+                        lblForKadali.Visible = cmbKadaliFor.Visible = false;
+                    }
                 }
 
                 if (dtCompYear.Rows.Count > 0)
