@@ -339,6 +339,7 @@ namespace FentaNia.LanvaRio
                 {
                     frmUserBlock a = new frmUserBlock();
                     a.ShowDialog();
+                    return;
                 }
             }
             if (e.Control && e.KeyCode == Keys.C)
