@@ -768,7 +768,7 @@ namespace FentaNia.LanvaRio {
             this.pnlJWIssue.Size = new System.Drawing.Size(342, 114);
             this.pnlJWIssue.TabIndex = 124;
             this.pnlJWIssue.Tag = "83";
-            this.pnlJWIssue.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.frmMasterPage_MouseClick);
+            this.pnlJWIssue.MouseClick += new System.Windows.Forms.MouseEventHandler(this.frmMasterPage_MouseClick);
             // 
             // grdJWI
             // 
