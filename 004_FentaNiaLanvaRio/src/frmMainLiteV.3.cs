@@ -283,9 +283,11 @@ namespace FentaNia.LanvaRio
             grdReminder.Width = pnlReminder.Width;
 
             lblNarration.Width = pnlRateCutAverages.Width;
-            lblNarration.Font = new Font("Arial", 11, FontStyle.Bold);
+            if (lblNarration.Font.Name != "Arial" || lblNarration.Font.Size != 11 || lblNarration.Font.Style != FontStyle.Bold)
+                lblNarration.Font = new Font("Arial", 11, FontStyle.Bold);
             lblShowAvgBasedOnLastMonthTras.Width = pnlRateCutAverages.Width;
-            lblShowAvgBasedOnLastMonthTras.Font = new Font("Arial", 8, FontStyle.Regular);
+            if (lblShowAvgBasedOnLastMonthTras.Font.Name != "Arial" || lblShowAvgBasedOnLastMonthTras.Font.Size != 8 || lblShowAvgBasedOnLastMonthTras.Font.Style != FontStyle.Regular)
+                lblShowAvgBasedOnLastMonthTras.Font = new Font("Arial", 8, FontStyle.Regular);
             txtNote.Width = pnlSubNotes.Width - 25;
             txtNote.Top = pnlSubNotes.Top;
             btnAddUnlike.Top = btnAddLike.Top = txtNote.Bottom + 5;
@@ -512,6 +514,10 @@ namespace FentaNia.LanvaRio
                 else if (Fine < 0)
                 {
                     lblNarration.Text = YouneedtoSale + " " + Fine.ToString(WtDecimal) + ' ' +  gmsFine + " " + Avg.ToString("0") + " " + ORMore;
+                }
+                else
+                {
+                    lblNarration.Text = "Narration";
                 }
 
                 if (lblNarration.Text.Trim() == "Narration")
