@@ -81,12 +81,14 @@ namespace FentaNia.LanvaRio {
 				try {
 					// Header clicks arrive with RowIndex -1 and are ignored.
 					if(e.RowIndex >= 0) {
-						new frmKarigarIRCombine {
+						using (frmKarigarIRCombine frmIR = new frmKarigarIRCombine {
 							// The ID comes from the current row's gcKarigarIRID cell, turned into
 							// text and then into Int64.
 							ID = Convert.ToInt64((object)this.grdKarigarIssueReceipt.CurrentRow.Cells["gcKarigarIRID"].Value.ToString()),
 							OntheFly = true
-						}.ShowDialog();
+						}) {
+							frmIR.ShowDialog();
+						}
 					}
 				} catch(Exception ex) {
 					MessageBox.Show(ex.Message, GV.MsgTitle, MessageBoxButtons.OK);
