@@ -280,6 +280,7 @@ namespace FentaNia.LanvaRio
                 mnuReportsHome.Text = GujaratiLabel._497;
                 mnuDueList.Text = GujaratiLabel._500;
                 mnuSummary.Text = GujaratiLabel._621;
+                mnuDayBook.Text = GujaratiLabel._107;
                 mnuCashBook.Text = GujaratiLabel._104;
                 mnuMetalBook.Text = GujaratiLabel._106;
                 mnuProfit.Text = GujaratiLabel._109;
