@@ -306,9 +306,9 @@ public partial class frmMainMaster: Form
                 objFormName.CompID = GV.CompanyID;
                 ID = objFormName.SaveMasterData(objFormName);
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                MessageBox.Show(ex.Message, GV.MsgTitle, MessageBoxButtons.OK);
+                throw;
             }
         }
         public void GetTypeInCombo()
@@ -849,11 +849,11 @@ public partial class frmMainMaster: Form
         #region AutoComboBox
         private void cmbType_SelectedIndexChanged(object sender, EventArgs e)
         {
-            FentaNiaLib.Utilities.ComboUtils.FillComboBox(cmbParent, objFormName.GetParentFromMaster(objpro.ParentID, GV.CompanyID), true, "FieldText", "FieldID");
 
             if (cmbType.SelectedIndex >= 0)
             {
                 GetMasterTypeByID();
+                FentaNiaLib.Utilities.ComboUtils.FillComboBox(cmbParent, objFormName.GetParentFromMaster(objpro.ParentID, GV.CompanyID), true, "FieldText", "FieldID");
                 SetLabelText();
                 SetControls();
                 
@@ -1110,9 +1110,9 @@ public partial class frmMainMaster: Form
                 if (e.Value != null)
                 {
                     if (e.Value.ToString().ToLower() == "true")
-                        e.Value = new Bitmap(Properties.Resources.IsActive);
+                        e.Value = GM.ActiveIcon;
                     else
-                        e.Value = new Bitmap(Properties.Resources.Inactive);
+                        e.Value = GM.InactiveIcon;
                 }
             }
         }
