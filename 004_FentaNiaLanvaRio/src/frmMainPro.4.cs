@@ -45,7 +45,6 @@ namespace FentaNia.LanvaRio
             this.itemRegisterToolStripMenuItem1.Size = new System.Drawing.Size(250, 22);
             this.itemRegisterToolStripMenuItem1.Tag = "197";
             this.itemRegisterToolStripMenuItem1.Text = "Item Sales Analytic";
-            this.itemRegisterToolStripMenuItem1.Click += new System.EventHandler(this.mnuBalanceSheet_Click);
             // 
             // itemWiseSaleToolStripMenuItem
             // 
