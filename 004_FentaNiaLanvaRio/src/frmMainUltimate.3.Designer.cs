@@ -587,7 +587,7 @@ namespace FentaNia.LanvaRio
             this.grdBranchTransfer.RowHeadersVisible = false;
             this.grdBranchTransfer.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
             this.grdBranchTransfer.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
-            this.grdBranchTransfer.Size = new System.Drawing.Size(0, 0);
+            this.grdBranchTransfer.Size = new System.Drawing.Size(337, 72);
             this.grdBranchTransfer.TabIndex = 85;
             this.grdBranchTransfer.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.grdBranchTransfer_CellDoubleClick);
             // 
