@@ -220,7 +220,7 @@ namespace FentaNia.LanvaRio
             this.pnlSearchAccount.Controls.Add(this.grdAccountSearch);
             this.pnlSearchAccount.Location = new System.Drawing.Point(27, 221);
             this.pnlSearchAccount.Name = "pnlSearchAccount";
-            this.pnlSearchAccount.Size = new System.Drawing.Size(37, 442);
+            this.pnlSearchAccount.Size = new System.Drawing.Size(764, 442);
             this.pnlSearchAccount.TabIndex = 177;
             this.pnlSearchAccount.Visible = false;
 
@@ -1288,7 +1288,7 @@ namespace FentaNia.LanvaRio
             this.grdProcessReturn.DefaultCellStyle = dataGridViewCellStyle54;
             this.grdProcessReturn.EditMode = System.Windows.Forms.DataGridViewEditMode.EditProgrammatically;
             this.grdProcessReturn.EnableHeadersVisualStyles = false;
-            this.grdProcessReturn.Location = new System.Drawing.Point(-147, 324);
+            this.grdProcessReturn.Location = new System.Drawing.Point(166, 324);
             this.grdProcessReturn.Name = "grdProcessReturn";
             this.grdProcessReturn.ReadOnly = true;
             
