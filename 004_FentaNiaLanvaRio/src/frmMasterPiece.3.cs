@@ -454,10 +454,10 @@ namespace FentaNia.LanvaRio
                         WaxWt = Convert.ToDecimal(txtRetWaxWt.Text.Trim() == "" ? "0" : txtRetWaxWt.Text.Trim());
                         WaxAmount = Convert.ToDecimal(txtRetWaxAmt.Text.Trim() == "" ? "0" : txtRetWaxAmt.Text.Trim());
                         WaxRate = Convert.ToDecimal(txtRetWaxRate.Text.Trim() == "" ? "0" : txtRetWaxRate.Text.Trim());
-                        // TotalPcs comes from txtTotalPcR, which this method rewrites only after
-                        // the loop, so the shares use the total from the previous call. A zero
-                        // total is replaced by 1 to avoid dividing by zero.
-                        TotalPcs = Convert.ToDecimal(txtTotalPcR.Text.Trim() == "" ? "0" : txtTotalPcR.Text.Trim());
+                        // TotalPcs is summed over the current return grid rows. A zero total is
+                        // replaced by 1 to avoid dividing by zero.
+                        for (int j = 0; j <= grdReturnDetails.Rows.Count - 1; j++)
+                            TotalPcs += Convert.ToInt64(grdReturnDetails.Rows[j].Cells["gcDieQtyR"].Value);
                         grdReturnDetails.Rows[i].Cells["gcMinRateR"].Value=WaxRate.ToString("0.00");
                         grdReturnDetails.Rows[i].Cells["gcMinWtR"].Value = ((WaxWt / (TotalPcs == 0 ? 1 : TotalPcs)) * Convert.ToInt64(grdReturnDetails.Rows[i].Cells["gcDieQtyR"].Value)).ToString(WtDecimal);
                         grdReturnDetails.Rows[i].Cells["gcMinAmtR"].Value=((Convert.ToDecimal(grdReturnDetails.Rows[i].Cells["gcMinWtR"].Value) * WaxRate)/1000).ToString("0");
@@ -767,12 +767,17 @@ namespace FentaNia.LanvaRio
                             grdIssueDetails.DataSource = dtIssue;
 
                             // After a delete, the issue totals are recomputed. When the table
-                            // becomes empty, edit mode is dropped so no stale GridIssueIndex is
-                            // used.
+                            // becomes empty or the edited row is deleted, edit mode is dropped;
+                            // deleting an earlier row moves GridIssueIndex back by one.
                             CalculateTotalIssue();
-                            if (dtIssue.Rows.Count == 0)
+                            CalculateFinal();
+                            if (dtIssue.Rows.Count == 0 || e.RowIndex == GridIssueIndex)
                             {
                                 IsEditIssue = false;
+                            }
+                            else if (e.RowIndex < GridIssueIndex)
+                            {
+                                GridIssueIndex--;
                             }
                         }
                     }
@@ -780,20 +785,20 @@ namespace FentaNia.LanvaRio
                     {
                         Int32 SglDbl = Convert.ToInt32(grdIssueDetails.CurrentRow.Cells["gcSglDblI"].Value);
                         // Stored values 1 and 2 map back to combo indexes 0 and 1. Any other value
-                        // is used as the index directly, so 0 (nothing chosen when saved) selects
-                        // the first entry.
+                        // is used as the index directly, except 0 (nothing chosen when saved),
+                        // which clears the selection.
                         if (SglDbl == 1 || SglDbl == 2)
                         {
                             cmbSglDblI.SelectedIndex = SglDbl - 1;
                         }
                         else
                         {
-                            cmbSglDblI.SelectedIndex = SglDbl;
+                            cmbSglDblI.SelectedIndex = SglDbl == 0 ? -1 : SglDbl;
                         }
                         cmbItemNameI.SelectedValue = Convert.ToInt64(grdIssueDetails.CurrentRow.Cells["gcItemIDI"].Value);
                         txtItemIDI.Text = grdIssueDetails.CurrentRow.Cells["gcItemIDI"].Value.ToString();
                         dtpDateI.Value = Convert.ToDateTime(grdIssueDetails.CurrentRow.Cells["gcIRDateI"].Value);
-                        txtDieI.Text = NumChecking.GetFormattedValue(grdIssueDetails.CurrentRow.Cells["gcDieQtyI"].Value, WtDecimal == "0" ? 0 : 3);
+                        txtDieI.Text = NumChecking.GetFormattedValue(grdIssueDetails.CurrentRow.Cells["gcDieQtyI"].Value, 0);
                         txtRemarkI.Text = grdIssueDetails.CurrentRow.Cells["gcNoteI"].Value.ToString();
                         txtIssDesign.Text = NumChecking.GetFormattedValue(grdIssueDetails.CurrentRow.Cells["gcDesignI"].Value, WtDecimal == "0" ? 0 : 0);
                         txtRetDesign.Text = NumChecking.GetFormattedValue(grdIssueDetails.CurrentRow.Cells["gcDesignIR"].Value, WtDecimal == "0" ? 0 : 0);
