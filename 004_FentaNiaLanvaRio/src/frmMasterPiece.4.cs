@@ -71,11 +71,11 @@ namespace FentaNia.LanvaRio
                         cmbItemNameR.SelectedValue = Convert.ToInt64(grdReturnDetails.CurrentRow.Cells["gcItemIDR"].Value);
                         cmbSglDblR.Text = NumChecking.GetFormattedValue(grdReturnDetails.CurrentRow.Cells["gcSglDblR"].Value, (WtDecimal == "0" ? 0 : 3));
                         txtDieR.Text = NumChecking.GetFormattedValue(grdReturnDetails.CurrentRow.Cells["gcDieQtyR"].Value, (WtDecimal == "0" ? 0 : 3));
-                        txtRateR.Text = NumChecking.GetFormattedValue(grdReturnDetails.CurrentRow.Cells["gcRateR"].Value, (WtDecimal == "0.000" ? 0 : 3));
+                        txtRateR.Text = NumChecking.GetFormattedValue(grdReturnDetails.CurrentRow.Cells["gcRateR"].Value, 3);
                         txtAmountR.Text = grdReturnDetails.CurrentRow.Cells["gcAmountR"].Value.ToString();
-                        txtWaxRate.Text = NumChecking.GetFormattedValue(grdReturnDetails.CurrentRow.Cells["gcMinRateR"].Value, (WtDecimal == "0.000" ? 0 : 3));
-                        txtWaxAmt.Text = NumChecking.GetFormattedValue(grdReturnDetails.CurrentRow.Cells["gcMinAmtR"].Value, (WtDecimal == "0.000" ? 0 : 3));
-                        txtWaxWt.Text = NumChecking.GetFormattedValue(grdReturnDetails.CurrentRow.Cells["gcMinWtR"].Value, (WtDecimal == "0.000" ? 0 : 3));
+                        txtWaxRate.Text = NumChecking.GetFormattedValue(grdReturnDetails.CurrentRow.Cells["gcMinRateR"].Value, 3);
+                        txtWaxAmt.Text = NumChecking.GetFormattedValue(grdReturnDetails.CurrentRow.Cells["gcMinAmtR"].Value, 3);
+                        txtWaxWt.Text = NumChecking.GetFormattedValue(grdReturnDetails.CurrentRow.Cells["gcMinWtR"].Value, 3);
                         // Edit mode and the stored row index tell later code which dtReturn row
                         // the edited controls belong to.
                         IsEditReturn = true;
@@ -410,6 +410,7 @@ namespace FentaNia.LanvaRio
                     // number; GV.QtyUnitInAcc is passed through to the query.
                     DataSet _ds = _mCustomer.GetAccountSumByDateAndAccountID(dtpDate.Value, Convert.ToInt64(cmbKarigar.SelectedValue), GV.CompanyID, GV.QtyUnitInAcc);
                     DataTable _dt = _ds.Tables[0];
+                    MobileNumber = "";
                     if (_dt.Rows.Count > 0)
                     {
                         MobileNumber = _dt.Rows[0]["Mobile"].ToString();
