@@ -348,6 +348,7 @@ namespace FentaNia.LanvaRio
                     {
                         MessageBox.Show("Rubber Item Not Available,Please Select Rubber Item From Company Setting", GV.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
                         this.Close();
+                        return;
                     }
                     // The rights string for page 105 drives both the background setup and the
                     // button rights, so die cutting and the default type share permissions.
