@@ -164,6 +164,8 @@ namespace FentaNia.LanvaRio
             decimal wt = Convert.ToDecimal(NumChecking.IsNumeric(txtTotalIssueWeight.Text) == true ? txtTotalIssueWeight.Text : "0");
             decimal touchavg = Convert.ToDecimal(NumChecking.IsNumeric(txtAvgIssueTouch.Text) == true ? txtAvgIssueTouch.Text : "0");
             decimal fine = Convert.ToDecimal(NumChecking.IsNumeric(txtTotalIssueFine.Text) == true ? txtTotalIssueFine.Text : "0");
+            // With no batch weight yet there is no touch to bring down, so no weight is derived.
+            if (wt == 0) { return; }
 
             // This is the first estimate, which ignores the copper's fine. For 100 at 92.5 with a
             // target of 80, the base is 115.625, so 15.625 of copper is needed.
@@ -701,6 +703,8 @@ namespace FentaNia.LanvaRio
                         // With no rows left, any pending edit index would point nowhere, so edit
                         // mode is cleared.
                         if (dtDetails.Rows.Count == 0) { IsEditDetails = false; }
+                        // Keeps a pending edit pointing at the same line after an earlier row is removed.
+                        if (IsEditDetails == true) { if (GridDetailsIndex == e.RowIndex) { IsEditDetails = false; } else if (GridDetailsIndex > e.RowIndex) { GridDetailsIndex--; } }
                         GV.IsChangeReminder = true; GV.IsChangeRateCut = true; GV.IsChangeStock = true;
                     }
                 }
