@@ -52,7 +52,7 @@ namespace FentaNia.LanvaRio
 				this.PleaseEnterFine = GujaratiLabel._69;
 				PleaseEnterRequiredTouchtoCalculateWeight = GujaratiLabel._727;
 				PleaseEnterCopperTouchtoCalculateWeight = GujaratiLabel._728;
-				PleaseEnterEitherWeightorPerofZinc = EnglishLabel._733;
+				PleaseEnterEitherWeightorPerofZinc = GujaratiLabel._733;
 				Areyousure = GujaratiLabel._96;
 				QueMark = GujaratiLabel._446 + "  " + GujaratiLabel._605;
 			}
@@ -489,7 +489,7 @@ namespace FentaNia.LanvaRio
 			}
 
             if (e.KeyCode == Keys.F2) {
-				frmCustomer2 frmCustomer2Child = new frmCustomer2();
+				using (frmCustomer2 frmCustomer2Child = new frmCustomer2()) {
 				frmCustomer2Child.OnTheFlyAdd = true;
 				frmCustomer2Child.AccountTypeID = 3;
 				frmCustomer2Child.ShowDialog();
@@ -498,6 +498,7 @@ namespace FentaNia.LanvaRio
                     cmbKarigar.SelectedValue = frmCustomer2Child.ID;
                     cmbKarigar_Leave(null, null);
                 }
+				}
 			}
 		}
 
