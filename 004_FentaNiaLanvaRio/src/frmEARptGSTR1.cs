@@ -371,6 +371,14 @@ namespace FentaNia.LanvaRio
                 {
                     CreateCSVFile(ds.Tables[3], sfd.FileName);
                 }
+                else if (Type == 5)
+                {
+                    CreateCSVFile(ds.Tables[4], sfd.FileName);
+                }
+                else if (Type == 6)
+                {
+                    CreateCSVFile(ds.Tables[5], sfd.FileName);
+                }
                 else
                 {
                     MessageBox.Show("No Records Available.", GV.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Stop);
