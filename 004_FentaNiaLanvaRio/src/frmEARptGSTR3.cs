@@ -212,7 +212,7 @@ namespace FentaNia.LanvaRio
 
         private void btnCSV_Click(object sender, EventArgs e)
         {
-            DataSet _ds = new EAGSTReports().GetDataForGSTR2(GV.CompanyID, GV.CompanyYearID, dtpFromDate.Value.Date, dtpToDate.Value.Date);
+            DataSet _ds = new EAGSTReports().GetDataForGSTR3(GV.CompanyID, GV.CompanyYearID, dtpFromDate.Value.Date, dtpToDate.Value.Date);
             SaveFileDialog saveFileDialog = new SaveFileDialog();
             saveFileDialog.Filter = "CSV File (*.csv)|*.csv";
             saveFileDialog.Title = "Select Location";
