@@ -217,7 +217,20 @@ namespace FentaNia.LanvaRio
 
         private void btnCSV_Click(object sender, EventArgs e)
         {
-            DataSet ds = new BLL.EAGSTReports().GetDataForGSTR4(GV.CompanyID, GV.CompanyYearID, dtpFromDate.Value.Date, dtpToDate.Value.Date);
+            if (DateValidation() == false)
+            {
+                return;
+            }
+            DataSet ds;
+            try
+            {
+                ds = new BLL.EAGSTReports().GetDataForGSTR4(GV.CompanyID, GV.CompanyYearID, dtpFromDate.Value.Date, dtpToDate.Value.Date);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, GV.MsgTitle, MessageBoxButtons.OK);
+                return;
+            }
             SaveFileDialog dialog = new SaveFileDialog();
             dialog.Filter = "CSV File (*.csv)|*.csv";
             dialog.Title = "Select Location";
