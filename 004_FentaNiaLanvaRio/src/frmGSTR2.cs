@@ -363,11 +363,12 @@ namespace FentaNia.LanvaRio
         /// </summary>
         public void DataSetsToExcel(DataSet dataSet, string fileName, string filepath)
         {
+            Microsoft.Office.Interop.Excel.Application application = null;
             try
             {
                 // Creates the COM object registered under this class ID and casts it to the Excel
                 // Application interface.
-                Microsoft.Office.Interop.Excel.Application application = (Microsoft.Office.Interop.Excel.Application)Activator.CreateInstance(Marshal.GetTypeFromCLSID(new Guid("00024500-0000-0000-C000-000000000046")));
+                application = (Microsoft.Office.Interop.Excel.Application)Activator.CreateInstance(Marshal.GetTypeFromCLSID(new Guid("00024500-0000-0000-C000-000000000046")));
 
                 // Adds a workbook from the single-worksheet template; that starting sheet is
                 // deleted after the loop.
@@ -469,6 +470,11 @@ namespace FentaNia.LanvaRio
             catch (Exception e)
             {
                 MessageBox.Show(e.Message);
+                if (application != null)
+                {
+                    application.DisplayAlerts = false;
+                    application.Quit();
+                }
             }
         }
 
