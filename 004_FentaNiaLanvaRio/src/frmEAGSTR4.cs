@@ -240,9 +240,10 @@ namespace FentaNia.LanvaRio
 
         public void DataSetsToExcel(DataSet dataSet, string fileName, string filepath)
         {
+            Excel.Application excel = null;
             try
             {
-                Excel.Application excel = new Excel.Application();
+                excel = new Excel.Application();
                 Excel.Workbook excelworkBook = excel.Workbooks.Add(Excel.XlWBATemplate.xlWBATWorksheet);
                 Excel.Sheets excelsheets = null;
                 Excel.Worksheet excelworkSheet = null;
@@ -278,8 +279,9 @@ namespace FentaNia.LanvaRio
                     for (int j = 0; j < RowCount; j++)
                         for (int k = 0; k < ColCount; k++)
                             arr[j, k] = dt.Rows[j][k];
-                    excelworkSheet.Range[excel.Cells[2, 1],
-                        excel.Cells[RowCount + 1, ColCount]].Value2 = arr;
+                    if (RowCount > 0)
+                        excelworkSheet.Range[excel.Cells[2, 1],
+                            excel.Cells[RowCount + 1, ColCount]].Value2 = arr;
 
                     // Display Format  
                     columnIndex = 0;
@@ -317,8 +319,9 @@ namespace FentaNia.LanvaRio
                             default:
                                 break;
                         }
-                        excelworkSheet.Range[excel.Cells[2, columnIndex],
-                                      excel.Cells[RowCount + 1, columnIndex]].NumberFormat = numberFormat;
+                        if (RowCount > 0)
+                            excelworkSheet.Range[excel.Cells[2, columnIndex],
+                                          excel.Cells[RowCount + 1, columnIndex]].NumberFormat = numberFormat;
                     }
                 }
                 ((Excel.Worksheet)excelsheets.get_Item(excel.ActiveWorkbook.Sheets.Count)).Delete(); 
@@ -335,6 +338,11 @@ namespace FentaNia.LanvaRio
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message);
+                if (excel != null)
+                {
+                    excel.DisplayAlerts = false;
+                    excel.Quit();
+                }
             }
         }
     }
