@@ -11,9 +11,10 @@ namespace FentaNia.LanvaRio
         // Excel is started as frmEAGSTR2 starts it (a COM class looked up by CLSID cannot be created under Mono).
         public void DataSetsToExcel(DataSet dataSet, string fileName, string filepath)
         {
+            Excel.Application excel = null;
             try
             {
-                Excel.Application excel = new Excel.Application();
+                excel = new Excel.Application();
                 Excel.Workbook excelworkBook = excel.Workbooks.Add(Excel.XlWBATemplate.xlWBATWorksheet);
                 Excel.Sheets excelsheets = excelworkBook.Worksheets;
                 for (int i = 0; i < dataSet.Tables.Count; i++)
@@ -43,6 +44,11 @@ namespace FentaNia.LanvaRio
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message);
+                if (excel != null)
+                {
+                    excel.DisplayAlerts = false;
+                    excel.Quit();
+                }
             }
         }
     }
