@@ -795,7 +795,11 @@ namespace FentaNia.LanvaRio
         {
             // The query runs before the dialog opens, so cancelling the dialog discards data that
             // was already fetched.
-            DataSet dsProperty = new FentaNia.BLL.GSTReports().GetDataForGSTR2(GV.CompanyID, GV.CompanyYearID, dtpFromDate.Value.Date, dtpToDate.Value.Date);
+            DataSet dsProperty;
+            if (GV.SubType == 11)
+                dsProperty = new FentaNia.BLL.GSTReports().GetDataForGSTR3ForRetail(GV.CompanyID, GV.CompanyYearID, dtpFromDate.Value.Date, dtpToDate.Value.Date, GV.UserID);
+            else
+                dsProperty = new FentaNia.BLL.GSTReports().GetDataForGSTR3(GV.CompanyID, GV.CompanyYearID, dtpFromDate.Value.Date, dtpToDate.Value.Date, GV.UserID);
             SaveFileDialog browseDlg = new SaveFileDialog();
             browseDlg.Filter = "CSV File (*.csv)|*.csv";
             browseDlg.Title = "Select Location";
