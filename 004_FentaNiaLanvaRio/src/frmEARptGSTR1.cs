@@ -346,8 +346,20 @@ namespace FentaNia.LanvaRio
 
         private void btnCSV_Click(object sender, EventArgs e)
         {
-
-            DataSet ds = new EAGSTReports().GetDataForGSTR1ForForm(GV.CompanyID, GV.CompanyYearID, dtpFromDate.Value.Date, dtpToDate.Value.Date);
+            if (DateValidation() == false)
+            {
+                return;
+            }
+            DataSet ds;
+            try
+            {
+                ds = new EAGSTReports().GetDataForGSTR1ForForm(GV.CompanyID, GV.CompanyYearID, dtpFromDate.Value.Date, dtpToDate.Value.Date);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, GV.MsgTitle, MessageBoxButtons.OK);
+                return;
+            }
 
             SaveFileDialog sfd = new SaveFileDialog();
             sfd.Filter = "CSV File (*.csv)|*.csv";
