@@ -274,8 +274,21 @@ namespace FentaNia.LanvaRio
         private void btnCSV_Click(object sender, EventArgs e)
         {
           
+                if (DateValidation() == false)
+                {
+                    return;
+                }
                 EAGSTReports ObjBL = new EAGSTReports();
-                DataSet ds = ObjBL.GetDataForGSTR2(GV.CompanyID,GV.CompanyYearID, dtpFromDate.Value.Date, dtpToDate.Value.Date);
+                DataSet ds;
+                try
+                {
+                    ds = ObjBL.GetDataForGSTR2(GV.CompanyID,GV.CompanyYearID, dtpFromDate.Value.Date, dtpToDate.Value.Date);
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show(ex.Message, GV.MsgTitle, MessageBoxButtons.OK);
+                    return;
+                }
                 SaveFileDialog dlg = new SaveFileDialog();
                 dlg.Filter = "CSV File (*.csv)|*.csv";
                 dlg.Title = "Select Location";
