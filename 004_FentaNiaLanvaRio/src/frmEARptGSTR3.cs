@@ -212,7 +212,20 @@ namespace FentaNia.LanvaRio
 
         private void btnCSV_Click(object sender, EventArgs e)
         {
-            DataSet _ds = new EAGSTReports().GetDataForGSTR3(GV.CompanyID, GV.CompanyYearID, dtpFromDate.Value.Date, dtpToDate.Value.Date);
+            if (DateValidation() == false)
+            {
+                return;
+            }
+            DataSet _ds;
+            try
+            {
+                _ds = new EAGSTReports().GetDataForGSTR3(GV.CompanyID, GV.CompanyYearID, dtpFromDate.Value.Date, dtpToDate.Value.Date);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, GV.MsgTitle, MessageBoxButtons.OK);
+                return;
+            }
             SaveFileDialog saveFileDialog = new SaveFileDialog();
             saveFileDialog.Filter = "CSV File (*.csv)|*.csv";
             saveFileDialog.Title = "Select Location";
