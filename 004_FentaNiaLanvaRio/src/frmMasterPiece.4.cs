@@ -44,18 +44,25 @@ namespace FentaNia.LanvaRio
                             grdReturnDetails.DataSource = dtReturn;
                             CalculateAmountR();
                             CalculateTotalReturn();
-                            // Once the table is empty there is no row left to edit, so edit mode
-                            // is cleared.
-                            if (dtReturn.Rows.Count == 0)
+                            CalculateFinal();
+                            // Once the table is empty or the edited row is deleted there is no row
+                            // left to edit, so edit mode is cleared; deleting an earlier row moves
+                            // GridReturnIndex back by one.
+                            if (dtReturn.Rows.Count == 0 || e.RowIndex == GridReturnIndex)
                             {
                                 IsEditReturn = false;
+                            }
+                            else if (e.RowIndex < GridReturnIndex)
+                            {
+                                GridReturnIndex--;
                             }
                         }
                     }
                     else
                     {
                         // Tag values 1 and 2 map to combo indexes 0 and 1; any other value is used
-                        // as the index itself, so tag 0 selects index 0 and tag 3 selects index 3.
+                        // as the index itself, except tag 0 (nothing chosen), which clears the
+                        // selection; tag 3 selects index 3.
                         int _tag = Convert.ToInt32(grdReturnDetails.CurrentRow.Cells["gcSglDblR"].Value);
                         if (_tag == 1 || _tag == 2)
                         {
@@ -63,14 +70,14 @@ namespace FentaNia.LanvaRio
                         }
                         else
                         {
-                            cmbSglDblR.SelectedIndex = _tag;
+                            cmbSglDblR.SelectedIndex = _tag == 0 ? -1 : _tag;
                         }
                         // WtDecimal acts as the weight format string here; when it equals "0",
                         // values are formatted with no decimals, otherwise with three.
                         dtpDateR.Value = Convert.ToDateTime(grdReturnDetails.CurrentRow.Cells["gcIRDateR"].Value);
                         cmbItemNameR.SelectedValue = Convert.ToInt64(grdReturnDetails.CurrentRow.Cells["gcItemIDR"].Value);
                         cmbSglDblR.Text = NumChecking.GetFormattedValue(grdReturnDetails.CurrentRow.Cells["gcSglDblR"].Value, (WtDecimal == "0" ? 0 : 3));
-                        txtDieR.Text = NumChecking.GetFormattedValue(grdReturnDetails.CurrentRow.Cells["gcDieQtyR"].Value, (WtDecimal == "0" ? 0 : 3));
+                        txtDieR.Text = NumChecking.GetFormattedValue(grdReturnDetails.CurrentRow.Cells["gcDieQtyR"].Value, 0);
                         txtRateR.Text = NumChecking.GetFormattedValue(grdReturnDetails.CurrentRow.Cells["gcRateR"].Value, 3);
                         txtAmountR.Text = grdReturnDetails.CurrentRow.Cells["gcAmountR"].Value.ToString();
                         txtWaxRate.Text = NumChecking.GetFormattedValue(grdReturnDetails.CurrentRow.Cells["gcMinRateR"].Value, 3);
