@@ -412,6 +412,7 @@ namespace FentaNia.LanvaRio
                     {
                         MessageBox.Show("Wax Item Not Available,Please Select Wax Item From Company Setting", GV.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
                         this.Close();
+                        return;
                     }
 
                     FormBgSettings.SetBg(this, "Wax Piece", FentaNia.BLL.UserMgmt.GetUserRightsforPage(GV.UserRights, 106), GV.LanguageID);
