@@ -179,6 +179,7 @@ namespace FentaNia.LanvaRio
             {
                 this.Cursor = Cursors.WaitCursor;
                 SetLabelText();
+                SetWtDecimals();
 
                 FormBgSettings.SetBg(this, lblFormCaption.Text, UserMgmt.GetUserRightsforPage(GV.UserRights, 151), GV.LanguageID);
                 EnableDisableButtons(UserRightsMgmt.UserRights(UserMgmt.GetUserRightsforPage(GV.UserRights, 151)));
