@@ -185,6 +185,12 @@ namespace FentaNia.LanvaRio
                 cmbCategoryToMerge.Focus();
                 return false;
             }
+            if (Convert.ToInt64(cmbCategoryToMerge.SelectedValue) == Convert.ToInt64(cmbCategoryToDelete.SelectedValue))
+            {
+                MessageBox.Show("Both category are same. Please select different category.", GV.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                cmbCategoryToMerge.Focus();
+                return false;
+            }
             return true;
         }
 
