@@ -226,6 +226,12 @@ namespace FentaNia.LanvaRio
                 cmbAccountToMurge.Focus();
                 return false;
             }
+            if (Convert.ToInt64(cmbAccountToMurge.SelectedValue) == Convert.ToInt64(cmbAccountToDelete.SelectedValue))
+            {
+                MessageBox.Show("Both accounts are same. Please select different accounts.", GV.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                cmbAccountToMurge.Focus();
+                return false;
+            }
 
             return true;
         }
