@@ -445,6 +445,8 @@ namespace FentaNia.LanvaRio
                 // which ends the table sharing set up in Load.
                 dtDetailsReturn = new FentaNia.BLL.ItemMaster().GetItemStockForMerge(0,"");
                 grdItemStockReturn.DataSource = dtDetailsReturn;
+                EditRowID = -1;
+                EditReturnRowID = -1;
                 // Save is switched on only when rights index 0 is set; otherwise it keeps the
                 // state EnableEditing gave it.
                 if (ButtonUserRights[0])
@@ -1108,6 +1110,7 @@ namespace FentaNia.LanvaRio
                                 MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                         {
                             dtDetailsIssue.Rows.RemoveAt(e.RowIndex);
+                            EditRowID = -1;
                             grdItemStockIssue.DataSource = dtDetailsIssue;
                             CalculateSentReceivedTouch();
                         }
@@ -1380,6 +1383,7 @@ namespace FentaNia.LanvaRio
                                 MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                         {
                             dtDetailsReturn.Rows.RemoveAt(e.RowIndex);
+                            EditReturnRowID = -1;
                             grdItemStockReturn.DataSource = dtDetailsReturn;
                         }
                     }
