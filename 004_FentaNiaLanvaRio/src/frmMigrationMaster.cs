@@ -195,6 +195,12 @@ namespace FentaNia.LanvaRio
                 return false;
             }
 
+            if (cmbOldCompany.SelectedIndex < 0 || cmbNewCompany.SelectedIndex < 0)
+            {
+                MessageBox.Show("Please Select Company", GV.MsgTitle, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Stop);
+                return false;
+            }
+
             // Barcodes need at least one item option. Barcode with only Contact ticked fails,
             // while Barcode with Item With Stock passes.
             if (chkBarcode.Checked == true && chkItem.Checked == false && chkItemWithStock.Checked == false)
@@ -227,7 +233,9 @@ namespace FentaNia.LanvaRio
             }
             else if (e.KeyChar == (Char)Keys.Enter)
             {
-                this.GetNextControl(this.ActiveControl, true).Focus();
+                Control next = this.GetNextControl(this.ActiveControl, true);
+                if (next != null)
+                    next.Focus();
             }
         }
 
