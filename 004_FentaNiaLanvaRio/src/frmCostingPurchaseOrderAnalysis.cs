@@ -354,7 +354,9 @@ namespace FentaNia.LanvaRio
             }
             else if (e.KeyChar == 13) //Enter
             {
-                GetNextControl(ActiveControl, true).Focus();
+                Control next = GetNextControl(ActiveControl, true);
+                if (next != null)
+                    next.Focus();
             }
         }
 
