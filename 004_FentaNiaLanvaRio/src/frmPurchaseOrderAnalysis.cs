@@ -310,7 +310,9 @@ namespace FentaNia.LanvaRio
             }
             else if (e.KeyChar == (char)Keys.Enter)
             {
-                this.GetNextControl(this.ActiveControl, true).Focus();
+                Control next = this.GetNextControl(this.ActiveControl, true);
+                if (next != null)
+                    next.Focus();
             }
 
         }
