@@ -51,16 +51,16 @@ namespace FentaNia.LanvaRio
             }
         }
         /// <summary>
-        /// Called once from Load after FillComboBoxes. GV.IsMg only affects the report format in
-        /// WtDecimal, while the three numeric grid columns always get the whole-number format "0".
+        /// Called once from Load after FillComboBoxes. GV.IsMg sets WtDecimal, used by the report
+        /// and the grid's weight column, while the box and amount columns get the format "0".
         /// </summary>
         private void SetWeightDecimals()
         {
             if (GV.IsMg)
                 WtDecimal = "0.000";
-            // With format "0" a bound Weight of 12.345 displays as 12 in the grid, while the value
+            // Without GV.IsMg a bound Weight of 12.345 displays as 12 in the grid, while the value
             // stored in dtSummary keeps its decimals for the totals.
-            grdDetails.Columns["gcPayGross"].DefaultCellStyle.Format = "0";
+            grdDetails.Columns["gcPayGross"].DefaultCellStyle.Format = WtDecimal;
             grdDetails.Columns["gcBox"].DefaultCellStyle.Format = "0";
             grdDetails.Columns["gcUdharFine"].DefaultCellStyle.Format = "0";
         }
@@ -909,39 +909,50 @@ namespace FentaNia.LanvaRio
         /// </summary>
         private void btnPreview_Click_1(object sender, EventArgs e)
         {
-            this.Cursor = Cursors.WaitCursor;
-            grdDetails.Visible = false;
-            rptView.Visible = true;
-            FentaNia.BLL.ProcessNew prcNew = new FentaNia.BLL.ProcessNew();
-            // The table is fetched fresh instead of reusing the grid's, so the report never
-            // contains the TOTAL row that CalculateTotal adds to the grid.
-            dtSummary = prcNew.GetMonthlyAccountSummaryForKarigar(cmbProcess.Text.Trim(), Convert.ToInt64(cmbName.SelectedIndex < 0 ? 0 : cmbName.SelectedValue), dtpFromDateSearch.Value, dtpToDateSearch.Value, (int)GV.LanguageID, GV.CompanyID, GV.UserID);
-
-            if (dtSummary.Rows.Count <= 0)
+            try
             {
-                MessageBox.Show("No Record Found", GV.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                return;
+                this.Cursor = Cursors.WaitCursor;
+                grdDetails.Visible = false;
+                rptView.Visible = true;
+                FentaNia.BLL.ProcessNew prcNew = new FentaNia.BLL.ProcessNew();
+                // The table is fetched fresh instead of reusing the grid's, so the report never
+                // contains the TOTAL row that CalculateTotal adds to the grid.
+                dtSummary = prcNew.GetMonthlyAccountSummaryForKarigar(cmbProcess.Text.Trim(), Convert.ToInt64(cmbName.SelectedIndex < 0 ? 0 : cmbName.SelectedValue), dtpFromDateSearch.Value, dtpToDateSearch.Value, (int)GV.LanguageID, GV.CompanyID, GV.UserID);
 
+                if (dtSummary.Rows.Count <= 0)
+                {
+                    MessageBox.Show("No Record Found", GV.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    return;
+
+                }
+                FentaNia.Report.Reports.crptMonthlyAccountStatementForKarigar rptMonAccStatement = new FentaNia.Report.Reports.crptMonthlyAccountStatementForKarigar();
+                // Hides the viewer's side tool panel so the report page uses the full viewer area.
+                rptView.ToolPanelView = CrystalDecisions.Windows.Forms.ToolPanelViewType.None;
+                // Formula fields take Crystal formula text, so each value is wrapped in single quotes
+                // to become a string literal; for example the from date becomes '15/03/2024'.
+                rptMonAccStatement.DataDefinition.FormulaFields["Title"].Text = "'Monthly Account Statement Date Wise'";
+                rptMonAccStatement.DataDefinition.FormulaFields["FromDate"].Text = "'" + dtpFromDateSearch.Value.ToString("dd/MM/yyyy") + "'";
+                rptMonAccStatement.DataDefinition.FormulaFields["ToDate"].Text = "'" + dtpToDateSearch.Value.ToString("dd/MM/yyyy") + "'";
+                rptMonAccStatement.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2.Replace("'", "''") + "'";
+                rptMonAccStatement.DataDefinition.FormulaFields["CompanyName"].Text = "'" + GV.BillTitle.Replace("'", "''") + "'";
+                // Passes "0" or "0.000" from SetWeightDecimals so the report can format weights, as
+                // the grid's weight column does.
+                rptMonAccStatement.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
+
+                // The report is bound to the DataTable directly, so its columns must match the fields
+                // the report expects.
+                rptMonAccStatement.SetDataSource(dtSummary);
+                GM.ShowReport(rptView, rptMonAccStatement);
+                this.Cursor = Cursors.Arrow;
             }
-            FentaNia.Report.Reports.crptMonthlyAccountStatementForKarigar rptMonAccStatement = new FentaNia.Report.Reports.crptMonthlyAccountStatementForKarigar();
-            // Hides the viewer's side tool panel so the report page uses the full viewer area.
-            rptView.ToolPanelView = CrystalDecisions.Windows.Forms.ToolPanelViewType.None;
-            // Formula fields take Crystal formula text, so each value is wrapped in single quotes
-            // to become a string literal; for example the from date becomes '15/03/2024'.
-            rptMonAccStatement.DataDefinition.FormulaFields["Title"].Text = "'Monthly Account Statement Date Wise'";
-            rptMonAccStatement.DataDefinition.FormulaFields["FromDate"].Text = "'" + dtpFromDateSearch.Value.ToString("dd/MM/yyyy") + "'";
-            rptMonAccStatement.DataDefinition.FormulaFields["ToDate"].Text = "'" + dtpToDateSearch.Value.ToString("dd/MM/yyyy") + "'";
-            rptMonAccStatement.DataDefinition.FormulaFields["Header2"].Text = "'" + GV.BillTitle2.Replace("'", "''") + "'";
-            rptMonAccStatement.DataDefinition.FormulaFields["CompanyName"].Text = "'" + GV.BillTitle.Replace("'", "''") + "'";
-            // Passes "0" or "0.000" from SetWeightDecimals so the report can format weights; the
-            // grid's own formats ignore it.
-            rptMonAccStatement.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
-
-            // The report is bound to the DataTable directly, so its columns must match the fields
-            // the report expects.
-            rptMonAccStatement.SetDataSource(dtSummary);
-            GM.ShowReport(rptView, rptMonAccStatement);
-            this.Cursor = Cursors.Arrow;
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, GV.MsgTitle, MessageBoxButtons.OK);
+            }
+            finally
+            {
+                this.Cursor = Cursors.Arrow;
+            }
 
         }
         /// <summary>
