@@ -784,6 +784,35 @@ namespace FentaNia.Tests
             }));
             main.Close();
         }
+        [Fact] // J28: with weights in milligrams, an issue line of a master piece entry opened for editing and added again keeps its 3 pieces.
+        public void MasterPieceIssueLineEditedWithMilligramsKeepsItsPieces()
+        {
+            StartUiTests.LogIn("ultiowner");
+            int comp = GV.CompanyID;
+            long k = NewRow("INSERT INTO Customer (CustName, CustType, CompID) VALUES (@p0, 3, @p1)", Name(), comp);
+            long die = NewRow("INSERT INTO ItemMaster (ItemName, CatID, CompID) VALUES (@p0, 11, @p1)", Name(), comp);
+            GM.RefreshInitialTable(true, true, true, true, true, false);
+            long mid = new MasterPiece { ProcessNo = "M2", ProcessDate = DateTime.Today, ProcessTypeID = 24, AccountID = k, Remarks = "", TotalAmount = 0m,
+                IssRubberWt = 5m, CompID = comp, IsActive = true, RefType = 41, ItemID = die, LogNote = "", UserFullName = "t" }
+                .SaveMasterPiece(new List<FentaNia.BOProperties.MasterPieceDetails> {
+                    new FentaNia.BOProperties.MasterPieceDetails { IRTypeID = 0, IRDate = DateTime.Today, ItemID = die, Pcs = 3, CompID = comp, Note = "" } });
+            GV.IsMg = true;
+            try
+            {
+                var piece = new frmMasterPiece { ProcessTypeID = 41, OntheFly = true, ID = mid };
+                Assert.Empty(StartUiTests.AnswerMessages(() => piece.Show()));
+                DataGridView issue = Find<DataGridView>(piece, "grdIssueDetails");
+                issue.CurrentCell = issue.Rows[0].Cells["gcItemNameI"];
+                Assert.Empty(StartUiTests.AnswerMessages(() =>
+                {
+                    Call(piece, "grdIssueDetails_CellDoubleClick", issue, new DataGridViewCellEventArgs(issue.CurrentCell.ColumnIndex, 0));
+                    Call(piece, "btnAddI_Click", piece, EventArgs.Empty);
+                }));
+                Assert.Equal(3L, Convert.ToInt64(issue.Rows.Cast<DataGridViewRow>().Single().Cells["gcDieQtyI"].Value));
+                piece.Close();
+            }
+            finally { GV.IsMg = false; }
+        }
         [Fact] // J28: Master Piece Stock (Master menu): a rubber issue to a karigar saved on the screen, found in its search grid
         // and opened again with its karigar and weights.
         public void MasterPieceStockScreenSavesTheRubberIssueAndOpensItAgain()
