@@ -312,6 +312,38 @@ namespace FentaNia.Tests
             f.Close();
         }
 
+        [Fact] // J44: frmMergeItemStock: a lot opened for editing and left by Add New does not hold the next lot added.
+        public void MergeItemStockScreenAddsALotAfterAnEditIsLeft()
+        {
+            string name = Name();
+            long from = NewRow("INSERT INTO ItemMaster (ItemName, CompID, SaleRate) VALUES (@p0, 1, 10)", "Ring " + name);
+            NewRow("INSERT INTO ItemStock (ItemID, Date, RefType, Qty, Gross, Net, QtyUnitID, PackUnitID, CompID) VALUES (@p0, NOW(), 21, 10, 10, 10, 1, 1, 1)", from);
+            StartUiTests.LogIn();
+            var f = new frmMergeItemStock();
+            Assert.Empty(Yes(() => f.Show()));
+            DataGridView issue = Find<DataGridView>(f, "grdItemStockIssue");
+            Action addLot = () =>
+            {
+                ComboBox item = Find<ComboBox>(f, "cmbItemIn");
+                item.SelectedIndex = item.FindStringExact("Ring " + name);
+                Call(f, "cmbItem_Leave", f, EventArgs.Empty);
+                Find<ComboBox>(f, "cmbItemStock").SelectedIndex = 0;
+                Call(f, "cmbMetalTrans_Leave", f, EventArgs.Empty);
+                foreach (string box in new[] { "txtGross", "txtNet", "txtQty" }) Find<TextBox>(f, box).Text = "3";
+                Call(f, "btnAddDetail_Click", f, EventArgs.Empty);
+            };
+            Assert.Empty(Yes(() =>
+            {
+                Call(f, "btnAddNew_Click", f, EventArgs.Empty);
+                addLot();
+                Call(f, "grdTouchLab_CellDoubleClick", issue, new DataGridViewCellEventArgs(issue.Columns["gcItemName"].Index, 0));
+                Call(f, "btnAddNew_Click", f, EventArgs.Empty);
+                addLot();
+            }));
+            Assert.Single(((DataTable)issue.DataSource).Rows);
+            f.Close();
+        }
+
         [Fact] // J04: frmReminder saves a reminder for a contact and sends it; the WhatsApp stand-in reports it unsent. Opened again
         // for editing from the search grid, the reminder shows its contact and is saved again under it.
         public void ReminderScreenSavesAndSends()
