@@ -110,6 +110,8 @@ namespace FentaNia.LanvaRio
         #region "Today Sales"
         private void grdAccountSearch_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex < 0 || grdAccountSearch.CurrentRow == null)
+                return;
             cmbAccountName.SelectedValue = Convert.ToInt32(grdAccountSearch.CurrentRow.Cells["gcAccountID"].Value.ToString());
             cmbAccountName.Focus();
             pnlSearchAccount.Visible = false;
