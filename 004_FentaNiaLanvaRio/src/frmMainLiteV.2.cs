@@ -237,6 +237,7 @@ namespace FentaNia.LanvaRio
                 {
                     frmUserBlock f = new frmUserBlock();
                     f.ShowDialog();
+                    return;
                 }
             }
 
