@@ -108,6 +108,7 @@ namespace FentaNia.LanvaRio
         }
 
         private void grdAccountSearch_CellDoubleClick(object sender, DataGridViewCellEventArgs e) {
+            if (e.RowIndex < 0 || grdAccountSearch.CurrentRow == null) return;
             this.cmbAccountName.SelectedValue = Convert.ToInt32(grdAccountSearch.CurrentRow.Cells["gcAccountID"].Value.ToString());
             this.cmbAccountName.Focus();
             pnlSearchAccount.Visible = false;
@@ -290,14 +291,13 @@ namespace FentaNia.LanvaRio
                             frm.PRType = 6;
                             frm.ShowOnlyReport = true;
                             frm.ShowDialog();
+                        } else {
+                            frmReceipt frm = new frmReceipt();
+                            frm.ID = Convert.ToInt64(grdTodaysJamas.CurrentRow.Cells[this.gcReceiptRecID.Name].Value.ToString());
+                            frm.PRType = 6;
+                            frm.OntheFly = true;
+                            frm.ShowDialog();
                         }
-                    } else {
-                        // Jama Entry
-                        frmReceipt frm = new frmReceipt();
-                        frm.CustID = 0L;
-                        frm.PRType = 6;
-                        frm.OntheFlyAdd = true;
-                        frm.ShowDialog();
                     }
                 }
                 catch (Exception Ex) {
