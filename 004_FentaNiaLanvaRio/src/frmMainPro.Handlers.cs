@@ -315,6 +315,7 @@ namespace FentaNia.LanvaRio
                 {
                     frmUserBlock f = new frmUserBlock();
                     f.ShowDialog();
+                    return;
                 }
             }
 
@@ -506,13 +507,13 @@ namespace FentaNia.LanvaRio
                             frm.PRType = 6;
                             frm.ShowOnlyReport = true;
                             frm.ShowDialog();
+                        } else {
+                            frmReceipt frm = new frmReceipt();
+                            frm.ID = Convert.ToInt64(grdTodaysJamas.CurrentRow.Cells[this.gcReceiptRecID.Name].Value.ToString());
+                            frm.PRType = 6;
+                            frm.OntheFly = true;
+                            frm.ShowDialog();
                         }
-                    } else {
-                        frmReceipt frm = new frmReceipt();
-                        frm.CustID = 0L;
-                        frm.PRType = 6;
-                        frm.OntheFlyAdd = true;
-                        frm.ShowDialog();
                     }
                 }
                 catch (Exception Ex) {
