@@ -464,6 +464,8 @@ namespace FentaNia.LanvaRio
         // as frmMainPro
         private void grdAccountSearch_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex < 0 || grdAccountSearch.CurrentRow == null)
+                return;
             this.cmbAccountName.SelectedValue = Convert.ToInt64(grdAccountSearch.CurrentRow.Cells["gcAccountID"].Value.ToString());
             this.cmbAccountName.Focus();
             pnlSearchAccount.Visible = false;
@@ -512,13 +514,13 @@ namespace FentaNia.LanvaRio
                             frm.PRType = 6;
                             frm.ShowOnlyReport = true;
                             frm.ShowDialog();
+                        } else {
+                            frmReceipt frm = new frmReceipt();
+                            frm.ID = Convert.ToInt64(grdTodaysJamas.CurrentRow.Cells[this.gcReceiptRecID.Name].Value.ToString());
+                            frm.PRType = 6;
+                            frm.OntheFly = true;
+                            frm.ShowDialog();
                         }
-                    } else {
-                        frmReceipt frm = new frmReceipt();
-                        frm.CustID = 0L;
-                        frm.PRType = 6;
-                        frm.OntheFlyAdd = true;
-                        frm.ShowDialog();
                     }
                 }
                 catch (Exception Ex) {
@@ -3326,7 +3328,7 @@ namespace FentaNia.LanvaRio
             OpenReminder(grdAccountReminder, gcReminderAddA.Name, "ID", "CustID", e);
         }
 
-        // as grdTodaysJamas_CellDoubleClick: the print column prints the payment; a click above the rows adds one.
+        // as grdTodaysJamas_CellDoubleClick: the print column prints the payment; another column opens it.
         private void grdTodaysUdhar_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
             try
@@ -3342,14 +3344,14 @@ namespace FentaNia.LanvaRio
                         frm.ShowOnlyReport = true;
                         frm.ShowDialog();
                     }
-                }
-                else
-                {
-                    frmReceipt frm = new frmReceipt();
-                    frm.CustID = 0L;
-                    frm.PRType = 5;
-                    frm.OntheFlyAdd = true;
-                    frm.ShowDialog();
+                    else
+                    {
+                        frmReceipt frm = new frmReceipt();
+                        frm.ID = Convert.ToInt64(grdTodaysUdhar.CurrentRow.Cells[this.gcPaymentRecID.Name].Value.ToString());
+                        frm.PRType = 5;
+                        frm.OntheFly = true;
+                        frm.ShowDialog();
+                    }
                 }
             }
             catch (Exception Ex)
