@@ -371,5 +371,36 @@ namespace FentaNia.Tests
             Assert.False(Find<Panel>(main, "pnlProcess").Visible);
             main.Close();
         }
+
+        [Fact] // frmMainUltimate's Today's Jama widget: a double-click on a jama's row opens that receipt (as the Udhar widget does).
+        public void JamaRowDoubleClickOpensThatReceipt()
+        {
+            long party = NewRow("INSERT INTO Customer (CustName, CustType, CompID) VALUES (@p0, 34, 2)", Name());
+            long jama = NewRow("INSERT INTO Receipt (RecNo, RecDt, CustID, PayRec, CompID, TotalAmount) VALUES (@p0, NOW(), @p1, 0, 2, 80)", Name(), party);
+            Form main = OpenMain(true);
+            Assert.Empty(StartUiTests.AnswerMessages(() => Call(main, "frmMain_Activated", main, EventArgs.Empty)));
+            DataGridView grid = Find<DataGridView>(main, "grdTodaysJamas");
+            DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToInt64(r.Cells["gcReceiptRecID"].Value) == jama);
+            grid.CurrentCell = row.Cells.Cast<DataGridViewCell>().First(c => c.Visible && c.OwningColumn.Name != "gcReceiptPrint");
+            long opened = 0;
+            Opened(() => Call(main, "grdTodaysJamas_CellDoubleClick", grid, new DataGridViewCellEventArgs(grid.CurrentCell.ColumnIndex, row.Index)),
+                f => opened = ((frmReceipt)f).ID);
+            main.Close();
+            Assert.Equal(jama, opened);
+        }
+
+        [Fact] // frmMainPro's Ctrl+Shift+B (an admin): the user block screen opens, and no sale bill after it.
+        public void CtrlShiftBOpensOnlyTheUserBlock()
+        {
+            Form main = OpenMain(false);
+            var opened = new List<string>();
+            var timer = new Timer { Interval = 200 };
+            timer.Tick += (s, e) => { foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.GetType().Name != "MessageBoxForm").ToList()) { opened.Add(f.GetType().Name); f.Close(); } };
+            timer.Start();
+            StartUiTests.AnswerMessages(() => Call(main, "frmMain_KeyDown", main, new KeyEventArgs(Keys.Control | Keys.Shift | Keys.B)));
+            timer.Dispose();
+            main.Close();
+            Assert.Equal(new[] { "frmUserBlock" }, opened);
+        }
     }
 }
