@@ -626,30 +626,35 @@ namespace FentaNia.LanvaRio
                     Hide();
                     GV.MsgTitle = "AEasy Imitation Lite";
                     new frmMainPro().ShowDialog();
+                    Close();
                 }
                 else if (GV.SubType == 2)
                 {
                     Hide();
                     GV.MsgTitle = "AEImitation Lite";
                     new frmMainPro().ShowDialog();
+                    Close();
                 }
                 else if (GV.SubType == 3)
                 {
                     Hide();
                     GV.MsgTitle = "AEImitation Pro";
                     new frmMainPro().ShowDialog();
+                    Close();
                 }
                 else if (GV.SubType == 4)
                 {
                     Hide();
                     GV.MsgTitle = "AEImitation Easy";
                     new frmMainPro().ShowDialog();
+                    Close();
                 }
                 else if (GV.SubType == 5)
                 {
                     Hide();
                     GV.MsgTitle = "AEImitation Ulti";
                     new frmMainUltimate().ShowDialog();
+                    Close();
                 }
             }
         }
