@@ -630,36 +630,42 @@ namespace FentaNia.LanvaRio
                     Hide();
                     frmMainPro objMainPro = new frmMainPro();
                     objMainPro.ShowDialog();
+                    Close();
                 }
                 else if (GV.SubType == 2)
                 {
                     Hide();
                     frmMainLiteV objMainLiteV = new frmMainLiteV();
                     objMainLiteV.ShowDialog();
+                    Close();
                 }
                 else if (GV.SubType == 3)
                 {
                     Hide();
                     frmMainPro objMainPro = new frmMainPro();
                     objMainPro.ShowDialog();
+                    Close();
                 }
                 else if (GV.SubType == 4)
                 {
                     Hide();
                     frmMainPro objMainPro = new frmMainPro();
                     objMainPro.ShowDialog();
+                    Close();
                 }
                 else if (GV.SubType == 5)
                 {
                     Hide();
                     frmMainUltimate objMainUltimate = new frmMainUltimate();
                     objMainUltimate.ShowDialog();
+                    Close();
                 }
                 else if (GV.SubType == 6)
                 {
                     Hide();
                     frmMainCasting objMainDeluxe = new frmMainCasting();
                     objMainDeluxe.ShowDialog();
+                    Close();
                 }
             }
 
