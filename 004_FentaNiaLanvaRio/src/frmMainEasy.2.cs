@@ -37,6 +37,7 @@ namespace FentaNia.LanvaRio
                         this.Hide();
                         frmMainEasyLite objfrmMainW = new frmMainEasyLite();
                         objfrmMainW.ShowDialog();
+                        this.Close();
                     }
                     else if (GV.SubType == 2)
                     {
@@ -44,6 +45,7 @@ namespace FentaNia.LanvaRio
                         GV.MsgTitle = "AEImitation lite";
                         frmMainLiteV objfrmMainW = new frmMainLiteV();
                         objfrmMainW.ShowDialog();
+                        this.Close();
                     }
                     else if (GV.SubType == 3)
                     {
@@ -51,6 +53,7 @@ namespace FentaNia.LanvaRio
                         GV.MsgTitle = "AEImitation Pro";
                         frmMainPro objfrmMainW = new frmMainPro();
                         objfrmMainW.ShowDialog();
+                        this.Close();
                     }
                     else if (GV.SubType == 4)
                     {
@@ -58,6 +61,7 @@ namespace FentaNia.LanvaRio
                         GV.MsgTitle = "AEImitation Easy";
                         frmMainEasy objfrmMainW = new frmMainEasy();
                         objfrmMainW.ShowDialog();
+                        this.Close();
                     }
                     else if (GV.SubType == 5)
                     {
@@ -65,12 +69,14 @@ namespace FentaNia.LanvaRio
                         GV.MsgTitle = "AEImitation Ulti";
                         frmMainUltimate objfrmMainW = new frmMainUltimate();
                         objfrmMainW.ShowDialog();
+                        this.Close();
                     }
                     else if (GV.SubType == 6)
                     {
                         this.Hide();
                         frmMainCasting objfrmMainW = new frmMainCasting();
                         objfrmMainW.ShowDialog();
+                        this.Close();
                     }
                 }
             }
