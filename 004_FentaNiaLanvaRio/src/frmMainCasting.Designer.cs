@@ -717,26 +717,31 @@ namespace FentaNia.LanvaRio
                     {
                         this.Hide();
                         new frmMainPro().ShowDialog();
+                        this.Close();
                     }
                     else if (GV.SubType == (int)Enums.SoftwareSubType.DormerixPrefix)
                     {
                         this.Hide();
                         new frmMainPro().ShowDialog();
+                        this.Close();
                     }
                     else if (GV.SubType == (int)Enums.SoftwareSubType.FenbeTiaPrefix)
                     {
                         this.Hide();
                         new frmMainPro().ShowDialog();
+                        this.Close();
                     }
                     else if (GV.SubType == (int)Enums.SoftwareSubType.MiderixPrefix)
                     {
                         this.Hide();
                         new frmMainPro().ShowDialog();
+                        this.Close();
                     }
                     else if (GV.SubType == (int)Enums.SoftwareSubType.UltimatePrefix)
                     {
                         this.Hide();
                         new frmMainUltimate().ShowDialog();
+                        this.Close();
                     }
                 }
             }
