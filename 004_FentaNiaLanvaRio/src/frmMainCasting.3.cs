@@ -307,8 +307,8 @@ namespace FentaNia.LanvaRio
             pnlSubNotes.Height = pnlNotes.Height;
             pnlSubRateCutAverages.Height = pnlRateCutAverages.Height;
             pnlReminder.Width = pnlStockSummary.Width; grdReminder.Width = pnlReminder.Width;
-            lblNarration.Width = pnlRateCutAverages.Width; lblNarration.Font = new Font("Arial", 11, System.Drawing.FontStyle.Bold);
-            lblShowAvgBasedOnLastMonthTras.Width = pnlRateCutAverages.Width; lblShowAvgBasedOnLastMonthTras.Font = new Font("Arial", 8, System.Drawing.FontStyle.Regular);
+            lblNarration.Width = pnlRateCutAverages.Width; if (lblNarration.Font.Name != "Arial" || lblNarration.Font.Size != 11 || lblNarration.Font.Style != System.Drawing.FontStyle.Bold) lblNarration.Font = new Font("Arial", 11, System.Drawing.FontStyle.Bold);
+            lblShowAvgBasedOnLastMonthTras.Width = pnlRateCutAverages.Width; if (lblShowAvgBasedOnLastMonthTras.Font.Name != "Arial" || lblShowAvgBasedOnLastMonthTras.Font.Size != 8 || lblShowAvgBasedOnLastMonthTras.Font.Style != System.Drawing.FontStyle.Regular) lblShowAvgBasedOnLastMonthTras.Font = new Font("Arial", 8, System.Drawing.FontStyle.Regular);
             txtNote.Width = pnlSubNotes.Width - 25; txtNote.Top = pnlSubNotes.Top;
             btnCancel.Top = btnSave.Top = txtNote.Bottom + 5;
             grdStockSummary.Height = pnlSubStockSummary.Height;
