@@ -322,7 +322,7 @@ namespace FentaNia.LanvaRio
             else if (e.KeyChar == (char)Keys.Enter)
             {
                 // Enter moves focus forward in tab order instead of reaching the focused control.
-                this.GetNextControl(this.ActiveControl, true).Focus();
+                this.SelectNextControl(this.ActiveControl, true, true, true, true);
             }
         }
 
@@ -374,6 +374,7 @@ namespace FentaNia.LanvaRio
                 else if (e.KeyCode == Keys.Enter)
                 {
                     this.SelectNextControl(this.ActiveControl, true, true, true, true);
+                    e.SuppressKeyPress = true;
                 }
             }
             else if (btnCancel.Visible == true && btnCancel.Enabled == true)
@@ -402,6 +403,7 @@ namespace FentaNia.LanvaRio
                 else if (e.KeyCode == Keys.Enter)
                 {
                     this.SelectNextControl(this.ActiveControl, true, true, true, true);
+                    e.SuppressKeyPress = true;
                 }
             }
             else if (btnAddNew.Enabled == false && btnSave.Enabled == true)
@@ -604,13 +606,13 @@ namespace FentaNia.LanvaRio
         private void btnAddNew_MouseHover(object sender, EventArgs e)
         {
             ToolTip tip = hoverToolTip;
-            tip.SetToolTip(btnSave, "AddNew(Alt+A)");
+            tip.SetToolTip(btnAddNew, "AddNew(Alt+A)");
         }
 
         private void btnExit_MouseHover(object sender, EventArgs e)
         {
             ToolTip tip = hoverToolTip;
-            tip.SetToolTip(btnSave, "Exit(Escape)");
+            tip.SetToolTip(btnExit, "Exit(Escape)");
         }
 
         private void pnlSearch_Paint(object sender, PaintEventArgs e)
@@ -689,11 +691,8 @@ namespace FentaNia.LanvaRio
                         enteredYear = Convert.ToInt32(txtFinancialYear.Text.Trim()) + 1;
                         if (enteredYear < 1900 || enteredYear > 2099)
                         {
-                            if (DateTime.Now.Month < 4)
-                            {
-                                errMsg = "Invalid Year";
-                                valid = false;
-                            }
+                            errMsg = "Invalid Year";
+                            valid = false;
                         }
                     }
                 }
