@@ -254,6 +254,7 @@ namespace FentaNia.LanvaRio
             DataTable dtDetail = ds.Tables[0];
             dtDetails = ds.Tables[1];
             grdIssue.DataSource = dtDetails;
+            IsEditDetails = false;
 
             txtDepositNo.Text = dtDetail.Rows[0]["DepositNo"].ToString();
             dtpDate.Value = Convert.ToDateTime(dtDetail.Rows[0]["DepositDate"]);
@@ -350,6 +351,7 @@ namespace FentaNia.LanvaRio
             FillComboBoxes();
             SetDataTables();
             ID = 0;
+            IsEditDetails = false;
             cmbName.Focus();
             SetCode();
             dtpDate.Value = DateTime.Now;
@@ -834,11 +836,17 @@ namespace FentaNia.LanvaRio
             {
                 if (grdIssue.Columns[e.ColumnIndex].Name == "gcDelete")
                 {
-                    dtDetails.Rows.Remove(((DataRowView)grdIssue.Rows[e.RowIndex].DataBoundItem).Row);
+                    DataRow delRow = ((DataRowView)grdIssue.Rows[e.RowIndex].DataBoundItem).Row;
+                    int delIndex = dtDetails.Rows.IndexOf(delRow);
+                    dtDetails.Rows.Remove(delRow);
                     grdIssue.DataSource = dtDetails;
-                    if (dtDetails.Rows.Count == 0)
+                    if (dtDetails.Rows.Count == 0 || delIndex == GridDetailsIndex)
                     {
                         IsEditDetails = false;
+                    }
+                    else if (delIndex < GridDetailsIndex)
+                    {
+                        GridDetailsIndex--;
                     }
                 }
                 else
@@ -850,7 +858,7 @@ namespace FentaNia.LanvaRio
                     txtValue.Text = grdIssue.CurrentRow.Cells["gcStockValue"].Value.ToString();
                     cmbPer.SelectedValue = grdIssue.CurrentRow.Cells["gcPerID"].Value;
                     IsEditDetails = true;
-                    GridDetailsIndex = e.RowIndex;
+                    GridDetailsIndex = dtDetails.Rows.IndexOf(((DataRowView)grdIssue.Rows[e.RowIndex].DataBoundItem).Row);
                 }
             }
             CalculateTotal();
