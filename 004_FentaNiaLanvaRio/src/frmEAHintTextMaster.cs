@@ -204,7 +204,8 @@ namespace FentaNia.LanvaRio
             //Enter
             else if (e.KeyChar == 13)
             {
-                GetNextControl(this.ActiveControl, true).Focus();
+                Control nextControl = GetNextControl(this.ActiveControl, true);
+                if (nextControl != null) nextControl.Focus();
             }
         }
 
@@ -374,9 +375,12 @@ namespace FentaNia.LanvaRio
 
         private void frmEAHintTextMaster_KeyDown(object sender, KeyEventArgs e)
         {
+            bool searchScreen = btnExit.Visible == true && btnExit.Enabled == true;
+            bool accessKeyHandled = (searchScreen && e.Alt && (e.KeyCode == Keys.A || e.KeyCode == Keys.E))
+                || (!searchScreen && btnCancel.Visible == true && btnCancel.Enabled == true && e.Alt && (e.KeyCode == Keys.S || e.KeyCode == Keys.C));
             FunctionToAccessKeys(sender, e);
 
-            if (pnlSearch.Height == 27)//accesible only search panel is collapsed
+            if (pnlSearch.Height == 27 && !accessKeyHandled)//accesible only search panel is collapsed
             {
                 if (e.Alt && e.KeyCode == Keys.A)
                 { if (btnAddNew.Enabled == true) btnAddNew_Click(sender, e); }
