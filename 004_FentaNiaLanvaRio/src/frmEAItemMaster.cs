@@ -354,6 +354,12 @@ namespace FentaNia.LanvaRio
                 cmbCategory.Focus();
                 return false;
             }
+            if (IsDuplicateItem())
+            {
+                MessageBox.Show("Item Name Already Exists", GV.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                txtItemName.Focus();
+                return false;
+            }
             return DateValidation();
         }
         /// <summary>
