@@ -127,7 +127,7 @@ namespace FentaNia.LanvaRio
                         // total.
                         if (Convert.ToInt32(dsResult.Tables[0].Rows[i]["SrNo"]) == 1 || Convert.ToInt32(dsResult.Tables[0].Rows[i]["SrNo"]) == 2 || Convert.ToInt32(dsResult.Tables[0].Rows[i]["SrNo"]) == 7)
                         {
-                            sumNoError = sumNoError + Convert.ToDecimal(dsResult.Tables[0].Rows[i]["TaxableAmt"] == "" ? 0 : dsResult.Tables[0].Rows[i]["TaxableAmt"]);
+                            sumNoError = sumNoError + Convert.ToDecimal(Convert.ToString(dsResult.Tables[0].Rows[i]["TaxableAmt"]) == "" ? 0 : dsResult.Tables[0].Rows[i]["TaxableAmt"]);
                             sumNoError1 = sumNoError1 + Convert.ToDecimal(dsResult.Tables[0].Rows[i]["Central_Tax_Paid"]);
                             sumNoError2 = sumNoError2 + Convert.ToDecimal(dsResult.Tables[0].Rows[i]["State_UT_Tax_Paid"]);
                             sumNoError3 = sumNoError3 + Convert.ToDecimal(dsResult.Tables[0].Rows[i]["Integrated_Tax_Paid"]);
