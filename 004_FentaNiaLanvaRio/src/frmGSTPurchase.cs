@@ -65,8 +65,8 @@ namespace FentaNia.LanvaRio
         private int GridDetailsIndex;
         /// <summary>
         /// Set when a grid row is double-clicked, so the next Add Item overwrites that row instead
-        /// of inserting a new one. It is cleared after that overwrite or when the last row is
-        /// deleted.
+        /// of inserting a new one. It is cleared after that overwrite, when that row is deleted, or
+        /// when another bill or a new one is loaded.
         /// </summary>
         private bool IsEditDetails = false;
         /// <summary>
@@ -577,6 +577,7 @@ namespace FentaNia.LanvaRio
             // rebinding shows the empty grid.
             dtDetails = new FentaNia.BLL.EasyAccount.GSTPurchase().GetEAGSTPurchaseByID(0).Tables[1];
             grdDetail.DataSource = dtDetails;
+            IsEditDetails = false;
             SetGSTPurchaseNo();
             if (GV.FocusOnDate)
             {
@@ -682,6 +683,7 @@ namespace FentaNia.LanvaRio
                 cmbPurchaseAccount.SelectedValue = Convert.ToInt64(ds.Tables[0].Rows[0]["PurchaseAccountID"]);
                 dtDetails = ds.Tables[1];
                 grdDetail.DataSource = dtDetails;
+                IsEditDetails = false;
                 // The round-off is placed in its box before CalculateTotal runs, because the total
                 // subtracts it from the sum of line amounts.
                 txtRndoff.Text = ds.Tables[0].Rows[0]["RoundOfAmount"].ToString();
@@ -1344,11 +1346,17 @@ namespace FentaNia.LanvaRio
                 {
                     // The table row bound to the clicked grid row is removed, so a sorted grid
                     // removes the row clicked.
-                    dtDetails.Rows.Remove(((DataRowView)grdDetail.Rows[e.RowIndex].DataBoundItem).Row);
+                    DataRow delRow = ((DataRowView)grdDetail.Rows[e.RowIndex].DataBoundItem).Row;
+                    int delIndex = dtDetails.Rows.IndexOf(delRow);
+                    dtDetails.Rows.Remove(delRow);
                     grdDetail.DataSource = dtDetails;
-                    if (dtDetails.Rows.Count == 0)
+                    if (dtDetails.Rows.Count == 0 || delIndex == GridDetailsIndex)
                     {
                         IsEditDetails = false;
+                    }
+                    else if (delIndex < GridDetailsIndex)
+                    {
+                        GridDetailsIndex--;
                     }
                     CalculateTotal();
                 }
@@ -1373,7 +1381,7 @@ namespace FentaNia.LanvaRio
                     // with freshly computed values.
                     chkIsTaxRounded.Checked = Convert.ToBoolean(grdDetail.CurrentRow.Cells["gcIsTaxRoundoff"].Value);
                     IsEditDetails = true;
-                    GridDetailsIndex = e.RowIndex;
+                    GridDetailsIndex = dtDetails.Rows.IndexOf(((DataRowView)grdDetail.Rows[e.RowIndex].DataBoundItem).Row);
                 }
             }
         }
