@@ -692,6 +692,17 @@ namespace FentaNia.Tests
             Assert.Equal(new[] { "2025-2026", "2026-2027" }, new FentaNia.BLL.CompanyYear().GetCompanyYearForSearch(comp, 1).Rows.Cast<DataRow>().Select(r => r["CompanyYear"].ToString()).OrderBy(y => y));
             f.Close();
         }
+            [Fact] // J46: frmEACompanyYear refuses a one-digit financial year in any month.
+        public void CompanyYearScreenRefusesShortYear()
+        {
+            StartUiTests.LogIn();
+            var f = new frmEACompanyYear();
+            Assert.Empty(Yes(() => f.Show()));
+            Yes(() => Call(f, "btnAddNew_Click", f, EventArgs.Empty));
+            Find<TextBox>(f, "txtFinancialYear").Text = "5";
+            Assert.Contains(Yes(() => Call(f, "txtFinancialYear_Leave", f, EventArgs.Empty)), m => m.Contains("Invalid Year"));
+            f.Close();
+        }
             [Fact] // J48: on frmUserBlock (owner's Ctrl+Shift+B), leaving admins out, an unticked clerk is blocked and its next login refused.
         public void UserBlockScreenBlocksUntickedUser()
         {

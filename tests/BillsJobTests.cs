@@ -828,6 +828,28 @@ namespace FentaNia.Tests
             Assert.Equal(form.ID, Convert.ToInt64(Scalar("SELECT ItemID FROM tblEAItemMaster WHERE ItemName = @p0", name)));
         }
 
+        // J18: frmEAItemMaster refuses a new item named as one the company has.
+        [Fact]
+        public void ItemMasterRefusesANameTheCompanyHas()
+        {
+            StartUiTests.LogIn();
+            EAGM.RefreshInitialTable(true, true, true, true, true);
+            string name = Name();
+            NewRow("INSERT INTO tblEAItemMaster (ItemName, CompanyID) VALUES (@p0, @p1)", name, GV.CompanyID);
+            var form = new frmEAItemMaster { OnTheFly = true };
+            List<string> shown = StartUiTests.AnswerMessages(() =>
+            {
+                form.Show();
+                Find<TextBox>(form, "txtItemName").Text = name;
+                ComboBox category = Find<ComboBox>(form, "cmbCategory");
+                if (category.SelectedIndex < 0) category.SelectedIndex = 0;
+                Click(form, "btnSave_Click");
+            });
+            Assert.Equal(new[] { "Item Name Already Exists||" }, shown);
+            Assert.Equal(1L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM tblEAItemMaster WHERE ItemName = @p0", name)));
+            form.Close();
+        }
+
         // J17: a raw-material (weight) branch transfer of two items, opened from the party's ledger as frmAccount opens it, shows
         // its lines, is edited (a third line) and saved over itself, moving stock and the balance, and prints its lines.
         [Fact]
