@@ -590,6 +590,40 @@ namespace FentaNia.Tests
             form.Close();
         }
 
+        // J18: on frmGSTPurchase a line opened for editing is the one rewritten after an earlier line is deleted.
+        [Fact]
+        public void GstPurchaseLineBeingEditedSurvivesDeletingAnEarlierLine()
+        {
+            long tax = NewRow("INSERT INTO tblEATax (TaxName, EffectiveTax, CompanyID) VALUES (@p0, 18, 1)", Name());
+            StartUiTests.LogIn();
+            frmGSTPurchase form = new frmGSTPurchase();
+            List<string> shown = StartUiTests.AnswerMessages(() =>
+            {
+                form.Show();
+                Click(form, "btnAddNew_Click");
+                DataGridView lines = Find<DataGridView>(form, "grdDetail");
+                foreach (string item in new[] { "Paper", "Toner", "Ink", "Edited" })
+                {
+                    if (item == "Edited")
+                    {
+                        lines.CurrentCell = lines.Rows[2].Cells["gcRate"];
+                        Click(form, "grdDetail_CellDoubleClick", lines, new DataGridViewCellEventArgs(lines.Columns["gcRate"].Index, 2));
+                        Click(form, "grdDetail_CellDoubleClick", lines, new DataGridViewCellEventArgs(lines.Columns["gcDelete"].Index, 0));
+                    }
+                    Find<ComboBox>(form, "cmbItemName").Text = item;
+                    Click(form, "cmbItemName_Leave_1");
+                    Find<TextBox>(form, "txtQuantity").Text = "1";
+                    Find<TextBox>(form, "txtRate").Text = "10";
+                    Find<ComboBox>(form, "cmbTax").SelectedValue = (int)tax;
+                    Click(form, "cmbTax_Leave");
+                    Click(form, "btnAddItem_Click");
+                }
+            });
+            Assert.Empty(shown);
+            Assert.Equal(new[] { "Toner", "Edited" }, Find<DataGridView>(form, "grdDetail").Rows.Cast<DataGridViewRow>().Select(r => r.Cells["gcItemName"].Value.ToString()));
+            form.Close();
+        }
+
         // J18: an other GST purchase (mnuOtherGSTPurchase) of two lines under a tax of two accounts is saved, found, edited and
         // posts the supplier, the purchase account and each tax account.
         [Fact]
