@@ -375,10 +375,6 @@ namespace FentaNia.LanvaRio
                     }
                 }
             }
-            catch (Exception ex)
-            {
-                MessageBox.Show(ex.Message);
-            }
             finally
             {
                 Cursor = Cursors.Arrow;
@@ -591,7 +587,7 @@ namespace FentaNia.LanvaRio
                         MessageBox.Show(DuplicateItemNameNotAllowed, GV.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
                         txtItemName.Focus();
                     }
-                    else
+                    else if (btnSave.Enabled == true)
                     {
                         btnSave_Click(sender, e);
                     }
@@ -693,6 +689,8 @@ namespace FentaNia.LanvaRio
                                 {
                                     dmsg = dmsg + "," + Environment.NewLine + txtItemName.Text.Trim();
                                 }
+                                MessageBox.Show(dmsg, GV.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                                return;
                             }
                         }
                         else
@@ -1261,7 +1259,7 @@ namespace FentaNia.LanvaRio
         private void button1_Click(object sender, EventArgs e)
         {
             OpenFileDialog dlg = new OpenFileDialog();
-            dlg.Filter = "Image Files (*.jpg;*.jpeg;.*.gif;)|*.jpg;*.jpeg;.*.gif";
+            dlg.Filter = "Image Files (*.jpg;*.jpeg;*.gif;)|*.jpg;*.jpeg;*.gif";
             if (dlg.ShowDialog() == DialogResult.OK)
             {
                 pbItemImage.ImageLocation = dlg.FileName;
