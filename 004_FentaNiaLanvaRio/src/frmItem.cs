@@ -498,7 +498,7 @@ namespace FentaNia.LanvaRio
                 cmbCategory.Focus();
                 return false;
             }
-            if (IsDuplicateItem() && cmbCategory.SelectedIndex > 0)
+            if (IsDuplicateItem() && cmbCategory.SelectedIndex >= 0)
             {
                 MessageBox.Show("Duplicate Item Name Not Allowed", GV.MsgTitle, MessageBoxButtons.OK);
                 txtItemName.Focus();
