@@ -342,7 +342,7 @@ namespace FentaNia.LanvaRio
                 }
                 else
                 {
-                    objItem.ImageName = "ITEM_IMG_" + GV.CompanyID + "_" + objItem.ItemName + Path.GetExtension(pbItemImage.ImageLocation);
+                    objItem.ImageName = "ITEM_IMG_" + GV.CompanyID + "_" + string.Join("_", objItem.ItemName.Split(Path.GetInvalidFileNameChars())) + Path.GetExtension(pbItemImage.ImageLocation);
                 }
                 if (objItem.StockUnitID == 0)
                 {
