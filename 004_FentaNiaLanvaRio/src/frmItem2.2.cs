@@ -382,7 +382,7 @@ namespace FentaNia.LanvaRio
         private void SaveData()
         {
             // Any text that fails to convert throws before SaveItem is reached, so nothing is
-            // saved. The catch shows the exception message.
+            // saved. The exception goes to btnSave_Click, which shows its message.
             try
             {
                 Cursor = Cursors.WaitCursor;
@@ -513,10 +513,6 @@ namespace FentaNia.LanvaRio
                     // replaced.
                     File.Copy(pbItemImage.ImageLocation, strDestFileName, true);
                 }
-            }
-            catch (Exception ex)
-            {
-                MessageBox.Show(ex.Message);
             }
             finally
             {
