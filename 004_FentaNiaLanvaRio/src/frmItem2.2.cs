@@ -242,7 +242,8 @@ namespace FentaNia.LanvaRio
                         txtItemName.Focus();
                         return;
                     }
-                    btnSave_Click(sender, e);
+                    if (btnSave.Enabled)
+                        btnSave_Click(sender, e);
                 }
                 else if (e.Alt && e.KeyCode == Keys.C)
                 {
