@@ -624,6 +624,7 @@ namespace FentaNia.LanvaRio
                 else if (e.KeyCode == Keys.Enter)
                 {
                     SelectNextControl(ActiveControl, true, true, true, true);
+                    e.SuppressKeyPress = true;
                 }
             }
             else
