@@ -309,7 +309,7 @@ namespace FentaNia.LanvaRio
                 btnCancel_Click(sender, e);
             else if (e.KeyChar == (char)Keys.Escape && btnExit.Enabled)
                 imgClose_Click(sender, e);
-            else if (e.KeyChar == '\r')
+            else if (e.KeyChar == '\r' && GetNextControl(ActiveControl, true) != null)
                 GetNextControl(ActiveControl, true).Focus();
         }
 
