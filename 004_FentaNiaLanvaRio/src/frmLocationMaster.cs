@@ -264,7 +264,9 @@ namespace FentaNia.LanvaRio
       }
       else if ((e.KeyChar == (char)Keys.Return))
       {
-        GetNextControl(ActiveControl, true).Focus();
+        Control nextControl = GetNextControl(ActiveControl, true);
+        if (nextControl != null)
+          nextControl.Focus();
       }
 
     }
