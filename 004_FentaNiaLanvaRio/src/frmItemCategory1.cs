@@ -244,7 +244,7 @@ namespace FentaNia.LanvaRio
             if (txtCatagoryName.Text.Trim() == "")
             {
                 MessageBox.Show("Please Enter Category Name ", GV.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
-                cmbCategoryType.Focus();
+                txtCatagoryName.Focus();
                 return false;
             }
             // SelectedIndex -1 means no type is chosen. The combo is a drop-down list, so typed
@@ -391,7 +391,7 @@ namespace FentaNia.LanvaRio
             // Collapses the search panel so the edit panel is in view.
             pnlSearch.Collapse = true;
             FormNavigation.EnableEditing(this, true, ButtonUserRights);
-            if (!ButtonUserRights[1])
+            if (ButtonUserRights[1])
                 btnSave.Enabled = true;
         }
 
