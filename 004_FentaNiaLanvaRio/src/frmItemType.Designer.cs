@@ -165,7 +165,7 @@ namespace FentaNia.LanvaRio
             if (txtCatagoryName.Text.Trim() == "")
             {
                 MessageBox.Show("Please Enter " + lblItemTypeNm.Text, GV.MsgTitle, MessageBoxButtons.OK,MessageBoxIcon.Hand);
-                cmbCategoryType.Focus();
+                txtCatagoryName.Focus();
                 return false;
             }
             
@@ -275,7 +275,7 @@ namespace FentaNia.LanvaRio
             pnlSearch.Collapse = true;
             FormNavigation.EnableEditing(this, true, ButtonUserRights);
 
-                if (ButtonUserRights[1] == false)
+                if (ButtonUserRights[1] == true)
                     btnSave.Enabled = true;
         }
 
@@ -444,8 +444,8 @@ namespace FentaNia.LanvaRio
                             txtCatagoryName.Focus();
                             return;
                         }
+                        btnSave_Click(sender, e);
                     }
-                    btnSave_Click(sender, e);
                     return;
                 }
                 if ((e.Alt && (e.KeyCode == Keys.C)))
