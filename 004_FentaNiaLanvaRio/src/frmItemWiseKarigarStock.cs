@@ -118,15 +118,15 @@ namespace FentaNia.LanvaRio
         }
         private void SetWtDecimals()
         {
-            grdIssue.Columns["gcIssueNet"].DefaultCellStyle.Format = "0";
-            grdIssue.Columns["gcRecieptNet"].DefaultCellStyle.Format = "0";
-            grdIssue.Columns["gcPendingNet"].DefaultCellStyle.Format = "0";
+            grdIssue.Columns["gcIssueNet"].DefaultCellStyle.Format = WtDecimal;
+            grdIssue.Columns["gcRecieptNet"].DefaultCellStyle.Format = WtDecimal;
+            grdIssue.Columns["gcPendingNet"].DefaultCellStyle.Format = WtDecimal;
 
             grdIssue.Columns["gcIssueQty"].DefaultCellStyle.Format = "0";
             grdIssue.Columns["gcReceiptQty"].DefaultCellStyle.Format = "0";
             grdIssue.Columns["gcPendingQty"].DefaultCellStyle.Format = "0";
 
-            grdDetails.Columns["gcNet"].DefaultCellStyle.Format = "0";
+            grdDetails.Columns["gcNet"].DefaultCellStyle.Format = WtDecimal;
             grdDetails.Columns["gcQty"].DefaultCellStyle.Format = "0";
         }
         private void FillComboBoxes()
