@@ -30,8 +30,8 @@ namespace FentaNia.LanvaRio
         private int FailSMSCount;
         string TempateName = "";
         /// <summary>
-        /// Pattern passed to the report's WtDecimal formula: "0" by default and "0.000" when
-        /// GV.IsMg is set. The grid formats do not depend on it.
+        /// Pattern passed to the report's WtDecimal formula and used by the grid's net weight
+        /// columns: "0" by default and "0.000" when GV.IsMg is set.
         /// </summary>
         string WtDecimal = "0";
         /// <summary>
@@ -65,9 +65,8 @@ namespace FentaNia.LanvaRio
             {
                 this.WtDecimal = "0.000";
             }
-            // Applies format "0" to the grid columns no matter what WtDecimal holds, which
-            // replaces the designer's "N0". A value of 1234.6 therefore shows as 1235, without a
-            // group separator.
+            // Applies WtDecimal to the net weight columns and "0" to the quantity columns, which
+            // replaces the designer's "N0".
             this.SetWtDecimals();
             // Runs a first search with no karigar or item selected, so SelectedIndex is -1 and
             // both ids go to the query as 0. The lines after it re-hide the viewer and the details
@@ -90,13 +89,13 @@ namespace FentaNia.LanvaRio
         }
         private void SetWtDecimals()
         {
-            this.grdIssue.Columns["gcIssueNet"].DefaultCellStyle.Format = "0";
-            this.grdIssue.Columns["gcRecieptNet"].DefaultCellStyle.Format = "0";
-            this.grdIssue.Columns["gcPendingNet"].DefaultCellStyle.Format = "0";
+            this.grdIssue.Columns["gcIssueNet"].DefaultCellStyle.Format = this.WtDecimal;
+            this.grdIssue.Columns["gcRecieptNet"].DefaultCellStyle.Format = this.WtDecimal;
+            this.grdIssue.Columns["gcPendingNet"].DefaultCellStyle.Format = this.WtDecimal;
             this.grdIssue.Columns["gcIssueQty"].DefaultCellStyle.Format = "0";
             this.grdIssue.Columns["gcReceiptQty"].DefaultCellStyle.Format = "0";
             this.grdIssue.Columns["gcPendingQty"].DefaultCellStyle.Format = "0";
-            this.grdDetails.Columns["gcNet"].DefaultCellStyle.Format = "0";
+            this.grdDetails.Columns["gcNet"].DefaultCellStyle.Format = this.WtDecimal;
             this.grdDetails.Columns["gcQty"].DefaultCellStyle.Format = "0";
         }
         private void FillComboBoxes()
