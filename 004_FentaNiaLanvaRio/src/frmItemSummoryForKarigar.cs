@@ -28,6 +28,9 @@ namespace FentaNia.LanvaRio
 
         public DateTime? Fromdate;
         public DateTime? Todate;
+        private long SearchedAccID;
+        private DateTime? SearchedFromdate, SearchedTodate;
+        private bool SearchedIncludeOpening;
 
         decimal Cash = 0;
         decimal CashPayment = 0;
@@ -298,6 +301,10 @@ namespace FentaNia.LanvaRio
                 DtReceipt = dsAccount.Tables[1];
                 grdIssue.DataSource = DtIssue;
                 grdReceipt.DataSource = DtReceipt;
+                SearchedAccID = Convert.ToInt64(cmbName.SelectedIndex < 0 ? 0 : cmbName.SelectedValue);
+                SearchedFromdate = Fromdate;
+                SearchedTodate = Todate;
+                SearchedIncludeOpening = chkIncludeOpening.Checked;
                 FillPnlSummary();
             }
             catch (Exception ex)
@@ -444,7 +451,7 @@ namespace FentaNia.LanvaRio
                 decimal lAmount = new CommonFunctions().CalculateAmount(Convert.ToDecimal(lQty), lRate, GV.RoundOffBase, lNet, lRateUnitID);
                 grdIssue.CurrentRow.Cells["gcAmountI"].Value = lAmount.ToString("0.00");
                 decimal lSingleAmount = lAmount / (lQty == 0 ? 1 : lQty);
-                new AccountMaster().UpdateRateOfKarigar(GV.CompanyID, Convert.ToInt64(cmbName.SelectedIndex < 0 ? 0 : cmbName.SelectedValue), Fromdate, Todate, chkIncludeOpening.Checked, false, lItemID, lRateUnitID, lRate, lSingleAmount);
+                new AccountMaster().UpdateRateOfKarigar(GV.CompanyID, SearchedAccID, SearchedFromdate, SearchedTodate, SearchedIncludeOpening, false, lItemID, lRateUnitID, lRate, lSingleAmount);
                 FillPnlSummary();
             }
             catch (Exception ex)
@@ -476,7 +483,7 @@ namespace FentaNia.LanvaRio
                 decimal lAmount = new CommonFunctions().CalculateAmount(Convert.ToDecimal(lQty), lRate, GV.RoundOffBase, lNet, lRateUnitID);
                 grdReceipt.CurrentRow.Cells["gcAmountR"].Value = lAmount.ToString("0.00");
                 decimal lSingleAmount = lAmount / (lQty == 0 ? 1 : lQty);
-                new AccountMaster().UpdateRateOfKarigar(GV.CompanyID, Convert.ToInt64(cmbName.SelectedIndex < 0 ? 0 : cmbName.SelectedValue), Fromdate, Todate, chkIncludeOpening.Checked, true, lItemID, lRateUnitID, lRate, lSingleAmount);
+                new AccountMaster().UpdateRateOfKarigar(GV.CompanyID, SearchedAccID, SearchedFromdate, SearchedTodate, SearchedIncludeOpening, true, lItemID, lRateUnitID, lRate, lSingleAmount);
                 FillPnlSummary();
             }
             catch (Exception ex)
