@@ -172,7 +172,7 @@ namespace FentaNia.LanvaRio
                     {
                         MessageBox.Show(" ", GV.MsgTitle, MessageBoxButtons.OK);
                     }
-                    else
+                    else if (btnSave.Enabled == true)
                     {
                         this.btnSave_Click(sender, e);
                     }
