@@ -141,7 +141,8 @@ namespace FentaNia.LanvaRio
                         MessageBox.Show("Lot Item already add to list", GV.MsgTitle, MessageBoxButtons.OK);
                         return;
                     }
-                    this.btnSave_Click(sender, e);
+                    if (this.btnSave.Enabled == true)
+                        this.btnSave_Click(sender, e);
                 }
                 else if (e.Alt == true && e.KeyCode == Keys.C)
                 {
