@@ -607,7 +607,8 @@ namespace FentaNia.LanvaRio
                         txtLotNo.Focus();
                         return;
                     }
-                    btnSave_Click(sender, e);
+                    if (btnSave.Enabled == true)
+                        btnSave_Click(sender, e);
                     return;
                 }
                 else if (e.Alt == true && e.KeyCode == System.Windows.Forms.Keys.C && btnCancel.Enabled == true)
