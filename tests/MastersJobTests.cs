@@ -119,6 +119,25 @@ namespace FentaNia.Tests
             f.Close();
         }
 
+        [Fact] // J07: an item name in use is refused with the first category of the list chosen too, and no second item is saved.
+        public void ItemNameInUseIsRefusedUnderTheFirstCategory()
+        {
+            StartUiTests.LogIn();
+            var f = new frmItem2();
+            StartUiTests.AnswerMessages(() => f.Show());
+            Func<string> add = () => string.Join(" // ", StartUiTests.AnswerMessages(() =>
+            {
+                Press(Get<Button>(f, "btnAddNew"));
+                Get<TextBox>(f, "txtItemName").Text = "Toe Ring " + Tag;
+                Get<ComboBox>(f, "cmbCategory").SelectedIndex = 0;
+                Press(Get<Button>(f, "btnSave"));
+            }).Select(t => t.Split('|')[0]));
+            Assert.Equal("Record Saved Successfully", add());
+            Assert.Equal("Duplicate Item Name Not Allowed", add());
+            f.Close();
+            Assert.Equal(1L, Db.Scalar("SELECT COUNT(*) FROM ItemMaster WHERE ItemName = @p0", "Toe Ring " + Tag));
+        }
+
         [Fact] // J06: a group taken up for editing and refused a name in use is renamed, not added anew, when saved under a free name.
         public void AccountGroupRefusedNameThenRenamedIsUpdated()
         {
