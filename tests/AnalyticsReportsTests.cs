@@ -233,6 +233,34 @@ namespace FentaNia.Tests
             Assert.Empty(printed.Select("ItemID = " + item));
         }
 
+        // J40: on the karigar item summary, a rate edited in the issue grid after another karigar was chosen (with no new search)
+        // prices the issues of the karigar whose rows the grid shows.
+        [Fact]
+        public void KarigarSummaryRateIsSavedForTheSearchedKarigar()
+        {
+            long k = NewRow("INSERT INTO Customer (CustName, CustType, CompID) VALUES (@p0, 3, @p1)", Name(), Comp), item = NewItem(0, 0);
+            long other = NewRow("INSERT INTO Customer (CustName, CustType, CompID) VALUES (@p0, 3, @p1)", Name(), Comp);
+            long row = NewRow("INSERT INTO ItemStock (ItemID, Date, RefType, CustID, Qty, Net, Amount, CompID) VALUES (@p0, NOW(), 38, @p1, -4, -20, -40, @p2)",
+                item, k, Comp);
+            StartUiTests.LogIn();
+            FentaNia.LanvaRio.GM.RefreshInitialTable(true, false, false, false, false);
+            var f = new FentaNia.LanvaRio.frmItem2SummoryForKarigar { OnTheFly = true, AcccID = k };
+            StartUiTests.AnswerMessages(() => f.Show());
+            var name = Ui.Find<System.Windows.Forms.ComboBox>(f, "cmbName");
+            Assert.Equal(k, Convert.ToInt64(name.SelectedValue));
+            var grid = Ui.Find<System.Windows.Forms.DataGridView>(f, "grdIssue");
+            var line = grid.Rows.Cast<System.Windows.Forms.DataGridViewRow>().Single(r => Convert.ToInt64(r.Cells["gcItemIDI"].Value) == item);
+            name.SelectedValue = other; // another karigar chosen, not searched
+            grid.CurrentCell = line.Cells["gcRateI"];
+            line.Cells["gcRateI"].Value = 30m;
+            Assert.Empty(StartUiTests.AnswerMessages(() => Ui.Call(f, "grdIssue_CellEndEdit", grid,
+                new System.Windows.Forms.DataGridViewCellEventArgs(grid.Columns["gcRateI"].Index, line.Index))));
+            decimal shown = Convert.ToDecimal(line.Cells["gcAmountI"].Value);
+            f.Close();
+            Assert.NotEqual(40m, shown);
+            Assert.Equal(-shown, Convert.ToDecimal(Scalar("SELECT Amount FROM ItemStock WHERE ISID = @p0", row)));
+        }
+
         // J40: the process summary lists a day's process entry under a TOTAL row, and a double-click on that row opens nothing.
         [Fact]
         public void ProcessSummaryTotalRowOpensNothing()
