@@ -764,7 +764,7 @@ namespace FentaNia.LanvaRio
         private void btnBrowser_Click(object sender, EventArgs e)
         {
             OpenFileDialog opf = new OpenFileDialog();
-            opf.Filter = "Image Files (*.jpg;*.jpeg;.*.gif;)|*.jpg;*.jpeg;.*.gif";
+            opf.Filter = "Image Files (*.jpg;*.jpeg;*.gif;)|*.jpg;*.jpeg;*.gif";
             if (opf.ShowDialog() == DialogResult.OK)
             {
                 // Only the chosen file path is kept in ImageLocation, and the picture box loads
