@@ -46,6 +46,9 @@ namespace FentaNia.LanvaRio
                 gbClosing.Text = "";
 
                 OpeningCash = 0;
+                OpeningBank = 0;
+                OpeningAmount = 0;
+                MobileNumber = "";
                 OpeningGross = 0;
                 OpeningQty = 0;
                 ClosingCash = 0;
