@@ -290,12 +290,14 @@ namespace FentaNia.LanvaRio
 
         private void imgLot_Click(object sender, EventArgs e)
         {
+            LotID = 0;
             pnlLot.Visible = false;
             cmbLotNo.Focus();
         }
 
         private void btnLotClose_Click(object sender, EventArgs e)
         {
+            LotID = 0;
             pnlLot.Visible = false;
             cmbLotNo.Focus();
         }
@@ -306,6 +308,7 @@ namespace FentaNia.LanvaRio
             pnlLot.Left = cmbLotNo.Left;
             if (pnlLot.Visible == true)
             {
+                LotID = 0;
                 pnlLot.Visible = false;
                 cmbLotNo.Focus();
             }
@@ -613,7 +616,7 @@ namespace FentaNia.LanvaRio
         {
             if (ValidateDataNextProcess())
             {
-                dtNextProcess = dtDetailsJama;
+                dtNextProcess = dtDetailsJama.Copy();
 
                 for (int i = 0; i < dtNextProcess.Rows.Count; i++)
                 {
