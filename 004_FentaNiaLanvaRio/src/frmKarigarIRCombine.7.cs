@@ -556,7 +556,7 @@ namespace FentaNia.LanvaRio
              
 
                 lblLotItem.Text = cmbItemNameNewLot.Text;
-                decimal WT = Convert.ToDecimal(txtWeightLotNew.Text);
+                decimal WT = Convert.ToDecimal(txtWeightLotNew.Text == "" ? "0" : txtWeightLotNew.Text);
                 lblLotWeightText.Text = WT.ToString(WtDecimal);
                 lblLotQtyText.Text = txtQtyLotNew.Text;
                 pnlReceipe.Visible = true;
@@ -624,11 +624,11 @@ namespace FentaNia.LanvaRio
 
                     if (DiffWt < 0 || DiffQty < 0)
                     {
-                        grdRecipe.CurrentRow.DefaultCellStyle.BackColor = Color.Red;
+                        grdRecipe.Rows[j].DefaultCellStyle.BackColor = Color.Red;
                     }
                     else
                     {
-                        grdRecipe.CurrentRow.DefaultCellStyle.BackColor = Color.White;
+                        grdRecipe.Rows[j].DefaultCellStyle.BackColor = Color.White;
                     }
                 }
             }
@@ -706,9 +706,9 @@ namespace FentaNia.LanvaRio
                         dtpDateDetails.Value = DateTime.Now;
                         cmbItemName.SelectedValue = Convert.ToInt64(dtFilter.Rows[i]["ItemID"]);
                         cmbItemName_Leave(null, null);
-                        txtGross.Text = FentaNiaLib.Utilities.NumChecking.GetFormattedValue(dtFilter.Rows[i]["UsedWeight"].ToString(), 0);
+                        txtGross.Text = Convert.ToDecimal(dtFilter.Rows[i]["UsedWeight"]).ToString(WtDecimal);
                         txtBagWt.Text = "";
-                        txtNetWt.Text = FentaNiaLib.Utilities.NumChecking.GetFormattedValue(dtFilter.Rows[i]["UsedWeight"].ToString(), 0);
+                        txtNetWt.Text = Convert.ToDecimal(dtFilter.Rows[i]["UsedWeight"]).ToString(WtDecimal);
                         txtPc.Text = "";
                         txtWeight.Text = "";
                         txtQty.Text = FentaNiaLib.Utilities.NumChecking.GetFormattedValue(dtFilter.Rows[i]["UsedQty"].ToString(), 0);
@@ -748,7 +748,7 @@ namespace FentaNia.LanvaRio
 
                 txtKasarNet.Text = KasarNetTemp.ToString(WtDecimal);
                 txtKasarQty.Text = KasarQtyTemp.ToString("0");
-                txtKasarAmount.Text = KasarAmountTemp.ToString("0");
+                txtKasarAmount.Text = KasarAmountTemp.ToString("0.00");
                 CalculateTotal();
             }
         }
