@@ -86,6 +86,7 @@ namespace FentaNia.LanvaRio
                     frm.ShowOnlyReport = true;
                     frm.IsPrintClosingBalance = true;
                     frm.ShowDialog();
+                    frm.Dispose();
                 }
             }
             catch (Exception ex)
@@ -111,11 +112,14 @@ namespace FentaNia.LanvaRio
                 // supplies the mobile number used by the SMS handlers.
                 DataSet dsAccount = objCust.GetAccountSumByDateAndAccountID(dtpDate.Value, CustID, GV.CompanyID, GV.QtyUnitInAcc);
                 DataTable dtAccount = dsAccount.Tables[0];
-                // If the summary has no rows, MobileNumber is left unchanged from any earlier
-                // worker.
+                // If the summary has no rows, MobileNumber is cleared.
                 if (dtAccount.Rows.Count > 0)
                 {
                     MobileNumber = dtAccount.Rows[0]["Mobile"].ToString();
+                }
+                else
+                {
+                    MobileNumber = "";
                 }
             }
             SetCode();
