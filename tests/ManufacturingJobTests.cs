@@ -610,6 +610,28 @@ namespace FentaNia.Tests
             Assert.Equal(before, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM KarigarIR")));
         }
 
+        [Fact] // J24: a lot opened with F4 on the karigar screen and closed unsaved, then F2: the new lot is made, the old one kept.
+        public void NewLotAfterAnEditClosedUnsavedKeepsTheOldLot()
+        {
+            StartUiTests.LogIn();
+            string no = Name(), no2 = Name();
+            long lot = NewRow("INSERT INTO LotSeries (LotNo, LotDate, CompanyID) VALUES (@p0, NOW(), @p1)", no, GV.CompanyID);
+            frmKarigarIRCombine f = KarigarVoucher(-1);
+            ComboBox lots = Find<ComboBox>(f, "cmbLotNo");
+            lots.SelectedValue = lot;
+            Assert.Empty(StartUiTests.AnswerMessages(() =>
+            {
+                Call(f, "cmbLotNo_KeyUp", lots, new KeyEventArgs(Keys.F4));
+                Call(f, "btnLotClose_Click", f, EventArgs.Empty);
+                Call(f, "cmbLotNo_KeyUp", lots, new KeyEventArgs(Keys.F2));
+                Find<TextBox>(f, "txtLotNo").Text = no2;
+                Call(f, "btnLotSave_Click", f, EventArgs.Empty);
+            }));
+            f.Close();
+            Assert.Equal(no, Convert.ToString(Scalar("SELECT LotNo FROM LotSeries WHERE LotID = @p0", lot)));
+            Assert.Equal(1L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM LotSeries WHERE LotNo = @p0", no2)));
+        }
+
         [DllImport("libc")] static extern int posix_openpt(int flags);
         [DllImport("libc")] static extern int grantpt(int fd);
         [DllImport("libc")] static extern int unlockpt(int fd);
@@ -768,6 +790,27 @@ namespace FentaNia.Tests
             f.Close();
             Assert.Contains(m, x => x.Contains("Record Saved Successfully"));
             Assert.Equal(1L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM Melting WHERE CustID = @p0", k)));
+        }
+
+        [Fact] // J26: on frmMelting a copper line with its touch and no weight added as the first line (no batch weight yet) is added.
+        public void MeltingCopperByTouchAsTheFirstLine()
+        {
+            StartUiTests.LogIn();
+            frmMelting f = new frmMelting();
+            Assert.Empty(StartUiTests.AnswerMessages(() => f.Show()));
+            try
+            {
+                Assert.Empty(StartUiTests.AnswerMessages(() =>
+                {
+                    Call(f, "btnAddNew_Click", f, EventArgs.Empty);
+                    Field<TextBox>(f, "txtRequireTouch").Text = "80.00";
+                    Field<ComboBox>(f, "cmbType").SelectedIndex = 2;
+                    Field<TextBox>(f, "txtIssueTouch").Text = "10.00";
+                    Call(f, "btnAddIssue_Click", f, EventArgs.Empty);
+                }));
+                Assert.Equal(1, Field<DataGridView>(f, "grdDetails").Rows.Count);
+            }
+            finally { f.Close(); }
         }
 
         [Fact] // J27: frmMainPro's Vibrator (frmVibrator): two items issued and received back in one batch with its labour; the
