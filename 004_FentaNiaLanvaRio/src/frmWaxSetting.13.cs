@@ -349,6 +349,7 @@ namespace FentaNia.LanvaRio
         {
             if (e.KeyCode == Keys.F2)
             {
+                LotID = 0;
                 btnAddItemLot_Click(sender, e);
                 return;
             }
