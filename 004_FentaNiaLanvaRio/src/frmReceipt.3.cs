@@ -692,7 +692,7 @@ namespace FentaNia.LanvaRio
 
         /// <summary>
         /// Esc cancels when Cancel is enabled, otherwise it closes the form when Exit is enabled.
-        /// When the save panel is showing, any key not handled by those checks goes to
+        /// When the save panel is showing, an Esc not handled by those checks goes to
         /// pictureBox2_Click.
         /// </summary>
         private void frmReceipt_KeyPress(object sender, KeyPressEventArgs e)
@@ -705,7 +705,7 @@ namespace FentaNia.LanvaRio
             {
                 imgClose_Click(sender, e);
             }
-            else if (pnlSave.Visible == true)
+            else if ((int)e.KeyChar == 27 && pnlSave.Visible == true)
             {
                 pictureBox2_Click(sender, e);
             }
