@@ -198,6 +198,7 @@ namespace FentaNia.LanvaRio
 					ClosingCash = 0;
 					ClosingGross = 0;
 					ClosingQty = 0;
+					MobileNumber = "";
 					if (dt.Rows.Count > 0)
 					{
 						OpeningCash = Convert.ToDecimal(dt.Rows[0]["Cash"]);
