@@ -2278,6 +2278,7 @@ namespace FentaNia.LanvaRio
 
                 DataTable dt = ds.Tables[0];
 
+                MobileNumber = "";
                 if (dt.Rows.Count > 0)
                 {
                     MobileNumber = dt.Rows[0]["Mobile"].ToString();
