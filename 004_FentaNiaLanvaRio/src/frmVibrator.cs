@@ -1198,6 +1198,7 @@ namespace FentaNia.LanvaRio
 					CustID = Convert.ToInt64(cmbName.SelectedValue);
                     DataSet ds = new FentaNia.BLL.Customer().GetAccountSumByDateAndAccountID(dtpVibratoreDate.Value, CustID, GV.CompanyID, GV.QtyUnitInAcc);
                     DataTable dt = ds.Tables[0];
+                    MobileNumber = "";
                     if (dt.Rows.Count > 0)
                     {
                         MobileNumber = dt.Rows[0]["Mobile"].ToString();
