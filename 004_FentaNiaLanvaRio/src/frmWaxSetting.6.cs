@@ -810,7 +810,7 @@ namespace FentaNia.LanvaRio
         /// <summary>
         /// Reads the mobile number from the account summary as of dtpDate. For a saved record (ID
         /// &gt; 0) with no number found, the customer record is tried next. When neither yields a
-        /// row, MobileNumber keeps its previous value.
+        /// row, MobileNumber is empty.
         /// </summary>
         private void cmbKarigar_Leave(object sender, EventArgs e)
         {
@@ -820,6 +820,7 @@ namespace FentaNia.LanvaRio
 
                 DataTable dt = ds.Tables[0];
 
+                MobileNumber = "";
                 if (dt.Rows.Count > 0)
                 {
                     MobileNumber = dt.Rows[0]["Mobile"].ToString();
