@@ -632,6 +632,21 @@ namespace FentaNia.Tests
             Assert.Equal(1L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM LotSeries WHERE LotNo = @p0", no2)));
         }
 
+        [Fact] // J24: the recipe popup of the karigar screen opens for a chosen lot while the new-lot weight box is empty: weight 0.
+        public void RecipePopupOpensWithTheLotWeightEmpty()
+        {
+            StartUiTests.LogIn();
+            long lot = NewRow("INSERT INTO LotSeries (LotNo, LotDate, CompanyID) VALUES (@p0, NOW(), @p1)", Name(), GV.CompanyID);
+            frmKarigarIRCombine f = KarigarVoucher(-1);
+            Find<ComboBox>(f, "cmbLotNo").SelectedValue = lot;
+            Find<ComboBox>(f, "cmbType").SelectedIndex = 0;
+            Find<TextBox>(f, "txtWeightLotNew").Text = "";
+            Assert.Empty(StartUiTests.AnswerMessages(() => Call(f, "btnIssuePopup_Click", f, EventArgs.Empty)));
+            string weight = Find<Control>(f, "lblLotWeightText").Text;
+            f.Close();
+            Assert.Equal("0", weight); // whole grams: the company does not weigh in mg
+        }
+
         [DllImport("libc")] static extern int posix_openpt(int flags);
         [DllImport("libc")] static extern int grantpt(int fd);
         [DllImport("libc")] static extern int unlockpt(int fd);
