@@ -234,6 +234,7 @@ namespace FentaNia.LanvaRio
             frmEAAccountDetail frmAccount = new frmEAAccountDetail();
             frmAccount.GroupID = GroupID;
             frmAccount.ShowDialog();
+            frmAccount.Dispose();
 
         }
 
@@ -247,6 +248,7 @@ namespace FentaNia.LanvaRio
                 frmRpt.ShowOnlyReport = true;
                 frmRpt.ShowDialog();
                 frmRpt.ShowOnlyReport = false;
+                frmRpt.Dispose();
             }
         }
 
