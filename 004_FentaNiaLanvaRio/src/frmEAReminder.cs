@@ -557,7 +557,7 @@ namespace FentaNia.LanvaRio
                 {
                     if (btnSearch.Enabled == true)
                     {
-                        btnSearch_Click(sender, e);
+                        btnSearch_Click(btnSearch, e);
                     }
                 }
 
