@@ -495,8 +495,8 @@ namespace FentaNia.LanvaRio
             try
             {
                 this.Cursor = Cursors.WaitCursor;
-                // Only a click on btnSearch itself refreshes. Calls from btnSave_Click, or from
-                // the Alt+F handler whose sender is the form, only toggle the cursor.
+                // Only a click on btnSearch itself (or Alt+F, which passes btnSearch) refreshes.
+                // The call from btnSave_Click only toggles the cursor.
                 if (sender.GetType().ToString() == "System.Windows.Forms.Button" && ((Button)sender).Name == "btnSearch")
                 {
                     RefreshGrid();
@@ -611,7 +611,7 @@ namespace FentaNia.LanvaRio
                 {
                     if (btnSearch.Enabled)
                     {
-                        btnSearch_Click(sender, e);
+                        btnSearch_Click(btnSearch, e);
                     }
                 }
             }
