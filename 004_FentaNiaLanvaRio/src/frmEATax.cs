@@ -636,12 +636,13 @@ namespace FentaNia.LanvaRio
                     {
                         if (System.Windows.Forms.MessageBox.Show("Are you sure, you want to Delete this " + grdDetails.CurrentRow.Cells["gcAccountName"].Value.ToString() + "?", GV.MsgTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                         {
-                            dtDetails.Rows.Remove(((DataRowView)grdDetails.Rows[e.RowIndex].DataBoundItem).Row);
+                            int i = dtDetails.Rows.IndexOf(((DataRowView)grdDetails.Rows[e.RowIndex].DataBoundItem).Row);
+                            dtDetails.Rows.RemoveAt(i);
                             dtDetails.AcceptChanges();
-                            if(dtDetails.Rows.Count==0)
-                            {
+                            if (IsEditTaxDetails && GridTaxDetailsIndex == i)
                                 IsEditTaxDetails = false;
-                            }    
+                            else if (IsEditTaxDetails && GridTaxDetailsIndex > i)
+                                GridTaxDetailsIndex--;
                             CalculateEffectiveTax();
                         }
                     }
@@ -655,7 +656,7 @@ namespace FentaNia.LanvaRio
                         cmbOperationType.SelectedIndex = Convert.ToInt32(grdDetails.CurrentRow.Cells["gcOperationID"].Value);
                         cmbCalculationBase.SelectedIndex = Convert.ToInt32(grdDetails.CurrentRow.Cells["CalculationBaseID"].Value);
                         IsEditTaxDetails = true;
-                        GridTaxDetailsIndex = e.RowIndex;
+                        GridTaxDetailsIndex = dtDetails.Rows.IndexOf(((DataRowView)grdDetails.Rows[e.RowIndex].DataBoundItem).Row);
                     }
                 }
             }
