@@ -296,7 +296,7 @@ namespace FentaNia.LanvaRio
                 }
                 _with5.AccID = Convert.ToInt32(cmbCashBankAccount.SelectedValue);
                 _with5.Amount = CalculateAmount((grdDetail.Rows[0].Cells["gcCreditDebit"].Value.ToString() == "Credit" ? true : false));
-                if (Type == 2)
+                if (Type == 2 || (Type == 0 && grdDetail.Rows[0].Cells["gcCreditDebit"].Value.ToString() == "Credit"))
                 {
                     _with5.TransType = false;
                 }
@@ -357,7 +357,7 @@ namespace FentaNia.LanvaRio
 
             dtDetail = ds.Tables[1].Copy();
             grdDetail.DataSource = dtDetail;
-            if (Type != 3)
+            if (Type != 3 && Type != 13)
             {
                 cmbCashBankAccount.SelectedValue = Convert.ToInt32(ds.Tables[2].Rows[0]["ACCOUNTID"]);
             }
@@ -1073,6 +1073,7 @@ namespace FentaNia.LanvaRio
             objeasyVoucher.ShowOnlyReport = true;
             objeasyVoucher.ShowDialog();
             objeasyVoucher.ShowOnlyReport = false;
+            objeasyVoucher.Dispose();
             this.Cursor = Cursors.Arrow;
         }
 
@@ -1143,6 +1144,7 @@ namespace FentaNia.LanvaRio
             objeasyVoucher.ShowOnlyReport = true;
             objeasyVoucher.ShowDialog();
             objeasyVoucher.ShowOnlyReport = false;
+            objeasyVoucher.Dispose();
             this.Cursor = Cursors.Arrow;
         }
 
@@ -1156,6 +1158,7 @@ namespace FentaNia.LanvaRio
             objeasyVoucher.ShowOnlyReport = true;
             objeasyVoucher.ShowDialog();
             objeasyVoucher.ShowOnlyReport = false;
+            objeasyVoucher.Dispose();
             this.Cursor = Cursors.Arrow;
         }
 
