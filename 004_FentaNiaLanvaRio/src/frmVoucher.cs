@@ -595,9 +595,9 @@ namespace FentaNia.LanvaRio
                 // SetEnableDisable locks the picker after the first line, so all rows share that
                 // direction.
                 objVouTrans1.Amount = CalculateAmount(grdDetail.Rows[0].Cells["gcCreditDebit"].Value.ToString() == "Credit" ? true : false);
-                // Receipt's closing line is marked as a debit-side entry and every other type's as
-                // credit-side.
-                if (Type == (byte)EnumVoucherType.Receipt)
+                // Receipt's closing line, and a Contra's whose rows are credits, is marked as a
+                // debit-side entry and every other type's as credit-side.
+                if (Type == (byte)EnumVoucherType.Receipt || (Type == (byte)EnumVoucherType.Contra && grdDetail.Rows[0].Cells["gcCreditDebit"].Value.ToString() == "Credit"))
                 {
                     objVouTrans1.TransType = false;
                 }
