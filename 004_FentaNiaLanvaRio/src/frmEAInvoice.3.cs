@@ -16,12 +16,15 @@ namespace FentaNia.LanvaRio
             {
                 if (this.grdInvoiceDetails.Columns[e.ColumnIndex].Name == "gcInvoiceDelete")
                 {
-                    dtInvoiceDetails.Rows.Remove(((DataRowView)grdInvoiceDetails.Rows[e.RowIndex].DataBoundItem).Row);
+                    int i = dtInvoiceDetails.Rows.IndexOf(((DataRowView)grdInvoiceDetails.Rows[e.RowIndex].DataBoundItem).Row);
+                    dtInvoiceDetails.Rows.RemoveAt(i);
                     grdInvoiceDetails.DataSource = dtInvoiceDetails;
                     CalculateTotal();
 
-                    if (dtInvoiceDetails.Rows.Count == 0)
+                    if (IsEditInvoiceDetails && GridInvoiceDetailsIndex == i)
                         IsEditInvoiceDetails = false;
+                    else if (IsEditInvoiceDetails && GridInvoiceDetailsIndex > i)
+                        GridInvoiceDetailsIndex--;
 
                     CalculateSrNo();
                     return;
@@ -38,7 +41,7 @@ namespace FentaNia.LanvaRio
                 txtStockValue.Text = grdInvoiceDetails.CurrentRow.Cells["gcStockValue"].Value.ToString();
 
                 IsEditInvoiceDetails = true;
-                GridInvoiceDetailsIndex = e.RowIndex;
+                GridInvoiceDetailsIndex = dtInvoiceDetails.Rows.IndexOf(((DataRowView)grdInvoiceDetails.Rows[e.RowIndex].DataBoundItem).Row);
             }
         }
 
