@@ -145,6 +145,41 @@ namespace FentaNia.Tests
             interest.Close();
         }
 
+        // frmEAVoucher as the Opening menu opens it (13): an opening balance has no cash/bank line and loads again for editing.
+        [Fact]
+        public void OpeningBalanceVoucherLoadsAgain()
+        {
+            long party = NewAccount(34), expense = NewAccount(16);
+            long id = SaveVoucher(0, 13, "O" + Guid.NewGuid().ToString("N").Substring(0, 10), Line(party, -500m), Line(expense, 500m));
+            StartUiTests.LogIn();
+            var form = new frmEAVoucher { Type = 13 };
+            form.Show();
+            form.ID = id;
+            Call(form, "FillControls");
+            Assert.Equal(2, Find<DataGridView>(form, "grdDetail").Rows.Count);
+            form.Close();
+        }
+
+        // A contra (0) whose line is a credit: its balancing cash line is a debit and is flagged as one.
+        [Fact]
+        public void ContraOfACreditLineFlagsItsCashLineDebit()
+        {
+            long bank = NewAccount(8);
+            StartUiTests.LogIn();
+            var form = new frmEAVoucher { Type = 0 };
+            form.Show();
+            Call(form, "btnAddNew_Click", null, EventArgs.Empty);
+            ComboBox cash = Find<ComboBox>(form, "cmbCashBankAccount");
+            if (cash.SelectedIndex < 0) cash.SelectedIndex = 0;
+            Find<DateTimePicker>(form, "dtpVoucherDate").Value = Day;
+            var lines = (DataTable)typeof(frmEAVoucher).GetField("dtDetail", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+            lines.Rows.Add("Credit", "B", bank, 500m, 0m, "");
+            Call(form, "CalculateTotal");
+            Assert.Contains(StartUiTests.AnswerMessages(() => Call(form, "btnSave_Click", null, EventArgs.Empty)), m => m.Contains("Record Saved Sucessfully."));
+            form.Close();
+            Assert.Equal(2L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM tblEAVoucherTrans WHERE VoucherID = @p0 AND TransType = (Amount > 0)", form.ID)));
+        }
+
         // frmVoucher as frmMainPro's voucher menus open it: two lines entered through the line box, saved, found in the search
         // grid and loaded again. Receipt, payment and contra balance against the chosen cash account.
         [Theory]
