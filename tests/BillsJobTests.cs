@@ -793,6 +793,40 @@ namespace FentaNia.Tests
             Assert.Equal(new[] { -45m, -45m }, new[] { cgst, sgst }.Select(Balance));
         }
 
+        // Master > Tax Group: the second line taken up for editing, then the first deleted; the edit lands on the line taken up.
+        [Fact]
+        public void TaxGroupLineEditedKeepsItsPlaceWhenAnEarlierLineIsDeleted()
+        {
+            long cgst = NewRow("INSERT INTO tblEAAccount (AccountName, GroupID, CompanyID) VALUES (@p0, 14, 1)", Name());
+            long sgst = NewRow("INSERT INTO tblEAAccount (AccountName, GroupID, CompanyID) VALUES (@p0, 14, 1)", Name());
+            StartUiTests.LogIn();
+            EAGM.RefreshInitialTable(true, true, true, true, true); // as the Tax Group menu does
+            frmEATax tax = new frmEATax();
+            tax.Show();
+            Click(tax, "btnAddNew_Click");
+            foreach (long acc in new[] { cgst, sgst })
+            {
+                Find<ComboBox>(tax, "cmbMainAccounts").SelectedValue = Convert.ToInt32(acc);
+                Click(tax, "cmbMainAccounts_Leave");
+                Find<TextBox>(tax, "txtAmount").Text = "9";
+                Find<ComboBox>(tax, "cmbAmountType").SelectedIndex = 0;
+                Find<ComboBox>(tax, "cmbOperationType").SelectedIndex = 0;
+                Find<ComboBox>(tax, "cmbCalculationBase").SelectedIndex = 1;
+                Click(tax, "btnAddToList_Click");
+            }
+            DataGridView lines = Find<DataGridView>(tax, "grdDetails");
+            lines.CurrentCell = lines.Rows[1].Cells["gcAccountName"];
+            Click(tax, "grdDetails_CellDoubleClick", lines, new DataGridViewCellEventArgs(lines.Columns["gcAccountName"].Index, 1));
+            lines.CurrentCell = lines.Rows[0].Cells["gcDelete"];
+            StartUiTests.AnswerMessages(() => Click(tax, "grdDetails_CellDoubleClick", lines, new DataGridViewCellEventArgs(lines.Columns["gcDelete"].Index, 0)), DialogResult.Yes);
+            Find<TextBox>(tax, "txtAmount").Text = "6";
+            Assert.Empty(StartUiTests.AnswerMessages(() => Click(tax, "btnAddToList_Click")));
+            DataRow left = Assert.Single(((DataTable)lines.DataSource).Rows.Cast<DataRow>());
+            tax.Close();
+            Assert.Equal(sgst, Convert.ToInt64(left["AccountID"]));
+            Assert.Equal(6m, Convert.ToDecimal(left["Amount"]));
+        }
+
         // J18: the rate calculator as frmEAInvoice's rate button opens it works a GST-inclusive bill amount back to the rate it hands
         // the invoice, and its print shows the company's saved rate rows.
         [Fact]
