@@ -88,14 +88,6 @@ namespace FentaNia.LanvaRio
                 dtFromDate.Value = GV.CompanyYearStartDate.Date;
                 dtToDate.Value = GV.CompanyYearEndDate;
             }
-            if(ReportType == "Original")
-            {
-                ReportFormat = GV.PurBillFormatOriginal.Trim();
-            }
-            else
-            {
-                ReportFormat = GV.PurBillFormatDuplicate.Trim();
-            }
             
 
         }
