@@ -140,6 +140,7 @@ namespace FentaNia.LanvaRio
                         {
                             default:
                                 {
+                                    if (!ShowOnlyReport) DepositID = Convert.ToInt64(cmbFromFineDepositNo.SelectedValue);
                                     Close();
                                     using (Account.Report.frmEARptFineDeposit f = new Account.Report.frmEARptFineDeposit { ShowOnlyReport = true, DepositType = DepositType, DepositID = DepositID, Dupl = Dupl }) f.ShowDialog();
                                     break;
