@@ -200,6 +200,7 @@ namespace FentaNia.LanvaRio
                         }
                         else
                         {
+                            if (!ShowOnlyReport) VoucherID = Convert.ToInt64(cmbFromNo.SelectedValue);
                             Close();
                             frmEARptVoucher rpt = new frmEARptVoucher();
                             rpt.VoucherID = VoucherID;
