@@ -596,6 +596,7 @@ namespace FentaNia.LanvaRio
                 }
                 else
                 {
+                    if (!IsPrint) InvoiceID = Convert.ToInt64(cmbInvoiceNoSearch.SelectedValue);
                     this.Close();
                     frmEARptInvoice frmObj = new frmEARptInvoice();
                     frmObj.IsPrint = true;
