@@ -476,6 +476,7 @@ namespace FentaNia.LanvaRio
                 rptView.LocalReport.DataSources.Add(rds);
                 ReportDataSource rdsTax = new ReportDataSource("DataSet2", dsInvoice.Tables[1]);
                 rptView.LocalReport.DataSources.Add(rdsTax);
+                rptView.LocalReport.SubreportProcessing -= new SubreportProcessingEventHandler(SubreportProcessingEventHandler);
                 rptView.LocalReport.SubreportProcessing += new SubreportProcessingEventHandler(SubreportProcessingEventHandler);
 
                 int i = 0;
