@@ -285,7 +285,6 @@ namespace FentaNia.LanvaRio
             else
             {
                 MessageBox.Show("Report Format Not Available", GV.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Information);
-                this.Close();
                 return;
             }
         }
