@@ -63,5 +63,48 @@ namespace FentaNia.Tests
             Assert.Equal(name, r["AccountName"]);
             Assert.Equal(new[] { 1000m, 1030m, 15m }, new[] { "ItemTotal", "Amount", "CGSTAmount" }.Select(c => Convert.ToDecimal(r[c])));
         }
+
+        // Sales Register Details (frmMainEasy's menu) printed for a party without sales answers so and stays open for another filter.
+        [Fact]
+        public void SalesRegisterDetailsForAPartyWithoutSalesStaysOpen()
+        {
+            StartUiTests.LogIn();
+            long acc = NewAccount("R" + Guid.NewGuid().ToString("N").Substring(0, 8));
+            EAGM.RefreshInitialTable(true, true, true, true, true);
+            var f = new frmEARptSalesRegisterDetails();
+            List<string> shown = StartUiTests.AnswerMessages(() =>
+            {
+                f.Show();
+                ((ComboBox)f.Controls.Find("cmbNameSearch", true)[0]).SelectedValue = (int)acc;
+                Ui.Call(f, "btnPrint_Click", null, EventArgs.Empty);
+            });
+            Assert.Contains(shown, m => m.Contains("Report Format Not Available"));
+            Assert.False(f.IsDisposed);
+            f.Close();
+        }
+
+        // A GST sale printed from its invoice window (frmEARptInvoice) and printed again there shows its tax lines once.
+        [Fact]
+        public void InvoicePrintedTwiceShowsItsTaxLinesOnce()
+        {
+            StartUiTests.LogIn();
+            string name = "R" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            long acc = NewAccount(name);
+            long item = new EAItem { ItemName = name, IsActive = true, CompanyID = Comp, CompYearID = Year, Date = Day }.SaveRecord();
+            var inv = new EAInvoice { InvoiceType = 2, InvoiceNo = name, InvoiceDate = Day, RefDate = Day, FineDate = Day, AccID = acc, SPTypeID = 1,
+                TaxPerc = 3, Amt = 1030, RecAmt = 1000, SalesAcID = acc, CompanyID = Comp, CompanyYearID = Year };
+            long id = inv.SaveRecord(new List<EAInvoiceDetails> { new EAInvoiceDetails { SrNo = 1, ItemID = item, Gross = 10, Amount = 1000 } },
+                new List<EAInvoiceDepositMap>(), "", "", "");
+            EAGM.RefreshInitialTable(true, true, true, true, true);
+            var f = new frmEARptInvoice { IsPrint = true, InvoiceType = 2, InvoiceID = id };
+            Assert.Empty(StartUiTests.AnswerMessages(() =>
+            {
+                f.Show();
+                Ui.Call(f, "btnPrint_Click", null, EventArgs.Empty);
+            }));
+            var tabs = f.Controls.Find("rptView", true)[0].Controls[0].Controls.Cast<TabPage>().ToList();
+            f.Close();
+            Assert.Single(tabs, p => p.Text == "DataSet3");
+        }
     }
 }
