@@ -70,6 +70,41 @@ namespace FentaNia.Tests
             Assert.Empty(new EAVoucher().GetVoucherByID(id, Comp, Year).Tables[0].Rows);
         }
 
+        // A journal printed as frmEAVoucher's print menu opens it, in the company's voucher layout, and printed again in that
+        // window (Alt+P) keeps the voucher layout in the same window.
+        [Fact]
+        public void VoucherPrintedAgainInItsWindowKeepsTheVoucherLayout()
+        {
+            long party = NewAccount(34), expense = NewAccount(16);
+            string no = "J" + Guid.NewGuid().ToString("N").Substring(0, 10);
+            long id = SaveVoucher(0, 3, no, Line(party, -500m), Line(expense, 500m));
+            StartUiTests.LogIn();
+            string format = GV.VoucherPrintFormat;
+            GV.VoucherPrintFormat = "crptVoucher.rpt";
+            var form = new frmEARptCryVoucher { VoucherID = id, VoucherType = 3, ShowOnlyReport = true };
+            int fallbacks = 0; // the other voucher window, which the screen opens in its own place for another layout
+            var timer = new Timer { Interval = 200 };
+            timer.Tick += (s, e) => { foreach (Form f in Application.OpenForms.OfType<LanvaRio.Account.Report.frmEARptVoucher>().ToList()) { fallbacks++; f.Close(); } };
+            timer.Start();
+            try
+            {
+                StartUiTests.AnswerMessages(() =>
+                {
+                    form.Show();
+                    Call(form, "frmEARptCryVoucher_KeyDown", null, new KeyEventArgs(Keys.Alt | Keys.P));
+                });
+                Assert.Equal(0, fallbacks);
+                Assert.False(form.IsDisposed);
+                Assert.Contains(ReportTables(form)["tblVoucherDetailsForReport"].Rows.Cast<DataRow>(), r => Convert.ToString(r["VoucherNo"]) == no);
+            }
+            finally
+            {
+                timer.Dispose();
+                GV.VoucherPrintFormat = format;
+                form.Close();
+            }
+        }
+
         [Fact]
         public void UnbalancedVoucherIsRefusedAndNothingIsSaved()
         {
