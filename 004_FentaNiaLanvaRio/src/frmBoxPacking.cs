@@ -69,15 +69,9 @@ namespace FentaNia.LanvaRio
         public bool PrintFromGrid = false;
 
         /// <summary>
-        /// Status icons shared by every formatted cell of the search grid.
-        /// </summary>
-        private readonly Bitmap bmpIsActive = Resources.IsActive;
-        private readonly Bitmap bmpInactive = Resources.Inactive;
-
-        /// <summary>
         /// Tooltip for the search button, set on hover.
         /// </summary>
-        private readonly ToolTip todo = new ToolTip();
+        private readonly ToolTip hoverToolTip = new ToolTip();
         #endregion
 
         #region [Form Events]
@@ -229,11 +223,11 @@ namespace FentaNia.LanvaRio
                     val = e.Value.ToString().ToLower();
                     if (val == "true")
                     {
-                        e.Value = bmpIsActive;
+                        e.Value = GM.ActiveIcon;
                     }
                     else
                     {
-                        e.Value = bmpInactive;
+                        e.Value = GM.InactiveIcon;
                     }
                 }
             }
@@ -992,7 +986,7 @@ namespace FentaNia.LanvaRio
         /// </summary>
         private void btnSearch_MouseHover(object sender, EventArgs e)
         {
-            todo.SetToolTip(btnSearch, "Search(Alt+F)");
+            hoverToolTip.SetToolTip(btnSearch, "Search(Alt+F)");
         }
 
         /// <summary>
