@@ -1049,5 +1049,22 @@ namespace FentaNia.LanvaRio
         {
             return "'" + Convert.ToString(value).Replace("'", "''") + "'";
         }
+
+        /// <summary>Typed text as the inside of a DataView LIKE pattern: a quote doubled, and *, %, [ and ] in brackets so they match as
+        /// themselves (50%'s gives 50[%]''s).</summary>
+        public static string LikeValue(string value)
+        {
+            System.Text.StringBuilder sb = new System.Text.StringBuilder(value.Length);
+            foreach (char c in value)
+            {
+                if (c == '*' || c == '%' || c == '[' || c == ']')
+                    sb.Append('[').Append(c).Append(']');
+                else if (c == '\'')
+                    sb.Append("''");
+                else
+                    sb.Append(c);
+            }
+            return sb.ToString();
+        }
     }
 }

@@ -233,21 +233,7 @@ namespace FentaNia.LanvaRio
             if (string.IsNullOrEmpty(txtAppItemSearch.Text))
                 grdAppContact.DataSource = dt;
 
-            (grdAppContact.DataSource as DataTable).DefaultView.RowFilter = string.Format("contactPersonName like '%{0}%' ", EscapeLikeValue(txtAppItemSearch.Text.Trim()));
-        }
-        private static string EscapeLikeValue(string value)
-        {
-            System.Text.StringBuilder sb = new System.Text.StringBuilder();
-            foreach (char c in value)
-            {
-                if (c == '*' || c == '%' || c == '[' || c == ']')
-                    sb.Append('[').Append(c).Append(']');
-                else if (c == '\'')
-                    sb.Append("''");
-                else
-                    sb.Append(c);
-            }
-            return sb.ToString();
+            (grdAppContact.DataSource as DataTable).DefaultView.RowFilter = string.Format("contactPersonName like '%{0}%' ", GM.LikeValue(txtAppItemSearch.Text.Trim()));
         }
         /// <summary>
         /// Works the same way as `LocalSearch` but filters the mapping table's default view, which
@@ -258,7 +244,7 @@ namespace FentaNia.LanvaRio
             if (string.IsNullOrEmpty(txtMainItemSearch.Text))
                 grdContactMapping.DataSource = dtdetail;
 
-            (grdContactMapping.DataSource as DataTable).DefaultView.RowFilter = string.Format("contactPersonName like '%{0}%' ", EscapeLikeValue(txtMainItemSearch.Text.Trim()));
+            (grdContactMapping.DataSource as DataTable).DefaultView.RowFilter = string.Format("contactPersonName like '%{0}%' ", GM.LikeValue(txtMainItemSearch.Text.Trim()));
         }
         #region--ComboboxKeyUp--
         /// <summary>

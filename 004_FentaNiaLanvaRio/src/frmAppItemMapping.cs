@@ -192,7 +192,7 @@ namespace FentaNia.LanvaRio
             // '%Ann''s%'.
             if (String.IsNullOrEmpty(txtAppItemSearch.Text))
                 grdAppProduct.DataSource = dt;
-            (grdAppProduct.DataSource as DataTable).DefaultView.RowFilter = string.Format("ProductName like '%{0}%' ", EscapeLikeValue(txtAppItemSearch.Text.Trim()));
+            (grdAppProduct.DataSource as DataTable).DefaultView.RowFilter = string.Format("ProductName like '%{0}%' ", GM.LikeValue(txtAppItemSearch.Text.Trim()));
         }
 
 
@@ -203,24 +203,8 @@ namespace FentaNia.LanvaRio
         {
             if (String.IsNullOrEmpty(txtMainItemSearch.Text))
                 grdItemMapping.DataSource = dtdetail;
-            (grdItemMapping.DataSource as DataTable).DefaultView.RowFilter = string.Format("ProductName like '%{0}%' ", EscapeLikeValue(txtMainItemSearch.Text.Trim()));
+            (grdItemMapping.DataSource as DataTable).DefaultView.RowFilter = string.Format("ProductName like '%{0}%' ", GM.LikeValue(txtMainItemSearch.Text.Trim()));
          
-        }
-
-        // Doubles quotes and brackets the LIKE wildcard characters so they match literally.
-        private static string EscapeLikeValue(string value)
-        {
-            System.Text.StringBuilder sb = new System.Text.StringBuilder(value.Length);
-            foreach (char c in value)
-            {
-                if (c == '*' || c == '%' || c == '[' || c == ']')
-                    sb.Append('[').Append(c).Append(']');
-                else if (c == '\'')
-                    sb.Append("''");
-                else
-                    sb.Append(c);
-            }
-            return sb.ToString();
         }
 
            /// <summary>
