@@ -681,7 +681,6 @@ namespace FentaNia.LanvaRio
         {
             if (e.KeyCode == Keys.F2)
             {
-                LotID = 0;
                 btnAddItemLot_Click(sender, e);
             }
             else if (e.KeyCode == Keys.F4)
@@ -698,6 +697,7 @@ namespace FentaNia.LanvaRio
             pnlLot.Left = cmbLotNo.Left;
             if (pnlLot.Visible == true)
             {
+                LotID = 0;
                 pnlLot.Visible = false;
                 cmbLotNo.Focus();
             }
@@ -736,6 +736,7 @@ namespace FentaNia.LanvaRio
         }
         private void imgLot_Click(object sender, EventArgs e)
         {
+            LotID = 0;
             pnlLot.Visible = false;
             cmbLotNo.Focus();
         }
@@ -791,6 +792,7 @@ namespace FentaNia.LanvaRio
         }
         private void btnLotClose_Click(object sender, EventArgs e)
         {
+            LotID = 0;
             pnlLot.Visible = false;
             cmbLotNo.Focus();
         }

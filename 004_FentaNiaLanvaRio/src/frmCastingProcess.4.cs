@@ -268,6 +268,7 @@ namespace FentaNia.LanvaRio
             this.pnlLot.Left = this.cmbLotNo.Left;
             if (this.pnlLot.Visible)
             {
+                this.LotID = 0;
                 this.pnlLot.Visible = false;
                 this.cmbLotNo.Focus();
             }

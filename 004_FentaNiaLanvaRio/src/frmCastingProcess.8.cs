@@ -351,7 +351,6 @@ namespace FentaNia.LanvaRio
         {
             if (e.KeyCode == Keys.F2)
             {
-                LotID = 0;
                 btnAddItemLot_Click(sender, e);
             }
             else if (e.KeyCode == Keys.F4)
@@ -449,6 +448,7 @@ namespace FentaNia.LanvaRio
 
         private void btnLotClose_Click(object sender, EventArgs e)
         {
+            LotID = 0;
             pnlLot.Visible = false;
             cmbLotNo.Focus();
         }

@@ -349,7 +349,6 @@ namespace FentaNia.LanvaRio
         {
             if (e.KeyCode == Keys.F2)
             {
-                LotID = 0;
                 btnAddItemLot_Click(sender, e);
                 return;
             }
@@ -641,6 +640,7 @@ namespace FentaNia.LanvaRio
         /// </summary>
         private void btnLotClose_Click(object sender, EventArgs e)
         {
+            LotID = 0;
             pnlLot.Visible = false;
             cmbLotNo.Focus();
         }

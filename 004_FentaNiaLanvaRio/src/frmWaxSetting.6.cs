@@ -852,6 +852,7 @@ namespace FentaNia.LanvaRio
 
             if (pnlLot.Visible)
             {
+                LotID = 0;
                 pnlLot.Visible = false;
                 cmbLotNo.Focus();
             }
