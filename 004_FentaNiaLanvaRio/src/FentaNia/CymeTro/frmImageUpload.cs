@@ -204,13 +204,11 @@ namespace FentaNia.CymeTro
         private void btnSave_MouseHover(object sender, EventArgs e)
         {
             // The tooltip text names the Alt shortcut that frmImageUpload_KeyDown handles.
-            ToolTip savetooltip = hoverToolTip;
-            savetooltip.SetToolTip(this.btnSave, "Save(Alt+S)");
+            hoverToolTip.SetToolTip(this.btnSave, "Save(Alt+S)");
         }
         private void btnCancel_MouseHover(object sender, EventArgs e)
         {
-            ToolTip Cancel = hoverToolTip;
-            Cancel.SetToolTip(btnCancel, "Cancel(Alt+C)");
+            hoverToolTip.SetToolTip(btnCancel, "Cancel(Alt+C)");
         }
 
         /// <summary>
