@@ -610,28 +610,23 @@ namespace FentaNia.LanvaRio
         /// </summary>
         private void btnSave_MouseHover(object sender, EventArgs e)
         {
-            ToolTip tp = tpButtons;
-            tp.SetToolTip(btnSave, "Save(Alt+S)");
+            tpButtons.SetToolTip(btnSave, "Save(Alt+S)");
         }
         private void btnCancel_MouseHover(object sender, EventArgs e)
         {
-            ToolTip tp = tpButtons;
-            tp.SetToolTip(btnCancel, "Cancel(Alt+C)");
+            tpButtons.SetToolTip(btnCancel, "Cancel(Alt+C)");
         }
         private void btnAddNew_MouseHover(object sender, EventArgs e)
         {
-            ToolTip tp = tpButtons;
-            tp.SetToolTip(btnAddNew, "AddNew(Alt+A)");
+            tpButtons.SetToolTip(btnAddNew, "AddNew(Alt+A)");
         }
         private void btnExit_MouseHover(object sender, EventArgs e)
         {
-            ToolTip tp = tpButtons;
-            tp.SetToolTip(btnExit, "Exit(Alt+E)");
+            tpButtons.SetToolTip(btnExit, "Exit(Alt+E)");
         }
         private void btnSearch_MouseHover(object sender, EventArgs e)
         {
-            ToolTip tp = tpButtons;
-            tp.SetToolTip(btnSearch, "Search(Alt+F)");
+            tpButtons.SetToolTip(btnSearch, "Search(Alt+F)");
         }
         #endregion
     }
