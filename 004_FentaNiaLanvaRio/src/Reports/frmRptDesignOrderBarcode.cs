@@ -125,8 +125,7 @@ namespace FentaNia.LanvaRio.Reports
                 _crpt.DataDefinition.FormulaFields["BarcodeDesign"].Text = GM.FormulaText(Barcode);
                 _crpt.DataDefinition.FormulaFields["LogoImgUrl"].Text = GM.FormulaText(GV.DesignOrderLogoImgUrl);
                 _crpt.SetDataSource(crpt);
-                GM.ShowReport(rptView, null);
-                rptView.ReportSource = _crpt;
+                GM.ShowReport(rptView, _crpt);
             }
             catch (Exception ex)
             {
