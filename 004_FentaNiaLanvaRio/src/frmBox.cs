@@ -95,8 +95,6 @@ namespace FentaNia.LanvaRio
         /// readings.
         /// </summary>
         private System.IO.Ports.SerialPort _serialPort;
-        private Bitmap imgIsActive;
-        private Bitmap imgInactive;
         private ToolTip ttSearch;
 
         /// <summary>
@@ -400,8 +398,8 @@ namespace FentaNia.LanvaRio
 
         /// <summary>
         /// Swaps the text of any gcIsActive cell for an icon. "true" in any casing shows the active
-        /// image; every other non-null value shows the inactive one. Each Bitmap is made once and
-        /// reused on later formatting passes.
+        /// image; every other non-null value shows the inactive one. The icons are the shared
+        /// GM.ActiveIcon and GM.InactiveIcon, made once for every grid.
         /// </summary>
         private void grdSearch_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
@@ -409,11 +407,11 @@ namespace FentaNia.LanvaRio
             {
                 if (e.Value.ToString().ToLower() == "true")
                 {
-                    e.Value = imgIsActive ?? (imgIsActive = new Bitmap(LanvaRio.Properties.Resources.IsActive));
+                    e.Value = GM.ActiveIcon;
                 }
                 else
                 {
-                    e.Value = imgInactive ?? (imgInactive = new Bitmap(LanvaRio.Properties.Resources.Inactive));
+                    e.Value = GM.InactiveIcon;
                 }
             }
         }
