@@ -183,6 +183,24 @@ namespace FentaNia.LanvaRio
             long ISID = Convert.ToInt64(cmbItemNameI.SelectedValue);
             return true;
         }
+        /// <summary>
+        /// Gives an issue row's gross and pieces back to its DtMetal entry (sign 1), or takes them
+        /// out again (sign -1).
+        /// </summary>
+        private void AddIssueRowToMetal(DataRow issueRow, int sign)
+        {
+            long REF = Convert.ToInt64(issueRow["ISID"]);
+            decimal Weight = Convert.ToDecimal(issueRow["Gross"]);
+            long Pc = Convert.ToInt64(issueRow["Pcs"]);
+            foreach (DataRow rw in DtMetal.Rows)
+            {
+                if (Convert.ToInt64(rw["ISID"]) == REF)
+                {
+                    rw["Gross"] = Convert.ToDecimal(rw["Gross"]) + sign * Weight;
+                    rw["Pcs"] = Convert.ToInt64(rw["Pcs"]) + sign * Pc;
+                }
+            }
+        }
         private void grdIssue_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
             try
@@ -204,19 +222,7 @@ namespace FentaNia.LanvaRio
                         if (MessageBox.Show("Are You Sure, You Want To Delete " + grdIssue.CurrentRow.Cells[gcItemNameI.Name].Value.ToString() + " ?", GV.MsgTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes)
                         {
                             if (!(IsEditIssue && GridIssueIndex == i))
-                            {
-                                long DelREF = Convert.ToInt64(dtIssue.Rows[i]["ISID"]);
-                                decimal DelWeight = Convert.ToDecimal(dtIssue.Rows[i]["Gross"]);
-                                long DelPc = Convert.ToInt64(dtIssue.Rows[i]["Pcs"]);
-                                foreach (DataRow rw in DtMetal.Rows)
-                                {
-                                    if (Convert.ToInt64(rw["ISID"]) == DelREF)
-                                    {
-                                        rw["Gross"] = Convert.ToDecimal(rw["Gross"]) + DelWeight;
-                                        rw["Pcs"] = Convert.ToInt64(rw["Pcs"]) + DelPc;
-                                    }
-                                }
-                            }
+                                AddIssueRowToMetal(dtIssue.Rows[i], 1);
                             dtIssue.Rows.RemoveAt(i);
                             grdIssue.DataSource = dtIssue;
 
@@ -241,19 +247,7 @@ namespace FentaNia.LanvaRio
                         if (!IsEditIssue || GridIssueIndex != i)
                         {
                             if (IsEditIssue)
-                            {
-                                long PrevREF = Convert.ToInt64(dtIssue.Rows[GridIssueIndex]["ISID"]);
-                                decimal PrevWeight = Convert.ToDecimal(dtIssue.Rows[GridIssueIndex]["Gross"]);
-                                long PrevPc = Convert.ToInt64(dtIssue.Rows[GridIssueIndex]["Pcs"]);
-                                foreach (DataRow rw in DtMetal.Rows)
-                                {
-                                    if (Convert.ToInt64(rw["ISID"]) == PrevREF)
-                                    {
-                                        rw["Gross"] = Convert.ToDecimal(rw["Gross"]) - PrevWeight;
-                                        rw["Pcs"] = Convert.ToInt64(rw["Pcs"]) - PrevPc;
-                                    }
-                                }
-                            }
+                                AddIssueRowToMetal(dtIssue.Rows[GridIssueIndex], -1);
                             long ItemREF = Convert.ToInt64(grdIssue.CurrentRow.Cells[gcISIDI.Name].Value);
                             decimal Weight = Convert.ToDecimal(grdIssue.CurrentRow.Cells[gcGrossI.Name].Value);
                             long Pc = Convert.ToInt64(grdIssue.CurrentRow.Cells[gcPcsI.Name].Value);
