@@ -736,10 +736,11 @@ namespace FentaNia.LanvaRio
             OrderDetails = "";
             for (int i = 0; i < dtOrder.Rows.Count; i++)
             {
+                string OrderRow = dtOrder.Rows[i]["ItemID"].ToString() + "|" + dtOrder.Rows[i]["ItemName"].ToString().Replace("|", " ").Replace("#", " ") + "|" + dtOrder.Rows[i]["Weight"].ToString() + "|" + dtOrder.Rows[i]["Pc"].ToString() + "|" + dtOrder.Rows[i]["Detail"].ToString().Replace("|", " ").Replace("#", " ");
                 if (OrderDetails != "")
-                    OrderDetails = OrderDetails + "#" + dtOrder.Rows[i]["ItemID"].ToString() + "|" + dtOrder.Rows[i]["ItemName"].ToString().Replace("|", " ").Replace("#", " ") + "|" + dtOrder.Rows[i]["Weight"].ToString() + "|" + dtOrder.Rows[i]["Pc"].ToString() + "|" + dtOrder.Rows[i]["Detail"].ToString().Replace("|", " ").Replace("#", " ");
+                    OrderDetails = OrderDetails + "#" + OrderRow;
                 else
-                    OrderDetails = dtOrder.Rows[i]["ItemID"].ToString() + "|" + dtOrder.Rows[i]["ItemName"].ToString().Replace("|", " ").Replace("#", " ") + "|" + dtOrder.Rows[i]["Weight"].ToString() + "|" + dtOrder.Rows[i]["Pc"].ToString() + "|" + dtOrder.Rows[i]["Detail"].ToString().Replace("|", " ").Replace("#", " ");
+                    OrderDetails = OrderRow;
             }
         }
 
