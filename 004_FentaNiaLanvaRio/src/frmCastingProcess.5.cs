@@ -39,12 +39,12 @@ namespace FentaNia.LanvaRio
                 // Header cells report RowIndex -1 and are ignored.
                 if (e.RowIndex >= 0)
                 {
+                    int i = dtReturnLess.Rows.IndexOf(((DataRowView)grdReturnLess.Rows[e.RowIndex].DataBoundItem).Row);
                     if (grdReturnLess.Columns[e.ColumnIndex].Name == "gcDeleteReturnLess")
                     {
                         // Removing the row from the bound table also removes it from the grid.
                         // MakeReturnLessTableToString then repacks the remaining rows, so the
                         // stored string never keeps a deleted line.
-                        int i = dtReturnLess.Rows.IndexOf(((DataRowView)grdReturnLess.Rows[e.RowIndex].DataBoundItem).Row);
                         dtReturnLess.Rows.RemoveAt(i);
                         grdReturnLess.DataSource = dtReturnLess;
                         MakeReturnLessTableToString();
@@ -69,7 +69,7 @@ namespace FentaNia.LanvaRio
                         IsEditDetailsReturnLess = true;
                         // Together with IsEditDetailsReturnLess, this index marks which
                         // dtReturnLess row the next save should overwrite.
-                        GridReturnLessIndex = dtReturnLess.Rows.IndexOf(((DataRowView)grdReturnLess.Rows[e.RowIndex].DataBoundItem).Row);
+                        GridReturnLessIndex = i;
                     }
                 }
             }
@@ -435,9 +435,9 @@ namespace FentaNia.LanvaRio
             {
                 if (e.RowIndex >= 0)
                 {
+                    int i = dtOrder.Rows.IndexOf(((DataRowView)grdOrder.Rows[e.RowIndex].DataBoundItem).Row);
                     if (grdOrder.Columns[e.ColumnIndex].Name == "gcDeleteO")
                     {
-                        int i = dtOrder.Rows.IndexOf(((DataRowView)grdOrder.Rows[e.RowIndex].DataBoundItem).Row);
                         dtOrder.Rows.RemoveAt(i);
                         grdOrder.DataSource = dtOrder;
                         if (dtOrder.Rows.Count == 0 || i == GridOrderIndex)
@@ -458,7 +458,7 @@ namespace FentaNia.LanvaRio
                         txtPcO.Text = grdOrder.CurrentRow.Cells["gcPcO"].Value.ToString();
                         txtDetailO.Text = grdOrder.CurrentRow.Cells["gcDetailO"].Value.ToString();
                         IsEditOrder = true;
-                        GridOrderIndex = dtOrder.Rows.IndexOf(((DataRowView)grdOrder.Rows[e.RowIndex].DataBoundItem).Row);
+                        GridOrderIndex = i;
                     }
                 }
             }
