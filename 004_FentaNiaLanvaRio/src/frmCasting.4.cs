@@ -443,13 +443,13 @@ namespace FentaNia.LanvaRio
 			// A RowIndex of -1 means the header was clicked, so it is ignored.
 			if (e.RowIndex >= 0)
 			{
+				int i = dtDetails.Rows.IndexOf(((DataRowView)grdDetails.Rows[e.RowIndex].DataBoundItem).Row);
 				if (grdDetails.Columns[e.ColumnIndex].Name == "gcDelete")
 				{
 					// Double-clicking the delete column removes the line, rebinds the grid and
 					// recalculates totals. Once no lines remain, or the line being edited is
 					// removed, edit mode is turned off; removing an earlier line moves the edited
 					// line's index up by one.
-					int i = dtDetails.Rows.IndexOf(((DataRowView)grdDetails.Rows[e.RowIndex].DataBoundItem).Row);
 					dtDetails.Rows.RemoveAt(i);
 					this.grdDetails.DataSource = this.dtDetails;
 					CalculateTotal();
@@ -489,7 +489,7 @@ namespace FentaNia.LanvaRio
 					// it.
 					LessString = grdDetails.CurrentRow.Cells["gcLessString"].Value.ToString();
 					IsEditDetails = true;
-					GridDetailsIndex = dtDetails.Rows.IndexOf(((DataRowView)grdDetails.Rows[e.RowIndex].DataBoundItem).Row);
+					GridDetailsIndex = i;
 				}
 			}
 		}
