@@ -23,9 +23,9 @@ namespace FentaNia.LanvaRio
         {
             if (e.RowIndex >= 0)
             {
+                int i = dtLess.Rows.IndexOf(((DataRowView)grdBagWtLess.Rows[e.RowIndex].DataBoundItem).Row);
                 if (grdBagWtLess.Columns[e.ColumnIndex].Name == "gcDeleteLess")
                 {
-                    int i = dtLess.Rows.IndexOf(((DataRowView)grdBagWtLess.Rows[e.RowIndex].DataBoundItem).Row);
                     dtLess.Rows.RemoveAt(i);
                     LessList.RemoveAt(i);
                     grdBagWtLess.DataSource = dtLess;
@@ -45,7 +45,7 @@ namespace FentaNia.LanvaRio
                     txtBagWtLess.Text = NumChecking.GetFormattedValue(grdBagWtLess.CurrentRow.Cells["gcBagWtLess"].Value, (WtDecimal == "0" ? 0 : 3));
 
                     IsEditBags = true;
-                    GridBagsIndex = dtLess.Rows.IndexOf(((DataRowView)grdBagWtLess.Rows[e.RowIndex].DataBoundItem).Row);
+                    GridBagsIndex = i;
                 }
             }
         }
@@ -263,9 +263,9 @@ namespace FentaNia.LanvaRio
         {
             if (e.RowIndex >= 0)
             {
+                int i = dtSilver.Rows.IndexOf(((DataRowView)grdSilver.Rows[e.RowIndex].DataBoundItem).Row);
                 if (grdSilver.Columns[e.ColumnIndex].Name == "gcDeleteSilver")
                 {
-                    int i = dtSilver.Rows.IndexOf(((DataRowView)grdSilver.Rows[e.RowIndex].DataBoundItem).Row);
                     dtSilver.Rows.RemoveAt(i);
                     grdSilver.DataSource = dtSilver;
                     CalculateSilver();
@@ -284,7 +284,7 @@ namespace FentaNia.LanvaRio
                     txtPuritySilver.Text = grdSilver.CurrentRow.Cells["gcPuritySilver"].Value.ToString();
                     txtFineSilver.Text = NumChecking.GetFormattedValue(grdSilver.CurrentRow.Cells["gcFineSilver"].Value, (WtDecimal == "0" ? 0 : 3));
                     IsEditSilver = true;
-                    GridSilverIndex = dtSilver.Rows.IndexOf(((DataRowView)grdSilver.Rows[e.RowIndex].DataBoundItem).Row);
+                    GridSilverIndex = i;
                 }
             }
         }
