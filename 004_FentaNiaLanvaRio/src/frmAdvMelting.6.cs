@@ -244,9 +244,9 @@ namespace FentaNia.LanvaRio
         {
             if (e.RowIndex >= 0)
             {
+                int i = dtReturnLess.Rows.IndexOf(((DataRowView)grdReturnLess.Rows[e.RowIndex].DataBoundItem).Row);
                 if (grdReturnLess.Columns[e.ColumnIndex].Name == "gcDeleteReturnLess")
                 {
-                    int i = dtReturnLess.Rows.IndexOf(((DataRowView)grdReturnLess.Rows[e.RowIndex].DataBoundItem).Row);
                     dtReturnLess.Rows.RemoveAt(i);
                     if (IsEditDetailsReturnLess && GridReturnLessIndex == i)
                         IsEditDetailsReturnLess = false;
@@ -266,7 +266,7 @@ namespace FentaNia.LanvaRio
                     txtReturnWtPerBagsLess.Text = grdReturnLess.CurrentRow.Cells["gcWtPerBagLessReturn"].Value.ToString();
                     txtReturnBagWtLess.Text = grdReturnLess.CurrentRow.Cells["gcBagWtLessReturn"].Value.ToString();
                     IsEditDetailsReturnLess = true;
-                    GridReturnLessIndex = dtReturnLess.Rows.IndexOf(((DataRowView)grdReturnLess.Rows[e.RowIndex].DataBoundItem).Row);
+                    GridReturnLessIndex = i;
                 }
             }
         }
