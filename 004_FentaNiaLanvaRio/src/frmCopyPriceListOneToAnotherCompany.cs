@@ -238,10 +238,6 @@ namespace FentaNia.LanvaRio
                 // read from the matching combo's SelectedValue.
                 objCust.CopyPriceListOneCompToAnotherComp(Convert.ToInt32(cmbFromCompany.SelectedValue), Convert.ToInt32(cmbToCompany.SelectedValue), Convert.ToInt32(cmbPriceList.SelectedValue));
             }
-            catch (Exception)
-            {
-                throw;
-            }
             finally
             {
                 Cursor = Cursors.Arrow;
