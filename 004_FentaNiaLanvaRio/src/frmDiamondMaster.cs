@@ -70,8 +70,6 @@ namespace FentaNia.LanvaRio
         /// before calling SaveDiam.
         /// </summary>
         DiamMaster objDia = new DiamMaster();
-        Bitmap bmpActive = new Bitmap(Resources.IsActive);
-        Bitmap bmpInactive = new Bitmap(Resources.Inactive);
         #endregion
         #region Global String for Language
 
@@ -725,11 +723,11 @@ namespace FentaNia.LanvaRio
                 {
                     if (e.Value.ToString().ToLower() == "true")
                     {
-                        e.Value = bmpActive;
+                        e.Value = GM.ActiveIcon;
                     }
                     else
                     {
-                        e.Value = bmpInactive;
+                        e.Value = GM.InactiveIcon;
                     }
                 }
             }
