@@ -27,8 +27,6 @@ namespace FentaNia.LanvaRio
         private Int32 PageNo;
         public String WtDecimal="0";
         private Boolean EditOnLoad = false;
-        private Image imgActiveStatus = Properties.Resources.IsActive;
-        private Image imgInactiveStatus = Properties.Resources.Inactive;
         private ToolTip toolTipButtons = new ToolTip();
         #endregion
 
@@ -176,11 +174,11 @@ namespace FentaNia.LanvaRio
                 {
                     if (e.Value.ToString().ToLower() == "true")
                     {
-                        e.Value = imgActiveStatus;
+                        e.Value = GM.ActiveIcon;
                     }
                     else
                     {
-                        e.Value = imgInactiveStatus;
+                        e.Value = GM.InactiveIcon;
                     }
                 }
             }
