@@ -234,11 +234,9 @@ namespace FentaNia.LanvaRio
             dtCreditAccount.Rows.Clear();
             dtDebitAccount.Rows.Clear();
 
-            DataSet dsMain = new DataSet();
             EAAccountDetails bll = new EAAccountDetails();
             GroupID = Convert.ToInt32(cmbUnderGroup.SelectedIndex >= 0 ? cmbUnderGroup.SelectedValue : 0);
             this.dsMain = bll.GetAccountList(((DateTime)this.dtFromDate.Value.Date), ((DateTime)this.dtToDate.Value.Date).AddDays(1).AddSeconds(-1), Convert.ToInt32(cmbAccountName.SelectedIndex>=0 ? cmbAccountName.SelectedValue : 0), GroupID, GV.CompanyID, GV.CompanyYearID);
-            dsMain = this.dsMain;
 
              if(chkSawAllAccount.Checked == true)
              {
