@@ -361,7 +361,7 @@ namespace FentaNia.LanvaRio
                         txtDueDays.Text = grdDetails.CurrentRow.Cells["gcDueDays"].Value.ToString();
 
                         chkIsInternal.Checked = Convert.ToBoolean(grdDetails.CurrentRow.Cells["gcIsInternal"].Value);
-                        chkSameIssueReceipt.Checked = dtDetails.Rows[e.RowIndex]["IsSameIssueReceipt"] != DBNull.Value && Convert.ToBoolean(dtDetails.Rows[e.RowIndex]["IsSameIssueReceipt"]);
+                        chkSameIssueReceipt.Checked = dtDetails.Rows[e.RowIndex]["IsSameIssueReceipt"].ToBool();
                         chkAproxPcInReturn.Checked = Convert.ToBoolean(grdDetails.CurrentRow.Cells["gcAproxPcInReturn"].Value);
 
                         // Takes the input IDs from the table rather than the grid, and clears the
