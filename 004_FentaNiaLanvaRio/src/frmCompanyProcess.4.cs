@@ -281,45 +281,42 @@ namespace FentaNia.LanvaRio
             }
             // The duplicate scan skips the row being edited, so an edited row can keep its own
             // process type without matching itself.
-            if (grdDetails.Rows.Count > 0)
+            for (int i = 0; i <= grdDetails.Rows.Count - 1; i++)
             {
-                for (int i = 0; i <= grdDetails.Rows.Count - 1; i++)
+                if (IsEdit && i == GridIndex) continue;
+                // Compares the chosen process type ID with each grid row's ID as 64-bit
+                // integers. An empty ID cell is replaced by a fixed fallback, and the five
+                // checks differ only in that fallback. So an empty cell counts as a match only
+                // when the chosen ID is -2, -3, -4, -5 or -6, while a filled cell is compared
+                // directly. Example: a chosen ID of 7 against a row holding 7 fails at the
+                // first check.
+                if (Convert.ToInt64(cmbProcessType.SelectedValue) == Convert.ToInt64(grdDetails.Rows[i].Cells["gcProcessTypeID"].Value.ToString() == "" ? "-2" : grdDetails.Rows[i].Cells["gcProcessTypeID"].Value))
                 {
-                    if (IsEdit && i == GridIndex) continue;
-                    // Compares the chosen process type ID with each grid row's ID as 64-bit
-                    // integers. An empty ID cell is replaced by a fixed fallback, and the five
-                    // checks differ only in that fallback. So an empty cell counts as a match only
-                    // when the chosen ID is -2, -3, -4, -5 or -6, while a filled cell is compared
-                    // directly. Example: a chosen ID of 7 against a row holding 7 fails at the
-                    // first check.
-                    if (Convert.ToInt64(cmbProcessType.SelectedValue) == Convert.ToInt64(grdDetails.Rows[i].Cells["gcProcessTypeID"].Value.ToString() == "" ? "-2" : grdDetails.Rows[i].Cells["gcProcessTypeID"].Value))
-                    {
-                        MessageBox.Show("This Process Is Already Added", GV.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
-                        cmbProcessType.Focus(); return false;
-                    }
-                    if (Convert.ToInt64(cmbProcessType.SelectedValue) == Convert.ToInt64(grdDetails.Rows[i].Cells["gcProcessTypeID"].Value.ToString() == "" ? "-3" : grdDetails.Rows[i].Cells["gcProcessTypeID"].Value))
-                    {
-                        MessageBox.Show("This Process Is Already Added", GV.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
-                        cmbProcessType.Focus(); return false;
-                    }
-                    if (Convert.ToInt64(cmbProcessType.SelectedValue) == Convert.ToInt64(grdDetails.Rows[i].Cells["gcProcessTypeID"].Value.ToString() == "" ? "-4" : grdDetails.Rows[i].Cells["gcProcessTypeID"].Value))
-                    {
-                        MessageBox.Show("This Process Is Already Added", GV.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
-                        cmbProcessType.Focus(); return false;
-                    }
-                    if (Convert.ToInt64(cmbProcessType.SelectedValue) == Convert.ToInt64(grdDetails.Rows[i].Cells["gcProcessTypeID"].Value.ToString() == "" ? "-5" : grdDetails.Rows[i].Cells["gcProcessTypeID"].Value))
-                    {
-                        MessageBox.Show("This Process Is Already Added", GV.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
-                        cmbProcessType.Focus(); return false;
-                    }
-                    if (Convert.ToInt64(cmbProcessType.SelectedValue) == Convert.ToInt64(grdDetails.Rows[i].Cells["gcProcessTypeID"].Value.ToString() == "" ? "-6" : grdDetails.Rows[i].Cells["gcProcessTypeID"].Value))
-                    {
-                        MessageBox.Show("This Process Is Already Added", GV.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
-                        cmbProcessType.Focus(); return false;
-                    }
-
-
+                    MessageBox.Show("This Process Is Already Added", GV.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    cmbProcessType.Focus(); return false;
                 }
+                if (Convert.ToInt64(cmbProcessType.SelectedValue) == Convert.ToInt64(grdDetails.Rows[i].Cells["gcProcessTypeID"].Value.ToString() == "" ? "-3" : grdDetails.Rows[i].Cells["gcProcessTypeID"].Value))
+                {
+                    MessageBox.Show("This Process Is Already Added", GV.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    cmbProcessType.Focus(); return false;
+                }
+                if (Convert.ToInt64(cmbProcessType.SelectedValue) == Convert.ToInt64(grdDetails.Rows[i].Cells["gcProcessTypeID"].Value.ToString() == "" ? "-4" : grdDetails.Rows[i].Cells["gcProcessTypeID"].Value))
+                {
+                    MessageBox.Show("This Process Is Already Added", GV.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    cmbProcessType.Focus(); return false;
+                }
+                if (Convert.ToInt64(cmbProcessType.SelectedValue) == Convert.ToInt64(grdDetails.Rows[i].Cells["gcProcessTypeID"].Value.ToString() == "" ? "-5" : grdDetails.Rows[i].Cells["gcProcessTypeID"].Value))
+                {
+                    MessageBox.Show("This Process Is Already Added", GV.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    cmbProcessType.Focus(); return false;
+                }
+                if (Convert.ToInt64(cmbProcessType.SelectedValue) == Convert.ToInt64(grdDetails.Rows[i].Cells["gcProcessTypeID"].Value.ToString() == "" ? "-6" : grdDetails.Rows[i].Cells["gcProcessTypeID"].Value))
+                {
+                    MessageBox.Show("This Process Is Already Added", GV.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    cmbProcessType.Focus(); return false;
+                }
+
+
             }
             // Reaching this point means every check passed; in edit mode the edited row itself was
             // not compared.
