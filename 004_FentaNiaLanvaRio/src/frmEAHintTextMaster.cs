@@ -375,10 +375,7 @@ namespace FentaNia.LanvaRio
 
         private void frmEAHintTextMaster_KeyDown(object sender, KeyEventArgs e)
         {
-            bool searchScreen = btnExit.Visible == true && btnExit.Enabled == true;
-            bool accessKeyHandled = (searchScreen && e.Alt && (e.KeyCode == Keys.A || e.KeyCode == Keys.E))
-                || (!searchScreen && btnCancel.Visible == true && btnCancel.Enabled == true && e.Alt && (e.KeyCode == Keys.S || e.KeyCode == Keys.C));
-            FunctionToAccessKeys(sender, e);
+            bool accessKeyHandled = FunctionToAccessKeys(sender, e);
 
             if (pnlSearch.Height == 27 && !accessKeyHandled)//accesible only search panel is collapsed
             {
@@ -393,25 +390,30 @@ namespace FentaNia.LanvaRio
             }
         }
 
-        private void FunctionToAccessKeys(object sender, KeyEventArgs e)
+        /// <summary>
+        /// Runs the screen's Alt shortcut; true when the key was one of them (Alt+A/E on the search
+        /// screen, Alt+S/C on the entry screen), whether or not its button was enabled.
+        /// </summary>
+        private bool FunctionToAccessKeys(object sender, KeyEventArgs e)
         {
             //search screen
             if (btnExit.Visible == true && btnExit.Enabled == true)
             {
                 if (e.Alt && e.KeyCode == Keys.A)
-                { if (btnAddNew.Enabled == true) btnAddNew_Click(sender, e); }
+                { if (btnAddNew.Enabled == true) btnAddNew_Click(sender, e); return true; }
                 else if (e.Alt && e.KeyCode == Keys.E)
-                { if (btnExit.Enabled == true) imgClose_Click(sender, e); }
+                { if (btnExit.Enabled == true) imgClose_Click(sender, e); return true; }
                 else if (e.KeyCode == Keys.F3) { pnlSearch.Collapse = !pnlSearch.Collapse; }
             }
             //entry screen
             else if (btnCancel.Visible == true && btnCancel.Enabled == true)
             {
                 if (e.Alt && e.KeyCode == Keys.S)
-                { if (btnSave.Enabled == true) btnSave_Click(sender, e); }
+                { if (btnSave.Enabled == true) btnSave_Click(sender, e); return true; }
                 else if (e.Alt && e.KeyCode == Keys.C)
-                { if (btnCancel.Enabled == true) btnCancel_Click(sender, e); }
+                { if (btnCancel.Enabled == true) btnCancel_Click(sender, e); return true; }
             }
+            return false;
         }
         private void grdSearch_KeyDown(object sender, KeyEventArgs e)
         {
