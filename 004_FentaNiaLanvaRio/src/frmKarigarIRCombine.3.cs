@@ -474,7 +474,7 @@ namespace FentaNia.LanvaRio
                         {
                             chkAddNew.Checked = GV.IsCheckedForClickAddNewButtonAfterSavePopup;
                             if (GV.WhatsAppInKarigar)
-                                btnWhatsAppAndPrint.Enabled =  GV.WhatsAppInKarigar ? true : false;
+                                btnWhatsAppAndPrint.Enabled = true;
                             else
                                 btnWhatsAppAndPrint.Enabled =  GV.IsPrintAfterSave ? true : false;
 
