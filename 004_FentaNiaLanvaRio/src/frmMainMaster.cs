@@ -292,24 +292,17 @@ public partial class frmMainMaster: Form
         #region Methods
         private void SaveData()
         {
-            try
-            {
-                this.Cursor = Cursors.WaitCursor;
-                FentaNia.BLL.MainMaster objFormName = new FentaNia.BLL.MainMaster();
-                objFormName.FieldID = ID;
-                objFormName.TypeID = Convert.ToInt64(cmbType.SelectedValue);
-                objFormName.FieldText = txtFieldText.Text.Trim();
-                objFormName.ExtraField = txtExtraField.Text.Trim();
-                objFormName.FieldCode = txtFieldCode.Text.Trim();
-                objFormName.ParentIDData = Convert.ToInt64(cmbParent.SelectedValue);
-                objFormName.IsActiveData = Convert.ToBoolean(chkIsActive.Checked);
-                objFormName.CompID = GV.CompanyID;
-                ID = objFormName.SaveMasterData(objFormName);
-            }
-            catch (Exception)
-            {
-                throw;
-            }
+            this.Cursor = Cursors.WaitCursor;
+            FentaNia.BLL.MainMaster objFormName = new FentaNia.BLL.MainMaster();
+            objFormName.FieldID = ID;
+            objFormName.TypeID = Convert.ToInt64(cmbType.SelectedValue);
+            objFormName.FieldText = txtFieldText.Text.Trim();
+            objFormName.ExtraField = txtExtraField.Text.Trim();
+            objFormName.FieldCode = txtFieldCode.Text.Trim();
+            objFormName.ParentIDData = Convert.ToInt64(cmbParent.SelectedValue);
+            objFormName.IsActiveData = Convert.ToBoolean(chkIsActive.Checked);
+            objFormName.CompID = GV.CompanyID;
+            ID = objFormName.SaveMasterData(objFormName);
         }
         public void GetTypeInCombo()
         {
