@@ -435,7 +435,11 @@ namespace FentaNia.LanvaRio
             decimal amount = 0, minAmount = 0,minWt = 0;
             try
             {
-
+                // TotalPcs is summed once over the current return grid rows, for the header-wise
+                // wax shares below. A zero total is replaced by 1 to avoid dividing by zero.
+                decimal returnPcs = 0;
+                for (int j = 0; j <= grdReturnDetails.Rows.Count - 1; j++)
+                    returnPcs += Convert.ToInt64(grdReturnDetails.Rows[j].Cells["gcDieQtyR"].Value);
 
                 for (int i = 0; i <= grdReturnDetails.Rows.Count - 1; i++)
                 {
@@ -454,10 +458,7 @@ namespace FentaNia.LanvaRio
                         WaxWt = Convert.ToDecimal(txtRetWaxWt.Text.Trim() == "" ? "0" : txtRetWaxWt.Text.Trim());
                         WaxAmount = Convert.ToDecimal(txtRetWaxAmt.Text.Trim() == "" ? "0" : txtRetWaxAmt.Text.Trim());
                         WaxRate = Convert.ToDecimal(txtRetWaxRate.Text.Trim() == "" ? "0" : txtRetWaxRate.Text.Trim());
-                        // TotalPcs is summed over the current return grid rows. A zero total is
-                        // replaced by 1 to avoid dividing by zero.
-                        for (int j = 0; j <= grdReturnDetails.Rows.Count - 1; j++)
-                            TotalPcs += Convert.ToInt64(grdReturnDetails.Rows[j].Cells["gcDieQtyR"].Value);
+                        TotalPcs = returnPcs;
                         grdReturnDetails.Rows[i].Cells["gcMinRateR"].Value=WaxRate.ToString("0.00");
                         grdReturnDetails.Rows[i].Cells["gcMinWtR"].Value = ((WaxWt / (TotalPcs == 0 ? 1 : TotalPcs)) * Convert.ToInt64(grdReturnDetails.Rows[i].Cells["gcDieQtyR"].Value)).ToString(WtDecimal);
                         grdReturnDetails.Rows[i].Cells["gcMinAmtR"].Value=((Convert.ToDecimal(grdReturnDetails.Rows[i].Cells["gcMinWtR"].Value) * WaxRate)/1000).ToString("0");
