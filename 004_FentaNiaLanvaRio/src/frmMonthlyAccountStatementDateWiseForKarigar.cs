@@ -943,7 +943,6 @@ namespace FentaNia.LanvaRio
                 // the report expects.
                 rptMonAccStatement.SetDataSource(dtSummary);
                 GM.ShowReport(rptView, rptMonAccStatement);
-                this.Cursor = Cursors.Arrow;
             }
             catch (Exception ex)
             {
