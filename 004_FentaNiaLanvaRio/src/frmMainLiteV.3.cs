@@ -181,6 +181,10 @@ namespace FentaNia.LanvaRio
             AllShowHideMenu();
         }
 
+        // Made once, so each layout pass assigns the same fonts instead of new ones.
+        private readonly Font narrationFont = new Font("Arial", 11, FontStyle.Bold);
+        private readonly Font avgNoteFont = new Font("Arial", 8, FontStyle.Regular);
+
         private void SetRightWidgetLocation()
         {
             int TookPanelCount = 4;
@@ -283,11 +287,9 @@ namespace FentaNia.LanvaRio
             grdReminder.Width = pnlReminder.Width;
 
             lblNarration.Width = pnlRateCutAverages.Width;
-            if (lblNarration.Font.Name != "Arial" || lblNarration.Font.Size != 11 || lblNarration.Font.Style != FontStyle.Bold)
-                lblNarration.Font = new Font("Arial", 11, FontStyle.Bold);
+            lblNarration.Font = narrationFont;
             lblShowAvgBasedOnLastMonthTras.Width = pnlRateCutAverages.Width;
-            if (lblShowAvgBasedOnLastMonthTras.Font.Name != "Arial" || lblShowAvgBasedOnLastMonthTras.Font.Size != 8 || lblShowAvgBasedOnLastMonthTras.Font.Style != FontStyle.Regular)
-                lblShowAvgBasedOnLastMonthTras.Font = new Font("Arial", 8, FontStyle.Regular);
+            lblShowAvgBasedOnLastMonthTras.Font = avgNoteFont;
             txtNote.Width = pnlSubNotes.Width - 25;
             txtNote.Top = pnlSubNotes.Top;
             btnAddUnlike.Top = btnAddLike.Top = txtNote.Bottom + 5;
