@@ -212,6 +212,10 @@ namespace FentaNia.LanvaRio
             AllShowHideMenu();
         }
 
+        // Made once, so each layout pass assigns the same fonts instead of new ones.
+        private readonly Font narrationFont = new Font("Arial", 11, System.Drawing.FontStyle.Bold);
+        private readonly Font avgNoteFont = new Font("Arial", 8, System.Drawing.FontStyle.Regular);
+
         private void SetRightWidgetLocation()
         {
             int cnt = 4;
@@ -307,8 +311,8 @@ namespace FentaNia.LanvaRio
             pnlSubNotes.Height = pnlNotes.Height;
             pnlSubRateCutAverages.Height = pnlRateCutAverages.Height;
             pnlReminder.Width = pnlStockSummary.Width; grdReminder.Width = pnlReminder.Width;
-            lblNarration.Width = pnlRateCutAverages.Width; if (lblNarration.Font.Name != "Arial" || lblNarration.Font.Size != 11 || lblNarration.Font.Style != System.Drawing.FontStyle.Bold) lblNarration.Font = new Font("Arial", 11, System.Drawing.FontStyle.Bold);
-            lblShowAvgBasedOnLastMonthTras.Width = pnlRateCutAverages.Width; if (lblShowAvgBasedOnLastMonthTras.Font.Name != "Arial" || lblShowAvgBasedOnLastMonthTras.Font.Size != 8 || lblShowAvgBasedOnLastMonthTras.Font.Style != System.Drawing.FontStyle.Regular) lblShowAvgBasedOnLastMonthTras.Font = new Font("Arial", 8, System.Drawing.FontStyle.Regular);
+            lblNarration.Width = pnlRateCutAverages.Width; lblNarration.Font = narrationFont;
+            lblShowAvgBasedOnLastMonthTras.Width = pnlRateCutAverages.Width; lblShowAvgBasedOnLastMonthTras.Font = avgNoteFont;
             txtNote.Width = pnlSubNotes.Width - 25; txtNote.Top = pnlSubNotes.Top;
             btnCancel.Top = btnSave.Top = txtNote.Bottom + 5;
             grdStockSummary.Height = pnlSubStockSummary.Height;
