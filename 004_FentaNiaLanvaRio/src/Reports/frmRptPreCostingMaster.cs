@@ -103,11 +103,6 @@ namespace FentaNia.LanvaRio.Reports
             this.Close();
         }
 
-        private static string EscapeFormulaText(object value)
-        {
-            return Convert.ToString(value).Replace("'", "''");
-        }
-
         private void imgMin_Click(object sender, EventArgs e)
         {
             this.WindowState = FormWindowState.Minimized;
@@ -162,11 +157,11 @@ namespace FentaNia.LanvaRio.Reports
 
                     // Each value is wrapped in single quotes so the formula evaluates to a string
                     // literal; both branches must set the same formula names.
-                    rdc.DataDefinition.FormulaFields["Title"].Text = "'" + EscapeFormulaText(lblFormCaption.Text) + "'";
-                    rdc.DataDefinition.FormulaFields["Header"].Text = "'" + EscapeFormulaText(GV.BillTitle) + "'";
+                    rdc.DataDefinition.FormulaFields["Title"].Text = GM.FormulaText(lblFormCaption.Text);
+                    rdc.DataDefinition.FormulaFields["Header"].Text = GM.FormulaText(GV.BillTitle);
                     rdc.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
-                    rdc.DataDefinition.FormulaFields["Header2"].Text = "'" + EscapeFormulaText(GV.BillTitle2) + "'";
-                    rdc.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + EscapeFormulaText(GV.LogoImgUrl) + "'";
+                    rdc.DataDefinition.FormulaFields["Header2"].Text = GM.FormulaText(GV.BillTitle2);
+                    rdc.DataDefinition.FormulaFields["LogoImgUrl"].Text = GM.FormulaText(GV.LogoImgUrl);
                     rdc.DataDefinition.FormulaFields["ShowTimeInReports"].Text = "'" + GV.ShowTimeInReports + "'";
                     rdc.DataDefinition.FormulaFields["PreCostRateDigits"].Text = "'" + GV.PreCostRateDigits + "'";
                     rdc.DataDefinition.FormulaFields["AmountDigit"].Text = "'" + GV.AmountDigit + "'";
@@ -181,11 +176,11 @@ namespace FentaNia.LanvaRio.Reports
 
                     rptView.ToolPanelView = ToolPanelViewType.None;
 
-                    rptCosting.DataDefinition.FormulaFields["Title"].Text = "'" + EscapeFormulaText(lblFormCaption.Text) + "'";
-                    rptCosting.DataDefinition.FormulaFields["Header"].Text = "'" + EscapeFormulaText(GV.BillTitle) + "'";
+                    rptCosting.DataDefinition.FormulaFields["Title"].Text = GM.FormulaText(lblFormCaption.Text);
+                    rptCosting.DataDefinition.FormulaFields["Header"].Text = GM.FormulaText(GV.BillTitle);
                     rptCosting.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
-                    rptCosting.DataDefinition.FormulaFields["Header2"].Text = "'" + EscapeFormulaText(GV.BillTitle2) + "'";
-                    rptCosting.DataDefinition.FormulaFields["LogoImgUrl"].Text = "'" + EscapeFormulaText(GV.LogoImgUrl) + "'";
+                    rptCosting.DataDefinition.FormulaFields["Header2"].Text = GM.FormulaText(GV.BillTitle2);
+                    rptCosting.DataDefinition.FormulaFields["LogoImgUrl"].Text = GM.FormulaText(GV.LogoImgUrl);
                     rptCosting.DataDefinition.FormulaFields["ShowTimeInReports"].Text = "'" + GV.ShowTimeInReports + "'";
                     rptCosting.DataDefinition.FormulaFields["PreCostRateDigits"].Text = "'" + GV.PreCostRateDigits + "'";
                     rptCosting.DataDefinition.FormulaFields["AmountDigit"].Text = "'" + GV.AmountDigit + "'";
