@@ -98,7 +98,7 @@ namespace FentaNia.LanvaRio
                 this.grdDetails.Columns["gcNet"].Visible = this.grdDetails.Columns["gcQty"].Visible = false;
                 this.grdDetails.Columns["gcPack"].Visible = true;
             }
-            this.grdDetails.Columns["gcNet"].DefaultCellStyle.Format = "0";
+            this.grdDetails.Columns["gcNet"].DefaultCellStyle.Format = this.WtDecimal;
             this.grdDetails.Columns["gcRate"].DefaultCellStyle.Format = GV.RateDigit;
             if (GV.WithLengthWidthThickness)
             {
@@ -292,12 +292,21 @@ namespace FentaNia.LanvaRio
         {
             // Opens the report form modally with the same date, day count (empty sent as 0) and
             // price-list value used by Search.
-            frmRptNonMovingItemReport f = new frmRptNonMovingItemReport();
-            f.ToDate = Convert.ToDateTime(dtpToDateSearch.Value);
-            f.PDays = Convert.ToInt32(txtPDays.Text.Trim() == "" ? "0" : txtPDays.Text.Trim());
-            f.PriseListID = Convert.ToInt32(cmbPriceList.SelectedValue);
-            f.ShowOnlyReport = true;
-            f.ShowDialog();
+            try
+            {
+                using (frmRptNonMovingItemReport f = new frmRptNonMovingItemReport())
+                {
+                    f.ToDate = Convert.ToDateTime(dtpToDateSearch.Value);
+                    f.PDays = Convert.ToInt32(txtPDays.Text.Trim() == "" ? "0" : txtPDays.Text.Trim());
+                    f.PriseListID = Convert.ToInt32(cmbPriceList.SelectedValue);
+                    f.ShowOnlyReport = true;
+                    f.ShowDialog();
+                }
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, GV.MsgTitle, MessageBoxButtons.OK);
+            }
         }
 
         private void cmbType_Leave(object sender, EventArgs e)
