@@ -328,6 +328,19 @@ namespace FentaNia.Tests
             Assert.Equal(5m, Convert.ToDecimal(Assert.Single(printed["USP_GetOrderByIDForReport1"].Rows.Cast<DataRow>())["Qty"]));
         }
 
+        // frmOrder: the order's total amount keeps the paise of its lines (3 packs at 10.25 make 30.75, not 31).
+        [Fact]
+        public void OrderTotalAmountKeepsThePaiseOfItsLines()
+        {
+            long party = NewRow("INSERT INTO Customer (CustName, CustType, CompID) VALUES (@p0, 34, @p1)", Name(), Comp), item = NewItem();
+            StartUiTests.LogIn();
+            var form = new frmOrder { OrderType = 1 };
+            form.Show();
+            long id = SaveOrder(form, party, item, "3", "10.25");
+            form.Close();
+            Assert.Equal(30.75m, Convert.ToDecimal(Scalar("SELECT AmountTotal FROM tblOrder WHERE OrderID = @p0", id)));
+        }
+
         // frmOrder: the third line is taken up for editing and the first line deleted; Add then writes the edit into that same
         // line, now the second.
         [Fact]
@@ -445,7 +458,7 @@ namespace FentaNia.Tests
             "PurQtyUnitID, MinimumStock, WithWeight) VALUES (@p0, @p1, 100, 80, 1, 2, 1, 2, 1, 1, 1)", Name(), Comp);
 
         // frmOrder's Add New, the party (after the account type box is left), one line of packs and Save.
-        static long SaveOrder(frmOrder form, long party, long item, string packs)
+        static long SaveOrder(frmOrder form, long party, long item, string packs, string rate = null)
         {
             Call(form, "btnAddNew_Click", null, EventArgs.Empty);
             Find<ComboBox>(form, "cmbName").Focus();
@@ -455,6 +468,7 @@ namespace FentaNia.Tests
             Assert.Empty(StartUiTests.AnswerMessages(() => Call(form, "cmbItemName_Leave", null, EventArgs.Empty)));
             Find<TextBox>(form, "txtPack").Text = packs;
             Find<TextBox>(form, "txtQtyPerPack").Text = "1";
+            if (rate != null) Find<TextBox>(form, "txtRate").Text = rate;
             Assert.Empty(StartUiTests.AnswerMessages(() => Call(form, "btnAdd_Click", null, EventArgs.Empty)));
             Assert.Contains(StartUiTests.AnswerMessages(() => Call(form, "btnSave_Click", null, EventArgs.Empty)), m => m.Contains("Record Saved Successfully"));
             return form.ID;

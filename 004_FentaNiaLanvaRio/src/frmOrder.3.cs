@@ -20,7 +20,7 @@ namespace FentaNia.LanvaRio
             foreach (DataGridViewRow dr in grdDetails.Rows)
             {
                 DataGridViewCheckBoxCell chk = (DataGridViewCheckBoxCell)dr.Cells[0];
-                chk.Value = !(chk.Value != null && (bool)chk.Value);
+                chk.Value = ((CheckBox)sender).Checked;
             }
         }
 
@@ -489,7 +489,7 @@ namespace FentaNia.LanvaRio
             {
                 DtDetails.Rows[i]["SrNo"] = i + 1;
                 if (MaxDetailNo < Convert.ToInt32(DtDetails.Rows[i]["OrderSrNo"])) MaxDetailNo = Convert.ToInt32(DtDetails.Rows[i]["OrderSrNo"]);
-                dTotalRate += Convert.ToInt64(DtDetails.Rows[i]["Amount"]);
+                dTotalRate += Convert.ToDecimal(DtDetails.Rows[i]["Amount"]);
                 dTotalGross += Convert.ToDecimal(grdDetails.Rows[i].Cells["gcGross"].Value);
                 dTotalLess += Convert.ToDecimal(grdDetails.Rows[i].Cells["gcLess"].Value);
                 dTotalNet += Convert.ToDecimal(grdDetails.Rows[i].Cells["gcNet"].Value);
