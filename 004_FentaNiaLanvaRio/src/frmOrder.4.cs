@@ -60,8 +60,8 @@ namespace FentaNia.LanvaRio
 
         private void txtRate_KeyPress(object sender, KeyPressEventArgs e)
         {
-            // Only "0.00", "0.000" and "0.0000" allow a decimal point while typing. Every other
-            // RateDigit value, "0.0" included, goes to the integer-only handler.
+            // Only "0.0", "0.00", "0.000" and "0.0000" allow a decimal point while typing. Every
+            // other RateDigit value goes to the integer-only handler.
             if (GV.IsDisplayRateWithThreeDigit)
             {
                 NumChecking.HandleKeyPressForFloatDecimal((TextBox)sender, e, ((TextBox)sender).Text, 3);
@@ -79,6 +79,10 @@ namespace FentaNia.LanvaRio
                 else if (GV.RateDigit == "0.0000")
                 {
                     NumChecking.HandleKeyPressForFloatDecimal((TextBox)sender, e, ((TextBox)sender).Text, 4);
+                }
+                else if (GV.RateDigit == "0.0")
+                {
+                    NumChecking.HandleKeyPressForFloatDecimal((TextBox)sender, e, ((TextBox)sender).Text, 1);
                 }
                 else
                 {
