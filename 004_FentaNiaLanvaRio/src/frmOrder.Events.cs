@@ -187,8 +187,10 @@ namespace FentaNia.LanvaRio
         }
         private void btnSave_Click(object sender, EventArgs e)
         {
-            // Save is disabled while this runs so a second click can't start another save, and it
-            // is re-enabled on every path out.
+            // Save is disabled while this runs so a second click can't start another save, and its
+            // earlier state is restored on every path out that doesn't complete the save.
+            bool blnSaveWasEnabled = btnSave.Enabled;
+            bool blnSaved = false;
             btnSave.Enabled = false;
             try
             {
@@ -197,6 +199,7 @@ namespace FentaNia.LanvaRio
                     this.Cursor = Cursors.WaitCursor;
                     string strMessage = string.Empty;
                     SaveData();
+                    blnSaved = true;
 
                     MessageBox.Show("Record Saved Successfully", GV.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Information);
                     // When the form was opened on the fly, the flag is cleared and the form closes
@@ -217,7 +220,7 @@ namespace FentaNia.LanvaRio
                         this.Close();
                     }
                 }
-                btnSave.Enabled = true;
+                if (!blnSaved) btnSave.Enabled = blnSaveWasEnabled;
             }
             catch (Exception ex)
             {
@@ -227,7 +230,7 @@ namespace FentaNia.LanvaRio
             {
                 this.Cursor = Cursors.Arrow;
             }
-            btnSave.Enabled = true;
+            if (!blnSaved) btnSave.Enabled = blnSaveWasEnabled;
         }
         private void grdSearch_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
