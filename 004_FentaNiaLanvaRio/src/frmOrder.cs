@@ -381,7 +381,7 @@ namespace FentaNia.LanvaRio
                     cmbName_Leave(null, null);
                     for (int i = 0; i < OntheFlyDT.Rows.Count; i++)
                     {
-                        if (!Convert.ToBoolean(OntheFlyDT.Rows[i]["IsSelect"]) || Convert.ToInt32(OntheFlyDT.Rows[i]["ExtraQtyToOrder"]) < 0)
+                        if (Convert.ToBoolean(OntheFlyDT.Rows[i]["IsSelect"]) && Convert.ToInt32(OntheFlyDT.Rows[i]["ExtraQtyToOrder"]) < 0)
                         {
                             cmbItemName.SelectedValue = Convert.ToInt64(OntheFlyDT.Rows[i]["ItemID"]);
                             cmbItemName_Leave(null, null);
