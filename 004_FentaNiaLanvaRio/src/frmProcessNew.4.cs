@@ -163,7 +163,7 @@ namespace FentaNia.LanvaRio
                         cmbItemNameI.SelectedValue = Convert.ToInt64(grdIssue.CurrentRow.Cells["gcISIDI"].Value);
                         txtItemIDI.Text = grdIssue.CurrentRow.Cells["gcItemIDI"].Value.ToString();
                         txtGrossI.Text = NumChecking.GetFormattedValue(grdIssue.CurrentRow.Cells["gcGrossI"].Value, WtDecimal == "0" ? 0 : 3);
-                        txtBagWtI.Text = NumChecking.GetFormattedValue(grdIssue.CurrentRow.Cells["gcLessI"].Value, WtDecimal == "0" ? 0 : 0);
+                        txtBagWtI.Text = NumChecking.GetFormattedValue(grdIssue.CurrentRow.Cells["gcLessI"].Value, WtDecimal == "0" ? 0 : 3);
                         IssueLessString = grdIssue.CurrentRow.Cells["gcLessStringI"].Value.ToString();
                         txtNetI.Text = NumChecking.GetFormattedValue(grdIssue.CurrentRow.Cells["gcNetI"].Value, WtDecimal == "0" ? 0 : 3);
                         txtPcI.Text = grdIssue.CurrentRow.Cells["gcPcsI"].Value.ToString();
@@ -433,7 +433,7 @@ namespace FentaNia.LanvaRio
             }
             catch (Exception ex)
             {
-                throw ex;
+                throw;
             }
         }
         private void PriceList()
