@@ -77,14 +77,14 @@ namespace FentaNia.LanvaRio
         /// </summary>
         private void grdRecipe_CellClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (grdRecipe.Columns[e.ColumnIndex].Name == "gcChk") {
+            if (e.RowIndex >= 0 && grdRecipe.Columns[e.ColumnIndex].Name == "gcChk") {
                 if (OrderToIssue == false) {
                     // Convert.ToBoolean turns 1 into true, which writes 0, and turns 0 into false,
                     // which writes 1.
                     dtFilter.Rows[(e.RowIndex)]["IsActive"] = Convert.ToBoolean(dtFilter.Rows[e.RowIndex]["IsActive"]) == true ? 0 : 1;
-                    // The grid is rebound to a fresh copy so the flipped value shows. From here on
-                    // the grid holds that copy, not the dtFilter field itself.
-                    grdRecipe.DataSource = dtFilter.Copy();
+                    // The grid is bound to the dtFilter field itself, so the flipped value shows and
+                    // later edits in the grid reach that table.
+                    grdRecipe.DataSource = dtFilter;
                     CalculateTotalRecipe();
                 } else {
                     // In order-to-issue mode the grid is bound straight to dtOrderToIssue, so the
@@ -422,11 +422,11 @@ namespace FentaNia.LanvaRio
 
         /// <summary>
         /// Runs the same recalculation as the issue branch of RecalculateOrder, writing TotalWeight
-        /// and TotalPc whatever the mode.
+        /// and TotalPc only when IsOrderFromIssue is set.
         /// </summary>
         private void txtWeightOrder_Layout(object sender, LayoutEventArgs e)
         {
-            if (dtOrder.Rows.Count > 0) {
+            if (IsOrderFromIssue && dtOrder.Rows.Count > 0) {
                 for (int i = 0; i < dtOrder.Rows.Count; i++) {
                     String TotWt, TotPc;
                     CalculateTotalWeightAndPcInOrder(txtPcOrder.Text, txtWeightOrder.Text, dtOrder.Rows[i]["Pc"].ToString(), dtOrder.Rows[i]["Weight"].ToString(), cmbRecipeOn.SelectedIndex, out TotWt, out TotPc);
@@ -460,7 +460,7 @@ namespace FentaNia.LanvaRio
 
         /// <summary>
         /// Alt+F works in the other direction: the quantity is passed with a last argument of 1.
-        /// The "0" format also rounds the weight shown to a whole number.
+        /// The weight is shown in the company's weight format (WtDecimal).
         /// </summary>
         private void txtGrossI_KeyUp(object sender, KeyEventArgs e)
         {
@@ -468,7 +468,7 @@ namespace FentaNia.LanvaRio
                 Int64 ItemID = Convert.ToInt64(txtItemIDI.Text.Trim() == "" ? "0" : txtItemIDI.Text.Trim());
                 Int64 Qty = Convert.ToInt64(txtPcI.Text.Trim() == "" ? "0" : txtPcI.Text.Trim());
                 if (ItemID != 0 && Qty != 0) {
-                    txtGrossI.Text = GM.GetStockCovertionByItemID(ItemID, Qty, 0, 1).ToString("0");
+                    txtGrossI.Text = GM.GetStockCovertionByItemID(ItemID, Qty, 0, 1).ToString(WtDecimal);
                 }
             }
         }
