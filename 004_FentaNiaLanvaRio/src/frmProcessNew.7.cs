@@ -15,13 +15,18 @@ namespace FentaNia.LanvaRio
 {
     public partial class frmProcessNew : Form
     {
+        private bool updatingOrderCells;
+
         /// <summary>
         /// All reads and writes go through CurrentRow rather than e.RowIndex, so this relies on the
         /// edited row being the current one. Writing the paired cell raises this event again for
-        /// that column.
+        /// that column; that nested call returns at once, so a typed value is not counted back.
         /// </summary>
         private void grdOrder_CellValueChanged(object sender, DataGridViewCellEventArgs e)
         {
+            if (updatingOrderCells)
+                return;
+            updatingOrderCells = true;
             try
             {
                 if (e.RowIndex >= 0)
@@ -75,6 +80,7 @@ namespace FentaNia.LanvaRio
             }
             finally
             {
+                updatingOrderCells = false;
                 // The cursor returns to an arrow whether or not the recalculation failed.
                 this.Cursor = Cursors.Arrow;
             }
