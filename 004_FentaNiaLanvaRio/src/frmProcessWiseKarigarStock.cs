@@ -145,8 +145,8 @@ namespace FentaNia.LanvaRio
 				{
 					WtDecimal = "0.000";
 				}
-				// Both grid columns get a whole-number format here; the WtDecimal value chosen
-				// above reaches only the report.
+				// The net column gets the WtDecimal format chosen above and the qty column a
+				// whole-number format; the report gets WtDecimal as well.
 				SetWtDecimals();
 				// Searches once with the combos as FillComboBoxes left them, so the grid has rows
 				// before any filter is picked.
@@ -172,7 +172,7 @@ namespace FentaNia.LanvaRio
 
 		private void SetWtDecimals()
 		{
-			grdIssue.Columns["gcNetI"].DefaultCellStyle.Format = "0";
+			grdIssue.Columns["gcNetI"].DefaultCellStyle.Format = WtDecimal;
 			grdIssue.Columns["gcQtyI"].DefaultCellStyle.Format = "0";
 		}
 
