@@ -398,6 +398,8 @@ namespace FentaNia.LanvaRio
                 FentaNiaLib.Utilities.ComboUtils.FillComboBox(cmbName, GM.GetCustomerList(System.Convert.ToInt32(cmbAccountType.SelectedValue), 0, "", false, 0), true, "CustName", "CustID");
             }
         }
+        private Int64 balanceLoadedCustID = 0;
+        private DateTime balanceLoadedDate = DateTime.MinValue;
         private void CalculateOpeningFineAndCash()
         {
             gbOpening.Visible = false;
@@ -405,11 +407,13 @@ namespace FentaNia.LanvaRio
             grdHistory.Visible = false;
             if (cmbName.SelectedIndex >= 0)
             { 
-                if (!OntheFlyAdd || CustID == 0 || dsBalance == null)
+                if (!OntheFlyAdd || CustID == 0 || dsBalance == null || (balanceLoadedCustID != 0 && (balanceLoadedCustID != Convert.ToInt64(cmbName.SelectedValue) || balanceLoadedDate != dtpDate.Value.Date)))
                 {
                     FentaNia.BLL.Customer objC = new FentaNia.BLL.Customer();
                     dsBalance = objC.GetAccountSumByDateAndAccountID(dtpDate.Value, Convert.ToInt64(cmbName.SelectedValue), GV.CompanyID, GV.QtyUnitInAcc);
                 }
+                balanceLoadedCustID = Convert.ToInt64(cmbName.SelectedValue);
+                balanceLoadedDate = dtpDate.Value.Date;
                 DataTable dtb = dsBalance.Tables[0];
                 if (dsBalance.Tables[0].Rows.Count > 0)
                     chkPrintClosingBalance.Checked = Convert.ToBoolean(dsBalance.Tables[0].Rows[0]["PrintBal"]);
