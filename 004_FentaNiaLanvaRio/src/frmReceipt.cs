@@ -567,7 +567,7 @@ namespace FentaNia.LanvaRio
                     cmbPayRec.SelectedIndex = OntheFlyPaymentPayRec;
                     cmbType.SelectedIndex = OntheFlyPaymentTypeID;
                     cmbBank.SelectedValue = OntheFlyPaymentBankID;
-                    txtAmount.Text = OntheFlyPaymentAmount.ToString("0");
+                    txtAmount.Text = OntheFlyPaymentAmount.ToString();
                     txtRemarks.Text = OntheFlyPaymentRemark;
                     btnAddDetail_Click(null, null);
                     btnSave_Click(null, null);
