@@ -261,6 +261,21 @@ namespace FentaNia.Tests
             f.Close();
         }
 
+        [Fact] // J25: pieces typed into frmRecipeCalC and taken with Alt+D, without leaving the box, come back with their weight.
+        public void RecipeCalculatorAltDTakesTheTypedPieces()
+        {
+            StartUiTests.LogIn("ultiowner");
+            var calc = new frmRecipeCalC { QtyStockC = 60, WeightStockC = 20, Qty = 15, Weight = 5 };
+            Assert.Empty(StartUiTests.AnswerMessages(() => calc.Show()));
+            TextBox qty = Find<TextBox>(calc, "txtQty");
+            qty.Focus();
+            qty.Text = "30";
+            Call(calc, "frmRecipeCalC_KeyDown", calc, new KeyEventArgs(Keys.Alt | Keys.D));
+            Assert.True(calc.IsReturn);
+            Assert.Equal(30L, calc.Qty);
+            Assert.Equal(10m, calc.Weight);
+        }
+
         [Fact] // J26: frmMainUltimate's Advance Melting (frmAdvMelting, type 4): two ornaments melted by a karigar into one item; an
         // issue above the stock is refused with the stock held; the stock and his metal follow and the slip prints.
         public void AdvanceMeltingOfTwoItemsOnTheScreen()

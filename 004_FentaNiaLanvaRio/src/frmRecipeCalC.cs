@@ -146,7 +146,9 @@ namespace FentaNia.LanvaRio
             else if (e.Alt == true && e.KeyCode == Keys.D)
             {
                 // Alt+D is a shortcut for Done; the handler ignores its arguments, so null is
-                // acceptable.
+                // acceptable. Moving focus to Done first runs the active box's Leave handler,
+                // as a mouse click on Done would.
+                this.btnDoneOrderSave.Focus();
                 btnDoneOrderSave_Click(null, null);
             }
         }
