@@ -433,6 +433,7 @@ namespace FentaNia.LanvaRio
 
             frmRptReport.ShowOnlyReport = true;
             frmRptReport.ShowDialog();
+            frmRptReport.Dispose();
             
         }
 
@@ -586,12 +587,11 @@ namespace FentaNia.LanvaRio
             // RowIndex -1 is the header row; it is ignored here.
             if (e.RowIndex >= 0)
             {
-                BillID = Convert.ToInt64(grdSummary.CurrentRow.Cells["gcBillID"].Value.ToString());
-
                 // Switching to the register view before searching makes btnSearch_Click take the
                 // !Summory branch and fill grdRegister.
                 Summory = false;
                 SetLocation();
+                BillID = Convert.ToInt64(grdSummary.CurrentRow.Cells["gcBillID"].Value.ToString());
                 btnSearch_Click(null, null);
             }
         }
@@ -630,6 +630,8 @@ namespace FentaNia.LanvaRio
 
         private void grdStockSummary_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex < 0 || grdStockSummary.CurrentRow == null)
+                return;
             Summory = false;
             // The item name from the row's ItemName column becomes the combo text, and
             // btnSearch_Click passes it as the item name filter. ItemID still comes from the
