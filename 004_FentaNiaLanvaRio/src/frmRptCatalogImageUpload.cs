@@ -284,6 +284,7 @@ namespace FentaNia.LanvaRio
                     }
                     // The dialog is modal, so the grid refresh below runs only after it closes.
                     f.ShowDialog();
+                    f.Dispose();
                     btnSearch_Click(sender, e);
                     ImagePath = "";
                 }
@@ -407,6 +408,7 @@ namespace FentaNia.LanvaRio
                     f.ShowDialog();
                     
                 }
+                f.Dispose();
                 // Requery with the current CatID and item text so the grid shows the state after
                 // the upload.
                 DataTable dtc = new CatalogItem().GetCatelogeItemListList(CatID, cmbItem.Text.Trim(), Convert.ToInt64(GV.CompanyID));
