@@ -288,6 +288,50 @@ namespace FentaNia.Tests
             Assert.Equal("TOTAL :", last);
         }
 
+        // J40: the process summary and the process-wise item stock, searched and printed twice, still print the day's process entry.
+        [Theory]
+        [InlineData("frmRptMfgProcessWise")]
+        [InlineData("frmRptProcessWiseItemStockReport")]
+        public void ProcessSummaryPrintedTwiceKeepsItsEntry(string form)
+        {
+            var day = new DateTime(2012, 3, 10);
+            string karigar = Name();
+            long k = NewRow("INSERT INTO Customer (CustName, CustType, CompID) VALUES (@p0, 3, @p1)", karigar, Comp), item = NewItem(0, 0);
+            string no = Name();
+            new ProcessNew { ProcessNo = no, ProcessDate = day, ProcessTypeID = 2, AccountID = k, Status = 2, Remarks = "", RefType = 38,
+                CompID = Comp, TotalAmount = 0m, Narration = "", UserFullName = "t", LogNote = "", OldCustomer = "", NewCustomer = "", LotNo = "" }
+                .SaveProcess(new List<ProcessDetailNew> {
+                new ProcessDetailNew { IRTypeID = 0, IRDate = day, ISID = item, ItemID = item, Gross = 20m, Pcs = 4, RefType = 38, CompID = Comp, AccID = k, ProcessNo = no } },
+                "", "", "");
+            StartUiTests.LogIn();
+            DataTable printed = null;
+            Assert.Empty(Ui.Opened(() => ((System.Windows.Forms.Form)Activator.CreateInstance(typeof(FentaNia.LanvaRio.frmRptMfgProcessWise).Assembly
+                .GetType("FentaNia.LanvaRio." + form))).ShowDialog(), f =>
+            {
+                Ui.Find<System.Windows.Forms.DateTimePicker>(f, "dtpFromDate").Value = day;
+                Ui.Find<System.Windows.Forms.DateTimePicker>(f, "dtpToDate").Value = day;
+                Ui.Find<System.Windows.Forms.ComboBox>(f, "cmbKarigar").Text = karigar;
+                Ui.Find<System.Windows.Forms.Button>(f, "btnSearch").PerformClick();
+                Ui.Find<System.Windows.Forms.Button>(f, "btnPrint").PerformClick();
+                Ui.Find<System.Windows.Forms.Button>(f, "btnPrint").PerformClick();
+                printed = (DataTable)Ui.Find<System.Windows.Forms.DataGridView>(f, "grdProcess").DataSource;
+            }));
+            Assert.Single(printed.Select("Karigar = '" + karigar + "'"));
+        }
+
+        // J40: a pasted rate that is no number, left in the kasar summary's rate box, is answered with a message.
+        [Fact]
+        public void KasarSummaryAnswersARateThatIsNoNumber()
+        {
+            StartUiTests.LogIn();
+            Assert.Single(Ui.Opened(() => new FentaNia.LanvaRio.frmRptMfgProcessWiseKasar().ShowDialog(), f =>
+            {
+                var rate = Ui.Find<System.Windows.Forms.TextBox>(f, "txtSilverRate");
+                rate.Text = "12a";
+                Ui.Call(f, "txtSilverRate_Leave", rate, EventArgs.Empty);
+            }));
+        }
+
         // J41: GSTR-1 (HSN), GSTR-3B and GSTR-9 carry the invoices' tax; a period without bills gives empty tables.
         [Fact]
         public void GstReturnsCarryTheInvoicesTax()

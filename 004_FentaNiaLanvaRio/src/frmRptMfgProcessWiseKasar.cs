@@ -311,8 +311,8 @@ namespace FentaNia.LanvaRio
             }
             catch (Exception ex)
             {
-                // Errors go back to the caller. btnSearch_Click shows them as a message, while
-                // txtSilverRate_Leave has no handler of its own.
+                // Errors go back to the caller. btnSearch_Click and txtSilverRate_Leave show them
+                // as a message.
                 throw ex;
             }
         }
@@ -363,7 +363,14 @@ namespace FentaNia.LanvaRio
         {
             // Recalculates the value from the grid's current rows, so a new rate needs no new
             // search.
-            CalculateTotal();
+            try
+            {
+                CalculateTotal();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, GV.MsgTitle, MessageBoxButtons.OK);
+            }
         }
 
         private void frmRptMfgProcessWiseKasar_KeyDown(object sender, KeyEventArgs e)
