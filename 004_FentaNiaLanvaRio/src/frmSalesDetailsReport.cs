@@ -683,7 +683,7 @@ namespace FentaNia.LanvaRio
         /// <summary>
         /// Drills from a month row to customer-wise totals for that month. It saves the current
         /// range in dtFrom and dtTo, narrows both pickers to the chosen month and re-queries with
-        /// that month number. For example, double-clicking the third row gives Month 3, so the
+        /// that month number. For example, the row of March-2024 gives Month 3, so the
         /// pickers become 1 March and 31 March 23:59:59 of the From picker's year. A double-click on
         /// the header or on the TOTAL row does nothing.
         /// </summary>
@@ -697,16 +697,15 @@ namespace FentaNia.LanvaRio
             grdCustomerWiseDetails.Top = grdSalesDetails.Top;
             int Month = 0;
             FromSearch = false;
-            // With no event args the month comes from the From picker; otherwise the row index is
-            // taken as the month minus one, which requires the month query to return one row per
-            // month starting with January and with no gaps.
+            // With no event args the month comes from the From picker; otherwise from the row's
+            // label, the month the month query grouped it by (e.g. March-2024).
             if (e == null)
             {
                 Month = dtpFromDateSearch.Value.Month;
             }
             else
             {
-                Month = e.RowIndex + 1;
+                Month = DateTime.ParseExact(grdMonthWiseDetails.Rows[e.RowIndex].Cells["gcMonth"].Value.ToString(), "MMMM-yyyy", System.Globalization.CultureInfo.InvariantCulture).Month;
             }
 
             dtFrom = dtpFromDateSearch.Value;
@@ -758,6 +757,8 @@ namespace FentaNia.LanvaRio
             long ItemID = 0;
             DataTable dtTemp = new DataTable();
             
+            if (Convert.ToString(grdCustomerWiseDetails.CurrentRow.Cells["CustID"].Value) == "")
+                return;
             grdCustomerWiseDetails.Visible = false;
             grdRegister.Visible = true;
 
@@ -889,15 +890,15 @@ namespace FentaNia.LanvaRio
         /// <summary>
         /// Refreshes the visible level through btnSearch_Click, then sends that grid's table, TOTAL
         /// row included, to frmHelp.ExportToExcel. The hidden ID columns are removed from the table
-        /// first so they do not appear in the spreadsheet; the table is the one still bound to the
-        /// grid.
+        /// first so they do not appear in the spreadsheet; for those levels a copy of the grid's
+        /// table is used.
         /// </summary>
         private void btnExport_Click(object sender, EventArgs e)
         {
             btnSearch_Click(null, null);
             if (grdRegister.Visible == true)
             {
-                dtSummary = grdRegister.DataSource as DataTable;
+                dtSummary = (grdRegister.DataSource as DataTable).Copy();
                 // RefID, RefType and PRTypeID are the keys the register uses to open documents and
                 // are dropped before export.
                 dtSummary.Columns.Remove("RefID");
@@ -906,7 +907,7 @@ namespace FentaNia.LanvaRio
             }
             else if (grdCustomerWiseDetails.Visible == true)
             {
-                dtSummary = grdCustomerWiseDetails.DataSource as DataTable;
+                dtSummary = (grdCustomerWiseDetails.DataSource as DataTable).Copy();
                 // CustID is dropped for the same reason; the month and summary tables are exported
                 // as they are.
                 dtSummary.Columns.Remove("CustID");
@@ -970,6 +971,8 @@ namespace FentaNia.LanvaRio
             if (dtSummary.Rows.Count == 0)
             {
                 MessageBox.Show("No Record Found", GV.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                rptView.Visible = false;
+                Cursor = Cursors.Arrow;
                 return;
             }
 
