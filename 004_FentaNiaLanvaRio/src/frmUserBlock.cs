@@ -146,11 +146,11 @@ namespace FentaNia.LanvaRio
                 UserMgmt objUser = new UserMgmt();
                 objUser.SaveBlockUser(chkIncludingMe.Checked, rbtBlockAllUser.Checked, IDs, GV.CompanyID); 
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                // The error is shown and swallowed here, so btnSave_Click still goes on to exit or
-                // close after a failed save.
-                MessageBox.Show(ex.Message, GV.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                // The error is passed on, so btnSave_Click shows it once and does not exit or close
+                // after a failed save.
+                throw;
             }
         }
 
