@@ -245,6 +245,8 @@ namespace FentaNia.LanvaRio
                     }
                     else
                     {
+                        ID = 0;
+                        IsResetPassword = false;
                         MessageBox.Show("Please Enter Valid UserName.", GV.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Stop);
                         txtUserName.Focus();
                     }
