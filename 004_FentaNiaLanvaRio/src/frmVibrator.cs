@@ -31,8 +31,8 @@ namespace FentaNia.LanvaRio
 			/// </summary>
 			public long CustID;
 			/// <summary>
-			/// Earliest and latest detail-row dates. CalculateTotal widens them as it walks both
-			/// grids, and only btnAddNew_Click sets them back to null. SaveData reads .Value, so
+			/// Earliest and latest detail-row dates. CalculateTotal resets them, then widens them as
+			/// it walks both grids; btnAddNew_Click also sets them back to null. SaveData reads .Value, so
 			/// CalculateTotal must have passed over at least one row before a save.
 			/// </summary>
 			private DateTime? FirstDate = null;
@@ -1193,12 +1193,12 @@ namespace FentaNia.LanvaRio
 			private void cmbName_Leave(object sender, EventArgs e)
 			{
 				CustID = 0;
+				MobileNumber = "";
 				if (cmbName.SelectedIndex >= 0)
 				{
 					CustID = Convert.ToInt64(cmbName.SelectedValue);
                     DataSet ds = new FentaNia.BLL.Customer().GetAccountSumByDateAndAccountID(dtpVibratoreDate.Value, CustID, GV.CompanyID, GV.QtyUnitInAcc);
                     DataTable dt = ds.Tables[0];
-                    MobileNumber = "";
                     if (dt.Rows.Count > 0)
                     {
                         MobileNumber = dt.Rows[0]["Mobile"].ToString();
@@ -1572,6 +1572,8 @@ namespace FentaNia.LanvaRio
 			{
                 try
                 {
+                    this.FirstDate = null;
+                    this.LastDate = null;
                     txtTotalIssueGross.Text = "";
                     txtTotalIssueNet.Text = "";
                     txtTotalIssueQty.Text = "";
