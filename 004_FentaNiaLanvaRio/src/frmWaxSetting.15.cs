@@ -86,12 +86,13 @@ namespace FentaNia.LanvaRio
         /// </summary>
         private void grdRecipe_CellClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (grdRecipe.Columns[e.ColumnIndex].Name == "gcChk")
+            if (e.RowIndex >= 0 && grdRecipe.Columns[e.ColumnIndex].Name == "gcChk")
             {
                 if (!OrderToIssue)
                 {
                     // The grid row index is used directly as the dtFilter row index; these line up
                     // because the grid shows a copy of dtFilter built in the same row order.
+                    dtFilter = (DataTable)grdRecipe.DataSource;
                     dtFilter.Rows[e.RowIndex]["IsActive"] = Convert.ToBoolean(dtFilter.Rows[e.RowIndex]["IsActive"]) == true ? 0 : 1;
                     // After this rebind, the grid's table and dtFilter are separate objects.
                     grdRecipe.DataSource = dtFilter.Copy();
@@ -462,12 +463,12 @@ namespace FentaNia.LanvaRio
             }
         }
         /// <summary>
-        /// Runs on the weight box's Layout event and always writes TotalWeight/TotalPc, whichever
-        /// way IsOrderFromIssue is set.
+        /// Runs on the weight box's Layout event and writes TotalWeight/TotalPc only when
+        /// IsOrderFromIssue is set.
         /// </summary>
         private void txtWeightOrder_Layout(object sender, LayoutEventArgs e)
         {
-            if (dtOrder.Rows.Count > 0)
+            if (IsOrderFromIssue && dtOrder.Rows.Count > 0)
             {
                 for (int i = 0; i < dtOrder.Rows.Count; i++)
                 {
@@ -506,7 +507,7 @@ namespace FentaNia.LanvaRio
         }
         /// <summary>
         /// Reverse of txtPcI_KeyUp: Alt+F fills gross from pieces, passing quantity, weight 0 and
-        /// final argument 1; the result is also shown without decimals.
+        /// final argument 1; the result is shown in the company's weight format (WtDecimal).
         /// </summary>
         private void txtGrossI_KeyUp(object sender, KeyEventArgs e)
         {
@@ -516,7 +517,7 @@ namespace FentaNia.LanvaRio
                 long Qty = Convert.ToInt64(txtPcI.Text.Trim() == "" ? "0" : txtPcI.Text.Trim());
                 if (ItemID != 0 && Qty != 0)
                 {
-                    txtGrossI.Text = GM.GetStockCovertionByItemID(ItemID, Qty, 0, 1).ToString("0");
+                    txtGrossI.Text = GM.GetStockCovertionByItemID(ItemID, Qty, 0, 1).ToString(WtDecimal);
                 }
             }
         }
