@@ -28,8 +28,13 @@ namespace FentaNia.LanvaRio
 {
     public partial class frmWaxSetting : Form
     {
+        private bool updatingOrderCells;
+
         void grdOrder_CellValueChanged(object sender, DataGridViewCellEventArgs e)
         {
+            if (updatingOrderCells)
+                return;
+            updatingOrderCells = true;
             try
             {
                 // Header-cell events (RowIndex -1) are skipped, and nothing is recalculated while
@@ -69,8 +74,8 @@ namespace FentaNia.LanvaRio
                     if (Convert.ToInt32(grdOrder.CurrentRow.Cells["gcAutoExRO"].Value) == 1) // Auto Remaining
                     {
                         // For example, a total of 12 pieces with 4 issued leaves 8. Setting these
-                        // cells raises CellValueChanged again, so the remaining-amount branches
-                        // above also run.
+                        // cells raises CellValueChanged again, but that nested call returns at once,
+                        // so the remaining-amount branches above do not run for them.
                         grdOrder.CurrentRow.Cells["gcExRQtyO"].Value = Convert.ToInt64(grdOrder.CurrentRow.Cells["gcTotalPcO"].Value) - Convert.ToInt64(grdOrder.CurrentRow.Cells["gcIssuePcO"].Value);
                         grdOrder.CurrentRow.Cells["gcExRWtO"].Value = Convert.ToDecimal(grdOrder.CurrentRow.Cells["gcTotalWeightO"].Value) - Convert.ToDecimal(grdOrder.CurrentRow.Cells["gcIssueWeightO"].Value);
                     }
@@ -84,6 +89,7 @@ namespace FentaNia.LanvaRio
             }
             finally
             {
+                updatingOrderCells = false;
                 this.Cursor = Cursors.Arrow;
             }
         }
