@@ -302,7 +302,8 @@ namespace FentaNia.LanvaRio
             dtpDateR.Value = DateTime.Now;
             cmbUnitI.SelectedValue = 1;
             cmbUnitR.SelectedValue = 1;
-            cmbPackUnit.SelectedValue = chkIsProcessFinish.Visible = false;
+            cmbPackUnit.SelectedValue = 4;
+            chkIsProcessFinish.Visible = false;
             // All of these lot controls share one visibility value, taken from GV.IsLotNo.
             cmbLotNo.Visible = lblLotCmb.Visible = btnAddLotNo.Visible = label10.Visible = cmbItemNameLot.Visible = label5.Visible = txtWeightLot.Visible = GV.IsLotNo;
             rbLotItem.Checked = true;
