@@ -37,6 +37,7 @@ namespace FentaNia.LanvaRio
 
             dtOrderJSon.Rows.Clear();
             dtLessJSon.Rows.Clear();
+            dtMulLabourJson.Rows.Clear();
             List<FentaNia.BLL.ProcessDetailNew> lstDetailNew = new List<FentaNia.BLL.ProcessDetailNew>();
             #region ISSUE DETAIL 
             {
