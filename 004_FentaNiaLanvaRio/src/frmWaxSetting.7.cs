@@ -114,9 +114,9 @@ namespace FentaNia.LanvaRio
                 }
                 BagWt = BagWt + Convert.ToDecimal(dtIssueLess.Rows[i]["BagWt"]);
             }
-            // The total is written with no decimals, so 1.250 shows as 1. CalculateNetI reads this
+            // The total is written with three decimals, so 1.250 shows as 1.250. CalculateNetI reads this
             // box and subtracts it from gross.
-            txtBagWtI.Text = BagWt.ToString("0");
+            txtBagWtI.Text = BagWt.ToString("0.000");
         }
 
 
@@ -411,7 +411,7 @@ namespace FentaNia.LanvaRio
 
         /// <summary>
         /// Mirrors MakeIssueLessTableToString for returns: it rebuilds ReturnLessString as
-        /// '#'-joined Bags|WtPerBag|BagWt records and writes the BagWt total, with no decimals, to
+        /// '#'-joined Bags|WtPerBag|BagWt records and writes the BagWt total, with three decimals, to
         /// txtBagWtR.
         /// </summary>
         private void MakeReturnLessTableToString()
@@ -430,7 +430,7 @@ namespace FentaNia.LanvaRio
                 }
                 BagWt = BagWt + Convert.ToDecimal(dtReturnLess.Rows[i]["BagWt"]);
             }
-            txtBagWtR.Text = BagWt.ToString("0");
+            txtBagWtR.Text = BagWt.ToString("0.000");
         }
 
         /// <summary>
