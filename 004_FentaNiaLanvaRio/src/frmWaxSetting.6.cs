@@ -370,6 +370,7 @@ namespace FentaNia.LanvaRio
                 }
 
                 ID = 0;
+                ProcessCostAmount = ReturnCostAmount = 0;
 
 
                 chkReturn.Checked = false;

@@ -9,6 +9,9 @@ namespace FentaNia.LanvaRio
 {
     public partial class frmWaxSetting : Form
     {
+        // The return rows' share of ProcessCostAmount at their last count; the rest is the issue rows'.
+        decimal ReturnCostAmount = 0;
+
         private void CalculateTotalIssue()
         {
             try
@@ -25,6 +28,7 @@ namespace FentaNia.LanvaRio
                     totalBag = 0,
                     totalAmountI = 0;
                 TotalIssueCost = 0;
+                ProcessCostAmount = ReturnCostAmount;
 
                 for (int i = 0; i <= grdIssue.Rows.Count - 1; i++)
                 {
