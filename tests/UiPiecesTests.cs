@@ -34,6 +34,22 @@ namespace FentaNia.Tests
             form.Close();
         }
 
+        // A download that fails (no file at the address) hides the bar with Cancel set, so its caller doesn't take the missing file.
+        [Fact]
+        public void DownloadBarThatFailsEndsCancelled()
+        {
+            string target = Path.GetTempFileName();
+            File.Delete(target);
+            frmDownloadBar form = new frmDownloadBar { Url = new Uri(target + ".missing").AbsoluteUri, FilePath = target };
+            form.Show();
+            DateTime end = DateTime.Now.AddSeconds(20);
+            while (form.Visible && DateTime.Now < end)
+                Application.DoEvents();
+            Assert.False(form.Visible);
+            Assert.True(form.Cancel);
+            form.Close();
+        }
+
         [Fact]
         public void SetBgPutsCaptionAndTitleButtonsOnTheForm()
         {

@@ -20,9 +20,11 @@ namespace GallaFen
         public string Url = "";
         public string FilePath = "";
         /// <summary>
-        /// Set true only after the user confirms the close prompt, and nothing here resets it.
+        /// Set true after the user confirms the close prompt or when the download fails or is
+        /// cancelled, and nothing here resets it.
         /// </summary>
         public Boolean Cancel;
+        private volatile WebClient downloadClient;
 
         public frmDownloadBar()
         {
@@ -74,6 +76,7 @@ namespace GallaFen
             Thread thread = new System.Threading.Thread(() =>
             {
                 WebClient client = new WebClient();
+                downloadClient = client;
                 client.DownloadProgressChanged += client_DownloadProgressChanged;
                 client.DownloadFileCompleted += client_DownloadFileCompleted;
                 // DownloadFileAsync returns at once and this thread ends. The client's events can
@@ -89,12 +92,23 @@ namespace GallaFen
         /// </summary>
         private void client_DownloadFileCompleted(object sender, System.ComponentModel.AsyncCompletedEventArgs e)
         {
-            this.BeginInvoke(new MethodInvoker(() =>
+            if (e.Error != null || e.Cancelled)
             {
-                lblTime.Text = "Completed";
-                // Hide keeps the form object alive rather than closing it.
-                this.Hide();
-            }));
+                this.Cancel = true;
+            }
+            try
+            {
+                this.BeginInvoke(new MethodInvoker(() =>
+                {
+                    lblTime.Text = "Completed";
+                    // Hide keeps the form object alive rather than closing it.
+                    this.Hide();
+                }));
+            }
+            catch (InvalidOperationException)
+            {
+                // The form's handle is gone, for example after the close prompt closed the form.
+            }
 
         }
 
@@ -104,6 +118,11 @@ namespace GallaFen
             if (result == System.Windows.Forms.DialogResult.OK)
             {
                 this.Cancel =true;
+                WebClient client = downloadClient;
+                if (client != null)
+                {
+                    client.CancelAsync();
+                }
                 this.Close();
             }
         }
