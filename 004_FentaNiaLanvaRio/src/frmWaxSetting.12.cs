@@ -70,6 +70,9 @@ namespace FentaNia.LanvaRio
                 aTotalADScrap = 0;
                 TotalReturnCost = 0;
                 TotalExRetCost = 0;
+                // The return rows are counted afresh on the issue rows' cost.
+                ProcessCostAmount -= ReturnCostAmount;
+                decimal IssueCostAmount = ProcessCostAmount;
 
                 for (int i = 0; i <= grdReturn.Rows.Count - 1; i++)
                 {
@@ -152,6 +155,7 @@ namespace FentaNia.LanvaRio
                         SrNoBarcode = Convert.ToInt32(grdReturn.Rows[i].Cells["gcSrNoBarcode"].Value);
                     }
                 }
+                ReturnCostAmount = ProcessCostAmount - IssueCostAmount;
 
                 SrNoBarcode = SrNoBarcode + 1;
 
@@ -322,7 +326,7 @@ namespace FentaNia.LanvaRio
                         }
                         cmbItemNameR_Leave(null, null);
                         txtGrossR.Text = NumChecking.GetFormattedValue(grdReturn.CurrentRow.Cells["gcGrossR"].Value, WtDecimal == "0" ? 0 : 3);
-                        txtBagWtR.Text = NumChecking.GetFormattedValue(grdReturn.CurrentRow.Cells["gcLessR"].Value, WtDecimal == "0" ? 0 : 0);
+                        txtBagWtR.Text = NumChecking.GetFormattedValue(grdReturn.CurrentRow.Cells["gcLessR"].Value, WtDecimal == "0" ? 0 : 3);
                         ReturnLessString = grdReturn.CurrentRow.Cells["gcLessStringR"].Value.ToString();
                         txtNetR.Text = NumChecking.GetFormattedValue(grdReturn.CurrentRow.Cells["gcNetR"].Value, WtDecimal == "0" ? 0 : 3);
                         txtPack.Text = grdReturn.CurrentRow.Cells["gcPack"].Value.ToString();
