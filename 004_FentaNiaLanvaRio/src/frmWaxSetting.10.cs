@@ -191,7 +191,7 @@ namespace FentaNia.LanvaRio
                             grdIssue.CurrentRow.Cells["gcGrossI"].Value, WtDecimal == "0" ? 0 : 3);
 
                         txtBagWtI.Text = NumChecking.GetFormattedValue(
-                            grdIssue.CurrentRow.Cells["gcLessI"].Value, WtDecimal == "0" ? 0 : 0);
+                            grdIssue.CurrentRow.Cells["gcLessI"].Value, WtDecimal == "0" ? 0 : 3);
 
                         IssueLessString = grdIssue.CurrentRow.Cells["gcLessStringI"].Value.ToString();
 
