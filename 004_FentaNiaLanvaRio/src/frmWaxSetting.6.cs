@@ -358,6 +358,7 @@ namespace FentaNia.LanvaRio
 
 
                 SetDataTables();
+                ID = 0;
                 SetProcessNo();
                 SetInitialValue();
 
@@ -369,7 +370,6 @@ namespace FentaNia.LanvaRio
                     btnSave.Enabled = true;
                 }
 
-                ID = 0;
                 ProcessCostAmount = ReturnCostAmount = 0;
 
 
