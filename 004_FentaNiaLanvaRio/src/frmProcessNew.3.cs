@@ -82,6 +82,7 @@ namespace FentaNia.LanvaRio
             decimal cpg = 0;
             dtOrderJSon.Rows.Clear();
             dtLessJSon.Rows.Clear();
+            dtMulLabourJson.Rows.Clear();
 
             List<FentaNia.BLL.ProcessDetailNew> lst = new List<FentaNia.BLL.ProcessDetailNew>();
 
