@@ -148,6 +148,28 @@ namespace FentaNia.Tests
             Assert.Equal(50m, Stock(ring));
         }
 
+        [Fact] // J28: Add New after a saved entry gives the new entry the next process number.
+        public void AddNewAfterASaveNumbersTheNextEntry()
+        {
+            StartUiTests.LogIn("ultiowner");
+            long k = NewRow("INSERT INTO Customer (CustName, CustType, CompID) VALUES (@p0, 3, @p1)", Name(), GV.CompanyID);
+            Scalar("INSERT INTO ProcessCustMap (CustID, ProcessID) VALUES (@p0, 2)", k);
+            long item = NewRow("INSERT INTO ItemMaster (ItemName, CatID, CompID) VALUES (@p0, 1, @p1)", Name(), GV.CompanyID);
+            Scalar("INSERT INTO ItemStock (ItemID, Date, RefType, Net, Gross, Qty, CompID) VALUES (@p0, @p1, 21, 5, 5, 1, @p2)", item, DateTime.Today, GV.CompanyID);
+            GM.RefreshInitialTable(true, true, true, true, true, false);
+            frmWaxSetting f = OpenDieCutting();
+            Find<Button>(f, "btnAddNew").PerformClick();
+            Find<ComboBox>(f, "cmbKarigar").SelectedValue = k;
+            Issue(f, item, "5.000", "1");
+            Assert.Contains(StartUiTests.AnswerMessages(() => Find<Button>(f, "btnSave").PerformClick()), m => m.Contains("Save Record Successfully"));
+            string saved = Find<TextBox>(f, "txtProcessNo").Text;
+            Find<Button>(f, "btnAddNew").PerformClick();
+            string next = Find<TextBox>(f, "txtProcessNo").Text;
+            f.Close();
+            Assert.NotEqual("", next);
+            Assert.NotEqual(saved, next);
+        }
+
         [Fact] // J28: the Die Cutting screen of the Ultimate company offers its own items in stock, not the Pro company's.
         public void DieCuttingIssuesTheCompanysOwnItems()
         {
@@ -218,6 +240,33 @@ namespace FentaNia.Tests
 
             frmProcessNew f = new frmProcessNew { ProcessTypeID = (int)FentaNia.BLL.Enumerations.ProcessType.Packing };
             Assert.Empty(StartUiTests.AnswerMessages(() => f.Show()));
+            Find<Button>(f, "btnAddNew").PerformClick();
+            Find<ComboBox>(f, "cmbKarigar").SelectedValue = k;
+            Issue(f, ring, "12.000", "3");
+            Issue(f, chain, "8.000", "2");
+            Find<CheckBox>(f, "chkReturn").Checked = true;
+            Return(f, ring, "12.000", "3", "10");
+            Return(f, chain, "8.000", "2", "10");
+            Assert.Contains(StartUiTests.AnswerMessages(() => Find<Button>(f, "btnSave").PerformClick()), m => m.Contains("Save Record Successfully"));
+            f.Close();
+            Assert.Equal(30m, Convert.ToDecimal(Scalar("SELECT ProcessCostAmount FROM ProcessNew WHERE ProcessID = @p0", f.ID)));
+        }
+
+        [Fact] // J28: the same on the Die Cutting screen (frmWaxSetting): 3 and 2 pieces at a purchase rate of 2, two returns of 10
+        // fixed labour, make 30.
+        public void DieCuttingProcessCostCountsEachRowOnce()
+        {
+            StartUiTests.LogIn("ultiowner");
+            int comp = GV.CompanyID;
+            long k = NewRow("INSERT INTO Customer (CustName, CustType, CompID) VALUES (@p0, 3, @p1)", Name(), comp);
+            Scalar("INSERT INTO ProcessCustMap (CustID, ProcessID) VALUES (@p0, 2)", k);
+            long ring = NewRow("INSERT INTO ItemMaster (ItemName, CatID, CompID, PurRate) VALUES (@p0, 1, @p1, 2)", Name(), comp);
+            long chain = NewRow("INSERT INTO ItemMaster (ItemName, CatID, CompID, PurRate) VALUES (@p0, 1, @p1, 2)", Name(), comp);
+            foreach (long item in new[] { ring, chain })
+                Scalar("INSERT INTO ItemStock (ItemID, Date, RefType, Net, Gross, Qty, CompID) VALUES (@p0, @p1, 21, 50, 50, 10, @p2)", item, DateTime.Today, comp);
+            GM.RefreshInitialTable(true, true, true, true, true, false);
+
+            frmWaxSetting f = OpenDieCutting();
             Find<Button>(f, "btnAddNew").PerformClick();
             Find<ComboBox>(f, "cmbKarigar").SelectedValue = k;
             Issue(f, ring, "12.000", "3");
