@@ -170,6 +170,48 @@ namespace FentaNia.Tests
             Assert.NotEqual(saved, next);
         }
 
+        [Fact] // J28: on a return, a used quantity typed in the order grid gives its weight by the order line's ratio (3 pieces
+        // of 1 g: 1 piece, 1/3 g), with no message.
+        public void ReturnOrderLineUsedQtyGivesItsWeight()
+        {
+            StartUiTests.LogIn("ultiowner");
+            long k = NewRow("INSERT INTO Customer (CustName, CustType, CompID) VALUES (@p0, 3, @p1)", Name(), GV.CompanyID);
+            Scalar("INSERT INTO ProcessCustMap (CustID, ProcessID) VALUES (@p0, 2)", k);
+            long item = NewRow("INSERT INTO ItemMaster (ItemName, CatID, CompID) VALUES (@p0, 1, @p1)", Name(), GV.CompanyID);
+            Scalar("INSERT INTO ItemStock (ItemID, Date, RefType, Net, Gross, Qty, CompID) VALUES (@p0, @p1, 21, 5, 5, 3, @p2)", item, DateTime.Today, GV.CompanyID);
+            GM.RefreshInitialTable(true, true, true, true, true, false);
+            frmWaxSetting f = OpenDieCutting();
+            Find<Button>(f, "btnAddNew").PerformClick();
+            Find<ComboBox>(f, "cmbKarigar").SelectedValue = k;
+            Assert.Empty(StartUiTests.AnswerMessages(() =>
+            {
+                Find<ComboBox>(f, "cmbItemNameI").SelectedValue = item;
+                Call(f, "cmbItemNameI_Leave", f, EventArgs.Empty);
+                Find<TextBox>(f, "txtGrossI").Text = "1.000";
+                Find<TextBox>(f, "txtPcI").Text = "3";
+                Find<Button>(f, "btnAddRecipeI").PerformClick(); // the issue line's order
+                Find<ComboBox>(f, "cmbItemNameO").SelectedValue = item;
+                Find<TextBox>(f, "txtPcO").Text = Find<TextBox>(f, "txtTotalPcO").Text = "3";
+                Find<TextBox>(f, "txtWeightO").Text = Find<TextBox>(f, "txtTotalWeightO").Text = "1.000";
+                Find<Button>(f, "btnAddDetail").PerformClick();
+                Find<Button>(f, "btnDoneOrderSave").PerformClick();
+                Find<Button>(f, "btnAddDetails").PerformClick();
+            }));
+            DataGridView issue = Find<DataGridView>(f, "grdIssue"), order = Find<DataGridView>(f, "grdOrder");
+            issue.CurrentCell = issue.Rows[0].Cells["gcRetI"];
+            Assert.Empty(StartUiTests.AnswerMessages(() =>
+            {
+                Call(f, "grdIssue_CellDoubleClick", issue, new DataGridViewCellEventArgs(issue.CurrentCell.ColumnIndex, 0)); // its return
+                Find<Button>(f, "btnAddRecipeR").PerformClick(); // the return's order
+                order.CurrentCell = order.Rows[0].Cells["gcIssuePcO"];
+                order.BeginEdit(true);
+                order.EditingControl.Text = "1";
+                order.EndEdit();
+            }));
+            Assert.Equal(1m / 3, Convert.ToDecimal(order.Rows[0].Cells["gcIssueWeightO"].Value));
+            f.Close();
+        }
+
         [Fact] // J28: the Die Cutting screen of the Ultimate company offers its own items in stock, not the Pro company's.
         public void DieCuttingIssuesTheCompanysOwnItems()
         {
