@@ -119,6 +119,19 @@ namespace FentaNia.Tests
             f.Close();
         }
 
+        [Fact] // J12: the Format Master's name search takes a %, * or [ as typed: no format is named so, and none is listed.
+        public void FormatMasterNameSearchTakesWildcardsAsTyped()
+        {
+            StartUiTests.LogIn();
+            var f = new frmReportMaster();
+            StartUiTests.AnswerMessages(() => f.Show());
+            ComboBox name = Get<ComboBox>(f, "cmbReportName");
+            name.Text = "50% [*";
+            Ui.Call(f, "cmbReportName_KeyUp", name, new KeyEventArgs(Keys.Multiply));
+            Assert.Empty(((DataTable)Get<DataGridView>(f, "grdSearch").DataSource).DefaultView);
+            f.Close();
+        }
+
         [Fact] // J07: an item name in use is refused with the first category of the list chosen too, and no second item is saved.
         public void ItemNameInUseIsRefusedUnderTheFirstCategory()
         {

@@ -773,7 +773,7 @@ namespace FentaNia.LanvaRio
         private void cmbReportName_KeyUp(object sender, KeyEventArgs e)
         {
 
-            (grdSearch.DataSource as DataTable).DefaultView.RowFilter =  string.Format("ReportName like '{0}%' ", cmbReportName.Text.Replace("'", "''"));
+            (grdSearch.DataSource as DataTable).DefaultView.RowFilter =  string.Format("ReportName like '{0}%' ", GM.LikeValue(cmbReportName.Text));
             if (((ComboBox)sender).Text != "") { FentaNiaLib.Utilities.ComboUtils.AutoCompleteCombo((ComboBox)sender, e); }
         }
 
@@ -782,7 +782,7 @@ namespace FentaNia.LanvaRio
         /// </summary>
         private void cmbReportType_KeyUp(object sender, KeyEventArgs e)
         {
-            (grdSearch.DataSource as DataTable).DefaultView.RowFilter = string.Format("ReportType like '{0}%' ", cmbReportType.Text.Replace("'", "''"));
+            (grdSearch.DataSource as DataTable).DefaultView.RowFilter = string.Format("ReportType like '{0}%' ", GM.LikeValue(cmbReportType.Text));
             if (((ComboBox)sender).Text != "") { FentaNiaLib.Utilities.ComboUtils.AutoCompleteCombo((ComboBox)sender, e); }
         }
     }
