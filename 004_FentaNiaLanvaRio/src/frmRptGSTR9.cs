@@ -347,7 +347,7 @@ namespace FentaNia.LanvaRio
         private void btnCSV_Click(object sender, EventArgs e)
         {
             GSTReports Rpts = new GSTReports();
-            DataSet dsReport = Rpts.GetDataForGSTR2(GV.CompanyID, GV.CompanyYearID, dtpFromDate.Value.Date, dtpToDate.Value.Date);
+            DataSet dsReport = Rpts.GetDataForGSTR9(GV.CompanyID, GV.CompanyYearID, dtpFromDate.Value.Date, dtpToDate.Value.Date);
             SaveFileDialog Sfd = new SaveFileDialog();
             Sfd.Filter = "CSV File (*.csv)|*.csv";
             Sfd.Title = "Select Location";
