@@ -613,9 +613,9 @@ namespace FentaNia.LanvaRio
             {
                 DataView dv = new DataView(ds.Tables[0]);
                 // DataView filter expressions take date literals between # signs in month/day/year
-                // order. The hh and tt pattern is a 12-hour clock, so 14:30:00 is written 02:30:00
-                // PM. The filter matches the exact stored value, time included.
-                string str = String.Format("RecDt = #{0}#", (System.Convert.ToDateTime(RecDt.Rows[i]["RecDt"])).ToString("MM/dd/yyyy hh:mm:ss tt"));
+                // order. The pattern uses a 24-hour clock, invariant culture and fractional
+                // seconds. The filter matches the exact stored value, time included.
+                string str = String.Format("RecDt = #{0}#", (System.Convert.ToDateTime(RecDt.Rows[i]["RecDt"])).ToString("MM/dd/yyyy HH:mm:ss.fffffff", System.Globalization.CultureInfo.InvariantCulture));
                 dv.RowFilter = str;
                 // Sorting by DataType puts the "0" entries ahead of higher types. The pairing loop
                 // needs this: every left-side row for the date must exist before right-side
