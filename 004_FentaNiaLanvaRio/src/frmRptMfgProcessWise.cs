@@ -309,15 +309,16 @@ namespace FentaNia.LanvaRio
         private void PrintReport()
         {
             // With no rows the viewer stays shown but empty.
-            if (dtSearch.Rows.Count <= 0)
+            if (dtSearch == null || dtSearch.Rows.Count <= 0)
             {
                 MessageBox.Show("NoRecord", GV.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
-            // Removes the totals row that CalculateTotal appended, so the report gets only data
-            // rows. The grid shows dtSearch with user rows disabled, so the grid's last index is
-            // the table's last row.
-            dtSearch.Rows.RemoveAt(grdProcess.Rows.Count - 1);
+            // Removes the totals row that CalculateTotal appended, if it is still there, so the
+            // report gets only data rows. The grid shows dtSearch with user rows disabled, so the
+            // grid's last index is the table's last row.
+            if (Convert.ToString(dtSearch.Rows[dtSearch.Rows.Count - 1]["Karigar"]) == "TOTAL :")
+                dtSearch.Rows.RemoveAt(grdProcess.Rows.Count - 1);
             FentaNia.Report.Reports.rptMfgProcessWise rpt = new FentaNia.Report.Reports.rptMfgProcessWise();
             rptViewer.ToolPanelView = CrystalDecisions.Windows.Forms.ToolPanelViewType.None;
             // Formula text is wrapped in single quotes so Crystal Reports reads each value as a
@@ -386,12 +387,12 @@ namespace FentaNia.LanvaRio
                         txtTotalQty.Text = dtfin.Rows[0]["Qty"].ToString();
                         // The last grid row is the totals row, so this is the total cost of all
                         // listed processes.
-                        txtCostAmount.Text = NumChecking.GetFormattedValue(grdProcess.Rows[grdProcess.Rows.Count - 1].Cells["gcCost"].Value.ToString());
+                        txtCostAmount.Text = NumChecking.GetFormattedValue(grdProcess.Rows.Count > 0 ? grdProcess.Rows[grdProcess.Rows.Count - 1].Cells["gcCost"].Value.ToString() : "0");
                         // An empty or zero net weight or quantity is replaced by 1 so the
                         // divisions below cannot divide by zero.
                         decimal NetWt = Convert.ToDecimal(txtNetWt.Text.Trim() == "" ? "0" : txtNetWt.Text.Trim()) == 0 ? 1 : Convert.ToDecimal(txtNetWt.Text.Trim() == "" ? "0" : txtNetWt.Text.Trim());
                         long TotalQty = Convert.ToInt64(txtTotalQty.Text.Trim() == "" ? "0" : txtTotalQty.Text.Trim()) == 0 ? 1 : Convert.ToInt64(txtTotalQty.Text.Trim() == "" ? "0" : txtTotalQty.Text.Trim());
-                        decimal CostAmt = Convert.ToDecimal(NumChecking.GetFormattedValue(grdProcess.Rows[grdProcess.Rows.Count - 1].Cells["gcCost"].Value.ToString()));
+                        decimal CostAmt = Convert.ToDecimal(NumChecking.GetFormattedValue(grdProcess.Rows.Count > 0 ? grdProcess.Rows[grdProcess.Rows.Count - 1].Cells["gcCost"].Value.ToString() : "0"));
                         // Per-kg value assumes net weight in grams. Example: cost 50000 and net
                         // weight 2500 give 50000 / 2500 × 1000 = 20000; with quantity 100, weight
                         // per item is 25.000 and value per item is 500.
