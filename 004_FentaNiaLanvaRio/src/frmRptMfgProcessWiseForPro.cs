@@ -1929,7 +1929,7 @@ namespace FentaNia.LanvaRio
                 this.txtTotalQty.Text = table.Rows[0]["Qty"].ToString();
                 // The last grid row is the totals row appended by CalculateTotal, so this is the
                 // summed cost of all listed movements.
-                this.txtCostAmount.Text = NumChecking.GetFormattedValue(this.grdProcess.Rows[this.grdProcess.Rows.Count - 1].Cells["gcCostAmount"].Value.ToString(), 0);
+                this.txtCostAmount.Text = NumChecking.GetFormattedValue((this.grdProcess.Rows.Count > 0) ? this.grdProcess.Rows[this.grdProcess.Rows.Count - 1].Cells["gcCostAmount"].Value.ToString() : "0", 0);
                 decimal num = Convert.ToDecimal((this.txtCostAmount.Text.Trim() == "") ? "0" : this.txtCostAmount.Text.Trim());
                 // Empty or zero net weight divides by 1 instead. Value per kg is cost / net weight
                 // × 1000, so 50000 and 250 give 200000. Weight per quantity is net weight /
