@@ -196,11 +196,12 @@ namespace FentaNia.LanvaRio
         private void PrintReport()
         {
             // An empty result only shows a warning, and no report is built.
-            if (dtSearch.Rows.Count <= 0) { MessageBox.Show("NoRecord", GV.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Warning); return; }
-            // Removes the last row of dtSearch, which is where CalculateTotal appends its TOTAL
-            // row. The removal happens on the shared table, so the bound grid loses that row as
+            if (dtSearch == null || dtSearch.Rows.Count <= 0) { MessageBox.Show("NoRecord", GV.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Warning); return; }
+            // Removes the last row of dtSearch when it is the TOTAL row that CalculateTotal
+            // appends. The removal happens on the shared table, so the bound grid loses that row as
             // well.
-            dtSearch.Rows.RemoveAt(grdProcess.Rows.Count - 1);
+            if (Convert.ToString(dtSearch.Rows[dtSearch.Rows.Count - 1]["Karigar"]) == "TOTAL :")
+                dtSearch.Rows.RemoveAt(grdProcess.Rows.Count - 1);
             rptMfgProcessWise rpt = new rptMfgProcessWise();
             rptViewer.ToolPanelView = CrystalDecisions.Windows.Forms.ToolPanelViewType.None;
             // Crystal formula text is an expression, so each value is wrapped in single quotes to
