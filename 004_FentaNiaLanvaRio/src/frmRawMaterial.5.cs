@@ -587,7 +587,7 @@ namespace FentaNia.LanvaRio
 
         private void txtItemName_KeyUp(object sender, KeyEventArgs e)
         {
-            ((DataTable)grdItemSearch.DataSource).DefaultView.RowFilter = string.Format("ItemName like '%{0}%' ", txtItemName.Text.Trim().Replace("'", "''"));
+            ((DataTable)grdItemSearch.DataSource).DefaultView.RowFilter = string.Format("ItemName like '%{0}%' ", GM.LikeValue(txtItemName.Text.Trim()));
         }
 
         private void txtItemName_KeyPress(object sender, KeyPressEventArgs e)
