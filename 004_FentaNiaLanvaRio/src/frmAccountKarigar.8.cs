@@ -512,7 +512,7 @@ namespace FentaNia.LanvaRio
         private void cmbAccountSearch_KeyUp(object sender, KeyEventArgs e)
         {
             DataTable dt = grdCustomer.DataSource as DataTable;
-            dt.DefaultView.RowFilter = string.Format("CustName like '%{0}%' ", cmbAccountSearch.Text.Trim().Replace("'", "''"));
+            dt.DefaultView.RowFilter = string.Format("CustName like '%{0}%' ", GM.LikeValue(cmbAccountSearch.Text.Trim()));
         }
         private void chkShowDetail_KeyDown(object sender, KeyEventArgs e)
         {
