@@ -517,7 +517,7 @@ namespace FentaNia.LanvaRio
 
         private void txtItemName_KeyUp(object sender, KeyEventArgs e)
         {
-            ((DataTable)this.grdItemSearch.DataSource).DefaultView.RowFilter = $"ItemName like '%{this.txtItemName.Text.Trim().Replace("'", "''")}%' ";
+            ((DataTable)this.grdItemSearch.DataSource).DefaultView.RowFilter = $"ItemName like '%{GM.LikeValue(this.txtItemName.Text.Trim())}%' ";
         }
 
         private void txtItemName_KeyPress(object sender, KeyPressEventArgs e)
