@@ -269,8 +269,8 @@ namespace FentaNia.LanvaRio
         private void txtItemNameFilter_KeyUp(object sender, KeyEventArgs e)
         {
             DVBarcode.Table = dtBarcodes.Copy();
-            (grdBarcode.DataSource as DataTable).DefaultView.RowFilter = string.Format("Mark like '%{0}%' ", txtItemNameFilter.Text.Trim().Replace("'", "''"));
-            DVBarcode.RowFilter = string.Format("Mark like '%{0}%' ", txtItemNameFilter.Text.Trim().Replace("'", "''"));
+            (grdBarcode.DataSource as DataTable).DefaultView.RowFilter = string.Format("Mark like '%{0}%' ", GM.LikeValue(txtItemNameFilter.Text.Trim()));
+            DVBarcode.RowFilter = string.Format("Mark like '%{0}%' ", GM.LikeValue(txtItemNameFilter.Text.Trim()));
             DtFilterBarcode = DVBarcode.ToTable();
             CalculateTotalBarcode();
         }
@@ -278,8 +278,8 @@ namespace FentaNia.LanvaRio
         private void txtDesignFilter_KeyUp(object sender, KeyEventArgs e)
         {
             DVBarcode.Table = dtBarcodes.Copy();
-            (grdBarcode.DataSource as DataTable).DefaultView.RowFilter = string.Format("ItemName like '%{0}%' ", txtDesignFilter.Text.Trim().Replace("'", "''"));
-            DVBarcode.RowFilter = string.Format("ItemName like '%{0}%' ", txtDesignFilter.Text.Trim().Replace("'", "''"));
+            (grdBarcode.DataSource as DataTable).DefaultView.RowFilter = string.Format("ItemName like '%{0}%' ", GM.LikeValue(txtDesignFilter.Text.Trim()));
+            DVBarcode.RowFilter = string.Format("ItemName like '%{0}%' ", GM.LikeValue(txtDesignFilter.Text.Trim()));
             DtFilterBarcode = DVBarcode.ToTable();
             CalculateTotalBarcode();
         }
