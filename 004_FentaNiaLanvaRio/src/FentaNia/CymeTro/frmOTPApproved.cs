@@ -448,8 +448,8 @@ namespace FentaNia.CymeTro
         }
         /// <summary>
         /// Rebinds the category list to table 6 of GV.dsInitial on every key release and filters it
-        /// by CatName. Quotes and square brackets are stripped so the typed text cannot break the
-        /// filter expression; for example, ab'[c] filters on abc.
+        /// by CatName. Quotes, square brackets, * and % are stripped so the typed text cannot break
+        /// the filter expression; for example, ab'[c] filters on abc.
         /// </summary>
         private void txtSearchAssignCategory_KeyUp(object sender, KeyEventArgs e)
         {
@@ -457,7 +457,7 @@ namespace FentaNia.CymeTro
             clbAssignCategory.DataSource = dt;
             string txt = txtSearchAssignCategory.Text.Trim();
             (clbAssignCategory.DataSource as DataTable).DefaultView.RowFilter = string.Format("CatName like '%{0}%' ",
-                                                                                      txtSearchAssignCategory.Text.Trim().Replace("'", "").Replace("[", "").Replace("]", ""));
+                                                                                      txtSearchAssignCategory.Text.Trim().Replace("'", "").Replace("[", "").Replace("]", "").Replace("*", "").Replace("%", ""));
             txtSearchAssignCategory.Text = txt;
         }
 
@@ -484,7 +484,7 @@ namespace FentaNia.CymeTro
             clbAssignProduct.DataSource = dt;
             string txt = txtSearchCheckList1.Text.Trim();
             (clbAssignProduct.DataSource as DataTable).DefaultView.RowFilter = string.Format("ItemName like '%{0}%' ",
-                                                                                      txtSearchCheckList1.Text.Trim().Replace("'", "").Replace("[", "").Replace("]", ""));
+                                                                                      txtSearchCheckList1.Text.Trim().Replace("'", "").Replace("[", "").Replace("]", "").Replace("*", "").Replace("%", ""));
             txtSearchCheckList1.Text = txt;
         }
 
