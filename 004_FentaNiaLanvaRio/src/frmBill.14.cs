@@ -800,6 +800,8 @@ namespace FentaNia.LanvaRio
                     FentaNiaLib.Utilities.NumChecking.HandleKeyPressForFloatDecimal((TextBox)sender, e, ((TextBox)sender).Text, 3);
                 else if (GV.RateDigit == "0.0000")
                     FentaNiaLib.Utilities.NumChecking.HandleKeyPressForFloatDecimal((TextBox)sender, e, ((TextBox)sender).Text, 4);
+                else if (GV.RateDigit == "0.0")
+                    FentaNiaLib.Utilities.NumChecking.HandleKeyPressForFloatDecimal((TextBox)sender, e, ((TextBox)sender).Text, 1);
                 else
                     FentaNiaLib.Utilities.NumChecking.HandleKeyPressForInteger(e);
             }
