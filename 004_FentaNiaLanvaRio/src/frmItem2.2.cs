@@ -545,7 +545,7 @@ namespace FentaNia.LanvaRio
 
         /// <summary>
         /// The number of decimals comes from settings. IsDisplayRateWithThreeDigit forces 3.
-        /// Otherwise the RateDigit pattern "0.00" gives 2, "0.000" gives 3 and "0.0000" gives 4.
+        /// Otherwise the RateDigit pattern "0.00" gives 2, "0.000" gives 3, "0.0000" gives 4 and "0.0" gives 1.
         /// Any other pattern allows whole numbers only.
         /// </summary>
         private void TextBox_KeyPressForThreeDigit(object sender, KeyPressEventArgs e)
@@ -562,6 +562,8 @@ namespace FentaNia.LanvaRio
                     NumChecking.HandleKeyPressForFloatDecimal((TextBox)sender, e, ((TextBox)sender).Text, 3);
                 else if (GV.RateDigit == "0.0000")
                     NumChecking.HandleKeyPressForFloatDecimal((TextBox)sender, e, ((TextBox)sender).Text, 4);
+                else if (GV.RateDigit == "0.0")
+                    NumChecking.HandleKeyPressForFloatDecimal((TextBox)sender, e, ((TextBox)sender).Text, 1);
                 else
                     NumChecking.HandleKeyPressForInteger(e);
             }
