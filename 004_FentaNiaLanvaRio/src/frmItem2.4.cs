@@ -919,6 +919,8 @@ namespace FentaNia.LanvaRio
                     NumChecking.HandleKeyPressForFloatDecimal((TextBox)sender, e, ((TextBox)sender).Text, 3);
                 else if (GV.RateDigit == "0.0000")
                     NumChecking.HandleKeyPressForFloatDecimal((TextBox)sender, e, ((TextBox)sender).Text, 4);
+                else if (GV.RateDigit == "0.0")
+                    NumChecking.HandleKeyPressForFloatDecimal((TextBox)sender, e, ((TextBox)sender).Text, 1);
                 else
                     NumChecking.HandleKeyPressForInteger(e);
             }
