@@ -193,6 +193,37 @@ namespace FentaNia.Tests
             Assert.True(monthsShown);
         }
 
+        // J38: Sale/Purchase Details drills from a month row to that month's parties, also when the year's earlier months had no sale.
+        [Fact]
+        public void SalesDetailsMonthRowOpensThePartiesOfThatMonth()
+        {
+            var day = new DateTime(2013, 6, 10);
+            long party = NewParty(), item = NewItem(0, 0);
+            long bill = SaveBill(25, party, day, (item, 1, 100, 0));
+            StartUiTests.LogIn();
+            DateTime from = DateTime.MinValue;
+            DataTable parties = null;
+            try
+            {
+                Assert.Empty(Ui.Opened(() => Ui.Call(new FentaNia.LanvaRio.frmMainPro(), "salesDetailsReportToolStripMenuItem_Click", null, EventArgs.Empty), f =>
+                {
+                    Ui.Find<System.Windows.Forms.DateTimePicker>(f, "dtpFromDateSearch").Value = new DateTime(2013, 1, 1);
+                    Ui.Find<System.Windows.Forms.DateTimePicker>(f, "dtpToDateSearch").Value = new DateTime(2013, 12, 31);
+                    Ui.Find<System.Windows.Forms.Button>(f, "btnSearch").PerformClick();
+                    var sales = Ui.Find<System.Windows.Forms.DataGridView>(f, "grdSalesDetails");
+                    sales.CurrentCell = sales.Rows[0].Cells.Cast<System.Windows.Forms.DataGridViewCell>().First(c => c.Visible);
+                    Ui.Call(f, "grdDetails_CellDoubleClick", sales, new System.Windows.Forms.DataGridViewCellEventArgs(0, 0));
+                    var months = Ui.Find<System.Windows.Forms.DataGridView>(f, "grdMonthWiseDetails");
+                    Ui.Call(f, "grdMonthWiseDetails_CellDoubleClick", months, new System.Windows.Forms.DataGridViewCellEventArgs(0, 0));
+                    from = Ui.Find<System.Windows.Forms.DateTimePicker>(f, "dtpFromDateSearch").Value;
+                    parties = (DataTable)Ui.Find<System.Windows.Forms.DataGridView>(f, "grdCustomerWiseDetails").DataSource;
+                }));
+            }
+            finally { Scalar("UPDATE Bill SET IsActive = 0 WHERE BillID = @p0", bill); }
+            Assert.Equal(new DateTime(2013, 6, 1), from);
+            Assert.Equal(100m, Convert.ToDecimal(parties.Select("CustID = " + party).Single()["Amount"]));
+        }
+
         // J40: a process entry's issue and return to a karigar give his item-wise stock (issued - returned), the process report's loss
         // and the item still in process.
         [Fact]

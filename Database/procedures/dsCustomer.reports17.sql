@@ -118,8 +118,8 @@ BEGIN
   CALL AnalyticRows(21, CompID, FromDate, ToDate, ItemID, CustID, ReportType, Category, CustType);
 END //
 
--- Sales details (frmSalesDetailsReport): the sales and purchase totals, then by month, then by party in a month (Month n is the
--- n-th month from FromDate, 0 all). ReportType 0 sales (25), else purchases (21). A NULL date is open.
+-- Sales details (frmSalesDetailsReport): the sales and purchase totals, then by month, then by party in a month (Month is the
+-- month of the year, 1-12, 0 all). ReportType 0 sales (25), else purchases (21). A NULL date is open.
 CREATE OR REPLACE PROCEDURE SalesDetailsFill(IN pCompID INT, IN pFromDate DATETIME, IN pToDate DATETIME)
 BEGIN
   DROP TEMPORARY TABLE IF EXISTS tmpSalesDet;
@@ -154,12 +154,11 @@ END //
 CREATE OR REPLACE PROCEDURE USP_GetCustomerWiseSalesDetailsReport(IN CompID INT, IN FromDate DATETIME, IN ToDate DATETIME, IN UserID BIGINT,
   IN ReportType INT, IN Month INT, IN CustID BIGINT)
 BEGIN
-  DECLARE vStart DATE DEFAULT DATE_FORMAT(IFNULL(FromDate, MAKEDATE(YEAR(CURDATE()), 1)), '%Y-%m-01');
   CALL SalesDetailsFill(CompID, FromDate, ToDate);
   SELECT t.CustID, MAX(t.CustName) AS TotalSaleLbl, MAX(t.CustName) AS CustName, COUNT(*) AS TotalSale, SUM(t.Gross) AS Gross,
     SUM(t.Box) AS Box, SUM(t.Qty) AS Qty, SUM(t.Amount) AS Amount, MAX(t.BillType) AS RefType, 0 AS RefID
   FROM tmpSalesDet t WHERE t.BillType = IF(IFNULL(ReportType, 0) = 0, 25, 21) AND (IFNULL(CustID, 0) = 0 OR t.CustID = CustID)
-    AND (IFNULL(Month, 0) = 0 OR DATE_FORMAT(t.BillDt, '%Y%m') = DATE_FORMAT(vStart + INTERVAL (Month - 1) MONTH, '%Y%m'))
+    AND (IFNULL(Month, 0) = 0 OR MONTH(t.BillDt) = Month)
   GROUP BY t.CustID ORDER BY TotalSaleLbl;
 END //
 
