@@ -453,6 +453,19 @@ namespace FentaNia.Tests
             Assert.Equal(toBuy, Convert.ToInt64(Assert.Single(printed["tbl_GetOrderDetailsForPurchaseOrderAnalysis"].Rows.Cast<DataRow>())["QtyToOrder"]));
         }
 
+        // A click on the plan's order grid header before any search selects nothing and does not throw.
+        [Fact]
+        public void PlanOrderGridHeaderClickBeforeSearchDoesNothing()
+        {
+            StartUiTests.LogIn();
+            var plan = new frmPurchaseOrderAnalysis();
+            Assert.Empty(StartUiTests.AnswerMessages(() => plan.Show()));
+            DataGridView orders = Find<DataGridView>(plan, "grdOrders");
+            Call(plan, "grdOrders_CellClick", null, new DataGridViewCellEventArgs(orders.Columns["gcIsSelect"].Index, -1));
+            Assert.Equal(0, orders.Rows.Count);
+            plan.Close();
+        }
+
         // An item sold and bought in packs of one piece (entry by pack), rate 100 on sale and 80 on purchase, minimum stock 1.
         static long NewItem() => NewRow("INSERT INTO ItemMaster (ItemName, CompID, SaleRate, PurRate, CatID, SalePackUnitID, SaleQtyUnitID, PurPackUnitID, " +
             "PurQtyUnitID, MinimumStock, WithWeight) VALUES (@p0, @p1, 100, 80, 1, 2, 1, 2, 1, 1, 1)", Name(), Comp);

@@ -638,7 +638,7 @@ namespace FentaNia.LanvaRio
         /// </summary>
         private void grdOrders_CellClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (grdOrders.Columns[e.ColumnIndex].Name == "gcIsSelect")
+            if (e.RowIndex >= 0 && grdOrders.Columns[e.ColumnIndex].Name == "gcIsSelect")
             {
                 dtOrder.Rows[e.RowIndex]["IsSelect"] = (Convert.ToBoolean(dtOrder.Rows[e.RowIndex]["IsSelect"]) == false) ? 1 : 0;
             }
