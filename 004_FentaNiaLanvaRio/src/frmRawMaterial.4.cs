@@ -128,7 +128,6 @@ namespace FentaNia.LanvaRio
                             cmbMark.Text = dtPriceList.Rows[0]["CatName"].ToString();
                         }
 
-                        CalculateAmount();
                         if(GV.IsDisplayRateWithThreeDigit == true)
                         {
                             txtLabor.Text = Convert.ToDecimal(dtPriceList.Rows[0]["Rate"]).ToString("0.000");
@@ -137,6 +136,7 @@ namespace FentaNia.LanvaRio
                         {
                             txtLabor.Text = Convert.ToDecimal(dtPriceList.Rows[0]["Rate"]).ToString(GV.RateDigit);
                         }
+                        CalculateAmount();
                     }
                 }
             }
