@@ -161,7 +161,7 @@ namespace FentaNia.LanvaRio
             {
                 TotalBox = TotalBox + Convert.ToInt64(DtFilterBarcode.Rows[i]["Box"]);
                 TotalQty = TotalQty + Convert.ToInt64(DtFilterBarcode.Rows[i]["TotalQty"]);
-                TotalAmt = TotalAmt + Convert.ToInt64(DtFilterBarcode.Rows[i]["Amount"]);
+                TotalAmt = TotalAmt + Convert.ToDecimal(DtFilterBarcode.Rows[i]["Amount"]);
 
             }
             // The barcode count is the number of rows in DtFilterBarcode, not in dtBarcodes.
@@ -222,6 +222,8 @@ namespace FentaNia.LanvaRio
                 if (ItemNameID == 0)
                 {
                     dtBarcodes.Rows.RemoveAt(i);
+                    i--;
+                    continue;
                 }
                 bool IsFound = false;
                 for (int j = 0; j < dtDetails.Rows.Count; j++)
