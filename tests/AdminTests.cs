@@ -498,6 +498,23 @@ namespace FentaNia.Tests
             Assert.Equal(6m, Convert.ToDecimal(grid.Rows[0].Cells["gcQty"].Value));
             f.Close();
         }
+            [Fact] // J45: Select All on frmStockReconciliation ticks every row, also one ticked before.
+        public void StockReconciliationSelectAllTicksEveryRow()
+        {
+            string name = Name();
+            long item = NewRow("INSERT INTO ItemMaster (ItemName, CompID, SaleRate) VALUES (@p0, 1, 10)", name);
+            NewRow("INSERT INTO ItemStock (ItemID, Date, RefType, Qty, Gross, Net, CompID) VALUES (@p0, NOW(), 21, 4, 4, 4, 1)", item);
+            StartUiTests.LogIn();
+            var f = new frmStockReconciliation();
+            Assert.Empty(Yes(() => f.Show()));
+            Find<ComboBox>(f, "cmbItem").Text = name;
+            Call(f, "btnSearch_Click", f, EventArgs.Empty);
+            DataGridViewRow row = Find<DataGridView>(f, "grdDetails").Rows.Cast<DataGridViewRow>().Single();
+            row.Cells["gcChk"].Value = true;
+            Find<CheckBox>(f, "chkSekectAll").Checked = true;
+            Assert.True(Convert.ToBoolean(row.Cells["gcChk"].Value));
+            f.Close();
+        }
             [Fact] // J03: behind the login frmMainPro's dashboard lists today's sale and today's reminder.
         public void DashboardShowsTodaysSaleAndReminder()
         {

@@ -184,16 +184,8 @@ namespace FentaNia.LanvaRio
                 FormNavigation.EnableEditing(this, true, ButtonUserRights);
 
                 // The search panel is not used on this screen, so the main panel takes its place
-                // and grows by 30 pixels, and Save moves down with it. Hiding Exit sends keyboard
+                // and grows by 30 pixels, and Save and Cancel move down with it. Hiding Exit sends keyboard
                 // handling in FunctionToAccessKeys to its Cancel branch.
-                pnlMain.Top = pnlSearch.Top;
-                pnlMain.Height = pnlMain.Height + 30;
-                btnSave.Top = btnSave.Top + 30;
-                btnExit.Visible = false;
-
-
-                FormNavigation.EnableEditing(this, true, ButtonUserRights);
-
                 pnlMain.Top = pnlSearch.Top;
                 pnlMain.Height = pnlMain.Height + 30;
                 btnSave.Top = btnSave.Top + 30;
@@ -463,6 +455,7 @@ namespace FentaNia.LanvaRio
                 {
                     if (btnSave.Enabled == true)
                     {
+                        grdDetails.EndEdit();
                         btnSave_Click(sender, e);
                     }
                 }
@@ -747,9 +740,8 @@ namespace FentaNia.LanvaRio
                 // reordering the columns breaks the cast.
                 DataGridViewCheckBoxCell chk = (DataGridViewCheckBoxCell)dGridRow.Cells[0];
 
-                // Inverts each row's tick on its own: a null or false tick becomes true and a true
-                // tick becomes false, whatever the Select All box now shows.
-                chk.Value = !(chk.Value != null && (bool)chk.Value == true);
+                // Sets each row's tick to what the Select All box now shows.
+                chk.Value = chkSekectAll.Checked;
 
 
             }
