@@ -77,12 +77,11 @@ namespace FentaNia.LanvaRio
                     objReceipt.RefType = 5;
                 }
             }
-            AccCash = AccCash + objReceipt.KasarAmount;
             objReceipt.IsCombinePaymentReceipt = GV.IsCombinePaymentReceipt;
             objReceipt.RefTypeRec = 6;
             objReceipt.RefTypePay = 5;
             objReceipt.KasarAccountID = GV.KasarAccountID;
-            objReceipt.AccCash =  AccCash;
+            objReceipt.AccCash =  AccCash + objReceipt.KasarAmount;
             objReceipt.RecAmt = RecAmt;
             objReceipt.BankAmt = BankAmt;
             objReceipt.UserFullName = GV.UserFullName;
