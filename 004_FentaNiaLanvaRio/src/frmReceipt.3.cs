@@ -36,7 +36,7 @@ namespace FentaNia.LanvaRio
                 if (ValidateDetails())
                 {
                     // GridDetailsIndex must still point at the row loaded for editing; a deletion
-                    // in between would shift which row gets overwritten.
+                    // in between adjusts it or leaves edit mode.
                     if (IsEditDetails == true)
                     {
                         // Each line stores the selected indexes of cmbPayRec and cmbType, not
@@ -48,9 +48,9 @@ namespace FentaNia.LanvaRio
                         dtDetails.Rows[GridDetailsIndex]["Type"] = cmbType.Text.Trim();
                         dtDetails.Rows[GridDetailsIndex]["RecAmt"] = Convert.ToDecimal(txtAmount.Text.Trim() == "" ? "0" : txtAmount.Text.Trim());
                         dtDetails.Rows[GridDetailsIndex]["Remarks"] = txtRemarks.Text.Trim();
-                        // A bank account ID of 0 is stored when no bank is selected, for example
-                        // when the bank panel is hidden.
-                        dtDetails.Rows[GridDetailsIndex]["BankAccID"] = cmbBank.SelectedIndex < 0 ? 0 : cmbBank.SelectedValue;
+                        // A bank account ID of 0 is stored for a cash line or when no bank is
+                        // selected.
+                        dtDetails.Rows[GridDetailsIndex]["BankAccID"] = (cmbType.SelectedIndex != (int)PaymentMode.Bank || cmbBank.SelectedIndex < 0) ? 0 : cmbBank.SelectedValue;
 
                     }
                     else
@@ -62,7 +62,7 @@ namespace FentaNia.LanvaRio
                         dr["Type"] = cmbType.Text.Trim();
                         dr["RecAmt"] = Convert.ToDecimal(txtAmount.Text.Trim() == "" ? "0" : txtAmount.Text.Trim());
                         dr["Remarks"] = txtRemarks.Text.Trim();
-                        dr["BankAccID"] = cmbBank.SelectedIndex < 0 ? 0 : cmbBank.SelectedValue;
+                        dr["BankAccID"] = (cmbType.SelectedIndex != (int)PaymentMode.Bank || cmbBank.SelectedIndex < 0) ? 0 : cmbBank.SelectedValue;
                         dtDetails.Rows.Add(dr);
                     }
                     // Only type, amount and remarks are cleared, so the payment/receipt choice
@@ -216,6 +216,7 @@ namespace FentaNia.LanvaRio
                 cmbName.SelectedValue = objFrm.ID;
                 cmbName_Leave(null, null);
             }
+            objFrm.Dispose();
         }
 
         private readonly ToolTip hoverToolTip = new ToolTip();
@@ -274,6 +275,7 @@ namespace FentaNia.LanvaRio
                 }
                 objFrm.IsPrintClosingBalance = chkPrintClosingBalance.Checked;
                 objFrm.ShowDialog();
+                objFrm.Dispose();
             }
         }
         /// <summary>
@@ -531,6 +533,7 @@ namespace FentaNia.LanvaRio
                     chkPrintClosingBalance.Checked = Convert.ToBoolean(ds.Tables[0].Rows[0]["PrintBal"]);
                 }
                 gbRunning.Text = "";
+                MobileNumber = "";
                 if (dtOpnBal.Rows.Count > 0)
                 {
                     decimal CashBalance = Convert.ToDecimal(dtOpnBal.Rows[0]["Cash"]);
@@ -619,11 +622,16 @@ namespace FentaNia.LanvaRio
                     dtDetails.Rows.Remove(((DataRowView)grdPayRec.Rows[e.RowIndex].DataBoundItem).Row);
                     grdPayRec.DataSource = dtDetails;
                     CalculateTotal();
-                    // Emptying the grid also drops edit mode, so no stale GridDetailsIndex is used
-                    // afterwards.
-                    if (dtDetails.Rows.Count == 0)
+                    // Removing a row before the edited one shifts GridDetailsIndex; emptying the
+                    // grid or removing the edited row drops edit mode, so no stale GridDetailsIndex
+                    // is used afterwards.
+                    if (dtDetails.Rows.Count == 0 || e.RowIndex == GridDetailsIndex)
                     {
                         IsEditDetails = false;
+                    }
+                    else if (e.RowIndex < GridDetailsIndex)
+                    {
+                        GridDetailsIndex--;
                     }
                 }
                 else
