@@ -103,10 +103,6 @@ namespace FentaNia.LanvaRio
                                 smstxt = GV.GetSMSMessage((AccCash < 0 ? (byte)5 : (byte)6), txtNo.Text, dtpDate.Text, "", "", "", Totamount, 1, 0);
                             }
                             CFun.WhatsAppSingleMessage(MobileNumber, smstxt, FileName, "");
-
-                            // Cleared after each send so that a later plain PDF send goes without
-                            // text.
-                            BothMessage = false;
                         }
                     }
                     else
@@ -131,6 +127,9 @@ namespace FentaNia.LanvaRio
             }
             finally
             {
+                // Cleared after each call, sent or not, so that a later plain PDF send goes
+                // without text.
+                BothMessage = false;
                 this.Cursor = Cursors.Arrow;
             }
         }
@@ -293,12 +292,15 @@ namespace FentaNia.LanvaRio
 
         private void btnWhatsAppAndPrint_Click(object sender, EventArgs e)
         {
-            // Marks the call as coming from the popup for the handlers below.
-            AddNewFromPopup = true;
             btnPrint_Click(null, null);
             toolStripMenuSMS_Click(null, null);
             pnlSave.Hide();
             FormNavigation.EnableEditing(this, false, ButtonUserRights, ID);
+            GV.IsCheckedForClickAddNewButtonAfterSavePopup = chkAddNew.Checked;
+            if (chkAddNew.Checked)
+            {
+                btnAddNew_Click(null, null);
+            }
         }
 
         private void btnSendSMS2_Click(object sender, EventArgs e)
