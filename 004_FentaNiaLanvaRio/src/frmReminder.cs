@@ -795,6 +795,7 @@ namespace FentaNia.LanvaRio
                 }
 
                 DataTable dtNew = dsBalance.Tables[0];
+                MobileNumber = "";
                 if (dsBalance.Tables[0].Rows.Count > 0)
                 {
                     MobileNumber = dtNew.Rows[0]["Mobile"].ToString();
@@ -879,6 +880,8 @@ namespace FentaNia.LanvaRio
             // Mirrors the end of Load, so picking a customer by keyboard or mouse refreshes the
             // balance, grids and message the same way.
             Application.DoEvents();
+            if (cmbName.SelectedIndex < 0 || Convert.ToInt32(cmbName.SelectedValue) != CustID)
+                dsBalance = null;
             CustID = 0;
             if (cmbName.SelectedIndex >= 0)
             {
