@@ -44,7 +44,7 @@ namespace FentaNia.LanvaRio
         private bool[] ButtonUserRights = new bool[4];
         private string MobileNumber = "";
         /// <summary>
-        /// Widget data cached by FillReminderGrid. txtSearchPro_KeyUp reads table 6 from it, so a
+        /// Widget data cached by FillReminderGrid. txtSearchPro_KeyUp reads table 13 from it, so a
         /// fill must have run before the Process search is used.
         /// </summary>
         private DataSet dsAllDetailsForWidgets = new DataSet();
@@ -429,6 +429,8 @@ namespace FentaNia.LanvaRio
                         DateTime RemindDate = Convert.ToDateTime(grdReminderGen.Rows[i].Cells["gcReminderDate"].Value);
                         // The balance is taken as of the reminder's own date, not today, so the
                         // message shows what was due on that day.
+                        OpeningCash = 0;
+                        OpeningFine = 0;
                         dsBalance = new Customer().GetAccountSumByDateAndAccountID(RemindDate, CustID, GV.CompanyID, GV.QtyUnitInAcc);
                         DataTable dt = dsBalance.Tables[0];
                         if (dt.Rows.Count > 0)
@@ -477,7 +479,7 @@ namespace FentaNia.LanvaRio
                         }
                     }
                 }
-                // Failures during sending only go to the console, so no success box appears.
+                // A failure during sending is shown to the user instead of the success box.
                 // Errors while building the list reach the outer catch and are shown to the user.
                 try
                 {
@@ -489,7 +491,7 @@ namespace FentaNia.LanvaRio
                 }
                 catch (Exception ex)
                 {
-                    Console.WriteLine(ex.Message);
+                    MessageBox.Show(ex.Message, GV.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
             catch (Exception ex)
@@ -526,6 +528,8 @@ namespace FentaNia.LanvaRio
                     {
                         CustID = Convert.ToInt64(grdReminderProc.Rows[i].Cells["gcPReminderCustID"].Value);
                         DateTime RemindDate = Convert.ToDateTime(grdReminderProc.Rows[i].Cells["gcPReminderDate"].Value);
+                        OpeningCash = 0;
+                        OpeningFine = 0;
                         dsBalance = new Customer().GetAccountSumByDateAndAccountID(RemindDate, CustID, GV.CompanyID, GV.QtyUnitInAcc);
                         DataTable dt = dsBalance.Tables[0];
                         if (dt.Rows.Count > 0)
@@ -577,7 +581,7 @@ namespace FentaNia.LanvaRio
                 }
                 catch (Exception ex)
                 {
-                    Console.WriteLine(ex.Message);
+                    MessageBox.Show(ex.Message, GV.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
             catch (Exception ex)
@@ -606,22 +610,20 @@ namespace FentaNia.LanvaRio
         }
 
         /// <summary>
-        /// Rebinds the Process grid to table 6 of the cached widget DataSet, keeping RefType 7 and
+        /// Rebinds the Process grid to table 13 of the cached widget DataSet, keeping RefType 8 and
         /// 9. It then filters on Reminder or Name containing the typed text.
         /// </summary>
         private void txtSearchPro_KeyUp(object sender, KeyEventArgs e)
         {
-            DataTable dt = dsAllDetailsForWidgets.Tables[6];
+            DataTable dt = dsAllDetailsForWidgets.Tables[13];
             DataView dv = new DataView(dt);
-            dv.RowFilter = "RefType in (7,9)";
+            dv.RowFilter = "RefType in (8,9)";
             dt = dv.ToTable();
             grdReminderProc.DataSource = dt;
-            string s = txtSearchPro.Text.Trim();
-            // Quotes and square brackets are removed so the text cannot break the RowFilter
-            // expression. Typing O'Neil [x] filters on ONeil x.
-            string name = String.Format("Reminder like '%{0}%' OR Name like '%{0}%'", txtSearchPro.Text.Trim().Replace("'", "").Replace("[", "").Replace("]", ""));
+            // Quotes and square brackets are removed, and * and % bracketed, so the text cannot
+            // break the RowFilter expression. Typing O'Neil [x] filters on ONeil x.
+            string name = String.Format("Reminder like '%{0}%' OR Name like '%{0}%'", txtSearchPro.Text.Trim().Replace("'", "").Replace("[", "").Replace("]", "").Replace("*", "[*]").Replace("%", "[%]"));
             (grdReminderProc.DataSource as DataTable).DefaultView.RowFilter = name;
-            txtSearchPro.Text = s;
 
         }
 
