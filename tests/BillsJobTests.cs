@@ -1219,6 +1219,53 @@ namespace FentaNia.Tests
             Assert.Equal(bank, Convert.ToInt64(Scalar("SELECT d.BankAccID FROM ReceiptDetail d JOIN Receipt r ON r.RecID = d.RecID WHERE r.CustID = @p0", party)));
         }
 
+        // J19: a receipt of 100.75 entered on the Cash Book (saved through frmReceipt) is saved with its paise, not rounded.
+        [Fact]
+        public void CashBookReceiptKeepsItsPaise()
+        {
+            long party = NewParty(34);
+            StartUiTests.LogIn();
+            FromMenu(new frmMainPro(), "cashBookToolStripMenuItem_Click", f =>
+            {
+                Find<ComboBox>(f, "cmbPayRec").SelectedIndex = 0;
+                Find<ComboBox>(f, "cmbAccountName").SelectedValue = party;
+                Find<TextBox>(f, "txtAmount").Text = "100.75";
+                Click((Form)f, "btnAddDetail_Click");
+            });
+            Assert.Equal(100.75m, Balance(party));
+        }
+
+        // J19: on the receipt screen, the third of three lines double-clicked for editing, the first deleted and the amount
+        // changed: the edited line takes the new amount and the voucher saves 20 + 45.
+        [Fact]
+        public void ReceiptLineEditedAfterAnEarlierLineIsDeleted()
+        {
+            long party = NewParty(34);
+            StartUiTests.LogIn();
+            frmReceipt form = new frmReceipt { PRType = 6 };
+            form.Show();
+            List<string> shown = StartUiTests.AnswerMessages(() =>
+            {
+                Find<ComboBox>(form, "cmbName").SelectedValue = party;
+                foreach (string amount in new[] { "10", "20", "30" })
+                {
+                    Find<ComboBox>(form, "cmbType").SelectedIndex = 0;
+                    Find<TextBox>(form, "txtAmount").Text = amount;
+                    Click(form, "btnAddDetail_Click");
+                }
+                DataGridView lines = Find<DataGridView>(form, "grdPayRec");
+                lines.CurrentCell = lines.Rows[2].Cells["gcAmount"];
+                Click(form, "grdPayRec_CellDoubleClick", lines, new DataGridViewCellEventArgs(lines.Columns["gcAmount"].Index, 2));
+                Click(form, "grdPayRec_CellDoubleClick", lines, new DataGridViewCellEventArgs(lines.Columns["gcDelete"].Index, 0));
+                Find<TextBox>(form, "txtAmount").Text = "45";
+                Click(form, "btnAddDetail_Click");
+                Click(form, "btnSave_Click");
+            });
+            form.Close();
+            Assert.Equal(new[] { "Record Saved Successfully||" }, shown);
+            Assert.Equal(65m, Balance(party));
+        }
+
         // The account list of General Account (mnuGeneralAccount) shows the party with its balance.
         [Fact]
         public void GeneralAccountListsThePartyWithItsBalance()
