@@ -527,6 +527,28 @@ namespace FentaNia.Tests
             }
         }
 
+        // A bill's row of the Branch Transfer Register double-clicked: the lines of that bill alone, not of the party's other bill.
+        [Fact]
+        public void BranchRegisterBillRowOpensThatBillsLines()
+        {
+            StartUiTests.LogIn();
+            long party = NewRow("INSERT INTO Customer (CustName, CustType, CompID) VALUES (@p0, 34, @p1)", Name(), Comp);
+            long item = NewRow("INSERT INTO ItemMaster (ItemName, CompID, SaleRate) VALUES (@p0, @p1, 10)", Name(), Comp);
+            string first = SaveBill(party, item, 23, 120m), second = SaveBill(party, item, 23, 80m);
+
+            var form = new frmRegisterForBranch { BillType = 23, Summory = true };
+            Assert.Empty(StartUiTests.AnswerMessages(() => form.Show()));
+            Find<DateTimePicker>(form, "dtpFromDate").Value = Day;
+            Find<DateTimePicker>(form, "dtpToDate").Value = Day;
+            Call(form, "btnSearch_Click", null, EventArgs.Empty);
+            DataGridView summary = Find<DataGridView>(form, "grdSummary");
+            DataGridViewRow row = summary.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells["Column1"].Value) == first);
+            summary.CurrentCell = row.Cells["Column1"];
+            Assert.Empty(StartUiTests.AnswerMessages(() => Call(form, "grdSummary_CellDoubleClick", summary, new DataGridViewCellEventArgs(row.Cells["Column1"].ColumnIndex, row.Index))));
+            Assert.Equal(new[] { first }, Find<DataGridView>(form, "grdRegister").Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["gcBillNo"].Value)).Distinct());
+            form.Close();
+        }
+
         // The Sales Register opens in the login's Gujarati (0) and Hindi (2) too: its headers in that language, the sale listed.
         [Theory]
         [InlineData(0)]
