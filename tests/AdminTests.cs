@@ -376,6 +376,22 @@ namespace FentaNia.Tests
             Assert.Equal(party, Convert.ToInt64(Scalar("SELECT AccID FROM Remainder WHERE RemID = @p0", rem)));
             f.Close();
         }
+
+        [Fact] // J04: frmReminder opened to add a reminder for one contact (as the account screens open it), then another contact
+        // picked: the balance shown is that contact's, not the first one's.
+        public void ReminderOpenedForOneContactShowsTheNextContactsBalance()
+        {
+            long first = NewRow("INSERT INTO Customer (CustName, CustType, CompID) VALUES (@p0, 34, 1)", Name());
+            long second = NewRow("INSERT INTO Customer (CustName, CustType, CompID) VALUES (@p0, 34, 1)", Name());
+            Scalar("INSERT INTO AccountTrans (AccID, TransDt, Cash, CompanyID, RefType) VALUES (@p0, '2024-01-01', 700, 1, 6)", second);
+            StartUiTests.LogIn();
+            var f = new frmReminder { CustID = (int)first, OntheFlyAdd = true };
+            Assert.Empty(Yes(() => f.Show()));
+            Find<ComboBox>(f, "cmbName").SelectedValue = second;
+            Call(f, "cmbName_Leave", f, EventArgs.Empty);
+            Assert.Equal("700 " + GV.CrTerm, Find<Label>(f, "lblOpeningCashCrDb").Text);
+            f.Close();
+        }
             [Fact] // J48: a footer saved on frmCompanySetting (ultiowner) is read back at the next login; the save keeps the other
         // settings, those it shows (its item combos, loaded from the row; they list the company's items only) and the on/off ones it
         // does not set (SMSService, Setting2 = tours, AutoOpenDropDown, IsMg, Setting1, DblConfDel).
