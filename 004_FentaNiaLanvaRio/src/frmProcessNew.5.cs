@@ -194,6 +194,7 @@ namespace FentaNia.LanvaRio
                         dr["CPG"] = 0;
                         dr["CatID"] = 6;
                         dr["CostUnitID"] = Convert.ToInt32(cmbUnitR.SelectedIndex < 0 ? 4 : cmbUnitR.SelectedValue);
+                        dr["CostUnit"] = cmbUnitR.Text.Trim();
                         dr["MetalTypeID"] = 1;
                     }
                     else if (cmbTypeR.SelectedIndex == 5)
