@@ -821,7 +821,7 @@ namespace FentaNia.LanvaRio
                             select r).CopyToDataTable();
                 // The grid rows follow dtFilter's order. CalculateTotalRecipe relies on this when
                 // it colours grdRecipe.Rows[i] by dtFilter.Rows[i].
-                grdRecipe.DataSource = dtFilter.Copy();
+                grdRecipe.DataSource = dtFilter;
                 CalculateTotalRecipe();
 
             }
@@ -2755,7 +2755,7 @@ namespace FentaNia.LanvaRio
                         }
                         cmbItemNameR_Leave(null, null);
                         txtGrossR.Text = NumChecking.GetFormattedValue(grdReturn.CurrentRow.Cells["gcGrossR"].Value, WtDecimal == "0" ? 0 : 3);
-                        txtBagWtR.Text = NumChecking.GetFormattedValue(grdReturn.CurrentRow.Cells["gcLessR"].Value, WtDecimal == "0" ? 0 : 0);
+                        txtBagWtR.Text = NumChecking.GetFormattedValue(grdReturn.CurrentRow.Cells["gcLessR"].Value, WtDecimal == "0" ? 0 : 3);
                         ReturnLessString = grdReturn.CurrentRow.Cells["gcLessStringR"].Value.ToString();
                         txtNetR.Text = NumChecking.GetFormattedValue(grdReturn.CurrentRow.Cells["gcNetR"].Value, WtDecimal == "0" ? 0 : 3);
                         txtPack.Text = grdReturn.CurrentRow.Cells["gcPack"].Value.ToString();
