@@ -162,9 +162,8 @@ namespace FentaNia.LanvaRio
 
         /// <summary>
         /// Moves the form fields into objProc, builds one ProcessCustMap per checked karigar, and
-        /// saves both in a single SaveRecord call. If anything throws, the message is shown and the
-        /// previous ID is returned unchanged, so a failed insert still returns 0 and btnSave_Click
-        /// shows no success message.
+        /// saves both in a single SaveRecord call. If anything throws, the message is shown and 0
+        /// is returned, so btnSave_Click shows no success message.
         /// </summary>
         private int SaveData()
         {
@@ -205,6 +204,7 @@ namespace FentaNia.LanvaRio
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message, GV.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                return 0;
             }
             return ID;
         }
@@ -261,7 +261,7 @@ namespace FentaNia.LanvaRio
             char[] charSeparators = new char[] { ',', ' ' };
 
 
-            if (dt.Rows[0]["NextProcess"].ToString() != null)
+            if (dt.Rows.Count > 0 && dt.Rows[0]["NextProcess"].ToString() != null)
             {
                 string[] VendorlocIDs = dt.Rows[0]["NextProcess"].ToString().Split(charSeparators);
                 foreach (string locid in VendorlocIDs)
@@ -391,7 +391,7 @@ namespace FentaNia.LanvaRio
                 if (ValidateData())
                 {
                     Cursor = Cursors.WaitCursor;
-                    // SaveData returns the key from SaveRecord, or the unchanged ID if it failed,
+                    // SaveData returns the key from SaveRecord, or 0 if it failed,
                     // so a nonzero result is treated as success.
                     ID = SaveData();
                     if (ID!=0)
