@@ -74,7 +74,7 @@ namespace FentaNia.LanvaRio
                 }
                 else if (ProcessTypeID == 9)
                 {
-                    lblFormCaption.Text = GV.LanguageID == 0 ? GV.RenProcessNameE : GV.LanguageID == 2 ? GV.RenProcessNameH : GV.RenProcessNameE;
+                    lblFormCaption.Text = GV.LanguageID == 0 ? GV.RenProcessNameG : GV.LanguageID == 2 ? GV.RenProcessNameH : GV.RenProcessNameE;
                     FormBgSettings.SetBg(this, lblFormCaption.Text, UserMgmt.GetUserRightsforPage(GV.UserRights, 89), GV.LanguageID);
                     EnableDisableButtons(UserRightsMgmt.UserRights(UserMgmt.GetUserRightsforPage(GV.UserRights, 89)));
                     IsSameIssueReceipt = GV.IsSameIssueReceiptChecking;
