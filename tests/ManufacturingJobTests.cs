@@ -367,6 +367,27 @@ namespace FentaNia.Tests
             Assert.Equal(10m, calc.Weight);
         }
 
+        [Fact] // J25: in a return's order panel (auto remaining on) a used weight that is no whole number of pieces stays as typed:
+        // 21 g of a line of 10 pieces weighing 50 g gives 4 used pieces, and the weight is not counted back from them to 20.
+        public void OrderPanelKeepsTheTypedUsedWeight()
+        {
+            StartUiTests.LogIn("ultiowner");
+            frmProcessNew f = new frmProcessNew { ProcessTypeID = (int)FentaNia.BLL.Enumerations.ProcessType.Packing };
+            Assert.Empty(StartUiTests.AnswerMessages(() => f.Show()));
+            Find<Button>(f, "btnAddNew").PerformClick();
+            f.GetType().GetField("OrderDetailsReturn", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(f, "1|Ring|10|50|10|50|0|0||1|0|10|50|0|5|0|0|1");
+            Call(f, "SetReturnOrderLayout");
+            Call(f, "MakeOrderStingToTable");
+            Find<Panel>(f, "pnlOrder").Visible = true;
+            DataGridView grid = Find<DataGridView>(f, "grdOrder");
+            grid.CurrentCell = grid.Rows[0].Cells["gcIssueWeightO"];
+            Assert.Empty(StartUiTests.AnswerMessages(() => grid.CurrentCell.Value = 21m));
+            DataRow line = Field<DataTable>(f, "dtOrder").Rows[0];
+            Assert.Equal(21m, line["IssueWeight"]);
+            Assert.Equal(4L, line["IssuePc"]);
+            f.Close();
+        }
+
         [Fact] // J26: frmMainUltimate's Advance Melting (frmAdvMelting, type 4): two ornaments melted by a karigar into one item; an
         // issue above the stock is refused with the stock held; the stock and his metal follow and the slip prints.
         public void AdvanceMeltingOfTwoItemsOnTheScreen()
