@@ -3348,7 +3348,7 @@ namespace FentaNia.LanvaRio
                 if ((ExRQtyReturn != 0) || (ExRWtReturn != 0))
                 {
                     DataRow dRow = dtReturn.NewRow();
-                    dRow["IRDate"] = dtpDateI.Value;
+                    dRow["IRDate"] = dtpDateR.Value;
                     // RetTypeID 3 with the text "Ex.Ret." marks this row as an excess return in
                     // dtReturn.
                     dRow["RetTypeID"] = 3;
