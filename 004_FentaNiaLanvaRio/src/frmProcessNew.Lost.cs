@@ -1577,6 +1577,7 @@ namespace FentaNia.LanvaRio
 
 
                 SetDataTables();
+                ID = 0;
                 SetProcessNo();
                 SetInitialValue();
 
@@ -1588,7 +1589,6 @@ namespace FentaNia.LanvaRio
                     btnSave.Enabled = true;
                 }
 
-                ID = 0;
                 ProcessCostAmount = ReturnCostAmount = 0;
 
 
