@@ -3436,7 +3436,7 @@ namespace FentaNia.LanvaRio
                 }
                 BagWt = BagWt + Convert.ToDecimal(dtReturnLess.Rows[i]["BagWt"]);
             }
-            txtBagWtR.Text = BagWt.ToString("0");
+            txtBagWtR.Text = BagWt.ToString("0.000");
         }
 
         private void MakeMulLabourTableToString()
@@ -3878,9 +3878,9 @@ namespace FentaNia.LanvaRio
                 }
                 BagWt = BagWt + Convert.ToDecimal(dtIssueLess.Rows[i]["BagWt"]);
             }
-            // The total is written with no decimals, so 1.250 shows as 1. CalculateNetI reads this
+            // The total is written with three decimals, so 1.250 shows as 1.250. CalculateNetI reads this
             // box and subtracts it from gross.
-            txtBagWtI.Text = BagWt.ToString("0");
+            txtBagWtI.Text = BagWt.ToString("0.000");
         }
 
         bool IsDuplicateItem()
