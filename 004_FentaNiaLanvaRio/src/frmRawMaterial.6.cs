@@ -299,7 +299,7 @@ namespace FentaNia.LanvaRio
         /// <summary>
         /// Despite the handler's name, it filters on the Mark column. The grid's bound view is
         /// filtered in place, and a filtered copy becomes DtFilterBarcode so the totals match what
-        /// is shown. Single quotes are doubled so the typed text cannot break the filter
+        /// is shown. GM.LikeValue quotes the typed text so it cannot break the filter
         /// expression.
         /// </summary>
         private void txtItemNameFilter_KeyUp(object sender, KeyEventArgs e)
@@ -307,8 +307,8 @@ namespace FentaNia.LanvaRio
             // The view works on a copy, so ToTable below never changes dtBarcodes.
             DVBarcode.Table = dtBarcodes.Copy();
 
-            (grdBarcode.DataSource as DataTable).DefaultView.RowFilter = string.Format("Mark like '%{0}%' ", txtItemNameFilter.Text.Trim().Replace("'", "''"));
-            DVBarcode.RowFilter = string.Format("Mark like '%{0}%' ", txtItemNameFilter.Text.Trim().Replace("'", "''"));
+            (grdBarcode.DataSource as DataTable).DefaultView.RowFilter = string.Format("Mark like '%{0}%' ", GM.LikeValue(txtItemNameFilter.Text.Trim()));
+            DVBarcode.RowFilter = string.Format("Mark like '%{0}%' ", GM.LikeValue(txtItemNameFilter.Text.Trim()));
 
             DtFilterBarcode = DVBarcode.ToTable();
             CalculateTotalBarcode();
@@ -321,8 +321,8 @@ namespace FentaNia.LanvaRio
         {
             DVBarcode.Table = dtBarcodes.Copy();
 
-            (grdBarcode.DataSource as DataTable).DefaultView.RowFilter = string.Format("ItemName like '%{0}%' ", txtDesignFilter.Text.Trim().Replace("'", "''"));
-            DVBarcode.RowFilter = string.Format("ItemName like '%{0}%' ", txtDesignFilter.Text.Trim().Replace("'", "''"));
+            (grdBarcode.DataSource as DataTable).DefaultView.RowFilter = string.Format("ItemName like '%{0}%' ", GM.LikeValue(txtDesignFilter.Text.Trim()));
+            DVBarcode.RowFilter = string.Format("ItemName like '%{0}%' ", GM.LikeValue(txtDesignFilter.Text.Trim()));
 
             DtFilterBarcode = DVBarcode.ToTable();
             CalculateTotalBarcode();
