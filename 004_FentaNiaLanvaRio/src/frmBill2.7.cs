@@ -186,6 +186,8 @@ namespace FentaNia.LanvaRio
                     if (_ItemID == 0)
                     {
                         dtBarcodes.Rows.RemoveAt(i);
+                        i--;
+                        continue;
                     }
                     bool _IsSameItemFound = false;
                     decimal TotBox = 0;
