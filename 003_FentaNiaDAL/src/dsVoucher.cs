@@ -30,7 +30,7 @@ namespace FentaNia.DAL
         }
         public DataTable GetVoucherList(DbParameter[] param)
         {
-            return GenericDAL.ExecuteDataTable("USP_EAGetVoucherList", true, param);
+            return GenericDAL.ExecuteDataTable("USP_GetVoucherListByType", true, param);
         }
         public DataSet GetTDSEligible(DbParameter[] param)
         {

@@ -1,7 +1,7 @@
 -- Procedures called by 003_FentaNiaDAL/src/dsEAVoucher.cs: vouchers of frmEAVoucher on tblEAAccount accounts, kept in tblEAVoucher
 -- with their lines in tblEAVoucherTrans (dsEAVoucherTrans.sql); EAVoucherTrans posts the lines to tblEAAccountTrans (RefType =
 -- VoucherType). USP_EAGetAccountGroupForVoucher, USP_EAGetCashBankAccount and USP_EAGetVoucherDetailsForReport also serve
--- dsEAIntVoucher.cs (interest and depreciation vouchers, tblEAIntVoucher). USP_EAGetVoucherList lives in dsVoucher.sql.
+-- dsEAIntVoucher.cs (interest and depreciation vouchers, tblEAIntVoucher).
 DELIMITER //
 
 CREATE OR REPLACE PROCEDURE USP_IU_EASaveVoucher(IN VoucherID BIGINT, IN VoucherNo VARCHAR(50), IN VoucherType TINYINT, IN VoucherDate DATETIME,
@@ -62,6 +62,14 @@ BEGIN
   WHERE v.VoucherType = VoucherType AND v.CompanyID = CompanyID AND v.CompanyYearID = CompanyYearID
     AND (IFNULL(VoucherID, 0) = 0 OR v.VoucherID = VoucherID)
   ORDER BY v.VoucherDate DESC, v.VoucherID DESC;
+END //
+
+-- Voucher numbers of one type in a company year: frmEAVoucher's search list and frmEARptCryVoucher's From/To lists.
+CREATE OR REPLACE PROCEDURE USP_EAGetVoucherList(IN VoucherType TINYINT, IN CompanyID INT, IN CompanyYearID INT)
+BEGIN
+  SELECT v.VoucherID, v.VoucherNo FROM tblEAVoucher v
+  WHERE v.VoucherType = VoucherType AND v.CompanyID = CompanyID AND v.CompanyYearID = CompanyYearID
+  ORDER BY v.VoucherID DESC;
 END //
 
 -- Table 0 the header, table 1 the lines as frmEAVoucher's grid shows them (none for VoucherID 0: the empty layout of a new

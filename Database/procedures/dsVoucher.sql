@@ -75,8 +75,8 @@ BEGIN
   ORDER BY v.VoucherDate DESC, v.VoucherID DESC;
 END //
 
--- Voucher numbers of one type in a company year, for the search list (also dsEAVoucher.GetVoucherList).
-CREATE OR REPLACE PROCEDURE USP_EAGetVoucherList(IN VoucherType TINYINT, IN CompanyID INT, IN CompanyYearID INT)
+-- Voucher numbers of one type in a company year, for the search list (dsEAVoucher's are USP_EAGetVoucherList: the ids differ).
+CREATE OR REPLACE PROCEDURE USP_GetVoucherListByType(IN VoucherType TINYINT, IN CompanyID INT, IN CompanyYearID INT)
 BEGIN
   SELECT v.VoucherID, v.VoucherNo FROM tblVoucher v
   WHERE v.VoucherType = VoucherType AND v.CompanyID = CompanyID AND v.CompanyYearID = CompanyYearID
