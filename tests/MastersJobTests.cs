@@ -257,6 +257,28 @@ namespace FentaNia.Tests
             f.Close();
         }
 
+        [Fact] // J10: a list printed from the grid while another is open for editing leaves Save to the edited list.
+        public void PriceListPrintedWhileEditingAnotherSavesTheEditedOne()
+        {
+            StartUiTests.LogIn();
+            var f = new frmPriceListNew();
+            Assert.Empty(StartUiTests.AnswerMessages(() => f.Show()));
+            string a = "Retail J10 " + Tag, b = "Export J10 " + Tag;
+            foreach (string name in new[] { a, b })
+            {
+                StartUiTests.AnswerMessages(() => Press(Get<Button>(f, "btnAddNew")));
+                Get<TextBox>(f, "txtPriceListName").Text = name;
+                Assert.Single(StartUiTests.AnswerMessages(() => Press(Get<Button>(f, "btnSave"))));
+            }
+            StartUiTests.AnswerMessages(() => Press(Get<Button>(f, "btnSearch")), DialogResult.Yes);
+            DoubleClick(f, Row(f, "PriceListName", a), "gcPriceListName", DialogResult.No);
+            Ui.PrintedTables(() => DoubleClick(f, Row(f, "PriceListName", b), "gcPrint", DialogResult.No));
+            Get<TextBox>(f, "txtPriceListName").Text = a + " 2";
+            Assert.Single(StartUiTests.AnswerMessages(() => Press(Get<Button>(f, "btnSave"))));
+            Assert.Equal(a + " 2," + b, Db.Scalar("SELECT GROUP_CONCAT(PriceListName ORDER BY PriceListID) FROM tblPriceList WHERE PriceListName IN (@p0, @p1, @p2)", a, b, a + " 2"));
+            f.Close();
+        }
+
         [Fact] // J10: Update Special Rate By Item lists the contacts for an item; a ticked contact's new rate is saved and previewed.
         public void SpecialRateByItemSavesAndPreviews()
         {

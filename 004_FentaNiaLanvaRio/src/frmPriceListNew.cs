@@ -486,8 +486,7 @@ namespace FentaNia.LanvaRio
         }
 
         /// <summary>
-        /// Loads the header and item rows of the list in ID; if the list has no item rows,
-        /// dtDetails and the grid keep the table they had before.
+        /// Loads the header and item rows of the list in ID.
         /// </summary>
         private void EditRecord()
         {
@@ -499,10 +498,7 @@ namespace FentaNia.LanvaRio
                 chkIsActive.Checked = Convert.ToBoolean(ds.Tables[0].Rows[0]["IsActive"]);
             }
 
-            if (ds.Tables[1].Rows.Count > 0)
-            {
-                grdDetails.DataSource = dtDetails = ds.Tables[1];
-            }
+            grdDetails.DataSource = dtDetails = ds.Tables[1];
 
 
         }
@@ -522,8 +518,17 @@ namespace FentaNia.LanvaRio
                     if (grdSearch.Columns[e.ColumnIndex].Name == "gcPrint")
                     {
                         #region Print
+                        // The list being edited keeps its ID.
+                        int editID = ID;
                         ID = Convert.ToInt32(grdSearch.CurrentRow.Cells["gcPriceListID1"].Value.ToString());
-                        this.btnPrint_Click(sender, e);
+                        try
+                        {
+                            this.btnPrint_Click(sender, e);
+                        }
+                        finally
+                        {
+                            ID = editID;
+                        }
                         #endregion
                     }
                     else if (grdSearch.Columns[e.ColumnIndex].Name == "gcIsActive")
