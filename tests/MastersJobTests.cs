@@ -451,6 +451,30 @@ namespace FentaNia.Tests
             f.Close();
         }
 
+        [Fact] // J10: Update Special Rate By Contact, with the list narrowed by the item's name, saves the rate set after the filter.
+        public void SpecialRateByContactSavesTheRateSetOnAFilteredList()
+        {
+            Category cat = new Category { CatName = "Rate Cat C " + Tag, CatType = 1, IsActive = true, CompID = 1 };
+            ItemMaster2 item = new ItemMaster2 { ItemName = "Rate Item C " + Tag, CatID = cat.SaveCategory(cat), IsActive = true, CompID = 1, dtOpeningDate = DateTime.Today };
+            long itemID = item.SaveItem(item);
+            long custID = new Customer2 { CustName = "Rate Contact C " + Tag, CustType = 34, IsActive = true, CompID = 1, CompYearID = 1 }.SaveRecord(
+                new BOProperties.AccountTrans { TransDt = DateTime.Today }, new List<CustRate>(), new List<UserCustMap>(), new List<ProcessCustMap>(), "[]", "");
+            StartUiTests.LogIn();
+            var f = new frmUpdateCustomerWiseSpecialRate();
+            Assert.Empty(StartUiTests.AnswerMessages(() => f.Show()));
+            Get<ComboBox>(f, "cmbItem").SelectedValue = custID;
+            Assert.Empty(StartUiTests.AnswerMessages(() => Ui.Call(f, "cmbItem_Leave", f, EventArgs.Empty)));
+            Get<TextBox>(f, "txtName").Text = "Rate Item C " + Tag;
+            Ui.Call(f, "txtName_KeyUp", f, new KeyEventArgs(Keys.C));
+            TextBox rate = Get<TextBox>(f, "txtRate");
+            rate.Text = "37";
+            Assert.Empty(StartUiTests.AnswerMessages(() => Ui.Call(f, "txtRate_Leave", rate, EventArgs.Empty)));
+            Get<DataGridView>(f, "grdCustRates").Rows.Cast<DataGridViewRow>().Single().Cells["gcIsActive"].Value = true;
+            Assert.Equal(new[] { "Rate Update Successfully" }, StartUiTests.AnswerMessages(() => Press(Get<Button>(f, "btnUpdate"))).Select(t => t.Split('|')[0]));
+            Assert.Equal(37m, Db.Scalar("SELECT Labor FROM CustRate WHERE CustID = @p0 AND ItemID = @p1", custID, itemID));
+            f.Close();
+        }
+
         [Fact] // J07: an item's opening stock entered on Item Opening Balance (as frmItem2's opening button opens it) loads back.
         public void ItemOpeningBalanceSavesAndLoadsBack()
         {

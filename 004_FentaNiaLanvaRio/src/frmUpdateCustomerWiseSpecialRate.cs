@@ -277,7 +277,7 @@ namespace FentaNia.LanvaRio
             string SearchName = txtName.Text.Trim().Replace("'", "''");
             string Filter = "(CustName LIKE '%' + '" + SearchName + "' + '%' or '" + SearchName + "'='') and (CustTypeID= " + Convert.ToInt32(cmbAccountType.SelectedIndex == 0 ? 0 : cmbAccountType.SelectedValue) + " or " + Convert.ToInt32(cmbAccountType.SelectedIndex == 0 ? 0 : cmbAccountType.SelectedValue) + " =0)";
             dv.RowFilter = Filter;
-            grdCustRates.DataSource = dv.ToTable();
+            grdCustRates.DataSource = dv;
         }
         private void cmbItem_Leave(object sender, EventArgs e)
         {
@@ -348,7 +348,7 @@ namespace FentaNia.LanvaRio
                 {
                     if (Convert.ToBoolean(grdCustRates.Rows[i].Cells["gcIsActive"].Value) == true)
                     {
-                        if (i == 0)
+                        if (CustRateList.Count == 0)
                         {
                             UserActivityDetails = UserActivityDetails + grdCustRates.Rows[i].Cells["gcCustName"].Value.ToString();
                         }
