@@ -371,6 +371,22 @@ namespace FentaNia.Tests
             Assert.Equal("Demo Sales Person", Scalar("SELECT c.CustName FROM Tour t JOIN Customer c ON c.CustID = t.CustID WHERE t.TourName = @p0", tourName));
             Assert.Contains(shown, p => p.Contains(EnglishLabel._643));
         }
+
+        [Fact] // J30: a tour whose save is refused (a name longer than a tour's name holds) shows the refusal and not "saved".
+        public void TourRefusedBySaveIsNotReportedSaved()
+        {
+            StartUiTests.LogIn("ultiowner");
+            long man = NewRow("INSERT INTO Customer (CustName, CustType, CompID) VALUES (@p0, 18, @p1)", Name(), GV.CompanyID);
+            frmTourMaster m = new frmTourMaster();
+            m.Show();
+            Find<Button>(m, "btnAddNew").PerformClick();
+            Find<TextBox>(m, "txtTourName").Text = new string('T', 201);
+            Find<ComboBox>(m, "cmbSalesMan").SelectedValue = man;
+            List<string> shown = Click(m, "btnSave");
+            StartUiTests.AnswerMessages(() => m.Close());
+            Assert.Contains(shown, p => p.Contains("Data too long"));
+            Assert.DoesNotContain(shown, p => p.Contains("Record Saved Successfully"));
+        }
             // frmWaxSetting as the Manufacturing menu opens it (ProcessTypeID set): an entry issuing one item to a karigar, saved.
         static void IssueOnProcess(int type, long karigar, long item, string gross, string pcs)
         {

@@ -285,10 +285,6 @@ namespace FentaNia.LanvaRio
                     pnlTotal.Visible = false;
                 }
             }
-            catch (Exception Ex)
-            {
-                MessageBox.Show(Ex.Message);
-            }
             finally
             {
                 this.Cursor = Cursors.Arrow;
@@ -316,6 +312,7 @@ namespace FentaNia.LanvaRio
                     frm.ID = Convert.ToInt64(dt.Rows[iRow]["RefID"]);
                     frm.BillType = Convert.ToByte(dt.Rows[iRow]["RefType"]);
                     frm.ShowDialog();
+                    frm.Dispose();
                 }
                 else
                 {
@@ -327,6 +324,7 @@ namespace FentaNia.LanvaRio
                         frm.ID = Convert.ToInt64(dt.Rows[iRow]["RefID"]);
                         frm.OntheFlyTour = true;
                         frm.ShowDialog();
+                        frm.Dispose();
 
                     }
                     else
@@ -336,6 +334,7 @@ namespace FentaNia.LanvaRio
                         frm.PRType = Convert.ToInt32(dt.Rows[iRow]["RefType"]);
                         frm.OntheFlyTour = true;
                         frm.ShowDialog();
+                        frm.Dispose();
                     }
                 }
             }
@@ -803,10 +802,18 @@ namespace FentaNia.LanvaRio
                     }
                     else if (grdSearch.Columns[e.ColumnIndex].Name == "gcPrint")
                     {
-                        // Print and delete both set the form's ID from the row, so the tour chosen
-                        // in the grid replaces whatever tour was loaded.
+                        // Print and delete both set the form's ID from the row; print gives the
+                        // loaded tour its ID back, delete leaves the row's tour in ID.
+                        long editID = ID;
                         ID = Convert.ToInt64(grdSearch.CurrentRow.Cells["gcID"].Value.ToString());
-                        btnPrint_Click(sender, e);
+                        try
+                        {
+                            btnPrint_Click(sender, e);
+                        }
+                        finally
+                        {
+                            ID = editID;
+                        }
                     }
                     else if (grdSearch.Columns[e.ColumnIndex].Name == "gcDel")
                     {
@@ -826,7 +833,7 @@ namespace FentaNia.LanvaRio
 
                                 IsTourEnd = objTIR.GetEndTourStatusByTourID(Convert.ToInt64(grdSearch.CurrentRow.Cells["gcID"].Value.ToString()), "Tour", GV.CompanyID);
 
-                                string Remark = grdSearch.CurrentRow.Cells["gcNarration"].Value.ToString() + "Of " + cmbSalesMan.Text.Trim();
+                                string Remark = grdSearch.CurrentRow.Cells["gcNarration"].Value.ToString() + "Of " + grdSearch.CurrentRow.Cells["gcName"].Value.ToString().Trim();
                                 obj.CompID = GV.CompanyID;
 
                                 // Only the first linked bill and the first linked receipt are
@@ -849,7 +856,7 @@ namespace FentaNia.LanvaRio
                                     if (RecType == 1) { RecType = 5; }
                                     else { RecType = 6; }
                                 }
-                                obj.DeleteTour(ID, Convert.ToInt64(cmbSalesMan.SelectedValue), 
+                                obj.DeleteTour(ID, Convert.ToInt64(obj.GetTourByID(ID, GV.UserID).Rows[0]["CustID"]), 
                                 obj.CompID, GV.RoundOffBase, Convert.ToInt64(ret), 
                                 Convert.ToBoolean(IsTourEnd), BillID, 
                                 BillType, GV.FineItemID, RecID, RecType, 5, 6, GV.IsCombinePaymentReceipt, "0",
