@@ -423,8 +423,7 @@ namespace FentaNia.LanvaRio
         }
 
         /// <summary>
-        /// Fills the name and active box from the first table and the item rows from the second. If
-        /// the second table is empty, the grid keeps the rows it already had.
+        /// Fills the name and active box from the first table and the item rows from the second.
         /// </summary>
         private void EditRecord()
         {
@@ -435,10 +434,7 @@ namespace FentaNia.LanvaRio
                 txtPriceListName.Text = ds.Tables[0].Rows[0]["PriceListName"].ToString();
                 chkIsActive.Checked = Convert.ToBoolean(ds.Tables[0].Rows[0]["IsActive"]);
             }
-            if (ds.Tables[1].Rows.Count > 0)
-            {
-                grdDetails.DataSource = dtDetails = ds.Tables[1];
-            }
+            grdDetails.DataSource = dtDetails = ds.Tables[1];
         }
 
         private void grdSearch_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
@@ -451,9 +447,17 @@ namespace FentaNia.LanvaRio
                     if (grdSearch.Columns[e.ColumnIndex].Name == "gcPrint")
                     {
                         // The list id comes from the hidden gcPriceListID1 column of the current
-                        // row.
+                        // row; the list being edited keeps its ID.
+                        int editID = ID;
                         ID = Convert.ToInt32(grdSearch.CurrentRow.Cells["gcPriceListID1"].Value.ToString());
-                        btnPrint_Click(sender, e);
+                        try
+                        {
+                            btnPrint_Click(sender, e);
+                        }
+                        finally
+                        {
+                            ID = editID;
+                        }
                     }
                     else if (grdSearch.Columns[e.ColumnIndex].Name == "gcIsActive")
                     {
