@@ -58,8 +58,9 @@ namespace FentaNia.LanvaRio
                 FormBgSettings.SetBg(this, "Silver Rate", UserMgmt.GetUserRightsforPage(GV.UserRights, 9));
                 btnSave.Top = btnCancel.Top;
                 btnSave.Height = btnCancel.Height;
-                // The "0" format drops the fraction, so a stored rate of 72.4 shows as 72.
-                txtSilverRate.Text = GV.SilverRate.ToString("0");
+                // Whole rates show without decimals; a stored fraction, up to the column's three
+                // places, is kept, so a rate of 72.4 shows as 72.4.
+                txtSilverRate.Text = GV.SilverRate.ToString("0.###");
             }
             catch (Exception ex)
             {
@@ -159,8 +160,9 @@ namespace FentaNia.LanvaRio
         private void txtGoldRate_Leave(object sender, EventArgs e)
         {
             // Repeats the Validation test when focus leaves the box, warns, and puts focus back.
-            // It does not stop anything else from running.
-            if (txtSilverRate.Text.Trim() == "" || (Convert.ToDecimal(txtSilverRate.Text.Trim()) <= 0))
+            // It does not stop anything else from running. Text that is not a number warns too.
+            decimal enteredRate;
+            if (!decimal.TryParse(txtSilverRate.Text.Trim(), out enteredRate) || enteredRate <= 0)
             {
                 MessageBox.Show("Please Enter Silver Rate.", GV.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 txtSilverRate.Focus();
