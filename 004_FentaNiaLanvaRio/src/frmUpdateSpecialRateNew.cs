@@ -333,14 +333,13 @@ namespace FentaNia.LanvaRio
         /// </summary>
         private void grdCustRates_EditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
         {
+            e.Control.KeyPress -= new KeyPressEventHandler(TextBox_KeyPressForThreeDigit);
+            e.Control.Leave -= new EventHandler(TextBox_LeaveForThreeDigit);
             if (grdCustRates.CurrentCell.RowIndex >= 0)
             {
                 if (grdCustRates.CurrentCell.ColumnIndex == 7)
                 {
-                    DataGridViewTextBoxEditingControl dgCellText = (DataGridViewTextBoxEditingControl)e.Control;
-                    dgCellText.KeyPress += new KeyPressEventHandler(TextBox_KeyPressForThreeDigit);
                     e.Control.KeyPress += new KeyPressEventHandler(TextBox_KeyPressForThreeDigit);
-                    dgCellText.Leave += new EventHandler(TextBox_LeaveForThreeDigit);
                     e.Control.Leave += new EventHandler(TextBox_LeaveForThreeDigit);
                 }
             }
