@@ -168,8 +168,8 @@ namespace FentaNia.LanvaRio
         }
         /// <summary>
         /// Builds the empty schema whose column names match the grid columns' DataPropertyName
-        /// values, then binds it. Adding a column name twice throws DuplicateNameException, so this
-        /// runs only once, from Load.
+        /// values, plus the Barcode column that GridFilter reads, then binds it. Adding a column
+        /// name twice throws DuplicateNameException, so this runs only once, from Load.
         /// </summary>
         public void MakeCustRateTable()
         {
@@ -180,6 +180,7 @@ namespace FentaNia.LanvaRio
             DtCustRate.Columns.Add("CRate", typeof(decimal));
             DtCustRate.Columns.Add("NewRate", typeof(decimal));
             DtCustRate.Columns.Add("Per", typeof(string));
+            DtCustRate.Columns.Add("Barcode", typeof(string));
             grdCustRates.DataSource = DtCustRate;
         }
 
@@ -265,7 +266,7 @@ namespace FentaNia.LanvaRio
         }
         /// <summary>
         /// Works because KeyPreview is set: Enter moves to the next control in tab order, wrapping
-        /// past the last one, and Escape closes the form.
+        /// past the last one; Escape is left to the KeyPress handler, which asks before cancelling.
         /// </summary>
         private void frmUpdateCustRate_KeyDown(object sender, KeyEventArgs e)
         {
@@ -274,8 +275,6 @@ namespace FentaNia.LanvaRio
                 SelectNextControl(this.ActiveControl, true, true, true, true);
                 return;
             }
-            if (e.KeyCode == Keys.Escape)
-                this.Close();
         }
         private void btnSave_Click(object sender, EventArgs e)
         {
