@@ -543,8 +543,10 @@ namespace FentaNia.LanvaRio
                     {
                         // ID has to be set before btnPrint_Click runs, because printing uses the
                         // form's ID instead of the grid row.
+                        long editID = ID;
                         ID = Convert.ToInt64(grdSearch.CurrentRow.Cells["gcProcessID"].Value.ToString());
                         btnPrint_Click(sender, e);
+                        ID = editID;
                     }
                     else if (grdSearch.Columns[e.ColumnIndex].Name == "gcDeleteSearch")
                     {
