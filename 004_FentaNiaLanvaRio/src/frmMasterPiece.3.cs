@@ -146,9 +146,17 @@ namespace FentaNia.LanvaRio
                     if (grdSearch.Columns[e.ColumnIndex].Name == "gcPrint")
                     {
                         // ID must be set before btnPrint_Click, because that handler prints only
-                        // when ID is above zero.
+                        // when ID is above zero; the entry being edited gets its ID back.
+                        long editID = ID;
                         ID = Convert.ToInt64(grdSearch.CurrentRow.Cells["gcProcessID"].Value.ToString());
-                        btnPrint_Click(sender, e);
+                        try
+                        {
+                            btnPrint_Click(sender, e);
+                        }
+                        finally
+                        {
+                            ID = editID;
+                        }
 
                     }
                     else if (grdSearch.Columns[e.ColumnIndex].Name == "gcDeleteSearch")
