@@ -498,9 +498,11 @@ namespace FentaNia.LanvaRio
                 {
                     if (grdSearch.Columns[e.ColumnIndex].Name == "gcPrint")
                     {
+                        long editID = ID;
                         strID = grdSearch.CurrentRow.Cells["gcLotID"].Value.ToString();
                         ID = Convert.ToInt64(strID);
                         btnPrint_Click(sender, e);
+                        ID = editID;
                         return;
                     }
                     else if (grdSearch.Columns[e.ColumnIndex].Name == "gcDeleteSearch")
