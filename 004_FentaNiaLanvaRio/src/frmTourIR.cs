@@ -1040,8 +1040,16 @@ namespace FentaNia.LanvaRio
 					}
 					else if (this.grdSearch.Columns[e.ColumnIndex].Name == "gcPrint")
 					{
+						long editID = this.ID;
 						this.ID = Convert.ToInt64(this.grdSearch.CurrentRow.Cells["gcID"].Value.ToString());
-						this.btnPrint_Click(sender, e);
+						try
+						{
+							this.btnPrint_Click(sender, e);
+						}
+						finally
+						{
+							this.ID = editID;
+						}
 					}
 					else if (this.grdSearch.Columns[e.ColumnIndex].Name == "gcDel")
 					{
