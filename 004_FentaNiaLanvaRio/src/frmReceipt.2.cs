@@ -640,6 +640,7 @@ namespace FentaNia.LanvaRio
                 {
                     if (grdSearch.Columns[e.ColumnIndex].Name == "gcPrint")
                     {
+                        long editID = ID;
                         ID = Convert.ToInt64(grdSearch.CurrentRow.Cells["gcRecID"].Value.ToString());
                         DataSet ds = new DataSet();
                         Receipt objReceipt = new Receipt();
@@ -647,6 +648,7 @@ namespace FentaNia.LanvaRio
                         this.CustID = Convert.ToInt64(ds.Tables[0].Rows[0]["CustID"]);
                         IsGridToReport = true;
                         btnPrint_Click(sender, e);
+                        ID = editID;
                     }
                     else if (grdSearch.Columns[e.ColumnIndex].Name == "gcPayecDelete")
                     {
