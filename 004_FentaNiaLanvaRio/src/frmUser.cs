@@ -44,6 +44,10 @@ namespace FentaNia.LanvaRio
         public frmUser()
         {
             InitializeComponent();
+            // cmbCompanyName_Leave points GV at the chosen company for this screen; the login's is back when it closes
+            int compID = GV.CompanyID, parentCompID = GV.ParentCompID;
+            byte subType = GV.SubType;
+            FormClosed += (s, e) => { GV.CompanyID = compID; GV.ParentCompID = parentCompID; GV.SubType = subType; };
         }
 
         #region FormMethods
@@ -392,6 +396,7 @@ namespace FentaNia.LanvaRio
         private void SetMacAddressList()
         {
             long MacID = 0L;
+            IsMobileLogin = false;
             MacIDs = ComboUtils.GetIDStringFromChkList(clbMacList);
             string[] idList = MacIDs.Split(',', ' ');
             foreach (string id in idList)
@@ -402,7 +407,7 @@ namespace FentaNia.LanvaRio
                     {
                         DataRowView hRow = clbMacList.Items[i] as DataRowView;
                         MacID = Convert.ToInt64(hRow["MacID"]);
-                        if (MacID == -1L)
+                        if (MacID == -1L && Conversions.ToString(hRow["MacID"]) == id)
                             IsMobileLogin = true;
                     }
                 }
@@ -705,7 +710,7 @@ namespace FentaNia.LanvaRio
             {
                 if (dsEditRecord.Tables[0].Rows[0]["MacIDs"].ToString() == "0")
                 {
-                    for (int i = 0, loopTo3 = clbMacList.Items.Count - 1; i <= loopTo3 && MacIDs != ""; i++)
+                    for (int i = 0, loopTo3 = clbMacList.Items.Count - 1; i <= loopTo3; i++)
                     {
                         clbMacList.SetItemChecked(i, true);
                     }
@@ -1076,7 +1081,7 @@ namespace FentaNia.LanvaRio
             {
                 cmbCompanyName.Focus();
             }
-            else
+            else if (e.KeyChar == 13)
             {
                 txtFullName.Focus();
             }
@@ -1136,7 +1141,7 @@ namespace FentaNia.LanvaRio
             {
                 chkAll.Focus();
             }
-            else
+            else if (e.KeyChar == 13)
             {
                 grdRights.Focus();
             }
