@@ -17,7 +17,7 @@ namespace FentaNia.LanvaRio
             CommonFunctions objCom = new CommonFunctions();
             if (ProcessTypeID == 7)
             {
-                txtProcessNo.Text = objCom.SetCode("RP1", "tblProcessNew", "ProcessNo", "CompID=" + GV.CompanyID + "AND Left(tblProcessNew.ProcessNo,3)='R1'");
+                txtProcessNo.Text = objCom.SetCode("RP1", "tblProcessNew", "ProcessNo", "CompID=" + GV.CompanyID + "AND Left(tblProcessNew.ProcessNo,3)='RP1'");
             }
             else if (ProcessTypeID == 10)
             {
@@ -284,6 +284,7 @@ namespace FentaNia.LanvaRio
                 objCT = objBLLCT.GetAccountSumByDateAndAccountID(dtpDate.Value, Convert.ToInt64(cmbKarigar.SelectedValue), GV.CompanyID, GV.QtyUnitInAcc);
                 DataTable dt = new DataTable();
                 dt = objCT.Tables[0];
+                MobileNumber = "";
                 if (dt.Rows.Count > 0)
                 {
                     MobileNumber = dt.Rows[0]["Mobile"].ToString();
