@@ -889,7 +889,7 @@ namespace FentaNia.LanvaRio
 
         /// <summary>
         /// Requires a selected item and a non-zero stock value. For a new row, it rejects any
-        /// existing row whose ItemID equals the combo's selected value. Edits skip the duplicate
+        /// existing row whose ISID equals the combo's selected value. Edits skip the duplicate
         /// check, so a row being edited can keep its own item.
         /// </summary>
         private bool ValidateIssue()
@@ -913,7 +913,7 @@ namespace FentaNia.LanvaRio
             {
                 for (int i = 0; i <= dtIssue.Rows.Count - 1; i++)
                 {
-                    if (Convert.ToInt64(dtIssue.Rows[i]["ItemID"].ToString()) == itemid)
+                    if (Convert.ToInt64(dtIssue.Rows[i]["ISID"].ToString()) == itemid)
                     {
                         MessageBox.Show("Item Already Exists", GV.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
                         cmbItemNameI.Focus();
