@@ -261,6 +261,47 @@ namespace FentaNia.Tests
             main.Close();
         }
 
+        [Fact] // J48: a clerk allowed any registered device ('0'), opened on frmUser and saved, keeps those devices.
+        public void UserScreenKeepsAClerksDevicesOnSave()
+        {
+            string owner = Name();
+            int comp = NewCompany(owner, "9800000002");
+            long mac = NewRow("INSERT INTO MacAddress (MacAddress, PCName, CompID) VALUES (@p0, @p0, @p1)", owner, comp);
+            long clerk = NewUser(Name(), comp, 3);
+            Scalar("UPDATE Users SET MobileNo = '9876500002' WHERE UserID = @p0", clerk);
+            StartUiTests.LogIn(owner, "pw5");
+            var f = OpenUser(clerk);
+            Assert.Contains(Yes(() => Call(f, "btnSave_Click", f, EventArgs.Empty)), m => m.Contains("Record Save Successfully"));
+            f.Close();
+            Assert.Contains(mac.ToString(), Scalar("SELECT MacIDs FROM Users WHERE UserID = @p0", clerk).ToString().Split(','));
+        }
+
+        // frmUser with the user opened from its search grid.
+        static frmUser OpenUser(long user)
+        {
+            var f = new frmUser();
+            Assert.Empty(Yes(() => f.Show()));
+            Call(f, "btnSearch_Click", f, EventArgs.Empty);
+            DataGridView grid = Find<DataGridView>(f, "grdSearch");
+            DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToInt64(r.Cells["gcUserID"].Value) == user);
+            grid.CurrentCell = row.Cells["gcResourceName"];
+            Assert.Empty(Yes(() => Call(f, "grdSearch_CellDoubleClick", grid, new DataGridViewCellEventArgs(grid.CurrentCell.ColumnIndex, row.Index))));
+            return f;
+        }
+
+        [Fact] // J48: an owner who opens on frmUser a user of Unit 2 (allowed the owner's company) works in that company again once it closes.
+        public void UserScreenGivesTheLoginCompanyBackOnClose()
+        {
+            string owner = Name();
+            int comp = NewCompany(owner, "9800000003");
+            long user = NewUser(Name(), 3, 3);
+            Scalar("UPDATE Users SET CompIDs = @p0 WHERE UserID = @p1", comp.ToString(), user);
+            StartUiTests.LogIn(owner, "pw5");
+            OpenUser(user).Close();
+            Assert.Equal(comp, GV.CompanyID);
+            Assert.Equal(3, GV.SubType);
+        }
+
         [Fact] // J44: frmMergeAccount merges one contact into another (its bill follows); merging a contact into itself is refused.
         public void MergeAccountScreenMovesBillsAndRefusesSelf()
         {
