@@ -908,8 +908,10 @@ namespace FentaNia.LanvaRio
 					{
 						if(grdSearch.Columns[e.ColumnIndex].Name == "gcPrint")
                         {
+                            long editID = ID;
                             ID = Convert.ToInt64(grdSearch.CurrentRow.Cells["gcVibratoreID"].Value.ToString());
                             btnPrint_Click(sender, e);
+                            ID = editID;
                         }
 					   	else if (grdSearch.Columns[e.ColumnIndex].Name == "gcDeleteSearch")
 						{
