@@ -155,8 +155,10 @@ namespace FentaNia.LanvaRio
                     {
                         // btnPrint_Click reads ID, so ID must be set to this row's entry before
                         // the call.
+                        long editID = ID;
                         ID = Convert.ToInt64(grdSearch.CurrentRow.Cells["gcProcessID"].Value.ToString());
                         btnPrint_Click(sender, e);
+                        ID = editID;
                     }
                     else if (grdSearch.Columns[e.ColumnIndex].Name == "gcDeleteSearch")
                     {
