@@ -805,15 +805,14 @@ namespace FentaNia.LanvaRio
         }
 
         /// <summary>
-        /// Flips each row's check box rather than setting them all to the box's state; a null cell
-        /// counts as unchecked and becomes checked.
+        /// Sets each row's check box to the Select All box's state.
         /// </summary>
         private void chkSelectAll_CheckedChanged(object sender, EventArgs e)
         {
             foreach (DataGridViewRow item in grdDetails.Rows)
             {
                 DataGridViewCheckBoxCell chk = (DataGridViewCheckBoxCell)item.Cells["chkItem"];
-                chk.Value = !(chk.Value != null && (bool)chk.Value);
+                chk.Value = chkSelectAll.Checked;
 
             }
         }
