@@ -970,6 +970,11 @@ namespace FentaNia.LanvaRio
                     NumChecking.HandleKeyPressForFloatDecimal((System.Windows.Forms.TextBox)sender, e,
                 ((System.Windows.Forms.TextBox)sender).Text, 4);
                 }
+                else if (GV.RateDigit == "0.0")
+                {
+                    NumChecking.HandleKeyPressForFloatDecimal((System.Windows.Forms.TextBox)sender, e,
+                ((System.Windows.Forms.TextBox)sender).Text, 1);
+                }
                 else
                 {
                     NumChecking.HandleKeyPressForInteger(e);
