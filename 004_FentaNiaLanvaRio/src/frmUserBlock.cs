@@ -138,20 +138,13 @@ namespace FentaNia.LanvaRio
 
         private void SaveData()
         {
-            try
-            {
-                // The checked users are sent even when Block All Users is selected, because hiding
-                // the group does not clear its ticks.
-                string IDs = ComboUtils.GetIDStringFromChkList(chkUserList);
-                UserMgmt objUser = new UserMgmt();
-                objUser.SaveBlockUser(chkIncludingMe.Checked, rbtBlockAllUser.Checked, IDs, GV.CompanyID); 
-            }
-            catch (Exception)
-            {
-                // The error is passed on, so btnSave_Click shows it once and does not exit or close
-                // after a failed save.
-                throw;
-            }
+            // An error is passed on, so btnSave_Click shows it once and does not exit or close
+            // after a failed save.
+            // The checked users are sent even when Block All Users is selected, because hiding
+            // the group does not clear its ticks.
+            string IDs = ComboUtils.GetIDStringFromChkList(chkUserList);
+            UserMgmt objUser = new UserMgmt();
+            objUser.SaveBlockUser(chkIncludingMe.Checked, rbtBlockAllUser.Checked, IDs, GV.CompanyID); 
         }
 
         private void FillControls()
