@@ -315,10 +315,9 @@ namespace FentaNia.LanvaRio
                 return;
             }
             // Removes the totals row that CalculateTotal appended, if it is still there, so the
-            // report gets only data rows. The grid shows dtSearch with user rows disabled, so the
-            // grid's last index is the table's last row.
+            // report gets only data rows.
             if (Convert.ToString(dtSearch.Rows[dtSearch.Rows.Count - 1]["Karigar"]) == "TOTAL :")
-                dtSearch.Rows.RemoveAt(grdProcess.Rows.Count - 1);
+                dtSearch.Rows.RemoveAt(dtSearch.Rows.Count - 1);
             FentaNia.Report.Reports.rptMfgProcessWise rpt = new FentaNia.Report.Reports.rptMfgProcessWise();
             rptViewer.ToolPanelView = CrystalDecisions.Windows.Forms.ToolPanelViewType.None;
             // Formula text is wrapped in single quotes so Crystal Reports reads each value as a

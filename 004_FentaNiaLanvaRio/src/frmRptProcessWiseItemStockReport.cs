@@ -201,7 +201,7 @@ namespace FentaNia.LanvaRio
             // appends. The removal happens on the shared table, so the bound grid loses that row as
             // well.
             if (Convert.ToString(dtSearch.Rows[dtSearch.Rows.Count - 1]["Karigar"]) == "TOTAL :")
-                dtSearch.Rows.RemoveAt(grdProcess.Rows.Count - 1);
+                dtSearch.Rows.RemoveAt(dtSearch.Rows.Count - 1);
             rptMfgProcessWise rpt = new rptMfgProcessWise();
             rptViewer.ToolPanelView = CrystalDecisions.Windows.Forms.ToolPanelViewType.None;
             // Crystal formula text is an expression, so each value is wrapped in single quotes to
