@@ -403,7 +403,7 @@ namespace FentaNia.LanvaRio
                             select r).CopyToDataTable();
                 // The grid rows follow dtFilter's order. CalculateTotalRecipe relies on this when
                 // it colours grdRecipe.Rows[i] by dtFilter.Rows[i].
-                grdRecipe.DataSource = dtFilter.Copy();
+                grdRecipe.DataSource = dtFilter;
                 CalculateTotalRecipe();
 
             }

@@ -91,11 +91,11 @@ namespace FentaNia.LanvaRio
                 if (!OrderToIssue)
                 {
                     // The grid row index is used directly as the dtFilter row index; these line up
-                    // because the grid shows a copy of dtFilter built in the same row order.
-                    dtFilter = (DataTable)grdRecipe.DataSource;
+                    // because the grid shows dtFilter itself.
                     dtFilter.Rows[e.RowIndex]["IsActive"] = Convert.ToBoolean(dtFilter.Rows[e.RowIndex]["IsActive"]) == true ? 0 : 1;
-                    // After this rebind, the grid's table and dtFilter are separate objects.
-                    grdRecipe.DataSource = dtFilter.Copy();
+                    // The grid is bound to the dtFilter field itself, so the flipped value shows and
+                    // later edits in the grid reach that table.
+                    grdRecipe.DataSource = dtFilter;
                     CalculateTotalRecipe();
                 }
                 else
