@@ -284,7 +284,8 @@ namespace FentaNia.LanvaRio
             dtpDateR.Value = System.DateTime.Now;
             cmbUnitI.SelectedValue =Convert.ToInt32( WeightUnit.Gram);
             cmbUnitR.SelectedValue = Convert.ToInt32(WeightUnit.Gram);
-            cmbPackUnit.SelectedValue = Convert.ToInt32(WeightUnit.Gram); chkIsProcessFinish.Visible = false;
+            cmbPackUnit.SelectedValue = Convert.ToInt32(WeightUnit.Gram);
+            chkIsProcessFinish.Visible = false;
             // Chained assignment gives every lot-related control the same visibility, GV.IsLotNo.
             cmbLotNo.Visible = lblLotCmb.Visible = btnAddLotNo.Visible = label10.Visible = cmbItemNameLot.Visible = label5.Visible = txtWeightLot.Visible = GV.IsLotNo;
             rbLotItem.Checked = true;
