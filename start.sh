@@ -5,7 +5,7 @@ set -euo pipefail
 cd "$(dirname "$0")"
 [ -f Database/load.sh ] && bash Database/load.sh --if-missing
 [ -f stubs/start-servers.sh ] && bash stubs/start-servers.sh
-exe=004_FentaNiaLanvaRio/bin/Debug/FentaNia.LanvaRio.exe
+exe=FentaNia.LanvaRio/bin/Debug/FentaNia.LanvaRio.exe
 [ -f "$exe" ] || dotnet build FentaNia.sln -nologo -v q
 if [ ! -f "$exe" ]; then echo "start.sh: the build failed" >&2; exit 1; fi
 export MONO_IOMAP=all

@@ -1,4 +1,4 @@
--- Procedures called by 003_FentaNiaDAL/src/dsAccountDetails.cs for the double-entry account screens (frmAccountDetail and its
+-- Procedures called by FentaNia.DAL/src/dsAccountDetails.cs for the double-entry account screens (frmAccountDetail and its
 -- reports frmEACRptAccDetails, frmEACRptAccSummary, frmEACRptAccountStatus). An account is a contact (ACCOUNTID = CustID); its
 -- balance is SUM(AccountTrans.Cash) as everywhere, shown as the double-entry screens read it: Amount / CrAmount > 0 credit (we owe),
 -- < 0 / DbAmount debit (the account owes us).

@@ -1,4 +1,4 @@
--- Procedures called by 003_FentaNiaDAL/src/dsAccountGroup.cs (frmAccountGroup).
+-- Procedures called by FentaNia.DAL/src/dsAccountGroup.cs (frmAccountGroup).
 DELIMITER //
 
 -- Saves a company's account group under a system group; RetAcTypeID is its ID.

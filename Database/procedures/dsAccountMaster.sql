@@ -1,4 +1,4 @@
--- Report procedures called by 003_FentaNiaDAL/src/dsAccountMaster.cs (and of the same name by dsCustomer / dsPriceList): the
+-- Report procedures called by FentaNia.DAL/src/dsAccountMaster.cs (and of the same name by dsCustomer / dsPriceList): the
 -- account ledger of frmAccount, frmAccountKarigar and frmRptAccountSummary, the day book, the transporter register. All balances
 -- come from AccountTrans (a party's balance = SUM(Cash), > 0: credit, < 0: the party owes us; RefType 13 opening), so the ledger's closing
 -- balance, the account summary (dsCustomer) and the due list (dsBill) agree.

@@ -1,4 +1,4 @@
--- Procedures called by 003_FentaNiaDAL/src/dsAccountSubGroup.cs (frmAccountSubGroup).
+-- Procedures called by FentaNia.DAL/src/dsAccountSubGroup.cs (frmAccountSubGroup).
 DELIMITER //
 
 CREATE OR REPLACE PROCEDURE USP_IU_SaveAccountSubGroup(IN AccSubGroupID BIGINT, IN GrpID INT, IN SubGroup VARCHAR(100), IN IsActive BOOLEAN, IN CompID INT)

@@ -1,4 +1,4 @@
--- Report-side procedure called by 003_FentaNiaDAL/src/dsAccountTrans.cs (frmAccount, frmAccountKarigar: clear an account).
+-- Report-side procedure called by FentaNia.DAL/src/dsAccountTrans.cs (frmAccount, frmAccountKarigar: clear an account).
 DELIMITER //
 
 -- Clears an account's postings in FromDate..Todate (NULL: no bound); with IsCarryForword their sum stays as one opening row

@@ -1,4 +1,4 @@
--- Procedures called by 003_FentaNiaDAL/src/dsAccountTrans.cs that the contact master uses (opening balance, RefType 13).
+-- Procedures called by FentaNia.DAL/src/dsAccountTrans.cs that the contact master uses (opening balance, RefType 13).
 DELIMITER //
 
 CREATE OR REPLACE PROCEDURE USP_SaveAccountTrans(IN TransDt DATETIME, IN AccID BIGINT, IN Fine DECIMAL(18,3), IN Cash DECIMAL(18,2), IN RefType SMALLINT,

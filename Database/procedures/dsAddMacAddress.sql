@@ -1,4 +1,4 @@
--- Procedures called by 003_FentaNiaDAL/src/dsAddMacAddress.cs (frm_AddMacAddress: allowed machines, tblAdminMac).
+-- Procedures called by FentaNia.DAL/src/dsAddMacAddress.cs (frm_AddMacAddress: allowed machines, tblAdminMac).
 DELIMITER //
 
 -- Saves a machine (AMID 0: a new one).

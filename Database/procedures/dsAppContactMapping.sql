@@ -1,4 +1,4 @@
--- Procedures called by 003_FentaNiaDAL/src/dsAppContactMapping.cs (frmAppContactMapping).
+-- Procedures called by FentaNia.DAL/src/dsAppContactMapping.cs (frmAppContactMapping).
 DELIMITER //
 
 -- The app's contacts to tick (upper grid).

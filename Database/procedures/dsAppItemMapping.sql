@@ -1,4 +1,4 @@
--- Procedures called by 003_FentaNiaDAL/src/dsAppItemMapping.cs (frmAppItemMapping).
+-- Procedures called by FentaNia.DAL/src/dsAppItemMapping.cs (frmAppItemMapping).
 DELIMITER //
 
 -- The app's products to tick (upper grid).

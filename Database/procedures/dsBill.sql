@@ -1,4 +1,4 @@
--- Procedures called by 003_FentaNiaDAL/src/dsBill.cs for sale, purchase, return, estimate, branch and raw-material bills
+-- Procedures called by FentaNia.DAL/src/dsBill.cs for sale, purchase, return, estimate, branch and raw-material bills
 -- (frmBill, frmRawMaterial, frmRptBill). A bill moves stock (ItemStock) and the party's balance (AccountTrans, Cash < 0: the
 -- party owes us) by its BillType; see BillStockSign and BillAccountSign.
 DELIMITER //

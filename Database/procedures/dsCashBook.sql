@@ -1,4 +1,4 @@
--- Procedures called by 003_FentaNiaDAL/src/dsCashBook.cs that the manufacturing BLLs (Casting, Melting) use.
+-- Procedures called by FentaNia.DAL/src/dsCashBook.cs that the manufacturing BLLs (Casting, Melting) use.
 DELIMITER //
 
 CREATE OR REPLACE PROCEDURE USP_IU_SaveCashBook(IN TransDt DATETIME, IN Amount DECIMAL(18,2), IN RefID BIGINT, IN RefType SMALLINT,

@@ -1,4 +1,4 @@
--- Procedures called by 003_FentaNiaDAL/src/dsCasting.cs for casting issue (CastType 7) and receipt (15) (frmCasting,
+-- Procedures called by FentaNia.DAL/src/dsCasting.cs for casting issue (CastType 7) and receipt (15) (frmCasting,
 -- frmRptCasting). The header only; the BLL saves lines, bags and metal through dsCastingDetail/Bags/MetRec and posts stock,
 -- metal book, cash book and account itself (RefType = CastType).
 DELIMITER //

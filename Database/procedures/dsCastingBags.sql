@@ -1,4 +1,4 @@
--- Procedures called by 003_FentaNiaDAL/src/dsCastingBags.cs: bags weighed with a casting voucher.
+-- Procedures called by FentaNia.DAL/src/dsCastingBags.cs: bags weighed with a casting voucher.
 DELIMITER //
 
 CREATE OR REPLACE PROCEDURE USP_IU_CastingBags(IN CastingID BIGINT, IN SrNo INT, IN Bags INT, IN WtPerBag DECIMAL(18,3))

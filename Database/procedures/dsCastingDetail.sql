@@ -1,4 +1,4 @@
--- Procedures called by 003_FentaNiaDAL/src/dsCastingDetail.cs: the lines of a casting voucher.
+-- Procedures called by FentaNia.DAL/src/dsCastingDetail.cs: the lines of a casting voucher.
 DELIMITER //
 
 CREATE OR REPLACE PROCEDURE USP_IU_CastingDetails(IN CastID BIGINT, IN SrNo INT, IN ItemID BIGINT, IN Gross DECIMAL(18,3),

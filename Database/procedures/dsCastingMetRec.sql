@@ -1,4 +1,4 @@
--- Procedures called by 003_FentaNiaDAL/src/dsCastingMetRec.cs: metal given or taken with a casting voucher.
+-- Procedures called by FentaNia.DAL/src/dsCastingMetRec.cs: metal given or taken with a casting voucher.
 DELIMITER //
 
 CREATE OR REPLACE PROCEDURE USP_IU_CastingMetRec(IN CastingID BIGINT, IN RecWt DECIMAL(18,3), IN Purity DECIMAL(18,3), IN Fine DECIMAL(18,3),

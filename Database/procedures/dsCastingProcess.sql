@@ -1,4 +1,4 @@
--- Procedures called by 003_FentaNiaDAL/src/dsCastingProcess.cs and dsCastingProcessDetails.cs for the casting process entry
+-- Procedures called by FentaNia.DAL/src/dsCastingProcess.cs and dsCastingProcessDetails.cs for the casting process entry
 -- (frmCastingProcess) and its slip (frmRptCastingProcess). A casting process is a ProcessNew entry (saved and posted by
 -- USP_IU_ProcessNew / USP_IU_ProcessDetailNew, dsProcessNew.sql) with its extra values in CastingProcessNew /
 -- CastingProcessDetailNew. Names dsCastingProcess shares with dsProcessNew are in dsProcessNew*.sql.

@@ -1,4 +1,4 @@
--- Procedures called by 003_FentaNiaDAL/src/dsCatalogCategory.cs (frmRptCatalogCategory, frmRptCatalogImageUpload).
+-- Procedures called by FentaNia.DAL/src/dsCatalogCategory.cs (frmRptCatalogCategory, frmRptCatalogImageUpload).
 DELIMITER //
 
 -- Catalog Category report: each catalogue contact of the company (of account CustID, 0 = all) with each category assigned to it

@@ -1,4 +1,4 @@
--- Procedures called by 003_FentaNiaDAL/src/dsCatalogItem.cs: catalogue items.
+-- Procedures called by FentaNia.DAL/src/dsCatalogItem.cs: catalogue items.
 DELIMITER //
 
 -- Saves a catalogue item (CatItemID 0: a new one); a value left out (NULL) keeps the stored one. RetCatItemID its key.

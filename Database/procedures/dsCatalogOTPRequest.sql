@@ -1,4 +1,4 @@
--- Procedures called by 003_FentaNiaDAL/src/dsCatalogOTPRequest.cs (frmOTPApproved).
+-- Procedures called by FentaNia.DAL/src/dsCatalogOTPRequest.cs (frmOTPApproved).
 DELIMITER //
 
 -- The company's OTP requests with the catalogue contact of the same mobile number.

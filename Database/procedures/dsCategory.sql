@@ -1,4 +1,4 @@
--- Procedures called by 003_FentaNiaDAL/src/dsCategory.cs (frmCategory, item and price-list screens, catalogue).
+-- Procedures called by FentaNia.DAL/src/dsCategory.cs (frmCategory, item and price-list screens, catalogue).
 DELIMITER //
 
 -- Saves a company category (owned by ParentCompID when the company is a branch) and its prefix; RetCatID is its ID.

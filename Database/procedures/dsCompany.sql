@@ -1,4 +1,4 @@
--- Procedures called by 003_FentaNiaDAL/src/dsCompany.cs.
+-- Procedures called by FentaNia.DAL/src/dsCompany.cs.
 DELIMITER //
 
 -- Whether company CompID is still active (Program's deactivation timer reads column 0).

@@ -1,4 +1,4 @@
--- Procedures called by 003_FentaNiaDAL/src/dsCompanyCatalogSetting.cs: the company's catalogue settings.
+-- Procedures called by FentaNia.DAL/src/dsCompanyCatalogSetting.cs: the company's catalogue settings.
 DELIMITER //
 
 -- Saves the settings (CatalogID 0: a new row); a value left out (NULL) keeps the stored one. RetCatalogID its key.

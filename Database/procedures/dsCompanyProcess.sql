@@ -1,4 +1,4 @@
--- Procedures called by 003_FentaNiaDAL/src/dsCompanyProcess.cs (frmCompanyProcess: a company's manufacturing processes).
+-- Procedures called by FentaNia.DAL/src/dsCompanyProcess.cs (frmCompanyProcess: a company's manufacturing processes).
 DELIMITER //
 
 -- Process types with the company's own name for each in the language asked (0 Gujarati, 1 English, 2 Hindi).

@@ -1,4 +1,4 @@
--- Report-side procedures called by 003_FentaNiaDAL/src/dsCompanySetting.cs: the column choice of frmAccount (AccountString) and the
+-- Report-side procedures called by FentaNia.DAL/src/dsCompanySetting.cs: the column choice of frmAccount (AccountString) and the
 -- stock summary ticks, kept as the flags of CompanyFeatures the login reads (1-based positions 98, 212, 233, 234, 235).
 DELIMITER //
 

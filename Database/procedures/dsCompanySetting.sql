@@ -1,4 +1,4 @@
--- Procedures called by 003_FentaNiaDAL/src/dsCompanySetting.cs for frmCompanySetting's save and load (the stock summary's
+-- Procedures called by FentaNia.DAL/src/dsCompanySetting.cs for frmCompanySetting's save and load (the stock summary's
 -- ticks are in dsCompanySetting.reports.sql). The settings saved are the row USP_UserLogin (dsUser.sql) reads at the next login.
 DELIMITER //
 

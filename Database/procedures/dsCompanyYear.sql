@@ -1,4 +1,4 @@
--- Procedures called by 003_FentaNiaDAL/src/dsCompanyYear.cs (and dsEACompanyYear.cs).
+-- Procedures called by FentaNia.DAL/src/dsCompanyYear.cs (and dsEACompanyYear.cs).
 DELIMITER //
 
 -- The login's lists for a user name and password: 0 the financial years (FinYear, CompYearID and dates) of company

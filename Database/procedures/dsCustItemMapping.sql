@@ -1,4 +1,4 @@
--- Procedures called by 003_FentaNiaDAL/src/dsCustItemMapping.cs (frmCustItemMapping: item-supplier mapping).
+-- Procedures called by FentaNia.DAL/src/dsCustItemMapping.cs (frmCustItemMapping: item-supplier mapping).
 DELIMITER //
 
 -- Replaces contact CustID's items with CustItemMap (JSON of CustID, ItemID, CompanyID).

@@ -1,4 +1,4 @@
--- Procedures called by 003_FentaNiaDAL/src/dsCustRate.cs and dsCustRateNew.cs (special rates: frmUpdateSpecialRate,
+-- Procedures called by FentaNia.DAL/src/dsCustRate.cs and dsCustRateNew.cs (special rates: frmUpdateSpecialRate,
 -- frmUpdateSpecialRateNew, frmUpdateCustomerWiseSpecialRate).
 DELIMITER //
 

@@ -1,4 +1,4 @@
--- Procedures called by 003_FentaNiaDAL/src/dsCustomer.cs: the contact master (frmCustomer2) and the lists other screens load.
+-- Procedures called by FentaNia.DAL/src/dsCustomer.cs: the contact master (frmCustomer2) and the lists other screens load.
 DELIMITER //
 
 -- Saves a contact; a new one also gets its branch mappings from BranchMapList (JSON of ParentCompID, BranchCompID,

@@ -1,4 +1,4 @@
--- Procedures called by 003_FentaNiaDAL/src/dsCustomerMasterExte.cs.
+-- Procedures called by FentaNia.DAL/src/dsCustomerMasterExte.cs.
 DELIMITER //
 
 -- The states of the company's contacts, for the state-wise sales register's filter.

@@ -1,4 +1,4 @@
--- Procedures called by 003_FentaNiaDAL/src/dsDiaFitting.cs (frmDiamondFitting). See tables/DiaFitting.sql.
+-- Procedures called by FentaNia.DAL/src/dsDiaFitting.cs (frmDiamondFitting). See tables/DiaFitting.sql.
 DELIMITER //
 
 -- Header; a saved entry is entered again whole, so its lines, diamonds and summary go first (its process entry is saved again

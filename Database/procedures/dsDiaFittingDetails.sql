@@ -1,4 +1,4 @@
--- Procedures called by 003_FentaNiaDAL/src/dsDiaFittingDetails.cs: a diamond fitting line (its stock moves with the entry's
+-- Procedures called by FentaNia.DAL/src/dsDiaFittingDetails.cs: a diamond fitting line (its stock moves with the entry's
 -- process lines, so the line itself posts nothing).
 DELIMITER //
 

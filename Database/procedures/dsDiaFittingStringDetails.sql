@@ -1,4 +1,4 @@
--- Procedures called by 003_FentaNiaDAL/src/dsDiaFittingStringDetails.cs: the diamonds set on a diamond fitting line.
+-- Procedures called by FentaNia.DAL/src/dsDiaFittingStringDetails.cs: the diamonds set on a diamond fitting line.
 DELIMITER //
 
 CREATE OR REPLACE PROCEDURE USP_IU_SaveDiaFittingStringDetails(IN DiaFittingID BIGINT, IN SrNo BIGINT, IN DiaSizeID BIGINT, IN Piece INT,

@@ -1,4 +1,4 @@
--- Procedures called by 003_FentaNiaDAL/src/dsDiamMaster.cs (frmDiamondMaster, and frmDiamondFitting's diamond list).
+-- Procedures called by FentaNia.DAL/src/dsDiamMaster.cs (frmDiamondMaster, and frmDiamondFitting's diamond list).
 DELIMITER //
 
 CREATE OR REPLACE PROCEDURE USP_IU_SaveDiam(IN DiamID BIGINT, IN Name VARCHAR(200), IN DiaWt DECIMAL(18,3), IN DiaGrossWt DECIMAL(18,3),

@@ -1,4 +1,4 @@
--- Procedures called by 003_FentaNiaDAL/src/dsDiamTotalSummary.cs: the diamonds of a diamond fitting entry (USP_DeleteDiaFittingDetailsByID,
+-- Procedures called by FentaNia.DAL/src/dsDiamTotalSummary.cs: the diamonds of a diamond fitting entry (USP_DeleteDiaFittingDetailsByID,
 -- which it shares with dsDiaFittingDetails, is in dsDiaFittingDetails.sql).
 DELIMITER //
 

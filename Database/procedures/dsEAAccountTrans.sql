@@ -1,4 +1,4 @@
--- Procedures called by 003_FentaNiaDAL/src/dsEAAccountTrans.cs: postings on tblEAAccountTrans (Amount > 0 debit).
+-- Procedures called by FentaNia.DAL/src/dsEAAccountTrans.cs: postings on tblEAAccountTrans (Amount > 0 debit).
 DELIMITER //
 
 CREATE OR REPLACE PROCEDURE USP_EASaveAccountTrans(IN TransDt DATETIME, IN AccID INT, IN Amount DECIMAL(18,2), IN RefType INT, IN RefID BIGINT,

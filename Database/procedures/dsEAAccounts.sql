@@ -1,4 +1,4 @@
--- Procedures called by 003_FentaNiaDAL/src/dsEAAccounts.cs for the accounts of the double-entry edition (frmEAAccounts and the
+-- Procedures called by FentaNia.DAL/src/dsEAAccounts.cs for the accounts of the double-entry edition (frmEAAccounts and the
 -- invoice screens). Balances: SUM(tblEAAccountTrans.Amount) (> 0 debit) and SUM(tblEAFineTrans.FineWeight).
 DELIMITER //
 

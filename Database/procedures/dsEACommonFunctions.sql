@@ -1,4 +1,4 @@
--- Procedures called by 003_FentaNiaDAL/src/dsEACommonFunctions.cs (the double-entry screens' numbering).
+-- Procedures called by FentaNia.DAL/src/dsEACommonFunctions.cs (the double-entry screens' numbering).
 DELIMITER //
 
 -- The highest code in a table's field among the rows the caller's condition picks (NULL when none); the condition is spelled

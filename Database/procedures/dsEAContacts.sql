@@ -1,4 +1,4 @@
--- Procedures called by 003_FentaNiaDAL/src/dsEAContacts.cs: the address row of a tblEAAccount account.
+-- Procedures called by FentaNia.DAL/src/dsEAContacts.cs: the address row of a tblEAAccount account.
 DELIMITER //
 
 CREATE OR REPLACE PROCEDURE USP_EASaveContacts(IN OperationType VARCHAR(10), IN AccountID INT, IN Address VARCHAR(500), IN City VARCHAR(100),

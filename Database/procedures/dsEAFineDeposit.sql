@@ -1,4 +1,4 @@
--- Procedures called by 003_FentaNiaDAL/src/dsEAFineDeposit.cs: fine deposits (frmEAFineDeposit and its prints). The BLL posts each
+-- Procedures called by FentaNia.DAL/src/dsEAFineDeposit.cs: fine deposits (frmEAFineDeposit and its prints). The BLL posts each
 -- line's fine to tblEAFineTrans (RefType 4) and its metal to tblEAMetalBook (RefType 6).
 DELIMITER //
 

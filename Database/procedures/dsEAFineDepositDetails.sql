@@ -1,4 +1,4 @@
--- Procedures called by 003_FentaNiaDAL/src/dsEAFineDepositDetails.cs: lines of a tblEAFineDeposit.
+-- Procedures called by FentaNia.DAL/src/dsEAFineDepositDetails.cs: lines of a tblEAFineDeposit.
 DELIMITER //
 
 CREATE OR REPLACE PROCEDURE USP_IU_EASaveFineDepositDetails(IN DepositID BIGINT, IN ItemID BIGINT, IN Weight DECIMAL(18,3), IN Touch DECIMAL(18,3),

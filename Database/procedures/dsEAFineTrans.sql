@@ -1,4 +1,4 @@
--- Procedures called by 003_FentaNiaDAL/src/dsEAFineTrans.cs: fine metal postings on tblEAFineTrans.
+-- Procedures called by FentaNia.DAL/src/dsEAFineTrans.cs: fine metal postings on tblEAFineTrans.
 DELIMITER //
 
 CREATE OR REPLACE PROCEDURE USP_IU_EAFineTrans(IN FineTransID BIGINT, IN TransDate DATETIME, IN AccountID BIGINT, IN ItemID BIGINT,

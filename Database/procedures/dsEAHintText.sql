@@ -1,4 +1,4 @@
--- Procedures called by 003_FentaNiaDAL/src/dsEAHintText.cs (frmEAHintTextMaster, frmEAVoucher, frmEAGSTPurchase).
+-- Procedures called by FentaNia.DAL/src/dsEAHintText.cs (frmEAHintTextMaster, frmEAVoucher, frmEAGSTPurchase).
 DELIMITER //
 
 CREATE OR REPLACE PROCEDURE USP_IU_EASaveHintText(IN HintTextID BIGINT, IN HintText VARCHAR(500), IN UsedAt INT, IN IsActive BOOLEAN, IN CompanyID INT,

@@ -1,4 +1,4 @@
--- Procedures called by 003_FentaNiaDAL/src/dsEAIntVoucher.cs: interest (VoucherType 9) and depreciation (10) vouchers of
+-- Procedures called by FentaNia.DAL/src/dsEAIntVoucher.cs: interest (VoucherType 9) and depreciation (10) vouchers of
 -- frmEAInterestVoucher, kept in tblEAIntVoucher with their calculation rows in tblEAIntVoucherDetail. EAIntVoucher.SaveRecord
 -- posts TotIntAmt to the two accounts itself (tblEAAccountTrans, RefType = VoucherType). The account lists and the print are
 -- shared with dsEAVoucher.cs and live in dsEAVoucher.sql.

@@ -1,4 +1,4 @@
--- Procedures called by 003_FentaNiaDAL/src/dsEAIntVoucherDetail.cs: the calculation rows of a tblEAIntVoucher voucher, saved in the
+-- Procedures called by FentaNia.DAL/src/dsEAIntVoucherDetail.cs: the calculation rows of a tblEAIntVoucher voucher, saved in the
 -- voucher's transaction. USP_EAGetAccountTransAmountByRefID and USP_EAUpdateAccountOpeningBalance live in dsEAVoucherTrans.sql.
 DELIMITER //
 

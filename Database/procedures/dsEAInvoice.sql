@@ -1,4 +1,4 @@
--- Procedures called by 003_FentaNiaDAL/src/dsEAInvoice.cs: GST invoices of the double-entry edition (frmEAInvoice and its prints).
+-- Procedures called by FentaNia.DAL/src/dsEAInvoice.cs: GST invoices of the double-entry edition (frmEAInvoice and its prints).
 -- The BLL posts an invoice's accounts (tblEAAccountTrans), fine (tblEAFineTrans) and stock (tblEAMetalBook) through their own procedures.
 DELIMITER //
 

@@ -1,4 +1,4 @@
--- Procedures called by 003_FentaNiaDAL/src/dsEAInvoiceDepositMap.cs: fine deposits a tblEAInvoice uses.
+-- Procedures called by FentaNia.DAL/src/dsEAInvoiceDepositMap.cs: fine deposits a tblEAInvoice uses.
 DELIMITER //
 
 CREATE OR REPLACE PROCEDURE USP_IU_EASaveInvoiceDepositMap(IN InvoiceID BIGINT, IN DepositID BIGINT, IN Minus DECIMAL(18,3),

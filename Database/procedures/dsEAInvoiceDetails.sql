@@ -1,4 +1,4 @@
--- Procedures called by 003_FentaNiaDAL/src/dsEAInvoiceDetails.cs: lines of a tblEAInvoice.
+-- Procedures called by FentaNia.DAL/src/dsEAInvoiceDetails.cs: lines of a tblEAInvoice.
 DELIMITER //
 
 CREATE OR REPLACE PROCEDURE USP_IU_EASaveInvoiceDetails(IN InvoiceID BIGINT, IN SrNo INT, IN ItemID BIGINT, IN Pairs INT, IN MUID INT,

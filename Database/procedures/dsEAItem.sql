@@ -1,4 +1,4 @@
--- Procedures called by 003_FentaNiaDAL/src/dsEAItem.cs: items of the double-entry edition (frmEAItemMaster, frmEAInvoice). An item's
+-- Procedures called by FentaNia.DAL/src/dsEAItem.cs: items of the double-entry edition (frmEAItemMaster, frmEAInvoice). An item's
 -- stock is SUM over its tblEAMetalBook rows; the opening row (AccID 0, Narration "Opening Stock") carries its stock value.
 DELIMITER //
 

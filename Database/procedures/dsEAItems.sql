@@ -1,4 +1,4 @@
--- Procedures called by 003_FentaNiaDAL/src/dsEAItems.cs that frmEAItemMaster uses.
+-- Procedures called by FentaNia.DAL/src/dsEAItems.cs that frmEAItemMaster uses.
 DELIMITER //
 
 -- Item categories of the given system categories (a comma list of IDs): the categories themselves and those under them.

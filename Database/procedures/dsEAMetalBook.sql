@@ -1,4 +1,4 @@
--- Procedures called by 003_FentaNiaDAL/src/dsEAMetalBook.cs (as BLL EAMetalBook passes them): metal stock rows on tblEAMetalBook.
+-- Procedures called by FentaNia.DAL/src/dsEAMetalBook.cs (as BLL EAMetalBook passes them): metal stock rows on tblEAMetalBook.
 DELIMITER //
 
 CREATE OR REPLACE PROCEDURE USP_IU_EAMetalBook(IN TransDt DATETIME, IN ItemID BIGINT, IN GrossWt DECIMAL(18,3), IN LessWt DECIMAL(18,3),

@@ -1,4 +1,4 @@
--- Procedures called by 003_FentaNiaDAL/src/dsEAPrefixMaster.cs (frmEAPrefixMaster).
+-- Procedures called by FentaNia.DAL/src/dsEAPrefixMaster.cs (frmEAPrefixMaster).
 DELIMITER //
 
 -- Voucher prefixes of a company: one voucher type, or all when TypeID is 0.

@@ -1,4 +1,4 @@
--- Procedures called by 003_FentaNiaDAL/src/EasyAccount/dsEARateCalc.cs: the rate calculator rows of a company (frmEARateCalc).
+-- Procedures called by FentaNia.DAL/src/EasyAccount/dsEARateCalc.cs: the rate calculator rows of a company (frmEARateCalc).
 DELIMITER //
 
 CREATE OR REPLACE PROCEDURE USP_IU_EASaveRateCalc(IN SrNo INT, IN Touch DECIMAL(18,3), IN Wastage DECIMAL(18,3), IN Labor DECIMAL(18,2),

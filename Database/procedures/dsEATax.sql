@@ -1,4 +1,4 @@
--- Procedures called by 003_FentaNiaDAL/src/dsEATax.cs (frmEATax, invoices).
+-- Procedures called by FentaNia.DAL/src/dsEATax.cs (frmEATax, invoices).
 DELIMITER //
 
 CREATE OR REPLACE PROCEDURE USP_IU_EASaveTax(IN TaxID INT, IN TaxName VARCHAR(100), IN EffectiveTax DECIMAL(18,3), IN CompanyID INT, IN UserID INT,

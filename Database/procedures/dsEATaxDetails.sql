@@ -1,4 +1,4 @@
--- Procedures called by 003_FentaNiaDAL/src/dsEATaxDetails.cs (EATax.SaveTaxWithDetails).
+-- Procedures called by FentaNia.DAL/src/dsEATaxDetails.cs (EATax.SaveTaxWithDetails).
 DELIMITER //
 
 CREATE OR REPLACE PROCEDURE USP_EADeleteTaxDetails(IN TaxID BIGINT)

@@ -1,4 +1,4 @@
--- Procedures called by 003_FentaNiaDAL/src/dsEAVouTaxMap.cs (frmEAVouTaxMap).
+-- Procedures called by FentaNia.DAL/src/dsEAVouTaxMap.cs (frmEAVouTaxMap).
 DELIMITER //
 
 -- The company's mapping of each voucher kind (FuncTypeID) to a tax group and account; InvoiceTypeID 0 = all kinds.

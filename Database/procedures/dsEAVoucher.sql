@@ -1,4 +1,4 @@
--- Procedures called by 003_FentaNiaDAL/src/dsEAVoucher.cs: vouchers of frmEAVoucher on tblEAAccount accounts, kept in tblEAVoucher
+-- Procedures called by FentaNia.DAL/src/dsEAVoucher.cs: vouchers of frmEAVoucher on tblEAAccount accounts, kept in tblEAVoucher
 -- with their lines in tblEAVoucherTrans (dsEAVoucherTrans.sql); EAVoucherTrans posts the lines to tblEAAccountTrans (RefType =
 -- VoucherType). USP_EAGetAccountGroupForVoucher, USP_EAGetCashBankAccount and USP_EAGetVoucherDetailsForReport also serve
 -- dsEAIntVoucher.cs (interest and depreciation vouchers, tblEAIntVoucher).

@@ -1,4 +1,4 @@
--- Procedures called by 003_FentaNiaDAL/src/dsEAVoucherTrans.cs (also by dsEAIntVoucherDetail.cs for the last two): the lines of
+-- Procedures called by FentaNia.DAL/src/dsEAVoucherTrans.cs (also by dsEAIntVoucherDetail.cs for the last two): the lines of
 -- a tblEAVoucher voucher, saved by EAVoucherTrans.SaveVouTransDetail in the voucher's transaction, which posts each line's Amount
 -- to tblEAAccountTrans itself. The balancing cash/bank line (IsLastTrans) is refused unless the voucher's lines then sum to 0, so
 -- an unbalanced payment, receipt, contra or expense voucher rolls back whole (journal and opening vouchers have no such line;

@@ -1,4 +1,4 @@
--- Procedures called by 003_FentaNiaDAL/src/EasyAccount/dsGSTPurchase.cs: other GST purchase / expense bills (frmGSTPurchase). The
+-- Procedures called by FentaNia.DAL/src/EasyAccount/dsGSTPurchase.cs: other GST purchase / expense bills (frmGSTPurchase). The
 -- BLL posts the supplier, purchase, tax and kasar accounts to AccountTrans (dsAccountTrans) itself.
 DELIMITER //
 

@@ -1,4 +1,4 @@
--- Procedures called by 003_FentaNiaDAL/src/EasyAccount/dsGSTPurchaseDetails.cs: lines of a tblGSTPurchase.
+-- Procedures called by FentaNia.DAL/src/EasyAccount/dsGSTPurchaseDetails.cs: lines of a tblGSTPurchase.
 DELIMITER //
 
 CREATE OR REPLACE PROCEDURE USP_IU_GSTPurchaseDetails(IN PurchaseID BIGINT, IN ItemName VARCHAR(200), IN Qty DECIMAL(18,3), IN MUUnitID INT,

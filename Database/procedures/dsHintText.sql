@@ -1,4 +1,4 @@
--- Procedures called by 003_FentaNiaDAL/src/dsHintText.cs (frmHintTextMaster).
+-- Procedures called by FentaNia.DAL/src/dsHintText.cs (frmHintTextMaster).
 DELIMITER //
 
 CREATE OR REPLACE PROCEDURE USP_IU_SaveHintText(IN HintTextID BIGINT, IN HintText VARCHAR(500), IN UsedAt INT, IN IsActive BOOLEAN, IN CompanyID INT,

@@ -1,4 +1,4 @@
--- Procedures called by 003_FentaNiaDAL/src/dsIntVoucher.cs: interest (VoucherType 9) and depreciation (10) vouchers of
+-- Procedures called by FentaNia.DAL/src/dsIntVoucher.cs: interest (VoucherType 9) and depreciation (10) vouchers of
 -- frmInterestVoucher, kept in tblVoucher with their calculation rows in tblIntVoucherDetail. Saving posts the voucher's two
 -- balanced lines: OnAccountID (interest / depreciation expense) debited and AccountID (capital / fixed asset) credited with
 -- TotalIntAmt, in tblVoucherTrans and AccountTrans (RefType 4), like frmVoucher's vouchers. The account lists, USP_GetCashBankAccount

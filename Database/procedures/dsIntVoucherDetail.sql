@@ -1,4 +1,4 @@
--- Procedures called by 003_FentaNiaDAL/src/dsIntVoucherDetail.cs: the calculation rows of an interest / depreciation voucher
+-- Procedures called by FentaNia.DAL/src/dsIntVoucherDetail.cs: the calculation rows of an interest / depreciation voucher
 -- (tblIntVoucherDetail), saved in IntVoucher.SaveRecord's transaction. USP_GetAccountTransAmountByRefID and
 -- USP_UpdateAccountOpeningBalance are shared with dsVoucherTrans.cs and live in dsVoucherTrans.sql.
 DELIMITER //

@@ -1,4 +1,4 @@
--- Procedures called only by 003_FentaNiaDAL/src/dsItemMaster.cs (legacy frmItem); those it shares with dsItemMaster2.cs
+-- Procedures called only by FentaNia.DAL/src/dsItemMaster.cs (legacy frmItem); those it shares with dsItemMaster2.cs
 -- are in dsItemMaster2.sql.
 DELIMITER //
 

@@ -1,4 +1,4 @@
--- Procedures of 003_FentaNiaDAL/src/dsItemMaster.cs that the tour voucher (frmTourIR) uses.
+-- Procedures of FentaNia.DAL/src/dsItemMaster.cs that the tour voucher (frmTourIR) uses.
 DELIMITER //
 
 -- Items a tour can take (IssuedItem false: in stock, Gross = the stock) or bring back (true: still on an open tour, Gross = what

@@ -1,4 +1,4 @@
--- Procedures called by 003_FentaNiaDAL/src/dsItemMaster2.cs (frmItem2, the item master) and shared with dsItemMaster.cs.
+-- Procedures called by FentaNia.DAL/src/dsItemMaster2.cs (frmItem2, the item master) and shared with dsItemMaster.cs.
 DELIMITER //
 
 -- Saves an item (in the parent company's list when CompID is a branch's parent); RetItemID is its ID.

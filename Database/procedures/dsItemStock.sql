@@ -1,4 +1,4 @@
--- Procedures called by 003_FentaNiaDAL/src/dsItemStock.cs that the manufacturing BLLs (Casting, Melting) use: one signed
+-- Procedures called by FentaNia.DAL/src/dsItemStock.cs that the manufacturing BLLs (Casting, Melting) use: one signed
 -- stock row given by the caller (it passes no voucher, so RefType stays 0; a revert posts the opposite row).
 DELIMITER //
 

@@ -1,4 +1,4 @@
--- Procedures of 003_FentaNiaDAL/src/dsItemStock.cs that the tour voucher (frmTourIR) uses.
+-- Procedures of FentaNia.DAL/src/dsItemStock.cs that the tour voucher (frmTourIR) uses.
 DELIMITER //
 
 -- The stock of the item a list row stands for (ISID is the item, as USP_GetItemListForTour and the process lists give it).

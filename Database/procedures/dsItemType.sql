@@ -1,4 +1,4 @@
--- Procedures called by 003_FentaNiaDAL/src/dsItemType.cs (item type master, frmItem2).
+-- Procedures called by FentaNia.DAL/src/dsItemType.cs (item type master, frmItem2).
 DELIMITER //
 
 CREATE OR REPLACE PROCEDURE USP_IU_ItemType(IN ID INT, IN CategoryName VARCHAR(200), IN ParentCatID BIGINT, IN IsActive BOOLEAN, IN IsStockMaintenance BOOLEAN,

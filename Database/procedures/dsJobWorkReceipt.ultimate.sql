@@ -1,4 +1,4 @@
--- Procedures of 003_FentaNiaDAL/src/dsJobWorkReceipt.cs that frmDiamondFitting uses.
+-- Procedures of FentaNia.DAL/src/dsJobWorkReceipt.cs that frmDiamondFitting uses.
 DELIMITER //
 
 -- Measurement units: 0 the piece units, 1 every unit (frmDiamondFitting's line unit).

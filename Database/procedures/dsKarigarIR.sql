@@ -1,4 +1,4 @@
--- Procedures called by 003_FentaNiaDAL/src/dsKarigarIR.cs for karigar (job-work) issue and receipt (frmKarigarIRCombine,
+-- Procedures called by FentaNia.DAL/src/dsKarigarIR.cs for karigar (job-work) issue and receipt (frmKarigarIRCombine,
 -- frmNextProcessIssuePro, frmRptKarigarIR). A voucher posts RefType 9 rows: ItemStock (issue out of stock, receipt back in)
 -- and AccountTrans (the karigar's Gross, Qty and labour Cash; issue negative, receipt positive, see tables/KarigarIR.sql).
 DELIMITER //

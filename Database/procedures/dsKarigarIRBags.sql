@@ -1,4 +1,4 @@
--- Procedures called by 003_FentaNiaDAL/src/dsKarigarIRBags.cs: bags weighed with a karigar voucher.
+-- Procedures called by FentaNia.DAL/src/dsKarigarIRBags.cs: bags weighed with a karigar voucher.
 DELIMITER //
 
 CREATE OR REPLACE PROCEDURE USP_IU_KarigarIRBags(IN KarigarIRID BIGINT, IN SrNo INT, IN Bags INT, IN WtPerBag DECIMAL(18,3))

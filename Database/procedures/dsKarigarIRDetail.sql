@@ -1,4 +1,4 @@
--- Procedures called by 003_FentaNiaDAL/src/dsKarigarIRDetail.cs: a karigar voucher's line and its postings (RefType 9).
+-- Procedures called by FentaNia.DAL/src/dsKarigarIRDetail.cs: a karigar voucher's line and its postings (RefType 9).
 DELIMITER //
 
 -- One line. A real item (ItemID > 0) moves stock: issue (type 1) out, receipt back in. Every line moves the karigar's

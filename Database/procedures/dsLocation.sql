@@ -1,4 +1,4 @@
--- Procedures called by 003_FentaNiaDAL/src/dsLocation.cs (frmLocationMaster, frmItem2).
+-- Procedures called by FentaNia.DAL/src/dsLocation.cs (frmLocationMaster, frmItem2).
 DELIMITER //
 
 CREATE OR REPLACE PROCEDURE USP_IU_SaveLocation(IN LocationID BIGINT, IN LocationName VARCHAR(100), IN IsActive BOOLEAN, IN CompID INT, OUT RetLocationID BIGINT)

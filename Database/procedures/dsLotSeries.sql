@@ -1,4 +1,4 @@
--- Procedures called by 003_FentaNiaDAL/src/dsLotSeries.cs: lots followed through manufacturing (casting, karigar, process
+-- Procedures called by FentaNia.DAL/src/dsLotSeries.cs: lots followed through manufacturing (casting, karigar, process
 -- screens). StatusID as USP_GetProcessNewStatus lists it (1 open, 2 running, 3 completed).
 DELIMITER //
 

@@ -1,4 +1,4 @@
--- Procedures called by 003_FentaNiaDAL/src/dsMainMaster.cs (frmMainMaster: the Master1..6 item specification lists).
+-- Procedures called by FentaNia.DAL/src/dsMainMaster.cs (frmMainMaster: the Master1..6 item specification lists).
 DELIMITER //
 
 -- The master kinds, ID only: frmMainMaster adds the TypeName column itself from the company's captions.

@@ -1,4 +1,4 @@
--- Procedures called by 003_FentaNiaDAL/src/dsMasterPiece.cs that frmMasterPiece, frmRptMasterPiece and frmCastingProcess use.
+-- Procedures called by FentaNia.DAL/src/dsMasterPiece.cs that frmMasterPiece, frmRptMasterPiece and frmCastingProcess use.
 -- See tables/MasterPiece.sql for the postings.
 DELIMITER //
 

@@ -1,4 +1,4 @@
--- Procedures called by 003_FentaNiaDAL/src/dsMasterPieceDetails.cs: a master piece entry's line (USP_DeleteProcessDetailNew and
+-- Procedures called by FentaNia.DAL/src/dsMasterPieceDetails.cs: a master piece entry's line (USP_DeleteProcessDetailNew and
 -- USP_GetMetalTransByID, which it shares with dsProcessDetailsNew, are not called by its screens).
 DELIMITER //
 

@@ -1,4 +1,4 @@
--- Procedures called by 003_FentaNiaDAL/src/dsMasterPieceStock.cs (frmMasterPieceStock). See tables/MasterPieceStock.sql.
+-- Procedures called by FentaNia.DAL/src/dsMasterPieceStock.cs (frmMasterPieceStock). See tables/MasterPieceStock.sql.
 DELIMITER //
 
 CREATE OR REPLACE PROCEDURE USP_IU_MasterPieceStock(IN ID BIGINT, IN ProcessTypeID INT, IN AccountID BIGINT, IN ItemID BIGINT,

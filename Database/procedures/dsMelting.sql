@@ -1,4 +1,4 @@
--- Procedures called by 003_FentaNiaDAL/src/dsMelting.cs for melting lots (frmMelting, frmRptMelting). The header only; the
+-- Procedures called by FentaNia.DAL/src/dsMelting.cs for melting lots (frmMelting, frmRptMelting). The header only; the
 -- BLL saves the metal lines through dsMeltingDetail and posts stock, metal book, cash book and account itself.
 DELIMITER //
 

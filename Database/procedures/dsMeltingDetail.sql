@@ -1,4 +1,4 @@
--- Procedures called by 003_FentaNiaDAL/src/dsMeltingDetail.cs: metal lines of a melting lot.
+-- Procedures called by FentaNia.DAL/src/dsMeltingDetail.cs: metal lines of a melting lot.
 DELIMITER //
 
 CREATE OR REPLACE PROCEDURE USP_IU_MeltingDetails(IN LotID BIGINT, IN ItemID BIGINT, IN TypeID INT, IN Gross DECIMAL(18,3),

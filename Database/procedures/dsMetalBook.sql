@@ -1,4 +1,4 @@
--- Procedures called by 003_FentaNiaDAL/src/dsMetalBook.cs that the manufacturing BLLs (Casting, Melting) use.
+-- Procedures called by FentaNia.DAL/src/dsMetalBook.cs that the manufacturing BLLs (Casting, Melting) use.
 DELIMITER //
 
 CREATE OR REPLACE PROCEDURE USP_IU_MetalBook(IN TransDt DATETIME, IN ItemID BIGINT, IN CustID BIGINT, IN Qty BIGINT, IN Gross DECIMAL(18,3),

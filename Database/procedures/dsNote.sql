@@ -1,4 +1,4 @@
--- Procedure called by 003_FentaNiaDAL/src/dsNote.cs: the main forms' note widget.
+-- Procedure called by FentaNia.DAL/src/dsNote.cs: the main forms' note widget.
 DELIMITER //
 CREATE PROCEDURE USP_IU_Note(IN Note TEXT, IN CompID INT)
 BEGIN

@@ -1,4 +1,4 @@
--- Procedures called by 003_FentaNiaDAL/src/dsOrder.cs for sales (OrderType 1) and purchase (OrderType 2) orders (frmOrder,
+-- Procedures called by FentaNia.DAL/src/dsOrder.cs for sales (OrderType 1) and purchase (OrderType 2) orders (frmOrder,
 -- frmRptOrder) and the planning of sales orders into purchase orders (frmPurchaseOrderAnalysis, frmCostingPurchaseOrderAnalysis).
 -- An order's lines travel as the JSON of frmOrder's OrderDetail list. A line's open quantity is Qty less delivered and
 -- cancelled (DQty, CQty); an item's stock is ItemMaster.Qty plus its ItemStock rows (as the bills write them).

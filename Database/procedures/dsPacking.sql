@@ -1,4 +1,4 @@
--- Procedures called by 003_FentaNiaDAL/src/dsPacking.cs: saving packings and listing them for the packing barcode labels.
+-- Procedures called by FentaNia.DAL/src/dsPacking.cs: saving packings and listing them for the packing barcode labels.
 DELIMITER //
 
 -- Saves a packing (PackingID 0: a new one); RetPackingID its key.

@@ -1,4 +1,4 @@
--- Procedures called by 003_FentaNiaDAL/src/dsPreCosting.cs: an item's pre-costing (frmPreCostingMaster).
+-- Procedures called by FentaNia.DAL/src/dsPreCosting.cs: an item's pre-costing (frmPreCostingMaster).
 DELIMITER //
 
 -- Header (PreCostID 0: a new one) with its rows, given as JSON rows RowMaterial, Qty, Rate, Labor, Amount, which replace the

@@ -1,4 +1,4 @@
--- Procedures called by 003_FentaNiaDAL/src/dsPrefixMaster.cs (voucher and bill numbering: frmVoucher, frmBill, frmGSTPurchase):
+-- Procedures called by FentaNia.DAL/src/dsPrefixMaster.cs (voucher and bill numbering: frmVoucher, frmBill, frmGSTPurchase):
 -- the same rows frmEAPrefixMaster keeps, through its procedures (dsEAPrefixMaster.sql).
 DELIMITER //
 

@@ -1,4 +1,4 @@
--- Procedures called by 003_FentaNiaDAL/src/dsPriceList.cs (frmPriceListNew, frmPriceList, frmRptIPriceList, bills).
+-- Procedures called by FentaNia.DAL/src/dsPriceList.cs (frmPriceListNew, frmPriceList, frmRptIPriceList, bills).
 DELIMITER //
 
 -- Price lists for combos (Status 1 active, 0 inactive, 2 all); dsCustomer.cs calls it too.

@@ -1,4 +1,4 @@
--- Procedures called by 003_FentaNiaDAL/src/dsPriceListDetails.cs.
+-- Procedures called by FentaNia.DAL/src/dsPriceListDetails.cs.
 DELIMITER //
 
 CREATE OR REPLACE PROCEDURE USP_IU_PriceListDetails(IN PriceListID INT, IN ItemID BIGINT, IN Touch DECIMAL(18,3), IN Wastage DECIMAL(18,3), IN WasType INT,

@@ -1,4 +1,4 @@
--- Procedures called by 003_FentaNiaDAL/src/dsProcessCustMap.cs (contact master, process master).
+-- Procedures called by FentaNia.DAL/src/dsProcessCustMap.cs (contact master, process master).
 DELIMITER //
 
 CREATE OR REPLACE PROCEDURE USP_IU_ProcessCustMap(IN CustID BIGINT, IN ProcessID INT)

@@ -1,4 +1,4 @@
--- Procedures called by 003_FentaNiaDAL/src/dsProcessDetailsNew.cs: a process entry's line and its postings.
+-- Procedures called by FentaNia.DAL/src/dsProcessDetailsNew.cs: a process entry's line and its postings.
 DELIMITER //
 
 -- Issue (IRTypeID 0) takes the item out of stock and off the karigar's Gross/Qty; a return (1) brings it back.

@@ -1,4 +1,4 @@
--- Procedures called by 003_FentaNiaDAL/src/dsProcessMaster.cs (frmProcessMaster, contact master, karigar screens).
+-- Procedures called by FentaNia.DAL/src/dsProcessMaster.cs (frmProcessMaster, contact master, karigar screens).
 DELIMITER //
 
 CREATE OR REPLACE PROCEDURE USP_IU_SaveProcessMaster(IN ProcID INT, IN ProcName VARCHAR(200), IN KarigarIDs VARCHAR(1000), IN IsActive BOOLEAN,

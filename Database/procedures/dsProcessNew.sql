@@ -1,4 +1,4 @@
--- Procedures called by 003_FentaNiaDAL/src/dsProcessNew.cs (and dsCastingProcess.cs).
+-- Procedures called by FentaNia.DAL/src/dsProcessNew.cs (and dsCastingProcess.cs).
 DELIMITER //
 
 -- The processes company CompID uses, in its order (No), with the columns of BOProperties.CompanyProcess.

@@ -1,4 +1,4 @@
--- Procedures of 003_FentaNiaDAL/src/dsProcessNew.cs (and dsCastingProcess.cs, same names) for the Ultimate edition's process
+-- Procedures of FentaNia.DAL/src/dsProcessNew.cs (and dsCastingProcess.cs, same names) for the Ultimate edition's process
 -- dashboard: frmRptKarigarIssueInProcess, frmRptMetalInProcess and frmMainUltimate's karigar-issue / metal-in-process grids.
 -- An entry is in process while it is active, not finished (IsProcessFinish, Status 3 completed) and its returns (IRTypeID 1)
 -- weigh less than its issues (IRTypeID 0).

@@ -1,4 +1,4 @@
--- Procedures called by 003_FentaNiaDAL/src/dsProcessRecipe.cs that frmProcessNew uses to keep an item's recipe.
+-- Procedures called by FentaNia.DAL/src/dsProcessRecipe.cs that frmProcessNew uses to keep an item's recipe.
 DELIMITER //
 
 -- The item's recipe in a process (PRID 0 takes the existing one of the item and process; frmProcessNew's have process 0), its

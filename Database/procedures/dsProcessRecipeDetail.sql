@@ -1,4 +1,4 @@
--- Procedures called by 003_FentaNiaDAL/src/dsProcessRecipeDetail.cs: the lines of an item's recipe.
+-- Procedures called by FentaNia.DAL/src/dsProcessRecipeDetail.cs: the lines of an item's recipe.
 DELIMITER //
 
 CREATE OR REPLACE PROCEDURE USP_IU_ProcessRecipeDetails(IN PRID BIGINT, IN IRTypeID INT, IN ItemID BIGINT, IN Pc BIGINT, IN MUID INT,

@@ -1,4 +1,4 @@
--- Procedure called by 003_FentaNiaDAL/src/dsPurchaseOrderAnalysis.cs (frmPurchaseOrderAnalysis through PurchaseOrderAnalysis.SaveRecord):
+-- Procedure called by FentaNia.DAL/src/dsPurchaseOrderAnalysis.cs (frmPurchaseOrderAnalysis through PurchaseOrderAnalysis.SaveRecord):
 -- saves the purchase order plan, the JSON of the PurchaseOrderAnalysis rows whose purchase orders frmOrder has just made, and marks
 -- the planned items' lines of the chosen sales orders (OrderIDs) as planned (IsPO), so they leave the pending lists.
 DELIMITER //

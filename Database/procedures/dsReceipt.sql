@@ -1,4 +1,4 @@
--- Procedures called by 003_FentaNiaDAL/src/dsReceipt.cs: payment (PayRec 1) and receipt (PayRec 0) vouchers of frmReceipt and
+-- Procedures called by FentaNia.DAL/src/dsReceipt.cs: payment (PayRec 1) and receipt (PayRec 0) vouchers of frmReceipt and
 -- frmRptPaymentReceipt. The party's balance moves through AccountTrans (RefType 5 payment / 6 receipt, RefID = RecID; Cash < 0:
 -- the party owes us): USP_IU_Receipt posts the kasar, USP_IU_ReceiptDetails each line.
 DELIMITER //

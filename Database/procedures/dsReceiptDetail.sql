@@ -1,4 +1,4 @@
--- Procedures called by 003_FentaNiaDAL/src/dsReceiptDetail.cs: the lines of a payment / receipt voucher, each posting the
+-- Procedures called by FentaNia.DAL/src/dsReceiptDetail.cs: the lines of a payment / receipt voucher, each posting the
 -- party's AccountTrans row (Cash1 for cash, Bank for bank; sign from ReceiptSign, see dsReceipt.sql) at its voucher's date and
 -- time, as a bill posts at its own (the entry screens' running balance counts what was posted before the entry's time).
 DELIMITER //

@@ -1,4 +1,4 @@
--- Procedures called by 003_FentaNiaDAL/src/dsRemainder.cs (frmReminder, frmReminderFullScreen; bills remove their reminders).
+-- Procedures called by FentaNia.DAL/src/dsRemainder.cs (frmReminder, frmReminderFullScreen; bills remove their reminders).
 DELIMITER //
 
 -- Saves a reminder (RemID 0: a new one).

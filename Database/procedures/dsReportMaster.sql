@@ -1,4 +1,4 @@
--- Procedures called by 003_FentaNiaDAL/src/dsReportMaster.cs (frmReportMaster, frmCompanySetting, print screens).
+-- Procedures called by FentaNia.DAL/src/dsReportMaster.cs (frmReportMaster, frmCompanySetting, print screens).
 DELIMITER //
 
 CREATE OR REPLACE PROCEDURE USP_IU_ReportFormat(IN ReportID INT, IN ReportName VARCHAR(200), IN ReportDescription VARCHAR(500), IN PreviewImage VARCHAR(300),

@@ -1,4 +1,4 @@
--- Procedures called by 003_FentaNiaDAL/src/dsSMSTemplateMaster.cs: the due-list reminder templates of frmDueList (SMSTemplate).
+-- Procedures called by FentaNia.DAL/src/dsSMSTemplateMaster.cs: the due-list reminder templates of frmDueList (SMSTemplate).
 DELIMITER //
 
 CREATE OR REPLACE PROCEDURE USP_GetSMSTemplate(IN CompID INT, IN Status TINYINT)

@@ -1,4 +1,4 @@
--- Procedures called by 003_FentaNiaDAL/src/dsSetting.cs.
+-- Procedures called by FentaNia.DAL/src/dsSetting.cs.
 DELIMITER //
 
 -- The company's bill and print settings (Setting.SaveSettings, in Company.SaveCompany's transaction): a value the caller

@@ -1,4 +1,4 @@
--- Procedures called by 003_FentaNiaDAL/src/dsStart.cs.
+-- Procedures called by FentaNia.DAL/src/dsStart.cs.
 DELIMITER //
 
 -- The newest released version: VersionNo, DownLoadPath, AltDownLoadPath (Program.Main, Start.IsLatestVersion).

@@ -1,4 +1,4 @@
--- Procedures called by 003_FentaNiaDAL/src/dsStockReconciliationNew.cs: the counted stock of the reconciliation screens
+-- Procedures called by FentaNia.DAL/src/dsStockReconciliationNew.cs: the counted stock of the reconciliation screens
 -- (StockReconciliation: JSON list of StockReconciliationNew rows) is booked as one ItemStock row per line holding the
 -- difference between the count (Current...) and the booked stock (RefType 0, RefID the line's stock row).
 DELIMITER //

@@ -1,4 +1,4 @@
--- Procedures called by 003_FentaNiaDAL/src/dsStockToProcess.cs: the stock-to-process voucher (frmStockToProcess), posting
+-- Procedures called by FentaNia.DAL/src/dsStockToProcess.cs: the stock-to-process voucher (frmStockToProcess), posting
 -- RefType 10 rows to ItemStock and AccountTrans (see tables/StockToProcess.sql).
 DELIMITER //
 

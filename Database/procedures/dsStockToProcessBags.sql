@@ -1,4 +1,4 @@
--- Procedures called by 003_FentaNiaDAL/src/dsStockToProcessBags.cs: a stock-to-process voucher's bags.
+-- Procedures called by FentaNia.DAL/src/dsStockToProcessBags.cs: a stock-to-process voucher's bags.
 DELIMITER //
 
 CREATE OR REPLACE PROCEDURE USP_IU_StockToProcessBags(IN StockToProcessID BIGINT, IN SrNo INT, IN Bags INT, IN WtPerBag DECIMAL(18,3))

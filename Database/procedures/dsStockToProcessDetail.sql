@@ -1,4 +1,4 @@
--- Procedures called by 003_FentaNiaDAL/src/dsStockToProcessDetail.cs: a stock-to-process line and its postings (RefType 10).
+-- Procedures called by FentaNia.DAL/src/dsStockToProcessDetail.cs: a stock-to-process line and its postings (RefType 10).
 DELIMITER //
 
 -- One line. An issue (StockToProcessType 0 or 1) takes a real item (ItemID > 0) out of stock and lowers the karigar's Gross

@@ -1,4 +1,4 @@
--- Procedures called by 003_FentaNiaDAL/src/dsToorIRDetails.cs: tour issue (IRType 39) and receipt (40) vouchers of frmTourIR
+-- Procedures called by FentaNia.DAL/src/dsToorIRDetails.cs: tour issue (IRType 39) and receipt (40) vouchers of frmTourIR
 -- and frmRptTourIR. Postings as tables/TourIRDetails.sql says.
 DELIMITER //
 

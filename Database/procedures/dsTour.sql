@@ -1,4 +1,4 @@
--- Procedures called by 003_FentaNiaDAL/src/dsTour.cs that the tour screens use (frmTourMaster, frmTourIR,
+-- Procedures called by FentaNia.DAL/src/dsTour.cs that the tour screens use (frmTourMaster, frmTourIR,
 -- frmRptTourStockSummary). The goods on a tour come from its TourIR / TourIRDetails (see tables/TourIRDetails.sql).
 DELIMITER //
 

@@ -1,4 +1,4 @@
--- Procedures called by 003_FentaNiaDAL/src/dsUser.cs for the login (and USP_GetLetestTokenDetail, which frmLogin
+-- Procedures called by FentaNia.DAL/src/dsUser.cs for the login (and USP_GetLetestTokenDetail, which frmLogin
 -- calls through GenericDAL).
 DELIMITER //
 

@@ -1,4 +1,4 @@
--- Procedures called by 003_FentaNiaDAL/src/dsUserCustMap.cs (contact master, user master).
+-- Procedures called by FentaNia.DAL/src/dsUserCustMap.cs (contact master, user master).
 DELIMITER //
 
 CREATE OR REPLACE PROCEDURE USP_IU_UserCustMap(IN CustID BIGINT, IN UserID INT)

@@ -1,4 +1,4 @@
--- Procedures called by 003_FentaNiaDAL/src/dsUserSecurity.cs (security questions, password change and reset, silver rate).
+-- Procedures called by FentaNia.DAL/src/dsUserSecurity.cs (security questions, password change and reset, silver rate).
 DELIMITER //
 
 -- The security questions (SecurityQueID, SecurityQue), each row carrying the user's UserID, whether the user has set

@@ -1,4 +1,4 @@
--- Procedures called by 003_FentaNiaDAL/src/dsVibrator.cs for vibrator batches (frmVibrator, frmRptVibratore).
+-- Procedures called by FentaNia.DAL/src/dsVibrator.cs for vibrator batches (frmVibrator, frmRptVibratore).
 DELIMITER //
 
 CREATE OR REPLACE PROCEDURE VibratoreClear(IN pID BIGINT)

@@ -1,4 +1,4 @@
--- Procedures called by 003_FentaNiaDAL/src/dsVibratoreDetail.cs: a vibrator batch line and its postings.
+-- Procedures called by FentaNia.DAL/src/dsVibratoreDetail.cs: a vibrator batch line and its postings.
 DELIMITER //
 
 -- Issue (16) takes the goods out of stock and lowers the karigar's Gross and Qty; receipt (17) brings them back and raises them.

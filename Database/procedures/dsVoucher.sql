@@ -1,4 +1,4 @@
--- Procedures called by 003_FentaNiaDAL/src/dsVoucher.cs: contra, payment, receipt, journal, expense, opening, closing and branch
+-- Procedures called by FentaNia.DAL/src/dsVoucher.cs: contra, payment, receipt, journal, expense, opening, closing and branch
 -- vouchers of frmVoucher (tblVoucher + tblVoucherTrans). Every line also moves its account's balance in AccountTrans
 -- (RefType 4, RefID = VoucherID, Cash = Amount: Cash > 0 is credit, < 0 the party owes us, as for bills and receipts).
 -- USP_GetVoucherDetailsForReport is shared with dsIntVoucher.cs (frmRptInterestVoucherNew), so it takes only the parameters

@@ -1,4 +1,4 @@
--- Procedures called by 003_FentaNiaDAL/src/dsVoucherTrans.cs: the lines of a tblVoucher voucher (frmVoucher through
+-- Procedures called by FentaNia.DAL/src/dsVoucherTrans.cs: the lines of a tblVoucher voucher (frmVoucher through
 -- Voucher.SaveRecord, in the voucher's transaction). Each line is posted to AccountTrans (RefType 4, RefID = VoucherID,
 -- Cash = Amount, > 0 credit). The balancing cash/bank line (IsLastTrans) is refused unless the voucher's lines then sum to 0, so an
 -- unbalanced voucher rolls back whole.

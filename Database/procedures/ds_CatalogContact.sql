@@ -1,4 +1,4 @@
--- Procedures called by 003_FentaNiaDAL/src/ds_CatalogContact.cs (frm_CatalogContact: catalogue-app contacts).
+-- Procedures called by FentaNia.DAL/src/ds_CatalogContact.cs (frm_CatalogContact: catalogue-app contacts).
 DELIMITER //
 
 CREATE OR REPLACE PROCEDURE USP_savecontact(IN ContactID BIGINT, IN CustID BIGINT, IN CompanyName VARCHAR(200), IN ContactNo VARCHAR(20),

@@ -7,7 +7,7 @@ with the manifest name ComponentResourceManager reads: namespace.Class.resources
 import os, re
 from collections import defaultdict
 
-ROOT = '004_FentaNiaLanvaRio'
+ROOT = 'FentaNia.LanvaRio'
 SRC = os.path.join(ROOT, 'src')
 CSPROJ = os.path.join(ROOT, 'FentaNia.LanvaRio.csproj')
 BLANK = os.path.join(ROOT, 'Resources', 'blank.')

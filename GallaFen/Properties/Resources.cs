@@ -6,7 +6,7 @@ namespace GallaFen.Properties
 {
     /// <summary>
     /// The download bar's images, read from Properties/Resources.resx; each is the blank placeholder
-    /// 004_FentaNiaLanvaRio/Resources/blank.png, since the pictures themselves are missing.
+    /// FentaNia.LanvaRio/Resources/blank.png, since the pictures themselves are missing.
     /// </summary>
     internal class Resources
     {

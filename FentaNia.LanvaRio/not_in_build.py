@@ -1,7 +1,7 @@
 #!/usr/bin/env python3
 """Rewrites NotInBuildYet.props: builds the program with every file in, then leaves out each file that has a compile error together
 with the other pieces of its partial classes, and builds again, until the build is green. Run from anywhere:
-python3 004_FentaNiaLanvaRio/not_in_build.py"""
+python3 FentaNia.LanvaRio/not_in_build.py"""
 import collections, glob, os, re, subprocess
 
 here = os.path.dirname(os.path.abspath(__file__)) + '/'
