@@ -136,7 +136,7 @@ END //
 DELIMITER ;
 
 -- Profit and loss of a double-entry company (frmEAProfitLoss, frmEARptProfit). Its bills, vouchers and GST purchases post to
--- AccountTrans as a plain company's do, so it is the one of USP_GetDataForProfitLoss (its balance sheet: dsEAAccounts.reports29.sql).
+-- AccountTrans as a plain company's do, so it is the one of USP_GetDataForProfitLoss (its balance sheet: dsEAAccounts.balancesheet.sql).
 DELIMITER //
 
 CREATE OR REPLACE PROCEDURE USP_EAGetDataForProfitLoss(IN CompanyYearID INT, IN Fromdate DATETIME, IN ToDate DATETIME, IN CompanyID INT)

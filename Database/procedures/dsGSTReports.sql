@@ -180,7 +180,7 @@ END //
 DELIMITER ;
 
 -- GSTR-4 / ITC-04 (frmGSTR4, frmCRptGSTR4): table 0 goods sent to job workers (karigar issues), table 1 goods received back from
--- them, table 2 both together; from the karigar movements (KarigarMovesFill, dsAccountMaster.reports17.sql), valued at cost.
+-- them, table 2 both together; from the karigar movements (KarigarMovesFill, dsAccountMaster.karigarstock.sql), valued at cost.
 DELIMITER //
 CREATE OR REPLACE PROCEDURE USP_GetDataForGSTR4(IN CompID INT, IN CompanyYearID INT, IN FromDate DATETIME, IN ToDate DATETIME)
 BEGIN

@@ -1,4 +1,4 @@
--- Report procedure of dsProfit (frmRptProfitPro): the item-wise profit of dsItemStock.reports17.sql (ItemProfitRows).
+-- Report procedure of dsProfit (frmRptProfitPro): the item-wise profit of dsItemStock.reports.sql (ItemProfitRows).
 DELIMITER //
 CREATE OR REPLACE PROCEDURE USP_GetProfitForReport(IN CompanyID INT, IN ItemNameID BIGINT)
 BEGIN
