@@ -4,7 +4,7 @@
 INSERT INTO VersionDetail (VersionNo, DownLoadPath, AltDownLoadPath)
 VALUES ('0.0.0.0', 'http://127.0.0.1/Setup.zip', 'http://127.0.0.1/Setup.zip');
 
--- Two companies, each with an owner user and a financial year (issue 10). Seed logins:
+-- Two companies, each with an owner user and a financial year. Seed logins:
 --   owner / demo123      company 1, SubType 3: opens frmMainPro
 --   ultiowner / demo123  company 2, SubType 5: opens frmMainUltimate
 -- Both subscriptions ended in the past, so the login's expiry check refuses them.
@@ -16,7 +16,7 @@ VALUES (1, 'Demo Jewellers', 'DJ', 3, 5, '2024-03-31', '2024-03-31', '2024-03-31
         '5550100101', 'Demo Manufacturers', 60, 1);
 
 INSERT INTO CompanySetting (CompID, BillTitle) VALUES (1, 'Demo Jewellers'), (2, 'Demo Manufacturers');
--- #31 a second Ultimate company (no login of its own): the Ultimate login's Copy PriceList screen lists the companies of its
+-- A second Ultimate company (no login of its own): the Ultimate login's Copy PriceList screen lists the companies of its
 -- kind (GV.CompTypes.SilverComp, SubType 5) and copies a price list from one to another.
 INSERT INTO Company (CompID, CompName, CompCode, SubType, SubUsers, SubEndDate, WhatsAppFeaturesExpDate, EInvoiceFeaturesExpDate,
                      Address, City, PinCode, StateCode, StateName, MobileNo, HeaderText, RefreshTime, IsActive)
@@ -145,7 +145,7 @@ INSERT INTO SecurityQuestion (SecurityQue) VALUES
   ('What was the name of your first pet?'),
   ('What is your favourite dish?');
 
--- Masters (issue 11). System account groups (CompID 0) under which companies make their own: IDs as the screens filter
+-- Masters. System account groups (CompID 0) under which companies make their own: IDs as the screens filter
 -- them (3 karigar, 4 bank, 33 supplier, 34 customer, 42 branch, 44 manufacturing karigar, 45 salesman, 46 transporter).
 INSERT INTO AcType (AcTypeID, AcTypeName, AcTypeNickName, UnderGroup, AcTypeIDEasy, IsSystem, CompID) VALUES
   (3, 'Karigar', 'Karigar', 0, 33, 1, 0),
@@ -190,20 +190,20 @@ INSERT INTO State (StateID, StateName, StateCode) VALUES
   (33, 'Tamil Nadu', '33'), (34, 'Puducherry', '34'), (35, 'Andaman and Nicobar Islands', '35'), (36, 'Telangana', '36'),
   (37, 'Andhra Pradesh', '37'), (38, 'Ladakh', '38');
 
--- Vouchers (issue 13): the capital group frmInterestVoucher lists accounts from (7; cash 8 and 16 are seeded below), and one
+-- Vouchers: the capital group frmInterestVoucher lists accounts from (7; cash 8 and 16 are seeded below), and one
 -- cash account per company, which a payment, receipt or contra voucher balances against.
 INSERT IGNORE INTO AcType (AcTypeID, AcTypeName, AcTypeNickName, UnderGroup, AcTypeIDEasy, IsSystem, CompID) VALUES
   (7, 'Capital Account', 'Capital Account', 0, 7, 1, 0);
 INSERT INTO Customer (CustName, CustType, UnderGroupID, CompID, IsActive) VALUES ('Cash', 8, 8, 1, 1), ('Cash', 8, 8, 2, 1);
 
--- Bills, GST invoices and vouchers (issue 12): the country of account addresses, and the account groups the double-entry
+-- Bills, GST invoices and vouchers: the country of account addresses, and the account groups the double-entry
 -- screens filter accounts by (8 cash, 14 duties and taxes, 16 round off), when not already there.
 INSERT INTO Country (CountryID, CountryName) VALUES (1, 'India');
 INSERT IGNORE INTO AcType (AcTypeID, AcTypeName, AcTypeNickName, UnderGroup, AcTypeIDEasy, IsSystem, CompID) VALUES
   (8, 'Cash-in-Hand', 'Cash', 0, 8, 1, 0),
   (14, 'Duties & Taxes', 'Taxes', 0, 14, 1, 0),
   (16, 'Round Off', 'Round Off', 0, 16, 1, 0);
--- #37 the groups of the sales, purchase and job-work accounts that Voucher A/c Tax Mapping lists (13, 27, 12), which the
+-- The groups of the sales, purchase and job-work accounts that Voucher A/c Tax Mapping lists (13, 27, 12), which the
 -- contact screen offers so that the accounts can be made.
 INSERT IGNORE INTO AcType (AcTypeID, AcTypeName, AcTypeNickName, UnderGroup, AcTypeIDEasy, IsSystem, CompID) VALUES
   (12, 'Job Work Accounts', 'Job Work', 0, 12, 1, 0),
@@ -215,7 +215,7 @@ UPDATE CompanySetting SET EInvoiceAPIURL = 'http://127.0.0.1:8026/einvoice', EIn
   FTPURL = 'ftp://127.0.0.1:2121/', FTPUN = 'anonymous', FTPPWD = 'fentania@localhost', FTPImageBaseUrl = 'http://127.0.0.1:8027/',
   ORG_ID = 'ORG1', GSTUserID = 'demo', GSTUserPSWD = 'demo', EinvoiceTokenEmailID = 'owner@localhost', Rateinline = '0';
 UPDATE Company SET GSTNo = '24AAAAA0000A1Z5' WHERE GSTNo = '';
--- #32 the SMS texts Company Setting shows by default (the login puts them over GV's own).
+-- The SMS texts Company Setting shows by default (the login puts them over GV's own).
 UPDATE CompanySetting SET BillSMSTemplate = 'Dear Sir,By your order,goods as per bill of Rs.<Amount> has been dispatched on <Date> in,<Company>, Mo. <Mob>',
   PSMSTemplate = 'Dear Sir,Cash Payment,of Rs.<Amount>is Paid from <Date>Dt.<Company>,Mo.<Mob>',
   RSMSTemplate = 'Dear Sir,Cash Receipt,of Rs.<Amount>is received from <Date>Dt.<Company>,Mo.<Mob>',
@@ -537,7 +537,7 @@ INSERT INTO CompanyFeature (CFID, CFName) VALUES
   (239, 'WithPrintPopup'),
   (240, 'WithOneDigitRoundOffInPackingBarcode');
 
--- Ultimate processes and tours (issue 15): the account group frmTourMaster takes a tour's salesman from (18), and the category
+-- Ultimate processes and tours: the account group frmTourMaster takes a tour's salesman from (18), and the category
 -- DiamMaster.SaveDiam files a diamond's item under (91).
 INSERT IGNORE INTO AcType (AcTypeID, AcTypeName, AcTypeNickName, UnderGroup, AcTypeIDEasy, IsSystem, CompID) VALUES
   (18, 'Sales Person', 'Sales Person', 0, 33, 1, 0);
@@ -591,11 +591,11 @@ INSERT INTO PrintFormatMaster (ReportName, ReportType, FileName, IsLocal, IsActi
 -- 3 per kilogram of the weight).
 INSERT INTO RateUnit (RateUnitID, RateUnit) VALUES (0, 'Pack'), (1, 'Qty'), (2, 'Gram'), (3, 'Kg');
 
--- #15 process numbering: each process of the Ultimate company gets a three-letter prefix (frmWaxSetting numbers an entry
+-- Process numbering: each process of the Ultimate company gets a three-letter prefix (frmWaxSetting numbers an entry
 -- after the highest number of the same prefix), P and the two-digit process type.
 UPDATE CompanyProcess SET Prefix = CONCAT('P', LPAD(ProcessTypeID, 2, '0')) WHERE CompID = 2 AND Prefix = '';
 
--- #18 menu pages: the Tag of each main-form menu that no page above numbers, so frmUser can give or take its right
+-- Menu pages: the Tag of each main-form menu that no page above numbers, so frmUser can give or take its right
 -- (frmMainPro/frmMainUltimate show a menu only when the user may view its Tag); named as the menu.
 INSERT INTO Module (ModuleID, ModuleName, ParentID) VALUES
   (7, 'Hint Text Master', 0),
@@ -710,45 +710,45 @@ INSERT INTO Module (ModuleID, ModuleName, ParentID) VALUES
   (194, 'Branch Transfer Report', 0),
   (195, 'Register', 0);
 
--- #18 company settings: the raw-material print format chosen by its ID as well (frmCompanySetting selects the format by
+-- Company settings: the raw-material print format chosen by its ID as well (frmCompanySetting selects the format by
 -- RawMaterialReportIDNew, so a save would otherwise clear it).
 UPDATE CompanySetting s JOIN PrintFormatMaster p ON p.ReportType = 'RawMaterial' AND p.ReportName = s.RawMaterial
 SET s.RawMaterialReportIDNew = p.ReportID;
 
--- #11 masters: frmMainMaster asks every entry for its code (ValidateData), so each item specification kind shows the code box.
+-- Masters: frmMainMaster asks every entry for its code (ValidateData), so each item specification kind shows the code box.
 UPDATE tblMasterType SET HasFieldCode = 1;
 
--- #14 manufacturing: the Ultimate company's melting settings, read as its process 1 (frmAdvMelting takes a new entry's due
+-- Manufacturing: the Ultimate company's melting settings, read as its process 1 (frmAdvMelting takes a new entry's due
 -- days from it; the change of year its melting name and flags).
 INSERT INTO CompanyProcess (CompID, ProcessTypeID, Prefix, ProcessTypeE, ProcessTypeG, ProcessTypeH, No) VALUES
   (2, 1, 'P01', 'Advance Melting', 'Advance Melting', 'Advance Melting', 0);
 
--- #12 bills: the share of amounts the bill, receipt and account summary prints show (frmCompanySetting's txtAmountPer), in full.
+-- Bills: the share of amounts the bill, receipt and account summary prints show (frmCompanySetting's txtAmountPer), in full.
 UPDATE CompanySetting SET AmountPer = 100;
 
--- #11 masters: the metal kinds a process's scrap is melted as (frmCompanyProcess requires both scrap choices; no screen makes them).
+-- Masters: the metal kinds a process's scrap is melted as (frmCompanyProcess requires both scrap choices; no screen makes them).
 INSERT INTO MetalType (MetalTypeID, MetalType) VALUES (1, 'Gold'), (2, 'Silver');
 
--- #31 change of year: each company's silver item (frmEAChangeFinYear refuses a login without CompanySetting.SilverItemID; the
+-- Change of year: each company's silver item (frmEAChangeFinYear refuses a login without CompanySetting.SilverItemID; the
 -- melting screens melt into it) and an earlier year to change to.
 INSERT INTO ItemMaster (ItemName, CatID, StockUnitID, MUID, CompID) VALUES ('Silver', 1, 4, 4, 1), ('Silver', 1, 4, 4, 2);
 UPDATE CompanySetting s JOIN ItemMaster i ON i.CompID = s.CompID AND i.ItemName = 'Silver' SET s.SilverItemID = i.ItemID;
 INSERT INTO CompanyYear (CompanyID, FinYear, FinYearStartDate, FinYearEndDate, IsActive)
 VALUES (1, '2023-2024', '2023-04-01', '2024-03-31', 1), (2, '2023-2024', '2023-04-01', '2024-03-31', 1);
 
--- #31 tours: the Ultimate company allows tours (CompanySetting.Setting2, read as GV.AllowTour; no screen sets it, and the tour
+-- Tours: the Ultimate company allows tours (CompanySetting.Setting2, read as GV.AllowTour; no screen sets it, and the tour
 -- menu is hidden without it) and has a salesman of the Sales Person group (18) that frmTourMaster lists for a tour.
 UPDATE CompanySetting SET Setting2 = 1 WHERE CompID = 2;
 INSERT INTO Customer (CustName, CustType, UnderGroupID, CompID, IsActive) VALUES ('Demo Sales Person', 18, 18, 2, 1);
 
--- #27 bills: each company's voucher number prefixes, as Master > Prefix (frmEAPrefixMaster) saves its first proposal; a
+-- Bills: each company's voucher number prefixes, as Master > Prefix (frmEAPrefixMaster) saves its first proposal; a
 -- double-entry bill takes its number from them.
 INSERT INTO tblPrefixMaster (TypeID, CompanyID, Prefix, FNo)
 SELECT p.TypeID, c.CompID, p.Prefix, 1 FROM Company c JOIN (SELECT 1 AS TypeID, 'SJK' AS Prefix UNION ALL SELECT 2, 'STX'
   UNION ALL SELECT 4, 'PRN' UNION ALL SELECT 11, 'PJK' UNION ALL SELECT 12, 'PTX' UNION ALL SELECT 14, 'SRN' UNION ALL SELECT 15, 'GSP'
   UNION ALL SELECT 16, 'FDR' UNION ALL SELECT 17, 'FDI' UNION ALL SELECT 18, 'PMV' UNION ALL SELECT 19, 'RPV' UNION ALL SELECT 20, 'BNV'
   UNION ALL SELECT 21, 'JNV') p;
--- #35 bills: the travelling invoices' prefixes (frmBill keeps their invoice types, 63 sale and 70 purchase, which Master > Prefix
+-- Bills: the travelling invoices' prefixes (frmBill keeps their invoice types, 63 sale and 70 purchase, which Master > Prefix
 -- does not show), so that they are numbered.
 INSERT INTO tblPrefixMaster (TypeID, CompanyID, Prefix, FNo)
 SELECT p.TypeID, c.CompID, p.Prefix, 1 FROM Company c JOIN (SELECT 63 AS TypeID, 'STR' AS Prefix UNION ALL SELECT 70, 'PTR') p;

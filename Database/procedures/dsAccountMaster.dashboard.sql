@@ -1,5 +1,5 @@
 -- The main forms' dashboard (frmMainPro, frmMainUltimate and their siblings; frmReminderFullScreen reads its reminders):
--- USP_GetAllDetailsForWidgets of dsAccountMaster (kept apart from dsAccountMaster.sql, another group's reports).
+-- USP_GetAllDetailsForWidgets of dsAccountMaster (its reports are in dsAccountMaster.sql).
 DELIMITER //
 
 -- Rate cuts: postings that turn an account's fine into money (Fine and Cash of opposite signs) in a period, with the

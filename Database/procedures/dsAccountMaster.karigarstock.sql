@@ -1,4 +1,4 @@
--- Karigar stock procedures of dsAccountMaster (issue 17: frmItemWiseKarigarStock, frmItem2WiseKarigarStock,
+-- Karigar stock procedures of dsAccountMaster (frmItemWiseKarigarStock, frmItem2WiseKarigarStock,
 -- frmProcessWiseKarigarStock) and the movements they share with the karigar reports of dsKarigarIR and dsProcessNew: the
 -- ItemStock rows of job work that name a karigar (CustID; not bills, openings or manual stock): Net < 0 issued to him, > 0
 -- received back; what is with him = issued - received.

@@ -1,4 +1,4 @@
--- Report procedures of dsBill (issue 17: frmRptSalesRegisterItemWise, frmRptSalesDetails, frmRptKasar): sales / purchase
+-- Report procedures of dsBill (frmRptSalesRegisterItemWise, frmRptSalesDetails, frmRptKasar): sales / purchase
 -- registers from the bill lines (Bill / BillDetail, tables/Bill.sql). BillType is the bill kind the screen shows (25 sale when 0);
 -- an ItemID / CustID / CatID of 0 means all. WithLabor 1 adds the lines' labour to their amount.
 DELIMITER //

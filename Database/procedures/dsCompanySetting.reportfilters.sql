@@ -1,4 +1,4 @@
--- Report settings of dsCompanySetting (issue 17): what the sales details and process summary screens remember.
+-- Report settings of dsCompanySetting: what the sales details and process summary screens remember.
 DELIMITER //
 CREATE OR REPLACE PROCEDURE USP_IU_UpdateDateFilterForSalesDetailsReport(IN CompID INT, IN FromDateForSalesDetailsReport DATETIME,
   IN ToDateForSalesDetailsReport DATETIME)

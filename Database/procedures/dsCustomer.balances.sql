@@ -1,4 +1,4 @@
--- Procedures of dsCustomer for issue 18 (kept apart from dsCustomer.sql, which other groups extend at the same time).
+-- Procedures of dsCustomer beside those of dsCustomer.sql.
 -- Account opening balances (frmAccOpeningStock) and the age-wise due list (frmRptAgeWiseDueList, the main forms' due widget).
 DELIMITER //
 

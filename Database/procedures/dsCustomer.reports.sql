@@ -1,9 +1,9 @@
--- Final-account procedures of dsCustomer (issue 17: frmTrading, frmProfitLoss). Rows carry GroupID, AccountId, GrpName, SumOfAmt
+-- Final-account procedures of dsCustomer (frmTrading, frmProfitLoss). Rows carry GroupID, AccountId, GrpName, SumOfAmt
 -- and Type (0 a group line that the screens total, 1 a detail line under it, shown with Show Details).
 -- Trading: left (table 0) sales less sales returns (bills 25 / 26, total less discount) and the closing stock; right (table 1)
 -- the opening stock and purchases less purchase returns (21 / 22) and the other GST purchases (tblGSTPurchase: what each posts to
 -- its purchase account, RefType 85, a line per account). Stock is valued at the purchase-average cost rate
--- (ItemCostRate, dsItemStock.reports17.sql) of opening + in - out on that day. Gross profit = left - right.
+-- (ItemCostRate, dsItemStock.reports.sql) of opening + in - out on that day. Gross profit = left - right.
 -- Profit and loss: income (table 0) the gross profit; expenses (table 1) a gross loss and the debits of the expense, interest and
 -- depreciation vouchers (tblVoucher types 5, 9, 10) by account. Net profit = income - expenses.
 DELIMITER //

@@ -1,5 +1,5 @@
 -- The balance sheet of frmEARptBalanceSheets (dsEAAccounts.GetDataForBalanceSheet; the Pro and Ultimate companies' Account >
--- Balance Sheet) as on ToDate, from the books the company's Trading and Profit & Loss read (dsCustomer.reports17.sql): one row
+-- Balance Sheet) as on ToDate, from the books the company's Trading and Profit & Loss read (dsCustomer.reports.sql): one row
 -- per line, Side 'Liabilities' or 'Assets', GroupID / GrpName / SumOfAmt / Type as there (Type 0 a group's total, 1 a line under it;
 -- profit, loss and stock are a total alone).
 -- Liabilities: capital accounts (group 7), creditors (accounts in credit), duties and taxes (group 14 and the tax and TCS of the

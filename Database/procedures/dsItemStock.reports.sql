@@ -1,4 +1,4 @@
--- Report procedures of dsItemStock (issue 17): stock limits and item-wise profit, all from ItemMaster's opening
+-- Report procedures of dsItemStock: stock limits and item-wise profit, all from ItemMaster's opening
 -- stock plus the signed ItemStock rows (see tables/ItemStock.sql): stock = opening + in - out.
 -- An item's cost rate up to a day is the purchase average: (opening amount + purchases' amount) / (opening qty + purchased qty)
 -- over purchases and branch purchases (21, 24, 54), else the item's purchase rate.

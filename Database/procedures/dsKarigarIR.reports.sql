@@ -1,5 +1,5 @@
--- Karigar issue and pending-receipt reports of dsKarigarIR (issue 17: frmRptKarigarIssue, frmRptKarigarReceipt), from the
--- karigar movements of dsAccountMaster.reports17.sql (KarigarMovesFill).
+-- Karigar issue and pending-receipt reports of dsKarigarIR (frmRptKarigarIssue, frmRptKarigarReceipt), from the
+-- karigar movements of dsAccountMaster.karigarstock.sql (KarigarMovesFill).
 DELIMITER //
 CREATE OR REPLACE PROCEDURE USP_GetKarigarIssueSummary(IN CustID BIGINT, IN CompID INT, IN FromDate DATETIME, IN ToDate DATETIME)
 BEGIN

@@ -1,4 +1,4 @@
--- Item transaction summary of dsMetalBook (issue 17, frmRptItemTransactionSummary): per item the net weight in stock before
+-- Item transaction summary of dsMetalBook (frmRptItemTransactionSummary): per item the net weight in stock before
 -- FromDate (OPENING: the item master's opening plus earlier ItemStock rows), what came in (IN) and went out (OUT) from FromDate to
 -- ToDate, and CLOSING = OPENING + IN - OUT. ItemID 0 means all items that have any.
 DELIMITER //

@@ -1,4 +1,4 @@
--- Manufacturing report procedures of dsProcessNew (issue 17: frmRptMfgProcessWise, frmRptMfgProcessWiseForPro,
+-- Manufacturing report procedures of dsProcessNew (frmRptMfgProcessWise, frmRptMfgProcessWiseForPro,
 -- frmRptProcessWiseItemStockReport, frmRptMfgLotWise, frmRptItemInProcessReport, frmKarigarOnlyIssueReport,
 -- frmMonthlyAccountStatementDateWiseForKarigar, frmRptKarigarStock), from the process entries (ProcessNew / ProcessDetailNew:
 -- IRTypeID 0 issue, 1 return) and the karigars' stock movements (ItemStock rows with a CustID from job work, see tables/ItemStock.sql).

@@ -1,5 +1,5 @@
--- A procedure of another DAL class that only the karigar issue/receipt screen (frmKarigarIRCombine) calls:
--- dsProcessRecipe.GetProcessRecipeByProcessIDAndItemIDForKarigar. (USP_GetItemStockUnitWise is in dsBill.sql,
+-- A procedure of dsProcessRecipe that only the karigar issue/receipt screen (frmKarigarIRCombine) calls:
+-- GetProcessRecipeByProcessIDAndItemIDForKarigar. (USP_GetItemStockUnitWise is in dsBill.sql,
 -- USP_GetUserListByUserID in dsUser.sql.)
 DELIMITER //
 

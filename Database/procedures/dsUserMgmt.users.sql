@@ -1,5 +1,5 @@
--- Users and their rights (frmUser, frmUserBlock): procedures of dsUserMgmt for issue 18, kept apart from dsUserMgmt.sql
--- (another group's log reports).
+-- Users and their rights (frmUser, frmUserBlock): procedures of dsUserMgmt (its log reports are in
+-- dsUserMgmt.sql).
 DELIMITER //
 
 -- Saves a user (UserID 0: a new one) with its rights, dashboard panels, devices, further companies and the accounts it
