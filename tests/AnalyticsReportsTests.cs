@@ -575,7 +575,7 @@ namespace FentaNia.Tests
                 total = qtyOf("ItemName = 'TOTAL :'");
                 Ui.Find<System.Windows.Forms.Button>(f, "btnPreview").PerformClick();
                 totalAfterPreview = qtyOf("ItemName = 'TOTAL :'");
-                ReportsJobTests.SaveAs(file, () => Ui.Find<System.Windows.Forms.Button>(f, "btnExport").PerformClick());
+                ReportsScreenTests.SaveAs(file, () => Ui.Find<System.Windows.Forms.Button>(f, "btnExport").PerformClick());
                 f.Close();
             };
             Assert.Equal(new[] { "Exported to " + file }, StartUiTests.AnswerMessages(() => f.ShowDialog()).Select(m => m.Split('|')[0]));

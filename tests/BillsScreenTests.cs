@@ -16,7 +16,7 @@ namespace FentaNia.Tests
     // Jobs J16-J19 on their screens, opened as the main forms' menu handlers open them after the seed owner's login
     // (BillsTests covers the same jobs through the BLL). The user's steps are the screen's own handlers.
     [Collection("UI")]
-    public class BillsJobTests
+    public class BillsScreenTests
     {
 
         static string Name() => "T" + Guid.NewGuid().ToString("N").Substring(0, 8);

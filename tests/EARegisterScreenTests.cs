@@ -14,7 +14,7 @@ namespace FentaNia.Tests
 {
     // The double-entry Sale/Purchase Register (frmEARegister, opened by frmMainPro's and frmMainUltimate's register menu items).
     [Collection("UI")]
-    public class EARegisterJobTests
+    public class EARegisterScreenTests
     {
         const int Comp = 1, Year = 1;
         static readonly DateTime Day = new DateTime(2024, 6, 11); // in the seed's company year, which the register opens on

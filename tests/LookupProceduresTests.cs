@@ -9,12 +9,12 @@ using static FentaNia.Tests.Db;
 namespace FentaNia.Tests
 {
     // Its rows (a company, a bill, vouchers) take locks the other classes' transactions wait on: it runs after them, alone.
-    [CollectionDefinition("DbGaps", DisableParallelization = true)]
-    public class DbGapsCollection { }
+    [CollectionDefinition("LookupProcedures", DisableParallelization = true)]
+    public class LookupProceduresCollection { }
 
     // Procedures the screens found short (issue: database gaps), through the first commit's BLL classes as the screens call them.
-    [Collection("DbGaps")]
-    public class DbGapsTests
+    [Collection("LookupProcedures")]
+    public class LookupProceduresTests
     {
         const int Comp = 1;
 

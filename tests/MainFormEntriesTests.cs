@@ -101,8 +101,8 @@ namespace FentaNia.Tests
             Find<ComboBox>(main, "cmbKarigarName").SelectedValue = k;
             List<string> shown = FromMenu(main, "toolStripMenuItem5_Click_1", f =>
             {
-                ManufacturingJobTests.KarigarLine((frmKarigarIRCombine)f, 1, ring, "10", "2");
-                ManufacturingJobTests.KarigarLine((frmKarigarIRCombine)f, 1, chain, "20", "2");
+                ManufacturingScreenTests.KarigarLine((frmKarigarIRCombine)f, 1, ring, "10", "2");
+                ManufacturingScreenTests.KarigarLine((frmKarigarIRCombine)f, 1, chain, "20", "2");
                 Find<Button>(f, "btnSave").PerformClick();
             });
             main.Close();
@@ -123,12 +123,12 @@ namespace FentaNia.Tests
                 Form main = OpenMain(false);
                 Find<ComboBox>(main, "cmbKarigarName").SelectedValue = k;
                 Find<Button>(main, "btnKarigarJobIssue").PerformClick();
-                ContextMenuStrip menu = ManufacturingJobTests.Field<ContextMenuStrip>(main, "mnuJobWorkIssue");
+                ContextMenuStrip menu = ManufacturingScreenTests.Field<ContextMenuStrip>(main, "mnuJobWorkIssue");
                 Assert.True(menu.Visible);
                 shown = Opened(() => menu.Items[0].PerformClick(), f =>
                 {
-                    ManufacturingJobTests.KarigarLine((frmKarigarIRCombine)f, 1, ring, "10", "2");
-                    ManufacturingJobTests.KarigarLine((frmKarigarIRCombine)f, 1, chain, "20", "2");
+                    ManufacturingScreenTests.KarigarLine((frmKarigarIRCombine)f, 1, ring, "10", "2");
+                    ManufacturingScreenTests.KarigarLine((frmKarigarIRCombine)f, 1, chain, "20", "2");
                     Find<Button>(f, "btnSave").PerformClick();
                 });
                 main.Close();
@@ -150,12 +150,12 @@ namespace FentaNia.Tests
             Find<ComboBox>(main, "cmbKarigarName").SelectedValue = k;
             List<string> shown = FromMenu(main, "toolStripMenuItem7_Click", f =>
             {
-                Assert.Equal(k, Convert.ToInt64(ManufacturingJobTests.Field<ComboBox>(f, "cmbKarigar").SelectedValue));
-                ManufacturingJobTests.Field<TextBox>(f, "txtRequireTouch").Text = "92.50";
-                ManufacturingJobTests.Field<ComboBox>(f, "cmbType").SelectedIndex = 0;
-                ManufacturingJobTests.Field<TextBox>(f, "txtIssueFine").Text = "100";
+                Assert.Equal(k, Convert.ToInt64(ManufacturingScreenTests.Field<ComboBox>(f, "cmbKarigar").SelectedValue));
+                ManufacturingScreenTests.Field<TextBox>(f, "txtRequireTouch").Text = "92.50";
+                ManufacturingScreenTests.Field<ComboBox>(f, "cmbType").SelectedIndex = 0;
+                ManufacturingScreenTests.Field<TextBox>(f, "txtIssueFine").Text = "100";
                 Call(f, "btnAddIssue_Click", f, EventArgs.Empty);
-                ManufacturingJobTests.Field<Button>(f, "btnSave").PerformClick();
+                ManufacturingScreenTests.Field<Button>(f, "btnSave").PerformClick();
             });
             main.Close();
             Assert.Equal(new[] { "Record Saved Successfully||" }, shown);
@@ -235,14 +235,14 @@ namespace FentaNia.Tests
                 Find<ComboBox>(f, "cmbProcess").SelectedValue = (int)process;
                 Find<ComboBox>(f, "cmbItem").SelectedValue = item;
                 Call(f, "cmbChoice_Leave", f, EventArgs.Empty);
-                return (DataTable)ManufacturingJobTests.Field<DataGridView>(f, "grdDetails").DataSource;
+                return (DataTable)ManufacturingScreenTests.Field<DataGridView>(f, "grdDetails").DataSource;
             };
             FromMenu(main, "processRecipeToolStripMenuItem_Click", f =>
             {
                 DataTable lines = choose(f);
                 lines.Rows.Add(1, wire, 2, 5.5m, "");
                 lines.Rows.Add(0, stone, 1, 3m, "");
-                ManufacturingJobTests.Field<Button>(f, "btnSave").PerformClick();
+                ManufacturingScreenTests.Field<Button>(f, "btnSave").PerformClick();
             });
             DataTable loaded = null;
             FromMenu(main, "processRecipeToolStripMenuItem_Click", f => loaded = choose(f));
@@ -259,19 +259,19 @@ namespace FentaNia.Tests
             Form main = OpenMain(false);
             Func<Form, DataGridView> choose = f =>
             {
-                ManufacturingJobTests.Field<ComboBox>(f, "cmbItem").SelectedValue = item;
+                ManufacturingScreenTests.Field<ComboBox>(f, "cmbItem").SelectedValue = item;
                 Call(f, "cmbItem_Leave", f, EventArgs.Empty);
-                return ManufacturingJobTests.Field<DataGridView>(f, "dgvCosting");
+                return ManufacturingScreenTests.Field<DataGridView>(f, "dgvCosting");
             };
             List<string> shown = FromMenu(main, "preCostingMasterToolStripMenuItem_Click", f =>
             {
                 DataGridView rows = choose(f);
                 rows.Rows.Add(wire, 2m, 10m, 1m, 22m);
                 rows.Rows.Add(stone, 1m, 5m, 0m, 5m);
-                ManufacturingJobTests.Field<Button>(f, "btnSave").PerformClick();
+                ManufacturingScreenTests.Field<Button>(f, "btnSave").PerformClick();
                 // Saved again on the open screen, the same costing takes the gross profit.
-                ManufacturingJobTests.Field<TextBox>(f, "txtGrossProfit").Text = "3";
-                ManufacturingJobTests.Field<Button>(f, "btnSave").PerformClick();
+                ManufacturingScreenTests.Field<TextBox>(f, "txtGrossProfit").Text = "3";
+                ManufacturingScreenTests.Field<Button>(f, "btnSave").PerformClick();
             });
             Assert.Equal(new[] { "Pre costing saved.||", "Pre costing saved.||" }, shown);
             List<long> loaded = null;
@@ -290,9 +290,9 @@ namespace FentaNia.Tests
             Form main = OpenMain(false);
             Func<Form, DataGridView> choose = f =>
             {
-                ManufacturingJobTests.Field<ComboBox>(f, "cmbItem").SelectedValue = item;
+                ManufacturingScreenTests.Field<ComboBox>(f, "cmbItem").SelectedValue = item;
                 Call(f, "cmbItem_Leave", f, EventArgs.Empty);
-                return ManufacturingJobTests.Field<DataGridView>(f, "dgvOpening");
+                return ManufacturingScreenTests.Field<DataGridView>(f, "dgvOpening");
             };
             List<string> shown = FromMenu(main, "openingStockToolStripMenuItem_Click", f =>
             {
@@ -301,7 +301,7 @@ namespace FentaNia.Tests
                 row.Cells["QtyPerPack"].Value = 5m;
                 row.Cells["Qty"].Value = 10m;
                 row.Cells["Rate"].Value = 3m;
-                ManufacturingJobTests.Field<Button>(f, "btnSave").PerformClick();
+                ManufacturingScreenTests.Field<Button>(f, "btnSave").PerformClick();
             });
             Assert.Equal(new[] { "Opening balance saved.||" }, shown);
             Assert.Equal(10m, Sum("SELECT SUM(Qty) FROM ItemStock WHERE ItemID = @p0", item));
@@ -352,7 +352,7 @@ namespace FentaNia.Tests
             foreach (DataRow row in stock.Rows.Cast<DataRow>().Where(r => items.Contains(Convert.ToInt64(r["ISID"]))))
                 row["IsActive"] = true;
             Find<ComboBox>(main, "cmbKarigarIssue").SelectedValue = k;
-            List<string> shown = Opened(() => ManufacturingJobTests.Field<ToolStripMenuItem>(main, "cmDieCutting").PerformClick(), f =>
+            List<string> shown = Opened(() => ManufacturingScreenTests.Field<ToolStripMenuItem>(main, "cmDieCutting").PerformClick(), f =>
             {
                 Assert.Equal(k, Convert.ToInt64(Find<ComboBox>(f, "cmbKarigar").SelectedValue));
                 Assert.Equal(2, Find<DataGridView>(f, "grdIssue").Rows.Count);

@@ -18,7 +18,7 @@ namespace FentaNia.Tests
     // frmMainUltimate) or owner (frmMainPro): every Manufacturing menu's process entry opens whole, and on frmWaxSetting two
     // items are issued to a karigar, show in the dashboard's metal-in-process grid and come back through the receipt.
     [Collection("UI")]
-    public class ManufacturingJobTests
+    public class ManufacturingScreenTests
     {
 
         static string Name() => "M" + Guid.NewGuid().ToString("N").Substring(0, 8);

@@ -13,7 +13,7 @@ namespace FentaNia.Tests
     // The masters menu (J05-J15) and company/users admin (J48): each screen opened as its menu handler opens it, and the
     // contact master driven through its own buttons. Names carry a run tag so runs do not meet each other.
     [Collection("UI")]
-    public class MastersJobTests
+    public class MastersScreenTests
     {
         static readonly string Tag = DateTime.Now.Ticks.ToString().Substring(10);
 
@@ -804,7 +804,7 @@ namespace FentaNia.Tests
             };
             timer.Start();
             List<string> shown = null;
-            try { ReportsJobTests.SaveAs(picture, () => shown = StartUiTests.AnswerMessages(open, DialogResult.OK)); }
+            try { ReportsScreenTests.SaveAs(picture, () => shown = StartUiTests.AnswerMessages(open, DialogResult.OK)); }
             finally { timer.Dispose(); }
             return shown;
         }

@@ -19,7 +19,7 @@ namespace FentaNia.Tests
     // Jobs J38-J43 (GST returns, final accounts, other reports) through the screens frmMainPro's menu opens: GSTR-2 and ITC-04
     // (frmEAGSTR2, frmEAGSTR4 over the EA procedures), GSTR-1's exports, GSTR-3B, and a report's search button.
     [Collection("UI")]
-    public class ReportsJobTests
+    public class ReportsScreenTests
     {
         const int Comp = 1, Year = 1;
         static readonly DateTime Day = new DateTime(2024, 6, 11); // in the seed's company year, which the GST forms open on

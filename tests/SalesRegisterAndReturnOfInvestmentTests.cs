@@ -10,7 +10,7 @@ namespace FentaNia.Tests
 {
     // Members the screens call that were missing (issue of 004's compile errors): the sales registers summed by month, date,
     // state and bill, and the return on investment, over bills of their own company so other tests' bills do not count.
-    public class MissingMembersTests
+    public class SalesRegisterAndReturnOfInvestmentTests
     {
         static object Scalar(string sql, params object[] values)
         {

@@ -10,7 +10,7 @@ using static FentaNia.Tests.Db;
 namespace FentaNia.Tests
 {
     // Procedures behind frmCompany, frmStockToProcess and frmItemOpeningBalance, through the BLL as those screens call it.
-    public class NewFormsProceduresTests
+    public class SaveProceduresTests
     {
         const int Comp = 1;
 

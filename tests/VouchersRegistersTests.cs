@@ -21,7 +21,7 @@ namespace FentaNia.Tests
     // J34 (registers) and J37 (account summaries), through the BLL classes and the screens as frmMainPro's handlers open them. Voucher lines and their postings in tblEAAccountTrans
     // carry Amount > 0 for a credit, as frmEAVoucher builds them; an account's balance is their sum.
     [Collection("UI")]
-    public class VouchersRegistersJobTests
+    public class VouchersRegistersTests
     {
         const int Comp = 1, Year = 1;
         static readonly DateTime Day = new DateTime(2024, 6, 1);
