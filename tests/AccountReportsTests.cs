@@ -12,7 +12,7 @@ using static FentaNia.Tests.Db;
 
 namespace FentaNia.Tests
 {
-    // Jobs J31-J37 (issue 16): ledgers, summaries, due lists, books and registers through the BLL classes as the report screens call
+    // Ledgers, summaries, due lists, books and registers through the BLL classes as the report screens call
     // them, over bills and receipts saved through the bills / receipts BLL. A party's balance is SUM(AccountTrans.Cash) (< 0: owes us).
     public class AccountReportsTests
     {
@@ -46,7 +46,7 @@ namespace FentaNia.Tests
         static DataRow Row(DataTable t, long party) => t.Select("CustID = " + party).Single();
         static decimal Sum(DataTable t, string col) => t.Rows.Cast<DataRow>().Sum(r => Convert.ToDecimal(r[col]));
 
-        // J31/J34/J35: a sale on one day and a receipt on the next; a purchase and a sale of another party. The ledger's closing balance,
+        // A sale on one day and a receipt on the next; a purchase and a sale of another party. The ledger's closing balance,
         // the account summary, the due list, frmAccount's account list and the receipt's balance all say the same.
         [Fact]
         public void LedgerSummaryAndDueListAgree()
@@ -96,7 +96,7 @@ namespace FentaNia.Tests
             Assert.Equal(700m, udharRows - jamaRows);
         }
 
-        // J36/J37: the day book, cash book, voucher register and sales register show the documents of the days with their amounts.
+        // The day book, cash book, voucher register and sales register show the documents of the days with their amounts.
         [Fact]
         public void BooksAndRegistersShowTheDocuments()
         {
@@ -115,7 +115,7 @@ namespace FentaNia.Tests
             Assert.Single(new AccountDetails().GetAccountByAccID(D1, D2, a, Comp, Year, 1).Tables[0].Select("CrAmount = 300"));
         }
 
-        // J31/J35: the due list lays the balance on the bills and shows the rest as the opening; clearing an account with carry-forward
+        // The due list lays the balance on the bills and shows the rest as the opening; clearing an account with carry-forward
         // keeps its balance as one opening row, without it empties the account, which then leaves the karigar list unless asked for.
         [Fact]
         public void OpeningDueListAndClearingKeepTheBalance()
@@ -137,7 +137,7 @@ namespace FentaNia.Tests
             Assert.Single(new Customer().GetKarigarList(Comp, 34, 1, name, false, 0, false, 0, true).Rows);
         }
 
-        // #37 (J18/J42): an other GST purchase of two lines, 1000 + 500 under a 3 % tax of two accounts (1545, saved as frmGSTPurchase.SaveData
+        // An other GST purchase of two lines, 1000 + 500 under a 3 % tax of two accounts (1545, saved as frmGSTPurchase.SaveData
         // saves it), is a purchase of its purchase account in Trading; Profit & Loss and the balance sheet carry the same result, and the
         // balance sheet lists the purchase account nowhere (not among Sundry Debtors).
         [Fact]

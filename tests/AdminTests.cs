@@ -15,7 +15,7 @@ using static FentaNia.Tests.Ui;
 
 namespace FentaNia.Tests
 {
-    // Jobs J03, J04, J44-J46, J48 (issue 18) through the BLL classes as the screens call them: merges, reconciliation,
+    // Through the BLL classes as the screens call them: merges, reconciliation,
     // openings and carry forward, company settings read back at login, reminders and the dashboard. Carry forward and the
     // settings use a company of their own, so they touch no other test's data.
     public class AdminTests
@@ -49,7 +49,7 @@ namespace FentaNia.Tests
         static void SetOpening(long party, decimal cash, DateTime day, int comp = Comp) =>
             new AccOpeningStock().SaveRecord(new List<AccOpeningStock> { new AccOpeningStock { CustID = party, Cash = cash, Fine = 0, TransDate = day, CompID = comp } });
 
-        [Fact] // J44, J46: openings from frmAccOpeningStock; a merged account's bill and opening follow it; a self-merge is refused.
+        [Fact] // Openings from frmAccOpeningStock; a merged account's bill and opening follow it; a self-merge is refused.
         public void MergeAccountsMovesDocumentsAndRefusesSelf()
         {
             long oldParty = NewParty(), newParty = NewParty();
@@ -70,7 +70,7 @@ namespace FentaNia.Tests
             Assert.Equal(140m, Convert.ToDecimal(new Customer().getCustomerByID(newParty, Comp, 0, Year).Tables[0].Rows[0]["Balance"]));
         }
 
-        [Fact] // J44: a merged item's stock and bill lines follow it; an item or category merged into itself is refused.
+        [Fact] // A merged item's stock and bill lines follow it; an item or category merged into itself is refused.
         public void MergeItemsMovesStockAndRefusesSelf()
         {
             long oldItem = NewItem(), newItem = NewItem();
@@ -85,7 +85,7 @@ namespace FentaNia.Tests
             Assert.Equal(0m, Sum("1", "ItemMaster", "ItemID", oldItem));
         }
 
-        [Fact] // J45: the booked stock is listed and a counted difference is booked.
+        [Fact] // The booked stock is listed and a counted difference is booked.
         public void StockReconciliationBooksTheDifference()
         {
             long item = NewItem();
@@ -97,7 +97,7 @@ namespace FentaNia.Tests
             Assert.Equal(2m, Convert.ToDecimal(new ItemMaster().GetItemStockForStockReconciliation(Comp, name, "", true).Tables[0].Rows[0]["Qty"]));
         }
 
-        [Fact] // J46: carry forward turns the closing before the date into the opening on it, in a year it opens.
+        [Fact] // Carry forward turns the closing before the date into the opening on it, in a year it opens.
         public void CarryForwardCarriesClosingBalances()
         {
             int comp = NewCompany();
@@ -118,7 +118,7 @@ namespace FentaNia.Tests
             Assert.Equal("2026-2027", Convert.ToString(Scalar("SELECT FinYear FROM CompanyYear WHERE CompanyID = @p0", comp)));
         }
 
-        [Fact] // J48: settings saved on frmCompanySetting come back from the login's procedure.
+        [Fact] // Settings saved on frmCompanySetting come back from the login's procedure.
         public void CompanySettingsAreReadBackAtLogin()
         {
             int comp = NewCompany();
@@ -137,7 +137,7 @@ namespace FentaNia.Tests
             Assert.Equal("Shree " + user, new CompanySetting().GetCompanySettingByCompID(comp).Tables[0].Rows[0]["BillTitle"].ToString());
         }
 
-        [Fact] // J04, J03: a reminder is saved, found, listed on the dashboard with today's sale, and deleted.
+        [Fact] // A reminder is saved, found, listed on the dashboard with today's sale, and deleted.
         public void RemindersAndDashboard()
         {
             long party = NewParty();
@@ -159,7 +159,7 @@ namespace FentaNia.Tests
             Assert.Empty(new Remainder().GetRemainderForSearch(text, 2, "", DateTime.Today, DateTime.Today, Comp).Rows);
         }
 
-        [Fact] // J48: a user saved with limited rights logs in with them; frmUserBlock's block stops the login; a duplicate name is found.
+        [Fact] // A user saved with limited rights logs in with them; frmUserBlock's block stops the login; a duplicate name is found.
         public void UserRightsAndBlock()
         {
             int comp = NewCompany();
@@ -180,7 +180,7 @@ namespace FentaNia.Tests
             Assert.Empty(new UserMgmt().GetUsers(0, 1, comp).Tables[0].Rows);
         }
 
-        [Fact] // J46: company years saved on frmEACompanyYear are found by its search.
+        [Fact] // Company years saved on frmEACompanyYear are found by its search.
         public void CompanyYearsSaveAndSearch()
         {
             int comp = NewCompany();
@@ -190,7 +190,7 @@ namespace FentaNia.Tests
             Assert.Equal(new DateTime(2030, 4, 1), Convert.ToDateTime(new CompanyYear().GetCompanyYearByID(Convert.ToInt64(dt.Rows[0]["CompYearID"])).Rows[0]["FinYearStartDate"]));
         }
 
-        [Fact] // J44, J45: frmMergeItemStock takes a lot of one item and books it on another.
+        [Fact] // frmMergeItemStock takes a lot of one item and books it on another.
         public void MergeItemStockLots()
         {
             long from = NewItem(), to = NewItem();
@@ -205,7 +205,7 @@ namespace FentaNia.Tests
             Assert.Empty(new ItemMaster().GetItemStockForMerge(from, "").Rows);
         }
 
-        [Fact] // J03: the age-wise due list ages a balance first in first out; rate cuts show their rate per 1000 of fine.
+        [Fact] // The age-wise due list ages a balance first in first out; rate cuts show their rate per 1000 of fine.
         public void AgeWiseDuesAndRateCuts()
         {
             int comp = NewCompany();
@@ -231,7 +231,7 @@ namespace FentaNia.Tests
         // Answers every message box with Yes (an OK box closes with it too) and gives back their texts.
         static List<string> Yes(Action action) => StartUiTests.AnswerMessages(action, DialogResult.Yes);
 
-        [Fact] // J48: a clerk given Utilities and Reminder on frmUser sees only those menus of frmMainPro at the next login.
+        [Fact] // A clerk given Utilities and Reminder on frmUser sees only those menus of frmMainPro at the next login.
         public void UserScreenLimitedRightsShowOnlyThoseMenus()
         {
             StartUiTests.LogIn();
@@ -261,7 +261,7 @@ namespace FentaNia.Tests
             main.Close();
         }
 
-        [Fact] // J48: a clerk allowed any registered device ('0'), opened on frmUser and saved, keeps those devices.
+        [Fact] // A clerk allowed any registered device ('0'), opened on frmUser and saved, keeps those devices.
         public void UserScreenKeepsAClerksDevicesOnSave()
         {
             string owner = Name();
@@ -289,7 +289,7 @@ namespace FentaNia.Tests
             return f;
         }
 
-        [Fact] // J48: an owner who opens on frmUser a user of Unit 2 (allowed the owner's company) works in that company again once it closes.
+        [Fact] // An owner who opens on frmUser a user of Unit 2 (allowed the owner's company) works in that company again once it closes.
         public void UserScreenGivesTheLoginCompanyBackOnClose()
         {
             string owner = Name();
@@ -302,7 +302,7 @@ namespace FentaNia.Tests
             Assert.Equal(3, GV.SubType);
         }
 
-        [Fact] // J44: frmMergeAccount merges one contact into another (its bill follows); merging a contact into itself is refused.
+        [Fact] // frmMergeAccount merges one contact into another (its bill follows); merging a contact into itself is refused.
         public void MergeAccountScreenMovesBillsAndRefusesSelf()
         {
             long oldParty = NewRow("INSERT INTO Customer (CustName, CustType, CompID) VALUES (@p0, 34, 1)", Name());
@@ -322,7 +322,7 @@ namespace FentaNia.Tests
             f.Close();
         }
 
-        [Fact] // J44: frmMergeItemStock (frmMainPro's Utilities menu) starts empty, takes 3 from one item's lot and books them on another.
+        [Fact] // frmMergeItemStock (frmMainPro's Utilities menu) starts empty, takes 3 from one item's lot and books them on another.
         public void MergeItemStockScreenMovesThreeBetweenLots()
         {
             string name = Name();
@@ -353,7 +353,7 @@ namespace FentaNia.Tests
             f.Close();
         }
 
-        [Fact] // J44: frmMergeItemStock: a lot opened for editing and left by Add New does not hold the next lot added.
+        [Fact] // frmMergeItemStock: a lot opened for editing and left by Add New does not hold the next lot added.
         public void MergeItemStockScreenAddsALotAfterAnEditIsLeft()
         {
             string name = Name();
@@ -385,7 +385,7 @@ namespace FentaNia.Tests
             f.Close();
         }
 
-        [Fact] // J04: frmReminder saves a reminder for a contact and sends it; the WhatsApp stand-in reports it unsent. Opened again
+        [Fact] // frmReminder saves a reminder for a contact and sends it; the WhatsApp stand-in reports it unsent. Opened again
         // for editing from the search grid, the reminder shows its contact and is saved again under it.
         public void ReminderScreenSavesAndSends()
         {
@@ -418,7 +418,7 @@ namespace FentaNia.Tests
             f.Close();
         }
 
-        [Fact] // J04: frmReminder opened to add a reminder for one contact (as the account screens open it), then another contact
+        [Fact] // frmReminder opened to add a reminder for one contact (as the account screens open it), then another contact
         // picked: the balance shown is that contact's, not the first one's.
         public void ReminderOpenedForOneContactShowsTheNextContactsBalance()
         {
@@ -433,7 +433,7 @@ namespace FentaNia.Tests
             Assert.Equal("700 " + GV.CrTerm, Find<Label>(f, "lblOpeningCashCrDb").Text);
             f.Close();
         }
-            [Fact] // J48: a footer saved on frmCompanySetting (ultiowner) is read back at the next login; the save keeps the other
+            [Fact] // A footer saved on frmCompanySetting (ultiowner) is read back at the next login; the save keeps the other
         // settings, those it shows (its item combos, loaded from the row; they list the company's items only) and the on/off ones it
         // does not set (SMSService, Setting2 = tours, AutoOpenDropDown, IsMg, Setting1, DblConfDel).
         public void CompanySettingScreenSavesAndLoginReadsBack()
@@ -485,7 +485,7 @@ namespace FentaNia.Tests
         static long NewUser(string name, int comp, int type) => NewRow("INSERT INTO Users (Username, UserPass, FullName, CompID, UserType, UserRights, WidgetIDs, MacIDs) " +
             "VALUES (@p0, @p1, @p0, @p2, @p3, @p4, '1,2,3', '0')", name, new FentaNia.BLL.UserMgmt().EncryptPassword("pw5"), comp, type, new string('F', 200));
 
-        [Fact] // J46: on frmCarryForwardAll a company's owner sees the closing balances and stock and, with the OTP that reaches the
+        [Fact] // On frmCarryForwardAll a company's owner sees the closing balances and stock and, with the OTP that reaches the
         // SMS stand-in, carries them forward into the next year; the documents before it go with their postings.
         public void CarryForwardScreenCarriesClosingWithOtp()
         {
@@ -530,7 +530,7 @@ namespace FentaNia.Tests
             Assert.Equal(0L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM Bill WHERE BillID = @p0", bill)));
             f.Close();
         }
-            [Fact] // J45: frmStockReconciliation shows the company's booked stock, the difference to a typed count, and books it.
+            [Fact] // frmStockReconciliation shows the company's booked stock, the difference to a typed count, and books it.
         public void StockReconciliationScreenShowsAndBooksDifference()
         {
             string name = Name();
@@ -555,7 +555,7 @@ namespace FentaNia.Tests
             Assert.Equal(6m, Convert.ToDecimal(grid.Rows[0].Cells["gcQty"].Value));
             f.Close();
         }
-            [Fact] // J45: Select All on frmStockReconciliation ticks every row, also one ticked before.
+            [Fact] // Select All on frmStockReconciliation ticks every row, also one ticked before.
         public void StockReconciliationSelectAllTicksEveryRow()
         {
             string name = Name();
@@ -572,7 +572,7 @@ namespace FentaNia.Tests
             Assert.True(Convert.ToBoolean(row.Cells["gcChk"].Value));
             f.Close();
         }
-            [Fact] // J03: behind the login frmMainPro's dashboard lists today's sale and today's reminder.
+            [Fact] // Behind the login frmMainPro's dashboard lists today's sale and today's reminder.
         public void DashboardShowsTodaysSaleAndReminder()
         {
             long party = NewRow("INSERT INTO Customer (CustName, CustType, CompID) VALUES (@p0, 34, 1)", Name());
@@ -602,7 +602,7 @@ namespace FentaNia.Tests
             Assert.Equal(new[] { party }, ((DataTable)Find<DataGridView>(main, "grdAccountSearch").DataSource).Rows.Cast<DataRow>().Select(r => Convert.ToInt64(r["AccountID"])));
             main.Close();
         }
-            [Fact] // J03: behind the login frmMainUltimate's dashboard lists today's sale, jama and reminder; its strip names the
+            [Fact] // Behind the login frmMainUltimate's dashboard lists today's sale, jama and reminder; its strip names the
         // company and its master menus their terms.
         public void UltimateDashboardShowsTodaysSaleJamaAndReminder()
         {
@@ -627,7 +627,7 @@ namespace FentaNia.Tests
             Assert.Equal(new[] { "Demo Manufacturers", GV.JewelleryNameE, GV.KarigarE }, new[] { menu("mnuCompName"), menu("master1ToolStripMenuItem"), menu("master6ToolStripMenuItem") });
             main.Close();
         }
-            [Fact] // J48: Settings > Company Details saves the company's details it shows; the company's settings stay (#45).
+            [Fact] // Settings > Company Details saves the company's details it shows; the company's settings stay.
         public void CompanyDetailsScreenSaves()
         {
             Func<DataRow> row = () => { var t = new DataTable(); using (var c = new MySqlConnection(ConfigurationManager.ConnectionStrings["FentaNiaConnectionString"].ConnectionString))
@@ -653,7 +653,7 @@ namespace FentaNia.Tests
                     before["IsMg"], before["ConvertRtoF"], before["PrefixLength"], before["HeaderHeightInInvoice"]);
             }
         }
-            [Fact] // J49: the Packing Barcode menu's screen puts the latest packing on its label (item, barcode, quantity).
+            [Fact] // The Packing Barcode menu's screen puts the latest packing on its label (item, barcode, quantity).
         public void PackingBarcodeScreenLabelsLatestPacking()
         {
             string item = Name(), no = Name();
@@ -668,7 +668,7 @@ namespace FentaNia.Tests
             Assert.Equal("'5'", label.DataDefinition.FormulaFields["Qty"].Text);
             f.Close();
         }
-            [Fact] // J49: the label's price mark (company template RRRPPYY) keeps a rate's eights as letters: 188.50 gives RYY, VK, the year.
+            [Fact] // The label's price mark (company template RRRPPYY) keeps a rate's eights as letters: 188.50 gives RYY, VK, the year.
         public void PackingBarcodePriceMarkKeepsTheRateOfEights()
         {
             long id = NewRow("INSERT INTO ItemMaster (ItemName, CompID, SaleRate) VALUES (@p0, 1, 10)", Name());
@@ -686,7 +686,7 @@ namespace FentaNia.Tests
             }
             finally { GV.UniqueNo = template; }
         }
-            [Fact] // J44: frmMergeItems refuses an item merged into itself, and merges one item into another (its bill line follows).
+            [Fact] // frmMergeItems refuses an item merged into itself, and merges one item into another (its bill line follows).
         public void MergeItemsScreenMovesBillLinesAndRefusesSelf()
         {
             long oldItem = NewRow("INSERT INTO ItemMaster (ItemName, CompID, SaleRate) VALUES (@p0, 1, 10)", Name());
@@ -707,7 +707,7 @@ namespace FentaNia.Tests
                 Assert.Equal(0L, Convert.ToInt64(Scalar($"SELECT COUNT(*) FROM {table} WHERE ItemID = @p0", oldItem)));
             f.Close();
         }
-            [Fact] // J48: frm_AddMacAddress (frmMainUltimate's Add Mac Address) saves an allowed machine, lists it, and refuses it twice.
+            [Fact] // frm_AddMacAddress (frmMainUltimate's Add Mac Address) saves an allowed machine, lists it, and refuses it twice.
         public void AddMacAddressScreenSavesAndRefusesDuplicate()
         {
             string owner = Name(), mac = "02:" + Guid.NewGuid().ToString("N").Substring(0, 10);
@@ -726,7 +726,7 @@ namespace FentaNia.Tests
             Assert.Equal(mac, ((DataTable)Find<DataGridView>(f, "grdSearch").DataSource).Rows.Cast<DataRow>().Single()["MacID"].ToString());
             f.Close();
         }
-            [Fact] // J46: on frmAccOpeningStock a contact's opening amount typed in the grid is saved and becomes its balance.
+            [Fact] // On frmAccOpeningStock a contact's opening amount typed in the grid is saved and becomes its balance.
         public void AccountOpeningScreenSavesOpening()
         {
             string name = Name();
@@ -746,7 +746,7 @@ namespace FentaNia.Tests
             Assert.Equal(GV.CrTerm, again.Cells["gcCashCrDb"].Value.ToString());
             f.Close();
         }
-            [Fact] // J46: frmEACompanyYear refuses a year the company has (kept as '2025-2026') and saves a new one, which its search lists.
+            [Fact] // frmEACompanyYear refuses a year the company has (kept as '2025-2026') and saves a new one, which its search lists.
         public void CompanyYearScreenRefusesDuplicateAndSaves()
         {
             int comp = (int)NewRow("INSERT INTO Company (CompName, SubType, SubEndDate, WhatsAppFeaturesExpDate, EInvoiceFeaturesExpDate) " +
@@ -766,7 +766,7 @@ namespace FentaNia.Tests
             Assert.Equal(new[] { "2025-2026", "2026-2027" }, new FentaNia.BLL.CompanyYear().GetCompanyYearForSearch(comp, 1).Rows.Cast<DataRow>().Select(r => r["CompanyYear"].ToString()).OrderBy(y => y));
             f.Close();
         }
-            [Fact] // J46: frmEACompanyYear refuses a one-digit financial year in any month.
+            [Fact] // frmEACompanyYear refuses a one-digit financial year in any month.
         public void CompanyYearScreenRefusesShortYear()
         {
             StartUiTests.LogIn();
@@ -777,7 +777,7 @@ namespace FentaNia.Tests
             Assert.Contains(Yes(() => Call(f, "txtFinancialYear_Leave", f, EventArgs.Empty)), m => m.Contains("Invalid Year"));
             f.Close();
         }
-            [Fact] // J48: on frmUserBlock (owner's Ctrl+Shift+B), leaving admins out, an unticked clerk is blocked and its next login refused.
+            [Fact] // On frmUserBlock (owner's Ctrl+Shift+B), leaving admins out, an unticked clerk is blocked and its next login refused.
         public void UserBlockScreenBlocksUntickedUser()
         {
             string owner = Name(), clerk = Name();
@@ -798,7 +798,7 @@ namespace FentaNia.Tests
             Assert.False((bool)Call(login, "VerifyLogin"));
             login.Close();
         }
-            [Fact] // J44: frmMergeCategory merges one category into another; the first one's items follow it.
+            [Fact] // frmMergeCategory merges one category into another; the first one's items follow it.
         public void MergeCategoryScreenMovesItems()
         {
             long oldCat = NewRow("INSERT INTO Category (CatName, CompID) VALUES (@p0, 1)", Name());

@@ -12,7 +12,7 @@ using static FentaNia.Tests.Db;
 
 namespace FentaNia.Tests
 {
-    // Jobs J38-J43 (issue 17): the reports, through the BLL classes as the report screens call them, over bills saved through
+    // The reports, through the BLL classes as the report screens call them, over bills saved through
     // Bill.SaveRecord as frmBill saves them. Each test has its own days, items and parties, so other tests' bills do not count.
     [Collection("UI")]
     public class AnalyticsReportsTests
@@ -42,7 +42,7 @@ namespace FentaNia.Tests
         static decimal Sum(DataTable t, string col, string filter = "") =>
             t.Select(filter).Sum(r => r[col] == DBNull.Value ? 0m : Convert.ToDecimal(r[col]));
 
-        // J39: the stock report gives opening + in - out of an item, and its profit is sale - cost at the purchase average.
+        // The stock report gives opening + in - out of an item, and its profit is sale - cost at the purchase average.
         [Fact]
         public void StockIsOpeningPlusInMinusOutAndProfitIsSaleLessCost()
         {
@@ -64,7 +64,7 @@ namespace FentaNia.Tests
             Assert.Equal(Math.Round(60m - cost, 2), Convert.ToDecimal(pr.Rows[0]["Profit"]));
         }
 
-        // J39: Minimum Stock Level, opened as frmMainPro's menu opens it: each filter lists its own items of the chosen category
+        // Minimum Stock Level, opened as frmMainPro's menu opens it: each filter lists its own items of the chosen category
         // (Out Of Stock below the minimum, Over Stock above the maximum, Out Of Limits either, Normal neither, All), ticked as Select
         // All starts; Print prints the rows left ticked.
         [Fact]
@@ -103,7 +103,7 @@ namespace FentaNia.Tests
                 .Cast<DataRow>().Select(r => r["ItemName"].ToString()).ToArray()));
         }
 
-        // J38: the party / item analytics and the party's sales register show the saved sales.
+        // The party / item analytics and the party's sales register show the saved sales.
         [Fact]
         public void SalesAnalyticsAndRegisterShowTheSavedSales()
         {
@@ -121,7 +121,7 @@ namespace FentaNia.Tests
             Assert.Empty(new Customer().GetSalesAnalyticReport(Comp, day.AddDays(2), day.AddDays(3), 0, party, 1, 0, 0, 0).Rows);
         }
 
-        // J38: Item Purchase Analytic > Party Wise Purchase, opened by frmMainPro's menu, lists the party's purchases, not its sales;
+        // Item Purchase Analytic > Party Wise Purchase, opened by frmMainPro's menu, lists the party's purchases, not its sales;
         // a double-click on the party's line shows its purchase bill in the register grid.
         [Fact]
         public void PurchaseAnalyticMenuListsThePurchases()
@@ -150,7 +150,7 @@ namespace FentaNia.Tests
             Assert.True(drilled);
         }
 
-        // J38: Sale/Purchase Details opens on the current calendar year while the company has saved no range of its own.
+        // Sale/Purchase Details opens on the current calendar year while the company has saved no range of its own.
         [Fact]
         public void SalesDetailsOpensOnTheCurrentYear()
         {
@@ -161,7 +161,7 @@ namespace FentaNia.Tests
             Assert.Equal(new DateTime(DateTime.Today.Year, 1, 1), from);
         }
 
-        // J38: Sale/Purchase Details drills from the sales to their months; the months' TOTAL keeps the paise, and a double-click
+        // Sale/Purchase Details drills from the sales to their months; the months' TOTAL keeps the paise, and a double-click
         // on the month grid's header opens no month. The bills are set inactive after, so the year's totals are only this test's.
         [Fact]
         public void SalesDetailsMonthTotalKeepsPaiseAndItsHeaderOpensNothing()
@@ -193,7 +193,7 @@ namespace FentaNia.Tests
             Assert.True(monthsShown);
         }
 
-        // J38: Sale/Purchase Details drills from a month row to that month's parties, also when the year's earlier months had no sale.
+        // Sale/Purchase Details drills from a month row to that month's parties, also when the year's earlier months had no sale.
         [Fact]
         public void SalesDetailsMonthRowOpensThePartiesOfThatMonth()
         {
@@ -224,7 +224,7 @@ namespace FentaNia.Tests
             Assert.Equal(100m, Convert.ToDecimal(parties.Select("CustID = " + party).Single()["Amount"]));
         }
 
-        // J40: a process entry's issue and return to a karigar give his item-wise stock (issued - returned), the process report's loss
+        // A process entry's issue and return to a karigar give his item-wise stock (issued - returned), the process report's loss
         // and the item still in process.
         [Fact]
         public void KarigarStockAndProcessReportFollowTheProcessEntry()
@@ -264,7 +264,7 @@ namespace FentaNia.Tests
             Assert.Empty(printed.Select("ItemID = " + item));
         }
 
-        // J40: on the karigar item summary, a rate edited in the issue grid after another karigar was chosen (with no new search)
+        // On the karigar item summary, a rate edited in the issue grid after another karigar was chosen (with no new search)
         // prices the issues of the karigar whose rows the grid shows.
         [Fact]
         public void KarigarSummaryRateIsSavedForTheSearchedKarigar()
@@ -292,7 +292,7 @@ namespace FentaNia.Tests
             Assert.Equal(-shown, Convert.ToDecimal(Scalar("SELECT Amount FROM ItemStock WHERE ISID = @p0", row)));
         }
 
-        // J40: the process summary lists a day's process entry under a TOTAL row, and a double-click on that row opens nothing.
+        // The process summary lists a day's process entry under a TOTAL row, and a double-click on that row opens nothing.
         [Fact]
         public void ProcessSummaryTotalRowOpensNothing()
         {
@@ -319,7 +319,7 @@ namespace FentaNia.Tests
             Assert.Equal("TOTAL :", last);
         }
 
-        // J40: the process summary and the process-wise item stock, searched and printed twice, still print the day's process entry.
+        // The process summary and the process-wise item stock, searched and printed twice, still print the day's process entry.
         [Theory]
         [InlineData("frmRptMfgProcessWise")]
         [InlineData("frmRptProcessWiseItemStockReport")]
@@ -350,7 +350,7 @@ namespace FentaNia.Tests
             Assert.Single(printed.Select("Karigar = '" + karigar + "'"));
         }
 
-        // J40: a pasted rate that is no number, left in the kasar summary's rate box, is answered with a message.
+        // A pasted rate that is no number, left in the kasar summary's rate box, is answered with a message.
         [Fact]
         public void KasarSummaryAnswersARateThatIsNoNumber()
         {
@@ -363,7 +363,7 @@ namespace FentaNia.Tests
             }));
         }
 
-        // J41: GSTR-1 (HSN), GSTR-3B and GSTR-9 carry the invoices' tax; a period without bills gives empty tables.
+        // GSTR-1 (HSN), GSTR-3B and GSTR-9 carry the invoices' tax; a period without bills gives empty tables.
         [Fact]
         public void GstReturnsCarryTheInvoicesTax()
         {
@@ -398,7 +398,7 @@ namespace FentaNia.Tests
             Assert.Empty(gst.GetDataForGSTR9(Comp, Year, empty, empty).Tables[0].Rows);
         }
 
-        // J42: profit and loss counts the interest and depreciation vouchers (frmInterestVoucher: the expense account debited; a
+        // Profit and loss counts the interest and depreciation vouchers (frmInterestVoucher: the expense account debited; a
         // depreciation worked out on the asset's debit balance is negative) with the expense vouchers, and the double-entry profit and
         // loss and balance sheet carry the same net result.
         [Fact]
@@ -425,7 +425,7 @@ namespace FentaNia.Tests
                 Sum(bs, "SumOfAmt", "GrpName = 'Net Profit'") - Sum(bs, "SumOfAmt", "GrpName = 'Net Loss'"));
         }
 
-        // J42: Account > Profit Loss (frmProfitLoss, as frmMainPro's menu opens it) over a day whose interest expense makes a loss: the Net
+        // Account > Profit Loss (frmProfitLoss, as frmMainPro's menu opens it) over a day whose interest expense makes a loss: the Net
         // Loss row balances the income side, whose rows add up to the total shown, the expense total.
         [Fact]
         public void ProfitAndLossScreenShowsTheNetLossThatBalancesTheIncomeSide()
@@ -449,7 +449,7 @@ namespace FentaNia.Tests
             }));
         }
 
-        // J42: trading's gross profit is sales + closing stock - opening stock - purchases, and profit and loss carries it.
+        // Trading's gross profit is sales + closing stock - opening stock - purchases, and profit and loss carries it.
         [Fact]
         public void ProfitAndLossAgreesWithTrading()
         {
@@ -473,7 +473,7 @@ namespace FentaNia.Tests
             Assert.Empty(none.Tables[1].Rows);
         }
 
-        // J42: Account > Balance Sheet, opened by frmMainPro's menu over the company year, carries the year's Profit & Loss; a purchase, a
+        // Account > Balance Sheet, opened by frmMainPro's menu over the company year, carries the year's Profit & Loss; a purchase, a
         // sale and a cash receipt add the supplier's credit, the customer's debit, the cash and the closing stock, and the capital
         // stays as it was.
         [Fact]
@@ -510,7 +510,7 @@ namespace FentaNia.Tests
             Assert.Equal(Sum(after, "SumOfAmt", "Type = 0 AND Side = 'Assets'"), Sum(after, "SumOfAmt", "Type = 0 AND Side = 'Liabilities'"));
         }
 
-        // J43: a message saved through SMS.SaveSMS is found in the SMS log with its form and status; the audit log lists logins.
+        // A message saved through SMS.SaveSMS is found in the SMS log with its form and status; the audit log lists logins.
         [Fact]
         public void SmsLogFindsTheSavedMessage()
         {
@@ -523,7 +523,7 @@ namespace FentaNia.Tests
             Assert.Contains(form, um.GetVoucherList(Comp).Tables[0].Rows.Cast<DataRow>().Select(r => r["Form"].ToString()));
             Assert.Empty(um.GetSMSLogReport(DateTime.Today.AddDays(-400), DateTime.Today.AddDays(-399), form, "", Comp).Rows);
         }
-            // J41: GSTR-1's print, opened as frmEAGSTR1's Print opens it, shows a registered sale without an error message.
+            // GSTR-1's print, opened as frmEAGSTR1's Print opens it, shows a registered sale without an error message.
         [Fact]
         public void Gstr1PrintShowsTheSaleWithoutError()
         {
@@ -536,7 +536,7 @@ namespace FentaNia.Tests
             Assert.Empty(StartUiTests.AnswerMessages(() => f.ShowDialog()));
         }
 
-        // J40: the Pro process summary's second table is the chosen lot's finished item for the costing panel; none without a lot.
+        // The Pro process summary's second table is the chosen lot's finished item for the costing panel; none without a lot.
         [Fact]
         public void ProcessSummaryForProGivesTheLotsFinishedItem()
         {
@@ -550,7 +550,7 @@ namespace FentaNia.Tests
             Assert.Empty(p.GetProcessWiseReportForPro("", "", day, day, Comp, 1, 0, false, 0).Tables[1].Rows);
         }
 
-        // J39: the stock summary screen, opened as frmMainPro's menu opens it, counts the opening typed on the item (5 + 10 - 3),
+        // The stock summary screen, opened as frmMainPro's menu opens it, counts the opening typed on the item (5 + 10 - 3),
         // values it at the chosen rate (here the item master's purchase rate, 10), and Preview (the report) leaves its TOTAL
         // row one sum of the rows, not the rows plus the last TOTAL; Export writes the rows to an .xlsx.
         [Fact]
@@ -586,7 +586,7 @@ namespace FentaNia.Tests
                 Assert.Contains(wb.Worksheet(1).RowsUsed(), r => r.Cells().Any(c => c.GetString() == "TOTAL :"));
         }
 
-        // J40: the karigar account in T format, opened as the main forms open it, lists the karigar (of the karigar screens' type, 44)
+        // The karigar account in T format, opened as the main forms open it, lists the karigar (of the karigar screens' type, 44)
         // and shows a process entry's issue on the left (udhar) and its return on the right (jama) of one row, with the totals row
         // under them; a karigar receipt (frmKarigarIR) with labour shows on the right with its labour, per and amount.
         [Fact]
@@ -626,7 +626,7 @@ namespace FentaNia.Tests
             Assert.Equal(20m, Convert.ToDecimal(shown.Select("PayModeLabel = '     Total:'").Single()["Gross"]));
         }
 
-        // J43: a sale edited and then deleted by the logged-in user (Bill.SaveRecord with its id, Bill.DeleteBill, as frmBill does) is in
+        // A sale edited and then deleted by the logged-in user (Bill.SaveRecord with its id, Bill.DeleteBill, as frmBill does) is in
         // the audit log that frmRptLog searches, with the note, the old and new amount; another day's log does not list it. The Log
         // Report opened by frmMainPro's menu offers the user by the name the log carries and shows the edit, the delete and the login.
         [Fact]
@@ -672,7 +672,7 @@ namespace FentaNia.Tests
             Assert.NotEmpty(shown["Login"].Rows);
         }
 
-        // J40: the process-wise karigar stock without a karigar chosen sums the karigars of the company of the edition it is
+        // The process-wise karigar stock without a karigar chosen sums the karigars of the company of the edition it is
         // given (GV.SubType: 5 the Ultimate company 2, 3 the Pro company 1), not the karigars whose account type equals it.
         [Fact]
         public void ProcessWiseKarigarStockIsOfTheEditionsCompany()

@@ -13,8 +13,8 @@ using static FentaNia.Tests.Ui;
 
 namespace FentaNia.Tests
 {
-    // Jobs J16-J19 on their screens, opened as the main forms' menu handlers open them after the seed owner's login
-    // (BillsTests covers the same jobs through the BLL). The user's steps are the screen's own handlers.
+    // Bills, weight bills, GST invoices and receipts on their screens, opened as the main forms' menu handlers open them after the seed owner's login
+    // (BillsTests covers the same through the BLL). The user's steps are the screen's own handlers.
     [Collection("UI")]
     public class BillsScreenTests
     {
@@ -62,7 +62,7 @@ namespace FentaNia.Tests
             Click(form, "btnAdd_Click");
         }
 
-        // J16/J17/J18: every bill menu's screen opens without a message (each bill type, and frmMainUltimate's Purchase).
+        // Every bill menu's screen opens without a message (each bill type, and frmMainUltimate's Purchase).
         [Fact]
         public void EveryBillScreenOpensWithoutAMessage()
         {
@@ -79,7 +79,7 @@ namespace FentaNia.Tests
             }
         }
 
-        // J16: a sale, a purchase and their returns of two items are saved on the bill screen, found again by its search and loaded
+        // A sale, a purchase and their returns of two items are saved on the bill screen, found again by its search and loaded
         // back; the party's balance moves by the bill's amount (a sale: the party owes it, a purchase: it is owed to the party) and
         // the stock the other way (a sale takes goods out); a return turns both round.
         [Theory]
@@ -117,7 +117,7 @@ namespace FentaNia.Tests
             form.Close();
         }
 
-        // J16: a sale is found, loaded back from the search grid, edited (a third line) and saved over itself; printed from the
+        // A sale is found, loaded back from the search grid, edited (a third line) and saved over itself; printed from the
         // screen (the report stand-in shows the bill's lines) and exported to PDF as the WhatsApp PDF menu does.
         [Fact]
         public void SaleIsLoadedEditedPrintedAndExportedToPdf()
@@ -163,7 +163,7 @@ namespace FentaNia.Tests
             form.Close();
         }
 
-        // J16: a saved sale's line, opened on a new sale screen (found, then double-clicked) and added back as it is, saves without
+        // A saved sale's line, opened on a new sale screen (found, then double-clicked) and added back as it is, saves without
         // a message in a company that keeps the pack stock (feature 227) or the weight stock (feature 201) from going negative:
         // the line's quantity per pack comes back as "1.000", and the line's own weight counts back into the stock.
         [Theory]
@@ -221,7 +221,7 @@ namespace FentaNia.Tests
             Assert.Equal(weight ? -10m : -2m, Convert.ToDecimal(Scalar("SELECT IFNULL(SUM(" + (weight ? "Net" : "Qty") + "), 0) FROM ItemStock WHERE ItemID = @p0", item)));
         }
 
-        // J16: a sale's line opened for editing (double-click), then an earlier line deleted, takes the edit itself when Add is
+        // A sale's line opened for editing (double-click), then an earlier line deleted, takes the edit itself when Add is
         // pressed; the line after it keeps its own.
         [Fact]
         public void EditedSaleLineKeepsItsPlaceWhenAnEarlierLineIsDeleted()
@@ -247,7 +247,7 @@ namespace FentaNia.Tests
             Assert.Equal(new[] { 0m, -5m, -3m }, new[] { Stock(ring), Stock(chain), Stock(pin) });
         }
 
-        // J16: a sale ticked Jangad, the party's first bill, prints under the Jangad title.
+        // A sale ticked Jangad, the party's first bill, prints under the Jangad title.
         [Fact]
         public void FirstJangadSaleOfAPartyPrintsAsJangad()
         {
@@ -269,7 +269,7 @@ namespace FentaNia.Tests
             Assert.Equal("'Sales Estimate Jangad'", printed.Values.First(t => t.Columns.Contains("Formula")).Select("Formula = 'Title'")[0]["Text"]);
         }
 
-        // J16: a company with the discount in its bills (feature 123): the discount percent typed in the sale's amounts column is
+        // A company with the discount in its bills (feature 123): the discount percent typed in the sale's amounts column is
         // worked out into the discount amount and the balance once the box is left, and the party owes the bill less the discount.
         [Fact]
         public void SaleDiscountPercentIsTakenOffWhenItsBoxIsLeft()
@@ -304,7 +304,7 @@ namespace FentaNia.Tests
             Assert.Equal(-18m, Balance(party));
         }
 
-        // J16: in a double-entry company (feature 63) the sale's GST is chosen on its pop-up: the + beside the tax amount opens it,
+        // In a double-entry company (feature 63) the sale's GST is chosen on its pop-up: the + beside the tax amount opens it,
         // and the tax picked and the base typed there give the tax amount and the balance.
         [Fact]
         public void SaleGstIsChosenOnItsPopUp()
@@ -340,7 +340,7 @@ namespace FentaNia.Tests
             }
         }
 
-        // J16: a saved sale's Send SMS (the company holding an SMS pack) reaches the SMS gateway with the company's sale text and the
+        // A saved sale's Send SMS (the company holding an SMS pack) reaches the SMS gateway with the company's sale text and the
         // bill's amount.
         [Fact]
         public void SaleSmsReachesTheGatewayWithItsAmount()
@@ -368,7 +368,7 @@ namespace FentaNia.Tests
             Assert.StartsWith("Dear Sir,By your order,goods as per bill of Rs.40", Newtonsoft.Json.Linq.JObject.Parse(sms)["message"].ToString());
         }
 
-        // J16/J17: a branch transfer reopened and given one more box of a line's item at its rate merges it into that line; the
+        // A branch transfer reopened and given one more box of a line's item at its rate merges it into that line; the
         // line reloads and prints at its whole amount under the company's bill title, and the branch purchase that takes the
         // transfer over totals it whole.
         [Fact]
@@ -418,7 +418,7 @@ namespace FentaNia.Tests
             form.Close();
         }
 
-        // J18: a sale saved with "Generate E Invoice" and "Generate E WayBill" ticked (a double-entry company with the e-invoice and
+        // A sale saved with "Generate E Invoice" and "Generate E WayBill" ticked (a double-entry company with the e-invoice and
         // e-way bill features) sends the bill to the e-invoice stand-in and keeps the IRN and the e-way bill number it gives back.
         [Fact]
         public void SaleWithGenerateEInvoiceGetsAnIrn()
@@ -466,7 +466,7 @@ namespace FentaNia.Tests
             Assert.Matches("^[0-9]{12}$", Convert.ToString(Scalar("SELECT EWayBillNo FROM Bill WHERE CustID = @p0", party)));
         }
 
-        // #35: a double-entry company's Outward > Purchase Return, Outward > Travelling Invoice and Inward > Purchase Travelling
+        // A double-entry company's Outward > Purchase Return, Outward > Travelling Invoice and Inward > Purchase Travelling
         // Invoice (frmMainPro's menus) save a bill of two items under their own invoice type, numbered by its prefix (the purchase
         // return's as Master > Prefix keeps it, the travelling invoices' from the seed), and show it again the same when found.
         [Theory]
@@ -522,7 +522,7 @@ namespace FentaNia.Tests
             if (invoiceType != 4) Assert.EndsWith("Travelling Invoice", caption);
         }
 
-        // J18: a GST purchase invoice of two items (frmEAInvoice as frmMainPro's Purchase menu opens it) is saved, found by its search,
+        // A GST purchase invoice of two items (frmEAInvoice as frmMainPro's Purchase menu opens it) is saved, found by its search,
         // loaded back, edited (the second line's amount) and saved over itself, and printed (frmEARptCryInvoice shows its lines).
         [Fact]
         public void GstPurchaseInvoiceIsSavedFoundEditedAndPrinted()
@@ -590,7 +590,7 @@ namespace FentaNia.Tests
             form.Close();
         }
 
-        // J18: on frmGSTPurchase a line opened for editing is the one rewritten after an earlier line is deleted.
+        // On frmGSTPurchase a line opened for editing is the one rewritten after an earlier line is deleted.
         [Fact]
         public void GstPurchaseLineBeingEditedSurvivesDeletingAnEarlierLine()
         {
@@ -624,7 +624,7 @@ namespace FentaNia.Tests
             form.Close();
         }
 
-        // J18: an other GST purchase (mnuOtherGSTPurchase) of two lines under a tax of two accounts is saved, found, edited and
+        // An other GST purchase (mnuOtherGSTPurchase) of two lines under a tax of two accounts is saved, found, edited and
         // posts the supplier, the purchase account and each tax account.
         [Fact]
         public void OtherGstPurchaseIsSavedFoundAndEdited()
@@ -694,7 +694,7 @@ namespace FentaNia.Tests
             object no = Scalar("SELECT PurchaseNo FROM tblGSTPurchase WHERE PurchaseID = @p0", id);
             Assert.Equal(no, printed["tbl_A_GetAccountDetailsForReport"].Rows.Cast<DataRow>().Single()["No"]);
 
-            // #45: on General Account (frmAccount) the purchase stays on the supplier's jama side, plain and Show Detail, by its number
+            // On General Account (frmAccount) the purchase stays on the supplier's jama side, plain and Show Detail, by its number
             // and amount; a double-click on it opens no other document (no screen there opens a purchase), where it opened a receipt.
             var account = new frmAccount();
             var opened = new List<string>();
@@ -722,7 +722,7 @@ namespace FentaNia.Tests
             Assert.Empty(opened);
         }
 
-        // J18: a double-entry company (feature 63) makes a tax group of two of its Duties & Taxes accounts on Master > Tax Group; the
+        // A double-entry company (feature 63) makes a tax group of two of its Duties & Taxes accounts on Master > Tax Group; the
         // group reopens with them, and an other GST purchase under it posts each tax to the account the group names.
         [Fact]
         public void TaxGroupMadeOnItsScreenPostsAPurchasesTaxesToItsAccounts()
@@ -827,7 +827,7 @@ namespace FentaNia.Tests
             Assert.Equal(6m, Convert.ToDecimal(left["Amount"]));
         }
 
-        // J18: the rate calculator as frmEAInvoice's rate button opens it works a GST-inclusive bill amount back to the rate it hands
+        // The rate calculator as frmEAInvoice's rate button opens it works a GST-inclusive bill amount back to the rate it hands
         // the invoice, and its print shows the company's saved rate rows.
         [Fact]
         public void RateCalculatorHandsTheInvoiceItsRateAndPrints()
@@ -852,7 +852,7 @@ namespace FentaNia.Tests
             Assert.Equal(10m, form.Weight);
         }
 
-        // J18: a supplier added from the GST invoice's new-account button (frmEAAccounts, AccFlag 4, on the fly) is saved under the
+        // A supplier added from the GST invoice's new-account button (frmEAAccounts, AccFlag 4, on the fly) is saved under the
         // supplier group and handed back to the invoice.
         [Fact]
         public void SupplierAddedFromTheInvoiceIsSavedAndHandedBack()
@@ -876,7 +876,7 @@ namespace FentaNia.Tests
             Assert.Equal(id, Convert.ToInt64(form.OTFID));
         }
 
-        // J18: an item added from the GST invoice's new-item button (frmEAItemMaster, on the fly) is saved and handed back.
+        // An item added from the GST invoice's new-item button (frmEAItemMaster, on the fly) is saved and handed back.
         [Fact]
         public void ItemAddedFromTheInvoiceIsSavedAndHandedBack()
         {
@@ -896,7 +896,7 @@ namespace FentaNia.Tests
             Assert.Equal(form.ID, Convert.ToInt64(Scalar("SELECT ItemID FROM tblEAItemMaster WHERE ItemName = @p0", name)));
         }
 
-        // J18: frmEAItemMaster refuses a new item named as one the company has.
+        // frmEAItemMaster refuses a new item named as one the company has.
         [Fact]
         public void ItemMasterRefusesANameTheCompanyHas()
         {
@@ -918,7 +918,7 @@ namespace FentaNia.Tests
             form.Close();
         }
 
-        // J17: a raw-material (weight) branch transfer of two items, opened from the party's ledger as frmAccount opens it, shows
+        // A raw-material (weight) branch transfer of two items, opened from the party's ledger as frmAccount opens it, shows
         // its lines, is edited (a third line) and saved over itself, moving stock and the balance, and prints its lines.
         [Fact]
         public void RawMaterialBillOpenedFromTheLedgerIsEditedAndPrinted()
@@ -954,7 +954,7 @@ namespace FentaNia.Tests
             form.Close();
         }
 
-        // J17: a weight purchase (frmRawMaterial) of a line by weight and one by quantity is found by its search, reloaded with
+        // A weight purchase (frmRawMaterial) of a line by weight and one by quantity is found by its search, reloaded with
         // each line's per and amount, printed with them, and saved again unchanged.
         [Fact]
         public void WeightBillIsFoundReloadedWithItsPerAndAmountsAndPrinted()
@@ -997,7 +997,7 @@ namespace FentaNia.Tests
             form.Close();
         }
 
-        // J17: in a weight purchase whose lines are sorted by a header, the delete icon removes the line clicked.
+        // In a weight purchase whose lines are sorted by a header, the delete icon removes the line clicked.
         [Fact]
         public void WeightBillSortedByAHeaderDeletesTheLineClicked()
         {
@@ -1030,7 +1030,7 @@ namespace FentaNia.Tests
             Assert.Equal(new[] { 1m, 2m, 0m }, new[] { Stock(ring), Stock(chain), Stock(pin) });
         }
 
-        // J16: a bill without a party, then without an item, is refused with the screen's messages and nothing is saved.
+        // A bill without a party, then without an item, is refused with the screen's messages and nothing is saved.
         [Fact]
         public void BillWithoutPartyOrItemIsRefused()
         {
@@ -1050,7 +1050,7 @@ namespace FentaNia.Tests
             Assert.Equal(0L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM Bill WHERE CustID = @p0", party)));
         }
 
-        // J19: a receipt saved on the receipt screen (mnuReceipt) lowers what the party owes; a payment (mnuPayment) raises it.
+        // A receipt saved on the receipt screen (mnuReceipt) lowers what the party owes; a payment (mnuPayment) raises it.
         // Entered after Add New, a receipt's lines are Jama and a payment's Udhar, and so is the closing. Found again through the
         // search grid, the voucher shows its party and its lines so, and is saved again without moving the balance twice.
         [Theory]
@@ -1088,7 +1088,7 @@ namespace FentaNia.Tests
             Assert.Equal(250m * sign, Balance(party));
         }
 
-        // J19: a receipt of two lines is printed from the receipt screen (frmRptPaymentReceipt) with both lines and its total.
+        // A receipt of two lines is printed from the receipt screen (frmRptPaymentReceipt) with both lines and its total.
         [Fact]
         public void ReceiptOfTwoLinesIsPrinted()
         {
@@ -1116,7 +1116,7 @@ namespace FentaNia.Tests
             form.Close();
         }
 
-        // J19: with the combined Udhar-Jama voucher (company feature 50), each line moves the balance its own way (Jama credits
+        // With the combined Udhar-Jama voucher (company feature 50), each line moves the balance its own way (Jama credits
         // the party, Udhar debits it), reloads under the name it was entered with and prints as its own kind.
         [Fact]
         public void CombinedVoucherPostsEachLineItsWayAndReloadsItsNames()
@@ -1162,9 +1162,9 @@ namespace FentaNia.Tests
             Assert.Equal(new[] { "70 Receipt", "40 Receipt", "20 Payment" }, printed);
         }
 
-        // J19: the receipt screen opens on the party's balance with the day's earlier sale in it (90 owed) and closes at what the
+        // The receipt screen opens on the party's balance with the day's earlier sale in it (90 owed) and closes at what the
         // receipt leaves (10 owed); the saved receipt opened again runs from the same balance, its own lines not in it (read as
-        // the screen reads it for the date it reloads: under Mono it leaves the party box empty, issue 26).
+        // the screen reads it for the date it reloads: under Mono it leaves the party box empty).
         [Fact]
         public void ReceiptScreenRunsFromTheBalanceWithTheDaysSale()
         {
@@ -1201,8 +1201,8 @@ namespace FentaNia.Tests
             Assert.Equal(-90m, Convert.ToDecimal(new BLL.Customer().GetAccountSumByDateAndAccountID(reopened, party, 1, false).Tables[0].Rows[0]["Cash"]));
         }
 
-        // J19: a payment entered on the Bank Book (frmRptCashBook's entry line, saved through frmReceipt) goes out through the bank
-        // chosen on that line (#59).
+        // A payment entered on the Bank Book (frmRptCashBook's entry line, saved through frmReceipt) goes out through the bank
+        // chosen on that line.
         [Fact]
         public void BankBookPaymentGoesOutThroughTheChosenBank()
         {
@@ -1219,7 +1219,7 @@ namespace FentaNia.Tests
             Assert.Equal(bank, Convert.ToInt64(Scalar("SELECT d.BankAccID FROM ReceiptDetail d JOIN Receipt r ON r.RecID = d.RecID WHERE r.CustID = @p0", party)));
         }
 
-        // J19: a receipt of 100.75 entered on the Cash Book (saved through frmReceipt) is saved with its paise, not rounded.
+        // A receipt of 100.75 entered on the Cash Book (saved through frmReceipt) is saved with its paise, not rounded.
         [Fact]
         public void CashBookReceiptKeepsItsPaise()
         {
@@ -1235,7 +1235,7 @@ namespace FentaNia.Tests
             Assert.Equal(100.75m, Balance(party));
         }
 
-        // J19: on the receipt screen, the third of three lines double-clicked for editing, the first deleted and the amount
+        // On the receipt screen, the third of three lines double-clicked for editing, the first deleted and the amount
         // changed: the edited line takes the new amount and the voucher saves 20 + 45.
         [Fact]
         public void ReceiptLineEditedAfterAnEarlierLineIsDeleted()

@@ -11,7 +11,7 @@ using static FentaNia.Tests.Db;
 
 namespace FentaNia.Tests
 {
-    // Jobs J16-J19 (issue 12) against MariaDB through the BLL classes, called as frmBill, frmRawMaterial, frmEAInvoice and
+    // Bills, weight bills, GST invoices and receipts against MariaDB through the BLL classes, called as frmBill, frmRawMaterial, frmEAInvoice and
     // frmReceipt call them. A party's balance is -SUM(AccountTrans.Cash) (> 0: it owes us), an item's stock SUM(ItemStock.Qty).
     public class BillsTests
     {
@@ -45,7 +45,7 @@ namespace FentaNia.Tests
                 false, payments, false, "[]");
         }
 
-        // J16: a sale of two items is saved, found again, edited, printed and deleted, moving stock and the party's balance.
+        // A sale of two items is saved, found again, edited, printed and deleted, moving stock and the party's balance.
         [Fact]
         public void SaleOfTwoItemsIsSavedFoundEditedPrintedAndMovesStockAndBalance()
         {
@@ -73,7 +73,7 @@ namespace FentaNia.Tests
             Assert.Equal(0m, Stock(ring));
         }
 
-        // J16: purchases bring goods in and are owed to the party; returns turn both round; estimates move nothing.
+        // Purchases bring goods in and are owed to the party; returns turn both round; estimates move nothing.
         [Theory]
         [InlineData(21, 1, -1)]
         [InlineData(22, -1, 1)]
@@ -87,7 +87,7 @@ namespace FentaNia.Tests
             Assert.Equal(100m * balanceSign, Balance(party));
         }
 
-        // J16: a sale made from an estimate takes it off the party's estimate list, and ends it when asked.
+        // A sale made from an estimate takes it off the party's estimate list, and ends it when asked.
         [Fact]
         public void SaleMadeFromEstimateTakesItOver()
         {
@@ -99,7 +99,7 @@ namespace FentaNia.Tests
             Assert.False(Convert.ToBoolean(new Bill().GetBillByID(est, 1, false).Tables[0].Rows[0]["IsActive"]));
         }
 
-        // J16/J17: money taken on the bill settles part of it: payment rows (PayRecID 1 received), or the amount paid on a weight bill.
+        // Money taken on the bill settles part of it: payment rows (PayRecID 1 received), or the amount paid on a weight bill.
         [Fact]
         public void MoneyOnTheBillSettlesPartOfIt()
         {
@@ -111,7 +111,7 @@ namespace FentaNia.Tests
             Assert.Equal(-20m, Balance(supplier));
         }
 
-        // J17: a raw-material (weight) bill is found by the raw-material search only.
+        // A raw-material (weight) bill is found by the raw-material search only.
         [Fact]
         public void RawMaterialBillIsFoundByItsOwnSearch()
         {
@@ -124,7 +124,7 @@ namespace FentaNia.Tests
             Assert.True(Convert.ToBoolean(new Bill().GetBillByID(id, 1, true).Tables[0].Rows[0]["IsRawMaterialPurchase"]));
         }
 
-        // J19: frmReceipt.SaveData — a receipt lowers what the party owes, a payment raises it, deleting undoes it.
+        // frmReceipt.SaveData — a receipt lowers what the party owes, a payment raises it, deleting undoes it.
         [Fact]
         public void ReceiptAndPaymentChangeTheBalance()
         {
@@ -170,7 +170,7 @@ namespace FentaNia.Tests
             Assert.Equal(first, mirrorNo());
         }
 
-        // J18: a GST invoice of two lines is saved, found, takes the items out of metal stock, and deleting puts them back.
+        // A GST invoice of two lines is saved, found, takes the items out of metal stock, and deleting puts them back.
         [Fact]
         public void GstInvoiceOfTwoLinesIsSavedFoundAndMovesMetalStock()
         {
@@ -192,7 +192,7 @@ namespace FentaNia.Tests
             Assert.Equal(100m, stock());
         }
 
-        // J18: a reverse-charge invoice posts each tax line and its reverse-charge line, which cancel, so its postings balance
+        // A reverse-charge invoice posts each tax line and its reverse-charge line, which cancel, so its postings balance
         // (50.85 + 2 x 9% is 60.00: no round off).
         [Fact]
         public void ReverseChargeGstInvoicePostingsBalance()

@@ -11,7 +11,7 @@ using static FentaNia.Tests.Ui;
 
 namespace FentaNia.Tests
 {
-    // Job J28 on the diamond screens after the login of ultiowner (frmMainUltimate): Diamond Fitting (Manufacturing menu) and the
+    // The diamond screens after the login of ultiowner (frmMainUltimate): Diamond Fitting (Manufacturing menu) and the
     // Diamond Master its size box opens with F2.
     [Collection("UI")]
     public class DiamondScreensTests
@@ -19,7 +19,7 @@ namespace FentaNia.Tests
         static string Name() => "D" + Guid.NewGuid().ToString("N").Substring(0, 8);
         static List<string> Click(Control form, string button) => StartUiTests.AnswerMessages(() => Find<Button>(form, button).PerformClick());
 
-        [Fact] // J28: the Diamond Master that F2 in the Diamond Fitting's size box opens: a diamond named as one there is is refused
+        [Fact] // The Diamond Master that F2 in the Diamond Fitting's size box opens: a diamond named as one there is is refused
         // with the save's error, not reported saved, and the name stays in the box.
         public void DiamondMasterDoesNotReportARefusedSaveAsSaved()
         {
@@ -35,7 +35,7 @@ namespace FentaNia.Tests
             Assert.Equal(dia.Name, Find<TextBox>(f, "txtDiamondName").Text);
             f.Close();
         }
-        [Fact] // J28: a Diamond Fitting line set with 5 stones of each of three sizes: its slip (the line's print) lists the three,
+        [Fact] // A Diamond Fitting line set with 5 stones of each of three sizes: its slip (the line's print) lists the three,
         // and the entry saves the three with the line.
         public void DiamondFittingLineWithThreeStoneSizesPrintsAndSavesThemAll()
         {

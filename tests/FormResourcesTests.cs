@@ -5,7 +5,7 @@ using Xunit;
 
 namespace FentaNia.Tests
 {
-    // Issue 7: a real program form opened as the main form's Merge Items menu opens it (after the seed owner's login), under
+    // A real program form opened as the main form's Merge Items menu opens it (after the seed owner's login), under
     // Xvfb: its designer reads imgTitle.ErrorImage from the form's .resx through ComponentResourceManager and its other
     // pictures from Properties.Resources, and its Load lays out the title bar through FormBgSettings.
     [Collection("UI")]

@@ -9,7 +9,7 @@ using static FentaNia.Tests.Db;
 
 namespace FentaNia.Tests
 {
-    // J24 (issue 14): what the karigar issue/receipt screen reads besides its own vouchers, through the BLL calls it makes:
+    // What the karigar issue/receipt screen reads besides its own vouchers, through the BLL calls it makes:
     // the recipe of a lot's item in a process (its recipe popup) and an item's stock per unit (its stock popup).
     public class KarigarLookupsTests
     {

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace FentaNia.Tests
 {
-    // Issue 8: the due report (in the build) sets its captions from the label class of GV.LanguageID in its Load; opened
+    // The due report (in the build) sets its captions from the label class of GV.LanguageID in its Load; opened
     // as the main form's Due Report menu opens it, after the seed owner's login, in each of the login's three languages.
     [Collection("UI")]
     public class LabelTests

@@ -10,7 +10,7 @@ using static FentaNia.Tests.Ui;
 
 namespace FentaNia.Tests
 {
-    // Issue 28: main-form menu entries and widgets, each started from frmMainPro (owner) or frmMainUltimate (ultiowner) as its user
+    // Main-form menu entries and widgets, each started from frmMainPro (owner) or frmMainUltimate (ultiowner) as its user
     // starts it (the main form's handler), doing its job on the screen it opens.
     [Collection("UI")]
     public class MainFormEntriesTests

@@ -9,7 +9,7 @@ using static FentaNia.Tests.Db;
 
 namespace FentaNia.Tests
 {
-    // Issue 10: the main forms' dashboard. frmMainPro's due-list widget (grdDueList: Name, Bal30, Bal45) binds table 12 of
+    // The main forms' dashboard. frmMainPro's due-list widget (grdDueList: Name, Bal30, Bal45) binds table 12 of
     // USP_GetAllDetailsForWidgets; tables 8-11 feed the stock summary as the first-commit main forms read them.
     public class MainFormsTests
     {
@@ -46,7 +46,7 @@ namespace FentaNia.Tests
             Assert.Equal(new[] { 5m, 5m }, new[] { 0, 1 }.Select(t => Convert.ToDecimal(w.Tables[t].Select("RecID = " + bills[t]).Single()["Qty"])));
         }
     }
-    // Jobs J01/J02: behind the login checks, the main form that Program.RunApplication picks for the user's sub-type loads
+    // Behind the login checks, the main form that Program.RunApplication picks for the user's sub-type loads
     // (dashboard, menus by rights) without an error message, and a menu item opens its screen.
     [Collection("UI")]
     public class MainFormsUiTests
@@ -99,8 +99,8 @@ namespace FentaNia.Tests
             Assert.NotNull(opened);
         }
 
-        [Fact] // J02: the strip's Financial Year (frmEAChangeFinYear) takes the seed password and opens the company's other year; the
-               // main window stays usable, its strip shows the chosen year, and the year switches back (#37).
+        [Fact] // The strip's Financial Year (frmEAChangeFinYear) takes the seed password and opens the company's other year; the
+               // main window stays usable, its strip shows the chosen year, and the year switches back.
         public void FinancialYearSwitchOpensTheOtherYear()
         {
             StartUiTests.LogIn();
@@ -138,7 +138,7 @@ namespace FentaNia.Tests
             finally { timer.Dispose(); main.Close(); }
         }
 
-        [Fact] // J02: the strip's Change Password (frmChangePassword) left by its Cancel keeps the owner signed in.
+        [Fact] // The strip's Change Password (frmChangePassword) left by its Cancel keeps the owner signed in.
         public void CancelledPasswordChangeKeepsTheUser()
         {
             StartUiTests.LogIn();

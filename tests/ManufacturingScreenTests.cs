@@ -14,7 +14,7 @@ using static FentaNia.Tests.Ui;
 
 namespace FentaNia.Tests
 {
-    // Jobs J23-J30 on the screens, as the main forms' menu handlers open them after the login of ultiowner (company 2,
+    // The manufacturing screens, as the main forms' menu handlers open them after the login of ultiowner (company 2,
     // frmMainUltimate) or owner (frmMainPro): every Manufacturing menu's process entry opens whole, and on frmWaxSetting two
     // items are issued to a karigar, show in the dashboard's metal-in-process grid and come back through the receipt.
     [Collection("UI")]
@@ -29,7 +29,7 @@ namespace FentaNia.Tests
         // The process types the Manufacturing menu of frmMainUltimate opens in frmWaxSetting.
         static readonly int[] WaxSettingTypes = { 2, 3, 5, 6, 7, 8, 9, 10, 11, 12, 14, 17, 18, 19, 20, 21, 22, 23, 24, 25, 26, 27, 28, 29, 30 };
 
-        [Fact] // J28: each process menu's entry screen opens without a message, its return units filled as the screen reads them.
+        [Fact] // Each process menu's entry screen opens without a message, its return units filled as the screen reads them.
         public void EveryUltimateProcessMenuOpensItsEntryScreen()
         {
             StartUiTests.LogIn("ultiowner");
@@ -51,7 +51,7 @@ namespace FentaNia.Tests
             }
         }
 
-        [Fact] // J25: frmMainPro's Packing opens frmProcessNew for type 16 whole.
+        [Fact] // frmMainPro's Packing opens frmProcessNew for type 16 whole.
         public void ProPackingEntryOpens()
         {
             StartUiTests.LogIn();
@@ -99,7 +99,7 @@ namespace FentaNia.Tests
         static DataRow[] InProcess(long karigar) =>
             new BLL.ProcessNew().GetMfgMetalInProcess(0, karigar, GV.CompanyYearStartDate, DateTime.Now, GV.CompanyID).Rows.Cast<DataRow>().ToArray();
 
-        [Fact] // J28/J29: two items issued on the Die Cutting screen show in the dashboard and come back through its receipt.
+        [Fact] // Two items issued on the Die Cutting screen show in the dashboard and come back through its receipt.
         public void TwoItemsIssuedOnTheProcessScreenShowInProcessAndComeBack()
         {
             StartUiTests.LogIn("ultiowner");
@@ -148,7 +148,7 @@ namespace FentaNia.Tests
             Assert.Equal(50m, Stock(ring));
         }
 
-        [Fact] // J28: Add New after a saved entry gives the new entry the next process number.
+        [Fact] // Add New after a saved entry gives the new entry the next process number.
         public void AddNewAfterASaveNumbersTheNextEntry()
         {
             StartUiTests.LogIn("ultiowner");
@@ -170,7 +170,7 @@ namespace FentaNia.Tests
             Assert.NotEqual(saved, next);
         }
 
-        [Fact] // J28: on a return, a used quantity typed in the order grid gives its weight by the order line's ratio (3 pieces
+        [Fact] // On a return, a used quantity typed in the order grid gives its weight by the order line's ratio (3 pieces
         // of 1 g: 1 piece, 1/3 g), with no message.
         public void ReturnOrderLineUsedQtyGivesItsWeight()
         {
@@ -212,7 +212,7 @@ namespace FentaNia.Tests
             f.Close();
         }
 
-        [Fact] // J28: the Die Cutting screen of the Ultimate company offers its own items in stock, not the Pro company's.
+        [Fact] // The Die Cutting screen of the Ultimate company offers its own items in stock, not the Pro company's.
         public void DieCuttingIssuesTheCompanysOwnItems()
         {
             long own = NewRow("INSERT INTO ItemMaster (ItemName, CatID, CompID, Weight) VALUES (@p0, 1, 2, 50)", Name());
@@ -225,7 +225,7 @@ namespace FentaNia.Tests
             Assert.DoesNotContain(other, offered);
         }
 
-        [Fact] // J25: frmMainUltimate's Packing (frmProcessNew, type 16): two items issued to a karigar and returned packed, the
+        [Fact] // frmMainUltimate's Packing (frmProcessNew, type 16): two items issued to a karigar and returned packed, the
         // stock and his metal, pieces and labour follow; the slip prints; opened again, the returns name their labour per.
         public void PackingOfTwoItemsOnTheProcessScreen()
         {
@@ -266,7 +266,7 @@ namespace FentaNia.Tests
             Assert.Equal(0m, Convert.ToDecimal(slip["PreBal"].Rows.Cast<DataRow>().Single()["Gross"])); // nothing before this entry
         }
 
-        [Fact] // J25: the process cost saved with a Packing entry counts each row once, however often the totals are counted
+        [Fact] // The process cost saved with a Packing entry counts each row once, however often the totals are counted
         // again: 3 and 2 pieces issued at a purchase rate of 2, and two returns of 10 fixed labour, make 30.
         public void PackingProcessCostCountsEachRowOnce()
         {
@@ -294,7 +294,7 @@ namespace FentaNia.Tests
             Assert.Equal(30m, Convert.ToDecimal(Scalar("SELECT ProcessCostAmount FROM ProcessNew WHERE ProcessID = @p0", f.ID)));
         }
 
-        [Fact] // J28: the same on the Die Cutting screen (frmWaxSetting): 3 and 2 pieces at a purchase rate of 2, two returns of 10
+        [Fact] // The same on the Die Cutting screen (frmWaxSetting): 3 and 2 pieces at a purchase rate of 2, two returns of 10
         // fixed labour, make 30.
         public void DieCuttingProcessCostCountsEachRowOnce()
         {
@@ -321,7 +321,7 @@ namespace FentaNia.Tests
             Assert.Equal(30m, Convert.ToDecimal(Scalar("SELECT ProcessCostAmount FROM ProcessNew WHERE ProcessID = @p0", f.ID)));
         }
 
-        [Fact] // J25: Alt+W in the pieces box of frmProcessNew's item panel opens frmRecipeCalC with the item's stock conversion
+        [Fact] // Alt+W in the pieces box of frmProcessNew's item panel opens frmRecipeCalC with the item's stock conversion
         // (60 pieces weigh 20 g): 15 pieces give 5.000 g, and Done writes both back into the panel.
         public void RecipeCalculatorTurnsPiecesIntoWeight()
         {
@@ -352,7 +352,7 @@ namespace FentaNia.Tests
             f.Close();
         }
 
-        [Fact] // J25: pieces typed into frmRecipeCalC and taken with Alt+D, without leaving the box, come back with their weight.
+        [Fact] // Pieces typed into frmRecipeCalC and taken with Alt+D, without leaving the box, come back with their weight.
         public void RecipeCalculatorAltDTakesTheTypedPieces()
         {
             StartUiTests.LogIn("ultiowner");
@@ -367,7 +367,7 @@ namespace FentaNia.Tests
             Assert.Equal(10m, calc.Weight);
         }
 
-        [Fact] // J25: in a return's order panel (auto remaining on) a used weight that is no whole number of pieces stays as typed:
+        [Fact] // In a return's order panel (auto remaining on) a used weight that is no whole number of pieces stays as typed:
         // 21 g of a line of 10 pieces weighing 50 g gives 4 used pieces, and the weight is not counted back from them to 20.
         public void OrderPanelKeepsTheTypedUsedWeight()
         {
@@ -388,7 +388,7 @@ namespace FentaNia.Tests
             f.Close();
         }
 
-        [Fact] // J26: frmMainUltimate's Advance Melting (frmAdvMelting, type 4): two ornaments melted by a karigar into one item; an
+        [Fact] // frmMainUltimate's Advance Melting (frmAdvMelting, type 4): two ornaments melted by a karigar into one item; an
         // issue above the stock is refused with the stock held; the stock and his metal follow and the slip prints.
         public void AdvanceMeltingOfTwoItemsOnTheScreen()
         {
@@ -438,7 +438,7 @@ namespace FentaNia.Tests
             Assert.Equal(3, slip["ProcessNewDetail"].Rows.Count);
         }
 
-        [Fact] // J26: an Advance Melting returned as two items, the next day: the job's cost is spread over the pieces returned and
+        [Fact] // An Advance Melting returned as two items, the next day: the job's cost is spread over the pieces returned and
         // the return rows carry the return date.
         public void AdvanceMeltingOfTwoReturnedItemsSharesItsCost()
         {
@@ -482,7 +482,7 @@ namespace FentaNia.Tests
                 "AND StockValue = 600 AND DATE(IRDate) = @p2", bar1, bar2, returned)));
         }
 
-        [Fact] // J27: frmMainUltimate's Vibratore process (frmVibratorProcess, type 15): two items issued to a karigar and returned
+        [Fact] // frmMainUltimate's Vibratore process (frmVibratorProcess, type 15): two items issued to a karigar and returned
         // polished; the stock and his metal and pieces follow and the slip prints.
         public void VibratoreProcessOfTwoItemsOnTheScreen()
         {
@@ -534,7 +534,7 @@ namespace FentaNia.Tests
             Assert.Equal(4, slip["ProcessNewDetail"].Rows.Count);
         }
 
-        [Fact] // J28: the screen refuses an entry with no karigar, no issued line, or marked returned with no returned line.
+        [Fact] // The screen refuses an entry with no karigar, no issued line, or marked returned with no returned line.
         public void ProcessScreenRefusesAnEntryWithoutKarigarIssueOrReturn()
         {
             StartUiTests.LogIn("ultiowner");
@@ -556,7 +556,7 @@ namespace FentaNia.Tests
             Assert.Equal(5m, Stock(item));
         }
 
-        [Fact] // J28: a kasar typed on the receipt (leaving the Kasar box) counts in the Wt Diff and the Loss the entry shows and saves.
+        [Fact] // A kasar typed on the receipt (leaving the Kasar box) counts in the Wt Diff and the Loss the entry shows and saves.
         public void KasarTypedOnTheReceiptCountsInWtDiffAndLoss()
         {
             StartUiTests.LogIn("ultiowner");
@@ -608,7 +608,7 @@ namespace FentaNia.Tests
             return f;
         }
 
-        [Fact] // J24: two items issued to a karigar and received back with a kasar on frmKarigarIRCombine move his metal and pieces; each slip prints his balance after it as its closing.
+        [Fact] // Two items issued to a karigar and received back with a kasar on frmKarigarIRCombine move his metal and pieces; each slip prints his balance after it as its closing.
         public void KarigarIssueAndReceiptOnTheScreenMoveTheKarigarsBalance()
         {
             StartUiTests.LogIn();
@@ -646,7 +646,7 @@ namespace FentaNia.Tests
         static object[] Closing(Dictionary<string, DataTable> slip) => new[] { "ClosingOpeningAmt", "ClosingOpeningGross", "ClosingOpeningQty" }
             .Select(n => slip.Values.First(t => t.Columns.Contains("Formula")).Select("Formula = '" + n + "'")[0]["Text"]).ToArray();
 
-        [Fact] // J24: a receipt of two items on a process with a next process, "send to the next process?" answered Yes: on
+        [Fact] // A receipt of two items on a process with a next process, "send to the next process?" answered Yes: on
         // frmNextProcessIssuePro the received items are ticked and issued to the next process's karigar, whose balance follows.
         public void ReceivedItemsGoOnToTheNextProcess()
         {
@@ -703,7 +703,7 @@ namespace FentaNia.Tests
             Assert.Equal(0m, Stock(ring) + Stock(chain)); // received in, issued out again
         }
 
-        [Fact] // J24: a process chosen on the karigar screen (its box left for the karigar box) lists only the karigars mapped to it.
+        [Fact] // A process chosen on the karigar screen (its box left for the karigar box) lists only the karigars mapped to it.
         public void ChosenProcessNarrowsTheKarigarList()
         {
             StartUiTests.LogIn();
@@ -723,7 +723,7 @@ namespace FentaNia.Tests
             Assert.Equal(new[] { mapped }, listed());
         }
 
-        [Fact] // J24: a voucher with no karigar is refused with the screen's message and writes nothing.
+        [Fact] // A voucher with no karigar is refused with the screen's message and writes nothing.
         public void KarigarVoucherWithoutKarigarIsRefused()
         {
             StartUiTests.LogIn();
@@ -737,7 +737,7 @@ namespace FentaNia.Tests
             Assert.Equal(before, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM KarigarIR")));
         }
 
-        [Fact] // J24: a lot opened with F4 on the karigar screen and closed unsaved, then F2: the new lot is made, the old one kept.
+        [Fact] // A lot opened with F4 on the karigar screen and closed unsaved, then F2: the new lot is made, the old one kept.
         public void NewLotAfterAnEditClosedUnsavedKeepsTheOldLot()
         {
             StartUiTests.LogIn();
@@ -759,7 +759,7 @@ namespace FentaNia.Tests
             Assert.Equal(1L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM LotSeries WHERE LotNo = @p0", no2)));
         }
 
-        [Fact] // J24: the recipe popup of the karigar screen opens for a chosen lot while the new-lot weight box is empty: weight 0.
+        [Fact] // The recipe popup of the karigar screen opens for a chosen lot while the new-lot weight box is empty: weight 0.
         public void RecipePopupOpensWithTheLotWeightEmpty()
         {
             StartUiTests.LogIn();
@@ -792,7 +792,7 @@ namespace FentaNia.Tests
             if (value != null) loaded.AppSettings.Settings.Add(key, value);
         }
 
-        [Fact] // J24: with the company's weighing scale on, "Use Weight Scale" opens the port of App.config's Port setting: with no
+        [Fact] // With the company's weighing scale on, "Use Weight Scale" opens the port of App.config's Port setting: with no
         // such port the screen says so; with the scale's stand-in (a pseudo-terminal named as a USB serial port) each reading
         // the scale sends fills the gross weight.
         public void KarigarScreenReadsTheWeighingScale()
@@ -835,7 +835,7 @@ namespace FentaNia.Tests
             }
         }
 
-        [Fact] // J24: a scale that is on but sends nothing holds the karigar screen for one timer interval (1 s), not until it
+        [Fact] // A scale that is on but sends nothing holds the karigar screen for one timer interval (1 s), not until it
         // speaks: the tick gives up, says so and stops the timer. (A reading sent after 5 s ends a read that would not give up.)
         public void KarigarScreenDoesNotWaitForASilentScale()
         {
@@ -871,7 +871,7 @@ namespace FentaNia.Tests
             }
         }
 
-        [Fact] // J23: frmMainPro's Casting Issue (frmCasting, type 7): two items to a karigar, his balance and the stock follow.
+        [Fact] // frmMainPro's Casting Issue (frmCasting, type 7): two items to a karigar, his balance and the stock follow.
         public void CastingIssueOfTwoItemsOnTheScreen()
         {
             StartUiTests.LogIn();
@@ -910,7 +910,7 @@ namespace FentaNia.Tests
             Assert.Equal("'16 " + GV.DbTerm + "'", slip.Values.First(t => t.Columns.Contains("Formula")).Select("Formula = 'ClosingOpeningFine'")[0]["Text"]);
         }
 
-        [Fact] // J26: frmMainPro's Melting (frmMelting): a lot of silver issued to a karigar at a required touch is saved.
+        [Fact] // frmMainPro's Melting (frmMelting): a lot of silver issued to a karigar at a required touch is saved.
         public void MeltingLotOnTheScreen()
         {
             StartUiTests.LogIn();
@@ -934,7 +934,7 @@ namespace FentaNia.Tests
             Assert.Equal(1L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM Melting WHERE CustID = @p0", k)));
         }
 
-        [Fact] // J26: on frmMelting a copper line with its touch and no weight added as the first line (no batch weight yet) is added.
+        [Fact] // On frmMelting a copper line with its touch and no weight added as the first line (no batch weight yet) is added.
         public void MeltingCopperByTouchAsTheFirstLine()
         {
             StartUiTests.LogIn();
@@ -955,7 +955,7 @@ namespace FentaNia.Tests
             finally { f.Close(); }
         }
 
-        [Fact] // J27: frmMainPro's Vibrator (frmVibrator): two items issued and received back in one batch with its labour; the
+        [Fact] // frmMainPro's Vibrator (frmVibrator): two items issued and received back in one batch with its labour; the
         // karigar's metal, pieces and cash follow and the slip prints.
         public void VibratorBatchOfTwoItemsOnTheScreen()
         {

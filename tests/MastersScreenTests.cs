@@ -10,7 +10,7 @@ using Xunit;
 
 namespace FentaNia.Tests
 {
-    // The masters menu (J05-J15) and company/users admin (J48): each screen opened as its menu handler opens it, and the
+    // The masters menu and company/users admin: each screen opened as its menu handler opens it, and the
     // contact master driven through its own buttons. Names carry a run tag so runs do not meet each other.
     [Collection("UI")]
     public class MastersScreenTests
@@ -30,7 +30,7 @@ namespace FentaNia.Tests
             return StartUiTests.AnswerMessages(() => { Form f = make(); f.Show(); Application.DoEvents(); f.Close(); });
         }
 
-        [Fact] // J05-J15, J48: every masters screen opens without an error; an empty list only says so.
+        [Fact] // Every masters screen opens without an error; an empty list only says so.
         public void MasterScreensOpenClean()
         {
             StartUiTests.LogIn();
@@ -43,7 +43,7 @@ namespace FentaNia.Tests
                 Assert.All(Open(make), m => Assert.StartsWith("No Record Found", m));
         }
 
-        [Fact] // J48: with feature flags set, frmCompanySetting reads the flags position by position (tables 1-3).
+        [Fact] // With feature flags set, frmCompanySetting reads the flags position by position (tables 1-3).
         public void CompanySettingOpensWithFeatureFlagsSet()
         {
             StartUiTests.LogIn();
@@ -64,7 +64,7 @@ namespace FentaNia.Tests
                 .Invoke(g, new object[] { new DataGridViewCellEventArgs(g.Columns[cell].Index, row.Index) }), answer);
         }
 
-        // J05-J12: each master, opened as its menu handler opens it, saves two records through its buttons, finds them in its
+        // Each master, opened as its menu handler opens it, saves two records through its buttons, finds them in its
         // search grid, loads one by a double-click and saves it renamed (a contact keeps its group, Customer 34), deactivates the
         // other by a double-click on its active icon, and refuses the same name and an empty name with its own messages.
         [Theory]
@@ -119,7 +119,7 @@ namespace FentaNia.Tests
             f.Close();
         }
 
-        [Fact] // J12: the Format Master's name search takes a %, * or [ as typed: no format is named so, and none is listed.
+        [Fact] // The Format Master's name search takes a %, * or [ as typed: no format is named so, and none is listed.
         public void FormatMasterNameSearchTakesWildcardsAsTyped()
         {
             StartUiTests.LogIn();
@@ -132,7 +132,7 @@ namespace FentaNia.Tests
             f.Close();
         }
 
-        [Fact] // J07: an item name in use is refused with the first category of the list chosen too, and no second item is saved.
+        [Fact] // An item name in use is refused with the first category of the list chosen too, and no second item is saved.
         public void ItemNameInUseIsRefusedUnderTheFirstCategory()
         {
             StartUiTests.LogIn();
@@ -151,7 +151,7 @@ namespace FentaNia.Tests
             Assert.Equal(1L, Db.Scalar("SELECT COUNT(*) FROM ItemMaster WHERE ItemName = @p0", "Toe Ring " + Tag));
         }
 
-        [Fact] // J06: a group taken up for editing and refused a name in use is renamed, not added anew, when saved under a free name.
+        [Fact] // A group taken up for editing and refused a name in use is renamed, not added anew, when saved under a free name.
         public void AccountGroupRefusedNameThenRenamedIsUpdated()
         {
             StartUiTests.LogIn();
@@ -177,7 +177,7 @@ namespace FentaNia.Tests
             Assert.Equal(1, Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM AcType WHERE AcTypeName = @p0", c)));
         }
 
-        [Fact] // J09: after a category with an uploaded photo is taken up for editing, Add New saves a new category without that photo.
+        [Fact] // After a category with an uploaded photo is taken up for editing, Add New saves a new category without that photo.
         public void CategoryAddedAfterEditingOneWithAPhotoHasNoPhoto()
         {
             StartUiTests.LogIn();
@@ -200,7 +200,7 @@ namespace FentaNia.Tests
             Assert.Equal("", Db.Scalar("SELECT CategoryPhotoFullPath FROM Category WHERE CatName = @p0", b));
         }
 
-        [Fact] // J05: a contact's opening of 600 with Udhar chosen in its side box before the amount is typed is saved as -600.
+        [Fact] // A contact's opening of 600 with Udhar chosen in its side box before the amount is typed is saved as -600.
         public void ContactOpeningWithUdharChosenFirstIsSavedAsUdhar()
         {
             StartUiTests.LogIn();
@@ -220,7 +220,7 @@ namespace FentaNia.Tests
             Assert.Equal(-600m, Convert.ToDecimal(Db.Scalar("SELECT t.Cash FROM AccountTrans t JOIN Customer c ON c.CustID = t.AccID AND t.RefType = 13 WHERE c.CustName = @p0", name)));
         }
 
-        [Fact] // J05: a contact saved with interest per Year opens again from the search grid with Year chosen.
+        [Fact] // A contact saved with interest per Year opens again from the search grid with Year chosen.
         public void ContactInterestPeriodLoadsBack()
         {
             StartUiTests.LogIn();
@@ -237,7 +237,7 @@ namespace FentaNia.Tests
             f.Close();
         }
 
-        [Fact] // J10: a price list saved with a new price for an item prints that price from its search grid's print icon.
+        [Fact] // A price list saved with a new price for an item prints that price from its search grid's print icon.
         public void PriceListPrintsFromItsGrid()
         {
             StartUiTests.LogIn();
@@ -257,7 +257,7 @@ namespace FentaNia.Tests
             f.Close();
         }
 
-        [Fact] // J10: a list printed from the grid while another is open for editing leaves Save to the edited list.
+        [Fact] // A list printed from the grid while another is open for editing leaves Save to the edited list.
         public void PriceListPrintedWhileEditingAnotherSavesTheEditedOne()
         {
             StartUiTests.LogIn();
@@ -279,7 +279,7 @@ namespace FentaNia.Tests
             f.Close();
         }
 
-        [Fact] // J10: Update Special Rate By Item lists the contacts for an item; a ticked contact's new rate is saved and previewed.
+        [Fact] // Update Special Rate By Item lists the contacts for an item; a ticked contact's new rate is saved and previewed.
         public void SpecialRateByItemSavesAndPreviews()
         {
             Category cat = new Category { CatName = "Rate Cat " + Tag, CatType = 1, IsActive = true, CompID = 1 };
@@ -303,7 +303,7 @@ namespace FentaNia.Tests
             f.Close();
         }
 
-        [Fact] // J13: Item Supplier Mapping ticks an item for a supplier, keeps the tick for that supplier and prints the mapping.
+        [Fact] // Item Supplier Mapping ticks an item for a supplier, keeps the tick for that supplier and prints the mapping.
         public void ItemSupplierMappingSavesReloadsAndPrints()
         {
             long supplier = new Customer2 { CustName = "Map Supplier " + Tag, CustType = 33, IsActive = true, CompID = 1, CompYearID = 1 }.SaveRecord(
@@ -332,7 +332,7 @@ namespace FentaNia.Tests
             f.Close();
         }
 
-        [Fact] // J13: Item Supplier Mapping: items ticked (Select All) after the list is narrowed by the item filter are saved.
+        [Fact] // Item Supplier Mapping: items ticked (Select All) after the list is narrowed by the item filter are saved.
         public void ItemSupplierMappingSavesTicksMadeInAFilteredList()
         {
             long supplier = new Customer2 { CustName = "Filter Supplier " + Tag, CustType = 33, IsActive = true, CompID = 1, CompYearID = 1 }.SaveRecord(
@@ -360,7 +360,7 @@ namespace FentaNia.Tests
             f.Close();
         }
 
-        [Fact] // J07: Multiple Item Creation, opened as frmItem2 opens it after a save, makes one item per size under the master's category.
+        [Fact] // Multiple Item Creation, opened as frmItem2 opens it after a save, makes one item per size under the master's category.
         public void MultipleItemCreationMakesOneItemPerSize()
         {
             Category cat = new Category { CatName = "Multi Cat " + Tag, CatType = 1, IsActive = true, CompID = 1 };
@@ -382,7 +382,7 @@ namespace FentaNia.Tests
             Assert.Equal(new[] { "Item already exists: Kada " + Tag + " 2.4" }, create());
         }
 
-        [Fact] // J14: a pre-costing saved for an item (as frmItem2's pre-costing button opens it) loads back with its rows and totals.
+        [Fact] // A pre-costing saved for an item (as frmItem2's pre-costing button opens it) loads back with its rows and totals.
         public void PreCostingSavesAndLoadsBack()
         {
             Category cat = new Category { CatName = "Cost Cat " + Tag, CatType = 1, IsActive = true, CompID = 1 };
@@ -407,7 +407,7 @@ namespace FentaNia.Tests
             form.Close();
         }
 
-        [Fact] // J10: Copy PriceList One Company To Another (Ultimate) copies the Ultimate company's price list with its rates to the
+        [Fact] // Copy PriceList One Company To Another (Ultimate) copies the Ultimate company's price list with its rates to the
         // other company of its kind (the seed's second one).
         public void PriceListCopiesToAnotherCompany()
         {
@@ -429,7 +429,7 @@ namespace FentaNia.Tests
             f.Close();
         }
 
-        [Fact] // J10: Update Special Rate By Contact lists the items for a contact; a ticked item's new rate is saved for that contact.
+        [Fact] // Update Special Rate By Contact lists the items for a contact; a ticked item's new rate is saved for that contact.
         public void SpecialRateByContactSaves()
         {
             Category cat = new Category { CatName = "Rate Cat B " + Tag, CatType = 1, IsActive = true, CompID = 1 };
@@ -451,7 +451,7 @@ namespace FentaNia.Tests
             f.Close();
         }
 
-        [Fact] // J10: Update Special Rate By Contact, with the list narrowed by the item's name, saves the rate set after the filter.
+        [Fact] // Update Special Rate By Contact, with the list narrowed by the item's name, saves the rate set after the filter.
         public void SpecialRateByContactSavesTheRateSetOnAFilteredList()
         {
             Category cat = new Category { CatName = "Rate Cat C " + Tag, CatType = 1, IsActive = true, CompID = 1 };
@@ -475,7 +475,7 @@ namespace FentaNia.Tests
             f.Close();
         }
 
-        [Fact] // J07: an item's opening stock entered on Item Opening Balance (as frmItem2's opening button opens it) loads back.
+        [Fact] // An item's opening stock entered on Item Opening Balance (as frmItem2's opening button opens it) loads back.
         public void ItemOpeningBalanceSavesAndLoadsBack()
         {
             Category cat = new Category { CatName = "Open Cat " + Tag, CatType = 1, IsActive = true, CompID = 1 };
@@ -498,7 +498,7 @@ namespace FentaNia.Tests
             form.Close();
         }
 
-        // J15: with the company's catalogue settings saved, an approved catalogue contact made from a contact gets an OTP request
+        // With the company's catalogue settings saved, an approved catalogue contact made from a contact gets an OTP request
         // with its code and expiry, which the OTP Request screen loads; the contact screen opens clean for a number with none; the
         // Catalog Category report lists the contact's category and opens its OTP request.
         [Fact]
@@ -559,7 +559,7 @@ namespace FentaNia.Tests
             report.Close();
         }
 
-        // J15: a catalogue contact opened from the contact screen's list and saved again keeps its ticked category, and gets no
+        // A catalogue contact opened from the contact screen's list and saved again keeps its ticked category, and gets no
         // second OTP request.
         [Fact]
         public void CatalogueContactEditedFromTheListKeepsItsCategory()
@@ -584,7 +584,7 @@ namespace FentaNia.Tests
             Assert.Equal(1L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM CatalogOTPRequest WHERE MobileNumber = @p0", mobile)));
         }
 
-        [Fact] // J12: a double-entry hint text is saved, searched and listed for the voucher screens.
+        [Fact] // A double-entry hint text is saved, searched and listed for the voucher screens.
         public void DoubleEntryHintTexts()
         {
             EAHintText h = new EAHintText { HintText = "By NEFT " + Tag, UsedAt = 1, IsActive = true, CompanyID = 1 };
@@ -594,7 +594,7 @@ namespace FentaNia.Tests
             Assert.Contains(new EAHintText().GetHintTextList(1, 1).Rows.Cast<DataRow>(), r => r["HintText"].ToString() == "By NEFT " + Tag);
         }
 
-        [Fact] // J13: the item grid of Update Catalog Image lists a company item, with no catalogue entry yet, under its category.
+        [Fact] // The item grid of Update Catalog Image lists a company item, with no catalogue entry yet, under its category.
         public void CatalogImageListsItemsWithTheirCatalogueEntry()
         {
             Category cat = new Category { CatName = "Bangles " + Tag, CatType = 1, IsActive = true, CompID = 1 };
@@ -608,9 +608,9 @@ namespace FentaNia.Tests
             Assert.Contains(new CatalogCategory().GetCatelogeCategoryList(1, catID).Rows.Cast<DataRow>(), r => Convert.ToInt64(r["CatID"]) == catID);
         }
 
-        [Fact] // J12: a double-entry company (feature 63) makes a sales, a purchase and a job-work account on the contact screen (groups 13,
+        [Fact] // A double-entry company (feature 63) makes a sales, a purchase and a job-work account on the contact screen (groups 13,
                // 27, 12); Voucher A/c Tax Mapping offers them, saves a tax group and account for each voucher kind and shows them again when
-               // reopened (#37).
+               // reopened.
         public void VoucherTaxMappingSavesAndReloads()
         {
             long tax = Db.NewRow("INSERT INTO tblEATax (TaxName, EffectiveTax, CompanyID) VALUES (@p0, 3, 1)", "Map GST " + Tag);
@@ -653,7 +653,7 @@ namespace FentaNia.Tests
                 foreach (var field in before) field.Key.SetValue(null, field.Value);
             }
         }
-        [Fact] // J11: Company Process (ultiowner): a process row loaded by a double-click, given due days, saved and read back.
+        [Fact] // Company Process (ultiowner): a process row loaded by a double-click, given due days, saved and read back.
         public void CompanyProcessSavesAChangeAndReadsItBack()
         {
             StartUiTests.LogIn("ultiowner");
@@ -678,7 +678,7 @@ namespace FentaNia.Tests
             }
             finally { Db.Scalar("UPDATE CompanyProcess SET DueDays = 0 WHERE CompID = 2 AND ProcessTypeID = 2"); }
         }
-        [Fact] // J11: Company Process (ultiowner): a row with Same Issue/Receipt set, loaded by a double-click and added back, keeps it.
+        [Fact] // Company Process (ultiowner): a row with Same Issue/Receipt set, loaded by a double-click and added back, keeps it.
         public void CompanyProcessEditKeepsSameIssueReceipt()
         {
             Db.Scalar("UPDATE CompanyProcess SET IsSameIssueReceipt = 1 WHERE CompID = 2 AND ProcessTypeID = 3");
@@ -700,7 +700,7 @@ namespace FentaNia.Tests
             }
             finally { Db.Scalar("UPDATE CompanyProcess SET IsSameIssueReceipt = 0 WHERE CompID = 2 AND ProcessTypeID = 3"); }
         }
-        [Fact] // J12: the weight bill's Ctrl+P format picker lists the raw-material formats, and Print hands the chosen one on to print.
+        [Fact] // The weight bill's Ctrl+P format picker lists the raw-material formats, and Print hands the chosen one on to print.
         public void DirectPrintHandsTheChosenFormatToTheWeightBill()
         {
             StartUiTests.LogIn();
@@ -714,7 +714,7 @@ namespace FentaNia.Tests
             Assert.Equal(Convert.ToInt64(rows[formats.SelectedIndex]["ReportID"]), GV.RawMaterialReportID);
         }
 
-        [Fact] // J12: a sale return's Ctrl+P picker lists the purchase formats (its print reads that one); Save keeps the one picked as it.
+        [Fact] // A sale return's Ctrl+P picker lists the purchase formats (its print reads that one); Save keeps the one picked as it.
         public void DirectPrintSavesASaleReturnsFormatAsThePurchaseFormat()
         {
             StartUiTests.LogIn();
@@ -734,7 +734,7 @@ namespace FentaNia.Tests
             finally { Db.Scalar("UPDATE CompanySetting SET BillReportIDNew = @p0, PurchaseReportIDNew = @p1 WHERE CompID = 1", before); }
         }
 
-        [Theory] // J13: App Item / App Contact Mapping: two ticked app rows get the chosen desktop item (account) on Add; the one then
+        [Theory] // App Item / App Contact Mapping: two ticked app rows get the chosen desktop item (account) on Add; the one then
                  // ticked in the mapping grid is cleared by UnMapped; Save keeps one link and no other.
         [InlineData("frmAppItemMapping", "AppProduct", "productName", "productID", "DesktopItemID", "grdAppProduct", "grdItemMapping", "cmbDesktopItem")]
         [InlineData("frmAppContactMapping", "AppContact", "contactPersonName", "contactID", "DesktopContactID", "grdAppContact", "grdContactMapping", "cmbDesktopContact")]
@@ -768,7 +768,7 @@ namespace FentaNia.Tests
             Assert.Equal(0L, Convert.ToInt64(Db.Scalar(sql, ids[1])));
         }
 
-        [Theory] // J13: an app row whose id is above 32767 (the online app's ids grow past it) is linked on Add like the others.
+        [Theory] // An app row whose id is above 32767 (the online app's ids grow past it) is linked on Add like the others.
         [InlineData("frmAppItemMapping", "AppProduct", "productName", "productID", "DesktopItemID", "grdAppProduct", "grdItemMapping", "cmbDesktopItem")]
         [InlineData("frmAppContactMapping", "AppContact", "contactPersonName", "contactID", "DesktopContactID", "grdAppContact", "grdContactMapping", "cmbDesktopContact")]
         public void AppMappingLinksARowOfALargeID(string screen, string table, string nameCol, string idCol, string linkCol, string appGrid, string mapGrid, string combo)
@@ -809,7 +809,7 @@ namespace FentaNia.Tests
             return shown;
         }
 
-        [Fact] // J15: Update Catalog Image: a picture chosen for a category is uploaded to the catalogue FTP server and its web address
+        [Fact] // Update Catalog Image: a picture chosen for a category is uploaded to the catalogue FTP server and its web address
                // stored on the category; photo 1 of an item with no catalogue entry creates the entry and stores the photo's address.
         public void CatalogImageUploadsCategoryAndItemPictures()
         {

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace FentaNia.Tests
 {
-    // The master screens' saves and searches (jobs J05-J13) through the first commit's BLL classes, as the screens call
+    // The master screens' saves and searches through the first commit's BLL classes, as the screens call
     // them, against the MariaDB procedures in Database/procedures. Names carry a run tag so runs do not meet each other.
     public class MastersTests
     {
@@ -16,7 +16,7 @@ namespace FentaNia.Tests
 
         static List<string> Col(DataTable dt, string col) { return dt.Rows.Cast<DataRow>().Select(r => r[col].ToString()).ToList(); }
 
-        [Fact] // J05: two contacts saved with their opening balance are found by the search grid and read back.
+        [Fact] // Two contacts saved with their opening balance are found by the search grid and read back.
         public void ContactsSaveSearchAndLoad()
         {
             long first = 0;
@@ -36,7 +36,7 @@ namespace FentaNia.Tests
             Assert.Equal(2, new Customer().GetAddressForReport(0, "J05 " + Tag, 1, Comp).Rows.Count); // 1: the customers, as the contact screen lists them
         }
 
-        [Fact] // J06: account groups and sub-groups.
+        [Fact] // Account groups and sub-groups.
         public void AccountGroupsAndSubGroups()
         {
             AccountGroup g = new AccountGroup { AcTypeName = "Wholesalers " + Tag, UnderGroup = 34, CompID = Comp, IsActive = true, AcTypeNickName = "Customer" };
@@ -49,7 +49,7 @@ namespace FentaNia.Tests
             Assert.Equal(2, new AccountSubGroup().GetAccountSubGroupList(1, gid, Comp).Rows.Count);
         }
 
-        [Fact] // J07 and J08: a category with its prefix, an item type, and two items in them found by the item search.
+        [Fact] // A category with its prefix, an item type, and two items in them found by the item search.
         public void CategoryItemTypeAndItems()
         {
             Category cat = new Category { CatName = "Rings " + Tag, CatType = 1, IsActive = true, CompID = Comp, Suffix = "R" + Tag, CatCompID = Comp };
@@ -70,7 +70,7 @@ namespace FentaNia.Tests
             Assert.Contains("Ring B " + Tag, Col(new ItemMaster2().GetItemListForReport(0, Comp), "ItemName"));
         }
 
-        [Fact] // J09: Master1 entries.
+        [Fact] // Master1 entries.
         public void SpecificationMasterEntries()
         {
             foreach (string n in new[] { "Red " + Tag, "Blue " + Tag })
@@ -80,7 +80,7 @@ namespace FentaNia.Tests
             Assert.Equal(6, new MainMaster().GetTypeName().Rows.Count);
         }
 
-        [Fact] // J10: a price list with an item's rate, and a contact's special rate for it.
+        [Fact] // A price list with an item's rate, and a contact's special rate for it.
         public void PriceListAndSpecialRate()
         {
             Category cat = new Category { CatName = "Chains " + Tag, CatType = 1, IsActive = true, CompID = Comp };
@@ -101,7 +101,7 @@ namespace FentaNia.Tests
             Assert.Equal(40m, Convert.ToDecimal(special["CRate"]));
         }
 
-        [Fact] // J11: a process with its karigar, and the company's process setup.
+        [Fact] // A process with its karigar, and the company's process setup.
         public void ProcessAndCompanyProcess()
         {
             Customer2 k = new Customer2 { CustName = "Karigar " + Tag, CustType = 3, IsActive = true, CompID = Comp, CompYearID = Year };
@@ -121,7 +121,7 @@ namespace FentaNia.Tests
             Assert.Equal("Die Cutting", dt.Rows[0]["ProcessInput"].ToString());
         }
 
-        [Fact] // J12: location, hint text, tax group with its lines, prefixes, voucher tax map and print formats.
+        [Fact] // Location, hint text, tax group with its lines, prefixes, voucher tax map and print formats.
         public void SmallMasters()
         {
             long safe = new Location { LocationName = "Safe " + Tag, IsActive = true, CompID = Comp }.SaveRecord();
@@ -148,7 +148,7 @@ namespace FentaNia.Tests
             Assert.Equal("a5.rpt", new ReportMaster().GetFormatByID(rid).Rows[0]["FileName"].ToString());
         }
 
-        [Fact] // J13: a supplier mapped to items, read back as the grid's ticks and in the mapping report.
+        [Fact] // A supplier mapped to items, read back as the grid's ticks and in the mapping report.
         public void CustomerItemMapping()
         {
             Category cat = new Category { CatName = "Anklets " + Tag, CatType = 1, IsActive = true, CompID = Comp };

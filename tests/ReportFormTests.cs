@@ -9,7 +9,7 @@ using Xunit;
 
 namespace FentaNia.Tests
 {
-    // Issue 6: a report form under Xvfb shows the data its code set. A contact is saved as the contact screen saves it,
+    // A report form under Xvfb shows the data its code set. A contact is saved as the contact screen saves it,
     // then the address report opens as the contact screen's Parcel Label menu opens it (after the seed owner's login);
     // the viewer's grid holds the contact's row and the formula texts the form set.
     [Collection("UI")]

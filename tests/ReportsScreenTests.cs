@@ -16,7 +16,7 @@ using static FentaNia.Tests.Db;
 
 namespace FentaNia.Tests
 {
-    // Jobs J38-J43 (GST returns, final accounts, other reports) through the screens frmMainPro's menu opens: GSTR-2 and ITC-04
+    // GST returns, final accounts and other reports through the screens frmMainPro's menu opens: GSTR-2 and ITC-04
     // (frmEAGSTR2, frmEAGSTR4 over the EA procedures), GSTR-1's exports, GSTR-3B, and a report's search button.
     [Collection("UI")]
     public class ReportsScreenTests
@@ -93,7 +93,7 @@ namespace FentaNia.Tests
             f.Controls.Find("chkIncludeOpening", true).OfType<CheckBox>().First().Checked = true;
         }
 
-        // J31: frmAccount, opened as frmMainPro's menu opens it, shows a party that a sale made owe us 1000 (less a receipt of 300)
+        // frmAccount, opened as frmMainPro's menu opens it, shows a party that a sale made owe us 1000 (less a receipt of 300)
         // with its balance as "700 Db" (the first commit's Cr/Db rule: > 0 CrTerm), a supplier's purchase as "Cr";
         // the party's Show Detail lists the receipt and the sale, each side with its TOTAL row, and the same balance below;
         // frmAccountKarigar's Show Detail, of a karigar given 10 fine and returning 9, the fine balance "1 Db"; from the next day with
@@ -155,7 +155,7 @@ namespace FentaNia.Tests
             Assert.Equal("400 " + GV.CrTerm, shown[b]);
         }
 
-        // J31: on frmAccount a double-click on the print icon of a party's opening, which has nothing to print, leaves the next
+        // On frmAccount a double-click on the print icon of a party's opening, which has nothing to print, leaves the next
         // double-click, on the party's sale, opening the sale rather than printing it.
         [Fact]
         public void AccountPrintIconOnAnOpeningLeavesTheNextDoubleClickOpening()
@@ -182,7 +182,7 @@ namespace FentaNia.Tests
             Assert.Equal("frmBill", opened);
         }
 
-        // J31: frmAccountKarigar's WhatsApp > Item Wise Summary, for a karigar no item went to or came from: it says so and sends nothing.
+        // frmAccountKarigar's WhatsApp > Item Wise Summary, for a karigar no item went to or came from: it says so and sends nothing.
         [Fact]
         public void KarigarItemWiseSummaryWithNoItemsSendsNothing()
         {
@@ -202,7 +202,7 @@ namespace FentaNia.Tests
             Assert.Empty(sent);
         }
 
-        // J31: frmAccountKarigar's Print > up/down report of the karigar's account, its dates left unticked as the screen opens:
+        // frmAccountKarigar's Print > up/down report of the karigar's account, its dates left unticked as the screen opens:
         // it lists the account's entries of every date.
         [Fact]
         public void KarigarUpDownReportWithoutDatesListsEveryEntry()
@@ -222,7 +222,7 @@ namespace FentaNia.Tests
             Assert.Equal(new[] { 9m, 10m }, printed.Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["Net"])).OrderBy(n => n));
         }
 
-        // J31: frmAccount opened for the manufacturing karigars (type 44), as the due list opens it for such a party, lists them alone.
+        // frmAccount opened for the manufacturing karigars (type 44), as the due list opens it for such a party, lists them alone.
         [Fact]
         public void AccountScreenForManufacturingKarigarsListsThemAlone()
         {
@@ -238,7 +238,7 @@ namespace FentaNia.Tests
             Assert.DoesNotContain(c, listed);
         }
 
-        // J35: Due List's WhatsApp (Reports > Due List): the ticked party is sent the reminder and its last WhatsApp date is stamped.
+        // Due List's WhatsApp (Reports > Due List): the ticked party is sent the reminder and its last WhatsApp date is stamped.
         [Fact]
         public void DueListWhatsAppStampsThePartysDate()
         {
@@ -258,7 +258,7 @@ namespace FentaNia.Tests
             Assert.Equal(DateTime.Today, Convert.ToDateTime(Scalar("SELECT LastWhatsappDate FROM Customer WHERE CustID = @p0", a)).Date);
         }
 
-        // J31: Account > Account Ledger > Print > Account Detail prints the account's postings of the year.
+        // Account > Account Ledger > Print > Account Detail prints the account's postings of the year.
         [Fact]
         public void AccountDetailPrintsTheAccountsPostings()
         {
@@ -273,7 +273,7 @@ namespace FentaNia.Tests
             Assert.Equal(600m, Convert.ToDecimal(printed["tbl_A_GetAccountDetailsForReport"].Rows.Cast<DataRow>().Single()["DebitAmount"]));
         }
 
-        // J34: Reports > Account Summary > Customer and Supplier (the menus pass the kinds 1 and 2) list the parties' balances, and
+        // Reports > Account Summary > Customer and Supplier (the menus pass the kinds 1 and 2) list the parties' balances, and
         // MIS > Account Summary BranchWise shows each party's group, company and balance in the company's column and in all.
         [Fact]
         public void CustomerSupplierAndBranchSummariesListTheBalances()
@@ -298,7 +298,7 @@ namespace FentaNia.Tests
             branch.Close();
         }
 
-        // J34: Reports > Credit Report, Payment Analysis Report and Company Position Report: the party and the period chosen on each
+        // Reports > Credit Report, Payment Analysis Report and Company Position Report: the party and the period chosen on each
         // menu's screen, Print gives the report of a sale of 1000 of which 400 came in ten days later.
         [Fact]
         public void CreditPaymentAndPositionReportsRunOnTheChosenPartyAndPeriod()
@@ -326,7 +326,7 @@ namespace FentaNia.Tests
         }
 
         // Reports > Transpoter Report: Print lists the chosen carrier's parcels of the dates ticked on the screen, and all of them
-        // with no date ticked, and totals the freight paid in cash (pay mode 1) (#59).
+        // with no date ticked, and totals the freight paid in cash (pay mode 1).
         [Fact]
         public void TranspoterReportListsTheParcelsOfTheTickedDates()
         {
@@ -358,7 +358,7 @@ namespace FentaNia.Tests
             Assert.Equal(2, all["Transpoter"].Rows.Count);
         }
 
-        // J35: the due list (Reports > Due List) searches and shows the parties with a balance, one never sent a WhatsApp
+        // The due list (Reports > Due List) searches and shows the parties with a balance, one never sent a WhatsApp
         // reminder among them.
         [Fact]
         public void DueListShowsItsParties()
@@ -377,7 +377,7 @@ namespace FentaNia.Tests
             Assert.Equal(500m, Convert.ToDecimal(rows.Single()["Balance"]));
         }
 
-        // J41: GSTR-2 B2B lists a purchase from a registered supplier with its tax; Export writes the three sheets to .xlsx.
+        // GSTR-2 B2B lists a purchase from a registered supplier with its tax; Export writes the three sheets to .xlsx.
         [Fact]
         public void Gstr2ShowsThePurchaseAndExportsXlsx()
         {
@@ -402,7 +402,7 @@ namespace FentaNia.Tests
             }
         }
 
-        // J41: a purchase invoice of frmEAInvoice from an unregistered supplier counts in GSTR-2 B2BUR at its rate.
+        // A purchase invoice of frmEAInvoice from an unregistered supplier counts in GSTR-2 B2BUR at its rate.
         [Fact]
         public void EaPurchaseInvoiceCountsInGstr2Unregistered()
         {
@@ -418,7 +418,7 @@ namespace FentaNia.Tests
             Assert.Equal(12, Convert.ToInt32(r["RefType"]));
         }
 
-        // J41: GSTR-1's JSON export writes the registered sale with the party's GSTIN, named by its bill number (its one line the
+        // GSTR-1's JSON export writes the registered sale with the party's GSTIN, named by its bill number (its one line the
         // invoice's item 1), and Export All writes the workbook.
         [Fact]
         public void Gstr1ExportsWriteTheSale()
@@ -439,7 +439,7 @@ namespace FentaNia.Tests
             Assert.True(new System.IO.FileInfo(xlsx).Length > 0);
         }
 
-        // J41: the EA GSTR-3B carries the day's sale tax and purchase ITC; a day without documents gives three empty tables,
+        // The EA GSTR-3B carries the day's sale tax and purchase ITC; a day without documents gives three empty tables,
         // on which frmEARptGSTR3 says no record matches.
         [Fact]
         public void Gstr3bCarriesOutputTaxAndItc()
@@ -461,7 +461,7 @@ namespace FentaNia.Tests
             Assert.All(none.Tables.Cast<DataTable>(), t => Assert.Empty(t.Rows));
         }
 
-        // J41, J40: the ITC-04 screen and the Pro edition's process summary open and search without an error message; ITC-04's
+        // The ITC-04 screen and the Pro edition's process summary open and search without an error message; ITC-04's
         // Export All writes its workbook.
         [Fact]
         public void Itc4AndProcessSummarySearchWithoutError()

@@ -8,8 +8,8 @@ using Xunit;
 
 namespace FentaNia.Tests
 {
-    // Members the screens call that were missing (issue of 004's compile errors): the sales registers summed by month, date,
-    // state and bill, and the return on investment, over bills of their own company so other tests' bills do not count.
+    // BLL members the screens call: the sales registers summed by month, date, state and bill, and the return on investment,
+    // over bills of their own company so other tests' bills do not count.
     public class SalesRegisterAndReturnOfInvestmentTests
     {
         static object Scalar(string sql, params object[] values)

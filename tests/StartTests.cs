@@ -8,7 +8,7 @@ using Xunit;
 
 namespace FentaNia.Tests
 {
-    // The login's database side (issue 10), called as User.UserLogin and CompanyYear.GetCompanyYearListByUserNameAndPassword
+    // The login's database side, called as User.UserLogin and CompanyYear.GetCompanyYearListByUserNameAndPassword
     // call it: the password as UserMgmt.EncryptPassword sends it (base64 of its ASCII bytes).
     public class StartTests
     {

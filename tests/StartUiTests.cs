@@ -9,7 +9,7 @@ using static FentaNia.Tests.Ui;
 
 namespace FentaNia.Tests
 {
-    // The login window as the user drives it (issue 10): frmLogin is shown (its Load fills the language box), the name and
+    // The login window as the user drives it: frmLogin is shown (its Load fills the language box), the name and
     // password are typed, leaving the password box fills the company and year combos, then frmLogin's own VerifyLogin
     // loads GV from the database, and the Login button runs the checks behind it.
     [Collection("UI")]

@@ -13,7 +13,7 @@ using static FentaNia.Tests.Ui;
 
 namespace FentaNia.Tests
 {
-    // Jobs J28-J30 (issue 15) against MariaDB through the first commit's BLL classes as the Ultimate screens call them:
+    // Ultimate processes and tours against MariaDB through the first commit's BLL classes as the Ultimate screens call them:
     // process entries of types 2-30 (frmWaxSetting), the process dashboard (frmRptKarigarIssueInProcess,
     // frmRptMetalInProcess) and goods on tour (frmTourMaster, frmTourIR). Stock is read from ItemStock, balances from AccountTrans.
     public class UltimateProcessTests
@@ -222,7 +222,7 @@ namespace FentaNia.Tests
         }
     }
 
-    // Jobs J28-J30 on the screens after the login of ultiowner (frmMainUltimate), each opened as its menu or opener opens it.
+    // Ultimate processes and tours on the screens after the login of ultiowner (frmMainUltimate), each opened as its menu or opener opens it.
     [Collection("UI")]
     public class UltimateProcessScreenTests
     {
@@ -271,7 +271,7 @@ namespace FentaNia.Tests
             return shown;
         }
 
-        [Fact] // J30: a tour made on the tour screen (Master menu), goods issued and part returned on the tour voucher screen; the
+        [Fact] // A tour made on the tour screen (Master menu), goods issued and part returned on the tour voucher screen; the
         // tour stock summary and the voucher print show them; a return above what is still out is refused with the save's message.
         public void TourIssueAndReturnOnTheScreensMoveTheTourStock()
         {
@@ -331,8 +331,8 @@ namespace FentaNia.Tests
             Assert.Equal(tourName, slip["Tour"].Rows[0]["TourName"]);
             Assert.Equal(12m, Convert.ToDecimal(slip["TourDetails"].Rows.Cast<DataRow>().Single()["Net"]));
         }
-        [Fact] // J30: the Ultimate company's Master menu offers the tour screen (the seed allows tours); a tour for the seed's
-        // Sales Person is made on it; its stock summary, of a tour with no goods yet, says so (#59).
+        [Fact] // The Ultimate company's Master menu offers the tour screen (the seed allows tours); a tour for the seed's
+        // Sales Person is made on it; its stock summary, of a tour with no goods yet, says so.
         public void UltimateMenuMakesATourForTheSeedSalesPersonAndPrintsItsStock()
         {
             StartUiTests.LogIn("ultiowner");
@@ -372,7 +372,7 @@ namespace FentaNia.Tests
             Assert.Contains(shown, p => p.Contains(EnglishLabel._643));
         }
 
-        [Fact] // J30: a tour whose save is refused (a name longer than a tour's name holds) shows the refusal and not "saved".
+        [Fact] // A tour whose save is refused (a name longer than a tour's name holds) shows the refusal and not "saved".
         public void TourRefusedBySaveIsNotReportedSaved()
         {
             StartUiTests.LogIn("ultiowner");
@@ -432,7 +432,7 @@ namespace FentaNia.Tests
             f.Close();
         }
 
-        [Fact] // J28/J29: two items go to two karigars on two process screens (Die Cutting, Casting); the Ultimate dashboard's
+        [Fact] // Two items go to two karigars on two process screens (Die Cutting, Casting); the Ultimate dashboard's
         // grids and its two reports show each entry, item and karigar while out; both come back and leave the lists.
         public void TwoItemsOnTwoProcessesShowInTheDashboardWithTheirKarigarsAndComeBack()
         {
@@ -481,7 +481,7 @@ namespace FentaNia.Tests
             main.Close();
         }
 
-        [Fact] // J28: a casting process entry opens from the register (frmRegister) and a master piece entry from the karigar's
+        [Fact] // A casting process entry opens from the register (frmRegister) and a master piece entry from the karigar's
         // account (frmAccountKarigar) as those screens open them, whole (a return's labour per named) and without a message, and each
         // prints its slip; a return added on the casting process with its Add button is saved with the entry.
         public void CastingProcessAndMasterPieceOpenFromTheirOpenersAndPrint()
@@ -539,7 +539,7 @@ namespace FentaNia.Tests
             piece.Close();
         }
 
-        [Fact] // J28: the process cost frmCastingProcess saves counts each row once, however often its totals are counted again:
+        [Fact] // The process cost frmCastingProcess saves counts each row once, however often its totals are counted again:
         // two returns of 10 fixed labour added to an entry make 20.
         public void CastingProcessCostCountsEachRowOnce()
         {
@@ -588,7 +588,7 @@ namespace FentaNia.Tests
             return (no, itemName);
         }
 
-        [Fact] // #48: Reports > Register > Item Register lists a casting process entry's lines (it listed bill lines only), and a line's
+        [Fact] // Reports > Register > Item Register lists a casting process entry's lines (it listed bill lines only), and a line's
         // double-click opens the entry (frmCastingProcess, whose only way in this is) with its number.
         public void ItemRegisterListsACastingProcessAndOpensIt()
         {
@@ -607,7 +607,7 @@ namespace FentaNia.Tests
             main.Close();
         }
 
-        [Fact] // #48: the item register's Type narrows to what goes out (Issue 5) or comes back (Receipt 6) by a document other than a bill,
+        [Fact] // The item register's Type narrows to what goes out (Issue 5) or comes back (Receipt 6) by a document other than a bill,
         // Purchase (21) to purchase bills; its print (frmRptRegister) passes the chosen item by name (ItemID 0) and gets that item only.
         public void ItemRegisterTypeAndThePrintsItemNameNarrowTheLines()
         {
@@ -642,7 +642,7 @@ namespace FentaNia.Tests
             Assert.Equal("'" + DateTime.Today.AddMonths(-1).ToString("dd/MM/yyyy") + "'", formulas.Select("Formula = 'FromDate'").Single()["Text"]);
         }
 
-        [Fact] // J28: on the Diamond Fitting screen (Manufacturing menu) two items are issued to a karigar (choosing one fills its
+        [Fact] // On the Diamond Fitting screen (Manufacturing menu) two items are issued to a karigar (choosing one fills its
         // stock), each with its stones from the stones pop-up; the entry shows in process with him, opens from the process page's
         // Can Receipt, and comes back through the same entry found in the search grid with its stones; both prints show them.
         public void DiamondFittingScreenIssuesTheItemAndTakesItBack()
@@ -743,7 +743,7 @@ namespace FentaNia.Tests
             Assert.Equal(970m, Convert.ToDecimal(Scalar("SELECT SUM(Qty) FROM ItemStock WHERE ItemID = @p0", stone))); // the 30 stones set stay out
             Assert.Empty(new ProcessNew().GetIssueMetalByProcessID(0, k, comp, 1, "").Rows);
         }
-        [Fact] // J28: Manufacturing > Wax Piece opens the wax piece screen, laid out: an entry of two items issued to a karigar is named and
+        [Fact] // Manufacturing > Wax Piece opens the wax piece screen, laid out: an entry of two items issued to a karigar is named and
         // numbered as that process, saved, and found again in the screen's search grid with its two lines.
         public void WaxPieceMenuSavesAnEntryOfTwoItemsAndFindsItAgain()
         {
@@ -800,7 +800,7 @@ namespace FentaNia.Tests
             }));
             main.Close();
         }
-        [Fact] // J28: with weights in milligrams, an issue line of a master piece entry opened for editing and added again keeps its 3 pieces.
+        [Fact] // With weights in milligrams, an issue line of a master piece entry opened for editing and added again keeps its 3 pieces.
         public void MasterPieceIssueLineEditedWithMilligramsKeepsItsPieces()
         {
             StartUiTests.LogIn("ultiowner");
@@ -829,7 +829,7 @@ namespace FentaNia.Tests
             }
             finally { GV.IsMg = false; }
         }
-        [Fact] // J28: Master Piece Stock (Master menu): a rubber issue to a karigar saved on the screen, found in its search grid
+        [Fact] // Master Piece Stock (Master menu): a rubber issue to a karigar saved on the screen, found in its search grid
         // and opened again with its karigar and weights.
         public void MasterPieceStockScreenSavesTheRubberIssueAndOpensItAgain()
         {

@@ -14,8 +14,8 @@ using static FentaNia.Tests.Db;
 
 namespace FentaNia.Tests
 {
-    // Jobs J20-J22 (issue 13) against MariaDB, through the DAL classes with the parameters Voucher, VoucherTrans, IntVoucher,
-    // IntVoucherDetail, Order and PurchaseOrderAnalysis (001) build, in one transaction as those BLL classes run them.
+    // Vouchers and orders against MariaDB, through the DAL classes with the parameters Voucher, VoucherTrans, IntVoucher,
+    // IntVoucherDetail, Order and PurchaseOrderAnalysis (FentaNia.BLL) build, in one transaction as those BLL classes run them.
     public class VouchersOrdersTests
     {
         const int Comp = 1, Year = 1;

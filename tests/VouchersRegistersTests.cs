@@ -17,8 +17,8 @@ using static FentaNia.Tests.Ui;
 
 namespace FentaNia.Tests
 {
-    // Jobs J20 (vouchers: frmEAVoucher, frmEAInterestVoucher, frmVoucher, frmInterestVoucher), J21-J22 (frmOrder and its plans),
-    // J34 (registers) and J37 (account summaries), through the BLL classes and the screens as frmMainPro's handlers open them. Voucher lines and their postings in tblEAAccountTrans
+    // Vouchers (frmEAVoucher, frmEAInterestVoucher, frmVoucher, frmInterestVoucher), orders (frmOrder and its plans),
+    // registers and account summaries, through the BLL classes and the screens as frmMainPro's handlers open them. Voucher lines and their postings in tblEAAccountTrans
     // carry Amount > 0 for a credit, as frmEAVoucher builds them; an account's balance is their sum.
     [Collection("UI")]
     public class VouchersRegistersTests
