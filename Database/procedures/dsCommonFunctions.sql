@@ -1,4 +1,4 @@
--- Procedures called by FentaNia.DAL/src/dsCommonFunctions.cs and by GenericDbFunctions (001) on top of it, for
+-- Procedures called by FentaNia.DAL/src/dsCommonFunctions.cs and by GenericDbFunctions (FentaNia.BLL) on top of it, for
 -- CommonFunctions/EACommonFunctions: duplicate checks, activation, code numbering and the e-invoice API log.
 -- Table and column names come from the callers; values are bound as parameters. A condition the callers write
 -- (ExtraCond) is their own SQL; T-SQL's number-then-keyword spelling such as "CompID=5AND ..." is spaced first.
