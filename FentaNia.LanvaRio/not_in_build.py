@@ -7,7 +7,7 @@ import collections, glob, os, re, subprocess
 here = os.path.dirname(os.path.abspath(__file__)) + '/'
 props = here + 'NotInBuildYet.props'
 # For good: a repeat of the fuller copy in src/FentaNia/CymeTro/ (README).
-excluded = {here + 'src/frmMainMaster.cs', here + 'src/frmMainMaster.Designer.cs'}
+excluded = {here + 'src/frmMainMaster.Repeat.cs', here + 'src/frmMainMaster.Repeat.Designer.cs'}
 
 
 def write():
