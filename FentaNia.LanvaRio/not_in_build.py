@@ -6,7 +6,7 @@ import collections, glob, os, re, subprocess
 
 here = os.path.dirname(os.path.abspath(__file__)) + '/'
 props = here + 'NotInBuildYet.props'
-# For good: a repeat of the fuller copy in src/FentaNia/CymeTro/ (README).
+# For good: a repeat of the fuller copy src/frmMainMaster.cs (README).
 excluded = {here + 'src/frmMainMaster.Repeat.cs', here + 'src/frmMainMaster.Repeat.Designer.cs'}
 
 
