@@ -2,7 +2,7 @@ using System.Data;
 
 namespace FentaNia.LanvaRio
 {
-    // The GV members that screens read but GV.cs lacks: settings of the Easy edition's widgets,
+    // GV's settings of the Easy edition's widgets,
     // user-rights page numbers (as the main forms' menu Tags give them) and the code lists the screens compare with.
     // Bill, voucher and reference numbers are those of FentaNia.BLL.Enumerations.ReferenceType and InvoiceType.
     public partial class GV
