@@ -1,6 +1,6 @@
 namespace FentaNia.LanvaRio
 {
-    // Code lists of frmAccount that no piece declares. The reference types are the numbers of
+    // Code lists of frmAccount. The reference types are the numbers of
     // FentaNia.BLL.Enumerations.ReferenceType (gcRRefType of the ledger rows); the process types those of
     // FentaNia.BLL.Enumerations.ProcessTypeForMainUlti. Constants, as the code compares them with bytes.
     public partial class frmAccount

@@ -1,6 +1,6 @@
 namespace FentaNia.LanvaRio
 {
-    // Code lists of frmAccountKarigar that no piece declares. The voucher numbers are those of
+    // Code lists of frmAccountKarigar. The voucher numbers are those of
     // FentaNia.BLL.Enumerations.ReferenceType (the RefType the ledger rows carry), bill types as frmBill takes
     // them (21 purchase, 25 sale, 45 sale estimate), process types those of ProcessTypeForMainUlti and metals
     // those of GV.EumItemCategory.

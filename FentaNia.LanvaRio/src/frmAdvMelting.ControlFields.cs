@@ -1,6 +1,6 @@
 namespace FentaNia.LanvaRio
 {
-    // Field declarations of the controls that InitializeComponent (frmAdvMelting.2.Designer.cs) creates.
+    // Field declarations of the controls that InitializeComponent (frmAdvMelting.Layout.Designer.cs) creates.
     partial class frmAdvMelting
     {
         // Indexes of the rights array UserRightsMgmt.UserRights returns: add, modify, delete, view.

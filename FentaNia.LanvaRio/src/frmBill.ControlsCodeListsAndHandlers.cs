@@ -5,11 +5,10 @@ using FentaNiaLib.Utilities;
 
 namespace FentaNia.LanvaRio
 {
-    // What frmBill lost of its designer and code: InitializeComponent (the controls are created here and the
-    // surviving InitializeComponentPart2-4 and 6 lay them out), InitializeComponentPart5 (the search panel and its grid's
-    // columns as frmBill2's designer has them; the controls no surviving part places, on the panel they belong to: the
-    // amounts column, the remarks tabs, the closing balances and the pop-ups of the amounts; the handlers no surviving part
-    // wires), the code lists and the handlers the designer parts wire.
+    // frmBill's InitializeComponent (the controls are created here and InitializeComponentPart2-4 and 6 lay them out),
+    // InitializeComponentPart5 (the search panel and its grid's columns; the controls the other parts do not place, on the
+    // panel they belong to: the amounts column, the remarks tabs, the closing balances and the pop-ups of the amounts; the
+    // handlers the other parts do not wire), the code lists and the handlers the designer parts wire.
     public partial class frmBill
     {
         private void InitializeComponent()
@@ -700,7 +699,7 @@ namespace FentaNia.LanvaRio
             this.gcPRDelete.ReadOnly = true;
             this.gcPRDelete.Width = 25;
             this.grdSearch.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] { this.gcEdit, this.gcDeleteSearch, this.gcBillID, this.gcBillNoSearch, this.gcBillDate, this.gcAccID, this.gcNameSearch, this.gcTotalAmountSearch, this.gcQtyTotal, this.gcIsEditS, this.gcIRNNo, this.IsGenerateIRN, this.gcSignedQR, this.gcPrint });
-            // captions of the surviving parts' buttons whose image is the blank placeholder, as the sibling designers have them
+            // captions of the other parts' buttons whose image is the blank placeholder
             this.gbDetails.Text = "Details";
             this.btnAddCustomer.Text = "+";
             this.btnAddItem.Text = "+";
@@ -729,7 +728,7 @@ namespace FentaNia.LanvaRio
             this.gcIsEditS.Visible = false;
             this.IsGenerateIRN.Visible = false;
             this.gcSignedQR.Visible = false;
-            // pnlSearch, collapsed under the title as frmBill2's designer has it; its size is the opened one (F3 or a click on its header)
+            // pnlSearch, collapsed under the title; its size is the opened one (F3 or a click on its header)
             this.pnlSearch.Controls.Add(this.lblGroupSearch);
             this.pnlSearch.Controls.Add(this.cmbAccTypeSearch);
             this.pnlSearch.Controls.Add(this.lblNameSrch);
@@ -795,7 +794,7 @@ namespace FentaNia.LanvaRio
             this.grdSearch.Name = "grdSearch";
             this.grdSearch.Location = new System.Drawing.Point(10, 87);
             this.grdSearch.Size = new System.Drawing.Size(1328, 306);
-            // the head of pnlMain (the surviving parts place these)
+            // the head of pnlMain (the other parts place these)
             this.pnlMain.Controls.Add(this.lblName);
             this.pnlMain.Controls.Add(this.lblGroup);
             this.pnlMain.Controls.Add(this.lblDate);

@@ -1,6 +1,6 @@
 namespace FentaNia.LanvaRio
 {
-    // Code lists of frmCasting that no piece declares; issue and receipt are casting types 7 and 15 (frmCasting.2).
+    // Code lists of frmCasting; issue and receipt are casting types 7 and 15 (frmCastingMgmt_Load).
     public partial class frmCasting
     {
         private static class BOUtilities

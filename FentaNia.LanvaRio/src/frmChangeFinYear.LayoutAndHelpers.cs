@@ -6,9 +6,8 @@ using FentaNiaLib.Utilities;
 
 namespace FentaNia.LanvaRio
 {
-    // Members of frmChangeFinYear that no piece declares: its InitializeComponent (the controls frmChangeFinYear.cs declares,
-    // in plain form, wired to the handlers the pieces have) and the helpers its login code calls, as frmLogin and
-    // frmEAChangeFinYear have them.
+    // frmChangeFinYear's InitializeComponent (the controls frmChangeFinYear.cs declares, wired to the handlers of the other
+    // pieces) and the helpers its login code calls.
     public partial class frmChangeFinYear
     {
         private void InitializeComponent()
@@ -87,7 +86,7 @@ namespace FentaNia.LanvaRio
             this.Load += new EventHandler(this.frmEAChangeFinYear_Load);
         }
 
-        // as frmLogin
+        // Whether the CFID-th digit (from 1) of the feature string is 1.
         public Boolean CompanyFeatures(String CompanyFeatures, Int32 CFID)
         {
             string pos = CompanyFeatures.Substring(CFID - 1, 1);
@@ -95,7 +94,6 @@ namespace FentaNia.LanvaRio
             return Convert.ToBoolean(value);
         }
 
-        // as frmEAChangeFinYear
         public void MakeStatusTable()
         {
             if (GV.UserType != 1)
@@ -127,7 +125,7 @@ namespace FentaNia.LanvaRio
             }
         }
 
-        // as frmEAChangeFinYear
+        // Lists the companies and years of the user name and password typed.
         private void FillCompanyYear()
         {
             cmbCompYear.Visible = false;
