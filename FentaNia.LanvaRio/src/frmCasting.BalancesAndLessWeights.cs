@@ -67,7 +67,7 @@ namespace FentaNia.LanvaRio
 					// When CastingType is 15, labour and unit come from the Pur columns, and
 					// PurWastType decides whether the wastage goes into the ghat-in-kg box or the
 					// wastage box.
-					if (CastingType == 15)
+					if (CastingType == (byte)BOUtilities.CastingType.Purchase)
 					{
 						this.txtTouch.Text = dataSet.Tables[1].Rows[0]["Touch"].ToString();
 						if (dataSet.Tables[1].Rows[0]["PurWastType"].ToString() == "1")

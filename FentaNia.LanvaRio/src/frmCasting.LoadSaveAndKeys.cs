@@ -37,7 +37,7 @@ namespace FentaNia.LanvaRio
                 // CastingType 7 sets the issue captions and takes rights from page 27. CastingType
                 // 15 sets the receipt captions and takes rights from page 15. Any other value
                 // changes no captions, colours or rights here.
-                if (CastingType == 7)
+                if (CastingType == (byte)BOUtilities.CastingType.Sales)
                 {
                     lblFormCaption.Text = GV.Casting + " Issue";
 
@@ -58,7 +58,7 @@ namespace FentaNia.LanvaRio
                     grdSilver.BackgroundColor = Color.FromArgb(192, 255, 192);
                     grdSilver.DefaultCellStyle.BackColor = Color.FromArgb(192, 255, 192);
                 }
-                else if (CastingType == 15)
+                else if (CastingType == (byte)BOUtilities.CastingType.Purchase)
                 {
                     lblFormCaption.Text = GV.Casting + " Receipt";
 
@@ -132,7 +132,7 @@ namespace FentaNia.LanvaRio
                             clsCasting.CompID = GV.CompanyID;
                             // The log text depends on the mode: type 7 logs as issue, and anything
                             // else logs as receipt.
-                            string strLog = CastingType == 7 ? "Delete Casting Issue From Account" : "Delete Casting Receipt From Account";
+                            string strLog = CastingType == (byte)BOUtilities.CastingType.Sales ? "Delete Casting Issue From Account" : "Delete Casting Receipt From Account";
 
                             clsCasting.DeleteCasting(ID, CastingType, GV.SilverItemID, GV.RoundOffBase, CastNo, DateTime.Now, strLog, GV.UserFullName, GV.CompanyID, OldNet, OldAmount, OldQty);
                         }
@@ -391,7 +391,7 @@ namespace FentaNia.LanvaRio
             clsCast.LotID = Convert.ToInt64(cmbLotNo.SelectedIndex < 0 ? (object)0 : cmbLotNo.SelectedValue);
             clsCast.LotStatusID = Convert.ToInt32(cmbStatus.SelectedIndex < 0 ? (object)0 : cmbStatus.SelectedValue);
 
-            string strLog = CastingType == 7 ? "Casting Issue Of " + cmbName.Text.Trim() : "Casting Receipt Of " + cmbName.Text.Trim();
+            string strLog = CastingType == (byte)BOUtilities.CastingType.Sales ? "Casting Issue Of " + cmbName.Text.Trim() : "Casting Receipt Of " + cmbName.Text.Trim();
             clsCast.LogNote = strLog;
 
             List<global::FentaNia.BLL.CastingDetail> lstDetail = new List<global::FentaNia.BLL.CastingDetail>();

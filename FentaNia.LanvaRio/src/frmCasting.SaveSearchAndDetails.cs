@@ -251,7 +251,7 @@ namespace FentaNia.LanvaRio
                             // The delete comment is worded from the type: type 7 is described as
                             // an issue, every other type as a receipt, each followed by the row's
                             // name.
-                            string comments = CastingType == 7 ? "Casting Issue Of " + grdSearch.CurrentRow.Cells["gcName"].Value.ToString() : "Casting Receipt Of " + grdSearch.CurrentRow.Cells["gcName"].Value.ToString();
+                            string comments = CastingType == (byte)BOUtilities.CastingType.Sales ? "Casting Issue Of " + grdSearch.CurrentRow.Cells["gcName"].Value.ToString() : "Casting Receipt Of " + grdSearch.CurrentRow.Cells["gcName"].Value.ToString();
                             // The deletion receives the row's number and date together with the
                             // net, amount and quantity taken from this row's record, not from the
                             // record loaded in the form.
@@ -558,7 +558,7 @@ namespace FentaNia.LanvaRio
             // For example, opening fine 10.000 with a fine balance of 0.760 closes at 9.240 for
             // type 7 and at 10.760 otherwise. Gross moves by the total net weight and quantity by
             // the total quantity.
-            if (CastingType == 7)
+            if (CastingType == (byte)BOUtilities.CastingType.Sales)
             {
                 ClosingFine = OpeningFine - FineBalance;
                 ClosingCash = OpeningCash - BalanceAmount;
@@ -720,7 +720,7 @@ namespace FentaNia.LanvaRio
             }
             else
             {
-                if (CastingType == 7)
+                if (CastingType == (byte)BOUtilities.CastingType.Sales)
                 {
                     GetItemStock();
                     GetItemStock();
