@@ -55,7 +55,7 @@ namespace FentaNia.LanvaRio
                         Cursor = Cursors.WaitCursor;
                         frmRptPaymentReceipt _frmRptPaymentReceipt = new frmRptPaymentReceipt();
                         _frmRptPaymentReceipt.RecID = Convert.ToInt64(grdReceipt.CurrentRow.Cells["gcRRecID"].Value);
-                        _frmRptPaymentReceipt.PRType = Convert.ToByte(PaymentType.iPayment);
+                        _frmRptPaymentReceipt.PRType = PaymentType.iPayment;
                         _frmRptPaymentReceipt.ShowOnlyReport = true;
                         DataSet dsCust = new Customer().getCustomerByID(AccID, GV.CompanyID, GV.ParentCompID);
                         _frmRptPaymentReceipt.IsPrintClosingBalance = Convert.ToBoolean(dsCust.Tables[0].Rows[0]["PrintBal"]);
@@ -81,7 +81,7 @@ namespace FentaNia.LanvaRio
                                 if (MessageBox.Show("Are you sure,you want to Delete " + DeleteRefNo, GV.MsgTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                                 {
                                     new Receipt().DeleteReceipt(DeleteRefID, Convert.ToInt32(DeleteRefType),
-                                        Convert.ToInt32(PaymentType.iReceipt), Convert.ToInt32(PaymentType.iPayment),
+                                        PaymentType.iReceipt, PaymentType.iPayment,
                                         GV.IsCombinePaymentReceipt, DeleteRefNo, DeleteRefDate, "Delete " + DeleteRefNo + " From Account", "",
                                         GV.UserFullName, GV.CompanyID);
                                     GV.IsChangePayment = true;
@@ -119,7 +119,7 @@ namespace FentaNia.LanvaRio
                                 if (MessageBox.Show("Are you sure,you want to Delete " + DeleteRefNo, GV.MsgTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                                 {
                                     new Receipt().DeleteReceipt(DeleteRefID, Convert.ToInt32(DeleteRefType),
-                                         Convert.ToInt32(PaymentType.iReceipt), Convert.ToInt32(PaymentType.iPayment),
+                                         PaymentType.iReceipt, PaymentType.iPayment,
                                         GV.IsCombinePaymentReceipt, DeleteRefNo,
                                         Convert.ToDateTime(grdReceipt.CurrentRow.Cells["gcRRecDt"].Value), "Delete " + DeleteRefNo + " From Account", "", GV.UserFullName, GV.CompanyID);
                                     GV.IsChangePayment = true;
@@ -133,7 +133,7 @@ namespace FentaNia.LanvaRio
                         else
                         {
                             frmReceipt _frmReceipt = new frmReceipt();
-                            _frmReceipt.PRType = Convert.ToInt32(PaymentType.iPayment);
+                            _frmReceipt.PRType = PaymentType.iPayment;
                             _frmReceipt.OntheFly = true;
                             _frmReceipt.ID = Convert.ToInt64(grdReceipt.CurrentRow.Cells["gcRRecID"].Value);
                             _frmReceipt.ShowDialog();
@@ -150,7 +150,7 @@ namespace FentaNia.LanvaRio
                         Cursor = Cursors.WaitCursor;
                         frmRptPaymentReceipt _frmRptPaymentReceipt = new frmRptPaymentReceipt();
                         _frmRptPaymentReceipt.RecID = Convert.ToInt64(grdReceipt.CurrentRow.Cells["gcRRecID"].Value);
-                        _frmRptPaymentReceipt.PRType = Convert.ToByte(PaymentType.iReceipt);
+                        _frmRptPaymentReceipt.PRType = PaymentType.iReceipt;
                         _frmRptPaymentReceipt.ShowOnlyReport = true;
                         DataSet dsCust = new Customer().getCustomerByID(AccID, GV.CompanyID, GV.ParentCompID);
                         _frmRptPaymentReceipt.IsPrintClosingBalance = Convert.ToBoolean(dsCust.Tables[0].Rows[0]["PrintBal"]);
@@ -176,7 +176,7 @@ namespace FentaNia.LanvaRio
                                 if (MessageBox.Show("Are you sure,you want to Delete " + DeleteRefNo, GV.MsgTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                                 {
                                     new Receipt().DeleteReceipt(DeleteRefID, Convert.ToInt32(DeleteRefType),
-                                        Convert.ToInt32(PaymentType.iReceipt), Convert.ToInt32(PaymentType.iPayment),
+                                        PaymentType.iReceipt, PaymentType.iPayment,
                                         GV.IsCombinePaymentReceipt, DeleteRefNo, Convert.ToDateTime(grdReceipt.CurrentRow.Cells["gcRRecDt"].Value), "Delete " + DeleteRefNo + " From Account", "", GV.UserFullName, GV.CompanyID);
                                     GV.IsChangePayment = true;
                                     GV.IsChangeReceipt = true;
@@ -213,7 +213,7 @@ namespace FentaNia.LanvaRio
                             {
                                 Receipt _Receipt1 = new Receipt();
                                 _Receipt1.DeleteReceipt(DeleteRefID, Convert.ToInt32(DeleteRefType),
-                                    Convert.ToInt32(PaymentType.iReceipt), Convert.ToInt32(PaymentType.iPayment),
+                                    PaymentType.iReceipt, PaymentType.iPayment,
                                     GV.IsCombinePaymentReceipt, DeleteRefNo, Convert.ToDateTime(grdReceipt.CurrentRow.Cells["gcRRecDt"].Value), "Delete " + DeleteRefNo + " From Account", "", GV.UserFullName, GV.CompanyID);
                                 GV.IsChangePayment = true;
                                 GV.IsChangeReceipt = true;
@@ -226,7 +226,7 @@ namespace FentaNia.LanvaRio
                     else
                     {
                         frmReceipt _frmReceipt = new frmReceipt();
-                        _frmReceipt.PRType = Convert.ToInt32(PaymentType.iReceipt);
+                        _frmReceipt.PRType = PaymentType.iReceipt;
                         _frmReceipt.OntheFly = true;
                         _frmReceipt.ID = Convert.ToInt64(grdReceipt.CurrentRow.Cells["gcRRecID"].Value);
                         _frmReceipt.ShowDialog();
@@ -235,7 +235,7 @@ namespace FentaNia.LanvaRio
                 #endregion
                 #region PurchaseEstimate
                 else if (Convert.ToByte(grdReceipt.CurrentRow.Cells["gcRRefType"].Value)
-                    == Convert.ToInt32(BillType.iPurchaseEstimate))
+                    == BillType.iPurchaseEstimate)
                 {
                     if (IsPrint)
                     {
@@ -282,7 +282,7 @@ namespace FentaNia.LanvaRio
                     else
                     {
                         frmBill frmEstimate = new frmBill();
-                        frmEstimate.BillType = (int)BillType.iPurchaseEstimate;
+                        frmEstimate.BillType = BillType.iPurchaseEstimate;
                         frmEstimate.OntheFly = true;
                         frmEstimate.ID = Convert.ToInt64(grdReceipt.CurrentRow.Cells["gcRRecID"].Value);
                         frmEstimate.ShowDialog();
@@ -291,7 +291,7 @@ namespace FentaNia.LanvaRio
                 #endregion
                 #region puchase
                 else if (Convert.ToByte(grdReceipt.CurrentRow.Cells["gcRRefType"].Value)
-                   == Convert.ToInt32(BillType.iPurchase))
+                   == BillType.iPurchase)
                 {
                     if (IsPrint)
                     {
@@ -338,7 +338,7 @@ namespace FentaNia.LanvaRio
                     else
                     {
                         frmBill frmBill = new frmBill();
-                        frmBill.BillType = (int)BillType.iPurchase;
+                        frmBill.BillType = BillType.iPurchase;
                         frmBill.OntheFly = true;
                         frmBill.ID = Convert.ToInt64(grdReceipt.CurrentRow.Cells["gcRRecID"].Value);
                         frmBill.ShowDialog();
@@ -346,13 +346,13 @@ namespace FentaNia.LanvaRio
                 }
                 #endregion
                 #region // Casting
-                else if (Convert.ToByte(grdReceipt.CurrentRow.Cells["gcRRefType"].Value) == Convert.ToInt32(BillType.iCasting))
+                else if (Convert.ToByte(grdReceipt.CurrentRow.Cells["gcRRefType"].Value) == BillType.iCasting)
                 {
                     if (IsPrint)
                     {
                         IsPrint = false;
                         Cursor = Cursors.WaitCursor;
-                        new frmRptCasting() { CastingType = (int)BillType.iCasting, CastID = Convert.ToInt64(grdReceipt.CurrentRow.Cells["gcRRecID"].Value), ShowOnlyReport = true, OnTheFlyFromBill = false }.ShowDialog();
+                        new frmRptCasting() { CastingType = BillType.iCasting, CastID = Convert.ToInt64(grdReceipt.CurrentRow.Cells["gcRRecID"].Value), ShowOnlyReport = true, OnTheFlyFromBill = false }.ShowDialog();
                         Cursor = Cursors.Arrow;
                     }
                     else
@@ -387,7 +387,7 @@ namespace FentaNia.LanvaRio
                         else
                         {
                             frmCasting _frmCasting = new frmCasting();
-                            _frmCasting.CastingType = (int)BillType.iCasting;
+                            _frmCasting.CastingType = BillType.iCasting;
                             _frmCasting.OntheFly = true;
                             _frmCasting.ID = Convert.ToInt64(grdReceipt.CurrentRow.Cells["gcRRecID"].Value);
                             _frmCasting.ShowDialog();
@@ -396,13 +396,13 @@ namespace FentaNia.LanvaRio
                 }
                 #endregion
                 #region // Fine Silver
-                else if (Convert.ToByte(grdReceipt.CurrentRow.Cells["gcRRefType"].Value) == Convert.ToInt32(BillType.iFineSilver))
+                else if (Convert.ToByte(grdReceipt.CurrentRow.Cells["gcRRefType"].Value) == BillType.iFineSilver)
                 {
                     if (IsPrint)
                     {
                         IsPrint = false;
                         Cursor = Cursors.WaitCursor;
-                        new frmRptCasting() { CastingType = (int)BillType.iFineSilver, CastID = Convert.ToInt64(grdReceipt.CurrentRow.Cells["gcRRecID"].Value), ShowOnlyReport = true, OnTheFlyFromBill = false }.ShowDialog();
+                        new frmRptCasting() { CastingType = BillType.iFineSilver, CastID = Convert.ToInt64(grdReceipt.CurrentRow.Cells["gcRRecID"].Value), ShowOnlyReport = true, OnTheFlyFromBill = false }.ShowDialog();
                         Cursor = Cursors.Arrow;
                     }
                     else
@@ -436,7 +436,7 @@ namespace FentaNia.LanvaRio
                         else
                         {
                             frmCasting _frmCasting = new frmCasting();
-                            _frmCasting.CastingType = (int)BillType.iFineSilver;
+                            _frmCasting.CastingType = BillType.iFineSilver;
                             _frmCasting.OntheFly = true;
                             _frmCasting.ID = Convert.ToInt64(grdReceipt.CurrentRow.Cells["gcRRecID"].Value);
                             _frmCasting.ShowDialog();
@@ -446,8 +446,8 @@ namespace FentaNia.LanvaRio
                 #endregion
                 #region // Karigar IR & Rec
 
-                else if (Convert.ToByte(grdReceipt.CurrentRow.Cells["gcRRefType"].Value) == Convert.ToInt32(BillType.iKarigarIssue)
-               || Convert.ToByte(grdReceipt.CurrentRow.Cells["gcRRefType"].Value) == Convert.ToInt32(BillType.iKarigarReceive))
+                else if (Convert.ToByte(grdReceipt.CurrentRow.Cells["gcRRefType"].Value) == BillType.iKarigarIssue
+               || Convert.ToByte(grdReceipt.CurrentRow.Cells["gcRRefType"].Value) == BillType.iKarigarReceive)
                 {
                     if (IsPrint)
                     {
@@ -479,11 +479,11 @@ namespace FentaNia.LanvaRio
                     }
                     else
                     {
-                        if (Convert.ToInt32(grdReceipt.CurrentRow.Cells["gcRPRTypeID"].Value.ToString()) == Convert.ToInt32(KarigarIRType.i2P1))
+                        if (Convert.ToInt32(grdReceipt.CurrentRow.Cells["gcRPRTypeID"].Value.ToString()) == KarigarIRType.i2P1)
                         {
                             frmKarigarIR _frmKarigarIR = new frmKarigarIR();
                             _frmKarigarIR.OntheFly = true;
-                            _frmKarigarIR.KarigarIRTypeID = Convert.ToInt32(KarigarIRType.i2P1);
+                            _frmKarigarIR.KarigarIRTypeID = KarigarIRType.i2P1;
                             if (IsDelete)
                             {
                                 #region IsDelete
@@ -497,7 +497,7 @@ namespace FentaNia.LanvaRio
                             _frmKarigarIR.ID = Convert.ToInt64(grdReceipt.CurrentRow.Cells["gcRRecID"].Value);
                             _frmKarigarIR.ShowDialog();
                         }
-                        else if (Convert.ToInt32(grdReceipt.CurrentRow.Cells["gcRPRTypeID"].Value.ToString()) == Convert.ToInt32(KarigarIRType.i1P21))
+                        else if (Convert.ToInt32(grdReceipt.CurrentRow.Cells["gcRPRTypeID"].Value.ToString()) == KarigarIRType.i1P21)
                         {
                             frmKarigarIR _frmKarigarIR = new frmKarigarIR();
                             _frmKarigarIR.OntheFly = true;
@@ -536,7 +536,7 @@ namespace FentaNia.LanvaRio
                 }
                 #endregion
                 #region // Branch Purchase
-                else if (Convert.ToByte(grdReceipt.CurrentRow.Cells["gcRRefType"].Value) == Convert.ToInt32(BillType.iBranchPurchase))
+                else if (Convert.ToByte(grdReceipt.CurrentRow.Cells["gcRRefType"].Value) == BillType.iBranchPurchase)
                 {
                     if (IsPrint)
                     {
@@ -583,7 +583,7 @@ namespace FentaNia.LanvaRio
                     else
                     {
                         frmBill _frmBill = new frmBill();
-                        _frmBill.BillType = (int)BillType.iBranchPurchase;
+                        _frmBill.BillType = BillType.iBranchPurchase;
                         _frmBill.OntheFly = true;
                         _frmBill.ID = Convert.ToInt64(grdReceipt.CurrentRow.Cells["gcRRecID"].Value);
                         _frmBill.ShowDialog();
@@ -591,7 +591,7 @@ namespace FentaNia.LanvaRio
                 }
                 #endregion
                 #region // Branch Transfer
-                else if (Convert.ToByte(grdReceipt.CurrentRow.Cells["gcRRefType"].Value) == Convert.ToInt32(BillType.iBranchTransfer))
+                else if (Convert.ToByte(grdReceipt.CurrentRow.Cells["gcRRefType"].Value) == BillType.iBranchTransfer)
                 {
                     if (IsPrint)
                     {
@@ -624,7 +624,7 @@ namespace FentaNia.LanvaRio
                     else
                     {
                         frmBill _frmBill = new frmBill();
-                        _frmBill.BillType = (int)BillType.iBranchTransfer;
+                        _frmBill.BillType = BillType.iBranchTransfer;
                         _frmBill.OntheFly = true;
                         _frmBill.ID = Convert.ToInt64(grdReceipt.CurrentRow.Cells["gcRRecID"].Value);
                         _frmBill.ShowDialog();
@@ -633,7 +633,7 @@ namespace FentaNia.LanvaRio
                 #endregion
                 #region // Branch Purchase RM
                 else if (Convert.ToByte(grdReceipt.CurrentRow.Cells["gcRRefType"].Value)
-                    == Convert.ToInt32(BillType.iBranchPurchaseRM))
+                    == BillType.iBranchPurchaseRM)
                 {
                     if (IsPrint)
                     {
@@ -680,7 +680,7 @@ namespace FentaNia.LanvaRio
                     else
                     {
                         frmRawMaterial _frmRawMaterial = new frmRawMaterial();
-                        _frmRawMaterial.BillType = Convert.ToByte(BillType.iBranchPurchaseRM);
+                        _frmRawMaterial.BillType = BillType.iBranchPurchaseRM;
                         _frmRawMaterial.OntheFly = true;
                         _frmRawMaterial.ID = Convert.ToInt64(grdReceipt.CurrentRow.Cells["gcRRecID"].Value);
                         _frmRawMaterial.ShowDialog();
@@ -689,7 +689,7 @@ namespace FentaNia.LanvaRio
                 #endregion
                 #region // Branch Transfer RM
                 else if (Convert.ToByte(grdReceipt.CurrentRow.Cells["gcRRefType"].Value)
-                    == Convert.ToInt32(BillType.iBranchTransferRM))
+                    == BillType.iBranchTransferRM)
                 {
                     if (IsPrint)
                     {
@@ -722,7 +722,7 @@ namespace FentaNia.LanvaRio
                     else
                     {
                         frmRawMaterial _frmRawMaterial = new frmRawMaterial();
-                        _frmRawMaterial.BillType = Convert.ToByte(BillType.iBranchTransferRM);
+                        _frmRawMaterial.BillType = BillType.iBranchTransferRM;
                         _frmRawMaterial.OntheFly = true;
                         _frmRawMaterial.ID = Convert.ToInt64(grdReceipt.CurrentRow.Cells["gcRRecID"].Value);
                         _frmRawMaterial.ShowDialog();
@@ -730,7 +730,7 @@ namespace FentaNia.LanvaRio
                 }
                 #endregion
                 #region // Melting
-                else if (Convert.ToByte(grdReceipt.CurrentRow.Cells["gcRRefType"].Value) == Convert.ToInt32(BillType.iMelting))
+                else if (Convert.ToByte(grdReceipt.CurrentRow.Cells["gcRRefType"].Value) == BillType.iMelting)
                 {
                     if (IsPrint)
                     {
@@ -763,8 +763,8 @@ namespace FentaNia.LanvaRio
                 }
                 #endregion
                 #region // Vibratore OP & Rec
-                else if (Convert.ToByte(grdReceipt.CurrentRow.Cells["gcRRefType"].Value) == Convert.ToInt32(BillType.iVibratorReceive)
-   || Convert.ToByte(grdReceipt.CurrentRow.Cells["gcRRefType"].Value) == Convert.ToInt32(BillType.iVibratorIssue))
+                else if (Convert.ToByte(grdReceipt.CurrentRow.Cells["gcRRefType"].Value) == BillType.iVibratorReceive
+   || Convert.ToByte(grdReceipt.CurrentRow.Cells["gcRRefType"].Value) == BillType.iVibratorIssue)
                 {
                     if (IsPrint)
                     {
@@ -801,7 +801,7 @@ namespace FentaNia.LanvaRio
                 }
                 #endregion
                 #region // Sales Return
-                else if (Convert.ToByte(grdReceipt.CurrentRow.Cells["gcRRefType"].Value) == Convert.ToInt32(BillType.iSaleReturn))
+                else if (Convert.ToByte(grdReceipt.CurrentRow.Cells["gcRRefType"].Value) == BillType.iSaleReturn)
                 {
                     if (IsPrint)
                     {
@@ -848,7 +848,7 @@ namespace FentaNia.LanvaRio
                     else
                     {
                         frmBill _frmBill = new frmBill();
-                        _frmBill.BillType = (int)BillType.iSaleReturn;
+                        _frmBill.BillType = BillType.iSaleReturn;
                         _frmBill.OntheFly = true;
                         _frmBill.ID = Convert.ToInt64(grdReceipt.CurrentRow.Cells["gcRRecID"].Value);
                         _frmBill.ShowDialog();
@@ -856,7 +856,7 @@ namespace FentaNia.LanvaRio
                 }
                 #endregion
                 #region // Purchase Return
-                else if (Convert.ToByte(grdReceipt.CurrentRow.Cells["gcRRefType"].Value) == Convert.ToInt32(BillType.iPurchaseReturn))
+                else if (Convert.ToByte(grdReceipt.CurrentRow.Cells["gcRRefType"].Value) == BillType.iPurchaseReturn)
                 {
                     if (IsPrint)
                     {
@@ -903,7 +903,7 @@ namespace FentaNia.LanvaRio
                     else
                     {
                         frmBill _frmBill = new frmBill();
-                        _frmBill.BillType = (int)BillType.iPurchaseReturn;
+                        _frmBill.BillType = BillType.iPurchaseReturn;
                         _frmBill.OntheFly = true;
                         _frmBill.ID = Convert.ToInt64(grdReceipt.CurrentRow.Cells["gcRRecID"].Value);
                         _frmBill.ShowDialog();
@@ -912,15 +912,15 @@ namespace FentaNia.LanvaRio
                 #endregion
                 #region // Opening Balance
                 else if (Convert.ToByte(grdReceipt.CurrentRow.Cells["gcRRefType"].Value)
-                    == Convert.ToInt32(BillType.iOpening))
+                    == BillType.iOpening)
                 {
                     new frmCustomer2() { AccountTypeID = (byte)AccTypeID, OnTheFly = true, ID = Convert.ToInt64(grdReceipt.CurrentRow.Cells["gcRRecID"].Value) }.ShowDialog();
                 }
                 #endregion
 
                 #region // Process
-                else if (Convert.ToByte(grdReceipt.CurrentRow.Cells["gcRRefType"].Value) == ((int)BillType.iProcess)
-                    || Convert.ToByte(grdReceipt.CurrentRow.Cells["gcRRefType"].Value) == ((int)BillType.iDelivery))
+                else if (Convert.ToByte(grdReceipt.CurrentRow.Cells["gcRRefType"].Value) == BillType.iProcess
+                    || Convert.ToByte(grdReceipt.CurrentRow.Cells["gcRRefType"].Value) == BillType.iDelivery)
                 {
                     DataSet ds = new DataSet();
                     ProcessNew _ProcessNew = new ProcessNew();
@@ -929,7 +929,7 @@ namespace FentaNia.LanvaRio
                     int ProcessTypeID = Convert.ToInt32(dt.Rows[0]["ProcessTypeID"].ToString());
                     Int64 RefID = Convert.ToInt32(dt.Rows[0]["RefID"].ToString());
 
-                    if (ProcessTypeID == (int)ProType.iAdvanceMelting)
+                    if (ProcessTypeID == ProType.iAdvanceMelting)
                     {
                         if (IsPrint)
                         {
@@ -962,7 +962,7 @@ namespace FentaNia.LanvaRio
                             _frmProcess.ShowDialog();
                         }
                     }
-                    else if (ProcessTypeID == ((int)ProType.iKarigarProcess))
+                    else if (ProcessTypeID == ProType.iKarigarProcess)
                     {
                         if (IsPrint)
                         {
@@ -996,7 +996,7 @@ namespace FentaNia.LanvaRio
                             _frmProcess.ShowDialog();
                         }
                     }
-                    else if (ProcessTypeID == ((int)ProType.iVibratorProcess))
+                    else if (ProcessTypeID == ProType.iVibratorProcess)
                     {
                         if (IsPrint)
                         {
