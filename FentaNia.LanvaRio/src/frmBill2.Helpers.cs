@@ -6,10 +6,10 @@ using FentaNiaLib.Utilities;
 
 namespace FentaNia.LanvaRio
 {
-    // Handlers and helpers frmBill2 lost, as its sibling frmBill has them.
+    // Handlers and helpers of frmBill2, as frmBill has them.
     public partial class frmBill2
     {
-        // Code lists frmBill2 names that no piece declares: bill types as FentaNia.BLL.Enumerations.ReferenceType numbers them
+        // Code lists frmBill2 names: bill types as FentaNia.BLL.Enumerations.ReferenceType numbers them
         // (the kinds it has no number for take numbers no bill uses), the estimate list type 45 as frmBill passes it, and
         // units as GV.MeasureUnit numbers them.
         private static class GE

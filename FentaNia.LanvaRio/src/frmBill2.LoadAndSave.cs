@@ -10,10 +10,10 @@ using Newtonsoft.Json.Converters;
 
 namespace FentaNia.LanvaRio
 {
-    // What frmBill2 lost of its declarations, as its sibling frmBill declares them; InitializeComponentPart4 in plainest
-    // form (the controls the surviving parts create but do not place go into the containers in the order they are created:
-    // the details grid's last columns, the tab pages, the amounts panel and the closing box, with the handlers of
-    // frmBill2's pieces that no surviving part wires); and the handlers the designer parts wire, as frmBill has them.
+    // frmBill2's fields and constructor, as frmBill declares them; InitializeComponentPart4 in plainest form (the controls
+    // the other designer parts create but do not place go into the containers in the order they are created: the details
+    // grid's last columns, the tab pages, the amounts panel and the closing box, with the handlers no other part wires);
+    // and the handlers the designer parts wire, as frmBill has them.
     public partial class frmBill2
     {
         string MobileNumber = "";

@@ -2,7 +2,7 @@ using System.Data;
 
 namespace FentaNia.LanvaRio
 {
-    // What frmBillInvoice lost of its declarations, as its sibling frmBill declares them, and its code lists.
+    // frmBillInvoice's fields, as frmBill declares them, and its code lists.
     // Bill types are those of FentaNia.BLL.Enumerations.ReferenceType (21 purchase, 22 purchase return,
     // 24 branch purchase, 25 sale, 26 sale return, 45 estimate, 55 debit note, 56 credit note); the kinds no bill
     // of this program has take numbers no bill uses.

@@ -6,7 +6,7 @@ using FentaNiaLib.Utilities;
 
 namespace FentaNia.LanvaRio
 {
-    // What frmBillInvoice lost of its methods: written as its sibling frmBill has them, with the controls this form has
+    // Helpers and handlers of frmBillInvoice: as frmBill has them, with the controls this form has
     // (it has no balance panel, history grid or bill-number prefix).
     public partial class frmBillInvoice
     {

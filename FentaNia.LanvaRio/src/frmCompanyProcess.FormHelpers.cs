@@ -5,7 +5,7 @@ using System.Windows.Forms;
 
 namespace FentaNia.LanvaRio
 {
-    // Form helpers that the frmCompanyProcess.cs piece calls and no piece declares.
+    // Form helpers that frmCompanyProcess.cs calls: mandatory-field check, grid lookup and grid row add.
     public partial class frmCompanyProcess
     {
         /// <summary>

@@ -5,7 +5,7 @@ using FentaNia.BOProperties;
 
 namespace FentaNia.LanvaRio
 {
-    // The lost members of frmCompanySetting: the paid-features list SaveData sends, built as MakeDetailsList builds the
+    // The paid-features list SaveData sends, built as MakeDetailsList builds the
     // terms, and the Leave handler the designer wires on "copy settings from".
     partial class frmCompanySetting
     {

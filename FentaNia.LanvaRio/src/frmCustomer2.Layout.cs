@@ -1,6 +1,6 @@
 namespace FentaNia.LanvaRio
 {
-    // The lost designer part of frmCustomer2: creates the controls frmCustomer2.cs declares, puts them in their tabs and
+    // The designer part of frmCustomer2: creates the controls frmCustomer2.cs declares, puts them in their tabs and
     // panels in plain rows, binds the grid columns to the columns USP_GetCustomerForSearch / USP_GetBranchContactMapping return,
     // and wires the handlers the pieces hold.
     public partial class frmCustomer2

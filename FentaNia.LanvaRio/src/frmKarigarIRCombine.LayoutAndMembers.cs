@@ -6,10 +6,10 @@ using FentaNiaLib.Utilities;
 
 namespace FentaNia.LanvaRio
 {
-    // The lost designer part and members of frmKarigarIRCombine: the controls, fields and messages the pieces use, created
+    // The designer part and members of frmKarigarIRCombine: the controls, fields and messages the form uses, created
     // and laid out in plain rows in their panels; the grid columns bound to the columns USP_GetKarigarIRByID (lines),
-    // USP_GetKarigarIRForSearch and the screen's own tables return; the handlers the pieces hold wired; and the methods the
-    // pieces call that no piece holds.
+    // USP_GetKarigarIRForSearch and the screen's own tables return; the form's handlers wired; and the process, karigar,
+    // line, weighing-scale, print and recipe handlers and helpers.
     public partial class frmKarigarIRCombine
     {
         // Set by the screens that open an entry (account ledgers, registers, main forms, next-process issue).

@@ -3,7 +3,7 @@ namespace FentaNia.LanvaRio
     using System.Drawing;
     using System.Windows.Forms;
 
-    // frmMasterPiece lost its InitializeComponent: it creates the declared controls in plainest form,
+    // frmMasterPiece's InitializeComponent: it creates the declared controls in plainest form,
     // puts the grid columns in their grids (DataPropertyName as the code fills the tables), lays them out and wires the handlers.
     public partial class frmMasterPiece
     {

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 
 namespace FentaNia.LanvaRio
 {
-    // The lost designer part of frmMelting: creates the declared controls in plain form, puts them in their panels and
+    // The designer part of frmMelting: creates the declared controls in plain form, puts them in their panels and
     // group boxes in rows, binds the grid columns to the columns the melting procedures return, and wires the handlers.
     public partial class frmMelting
     {
