@@ -348,7 +348,7 @@ namespace FentaNia.LanvaRio
 
                     txtsalesmanComm.Text = dt.Rows[0]["CommPer"].ToString();
                     txtAftersaleAmt.Text = dt.Rows[0]["AfterSalesAmount"].ToString();
-                    cmbCalBase.SelectedIndex=(int)Convert.ToInt16(dt.Rows[0]["CalcBase"]);
+                    cmbCalBase.SelectedIndex=Convert.ToInt16(dt.Rows[0]["CalcBase"]);
                     chkprintclosingbalance.Checked = Convert.ToBoolean(dt.Rows[0]["PrintBal"]);
                     txtExtra1.Text = dt.Rows[0]["Extra1"].ToString();
                     txtExtra2.Text = dt.Rows[0]["Extra2"].ToString();

@@ -365,8 +365,7 @@ namespace FentaNia.LanvaRio
         {
             CommonFunctions cf = new CommonFunctions();
 
-            bool retValue = cf.CheckDuplicate("tblLotSeries", "LotNo", txtLotNo.Text.Trim(), "LotID", LotID, "CompanyID", GV.CompanyID);
-            return retValue;
+            return cf.CheckDuplicate("tblLotSeries", "LotNo", txtLotNo.Text.Trim(), "LotID", LotID, "CompanyID", GV.CompanyID);
         }
 
         private void cmbLotNo_Leave(object sender, EventArgs e)
