@@ -1,642 +1,520 @@
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Drawing;
-
-using System.Web;
 using System.Windows.Forms;
-
-using FentaNiaLib.Utilities;
 using FentaNia.BLL;
-using FentaNia.BOProperties;
-using FentaNia.CollapsiblePanel;
-using System.Drawing.Printing;
+using CrystalDecisions.CrystalReports.Engine;
 using FentaNia.Report;
-using PdfSharp.Drawing;
-using PdfSharp.Pdf;
-using FentaNia.CymeTro;
-using FentaNia.LanvaRio;
+using WhatsApp;
+using FentaNiaLib.Utilities;
+using FentaNia.CollapsiblePanel;
+
 namespace FentaNia.LanvaRio
 {
-    public partial class frmOrder : System.Windows.Forms.Form
+    public partial class frmOrder : Form
     {
-        private void grdDetails_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
+        private void chkSekectAll_CheckedChanged(object sender, EventArgs e)
         {
-            if (e.RowIndex >= 0)
+            foreach (DataGridViewRow dr in grdDetails.Rows)
             {
-
-                if (grdDetails.Columns[e.ColumnIndex].Name == "gcDelete")
-                {
-                    if (Convert.ToInt64(DtDetails.Rows[e.RowIndex]["DPack"]) > 0)
-                    {
-                        MessageBox.Show("You Can Not Delete This Record," + Convert.ToInt64(DtDetails.Rows[e.RowIndex]["DPack"]).ToString() + " Pack Already Dispatch.", GV.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
-                        return;
-                    }
-                    else if (Convert.ToInt64(DtDetails.Rows[e.RowIndex]["DPackP"]) > 0)
-                    {
-                        MessageBox.Show("You Can Not Delete This Record," + Convert.ToInt64(DtDetails.Rows[e.RowIndex]["DPackP"]).ToString() + " Pack Already Received.", GV.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
-                        return;
-                    }
-
-
-                    DtDetails.Rows.RemoveAt(e.RowIndex);
-                    if (IsEditDetails && GridDetailsIndex == e.RowIndex)
-                        IsEditDetails = false;
-                    else if (IsEditDetails && GridDetailsIndex > e.RowIndex)
-                        GridDetailsIndex--;
-                    grdDetails.DataSource = DtDetails;
-                    CalculateTotal();
-                    if (grdDetails.Rows.Count == 0)
-                        IsEditDetails = false;
-                }
-                else if (grdDetails.Columns[e.ColumnIndex].Name == "gcIsForceClose")
-                {
-                    DtDetails.Rows[e.RowIndex]["IsForceClose"] = Convert.ToBoolean(DtDetails.Rows[e.RowIndex]["IsForceClose"].ToString() == "" ? "false" : DtDetails.Rows[e.RowIndex]["IsForceClose"].ToString()) == false ? 1 : 0;
-                }
-                else if (grdDetails.Columns[e.ColumnIndex].Name == "gcIsPO")
-                {
-                    if (Convert.ToInt64(DtDetails.Rows[e.RowIndex]["DPackP"]) > 0)
-                    {
-                        MessageBox.Show("You Can Not Changes PO, " + Convert.ToInt64(DtDetails.Rows[e.RowIndex]["DPackP"]).ToString() + " Pack Already Received.", GV.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
-                        return;
-                    }
-
-                    DtDetails.Rows[e.RowIndex]["IsPO"] = Convert.ToBoolean(DtDetails.Rows[e.RowIndex]["IsPO"].ToString() == "" ? "false" : DtDetails.Rows[e.RowIndex]["IsPO"].ToString()) == false ? 1 : 0;
-                }
-                else if (grdDetails.Columns[e.ColumnIndex].Name == "gcImage")
-                {
-                    ImagePath = grdDetails.CurrentRow.Cells["gcImagePath"].Value.ToString();
-                    if (ImagePath != "")
-                    {
-                        FentaNia.CymeTro.frmImageUpload frm = new FentaNia.CymeTro.frmImageUpload();
-                        frm.ImageName = ImagePath;
-                        frm.ItemName = grdDetails.CurrentRow.Cells["gcItemName"].Value.ToString();
-                        frm.UniqueName = "SO" + "_" + GV.CompanyID + "_" + DateTime.Now.ToString("ddMMyyyyHHmmss");
-                        frm.IsLocalImage = true;
-                        frm.ShowDialog();
-                        grdDetails.CurrentRow.Cells["gcImagePath"].Value = frm.ImageName;
-                        ImagePath = "";
-                    }
-                    else
-                        MessageBox.Show("Image is not available !", GV.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
-                }
-                else
-                {
-                    cmbItemName.SelectedValue = Convert.ToInt64(grdDetails.CurrentRow.Cells["gcItemID"].Value);
-                    cmbItemName_Leave(null, null);
-                    OldBarcode = cmbBarcode.Text.Trim().ToUpper();
-                    cmbBarcode.Text = grdDetails.CurrentRow.Cells["gcBarcode"].Value.ToString();
-                    cmbCategory.Text = grdDetails.CurrentRow.Cells["gcCategory"].Value.ToString();
-                    txtGross.Text = NumChecking.GetFormattedValue(grdDetails.CurrentRow.Cells["gcGross"].Value, 0);
-                    txtLess.Text = NumChecking.GetFormattedValue(grdDetails.CurrentRow.Cells["gcLess"].Value, 0);
-                    txtNet.Text = NumChecking.GetFormattedValue(grdDetails.CurrentRow.Cells["gcNet"].Value, 0);
-
-                    txtPack.Text = grdDetails.CurrentRow.Cells["gcPack"].Value.ToString();
-                   
-                    cmbPackUnit.SelectedValue = Convert.ToInt32(grdDetails.CurrentRow.Cells["gcPkgUnitID"].Value);
-                    txtQtyPerPack.Text = grdDetails.CurrentRow.Cells["gcQtyPerPack"].Value.ToString();
-                    cmbQtyPerPackUnit.SelectedValue = Convert.ToInt32(grdDetails.CurrentRow.Cells["gcQtyPerPackUnitID"].Value);
-                    txtTotalQty.Text = grdDetails.CurrentRow.Cells["gcQty"].Value.ToString();
-                    if (GV.IsDisplayRateWithThreeDigit == true)
-                    {
-                        txtRate.Text = NumChecking.GetFormattedValue((grdDetails.CurrentRow.Cells["gcRate"].Value.ToString()), 3);
-                    }
-                    else
-                    {
-                        txtRate.Text = NumChecking.GetFormattedValue((grdDetails.CurrentRow.Cells["gcRate"].Value.ToString()), (GV.RateDigit == "0.000" ? 3 : (GV.RateDigit == "0.00" ? 2 : (GV.RateDigit == "0.0" ? 1 : (GV.RateDigit == "0.0000" ? 4 : 0)))));
-                    }
-                    
-                    cmbRatePer.SelectedValue = Convert.ToInt32(grdDetails.CurrentRow.Cells["gcRatePerID"].Value);
-                    txtAmount.Text = grdDetails.CurrentRow.Cells["gcAmount"].Value.ToString();
-
-                    dtpDDate.Value = Convert.ToDateTime(grdDetails.CurrentRow.Cells["gcDDate"].Value);
-                    txtNarration.Text = grdDetails.CurrentRow.Cells["gcNarration"].Value.ToString();
-                    txtLenght.Text = NumChecking.GetFormattedValue(grdDetails.CurrentRow.Cells["gcLength"].Value, 2);
-                    txtWidth.Text = NumChecking.GetFormattedValue(grdDetails.CurrentRow.Cells["gcWidth"].Value, 2);
-                    txtThickness.Text = NumChecking.GetFormattedValue(grdDetails.CurrentRow.Cells["gcThickness"].Value, 2);
-                    
-                    IsEditDetails = true;
-                    GridDetailsIndex = e.RowIndex;
-
-                    ImagePath = grdDetails.CurrentRow.Cells["gcImagePath"].Value.ToString();
-                    cmbItemName.Focus();
-                }
+                DataGridViewCheckBoxCell chk = (DataGridViewCheckBoxCell)dr.Cells[0];
+                chk.Value = ((CheckBox)sender).Checked;
             }
         }
 
-        private void btnPrint_Click(object sender, EventArgs e)
-        {
-            
-            new FentaNia.LanvaRio.Reports.frmRptOrder() { OrderID = ID, ShowOnlyReport = true, OrderType = OrderType, AmountDigit = AmountDigit }.ShowDialog();
-            
-        }
-
-        private void btnAdd_Click(object sender, EventArgs e)
-        {
-
-            if (Convert.ToDecimal(txtGross.Text.Trim() == "" ? "0" : txtGross.Text.Trim()) != 0)
-            {
-                txtPack.Text = "0";
-                txtQtyPerPack.Text = "0";
-            }
-            else if (Convert.ToDecimal(txtPack.Text.Trim() == "" ? "0" : txtPack.Text.Trim()) != 0)
-            {
-                txtGross.Text = "0";
-                txtLess.Text = "0";
-                txtNet.Text = "0";
-            }
-            CalculateNet();
-            CalTotalQty();
-            CalculateAmount();
-            if (ValidateDetails())
-            {
-                if (IsEditDetails)
-                {
-                    DtDetails.Rows[GridDetailsIndex]["ItemID"] = Convert.ToInt64(cmbItemName.SelectedIndex < 0 ? 0 : cmbItemName.SelectedValue);
-                    DtDetails.Rows[GridDetailsIndex]["ItemName"] = cmbItemName.Text.Trim();
-                    DtDetails.Rows[GridDetailsIndex]["Barcode"] = cmbBarcode.Text.Trim();
-                    
-                    DtDetails.Rows[GridDetailsIndex]["Category"] = cmbCategory.Text.Trim();
-                    DtDetails.Rows[GridDetailsIndex]["Gross"] = Convert.ToDecimal(txtGross.Text.Trim() == "" ? "0" : txtGross.Text.Trim());
-                    DtDetails.Rows[GridDetailsIndex]["Less"] = Convert.ToDecimal(txtLess.Text.Trim() == "" ? "0" : txtLess.Text.Trim());
-                    DtDetails.Rows[GridDetailsIndex]["Net"] = Convert.ToDecimal(txtNet.Text.Trim() == "" ? "0" : txtNet.Text.Trim());
-
-                    DtDetails.Rows[GridDetailsIndex]["Pack"] = Convert.ToDecimal(txtPack.Text.Trim() == "" ? "0" : txtPack.Text.Trim());
-              
-                    DtDetails.Rows[GridDetailsIndex]["PkgUnit"] = cmbPackUnit.Text.Trim();
-                    DtDetails.Rows[GridDetailsIndex]["PkgUnitID"] = Convert.ToInt32(cmbPackUnit.SelectedIndex < 0 ? 0 : cmbPackUnit.SelectedValue);
-                    DtDetails.Rows[GridDetailsIndex]["QtyPerPack"] = Convert.ToInt64(txtQtyPerPack.Text.Trim() == "" ? "0" : txtQtyPerPack.Text.Trim());
-                    DtDetails.Rows[GridDetailsIndex]["QtyPerPackUnitID"] = Convert.ToInt32(cmbQtyPerPackUnit.SelectedIndex < 0 ? 0 : cmbQtyPerPackUnit.SelectedValue);
-                    DtDetails.Rows[GridDetailsIndex]["QtyPerPackUnit"] = cmbQtyPerPackUnit.Text.Trim();
-                    DtDetails.Rows[GridDetailsIndex]["Qty"] = Convert.ToDecimal(txtTotalQty.Text.Trim() == "" ? "0" : txtTotalQty.Text.Trim());
-                    DtDetails.Rows[GridDetailsIndex]["Rate"] = Convert.ToDecimal(txtRate.Text.Trim() == "" ? "0" : txtRate.Text.Trim());
-                    DtDetails.Rows[GridDetailsIndex]["RatePerID"] = Convert.ToInt32(cmbRatePer.SelectedIndex < 0 ? 0 : cmbRatePer.SelectedValue);
-                    DtDetails.Rows[GridDetailsIndex]["RatePer"] = cmbRatePer.Text.Trim();
-                    DtDetails.Rows[GridDetailsIndex]["Amount"] = Convert.ToDecimal(txtAmount.Text.Trim() == "" ? "0" : txtAmount.Text.Trim());
-                    DtDetails.Rows[GridDetailsIndex]["DDate"] = dtpDDate.Value;
-                    DtDetails.Rows[GridDetailsIndex]["ImagePath"] = ImagePath;
-                    DtDetails.Rows[GridDetailsIndex]["Narration"] = txtNarration.Text;
-                    DtDetails.Rows[GridDetailsIndex]["Length"] = Convert.ToDecimal(txtLenght.Text.Trim() == "" ? "0" : txtLenght.Text.Trim());
-                    DtDetails.Rows[GridDetailsIndex]["Width"] = Convert.ToDecimal(txtWidth.Text.Trim() == "" ? "0" : txtWidth.Text.Trim());
-                    DtDetails.Rows[GridDetailsIndex]["Thickness"] = Convert.ToDecimal(txtThickness.Text.Trim() == "" ? "0" : txtThickness.Text.Trim());
-                    
-                    IsEditDetails = false;
-                }
-                else
-                {
-                    DataRow dr = DtDetails.NewRow();
-                    dr["OrderSrNo"] = MaxDetailNo + 1;
-                    dr["ItemID"] = Convert.ToInt64(cmbItemName.SelectedIndex < 0 ? 0 : cmbItemName.SelectedValue);
-                    dr["ItemName"] = cmbItemName.Text.Trim();
-                    dr["Barcode"] = cmbBarcode.Text.Trim();
-                    dr["Category"] = cmbCategory.Text.Trim();
-                    dr["Gross"] = Convert.ToDecimal(txtGross.Text.Trim() == "" ? "0" : txtGross.Text.Trim());
-                    dr["Less"] = Convert.ToDecimal(txtLess.Text.Trim() == "" ? "0" : txtLess.Text.Trim());
-                    dr["Net"] = Convert.ToDecimal(txtNet.Text.Trim() == "" ? "0" : txtNet.Text.Trim());
-                    dr["Length"] = Convert.ToDecimal(txtLenght.Text.Trim() == "" ? "0" : txtLenght.Text.Trim());
-                    dr["Width"] = Convert.ToDecimal(txtWidth.Text.Trim() == "" ? "0" : txtWidth.Text.Trim());
-                    dr["Thickness"] = Convert.ToDecimal(txtThickness.Text.Trim() == "" ? "0" : txtThickness.Text.Trim());
-                    dr["Pack"] = Convert.ToDecimal(txtPack.Text.Trim() == "" ? "0" : txtPack.Text.Trim());
-        
-                    dr["PkgUnit"] = cmbPackUnit.Text.Trim();
-                    dr["PkgUnitID"] = Convert.ToInt32(cmbPackUnit.SelectedIndex < 0 ? 0 : cmbPackUnit.SelectedValue);
-                    dr["QtyPerPack"] = Convert.ToInt64(txtQtyPerPack.Text.Trim() == "" ? "0" : txtQtyPerPack.Text.Trim());
-                    dr["QtyPerPackUnitID"] = Convert.ToInt32(cmbQtyPerPackUnit.SelectedIndex < 0 ? 0 : cmbQtyPerPackUnit.SelectedValue);
-                    dr["QtyPerPackUnit"] = cmbQtyPerPackUnit.Text.Trim();
-                    dr["Qty"] = Convert.ToDecimal(txtTotalQty.Text.Trim() == "" ? "0" : txtTotalQty.Text.Trim());
-                    dr["Rate"] = Convert.ToDecimal(txtRate.Text.Trim() == "" ? "0" : txtRate.Text.Trim());
-                    dr["RatePerID"] = Convert.ToInt32(cmbRatePer.SelectedIndex < 0 ? 0 : cmbRatePer.SelectedValue);
-                    dr["RatePer"] = cmbRatePer.Text.Trim();
-                    dr["Amount"] = Convert.ToDecimal(txtAmount.Text.Trim() == "" ? "0" : txtAmount.Text.Trim());
-                    dr["DDate"] = dtpDDate.Value;
-                    dr["ImagePath"] = ImagePath;
-                    dr["Narration"] = txtNarration.Text;
-                    dr["IsPO"] = 0;
-                    dr["IsForceClose"] = 0;
-
-                    dr["DPack"] = 0;
-                    dr["DPackP"] = 0;
-                    dr["CPack"] = 0;
-                    dr["CPackP"] = 0;
-                    dr["PPack"] = 0;
-                    dr["PNet"] = 0;
-                    dr["DNet"] = 0;
-                    dr["CNet"] = 0;
-                    dr["PPackP"] = 0;
-                    dr["DQty"] = 0;
-                    dr["DQtyP"] = 0;
-                    dr["CQty"] = 0;
-                    dr["CQtyP"] = 0;
-                    dr["PQty"] = 0;
-                    dr["PQtyP"] = 0;
-                    dr["AutoSrNo"] = AutoSrNo;
-
-                    DtDetails.Rows.Add(dr);
-                }
-                grdDetails.Columns["gcRate"].DefaultCellStyle.Format = GV.RateDigit;
-                grdDetails.DataSource = DtDetails;
-                cmbItemName.Enabled = true;
-                btnAddItem.Enabled = true;
-                cmbCategory.Enabled = true;
-                
-                txtQtyPerPack.Enabled = true;
-                cmbQtyPerPackUnit.Enabled = true;
-                cmbPackUnit.Enabled = true;
-                
-                txtRate.Enabled = true;
-                
-                txtNarration.Enabled = true;
-                txtGross.Enabled = true;
-                txtGross.ReadOnly = false;
-                txtLess.Enabled = true;
-                txtLess.ReadOnly = false;
-                txtPack.Enabled = true;
-                txtPack.ReadOnly = false;
-
-                cmbItemName.SelectedValue = -1;
-                cmbCategory.Text = "";
-                cmbBarcode.Text = "";
-                txtGross.Text = "";
-                txtLess.Text = "";
-                txtNet.Text = "";
-                
-                txtPack.Text = "";
-                
-                txtQtyPerPack.Text = "";
-                txtTotalQty.Text = "";
-                txtRate.Text = "";
-                txtAmount.Text = "";
-                txtNarration.Text = "";
-
-                ImagePath = "";
-                grdItemMultipleStock.Visible = false;
-                pnlLWT.Visible = false;
-                if (cmbCategory.Visible && GV.CategoryAfterItemInBill == false)
-                {
-                    cmbCategory.Focus();
-                }
-                else
-                {
-                    if (GV.IsBarcodeForSale == true)
-                    {
-                        cmbBarcode.Focus();
-                    }
-                    else
-                    {
-                        cmbItemName.Focus();
-                    }
-                }
-                OldItemID = 0;
-                OldCatID = 0;
-                CalculateTotal();
-            }
-        }
-
-        private void cmbAccountType_Leave(object sender, EventArgs e)
-        {
-            ControlLeaveColor(sender, e);
-            if (cmbAccountType.SelectedIndex >= 0)
-            {
-                ComboUtils.FillComboBox(cmbName, GM.GetCustomerList(Convert.ToInt32(cmbAccountType.SelectedValue), 0, "", false, 0), true, "CustName", "CustID");
-            }
-        }
-
-        private void grdDetails_CellDoubleClick_1(object sender, DataGridViewCellEventArgs e)
-        {
-
-        }
-
-        private void btnAddCustomer_Click(object sender, EventArgs e)
-        {
-            if (cmbAccountType.SelectedIndex >= 0)
-            {
-                frmCustomer2 frm = new frmCustomer2();
-                frm.OnTheFlyAdd = true;
-                frm.AccountTypeID = Convert.ToByte(cmbAccountType.SelectedValue);
-                frm.ShowDialog();
-                if (frm.ID > 0)
-                {
-                    ComboUtils.FillComboBox(cmbName, GM.GetCustomerList(Convert.ToInt32(cmbAccountType.SelectedValue), 0, "", GV.ShowCityWithAccName, 0), true, "CustName", "CustID");
-                    cmbName.SelectedValue = frm.ID;
-                }
-                cmbName.Focus();
-            }
-        }
-
-        private void btnAddItem_Click_1(object sender, EventArgs e)
-        {
-            if (cmbItemName.SelectedIndex < 0)
-            {
-                frmItem2 frm = new frmItem2();
-                frm.OnTheFlyAdd = true;
-                frm.ItemName = cmbItemName.Text.Trim();
-                frm.ShowDialog();
-                if (frm.ID > 0)
-                {
-                    ComboUtils.FillComboBox(cmbItemName, GM.GetItemListByCatIDs(1, "1", "", -1), true, "ItemName", "ItemID");
-                    cmbItemName.SelectedValue = frm.ID;
-                    cmbItemName.Focus();
-                }
-            }
-        }
-
-        private void txtPack_Leave(object sender, EventArgs e)
-        {
-            ControlLeaveColor(sender, e);
-            ((TextBox)sender).Text = NumChecking.GetFormattedValue(((TextBox)sender).Text, 0);
-            CalTotalQty();
-            CalculateAmount();
-        }
-
-        private void CalTotalQty()
-        {
-            if (!txtGross.Visible)
-            {
-                decimal decPcs = Convert.ToDecimal(txtPack.Text.Trim() == "" ? "0" : txtPack.Text.Trim());
-                decimal decMinQty = Convert.ToDecimal(txtQtyPerPack.Text.Trim() == "" ? "0" : txtQtyPerPack.Text.Trim());
-                if (GV.WithLengthWidthThickness == true)
-                {
-                    txtTotalQty.Text = (decPcs * decMinQty).ToString("0.000");
-                }
-                else
-                    txtTotalQty.Text = (decPcs * decMinQty).ToString("0");
-            }
-        }
-
-        
-
-        private void CalculateAmount()
-        {
-            decimal decNet = Convert.ToDecimal(txtNet.Text.Trim() == "" ? "0" : txtNet.Text.Trim());
-            decimal decPcs = Convert.ToDecimal(txtPack.Text.Trim() == "" ? "0" : txtPack.Text.Trim());
-            decimal decQty = Convert.ToDecimal(txtTotalQty.Text.Trim() == "" ? "0" : txtTotalQty.Text.Trim());
-            decimal decRate = Convert.ToDecimal(txtRate.Text.Trim() == "" ? "0" : txtRate.Text.Trim());
-            
-            int intRatePerID = Convert.ToInt32(cmbRatePer.SelectedIndex < 0 ? 0 : cmbRatePer.SelectedValue);
-            if (Convert.ToInt32(cmbQtyPerPackUnit.SelectedIndex < 0 ? 0 : cmbQtyPerPackUnit.SelectedValue) == 3 && txtGross.Visible == true && intRatePerID == 1)
-            {
-                decNet = decQty;
-                intRatePerID = 2;
-            }
-            txtAmount.Text = new CommonFunctions().CalculateAmountNew(decPcs, decQty, decRate / (GV.AmountDivideBy), decNet, GV.RoundOffBase,intRatePerID).ToString(GV.AmountDigit);
-        }
-
-        private void cmbPackUnit_Leave(object sender, EventArgs e)
-        {
-            ControlLeaveColor(sender, e);
-            CalTotalQty();
-            CalculateAmount();
-        }
-
-        private void txtQtyPerPack_Leave(object sender, EventArgs e)
-        {
-            ControlLeaveColor(sender, e);
-            ((TextBox)sender).Text = NumChecking.GetFormattedValue(((TextBox)sender).Text, 0);
-            CalTotalQty();
-            CalculateAmount();
-        }
-
-        private void cmbQtyPerPackUnit_Leave(object sender, EventArgs e)
-        {
-            ControlLeaveColor(sender, e);
-            CalTotalQty();
-            CalculateAmount();
-        }
-
-        private void txtRate_Leave(object sender, EventArgs e)
-        {
-            ControlLeaveColor(sender, e);
-            ((TextBox)sender).Text = NumChecking.GetFormattedValue(((TextBox)sender).Text, GV.IsDisplayRateWithThreeDigit == true ? 3 : (GV.RateDigit == "0.000" ? 3 : (GV.RateDigit == "0.00" ? 2 : (GV.RateDigit == "0.0" ? 1 : (GV.RateDigit == "0.0000" ? 4 : 0)))));
-            CalTotalQty();
-            CalculateAmount();
-        }
-
-        private void cmbRatePer_Leave(object sender, EventArgs e)
-        {
-            ControlLeaveColor(sender, e);
-            CalTotalQty();
-            CalculateAmount();
-        }
-
-        private void cmbItemName_KeyPress(object sender, KeyPressEventArgs e)
-        {
-            if (e.KeyChar == ((char)Keys.Return) && cmbItemName.Text.Trim() == "")
-            {
-                txtAdtAmount.Focus();
-            }
-        }
-
-        private void ControlEnterColor(object sender, EventArgs e)
-        {
-            if (sender is TextBox)
-                ((TextBox)sender).BackColor = OrderType == 1 ? Color.FromArgb(255, 192, 192) : Color.FromArgb(192, 255, 192);
-            else if (sender is ComboBox)
-                ((ComboBox)sender).BackColor = OrderType == 1 ? Color.FromArgb(255, 192, 192) : Color.FromArgb(192, 255, 192);
-            else if (sender is CheckBox)
-                ((CheckBox)sender).BackColor = OrderType == 1 ? Color.FromArgb(255, 192, 192) : Color.FromArgb(192, 255, 192);
-            else if (sender is DateTimePicker)
-                ((DateTimePicker)sender).BackColor = OrderType == 1 ? Color.FromArgb(255, 192, 192) : Color.FromArgb(192, 255, 192);
-        }
-
-        private void ControlLeaveColor(object sender, EventArgs e)
-        {
-            if (sender is TextBox)
-            {
-                ((TextBox)sender).BackColor = Color.White;
-            }
-            else if (sender is ComboBox)
-            {
-                ((ComboBox)sender).BackColor = Color.White;
-            }
-            else if (sender is CheckBox)
-                ((CheckBox)sender).BackColor = Color.White;
-            else if (sender is DateTimePicker)
-                ((DateTimePicker)sender).BackColor = Color.White;
-        }
-
-        private void txtNo_Leave(object sender, EventArgs e)
-        {
-            ControlLeaveColor(sender, e);
-        }
-
-        private void dtpDate_Leave(object sender, EventArgs e)
-        {
-            ControlLeaveColor(sender, e);
-        }
-
-        private void cmbCategory_Leave(object sender, EventArgs e)
-        {
-            ControlLeaveColor(sender, e);
-        }
-
-        private void txtQty_Leave(object sender, EventArgs e)
-        {
-            ControlLeaveColor(sender, e);
-        }
-
-        private void txtAmount_Leave(object sender, EventArgs e)
-        {
-            ControlLeaveColor(sender, e);
-        }
-
-        private void dtpDDate_Leave(object sender, EventArgs e)
-        {
-            ControlLeaveColor(sender, e);
-        }
-
-        private void txtNarration_Leave(object sender, EventArgs e)
-        {
-            ControlLeaveColor(sender, e);
-        }
-
-        private void txtTotalPack_Leave(object sender, EventArgs e)
-        {
-            ControlLeaveColor(sender, e);
-        }
-
-        private void txtTotalQty_Leave(object sender, EventArgs e)
-        {
-            ControlLeaveColor(sender, e);
-        }
-
-        private void txtTotalAmt_Leave(object sender, EventArgs e)
-        {
-            ControlLeaveColor(sender, e);
-        }
-
-        private void txtRemarks_Leave(object sender, EventArgs e)
-        {
-            ControlLeaveColor(sender, e);
-        }
-
-        private void txtAdtAmount_Leave(object sender, EventArgs e)
-        {
-            ControlLeaveColor(sender, e);
-        }
-
-        private void chkIsForceClose_Leave(object sender, EventArgs e)
-        {
-            ControlLeaveColor(sender, e);
-        }
-
-        private void pnlMain_Paint_1(object sender, PaintEventArgs e)
-        {
-
-        }
-
-        private void chkIsReadOnly_CheckedChanged(object sender, EventArgs e)
-        {
-            if (!chkIsReadOnly.Checked)
-            {
-                if (MessageBox.Show("This Is System Generated P.O., If You Try to Modify, We Are Not Responsible", GV.MsgTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
-                {
-                    chkIsReadOnly.Checked = true;
-                }
-            }
-        }
-
-        private void chkIsReadOnly_CheckStateChanged(object sender, EventArgs e)
-        {
-            
-        }
-
-        private void cmbCategory_KeyUp(object sender, KeyEventArgs e)
-        {
-            if (((ComboBox)sender).Text != "")
-            {
-                ComboUtils.AutoCompleteCombo((ComboBox)sender, e);
-            }
-        }
-
-        private void cmbCategory_Leave_1(object sender, EventArgs e)
-        {
-            cmbCategory.BackColor = Color.White;
-
-            if (GV.CategoryAfterItemInBill == false)
-            {
-                if (OldCatID != Convert.ToInt32(cmbCategory.SelectedIndex < 0 ? 0 : cmbCategory.SelectedValue))
-                {
-                    dtItem = GM.GetItemListByCatIDs(1, (cmbCategory.SelectedIndex < 0 ? 0 : cmbCategory.SelectedValue) + "", "", -1);
-                    ComboUtils.FillComboBox(cmbItemName, dtItem.Copy(), true, "ItemName", "ItemID");
-                    OldCatID = Convert.ToInt32(cmbCategory.SelectedIndex < 0 ? 0 : cmbCategory.SelectedValue);
-                }
-            }
-        }
-
-        private void cmbItemName_KeyUp(object sender, KeyEventArgs e)
-        {
-            if (e.KeyCode == Keys.F2)
-            {
-                btnAddItemName_Click(sender, e);
-            }
-            else
-            {
-                    if (((ComboBox)sender).Text != "" &&  GV.AutoFillItem == true &&  GV.AdvanceSearchItemInBill == false)
-                    {
-                        ComboUtils.AutoCompleteCombo((ComboBox)sender, e);
-                    }
-            }
-        }
-
-        private void btnAddItemName_Click(object sender, EventArgs e)
+        private void btnAddItem_Click(object sender, EventArgs e)
         {
             if (cmbItemName.SelectedIndex < 0)
             {
                 OntheFlyAddFromBill = true;
-                frmItem2 frm = new frmItem2();
-                frm.OnTheFlyAdd = true;
-                frm.ItemName = cmbItemName.Text.Trim();
-                frm.ShowDialog();
-                if (frm.ID > 0)
+                frmItem2 objfrm = new frmItem2();
+                objfrm.OnTheFlyAdd = true;
+                objfrm.ItemName = cmbItemName.Text.Trim();
+                objfrm.ShowDialog();
+                if (objfrm.ID > 0)
                 {
-                    dtItem = GM.GetItemListByCatIDs(1, "", "", -1);
+                    dtItem = GM.GetItemListByCatIDs(1, "1,24", "", -1);
                     ComboUtils.FillComboBox(cmbItemName, dtItem.Copy(), true, "ItemName", "ItemID");
-                    cmbItemName.SelectedValue = frm.ID;
+                    cmbItemName.SelectedValue = objfrm.ID;
                     cmbItemName.Focus();
                 }
                 OntheFlyAddFromBill = false;
             }
         }
 
-        private void txtGross_Leave(object sender, EventArgs e)
+        private void cmbItemName_Leave(object sender, EventArgs e)
         {
-            CalculateNet();
+            Application.DoEvents();
+            if (cmbItemName.SelectedIndex < 0)
+            {
+                grdItemMultipleStock.Visible = false;
+                pnlLWT.Visible = false;
+                if (cmbItemName.Text.Trim() != "")
+                {
+                    if (MessageBox.Show("Item does not Exist Do you want to Add", GV.MsgTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+                    {
+                        btnAddItemName_Click(null, null);
+                    }
+                    else
+                    {
+                        MessageBox.Show("Please Select Item Name From List", GV.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                        cmbItemName.Focus();
+                    }
+                }
+                if (cmbItemName.SelectedIndex < 0)
+                {
+                    txtAdtAmount.Focus();
+                    return;
+                }
+            }
+            else
+            {
+                if (Convert.ToInt64(cmbItemName.SelectedValue) != OldItemID)
+                {
+                    EntryControlSetByItem();
+                    EntryControlSetByItem();
+                    pnlDetail.Refresh();
 
-        }
-        private void CalculateNet()
-        {
-            txtNet.Text = (Convert.ToDecimal(txtGross.Text.Trim() == "" ? "0" : txtGross.Text.Trim()) - Convert.ToDecimal(txtLess.Text.Trim() == "" ? "0" : txtLess.Text.Trim())).ToString("0");
-        }
-        private void txtLess_Leave(object sender, EventArgs e)
-        {
-            CalculateNet();
+                    if (Convert.ToInt64(cmbItemName.SelectedValue) != OldItemID)
+                    {
+                        DataSet ds1 = new Bill().GetPriceListByBarcodeOrItem(CustID, "", Convert.ToInt64(cmbItemName.SelectedValue), GV.CompanyID, OrderType == 1 ? 25 : 21, GV.ParentCompID, dtpDate.Value);
+                        DataTable dt1 = ds1.Tables[0];
+
+                        txtLenght.Text = Convert.ToDecimal(dt1.Rows[0]["Length"]).ToString("0.00");
+                        txtWidth.Text = Convert.ToDecimal(dt1.Rows[0]["Width"]).ToString("0.00");
+                        txtThickness.Text = Convert.ToDecimal(dt1.Rows[0]["Thickness"]).ToString("0.00");
+                        if (Convert.ToDecimal(dt1.Rows[0]["Pack"]) == 0) txtPack.Text = "";
+                        else txtPack.Text = Convert.ToDecimal(dt1.Rows[0]["Pack"]).ToString("0");
+                        cmbPackUnit.SelectedValue = Convert.ToInt32(dt1.Rows[0]["PackUnitID"]);
+
+                        if (Convert.ToDecimal(dt1.Rows[0]["QtyPerPack"]) == 0) txtQtyPerPack.Text = "";
+                        else txtQtyPerPack.Text = Convert.ToDecimal(dt1.Rows[0]["QtyPerPack"]).ToString("0");
+                        cmbQtyPerPackUnit.SelectedValue = Convert.ToInt32(dt1.Rows[0]["QtyUnitID"]);
+
+                        if (Convert.ToDecimal(dt1.Rows[0]["Rate"]) == 0) txtRate.Text = "";
+                        else if (GV.IsDisplayRateWithThreeDigit) txtRate.Text = Convert.ToDecimal(dt1.Rows[0]["Rate"]).ToString("0.000");
+                        else txtRate.Text = Convert.ToDecimal(dt1.Rows[0]["Rate"]).ToString(GV.RateDigit);
+                        cmbRatePer.SelectedIndex = Convert.ToInt32(dt1.Rows[0]["Rate_Pkt_Qty"]);
+                        ImagePath = dt1.Rows[0]["ImagePath"].ToString();
+                    }
+                    OldItemID = Convert.ToInt64(cmbItemName.SelectedValue);
+                    if (txtGross.Visible)
+                        txtGross.Focus();
+                    else if (btnAddLWT.Visible)
+                        btnAddLWT.Focus();
+                    else if (txtPack.Visible)
+                        txtPack.Focus();
+                    else if (txtTotalQty.Visible)
+                        txtTotalQty.Focus();
+                }
+                cmbItemName.BackColor = Color.White;
+            }
         }
 
-        private void txtPack_Leave_1(object sender, EventArgs e)
+        private void EntryControlSetByItem()
         {
-            ((TextBox)sender).Text = NumChecking.GetFormattedValue(((TextBox)sender).Text, 0);
-            CalTotalQty();
-            CalculateAmount();
+            if (cmbItemName.SelectedIndex >= 0)
+            {
+                ItemEntryType = GM.GetItemEntryTypeByItemID(Convert.ToInt64(cmbItemName.SelectedValue));//1,2,3
+                CatID = Convert.ToInt32(GM.GetItemDetailsByItemID(Convert.ToInt64(cmbItemName.SelectedValue)).Rows[0]["CatID"]);
+                WithLWT = Convert.ToBoolean(GM.GetItemDetailsByItemID(Convert.ToInt64(cmbItemName.SelectedValue)).Rows[0]["WithLWT"]);
+
+                txtNarration.Width = 250;
+
+                lblPack.Visible = txtPack.Visible = lblPackUnit.Visible = cmbPackUnit.Visible = lblQtyPerPack.Visible = txtQtyPerPack.Visible = lblQtyPerPackUnit.Visible = cmbQtyPerPackUnit.Visible = true;
+                lblTotalQty.Visible = txtTotalQty.Visible = true;
+                lblLess.Visible = txtLess.Visible = lblNet.Visible = txtNet.Visible = true;
+                lblGross.Visible = txtGross.Visible = true;
+
+                txtTotalQty.Enabled = false;
+                txtTotalQty.ReadOnly = true;
+                btnAddLWT.Visible = false;
+
+                txtPack.Enabled = true;
+                txtPack.ReadOnly = false;
+                txtQtyPerPack.Enabled = true;
+                txtQtyPerPack.ReadOnly = false;
+                cmbQtyPerPackUnit.Enabled = true;
+
+                btnAddItem.Left = cmbItemName.Right + 2;
+                if (GV.CategoryAfterItemInBill && cmbCategory.Visible)
+                    txtGross.Left = cmbCategory.Right;
+                else
+                    txtGross.Left = btnAddItem.Right + 3;
+                txtLess.Left = txtGross.Right;
+                txtNet.Left = txtLess.Right;
+                txtPack.Left = txtNet.Right;
+                cmbPackUnit.Left = txtPack.Right;
+                txtQtyPerPack.Left = cmbPackUnit.Right;
+                cmbQtyPerPackUnit.Left = txtQtyPerPack.Right;
+                txtTotalQty.Left = cmbQtyPerPackUnit.Right;
+                txtRate.Left = txtTotalQty.Right;
+                cmbRatePer.Left = txtRate.Right;
+                txtAmount.Left = cmbRatePer.Right;
+                txtNarration.Left = txtAmount.Right;
+                dtpDDate.Left = txtNarration.Right;
+
+                txtTotalQty.Enabled = false;
+                txtTotalQty.ReadOnly = true;
+
+                cmbQtyPerPackUnit.TabIndex = 11;
+                txtTotalQty.TabIndex = 12;
+
+                if (ItemEntryType == 3)
+                {
+                    lblGross.Visible = txtGross.Visible = lblLess.Visible = txtLess.Visible = lblNet.Visible = txtNet.Visible = lblQtyPerPack.Visible = txtQtyPerPack.Visible = lblQtyPerPackUnit.Visible = cmbQtyPerPackUnit.Visible = lblTotalQty.Visible = txtTotalQty.Visible = false;
+                    txtNarration.Width = txtNarration.Width + txtGross.Width + txtLess.Width + txtNet.Width + txtQtyPerPack.Width + cmbQtyPerPackUnit.Width + txtTotalQty.Width - cmbBarcode.Width;
+                    txtQtyPerPack.Enabled = false;
+                    txtQtyPerPack.ReadOnly = true;
+                    cmbQtyPerPackUnit.Enabled = false;
+                    txtTotalQty.Enabled = false;
+                    txtTotalQty.ReadOnly = true;
+                    txtQtyPerPack.Text = "1";
+                    btnAddItem.Left = cmbItemName.Right + 2;
+                    if (WithLWT && GV.WithLengthWidthThickness)
+                    {
+                        btnAddLWT.Visible = true;
+                        txtPack.Enabled = false;
+                        txtPack.ReadOnly = true;
+                        if (GV.CategoryAfterItemInBill && cmbCategory.Visible)
+                            btnAddLWT.Left = cmbCategory.Right;
+                        else
+                            btnAddLWT.Left = btnAddItem.Right + 3;
+                        txtPack.Left = btnAddLWT.Right + 3;
+                    }
+                    else
+                    {
+                        if (GV.CategoryAfterItemInBill && cmbCategory.Visible)
+                            txtPack.Left = cmbCategory.Right;
+                        else
+                            txtPack.Left = btnAddItem.Right + 3;
+                    }
+
+                    cmbPackUnit.Left = txtPack.Right;
+                    txtRate.Left = cmbPackUnit.Right;
+                    cmbRatePer.Left = txtRate.Right;
+                    txtAmount.Left = cmbRatePer.Right;
+                    txtNarration.Left = txtAmount.Right;
+                    dtpDDate.Left = txtNarration.Right;
+
+                    ComboUtils.FillComboBox(cmbRatePer, GM.FillRateUnitByIDs("0,1,3").Copy(), true, "RateUnit", "RateUnitID");
+                    cmbRatePer.SelectedIndex = 0;
+                }
+                else if (ItemEntryType == 2)
+                {
+                    txtTotalQty.Enabled = true;
+                    txtTotalQty.ReadOnly = false;
+
+                    lblPack.Visible = txtPack.Visible = lblPackUnit.Visible = cmbPackUnit.Visible = lblQtyPerPack.Visible = txtQtyPerPack.Visible = false;
+                    txtNarration.Width = txtNarration.Width + txtPack.Width + cmbPackUnit.Width + txtQtyPerPack.Width - cmbBarcode.Width;
+
+                    btnAddItem.Left = cmbItemName.Right + 2;
+                    if (GV.CategoryAfterItemInBill && cmbCategory.Visible)
+                        txtGross.Left = cmbCategory.Right;
+                    else
+                        txtGross.Left = btnAddItem.Right + 3;
+                    txtLess.Left = txtGross.Right;
+                    txtNet.Left = txtLess.Right;
+                    txtTotalQty.Left = txtNet.Right;
+                    cmbQtyPerPackUnit.Left = txtTotalQty.Right;
+                    txtRate.Left = cmbQtyPerPackUnit.Right;
+                    cmbRatePer.Left = txtRate.Right;
+                    txtAmount.Left = cmbRatePer.Right;
+                    txtNarration.Left = txtAmount.Right;
+                    dtpDDate.Left = txtNarration.Right;
+
+                    cmbQtyPerPackUnit.TabIndex = 12;
+                    txtTotalQty.TabIndex = 11;
+
+                    ComboUtils.FillComboBox(cmbRatePer, GM.FillRateUnitByIDs("1,2,3").Copy(), true, "RateUnit", "RateUnitID");
+                    cmbRatePer.SelectedIndex = 0;
+                }
+                else if (ItemEntryType == 1)
+                {
+                    txtTotalQty.Enabled = true;
+                    txtTotalQty.ReadOnly = false;
+
+                    lblPack.Visible = txtPack.Visible = lblPackUnit.Visible = cmbPackUnit.Visible = lblQtyPerPack.Visible = txtQtyPerPack.Visible = false;
+                    lblLess.Visible = txtLess.Visible = lblNet.Visible = txtNet.Visible = false;
+
+                    txtNarration.Width = txtNarration.Width + txtPack.Width + cmbPackUnit.Width + txtQtyPerPack.Width + txtLess.Width + txtNet.Width - cmbBarcode.Width;
+
+                    btnAddItem.Left = cmbItemName.Right + 2;
+                    if (GV.CategoryAfterItemInBill && cmbCategory.Visible)
+                        txtGross.Left = cmbCategory.Right;
+                    else
+                        txtGross.Left = btnAddItem.Right + 3;
+                    txtTotalQty.Left = txtGross.Right;
+                    cmbQtyPerPackUnit.Left = txtTotalQty.Right;
+                    txtRate.Left = cmbQtyPerPackUnit.Right;
+                    cmbRatePer.Left = txtRate.Right;
+                    txtAmount.Left = cmbRatePer.Right;
+                    txtNarration.Left = txtAmount.Right;
+                    dtpDDate.Left = txtNarration.Right;
+
+                    cmbQtyPerPackUnit.TabIndex = 12;
+                    txtTotalQty.TabIndex = 11;
+
+                    ComboUtils.FillComboBox(cmbRatePer, GM.FillRateUnitByIDs("1,2,3").Copy(), true, "RateUnit", "RateUnitID");
+                    cmbRatePer.SelectedIndex = 0;
+                }
+                else
+                {
+                    lblGross.Visible = txtGross.Visible = lblLess.Visible = txtLess.Visible = lblNet.Visible = txtNet.Visible = false;
+                    txtNarration.Width = txtNarration.Width + txtGross.Width + txtLess.Width + txtNet.Width - cmbBarcode.Width;
+
+                    btnAddItem.Left = cmbItemName.Right + 2;
+                    if (WithLWT && GV.WithLengthWidthThickness)
+                    {
+                        btnAddLWT.Visible = true;
+                        txtPack.Enabled = false;
+                        txtPack.ReadOnly = true;
+                        if (GV.CategoryAfterItemInBill && cmbCategory.Visible)
+                            btnAddLWT.Left = cmbCategory.Right;
+                        else
+                            btnAddLWT.Left = btnAddItem.Right + 3;
+                        txtPack.Left = btnAddLWT.Right + 3;
+                    }
+                    else
+                    {
+                        if (GV.CategoryAfterItemInBill && cmbCategory.Visible)
+                            txtPack.Left = cmbCategory.Right;
+                        else
+                            txtPack.Left = btnAddItem.Right + 3;
+                    }
+                    cmbPackUnit.Left = txtPack.Right;
+
+                    txtQtyPerPack.Left = cmbPackUnit.Right;
+                    cmbQtyPerPackUnit.Left = txtQtyPerPack.Right;
+                    txtTotalQty.Left = cmbQtyPerPackUnit.Right;
+                    txtRate.Left = txtTotalQty.Right;
+                    cmbRatePer.Left = txtRate.Right;
+                    txtAmount.Left = cmbRatePer.Right;
+                    txtNarration.Left = txtAmount.Right;
+                    dtpDDate.Left = txtNarration.Right;
+                    ComboUtils.FillComboBox(cmbRatePer, GM.FillRateUnitByIDs("0,1,3").Copy(), true, "RateUnit", "RateUnitID");
+                    cmbRatePer.SelectedIndex = 0;
+                }
+                GM.LablePosition(lblBarcode, cmbBarcode, 0);
+                GM.LablePosition(lblItemName, cmbItemName, 0);
+                GM.LablePosition(lblCategory, cmbCategory, 0);
+                GM.LablePosition(lblGross, txtGross, 0);
+                GM.LablePosition(lblLess, txtLess, 0);
+                GM.LablePosition(lblNet, txtNet, 0);
+                GM.LablePosition(lblPack, txtPack, 0);
+                GM.LablePosition(lblPackUnit, cmbPackUnit, 0);
+                GM.LablePosition(lblQtyPerPack, txtQtyPerPack, 0);
+                GM.LablePosition(lblQtyPerPackUnit, cmbQtyPerPackUnit, 0);
+                GM.LablePosition(lblTotalQty, txtTotalQty, 0);
+                GM.LablePosition(lblRate, txtRate, 0);
+                GM.LablePosition(lblRatePer, cmbRatePer, 0);
+                GM.LablePosition(lblAmount, txtAmount, 0);
+                GM.LablePosition(lblNarration, txtNarration, 0);
+
+                GM.LablePosition(label4, dtpDDate, 0);
+            }
         }
 
-        private void cmbQtyPerPackUnit_SelectedIndexChanged(object sender, EventArgs e)
+        private void grdDetails_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
-            CalculateAmount();
         }
 
-        private void cmbQtyPerPackUnit_Leave_1(object sender, EventArgs e)
+        private void btnExit_Click(object sender, EventArgs e)
         {
-            CalTotalQty();
-            CalculateAmount();
-            cmbQtyPerPackUnit.BackColor = Color.White;
+            if (OntheFly) OntheFly = false;
+            this.Close();
         }
 
-        private void txtQtyPerPack_Leave_1(object sender, EventArgs e)
+        private void grdSearch_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
-            ((TextBox)sender).Text = NumChecking.GetFormattedValue(((TextBox)sender).Text, 0);
-            CalTotalQty();
-            CalculateAmount();
-            txtQtyPerPack.BackColor = Color.White;
+            try
+            {
+                if (e.RowIndex >= 0)
+                {
+                    ID = Convert.ToInt64(grdSearch.CurrentRow.Cells["gcOrderIDS"].Value.ToString());
+                    string UserDesc = lblFormCaption.Text + " OrderOf " + grdSearch.CurrentRow.Cells["gcNameS"].Value.ToString();
+                    if (grdSearch.Columns[e.ColumnIndex].Name == "gcDeleteS")
+                    {
+                        if (ButtonUserRights[2])
+                        {
+                            if (Convert.ToBoolean(grdSearch.CurrentRow.Cells["gcIsDelete"].Value))
+                            {
+                                if (MessageBox.Show("Are you sure you wan to Delete Order No." + grdSearch.CurrentRow.Cells["gcOrderNoS"].Value.ToString() + " ?", GV.MsgTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+                                {
+                                    Order objOrder = new Order();
+                                    objOrder.DeleteOrder(this.ID, OldCustomer, UserDesc, GV.UserFullName, GV.CompanyID, OldNet, OldTotalQty);
+                                    btnSearch_Click(sender, e);
+                                }
+                            }
+                            else
+                                MessageBox.Show("You can not delete this record.", GV.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                        }
+                    }
+                    else if (grdSearch.Columns[e.ColumnIndex].Name == "gcPrint")
+                    {
+                        btnPrint_Click(null, null);//Print
+                    }
+                    else
+                    {
+                        FormNavigation.ClearControls(pnlMain.Controls);
+                        UserDesc = "OrderOf " + grdSearch.CurrentRow.Cells["gcNameS"].Value.ToString();
+                        OldCustomer = grdSearch.CurrentRow.Cells["gcNameS"].Value.ToString();
+                        FillControls();
+                    }
+                }
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, GV.MsgTitle, MessageBoxButtons.OK);
+            }
         }
+
+        #region Details
+        private void cmbName_Leave(object sender, EventArgs e)
+        {
+            ControlLeaveColor(sender, e);
+            CustID = 0;
+            if (cmbName.SelectedIndex >= 0)
+            {
+                CustID = Convert.ToInt64(cmbName.SelectedValue);
+                SetCode();
+            }
+        }
+
+        private void cmbName_KeyUp(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.F2)
+            {
+                btnAddCustomer_Click(sender, e);
+            }
+            else if (((ComboBox)sender).Text != "")
+            {
+                ComboUtils.AutoCompleteCombo((ComboBox)sender, e);
+            }
+        }
+        #endregion Details
+
+        private void btnAddDetails_Click(object sender, EventArgs e)
+        {
+        }
+
+        private bool ValidateDetails()
+        {
+            if (cmbName.SelectedIndex < 0)
+            {
+                MessageBox.Show("Please Select Name From List", GV.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                cmbName.Focus();
+                return false;
+            }
+            if (cmbItemName.SelectedIndex < 0)
+            {
+                MessageBox.Show("Please Select Item From List", GV.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                cmbItemName.Focus();
+                return false;
+            }
+
+            if (IsEditDetails && Convert.ToDecimal(DtDetails.Rows[GridDetailsIndex]["DPack"]) > 0 && cmbItemName.SelectedValue.ToString() != DtDetails.Rows[GridDetailsIndex]["ItemID"].ToString())
+            {
+                MessageBox.Show("You Can Not Change Item, " + Convert.ToDecimal(Convert.ToDecimal(DtDetails.Rows[GridDetailsIndex]["DPack"])).ToString() + " " + lblPack.Text + " Already Dispatch.", GV.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                cmbItemName.Focus();
+                return false;
+            }
+            if (IsEditDetails && Convert.ToDecimal(DtDetails.Rows[GridDetailsIndex]["DPackP"]) > 0 && cmbItemName.SelectedValue.ToString() != DtDetails.Rows[GridDetailsIndex]["ItemID"].ToString())
+            {
+                MessageBox.Show("You Can Not Change Item, " + Convert.ToDecimal(Convert.ToDecimal(DtDetails.Rows[GridDetailsIndex]["DPackP"])).ToString() + " " + lblPack.Text + " Already Received.", GV.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                cmbItemName.Focus();
+                return false;
+            }
+
+            if (IsEditDetails)
+            {
+                if (Convert.ToDecimal(txtPack.Text.Trim() == "" ? "0" : txtPack.Text.Trim()) < Convert.ToDecimal(DtDetails.Rows[GridDetailsIndex]["DPack"]))
+                {
+                    MessageBox.Show("Please Enter Proper " + lblPack.Text + ", " + Convert.ToDecimal(Convert.ToDecimal(DtDetails.Rows[GridDetailsIndex]["DPack"])).ToString() + " " + lblPack.Text + " Already Dispatch.", GV.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                    txtPack.Focus();
+                    return false;
+                }
+            }
+            if (IsEditDetails)
+            {
+                if (Convert.ToDecimal(txtPack.Text.Trim() == "" ? "0" : txtPack.Text.Trim()) < Convert.ToDecimal(DtDetails.Rows[GridDetailsIndex]["DPackP"]))
+                {
+                    MessageBox.Show("Please Enter Proper " + lblPack.Text + ", " + Convert.ToDecimal(Convert.ToDecimal(DtDetails.Rows[GridDetailsIndex]["DPackP"])).ToString() + " " + lblPack.Text + " Already Received.", GV.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                    txtPack.Focus();
+                    return false;
+                }
+            }
+
+            if (IsEditDetails)
+            {
+                if (Convert.ToDecimal(txtTotalQty.Text.Trim() == "" ? "0" : txtTotalQty.Text.Trim()) < Convert.ToDecimal(DtDetails.Rows[GridDetailsIndex]["DQty"]))
+                {
+                    MessageBox.Show("Please Enter Proper " + lblQtyPerPack.Text + ", " + Convert.ToDecimal(Convert.ToDecimal(DtDetails.Rows[GridDetailsIndex]["DQty"])).ToString() + " " + lblTotalQty.Text + " Already Dispatch.", GV.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                    txtQtyPerPack.Focus();
+                    return false;
+                }
+            }
+            if (IsEditDetails)
+            {
+                if (Convert.ToDecimal(txtTotalQty.Text.Trim() == "" ? "0" : txtTotalQty.Text.Trim()) < Convert.ToDecimal(DtDetails.Rows[GridDetailsIndex]["DQtyP"]))
+                {
+                    MessageBox.Show("Please Enter Proper " + lblQtyPerPack.Text + ", " + Convert.ToDecimal(Convert.ToDecimal(DtDetails.Rows[GridDetailsIndex]["DQtyP"])).ToString() + " " + lblTotalQty.Text + " Already Received.", GV.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                    txtQtyPerPack.Focus();
+                    return false;
+                }
+            }
+
+            if (cmbQtyPerPackUnit.SelectedIndex < 0 && cmbQtyPerPackUnit.Visible)
+            {
+                MessageBox.Show("Please Select " + GV.QtyUnit + " From List", GV.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                cmbQtyPerPackUnit.Focus();
+                return false;
+            }
+            if (cmbRatePer.SelectedIndex < 0)
+            {
+                MessageBox.Show("Please Select Rate Unit From List", GV.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                cmbRatePer.Focus();
+                return false;
+            }
+            return true;
+        }
+
+        private void CalculateTotal()
+        {
+            AutoSrNo = 1;
+            decimal dTotalQty = 0; decimal dTotalGross = 0; decimal dTotalLess = 0; decimal dTotalNet = 0; decimal dTotalPack = 0; decimal dTotalRate = 0; MaxDetailNo = 0;
+            for (int i = 0; i < DtDetails.Rows.Count; i++)
+            {
+                DtDetails.Rows[i]["SrNo"] = i + 1;
+                if (MaxDetailNo < Convert.ToInt32(DtDetails.Rows[i]["OrderSrNo"])) MaxDetailNo = Convert.ToInt32(DtDetails.Rows[i]["OrderSrNo"]);
+                dTotalRate += Convert.ToDecimal(DtDetails.Rows[i]["Amount"]);
+                dTotalGross += Convert.ToDecimal(grdDetails.Rows[i].Cells["gcGross"].Value);
+                dTotalLess += Convert.ToDecimal(grdDetails.Rows[i].Cells["gcLess"].Value);
+                dTotalNet += Convert.ToDecimal(grdDetails.Rows[i].Cells["gcNet"].Value);
+                dTotalPack += Convert.ToDecimal(DtDetails.Rows[i]["Pack"]);
+                dTotalQty += Convert.ToDecimal(DtDetails.Rows[i]["Qty"]);
+                if (string.IsNullOrEmpty(DtDetails.Rows[i]["AutoSrNo"].ToString())) DtDetails.Rows[i]["AutoSrNo"] = i + 2;
+                if (Convert.ToInt32(DtDetails.Rows[i]["AutoSrNo"]) > AutoSrNo)
+                    AutoSrNo = Convert.ToInt32(DtDetails.Rows[i]["AutoSrNo"]);
+            }
+            AutoSrNo++;
+            txtTotalAmt.Text = dTotalRate.ToString(GV.AmountDigit);
+            txtTotalGross.Text = dTotalGross.ToString("0");
+            txtTotalLess.Text = dTotalLess.ToString("0");
+            txtTotalNet.Text = dTotalNet.ToString("0");
+            if (GV.WithLengthWidthThickness)
+            {
+                txtTotalBox.Text = dTotalPack.ToString("0.0000");
+                txtTotalQtyy.Text = dTotalQty.ToString("0.000");
+            }
+            else
+            {
+                txtTotalBox.Text = dTotalPack.ToString("0");
+                txtTotalQtyy.Text = dTotalQty.ToString("0");
+            }
+        }
+
     }
 }
