@@ -1,7 +1,7 @@
 namespace FentaNia.LanvaRio
 {
-    // What frmMainCasting's pieces use but lost: the enums and fields below, the field declarations of the controls that
-    // InitializeComponent (frmMainCasting.2-5.Designer.cs) creates, and InitializeComponentPart4 at the end.
+    // The enums and fields frmMainCasting's code uses, the field declarations of the controls that InitializeComponent
+    // creates, and InitializeComponentPart4 at the end.
     partial class frmMainCasting
     {
         // Casting entry kinds frmCasting takes (ReferenceType CastingIssue 7, CastingReceipt 15).
@@ -17,7 +17,7 @@ namespace FentaNia.LanvaRio
             // Company subscription types (GV.SubType, see SoftwareTypes): 1-4 run frmMainPro, 5 runs frmMainUltimate.
             public enum SoftwareSubType { CVPrefix = 1, DormerixPrefix = 2, FenbeTiaPrefix = 3, MiderixPrefix = 4, UltimatePrefix = 5 }
         }
-        // Fields the code uses whose declarations were lost with the controls': the widget captions in the chosen
+        // Fields the code uses: the widget captions in the chosen
         // language (set in SetLabelText), the row picked by Enter in a widget grid, and the account's balances.
         private string AccountSummary, CashDisp, FineDisp, HideAllDisp, KarigarIssueReceipt, Notes, ORLess, ORMore,
             RateCutAverages, Reminder, ShowAllDisp, StockSummary, TodaysJamas, TodaysPurchaseEstimates, TodaysSalesEstimates,
@@ -386,8 +386,8 @@ namespace FentaNia.LanvaRio
         private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem8;
         private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem9;
     
-        // The part of InitializeComponent (between Part3 and Part5) that named the stock, karigar, notes and reminder
-        // widgets, the login menu and the account search panel, placed them and wired their handlers.
+        // The part of InitializeComponent that names the stock, karigar, notes and reminder widgets, the login menu and
+        // the account search panel, places them and wires their handlers.
         private void InitializeComponentPart4()
         {
             this.grdStockSummary.Name = "grdStockSummary";

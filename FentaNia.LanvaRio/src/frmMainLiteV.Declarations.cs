@@ -1,6 +1,6 @@
 namespace FentaNia.LanvaRio
 {
-    // Members of frmMainLiteV whose declarations were lost with its designer part; InitializeComponent creates the controls.
+    // Fields and control declarations of frmMainLiteV; InitializeComponent creates the controls.
     partial class frmMainLiteV
     {
         // Bill types of the day's sale and purchase grids (BillType column values).

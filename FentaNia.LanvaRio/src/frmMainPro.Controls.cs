@@ -1,6 +1,6 @@
 namespace FentaNia.LanvaRio
 {
-    // The controls that the designer parts of frmMainPro create and lay out (their declarations were lost).
+    // The controls that the designer parts of frmMainPro create and lay out.
     partial class frmMainPro
     {
         private System.Windows.Forms.DataGridViewTextBoxColumn AccountName;
@@ -591,7 +591,7 @@ namespace FentaNia.LanvaRio
         private System.Windows.Forms.ToolStripMenuItem voucherTaxAccountMappingToolStripMenuItem1;
         private System.Windows.Forms.ToolStripMenuItem withSubtotalToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem withoutSubtotalToolStripMenuItem;
-        // Fields the code uses whose declarations were lost with the controls': the widget captions in the chosen
+        // Fields the code uses: the widget captions in the chosen
         // language (set in SetLabelText), whether the widgets follow the saved show/hide string, and the account
         // widget's first button position.
         private string AccountSummary, BranchTransfer, CashDisp, FineDisp, HideAllDisp, KarigarIssueReceipt, Notes, ORLess, ORMore,

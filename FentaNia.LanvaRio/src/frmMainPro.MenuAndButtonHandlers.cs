@@ -10,11 +10,9 @@ using FentaNiaLib.Utilities;
 
 namespace FentaNia.LanvaRio
 {
-    // Menu, button and widget handlers the designer wires but the code lost, each written as the same-named
-    // handler of a sibling main form (named above it).
+    // Menu, button and widget handlers the designer wires.
     partial class frmMainPro
     {
-        // as frmMainLiteV
         private void allToolStripMenuItem_Click(object sender, EventArgs e)
         {
             if (KarigarPrint) { //Karigar A/c Stat
@@ -46,7 +44,6 @@ namespace FentaNia.LanvaRio
             }
         }
 
-        // as frmMainCasting
         private void bankBookToolStripMenuItem_Click(object sender, EventArgs e)
         {
             frmRptCashBook frmRptCashBook = new frmRptCashBook();
@@ -54,14 +51,12 @@ namespace FentaNia.LanvaRio
             frmRptCashBook.ShowDialog();
         }
 
-        // as frmMainEasy
         private void btnAccountLedger_Click(object sender, EventArgs e)
         {
             frmCustomer a = new frmCustomer { AccountTypeID = 0, IsSystem = false };
             a.ShowDialog();
         }
 
-        // as frmMainLiteV
         private void btnAccount_Click(object sender, EventArgs e)
         {
             frmAccount frm = new frmAccount();
@@ -70,14 +65,12 @@ namespace FentaNia.LanvaRio
 
         private readonly ToolTip hoverToolTip = new ToolTip();
 
-        // as frmMainLiteV
         private void btnAccount_MouseHover(object sender, EventArgs e)
         {
             ToolTip toolTip1 = hoverToolTip;
             toolTip1.SetToolTip(this.btnAccount, "Account (Ctrl + A)");
         }
 
-        // as frmMainLiteV
         private void btnAddLike_Click(object sender, EventArgs e)
         {
             Note NT = new Note();
@@ -85,69 +78,59 @@ namespace FentaNia.LanvaRio
             GV.IsChangeNote = true;
         }
 
-        // as frmMainLiteV
         private void btnAngadiaBill_Click(object sender, EventArgs e)
         {
             frmStockReconciliation frm = new frmStockReconciliation();
             frm.ShowDialog();
         }
 
-        // as frmMainEasy
         private void btnAngadiya_Click(object sender, EventArgs e)
         {
             frmCustomer a = new frmCustomer { AccountTypeID = 3 };
             a.ShowDialog();
         }
 
-        // as frmMainEasy
         private void btnBill_Click(object sender, EventArgs e)
         {
             frmBill a = new frmBill();
             a.ShowDialog();
         }
 
-        // as frmMainLiteV
         private void btnContacts_MouseHover(object sender, EventArgs e)
         {
             ToolTip toolTip1 = hoverToolTip;
             toolTip1.SetToolTip(this.btnCustomer, "Customer(Ctrl + C)");
         }
 
-        // as frmMainLiteV
         private void btnCustomer_Click(object sender, EventArgs e)
         {
             frmCustomer2 frm = new frmCustomer2();
             frm.ShowDialog();
         }
 
-        // as frmMainLiteV
         private void btnExit_Click(object sender, EventArgs e)
         {
             Application.Exit();
         }
 
-        // as frmMainLiteV
         private void btnExit_MouseHover(object sender, EventArgs e)
         {
             ToolTip toolTip1 = hoverToolTip;
             toolTip1.SetToolTip(this.btnExit, "Exit (Ctrl + X)");
         }
 
-        // as frmMainLiteV
         private void btnItem_Click(object sender, EventArgs e)
         {
             frmItem2 frm = new frmItem2();
             frm.ShowDialog();
         }
 
-        // as frmMainLiteV
         private void btnItem_MouseHover(object sender, EventArgs e)
         {
             ToolTip toolTip1 = hoverToolTip;
             toolTip1.SetToolTip(this.btnItem, "Item (Ctrl + I)");
         }
 
-        // as frmMainLiteV
         private void btnJama_Click(object sender, EventArgs e)
         {
             try {
@@ -164,7 +147,6 @@ namespace FentaNia.LanvaRio
             finally { Cursor = Cursors.Arrow; }
         }
 
-        // as frmMainLiteV
         private void btnPayment_Click(object sender, EventArgs e)
         {
             frmReceipt frmPayment = new frmReceipt();
@@ -172,14 +154,12 @@ namespace FentaNia.LanvaRio
             frmPayment.ShowDialog();
         }
 
-        // as frmMainLiteV
         private void btnPayment_MouseHover(object sender, EventArgs e)
         {
             ToolTip toolTip1 = hoverToolTip;
             toolTip1.SetToolTip(this.btnPayment, "Payment (Ctrl + P)");
         }
 
-        // as frmMainLiteV
         private void btnPurchase_Click(object sender, EventArgs e)
         {
             frmBill f = new frmBill();
@@ -187,14 +167,12 @@ namespace FentaNia.LanvaRio
             f.ShowDialog();
         }
 
-        // as frmMainLiteV
         private void btnPurchase_MouseHover(object sender, EventArgs e)
         {
             ToolTip toolTip1 = hoverToolTip;
             toolTip1.SetToolTip(this.btnPurchase, "Purchase (Ctrl + U)");
         }
 
-        // as frmMainLiteV
         private void btnReceipt_Click(object sender, EventArgs e)
         {
             frmReceipt frmReceipt = new frmReceipt();
@@ -202,28 +180,24 @@ namespace FentaNia.LanvaRio
             frmReceipt.ShowDialog();
         }
 
-        // as frmMainLiteV
         private void btnReceipt_MouseHover(object sender, EventArgs e)
         {
             ToolTip toolTip1 = hoverToolTip;
             toolTip1.SetToolTip(this.btnReceipt, "Receipt (Ctrl + R)");
         }
 
-        // as frmMainLiteV
         private void btnReport_Click(object sender, EventArgs e)
         {
             frmReportsHome frm = new frmReportsHome();
             frm.ShowDialog();
         }
 
-        // as frmMainLiteV
         private void btnReport_MouseHover(object sender, EventArgs e)
         {
             ToolTip toolTip1 = hoverToolTip;
             toolTip1.SetToolTip(this.btnReport, "Report (Ctrl + E)");
         }
 
-        // as frmMainLiteV
         private void btnSale_Click(object sender, EventArgs e)
         {
             frmBill f = new frmBill();
@@ -231,28 +205,24 @@ namespace FentaNia.LanvaRio
             f.ShowDialog();
         }
 
-        // as frmMainLiteV
         private void btnSale_MouseHover(object sender, EventArgs e)
         {
             ToolTip toolTip1 = hoverToolTip;
             toolTip1.SetToolTip(this.btnSale, "Sale Bill (Ctrl + B)");
         }
 
-        // as frmMainEasy
         private void btnSupplier_Click(object sender, EventArgs e)
         {
             frmCustomer a = new frmCustomer { AccountTypeID = 2 };
             a.ShowDialog();
         }
 
-        // as frmMainEasy
         private void btnTouchLab_Click(object sender, EventArgs e)
         {
             frmCustomer a = new frmCustomer { AccountTypeID = 4 };
             a.ShowDialog();
         }
 
-        // as frmMainLiteV
         private void btnUdhar_Click(object sender, EventArgs e)
         {
             try {
@@ -269,7 +239,6 @@ namespace FentaNia.LanvaRio
             finally { Cursor = Cursors.Arrow; }
         }
 
-        // as frmMainLiteV
         private void cmbKarigarName_KeyPress(object sender, KeyPressEventArgs e)
         {
             if(e.KeyChar == '\r') {
@@ -277,7 +246,6 @@ namespace FentaNia.LanvaRio
             }
         }
 
-        // as frmMainLiteV
         private void cmbKarigarName_Leave(object sender, EventArgs e)
         {
             this.grdKarigarIssueReceipt.Visible = false;
@@ -291,7 +259,6 @@ namespace FentaNia.LanvaRio
             }
         }
 
-        // as frmMainLiteV
         private void cmbName_KeyUp(object sender, KeyEventArgs e)
         {
             if (((ComboBox)sender).Text != "")
@@ -300,13 +267,11 @@ namespace FentaNia.LanvaRio
             }
         }
 
-        // as frmMainLiteV
         private void companyYearToolStripMenuItem_Click(object sender, EventArgs e)
         {
             new frmEACompanyYear().ShowDialog();
         }
 
-        // as frmMainLiteV
         private void frmMain_KeyDown(object sender, KeyEventArgs e)
         {
             if (GV.UserType == 2)
@@ -366,7 +331,6 @@ namespace FentaNia.LanvaRio
             }
         }
 
-        // as frmMainEasy
         private void frmMasterPage_MouseClick(object sender, MouseEventArgs e)
         {
             if (e.Button == MouseButtons.Right)
@@ -375,7 +339,6 @@ namespace FentaNia.LanvaRio
             }
         }
 
-        // as frmMainEasy
         private void gSTR1CDNRToolStripMenuItem_Click(object sender, EventArgs e)
         {
             frmEAGSTR1 frmEGSTR = new frmEAGSTR1();
@@ -383,7 +346,6 @@ namespace FentaNia.LanvaRio
             frmEGSTR.ShowDialog();
         }
 
-        // as frmMainEasy
         private void gSTR1CDNURToolStripMenuItem_Click(object sender, EventArgs e)
         {
             frmEAGSTR1 frmEGSTR = new frmEAGSTR1();
@@ -391,7 +353,6 @@ namespace FentaNia.LanvaRio
             frmEGSTR.ShowDialog();
         }
 
-        // as frmMainEasy
         private void gSTR1ToolStripMenuItem1_Click(object sender, EventArgs e)
         {
             frmEAGSTR1 frmEGSTR = new frmEAGSTR1();
@@ -399,7 +360,6 @@ namespace FentaNia.LanvaRio
             frmEGSTR.ShowDialog();
         }
 
-        // as frmMainEasy
         private void gSTR1ToolStripMenuItem2_Click(object sender, EventArgs e)
         {
             frmEAGSTR1 frmEGSTR = new frmEAGSTR1();
@@ -407,7 +367,6 @@ namespace FentaNia.LanvaRio
             frmEGSTR.ShowDialog();
         }
 
-        // as frmMainEasy
         private void gSTR1ToolStripMenuItem3_Click(object sender, EventArgs e)
         {
             frmEAGSTR1 frmEGSTR = new frmEAGSTR1();
@@ -415,7 +374,6 @@ namespace FentaNia.LanvaRio
             frmEGSTR.ShowDialog();
         }
 
-        // as frmMainEasy
         private void gSTR1ToolStripMenuItem4_Click(object sender, EventArgs e)
         {
             frmEAGSTR1 frmEGSTR = new frmEAGSTR1();
@@ -423,7 +381,6 @@ namespace FentaNia.LanvaRio
             frmEGSTR.ShowDialog();
         }
 
-        // as frmMainEasy
         private void gSTR2ToolStripMenuItem1_Click(object sender, EventArgs e)
         {
             frmEAGSTR2 frmEGSTR = new frmEAGSTR2();
@@ -431,7 +388,6 @@ namespace FentaNia.LanvaRio
             frmEGSTR.ShowDialog();
         }
 
-        // as frmMainEasy
         private void gSTR2ToolStripMenuItem2_Click(object sender, EventArgs e)
         {
             frmEAGSTR2 frmEGSTR = new frmEAGSTR2();
@@ -439,7 +395,6 @@ namespace FentaNia.LanvaRio
             frmEGSTR.ShowDialog();
         }
 
-        // as frmMainEasy
         private void gSTR2ToolStripMenuItem5_Click(object sender, EventArgs e)
         {
             frmEAGSTR2 frmEGSTR = new frmEAGSTR2();
@@ -447,14 +402,12 @@ namespace FentaNia.LanvaRio
             frmEGSTR.ShowDialog();
         }
 
-        // as frmMainEasy
         private void gSTR3BToolStripMenuItem_Click(object sender, EventArgs e)
         {
             frmEARptGSTR3 frmEReport = new frmEARptGSTR3();
             frmEReport.ShowDialog();
         }
 
-        // as frmMainLiteV
         private void grdAccountSearch_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
             if (e.RowIndex < 0 || grdAccountSearch.CurrentRow == null)
@@ -464,7 +417,6 @@ namespace FentaNia.LanvaRio
             pnlSearchAccount.Visible = false;
         }
 
-        // as frmMainLiteV
         private void grdReminder_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
             try {
@@ -494,7 +446,6 @@ namespace FentaNia.LanvaRio
             finally { Cursor = Cursors.Arrow; }
         }
 
-        // as frmMainLiteV
         private void grdTodaysJamas_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
             try {
@@ -526,7 +477,7 @@ namespace FentaNia.LanvaRio
             finally { Cursor = Cursors.Arrow; }
         }
 
-        // The hint texts the bills, receipts and vouchers offer; the double-entry ones for a double-entry company (as frmMainEasy)
+        // The hint texts the bills, receipts and vouchers offer; the double-entry ones for a double-entry company
         private void hintTextMasterToolStripMenuItem_Click(object sender, EventArgs e)
         {
             if (GV.IsDoubleEntryAccounting)
@@ -541,7 +492,6 @@ namespace FentaNia.LanvaRio
             }
         }
 
-        // as frmMainEasy
         private void iTC4JBTOMFGToolStripMenuItem_Click(object sender, EventArgs e)
         {
             frmEAGSTR4 frmEGSTR = new frmEAGSTR4();
@@ -549,7 +499,6 @@ namespace FentaNia.LanvaRio
             frmEGSTR.ShowDialog();
         }
 
-        // as frmMainEasy
         private void iTC4MFGTOJBToolStripMenuItem_Click(object sender, EventArgs e)
         {
             frmEAGSTR4 frmEGSTR = new frmEAGSTR4();
@@ -557,19 +506,16 @@ namespace FentaNia.LanvaRio
             frmEGSTR.ShowDialog();
         }
 
-        // as frmMainLiteV
         private void imgClosePnlAccount_Click(object sender, EventArgs e)
         {
             pnlSearchAccount.Visible = false;
         }
 
-        // as frmMainLiteV
         private void imgClose_Click(object sender, EventArgs e)
         {
             Application.Exit();
         }
 
-        // as frmMainLiteV
         private void imgKarigarIssue_Click(object sender, EventArgs e)
         {
             if (pnlKarigarIssue.Visible) {
@@ -580,13 +526,11 @@ namespace FentaNia.LanvaRio
             SetCenterWidgetLocation();
         }
 
-        // as frmMainLiteV
         private void imgMin_Click(object sender, EventArgs e)
         {
             WindowState = FormWindowState.Minimized;
         }
 
-        // as frmMainLiteV
         private void imgTodaysPurchase_Click(object sender, EventArgs e)
         {
             if (pnlTodayPurchase.Visible) {
@@ -597,7 +541,6 @@ namespace FentaNia.LanvaRio
             SetLeftSideWidgetLocation();
         }
 
-        // as frmMainLiteV
         private void imgTodaysSales_Click(object sender, EventArgs e)
         {
             if (pnlTodaysSell.Visible) {
@@ -608,7 +551,6 @@ namespace FentaNia.LanvaRio
             SetLeftSideWidgetLocation();
         }
 
-        // as frmMainEasy
         private void jobWorkReceiptToolStripMenuItem_Click(object sender, EventArgs e)
         {
             frmEAInvoice objfrmInvoice = new frmEAInvoice();
@@ -616,42 +558,36 @@ namespace FentaNia.LanvaRio
             objfrmInvoice.ShowDialog();
         }
 
-        // as frmMainLiteV
         private void lblNarration_DoubleClick(object sender, EventArgs e)
         {
             frmRateCutDetail frm = new frmRateCutDetail();
             frm.ShowDialog();
         }
 
-        // as frmMainCasting
         private void logReportToolStripMenuItem_Click(object sender, EventArgs e)
         {
             frmRptLog myForm = new frmRptLog();
             myForm.ShowDialog();
         }
 
-        // as frmMainCasting
         private void mergeItemStockToolStripMenuItem_Click(object sender, EventArgs e)
         {
             frmMergeItemStock myForm = new frmMergeItemStock();
             myForm.ShowDialog();
         }
 
-        // as frmMainCasting
         private void mnPaymentReceipt_Click(object sender, EventArgs e)
         {
             frmReceipt frReceipt = new frmReceipt();
             frReceipt.ShowDialog();
         }
 
-        // as frmMainCasting
         private void mnuAskSilverRate_Click(object sender, EventArgs e)
         {
             frmSilverRate myForm = new frmSilverRate();
             myForm.ShowDialog();
         }
 
-        // as frmMainLiteV
         private void mnuBullion_Click(object sender, EventArgs e)
         {
             frmRptAccountSummary objAccSummaryRpt = new frmRptAccountSummary();
@@ -664,35 +600,30 @@ namespace FentaNia.LanvaRio
             objAccSummaryRpt.ShowDialog();
         }
 
-        // as frmMainCasting
         private void mnuCarryForwardAll_Click(object sender, EventArgs e)
         {
             frmCarryForwardAll frmCF = new frmCarryForwardAll();
             frmCF.ShowDialog();
         }
 
-        // as frmMainLiteV
         private void mnuCompanyMaster_Click(object sender, EventArgs e)
         {
             frmCompany frm = new frmCompany();
             frm.ShowDialog();
         }
 
-        // as frmMainLiteV
         private void mnuCompanySetting_Click(object sender, EventArgs e)
         {
             frmCompanySetting frm = new frmCompanySetting();
             frm.ShowDialog();
         }
 
-        // as frmMainLiteV
         private void mnuCustomerMaster_Click(object sender, EventArgs e)
         {
             frmCustomer2 frm = new frmCustomer2();
             frm.ShowDialog();
         }
 
-        // as frmMainLiteV
         private void mnuCustomerSummary_Click(object sender, EventArgs e)
         {
             frmRptAccountSummary objAccSummaryRpt = new frmRptAccountSummary();
@@ -705,7 +636,6 @@ namespace FentaNia.LanvaRio
             objAccSummaryRpt.ShowDialog();
         }
 
-        // as frmMainLiteV
         private void mnuFactoryExpenceSummary_Click(object sender, EventArgs e)
         {
             frmRptAccountSummary objAccSummaryRpt = new frmRptAccountSummary();
@@ -718,21 +648,18 @@ namespace FentaNia.LanvaRio
             objAccSummaryRpt.ShowDialog();
         }
 
-        // as frmMainCasting
         private void mnuHelp_Click(object sender, EventArgs e)
         {
             frmHelp frm = new frmHelp();
             frm.ShowDialog();
         }
 
-        // as frmMainLiteV
         private void mnuInquiry_Click(object sender, EventArgs e)
         {
             frmUser frm = new frmUser();
             frm.ShowDialog();
         }
 
-        // as frmMainLiteV
         private void mnuItemMaster_Click(object sender, EventArgs e)
         {
             frmCategory f = new frmCategory();
@@ -740,14 +667,12 @@ namespace FentaNia.LanvaRio
             f.ShowDialog();
         }
 
-        // as frmMainLiteV
         private void mnuItemStockSummary_Click(object sender, EventArgs e)
         {
             frmDueList f = new frmDueList();
             f.ShowDialog();
         }
 
-        // as frmMainLiteV
         private void mnuKarigar_Click(object sender, EventArgs e)
         {
             frmRptAccountSummary objAccSummaryRpt = new frmRptAccountSummary();
@@ -760,21 +685,18 @@ namespace FentaNia.LanvaRio
             objAccSummaryRpt.ShowDialog();
         }
 
-        // as frmMainCasting
         private void mnuMergeAccounts_Click(object sender, EventArgs e)
         {
             frmMergeAccount frmMergeAccount = new frmMergeAccount();
             frmMergeAccount.ShowDialog();
         }
 
-        // as frmMainCasting
         private void mnuMergeItems_Click(object sender, EventArgs e)
         {
             frmMergeItems objfrmMergeItems = new frmMergeItems();
             objfrmMergeItems.ShowDialog();
         }
 
-        // as frmMainCasting
         private void mnuPoojan_Click(object sender, EventArgs e)
         {
             frmPoojan frmPoojan = new frmPoojan();
@@ -782,7 +704,6 @@ namespace FentaNia.LanvaRio
             frmPoojan.ShowDialog();
         }
 
-        // as frmMainLiteV
         private void mnuPurchaseRegister_Click(object sender, EventArgs e)
         {
             frmRegister f = new frmRegister();
@@ -791,7 +712,6 @@ namespace FentaNia.LanvaRio
             f.ShowDialog();
         }
 
-        // as frmMainLiteV
         private void mnuPurchaseReturn_Click(object sender, EventArgs e)
         {
             frmBill f = new frmBill();
@@ -799,7 +719,6 @@ namespace FentaNia.LanvaRio
             f.ShowDialog();
         }
 
-        // as frmMainLiteV
         private void mnuSale_Click(object sender, EventArgs e)
         {
             frmBill f = new frmBill();
@@ -807,7 +726,6 @@ namespace FentaNia.LanvaRio
             f.ShowDialog();
         }
 
-        // as frmMainLiteV
         private void mnuSalesReturn_Click(object sender, EventArgs e)
         {
             frmBill f = new frmBill();
@@ -815,21 +733,18 @@ namespace FentaNia.LanvaRio
             f.ShowDialog();
         }
 
-        // as frmMainCasting
         private void mnuStockReconciliation_Click(object sender, EventArgs e)
         {
             frmStockReconciliation obj = new frmStockReconciliation();
             obj.ShowDialog();
         }
 
-        // as frmMainLiteV
         private void mnuSupplier_Click(object sender, EventArgs e)
         {
             frmItem2 frm = new frmItem2();
             frm.ShowDialog();
         }
 
-        // as frmMainLiteV
         private void mnuSupplier_Click_1(object sender, EventArgs e)
         {
             frmRptAccountSummary objAccSummaryRpt = new frmRptAccountSummary();
@@ -842,14 +757,12 @@ namespace FentaNia.LanvaRio
             objAccSummaryRpt.ShowDialog();
         }
 
-        // as frmMainLiteV
         private void mnuUserMaster_Click(object sender, EventArgs e)
         {
             frmUser frm = new frmUser();
             frm.ShowDialog();
         }
 
-        // as frmMainLiteV
         private void onlyJamaToolStripMenuItem_Click(object sender, EventArgs e)
         {
             if (KarigarPrint) { //Karigar A/c Stat
@@ -881,7 +794,6 @@ namespace FentaNia.LanvaRio
             }
         }
 
-        // as frmMainLiteV
         private void onlyUdharToolStripMenuItem_Click(object sender, EventArgs e)
         {
             if (KarigarPrint) { //Karigar A/c Stat
@@ -913,7 +825,6 @@ namespace FentaNia.LanvaRio
             }
         }
 
-        // as frmMainLiteV
         private void orderToolStripMenuItem_Click(object sender, EventArgs e)
         {
             new frmOrder {
@@ -921,7 +832,6 @@ namespace FentaNia.LanvaRio
             }.ShowDialog();
         }
 
-        // as frmMainEasy
         private void purchaseToolStripMenuItem_Click(object sender, EventArgs e)
         {
             frmEAInvoice objfrmInvoice = new frmEAInvoice();
@@ -929,21 +839,18 @@ namespace FentaNia.LanvaRio
             objfrmInvoice.ShowDialog();
         }
 
-        // as frmMainLiteV
         private void reminderToolStripMenuItem_Click(object sender, EventArgs e)
         {
             frmReminder frm = new frmReminder();
             frm.ShowDialog();
         }
 
-        // as frmMainCasting
         private void sMSReportToolStripMenuItem_Click(object sender, EventArgs e)
         {
             frmRptSMSService myForm = new frmRptSMSService();
             myForm.ShowDialog();
         }
 
-        // as frmMainEasy
         private void salesRegisterToolStripMenuItem1_Click(object sender, EventArgs e)
         {
             FentaNia.LanvaRio.Account.Report.frmEARegister _frmEARegister = new FentaNia.LanvaRio.Account.Report.frmEARegister();
@@ -951,7 +858,6 @@ namespace FentaNia.LanvaRio
             _frmEARegister.ShowDialog();
         }
 
-        // as frmMainEasy
         private void taxGroupToolStripMenuItem_Click(object sender, EventArgs e)
         {
             EAGM.RefreshInitialTable(true, true, true, true, true); // the double-entry lists these screens read; frmMainEasy loads them at start
@@ -959,7 +865,6 @@ namespace FentaNia.LanvaRio
             _frmTax.ShowDialog();
         }
 
-        // as frmMainCasting
         private void toolStripMenuItem1_Click_1(object sender, EventArgs e)
         {
             try
@@ -984,67 +889,56 @@ namespace FentaNia.LanvaRio
             }
         }
 
-        // as frmMainLiteV
         private void toolStripSplitButton1_MouseHover(object sender, EventArgs e)
         {
             toolStripSplitButton1.BackgroundImage = Properties.Resources.Contacts;
         }
 
-        // as frmMainLiteV
         private void txtNote_KeyPress(object sender, KeyPressEventArgs e)
         {
             GV.IsChangeNote = true;
         }
 
-        // as frmMainLiteV
         private void viewAccountSummary_Click(object sender, EventArgs e)
         {
             IsVisibleStockSummaryPanel(false);
         }
 
-        // as frmMainLiteV
         private void viewItemStock_Click(object sender, EventArgs e)
         {
             IsVisibleTodaysPurchaseEstimate(false);
         }
 
-        // as frmMainLiteV
         private void viewPendingOrderforJWI_Click(object sender, EventArgs e)
         {
             IsVisibleKarigarIssue(false);
         }
 
-        // as frmMainLiteV
         private void viewPendingOrderforJWR_Click(object sender, EventArgs e)
         {
             IsVisibleTodaysjamma(false);
         }
 
-        // as frmMainLiteV
         private void viewTodaysPayment_Click(object sender, EventArgs e)
         {
             IsVisibleTodayUdhars(false);
         }
 
-        // as frmMainLiteV
         private void viewTodaysPurchaseBills_Click(object sender, EventArgs e)
         {
             IsVisibleReminder(false);
         }
 
-        // as frmMainLiteV
         private void viewTodaysReceipt_Click(object sender, EventArgs e)
         {
             IsVisibleRateCutAverages(false);
         }
 
-        // as frmMainLiteV
         private void viewTodaysSalesBills_Click(object sender, EventArgs e)
         {
             IsVisibleNotes(false);
         }
 
-        // as frmMainEasy
         private void voucherTaxAccountMappingToolStripMenuItem1_Click(object sender, EventArgs e)
         {
             EAGM.RefreshInitialTable(true, true, true, true, true); // the double-entry lists these screens read; frmMainEasy loads them at start
@@ -1052,7 +946,6 @@ namespace FentaNia.LanvaRio
             _frmEAVouTaxMap.ShowDialog();
         }
 
-        // as frmMainLiteV
         private void withSubtotalToolStripMenuItem_Click(object sender, EventArgs e)
         {
             if (KarigarPrint) { //Karigar A/c Stat
@@ -1084,7 +977,6 @@ namespace FentaNia.LanvaRio
             }
         }
 
-        // as frmMainLiteV
         private void withoutSubtotalToolStripMenuItem_Click(object sender, EventArgs e)
         {
             if (KarigarPrint) { //Karigar A/c Stat
@@ -1116,7 +1008,6 @@ namespace FentaNia.LanvaRio
             }
         }
 
-        // by its menu text
         private void accountDetailToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Reports.frmRptAccountSummary f = new Reports.frmRptAccountSummary();
@@ -1124,7 +1015,6 @@ namespace FentaNia.LanvaRio
             f.ShowDialog();
         }
 
-        // by its menu text
         private void accountToolStripMenuItem_Click_1(object sender, EventArgs e)
         {
             Reports.frmRptAccountSummary f = new Reports.frmRptAccountSummary();
@@ -1133,7 +1023,6 @@ namespace FentaNia.LanvaRio
             f.ShowDialog();
         }
 
-        // by its menu text
         private void cashBookToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Reports.frmRptCashBook f = new Reports.frmRptCashBook();
@@ -1142,7 +1031,6 @@ namespace FentaNia.LanvaRio
             f.ShowDialog();
         }
 
-        // by its menu text
         private void dayBookToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Reports.frmRptDayBook f = new Reports.frmRptDayBook();
@@ -1150,7 +1038,6 @@ namespace FentaNia.LanvaRio
             f.ShowDialog();
         }
 
-        // by its menu text
         private void itemStockSummeryToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Reports.frmRptStockSummaryNew f = new Reports.frmRptStockSummaryNew();
@@ -1158,7 +1045,6 @@ namespace FentaNia.LanvaRio
             f.ShowDialog();
         }
 
-        // by its menu text
         private void itemRegisterToolStripMenuItem_Click(object sender, EventArgs e)
         {
             frmRegister f = new frmRegister();
@@ -1167,98 +1053,84 @@ namespace FentaNia.LanvaRio
             f.ShowDialog();
         }
 
-        // by its menu text
         private void ageWiseDueListToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Reports.frmRptAgeWiseDueList f = new Reports.frmRptAgeWiseDueList();
             f.ShowDialog();
         }
 
-        // by its menu text
         private void dueReportToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Reports.frmRptDueListReport f = new Reports.frmRptDueListReport();
             f.ShowDialog();
         }
 
-        // by its menu text
         private void profitReportToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Reports.frmRptProfit f = new Reports.frmRptProfit();
             f.ShowDialog();
         }
 
-        // by its menu text
         private void profitToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Reports.frmRptProfitPro f = new Reports.frmRptProfitPro();
             f.ShowDialog();
         }
 
-        // by its menu text
         private void rateCutToolStripMenuItem_Click(object sender, EventArgs e)
         {
             frmRateCutDetail f = new frmRateCutDetail();
             f.ShowDialog();
         }
 
-        // by its menu text
         private void nonMovingItemToolStripMenuItem_Click(object sender, EventArgs e)
         {
             frmNonMovingItem f = new frmNonMovingItem();
             f.ShowDialog();
         }
 
-        // by its menu text
         private void itemTransactionSummaryToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Reports.frmRptItemTransactionSummary f = new Reports.frmRptItemTransactionSummary();
             f.ShowDialog();
         }
 
-        // by its menu text
         private void MinimumStockLevel_Click(object sender, EventArgs e)
         {
             Reports.frmRptStockLimit f = new Reports.frmRptStockLimit();
             f.ShowDialog();
         }
 
-        // by its menu text
         private void KarigarIssue_Click(object sender, EventArgs e)
         {
             Reports.frmRptKarigarIssue f = new Reports.frmRptKarigarIssue();
             f.ShowDialog();
         }
 
-        // by its menu text
         private void voucherRegisterToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Reports.frmRptVoucherRegister f = new Reports.frmRptVoucherRegister();
             f.ShowDialog();
         }
 
-        // by its menu text
         private void transpoterReportToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Reports.frmRptTranspoter f = new Reports.frmRptTranspoter();
             f.ShowDialog();
         }
 
-        // by its menu text
         private void mergeCategoryToolStripMenuItem_Click(object sender, EventArgs e)
         {
             frmMergeCategory f = new frmMergeCategory();
             f.ShowDialog();
         }
 
-        // by its menu text
         private void accountOpeningStockToolStripMenuItem_Click(object sender, EventArgs e)
         {
             frmAccOpeningStock f = new frmAccOpeningStock();
             f.ShowDialog();
         }
 
-        // by its menu text
         private void branchTransferToolStripMenuItem_Click(object sender, EventArgs e)
         {
             frmBill f = new frmBill();
@@ -1266,7 +1138,6 @@ namespace FentaNia.LanvaRio
             f.ShowDialog();
         }
 
-        // by its menu text
         private void branchPurchaseToolStripMenuItem_Click(object sender, EventArgs e)
         {
             frmBill f = new frmBill();
@@ -1274,7 +1145,6 @@ namespace FentaNia.LanvaRio
             f.ShowDialog();
         }
 
-        // by its menu text
         private void saleReturnToolStripMenuItem_Click(object sender, EventArgs e)
         {
             frmBill f = new frmBill();
@@ -1282,7 +1152,6 @@ namespace FentaNia.LanvaRio
             f.ShowDialog();
         }
 
-        // by its menu text
         private void salesEstimateToolStripMenuItem_Click(object sender, EventArgs e)
         {
             frmBill f = new frmBill();
@@ -1290,7 +1159,6 @@ namespace FentaNia.LanvaRio
             f.ShowDialog();
         }
 
-        // by its menu text
         private void mnuPayment_Click(object sender, EventArgs e)
         {
             frmReceipt f = new frmReceipt();
@@ -1298,7 +1166,6 @@ namespace FentaNia.LanvaRio
             f.ShowDialog();
         }
 
-        // by its menu text
         private void mnuReceipt_Click(object sender, EventArgs e)
         {
             frmReceipt f = new frmReceipt();
@@ -1306,14 +1173,12 @@ namespace FentaNia.LanvaRio
             f.ShowDialog();
         }
 
-        // by its menu text
         private void updateSpecialRateToolStripMenuItem_Click(object sender, EventArgs e)
         {
             frmUpdateCustomerWiseSpecialRate f = new frmUpdateCustomerWiseSpecialRate();
             f.ShowDialog();
         }
 
-        // by its menu text
         private void branchTransferReportToolStripMenuItem_Click(object sender, EventArgs e)
         {
             frmRegisterForBranch f = new frmRegisterForBranch();
@@ -1321,7 +1186,6 @@ namespace FentaNia.LanvaRio
             f.ShowDialog();
         }
 
-        // by its menu text
         private void branchPurchaseReportToolStripMenuItem_Click(object sender, EventArgs e)
         {
             frmRegisterForBranch f = new frmRegisterForBranch();
@@ -1329,161 +1193,138 @@ namespace FentaNia.LanvaRio
             f.ShowDialog();
         }
 
-        // by its menu text
         private void lotWiseLossReportToolStripMenuItem_Click(object sender, EventArgs e)
         {
             frmRptMfgProcessWiseForPro f = new frmRptMfgProcessWiseForPro();
             f.ShowDialog();
         }
 
-        // by its menu text
         private void locationToolStripMenuItem_Click(object sender, EventArgs e)
         {
             frmLocationMaster f = new frmLocationMaster();
             f.ShowDialog();
         }
 
-        // by its menu text
         private void mnuItemType_Click(object sender, EventArgs e)
         {
             frmItemType f = new frmItemType();
             f.ShowDialog();
         }
 
-        // by its menu text
         private void priceListToolStripMenuItem_Click_1(object sender, EventArgs e)
         {
             frmPriceListNew f = new frmPriceListNew();
             f.ShowDialog();
         }
 
-        // by its menu text
         private void processToolStripMenuItem_Click(object sender, EventArgs e)
         {
             frmProcessMaster f = new frmProcessMaster();
             f.ShowDialog();
         }
 
-        // by its menu text
         private void toolStripMenuItem12_Click_1(object sender, EventArgs e)
         {
             frmEAPrefixMaster f = new frmEAPrefixMaster();
             f.ShowDialog();
         }
 
-        // by its menu text
         private void packingToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Reports.frmPackingBarcode f = new Reports.frmPackingBarcode();
             f.ShowDialog();
         }
 
-        // by its menu text
         private void updateSpecialRateByContactToolStripMenuItem_Click(object sender, EventArgs e)
         {
             frmUpdateSpecialRateNew f = new frmUpdateSpecialRateNew();
             f.ShowDialog();
         }
 
-        // by its menu text
         private void mnuUser_Click(object sender, EventArgs e)
         {
             frmUser f = new frmUser();
             f.ShowDialog();
         }
 
-        // by its menu text
         private void appContactMappingToolStripMenuItem_Click(object sender, EventArgs e)
         {
             frmAppContactMapping f = new frmAppContactMapping();
             f.ShowDialog();
         }
 
-        // by its menu text
         private void mnuAppItemMapping_Click(object sender, EventArgs e)
         {
             frmAppItemMapping f = new frmAppItemMapping();
             f.ShowDialog();
         }
 
-        // by its menu text
         private void kasarReportToolStripMenuItem_Click_1(object sender, EventArgs e)
         {
             Reports.frmRptKasar f = new Reports.frmRptKasar();
             f.ShowDialog();
         }
 
-        // by its menu text
         private void salesDetailsReportToolStripMenuItem_Click(object sender, EventArgs e)
         {
             frmSalesDetailsReport f = new frmSalesDetailsReport();
             f.ShowDialog();
         }
 
-        // by its menu text
         private void karigarStockSummaryToolStripMenuItem_Click(object sender, EventArgs e)
         {
             frmProcessWiseKarigarStock f = new frmProcessWiseKarigarStock();
             f.ShowDialog();
         }
 
-        // by its menu text
         private void itemWiseKarigarStockToolStripMenuItem_Click(object sender, EventArgs e)
         {
             frmItemWiseKarigarStock f = new frmItemWiseKarigarStock();
             f.ShowDialog();
         }
 
-        // by its menu text
         private void itemWiseKarigarSummoryToolStripMenuItem_Click(object sender, EventArgs e)
         {
             frmItemSummoryForKarigar f = new frmItemSummoryForKarigar();
             f.ShowDialog();
         }
 
-        // by its menu text
         private void trasporterRegisterToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Reports.frmRptTransporterRegister f = new Reports.frmRptTransporterRegister();
             f.ShowDialog();
         }
 
-        // by its menu text
         private void mnuTradingAccount_Click(object sender, EventArgs e)
         {
             frmTrading f = new frmTrading();
             f.ShowDialog();
         }
 
-        // by its menu text
         private void mnuProfitLoss_Click(object sender, EventArgs e)
         {
             FentaNia.AlveVoPro.frmProfitLoss f = new FentaNia.AlveVoPro.frmProfitLoss();
             f.ShowDialog();
         }
 
-        // by its menu text
         private void mnuBalanceSheet_Click_1(object sender, EventArgs e)
         {
             Reports.frmEARptBalanceSheets f = new Reports.frmEARptBalanceSheets();
             f.ShowDialog();
         }
 
-        // by its menu text
         private void mnuOtherGSTPurchase_Click(object sender, EventArgs e)
         {
             frmGSTPurchase f = new frmGSTPurchase();
             f.ShowDialog();
         }
 
-        // by its menu text
         private void mnuPurchaseOrderAnalysis_Click(object sender, EventArgs e)
         {
             frmPurchaseOrderAnalysis f = new frmPurchaseOrderAnalysis();
             f.ShowDialog();
         }
 
-        // by its menu text
         private void mnuSalesOrder_Click(object sender, EventArgs e)
         {
             frmOrder f = new frmOrder();
@@ -1491,7 +1332,6 @@ namespace FentaNia.LanvaRio
             f.ShowDialog();
         }
 
-        // by its menu text
         private void mnuPurchase_Click(object sender, EventArgs e)
         {
             frmBill f = new frmBill();
@@ -1499,21 +1339,18 @@ namespace FentaNia.LanvaRio
             f.ShowDialog();
         }
 
-        // by its menu text
         private void vibratorToolStripMenuItem_Click_1(object sender, EventArgs e)
         {
             frmVibrator f = new frmVibrator();
             f.ShowDialog();
         }
 
-        // by its menu text
         private void stockSummaryToolStripMenuItem1_Click(object sender, EventArgs e)
         {
             Reports.frmRptStockSummary f = new Reports.frmRptStockSummary();
             f.ShowDialog();
         }
 
-        // by its menu text
         private void mnuBankVoucher_Click(object sender, EventArgs e)
         {
             frmVoucher f = new frmVoucher();
@@ -1521,7 +1358,6 @@ namespace FentaNia.LanvaRio
             f.ShowDialog();
         }
 
-        // by its menu text
         private void mnuJournalVoucher_Click(object sender, EventArgs e)
         {
             frmVoucher f = new frmVoucher();
@@ -1529,7 +1365,6 @@ namespace FentaNia.LanvaRio
             f.ShowDialog();
         }
 
-        // by its menu text
         private void mnuClosingVoucher_Click(object sender, EventArgs e)
         {
             frmVoucher f = new frmVoucher();
@@ -1537,7 +1372,6 @@ namespace FentaNia.LanvaRio
             f.ShowDialog();
         }
 
-        // by its menu text
         private void mnuAmountPayment_Click(object sender, EventArgs e)
         {
             frmVoucher f = new frmVoucher();
@@ -1545,7 +1379,6 @@ namespace FentaNia.LanvaRio
             f.ShowDialog();
         }
 
-        // by its menu text
         private void mnuAmountReceipt_Click(object sender, EventArgs e)
         {
             frmVoucher f = new frmVoucher();
@@ -1559,21 +1392,18 @@ namespace FentaNia.LanvaRio
             toolStripMenuItem1_Click_1(sender, e);
         }
 
-        // by its menu text
         private void toolStripMenuItem18_Click(object sender, EventArgs e)
         {
             frmVibrator f = new frmVibrator();
             f.ShowDialog();
         }
 
-        // by its menu text
         private void vibratoreToolStripMenuItem_Click(object sender, EventArgs e)
         {
             frmVibrator f = new frmVibrator();
             f.ShowDialog();
         }
 
-        // by its menu text
         private void toolStripMenuItem5_Click(object sender, EventArgs e)
         {
             frmCasting f = new frmCasting();
@@ -1581,7 +1411,6 @@ namespace FentaNia.LanvaRio
             f.ShowDialog();
         }
 
-        // by its menu text
         private void toolStripMenuItem8_Click(object sender, EventArgs e)
         {
             frmCasting f = new frmCasting();
@@ -1589,7 +1418,6 @@ namespace FentaNia.LanvaRio
             f.ShowDialog();
         }
 
-        // by its menu text
         private void toolStripMenuItem6_Click(object sender, EventArgs e)
         {
             frmCasting f = new frmCasting();
@@ -1597,7 +1425,6 @@ namespace FentaNia.LanvaRio
             f.ShowDialog();
         }
 
-        // by its menu text
         private void toolStripMenuItem9_Click(object sender, EventArgs e)
         {
             frmCasting f = new frmCasting();
@@ -1605,7 +1432,6 @@ namespace FentaNia.LanvaRio
             f.ShowDialog();
         }
 
-        // by its menu text
         private void saleToolStripMenuItem_Click(object sender, EventArgs e)
         {
             frmBill f = new frmBill();
@@ -1613,7 +1439,6 @@ namespace FentaNia.LanvaRio
             f.ShowDialog();
         }
 
-        // by its menu text
         private void purchaseReturnToolStripMenuItem_Click(object sender, EventArgs e)
         {
             frmBill f = new frmBill();
@@ -1621,7 +1446,6 @@ namespace FentaNia.LanvaRio
             f.ShowDialog();
         }
 
-        // by its menu text
         private void sbPurchase_ButtonClick(object sender, EventArgs e)
         {
             frmBill f = new frmBill();
@@ -1629,7 +1453,6 @@ namespace FentaNia.LanvaRio
             f.ShowDialog();
         }
 
-        // by its menu text
         private void btnSaleOrder_Click(object sender, EventArgs e)
         {
             frmOrder f = new frmOrder();
@@ -1637,7 +1460,6 @@ namespace FentaNia.LanvaRio
             f.ShowDialog();
         }
 
-        // by its menu text
         private void bankBookToolStripMenuItem2_Click(object sender, EventArgs e)
         {
             Reports.frmRptCashBook f = new Reports.frmRptCashBook();
@@ -1646,7 +1468,6 @@ namespace FentaNia.LanvaRio
             f.ShowDialog();
         }
 
-        // by its menu text
         private void cashBookToolStripMenuItem2_Click(object sender, EventArgs e)
         {
             Reports.frmRptCashBook f = new Reports.frmRptCashBook();
@@ -1655,7 +1476,6 @@ namespace FentaNia.LanvaRio
             f.ShowDialog();
         }
 
-        // by its menu text
         private void karigarAccountToolStripMenuItem_Click_1(object sender, EventArgs e)
         {
             frmAccountKarigar f = new frmAccountKarigar();
@@ -1663,21 +1483,18 @@ namespace FentaNia.LanvaRio
             f.ShowDialog();
         }
 
-        // by its menu text
         private void mnuAccountLedger_Click_1(object sender, EventArgs e)
         {
             FentaNia.CymeTroSilverPro.frmAccountDetail f = new FentaNia.CymeTroSilverPro.frmAccountDetail();
             f.ShowDialog();
         }
 
-        // by its menu text
         private void toolStripMenuItemAccountLedger_Click(object sender, EventArgs e)
         {
             FentaNia.CymeTroSilverPro.frmAccountDetail f = new FentaNia.CymeTroSilverPro.frmAccountDetail();
             f.ShowDialog();
         }
 
-        // by its menu text
         private void accountCompactToolStripMenuItem_Click(object sender, EventArgs e)
         {
             long AccID = Convert.ToInt64(KarigarPrint ? cmbKarigarName.SelectedValue : cmbAccountName.SelectedValue);
@@ -1692,7 +1509,6 @@ namespace FentaNia.LanvaRio
             }
         }
 
-        // by its menu text
         private void purchaseRegisterToolStripMenuItem1_Click(object sender, EventArgs e)
         {
             frmRegisterForBranch f = new frmRegisterForBranch();
@@ -1700,7 +1516,6 @@ namespace FentaNia.LanvaRio
             f.ShowDialog();
         }
 
-        // by its menu text
         private void branchPurchaseReportToolStripMenuItem1_Click(object sender, EventArgs e)
         {
             frmRegisterForBranch f = new frmRegisterForBranch();
@@ -1708,7 +1523,6 @@ namespace FentaNia.LanvaRio
             f.ShowDialog();
         }
 
-        // by its menu text
         private void branchTransferReportToolStripMenuItem1_Click(object sender, EventArgs e)
         {
             frmRegisterForBranch f = new frmRegisterForBranch();
@@ -1716,7 +1530,6 @@ namespace FentaNia.LanvaRio
             f.ShowDialog();
         }
 
-        // by its menu text
         private void branchWiseToolStripMenuItem1_Click(object sender, EventArgs e)
         {
             Reports.frmRptAccountSummaryForBranch f = new Reports.frmRptAccountSummaryForBranch();
@@ -1726,7 +1539,6 @@ namespace FentaNia.LanvaRio
             f.ShowDialog();
         }
 
-        // by its menu text
         private void customerWiseToolStripMenuItem1_Click(object sender, EventArgs e)
         {
             Reports.frmRptAccountSummaryForBranch f = new Reports.frmRptAccountSummaryForBranch();
@@ -1736,64 +1548,52 @@ namespace FentaNia.LanvaRio
             f.ShowDialog();
         }
 
-        // as frmMainLiteV
         private void frmMain_KeyPress(object sender, KeyPressEventArgs e)
         {
         }
 
-        // as frmMainLiteV
         private void label2_Click(object sender, EventArgs e)
         {
         }
 
-        // as frmMainLiteV
         private void label4_Click(object sender, EventArgs e)
         {
         }
 
-        // as frmMainLiteV
         private void mnuItemMetalRegister_Click(object sender, EventArgs e)
         {
         }
 
-        // as frmMainLiteV
         private void mnuMaster_Click_1(object sender, EventArgs e)
         {
         }
 
-        // as frmMainLiteV
         private void pnlSubRateCutAverages_Paint_1(object sender, PaintEventArgs e)
         {
         }
 
-        // as frmMainLiteV
         private void toolStripDropDownButton1_Click(object sender, EventArgs e)
         {
         }
 
-        // as frmMainLiteV
         private void txtContact_TextChanged(object sender, EventArgs e)
         {
         }
 
-        // as frmMainCasting
         private void DateWiseAccountSummary_Click(object sender, EventArgs e)
         {
         }
 
-        // as frmMainCasting
         private void UpDownWiseAccountSummary_Click(object sender, EventArgs e)
         {
         }
 
-        // as frmMainCasting
         private void btnAddLike_MouseHover(object sender, EventArgs e)
         {
             ToolTip tp = hoverToolTip;
             tp.SetToolTip(btnSave, "Save Notes");
         }
 
-        // as frmMainCasting
         private void btnAddUnlike_Click(object sender, EventArgs e)
         {
             // reload the saved note (frmMainCasting's SetNote) through this form's widget loader
@@ -1801,35 +1601,29 @@ namespace FentaNia.LanvaRio
             FillWidgetGrid();
         }
 
-        // as frmMainCasting
         private void btnAddUnlike_MouseHover(object sender, EventArgs e)
         {
             ToolTip tp = hoverToolTip;
             tp.SetToolTip(btnCancel, "Clear UnSaved Characters");
         }
 
-        // as frmMainCasting
         private void btnEmployee_Click(object sender, EventArgs e)
         {
         }
 
-        // as frmMainCasting
         private void btnLabTouch_Click(object sender, EventArgs e)
         {
         }
 
-        // as frmMainCasting
         private void btnOrder_Click(object sender, EventArgs e)
         {
         }
 
-        // as frmMainCasting
         private void cmbKarigarName_SelectedIndexChanged(object sender, EventArgs e)
         {
 
         }
 
-        // as frmMainEasy
         private void fToolStripMenuItem_Click(object sender, EventArgs e)
         {
             frmEAChangeFinYear frmECompanyYear = new frmEAChangeFinYear();
@@ -1840,7 +1634,6 @@ namespace FentaNia.LanvaRio
             }
         }
 
-        // as frmMainCasting
         private void frmMain_Activated(object sender, EventArgs e)
         {
             Application.DoEvents();
@@ -1853,12 +1646,10 @@ namespace FentaNia.LanvaRio
             mnuAskSilverRate.Visible = GV.AskSilverRate;
         }
 
-        // as frmMainEasy
         private void gSTR2ToolStripMenuItem3_Click(object sender, EventArgs e)
         {
         }
 
-        // as frmMainCasting
         private void grdCustomer_KeyDown(object sender, KeyEventArgs e)
         {
             // Enter opens the current row as a double click does; the arrows move as usual.
@@ -1874,7 +1665,6 @@ namespace FentaNia.LanvaRio
             }
         }
 
-        // as frmMainCasting
         private void grdJWI_KeyDown(object sender, KeyEventArgs e)
         {
             // Enter opens the current row as a double click does; the arrows move as usual.
@@ -1890,7 +1680,6 @@ namespace FentaNia.LanvaRio
             }
         }
 
-        // as frmMainCasting
         private void grdTodayPurchase_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
             try
@@ -1973,7 +1762,6 @@ namespace FentaNia.LanvaRio
             } 
         }
 
-        // as frmMainCasting
         private void grdTodaySale_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
             try
@@ -2060,7 +1848,6 @@ namespace FentaNia.LanvaRio
             }  
         }
 
-        // as frmMainCasting
         private void grdTodaysSalesBill_KeyDown(object sender, KeyEventArgs e)
         {
             // Enter opens the current row as a double click does; the arrows move as usual.
@@ -2084,63 +1871,52 @@ namespace FentaNia.LanvaRio
             frmIntrest.ShowDialog();
         }
 
-        // as frmMainCasting
         private void mnuAccountSummary_Click(object sender, EventArgs e)
         {
         }
 
-        // as frmMainLiteV
         private void mnuInward_Click(object sender, EventArgs e) {
 
         }
 
-        // as frmMainLiteV
         private void mnuOutward_Click(object sender, EventArgs e) {
 
         }
 
-        // as frmMainCasting
         private void mnuReport_Click(object sender, EventArgs e)
         {
 
         }
 
-        // as frmMainCasting
         private void sendNotificationToolStripMenuItem_Click(object sender, EventArgs e)
         {
         }
 
-        // as frmMainCasting
         private void toolStripMenuItemAngadiya_Click(object sender, EventArgs e)
         {
 
         }
 
-        // as frmMainCasting
         private void toolStripMenuItemCustomer_Click(object sender, EventArgs e)
         {
 
         }
 
-        // as frmMainCasting
         private void toolStripMenuItemSupplier_Click(object sender, EventArgs e)
         {
 
         }
 
-        // as frmMainCasting
         private void toolStripMenuItemTouchLab_Click(object sender, EventArgs e)
         {
 
         }
 
-        // as frmMainCasting
         private void toolStripSplitButton1_ButtonClick(object sender, EventArgs e)
         {
 
         }
 
-        // as frmMainCasting
         private void txtName_Leave(object sender, EventArgs e)
         {
 
@@ -2156,7 +1932,6 @@ namespace FentaNia.LanvaRio
             mnuAccountSummary_Click(sender, e);
         }
 
-        // as frmMainCasting backUpToolStripMenuItem_Click
         private void backUpToolStripMenuItem_Click_1(object sender, EventArgs e)
         {
             frmBackUp myForm = new frmBackUp();
@@ -2178,7 +1953,6 @@ namespace FentaNia.LanvaRio
             }
         }
 
-        // as frmMainCasting mnuDayBook_Click_1
         private void dayBookToolStripMenuItem2_Click(object sender, EventArgs e)
         {
             Reports.frmRptDayBook f = new Reports.frmRptDayBook();
@@ -2323,7 +2097,7 @@ namespace FentaNia.LanvaRio
         {
         }
 
-        // The karigar widget's Issue / Receipt offer the job work menus for the chosen karigar (as frmMainCasting's btnJobIssue_Click).
+        // The karigar widget's Issue / Receipt offer the job work menus for the chosen karigar.
         private void btnJobIssue_Click(object sender, EventArgs e)
         {
             if (cmbKarigarName.SelectedIndex >= 0)

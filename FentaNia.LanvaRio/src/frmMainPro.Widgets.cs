@@ -5,8 +5,8 @@ using FentaNiaLib.Utilities;
 
 namespace FentaNia.LanvaRio
 {
-    // The main form's lost widget code: placing the dashboard widgets in three columns, showing one by the
-    // user's rights, and filling their grids (as the sibling main forms do).
+    // The main form's widget code: placing the dashboard widgets in three columns, showing one by the
+    // user's rights, and filling their grids.
     partial class frmMainPro
     {
         private void SetLocation()
@@ -174,7 +174,7 @@ namespace FentaNia.LanvaRio
                 return;
             }
             // Tables: 0 today's sales, 1 purchases, 2 receipts, 3 payments, 5 notes, 6 reminders, 7 cash and bank summary,
-            // 12 age-wise dues (8-11 are the stock summary's ornaments, stock, amount and bank, as the sibling main forms read them).
+            // 12 age-wise dues (8-11 are the stock summary's ornaments, stock, amount and bank).
             dsAllDetailsForWidgets = new FentaNia.BLL.AccountMaster().GetAllDetailsForWidgets(GV.CompanyID, GV.LanguageID, GV.UserType, GV.UserID,
                 DateTime.Today.AddMonths(-1), DateTime.Now, GV.RoundOffBase, Flag, (int)GV.SubType, (long)GV.CompAccID, GV.ParentCompID);
             if (GV.IsChangeSales) { grdTodaySale.DataSource = dsAllDetailsForWidgets.Tables[0]; GV.IsChangeSales = false; }

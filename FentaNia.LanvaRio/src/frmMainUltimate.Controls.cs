@@ -1,6 +1,6 @@
 namespace FentaNia.LanvaRio
 {
-    // The controls that the designer parts of frmMainUltimate create and lay out (their declarations were lost).
+    // The controls that the designer parts of frmMainUltimate create and lay out.
     partial class frmMainUltimate
     {
         private System.Windows.Forms.DataGridViewTextBoxColumn AccountName;
@@ -654,7 +654,7 @@ namespace FentaNia.LanvaRio
         private System.Windows.Forms.ToolStripMenuItem withoutSubtotalToolStripMenuItem;
         private System.ComponentModel.IContainer components = null;
 
-        // The widget captions in the chosen language (set in SetLabelText); their declarations were lost.
+        // The widget captions in the chosen language (set in SetLabelText).
         private string AccountSummary, BranchTransfer, CashDisp, FineDisp, HideAllDisp, KarigarIssueReceipt, MetalInProcess, Notes,
             ORLess, ORMore, Reminder, ShowAllDisp, StockSummary, YouneedtoPurchase, YouneedtoSale, gmsFine;
         // Whether the print menu was opened from the karigar widget (else from the account widget).

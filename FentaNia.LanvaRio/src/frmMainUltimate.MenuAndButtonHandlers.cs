@@ -11,11 +11,9 @@ using FentaNiaLib.Utilities;
 
 namespace FentaNia.LanvaRio
 {
-    // Menu, button and widget handlers the designer wires but the code lost, each written as the same-named
-    // handler of a sibling main form (named above it).
+    // Menu, button and widget handlers the designer wires.
     partial class frmMainUltimate
     {
-        // as frmMainPro
         private void MnuAllSummary_Click(object sender, EventArgs e)
         {
             FentaNia.LanvaRio.Reports.frmRptAccountSummary frmRptAccountSummary = new FentaNia.LanvaRio.Reports.frmRptAccountSummary();
@@ -31,14 +29,12 @@ namespace FentaNia.LanvaRio
             frmRptAccountSummary.ShowDialog();
         }
 
-        // as frmMainPro
         private void accountSubGroupToolStripMenuItem_Click(object sender, EventArgs e)
         {
             frmAccountGroup frm = new frmAccountGroup();
             frm.ShowDialog();
         }
 
-        // as frmMainPro
         private void allToolStripMenuItem_Click(object sender, EventArgs e)
         {
             if (KarigarPrint) { //Karigar A/c Stat
@@ -70,7 +66,6 @@ namespace FentaNia.LanvaRio
             }
         }
 
-        // as frmMainPro
         private void bankBookToolStripMenuItem_Click(object sender, EventArgs e)
         {
             frmRptCashBook frmRptCashBook = new frmRptCashBook();
@@ -78,7 +73,6 @@ namespace FentaNia.LanvaRio
             frmRptCashBook.ShowDialog();
         }
 
-        // as frmMainLiteV
         private void btnAccountBill_Click(object sender, EventArgs e)
         {
             try
@@ -104,7 +98,6 @@ namespace FentaNia.LanvaRio
             }
         }
 
-        // as frmMainCasting
         private void btnAccountCasting_Click(object sender, EventArgs e)
         {
             if (cmbAccountName.SelectedIndex >= 0)
@@ -113,7 +106,6 @@ namespace FentaNia.LanvaRio
             }
         }
 
-        // as frmMainLiteV
         private void btnAccountPrint_Click_1(object sender, EventArgs e)
         {
             if (cmbAccountName.SelectedIndex >= 0)
@@ -123,7 +115,6 @@ namespace FentaNia.LanvaRio
             }
         }
 
-        // as frmMainLiteV
         private void btnAccountPurchaseReturn_Click(object sender, EventArgs e)
         {
             try
@@ -148,7 +139,6 @@ namespace FentaNia.LanvaRio
             }
         }
 
-        // as frmMainLiteV
         private void btnAccountSaleReturn_Click(object sender, EventArgs e)
         {
             try
@@ -174,7 +164,6 @@ namespace FentaNia.LanvaRio
             }
         }
 
-        // as frmMainPro
         private void btnAccount_Click(object sender, EventArgs e)
         {
             frmAccount frm = new frmAccount();
@@ -183,21 +172,18 @@ namespace FentaNia.LanvaRio
 
         private readonly ToolTip hoverToolTip = new ToolTip();
 
-        // as frmMainPro
         private void btnAccount_MouseHover(object sender, EventArgs e)
         {
             ToolTip toolTip1 = hoverToolTip;
             toolTip1.SetToolTip(this.btnAccount, "Account (Ctrl + A)");
         }
 
-        // as frmMainLiteV
         private void btnAddAccountSearch_MouseHover(object sender, EventArgs e)
         {
             ToolTip toolTip1 = hoverToolTip;
             toolTip1.SetToolTip(this.btnAddAccountSearch, "Account Search");
         }
 
-        // as frmMainLiteV
         private void btnAddDetail_Click(object sender, EventArgs e)
         {
             pnlSearchAccount.Width = 760;
@@ -207,7 +193,6 @@ namespace FentaNia.LanvaRio
             txtName.Focus();
         }
 
-        // as frmMainPro
         private void btnAddLike_Click(object sender, EventArgs e)
         {
             Note NT = new Note();
@@ -215,48 +200,41 @@ namespace FentaNia.LanvaRio
             GV.IsChangeNote = true;
         }
 
-        // as frmMainPro
         private void btnContacts_MouseHover(object sender, EventArgs e)
         {
             ToolTip toolTip1 = hoverToolTip;
             toolTip1.SetToolTip(this.btnCustomer, "Customer(Ctrl + C)");
         }
 
-        // as frmMainPro
         private void btnCustomer_Click(object sender, EventArgs e)
         {
             frmCustomer2 frm = new frmCustomer2();
             frm.ShowDialog();
         }
 
-        // as frmMainPro
         private void btnExit_Click(object sender, EventArgs e)
         {
             Application.Exit();
         }
 
-        // as frmMainPro
         private void btnExit_MouseHover(object sender, EventArgs e)
         {
             ToolTip toolTip1 = hoverToolTip;
             toolTip1.SetToolTip(this.btnExit, "Exit (Ctrl + X)");
         }
 
-        // as frmMainPro
         private void btnItem_Click(object sender, EventArgs e)
         {
             frmItem2 frm = new frmItem2();
             frm.ShowDialog();
         }
 
-        // as frmMainPro
         private void btnItem_MouseHover(object sender, EventArgs e)
         {
             ToolTip toolTip1 = hoverToolTip;
             toolTip1.SetToolTip(this.btnItem, "Item (Ctrl + I)");
         }
 
-        // as frmMainPro
         private void btnKarigarAccount_Click(object sender, EventArgs e)
         {
             if (GV.IsDoubleEntryAccounting)
@@ -272,7 +250,6 @@ namespace FentaNia.LanvaRio
             }
         }
 
-        // as frmMainPro
         private void btnPayment_Click(object sender, EventArgs e)
         {
             frmReceipt frmPayment = new frmReceipt();
@@ -280,14 +257,12 @@ namespace FentaNia.LanvaRio
             frmPayment.ShowDialog();
         }
 
-        // as frmMainPro
         private void btnPayment_MouseHover(object sender, EventArgs e)
         {
             ToolTip toolTip1 = hoverToolTip;
             toolTip1.SetToolTip(this.btnPayment, "Payment (Ctrl + P)");
         }
 
-        // as frmMainPro
         private void btnPurchase_Click(object sender, EventArgs e)
         {
             frmBill f = new frmBill();
@@ -295,14 +270,12 @@ namespace FentaNia.LanvaRio
             f.ShowDialog();
         }
 
-        // as frmMainPro
         private void btnPurchase_MouseHover(object sender, EventArgs e)
         {
             ToolTip toolTip1 = hoverToolTip;
             toolTip1.SetToolTip(this.btnPurchase, "Purchase (Ctrl + U)");
         }
 
-        // as frmMainPro
         private void btnReceipt_Click(object sender, EventArgs e)
         {
             frmReceipt frmReceipt = new frmReceipt();
@@ -310,28 +283,24 @@ namespace FentaNia.LanvaRio
             frmReceipt.ShowDialog();
         }
 
-        // as frmMainPro
         private void btnReceipt_MouseHover(object sender, EventArgs e)
         {
             ToolTip toolTip1 = hoverToolTip;
             toolTip1.SetToolTip(this.btnReceipt, "Receipt (Ctrl + R)");
         }
 
-        // as frmMainPro
         private void btnReport_Click(object sender, EventArgs e)
         {
             frmReportsHome frm = new frmReportsHome();
             frm.ShowDialog();
         }
 
-        // as frmMainPro
         private void btnReport_MouseHover(object sender, EventArgs e)
         {
             ToolTip toolTip1 = hoverToolTip;
             toolTip1.SetToolTip(this.btnReport, "Report (Ctrl + E)");
         }
 
-        // as frmMainPro
         private void btnSale_Click(object sender, EventArgs e)
         {
             frmBill f = new frmBill();
@@ -339,28 +308,24 @@ namespace FentaNia.LanvaRio
             f.ShowDialog();
         }
 
-        // as frmMainPro
         private void btnSale_MouseHover(object sender, EventArgs e)
         {
             ToolTip toolTip1 = hoverToolTip;
             toolTip1.SetToolTip(this.btnSale, "Sale Bill (Ctrl + B)");
         }
 
-        // as frmMainLiteV
         private void btnShowAccount_MouseHover(object sender, EventArgs e)
         {
             ToolTip toolTip1 = hoverToolTip;
             toolTip1.SetToolTip(this.btnShowAccount, "Show Account");
         }
 
-        // as frmMainEasy
         private void cashBookToolStripMenuItem1_Click(object sender, EventArgs e)
         {
             frmEACashBooks _frmEACashBooks = new frmEACashBooks();
             _frmEACashBooks.ShowDialog();
         }
 
-        // as frmMainPro
         private void castingReceiptToolStripMenuItem_Click(object sender, EventArgs e)
         {
             frmCasting frm = new frmCasting();
@@ -368,7 +333,6 @@ namespace FentaNia.LanvaRio
             frm.ShowDialog();
         }
 
-        // as frmMainLiteV
         private void cmbAccountName_KeyPress(object sender, KeyPressEventArgs e)
         {
             if(e.KeyChar == '\r') {
@@ -376,7 +340,6 @@ namespace FentaNia.LanvaRio
             }
         }
 
-        // as frmMainPro
         private void cmbName_KeyUp(object sender, KeyEventArgs e)
         {
             if (((ComboBox)sender).Text != "")
@@ -385,28 +348,24 @@ namespace FentaNia.LanvaRio
             }
         }
 
-        // as frmMainEasy
         private void companyYearToolStripMenuItem_Click_1(object sender, EventArgs e)
         {
             frmEACompanyYear frmECompanyYear = new frmEACompanyYear();
             frmECompanyYear.ShowDialog();
         }
 
-        // as frmMainPro
         private void creditReportToolStripMenuItem_Click(object sender, EventArgs e)
         {
             frmCreditReportRGP frmCreditRpt = new frmCreditReportRGP();
             frmCreditRpt.ShowDialog();
         }
 
-        // as frmMainEasy
         private void dayBookToolStripMenuItem1_Click(object sender, EventArgs e)
         {
             frmEARptCrysDayBook _frmEARptCrysDayBook = new frmEARptCrysDayBook();
             _frmEARptCrysDayBook.ShowDialog();
         }
 
-        // as frmMainPro
         private void gSTR1CDNRToolStripMenuItem_Click(object sender, EventArgs e)
         {
             frmEAGSTR1 frmEGSTR = new frmEAGSTR1();
@@ -414,7 +373,6 @@ namespace FentaNia.LanvaRio
             frmEGSTR.ShowDialog();
         }
 
-        // as frmMainPro
         private void gSTR1CDNURToolStripMenuItem_Click(object sender, EventArgs e)
         {
             frmEAGSTR1 frmEGSTR = new frmEAGSTR1();
@@ -422,7 +380,6 @@ namespace FentaNia.LanvaRio
             frmEGSTR.ShowDialog();
         }
 
-        // as frmMainPro
         private void gSTR1ToolStripMenuItem1_Click(object sender, EventArgs e)
         {
             frmEAGSTR1 frmEGSTR = new frmEAGSTR1();
@@ -430,7 +387,6 @@ namespace FentaNia.LanvaRio
             frmEGSTR.ShowDialog();
         }
 
-        // as frmMainPro
         private void gSTR1ToolStripMenuItem2_Click(object sender, EventArgs e)
         {
             frmEAGSTR1 frmEGSTR = new frmEAGSTR1();
@@ -438,7 +394,6 @@ namespace FentaNia.LanvaRio
             frmEGSTR.ShowDialog();
         }
 
-        // as frmMainPro
         private void gSTR1ToolStripMenuItem3_Click(object sender, EventArgs e)
         {
             frmEAGSTR1 frmEGSTR = new frmEAGSTR1();
@@ -446,7 +401,6 @@ namespace FentaNia.LanvaRio
             frmEGSTR.ShowDialog();
         }
 
-        // as frmMainPro
         private void gSTR1ToolStripMenuItem4_Click(object sender, EventArgs e)
         {
             frmEAGSTR1 frmEGSTR = new frmEAGSTR1();
@@ -454,14 +408,12 @@ namespace FentaNia.LanvaRio
             frmEGSTR.ShowDialog();
         }
 
-        // as frmMainPro
         private void generalAccountToolStripMenuItem_Click(object sender, EventArgs e)
         {
             frmAccount frmAccount = new frmAccount();
             frmAccount.ShowDialog();
         }
 
-        // as frmMainPro
         private void grdAccountSearch_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
             if (e.RowIndex < 0 || grdAccountSearch.CurrentRow == null)
@@ -471,7 +423,6 @@ namespace FentaNia.LanvaRio
             pnlSearchAccount.Visible = false;
         }
 
-        // as frmMainPro
         private void grdReminder_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
             try {
@@ -501,7 +452,6 @@ namespace FentaNia.LanvaRio
             finally { Cursor = Cursors.Arrow; }
         }
 
-        // as frmMainPro
         private void grdTodaysJamas_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
             try {
@@ -533,7 +483,7 @@ namespace FentaNia.LanvaRio
             finally { Cursor = Cursors.Arrow; }
         }
 
-        // The hint texts the bills, receipts and vouchers offer; the double-entry ones for a double-entry company (as frmMainEasy)
+        // The hint texts the bills, receipts and vouchers offer; the double-entry ones for a double-entry company
         private void hintTextMasterToolStripMenuItem_Click(object sender, EventArgs e)
         {
             if (GV.IsDoubleEntryAccounting)
@@ -548,25 +498,21 @@ namespace FentaNia.LanvaRio
             }
         }
 
-        // as frmMainPro
         private void imgClosePnlAccount_Click(object sender, EventArgs e)
         {
             pnlSearchAccount.Visible = false;
         }
 
-        // as frmMainPro
         private void imgClose_Click(object sender, EventArgs e)
         {
             Application.Exit();
         }
 
-        // as frmMainPro
         private void imgMin_Click(object sender, EventArgs e)
         {
             WindowState = FormWindowState.Minimized;
         }
 
-        // as frmMainPro
         private void jobWorkReceiptToolStripMenuItem_Click(object sender, EventArgs e)
         {
             frmEAInvoice objfrmInvoice = new frmEAInvoice();
@@ -574,7 +520,6 @@ namespace FentaNia.LanvaRio
             objfrmInvoice.ShowDialog();
         }
 
-        // as frmMainPro
         private void karigarItemStockToolStripMenuItem_Click(object sender, EventArgs e)
         {
             frmRptKarigarStock frm = new frmRptKarigarStock();
@@ -582,28 +527,24 @@ namespace FentaNia.LanvaRio
             frm.ShowDialog();
         }
 
-        // as frmMainCasting
         private void kasarReportToolStripMenuItem_Click(object sender, EventArgs e)
         {
             frmRptKasar frmrptkasar = new frmRptKasar();
             frmrptkasar.ShowDialog();
         }
 
-        // as frmMainPro
         private void lblNarration_DoubleClick(object sender, EventArgs e)
         {
             frmRateCutDetail frm = new frmRateCutDetail();
             frm.ShowDialog();
         }
 
-        // as frmMainPro
         private void logReportToolStripMenuItem_Click(object sender, EventArgs e)
         {
             frmRptLog myForm = new frmRptLog();
             myForm.ShowDialog();
         }
 
-        // as frmMainPro
         private void logoutToolStripMenuItem_Click_1(object sender, EventArgs e)
         {
             DialogResult dialogResult;
@@ -659,7 +600,6 @@ namespace FentaNia.LanvaRio
             }
         }
 
-        // as frmMainPro
         private void master4ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             frmMainMaster obj = new frmMainMaster();
@@ -667,7 +607,6 @@ namespace FentaNia.LanvaRio
             obj.ShowDialog();
         }
 
-        // as frmMainPro
         private void master5ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             frmMainMaster obj = new frmMainMaster();
@@ -675,7 +614,6 @@ namespace FentaNia.LanvaRio
             obj.ShowDialog();
         }
 
-        // as frmMainPro
         private void master6ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             frmMainMaster obj = new frmMainMaster();
@@ -683,21 +621,18 @@ namespace FentaNia.LanvaRio
             obj.ShowDialog();
         }
 
-        // as frmMainLiteV
         private void mnuAccountDetail_Click(object sender, EventArgs e)
         {
             frmReportsHome f = new frmReportsHome();
             f.ShowDialog();
         }
 
-        // as frmMainLiteV
         private void mnuAccountSubGroup_Click(object sender, EventArgs e)
         {
             frmAccountSubGroup frm = new frmAccountSubGroup();
             frm.ShowDialog();
         }
 
-        // as frmMainPro
         private void mnuBalanceSheet_Click(object sender, EventArgs e)
         {
             frmRegister frmRegister = new frmRegister();
@@ -706,7 +641,6 @@ namespace FentaNia.LanvaRio
             frmRegister.ShowDialog();
         }
 
-        // as frmMainPro
         private void mnuBullion_Click(object sender, EventArgs e)
         {
             frmRptAccountSummary objAccSummaryRpt = new frmRptAccountSummary();
@@ -719,14 +653,12 @@ namespace FentaNia.LanvaRio
             objAccSummaryRpt.ShowDialog();
         }
 
-        // as frmMainPro
         private void mnuCarryForwardAll_Click(object sender, EventArgs e)
         {
             frmCarryForwardAll frmCF = new frmCarryForwardAll();
             frmCF.ShowDialog();
         }
 
-        // as frmMainPro
         private void mnuCashBook_Click_1(object sender, EventArgs e)
         {
             Reports.frmRptCashBook frmRptCashBook = new Reports.frmRptCashBook();
@@ -735,41 +667,35 @@ namespace FentaNia.LanvaRio
             frmRptCashBook.ShowDialog();
         }
 
-        // as frmMainPro
         private void mnuChangeUser_Click_1(object sender, EventArgs e)
         {
             new frmChangePassword().ShowDialog();
         }
 
-        // as frmMainPro
         private void mnuCompName_Click_1(object sender, EventArgs e)
         {
             frmCompany frmCompany = new frmCompany();
             frmCompany.ShowDialog();
         }
 
-        // as frmMainPro
         private void mnuCompanyMaster_Click(object sender, EventArgs e)
         {
             frmCompany frm = new frmCompany();
             frm.ShowDialog();
         }
 
-        // as frmMainPro
         private void mnuCompanySetting_Click(object sender, EventArgs e)
         {
             frmCompanySetting frm = new frmCompanySetting();
             frm.ShowDialog();
         }
 
-        // as frmMainPro
         private void mnuCustomerMaster_Click(object sender, EventArgs e)
         {
             frmCustomer2 frm = new frmCustomer2();
             frm.ShowDialog();
         }
 
-        // as frmMainPro
         private void mnuCustomerSummary_Click(object sender, EventArgs e)
         {
             frmRptAccountSummary objAccSummaryRpt = new frmRptAccountSummary();
@@ -782,7 +708,6 @@ namespace FentaNia.LanvaRio
             objAccSummaryRpt.ShowDialog();
         }
 
-        // as frmMainPro
         private void mnuDayBook_Click_1(object sender, EventArgs e)
         {
             Reports.frmRptDayBook frmRptDayBook = new Reports.frmRptDayBook();
@@ -790,7 +715,6 @@ namespace FentaNia.LanvaRio
             frmRptDayBook.ShowDialog();
         }
 
-        // as frmMainPro
         private void mnuFactoryExpenceSummary_Click(object sender, EventArgs e)
         {
             frmRptAccountSummary objAccSummaryRpt = new frmRptAccountSummary();
@@ -803,14 +727,12 @@ namespace FentaNia.LanvaRio
             objAccSummaryRpt.ShowDialog();
         }
 
-        // as frmMainPro
         private void mnuInquiry_Click(object sender, EventArgs e)
         {
             frmUser frm = new frmUser();
             frm.ShowDialog();
         }
 
-        // as frmMainPro
         private void mnuItemMaster_Click(object sender, EventArgs e)
         {
             frmCategory f = new frmCategory();
@@ -818,21 +740,18 @@ namespace FentaNia.LanvaRio
             f.ShowDialog();
         }
 
-        // as frmMainPro
         private void mnuItemStockSummary_Click(object sender, EventArgs e)
         {
             frmDueList f = new frmDueList();
             f.ShowDialog();
         }
 
-        // as frmMainLiteV
         private void mnuKarigarJobWorkIssue_Click(object sender, EventArgs e)
         {
             frmKarigarIRCombine f = new frmKarigarIRCombine();
             f.ShowDialog();
         }
 
-        // as frmMainPro
         private void mnuKarigar_Click(object sender, EventArgs e)
         {
             frmRptAccountSummary objAccSummaryRpt = new frmRptAccountSummary();
@@ -845,21 +764,18 @@ namespace FentaNia.LanvaRio
             objAccSummaryRpt.ShowDialog();
         }
 
-        // as frmMainPro
         private void mnuMergeAccounts_Click(object sender, EventArgs e)
         {
             frmMergeAccount frmMergeAccount = new frmMergeAccount();
             frmMergeAccount.ShowDialog();
         }
 
-        // as frmMainPro
         private void mnuMergeItems_Click(object sender, EventArgs e)
         {
             frmMergeItems objfrmMergeItems = new frmMergeItems();
             objfrmMergeItems.ShowDialog();
         }
 
-        // as frmMainPro
         private void mnuOranamentBook_Click(object sender, EventArgs e)
         {
             Reports.frmRptMetalBook frmRptMetalBook = new Reports.frmRptMetalBook();
@@ -867,7 +783,6 @@ namespace FentaNia.LanvaRio
             frmRptMetalBook.ShowDialog();
         }
 
-        // as frmMainPro
         private void mnuPoojan_Click(object sender, EventArgs e)
         {
             frmPoojan frmPoojan = new frmPoojan();
@@ -875,14 +790,12 @@ namespace FentaNia.LanvaRio
             frmPoojan.ShowDialog();
         }
 
-        // as frmMainPro
         private void mnuProfit_Click_1(object sender, EventArgs e)
         {
             Reports.frmRptProfitPro frmRptProfitPro = new Reports.frmRptProfitPro();
             frmRptProfitPro.ShowDialog();
         }
 
-        // as frmMainPro
         private void mnuPurchaseRegister_Click(object sender, EventArgs e)
         {
             frmRegister f = new frmRegister();
@@ -891,7 +804,6 @@ namespace FentaNia.LanvaRio
             f.ShowDialog();
         }
 
-        // as frmMainPro
         private void mnuPurchaseReturn_Click(object sender, EventArgs e)
         {
             frmBill f = new frmBill();
@@ -899,7 +811,6 @@ namespace FentaNia.LanvaRio
             f.ShowDialog();
         }
 
-        // as frmMainPro
         private void mnuPurchase_Click(object sender, EventArgs e)
         {
             frmBill f = new frmBill();
@@ -907,7 +818,6 @@ namespace FentaNia.LanvaRio
             f.ShowDialog();
         }
 
-        // as frmMainPro
         private void mnuSale_Click(object sender, EventArgs e)
         {
             frmBill f = new frmBill();
@@ -915,7 +825,6 @@ namespace FentaNia.LanvaRio
             f.ShowDialog();
         }
 
-        // as frmMainLiteV
         private void mnuSalesOrder_Click_1(object sender, EventArgs e)
         {
             new frmOrder {
@@ -923,7 +832,6 @@ namespace FentaNia.LanvaRio
             }.ShowDialog();
         }
 
-        // as frmMainPro
         private void mnuSalesReturn_Click(object sender, EventArgs e)
         {
             frmBill f = new frmBill();
@@ -931,14 +839,12 @@ namespace FentaNia.LanvaRio
             f.ShowDialog();
         }
 
-        // as frmMainPro
         private void mnuStockReconciliation_Click(object sender, EventArgs e)
         {
             frmStockReconciliation obj = new frmStockReconciliation();
             obj.ShowDialog();
         }
 
-        // as frmMainPro
         private void mnuStockSummary_Click(object sender, EventArgs e)
         {
             Reports.frmRptStockSummaryNew frmRptStockSummaryNew = new Reports.frmRptStockSummaryNew();
@@ -946,14 +852,12 @@ namespace FentaNia.LanvaRio
             frmRptStockSummaryNew.ShowDialog();
         }
 
-        // as frmMainPro
         private void mnuSupplier_Click(object sender, EventArgs e)
         {
             frmItem2 frm = new frmItem2();
             frm.ShowDialog();
         }
 
-        // as frmMainPro
         private void mnuSupplier_Click_1(object sender, EventArgs e)
         {
             frmRptAccountSummary objAccSummaryRpt = new frmRptAccountSummary();
@@ -966,14 +870,12 @@ namespace FentaNia.LanvaRio
             objAccSummaryRpt.ShowDialog();
         }
 
-        // as frmMainPro
         private void mnuUserMaster_Click(object sender, EventArgs e)
         {
             frmUser frm = new frmUser();
             frm.ShowDialog();
         }
 
-        // as frmMainPro
         private void mnuUserName_Click_1(object sender, EventArgs e)
         {
             Cursor = Cursors.WaitCursor;
@@ -981,14 +883,12 @@ namespace FentaNia.LanvaRio
             Cursor = Cursors.Arrow;
         }
 
-        // as frmMainPro
         private void multipleItemCreationToolStripMenuItem_Click(object sender, EventArgs e)
         {
             frmMultiItemCreation frm = new frmMultiItemCreation();
             frm.ShowDialog();
         }
 
-        // as frmMainPro
         private void onlyJamaToolStripMenuItem_Click(object sender, EventArgs e)
         {
             if (KarigarPrint) { //Karigar A/c Stat
@@ -1020,7 +920,6 @@ namespace FentaNia.LanvaRio
             }
         }
 
-        // as frmMainPro
         private void onlyUdharToolStripMenuItem_Click(object sender, EventArgs e)
         {
             if (KarigarPrint) { //Karigar A/c Stat
@@ -1052,7 +951,6 @@ namespace FentaNia.LanvaRio
             }
         }
 
-        // as frmMainPro
         private void orderToolStripMenuItem_Click(object sender, EventArgs e)
         {
             new frmOrder {
@@ -1060,28 +958,24 @@ namespace FentaNia.LanvaRio
             }.ShowDialog();
         }
 
-        // as frmMainPro
         private void paymentAnalysisReportToolStripMenuItem_Click(object sender, EventArgs e)
         {
             frmPaymentAnalysysReport frm = new frmPaymentAnalysysReport();
             frm.ShowDialog();
         }
 
-        // as frmMainPro
         private void preCostingMasterToolStripMenuItem_Click(object sender, EventArgs e)
         {
             frmPreCostingMaster obj = new frmPreCostingMaster();
             obj.ShowDialog();
         }
 
-        // as frmMainPro
         private void priceListToolStripMenuItem_Click(object sender, EventArgs e)
         {
             frmPriceListNew frmPriceListNew = new frmPriceListNew();
             frmPriceListNew.ShowDialog();
         }
 
-        // as frmMainEasy
         private void purchaseRegisterToolStripMenuItem_Click(object sender, EventArgs e)
         {
             FentaNia.LanvaRio.Account.Report.frmEARegister _frmEARegister = new FentaNia.LanvaRio.Account.Report.frmEARegister();
@@ -1089,7 +983,6 @@ namespace FentaNia.LanvaRio
             _frmEARegister.ShowDialog();
         }
 
-        // as frmMainPro
         private void purchaseToolStripMenuItem_Click(object sender, EventArgs e)
         {
             frmEAInvoice objfrmInvoice = new frmEAInvoice();
@@ -1097,14 +990,12 @@ namespace FentaNia.LanvaRio
             objfrmInvoice.ShowDialog();
         }
 
-        // as frmMainPro
         private void reminderToolStripMenuItem_Click(object sender, EventArgs e)
         {
             frmReminder frm = new frmReminder();
             frm.ShowDialog();
         }
 
-        // as frmMainEasy
         private void salesRegisterToolStripMenuItem_Click(object sender, EventArgs e)
         {
             FentaNia.LanvaRio.Account.Report.frmEARegister _frmEARegister = new FentaNia.LanvaRio.Account.Report.frmEARegister();
@@ -1112,7 +1003,6 @@ namespace FentaNia.LanvaRio
             _frmEARegister.ShowDialog();
         }
 
-        // as frmMainPro
         private void sampleToolStripMenuItem_Click(object sender, EventArgs e)
         {
             frmRegister frmRegister = new frmRegister();
@@ -1121,7 +1011,6 @@ namespace FentaNia.LanvaRio
             frmRegister.ShowDialog();
         }
 
-        // as frmMainCasting
         private void toolStripMenuItem7_Click(object sender, EventArgs e)
         {
             try
@@ -1145,32 +1034,27 @@ namespace FentaNia.LanvaRio
             }
         }
 
-        // as frmMainPro
         private void toolStripSplitButton1_MouseHover(object sender, EventArgs e)
         {
             toolStripSplitButton1.BackgroundImage = Properties.Resources.Contacts;
         }
 
-        // as frmMainCasting
         private void tourToolStripMenuItem_Click(object sender, EventArgs e)
         {
             frmTourMaster myForm = new frmTourMaster();
             myForm.ShowDialog();
         }
 
-        // as frmMainPro
         private void txtNote_KeyPress(object sender, KeyPressEventArgs e)
         {
             GV.IsChangeNote = true;
         }
 
-        // as frmMainLiteV
         private void vibratorToolStripMenuItem_Click(object sender, EventArgs e)
         {
             new frmVibrator().ShowDialog();
         }
 
-        // as frmMainPro
         private void withSubtotalToolStripMenuItem_Click(object sender, EventArgs e)
         {
             if (KarigarPrint) { //Karigar A/c Stat
@@ -1202,7 +1086,6 @@ namespace FentaNia.LanvaRio
             }
         }
 
-        // as frmMainPro
         private void withoutSubtotalToolStripMenuItem_Click(object sender, EventArgs e)
         {
             if (KarigarPrint) { //Karigar A/c Stat
@@ -1234,7 +1117,6 @@ namespace FentaNia.LanvaRio
             }
         }
 
-        // by its menu text
         private void accountDetailToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Reports.frmRptAccountSummary f = new Reports.frmRptAccountSummary();
@@ -1242,7 +1124,6 @@ namespace FentaNia.LanvaRio
             f.ShowDialog();
         }
 
-        // by its menu text
         private void accountToolStripMenuItem_Click_1(object sender, EventArgs e)
         {
             Reports.frmRptAccountSummary f = new Reports.frmRptAccountSummary();
@@ -1251,7 +1132,6 @@ namespace FentaNia.LanvaRio
             f.ShowDialog();
         }
 
-        // by its menu text
         private void cashBookToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Reports.frmRptCashBook f = new Reports.frmRptCashBook();
@@ -1260,7 +1140,6 @@ namespace FentaNia.LanvaRio
             f.ShowDialog();
         }
 
-        // by its menu text
         private void dayBookToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Reports.frmRptDayBook f = new Reports.frmRptDayBook();
@@ -1268,7 +1147,6 @@ namespace FentaNia.LanvaRio
             f.ShowDialog();
         }
 
-        // by its menu text
         private void itemStockSummeryToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Reports.frmRptStockSummaryNew f = new Reports.frmRptStockSummaryNew();
@@ -1276,7 +1154,6 @@ namespace FentaNia.LanvaRio
             f.ShowDialog();
         }
 
-        // by its menu text
         private void itemRegisterToolStripMenuItem_Click(object sender, EventArgs e)
         {
             frmRegister f = new frmRegister();
@@ -1285,98 +1162,84 @@ namespace FentaNia.LanvaRio
             f.ShowDialog();
         }
 
-        // by its menu text
         private void ageWiseDueListToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Reports.frmRptAgeWiseDueList f = new Reports.frmRptAgeWiseDueList();
             f.ShowDialog();
         }
 
-        // by its menu text
         private void dueReportToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Reports.frmRptDueListReport f = new Reports.frmRptDueListReport();
             f.ShowDialog();
         }
 
-        // by its menu text
         private void profitReportToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Reports.frmRptProfit f = new Reports.frmRptProfit();
             f.ShowDialog();
         }
 
-        // by its menu text
         private void profitToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Reports.frmRptProfitPro f = new Reports.frmRptProfitPro();
             f.ShowDialog();
         }
 
-        // by its menu text
         private void rateCutToolStripMenuItem_Click(object sender, EventArgs e)
         {
             frmRateCutDetail f = new frmRateCutDetail();
             f.ShowDialog();
         }
 
-        // by its menu text
         private void nonMovingItemToolStripMenuItem_Click(object sender, EventArgs e)
         {
             frmNonMovingItem f = new frmNonMovingItem();
             f.ShowDialog();
         }
 
-        // by its menu text
         private void itemTransactionSummaryToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Reports.frmRptItemTransactionSummary f = new Reports.frmRptItemTransactionSummary();
             f.ShowDialog();
         }
 
-        // by its menu text
         private void MinimumStockLevel_Click(object sender, EventArgs e)
         {
             Reports.frmRptStockLimit f = new Reports.frmRptStockLimit();
             f.ShowDialog();
         }
 
-        // by its menu text
         private void KarigarIssue_Click(object sender, EventArgs e)
         {
             Reports.frmRptKarigarIssue f = new Reports.frmRptKarigarIssue();
             f.ShowDialog();
         }
 
-        // by its menu text
         private void voucherRegisterToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Reports.frmRptVoucherRegister f = new Reports.frmRptVoucherRegister();
             f.ShowDialog();
         }
 
-        // by its menu text
         private void transpoterReportToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Reports.frmRptTranspoter f = new Reports.frmRptTranspoter();
             f.ShowDialog();
         }
 
-        // by its menu text
         private void mergeCategoryToolStripMenuItem_Click(object sender, EventArgs e)
         {
             frmMergeCategory f = new frmMergeCategory();
             f.ShowDialog();
         }
 
-        // by its menu text
         private void accountOpeningStockToolStripMenuItem_Click(object sender, EventArgs e)
         {
             frmAccOpeningStock f = new frmAccOpeningStock();
             f.ShowDialog();
         }
 
-        // by its menu text
         private void branchTransferToolStripMenuItem_Click(object sender, EventArgs e)
         {
             frmBill f = new frmBill();
@@ -1384,7 +1247,6 @@ namespace FentaNia.LanvaRio
             f.ShowDialog();
         }
 
-        // by its menu text
         private void branchPurchaseToolStripMenuItem_Click(object sender, EventArgs e)
         {
             frmBill f = new frmBill();
@@ -1392,7 +1254,6 @@ namespace FentaNia.LanvaRio
             f.ShowDialog();
         }
 
-        // by its menu text
         private void saleReturnToolStripMenuItem_Click(object sender, EventArgs e)
         {
             frmBill f = new frmBill();
@@ -1400,7 +1261,6 @@ namespace FentaNia.LanvaRio
             f.ShowDialog();
         }
 
-        // by its menu text
         private void salesEstimateToolStripMenuItem_Click(object sender, EventArgs e)
         {
             frmBill f = new frmBill();
@@ -1408,7 +1268,6 @@ namespace FentaNia.LanvaRio
             f.ShowDialog();
         }
 
-        // by its menu text
         private void mnuPayment_Click(object sender, EventArgs e)
         {
             frmReceipt f = new frmReceipt();
@@ -1416,7 +1275,6 @@ namespace FentaNia.LanvaRio
             f.ShowDialog();
         }
 
-        // by its menu text
         private void mnuReceipt_Click(object sender, EventArgs e)
         {
             frmReceipt f = new frmReceipt();
@@ -1424,14 +1282,12 @@ namespace FentaNia.LanvaRio
             f.ShowDialog();
         }
 
-        // by its menu text
         private void updateSpecialRateToolStripMenuItem_Click(object sender, EventArgs e)
         {
             frmUpdateCustomerWiseSpecialRate f = new frmUpdateCustomerWiseSpecialRate();
             f.ShowDialog();
         }
 
-        // by its menu text
         private void branchTransferReportToolStripMenuItem_Click(object sender, EventArgs e)
         {
             frmRegisterForBranch f = new frmRegisterForBranch();
@@ -1439,7 +1295,6 @@ namespace FentaNia.LanvaRio
             f.ShowDialog();
         }
 
-        // by its menu text
         private void branchPurchaseReportToolStripMenuItem_Click(object sender, EventArgs e)
         {
             frmRegisterForBranch f = new frmRegisterForBranch();
@@ -1447,14 +1302,12 @@ namespace FentaNia.LanvaRio
             f.ShowDialog();
         }
 
-        // by its menu text
         private void lotWiseLossReportToolStripMenuItem_Click(object sender, EventArgs e)
         {
             frmRptMfgProcessWise f = new frmRptMfgProcessWise();
             f.ShowDialog();
         }
 
-        // by its menu text
         private void dieCuttingToolStripMenuItem_Click(object sender, EventArgs e)
         {
             frmWaxSetting f = new frmWaxSetting();
@@ -1462,7 +1315,6 @@ namespace FentaNia.LanvaRio
             f.ShowDialog();
         }
 
-        // by its menu text
         private void waxPiecesToolStripMenuItem_Click(object sender, EventArgs e)
         {
             frmMasterPiece f = new frmMasterPiece();
@@ -1470,7 +1322,6 @@ namespace FentaNia.LanvaRio
             f.ShowDialog();
         }
 
-        // by its menu text
         private void advanceMeltingToolStripMenuItem_Click_1(object sender, EventArgs e)
         {
             frmAdvMelting f = new frmAdvMelting();
@@ -1478,7 +1329,6 @@ namespace FentaNia.LanvaRio
             f.ShowDialog();
         }
 
-        // by its menu text
         private void mnuCasting_Click(object sender, EventArgs e)
         {
             frmWaxSetting f = new frmWaxSetting();
@@ -1486,7 +1336,6 @@ namespace FentaNia.LanvaRio
             f.ShowDialog();
         }
 
-        // by its menu text
         private void nachakToolStripMenuItem1_Click(object sender, EventArgs e)
         {
             frmWaxSetting f = new frmWaxSetting();
@@ -1494,7 +1343,6 @@ namespace FentaNia.LanvaRio
             f.ShowDialog();
         }
 
-        // by its menu text
         private void rollPressToolStripMenuItem_Click_1(object sender, EventArgs e)
         {
             frmWaxSetting f = new frmWaxSetting();
@@ -1502,7 +1350,6 @@ namespace FentaNia.LanvaRio
             f.ShowDialog();
         }
 
-        // by its menu text
         private void solderingToolStripMenuItem_Click(object sender, EventArgs e)
         {
             frmWaxSetting f = new frmWaxSetting();
@@ -1510,7 +1357,6 @@ namespace FentaNia.LanvaRio
             f.ShowDialog();
         }
 
-        // by its menu text
         private void mnuRen_Click(object sender, EventArgs e)
         {
             frmWaxSetting f = new frmWaxSetting();
@@ -1518,7 +1364,6 @@ namespace FentaNia.LanvaRio
             f.ShowDialog();
         }
 
-        // by its menu text
         private void acidDrumToolStripMenuItem_Click(object sender, EventArgs e)
         {
             frmWaxSetting f = new frmWaxSetting();
@@ -1526,7 +1371,6 @@ namespace FentaNia.LanvaRio
             f.ShowDialog();
         }
 
-        // by its menu text
         private void nickelToolStripMenuItem_Click(object sender, EventArgs e)
         {
             frmWaxSetting f = new frmWaxSetting();
@@ -1534,7 +1378,6 @@ namespace FentaNia.LanvaRio
             f.ShowDialog();
         }
 
-        // by its menu text
         private void pairingJodiToolStripMenuItem1_Click(object sender, EventArgs e)
         {
             frmWaxSetting f = new frmWaxSetting();
@@ -1542,7 +1385,6 @@ namespace FentaNia.LanvaRio
             f.ShowDialog();
         }
 
-        // by its menu text
         private void diamondFittingToolStripMenuItem_Click_2(object sender, EventArgs e)
         {
             frmDiamondFitting f = new frmDiamondFitting();
@@ -1550,7 +1392,6 @@ namespace FentaNia.LanvaRio
             f.ShowDialog();
         }
 
-        // by its menu text
         private void chholToolStripMenuItem_Click(object sender, EventArgs e)
         {
             frmWaxSetting f = new frmWaxSetting();
@@ -1558,7 +1399,6 @@ namespace FentaNia.LanvaRio
             f.ShowDialog();
         }
 
-        // by its menu text
         private void vibratoreToolStripMenuItem1_Click(object sender, EventArgs e)
         {
             frmVibratorProcess f = new frmVibratorProcess();
@@ -1566,7 +1406,6 @@ namespace FentaNia.LanvaRio
             f.ShowDialog();
         }
 
-        // by its menu text
         private void mnuWaxSetting_Click_1(object sender, EventArgs e)
         {
             frmWaxSetting f = new frmWaxSetting();
@@ -1574,42 +1413,36 @@ namespace FentaNia.LanvaRio
             f.ShowDialog();
         }
 
-        // by its menu text
         private void mnuLocation_Click(object sender, EventArgs e)
         {
             frmLocationMaster f = new frmLocationMaster();
             f.ShowDialog();
         }
 
-        // by its menu text
         private void toolStripMenuItem14_Click(object sender, EventArgs e)
         {
             frmEAPrefixMaster f = new frmEAPrefixMaster();
             f.ShowDialog();
         }
 
-        // by its menu text
         private void templateMasterToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Reports.frmPackingBarcode f = new Reports.frmPackingBarcode();
             f.ShowDialog();
         }
 
-        // by its menu text
         private void updateSpecialRateByItemToolStripMenuItem_Click(object sender, EventArgs e)
         {
             frmUpdateSpecialRateNew f = new frmUpdateSpecialRateNew();
             f.ShowDialog();
         }
 
-        // by its menu text
         private void masterPieceStockToolStripMenuItem_Click(object sender, EventArgs e)
         {
             frmMasterPieceStock f = new frmMasterPieceStock();
             f.ShowDialog();
         }
 
-        // by its menu text
         private void master1ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             frmMainMaster f = new frmMainMaster();
@@ -1617,7 +1450,6 @@ namespace FentaNia.LanvaRio
             f.ShowDialog();
         }
 
-        // by its menu text
         private void master2ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             frmMainMaster f = new frmMainMaster();
@@ -1625,7 +1457,6 @@ namespace FentaNia.LanvaRio
             f.ShowDialog();
         }
 
-        // by its menu text
         private void master3ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             frmMainMaster f = new frmMainMaster();
@@ -1633,56 +1464,48 @@ namespace FentaNia.LanvaRio
             f.ShowDialog();
         }
 
-        // by its menu text
         private void mergeItemStockToolStripMenuItem_Click_1(object sender, EventArgs e)
         {
             frmMergeItemStock f = new frmMergeItemStock();
             f.ShowDialog();
         }
 
-        // by its menu text
         private void addMacAddressToolStripMenuItem_Click(object sender, EventArgs e)
         {
             FentaNia.CymeTro.frm_AddMacAddress f = new FentaNia.CymeTro.frm_AddMacAddress();
             f.ShowDialog();
         }
 
-        // by its menu text
         private void companyProcessToolStripMenuItem_Click_1(object sender, EventArgs e)
         {
             frmCompanyProcess f = new frmCompanyProcess();
             f.ShowDialog();
         }
 
-        // by its menu text
         private void backUpToolStripMenuItem1_Click(object sender, EventArgs e)
         {
             frmUser f = new frmUser();
             f.ShowDialog();
         }
 
-        // by its menu text
         private void copyPriceListOneCompanyToAnotherCompanyToolStripMenuItem_Click(object sender, EventArgs e)
         {
             frmCopyPriceListOneToAnotherCompany f = new frmCopyPriceListOneToAnotherCompany();
             f.ShowDialog();
         }
 
-        // by its menu text
         private void purchaseOrderAnalysisToolStripMenuItem_Click(object sender, EventArgs e)
         {
             frmPurchaseOrderAnalysis f = new frmPurchaseOrderAnalysis();
             f.ShowDialog();
         }
 
-        // by its menu text
         private void purchaseOrderToPOJWOrderToolStripMenuItem_Click(object sender, EventArgs e)
         {
             frmCostingPurchaseOrderAnalysis f = new frmCostingPurchaseOrderAnalysis();
             f.ShowDialog();
         }
 
-        // by its menu text
         private void packingToolStripMenuItem_Click_1(object sender, EventArgs e)
         {
             frmProcessNew f = new frmProcessNew();
@@ -1690,7 +1513,6 @@ namespace FentaNia.LanvaRio
             f.ShowDialog();
         }
 
-        // by its menu text
         private void castingIssueToolStripMenuItem_Click_1(object sender, EventArgs e)
         {
             frmCasting f = new frmCasting();
@@ -1698,7 +1520,6 @@ namespace FentaNia.LanvaRio
             f.ShowDialog();
         }
 
-        // by its menu text
         private void toolStripMenuItem9_Click(object sender, EventArgs e)
         {
             frmCasting f = new frmCasting();
@@ -1706,7 +1527,6 @@ namespace FentaNia.LanvaRio
             f.ShowDialog();
         }
 
-        // by its menu text
         private void toolStripMenuItem6_Click(object sender, EventArgs e)
         {
             frmCasting f = new frmCasting();
@@ -1714,7 +1534,6 @@ namespace FentaNia.LanvaRio
             f.ShowDialog();
         }
 
-        // by its menu text
         private void toolStripMenuItem10_Click(object sender, EventArgs e)
         {
             frmCasting f = new frmCasting();
@@ -1722,7 +1541,6 @@ namespace FentaNia.LanvaRio
             f.ShowDialog();
         }
 
-        // by its menu text
         private void toolStripMenuItem8_Click(object sender, EventArgs e)
         {
             frmCasting f = new frmCasting();
@@ -1730,14 +1548,12 @@ namespace FentaNia.LanvaRio
             f.ShowDialog();
         }
 
-        // by its menu text
         private void mnuPaymentReceipt_Click(object sender, EventArgs e)
         {
             frmReceipt f = new frmReceipt();
             f.ShowDialog();
         }
 
-        // by its menu text
         private void karigarAccountToolStripMenuItem_Click(object sender, EventArgs e)
         {
             frmAccountKarigar f = new frmAccountKarigar();
@@ -1745,91 +1561,78 @@ namespace FentaNia.LanvaRio
             f.ShowDialog();
         }
 
-        // by its menu text
         private void karigarAccountTFormatToolStripMenuItem_Click(object sender, EventArgs e)
         {
             frmRptKarigarAcTFormat f = new frmRptKarigarAcTFormat();
             f.ShowDialog();
         }
 
-        // by its menu text
         private void processWiseKarigarStockSummaryToolStripMenuItem_Click(object sender, EventArgs e)
         {
             frmProcessWiseKarigarStock f = new frmProcessWiseKarigarStock();
             f.ShowDialog();
         }
 
-        // by its menu text
         private void itemWiseKarigarStockToolStripMenuItem1_Click(object sender, EventArgs e)
         {
             frmItem2WiseKarigarStock f = new frmItem2WiseKarigarStock();
             f.ShowDialog();
         }
 
-        // by its menu text
         private void karigarIssueReportToolStripMenuItem1_Click(object sender, EventArgs e)
         {
             Reports.frmKarigarOnlyIssueReport f = new Reports.frmKarigarOnlyIssueReport();
             f.ShowDialog();
         }
 
-        // by its menu text
         private void karigarMonthlyAccountSatementToolStripMenuItem1_Click(object sender, EventArgs e)
         {
             frmMonthlyAccountStatementDateWiseForKarigar f = new frmMonthlyAccountStatementDateWiseForKarigar();
             f.ShowDialog();
         }
 
-        // by its menu text
         private void lotStatusReportToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Reports.frmRptMfgLotWise f = new Reports.frmRptMfgLotWise();
             f.ShowDialog();
         }
 
-        // by its menu text
         private void processWiseItemStockReportToolStripMenuItem_Click(object sender, EventArgs e)
         {
             frmRptProcessWiseItemStockReport f = new frmRptProcessWiseItemStockReport();
             f.ShowDialog();
         }
 
-        // by its menu text
         private void itemInProcessReportToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Reports.frmRptItemInProcessReport f = new Reports.frmRptItemInProcessReport();
             f.ShowDialog();
         }
 
-        // by its menu text
         private void PendingStockReport_Click(object sender, EventArgs e)
         {
             Reports.frmRptKarigarReceipt f = new Reports.frmRptKarigarReceipt();
             f.ShowDialog();
         }
 
-        // by its menu text
         private void mnuTrasporterRegister_Click(object sender, EventArgs e)
         {
             Reports.frmRptTransporterRegister f = new Reports.frmRptTransporterRegister();
             f.ShowDialog();
         }
 
-        // by its menu text
         private void mnusalesPurchaseDetailsReport_Click(object sender, EventArgs e)
         {
             frmSalesDetailsReport f = new frmSalesDetailsReport();
             f.ShowDialog();
         }
 
-        // by its menu text
         private void stockSummaryToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Reports.frmRptStockSummary f = new Reports.frmRptStockSummary();
             f.ShowDialog();
         }
 
-        // by its menu text
         private void b_Click(object sender, EventArgs e)
         {
             frmRegisterForBranch f = new frmRegisterForBranch();
@@ -1837,7 +1640,6 @@ namespace FentaNia.LanvaRio
             f.ShowDialog();
         }
 
-        // by its menu text
         private void toolStripMenuItem11_Click_2(object sender, EventArgs e)
         {
             frmRegisterForBranch f = new frmRegisterForBranch();
@@ -1845,7 +1647,6 @@ namespace FentaNia.LanvaRio
             f.ShowDialog();
         }
 
-        // by its menu text
         private void cFAccountStatementToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Reports.frmRptAccountSummary f = new Reports.frmRptAccountSummary();
@@ -1856,7 +1657,6 @@ namespace FentaNia.LanvaRio
             f.ShowDialog();
         }
 
-        // by its menu text
         private void accountCompactToolStripMenuItem1_Click(object sender, EventArgs e)
         {
             Reports.frmRptAccountSummary f = new Reports.frmRptAccountSummary();
@@ -1868,14 +1668,12 @@ namespace FentaNia.LanvaRio
             f.ShowDialog();
         }
 
-        // by its menu text
         private void silverRateToolStripMenuItem_Click(object sender, EventArgs e)
         {
             frmSilverRate f = new frmSilverRate();
             f.ShowDialog();
         }
 
-        // by its menu text
         private void mnuProcess17_Click(object sender, EventArgs e)
         {
             frmWaxSetting f = new frmWaxSetting();
@@ -1883,7 +1681,6 @@ namespace FentaNia.LanvaRio
             f.ShowDialog();
         }
 
-        // by its menu text
         private void mnuProcess18_Click(object sender, EventArgs e)
         {
             frmWaxSetting f = new frmWaxSetting();
@@ -1891,7 +1688,6 @@ namespace FentaNia.LanvaRio
             f.ShowDialog();
         }
 
-        // by its menu text
         private void mnuProcess19_Click(object sender, EventArgs e)
         {
             frmWaxSetting f = new frmWaxSetting();
@@ -1899,7 +1695,6 @@ namespace FentaNia.LanvaRio
             f.ShowDialog();
         }
 
-        // by its menu text
         private void mnuProcess20_Click(object sender, EventArgs e)
         {
             frmWaxSetting f = new frmWaxSetting();
@@ -1907,7 +1702,6 @@ namespace FentaNia.LanvaRio
             f.ShowDialog();
         }
 
-        // by its menu text
         private void mnuProcess21_Click(object sender, EventArgs e)
         {
             frmWaxSetting f = new frmWaxSetting();
@@ -1915,7 +1709,6 @@ namespace FentaNia.LanvaRio
             f.ShowDialog();
         }
 
-        // by its menu text
         private void mnuProcess22_Click(object sender, EventArgs e)
         {
             frmWaxSetting f = new frmWaxSetting();
@@ -1923,7 +1716,6 @@ namespace FentaNia.LanvaRio
             f.ShowDialog();
         }
 
-        // by its menu text
         private void mnuProcess23_Click(object sender, EventArgs e)
         {
             frmWaxSetting f = new frmWaxSetting();
@@ -1931,7 +1723,6 @@ namespace FentaNia.LanvaRio
             f.ShowDialog();
         }
 
-        // by its menu text
         private void mnuProcess25_Click(object sender, EventArgs e)
         {
             frmWaxSetting f = new frmWaxSetting();
@@ -1939,7 +1730,6 @@ namespace FentaNia.LanvaRio
             f.ShowDialog();
         }
 
-        // by its menu text
         private void mnuProcess26_Click(object sender, EventArgs e)
         {
             frmWaxSetting f = new frmWaxSetting();
@@ -1947,7 +1737,6 @@ namespace FentaNia.LanvaRio
             f.ShowDialog();
         }
 
-        // by its menu text
         private void mnuProcess27_Click(object sender, EventArgs e)
         {
             frmWaxSetting f = new frmWaxSetting();
@@ -1955,7 +1744,6 @@ namespace FentaNia.LanvaRio
             f.ShowDialog();
         }
 
-        // by its menu text
         private void mnuProcess28_Click(object sender, EventArgs e)
         {
             frmWaxSetting f = new frmWaxSetting();
@@ -1963,7 +1751,6 @@ namespace FentaNia.LanvaRio
             f.ShowDialog();
         }
 
-        // by its menu text
         private void mnuProcess29_Click(object sender, EventArgs e)
         {
             frmWaxSetting f = new frmWaxSetting();
@@ -1971,7 +1758,6 @@ namespace FentaNia.LanvaRio
             f.ShowDialog();
         }
 
-        // by its menu text
         private void mnuProcess30_Click(object sender, EventArgs e)
         {
             frmWaxSetting f = new frmWaxSetting();
@@ -1979,14 +1765,12 @@ namespace FentaNia.LanvaRio
             f.ShowDialog();
         }
 
-        // by its menu text
         private void vibratoreToolStripMenuItem_Click(object sender, EventArgs e)
         {
             frmVibrator f = new frmVibrator();
             f.ShowDialog();
         }
 
-        // by its menu text
         private void bankBookToolStripMenuItem1_Click(object sender, EventArgs e)
         {
             Reports.frmRptCashBook f = new Reports.frmRptCashBook();
@@ -1995,14 +1779,12 @@ namespace FentaNia.LanvaRio
             f.ShowDialog();
         }
 
-        // by its menu text
         private void toolStripMenuItemAccountLedger_Click(object sender, EventArgs e)
         {
             FentaNia.CymeTroSilverPro.frmAccountDetail f = new FentaNia.CymeTroSilverPro.frmAccountDetail();
             f.ShowDialog();
         }
 
-        // by its menu text
         private void accountCompactToolStripMenuItem_Click(object sender, EventArgs e)
         {
             long AccID = Convert.ToInt64(KarigarPrint ? cmbKarigarName.SelectedValue : cmbAccountName.SelectedValue);
@@ -2017,7 +1799,6 @@ namespace FentaNia.LanvaRio
             }
         }
 
-        // by its menu text
         private void branchWiseToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Reports.frmRptAccountSummaryForBranch f = new Reports.frmRptAccountSummaryForBranch();
@@ -2027,7 +1808,6 @@ namespace FentaNia.LanvaRio
             f.ShowDialog();
         }
 
-        // by its menu text
         private void customerWiseToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Reports.frmRptAccountSummaryForBranch f = new Reports.frmRptAccountSummaryForBranch();
@@ -2037,89 +1817,72 @@ namespace FentaNia.LanvaRio
             f.ShowDialog();
         }
 
-        // as frmMainLiteV
         private void frmMain_KeyPress(object sender, KeyPressEventArgs e)
         {
         }
 
-        // as frmMainLiteV
         private void grdStockSummary_CellContentClick_1(object sender, DataGridViewCellEventArgs e)
         {
         }
 
-        // as frmMainLiteV
         private void mnuInward_Click(object sender, EventArgs e)
         {
         }
 
-        // as frmMainLiteV
         private void mnuItemMetalRegister_Click(object sender, EventArgs e)
         {
         }
 
-        // as frmMainLiteV
         private void mnuMaster_Click_1(object sender, EventArgs e)
         {
         }
 
-        // as frmMainLiteV
         private void mnuOutward_Click(object sender, EventArgs e)
         {
         }
 
-        // as frmMainLiteV
         private void mnuReport_Click(object sender, EventArgs e)
         {
         }
 
-        // as frmMainLiteV
         private void pnlSubAccountSummary_Paint(object sender, PaintEventArgs e)
         {
         }
 
-        // as frmMainLiteV
         private void pnlSubRateCutAverages_Paint_1(object sender, PaintEventArgs e)
         {
         }
 
-        // as frmMainLiteV
         private void toolStripDropDownButton1_Click(object sender, EventArgs e)
         {
         }
 
-        // as frmMainLiteV
         private void txtContact_TextChanged(object sender, EventArgs e)
         {
         }
 
-        // as frmMainCasting
         private void DateWiseAccountSummary_Click(object sender, EventArgs e)
         {
         }
 
-        // as frmMainCasting
         private void UpDownWiseAccountSummary_Click(object sender, EventArgs e)
         {
         }
 
-        // as frmMainCasting
         private void btnAccountLedger_Click(object sender, EventArgs e)
         {
         }
 
-        // as frmMainCasting
         private void btnAccountPurchase_Click(object sender, EventArgs e)
         {
         }
 
-        // as frmMainCasting
         private void btnAddLike_MouseHover(object sender, EventArgs e)
         {
             ToolTip tp = hoverToolTip;
             tp.SetToolTip(btnSave, "Save Notes");
         }
 
-        // as frmMainCasting
         private void btnAddUnlike_Click(object sender, EventArgs e)
         {
             // reload the saved note (frmMainCasting's SetNote): table 5 of the dashboard procedure
@@ -2131,73 +1894,60 @@ namespace FentaNia.LanvaRio
             }
         }
 
-        // as frmMainCasting
         private void btnAddUnlike_MouseHover(object sender, EventArgs e)
         {
             ToolTip tp = hoverToolTip;
             tp.SetToolTip(btnCancel, "Clear UnSaved Characters");
         }
 
-        // as frmMainCasting
         private void btnAngadiaBill_Click(object sender, EventArgs e)
         {
             frmStockReconciliation oF = new frmStockReconciliation();
             oF.ShowDialog();
         }
 
-        // as frmMainCasting
         private void btnAngadiya_Click(object sender, EventArgs e)
         {
         }
 
-        // as frmMainCasting
         private void btnBill_Click(object sender, EventArgs e)
         {
         }
 
-        // as frmMainCasting
         private void btnEmployee_Click(object sender, EventArgs e)
         {
         }
 
-        // as frmMainCasting
         private void btnLabTouch_Click(object sender, EventArgs e)
         {
         }
 
-        // as frmMainCasting
         private void btnOrder_Click(object sender, EventArgs e)
         {
         }
 
-        // as frmMainCasting
         private void btnSaleOrder_Click(object sender, EventArgs e)
         {
         }
 
-        // as frmMainCasting
         private void btnSupplier_Click(object sender, EventArgs e)
         {
         }
 
-        // as frmMainCasting
         private void btnTouchLab_Click(object sender, EventArgs e)
         {
         }
 
-        // as frmMainCasting
         private void cmbAccountName_Leave(object sender, EventArgs e)
         {
             // frmMainCasting shows the running balance here; Ultimate keeps that box (gbRunning) hidden.
         }
 
-        // as frmMainCasting
         private void cmbAccountName_SelectedIndexChanged(object sender, EventArgs e)
         {
 
         }
 
-        // as frmMainCasting
         private void cmbKarigarName_KeyPress(object sender, KeyPressEventArgs e)
         {
             if (e.KeyChar == '\r')
@@ -2206,7 +1956,6 @@ namespace FentaNia.LanvaRio
             }
         }
 
-        // as frmMainCasting
         private void frmMain_Activated(object sender, EventArgs e)
         {
             Application.DoEvents();
@@ -2218,7 +1967,6 @@ namespace FentaNia.LanvaRio
             mnuAskSilverRate.Visible = GV.AskSilverRate;
         }
 
-        // as frmMainCasting
         private void frmMain_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.Control && e.Shift && e.KeyCode == Keys.B)
@@ -2284,7 +2032,6 @@ namespace FentaNia.LanvaRio
             }
         }
 
-        // as frmMainCasting, keeping the menu items Ultimate has
         private void frmMain_Load(object sender, EventArgs e)
         {
             Rectangle ScreenBounds = Screen.PrimaryScreen.WorkingArea;
@@ -2305,7 +2052,7 @@ namespace FentaNia.LanvaRio
             mnuMainMenu.Visible = true;
 
             SetMenuVisibility();
-            mnuUserName.Text = GV.UserFullName; mnuCompCode.Text = GV.CompanyCode; // as frmMainPro
+            mnuUserName.Text = GV.UserFullName; mnuCompCode.Text = GV.CompanyCode;
             mnuCompName.Text = GV.CompanyName;
             ShowWidgets();
 
@@ -2329,7 +2076,7 @@ namespace FentaNia.LanvaRio
                 tourToolStripMenuItem.Visible = false;
             }
 
-            // The widgets' combos (as frmMainPro's Load fills its karigar widget): karigars, the company's processes, items.
+            // The widgets' combos: karigars, the company's processes, items.
             DataTable dtKarigar = new ProcessMaster().GetKarigarListByProcessID(0, GV.CompanyID, GV.UserID).Tables[0];
             ComboUtils.FillComboBox(cmbKarigarName, dtKarigar.Copy(), true, "CustName", "CustID");
             ComboUtils.FillComboBox(cmbKarigarReceipt, dtKarigar.Copy(), true, "CustName", "CustID");
@@ -2365,12 +2112,10 @@ namespace FentaNia.LanvaRio
             grdProcessReturn.DataSource = new FentaNia.BLL.ProcessNew().GetIssueMetalByProcessID(0, KarigarID, GV.CompanyID, GV.LanguageID, ProcessTypeIDs);
         }
 
-        // as frmMainCasting
         private void frmMasterPage_MouseClick(object sender, MouseEventArgs e)
         {
         }
 
-        // as frmMainCasting
         private void grdCustomer_KeyDown(object sender, KeyEventArgs e)
         {
             // Enter opens the current row as a double click does; the arrows move as usual.
@@ -2386,7 +2131,6 @@ namespace FentaNia.LanvaRio
             }
         }
 
-        // as frmMainCasting
         private void grdJWI_KeyDown(object sender, KeyEventArgs e)
         {
             // Enter opens the current row as a double click does; the arrows move as usual.
@@ -2402,7 +2146,6 @@ namespace FentaNia.LanvaRio
             }
         }
 
-        // as frmMainCasting
         private void grdStockSummary_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
             try
@@ -2512,7 +2255,6 @@ namespace FentaNia.LanvaRio
             }  
         }
 
-        // as frmMainCasting
         private void grdTodayPurchase_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
             try
@@ -2595,7 +2337,6 @@ namespace FentaNia.LanvaRio
             } 
         }
 
-        // as frmMainCasting
         private void grdTodaySale_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
             try
@@ -2682,7 +2423,6 @@ namespace FentaNia.LanvaRio
             }  
         }
 
-        // as frmMainCasting
         private void grdTodaysSalesBill_KeyDown(object sender, KeyEventArgs e)
         {
             // Enter opens the current row as a double click does; the arrows move as usual.
@@ -2698,7 +2438,6 @@ namespace FentaNia.LanvaRio
             }
         }
 
-        // as frmMainCasting
         private void imgKarigarIssue_Click(object sender, EventArgs e)
         {
             if (pnlKarigarIssue.Visible)
@@ -2712,7 +2451,6 @@ namespace FentaNia.LanvaRio
 
         }
 
-        // as frmMainCasting
         private void imgNotes_Click(object sender, EventArgs e)
         {
             if (pnlNotes.Visible)
@@ -2725,7 +2463,6 @@ namespace FentaNia.LanvaRio
             }
         }
 
-        // as frmMainCasting
         private void imgReminder_Click(object sender, EventArgs e)
         {
             if (pnlReminder.Visible)
@@ -2738,7 +2475,6 @@ namespace FentaNia.LanvaRio
             }
         }
 
-        // as frmMainCasting
         private void imgStockSummary_Click(object sender, EventArgs e)
         {
             if (pnlStockSummary.Visible)
@@ -2751,7 +2487,6 @@ namespace FentaNia.LanvaRio
             }
         }
 
-        // as frmMainCasting
         private void imgTodayUdhars_Click(object sender, EventArgs e)
         {
             if (pnlTodayUdhars.Visible)
@@ -2764,7 +2499,6 @@ namespace FentaNia.LanvaRio
             }
         }
 
-        // as frmMainCasting
         private void imgTodaysJamas_Click(object sender, EventArgs e)
         {
             if (pnlTodaysJamas.Visible)
@@ -2777,33 +2511,28 @@ namespace FentaNia.LanvaRio
             }
         }
 
-        // as frmMainCasting
         private void mnuAccountSummary_Click(object sender, EventArgs e)
         {
         }
 
-        // as frmMainCasting
         private void purchaseReturnToolStripMenuItem_Click(object sender, EventArgs e)
         {
 
         }
 
-        // as frmMainCasting
         private void saleToolStripMenuItem_Click(object sender, EventArgs e)
         {
         }
 
-        // as frmMainCasting
         private void sbPurchase_ButtonClick(object sender, EventArgs e)
         {
         }
 
-        // as frmMainCasting
         private void sendNotificationToolStripMenuItem_Click(object sender, EventArgs e)
         {
         }
 
-        // Job Work > Karigar: a karigar voucher for the widget's process and karigar (as frmMainPro's toolStripMenuItem1_Click_1)
+        // Job Work > Karigar: a karigar voucher for the widget's process and karigar
         private void toolStripMenuItem5_Click_1(object sender, EventArgs e)
         {
             try
@@ -2828,37 +2557,31 @@ namespace FentaNia.LanvaRio
             }
         }
 
-        // as frmMainCasting
         private void toolStripMenuItemAngadiya_Click(object sender, EventArgs e)
         {
 
         }
 
-        // as frmMainCasting
         private void toolStripMenuItemCustomer_Click(object sender, EventArgs e)
         {
 
         }
 
-        // as frmMainCasting
         private void toolStripMenuItemSupplier_Click(object sender, EventArgs e)
         {
 
         }
 
-        // as frmMainCasting
         private void toolStripMenuItemTouchLab_Click(object sender, EventArgs e)
         {
 
         }
 
-        // as frmMainCasting
         private void toolStripSplitButton1_ButtonClick(object sender, EventArgs e)
         {
 
         }
 
-        // as frmMainCasting
         private void txtName_Leave(object sender, EventArgs e)
         {
 
@@ -2882,7 +2605,7 @@ namespace FentaNia.LanvaRio
         private void pictureBox2_Click(object sender, EventArgs e) { ToggleWidget(pnlReminder); }
         private void lblKarigarIssue_Click(object sender, EventArgs e) { ToggleWidget(pnlKarigarIssue); }
 
-        // as imgTodaysSales_Click / imgTodaysPurchase_Click of frmMainLiteV: the caption opens today's list.
+        // The caption opens today's list.
         private void lblSales_DoubleClick(object sender, EventArgs e) { btnSale_Click(sender, e); }
         private void lblPurchase_DoubleClick(object sender, EventArgs e) { btnPurchase_Click(sender, e); }
 
@@ -3231,7 +2954,6 @@ namespace FentaNia.LanvaRio
         private void cmProcess29_Click(object sender, EventArgs e) { IssueToProcess(29); }
         private void cmProcess30_Click(object sender, EventArgs e) { IssueToProcess(30); }
 
-        // as frmMainPro
         private void grdAccountSearch_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Enter && grdAccountSearch.CurrentRow != null)
@@ -3269,7 +2991,6 @@ namespace FentaNia.LanvaRio
             txtSearch_KeyUp(sender, null);
         }
 
-        // as frmMainPro
         private void grdBranchTransfer_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
             try

@@ -17,8 +17,7 @@ namespace FentaNia.LanvaRio
                 grid.AutoGenerateColumns = false;
         }
 
-        // Fills the widgets' grids from the dashboard procedure's tables, as frmMainPro's FillWidgetGrid does; the cash and bank
-        // summary takes the parties' amount as frmMainCasting's does.
+        // Fills the widgets' grids from the dashboard procedure's tables; the cash and bank summary takes the parties' amount.
         private void FillWidgetGrid()
         {
             string Flag = Convert.ToByte(GV.IsChangeSales).ToString() + Convert.ToByte(GV.IsChangePurchase).ToString()

@@ -1,7 +1,7 @@
 using FentaNia.BLL;
 namespace FentaNia.LanvaRio
 {
-    // Code lists this form compares with that no piece declares: the reference types of FentaNia.BLL.Enumerations.ReferenceType
+    // Code lists this form compares with: the reference types of FentaNia.BLL.Enumerations.ReferenceType
     // (RefType of the statement rows) and the language numbers of GV.Language. Documents this program has no type for
     // take numbers from 200 up, which no row carries.
     public partial class frmMonthlyAccountStatementDateWiseForKarigar

@@ -1,6 +1,6 @@
 namespace FentaNia.LanvaRio
 {
-    // The lost members of frmProcessMaster: the controls its designer part creates, and the page number of the process
+    // Members of frmProcessMaster: the controls its designer part creates, and the page number of the process
     // master in the user-rights string (a number no other page uses).
     partial class frmProcessMaster
     {
