@@ -4,10 +4,21 @@ namespace FentaNia.LanvaRio
     // creates, and InitializeComponentPart4 at the end.
     partial class frmMainCasting
     {
-        // Casting entry kinds frmCasting takes (ReferenceType CastingIssue 7, CastingReceipt 15).
-        private enum Casting { CastingTag = 7, FineTag = 15 }
-        // RefType of the karigar widget's rows (ReferenceType: KarigarIR 9, Melting 12, Vibratore 16, TourIssue 39, TourReceipt 40).
-        private enum IRType { Casting = 9, MeltingKarigar = 12, VibratorClippingKarigar = 16, TourIssue = 39, TourReceipt = 40 }
+        // Casting entry kinds frmCasting takes.
+        private enum Casting
+        {
+            CastingTag = (int)FentaNia.BLL.Enumerations.ReferenceType.CastingIssue,
+            FineTag = (int)FentaNia.BLL.Enumerations.ReferenceType.CastingReceipt
+        }
+        // RefType of the karigar widget's rows.
+        private enum IRType
+        {
+            Casting = (int)FentaNia.BLL.Enumerations.ReferenceType.KarigarIR,
+            MeltingKarigar = (int)FentaNia.BLL.Enumerations.ReferenceType.Melting,
+            VibratorClippingKarigar = (int)FentaNia.BLL.Enumerations.ReferenceType.Vibratore,
+            TourIssue = (int)FentaNia.BLL.Enumerations.ReferenceType.TourIssue,
+            TourReceipt = (int)FentaNia.BLL.Enumerations.ReferenceType.TourReceipt
+        }
         // Customer types the account statement takes: 0 all, 44 the manufacturing karigars cmbKarigarName lists.
         private enum UserType { All = 0, Karigar = 44 }
         private static class Enums

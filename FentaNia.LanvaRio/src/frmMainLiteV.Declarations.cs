@@ -6,7 +6,15 @@ namespace FentaNia.LanvaRio
         // Bill types of the day's sale and purchase grids (BillType column values).
         private static class Common
         {
-            public enum BillTypes { PurchaseEstimate = 21, PurchaseReturn = 22, BranchTransfer = 23, BranchTransferReturn = 24, SaleEstimate = 25, SaleReturn = 26 }
+            public enum BillTypes
+            {
+                PurchaseEstimate = (int)FentaNia.BLL.Enumerations.ReferenceType.PurchaseBill,
+                PurchaseReturn = (int)FentaNia.BLL.Enumerations.ReferenceType.PurchaseReturn,
+                BranchTransfer = (int)FentaNia.BLL.Enumerations.ReferenceType.BranchTransfer,
+                BranchTransferReturn = (int)FentaNia.BLL.Enumerations.ReferenceType.BranchPurchase,
+                SaleEstimate = (int)FentaNia.BLL.Enumerations.ReferenceType.SalesBill,
+                SaleReturn = (int)FentaNia.BLL.Enumerations.ReferenceType.SalesReturn
+            }
         }
 
         long CustID = 0, ID = 0;
