@@ -350,7 +350,7 @@ namespace FentaNia.LanvaRio
             if (strWhat != "000000000")
             {
                 #region Call Function For Get Data
-                dsAllDetailsForWidgets = new AccountMaster().GetAllDetailsForWidgets(GV.CompanyID, GV.LanguageID, GV.UserType, GV.UserID, dtFromDate, dtToDate, GV.RoundOffBase, strWhat, (int)GV.SubType, GV.CompAccID, GV.ParentCompID);
+                dsAllDetailsForWidgets = new AccountMaster().GetAllDetailsForWidgets(GV.CompanyID, GV.LanguageID, GV.UserType, GV.UserID, dtFromDate, dtToDate, GV.RoundOffBase, strWhat, GV.SubType, GV.CompAccID, GV.ParentCompID);
                 #endregion
             }
             if (GV.IsChangeSales == true)
@@ -452,7 +452,7 @@ namespace FentaNia.LanvaRio
             {
                 DateTime dtFromDate = DateTime.Today.AddMonths(-1), dtToDate = System.DateTime.Now;
                 string strWhat = Convert.ToByte(GV.IsChangeSales).ToString() + Convert.ToByte(GV.IsChangePurchase).ToString() + Convert.ToByte(GV.IsChangeReceipt).ToString() + Convert.ToByte(GV.IsChangePayment).ToString() + Convert.ToByte(GV.IsChangeRateCut).ToString() + Convert.ToByte(GV.IsChangeNote).ToString() + Convert.ToByte(GV.IsChangeReminder).ToString() + Convert.ToByte(GV.IsChangeStock) + Convert.ToByte(GV.IsChangeAgeWiseDueList).ToString();
-                dsAllDetailsForWidgets = new AccountMaster().GetAllDetailsForWidgets(GV.CompanyID, GV.LanguageID, GV.UserType, GV.UserID, dtFromDate, dtToDate, GV.RoundOffBase, strWhat, (int)GV.SubType, GV.CompAccID, GV.ParentCompID);
+                dsAllDetailsForWidgets = new AccountMaster().GetAllDetailsForWidgets(GV.CompanyID, GV.LanguageID, GV.UserType, GV.UserID, dtFromDate, dtToDate, GV.RoundOffBase, strWhat, GV.SubType, GV.CompAccID, GV.ParentCompID);
                 DataTable dtNotes = dsAllDetailsForWidgets.Tables[5];
                 if (dtNotes.Rows.Count > 0)
                 {

@@ -389,7 +389,7 @@ namespace FentaNia.LanvaRio
                 ChangeFlag += Convert.ToByte(GV.IsChangeNoteForEasy).ToString();
                 ChangeFlag += Convert.ToByte(GV.IsChangeReminderForEasy).ToString();
                 #endregion
-                GV.dsInitial = new EAAccountDetails().GetWidgetDetailsForMainEasy(FromDate, ToDate, GV.UserType, GV.UserID, GV.CompanyID, GV.CompanyYearID, (int)GV.SubType, ChangeFlag);
+                GV.dsInitial = new EAAccountDetails().GetWidgetDetailsForMainEasy(FromDate, ToDate, GV.UserType, GV.UserID, GV.CompanyID, GV.CompanyYearID, GV.SubType, ChangeFlag);
 
                 DataTable dt = GV.dsInitial.Tables[7];
                 if (dt.Rows.Count > 0)

@@ -27,7 +27,7 @@ namespace FentaNia.LanvaRio {
 			if (this.cmbKarigarName.SelectedIndex >= 0) {
 				new frmAccount {
 					OntheFly = true,
-					AccIDOntheFly = Convert.ToInt64((object)this.cmbKarigarName.SelectedValue),
+					AccIDOntheFly = Convert.ToInt64(this.cmbKarigarName.SelectedValue),
 					AccTypeIDOntheFly = 3,
 					AccountNameOnTheFly = "A/c Of :" + this.cmbKarigarName.Text.Trim()
 				}.ShowDialog();
@@ -49,7 +49,7 @@ namespace FentaNia.LanvaRio {
 		private void cmbProcess_Leave(object sender, EventArgs e) {
 			// With no process selected, process ID 0 is passed. The result is bound with CustName
 			// as the shown text and CustID as the value.
-			ComboUtils.FillComboBox(this.cmbKarigarName, (object)new ProcessMaster().GetKarigarListByProcessID(Convert.ToInt32((object)((this.cmbProcess.SelectedIndex < 0) ? 0 : this.cmbProcess.SelectedValue)), GV.CompanyID, GV.UserID), true, "CustName", "CustID");
+			ComboUtils.FillComboBox(this.cmbKarigarName, new ProcessMaster().GetKarigarListByProcessID(Convert.ToInt32((this.cmbProcess.SelectedIndex < 0) ? 0 : this.cmbProcess.SelectedValue), GV.CompanyID, GV.UserID), true, "CustName", "CustID");
 		}
 
 		private void cmbKarigarName_Leave(object sender, EventArgs e) {
@@ -58,10 +58,10 @@ namespace FentaNia.LanvaRio {
 			// highlighted.
 			this.grdKarigarIssueReceipt.Visible = false;
 			if (this.cmbKarigarName.SelectedIndex >= 0) {
-				DataTable mKarigarIR = new KarigarIR().GetKarigarIRForWidget(Convert.ToInt64((object)this.cmbKarigarName.SelectedValue), true, (long)GV.UserID);
+				DataTable mKarigarIR = new KarigarIR().GetKarigarIRForWidget(Convert.ToInt64(this.cmbKarigarName.SelectedValue), true, GV.UserID);
 				if (mKarigarIR.Rows.Count > 0) {
 					this.grdKarigarIssueReceipt.Visible = true;
-					this.grdKarigarIssueReceipt.DataSource = (object)mKarigarIR;
+					this.grdKarigarIssueReceipt.DataSource = mKarigarIR;
 					this.grdKarigarIssueReceipt.ClearSelection();
 				}
 			}
@@ -84,7 +84,7 @@ namespace FentaNia.LanvaRio {
 						using (frmKarigarIRCombine frmIR = new frmKarigarIRCombine {
 							// The ID comes from the current row's gcKarigarIRID cell, turned into
 							// text and then into Int64.
-							ID = Convert.ToInt64((object)this.grdKarigarIssueReceipt.CurrentRow.Cells["gcKarigarIRID"].Value.ToString()),
+							ID = Convert.ToInt64(this.grdKarigarIssueReceipt.CurrentRow.Cells["gcKarigarIRID"].Value.ToString()),
 							OntheFly = true
 						}) {
 							frmIR.ShowDialog();

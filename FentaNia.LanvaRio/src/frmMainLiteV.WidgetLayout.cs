@@ -321,7 +321,7 @@ namespace FentaNia.LanvaRio
             }
             if (GV.IsChangeProcess)
             {
-                ComboUtils.FillComboBox(cmbProcess, new ProcessMaster().GetProcessList(1, GV.CompanyID, (int)GV.SubType), true, "ProcName", "ProcID");
+                ComboUtils.FillComboBox(cmbProcess, new ProcessMaster().GetProcessList(1, GV.CompanyID, GV.SubType), true, "ProcName", "ProcID");
 
                 GV.IsChangeProcess = false;
             }
@@ -335,7 +335,7 @@ namespace FentaNia.LanvaRio
 
             if (Flag != "000000000")
             {
-                dsAllDetailsForWidgets = new AccountMaster().GetAllDetailsForWidgets(GV.CompanyID, GV.LanguageID, GV.UserType, GV.UserID, FromDate, ToDate, GV.RoundOffBase, Flag, (int)GV.SubType, (long)GV.CompAccID, GV.ParentCompID);
+                dsAllDetailsForWidgets = new AccountMaster().GetAllDetailsForWidgets(GV.CompanyID, GV.LanguageID, GV.UserType, GV.UserID, FromDate, ToDate, GV.RoundOffBase, Flag, GV.SubType, GV.CompAccID, GV.ParentCompID);
 
                 if (GV.IsChangeSales == true)
                 {
@@ -483,7 +483,7 @@ namespace FentaNia.LanvaRio
                     + Convert.ToByte(GV.IsChangeRateCut).ToString() + Convert.ToByte(GV.IsChangeNote).ToString()
                     + Convert.ToByte(GV.IsChangeReminder).ToString() + Convert.ToByte(GV.IsChangeStock) + Convert.ToByte(GV.IsChangeAgeWiseDueList).ToString();
 
-                dsAllDetailsForWidgets = new AccountMaster().GetAllDetailsForWidgets(GV.CompanyID, GV.LanguageID, GV.UserType, GV.UserID, FromDate, ToDate, GV.RoundOffBase, Flag, (int)GV.SubType, (long)GV.CompAccID, GV.ParentCompID);
+                dsAllDetailsForWidgets = new AccountMaster().GetAllDetailsForWidgets(GV.CompanyID, GV.LanguageID, GV.UserType, GV.UserID, FromDate, ToDate, GV.RoundOffBase, Flag, GV.SubType, GV.CompAccID, GV.ParentCompID);
                 DataTable dtDefaultDetail = dsAllDetailsForWidgets.Tables[5];
 
                 if (dtDefaultDetail.Rows.Count > 0)

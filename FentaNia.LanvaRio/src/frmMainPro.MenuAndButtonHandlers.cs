@@ -250,10 +250,10 @@ namespace FentaNia.LanvaRio
         {
             this.grdKarigarIssueReceipt.Visible = false;
             if (this.cmbKarigarName.SelectedIndex >= 0) {
-                DataTable mKarigarIR = new KarigarIR().GetKarigarIRForWidget(Convert.ToInt64((object)this.cmbKarigarName.SelectedValue), true, (long)GV.UserID);
+                DataTable mKarigarIR = new KarigarIR().GetKarigarIRForWidget(Convert.ToInt64(this.cmbKarigarName.SelectedValue), true, GV.UserID);
                 if (mKarigarIR.Rows.Count > 0) {
                     this.grdKarigarIssueReceipt.Visible = true;
-                    this.grdKarigarIssueReceipt.DataSource = (object)mKarigarIR;
+                    this.grdKarigarIssueReceipt.DataSource = mKarigarIR;
                     this.grdKarigarIssueReceipt.ClearSelection();
                 }
             }

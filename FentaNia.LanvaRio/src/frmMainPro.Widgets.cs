@@ -162,7 +162,7 @@ namespace FentaNia.LanvaRio
             }
             if (GV.IsChangeProcess)
             {
-                ComboUtils.FillComboBox(cmbProcess, new FentaNia.BLL.ProcessMaster().GetProcessList(1, GV.CompanyID, (int)GV.SubType), true, "ProcName", "ProcID");
+                ComboUtils.FillComboBox(cmbProcess, new FentaNia.BLL.ProcessMaster().GetProcessList(1, GV.CompanyID, GV.SubType), true, "ProcName", "ProcID");
                 GV.IsChangeProcess = false;
             }
             string Flag = Convert.ToByte(GV.IsChangeSales).ToString() + Convert.ToByte(GV.IsChangePurchase).ToString()
@@ -176,7 +176,7 @@ namespace FentaNia.LanvaRio
             // Tables: 0 today's sales, 1 purchases, 2 receipts, 3 payments, 5 notes, 6 reminders, 7 cash and bank summary,
             // 12 age-wise dues (8-11 are the stock summary's ornaments, stock, amount and bank).
             dsAllDetailsForWidgets = new FentaNia.BLL.AccountMaster().GetAllDetailsForWidgets(GV.CompanyID, GV.LanguageID, GV.UserType, GV.UserID,
-                DateTime.Today.AddMonths(-1), DateTime.Now, GV.RoundOffBase, Flag, (int)GV.SubType, (long)GV.CompAccID, GV.ParentCompID);
+                DateTime.Today.AddMonths(-1), DateTime.Now, GV.RoundOffBase, Flag, GV.SubType, GV.CompAccID, GV.ParentCompID);
             if (GV.IsChangeSales) { grdTodaySale.DataSource = dsAllDetailsForWidgets.Tables[0]; GV.IsChangeSales = false; }
             if (GV.IsChangePurchase) { grdTodayPurchase.DataSource = dsAllDetailsForWidgets.Tables[1]; GV.IsChangePurchase = false; }
             if (GV.IsChangeReceipt) { grdTodaysJamas.DataSource = dsAllDetailsForWidgets.Tables[2]; GV.IsChangeReceipt = false; }

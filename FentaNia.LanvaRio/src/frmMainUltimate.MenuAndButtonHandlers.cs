@@ -1887,7 +1887,7 @@ namespace FentaNia.LanvaRio
         {
             // reload the saved note (frmMainCasting's SetNote): table 5 of the dashboard procedure
             DataSet dsNote = new FentaNia.BLL.AccountMaster().GetAllDetailsForWidgets(GV.CompanyID, GV.LanguageID, GV.UserType, GV.UserID,
-                DateTime.Today.AddMonths(-1), DateTime.Now, GV.RoundOffBase, "000001000", (int)GV.SubType, (long)GV.CompAccID, GV.ParentCompID);
+                DateTime.Today.AddMonths(-1), DateTime.Now, GV.RoundOffBase, "000001000", GV.SubType, GV.CompAccID, GV.ParentCompID);
             if (dsNote.Tables[5].Rows.Count > 0)
             {
                 txtNote.Text = dsNote.Tables[5].Rows[0]["Notes"].ToString();

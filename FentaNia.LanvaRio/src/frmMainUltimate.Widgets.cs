@@ -29,7 +29,7 @@ namespace FentaNia.LanvaRio
                 return;
             }
             dsAllDetailsForWidgets = new FentaNia.BLL.AccountMaster().GetAllDetailsForWidgets(GV.CompanyID, GV.LanguageID, GV.UserType, GV.UserID,
-                DateTime.Today.AddMonths(-1), DateTime.Now, GV.RoundOffBase, Flag, (int)GV.SubType, (long)GV.CompAccID, GV.ParentCompID);
+                DateTime.Today.AddMonths(-1), DateTime.Now, GV.RoundOffBase, Flag, GV.SubType, GV.CompAccID, GV.ParentCompID);
             if (GV.IsChangeSales) { grdTodaySale.DataSource = dsAllDetailsForWidgets.Tables[0]; GV.IsChangeSales = false; }
             if (GV.IsChangePurchase) { grdTodayPurchase.DataSource = dsAllDetailsForWidgets.Tables[1]; GV.IsChangePurchase = false; }
             if (GV.IsChangeReceipt) { grdTodaysJamas.DataSource = dsAllDetailsForWidgets.Tables[2]; GV.IsChangeReceipt = false; }
