@@ -863,7 +863,7 @@ namespace FentaNia.LanvaRio
 
                     int CustTypeID = (Convert.ToInt32(dv[0]["AccTypeID"].ToString()));
 
-                    new frmCasting { CastingType = 15, CustID = Convert.ToInt64(cmbAccountName.SelectedValue), OntheFlyAdd = true, dsBalance = dsBalance, CustTypeID = CustTypeID }.ShowDialog();
+                    new frmCasting { CastingType = (int)Casting.FineTag, CustID = Convert.ToInt64(cmbAccountName.SelectedValue), OntheFlyAdd = true, dsBalance = dsBalance, CustTypeID = CustTypeID }.ShowDialog();
                 }
             }
             catch (Exception ex)
@@ -891,7 +891,7 @@ namespace FentaNia.LanvaRio
 
                     int CustTypeID = (Convert.ToInt32(dv[0]["AccTypeID"].ToString()));
 
-                    new frmCasting { CastingType = 7, CustID = Convert.ToInt64(cmbAccountName.SelectedValue), OntheFlyAdd = true, CustTypeID = CustTypeID, dsBalance = dsBalance }.ShowDialog();
+                    new frmCasting { CastingType = (int)Casting.CastingTag, CustID = Convert.ToInt64(cmbAccountName.SelectedValue), OntheFlyAdd = true, CustTypeID = CustTypeID, dsBalance = dsBalance }.ShowDialog();
                 }
             }
             catch (Exception ex)
@@ -1009,7 +1009,7 @@ namespace FentaNia.LanvaRio
 
         private void btnSale_Click(object sender, EventArgs e)
         {
-            new frmCasting { CastingType = 7 }.ShowDialog(); //Sale
+            new frmCasting { CastingType = (int)Casting.CastingTag }.ShowDialog(); //Sale
         }
 
         #endregion [ btnSale_Click  ]
@@ -1018,7 +1018,7 @@ namespace FentaNia.LanvaRio
 
         private void btnPurchase_Click(object sender, EventArgs e)
         {
-            new frmCasting { CastingType = 15 }.ShowDialog(); //Purchase
+            new frmCasting { CastingType = (int)Casting.FineTag }.ShowDialog(); //Purchase
         }
 
         #endregion [ btnPurchase_Click  ]
