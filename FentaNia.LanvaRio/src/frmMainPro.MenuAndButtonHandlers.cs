@@ -1596,7 +1596,7 @@ namespace FentaNia.LanvaRio
 
         private void btnAddUnlike_Click(object sender, EventArgs e)
         {
-            // reload the saved note (frmMainCasting's SetNote) through this form's widget loader
+            // reload the saved note through this form's widget loader
             GV.IsChangeNote = true;
             FillWidgetGrid();
         }

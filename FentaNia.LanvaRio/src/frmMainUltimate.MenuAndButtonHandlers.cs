@@ -1885,7 +1885,7 @@ namespace FentaNia.LanvaRio
 
         private void btnAddUnlike_Click(object sender, EventArgs e)
         {
-            // reload the saved note (frmMainCasting's SetNote): table 5 of the dashboard procedure
+            // reload the saved note: table 5 of the dashboard procedure
             DataSet dsNote = new FentaNia.BLL.AccountMaster().GetAllDetailsForWidgets(GV.CompanyID, GV.LanguageID, GV.UserType, GV.UserID,
                 DateTime.Today.AddMonths(-1), DateTime.Now, GV.RoundOffBase, "000001000", GV.SubType, GV.CompAccID, GV.ParentCompID);
             if (dsNote.Tables[5].Rows.Count > 0)
@@ -1940,7 +1940,7 @@ namespace FentaNia.LanvaRio
 
         private void cmbAccountName_Leave(object sender, EventArgs e)
         {
-            // frmMainCasting shows the running balance here; Ultimate keeps that box (gbRunning) hidden.
+            // The running balance box (gbRunning) stays hidden, so leaving the account combo does nothing.
         }
 
         private void cmbAccountName_SelectedIndexChanged(object sender, EventArgs e)
