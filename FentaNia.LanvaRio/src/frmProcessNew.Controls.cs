@@ -1,6 +1,6 @@
 namespace FentaNia.LanvaRio
 {
-    // The controls that the designer parts of frmProcessNew create and lay out (their declarations were lost).
+    // The controls that the designer parts of frmProcessNew create and lay out.
     partial class frmProcessNew
     {
         private System.ComponentModel.IContainer components = null;

@@ -11,8 +11,8 @@ using Newtonsoft.Json;
 
 namespace FentaNia.LanvaRio
 {
-    // The lost members of frmProcessNew: the fields its pieces and its callers use, and the methods and handlers that the
-    // designer parts wire or the pieces call, as the sibling process screen (frmWaxSetting) has them.
+    // Members of frmProcessNew: the fields its other files and its callers use, and the methods and handlers that the
+    // designer parts wire or its other files call.
     partial class frmProcessNew
     {
         // Set by the screens that open an entry (frmMainPro, reports, account ledgers).

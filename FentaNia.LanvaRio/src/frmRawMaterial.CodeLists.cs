@@ -1,6 +1,6 @@
 namespace FentaNia.LanvaRio
 {
-    // Code lists of frmRawMaterial that no piece declares. Bill types are its callers' BillType numbers
+    // Code lists of frmRawMaterial. Bill types are its callers' BillType numbers
     // (21 purchase, 22 purchase return, 23/24 branch transfer/purchase, 25 sale, 26 sale return, 53/54 the raw-material
     // branch transfer/purchase); DetailForm indexes the rights array UserRightsMgmt.UserRights returns.
     public partial class frmRawMaterial

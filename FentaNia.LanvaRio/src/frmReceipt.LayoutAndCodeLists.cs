@@ -1,8 +1,8 @@
 namespace FentaNia.LanvaRio
 {
-    // The lost designer part of frmReceipt: creates the controls frmReceipt.cs declares, puts them in their panels
-    // in plain rows, binds the grid columns to the columns USP_GetReceiptForSearch / USP_GetReceiptByID return, and wires
-    // the handlers the pieces hold. Also the code lists no piece declares: cash/bank PayMode as ReceiptDetail stores it
+    // The layout of frmReceipt: creates the controls frmReceipt.cs declares, puts them in their panels
+    // in rows, binds the grid columns to the columns USP_GetReceiptForSearch / USP_GetReceiptByID return, and wires
+    // the handlers its other files hold. Also its code lists: cash/bank PayMode as ReceiptDetail stores it
     // (0 cash, 1 bank), the payment/receipt RefTypes 5/6, and the voucher pages of the user-rights string (18 payment, 19 receipt).
     public partial class frmReceipt
     {

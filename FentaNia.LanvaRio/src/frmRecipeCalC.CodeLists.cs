@@ -1,6 +1,6 @@
 namespace FentaNia.LanvaRio
 {
-    // Code lists of frmRecipeCalC that no piece declares: its page number (one no other page uses) and the active-item status GM.GetItemListByCatIDs takes.
+    // Code lists of frmRecipeCalC: its page number (one no other page uses) and the active-item status GM.GetItemListByCatIDs takes.
     public partial class frmRecipeCalC
     {
         private enum MenuCaption { RecipeCalculator = 35 }

@@ -1,6 +1,6 @@
 namespace FentaNia.LanvaRio
 {
-    // Code lists of frmRptKarigarAcTFormat that no piece declares. RefTypes are those of
+    // Code lists of frmRptKarigarAcTFormat. RefTypes are those of
     // FentaNia.BLL.Enumerations.ReferenceType, process types those of ProcessTypeForMainUlti,
     // casting types frmCasting's 7 (issue) and 15 (receipt), and KarigarAc the karigars' account type (44, as
     // frmStockToProcess and the process screens list and make them).

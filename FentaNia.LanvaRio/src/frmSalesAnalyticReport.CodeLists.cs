@@ -1,6 +1,6 @@
 namespace FentaNia.LanvaRio
 {
-    // Code lists of frmSalesAnalyticReport that no piece declares. The RefType numbers are those of
+    // Code lists of frmSalesAnalyticReport. The RefType numbers are those of
     // FentaNia.BLL.Enumerations.ReferenceType and of the bill and casting types the code's own notes give.
     public partial class frmSalesAnalyticReport
     {

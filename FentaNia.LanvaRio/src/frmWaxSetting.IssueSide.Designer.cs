@@ -1,8 +1,8 @@
 namespace FentaNia.LanvaRio
 {
-    // The lost third designer part of frmWaxSetting: names, places and binds the issue side (grdIssue and its columns,
+    // The third designer part of frmWaxSetting: names, places and binds the issue side (grdIssue and its columns,
     // bound to the columns of dtIssue; the issue bag-weight panel laid out as its return twin), fills the totals group and
-    // puts the return-side controls that Part4 lays out into grbReturn, and wires the handlers of these controls.
+    // puts the return-side controls that InitializeComponentPart4 lays out into grbReturn, and wires the handlers of these controls.
     public partial class frmWaxSetting
     {
         private void InitializeComponentPart3()
