@@ -119,10 +119,10 @@ namespace FentaNia.LanvaRio
                 bol_PD.ProcessNo = txtProcessNo.Text;
                 bol_PD.ProcessDate = dtpDate.Value;
                 bol_PD.RefType = (long)GV.RefTypes.ProcessIssue;
-                bol_PD.CompID = (long)GV.CompanyID;
+                bol_PD.CompID = GV.CompanyID;
                 bol_PD.AccID = Convert.ToInt64(cmbKarigar.SelectedValue);
                 bol_PD.StatusID = Convert.ToInt64(cmbStatus.SelectedValue);
-                bol_PD.ProcessTypeID = (long)ProcessTypeID;
+                bol_PD.ProcessTypeID = ProcessTypeID;
                 bol_PD.FineItemID = GV.FineItemID;
                 bol_PD.LotID = Convert.ToInt64(cmbLotNo.SelectedIndex < 0 ? 0 : cmbLotNo.SelectedValue);
                 bol_PD.LotItemID = lotItemID;
@@ -226,8 +226,8 @@ namespace FentaNia.LanvaRio
 
                 if (bol_PD.RetTypeID == 0 || bol_PD.RetTypeID == 6)
                 {
-                    bol_PD.StockValue = (TotalIssueCost + TotalReturnCost - TotalExRetCost) / ((bol_PD.StockMUID == 4 ? Convert.ToDecimal(dtReturn.Rows[i]["Net"]) : (decimal)Convert.ToInt64(dtReturn.Rows[i]["Pcs"])) == 0 ? 1 : bol_PD.StockMUID == 4 ? Convert.ToDecimal(dtReturn.Rows[i]["Net"]) : (decimal)Convert.ToInt64(dtReturn.Rows[i]["Pcs"]));
-                    bol.ProcessCost = (bol_PD.StockValue * (bol_PD.StockMUID == 4 ? Convert.ToDecimal(dtReturn.Rows[i]["Net"]) : (decimal)Convert.ToInt64(dtReturn.Rows[i]["Pcs"]))) - TotalIssueCost;
+                    bol_PD.StockValue = (TotalIssueCost + TotalReturnCost - TotalExRetCost) / ((bol_PD.StockMUID == 4 ? Convert.ToDecimal(dtReturn.Rows[i]["Net"]) : Convert.ToInt64(dtReturn.Rows[i]["Pcs"])) == 0 ? 1 : bol_PD.StockMUID == 4 ? Convert.ToDecimal(dtReturn.Rows[i]["Net"]) : Convert.ToInt64(dtReturn.Rows[i]["Pcs"]));
+                    bol.ProcessCost = (bol_PD.StockValue * (bol_PD.StockMUID == 4 ? Convert.ToDecimal(dtReturn.Rows[i]["Net"]) : Convert.ToInt64(dtReturn.Rows[i]["Pcs"]))) - TotalIssueCost;
                 }
                 else
                 {
@@ -241,10 +241,10 @@ namespace FentaNia.LanvaRio
                 bol_PD.ProcessNo = txtProcessNo.Text;
                 bol_PD.ProcessDate = dtpDate.Value;
                 bol_PD.RefType = (long)GV.RefTypes.ProcessIssue;
-                bol_PD.CompID = (long)GV.CompanyID;
+                bol_PD.CompID = GV.CompanyID;
                 bol_PD.AccID = Convert.ToInt64(cmbKarigar.SelectedValue);
                 bol_PD.StatusID = Convert.ToInt64(cmbStatus.SelectedValue);
-                bol_PD.ProcessTypeID = (long)ProcessTypeID;
+                bol_PD.ProcessTypeID = ProcessTypeID;
                 bol_PD.FineItemID = GV.FineItemID;
 
                 if (bol_PD.MulLabourString != "")

@@ -61,7 +61,7 @@ namespace FentaNia.LanvaRio
 
                 // The result replaces dtSubDetails on every call and is matched back to dtBarcodes
                 // by PackingNo below.
-                dtSubDetails = new Bill().GetBarcodeDetailsByBarcodeList(BarcodeList, GV.CompanyID, CustID, 0, (byte)BillType);
+                dtSubDetails = new Bill().GetBarcodeDetailsByBarcodeList(BarcodeList, GV.CompanyID, CustID, 0, BillType);
 
                 for (int i = 0; i < dtSubDetails.Rows.Count; i++)
                 {

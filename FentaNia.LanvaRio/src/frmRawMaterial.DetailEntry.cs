@@ -84,7 +84,7 @@ namespace FentaNia.LanvaRio
                 // The bill price list is queried first. Its result is used only for purchase bills
                 // with item-wise barcodes and at least one returned row; every other case falls
                 // through to the purchase price list.
-                DataSet ds = new FentaNia.BLL.Bill().GetPriceListForBill(CustID, "", Convert.ToInt64(cmbItemName.SelectedValue), GV.CompanyID,dtpDate.Value, (int)BillType, false);
+                DataSet ds = new FentaNia.BLL.Bill().GetPriceListForBill(CustID, "", Convert.ToInt64(cmbItemName.SelectedValue), GV.CompanyID,dtpDate.Value, BillType, false);
 
                 DataTable dtBillPriceList = ds.Tables[0];
                 if (BillType == BillTypeConstant.Purchase && GV.IsItemWiseBarcode == true && dtBillPriceList.Rows.Count > 0)
@@ -114,7 +114,7 @@ namespace FentaNia.LanvaRio
                 {
                     // The result is kept in the form field dtPriceList, so it stays available
                     // after this method returns.
-                    DataSet dsPriceList = new FentaNia.BLL.Bill().GetPriceListForPurchase(CustID, "", Convert.ToInt64(cmbItemName.SelectedValue), GV.CompanyID, dtpDate.Value, (int)BillType, GV.ParentCompID, GV.BarcodeRateFromItemMater);
+                    DataSet dsPriceList = new FentaNia.BLL.Bill().GetPriceListForPurchase(CustID, "", Convert.ToInt64(cmbItemName.SelectedValue), GV.CompanyID, dtpDate.Value, BillType, GV.ParentCompID, GV.BarcodeRateFromItemMater);
 
                     dtPriceList = dsPriceList.Tables[0];
                     if (dtPriceList.Rows.Count > 0)
@@ -746,7 +746,7 @@ namespace FentaNia.LanvaRio
                                 string ByCustomer = grdSearch.CurrentRow.Cells["gcNameSearch"].Value.ToString();
                                 DateTime TransactionDt = Convert.ToDateTime(grdSearch.CurrentRow.Cells["gcBillDate"].Value.ToString());
                                 Int64 ChequeNo = 0;
-                                BLLBill.DeleteBill(ID, (int)BillType, grdSearch.CurrentRow.Cells["gcBillNoSearch"].Value.ToString(), Convert.ToDateTime(grdSearch.CurrentRow.Cells["gcBillDate"].Value.ToString()),
+                                BLLBill.DeleteBill(ID, BillType, grdSearch.CurrentRow.Cells["gcBillNoSearch"].Value.ToString(), Convert.ToDateTime(grdSearch.CurrentRow.Cells["gcBillDate"].Value.ToString()),
                                     narration, ByCustomer, TransactionDt, ChequeNo, GV.UserFullName, GV.CompanyID, GV.StockOnlyInPcAndGm);
 
                                 RefreshGrid();
@@ -851,7 +851,7 @@ namespace FentaNia.LanvaRio
             // form's CustID and bill type, and the saved BTID is then selected.
             if (BTID > 0)
             {
-                DataTable dtBTNo = new FentaNia.BLL.Bill().GetBTList(CustID, GV.CompAccID, BTID, (int)BillType);
+                DataTable dtBTNo = new FentaNia.BLL.Bill().GetBTList(CustID, GV.CompAccID, BTID, BillType);
                 ComboUtils.FillComboBox(cmbBTNo, dtBTNo.Copy(), true, "BillNo", "BillID");
                 cmbBTNo.SelectedValue = BTID;
             }

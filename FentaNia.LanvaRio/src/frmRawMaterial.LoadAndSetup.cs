@@ -69,101 +69,101 @@ namespace FentaNia.LanvaRio
                     if (IsRawMaterial)
                     {
                         lblFormCaption.Text = lblFormCaption.Text + " With Weight";
-                        FormBgSettings.SetBg(this, lblFormCaption.Text, FentaNia.BLL.UserMgmt.GetUserRightsforPage(GV.UserRights, (int)GV.WithWeightSaleRM), GV.LanguageID);
-                        EnableDisableButtons(UserRightsMgmt.UserRights(FentaNia.BLL.UserMgmt.GetUserRightsforPage(GV.UserRights, (int)GV.WithWeightSaleRM)));
+                        FormBgSettings.SetBg(this, lblFormCaption.Text, FentaNia.BLL.UserMgmt.GetUserRightsforPage(GV.UserRights, GV.WithWeightSaleRM), GV.LanguageID);
+                        EnableDisableButtons(UserRightsMgmt.UserRights(FentaNia.BLL.UserMgmt.GetUserRightsforPage(GV.UserRights, GV.WithWeightSaleRM)));
                     }
                     else
                     {
-                        FormBgSettings.SetBg(this, lblFormCaption.Text, FentaNia.BLL.UserMgmt.GetUserRightsforPage(GV.UserRights, (int)GV.ReportFormRM), GV.LanguageID);
-                        EnableDisableButtons(UserRightsMgmt.UserRights(FentaNia.BLL.UserMgmt.GetUserRightsforPage(GV.UserRights, (int)GV.ReportFormRM)));
+                        FormBgSettings.SetBg(this, lblFormCaption.Text, FentaNia.BLL.UserMgmt.GetUserRightsforPage(GV.UserRights, GV.ReportFormRM), GV.LanguageID);
+                        EnableDisableButtons(UserRightsMgmt.UserRights(FentaNia.BLL.UserMgmt.GetUserRightsforPage(GV.UserRights, GV.ReportFormRM)));
                     }
                     grdDetails.BackgroundColor = Color.FromArgb(192, 255, 192);
                     grdDetails.DefaultCellStyle.BackColor = Color.FromArgb(192, 255, 192);
                     Narration = "Pur With Weight: ";
                     CatIDs = "1,2,10,91,129,11,12,13";
-                    FormBgSettings.SetBg(this, lblFormCaption.Text, FentaNia.BLL.UserMgmt.GetUserRightsforPage(GV.UserRights, (int)GV.FormRM), GV.LanguageID);
+                    FormBgSettings.SetBg(this, lblFormCaption.Text, FentaNia.BLL.UserMgmt.GetUserRightsforPage(GV.UserRights, GV.FormRM), GV.LanguageID);
                     Location = new Point((Screen.PrimaryScreen.WorkingArea.Width - this.Width) / 2, (Screen.PrimaryScreen.WorkingArea.Height - this.Height) / 2);
                 }
                 else if (BillType == Variables.Module.TRANSACTION_MODULE.PURCHASE_RETURN)
                 {
-                    FormBgSettings.SetBg(this, lblFormCaption.Text, FentaNia.BLL.UserMgmt.GetUserRightsforPage(GV.UserRights, (int)GV.ReturnFormRM), GV.LanguageID);
-                    EnableDisableButtons(UserRightsMgmt.UserRights(FentaNia.BLL.UserMgmt.GetUserRightsforPage(GV.UserRights, (int)GV.ReturnFormRM)));
+                    FormBgSettings.SetBg(this, lblFormCaption.Text, FentaNia.BLL.UserMgmt.GetUserRightsforPage(GV.UserRights, GV.ReturnFormRM), GV.LanguageID);
+                    EnableDisableButtons(UserRightsMgmt.UserRights(FentaNia.BLL.UserMgmt.GetUserRightsforPage(GV.UserRights, GV.ReturnFormRM)));
                     grdDetails.BackgroundColor = Color.FromArgb(255, 192, 192);
                     grdDetails.DefaultCellStyle.BackColor = Color.FromArgb(255, 192, 192);
                     Narration = "Pur Ret: ";
                     CatIDs = "1,2,10,91,129";
-                    FormBgSettings.SetBg(this, lblFormCaption.Text, FentaNia.BLL.UserMgmt.GetUserRightsforPage(GV.UserRights, (int)GV.FormRM), GV.LanguageID);
+                    FormBgSettings.SetBg(this, lblFormCaption.Text, FentaNia.BLL.UserMgmt.GetUserRightsforPage(GV.UserRights, GV.FormRM), GV.LanguageID);
                     Location = new Point((Screen.PrimaryScreen.WorkingArea.Width - this.Width) / 2, (Screen.PrimaryScreen.WorkingArea.Height - this.Height) / 2);
                 }
                 else if (BillType == Variables.Module.TRANSACTION_MODULE.SALE_RETURN)
                 {
-                    FormBgSettings.SetBg(this, lblFormCaption.Text, FentaNia.BLL.UserMgmt.GetUserRightsforPage(GV.UserRights, (int)GV.SRReportForm), GV.LanguageID);
-                    EnableDisableButtons(UserRightsMgmt.UserRights(FentaNia.BLL.UserMgmt.GetUserRightsforPage(GV.UserRights, (int)GV.SRReportForm)));
+                    FormBgSettings.SetBg(this, lblFormCaption.Text, FentaNia.BLL.UserMgmt.GetUserRightsforPage(GV.UserRights, GV.SRReportForm), GV.LanguageID);
+                    EnableDisableButtons(UserRightsMgmt.UserRights(FentaNia.BLL.UserMgmt.GetUserRightsforPage(GV.UserRights, GV.SRReportForm)));
                     grdDetails.BackgroundColor = Color.FromArgb(192, 255, 192);
                     grdDetails.DefaultCellStyle.BackColor = Color.FromArgb(192, 255, 192);
                     Narration = "SR: ";
                     CatIDs = "1";
-                    FormBgSettings.SetBg(this, lblFormCaption.Text, FentaNia.BLL.UserMgmt.GetUserRightsforPage(GV.UserRights,(int) GV.FormRM), GV.LanguageID);
+                    FormBgSettings.SetBg(this, lblFormCaption.Text, FentaNia.BLL.UserMgmt.GetUserRightsforPage(GV.UserRights,GV.FormRM), GV.LanguageID);
                     Location = new Point((Screen.PrimaryScreen.WorkingArea.Width - this.Width) / 2, (Screen.PrimaryScreen.WorkingArea.Height - this.Height) / 2);
                 }
                 else if (BillType == Variables.Module.TRANSACTION_MODULE.SALE)
                 {
                     lblFormCaption.Text = lblFormCaption.Text + " With Weight";
-                    FormBgSettings.SetBg(this, lblFormCaption.Text, FentaNia.BLL.UserMgmt.GetUserRightsforPage(GV.UserRights, (int)GV.SaleBillOnlyWithWt), GV.LanguageID);
-                    EnableDisableButtons(UserRightsMgmt.UserRights(FentaNia.BLL.UserMgmt.GetUserRightsforPage(GV.UserRights, (int)GV.SaleBillOnlyWithWt)));
+                    FormBgSettings.SetBg(this, lblFormCaption.Text, FentaNia.BLL.UserMgmt.GetUserRightsforPage(GV.UserRights, GV.SaleBillOnlyWithWt), GV.LanguageID);
+                    EnableDisableButtons(UserRightsMgmt.UserRights(FentaNia.BLL.UserMgmt.GetUserRightsforPage(GV.UserRights, GV.SaleBillOnlyWithWt)));
                     grdDetails.BackgroundColor = Color.FromArgb(255, 192, 192);
                     grdDetails.DefaultCellStyle.BackColor = Color.FromArgb(255, 192, 192);
                     Narration = "Bill With Weight: ";
                     CatIDs = "1";
-                    FormBgSettings.SetBg(this, lblFormCaption.Text, FentaNia.BLL.UserMgmt.GetUserRightsforPage(GV.UserRights, (int)GV.FormRM), GV.LanguageID);
+                    FormBgSettings.SetBg(this, lblFormCaption.Text, FentaNia.BLL.UserMgmt.GetUserRightsforPage(GV.UserRights, GV.FormRM), GV.LanguageID);
                     Location = new Point((Screen.PrimaryScreen.WorkingArea.Width - this.Width) / 2, (Screen.PrimaryScreen.WorkingArea.Height - this.Height) / 2);
                 }
                 else if (BillType == Variables.Module.TRANSACTION_MODULE.BROKEN)
                 {
-                    FormBgSettings.SetBg(this, lblFormCaption.Text, FentaNia.BLL.UserMgmt.GetUserRightsforPage(GV.UserRights, (int)GV.OldBrokenRM), GV.LanguageID);
-                    EnableDisableButtons(UserRightsMgmt.UserRights(FentaNia.BLL.UserMgmt.GetUserRightsforPage(GV.UserRights, (int)GV.OldBrokenRM)));
+                    FormBgSettings.SetBg(this, lblFormCaption.Text, FentaNia.BLL.UserMgmt.GetUserRightsforPage(GV.UserRights, GV.OldBrokenRM), GV.LanguageID);
+                    EnableDisableButtons(UserRightsMgmt.UserRights(FentaNia.BLL.UserMgmt.GetUserRightsforPage(GV.UserRights, GV.OldBrokenRM)));
                     grdDetails.BackgroundColor = Color.FromArgb(255, 192, 192);
                     grdDetails.DefaultCellStyle.BackColor = Color.FromArgb(255, 192, 192);
                     Narration = "BT: ";
                     CatIDs = "1";
-                    FormBgSettings.SetBg(this, lblFormCaption.Text, FentaNia.BLL.UserMgmt.GetUserRightsforPage(GV.UserRights, (int)GV.FormRM), GV.LanguageID);
+                    FormBgSettings.SetBg(this, lblFormCaption.Text, FentaNia.BLL.UserMgmt.GetUserRightsforPage(GV.UserRights, GV.FormRM), GV.LanguageID);
                     Location = new Point((Screen.PrimaryScreen.WorkingArea.Width - this.Width) / 2, (Screen.PrimaryScreen.WorkingArea.Height - this.Height) / 2);
                 }
                 else if (BillType == Variables.Module.TRANSACTION_MODULE.BROKEN_REFINERY_METAL)
                 {
-                    FormBgSettings.SetBg(this, lblFormCaption.Text, FentaNia.BLL.UserMgmt.GetUserRightsforPage(GV.UserRights, (int)GV.OldBrokenRM), GV.LanguageID);
-                    EnableDisableButtons(UserRightsMgmt.UserRights(FentaNia.BLL.UserMgmt.GetUserRightsforPage(GV.UserRights, (int)GV.OldBrokenRM)));
+                    FormBgSettings.SetBg(this, lblFormCaption.Text, FentaNia.BLL.UserMgmt.GetUserRightsforPage(GV.UserRights, GV.OldBrokenRM), GV.LanguageID);
+                    EnableDisableButtons(UserRightsMgmt.UserRights(FentaNia.BLL.UserMgmt.GetUserRightsforPage(GV.UserRights, GV.OldBrokenRM)));
                     grdDetails.BackgroundColor = Color.FromArgb(255, 192, 192);
                     grdDetails.DefaultCellStyle.BackColor = Color.FromArgb(255, 192, 192);
                     Narration = "BTRM: ";
                     CatIDs = "";
-                    FormBgSettings.SetBg(this, lblFormCaption.Text, FentaNia.BLL.UserMgmt.GetUserRightsforPage(GV.UserRights, (int)GV.FormRM), GV.LanguageID);
+                    FormBgSettings.SetBg(this, lblFormCaption.Text, FentaNia.BLL.UserMgmt.GetUserRightsforPage(GV.UserRights, GV.FormRM), GV.LanguageID);
                     Location = new Point((Screen.PrimaryScreen.WorkingArea.Width - this.Width) / 2, (Screen.PrimaryScreen.WorkingArea.Height - this.Height) / 2);
                 }
 
                 if (BillType == Variables.Module.TRANSACTION_MODULE.BRANCH_TRASFER_PURCHASE)
                 {
-                    FormBgSettings.SetBg(this, lblFormCaption.Text, FentaNia.BLL.UserMgmt.GetUserRightsforPage(GV.UserRights, (int)GV.QtyPurchaseFormRM), GV.LanguageID);
-                    EnableDisableButtons(UserRightsMgmt.UserRights(FentaNia.BLL.UserMgmt.GetUserRightsforPage(GV.UserRights, (int)GV.QtyPurchaseFormRM)));
+                    FormBgSettings.SetBg(this, lblFormCaption.Text, FentaNia.BLL.UserMgmt.GetUserRightsforPage(GV.UserRights, GV.QtyPurchaseFormRM), GV.LanguageID);
+                    EnableDisableButtons(UserRightsMgmt.UserRights(FentaNia.BLL.UserMgmt.GetUserRightsforPage(GV.UserRights, GV.QtyPurchaseFormRM)));
 
                     grdDetails.BackgroundColor = Color.FromArgb(192, 255, 192);
                     grdDetails.DefaultCellStyle.BackColor = Color.FromArgb(192, 255, 192);
                     Narration = "BrPur: ";
                     CatIDs = "1,2,10,91,129";
-                    FormBgSettings.SetBg(this, lblFormCaption.Text, FentaNia.BLL.UserMgmt.GetUserRightsforPage(GV.UserRights, (int)GV.FormRM), GV.LanguageID);
+                    FormBgSettings.SetBg(this, lblFormCaption.Text, FentaNia.BLL.UserMgmt.GetUserRightsforPage(GV.UserRights, GV.FormRM), GV.LanguageID);
                     Location = new Point((Screen.PrimaryScreen.WorkingArea.Width - this.Width) / 2, (Screen.PrimaryScreen.WorkingArea.Height - this.Height) / 2);
                     pnlBranchTransfer.Visible = true;
                 }
                 if (BillType == Variables.Module.TRANSACTION_MODULE.BRANCH_TRASFER_PURCHASE_REFINERY_METAL)
                 {
-                    FormBgSettings.SetBg(this, lblFormCaption.Text, FentaNia.BLL.UserMgmt.GetUserRightsforPage(GV.UserRights, (int)GV.QtyPurchaseFormRM), GV.LanguageID);
-                    EnableDisableButtons(UserRightsMgmt.UserRights(FentaNia.BLL.UserMgmt.GetUserRightsforPage(GV.UserRights, (int)GV.QtyPurchaseFormRM)));
+                    FormBgSettings.SetBg(this, lblFormCaption.Text, FentaNia.BLL.UserMgmt.GetUserRightsforPage(GV.UserRights, GV.QtyPurchaseFormRM), GV.LanguageID);
+                    EnableDisableButtons(UserRightsMgmt.UserRights(FentaNia.BLL.UserMgmt.GetUserRightsforPage(GV.UserRights, GV.QtyPurchaseFormRM)));
 
                     grdDetails.BackgroundColor = Color.FromArgb(192, 255, 192);
                     grdDetails.DefaultCellStyle.BackColor = Color.FromArgb(192, 255, 192);
                     Narration = "BrPurRM: ";
                     CatIDs = "";
-                    FormBgSettings.SetBg(this, lblFormCaption.Text, FentaNia.BLL.UserMgmt.GetUserRightsforPage(GV.UserRights, (int)GV.FormRM), GV.LanguageID);
+                    FormBgSettings.SetBg(this, lblFormCaption.Text, FentaNia.BLL.UserMgmt.GetUserRightsforPage(GV.UserRights, GV.FormRM), GV.LanguageID);
                     Location = new Point((Screen.PrimaryScreen.WorkingArea.Width - this.Width) / 2, (Screen.PrimaryScreen.WorkingArea.Height - this.Height) / 2);
                 }
                 #endregion

@@ -705,20 +705,20 @@ namespace FentaNia.LanvaRio
         /// </summary>
         private void frmReceipt_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if ((int)e.KeyChar == 27 && btnCancel.Enabled == true)
+            if (e.KeyChar == 27 && btnCancel.Enabled == true)
             {
                 btnCancel_Click(sender, e);
             }
-            else if ((int)e.KeyChar == 27 && btnExit.Enabled == true)
+            else if (e.KeyChar == 27 && btnExit.Enabled == true)
             {
                 imgClose_Click(sender, e);
             }
-            else if ((int)e.KeyChar == 27 && pnlSave.Visible == true)
+            else if (e.KeyChar == 27 && pnlSave.Visible == true)
             {
                 pictureBox2_Click(sender, e);
             }
 
-            else if ((int)e.KeyChar == 27 && btnExit.Enabled == true)
+            else if (e.KeyChar == 27 && btnExit.Enabled == true)
             {
                 if (pnlSave.Visible == true)
                 {

@@ -162,12 +162,12 @@ namespace FentaNia.LanvaRio
             ProcessNew.ProcessTypeID = ProcessTypeID;
             // A lot or craftsman that is not selected is saved as 0 instead of passing an empty
             // SelectedValue to the conversion.
-            ProcessNew.RefLotID = Convert.ToInt64(cmbLotNo.SelectedIndex < 0 ? (object) 0 : cmbLotNo.SelectedValue);
+            ProcessNew.RefLotID = Convert.ToInt64(cmbLotNo.SelectedIndex < 0 ? 0 : cmbLotNo.SelectedValue);
             ProcessNew.LotNo = cmbLotNo.Text.Trim();
-            ProcessNew.AccountID = Convert.ToInt64(cmbKarigar.SelectedIndex < 0 ? (object) 0 : cmbKarigar.SelectedValue);
+            ProcessNew.AccountID = Convert.ToInt64(cmbKarigar.SelectedIndex < 0 ? 0 : cmbKarigar.SelectedValue);
             ProcessNew.Vadharo = 0;
             ProcessNew.Status =
-                Convert.ToInt32(cmbStatus.SelectedIndex < 0 ? (object) 0 : cmbStatus.SelectedValue);
+                Convert.ToInt32(cmbStatus.SelectedIndex < 0 ? 0 : cmbStatus.SelectedValue);
             ProcessNew.Remarks = txtRemarks.Text.Trim();
             ProcessNew.IsReturned = chkReturn.Checked;
             ProcessNew.TotalIssueWt = Convert.ToDecimal(txtTotalIssueWeight.Text.Trim() == "" ? "0" : txtTotalIssueWeight.Text.Trim());
@@ -368,14 +368,14 @@ namespace FentaNia.LanvaRio
             // The craftsman list is filtered by this form's process type, company and user.
             ComboUtils.FillComboBox(cmbKarigar, new BLL.ProcessMaster().GetKarigarListByProcessID(ProcessTypeID, GV.CompanyID, GV.UserID), true, "CustName", "CustID");
             ComboUtils.FillComboBox(cmbLotNo, new BLL.LotSeries().GetMainLotList(GV.CompanyID), true, "LotNo", "LotID");
-            ComboUtils.FillComboBox(cmbStatus, new BLL.ProcessNew().GetProcessStatus((int) GV.LanguageID), true, "Status","StatusID");
+            ComboUtils.FillComboBox(cmbStatus, new BLL.ProcessNew().GetProcessStatus(GV.LanguageID), true, "Status","StatusID");
             var stockByMetalType = new BLL.ItemMaster().GetMUList(1);
             // Each combo gets its own copy of the table, so selecting in one combo does not move
             // the others through a shared binding position.
             ComboUtils.FillComboBox(cmbLaborPerR, stockByMetalType.Copy(), true, "MUName", "MUID");
             // Table 0 lists issue stock keyed by ISID; table 1, when present, feeds the order and
             // return item combos and is also kept in dtReturnItem.
-            var set = new BLL.ProcessNew().GetItemStockListForProcess(0L,GV.CompanyID,ProcessTypeID,0L, (long) GV.ParentCompID);
+            var set = new BLL.ProcessNew().GetItemStockListForProcess(0L,GV.CompanyID,ProcessTypeID,0L, GV.ParentCompID);
             ComboUtils.FillComboBox(cmbItemNameI, set.Tables[0].Copy(), true, "MetalFrom", "ISID");
             if (set.Tables.Count > 1)
             {
@@ -469,7 +469,7 @@ namespace FentaNia.LanvaRio
                     cmbKarigar.SelectedValue = CustID;
                     cmbKarigar.Enabled = false;
                     dtIssue = DtIssueOnTheFly;
-                    grdIssue.DataSource = (object) DtIssueOnTheFly;
+                    grdIssue.DataSource = DtIssueOnTheFly;
                     CalculateTotalIssue();
                     CalculateFinal();
                     btnCancel.Enabled = false;
