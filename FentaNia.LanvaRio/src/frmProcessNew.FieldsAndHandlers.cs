@@ -1188,7 +1188,7 @@ namespace FentaNia.LanvaRio
                         string sAdsd = "(I:" + txtTotalGrossI.Text + " R:" + txtTotalGrossR.Text + " D:" + GrossDiff + ")";
                         string NetDiff = "(I:" + txtTotalNetI.Text + " R:" + txtTotalNetR.Text + " D:" + txtWeightDiff.Text + ")";
                         string AmountDiff = "(I:0 R:0 D:" + txtTotalAmount.Text + ")";
-                        string cmdText = GV.GetSMSMessage(38, txtProcessNo.Text, dtpDate.Text, sAdsd, NetDiff, "0", AmountDiff, 3, ProcessTypeID);
+                        string cmdText = GV.GetSMSMessage((int)GV.RefTypes.ProcessIssue, txtProcessNo.Text, dtpDate.Text, sAdsd, NetDiff, "0", AmountDiff, 3, ProcessTypeID);
                         objcom.WhatsAppSingleMessage(MobileNumber, cmdText, "", "");
                     }
                 }
@@ -2078,7 +2078,7 @@ namespace FentaNia.LanvaRio
                     if (ID > 0)
                     {
                         BLL.CommonFunctions obj = new BLL.CommonFunctions();
-                        string SMS = GV.GetSMSMessage(38, txtProcessNo.Text, dtpDate.Text, txtTotalGrossI.Text, txtTotalNetI.Text, "0", "0", 1, ProcessTypeID);
+                        string SMS = GV.GetSMSMessage((int)GV.RefTypes.ProcessIssue, txtProcessNo.Text, dtpDate.Text, txtTotalGrossI.Text, txtTotalNetI.Text, "0", "0", 1, ProcessTypeID);
                         
                         if (GV.RemainingMsg < 1)
                         {
@@ -2119,7 +2119,7 @@ namespace FentaNia.LanvaRio
                     if (ID > 0)
                     {
                         BLL.CommonFunctions obj = new BLL.CommonFunctions();
-                        string SMS = GV.GetSMSMessage(38, txtProcessNo.Text, dtpDate.Text, txtTotalGrossR.Text, txtTotalNetR.Text, "0", "0", 2, ProcessTypeID);
+                        string SMS = GV.GetSMSMessage((int)GV.RefTypes.ProcessIssue, txtProcessNo.Text, dtpDate.Text, txtTotalGrossR.Text, txtTotalNetR.Text, "0", "0", 2, ProcessTypeID);
                         if (GV.RemainingMsg < 1)
                         {
                             MessageBox.Show("Your SMS pack limit is over.", GV.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -2403,7 +2403,7 @@ namespace FentaNia.LanvaRio
                         string strN = "(I:" + txtTotalNetI.Text + " R:" + txtTotalNetR.Text + " D:" + txtWeightDiff.Text + ")";
                         string strA = "(I:0" + " R:0" + " D:" + txtTotalAmount.Text + ")";
 
-                        string SMS = GV.GetSMSMessage(38, txtProcessNo.Text, dtpDate.Text, strI, strN, "0", strA, 3, ProcessTypeID);
+                        string SMS = GV.GetSMSMessage((int)GV.RefTypes.ProcessIssue, txtProcessNo.Text, dtpDate.Text, strI, strN, "0", strA, 3, ProcessTypeID);
                         if (GV.RemainingMsg < 1)
                         {
                             MessageBox.Show("Your SMS pack limit is over.", GV.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -2911,7 +2911,7 @@ namespace FentaNia.LanvaRio
                                         OldCustomer = grdSearch.CurrentRow.Cells["gcName"].Value.ToString();
                                         OldTotalAmount = Convert.ToDecimal(grdSearch.CurrentRow.Cells["gcTotalAmount"].Value.ToString());
 
-                                        pr.DeleteProcessNew(ID, 38, statusID, grdSearch.CurrentRow.Cells["gcProcessNo"].Value.ToString(),
+                                        pr.DeleteProcessNew(ID, (int)GV.RefTypes.ProcessIssue, statusID, grdSearch.CurrentRow.Cells["gcProcessNo"].Value.ToString(),
                                             Convert.ToDateTime(grdSearch.CurrentRow.Cells["gcProcessDate"].Value.ToString()), fullName,
                                             OldCustomer, OldTotalAmount, GV.UserFullName, GV.CompanyID);
 
@@ -2932,7 +2932,7 @@ namespace FentaNia.LanvaRio
                                     OldCustomer = grdSearch.CurrentRow.Cells["gcName"].Value.ToString();
                                     OldTotalAmount = Convert.ToDecimal(grdSearch.CurrentRow.Cells["gcTotalAmount"].Value.ToString());
 
-                                    pr.DeleteProcessNew(ID, 38, statusID, grdSearch.CurrentRow.Cells["gcProcessNo"].Value.ToString(),
+                                    pr.DeleteProcessNew(ID, (int)GV.RefTypes.ProcessIssue, statusID, grdSearch.CurrentRow.Cells["gcProcessNo"].Value.ToString(),
                                         Convert.ToDateTime(grdSearch.CurrentRow.Cells["gcProcessDate"].Value.ToString()), fullName,
                                         OldCustomer, OldTotalAmount, GV.UserFullName, GV.CompanyID);
 
@@ -2980,7 +2980,7 @@ namespace FentaNia.LanvaRio
                     if (ID > 0)
                     {
                         CommonFunctions objcom = new CommonFunctions();
-                        string cmdText = GV.GetSMSMessage(38, txtProcessNo.Text, dtpDate.Text, txtTotalGrossI.Text, txtTotalNetI.Text, "0", "0", 1, ProcessTypeID);
+                        string cmdText = GV.GetSMSMessage((int)GV.RefTypes.ProcessIssue, txtProcessNo.Text, dtpDate.Text, txtTotalGrossI.Text, txtTotalNetI.Text, "0", "0", 1, ProcessTypeID);
                         objcom.WhatsAppSingleMessage(MobileNumber, cmdText, "", "");
                         MessageBox.Show("SMS send successfully.", GV.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Information);
                     }
@@ -3011,7 +3011,7 @@ namespace FentaNia.LanvaRio
                     if (ID > 0)
                     {
                         CommonFunctions objcom = new CommonFunctions();
-                        string cmdText = GV.GetSMSMessage(38, txtProcessNo.Text, dtpDate.Text, txtTotalGrossR.Text, txtTotalNetR.Text, "0", "0", 2, ProcessTypeID);
+                        string cmdText = GV.GetSMSMessage((int)GV.RefTypes.ProcessIssue, txtProcessNo.Text, dtpDate.Text, txtTotalGrossR.Text, txtTotalNetR.Text, "0", "0", 2, ProcessTypeID);
                         objcom.WhatsAppSingleMessage(MobileNumber, cmdText, "", "");
                     }
                 }
@@ -3978,7 +3978,7 @@ namespace FentaNia.LanvaRio
                 frmItem2 frm = new frmItem2();
                 frm.OnTheFlyAdd = true;
                 frm.ItemName = cmbItemNameI.Text.Trim();
-                frm.OntheFlyAddRefType = 38;
+                frm.OntheFlyAddRefType = (int)GV.RefTypes.ProcessIssue;
                 frm.ShowDialog();
                 if (frm.ID > 0)
                 {

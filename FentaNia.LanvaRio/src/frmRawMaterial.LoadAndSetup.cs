@@ -205,7 +205,7 @@ namespace FentaNia.LanvaRio
                 else if (OntheFlyDelete)
                 {
                     OntheFlyDelete = false;
-                    if (ButtonUserRights[2])
+                    if (ButtonUserRights[(int)DetailForm.Delete])
                     {
                         if (MessageBox.Show(Areyousure + "  " + youwanttoDelete + " " + BillNo + QueMark, GV.MsgTitle, System.Windows.Forms.MessageBoxButtons.YesNo, MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes)
                         {

@@ -151,7 +151,7 @@ namespace FentaNia.LanvaRio
                 SetCode();
                 if (GV.FocusOnDate)
                     dtpDate.Focus();
-                if (ButtonUserRights[0])
+                if (ButtonUserRights[(int)DetailForm.Add])
                     btnSave.Enabled = true;
             }
             catch (Exception ex)
@@ -211,7 +211,7 @@ namespace FentaNia.LanvaRio
                     }
                     if (OntheFly || OntheFlyAdd)
                         SetWhatsAppButtonEnableDisable();
-                    if (!ButtonUserRights[0])
+                    if (!ButtonUserRights[(int)DetailForm.Add])
                         btnAddNew.Enabled = false;
                     FentaNiaLib.Utilities.FormNavigation.EnableEditing(this, false, ButtonUserRights, ID);
                     if (OntheFly || OntheFlyAdd)

@@ -483,7 +483,7 @@ namespace FentaNia.LanvaRio
                 int RecAccType = 2;
                 if (!GV.IsCombinePaymentReceipt)
                 {
-                    if (PRType == 5)
+                    if (PRType == (int)ActionType.PRType.Payment)
                     {
                         RecAccType = 0;
                     }

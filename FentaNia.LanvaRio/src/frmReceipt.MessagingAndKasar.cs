@@ -246,7 +246,7 @@ namespace FentaNia.LanvaRio
         {
           // The colour while editing depends on PRType: light red (255,192,192) when it is 5,
           // light green (192,255,192) otherwise. Leaving the combo restores white.
-          if (PRType == 5)
+          if (PRType == (int)ActionType.PRType.Payment)
           {
               cmbBank.BackColor = System.Drawing.Color.FromArgb(255, 192, 192);
           }

@@ -44,7 +44,7 @@ namespace FentaNia.LanvaRio
             objReceipt.RecNo = txtNo.Text.Trim();
             objReceipt.RecDt = this.dtpDate.Value;
             objReceipt.CustID = Convert.ToInt64(this.cmbName.SelectedValue);
-            if (this.PRType == 5)
+            if (this.PRType == (int)ActionType.PRType.Payment)
             {
                 objReceipt.PayRec = true;
             }
@@ -70,16 +70,16 @@ namespace FentaNia.LanvaRio
             {
                 if (AccCash > 0)
                 {
-                    objReceipt.RefType = 6;
+                    objReceipt.RefType = (int)ActionType.PRType.Receipt;
                 }
                 else
                 {
-                    objReceipt.RefType = 5;
+                    objReceipt.RefType = (int)ActionType.PRType.Payment;
                 }
             }
             objReceipt.IsCombinePaymentReceipt = GV.IsCombinePaymentReceipt;
-            objReceipt.RefTypeRec = 6;
-            objReceipt.RefTypePay = 5;
+            objReceipt.RefTypeRec = (int)ActionType.PayRec.Receipt;
+            objReceipt.RefTypePay = (int)ActionType.PayRec.Payment;
             objReceipt.KasarAccountID = GV.KasarAccountID;
             objReceipt.AccCash =  AccCash + objReceipt.KasarAmount;
             objReceipt.RecAmt = RecAmt;
@@ -104,7 +104,7 @@ namespace FentaNia.LanvaRio
             }
             else
             {
-                udpatedText = this.PRType == 5 ? "Payment Of " + this.cmbName.Text.Trim() : "Receipt Of " + this.cmbName.Text.Trim();
+                udpatedText = this.PRType == (int)ActionType.PRType.Payment ? "Payment Of " + this.cmbName.Text.Trim() : "Receipt Of " + this.cmbName.Text.Trim();
                 if (this.cmbHavalo.SelectedIndex >= 0)
                 {
                     udpatedText = udpatedText + "(Havalo Of " + this.cmbHavalo.Text.Trim() + ")";
@@ -130,8 +130,8 @@ namespace FentaNia.LanvaRio
                 objReceiptDetail.CustID = objReceipt.CustID;
                 objReceiptDetail.BankAccID = Convert.ToInt64(dtDetails.Rows[i]["BankAccID"]);
                 objReceiptDetail.Narration = txtNo.Text;
-                objReceiptDetail.RefTypeRec = 6;
-                objReceiptDetail.RefTypePay = 5;
+                objReceiptDetail.RefTypeRec = (int)ActionType.PayRec.Receipt;
+                objReceiptDetail.RefTypePay = (int)ActionType.PayRec.Payment;
                 objReceiptDetail.CompID = GV.CompanyID;
                 lstReceiptDetail.Add(objReceiptDetail);
             }
@@ -199,7 +199,7 @@ namespace FentaNia.LanvaRio
             int RefType = 2;
             if (!GV.IsCombinePaymentReceipt)
             {
-                if (PRType == 5)
+                if (PRType == (int)ActionType.PRType.Payment)
                     RefType = 0;
                 else
                     RefType = 1;
@@ -267,7 +267,7 @@ namespace FentaNia.LanvaRio
             }
             if (this.chkHavalo.Checked && this.cmbHavalo.SelectedIndex < 0)
             {
-                if (MessageBox.Show(Areyousuretosave + " " + (this.PRType == 5 ? Payment : Receipt) + " " + withoutselectinghavalo + " " + QuesMark, GV.MsgTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
+                if (MessageBox.Show(Areyousuretosave + " " + (this.PRType == (int)ActionType.PRType.Payment ? Payment : Receipt) + " " + withoutselectinghavalo + " " + QuesMark, GV.MsgTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
                 {
                     this.cmbHavalo.Focus();
                     return false;
@@ -434,11 +434,11 @@ namespace FentaNia.LanvaRio
                 CommonFunctions objGF = new CommonFunctions();
                 if (GV.BillNoClientWise)
                 {
-                    txtNo.Text = objGF.SelectMaxCode("RecID", " Receipt", "RecNo", "PayRec=" + (this.PRType == 5 ? 1 : 0) + " AND IsActive=1 AND CustID=" + CustID +" AND CompID=" + GV.CompanyID).ToString();
+                    txtNo.Text = objGF.SelectMaxCode("RecID", " Receipt", "RecNo", "PayRec=" + (this.PRType == (int)ActionType.PRType.Payment ? 1 : 0) + " AND IsActive=1 AND CustID=" + CustID +" AND CompID=" + GV.CompanyID).ToString();
                 }
                 else
                 {
-                    txtNo.Text = objGF.SelectMaxCode("RecID", " Receipt", "RecNo", "PayRec=" + (this.PRType == 5 ? 1 : 0) + " AND IsActive=1 AND CompID=" + GV.CompanyID).ToString();
+                    txtNo.Text = objGF.SelectMaxCode("RecID", " Receipt", "RecNo", "PayRec=" + (this.PRType == (int)ActionType.PRType.Payment ? 1 : 0) + " AND IsActive=1 AND CompID=" + GV.CompanyID).ToString();
                 }
             }
         }
@@ -446,7 +446,7 @@ namespace FentaNia.LanvaRio
         private void SetWhatsAppButtonEnableDisable()
         {
             
-            if(GV.IsCombinePaymentReceipt || (PRType == 6 || PRType == 5) && GV.WhatsAppInVoucher)
+            if(GV.IsCombinePaymentReceipt || (PRType == (int)ActionType.PRType.Receipt || PRType == (int)ActionType.PRType.Payment) && GV.WhatsAppInVoucher)
             {
                 if(GV.WhatsAppMessageTypeID == 0)
                 {
@@ -615,7 +615,7 @@ namespace FentaNia.LanvaRio
                 if (dtpToDate.Checked)
                     ToDate = dtpToDate.Value.Date.AddDays(1).AddSeconds(-1);
                 DataTable dt = new DataTable();
-                dt = new Receipt().GetReceiptForSearch(Convert.ToString(cmbNameSearch.Text.Trim()), Convert.ToString(cmbRecNoSearch.Text.Trim()), PRType == 5 ? true : false, FromDate, ToDate, Convert.ToInt32(GV.CompanyID), GV.UserID, GV.IsCombinePaymentReceipt);
+                dt = new Receipt().GetReceiptForSearch(Convert.ToString(cmbNameSearch.Text.Trim()), Convert.ToString(cmbRecNoSearch.Text.Trim()), PRType == (int)ActionType.PRType.Payment ? true : false, FromDate, ToDate, Convert.ToInt32(GV.CompanyID), GV.UserID, GV.IsCombinePaymentReceipt);
                 grdSearch.DataSource = dt;
                 for (int i = 0; i <= grdSearch.Rows.Count - 1;i++ )
                 {
@@ -668,7 +668,7 @@ namespace FentaNia.LanvaRio
                             if (MessageBox.Show(Areyousure + "  " + youwanttoDelete + " " + grdSearch.CurrentRow.Cells["gcRecNo"].Value.ToString() + " " + QueMark, GV.MsgTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                             {
 
-                                string udpatedText = this.PRType == 5 ? "Payment Of " + grdSearch.CurrentRow.Cells["gcName"].Value.ToString() : "Receipt Of " + grdSearch.CurrentRow.Cells["gcName"].Value.ToString();
+                                string udpatedText = this.PRType == (int)ActionType.PRType.Payment ? "Payment Of " + grdSearch.CurrentRow.Cells["gcName"].Value.ToString() : "Receipt Of " + grdSearch.CurrentRow.Cells["gcName"].Value.ToString();
                                 this.OldCustomer =  grdSearch.CurrentRow.Cells["gcName"].Value.ToString();
                                 DateTime VoucherDate = Convert.ToDateTime(grdSearch.CurrentRow.Cells["gcDt"].Value.ToString());
 
