@@ -2830,10 +2830,9 @@ namespace FentaNia.LanvaRio
             decimal GhatR = Convert.ToDecimal(grdReturn.CurrentRow.Cells["gcGhatInMLR"].Value == "" ? "0" : grdReturn.CurrentRow.Cells["gcGhatInMLR"].Value);
             decimal LW = Convert.ToDecimal(txtWeightDiff.Text.Trim() == "" ? WtDecimal : txtWeightDiff.Text.Trim());
             decimal GhatDifference = 0;
-            decimal gwtr = Convert.ToDecimal(GrossWtR);
             // Remain is the weight difference minus this row's gross, shown as a whole number in
             // lblGhatSujj as a suggested fixed value.
-            decimal Remain = LW - gwtr;
+            decimal Remain = LW - GrossWtR;
             decimal DiffWt = Convert.ToDecimal(grdReturn.CurrentRow.Cells["gcPcsR"].Value);
 
             // Ghat by the cmbGhatUnitR index: 0 and 1 both take GhatR times the gross weight over
@@ -2843,7 +2842,7 @@ namespace FentaNia.LanvaRio
             if (cmbGhatUnitR.SelectedIndex == 0)
                 GhatDifference = Math.Round(GhatR * GrossWtR / 1000);
             else if (cmbGhatUnitR.SelectedIndex == 1)
-                GhatDifference = Math.Round(GhatR * gwtr / 1000);
+                GhatDifference = Math.Round(GhatR * GrossWtR / 1000);
             else if (cmbGhatUnitR.SelectedIndex == 3)
                 GhatDifference = GhatR * DiffWt;
             else if (cmbGhatUnitR.SelectedIndex == 2)
@@ -2857,8 +2856,7 @@ namespace FentaNia.LanvaRio
             // index 1 gives 30. The amount is stored rounded to a whole number.
             if (cmbLaborPerR.SelectedIndex == 0)
             {
-                decimal gwt = Convert.ToDecimal(GrossWtR);
-                LabourAmount = Labour * gwt / 1000;
+                LabourAmount = Labour * GrossWtR / 1000;
             }
             else if (cmbLaborPerR.SelectedIndex == 1)
             {

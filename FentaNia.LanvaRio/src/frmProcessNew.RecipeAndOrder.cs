@@ -32,10 +32,9 @@ namespace FentaNia.LanvaRio
                 ReceipeItemFilter();
             } else {
                 Int64 ItemID = Convert.ToInt64(cmbItemStock.SelectedValue);
-                // This is a plain reference assignment. The DataView filter and ToTable below
-                // build a new table, so DtMetal itself is neither filtered nor changed.
-                DataTable dtCopy = DtMetal;
-                DataView dvCopy = new DataView(dtCopy);
+                // The DataView filter and ToTable below build a new table, so DtMetal itself is
+                // neither filtered nor changed.
+                DataView dvCopy = new DataView(DtMetal);
                 // The item ID is a number, so it is concatenated with no quotes; an ItemID of 42
                 // gives "(ItemID =  42)". The local dtFilter declared below hides the dtFilter
                 // field inside this method.

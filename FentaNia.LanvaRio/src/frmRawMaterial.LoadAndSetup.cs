@@ -212,7 +212,6 @@ namespace FentaNia.LanvaRio
                             FentaNia.BLL.Bill objDelete = new FentaNia.BLL.Bill();
                             objDelete.CompID=GV.CompanyID;
                             string Narration = "Delete " + this.Narration + " From Account";
-                            string CustName = this.CustName;
                             objDelete.DeleteBill(ID, BillType, BillNo, DateTime.Now, Narration, CustName, DateTime.Now, 0, GV.UserFullName, GV.CompanyID, GV.StockOnlyInPcAndGm);
                         }
                     }

@@ -40,12 +40,10 @@ namespace FentaNia.LanvaRio
                 // A null SelectedValue converts to 0, so the filter then matches only rows whose
                 // ItemID is 0.
                 long ItemID = Convert.ToInt64(cmbItemStock.SelectedValue);
-                DataTable temp = DtMetal;
                 // The view wraps DtMetal itself; RowFilter only hides rows, and ToTable below
                 // gives a separate table holding just the matches.
-                DataView dv = new DataView(temp);
-                Object CC_objId = ItemID;
-                string expression = "(ItemID =  " + CC_objId.ToString() + ")";
+                DataView dv = new DataView(DtMetal);
+                string expression = "(ItemID =  " + ItemID.ToString() + ")";
                 dv.RowFilter = expression;
                 DataTable dtFilterSelect = dv.ToTable();
                 // Cleared before filling, so leaving the combo again replaces the rows rather than
