@@ -1,4 +1,4 @@
-// frmCompanyPositionReport (missing from the first commit; Reports > Company Position Report opens it): the period of the company's
+// frmCompanyPositionReport (Reports > Company Position Report opens it): the period of the company's
 // position. Print opens frmRptCompanyPositionReport on it.
 using System;
 using System.Drawing;

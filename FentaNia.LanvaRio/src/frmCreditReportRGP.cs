@@ -1,4 +1,4 @@
-// frmCreditReportRGP (missing from the first commit; Reports > Credit Report opens it): the party and the period of a credit report.
+// frmCreditReportRGP (Reports > Credit Report opens it): the party and the period of a credit report.
 // Print opens frmRptCreditReportRGP on them, with the party's credit days (ItemStock.GetCreditDayForCreditReport) and the to date as
 // the day the overdue days are counted to.
 using System;

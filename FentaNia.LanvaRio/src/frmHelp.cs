@@ -1,4 +1,4 @@
-// frmHelp (missing from the first commit): the help window of the main forms' Help menu, and the helper the entry screens
+// frmHelp: the help window of the main forms' Help menu, and the helper the entry screens
 // create to show an account's opening and closing balances in their group boxes and to export a table to Excel.
 // A group box shows each balance in the label named ...<Key>CrDb (its caption label is ...<Key>), e.g. lblRunningCashCrDb.
 using System;

@@ -1,4 +1,4 @@
-// frmPaymentAnalysysReport (missing from the first commit; Reports > Payment Analysis Report opens it): the party and the period of
+// frmPaymentAnalysysReport (Reports > Payment Analysis Report opens it): the party and the period of
 // a payment analysis. Print hands frmRptPaymentAnalysysReport the party's debits of the period with the day each was paid and its
 // interest (ItemStock.GetAccTransForCreditReportWithInterestCalculationSecond); the last row, the totals, gives the report's
 // credit days, rate and total interest (the report window drops it from the rows).

@@ -1,4 +1,4 @@
-// frmStockToProcess (missing from the first commit): issues stock to a process: one voucher (no, date, karigar, process, lot,
+// frmStockToProcess: issues stock to a process: one voucher (no, date, karigar, process, lot,
 // remarks) with its item lines (item, gross, net, qty, remarks), saved through StockToProcess.SaveRecord. The process reports'
 // issue button opens it with OntheFlyAdd and the selected karigar (OntheFlyCustID), process (OntheFlyProcessID) and lot
 // (OntheFlyLotID) already chosen, and searches again after it closes.

@@ -1,4 +1,4 @@
-// frmRptPrintBarcodeItemWiseSingle (missing from the first commit): the barcode labels of one item (ItemId, Qty labels, each with
+// frmRptPrintBarcodeItemWiseSingle: the barcode labels of one item (ItemId, Qty labels, each with
 // QtyPerPack) or of the lines a caller gives (dtDetails, columns ItemID and Qty), listed with the item's barcode and sent to the
 // printer one label per row. BillID, BoxID and the OnTheFly flags are what the callers set.
 using System;
