@@ -734,14 +734,14 @@ namespace FentaNia.LanvaRio
         /// </summary>
         private void CalculateTotalIssueRubberAmount()
         {
-            decimal aaa, bbb, bbbb;
-            aaa = Convert.ToDecimal(txtIssRubberWt.Text.Trim() == "" ? WtDecimal : txtIssRubberWt.Text.Trim());
-            bbb= Convert.ToDecimal(txtIssRubberRate.Text.Trim() == "" ? WtDecimal : txtIssRubberRate.Text.Trim());
+            decimal rubberWt, rubberRate, rubberAmt;
+            rubberWt = Convert.ToDecimal(txtIssRubberWt.Text.Trim() == "" ? WtDecimal : txtIssRubberWt.Text.Trim());
+            rubberRate= Convert.ToDecimal(txtIssRubberRate.Text.Trim() == "" ? WtDecimal : txtIssRubberRate.Text.Trim());
             // With weight 250 and rate 40, 10000 / 1000 gives 10, shown as "10", or as "10.000" in
             // three-decimal mode. A weight of 125 at rate 30 gives 3.75, which the "0" format
             // rounds to "4".
-            bbbb = aaa * bbb/1000;
-            txtIssRubberAmt.Text = bbbb.ToString(WtDecimal);
+            rubberAmt = rubberWt * rubberRate/1000;
+            txtIssRubberAmt.Text = rubberAmt.ToString(WtDecimal);
         }
 
         /// <summary>

@@ -642,30 +642,30 @@ namespace FentaNia.LanvaRio
                 {
                     if (dtNewProcess.Rows[j]["DataType"].ToString() == "0")
                     {
-                        DataRow str1 = dtFinal.NewRow();
+                        DataRow receiptRow = dtFinal.NewRow();
                         // An empty field (DBNull turns into an empty string) becomes "0" before
                         // the date and numeric conversions, and "" for Per and Narration.
-                        str1["RecDt"] = Convert.ToDateTime(dtNewProcess.Rows[j]["RecDt"].ToString() == "" ? "0" : dtNewProcess.Rows[j]["RecDt"]);
-                        str1["RecNo"] = Convert.ToString(dtNewProcess.Rows[j]["RecNo"].ToString() == "" ? "0" : dtNewProcess.Rows[j]["RecNo"]);
-                        str1["PayModeLabel"] = Convert.ToString(dtNewProcess.Rows[j]["PayModeLabel"].ToString() == "" ? "0" : dtNewProcess.Rows[j]["PayModeLabel"]);
-                        str1["Gross"] = Convert.ToDecimal(dtNewProcess.Rows[j]["Gross"].ToString() == "" ? "0" : dtNewProcess.Rows[j]["Gross"]);
-                        str1["Net"] = Convert.ToDecimal(dtNewProcess.Rows[j]["Net"].ToString() == "" ? "0" : dtNewProcess.Rows[j]["Net"]);
-                        str1["Less"] = Convert.ToDecimal(dtNewProcess.Rows[j]["Less"].ToString() == "" ? "0" : dtNewProcess.Rows[j]["Less"]);
-                        str1["Qty"] = Convert.ToString(dtNewProcess.Rows[j]["Qty"].ToString() == "" ? "0" : dtNewProcess.Rows[j]["Qty"]);
-                        str1["Per"] = Convert.ToString(dtNewProcess.Rows[j]["Per"].ToString() == "" ? "" : dtNewProcess.Rows[j]["Per"]);
-                        str1["Labour"] = Convert.ToDecimal(dtNewProcess.Rows[j]["Labour"].ToString() == "" ? "0" : dtNewProcess.Rows[j]["Labour"]);
-                        str1["Amount"] = Convert.ToDecimal(dtNewProcess.Rows[j]["Amount"].ToString() == "" ? "0" : dtNewProcess.Rows[j]["Amount"]);
-                        str1["Narration"] = Convert.ToString(dtNewProcess.Rows[j]["Narration"].ToString() == "" ? "" : dtNewProcess.Rows[j]["Narration"]);
-                        str1["PayMode"] = Convert.ToDecimal(dtNewProcess.Rows[j]["PayMode"].ToString() == "" ? "0" : dtNewProcess.Rows[j]["PayMode"]);
-                        str1["PRTypeID"] = Convert.ToString(dtNewProcess.Rows[j]["PRTypeID"].ToString() == "" ? "0" : dtNewProcess.Rows[j]["PRTypeID"]);
+                        receiptRow["RecDt"] = Convert.ToDateTime(dtNewProcess.Rows[j]["RecDt"].ToString() == "" ? "0" : dtNewProcess.Rows[j]["RecDt"]);
+                        receiptRow["RecNo"] = Convert.ToString(dtNewProcess.Rows[j]["RecNo"].ToString() == "" ? "0" : dtNewProcess.Rows[j]["RecNo"]);
+                        receiptRow["PayModeLabel"] = Convert.ToString(dtNewProcess.Rows[j]["PayModeLabel"].ToString() == "" ? "0" : dtNewProcess.Rows[j]["PayModeLabel"]);
+                        receiptRow["Gross"] = Convert.ToDecimal(dtNewProcess.Rows[j]["Gross"].ToString() == "" ? "0" : dtNewProcess.Rows[j]["Gross"]);
+                        receiptRow["Net"] = Convert.ToDecimal(dtNewProcess.Rows[j]["Net"].ToString() == "" ? "0" : dtNewProcess.Rows[j]["Net"]);
+                        receiptRow["Less"] = Convert.ToDecimal(dtNewProcess.Rows[j]["Less"].ToString() == "" ? "0" : dtNewProcess.Rows[j]["Less"]);
+                        receiptRow["Qty"] = Convert.ToString(dtNewProcess.Rows[j]["Qty"].ToString() == "" ? "0" : dtNewProcess.Rows[j]["Qty"]);
+                        receiptRow["Per"] = Convert.ToString(dtNewProcess.Rows[j]["Per"].ToString() == "" ? "" : dtNewProcess.Rows[j]["Per"]);
+                        receiptRow["Labour"] = Convert.ToDecimal(dtNewProcess.Rows[j]["Labour"].ToString() == "" ? "0" : dtNewProcess.Rows[j]["Labour"]);
+                        receiptRow["Amount"] = Convert.ToDecimal(dtNewProcess.Rows[j]["Amount"].ToString() == "" ? "0" : dtNewProcess.Rows[j]["Amount"]);
+                        receiptRow["Narration"] = Convert.ToString(dtNewProcess.Rows[j]["Narration"].ToString() == "" ? "" : dtNewProcess.Rows[j]["Narration"]);
+                        receiptRow["PayMode"] = Convert.ToDecimal(dtNewProcess.Rows[j]["PayMode"].ToString() == "" ? "0" : dtNewProcess.Rows[j]["PayMode"]);
+                        receiptRow["PRTypeID"] = Convert.ToString(dtNewProcess.Rows[j]["PRTypeID"].ToString() == "" ? "0" : dtNewProcess.Rows[j]["PRTypeID"]);
                         // The left entry's id goes in RecID, which double-clicks on columns 0 to
                         // 11 read.
-                        str1["RecID"] = Convert.ToDecimal(dtNewProcess.Rows[j]["RecID"].ToString() == "" ? "0" : dtNewProcess.Rows[j]["RecID"]);
-                        str1["RefType"] = Convert.ToDecimal(dtNewProcess.Rows[j]["RefType"].ToString() == "" ? "0" : dtNewProcess.Rows[j]["RefType"]);
-                        str1["DataType"] = Convert.ToString(dtNewProcess.Rows[j]["DataType"].ToString() == "" ? "0" : dtNewProcess.Rows[j]["DataType"]);
-                        str1["IsOrnament"] = Convert.ToDecimal(dtNewProcess.Rows[j]["IsOrnament"].ToString() == "" ? "0" : dtNewProcess.Rows[j]["IsOrnament"]);
+                        receiptRow["RecID"] = Convert.ToDecimal(dtNewProcess.Rows[j]["RecID"].ToString() == "" ? "0" : dtNewProcess.Rows[j]["RecID"]);
+                        receiptRow["RefType"] = Convert.ToDecimal(dtNewProcess.Rows[j]["RefType"].ToString() == "" ? "0" : dtNewProcess.Rows[j]["RefType"]);
+                        receiptRow["DataType"] = Convert.ToString(dtNewProcess.Rows[j]["DataType"].ToString() == "" ? "0" : dtNewProcess.Rows[j]["DataType"]);
+                        receiptRow["IsOrnament"] = Convert.ToDecimal(dtNewProcess.Rows[j]["IsOrnament"].ToString() == "" ? "0" : dtNewProcess.Rows[j]["IsOrnament"]);
 
-                        dtFinal.Rows.Add(str1);
+                        dtFinal.Rows.Add(receiptRow);
                         dReceiptRow++;
                     }
                     else
@@ -702,26 +702,26 @@ namespace FentaNia.LanvaRio
                         {
                             // More right entries than left ones: a new row is added with only the
                             // J columns and the shared columns filled.
-                            DataRow str2 = dtFinal.NewRow();
-                            str2["JRecDt"] = Convert.ToDateTime(dtNewProcess.Rows[j]["RecDt"].ToString() == "" ? "0" : dtNewProcess.Rows[j]["RecDt"]);
-                            str2["JRecNo"] = Convert.ToString(dtNewProcess.Rows[j]["RecNo"].ToString() == "" ? "0" : dtNewProcess.Rows[j]["RecNo"]);
-                            str2["JPayModeLabel"] = Convert.ToString(dtNewProcess.Rows[j]["PayModeLabel"].ToString() == "" ? "0" : dtNewProcess.Rows[j]["PayModeLabel"]);
-                            str2["JGross"] = Convert.ToDecimal(dtNewProcess.Rows[j]["Gross"].ToString() == "" ? "0" : dtNewProcess.Rows[j]["Gross"]);
-                            str2["JNet"] = Convert.ToDecimal(dtNewProcess.Rows[j]["Net"].ToString() == "" ? "0" : dtNewProcess.Rows[j]["Net"]);
-                            str2["JLess"] = Convert.ToDecimal(dtNewProcess.Rows[j]["Less"].ToString() == "" ? "0" : dtNewProcess.Rows[j]["Less"]);
-                            str2["JQty"] = Convert.ToString(dtNewProcess.Rows[j]["Qty"].ToString() == "" ? "0" : dtNewProcess.Rows[j]["Qty"]);
-                            str2["JPer"] = Convert.ToString(dtNewProcess.Rows[j]["Per"].ToString() == "" ? "" : dtNewProcess.Rows[j]["Per"]);
-                            str2["JLabour"] = Convert.ToDecimal(dtNewProcess.Rows[j]["Labour"].ToString() == "" ? "0" : dtNewProcess.Rows[j]["Labour"]);
-                            str2["JAmount"] = Convert.ToDecimal(dtNewProcess.Rows[j]["Amount"].ToString() == "" ? "0" : dtNewProcess.Rows[j]["Amount"]);
-                            str2["JNarration"] = Convert.ToString(dtNewProcess.Rows[j]["Narration"].ToString() == "" ? "" : dtNewProcess.Rows[j]["Narration"]);
-                            str2["PayMode"] = Convert.ToDecimal(dtNewProcess.Rows[j]["PayMode"].ToString() == "" ? "0" : dtNewProcess.Rows[j]["PayMode"]);
-                            str2["PRTypeID"] = Convert.ToString(dtNewProcess.Rows[j]["PRTypeID"].ToString() == "" ? "0" : dtNewProcess.Rows[j]["PRTypeID"]);
-                            str2["JRecID"] = Convert.ToDecimal(dtNewProcess.Rows[j]["RecID"].ToString() == "" ? "0" : dtNewProcess.Rows[j]["RecID"]);
-                            str2["RefType"] = Convert.ToDecimal(dtNewProcess.Rows[j]["RefType"].ToString() == "" ? "0" : dtNewProcess.Rows[j]["RefType"]);
-                            str2["DataType"] = Convert.ToString(dtNewProcess.Rows[j]["DataType"].ToString() == "" ? "0" : dtNewProcess.Rows[j]["DataType"]);
-                            str2["IsOrnament"] = Convert.ToDecimal(dtNewProcess.Rows[j]["IsOrnament"].ToString() == "" ? "0" : dtNewProcess.Rows[j]["IsOrnament"]);
+                            DataRow paymentRow = dtFinal.NewRow();
+                            paymentRow["JRecDt"] = Convert.ToDateTime(dtNewProcess.Rows[j]["RecDt"].ToString() == "" ? "0" : dtNewProcess.Rows[j]["RecDt"]);
+                            paymentRow["JRecNo"] = Convert.ToString(dtNewProcess.Rows[j]["RecNo"].ToString() == "" ? "0" : dtNewProcess.Rows[j]["RecNo"]);
+                            paymentRow["JPayModeLabel"] = Convert.ToString(dtNewProcess.Rows[j]["PayModeLabel"].ToString() == "" ? "0" : dtNewProcess.Rows[j]["PayModeLabel"]);
+                            paymentRow["JGross"] = Convert.ToDecimal(dtNewProcess.Rows[j]["Gross"].ToString() == "" ? "0" : dtNewProcess.Rows[j]["Gross"]);
+                            paymentRow["JNet"] = Convert.ToDecimal(dtNewProcess.Rows[j]["Net"].ToString() == "" ? "0" : dtNewProcess.Rows[j]["Net"]);
+                            paymentRow["JLess"] = Convert.ToDecimal(dtNewProcess.Rows[j]["Less"].ToString() == "" ? "0" : dtNewProcess.Rows[j]["Less"]);
+                            paymentRow["JQty"] = Convert.ToString(dtNewProcess.Rows[j]["Qty"].ToString() == "" ? "0" : dtNewProcess.Rows[j]["Qty"]);
+                            paymentRow["JPer"] = Convert.ToString(dtNewProcess.Rows[j]["Per"].ToString() == "" ? "" : dtNewProcess.Rows[j]["Per"]);
+                            paymentRow["JLabour"] = Convert.ToDecimal(dtNewProcess.Rows[j]["Labour"].ToString() == "" ? "0" : dtNewProcess.Rows[j]["Labour"]);
+                            paymentRow["JAmount"] = Convert.ToDecimal(dtNewProcess.Rows[j]["Amount"].ToString() == "" ? "0" : dtNewProcess.Rows[j]["Amount"]);
+                            paymentRow["JNarration"] = Convert.ToString(dtNewProcess.Rows[j]["Narration"].ToString() == "" ? "" : dtNewProcess.Rows[j]["Narration"]);
+                            paymentRow["PayMode"] = Convert.ToDecimal(dtNewProcess.Rows[j]["PayMode"].ToString() == "" ? "0" : dtNewProcess.Rows[j]["PayMode"]);
+                            paymentRow["PRTypeID"] = Convert.ToString(dtNewProcess.Rows[j]["PRTypeID"].ToString() == "" ? "0" : dtNewProcess.Rows[j]["PRTypeID"]);
+                            paymentRow["JRecID"] = Convert.ToDecimal(dtNewProcess.Rows[j]["RecID"].ToString() == "" ? "0" : dtNewProcess.Rows[j]["RecID"]);
+                            paymentRow["RefType"] = Convert.ToDecimal(dtNewProcess.Rows[j]["RefType"].ToString() == "" ? "0" : dtNewProcess.Rows[j]["RefType"]);
+                            paymentRow["DataType"] = Convert.ToString(dtNewProcess.Rows[j]["DataType"].ToString() == "" ? "0" : dtNewProcess.Rows[j]["DataType"]);
+                            paymentRow["IsOrnament"] = Convert.ToDecimal(dtNewProcess.Rows[j]["IsOrnament"].ToString() == "" ? "0" : dtNewProcess.Rows[j]["IsOrnament"]);
 
-                            dtFinal.Rows.Add(str2);
+                            dtFinal.Rows.Add(paymentRow);
                         }
                         // Counts every right entry, whether it filled an existing row or created a
                         // new one, so the next entry targets the next row.

@@ -235,12 +235,12 @@ namespace FentaNia.LanvaRio
             {
                 GV.SummaryString = "111111111111111111111111";
             }
-            int num3 = GV.SummaryString.Length;
-            if (num3 > 0)
+            int summaryLength = GV.SummaryString.Length;
+            if (summaryLength > 0)
             {
                 // Position k in the string controls the grid column whose DisplayIndex is k. Here
                 // the string follows on-screen order, while FillCombo applies it by Columns index.
-                for (int k = 0; k < num3; k++)
+                for (int k = 0; k < summaryLength; k++)
                 {
                     char ch2 = summaryString[k];
                     if (ch2 == '1')
@@ -317,44 +317,44 @@ namespace FentaNia.LanvaRio
             // An empty result gets no totals row, and the grid stays bound to the empty copy.
             if (this.grdProcess.Rows.Count > 0)
             {
-                decimal d = 0M;
-                decimal num2 = 0M;
-                decimal num3 = 0M;
-                decimal num4 = 0M;
-                decimal num5 = 0M;
-                decimal num6 = 0M;
-                decimal num7 = 0M;
-                decimal num8 = 0M;
-                decimal num9 = 0M;
-                decimal num10 = 0M;
-                decimal num11 = 0M;
-                decimal num12 = 0M;
-                decimal num13 = 0M;
-                decimal num14 = 0M;
-                decimal num15 = 0M;
-                decimal num16 = 0M;
-                decimal num17 = 0M;
-                decimal num18 = 0M;
+                decimal totalIssueGross = 0M;
+                decimal totalIssueLess = 0M;
+                decimal totalIssueNet = 0M;
+                decimal totalReturnGross = 0M;
+                decimal totalDiffGross = 0M;
+                decimal totalReturnLess = 0M;
+                decimal totalReturnNet = 0M;
+                decimal totalDiffNet = 0M;
+                decimal totalKasarNet = 0M;
+                decimal totalIssueQty = 0M;
+                decimal totalReturnQty = 0M;
+                decimal totalDiffQty = 0M;
+                decimal totalKasarQty = 0M;
+                decimal totalIssueLabor = 0M;
+                decimal totalReturnLabor = 0M;
+                decimal totalDiffLabor = 0M;
+                decimal totalKasarAmount = 0M;
+                decimal totalCostAmount = 0M;
                 for (int i = 0; i <= (this.grdProcess.Rows.Count - 1); i++)
                 {
-                    d += Convert.ToDecimal(this.grdProcess.Rows[i].Cells["gcIssueGross"].Value);
-                    num2 += Convert.ToDecimal(this.grdProcess.Rows[i].Cells["gcIssueLess"].Value);
-                    num3 += Convert.ToDecimal(this.grdProcess.Rows[i].Cells["gcIssueNet"].Value);
-                    num4 += Convert.ToDecimal(this.grdProcess.Rows[i].Cells["gcReturnGross"].Value);
-                    num5 += Convert.ToDecimal(this.grdProcess.Rows[i].Cells["gcDiffGross"].Value);
-                    num6 += Convert.ToDecimal(this.grdProcess.Rows[i].Cells["gcReturnLess"].Value);
-                    num7 += Convert.ToDecimal(this.grdProcess.Rows[i].Cells["gcReturnNet"].Value);
-                    num8 += Convert.ToDecimal(this.grdProcess.Rows[i].Cells["gcDiffNet"].Value);
-                    num9 += Convert.ToDecimal(this.grdProcess.Rows[i].Cells["gcKasarNet"].Value);
-                    num10 += Convert.ToDecimal(this.grdProcess.Rows[i].Cells["gcIssueQty"].Value);
-                    num11 += Convert.ToDecimal(this.grdProcess.Rows[i].Cells["gcReturnQty"].Value);
-                    num12 += Convert.ToDecimal(this.grdProcess.Rows[i].Cells["gcDiffQty"].Value);
-                    num13 += Convert.ToDecimal(this.grdProcess.Rows[i].Cells["gcKasarQty"].Value);
-                    num14 += Convert.ToDecimal(this.grdProcess.Rows[i].Cells["gcIssueLabor"].Value);
-                    num15 += Convert.ToDecimal(this.grdProcess.Rows[i].Cells["gcReturnLabor"].Value);
-                    num16 += Convert.ToDecimal(this.grdProcess.Rows[i].Cells["gcDiffLabor"].Value);
-                    num17 += Convert.ToDecimal(this.grdProcess.Rows[i].Cells["gcKasarAmount"].Value);
-                    num18 += Convert.ToDecimal(this.grdProcess.Rows[i].Cells["gcCostAmount"].Value);
+                    totalIssueGross += Convert.ToDecimal(this.grdProcess.Rows[i].Cells["gcIssueGross"].Value);
+                    totalIssueLess += Convert.ToDecimal(this.grdProcess.Rows[i].Cells["gcIssueLess"].Value);
+                    totalIssueNet += Convert.ToDecimal(this.grdProcess.Rows[i].Cells["gcIssueNet"].Value);
+                    totalReturnGross += Convert.ToDecimal(this.grdProcess.Rows[i].Cells["gcReturnGross"].Value);
+                    totalDiffGross += Convert.ToDecimal(this.grdProcess.Rows[i].Cells["gcDiffGross"].Value);
+                    totalReturnLess += Convert.ToDecimal(this.grdProcess.Rows[i].Cells["gcReturnLess"].Value);
+                    totalReturnNet += Convert.ToDecimal(this.grdProcess.Rows[i].Cells["gcReturnNet"].Value);
+                    totalDiffNet += Convert.ToDecimal(this.grdProcess.Rows[i].Cells["gcDiffNet"].Value);
+                    totalKasarNet += Convert.ToDecimal(this.grdProcess.Rows[i].Cells["gcKasarNet"].Value);
+                    totalIssueQty += Convert.ToDecimal(this.grdProcess.Rows[i].Cells["gcIssueQty"].Value);
+                    totalReturnQty += Convert.ToDecimal(this.grdProcess.Rows[i].Cells["gcReturnQty"].Value);
+                    totalDiffQty += Convert.ToDecimal(this.grdProcess.Rows[i].Cells["gcDiffQty"].Value);
+                    totalKasarQty += Convert.ToDecimal(this.grdProcess.Rows[i].Cells["gcKasarQty"].Value);
+                    totalIssueLabor += Convert.ToDecimal(this.grdProcess.Rows[i].Cells["gcIssueLabor"].Value);
+                    totalReturnLabor += Convert.ToDecimal(this.grdProcess.Rows[i].Cells["gcReturnLabor"].Value);
+                    totalDiffLabor += Convert.ToDecimal(this.grdProcess.Rows[i].Cells["gcDiffLabor"].Value);
+                    totalKasarAmount += Convert.ToDecimal(this.grdProcess.Rows[i].Cells["gcKasarAmount"].Value);
+                    totalCostAmount += Convert.ToDecimal(this.grdProcess.Rows[i].Cells["gcCostAmount"].Value);
                 }
                 // Text columns get empty strings and ProcessDate gets the current time. The totals
                 // row therefore shows only the summed figures under the Karigar label.
@@ -364,26 +364,26 @@ namespace FentaNia.LanvaRio
                 row["ProcessNo"] = "";
                 row["ProcessDate"] = DateTime.Now;
                 row["Karigar"] = "TOTAL :";
-                row["IssueGross"] = d;
-                row["IssueLess"] = num2;
-                row["IssueNet"] = num3;
-                row["ReturnNet"] = num7;
-                row["ReturnGross"] = num4;
-                row["DiffGross"] = num5;
-                row["ReturnLess"] = num6;
-                row["DiffNet"] = num8;
+                row["IssueGross"] = totalIssueGross;
+                row["IssueLess"] = totalIssueLess;
+                row["IssueNet"] = totalIssueNet;
+                row["ReturnNet"] = totalReturnNet;
+                row["ReturnGross"] = totalReturnGross;
+                row["DiffGross"] = totalDiffGross;
+                row["ReturnLess"] = totalReturnLess;
+                row["DiffNet"] = totalDiffNet;
                 row["NetUnit"] = "";
-                row["KasarNet"] = num9;
-                row["IssueQty"] = num10;
-                row["IssueLabor"] = num14;
-                row["ReturnQty"] = num11;
-                row["DiffQty"] = num12;
-                row["KasarQty"] = num13;
-                row["ReturnLabor"] = num15;
-                row["DiffLabor"] = num16;
+                row["KasarNet"] = totalKasarNet;
+                row["IssueQty"] = totalIssueQty;
+                row["IssueLabor"] = totalIssueLabor;
+                row["ReturnQty"] = totalReturnQty;
+                row["DiffQty"] = totalDiffQty;
+                row["KasarQty"] = totalKasarQty;
+                row["ReturnLabor"] = totalReturnLabor;
+                row["DiffLabor"] = totalDiffLabor;
                 row["LaborUnit"] = "";
-                row["KasarAmount"] = num17;
-                row["CostAmount"] = num18;
+                row["KasarAmount"] = totalKasarAmount;
+                row["CostAmount"] = totalCostAmount;
                 this.dtSearch.Rows.Add(row);
                 this.grdProcess.DataSource = this.dtSearch;
                 // Shades the totals row so it stands apart from the data rows.
@@ -509,14 +509,14 @@ namespace FentaNia.LanvaRio
             table.Columns.Remove("ProcessID");
             table.Columns.Remove("ProcessTypeID");
             table.Columns.Remove("MulLabourString");
-            int num = 0;
+            int columnIndex = 0;
             foreach (DataColumn column in table.Columns)
             {
                 // Each item shows its column name. Item i corresponds to character i of the
                 // visibility string.
-                System.Web.UI.WebControls.ListItem item = new System.Web.UI.WebControls.ListItem(column.ToString(), num.ToString());
+                System.Web.UI.WebControls.ListItem item = new System.Web.UI.WebControls.ListItem(column.ToString(), columnIndex.ToString());
                 this.chkSummary.Items.Add(item);
-                num++;
+                columnIndex++;
             }
             if (GV.SummaryString == "")
             {
@@ -660,38 +660,38 @@ namespace FentaNia.LanvaRio
                 long result = 0L;
                 result = Convert.ToInt64(this.grdProcess.Rows[e.RowIndex].Cells["gcProcessID"].Value);
                 new ProcessNew().GetProcessNewByID(result, false);
-                int num2 = Convert.ToInt32(this.grdProcess.Rows[e.RowIndex].Cells["gcProcessTypeID"].Value);
+                int processTypeID = Convert.ToInt32(this.grdProcess.Rows[e.RowIndex].Cells["gcProcessTypeID"].Value);
                 if (this.grdProcess.Columns[e.ColumnIndex].Name == "gcPrint")
                 {
-                    if (num2 == -1)
+                    if (processTypeID == -1)
                     {
                         this.Cursor = Cursors.WaitCursor;
                         using (frmRptMelting dlg = new frmRptMelting { LotID = result, ShowOnlyReport = true, IsPrintClosingBalance = true }) dlg.ShowDialog();
                         this.Cursor = Cursors.Arrow;
                     }
-                    else if (num2 == -2)
+                    else if (processTypeID == -2)
                     {
                         this.Cursor = Cursors.WaitCursor;
                         using (frmRptVibratore dlg = new frmRptVibratore { VibratoreID = result, ShowOnlyReport = true, IsPrintClosingBalance = true }) dlg.ShowDialog();
                         this.Cursor = Cursors.Arrow;
                     }
-                    else if (num2 == -4)
+                    else if (processTypeID == -4)
                     {
                         // The casting preview needs the casting type, read from the first row of
                         // the casting record.
                         DataTable table = new Casting().GetCastingByID(result, GV.RoundOffBase).Tables[0];
-                        int num3 = Convert.ToInt32(table.Rows[0]["CastType"]);
+                        int castType = Convert.ToInt32(table.Rows[0]["CastType"]);
                         this.Cursor = Cursors.WaitCursor;
-                        using (frmRptCasting dlg = new frmRptCasting { CastID = result, CastingType = (byte)num3, ShowOnlyReport = true, IsPrintClosingBalance = true }) dlg.ShowDialog();
+                        using (frmRptCasting dlg = new frmRptCasting { CastID = result, CastingType = (byte)castType, ShowOnlyReport = true, IsPrintClosingBalance = true }) dlg.ShowDialog();
                         this.Cursor = Cursors.Arrow;
                     }
-                    else if (num2 == -5)
+                    else if (processTypeID == -5)
                     {
                         this.Cursor = Cursors.WaitCursor;
                         using (frmRptNewProcess dlg = new frmRptNewProcess { ProcessID = result, ShowOnlyReport = true, IsPrintClosingBalance = true }) dlg.ShowDialog();
                         this.Cursor = Cursors.Arrow;
                     }
-                    else if (num2 != -3)
+                    else if (processTypeID != -3)
                     {
                         this.Cursor = Cursors.WaitCursor;
                         using (frmRptKarigarIR dlg = new frmRptKarigarIR { KarigarIRID = result, ShowOnlyReport = true, IsPrintClosingBalance = true }) dlg.ShowDialog();
@@ -726,25 +726,25 @@ namespace FentaNia.LanvaRio
                     this.pnlMulLabour.Visible = true;
                     this.pnlMulLabour.Location = new Point(Cursor.Position.X - 420, Cursor.Position.Y - 50);
                 }
-                else if (num2 == -1)
+                else if (processTypeID == -1)
                 {
                     using (frmMelting dlg = new frmMelting { OntheFly = true, ID = result }) dlg.ShowDialog();
                 }
-                else if (num2 == -2)
+                else if (processTypeID == -2)
                 {
                     using (frmVibrator dlg = new frmVibrator { OntheFly = true, ID = result }) dlg.ShowDialog();
                 }
-                else if (num2 == -4)
+                else if (processTypeID == -4)
                 {
                     DataTable table2 = new Casting().GetCastingByID(result, GV.RoundOffBase).Tables[0];
-                    int num4 = Convert.ToInt32(table2.Rows[0]["CastType"]);
-                    using (frmCasting dlg = new frmCasting { OntheFly = true, ID = result, CastingType = num4 }) dlg.ShowDialog();
+                    int castType = Convert.ToInt32(table2.Rows[0]["CastType"]);
+                    using (frmCasting dlg = new frmCasting { OntheFly = true, ID = result, CastingType = castType }) dlg.ShowDialog();
                 }
-                else if (num2 == -5)
+                else if (processTypeID == -5)
                 {
                     using (frmProcessNew dlg = new frmProcessNew { OnTheFly = true, ID = result, ProcessTypeID = 0x10 }) dlg.ShowDialog();
                 }
-                else if (num2 != -3)
+                else if (processTypeID != -3)
                 {
                     try
                     {
@@ -753,12 +753,12 @@ namespace FentaNia.LanvaRio
                         DataTable table3 = new KarigarIR().GetKarigarIRByID(iD, GV.RoundOffBase).Tables[0];
                         // KarigarTypeID 1 opens frmKarigarIR with type 1, and 2 opens it with type
                         // 0. Any other value opens the combined form.
-                        int num5 = Convert.ToInt32(table3.Rows[0]["KarigarTypeID"]);
-                        if (num5 == 1)
+                        int karigarTypeID = Convert.ToInt32(table3.Rows[0]["KarigarTypeID"]);
+                        if (karigarTypeID == 1)
                         {
                             using (frmKarigarIR dlg = new frmKarigarIR { ID = iD, KarigarIRTypeID = 1, OntheFly = true }) dlg.ShowDialog();
                         }
-                        else if (num5 == 2)
+                        else if (karigarTypeID == 2)
                         {
                             using (frmKarigarIR dlg = new frmKarigarIR { ID = iD, KarigarIRTypeID = 0, OntheFly = true }) dlg.ShowDialog();
                         }
@@ -1813,14 +1813,14 @@ namespace FentaNia.LanvaRio
             }
             else
             {
-                DSMfgProcessWiseForPro pro = new DSMfgProcessWiseForPro();
+                DSMfgProcessWiseForPro dsReport = new DSMfgProcessWiseForPro();
                 // The rows are merged into the typed dataset the report is designed against.
                 // Later, row i of that table is updated from dtSearch row i by position.
-                pro.GetProcessWiseReportForPro.Merge(this.dtSearch, false);
-                int num = this.dtSearch.Rows.Count;
-                if (num > 0)
+                dsReport.GetProcessWiseReportForPro.Merge(this.dtSearch, false);
+                int rowCount = this.dtSearch.Rows.Count;
+                if (rowCount > 0)
                 {
-                    for (int i = 0; i < num; i++)
+                    for (int i = 0; i < rowCount; i++)
                     {
                         // Parses each row's labour string into dtMulLabour as the double-click
                         // does, except that empty numbers default to WtDecimal. The entries are
@@ -1863,36 +1863,36 @@ namespace FentaNia.LanvaRio
                             // '|' or '#'.
                             string[] strArray3 = str.Split(new char[] { '|', '#' });
                             int index = 0;
-                            int num4 = 0;
-                            num4 = strArray3.Length / 5;
-                            if (num4 != 0)
+                            int entryCount = 0;
+                            entryCount = strArray3.Length / 5;
+                            if (entryCount != 0)
                             {
-                                string str3 = "";
-                                for (int k = 0; k < num4; k++)
+                                string labourText = "";
+                                for (int k = 0; k < entryCount; k++)
                                 {
-                                    str3 = str3 + strArray3[index] + ": ";
-                                    str3 = str3 + "Q=" + strArray3[index + 1];
-                                    str3 = str3 + " X P=" + strArray3[index + 4];
-                                    str3 = str3 + " X R=" + strArray3[index + 2];
-                                    str3 = str3 + " = " + strArray3[index + 3];
-                                    str3 = str3 + Environment.NewLine;
+                                    labourText = labourText + strArray3[index] + ": ";
+                                    labourText = labourText + "Q=" + strArray3[index + 1];
+                                    labourText = labourText + " X P=" + strArray3[index + 4];
+                                    labourText = labourText + " X R=" + strArray3[index + 2];
+                                    labourText = labourText + " = " + strArray3[index + 3];
+                                    labourText = labourText + Environment.NewLine;
                                     index += 5;
                                 }
-                                pro.GetProcessWiseReportForPro.Rows[i]["MulLabourString"] = str3;
+                                dsReport.GetProcessWiseReportForPro.Rows[i]["MulLabourString"] = labourText;
                             }
                         }
                     }
                 }
-                rptMfgProcessWiseForPro pro2 = new rptMfgProcessWiseForPro();
+                rptMfgProcessWiseForPro report = new rptMfgProcessWiseForPro();
                 this.rptViewer.ToolPanelView = ToolPanelViewType.None;
                 // Crystal formula text must be a string literal, so each value is wrapped in
                 // single quotes. Header is an empty literal.
-                pro2.DataDefinition.FormulaFields["Title"].Text = "'" + this.lblFormCaption.Text.Replace("'", "''") + "'";
-                pro2.DataDefinition.FormulaFields["Header"].Text = "''";
-                pro2.DataDefinition.FormulaFields["LotNo"].Text = "'" + this.LotNo + "'";
-                pro2.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + this.WtDecimal + "'";
-                pro2.SetDataSource(pro);
-                GM.ShowReport(this.rptViewer, pro2);
+                report.DataDefinition.FormulaFields["Title"].Text = "'" + this.lblFormCaption.Text.Replace("'", "''") + "'";
+                report.DataDefinition.FormulaFields["Header"].Text = "''";
+                report.DataDefinition.FormulaFields["LotNo"].Text = "'" + this.LotNo + "'";
+                report.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + this.WtDecimal + "'";
+                report.SetDataSource(dsReport);
+                GM.ShowReport(this.rptViewer, report);
             }
         }
 
@@ -1930,14 +1930,14 @@ namespace FentaNia.LanvaRio
                 // The last grid row is the totals row appended by CalculateTotal, so this is the
                 // summed cost of all listed movements.
                 this.txtCostAmount.Text = NumChecking.GetFormattedValue((this.grdProcess.Rows.Count > 0) ? this.grdProcess.Rows[this.grdProcess.Rows.Count - 1].Cells["gcCostAmount"].Value.ToString() : "0", 0);
-                decimal num = Convert.ToDecimal((this.txtCostAmount.Text.Trim() == "") ? "0" : this.txtCostAmount.Text.Trim());
+                decimal costAmount = Convert.ToDecimal((this.txtCostAmount.Text.Trim() == "") ? "0" : this.txtCostAmount.Text.Trim());
                 // Empty or zero net weight divides by 1 instead. Value per kg is cost / net weight
                 // × 1000, so 50000 and 250 give 200000. Weight per quantity is net weight /
                 // quantity to three decimals (250 / 100 = 2.500). Value per quantity is cost /
                 // quantity in whole units (50000 / 100 = 500), and empty or "0" quantity divides
                 // by 1.
-                decimal num2 = (Convert.ToDecimal((this.txtNetWt.Text.Trim() == "") ? "0" : this.txtNetWt.Text.Trim()) == 0M) ? 1M : Convert.ToDecimal((this.txtNetWt.Text.Trim() == "") ? "0" : this.txtNetWt.Text.Trim());
-                this.txtStockValuePerKG.Text = ((num / num2) * 1000M).ToString("0");
+                decimal netWt = (Convert.ToDecimal((this.txtNetWt.Text.Trim() == "") ? "0" : this.txtNetWt.Text.Trim()) == 0M) ? 1M : Convert.ToDecimal((this.txtNetWt.Text.Trim() == "") ? "0" : this.txtNetWt.Text.Trim());
+                this.txtStockValuePerKG.Text = ((costAmount / netWt) * 1000M).ToString("0");
                 this.txtWtPerQty.Text = (Convert.ToDecimal((this.txtNetWt.Text.Trim() == "") ? "0" : this.txtNetWt.Text.Trim()) / ((Convert.ToDecimal((this.txtTotalQty.Text.Trim() == "") ? "0" : this.txtTotalQty.Text.Trim()) == 0M) ? 1M : Convert.ToDecimal((this.txtTotalQty.Text.Trim() == "") ? "0" : this.txtTotalQty.Text.Trim()))).ToString("0.000");
                 this.txtStockValuePerQty.Text = (Convert.ToDecimal((this.txtCostAmount.Text.Trim() == "") ? "0" : this.txtCostAmount.Text.Trim()) / Convert.ToDecimal((this.txtTotalQty.Text.Trim() == "") ? "1" : ((this.txtTotalQty.Text.Trim() == "0") ? "1" : this.txtTotalQty.Text.Trim()))).ToString("0");
             }

@@ -434,8 +434,8 @@ namespace FentaNia.LanvaRio
 		private void CalculateFine()
 		{
 			decimal wt = Convert.ToDecimal((this.txtNet.Text.Trim() == "") ? this.WtDecimal : this.txtNet.Text.Trim());
-			decimal num = Convert.ToDecimal((this.txtTouch.Text.Trim() == "") ? "0.00" : this.txtTouch.Text.Trim());
-			this.txtFine.Text = new CommonFunctions().CalculateFine(wt, 0.0m, num, GV.RoundOffBase, GV.IsMg).ToString(this.WtDecimal);
+			decimal touch = Convert.ToDecimal((this.txtTouch.Text.Trim() == "") ? "0.00" : this.txtTouch.Text.Trim());
+			this.txtFine.Text = new CommonFunctions().CalculateFine(wt, 0.0m, touch, GV.RoundOffBase, GV.IsMg).ToString(this.WtDecimal);
 		}
 
 		/// <summary>
@@ -445,10 +445,10 @@ namespace FentaNia.LanvaRio
 		/// </summary>
 		private void CalculateNet()
 		{
-			decimal num = Convert.ToDecimal((this.txtGross.Text.Trim() == "") ? this.WtDecimal : this.txtGross.Text.Trim());
-			decimal d = Convert.ToDecimal((this.txtLess.Text.Trim() == "") ? this.WtDecimal : this.txtLess.Text.Trim());
-			decimal num2 = num - d;
-			this.txtNet.Text = num2.ToString(this.WtDecimal);
+			decimal gross = Convert.ToDecimal((this.txtGross.Text.Trim() == "") ? this.WtDecimal : this.txtGross.Text.Trim());
+			decimal less = Convert.ToDecimal((this.txtLess.Text.Trim() == "") ? this.WtDecimal : this.txtLess.Text.Trim());
+			decimal net = gross - less;
+			this.txtNet.Text = net.ToString(this.WtDecimal);
 		}
 
 		private void GetItemStock()
@@ -770,16 +770,16 @@ namespace FentaNia.LanvaRio
 		/// </summary>
 		private bool gridcheck()
 		{
-			int num = 0;
+			int duplicate = 0;
 			for (int i = 0; i <= this.dgvTourDetails.Rows.Count - 1; i++)
 			{
-				long num2 = Convert.ToInt64(this.Dts.Rows[i]["ItemID"]);
-				if (num2 == Convert.ToInt64(this.cmbItem.SelectedValue))
+				long itemID = Convert.ToInt64(this.Dts.Rows[i]["ItemID"]);
+				if (itemID == Convert.ToInt64(this.cmbItem.SelectedValue))
 				{
-					num = 1;
+					duplicate = 1;
 				}
 			}
-			if (num == 1)
+			if (duplicate == 1)
 			{
 				return false;
 			}
@@ -899,13 +899,13 @@ namespace FentaNia.LanvaRio
 		/// </summary>
 		private void SetSerialNo()
 		{
-			int num = 0;
+			int srNo = 0;
 			checked
 			{
 				for (int i = 0; i < this.Dts.Rows.Count; i++)
 				{
-					num++;
-					this.Dts.Rows[i]["SrNo"] = num;
+					srNo++;
+					this.Dts.Rows[i]["SrNo"] = srNo;
 				}
 				this.dgvTourDetails.DataSource = this.Dts;
 			}
