@@ -921,14 +921,10 @@ namespace FentaNia.LanvaRio
 		{
 			for (int i = 0; i <= this.Dts.Rows.Count - 1; i++)
 			{
-				decimal d = Convert.ToDecimal(this.Dts.Rows[i]["Gross"]);
-				this.Gross += d;
-				decimal d2 = Convert.ToDecimal(this.Dts.Rows[i]["Less"]);
-				this.Less += d2;
-				decimal d3 = Convert.ToDecimal(this.Dts.Rows[i]["Net"]);
-				this.Net += d3;
-				decimal d4 = Convert.ToDecimal(this.Dts.Rows[i]["Fine"]);
-				this.Fine += d4;
+				this.Gross += Convert.ToDecimal(this.Dts.Rows[i]["Gross"]);
+				this.Less += Convert.ToDecimal(this.Dts.Rows[i]["Less"]);
+				this.Net += Convert.ToDecimal(this.Dts.Rows[i]["Net"]);
+				this.Fine += Convert.ToDecimal(this.Dts.Rows[i]["Fine"]);
 			}
 			if (GV.IsMg)
 			{
