@@ -276,7 +276,7 @@ namespace FentaNia.LanvaRio
         {
             // The same page rights value sets the background and caption and, on the next line,
             // the button permission flags.
-            FormBgSettings.SetBg((Form)this, "App Item Mapping", UserMgmt.GetUserRightsforPage(GV.UserRights, (int)AModules.AppItemMapping));
+            FormBgSettings.SetBg(this, "App Item Mapping", UserMgmt.GetUserRightsforPage(GV.UserRights, (int)AModules.AppItemMapping));
             // Set User Rights
             EnableDisableButtons(UserRightsMgmt.UserRights(UserMgmt.GetUserRightsforPage(GV.UserRights, (int)AModules.AppItemMapping)));
             // imgTitle sits at y 2 with height 23, so its Bottom is 25 and the panel top becomes

@@ -18,7 +18,7 @@ namespace FentaNia.LanvaRio
 
         private void frmChangePassword_Load(object sender, EventArgs e)
         {
-            FentaNiaLib.Utilities.FormBgSettings.SetBg((Form)this, "Change Password", FentaNia.BLL.UserMgmt.GetUserRightsforPage(GV.UserRights, 9));
+            FentaNiaLib.Utilities.FormBgSettings.SetBg(this, "Change Password", FentaNia.BLL.UserMgmt.GetUserRightsforPage(GV.UserRights, 9));
             this.btnChgPwd.Top = this.btnCancel.Top;
             this.btnChgPwd.Height = this.btnCancel.Height;
             txtUserName.Text = GV.UserName;

@@ -2058,7 +2058,7 @@ namespace FentaNia.LanvaRio
         /// </summary>
         private void btnMeltingIssue_Click(object sender, EventArgs e)
         {
-            using (frmStockToProcess dlg = new frmStockToProcess { OntheFlyAdd = true, OntheFlyLotID = Convert.ToInt32(this.cmbLotNo.SelectedIndex < 0 ? ((object)0) : ((object)this.cmbLotNo.SelectedValue)), OntheFlyProcessID = Convert.ToInt64(this.cmbProcessName.SelectedIndex < 0 ? ((object)0) : ((object)this.cmbProcessName.SelectedValue)), OntheFlyCustID = Convert.ToInt64(this.cmbKarigar.SelectedIndex < 0 ? ((object)0) : ((object)this.cmbKarigar.SelectedValue)) }) dlg.ShowDialog();
+            using (frmStockToProcess dlg = new frmStockToProcess { OntheFlyAdd = true, OntheFlyLotID = Convert.ToInt32(this.cmbLotNo.SelectedIndex < 0 ? ((object)0) : this.cmbLotNo.SelectedValue), OntheFlyProcessID = Convert.ToInt64(this.cmbProcessName.SelectedIndex < 0 ? ((object)0) : this.cmbProcessName.SelectedValue), OntheFlyCustID = Convert.ToInt64(this.cmbKarigar.SelectedIndex < 0 ? ((object)0) : this.cmbKarigar.SelectedValue) }) dlg.ShowDialog();
             this.btnSearch_Click(null, null);
         }
     }

@@ -111,7 +111,7 @@ namespace FentaNia.LanvaRio.Reports
         }
         private void FillComboBoxes()
         {
-            ComboUtils.FillComboBox(cmbCategory, new FentaNia.BLL.Category().GetCategory(0, GV.CompanyID, (byte)(int)FentaNia.BLL.Enumerations.Status.Active, GV.WithMfg, "0", ""), true, "CatName", "CatID");
+            ComboUtils.FillComboBox(cmbCategory, new FentaNia.BLL.Category().GetCategory(0, GV.CompanyID, (byte)FentaNia.BLL.Enumerations.Status.Active, GV.WithMfg, "0", ""), true, "CatName", "CatID");
             // The item list is narrowed by the arguments given here, so the item filter only
             // offers those items.
             ComboUtils.FillComboBox(cmbItemNameSearch, GM.GetItemListByCatIDs(1, "", "11,91", -1), true, "ItemName", "ItemID");
