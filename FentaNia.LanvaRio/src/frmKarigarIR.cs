@@ -1,5 +1,5 @@
 /*
- * Stands in for the lost single karigar issue/receipt screen that registers, day books and account
+ * The single karigar issue/receipt screen that registers, day books and account
  * statements open for one entry (ID, KarigarIRNo, KarigarIRTypeID 1 issue / 0 receipt, set by the caller).
  * It shows the stored entry (its header and its lines, as KarigarIR.GetKarigarIRByID returns them); with
  * OntheFlyDelete it asks and deletes the entry as frmKarigarIRCombine does, then closes.

@@ -1,5 +1,5 @@
 /*
- * Stands in for the lost process-recipe screen that the karigar issue/receipt screen opens for a process and an item
+ * The process-recipe screen that the karigar issue/receipt screen opens for a process and an item
  * (ProcessID, ItemID, OntheFlyAdd set by the caller). One row per item of the recipe: issue or receipt, pieces, weight,
  * remark; Save stores the recipe with its lines (ProcessRecipe.SaveRecord) and ID holds the saved recipe's PRID. Opened from the
  * menu, the process and item are chosen on the screen; the recipe saved for them is loaded.
