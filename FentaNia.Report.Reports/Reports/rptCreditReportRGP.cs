@@ -1,4 +1,4 @@
-// Report class of the rptCreditReportRGP layout, created by ; the .rpt layout itself is not in the repository.
+// Report class of the rptCreditReportRGP layout, created by frmRptCreditReportRGP; the .rpt layout itself is not in the repository.
 namespace FentaNia.Report.Reports {
 
     public class rptCreditReportRGP : CrystalDecisions.CrystalReports.Engine.ReportClass {

@@ -1,4 +1,4 @@
-// Report class of the rptCreditReportRGPOnlyPending layout, created by ; the .rpt layout itself is not in the repository.
+// Report class of the rptCreditReportRGPOnlyPending layout, created by frmRptCreditReportRGP; the .rpt layout itself is not in the repository.
 namespace FentaNia.Report.Reports {
 
     public class rptCreditReportRGPOnlyPending : CrystalDecisions.CrystalReports.Engine.ReportClass {

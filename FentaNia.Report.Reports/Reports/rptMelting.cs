@@ -1,4 +1,4 @@
-// Report class of the rptMelting layout, created by ; the .rpt layout itself is not in the repository.
+// Report class of the rptMelting layout, created by frmRptMelting; the .rpt layout itself is not in the repository.
 namespace FentaNia.Report.Reports {
 
     public class rptMelting : CrystalDecisions.CrystalReports.Engine.ReportClass {

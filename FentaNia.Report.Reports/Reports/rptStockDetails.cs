@@ -1,4 +1,4 @@
-// Report class of the rptStockDetails layout, created by ; the .rpt layout itself is not in the repository.
+// Report class of the rptStockDetails layout, created by frmRptStockDetails; the .rpt layout itself is not in the repository.
 namespace FentaNia.Report.Reports {
 
     public class rptStockDetails : CrystalDecisions.CrystalReports.Engine.ReportClass {
