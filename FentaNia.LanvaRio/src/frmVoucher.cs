@@ -205,7 +205,7 @@ namespace FentaNia.LanvaRio
         /// </summary>
         private void FillcmbAccount()
         {
-            if (Type == 36 || Type == 35)
+            if (Type == (byte)EnumVoucherType.BranchPurchase || Type == (byte)EnumVoucherType.BranchTransfer)
             {
                 ComboUtils.FillComboBox(cmbAccount, GM.GetCustomerListByGroupID("42"), true, "CustName", "CustID");
             }
@@ -1340,7 +1340,7 @@ namespace FentaNia.LanvaRio
             {
                 if (cmbAccount.Text == "")
                 {
-                    if (Type == 3 || Type == 13)
+                    if (Type == (byte)EnumVoucherType.Journal || Type == (byte)EnumVoucherType.Opening)
                     {
                         txtNarration.Focus(); //its a journal voucher required to save always
                     }
