@@ -350,14 +350,14 @@ namespace FentaNia.LanvaRio
                                 // `Convert.ToInt64` reads the ID at its full width. The catch
                                 // shows the message and stops the loop, and rows already updated
                                 // stay changed.
-                                long pdt = Convert.ToInt64(dt.Rows[x]["contactID"]);
-                                string ct = dt.Rows[x]["contactPersonName"].ToString();
+                                long contactID = Convert.ToInt64(dt.Rows[x]["contactID"]);
+                                string contactPersonName = dt.Rows[x]["contactPersonName"].ToString();
 
                                 for (int y = 0; y < dtdetail.Rows.Count; y++)
                                  {
-                                    long pdty = Convert.ToInt64(dtdetail.Rows[y]["contactID"]);
+                                    long detailContactID = Convert.ToInt64(dtdetail.Rows[y]["contactID"]);
    
-                                    if(pdt==pdty)
+                                    if(contactID==detailContactID)
                                     {
                                         // `SelectedValue` is the `CustID` bound in
                                         // `FillComboBoxes`; `Text` is the displayed customer name,
@@ -370,9 +370,9 @@ namespace FentaNia.LanvaRio
                                     #region
                                     for (int y = 0; y < dtdetail.Rows.Count; y++)
                                     {
-                                        long pdty = Convert.ToInt64(dtdetail.Rows[y]["contactID"]);
+                                        long detailContactID = Convert.ToInt64(dtdetail.Rows[y]["contactID"]);
 
-                                        if (pdt == pdty)
+                                        if (contactID == detailContactID)
                                         {
                                             dtdetail.Rows[y]["DesktopContactID"] = cmbDesktopContact.SelectedValue;
                                             dtdetail.Rows[y]["CustName"] = cmbDesktopContact.Text;

@@ -317,12 +317,12 @@ namespace FentaNia.LanvaRio
                         {
                             // Ids are compared as Int64; a conversion error is shown by the
                             // catch below.
-                            long rgt = Convert.ToInt64(dt.Rows[i]["productID"]);
-                            string asd = dt.Rows[i]["productName"].ToString();
+                            long productID = Convert.ToInt64(dt.Rows[i]["productID"]);
+                            string productName = dt.Rows[i]["productName"].ToString();
                             for (int j = 0; j < dtdetail.Rows.Count; j++)
                             {
-                                long v = Convert.ToInt64(dtdetail.Rows[j]["productID"]);
-                                if (rgt == v)
+                                long detailProductID = Convert.ToInt64(dtdetail.Rows[j]["productID"]);
+                                if (productID == detailProductID)
                                 {
                                     dtdetail.Rows[j]["DesktopItemID"] = cmbDesktopItem.SelectedValue;
                                     dtdetail.Rows[j]["ItemName"] = cmbDesktopItem.Text;
@@ -330,13 +330,13 @@ namespace FentaNia.LanvaRio
                                 }
                             }
 
-                            for (int v = 0; v < dtdetail.Rows.Count; v++)
+                            for (int j = 0; j < dtdetail.Rows.Count; j++)
                             {
-                                long v3 = Convert.ToInt64(dtdetail.Rows[v]["productID"]);
-                                if (rgt == v3)
+                                long detailProductID = Convert.ToInt64(dtdetail.Rows[j]["productID"]);
+                                if (productID == detailProductID)
                                 {
-                                    dtdetail.Rows[v]["DesktopItemID"] = cmbDesktopItem.SelectedValue;
-                                    dtdetail.Rows[v]["ItemName"] = cmbDesktopItem.Text;
+                                    dtdetail.Rows[j]["DesktopItemID"] = cmbDesktopItem.SelectedValue;
+                                    dtdetail.Rows[j]["ItemName"] = cmbDesktopItem.Text;
                                 }
                             }
                         }
@@ -371,8 +371,8 @@ namespace FentaNia.LanvaRio
             if (e.RowIndex >= 0 && grdItemMapping.Columns[e.ColumnIndex].Name == "gcDel") {
                 Int64 productID =Convert.ToInt64(grdItemMapping.Rows[e.RowIndex].Cells["gcproductID"].Value);
                 for (int i = 0; i < dtdetail.Rows.Count; i++) {
-                    Int64 v = Convert.ToInt64(dtdetail.Rows[i]["productID"]);
-                    if (v == productID) {
+                    Int64 detailProductID = Convert.ToInt64(dtdetail.Rows[i]["productID"]);
+                    if (detailProductID == productID) {
                         // Zero and an empty name are what a cleared link looks like, and savedata
                         // sends them as they are.
                         dtdetail.Rows[i]["DesktopItemID"] =0;
