@@ -679,8 +679,8 @@ namespace FentaNia.LanvaRio
                     {
                         // The casting preview needs the casting type, read from the first row of
                         // the casting record.
-                        DataTable table = new Casting().GetCastingByID(result, GV.RoundOffBase).Tables[0];
-                        int castType = Convert.ToInt32(table.Rows[0]["CastType"]);
+                        DataTable castingTable = new Casting().GetCastingByID(result, GV.RoundOffBase).Tables[0];
+                        int castType = Convert.ToInt32(castingTable.Rows[0]["CastType"]);
                         this.Cursor = Cursors.WaitCursor;
                         using (frmRptCasting dlg = new frmRptCasting { CastID = result, CastingType = (byte)castType, ShowOnlyReport = true, IsPrintClosingBalance = true }) dlg.ShowDialog();
                         this.Cursor = Cursors.Arrow;
@@ -704,19 +704,19 @@ namespace FentaNia.LanvaRio
                     // 4 are remarks, quantity, rate and amount, and an optional field 5 is the
                     // point value; empty numbers become 0. For example, "a|Polish|2|50|100|3"
                     // yields Remarks Polish, Qty 2, Rate 50, Amount 100 and Point 3.
-                    string str = this.grdProcess.Rows[e.RowIndex].Cells["gcMulLabourString"].Value.ToString();
+                    string labourString = this.grdProcess.Rows[e.RowIndex].Cells["gcMulLabourString"].Value.ToString();
                     this.dtMulLabour.Rows.Clear();
-                    if (str != "")
+                    if (labourString != "")
                     {
-                        foreach (string str2 in str.Split(new char[] { '#' }))
+                        foreach (string entry in labourString.Split(new char[] { '#' }))
                         {
-                            string[] strArray2 = str2.Split(new char[] { '|' });
+                            string[] fields = entry.Split(new char[] { '|' });
                             DataRow row = this.dtMulLabour.NewRow();
-                            row["Remarks"] = strArray2[1];
-                            row["Qty"] = Convert.ToDecimal((strArray2[2] == "") ? "0" : strArray2[2]);
-                            row["Rate"] = Convert.ToDecimal((strArray2[3] == "") ? "0" : strArray2[3]);
-                            row["Amount"] = Convert.ToDecimal((strArray2[4] == "") ? "0" : strArray2[4]);
-                            row["Point"] = (strArray2.Length < 6) ? 0M : Convert.ToDecimal((strArray2[5] == "") ? "0" : strArray2[5]);
+                            row["Remarks"] = fields[1];
+                            row["Qty"] = Convert.ToDecimal((fields[2] == "") ? "0" : fields[2]);
+                            row["Rate"] = Convert.ToDecimal((fields[3] == "") ? "0" : fields[3]);
+                            row["Amount"] = Convert.ToDecimal((fields[4] == "") ? "0" : fields[4]);
+                            row["Point"] = (fields.Length < 6) ? 0M : Convert.ToDecimal((fields[5] == "") ? "0" : fields[5]);
                             this.dtMulLabour.Rows.Add(row);
                         }
                     }
@@ -736,8 +736,8 @@ namespace FentaNia.LanvaRio
                 }
                 else if (processTypeID == -4)
                 {
-                    DataTable table2 = new Casting().GetCastingByID(result, GV.RoundOffBase).Tables[0];
-                    int castType = Convert.ToInt32(table2.Rows[0]["CastType"]);
+                    DataTable castingTable = new Casting().GetCastingByID(result, GV.RoundOffBase).Tables[0];
+                    int castType = Convert.ToInt32(castingTable.Rows[0]["CastType"]);
                     using (frmCasting dlg = new frmCasting { OntheFly = true, ID = result, CastingType = castType }) dlg.ShowDialog();
                 }
                 else if (processTypeID == -5)
@@ -750,10 +750,10 @@ namespace FentaNia.LanvaRio
                     {
                         this.Cursor = Cursors.WaitCursor;
                         long iD = result;
-                        DataTable table3 = new KarigarIR().GetKarigarIRByID(iD, GV.RoundOffBase).Tables[0];
+                        DataTable karigarIRTable = new KarigarIR().GetKarigarIRByID(iD, GV.RoundOffBase).Tables[0];
                         // KarigarTypeID 1 opens frmKarigarIR with type 1, and 2 opens it with type
                         // 0. Any other value opens the combined form.
-                        int karigarTypeID = Convert.ToInt32(table3.Rows[0]["KarigarTypeID"]);
+                        int karigarTypeID = Convert.ToInt32(karigarIRTable.Rows[0]["KarigarTypeID"]);
                         if (karigarTypeID == 1)
                         {
                             using (frmKarigarIR dlg = new frmKarigarIR { ID = iD, KarigarIRTypeID = 1, OntheFly = true }) dlg.ShowDialog();
@@ -1826,55 +1826,55 @@ namespace FentaNia.LanvaRio
                         // does, except that empty numbers default to WtDecimal. The entries are
                         // then re-joined in Remarks|Qty|Rate|Amount|Point order, dropping the
                         // skipped leading field.
-                        string str = this.dtSearch.Rows[i]["MulLabourString"].ToString();
+                        string labourString = this.dtSearch.Rows[i]["MulLabourString"].ToString();
                         this.dtMulLabour.Rows.Clear();
-                        if (str != "")
+                        if (labourString != "")
                         {
-                            foreach (string str2 in str.Split(new char[] { '#' }))
+                            foreach (string entry in labourString.Split(new char[] { '#' }))
                             {
-                                string[] strArray2 = str2.Split(new char[] { '|' });
+                                string[] fields = entry.Split(new char[] { '|' });
                                 DataRow row = this.dtMulLabour.NewRow();
-                                row["Remarks"] = strArray2[1];
-                                row["Qty"] = Convert.ToDecimal((strArray2[2] == "") ? this.WtDecimal : strArray2[2]);
-                                row["Rate"] = Convert.ToDecimal((strArray2[3] == "") ? this.WtDecimal : strArray2[3]);
-                                row["Amount"] = Convert.ToDecimal((strArray2[4] == "") ? this.WtDecimal : strArray2[4]);
-                                row["Point"] = (strArray2.Length < 6) ? 0M : Convert.ToDecimal((strArray2[5] == "") ? this.WtDecimal : strArray2[5]);
+                                row["Remarks"] = fields[1];
+                                row["Qty"] = Convert.ToDecimal((fields[2] == "") ? this.WtDecimal : fields[2]);
+                                row["Rate"] = Convert.ToDecimal((fields[3] == "") ? this.WtDecimal : fields[3]);
+                                row["Amount"] = Convert.ToDecimal((fields[4] == "") ? this.WtDecimal : fields[4]);
+                                row["Point"] = (fields.Length < 6) ? 0M : Convert.ToDecimal((fields[5] == "") ? this.WtDecimal : fields[5]);
                                 this.dtMulLabour.Rows.Add(row);
                             }
                         }
-                        str = "";
+                        labourString = "";
                         for (int j = 0; j < this.dtMulLabour.Rows.Count; j++)
                         {
-                            if (str != "")
+                            if (labourString != "")
                             {
-                                str = str + "#" + this.dtMulLabour.Rows[j]["Remarks"].ToString() + "|" + this.dtMulLabour.Rows[j]["Qty"].ToString() + "|" + this.dtMulLabour.Rows[j]["Rate"].ToString() + "|" + this.dtMulLabour.Rows[j]["Amount"].ToString() + "|" + this.dtMulLabour.Rows[j]["Point"].ToString();
+                                labourString = labourString + "#" + this.dtMulLabour.Rows[j]["Remarks"].ToString() + "|" + this.dtMulLabour.Rows[j]["Qty"].ToString() + "|" + this.dtMulLabour.Rows[j]["Rate"].ToString() + "|" + this.dtMulLabour.Rows[j]["Amount"].ToString() + "|" + this.dtMulLabour.Rows[j]["Point"].ToString();
                             }
                             else
                             {
-                                str = this.dtMulLabour.Rows[j]["Remarks"].ToString() + "|" + this.dtMulLabour.Rows[j]["Qty"].ToString() + "|" + this.dtMulLabour.Rows[j]["Rate"].ToString() + "|" + this.dtMulLabour.Rows[j]["Amount"].ToString() + "|" + this.dtMulLabour.Rows[j]["Point"].ToString();
+                                labourString = this.dtMulLabour.Rows[j]["Remarks"].ToString() + "|" + this.dtMulLabour.Rows[j]["Qty"].ToString() + "|" + this.dtMulLabour.Rows[j]["Rate"].ToString() + "|" + this.dtMulLabour.Rows[j]["Amount"].ToString() + "|" + this.dtMulLabour.Rows[j]["Point"].ToString();
                             }
                         }
-                        if (str != "")
+                        if (labourString != "")
                         {
                             // Splitting on both separators gives a flat list with five fields per
                             // entry, so entry k starts at index 5k. Each entry becomes a line
                             // "Remarks: Q=qty X P=point X R=rate = amount", e.g. "Polish: Q=2 X
                             // P=3 X R=50 = 100". The grouping holds only while no remark contains
                             // '|' or '#'.
-                            string[] strArray3 = str.Split(new char[] { '|', '#' });
+                            string[] parts = labourString.Split(new char[] { '|', '#' });
                             int index = 0;
                             int entryCount = 0;
-                            entryCount = strArray3.Length / 5;
+                            entryCount = parts.Length / 5;
                             if (entryCount != 0)
                             {
                                 string labourText = "";
                                 for (int k = 0; k < entryCount; k++)
                                 {
-                                    labourText = labourText + strArray3[index] + ": ";
-                                    labourText = labourText + "Q=" + strArray3[index + 1];
-                                    labourText = labourText + " X P=" + strArray3[index + 4];
-                                    labourText = labourText + " X R=" + strArray3[index + 2];
-                                    labourText = labourText + " = " + strArray3[index + 3];
+                                    labourText = labourText + parts[index] + ": ";
+                                    labourText = labourText + "Q=" + parts[index + 1];
+                                    labourText = labourText + " X P=" + parts[index + 4];
+                                    labourText = labourText + " X R=" + parts[index + 2];
+                                    labourText = labourText + " = " + parts[index + 3];
                                     labourText = labourText + Environment.NewLine;
                                     index += 5;
                                 }
