@@ -5,7 +5,7 @@ namespace FentaNia.LanvaRio
 {
     partial class frmMainPro
     {
-        // The lost designer part: the account, stock-summary and today's-udhars widgets, the karigar widget's
+        // Designer part: the account, stock-summary and today's-udhars widgets, the karigar widget's
         // inner panel, and the grid columns the code reads by name.
         private void InitializeComponentPart3()
         {

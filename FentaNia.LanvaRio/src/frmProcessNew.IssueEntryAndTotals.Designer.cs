@@ -2,7 +2,7 @@ namespace FentaNia.LanvaRio
 {
     partial class frmProcessNew
     {
-        // The lost designer part: the issue entry row and its grid, the issue bag-weight panel, the totals box, the karigar,
+        // Designer part: the issue entry row and its grid, the issue bag-weight panel, the totals box, the karigar,
         // status, remarks and lot controls of the main panel, and the first children of the return box. Laid out as the
         // other process screens lay out the same controls.
         private void InitializeComponentPart3()
