@@ -102,8 +102,7 @@ namespace FentaNia.BLL
         /// </summary>
         public decimal CalculateFine(decimal Weight, decimal Wastage, decimal Touch, decimal RoundOffBase, bool IsMg)
         {
-            decimal fine = RoundOff(Weight * (Touch + Wastage) / 100, RoundOffBase);
-            return Math.Round(fine, IsMg ? 3 : 0, MidpointRounding.AwayFromZero);
+            return Math.Round(RoundOff(Weight * (Touch + Wastage) / 100, RoundOffBase), IsMg ? 3 : 0, MidpointRounding.AwayFromZero);
         }
 
         /// <summary>
@@ -112,8 +111,7 @@ namespace FentaNia.BLL
         /// </summary>
         public decimal CalculateFine(decimal Weight, decimal Ghat, decimal Touch, decimal RoundOffBase, int GhatPer, bool IsMg)
         {
-            decimal ghatWt = GhatPer == 1 ? Weight / 1000 * Ghat : Ghat;
-            return CalculateFine(Weight + ghatWt, 0, Touch, RoundOffBase, IsMg);
+            return CalculateFine(Weight + (GhatPer == 1 ? Weight / 1000 * Ghat : Ghat), 0, Touch, RoundOffBase, IsMg);
         }
 
         /// <summary>Amount of a line by its unit (MUID): 3 Kg prices the weight / 1000, 4 Gram the weight, any other unit the quantity.</summary>
