@@ -61,7 +61,7 @@ namespace FentaNia.BLL
                 DbParameter[] ParamList = new DbParameter[1];
                 ParamList[i++] = GenericDAL.PrepareParameter("ProcessID", DbType.Int32, ProcessID);
                 objProcess = new dsCastingProcess();
-                DataSet ds = (DataSet)objProcess.GetCastingOrderForReport(ParamList);
+                DataSet ds = objProcess.GetCastingOrderForReport(ParamList);
                 return ds;
             }
             catch (Exception ex)
@@ -207,7 +207,7 @@ namespace FentaNia.BLL
                 ParamList[i++] = GenericDAL.PrepareParameter("ISID", DbType.Int64, ISID);
                 objProcess = new dsCastingProcess();
                 DataTable dt = new DataTable();
-                return (DataTable)objProcess.GetItemStockByID(ParamList);
+                return objProcess.GetItemStockByID(ParamList);
             }
             catch (Exception ex)
             {
@@ -225,7 +225,7 @@ namespace FentaNia.BLL
             ParamList[i++] = GenericDAL.PrepareParameter("MetalTransID", DbType.Int64, MetalTransID);
             objProcess = new dsCastingProcess();
             DataTable dt = new DataTable();
-            return (DataTable)objProcess.GetMetalTransByID(ParamList, dbTrans);
+            return objProcess.GetMetalTransByID(ParamList, dbTrans);
         }
         #endregion
 
@@ -658,7 +658,7 @@ namespace FentaNia.BLL
                 ParamList[i++] = GenericDAL.PrepareParameter("Fromdate", DbType.DateTime, FromDate);
                 ParamList[i++] = GenericDAL.PrepareParameter("ToDate", DbType.DateTime, ToDate);
                 ParamList[i] = GenericDAL.PrepareParameter("CompID", DbType.Int32, CompID);
-                return (DataSet)objProcess.GetProcessNewForReport(ParamList);
+                return objProcess.GetProcessNewForReport(ParamList);
             }
             catch (Exception ex)
             {
@@ -678,7 +678,7 @@ namespace FentaNia.BLL
                 ParamList[i++] = GenericDAL.PrepareParameter("Fromdate", DbType.DateTime, FromDate);
                 ParamList[i++] = GenericDAL.PrepareParameter("ToDate", DbType.DateTime, ToDate);
                 ParamList[i] = GenericDAL.PrepareParameter("CompID", DbType.Int32, CompID);
-                return ((DataSet)objProcess.GetProcessNewForReportNew(ParamList));
+                return objProcess.GetProcessNewForReportNew(ParamList);
             }
             catch (Exception ex)
             {

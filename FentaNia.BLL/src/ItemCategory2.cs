@@ -24,7 +24,7 @@ namespace FentaNia.BLL
                 prm[i++] = GenericDAL.PrepareParameter("ParentCompID", DbType.Int32, obj.ParentCompID);
                 prm[i++] = GenericDAL.PrepareParameter("CatType", DbType.Int16, obj.ParentCatID);
                 prm[i++] = GenericDAL.PrepareParameter("RetID", DbType.Int64, ParameterDirection.Output, 0);
-                Tran = (DbTransaction)GenericDAL.BeginDBTransaction();
+                Tran = GenericDAL.BeginDBTransaction();
                 FentaNia.DAL.dsItemCategory2 dbobj = new FentaNia.DAL.dsItemCategory2();
                 obj.ID = dbobj.SaveCategory(prm,Tran);
                 Tran.Commit();

@@ -355,7 +355,7 @@ namespace FentaNia.BLL
             Parameter[2] = GenericDAL.PrepareParameter("parentCompID", DbType.Int32, (object)CompID);
 
             DataTable dt = new DataTable();
-            dt = ((dsItemMaster2)(new dsItemMaster2())).GetCategoryList(Parameter);
+            dt = new dsItemMaster2().GetCategoryList(Parameter);
             return dt;
         }
 
@@ -366,7 +366,7 @@ namespace FentaNia.BLL
             Parameter[1] = GenericDAL.PrepareParameter("CompID", DbType.Int32, (object)CompID);
 
             DataTable dt = new DataTable();
-            dt = ((dsItemMaster2)(new dsItemMaster2())).GetSupplierList(Parameter);
+            dt = new dsItemMaster2().GetSupplierList(Parameter);
             return dt;
         }
         public DataTable GetBarcodeList(int CompID)
@@ -375,7 +375,7 @@ namespace FentaNia.BLL
             Parameter[0] = GenericDAL.PrepareParameter("CompID", DbType.Int32, (object)CompID);
 
             DataTable dt = new DataTable();
-            dt = ((dsItemMaster2)(new dsItemMaster2())).GetBarcodeList(Parameter);
+            dt = new dsItemMaster2().GetBarcodeList(Parameter);
             return dt;
         }
 
@@ -572,7 +572,7 @@ namespace FentaNia.BLL
             Parameter[1] = GenericDAL.PrepareParameter("CompID", DbType.Int32, (object)CompID);
 
             DataTable dt = new DataTable();
-            dt = ((dsItemMaster2)(new dsItemMaster2())).GetItemListForReport(Parameter);
+            dt = new dsItemMaster2().GetItemListForReport(Parameter);
             return dt;
         }
 
@@ -583,7 +583,7 @@ namespace FentaNia.BLL
             Parameter[1] = GenericDAL.PrepareParameter("ItemID", DbType.Int64, (object)ItemID);
 
             DataTable dt = new DataTable();
-            dt = ((dsItemMaster2)(new dsItemMaster2())).GetItemSaleRateForBranch(Parameter);
+            dt = new dsItemMaster2().GetItemSaleRateForBranch(Parameter);
             return dt;
         }
         public DataTable GetItemByParentsCatID(byte Status, int CompID, long CatID, long ParentsCatID)
@@ -596,7 +596,7 @@ namespace FentaNia.BLL
             Parameter[4] = GenericDAL.PrepareParameter("ParentsCatID", DbType.Int64, (object)ParentsCatID);
 
             DataTable dt = new DataTable();
-            dt = ((dsItemMaster2)(new dsItemMaster2())).GetItemByParentsCatID(Parameter);
+            dt = new dsItemMaster2().GetItemByParentsCatID(Parameter);
             return dt;
         }
         #endregion

@@ -24,7 +24,7 @@ namespace FentaNia.BLL
                 prm[i++] = GenericDAL.PrepareParameter("ParentCompID", DbType.Int32, obj.ParentCompID);
                 prm[i++] = GenericDAL.PrepareParameter("RetID", DbType.Int64, ParameterDirection.Output, 0);
 
-                Tran = (DbTransaction)GenericDAL.BeginDBTransaction();
+                Tran = GenericDAL.BeginDBTransaction();
 
                 FentaNia.DAL.dsItemType dbobj = new FentaNia.DAL.dsItemType();
                 obj.ItemTypeID = dbobj.SaveCategory(prm, Tran);

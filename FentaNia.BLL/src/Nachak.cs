@@ -156,7 +156,7 @@ namespace FentaNia.BLL
                 FentaNia.DAL.dsNachak objNachak = new DAL.dsNachak();
                 objNachak.SaveNachak(dbParam, DbTrans);
 
-                LotID = Convert.ToInt64(GenericDAL.GetParameterValue((DbParameter)dbParam[intCount], "RetLotID"));
+                LotID = Convert.ToInt64(GenericDAL.GetParameterValue(dbParam[intCount], "RetLotID"));
             }
             catch (Exception ex)
             {

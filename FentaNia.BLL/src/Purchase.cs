@@ -238,7 +238,7 @@ namespace FentaNia.BLL
             dbParam[count++] = GenericDAL.PrepareParameter("KasarAmt", DbType.Decimal, objPurchase.KasarAmt);
             dbParam[count++] = GenericDAL.PrepareParameter("PaidAmt", DbType.Decimal, objPurchase.PaidAmount);
             dbParam[count++] = GenericDAL.PrepareParameter("AccountTypeID", DbType.Int64, objPurchase.GroupID);
-            dbParam[count++] = GenericDAL.PrepareParameter("Remarks", DbType.String, (string)objPurchase.Remarks);
+            dbParam[count++] = GenericDAL.PrepareParameter("Remarks", DbType.String, objPurchase.Remarks);
             dbParam[count++] = GenericDAL.PrepareParameter("CompID", DbType.Int32, objPurchase.CompID);
             dbParam[count++] = GenericDAL.PrepareParameter("IsConverted", DbType.Boolean, objPurchase.IsConverted);
             dbParam[count++] = GenericDAL.PrepareParameter("ToDayRate", DbType.Decimal, objPurchase.ToDayRate);
@@ -256,7 +256,7 @@ namespace FentaNia.BLL
             System.Data.Common.DbParameter[] dbParam = new System.Data.Common.DbParameter[4];
             dbParam[0] = GenericDAL.PrepareParameter("CompID", DbType.Int32, CompID);
             dbParam[1] = GenericDAL.PrepareParameter("AcTypeID", DbType.Int32, AcTypeID);
-            dbParam[2] = GenericDAL.PrepareParameter("UserType", DbType.Byte, (int)LoginUserType);
+            dbParam[2] = GenericDAL.PrepareParameter("UserType", DbType.Byte, LoginUserType);
             dbParam[3] = GenericDAL.PrepareParameter("UserID", DbType.Int32, UserID);
             FentaNia.DAL.dsPurchase objCustomer = new FentaNia.DAL.dsPurchase();
             return objCustomer.GetCustomerListByAccGroupID(dbParam);
@@ -290,7 +290,7 @@ namespace FentaNia.BLL
             dbParam[0] = GenericDAL.PrepareParameter("CompID", DbType.Int32, CompID);
             dbParam[1] = GenericDAL.PrepareParameter("CustID", DbType.Int64, CustID);
             dbParam[2] = GenericDAL.PrepareParameter("PurchaseType", DbType.Int16, PurchaseType);
-            dbParam[3] = GenericDAL.PrepareParameter("UserType", DbType.Byte, (int)LoginUserType);
+            dbParam[3] = GenericDAL.PrepareParameter("UserType", DbType.Byte, LoginUserType);
             dbParam[4] = GenericDAL.PrepareParameter("UserID", DbType.Int32, UserID);
             FentaNia.DAL.dsPurchase objPurchase = new FentaNia.DAL.dsPurchase();
             return objPurchase.GetPurchaseNoByCustID(dbParam);
@@ -307,7 +307,7 @@ namespace FentaNia.BLL
             dbParam[4] = GenericDAL.PrepareParameter("PageNo", DbType.Int32, PageCount);
             dbParam[5] = GenericDAL.PrepareParameter("LangID", DbType.Int16, LangID);
             dbParam[6] = GenericDAL.PrepareParameter("PurchaseType", DbType.Int16, PurchaseType);
-            dbParam[7] = GenericDAL.PrepareParameter("UserType", DbType.Byte, (int)LoginUserType);
+            dbParam[7] = GenericDAL.PrepareParameter("UserType", DbType.Byte, LoginUserType);
             dbParam[8] = GenericDAL.PrepareParameter("UserID", DbType.Int32, UserID);
             FentaNia.DAL.dsPurchase objPurchase = new FentaNia.DAL.dsPurchase();
             return objPurchase.GetPurchase(dbParam);
@@ -346,7 +346,7 @@ namespace FentaNia.BLL
             // 'prepare parameter array
             System.Data.Common.DbParameter[] dbParam = new System.Data.Common.DbParameter[4];
             dbParam[0] = GenericDAL.PrepareParameter("CompID", DbType.Int32, CompID);
-            dbParam[1] = GenericDAL.PrepareParameter("UserType", DbType.Byte, (int)LoginUserType);
+            dbParam[1] = GenericDAL.PrepareParameter("UserType", DbType.Byte, LoginUserType);
             dbParam[2] = GenericDAL.PrepareParameter("UserID", DbType.Int32, UserID);
             dbParam[3] = GenericDAL.PrepareParameter("RefType", DbType.Int32, RefType);
             FentaNia.DAL.dsPurchase objPurchase = new FentaNia.DAL.dsPurchase();

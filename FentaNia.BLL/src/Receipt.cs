@@ -268,7 +268,7 @@ namespace FentaNia.BLL
                         // Existing mirror: the stored HavaloRecID is the mirror's ID, so the two
                         // IDs swap, leaving RecID on the mirror and HavaloRecID on the primary.
                         // Example: primary 40 with mirror 41 gives RecID 41 and HavaloRecID 40.
-                        long HavaloRecIDNew = (long)this.HavaloRecID;
+                        long HavaloRecIDNew = this.HavaloRecID;
                         this.HavaloRecID = this.RecID;
                         this.RecID = HavaloRecIDNew;
                         this.CustID = this.HavaloCustID;

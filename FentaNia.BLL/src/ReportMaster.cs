@@ -29,7 +29,7 @@ namespace FentaNia.BLL
                 prm[i++] = GenericDAL.PrepareParameter("OldCustomer", DbType.String, obj.OldCustomer);
                 prm[i++] = GenericDAL.PrepareParameter("UserFullName", DbType.String, obj.UserFullName); // string
                 prm[i] = GenericDAL.PrepareParameter("RetReportID", DbType.Int64, ParameterDirection.Output, 0);
-                Tran = (DbTransaction)GenericDAL.BeginDBTransaction();
+                Tran = GenericDAL.BeginDBTransaction();
 
                 FentaNia.DAL.dsReportMaster dbobj = new FentaNia.DAL.dsReportMaster();
                 dbobj.SaveFormat(prm,Tran);

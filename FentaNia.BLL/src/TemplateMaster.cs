@@ -26,7 +26,7 @@ namespace FentaNia.BLL
                 FentaNia.DAL.dsTemplateMaster objTemplateMaster = new DAL.dsTemplateMaster();
                 objTemplateMaster.SaveTemplateDetail(dbParam, dbTrans);
 
-                TemplateID = Convert.ToInt32(GenericDAL.GetParameterValue((DbParameter)dbParam[intCount], "RetTemplateID"));
+                TemplateID = Convert.ToInt32(GenericDAL.GetParameterValue(dbParam[intCount], "RetTemplateID"));
             }
             catch (Exception ex)
             {
