@@ -321,13 +321,13 @@ namespace FentaNia.BLL
 
         public string Wgt2Wrds(decimal Amount)
         {
-            string PrvAmount = "";
-            string ActlAmount = "";
-            string MghAmount = "";
+            string KgWords = "";
+            string GramWords = "";
+            string MgWords = "";
             string[] strWt = Amount.ToString("0.000").Split('.');
             int wResult = Enumerable.Count<string>(strWt);
             decimal ActWt, MgWt;
-            int intWt, intMgWt;
+            int intWt, intGramWt;
 
             if (wResult > 0)
             {
@@ -337,33 +337,33 @@ namespace FentaNia.BLL
                 if (ActWt > 0)
                 {
                     intWt = Convert.ToInt32(Math.Floor(ActWt / 1000));
-                    intMgWt = Convert.ToInt32(ActWt % 1000);
+                    intGramWt = Convert.ToInt32(ActWt % 1000);
                     if (intWt > 0)
-                    { PrvAmount = new EACommonFunctions().Amt2Wrds2(Convert.ToInt32(intWt)); }
-                    if (intMgWt > 0)
-                    { ActlAmount = new EACommonFunctions().Amt2Wrds2(Convert.ToInt32(intMgWt)); }
+                    { KgWords = new EACommonFunctions().Amt2Wrds2(Convert.ToInt32(intWt)); }
+                    if (intGramWt > 0)
+                    { GramWords = new EACommonFunctions().Amt2Wrds2(Convert.ToInt32(intGramWt)); }
                 }
                 else
                 {
-                    PrvAmount = "";
-                    ActlAmount = "";
+                    KgWords = "";
+                    GramWords = "";
                 }
                 if (MgWt > 0)
                 {
-                    MghAmount = new EACommonFunctions().Amt2Wrds2(Convert.ToInt32(MgWt));
+                    MgWords = new EACommonFunctions().Amt2Wrds2(Convert.ToInt32(MgWt));
                 }
             }
 
             string Transit1, Transit2;
             Transit1 = Transit2 = "";
-            if (PrvAmount != "" && ActlAmount != "")
+            if (KgWords != "" && GramWords != "")
                 Transit1 = " And ";
-            if (ActlAmount != "" && MghAmount != "")
+            if (GramWords != "" && MgWords != "")
                 Transit2 = " And ";
 
-            string FnlAmt = (PrvAmount == "" ? "" : PrvAmount + " kg ") + Transit1
-                 + (ActlAmount == "" ? " " : ActlAmount + " gram ") + Transit2
-                 + (MghAmount == "" ? "" : MghAmount + " mg ") + " Only";
+            string FnlAmt = (KgWords == "" ? "" : KgWords + " kg ") + Transit1
+                 + (GramWords == "" ? " " : GramWords + " gram ") + Transit2
+                 + (MgWords == "" ? "" : MgWords + " mg ") + " Only";
 
             return FnlAmt;
         }
