@@ -51,11 +51,11 @@ namespace FentaNia.BLL
                     AccountID = SaveAccount(objAcc, dbTrans);
                     objCont.SaveContacts(AccountID, objCont, AddEdit, dbTrans);
                 }
-                FentaNia.BLL.EAAccountTrans st = new FentaNia.BLL.EAAccountTrans();
-                st.DeleteAccountTrans(AccountID, 13, CompanyYearID, dbTrans);
+                FentaNia.BLL.EAAccountTrans accountTrans = new FentaNia.BLL.EAAccountTrans();
+                accountTrans.DeleteAccountTrans(AccountID, 13, CompanyYearID, dbTrans);
                 if (objAcc.OpeningBalance != 0)
                 {
-                    st.SaveAccountTrans(objAcc.OpeningDate, AccountID, objAcc.OpeningBalance, 13,
+                    accountTrans.SaveAccountTrans(objAcc.OpeningDate, AccountID, objAcc.OpeningBalance, 13,
                         Convert.ToInt64(AccountID), "",
                         objAcc.CompanyID, CompanyYearID, dbTrans);
                 }
@@ -63,25 +63,25 @@ namespace FentaNia.BLL
                 {
                     if (AccountType == 3 || AccountType == 4)
                     {
-                        FentaNia.BLL.EAFineTrans c = new FentaNia.BLL.EAFineTrans();
-                        c.TransDate = OpeningDate;
-                        c.AccountID = AccountID;
-                        c.ItemID = 0;
-                        c.Remarks = "";
-                        c.InOut = Convert.ToBoolean(0);
+                        FentaNia.BLL.EAFineTrans fineTrans = new FentaNia.BLL.EAFineTrans();
+                        fineTrans.TransDate = OpeningDate;
+                        fineTrans.AccountID = AccountID;
+                        fineTrans.ItemID = 0;
+                        fineTrans.Remarks = "";
+                        fineTrans.InOut = Convert.ToBoolean(0);
                         if (AccountType == 3)
-                            c.InOut = Convert.ToBoolean(1);
-                        c.FineWeight = OpeningFine;
+                            fineTrans.InOut = Convert.ToBoolean(1);
+                        fineTrans.FineWeight = OpeningFine;
 
-                        c.RefID = AccountID;
-                        c.RefDetID = AccountID;
-                        c.RefType = 13;
+                        fineTrans.RefID = AccountID;
+                        fineTrans.RefDetID = AccountID;
+                        fineTrans.RefType = 13;
 
-                        c.CompanyID = CompanyID;
-                        c.CompanyYearID = CompanyYearID;
+                        fineTrans.CompanyID = CompanyID;
+                        fineTrans.CompanyYearID = CompanyYearID;
 
-                        c.DeleteFineTrans(AccountID, 3, CompanyYearID, dbTrans);
-                        c.SaveFineTrans(c, dbTrans);
+                        fineTrans.DeleteFineTrans(AccountID, 3, CompanyYearID, dbTrans);
+                        fineTrans.SaveFineTrans(fineTrans, dbTrans);
                     }
                 }
 

@@ -66,13 +66,13 @@ namespace FentaNia.BLL.EasyAccount
                         EATax objTax = new EATax();
                         DataSet dsTax = objTax.GetTaxByID(PurchaseDetailsList[i].TaxID);
                         decimal EffectiveTax = Convert.ToDecimal(dsTax.Tables[0].Rows[0]["EffectiveTax"]);
-                        decimal TempAmount = (PurchaseDetailsList[i].Rate * PurchaseDetailsList[i].Qty) - PurchaseDetailsList[i].Discount;
+                        decimal TaxableAmount = (PurchaseDetailsList[i].Rate * PurchaseDetailsList[i].Qty) - PurchaseDetailsList[i].Discount;
                         for (int j = 0; j < dsTax.Tables[1].Rows.Count; j++)
                         {
                             int AccountID = Convert.ToInt32(dsTax.Tables[1].Rows[j]["AccountID"]);
                             int RCMAccountID = Convert.ToInt32(dsTax.Tables[1].Rows[j]["RCMAccountID"]);
                             decimal Per = Convert.ToDecimal(dsTax.Tables[1].Rows[j]["Amount"]);
-                            decimal Amount = Math.Round(TempAmount * Per / 100, 2);
+                            decimal Amount = Math.Round(TaxableAmount * Per / 100, 2);
                             EATaxDetails dTax = new EATaxDetails();
                             dTax.AccountID = AccountID;
                             dTax.RCMAccountID = RCMAccountID;
