@@ -12,7 +12,7 @@ namespace FentaNia.Tests
     [CollectionDefinition("LookupProcedures", DisableParallelization = true)]
     public class LookupProceduresCollection { }
 
-    // Lists and lookups the screens read, through the first commit's BLL classes as the screens call them.
+    // Lists and lookups the screens read, through the BLL classes as the screens call them.
     [Collection("LookupProcedures")]
     public class LookupProceduresTests
     {

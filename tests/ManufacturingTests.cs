@@ -9,7 +9,7 @@ using static FentaNia.Tests.Db;
 
 namespace FentaNia.Tests
 {
-    // Manufacturing against MariaDB through the first commit's BLL classes as the screens call them: casting
+    // Manufacturing against MariaDB through the BLL classes as the screens call them: casting
     // (frmCasting), karigar issue/receipt (frmKarigarIRCombine), process entries (frmProcessNew, frmAdvMelting,
     // frmVibratorProcess), melting (frmMelting) and vibrator (frmVibrator). The karigar's balance of metal (Gross) and pieces
     // (Qty) is read from AccountTrans, stock from ItemStock: the tables the bills write.

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace FentaNia.Tests
 {
-    // The master screens' saves and searches through the first commit's BLL classes, as the screens call
+    // The master screens' saves and searches through the BLL classes, as the screens call
     // them, against the MariaDB procedures in Database/procedures. Names carry a run tag so runs do not meet each other.
     public class MastersTests
     {

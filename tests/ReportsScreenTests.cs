@@ -94,7 +94,7 @@ namespace FentaNia.Tests
         }
 
         // frmAccount, opened as frmMainPro's menu opens it, shows a party that a sale made owe us 1000 (less a receipt of 300)
-        // with its balance as "700 Db" (the first commit's Cr/Db rule: > 0 CrTerm), a supplier's purchase as "Cr";
+        // with its balance as "700 Db" (the screens' Cr/Db rule: > 0 CrTerm), a supplier's purchase as "Cr";
         // the party's Show Detail lists the receipt and the sale, each side with its TOTAL row, and the same balance below;
         // frmAccountKarigar's Show Detail, of a karigar given 10 fine and returning 9, the fine balance "1 Db"; from the next day with
         // Include Opening, each owed balance is its udhar side's opening (the udhar TOTAL and the plain view's closing box count it);

@@ -13,7 +13,7 @@ using static FentaNia.Tests.Ui;
 
 namespace FentaNia.Tests
 {
-    // Ultimate processes and tours against MariaDB through the first commit's BLL classes as the Ultimate screens call them:
+    // Ultimate processes and tours against MariaDB through the BLL classes as the Ultimate screens call them:
     // process entries of types 2-30 (frmWaxSetting), the process dashboard (frmRptKarigarIssueInProcess,
     // frmRptMetalInProcess) and goods on tour (frmTourMaster, frmTourIR). Stock is read from ItemStock, balances from AccountTrans.
     public class UltimateProcessTests

@@ -43,6 +43,6 @@ CREATE TABLE KarigarIR (
 
 -- A karigar's balance of metal (Gross, net weight) and pieces (Qty) is kept on the same account postings as fine and cash:
 -- the job-work vouchers (karigar issue/receipt RefType 9, casting, melting, vibrator, process entries) post them here.
--- Sign as the first commit's casting and melting postings: issue to the party negative, receipt from it positive.
+-- Sign as the BLL's casting and melting postings have it: issue to the party negative, receipt from it positive.
 ALTER TABLE AccountTrans ADD COLUMN IF NOT EXISTS Gross DECIMAL(18,3) NOT NULL DEFAULT 0,
   ADD COLUMN IF NOT EXISTS Qty DECIMAL(18,3) NOT NULL DEFAULT 0;
