@@ -229,7 +229,7 @@ namespace FentaNia.BLL
                         if (SameRow(source, shown.Row, checkField))
                         {
                             bool ticked = Convert.ToString(row.Cells[CheckColumnName].Value) == "1" || Convert.ToString(row.Cells[CheckColumnName].Value).ToLower() == "true";
-                            source[checkField] = dt.Columns[checkField].DataType == typeof(bool) ? (object)ticked : (ticked ? 1 : 0);
+                            source[checkField] = dt.Columns[checkField].DataType == typeof(bool) ? ticked : (ticked ? 1 : 0);
                             break;
                         }
                     }

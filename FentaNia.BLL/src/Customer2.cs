@@ -20,7 +20,7 @@ namespace FentaNia.BLL
                 dbTrans = GenericDAL.BeginDBTransaction();
                 base.CustID = SaveCustomer(BranchMapList, dbTrans);
                 new AccountTrans().DeleteAccountTrans(CustID, CompID, 13, CompYearID, dbTrans);
-                new AccountTrans().SaveAccountTrans(objAcc.TransDt, CustID, objAcc.Fine, objAcc.Cash, (short)13, CustID, Narration, CompID, objAcc.Cash1, objAcc.Bank, CompYearID, dbTrans);
+                new AccountTrans().SaveAccountTrans(objAcc.TransDt, CustID, objAcc.Fine, objAcc.Cash, 13, CustID, Narration, CompID, objAcc.Cash1, objAcc.Bank, CompYearID, dbTrans);
                 new UserCustMap().DeleteUserCustMapByCustID(CustID, dbTrans);
                 for (int i = 0; i < ObjUserCustMap.Count; i++)
                 {

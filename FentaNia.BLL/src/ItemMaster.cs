@@ -58,12 +58,12 @@ namespace FentaNia.BLL
                 if (objItem.CostUnitID == 3 || objItem.CostUnitID == 4)
                 {
                     objMG.Box = objItem.Qty;
-                    objMG.Qty = (decimal)objItem.Pc;
+                    objMG.Qty = objItem.Pc;
                 }
                 else
                 {
                     objMG.Box = 0;
-                    objMG.Qty = (decimal)objItem.Qty;
+                    objMG.Qty = objItem.Qty;
                 }
 
                 objMG.Gross = 0;
@@ -102,13 +102,13 @@ namespace FentaNia.BLL
                 objItemStock.ItemID = objItem.ItemID;
                 if (objItem.CostUnitID == 3 || objItem.CostUnitID == 4)
                 {
-                    objItemStock.Gross = (decimal)(objItem.Qty);
+                    objItemStock.Gross = objItem.Qty;
                     objItemStock.Qty = Convert.ToDecimal(objItem.Pc);
                 }
                 else
                 {
                     objItemStock.Gross = 0;
-                    objItemStock.Qty = (decimal)objItem.Qty;
+                    objItemStock.Qty = objItem.Qty;
                 }
                 objItemStock.CompID = objItem.CompID;
                 objItemStock.CostUnitID = objItem.CostUnitID;

@@ -46,21 +46,21 @@ namespace FentaNia.BLL
             {
                 int Index = 0;
                 DbParameter[] Parameter = new DbParameter[83];
-                Parameter[Index++] = GenericDAL.PrepareParameter("ItemID", DbType.Int64, (object)objItem.ItemID);
-                Parameter[Index++] = GenericDAL.PrepareParameter("ItemName", DbType.String, (object)objItem.ItemName);
-                Parameter[Index++] = GenericDAL.PrepareParameter("CatID", DbType.Int64, (object)objItem.CatID);
-                Parameter[Index++] = GenericDAL.PrepareParameter("IsActive", DbType.Boolean, (object)objItem.IsActive);
-                Parameter[Index++] = GenericDAL.PrepareParameter("IsSystem", DbType.Boolean, (object)objItem.IsSystem);
-                Parameter[Index++] = GenericDAL.PrepareParameter("CompID", DbType.Int32, (object)((objItem.ParentCompID > 0) ? objItem.ParentCompID : objItem.CompID));
-                Parameter[Index++] = GenericDAL.PrepareParameter("Qty", DbType.Int64, (object)objItem.Qty);
-                Parameter[Index++] = GenericDAL.PrepareParameter("Weight", DbType.Decimal, (object)objItem.Weight);
-                Parameter[Index++] = GenericDAL.PrepareParameter("CompIDs", DbType.String, (object)((objItem.CompIDs == null) ? "" : objItem.CompIDs));
+                Parameter[Index++] = GenericDAL.PrepareParameter("ItemID", DbType.Int64, objItem.ItemID);
+                Parameter[Index++] = GenericDAL.PrepareParameter("ItemName", DbType.String, objItem.ItemName);
+                Parameter[Index++] = GenericDAL.PrepareParameter("CatID", DbType.Int64, objItem.CatID);
+                Parameter[Index++] = GenericDAL.PrepareParameter("IsActive", DbType.Boolean, objItem.IsActive);
+                Parameter[Index++] = GenericDAL.PrepareParameter("IsSystem", DbType.Boolean, objItem.IsSystem);
+                Parameter[Index++] = GenericDAL.PrepareParameter("CompID", DbType.Int32, (objItem.ParentCompID > 0) ? objItem.ParentCompID : objItem.CompID);
+                Parameter[Index++] = GenericDAL.PrepareParameter("Qty", DbType.Int64, objItem.Qty);
+                Parameter[Index++] = GenericDAL.PrepareParameter("Weight", DbType.Decimal, objItem.Weight);
+                Parameter[Index++] = GenericDAL.PrepareParameter("CompIDs", DbType.String, (objItem.CompIDs == null) ? "" : objItem.CompIDs);
 
-                Parameter[Index++] = GenericDAL.PrepareParameter("Value", DbType.Int64, (object)objItem.Value);
-                Parameter[Index++] = GenericDAL.PrepareParameter("PcRate", DbType.Decimal, (object)objItem.PcRate);
-                Parameter[Index++] = GenericDAL.PrepareParameter("MinRate", DbType.Decimal, (object)objItem.MinRate);
-                Parameter[Index++] = GenericDAL.PrepareParameter("StockUnitID", DbType.Int32, (object)objItem.StockUnitID);
-                Parameter[Index++] = GenericDAL.PrepareParameter("ImageName", DbType.String, (object)ImageName);
+                Parameter[Index++] = GenericDAL.PrepareParameter("Value", DbType.Int64, objItem.Value);
+                Parameter[Index++] = GenericDAL.PrepareParameter("PcRate", DbType.Decimal, objItem.PcRate);
+                Parameter[Index++] = GenericDAL.PrepareParameter("MinRate", DbType.Decimal, objItem.MinRate);
+                Parameter[Index++] = GenericDAL.PrepareParameter("StockUnitID", DbType.Int32, objItem.StockUnitID);
+                Parameter[Index++] = GenericDAL.PrepareParameter("ImageName", DbType.String, ImageName);
                 Parameter[Index++] = GenericDAL.PrepareParameter("SupplierID", DbType.Int64, objItem.SupplierID);
                 Parameter[Index++] = GenericDAL.PrepareParameter("ItemTypeID", DbType.Int64, objItem.ItemTypeID);
                 Parameter[Index++] = GenericDAL.PrepareParameter("Barcode", DbType.String, objItem.Barcode);
@@ -95,36 +95,36 @@ namespace FentaNia.BLL
                 Parameter[Index++] = GenericDAL.PrepareParameter("GSTLocalID", DbType.Int32, objItem.GSTLocalID);
                 Parameter[Index++] = GenericDAL.PrepareParameter("GSTOSID", DbType.Int32, objItem.GSTOSID);
                 Parameter[Index++] = GenericDAL.PrepareParameter("CompYearID", DbType.Int32, objItem.CompYearID);
-                Parameter[Index++] = GenericDAL.PrepareParameter("UserFullName", DbType.String, (object)(UserFullName == null ? "" : UserFullName));
-                Parameter[Index++] = GenericDAL.PrepareParameter("LogNote", DbType.String, (object)LogNote);
-                Parameter[Index++] = GenericDAL.PrepareParameter("OldCustomer", DbType.String, (object)(OldCustomer == null ? "" : OldCustomer));
-                Parameter[Index++] = GenericDAL.PrepareParameter("NewQtyTotal", DbType.Int64, (object)NewQtyTotal);
-                Parameter[Index++] = GenericDAL.PrepareParameter("OldQtyTotal", DbType.Int64, (object)OldQtyTotal);
-                Parameter[Index++] = GenericDAL.PrepareParameter("OpeningNewAmount", DbType.Decimal, (object)OpeningNewAmount);
-                Parameter[Index++] = GenericDAL.PrepareParameter("OpeningOldAmount", DbType.Decimal, (object)OpeningOldAmount);
-                Parameter[Index++] = GenericDAL.PrepareParameter("PaidLabor", DbType.Int32, (object)objItem.PaidLabor);
-                Parameter[Index++] = GenericDAL.PrepareParameter("MUID", DbType.Int32, (object)objItem.MUID);
-                Parameter[Index++] = GenericDAL.PrepareParameter("PurMUID", DbType.Int32, (object)objItem.PurMUID);
-                Parameter[Index++] = GenericDAL.PrepareParameter("SaleProfitPer", DbType.Decimal, (object)objItem.PaidLabor);
-                Parameter[Index++] = GenericDAL.PrepareParameter("StockTypeID", DbType.Int32, (object)objItem.StockTypeID);
-                Parameter[Index++] = GenericDAL.PrepareParameter("MinRatePer", DbType.Int32, (object)objItem.MinRatePer);
-                Parameter[Index++] = GenericDAL.PrepareParameter("WithPack", DbType.Boolean, (object)objItem.WithPack);
-                Parameter[Index++] = GenericDAL.PrepareParameter("WithLess", DbType.Boolean, (object)objItem.WithLess);
-                Parameter[Index++] = GenericDAL.PrepareParameter("WithWeight", DbType.Boolean, (object)objItem.WithWeight);
-                Parameter[Index++] = GenericDAL.PrepareParameter("QtyStockC", DbType.Int64, (object)objItem.QtyStockC);
-                Parameter[Index++] = GenericDAL.PrepareParameter("WeightStockC", DbType.Decimal, (object)objItem.WeightStockC);
-                Parameter[Index++] = GenericDAL.PrepareParameter("WtPerQtyID", DbType.Int32, (object)objItem.WtPerQtyID);
-                Parameter[Index++] = GenericDAL.PrepareParameter("WtPerQty", DbType.Decimal, (object)objItem.WtPerQty);
+                Parameter[Index++] = GenericDAL.PrepareParameter("UserFullName", DbType.String, UserFullName == null ? "" : UserFullName);
+                Parameter[Index++] = GenericDAL.PrepareParameter("LogNote", DbType.String, LogNote);
+                Parameter[Index++] = GenericDAL.PrepareParameter("OldCustomer", DbType.String, OldCustomer == null ? "" : OldCustomer);
+                Parameter[Index++] = GenericDAL.PrepareParameter("NewQtyTotal", DbType.Int64, NewQtyTotal);
+                Parameter[Index++] = GenericDAL.PrepareParameter("OldQtyTotal", DbType.Int64, OldQtyTotal);
+                Parameter[Index++] = GenericDAL.PrepareParameter("OpeningNewAmount", DbType.Decimal, OpeningNewAmount);
+                Parameter[Index++] = GenericDAL.PrepareParameter("OpeningOldAmount", DbType.Decimal, OpeningOldAmount);
+                Parameter[Index++] = GenericDAL.PrepareParameter("PaidLabor", DbType.Int32, objItem.PaidLabor);
+                Parameter[Index++] = GenericDAL.PrepareParameter("MUID", DbType.Int32, objItem.MUID);
+                Parameter[Index++] = GenericDAL.PrepareParameter("PurMUID", DbType.Int32, objItem.PurMUID);
+                Parameter[Index++] = GenericDAL.PrepareParameter("SaleProfitPer", DbType.Decimal, objItem.PaidLabor);
+                Parameter[Index++] = GenericDAL.PrepareParameter("StockTypeID", DbType.Int32, objItem.StockTypeID);
+                Parameter[Index++] = GenericDAL.PrepareParameter("MinRatePer", DbType.Int32, objItem.MinRatePer);
+                Parameter[Index++] = GenericDAL.PrepareParameter("WithPack", DbType.Boolean, objItem.WithPack);
+                Parameter[Index++] = GenericDAL.PrepareParameter("WithLess", DbType.Boolean, objItem.WithLess);
+                Parameter[Index++] = GenericDAL.PrepareParameter("WithWeight", DbType.Boolean, objItem.WithWeight);
+                Parameter[Index++] = GenericDAL.PrepareParameter("QtyStockC", DbType.Int64, objItem.QtyStockC);
+                Parameter[Index++] = GenericDAL.PrepareParameter("WeightStockC", DbType.Decimal, objItem.WeightStockC);
+                Parameter[Index++] = GenericDAL.PrepareParameter("WtPerQtyID", DbType.Int32, objItem.WtPerQtyID);
+                Parameter[Index++] = GenericDAL.PrepareParameter("WtPerQty", DbType.Decimal, objItem.WtPerQty);
 
-                Parameter[Index++] = GenericDAL.PrepareParameter("MfgOrPurchaseLeadDays", DbType.Int32, (object)objItem.MfgOrPurchaseLeadDays);
+                Parameter[Index++] = GenericDAL.PrepareParameter("MfgOrPurchaseLeadDays", DbType.Int32, objItem.MfgOrPurchaseLeadDays);
 
-                Parameter[Index++] = GenericDAL.PrepareParameter("PreCostRate", DbType.Decimal, (object)objItem.PreCostRate);
-                Parameter[Index++] = GenericDAL.PrepareParameter("PreCostRatePer", DbType.Decimal, (object)objItem.PreCostRatePer);
-                Parameter[Index++] = GenericDAL.PrepareParameter("PreCostRateUnit", DbType.Int32, (object)objItem.PreCostRateUnit);
-                Parameter[Index++] = GenericDAL.PrepareParameter("PreCostLabor", DbType.Decimal, (object)objItem.PreCostLabor);
-                Parameter[Index++] = GenericDAL.PrepareParameter("PreCostLaborUnit", DbType.Int32, (object)objItem.PreCostLaborUnit);
-                Parameter[Index++] = GenericDAL.PrepareParameter("PreCostCost", DbType.Decimal, (object)objItem.PreCostCost);
-                Parameter[Index++] = GenericDAL.PrepareParameter("PreCostCostUnit", DbType.Int32, (object)objItem.PreCostCostUnit);
+                Parameter[Index++] = GenericDAL.PrepareParameter("PreCostRate", DbType.Decimal, objItem.PreCostRate);
+                Parameter[Index++] = GenericDAL.PrepareParameter("PreCostRatePer", DbType.Decimal, objItem.PreCostRatePer);
+                Parameter[Index++] = GenericDAL.PrepareParameter("PreCostRateUnit", DbType.Int32, objItem.PreCostRateUnit);
+                Parameter[Index++] = GenericDAL.PrepareParameter("PreCostLabor", DbType.Decimal, objItem.PreCostLabor);
+                Parameter[Index++] = GenericDAL.PrepareParameter("PreCostLaborUnit", DbType.Int32, objItem.PreCostLaborUnit);
+                Parameter[Index++] = GenericDAL.PrepareParameter("PreCostCost", DbType.Decimal, objItem.PreCostCost);
+                Parameter[Index++] = GenericDAL.PrepareParameter("PreCostCostUnit", DbType.Int32, objItem.PreCostCostUnit);
 
                 Parameter[Index++] = GenericDAL.PrepareParameter("Length", DbType.Decimal, objItem.Length);
                 Parameter[Index++] = GenericDAL.PrepareParameter("Width", DbType.Decimal, objItem.Width);
@@ -163,8 +163,8 @@ namespace FentaNia.BLL
             {
                 int Index = 0;
                 DbParameter[] Parameter = new DbParameter[2];
-                Parameter[Index++] = GenericDAL.PrepareParameter("ItemID", DbType.Int64, (object)ItemID);
-                Parameter[Index++] = GenericDAL.PrepareParameter("RefFlag", DbType.Int32, (object)RefFlag);
+                Parameter[Index++] = GenericDAL.PrepareParameter("ItemID", DbType.Int64, ItemID);
+                Parameter[Index++] = GenericDAL.PrepareParameter("RefFlag", DbType.Int32, RefFlag);
 
                 dbTrans = GenericDAL.BeginDBTransaction();
 
@@ -186,7 +186,7 @@ namespace FentaNia.BLL
             {
                 int Index = 0;
                 DbParameter[] Parameter = new DbParameter[1];
-                Parameter[Index++] = GenericDAL.PrepareParameter("ItemID", DbType.Int64, (object)ItemID);
+                Parameter[Index++] = GenericDAL.PrepareParameter("ItemID", DbType.Int64, ItemID);
 
                 dbTrans = GenericDAL.BeginDBTransaction();
 
@@ -208,9 +208,9 @@ namespace FentaNia.BLL
         {
             int Index = 0;
             DbParameter[] Parameter = new DbParameter[3];
-            Parameter[Index++] = GenericDAL.PrepareParameter("CompID", DbType.Int32, (object)CompID);
-            Parameter[Index++] = GenericDAL.PrepareParameter("Status", DbType.Byte, (object)Status);
-            Parameter[Index++] = GenericDAL.PrepareParameter("ParentCompID", DbType.Int32, (object)CompID);
+            Parameter[Index++] = GenericDAL.PrepareParameter("CompID", DbType.Int32, CompID);
+            Parameter[Index++] = GenericDAL.PrepareParameter("Status", DbType.Byte, Status);
+            Parameter[Index++] = GenericDAL.PrepareParameter("ParentCompID", DbType.Int32, CompID);
 
             dsItemMaster2 objDS = new dsItemMaster2();
             return objDS.GetItemList(Parameter);
@@ -222,13 +222,13 @@ namespace FentaNia.BLL
         {
             int Index = 0;
             DbParameter[] Parameter = new DbParameter[7];
-            Parameter[Index++] = GenericDAL.PrepareParameter("ItemID", DbType.Int64, (object)ItemID);
-            Parameter[Index++] = GenericDAL.PrepareParameter("OldQtyTotal", DbType.Int64, (object)OldQtyTotal);
-            Parameter[Index++] = GenericDAL.PrepareParameter("OpeningOldAmount", DbType.Decimal, (object)OpeningOldAmount);
-            Parameter[Index++] = GenericDAL.PrepareParameter("OldCustomer", DbType.String, (object)OldCustomer);
-            Parameter[Index++] = GenericDAL.PrepareParameter("LogNote", DbType.String, (object)LogNote);
-            Parameter[Index++] = GenericDAL.PrepareParameter("UserFullName", DbType.String, (object)UserFullName);
-            Parameter[Index++] = GenericDAL.PrepareParameter("CompID", DbType.Int32, (object)CompID);
+            Parameter[Index++] = GenericDAL.PrepareParameter("ItemID", DbType.Int64, ItemID);
+            Parameter[Index++] = GenericDAL.PrepareParameter("OldQtyTotal", DbType.Int64, OldQtyTotal);
+            Parameter[Index++] = GenericDAL.PrepareParameter("OpeningOldAmount", DbType.Decimal, OpeningOldAmount);
+            Parameter[Index++] = GenericDAL.PrepareParameter("OldCustomer", DbType.String, OldCustomer);
+            Parameter[Index++] = GenericDAL.PrepareParameter("LogNote", DbType.String, LogNote);
+            Parameter[Index++] = GenericDAL.PrepareParameter("UserFullName", DbType.String, UserFullName);
+            Parameter[Index++] = GenericDAL.PrepareParameter("CompID", DbType.Int32, CompID);
             dsItemMaster objDS = new dsItemMaster();
             return objDS.GetItemListForDelete(Parameter);
         }
@@ -238,9 +238,9 @@ namespace FentaNia.BLL
         {
             int Index = 0;
             DbParameter[] Parameter = new DbParameter[3];
-            Parameter[Index++] = GenericDAL.PrepareParameter("ItemID", DbType.Int64, (object)ItemID);
-            Parameter[Index++] = GenericDAL.PrepareParameter("CompID", DbType.Int32, (object)CompID);
-            Parameter[Index++] = GenericDAL.PrepareParameter("parentCompID", DbType.Int32, (object)CompID);
+            Parameter[Index++] = GenericDAL.PrepareParameter("ItemID", DbType.Int64, ItemID);
+            Parameter[Index++] = GenericDAL.PrepareParameter("CompID", DbType.Int32, CompID);
+            Parameter[Index++] = GenericDAL.PrepareParameter("parentCompID", DbType.Int32, CompID);
             dsItemMaster2 objDS = new dsItemMaster2();
             objDS.GetItemDelete(Parameter);
 
@@ -250,12 +250,12 @@ namespace FentaNia.BLL
         {
             int Index = 0;
             DbParameter[] Parameter = new DbParameter[6];
-            Parameter[Index++] = GenericDAL.PrepareParameter("Status", DbType.Byte, (object)Status);
-            Parameter[Index++] = GenericDAL.PrepareParameter("ItemName", DbType.String, (object)ItemName);
-            Parameter[Index++] = GenericDAL.PrepareParameter("CategoryName", DbType.String, (object)CategoryName);
-            Parameter[Index++] = GenericDAL.PrepareParameter("CompID", DbType.Int32, (object)CompID);
-            Parameter[Index++] = GenericDAL.PrepareParameter("ParentCompID", DbType.Int32, (object)CompID);
-            Parameter[Index++] = GenericDAL.PrepareParameter("Barcode", DbType.String, (object)Barcode);
+            Parameter[Index++] = GenericDAL.PrepareParameter("Status", DbType.Byte, Status);
+            Parameter[Index++] = GenericDAL.PrepareParameter("ItemName", DbType.String, ItemName);
+            Parameter[Index++] = GenericDAL.PrepareParameter("CategoryName", DbType.String, CategoryName);
+            Parameter[Index++] = GenericDAL.PrepareParameter("CompID", DbType.Int32, CompID);
+            Parameter[Index++] = GenericDAL.PrepareParameter("ParentCompID", DbType.Int32, CompID);
+            Parameter[Index++] = GenericDAL.PrepareParameter("Barcode", DbType.String, Barcode);
             dsItemMaster2 objDS = new dsItemMaster2();
             return objDS.GetItemForSearch(Parameter);
         }
@@ -264,8 +264,8 @@ namespace FentaNia.BLL
         {
             int Index = 0;
             DbParameter[] Parameter = new DbParameter[2];
-            Parameter[Index++] = GenericDAL.PrepareParameter("JSON", DbType.String, (object)JSON);
-            Parameter[Index++] = GenericDAL.PrepareParameter("CompID", DbType.Int32, (object)CompID);
+            Parameter[Index++] = GenericDAL.PrepareParameter("JSON", DbType.String, JSON);
+            Parameter[Index++] = GenericDAL.PrepareParameter("CompID", DbType.Int32, CompID);
 
             dsItemMaster2 objDS = new dsItemMaster2();
             return objDS.MultiItemValidation(Parameter);
@@ -285,25 +285,25 @@ namespace FentaNia.BLL
         {
             int Index = 0;
             DbParameter[] Parameter = new DbParameter[16];
-            Parameter[Index++] = GenericDAL.PrepareParameter("JSON", DbType.String, (object)JSON);
-            Parameter[Index++] = GenericDAL.PrepareParameter("CompID", DbType.Int32, (object)CompID);
-            Parameter[Index++] = GenericDAL.PrepareParameter("IsCatCodeInItemName", DbType.Boolean, (object)IsCatCodeInItemName);
-            Parameter[Index++] = GenericDAL.PrepareParameter("IsCatCodeInItemCode", DbType.Boolean, (object)IsCatCodeInItemCode);
+            Parameter[Index++] = GenericDAL.PrepareParameter("JSON", DbType.String, JSON);
+            Parameter[Index++] = GenericDAL.PrepareParameter("CompID", DbType.Int32, CompID);
+            Parameter[Index++] = GenericDAL.PrepareParameter("IsCatCodeInItemName", DbType.Boolean, IsCatCodeInItemName);
+            Parameter[Index++] = GenericDAL.PrepareParameter("IsCatCodeInItemCode", DbType.Boolean, IsCatCodeInItemCode);
 
-            Parameter[Index++] = GenericDAL.PrepareParameter("IsMas1CodeInItemName", DbType.Boolean, (object)IsMas1CodeInItemName);
-            Parameter[Index++] = GenericDAL.PrepareParameter("IsMas1CodeInItemCode", DbType.Boolean, (object)IsMas1CodeInItemCode);
-            Parameter[Index++] = GenericDAL.PrepareParameter("IsMas2CodeInItemName", DbType.Boolean, (object)IsMas2CodeInItemName);
-            Parameter[Index++] = GenericDAL.PrepareParameter("IsMas2CodeInItemCode", DbType.Boolean, (object)IsMas2CodeInItemCode);
+            Parameter[Index++] = GenericDAL.PrepareParameter("IsMas1CodeInItemName", DbType.Boolean, IsMas1CodeInItemName);
+            Parameter[Index++] = GenericDAL.PrepareParameter("IsMas1CodeInItemCode", DbType.Boolean, IsMas1CodeInItemCode);
+            Parameter[Index++] = GenericDAL.PrepareParameter("IsMas2CodeInItemName", DbType.Boolean, IsMas2CodeInItemName);
+            Parameter[Index++] = GenericDAL.PrepareParameter("IsMas2CodeInItemCode", DbType.Boolean, IsMas2CodeInItemCode);
 
-            Parameter[Index++] = GenericDAL.PrepareParameter("IsMas3CodeInItemName", DbType.Boolean, (object)IsMas3CodeInItemName);
-            Parameter[Index++] = GenericDAL.PrepareParameter("IsMas3CodeInItemCode", DbType.Boolean, (object)IsMas3CodeInItemCode);
-            Parameter[Index++] = GenericDAL.PrepareParameter("IsMas4CodeInItemName", DbType.Boolean, (object)IsMas4CodeInItemName);
-            Parameter[Index++] = GenericDAL.PrepareParameter("IsMas4CodeInItemCode", DbType.Boolean, (object)IsMas4CodeInItemCode);
+            Parameter[Index++] = GenericDAL.PrepareParameter("IsMas3CodeInItemName", DbType.Boolean, IsMas3CodeInItemName);
+            Parameter[Index++] = GenericDAL.PrepareParameter("IsMas3CodeInItemCode", DbType.Boolean, IsMas3CodeInItemCode);
+            Parameter[Index++] = GenericDAL.PrepareParameter("IsMas4CodeInItemName", DbType.Boolean, IsMas4CodeInItemName);
+            Parameter[Index++] = GenericDAL.PrepareParameter("IsMas4CodeInItemCode", DbType.Boolean, IsMas4CodeInItemCode);
 
-            Parameter[Index++] = GenericDAL.PrepareParameter("IsMas5CodeInItemName", DbType.Boolean, (object)IsMas5CodeInItemName);
-            Parameter[Index++] = GenericDAL.PrepareParameter("IsMas5CodeInItemCode", DbType.Boolean, (object)IsMas5CodeInItemCode);
-            Parameter[Index++] = GenericDAL.PrepareParameter("IsMas6CodeInItemName", DbType.Boolean, (object)IsMas6CodeInItemName);
-            Parameter[Index++] = GenericDAL.PrepareParameter("IsMas6CodeInItemCode", DbType.Boolean, (object)IsMas6CodeInItemCode);
+            Parameter[Index++] = GenericDAL.PrepareParameter("IsMas5CodeInItemName", DbType.Boolean, IsMas5CodeInItemName);
+            Parameter[Index++] = GenericDAL.PrepareParameter("IsMas5CodeInItemCode", DbType.Boolean, IsMas5CodeInItemCode);
+            Parameter[Index++] = GenericDAL.PrepareParameter("IsMas6CodeInItemName", DbType.Boolean, IsMas6CodeInItemName);
+            Parameter[Index++] = GenericDAL.PrepareParameter("IsMas6CodeInItemCode", DbType.Boolean, IsMas6CodeInItemCode);
             dsItemMaster2 objDS = new dsItemMaster2();
             objDS.SaveMultipleItems(Parameter);
         }
@@ -311,7 +311,7 @@ namespace FentaNia.BLL
         public DataTable GetLocationList(int CompID)
         {
             DbParameter[] Parameter = new DbParameter[1];
-            Parameter[0] = GenericDAL.PrepareParameter("CompID", DbType.Int32, (object)CompID);
+            Parameter[0] = GenericDAL.PrepareParameter("CompID", DbType.Int32, CompID);
             dsItemMaster2 objDS = new dsItemMaster2();
             return objDS.GetItemLocationList(Parameter);
         }
@@ -321,9 +321,9 @@ namespace FentaNia.BLL
         {
             int Index = 0;
             DbParameter[] Parameter = new DbParameter[3];
-            Parameter[Index++] = GenericDAL.PrepareParameter("ItemID", DbType.Int64, (object)ItemID);
-            Parameter[Index++] = GenericDAL.PrepareParameter("CompID", DbType.Int32, (object)CompID);
-            Parameter[Index++] = GenericDAL.PrepareParameter("ToDate", DbType.DateTime, (object)ToDate);
+            Parameter[Index++] = GenericDAL.PrepareParameter("ItemID", DbType.Int64, ItemID);
+            Parameter[Index++] = GenericDAL.PrepareParameter("CompID", DbType.Int32, CompID);
+            Parameter[Index++] = GenericDAL.PrepareParameter("ToDate", DbType.DateTime, ToDate);
             dsItemMaster2 objDS = new dsItemMaster2();
             return objDS.GetItemByID(Parameter);
         }
@@ -331,7 +331,7 @@ namespace FentaNia.BLL
         {
             int Index = 0;
             DbParameter[] Parameter = new DbParameter[1];
-            Parameter[Index++] = GenericDAL.PrepareParameter("MUType", DbType.Int32, (object)MUType);
+            Parameter[Index++] = GenericDAL.PrepareParameter("MUType", DbType.Int32, MUType);
 
             dsItemMaster2 objDS = new dsItemMaster2();
             return objDS.GetMUList(Parameter);
@@ -341,8 +341,8 @@ namespace FentaNia.BLL
         {
             int Index = 0;
             DbParameter[] Parameter = new DbParameter[2];
-            Parameter[Index++] = GenericDAL.PrepareParameter("TypeID", DbType.Int32, (object)TypeID);
-            Parameter[Index++] = GenericDAL.PrepareParameter("CompID", DbType.Int64, (object)CompID);
+            Parameter[Index++] = GenericDAL.PrepareParameter("TypeID", DbType.Int32, TypeID);
+            Parameter[Index++] = GenericDAL.PrepareParameter("CompID", DbType.Int64, CompID);
 
             dsItemMaster2 objDS = new dsItemMaster2();
             return objDS.GetSizeList(Parameter);
@@ -350,9 +350,9 @@ namespace FentaNia.BLL
         public DataTable GetCategoryList(byte Status, int CompID)
         {
             DbParameter[] Parameter = new DbParameter[3];
-            Parameter[0] = GenericDAL.PrepareParameter("Status", DbType.Byte, (object)Status);
-            Parameter[1] = GenericDAL.PrepareParameter("CompID", DbType.Int32, (object)CompID);
-            Parameter[2] = GenericDAL.PrepareParameter("parentCompID", DbType.Int32, (object)CompID);
+            Parameter[0] = GenericDAL.PrepareParameter("Status", DbType.Byte, Status);
+            Parameter[1] = GenericDAL.PrepareParameter("CompID", DbType.Int32, CompID);
+            Parameter[2] = GenericDAL.PrepareParameter("parentCompID", DbType.Int32, CompID);
 
             DataTable dt = new DataTable();
             dt = new dsItemMaster2().GetCategoryList(Parameter);
@@ -362,8 +362,8 @@ namespace FentaNia.BLL
         public DataTable GetSupplierList(byte Status, int CompID)
         {
             DbParameter[] Parameter = new DbParameter[2];
-            Parameter[0] = GenericDAL.PrepareParameter("Status", DbType.Byte, (object)Status);
-            Parameter[1] = GenericDAL.PrepareParameter("CompID", DbType.Int32, (object)CompID);
+            Parameter[0] = GenericDAL.PrepareParameter("Status", DbType.Byte, Status);
+            Parameter[1] = GenericDAL.PrepareParameter("CompID", DbType.Int32, CompID);
 
             DataTable dt = new DataTable();
             dt = new dsItemMaster2().GetSupplierList(Parameter);
@@ -372,7 +372,7 @@ namespace FentaNia.BLL
         public DataTable GetBarcodeList(int CompID)
         {
             DbParameter[] Parameter = new DbParameter[1];
-            Parameter[0] = GenericDAL.PrepareParameter("CompID", DbType.Int32, (object)CompID);
+            Parameter[0] = GenericDAL.PrepareParameter("CompID", DbType.Int32, CompID);
 
             DataTable dt = new DataTable();
             dt = new dsItemMaster2().GetBarcodeList(Parameter);
@@ -383,9 +383,9 @@ namespace FentaNia.BLL
         {
             int Index = 0;
             DbParameter[] Parameter = new DbParameter[3];
-            Parameter[Index++] = GenericDAL.PrepareParameter("CompID", DbType.Int32, (object)CompID);
-            Parameter[Index++] = GenericDAL.PrepareParameter("Status", DbType.Byte, (object)Status);
-            Parameter[Index++] = GenericDAL.PrepareParameter("CatID", DbType.Int32, (object)CatID);
+            Parameter[Index++] = GenericDAL.PrepareParameter("CompID", DbType.Int32, CompID);
+            Parameter[Index++] = GenericDAL.PrepareParameter("Status", DbType.Byte, Status);
+            Parameter[Index++] = GenericDAL.PrepareParameter("CatID", DbType.Int32, CatID);
 
             dsItemMaster2 objDS = new dsItemMaster2();
             return objDS.GetItemList(Parameter);
@@ -395,9 +395,9 @@ namespace FentaNia.BLL
         {
             int Index = 0;
             DbParameter[] Parameter = new DbParameter[3];
-            Parameter[Index++] = GenericDAL.PrepareParameter("CompID", DbType.Int32, (object)CompID);
-            Parameter[Index++] = GenericDAL.PrepareParameter("Status", DbType.Byte, (object)Status);
-            Parameter[Index++] = GenericDAL.PrepareParameter("CatIDs", DbType.String, (object)CatIDs);
+            Parameter[Index++] = GenericDAL.PrepareParameter("CompID", DbType.Int32, CompID);
+            Parameter[Index++] = GenericDAL.PrepareParameter("Status", DbType.Byte, Status);
+            Parameter[Index++] = GenericDAL.PrepareParameter("CatIDs", DbType.String, CatIDs);
 
             dsItemMaster2 objDS = new dsItemMaster2();
             return objDS.GetItemListByCatIDs(Parameter);
@@ -407,9 +407,9 @@ namespace FentaNia.BLL
         {
             int Index = 0;
             DbParameter[] Parameter = new DbParameter[3];
-            Parameter[Index++] = GenericDAL.PrepareParameter("CompID", DbType.Int32, (object)CompID);
-            Parameter[Index++] = GenericDAL.PrepareParameter("IsMg", DbType.Boolean, (object)IsMG);
-            Parameter[Index++] = GenericDAL.PrepareParameter("IssuedItem", DbType.Boolean, (object)IssuedItem);
+            Parameter[Index++] = GenericDAL.PrepareParameter("CompID", DbType.Int32, CompID);
+            Parameter[Index++] = GenericDAL.PrepareParameter("IsMg", DbType.Boolean, IsMG);
+            Parameter[Index++] = GenericDAL.PrepareParameter("IssuedItem", DbType.Boolean, IssuedItem);
 
             dsItemMaster2 objDS = new dsItemMaster2();
             return objDS.GetItemListForTour(Parameter);
@@ -419,7 +419,7 @@ namespace FentaNia.BLL
         {
             int Index = 0;
             DbParameter[] Parameter = new DbParameter[1];
-            Parameter[Index++] = GenericDAL.PrepareParameter("CompID", DbType.Int32, (object)CompID);
+            Parameter[Index++] = GenericDAL.PrepareParameter("CompID", DbType.Int32, CompID);
 
             dsItemMaster2 objDS = new dsItemMaster2();
             objDS.DeleteSystemItem(Parameter, dbTrans);
@@ -429,7 +429,7 @@ namespace FentaNia.BLL
         {
             int Index = 0;
             DbParameter[] Parameter = new DbParameter[1];
-            Parameter[Index++] = GenericDAL.PrepareParameter("ItemID", DbType.Int64, (object)ItemID);
+            Parameter[Index++] = GenericDAL.PrepareParameter("ItemID", DbType.Int64, ItemID);
 
             dsItemMaster2 objDS = new dsItemMaster2();
             return objDS.GetMetalBookDetailByItemID(Parameter);
@@ -439,7 +439,7 @@ namespace FentaNia.BLL
         {
             int Index = 0;
             DbParameter[] Parameter = new DbParameter[1];
-            Parameter[Index++] = GenericDAL.PrepareParameter("ItemID", DbType.Int64, (object)ItemID);
+            Parameter[Index++] = GenericDAL.PrepareParameter("ItemID", DbType.Int64, ItemID);
 
             dsItemMaster2 objDS = new dsItemMaster2();
             return objDS.GetMetalBookDetailByID(Parameter);
@@ -450,11 +450,11 @@ namespace FentaNia.BLL
             DataTable dt = new DataTable();
             try
             {
-                Parameter[0] = GenericDAL.PrepareParameter("Item", DbType.String, (object)Item);
-                Parameter[1] = GenericDAL.PrepareParameter("CustID", DbType.Int64, (object)CustID);
-                Parameter[2] = GenericDAL.PrepareParameter("FromDate", DbType.Date, (object)FromDate);
-                Parameter[3] = GenericDAL.PrepareParameter("ToDate", DbType.Date, (object)ToDate);
-                Parameter[4] = GenericDAL.PrepareParameter("CompID", DbType.Int32, (object)CompID);
+                Parameter[0] = GenericDAL.PrepareParameter("Item", DbType.String, Item);
+                Parameter[1] = GenericDAL.PrepareParameter("CustID", DbType.Int64, CustID);
+                Parameter[2] = GenericDAL.PrepareParameter("FromDate", DbType.Date, FromDate);
+                Parameter[3] = GenericDAL.PrepareParameter("ToDate", DbType.Date, ToDate);
+                Parameter[4] = GenericDAL.PrepareParameter("CompID", DbType.Int32, CompID);
                 dsItemMaster2 objDS = new dsItemMaster2();
                 dt = objDS.GetStockDetails(Parameter);
             }
@@ -469,7 +469,7 @@ namespace FentaNia.BLL
         {
             int Index = 0;
             DbParameter[] Parameter = new DbParameter[1];
-            Parameter[Index++] = GenericDAL.PrepareParameter("ItemID", DbType.Int64, (object)ItemID);
+            Parameter[Index++] = GenericDAL.PrepareParameter("ItemID", DbType.Int64, ItemID);
 
             dsItemMaster2 objDS = new dsItemMaster2();
             return objDS.GetItemStockForPacking(Parameter);
@@ -479,7 +479,7 @@ namespace FentaNia.BLL
         {
             int Index = 0;
             DbParameter[] Parameter = new DbParameter[1];
-            Parameter[Index++] = GenericDAL.PrepareParameter("ItemID", DbType.Int64, (object)ItemID);
+            Parameter[Index++] = GenericDAL.PrepareParameter("ItemID", DbType.Int64, ItemID);
 
             dsItemMaster2 objDS = new dsItemMaster2();
             return objDS.GetItemStockForPackingForItemWise(Parameter);
@@ -489,7 +489,7 @@ namespace FentaNia.BLL
         {
             int Index = 0;
             DbParameter[] Parameter = new DbParameter[2];
-            Parameter[Index++] = GenericDAL.PrepareParameter("ItemID", DbType.Int64, (object)ItemID);
+            Parameter[Index++] = GenericDAL.PrepareParameter("ItemID", DbType.Int64, ItemID);
             Parameter[Index++] = GenericDAL.PrepareParameter("ISIDs", DbType.String, ISIDs);
 
             dsItemMaster2 objDS = new dsItemMaster2();
@@ -500,8 +500,8 @@ namespace FentaNia.BLL
         {
             int Index = 0;
             DbParameter[] Parameter = new DbParameter[2];
-            Parameter[Index++] = GenericDAL.PrepareParameter("CompID", DbType.Int32, (object)CompID);
-            Parameter[Index++] = GenericDAL.PrepareParameter("Status", DbType.Byte, (object)Status);
+            Parameter[Index++] = GenericDAL.PrepareParameter("CompID", DbType.Int32, CompID);
+            Parameter[Index++] = GenericDAL.PrepareParameter("Status", DbType.Byte, Status);
             dsItemMaster2 objDS = new dsItemMaster2();
             return objDS.GetItemForSale(Parameter);
 
@@ -511,9 +511,9 @@ namespace FentaNia.BLL
         {
             int Index = 0;
             DbParameter[] Parameter = new DbParameter[3];
-            Parameter[Index++] = GenericDAL.PrepareParameter("CompID", DbType.Int32, (object)CompID);
-            Parameter[Index++] = GenericDAL.PrepareParameter("Status", DbType.Byte, (object)Status);
-            Parameter[Index++] = GenericDAL.PrepareParameter("ItemFor", DbType.Byte, (object)ItemFor);
+            Parameter[Index++] = GenericDAL.PrepareParameter("CompID", DbType.Int32, CompID);
+            Parameter[Index++] = GenericDAL.PrepareParameter("Status", DbType.Byte, Status);
+            Parameter[Index++] = GenericDAL.PrepareParameter("ItemFor", DbType.Byte, ItemFor);
 
             dsItemMaster2 objDS = new dsItemMaster2();
             return objDS.GetItemByItemFor(Parameter);
@@ -530,15 +530,15 @@ namespace FentaNia.BLL
 
                 int Index = 0;
                 DbParameter[] Parameter = new DbParameter[8];
-                Parameter[Index++] = GenericDAL.PrepareParameter("OldItemID", DbType.Int64, (object)OldItemID);
-                Parameter[Index++] = GenericDAL.PrepareParameter("NewItemID", DbType.Int64, (object)NewItemID);
-                Parameter[Index++] = GenericDAL.PrepareParameter("OldCustomer", DbType.String, (object)OldItemName);
-                Parameter[Index++] = GenericDAL.PrepareParameter("NewCustomer", DbType.String, (object)NewItemName);
-                Parameter[Index++] = GenericDAL.PrepareParameter("UserFullName", DbType.String, (object)UserFullName);
-                Parameter[Index++] = GenericDAL.PrepareParameter("LogNote", DbType.String, (object)LogNote);
+                Parameter[Index++] = GenericDAL.PrepareParameter("OldItemID", DbType.Int64, OldItemID);
+                Parameter[Index++] = GenericDAL.PrepareParameter("NewItemID", DbType.Int64, NewItemID);
+                Parameter[Index++] = GenericDAL.PrepareParameter("OldCustomer", DbType.String, OldItemName);
+                Parameter[Index++] = GenericDAL.PrepareParameter("NewCustomer", DbType.String, NewItemName);
+                Parameter[Index++] = GenericDAL.PrepareParameter("UserFullName", DbType.String, UserFullName);
+                Parameter[Index++] = GenericDAL.PrepareParameter("LogNote", DbType.String, LogNote);
 
-                Parameter[Index++] = GenericDAL.PrepareParameter("CompID", DbType.Int32, (object)CompID);
-                Parameter[Index++] = GenericDAL.PrepareParameter("Mark", DbType.String, (object)Mark);
+                Parameter[Index++] = GenericDAL.PrepareParameter("CompID", DbType.Int32, CompID);
+                Parameter[Index++] = GenericDAL.PrepareParameter("Mark", DbType.String, Mark);
 
                 dsItemMaster2 objDS = new dsItemMaster2();
                 objDS.MergeItems(Parameter, dbTrans);
@@ -557,10 +557,10 @@ namespace FentaNia.BLL
         {
             int Index = 0;
             DbParameter[] Parameter = new DbParameter[4];
-            Parameter[Index++] = GenericDAL.PrepareParameter("CompID", DbType.Int32, (object)CompID);
-            Parameter[Index++] = GenericDAL.PrepareParameter("ItemName", DbType.String, (object)ItemName);
-            Parameter[Index++] = GenericDAL.PrepareParameter("CatName", DbType.String, (object)CatName);
-            Parameter[Index++] = GenericDAL.PrepareParameter("IsWithZero", DbType.String, (object)IsWithZero);
+            Parameter[Index++] = GenericDAL.PrepareParameter("CompID", DbType.Int32, CompID);
+            Parameter[Index++] = GenericDAL.PrepareParameter("ItemName", DbType.String, ItemName);
+            Parameter[Index++] = GenericDAL.PrepareParameter("CatName", DbType.String, CatName);
+            Parameter[Index++] = GenericDAL.PrepareParameter("IsWithZero", DbType.String, IsWithZero);
             dsItemMaster2 objDS = new dsItemMaster2();
             return objDS.GetItemStockForStockReconciliation(Parameter);
         }
@@ -568,8 +568,8 @@ namespace FentaNia.BLL
         public DataTable GetItemListForReport(long ItemID, int CompID)
         {
             DbParameter[] Parameter = new DbParameter[2];
-            Parameter[0] = GenericDAL.PrepareParameter("ItemID", DbType.Int64, (object)ItemID);
-            Parameter[1] = GenericDAL.PrepareParameter("CompID", DbType.Int32, (object)CompID);
+            Parameter[0] = GenericDAL.PrepareParameter("ItemID", DbType.Int64, ItemID);
+            Parameter[1] = GenericDAL.PrepareParameter("CompID", DbType.Int32, CompID);
 
             DataTable dt = new DataTable();
             dt = new dsItemMaster2().GetItemListForReport(Parameter);
@@ -579,8 +579,8 @@ namespace FentaNia.BLL
         public DataTable GetItemSaleRateForBranch(long ItemID, int CompID)
         {
             DbParameter[] Parameter = new DbParameter[2];
-            Parameter[0] = GenericDAL.PrepareParameter("CompID", DbType.Int32, (object)CompID);
-            Parameter[1] = GenericDAL.PrepareParameter("ItemID", DbType.Int64, (object)ItemID);
+            Parameter[0] = GenericDAL.PrepareParameter("CompID", DbType.Int32, CompID);
+            Parameter[1] = GenericDAL.PrepareParameter("ItemID", DbType.Int64, ItemID);
 
             DataTable dt = new DataTable();
             dt = new dsItemMaster2().GetItemSaleRateForBranch(Parameter);
@@ -589,11 +589,11 @@ namespace FentaNia.BLL
         public DataTable GetItemByParentsCatID(byte Status, int CompID, long CatID, long ParentsCatID)
         {
             DbParameter[] Parameter = new DbParameter[5];
-            Parameter[0] = GenericDAL.PrepareParameter("Status", DbType.Byte, (object)Status);
-            Parameter[1] = GenericDAL.PrepareParameter("ParentCompID", DbType.Int32, (object)CompID);
-            Parameter[2] = GenericDAL.PrepareParameter("CompID", DbType.Int32, (object)CompID);
-            Parameter[3] = GenericDAL.PrepareParameter("CatID", DbType.Int64, (object)CatID);
-            Parameter[4] = GenericDAL.PrepareParameter("ParentsCatID", DbType.Int64, (object)ParentsCatID);
+            Parameter[0] = GenericDAL.PrepareParameter("Status", DbType.Byte, Status);
+            Parameter[1] = GenericDAL.PrepareParameter("ParentCompID", DbType.Int32, CompID);
+            Parameter[2] = GenericDAL.PrepareParameter("CompID", DbType.Int32, CompID);
+            Parameter[3] = GenericDAL.PrepareParameter("CatID", DbType.Int64, CatID);
+            Parameter[4] = GenericDAL.PrepareParameter("ParentsCatID", DbType.Int64, ParentsCatID);
 
             DataTable dt = new DataTable();
             dt = new dsItemMaster2().GetItemByParentsCatID(Parameter);

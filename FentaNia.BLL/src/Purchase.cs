@@ -154,7 +154,7 @@ namespace FentaNia.BLL
             {
                 if (PurchaseType != 3)
                 {
-                    objProfit.UpdateProfit((Int16)6, Convert.ToInt64(dsTrans.Tables[1].Rows[iTrans]["ItemID"]), -1 * Convert.ToDecimal(dsTrans.Tables[1].Rows[iTrans]["Gross"]),
+                    objProfit.UpdateProfit(6, Convert.ToInt64(dsTrans.Tables[1].Rows[iTrans]["ItemID"]), -1 * Convert.ToDecimal(dsTrans.Tables[1].Rows[iTrans]["Gross"]),
                         -1 * Convert.ToDecimal(dsTrans.Tables[1].Rows[iTrans]["LessWt"]), -1 * Convert.ToDecimal(dsTrans.Tables[1].Rows[iTrans]["Fine"]),
                     -1 * Convert.ToDecimal(dsTrans.Tables[1].Rows[iTrans]["Cost"] == DBNull.Value ? 0 : dsTrans.Tables[1].Rows[iTrans]["Cost"]), dbTrans);
                 }
