@@ -654,11 +654,11 @@ namespace FentaNia.LanvaRio
 
                     if (ResultTypeID == 0)
                     {
-                        Resultvalue = (stockWeight == 0) ? 0 : ((((decimal)(stockQty)) * Weight) / stockWeight);
+                        Resultvalue = (stockWeight == 0) ? 0 : ((stockQty * Weight) / stockWeight);
                     }
                     else
                     {
-                        Resultvalue = (stockQty == 0) ? 0 : ((stockWeight * ((decimal)Qty)) / (decimal)stockQty);
+                        Resultvalue = (stockQty == 0) ? 0 : ((stockWeight * Qty) / stockQty);
                     }
                 }
             }

@@ -309,7 +309,7 @@ namespace FentaNia.LanvaRio
         {
             // Esc (27) closes the form. KeyPreview is on, so the form sees the key before the
             // focused control does.
-            if ((int)e.KeyChar == 27)
+            if (e.KeyChar == 27)
             {
                 this.imgClose_Click(sender, e);
             }

@@ -269,7 +269,7 @@ namespace FentaNia.LanvaRio
                             }
                             if (MessageBox.Show("Are you sure,you want to Delete " + DeleteRefNo, GV.MsgTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                             {
-                                new Bill().DeleteBill(DeleteRefID, (int)DeleteRefType, DeleteRefNo, DeleteRefDate, "Delete " + DeleteRefNo + " From Account", "", DateTime.Now, 0, GV.UserFullName, GV.CompanyID, GV.StockOnlyInPcAndGm);
+                                new Bill().DeleteBill(DeleteRefID, DeleteRefType, DeleteRefNo, DeleteRefDate, "Delete " + DeleteRefNo + " From Account", "", DateTime.Now, 0, GV.UserFullName, GV.CompanyID, GV.StockOnlyInPcAndGm);
                                 GV.IsChangeSales = true;
                                 GV.IsChangePurchase = true;
                                 GV.IsChangeReminder = true;
@@ -325,7 +325,7 @@ namespace FentaNia.LanvaRio
                             }
                             if (MessageBox.Show("Are you sure,you want to Delete " + DeleteRefNo, GV.MsgTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                             {
-                                new Bill().DeleteBill(DeleteRefID, (int)DeleteRefType, DeleteRefNo, DeleteRefDate, "Delete " + DeleteRefNo + " From Account", "", DateTime.Now, 0, GV.UserFullName, GV.CompanyID, GV.StockOnlyInPcAndGm);
+                                new Bill().DeleteBill(DeleteRefID, DeleteRefType, DeleteRefNo, DeleteRefDate, "Delete " + DeleteRefNo + " From Account", "", DateTime.Now, 0, GV.UserFullName, GV.CompanyID, GV.StockOnlyInPcAndGm);
                                 GV.IsChangeSales = true;
                                 GV.IsChangePurchase = true;
                                 GV.IsChangeReminder = true;
@@ -377,7 +377,7 @@ namespace FentaNia.LanvaRio
                             IsDelete = false;
                             if (MessageBox.Show("Are you sure,you want to Delete " + DeleteRefNo, GV.MsgTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                             {
-                                new Casting().DeleteCasting(DeleteRefID, (int)DeleteRefType, GV.SilverItemID, GV.RoundOffBase, DeleteRefNo, DeleteRefDate, "Delete " + DeleteRefNo + " From Account", GV.UserFullName, GV.CompanyID, Gross, Amount, Pairs);
+                                new Casting().DeleteCasting(DeleteRefID, DeleteRefType, GV.SilverItemID, GV.RoundOffBase, DeleteRefNo, DeleteRefDate, "Delete " + DeleteRefNo + " From Account", GV.UserFullName, GV.CompanyID, Gross, Amount, Pairs);
                                 GV.IsChangeReminder = true;
                                 GV.IsChangeRateCut = true;
                                 GV.IsChangeStock = true;
@@ -426,7 +426,7 @@ namespace FentaNia.LanvaRio
                             IsDelete = false;
                             if (MessageBox.Show("Are you sure,you want to Delete " + DeleteRefNo, GV.MsgTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                             {
-                                new Casting().DeleteCasting(DeleteRefID, (int)DeleteRefType, GV.SilverItemID, GV.RoundOffBase, DeleteRefNo, DeleteRefDate, "Delete " + DeleteRefNo + " From Account", GV.UserFullName, GV.CompanyID, Gross, Amount, Pairs);
+                                new Casting().DeleteCasting(DeleteRefID, DeleteRefType, GV.SilverItemID, GV.RoundOffBase, DeleteRefNo, DeleteRefDate, "Delete " + DeleteRefNo + " From Account", GV.UserFullName, GV.CompanyID, Gross, Amount, Pairs);
                                 GV.IsChangeReminder = true;
                                 GV.IsChangeRateCut = true;
                                 GV.IsChangeStock = true;
@@ -570,7 +570,7 @@ namespace FentaNia.LanvaRio
                             }
                             if (MessageBox.Show("Are you sure,you want to Delete " + DeleteRefNo, GV.MsgTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                             {
-                                new Bill().DeleteBill(DeleteRefID, (int)DeleteRefType, DeleteRefNo, DeleteRefDate, "Delete " + DeleteRefNo + " From Account", "", DeleteRefDate, 0, GV.UserFullName, GV.CompanyID, GV.StockOnlyInPcAndGm);
+                                new Bill().DeleteBill(DeleteRefID, DeleteRefType, DeleteRefNo, DeleteRefDate, "Delete " + DeleteRefNo + " From Account", "", DeleteRefDate, 0, GV.UserFullName, GV.CompanyID, GV.StockOnlyInPcAndGm);
                                 GV.IsChangeSales = true;
                                 GV.IsChangePurchase = true;
                                 GV.IsChangeReminder = true;
@@ -667,7 +667,7 @@ namespace FentaNia.LanvaRio
                             }
                             if (MessageBox.Show("Are you sure,you want to Delete " + DeleteRefNo, GV.MsgTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                             {
-                                new Bill().DeleteBill(DeleteRefID, (int)DeleteRefType, DeleteRefNo, DeleteRefDate, "Delete " + DeleteRefNo + " From Account", "", DeleteRefDate, 0, GV.UserFullName, GV.CompanyID, GV.StockOnlyInPcAndGm);
+                                new Bill().DeleteBill(DeleteRefID, DeleteRefType, DeleteRefNo, DeleteRefDate, "Delete " + DeleteRefNo + " From Account", "", DeleteRefDate, 0, GV.UserFullName, GV.CompanyID, GV.StockOnlyInPcAndGm);
                                 GV.IsChangeSales = true;
                                 GV.IsChangePurchase = true;
                                 GV.IsChangeReminder = true;
@@ -835,7 +835,7 @@ namespace FentaNia.LanvaRio
                             }
                             if (MessageBox.Show("Are you sure,you want to Delete " + DeleteRefNo, GV.MsgTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                             {
-                                new Bill().DeleteBill(DeleteRefID, (int)DeleteRefType, DeleteRefNo, DeleteRefDate, "Delete " + DeleteRefNo + " From Account", "", DeleteRefDate, 0, GV.UserFullName, GV.CompanyID, GV.StockOnlyInPcAndGm);
+                                new Bill().DeleteBill(DeleteRefID, DeleteRefType, DeleteRefNo, DeleteRefDate, "Delete " + DeleteRefNo + " From Account", "", DeleteRefDate, 0, GV.UserFullName, GV.CompanyID, GV.StockOnlyInPcAndGm);
                                 GV.IsChangeSales = true;
                                 GV.IsChangePurchase = true;
                                 GV.IsChangeReminder = true;
@@ -890,7 +890,7 @@ namespace FentaNia.LanvaRio
                             }
                             if (MessageBox.Show("Are you sure,you want to Delete " + DeleteRefNo, GV.MsgTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                             {
-                                new Bill().DeleteBill(DeleteRefID, (int)DeleteRefType, DeleteRefNo, DeleteRefDate, "Delete " + DeleteRefNo + " From Account", "", DeleteRefDate, 0, GV.UserFullName, GV.CompanyID, GV.StockOnlyInPcAndGm);
+                                new Bill().DeleteBill(DeleteRefID, DeleteRefType, DeleteRefNo, DeleteRefDate, "Delete " + DeleteRefNo + " From Account", "", DeleteRefDate, 0, GV.UserFullName, GV.CompanyID, GV.StockOnlyInPcAndGm);
                                 GV.IsChangeSales = true;
                                 GV.IsChangePurchase = true;
                                 GV.IsChangeReminder = true;

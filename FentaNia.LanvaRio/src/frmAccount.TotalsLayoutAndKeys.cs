@@ -35,12 +35,12 @@ namespace FentaNia.LanvaRio
                 FormNavigation.EnableEditing(this, true, ButtonUserRights);
                 EnableDisableButtons(UserRightsMgmt.UserRights(BLL.UserMgmt.GetUserRightsforPage(GV.UserRights, (int)AppLib.PageID.frmAccount)));
                 SetColumnShowHide();
-                lblAccount.Font = new Font("Arial", (float)12, FontStyle.Bold);
+                lblAccount.Font = new Font("Arial", 12, FontStyle.Bold);
                 lblAccount.Left = Screen.PrimaryScreen.WorkingArea.Width/2 - lblAccount.Width;
                 chkIncludingZero.Font = new Font(chkIncludingZero.Font, FontStyle.Bold);
                 chkIncludingZero.Checked = true;
-                lblReceiptJama.Font = new Font("Arial", (float)12, FontStyle.Bold);
-                lblPaymentUdhar.Font = new Font("Arial", (float)12, FontStyle.Bold);
+                lblReceiptJama.Font = new Font("Arial", 12, FontStyle.Bold);
+                lblPaymentUdhar.Font = new Font("Arial", 12, FontStyle.Bold);
                 chkShowDetail.Font = new Font(chkShowDetail.Font, FontStyle.Bold);
                 chkWithSubTotal.Font = new Font(chkWithSubTotal.Font, FontStyle.Bold);
                 cmbType.SelectedValue = AccTypeIDOntheFly;

@@ -3,6 +3,6 @@ namespace FentaNia.LanvaRio
     public partial class frmAccountGroup
     {
         // Language numbers of GV.Language.
-        private enum LanguageOption { Guj = (int)GV.Language.Gujarati, Eng = (int)GV.Language.English, Hin = (int)GV.Language.Hindi }
+        private enum LanguageOption { Guj = GV.Language.Gujarati, Eng = GV.Language.English, Hin = GV.Language.Hindi }
     }
 }

@@ -75,11 +75,11 @@ namespace FentaNia.LanvaRio
                             Bank = Bank + Math.Round(Convert.ToDecimal(dsAccount.Tables[0].Rows[i]["Bank"]), 2);
                             //Receipt
 
-                            CashReceipt = Math.Round((Decimal)(CashReceipt + Convert.ToDecimal(dsAccount.Tables[0].Rows[i]["Amount"])), 2);
+                            CashReceipt = Math.Round(CashReceipt + Convert.ToDecimal(dsAccount.Tables[0].Rows[i]["Amount"]), 2);
                             NetReceipt = Math.Round(NetReceipt + Convert.ToDecimal(dsAccount.Tables[0].Rows[i]["Net"]), 3);
                             QtyReceipt = QtyReceipt + Convert.ToInt64(dsAccount.Tables[0].Rows[i]["Qty"]);
-                            Cash1Receipt = Math.Round((Decimal)(Cash1Receipt + Convert.ToDecimal(dsAccount.Tables[0].Rows[i]["Cash"])), 2);
-                            BankReceipt = Math.Round((Decimal)(BankReceipt + Convert.ToDecimal(dsAccount.Tables[0].Rows[i]["Bank"])), 2);
+                            Cash1Receipt = Math.Round(Cash1Receipt + Convert.ToDecimal(dsAccount.Tables[0].Rows[i]["Cash"]), 2);
+                            BankReceipt = Math.Round(BankReceipt + Convert.ToDecimal(dsAccount.Tables[0].Rows[i]["Bank"]), 2);
                         }
                         for (int j = 0; j <= dsAccount.Tables[1].Rows.Count - 1; j++)
                         {
@@ -90,11 +90,11 @@ namespace FentaNia.LanvaRio
                             Cash1 = Cash1 - Math.Round(Convert.ToDecimal(dsAccount.Tables[1].Rows[j]["Cash"]), 2);
                             Bank = Bank - Math.Round(Convert.ToDecimal(dsAccount.Tables[1].Rows[j]["Bank"]), 2);
                             //Payment
-                            CashPayment = Math.Round((Decimal)(CashPayment + Convert.ToDecimal(dsAccount.Tables[1].Rows[j]["Amount"])), 2);
+                            CashPayment = Math.Round(CashPayment + Convert.ToDecimal(dsAccount.Tables[1].Rows[j]["Amount"]), 2);
                             NetPayment = Math.Round(NetPayment + Convert.ToDecimal(dsAccount.Tables[1].Rows[j]["Net"]), 3);
                             QtyPayment = QtyPayment + Convert.ToInt64(dsAccount.Tables[1].Rows[j]["Qty"]);
-                            Cash1Payment = Math.Round((Decimal)(Cash1Payment + Convert.ToDecimal(dsAccount.Tables[1].Rows[j]["Cash"])), 2);
-                            BankPayment = Math.Round((Decimal)(BankPayment + Convert.ToDecimal(dsAccount.Tables[1].Rows[j]["Bank"])), 2);
+                            Cash1Payment = Math.Round(Cash1Payment + Convert.ToDecimal(dsAccount.Tables[1].Rows[j]["Cash"]), 2);
+                            BankPayment = Math.Round(BankPayment + Convert.ToDecimal(dsAccount.Tables[1].Rows[j]["Bank"]), 2);
                         }
 
                         DataRow[] dr1 = dsAccount.Tables[0].Select("RefType = 0");

@@ -423,8 +423,8 @@ namespace FentaNia.LanvaRio
         {
             try
             {
-                AccTypeID = Convert.ToInt32(cmbType.SelectedIndex < 0 ? (object)0 : cmbType.SelectedValue);
-                SubTypeID = Convert.ToInt32(cmbSubType.SelectedIndex < 0 ? (object)0 : cmbSubType.SelectedValue);
+                AccTypeID = Convert.ToInt32(cmbType.SelectedIndex < 0 ? 0 : cmbType.SelectedValue);
+                SubTypeID = Convert.ToInt32(cmbSubType.SelectedIndex < 0 ? 0 : cmbSubType.SelectedValue);
                 Cursor = Cursors.WaitCursor;
                 dtCustomer = new Customer().GetKarigarList(GV.CompanyID, AccTypeID, GV.UserID, cmbAccountSearch.Text.Trim(), GV.ShowCityWithAccName, SubTypeID, GV.QtyUnitInAcc, GV.ParentCompID, chkIncludingZero.Checked);
                 ComboUtils.FillComboBox(cmbAccountSearch, dtCustomer.Copy(), true, "CustName", "CustID");

@@ -5,6 +5,6 @@ namespace FentaNia.LanvaRio
         // User-rights page (menu Tag 123).
         private enum AModules { AppItemMapping = 123 }
         // Language numbers of GV.Language. Arabic and Marathi have no number in it.
-        private enum Language { Gujarati = (int)GV.Language.Gujarati, English = (int)GV.Language.English, Hindi = (int)GV.Language.Hindi, Arabic = 3, Marathi = 4 }
+        private enum Language { Gujarati = GV.Language.Gujarati, English = GV.Language.English, Hindi = GV.Language.Hindi, Arabic = 3, Marathi = 4 }
     }
 }

@@ -135,7 +135,7 @@ namespace FentaNia.LanvaRio
 			if (MessageBox.Show("Are you sure you want to Cancel?", "Confirm exit", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
 				return;
             Close();
-			FormNavigation.EnableEditing((Form)this, false, ButtonUserRights);
+			FormNavigation.EnableEditing(this, false, ButtonUserRights);
 		}
 
 		private void btnCancel_MouseHover(object sender, EventArgs e)
@@ -255,7 +255,7 @@ namespace FentaNia.LanvaRio
             {
                 savedata();
                 MessageBox.Show("Record Saved Successfully", GV.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Information);
-                FormNavigation.EnableEditing((Form)this, false, ButtonUserRights);
+                FormNavigation.EnableEditing(this, false, ButtonUserRights);
                 btnSave.Enabled = false;
                 FormNavigation.ClearControls(pnlMain.Controls);
                 Close();
@@ -288,7 +288,7 @@ namespace FentaNia.LanvaRio
             btnCancel.Top = btnCancel.Top  + 35;
             grdItemMapping.Height = grdItemMapping.Height + 35; 
 
-            FormNavigation.EnableEditing((Form)this, true, ButtonUserRights);
+            FormNavigation.EnableEditing(this, true, ButtonUserRights);
             
             // Order matters: the tables must be bound before LocalSearch and LocalSearchMain cast
             // each DataSource to a DataTable.

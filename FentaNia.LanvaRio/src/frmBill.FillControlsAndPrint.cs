@@ -113,7 +113,7 @@ namespace FentaNia.LanvaRio
             long btbillid = Convert.ToInt64(dtMaster.Rows[0]["BTID"]);
             if (btbillid > 0)
             {
-                DataTable dt = new FentaNia.BLL.Bill().GetBTList(CustID, GV.CompAccID, btbillid, (int)BillType);
+                DataTable dt = new FentaNia.BLL.Bill().GetBTList(CustID, GV.CompAccID, btbillid, BillType);
                 FentaNiaLib.Utilities.ComboUtils.FillComboBox(cmbBTNo, dt.Copy(), true, "BillNo", "BillID");
                 cmbBTNo.SelectedValue = btbillid;
             }
@@ -254,7 +254,7 @@ namespace FentaNia.LanvaRio
             long btbillid = Convert.ToInt64(dtMaster.Rows[0]["BTID"]);
             if (btbillid > 0)
             {
-                DataTable dt = new FentaNia.BLL.Bill().GetBTList(CustID, GV.CompAccID, btbillid, (int)BillType);
+                DataTable dt = new FentaNia.BLL.Bill().GetBTList(CustID, GV.CompAccID, btbillid, BillType);
                 FentaNiaLib.Utilities.ComboUtils.FillComboBox(cmbBTNo, dt.Copy(), true, "BillNo", "BillID");
                 cmbBTNo.SelectedValue = btbillid;
             }
@@ -535,7 +535,7 @@ namespace FentaNia.LanvaRio
         }
         private void cmbNameSearch_Leave(object sender, EventArgs e)
         {
-            FentaNiaLib.Utilities.ComboUtils.FillComboBox(cmbNoSearch, new FentaNia.BLL.Bill().GetBillList(Convert.ToInt64(cmbNameSearch.SelectedIndex < 0 ? 0 : cmbNameSearch.SelectedValue), (int)this.BillType, GV.CompanyID), true, "BillNo", "BillNo");
+            FentaNiaLib.Utilities.ComboUtils.FillComboBox(cmbNoSearch, new FentaNia.BLL.Bill().GetBillList(Convert.ToInt64(cmbNameSearch.SelectedIndex < 0 ? 0 : cmbNameSearch.SelectedValue), BillType, GV.CompanyID), true, "BillNo", "BillNo");
         }
         private void dtpDate_Leave(object sender, EventArgs e)
         {

@@ -69,7 +69,7 @@ namespace FentaNia.LanvaRio
         {
             if (e.KeyChar >= 'a' && e.KeyChar <= 'z')
             {
-                e.KeyChar = (char)((int)e.KeyChar - 32);
+                e.KeyChar = (char)(e.KeyChar - 32);
             }
         }
         #endregion

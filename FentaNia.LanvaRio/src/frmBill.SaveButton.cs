@@ -47,7 +47,7 @@ namespace FentaNia.LanvaRio
 
                             BLL.CommonFunctions cf = new BLL.CommonFunctions();
                             FentaNia.BOProperties.Authentication Auth = new FentaNia.BOProperties.Authentication();
-                            Auth = cf.GetToken(Convert.ToDateTime(dtpDate.Value), txtNo.Text.Trim(), GV.EInvoiceAuthoURL, GV.EinvoiceTokenEmailID, GV.Token, GV.TokenExpDate, GV.CymeTroCommonConnectionString, GV.CompanyID, (long)GV.UserID);
+                            Auth = cf.GetToken(Convert.ToDateTime(dtpDate.Value), txtNo.Text.Trim(), GV.EInvoiceAuthoURL, GV.EinvoiceTokenEmailID, GV.Token, GV.TokenExpDate, GV.CymeTroCommonConnectionString, GV.CompanyID, GV.UserID);
                             string Token = GV.Token = Auth.Token;
                             GV.TokenExpDate = Auth.ExpiryDate;
                             #endregion
@@ -95,7 +95,7 @@ namespace FentaNia.LanvaRio
                                     {
 
                                         FentaNia.BOProperties.EInvoiceError EIRes = new FentaNia.BOProperties.EInvoiceError();
-                                        EIRes = ((JToken)outputGenerate).ToObject<FentaNia.BOProperties.EInvoiceError>();
+                                        EIRes = outputGenerate.ToObject<FentaNia.BOProperties.EInvoiceError>();
 
                                         if (EIRes.error.args.IrpErr != null && EIRes.error.args.IrpErr.details[0].ErrorCode == "2150")
                                         {
@@ -187,7 +187,7 @@ namespace FentaNia.LanvaRio
                                     else
                                     {
                                         FentaNia.BOProperties.EInvoiceError EIRes = new FentaNia.BOProperties.EInvoiceError();
-                                        EIRes = ((JToken)outputGenerate).ToObject<FentaNia.BOProperties.EInvoiceError>();
+                                        EIRes = outputGenerate.ToObject<FentaNia.BOProperties.EInvoiceError>();
 
                                         if (EIRes.error.args.IrpErr != null && EIRes.error.args.IrpErr.details[0].ErrorCode == "2150")
                                         {

@@ -50,7 +50,7 @@ namespace FentaNia.LanvaRio
             bs.RefDate = dtpRefDate.Value;
             bs.Jangad = chkJangad.Checked;
             bs.BillTime = Time;
-            bs.BillType = (int)BillType;
+            bs.BillType = BillType;
             bs.Amt = Convert.ToDecimal(txtTotalAmt.Text.Trim() == "" ? "0" : txtTotalAmt.Text.Trim());
             bs.RecAmt = Convert.ToDecimal(txtReceivedAmount.Text.Trim() == "" ? "0" : txtReceivedAmount.Text.Trim());
             bs.BTID = Convert.ToInt64(cmbBTNo.SelectedIndex < 0 ? 0 : cmbBTNo.SelectedValue);
@@ -149,7 +149,7 @@ namespace FentaNia.LanvaRio
                 bd.TransDt = bs.BillDate;
                 bd.CustID = bs.CustID;
                 bd.Narration = Narration + txtNo.Text.Trim();
-                bd.RefType = (int)BillType;
+                bd.RefType = BillType;
                 bd.CompID = GV.CompanyID;
                 bd.Prefix = GV.Prefix;
                 bd.RatePer = Convert.ToInt32(dtDetails.Rows[i]["RatePer"]);
@@ -369,7 +369,7 @@ namespace FentaNia.LanvaRio
                 if (dtpToDate.Checked)
                     ToDt = dtpToDate.Value.Date.AddDays(1).AddSeconds(-1);
                 DataTable dt = new DataTable();
-                dt = new FentaNia.BLL.Bill().GetBillForSearch(cmbNoSearch.Text.Trim(), (int)BillType, cmbNameSearch.Text.Trim(), GV.RoundOffBase, FromDt, ToDt, Convert.ToInt32(GV.CompanyID), GV.UserID, IsRawMaterial); /*rawmaterial*/
+                dt = new FentaNia.BLL.Bill().GetBillForSearch(cmbNoSearch.Text.Trim(), BillType, cmbNameSearch.Text.Trim(), GV.RoundOffBase, FromDt, ToDt, Convert.ToInt32(GV.CompanyID), GV.UserID, IsRawMaterial); /*rawmaterial*/
                 grdSearch.DataSource = dt;
             }
             catch (Exception ex)

@@ -33,7 +33,7 @@ namespace FentaNia.LanvaRio
                     this.cmbBarcode.Text = this.cmbBarcode.Text.Trim().ToUpper();
                     if (this.cmbBarcode.Text.Trim().Length == 8 && this.chkIsBarcode.Checked)
                     {
-                        this.dtPriceList = new Bill().GetPriceListForPurchase(this.CustID, this.cmbBarcode.Text.Trim(), 0L, GV.CompanyID, this.dtpDate.Value, (int)this.BillType, GV.ParentCompID, GV.BarcodeRateFromItemMater).Tables[0];
+                        this.dtPriceList = new Bill().GetPriceListForPurchase(this.CustID, this.cmbBarcode.Text.Trim(), 0L, GV.CompanyID, this.dtpDate.Value, BillType, GV.ParentCompID, GV.BarcodeRateFromItemMater).Tables[0];
                         if (this.dtPriceList.Rows.Count > 0)
                         {
                             this.PackingID = Convert.ToInt64(this.dtPriceList.Rows[0]["PackingID"]);

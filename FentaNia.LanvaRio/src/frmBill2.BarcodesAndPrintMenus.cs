@@ -36,7 +36,7 @@ namespace FentaNia.LanvaRio
                         }
                     }
                     BLL.Bill _Bill = new BLL.Bill();
-                    dtSubDetails = _Bill.GetBarcodeDetailsByBarcodeList(_BarcodeList, GV.CompanyID, CustID, 0, (int)BillType);
+                    dtSubDetails = _Bill.GetBarcodeDetailsByBarcodeList(_BarcodeList, GV.CompanyID, CustID, 0, BillType);
                     for (int i = 0; i < dtSubDetails.Rows.Count; i++)
                     {
                         bool _IsAdd = true;

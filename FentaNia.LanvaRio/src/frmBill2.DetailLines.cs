@@ -396,7 +396,7 @@ namespace FentaNia.LanvaRio
                     {
                         if (cmbBarcode.Visible == false && OrderID != 0)
                         {
-                            DataTable dtOrder = new Order().GetPendingOrderNoList((int)BillType, CustID, ID);
+                            DataTable dtOrder = new Order().GetPendingOrderNoList(BillType, CustID, ID);
                             ComboUtils.FillComboBox(cmbOrderNo, dtOrder.Copy(), true, "OrderNo", "OrderID");
                             if (dtOrder.Rows.Count > 0)
                             {
@@ -518,7 +518,7 @@ namespace FentaNia.LanvaRio
                                 OldCustomer = grdSearch.CurrentRow.Cells["gcNameSearch"].Value.ToString();
                                 DateTime BillDate = Convert.ToDateTime(grdSearch.CurrentRow.Cells["gcBillDate"].Value.ToString());
                                 OldQtyTotal = Convert.ToInt64(grdSearch.CurrentRow.Cells["gcQtyTotal"].Value.ToString());
-                                objBill.DeleteBill(ID, (int)BillType, grdSearch.CurrentRow.Cells["gcBillNoSearch"].Value.ToString(), Convert.ToDateTime(grdSearch.CurrentRow.Cells["gcBillDate"].Value.ToString()), DeleteNarration, OldCustomer, BillDate, OldQtyTotal, GV.UserFullName, GV.CompanyID, GV.StockOnlyInPcAndGm);
+                                objBill.DeleteBill(ID, BillType, grdSearch.CurrentRow.Cells["gcBillNoSearch"].Value.ToString(), Convert.ToDateTime(grdSearch.CurrentRow.Cells["gcBillDate"].Value.ToString()), DeleteNarration, OldCustomer, BillDate, OldQtyTotal, GV.UserFullName, GV.CompanyID, GV.StockOnlyInPcAndGm);
                                 RefreshGrid();
                                 if (!ButtonUserRights[1])
                                 {

@@ -849,7 +849,7 @@ namespace FentaNia.LanvaRio
             bs.RefDate = dtpDate.Value;
             bs.Jangad = chkJangad.Checked;
             bs.BillTime = Time;
-            bs.BillType = (int)BillType;
+            bs.BillType = BillType;
             bs.Amt = Convert.ToDecimal(txtTotalAmt.Text.Trim() == "" ? "0" : txtTotalAmt.Text.Trim());
             bs.RecAmt = Convert.ToDecimal(txtReceivedAmount.Text.Trim() == "" ? "0" : txtReceivedAmount.Text.Trim());
             bs.BTID = Convert.ToInt64(cmbBTNo.SelectedIndex < 0 ? 0 : cmbBTNo.SelectedValue);
@@ -910,7 +910,7 @@ namespace FentaNia.LanvaRio
                 bd.TransDt = bs.BillDate;
                 bd.CustID = bs.CustID;
                 bd.Narration = Narration + txtNo.Text.Trim();
-                bd.RefType = (int)BillType;
+                bd.RefType = BillType;
                 bd.CompID = GV.CompanyID;
                 bd.Prefix = GV.Prefix;
                 bd.SalesManID = Convert.ToInt32(bs.SalesManID);

@@ -41,7 +41,7 @@ namespace FentaNia.LanvaRio
                 PriceList();
                 if (BillType == (byte)GE.Bill.BranchTransfer)
                 {
-                    DataTable dt = new Bill().GetBTList(CustID, GV.CompAccID, 0, (int)BillType);
+                    DataTable dt = new Bill().GetBTList(CustID, GV.CompAccID, 0, BillType);
                     ComboUtils.FillComboBox(cmbBTNo, dt.Copy(), true, "BillNo", "BillID");
                 }
 
@@ -65,7 +65,7 @@ namespace FentaNia.LanvaRio
                 if ((BillType == (byte)GE.Bill.SaleOrder || BillType == (byte)GE.Bill.Sale) && !cmbBarcode.Visible)
                 {
                     grbOrderDetail.Visible = false;
-                    DataTable dt = new Order().GetPendingOrderNoList((int)BillType, CustID,ID);
+                    DataTable dt = new Order().GetPendingOrderNoList(BillType, CustID,ID);
                     ComboUtils.FillComboBox(cmbOrderNo, dt.Copy(), true, "OrderNo", "OrderID");
                     if (dt.Rows.Count <= 0)
                     {
@@ -171,7 +171,7 @@ namespace FentaNia.LanvaRio
             // the caption when there are no rows.
             if (cmbName.SelectedIndex >= 0)
             {
-                DataTable dt = new Bill().GetLastSale(Convert.ToInt64(cmbName.SelectedValue), Convert.ToInt64(cmbItemName.SelectedValue), (int)BillType).Tables[0];
+                DataTable dt = new Bill().GetLastSale(Convert.ToInt64(cmbName.SelectedValue), Convert.ToInt64(cmbItemName.SelectedValue), BillType).Tables[0];
                 if (dt.Rows.Count > 0)
                 {
                     DateTime dztDate = Convert.ToDateTime(dt.Rows[0]["BillDt"]).Date;
@@ -232,7 +232,7 @@ namespace FentaNia.LanvaRio
             // returns true.
             if (cmbName.SelectedIndex >= 0 && cmbItemName.SelectedIndex >= 0 && IsEditDetails == false && cmbBarcode.Text.Trim() == "")
             {
-                DataTable dtStockCheck= new Bill().GetPriceListForBill(CustID, cmbBarcode.Text.Trim(), Convert.ToInt64(cmbItemName.SelectedValue), GV.CompanyID, dtpDate.Value, (int)BillType,GV.BarcodeRateFromItemMater).Tables[0];
+                DataTable dtStockCheck= new Bill().GetPriceListForBill(CustID, cmbBarcode.Text.Trim(), Convert.ToInt64(cmbItemName.SelectedValue), GV.CompanyID, dtpDate.Value, BillType, GV.BarcodeRateFromItemMater).Tables[0];
                 // For barcode bills with item-wise barcodes and a matching row, the packet count
                 // is set to 0, and the quantity per packet, unit and rate come from the first row
                 // before the amount is calculated.
@@ -263,7 +263,7 @@ namespace FentaNia.LanvaRio
                     // same cost unit is applied to packet, quantity and rate. The category is set
                     // from the row unless barcodes are item-wise, in which case the quantity per
                     // packet is set.
-                    dtPriceList = new Bill().GetPriceListForPurchase(CustID, cmbBarcode.Text.Trim(), Convert.ToInt64(cmbItemName.SelectedValue), GV.CompanyID, dtpDate.Value, (int)BillType, GV.ParentCompID, GV.BarcodeRateFromItemMater).Tables[0];
+                    dtPriceList = new Bill().GetPriceListForPurchase(CustID, cmbBarcode.Text.Trim(), Convert.ToInt64(cmbItemName.SelectedValue), GV.CompanyID, dtpDate.Value, BillType, GV.ParentCompID, GV.BarcodeRateFromItemMater).Tables[0];
                     if (dtPriceList.Rows.Count > 0)
                     {
                         StockValue = Convert.ToDecimal(dtPriceList.Rows[0]["StockValue"]);

@@ -99,7 +99,7 @@ namespace FentaNia.LanvaRio
                         {
                             if (OrderID != 0)
                             {
-                                DataTable dtOrder = new FentaNia.BLL.Order().GetPendingOrderNoList((int)BillType, CustID, ID,null,null);
+                                DataTable dtOrder = new FentaNia.BLL.Order().GetPendingOrderNoList(BillType, CustID, ID,null,null);
                                 ComboUtils.FillComboBox(cmbOrderNo, dtOrder.Copy(), true, "OrderNo", "OrderID");
                                 if (dtOrder.Rows.Count > 0)
                                 {
@@ -221,12 +221,12 @@ namespace FentaNia.LanvaRio
                             if (MessageBox.Show((AreYouSurePrefix + "  " + youwanttoDelete + " " + BillNoDisplay + " " + grdSearch.CurrentRow.Cells["gcBillNoSearch"].Value.ToString() + " " + QuestionMark), GV.MsgTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                             {
                                 Bill _objBill = new Bill();
-                                ((FentaNia.BOProperties.Bill)_objBill).CompID = GV.CompanyID;
+                                _objBill.CompID = GV.CompanyID;
                                 string narration = Narration + "Of " + grdSearch.CurrentRow.Cells["gcNameSearch"].Value.ToString();
                                 OldCustomer = grdSearch.CurrentRow.Cells["gcNameSearch"].Value.ToString();
                                 DateTime oldDate = Convert.ToDateTime(grdSearch.CurrentRow.Cells["gcBillDate"].Value.ToString());
                                 OldQtyTotal = Convert.ToInt64(grdSearch.CurrentRow.Cells["gcQtyTotal"].Value.ToString());
-                                _objBill.DeleteBill(ID, (int)BillType, grdSearch.CurrentRow.Cells["gcBillNoSearch"].Value.ToString(), Convert.ToDateTime(grdSearch.CurrentRow.Cells["gcBillDate"].Value.ToString()), narration, OldCustomer, oldDate, OldQtyTotal, GV.UserFullName, GV.CompanyID, GV.StockOnlyInPcAndGm);
+                                _objBill.DeleteBill(ID, BillType, grdSearch.CurrentRow.Cells["gcBillNoSearch"].Value.ToString(), Convert.ToDateTime(grdSearch.CurrentRow.Cells["gcBillDate"].Value.ToString()), narration, OldCustomer, oldDate, OldQtyTotal, GV.UserFullName, GV.CompanyID, GV.StockOnlyInPcAndGm);
                                 RefreshGrid();
 
                                 if (!ButtonUserRights[1])
@@ -476,7 +476,7 @@ namespace FentaNia.LanvaRio
         #endregion
         private void cmbNameSearch_Leave(object sender, EventArgs e)
         {
-            ComboUtils.FillComboBox(cmbNoSearch, new Bill().GetBillList(Convert.ToInt64(cmbNameSearch.SelectedIndex < 0 ? 0 : cmbNameSearch.SelectedValue), (int)BillType, GV.CompanyID), true, "BillNo", "BillNo");
+            ComboUtils.FillComboBox(cmbNoSearch, new Bill().GetBillList(Convert.ToInt64(cmbNameSearch.SelectedIndex < 0 ? 0 : cmbNameSearch.SelectedValue), BillType, GV.CompanyID), true, "BillNo", "BillNo");
         }
 
         private void dtpDate_Leave(object sender, EventArgs e)
@@ -734,7 +734,7 @@ namespace FentaNia.LanvaRio
                 cmbBarcode.Text = cmbBarcode.Text.Trim().ToUpper();
                 if (cmbBarcode.Text.Trim().Length == 8 && chkIsBarcode.Checked == true)
                 {
-                    DataSet dsResult = new FentaNia.BLL.Bill().GetPriceListByBarcodeOrItem(CustID, cmbBarcode.Text.Trim(), 0, GV.CompanyID, (int)BillType, GV.ParentCompID, dtpDate.Value);
+                    DataSet dsResult = new FentaNia.BLL.Bill().GetPriceListByBarcodeOrItem(CustID, cmbBarcode.Text.Trim(), 0, GV.CompanyID, BillType, GV.ParentCompID, dtpDate.Value);
                     SetControlsByPriceList(dsResult, true);
                 }
                 else

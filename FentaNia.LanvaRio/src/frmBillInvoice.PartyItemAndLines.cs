@@ -33,7 +33,7 @@ namespace FentaNia.LanvaRio
                 {
                     if (!cmbBarcode.Visible)
                     {
-                        DataTable dt = new Order().GetPendingOrderNoList((int)BillType, CustID, ID);
+                        DataTable dt = new Order().GetPendingOrderNoList(BillType, CustID, ID);
                         ComboUtils.FillComboBox(cmbOrderNo, dt.Copy(), true, "OrderNo", "OrderID");
 
                         if (dt.Rows.Count > 0)

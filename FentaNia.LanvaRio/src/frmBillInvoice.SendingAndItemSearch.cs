@@ -146,7 +146,7 @@ namespace FentaNia.LanvaRio
                         CommonFunctions SendSMS = new CommonFunctions();
                         // The text is built from the bill type, bill number, displayed date and
                         // total. The zero arguments are passed as fixed values.
-                        string Message = GV.GetSMSMessage((byte)BillType, txtNo.Text, dtpDate.Text, "0", "0", "0", txtTotalAmt.Text, 1, 0);
+                        string Message = GV.GetSMSMessage(BillType, txtNo.Text, dtpDate.Text, "0", "0", "0", txtTotalAmt.Text, 1, 0);
                         // The message goes out as text only, with empty file arguments.
                         SendSMS.WhatsAppSingleMessage(MobileNumber, Message, "", "");
                         MessageBox.Show("SMS send successfully.", GV.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Information);

@@ -6,8 +6,8 @@ namespace FentaNia.LanvaRio
         // GV.EumMeasureUnit, and barcode layouts: the Crystal one is GV.BarcodeFormatID 9 (frmRptItemBarcode); the others have no number in
         // FentaNia.BLL.Enumerations.BarcodeFormat and take the next ones.
         private enum UserRightsForPage { BOX = 164 }
-        private enum REFTYPE { JobReceiveProcessDetail = (int)FentaNia.BLL.Enumerations.ReferenceType.Process }
-        private enum GREnum { Pcs = (int)GV.EumMeasureUnit.Pcs }
+        private enum REFTYPE { JobReceiveProcessDetail = BLL.Enumerations.ReferenceType.Process }
+        private enum GREnum { Pcs = GV.EumMeasureUnit.Pcs }
         private enum BarcodeFormat { CrystalReport = 9, MelveToJewel2inch = 10, AlvivioWatchCo2inch = 11, TelbeTia12x55mm = 12 }
     }
 }

@@ -95,9 +95,9 @@ namespace FentaNia.LanvaRio
                 // Rows are merged into freshly created, empty typed tables: first table to B2B,
                 // second to B2BUR, third to HSN; any later table is not copied.
                 DSGSTR2 objDs = new DSGSTR2();
-                ((DataTable)objDs.B2B).Merge(dsList.Tables[0], false);
-                ((DataTable)objDs.B2BUR).Merge(dsList.Tables[1], false);
-                ((DataTable)objDs.HSN).Merge(dsList.Tables[2], false);
+                objDs.B2B.Merge(dsList.Tables[0], false);
+                objDs.B2BUR.Merge(dsList.Tables[1], false);
+                objDs.HSN.Merge(dsList.Tables[2], false);
 
                 // Type 1 reads the first table and binds the B2B report.
                 if (Type == 1) //B2B

@@ -388,8 +388,8 @@ namespace FentaNia.LanvaRio
             clsCast.OldNet = OldNet;
             clsCast.OldQty = OldQty;
             clsCast.OldCustomer = OldCustomer;
-            clsCast.LotID = Convert.ToInt64(cmbLotNo.SelectedIndex < 0 ? (object)0 : cmbLotNo.SelectedValue);
-            clsCast.LotStatusID = Convert.ToInt32(cmbStatus.SelectedIndex < 0 ? (object)0 : cmbStatus.SelectedValue);
+            clsCast.LotID = Convert.ToInt64(cmbLotNo.SelectedIndex < 0 ? 0 : cmbLotNo.SelectedValue);
+            clsCast.LotStatusID = Convert.ToInt32(cmbStatus.SelectedIndex < 0 ? 0 : cmbStatus.SelectedValue);
 
             string strLog = CastingType == (byte)BOUtilities.CastingType.Sales ? "Casting Issue Of " + cmbName.Text.Trim() : "Casting Receipt Of " + cmbName.Text.Trim();
             clsCast.LogNote = strLog;
@@ -501,7 +501,7 @@ namespace FentaNia.LanvaRio
             FentaNiaLib.Utilities.ComboUtils.FillComboBox(cmbItemName, GM.GetItemListByCatIDs(1, "", "", -1), true, "ItemName", "ItemID");
             FentaNiaLib.Utilities.ComboUtils.FillComboBox(cmbPer, GM.GetMUList(0), true, "MUName", "MUID");
             FentaNiaLib.Utilities.ComboUtils.FillComboBox(cmbLotNo, new global::FentaNia.BLL.LotSeries().GetProcessLotList(GV.CompanyID, 0, 0), true, "LotNo", "LotID");
-            FentaNiaLib.Utilities.ComboUtils.FillComboBox(cmbStatus, new BLL.ProcessNew().GetProcessStatus((int)GV.LanguageID), true, "Status", "StatusID");
+            FentaNiaLib.Utilities.ComboUtils.FillComboBox(cmbStatus, new BLL.ProcessNew().GetProcessStatus(GV.LanguageID), true, "Status", "StatusID");
             // The new-lot item combo gets a copy of its item table, so it does not share a
             // DataTable with cmbItemName.
             FentaNiaLib.Utilities.ComboUtils.FillComboBox(cmbItemNameNewLot, GM.GetItemListByCatIDs(1, "","91",-1).Copy(), true, "ItemName", "ItemID");

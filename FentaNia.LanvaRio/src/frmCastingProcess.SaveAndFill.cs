@@ -225,7 +225,7 @@ namespace FentaNia.LanvaRio
         {
             ComboUtils.FillComboBox(cmbKarigar, new BLL.ProcessMaster().GetKarigarListByProcessID(ProcessTypeID, GV.CompanyID, GV.UserID), true, "CustName", "CustID");
             ComboUtils.FillComboBox(cmbLotNo, new BLL.LotSeries().GetMainLotList(GV.CompanyID), true, "LotNo", "LotID");
-            ComboUtils.FillComboBox(cmbStatus, new BLL.CastingProcess().GetProcessStatus((int)GV.LanguageID), true, "Status", "StatusID");
+            ComboUtils.FillComboBox(cmbStatus, new BLL.CastingProcess().GetProcessStatus(GV.LanguageID), true, "Status", "StatusID");
 
             var dtMU = new BLL.ItemMaster().GetMUList(1);
             ComboUtils.FillComboBox(cmbGhatUnitR, dtMU.Copy(), true, "MUName", "MUID");

@@ -484,7 +484,7 @@ namespace FentaNia.LanvaRio
         /// </summary>
         private void txtDueDays_KeyPress(object sender, KeyPressEventArgs e)
         {
-            (e as KeyPressEventArgs).HandleKeyPressForInteger();
+            e.HandleKeyPressForInteger();
         }
         /// <summary>
         /// Colours each grid row by its gcIsAllow value: light green when true, light red when

@@ -359,7 +359,7 @@ namespace FentaNia.LanvaRio
             c.CommPer = Convert.ToDecimal(txtsalesmanComm.Text.Trim() == "" ? "0" : txtsalesmanComm.Text.Trim());
             c.AfterSalesAmt = Convert.ToDecimal(txtAftersaleAmt.Text.Trim() == "" ? "0" : txtAftersaleAmt.Text.Trim());
             // Stores the list position, going through Int16 and then back to int.
-            c.CalBase = (int)(Convert.ToInt16((cmbCalBase.SelectedIndex < 0 ? 0 : cmbCalBase.SelectedIndex)));
+            c.CalBase = Convert.ToInt16((cmbCalBase.SelectedIndex < 0 ? 0 : cmbCalBase.SelectedIndex));
             c.Extra1 = txtExtra1.Text.Trim();
             c.Extra2 = txtExtra2.Text.Trim();
             c.Extra3 = txtExtra3.Text.Trim();
@@ -529,7 +529,7 @@ namespace FentaNia.LanvaRio
 
             ComboUtils.FillComboBox(cmbSalesmanName, GM.GetCustomerList(45, 0, "", false, 0), true, "CustName", "CustID");
 
-            ComboUtils.FillCheckListBox(chkProcess, new ProcessMaster().GetProcessList(1, GV.CompanyID, (int)GV.SubType), true, "ProcName", "ProcID");
+            ComboUtils.FillCheckListBox(chkProcess, new ProcessMaster().GetProcessList(1, GV.CompanyID, GV.SubType), true, "ProcName", "ProcID");
             // The user list is chosen by the current user's id. Its "UserID" value member is what
             // SaveData reads from each checked row.
             ComboUtils.FillCheckListBox(chkUsers, new User().GetUserListByUserID(GV.UserID), true, "FullName", "UserID");

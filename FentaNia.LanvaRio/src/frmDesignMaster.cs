@@ -152,10 +152,10 @@ namespace FentaNia.LanvaRio
                 SetLabelText();
                 // Runs after SetLabelText because the caption text it passes must already be in
                 // the chosen language.
-                FormBgSettings.SetBg(this, lblFormCaption.Text, UserMgmt.GetUserRightsforPage(GV.UserRights, (int)GV.Pages.frmDesignMaster), GV.LanguageID);
+                FormBgSettings.SetBg(this, lblFormCaption.Text, UserMgmt.GetUserRightsforPage(GV.UserRights, GV.Pages.frmDesignMaster), GV.LanguageID);
                 // Rights are copied before EnableEditing below, which receives ButtonUserRights
                 // and so needs them filled first.
-                EnableDisableButtons(UserRightsMgmt.UserRights(UserMgmt.GetUserRightsforPage(GV.UserRights, (int)GV.Pages.frmDesignMaster)));
+                EnableDisableButtons(UserRightsMgmt.UserRights(UserMgmt.GetUserRightsforPage(GV.UserRights, GV.Pages.frmDesignMaster)));
                 FillComboBoxes();
                 FormNavigation.EnableEditing(this, false, ButtonUserRights);
                 // Index 2 is "All", so the first search lists both active and inactive designs.

@@ -275,10 +275,10 @@ namespace FentaNia.LanvaRio
         {
             var obj = new FentaNia.BLL.DesignOrder();
             DataTable dt = obj.GetDesignOrderCustList(GV.CompanyID);
-            ComboUtils.FillComboBox(cmbCustName, (object)dt, false, "CustName", "CustName");
+            ComboUtils.FillComboBox(cmbCustName, dt, false, "CustName", "CustName");
             // The search combo gets a separate copy of the same customer rows, so the two combos
             // don't share one data source.
-            ComboUtils.FillComboBox(cmbNameSearch, (object)dt.Copy(), false, "CustName", "CustName");
+            ComboUtils.FillComboBox(cmbNameSearch, dt.Copy(), false, "CustName", "CustName");
         }
 
         #endregion
@@ -882,7 +882,7 @@ namespace FentaNia.LanvaRio
             // selected.
             if (frm.ID > 0)
             {
-                ComboUtils.FillComboBox(cmbCustName, (object)GM.GetCustomerList(0, 0, "", GV.ShowCityWithAccName, 0), true, "CustName", "CustID");
+                ComboUtils.FillComboBox(cmbCustName, GM.GetCustomerList(0, 0, "", GV.ShowCityWithAccName, 0), true, "CustName", "CustID");
                 cmbCustName.SelectedValue = frm.ID;
             }
         }

@@ -310,7 +310,7 @@ namespace FentaNia.LanvaRio
         private void RefreshGridSearch()
         {
             DataTable dt = new DataTable();
-            dt = objDiaFitting.GetDiaFittingForSearch(cmbLotSrch.Text.Trim(), Convert.ToInt64(cmbPartySearch.SelectedIndex < 0 ? (object)0 : cmbPartySearch.SelectedValue), dtpFromDateSearch.Value, dtpToDateSearch.Value, GV.CompanyID, GV.UserID);
+            dt = objDiaFitting.GetDiaFittingForSearch(cmbLotSrch.Text.Trim(), Convert.ToInt64(cmbPartySearch.SelectedIndex < 0 ? 0 : cmbPartySearch.SelectedValue), dtpFromDateSearch.Value, dtpToDateSearch.Value, GV.CompanyID, GV.UserID);
             grdSearch.DataSource = dt;
         }
         private void grdSearch_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
@@ -474,13 +474,13 @@ namespace FentaNia.LanvaRio
                     DataRow row = dtIssue.NewRow();
 
                     row["SrNo"] = grdIssue.Rows.Count + 1;
-                    row["ItemID"] = Convert.ToInt64(cmbItemNameI.SelectedIndex < 0 ? (object)0 : cmbItemNameI.SelectedValue);
+                    row["ItemID"] = Convert.ToInt64(cmbItemNameI.SelectedIndex < 0 ? 0 : cmbItemNameI.SelectedValue);
                     row["ItemName"] = cmbItemNameI.Text;
                     row["GrossWt"] = Convert.ToDecimal(txtGross.Text.Trim() == "" ? WtDecimal : txtGross.Text.Trim());
                     row["NetWt"] = Convert.ToDecimal(txtNet.Text.Trim() == "" ? WtDecimal : txtNet.Text.Trim());
                     row["BagWt"] = Convert.ToDecimal(txtBag.Text.Trim() == "" ? WtDecimal : txtBag.Text.Trim());
                     row["Qty"] = Convert.ToDecimal(txtPcs.Text.Trim() == "" ? "0" : txtPcs.Text.Trim());
-                    row["UnitID"] = Convert.ToInt32(cmbUnit.SelectedIndex < 0 ? (object)0 : cmbUnit.SelectedValue);
+                    row["UnitID"] = Convert.ToInt32(cmbUnit.SelectedIndex < 0 ? 0 : cmbUnit.SelectedValue);
                     row["MUName"] = cmbUnit.Text;
                     row["DiamWt"] = Convert.ToDecimal(txtDiaWt.Text.Trim() == "" ? "0.0000" : txtDiaWt.Text.Trim());
                     row["DiamPc"] = Convert.ToDecimal(txtHiddenDiamPiece.Text.Trim() == "" ? "0" : txtHiddenDiamPiece.Text.Trim());
@@ -501,13 +501,13 @@ namespace FentaNia.LanvaRio
                 else
                 {
                     dtIssue.Rows[DetailGridRowIndex]["SrNo"] = grdIssue.Rows.Count + 1;
-                    dtIssue.Rows[DetailGridRowIndex]["ItemID"] = Convert.ToInt64(cmbItemNameI.SelectedIndex < 0 ? (object)0 : cmbItemNameI.SelectedValue);
+                    dtIssue.Rows[DetailGridRowIndex]["ItemID"] = Convert.ToInt64(cmbItemNameI.SelectedIndex < 0 ? 0 : cmbItemNameI.SelectedValue);
                     dtIssue.Rows[DetailGridRowIndex]["ItemName"] = cmbItemNameI.Text;
                     dtIssue.Rows[DetailGridRowIndex]["GrossWt"] = Convert.ToDecimal(txtGross.Text.Trim() == "" ? WtDecimal : txtGross.Text.Trim());
                     dtIssue.Rows[DetailGridRowIndex]["NetWt"] = Convert.ToDecimal(txtNet.Text.Trim() == "" ? WtDecimal : txtNet.Text.Trim());
                     dtIssue.Rows[DetailGridRowIndex]["BagWt"] = Convert.ToDecimal(txtBag.Text.Trim() == "" ? WtDecimal : txtBag.Text.Trim());
                     dtIssue.Rows[DetailGridRowIndex]["Qty"] = Convert.ToDecimal(txtPcs.Text.Trim() == "" ? "0" : txtPcs.Text.Trim());
-                    dtIssue.Rows[DetailGridRowIndex]["UnitID"] = Convert.ToInt32(cmbUnit.SelectedIndex < 0 ? (object)0 : cmbUnit.SelectedValue);
+                    dtIssue.Rows[DetailGridRowIndex]["UnitID"] = Convert.ToInt32(cmbUnit.SelectedIndex < 0 ? 0 : cmbUnit.SelectedValue);
                     dtIssue.Rows[DetailGridRowIndex]["MUName"] = cmbUnit.Text;
                     dtIssue.Rows[DetailGridRowIndex]["DiamWt"] = Convert.ToDecimal(txtDiaWt.Text.Trim() == "" ? "0.0000" : txtDiaWt.Text.Trim());
                     dtIssue.Rows[DetailGridRowIndex]["DiamPc"] = Convert.ToDecimal(txtHiddenDiamPiece.Text.Trim() == "" ? WtDecimal : txtHiddenDiamPiece.Text.Trim());

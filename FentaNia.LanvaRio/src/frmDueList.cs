@@ -313,7 +313,7 @@ namespace FentaNia.LanvaRio
 
             ComboUtils.FillComboBox(cmbAccountType, dataTable.Copy(), true, "AcTypeNm", "AcTypeID");
             ComboUtils.FillComboBox(cmbCity, dataTableCity.Copy(), false, "City", "City");
-            ComboUtils.FillComboBox(cmbSMSTemplate, new SMSTemplateMaster().GetSMSTemplate(GV.CompanyID, (byte)1), true, "TemplateName", "TemplateID");
+            ComboUtils.FillComboBox(cmbSMSTemplate, new SMSTemplateMaster().GetSMSTemplate(GV.CompanyID, 1), true, "TemplateName", "TemplateID");
             // The city list is fetched twice: one copy is bound to the picker grid, and the other
             // is kept in MultipleCity as the source for later filtering.
             grdMultipleCity.DataSource = new Customer2().GetCityNameList(GV.CompanyID);
@@ -689,7 +689,7 @@ namespace FentaNia.LanvaRio
                         Int32 CustTypeID = Convert.ToInt32(dataview[0]["AccTypeID"].ToString());
                         frmAccount objfrmAccount = new frmAccount();
                         objfrmAccount.OntheFly = true;
-                        objfrmAccount.AccTypeIDOntheFly = (Int32)CustTypeID;
+                        objfrmAccount.AccTypeIDOntheFly = CustTypeID;
                         objfrmAccount.AccIDOntheFly = Convert.ToInt64(grdDetails.CurrentRow.Cells["gcCustID"].Value.ToString());
                         objfrmAccount.AccountNameOnTheFly = "A/c Of :" + Convert.ToString(grdDetails.CurrentRow.Cells["gcCustName"].Value.ToString());
                         objfrmAccount.ShowDialog();
@@ -835,7 +835,7 @@ namespace FentaNia.LanvaRio
                     // Reloads the template list so the new entry appears, selects it by the
                     // returned ID, and calls the selection handler directly so the message box
                     // shows the stored text.
-                    ComboUtils.FillComboBox(cmbSMSTemplate, new SMSTemplateMaster().GetSMSTemplate(GV.CompanyID, (byte)1), true, "TemplateName", "TemplateID");
+                    ComboUtils.FillComboBox(cmbSMSTemplate, new SMSTemplateMaster().GetSMSTemplate(GV.CompanyID, 1), true, "TemplateName", "TemplateID");
                     cmbSMSTemplate.SelectedValue = ID;
                     cmbItem_SelectedIndexChanged(null, null);
                     if (ID != 0)

@@ -236,7 +236,7 @@ namespace FentaNia.LanvaRio
 
             EAAccountDetails bll = new EAAccountDetails();
             GroupID = Convert.ToInt32(cmbUnderGroup.SelectedIndex >= 0 ? cmbUnderGroup.SelectedValue : 0);
-            this.dsMain = bll.GetAccountList(((DateTime)this.dtFromDate.Value.Date), ((DateTime)this.dtToDate.Value.Date).AddDays(1).AddSeconds(-1), Convert.ToInt32(cmbAccountName.SelectedIndex>=0 ? cmbAccountName.SelectedValue : 0), GroupID, GV.CompanyID, GV.CompanyYearID);
+            this.dsMain = bll.GetAccountList(dtFromDate.Value.Date, dtToDate.Value.Date.AddDays(1).AddSeconds(-1), Convert.ToInt32(cmbAccountName.SelectedIndex>=0 ? cmbAccountName.SelectedValue : 0), GroupID, GV.CompanyID, GV.CompanyYearID);
 
              if(chkSawAllAccount.Checked == true)
              {

@@ -65,7 +65,7 @@ namespace FentaNia.LanvaRio
                         }                       
                         rptView.LocalReport.ReportEmbeddedResource = "FentaNia.AEJewelSilverPro.EasyAccount.Report.RptDayBooks.rdlc";
                         rptView.LocalReport.DataSources.Clear();
-                        ReportDataSource rds = new ReportDataSource("DataSet1", (DataTable)dtReport);
+                        ReportDataSource rds = new ReportDataSource("DataSet1", dtReport);
                         rptView.LocalReport.DataSources.Add(rds);
 
                         int i = 0;

@@ -520,7 +520,7 @@ namespace FentaNia.LanvaRio
         /// </summary>
         private void frmEAGSTR1_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if ((int)e.KeyChar == (int)Keys.Escape && btnExit.Enabled)
+            if (e.KeyChar == (int)Keys.Escape && btnExit.Enabled)
             {
                 imgClose_Click(sender, e);
             }

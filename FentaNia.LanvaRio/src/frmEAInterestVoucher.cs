@@ -275,11 +275,11 @@ namespace FentaNia.LanvaRio
             EACommonFunctions objEACF = new EACommonFunctions();
             if (Type == 9)
             {
-                txtVoucherNo.Text = objEACF.SetCodeForVoucherAndInvoice("INT", 1, "tblEAIntVoucher", "IntVoucherNo", "CompanyID=" + GV.CompanyID + "AND Left(tblEAIntVoucher.IntVoucherNo, " + ((int)GV.PrefixLength / 2) + " ) =  'INT' and tblEAIntVoucher.CompanyYearID="+GV.CompanyYearID, GV.PrefixLength);
+                txtVoucherNo.Text = objEACF.SetCodeForVoucherAndInvoice("INT", 1, "tblEAIntVoucher", "IntVoucherNo", "CompanyID=" + GV.CompanyID + "AND Left(tblEAIntVoucher.IntVoucherNo, " + (GV.PrefixLength / 2) + " ) =  'INT' and tblEAIntVoucher.CompanyYearID="+GV.CompanyYearID, GV.PrefixLength);
             }
             if (Type == 10)
             {
-                txtVoucherNo.Text = objEACF.SetCodeForVoucherAndInvoice("DEP", 1, "tblEAIntVoucher", "IntVoucherNo", "CompanyID=" + GV.CompanyID + "AND Left(tblEAIntVoucher.IntVoucherNo, " + ((int)GV.PrefixLength / 2) + " ) =  'DEP' and tblEAIntVoucher.CompanyYearID=" + GV.CompanyYearID, GV.PrefixLength);
+                txtVoucherNo.Text = objEACF.SetCodeForVoucherAndInvoice("DEP", 1, "tblEAIntVoucher", "IntVoucherNo", "CompanyID=" + GV.CompanyID + "AND Left(tblEAIntVoucher.IntVoucherNo, " + (GV.PrefixLength / 2) + " ) =  'DEP' and tblEAIntVoucher.CompanyYearID=" + GV.CompanyYearID, GV.PrefixLength);
             }
         }
 

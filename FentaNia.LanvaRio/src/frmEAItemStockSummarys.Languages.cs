@@ -3,6 +3,6 @@ namespace FentaNia.LanvaRio
     public partial class frmEAItemStockSummarys
     {
         // Language numbers of GV.Language.
-        private enum Language { Gujarati = (int)GV.Language.Gujarati, English = (int)GV.Language.English, Hindi = (int)GV.Language.Hindi }
+        private enum Language { Gujarati = GV.Language.Gujarati, English = GV.Language.English, Hindi = GV.Language.Hindi }
     }
 }

@@ -350,7 +350,7 @@ namespace FentaNia.LanvaRio
 
         private void frmEARateCalc_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if ((int)e.KeyChar == (int)Keys.Escape)
+            if (e.KeyChar == (int)Keys.Escape)
             {
                 if (btnCancel.Enabled)
                 {

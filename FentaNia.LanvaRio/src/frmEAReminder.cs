@@ -343,7 +343,7 @@ namespace FentaNia.LanvaRio
 
             if (WidgetList != "00000000")
             {
-                GV.dsInitial = new BLLEAAccountDetails().GetWidgetDetailsForMainEasy(FromDate, ToDate, (byte)GV.UserType, GV.UserID, GV.CompanyID, GV.CompanyYearID, (int)GV.SubType, WidgetList);
+                GV.dsInitial = new BLLEAAccountDetails().GetWidgetDetailsForMainEasy(FromDate, ToDate, (byte)GV.UserType, GV.UserID, GV.CompanyID, GV.CompanyYearID, GV.SubType, WidgetList);
                 ComboUtils.FillComboBox(this.cmbName, GV.dsInitial.Tables[0], true, "ACCOUNTNAME", "ACCOUNTID");
             }
 

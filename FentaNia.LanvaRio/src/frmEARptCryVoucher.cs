@@ -18,7 +18,7 @@ namespace FentaNia.LanvaRio
         public bool ShowOnlyReport = false;
         public string ReportType = "Original";
         public string ReportFormat = "";
-        public byte VoucherType = (byte)1;
+        public byte VoucherType = 1;
         public long VoucherID = 0;
         public int CustomerID = 0;
         public string Title = "";

@@ -629,7 +629,7 @@ namespace FentaNia.LanvaRio
 
         private void frmEAVoucher_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if ((int)e.KeyChar == (int)Keys.Escape)
+            if (e.KeyChar == (int)Keys.Escape)
             {
                 if (btnExit.Enabled == true)
                 {

@@ -7,7 +7,7 @@ namespace FentaNia.LanvaRio
         {
             public enum Pages { OtherGSTPurchase = 70 }
             public enum Rights { Add = 0, Edit = 1, Delete = 2, Print = 3 }
-            public enum Vouchers { OtherGSTPurchase = (int)GV.TransactionType.PurchaseGST }
+            public enum Vouchers { OtherGSTPurchase = GV.TransactionType.PurchaseGST }
         }
     }
 }

@@ -173,7 +173,7 @@ namespace FentaNia.LanvaRio
                 {
                     EditRecord(); pnlSearch.Collapse = true;
                     cmbItemName.Focus();
-                    FormNavigation.EnableEditing((Form)this, true, ButtonUserRights, ID);
+                    FormNavigation.EnableEditing(this, true, ButtonUserRights, ID);
                     if (!ButtonUserRights[(int)AEConstants.Rights.Edit])
                     {
                         btnSave.Enabled = false;
@@ -802,7 +802,7 @@ namespace FentaNia.LanvaRio
                     }
                     else if (e.KeyCode == Keys.Enter)
                     {
-                        this.SelectNextControl((Control)this.ActiveControl, true, true, true, true);
+                        this.SelectNextControl(ActiveControl, true, true, true, true);
                     }
                 }
             }
@@ -1063,7 +1063,7 @@ namespace FentaNia.LanvaRio
                         OldCustomer = grdSearch.CurrentRow.Cells["gcName"].Value.ToString();
                         OldAmount = Convert.ToDecimal(grdSearch.CurrentRow.Cells["gcTotalAmount"].Value.ToString());
                         EditRecord(); pnlSearch.Collapse = true;
-                        FormNavigation.EnableEditing((Form)this, true, ButtonUserRights);
+                        FormNavigation.EnableEditing(this, true, ButtonUserRights);
                         if (!ButtonUserRights[(int)AEConstants.Rights.Edit])
                         {
                             btnSave.Enabled = false;
@@ -1228,7 +1228,7 @@ namespace FentaNia.LanvaRio
                     {
                         // Moves focus forward through tab stops, entering nested containers and
                         // wrapping from the last field back to the first.
-                        this.SelectNextControl((Control)this.ActiveControl, true, true, true, true);
+                        this.SelectNextControl(ActiveControl, true, true, true, true);
                     }
                 }
             }

@@ -312,12 +312,12 @@ namespace FentaNia.LanvaRio
 
                     Int32 j = 0;
 
-                    xlSheets = xlWorkBook.Sheets as Microsoft.Office.Interop.Excel.Sheets;
+                    xlSheets = xlWorkBook.Sheets;
                     // Each new sheet is inserted before the first sheet and becomes active. Trace:
                     // [blank] becomes [Manufacturing to Job Work, blank] after table 0, then [Job
                     // Work to Manufacturing, Manufacturing to Job Work, blank] after table 1. The
                     // sheet order is therefore the reverse of the table order.
-                    xlWorksheet = (Microsoft.Office.Interop.Excel.Worksheet)xlSheets.Add(xlSheets[1]);
+                    xlWorksheet = xlSheets.Add(xlSheets[1]);
             
                     // Only the first two tables get names; any further table keeps the default
                     // sheet name.
@@ -355,7 +355,7 @@ namespace FentaNia.LanvaRio
                     // that is A2:E4.
                     if (rCnt > 0)
                     {
-                        Range range = (Range)xlWorksheet.get_Range(xlApp.Cells[2, 1], xlApp.Cells[rCnt + 1, cCnt]);
+                        Range range = xlWorksheet.get_Range(xlApp.Cells[2, 1], xlApp.Cells[rCnt + 1, cCnt]);
                         range.Value2 = myData;
                     }
 

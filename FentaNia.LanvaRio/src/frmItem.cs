@@ -447,7 +447,7 @@ namespace FentaNia.LanvaRio
         private void FillComboBoxes()
         {
             Category objCat = new Category();
-            dtCategory = objCat.GetCategory(0, GV.CompanyID, (byte)1, GV.WithMfg, "0");
+            dtCategory = objCat.GetCategory(0, GV.CompanyID, 1, GV.WithMfg, "0");
             ItemMaster objItemMgmt = new ItemMaster();
             DataTable dtMU = objItemMgmt.GetMUList(0);
             DataRow[] prefixRows = dtCategory.Select("Prefix <> ''");
@@ -471,7 +471,7 @@ namespace FentaNia.LanvaRio
         {
             ItemMaster objItemMgmt = new ItemMaster();
             ComboUtils.FillComboBox(cmbItemSearch, GM.GetItemListByCatIDs(2, "", ""), true, "ItemName", "ItemID");
-            ComboUtils.FillComboBox(cmbCategorySearch, new Category().GetCategory(0, GV.CompanyID, (byte)1, GV.WithMfg, "0"), true, "CatName", "CatID");
+            ComboUtils.FillComboBox(cmbCategorySearch, new Category().GetCategory(0, GV.CompanyID, 1, GV.WithMfg, "0"), true, "CatName", "CatID");
         }
         private bool IsDuplicateItem()
         {
@@ -1062,7 +1062,7 @@ namespace FentaNia.LanvaRio
             if (objCategory.ID > 0)
             {
                 Category objCategoryMgmt = new Category();
-                ComboUtils.FillComboBox(cmbCategory, objCategoryMgmt.GetCategory(0, GV.CompanyID, (byte)1, GV.WithMfg, Convert.ToString(GV.RubberCatID + "," + GV.WaxCatID)), true, "CatName", "CatID");
+                ComboUtils.FillComboBox(cmbCategory, objCategoryMgmt.GetCategory(0, GV.CompanyID, 1, GV.WithMfg, Convert.ToString(GV.RubberCatID + "," + GV.WaxCatID)), true, "CatName", "CatID");
                 cmbCategory.SelectedValue = Convert.ToInt32(objCategory.ID);
             }
         }

@@ -622,7 +622,7 @@ namespace FentaNia.LanvaRio
         {
             if (GV.WithPreCosting || GV.WithLengthWidthThickness)
             {
-                DataTable dtCategory = new FentaNia.BLL.Category().GetCategory(0, GV.CompanyID, (byte)1, GV.WithMfg, "0", "");
+                DataTable dtCategory = new FentaNia.BLL.Category().GetCategory(0, GV.CompanyID, 1, GV.WithMfg, "0", "");
                 DataView dv = new DataView(dtCategory);
                 // Only an index above 0 is looked up. At 0 or -1 the group keeps whatever
                 // visibility it already had.
@@ -659,7 +659,7 @@ namespace FentaNia.LanvaRio
             fGroup.ShowDialog();
             if (fGroup.ID > 0)
             {
-                dtCategory = new FentaNia.BLL.Category().GetCategory(0, GV.CompanyID, (byte)1, GV.WithMfg, GV.RubberCatID + "," + GV.WaxCatID.ToString(), "");
+                dtCategory = new FentaNia.BLL.Category().GetCategory(0, GV.CompanyID, 1, GV.WithMfg, GV.RubberCatID + "," + GV.WaxCatID.ToString(), "");
                 ComboUtils.FillComboBox(cmbCategory, dtCategory.Copy(), true, "CatName", "CatID");
 
 
@@ -793,7 +793,7 @@ namespace FentaNia.LanvaRio
                         {
                             // Deletion requires the delete right and a Yes to the localized
                             // confirmation that names the item.
-                            if (ButtonUserRights[(int)(GV.eButtonDelete)] == true)
+                            if (ButtonUserRights[GV.eButtonDelete] == true)
                             {
                                 if (MessageBox.Show(Areyousure + "  " + youwanttoDelete + " " + grdSearch.CurrentRow.Cells["gcItemName"].Value.ToString() +
                                 " " + QueMark, GV.MsgTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
@@ -841,7 +841,7 @@ namespace FentaNia.LanvaRio
                             // again and reload the shared tables.
                             if (Convert.ToBoolean(grdSearch.CurrentRow.Cells["gcIsActive"].Value) == true)
                             {
-                                if (ButtonUserRights[(int)(GV.eButtonDelete)] == true)
+                                if (ButtonUserRights[GV.eButtonDelete] == true)
                                 {
                                     if (MessageBox.Show((AreyousureyouwantoDeactivate + "  " + grdSearch.CurrentRow.Cells["gcItemName"].Value.ToString() + " " + QuestionMark
                                         + " " + AreyousureyouwanttoDeactivateLast), GV.MsgTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
@@ -855,7 +855,7 @@ namespace FentaNia.LanvaRio
                             }
                             else
                             {
-                                if (ButtonUserRights[(int)(GV.eButtonActivate)] == true)
+                                if (ButtonUserRights[GV.eButtonActivate] == true)
                                 {
                                     if (MessageBox.Show((AreyousureyouwanttoActivate + "  " + grdSearch.CurrentRow.Cells["gcItemName"].Value.ToString() + " " + QuestionMark
                                         + " " + AreyousureyouwanttoActivatelast), GV.MsgTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
@@ -868,7 +868,7 @@ namespace FentaNia.LanvaRio
                                 }
                             }
                         }
-                        else if (ButtonUserRights[(int)(GV.eButtonEditing)] == true)
+                        else if (ButtonUserRights[GV.eButtonEditing] == true)
                         {
                             // ID is set before EditRecord, so the loaded record and any later save
                             // treat it as an existing item. The opening-balance button appears

@@ -214,7 +214,7 @@ namespace FentaNia.LanvaRio
                 {
                     // Fetches the data again instead of reusing the grid's table, so the report
                     // has no TOTAL row. A combo with no selection sends 0 for its id.
-                    dsAccount = new FentaNia.BLL.AccountMaster().GetItemWiseKarigarStock(GV.CompanyID, Convert.ToInt64(this.cmbName.SelectedIndex < 0 ? 0 : this.cmbName.SelectedValue), (System.Nullable<DateTime>)this.Fromdate, (System.Nullable<DateTime>)this.Todate,Convert.ToInt64(this.cmbItemName.SelectedIndex < 0 ? 0 : this.cmbItemName.SelectedValue));
+                    dsAccount = new FentaNia.BLL.AccountMaster().GetItemWiseKarigarStock(GV.CompanyID, Convert.ToInt64(this.cmbName.SelectedIndex < 0 ? 0 : this.cmbName.SelectedValue), Fromdate, Todate, Convert.ToInt64(this.cmbItemName.SelectedIndex < 0 ? 0 : this.cmbItemName.SelectedValue));
                     this.DtIssue = dsAccount.Tables[0];
                 
 
@@ -247,7 +247,7 @@ namespace FentaNia.LanvaRio
                 }
                 else
                 {
-                    dsAccount = new FentaNia.BLL.AccountMaster().GetItemWiseKarigarStockDetails(GV.CompanyID, Convert.ToInt64(this.cmbName.SelectedIndex < 0 ? 0 : this.cmbName.SelectedValue), (System.Nullable<DateTime>)this.Fromdate, (System.Nullable<DateTime>)this.Todate, Convert.ToInt64(this.cmbItemName.SelectedIndex < 0 ? 0 : this.cmbItemName.SelectedValue));
+                    dsAccount = new FentaNia.BLL.AccountMaster().GetItemWiseKarigarStockDetails(GV.CompanyID, Convert.ToInt64(this.cmbName.SelectedIndex < 0 ? 0 : this.cmbName.SelectedValue), Fromdate, Todate, Convert.ToInt64(this.cmbItemName.SelectedIndex < 0 ? 0 : this.cmbItemName.SelectedValue));
                     this.DtIssue = dsAccount.Tables[0];
 
 
@@ -314,7 +314,7 @@ namespace FentaNia.LanvaRio
                 {
                     this.Todate = null;
                 }
-                dsAccount = new FentaNia.BLL.AccountMaster().GetItemWiseKarigarStock(GV.CompanyID, Convert.ToInt64(this.cmbName.SelectedIndex < 0 ? 0 : this.cmbName.SelectedValue), (System.Nullable<DateTime>)this.Fromdate, (System.Nullable<DateTime>)this.Todate,Convert.ToInt64(this.cmbItemName.SelectedIndex < 0 ? 0 : this.cmbItemName.SelectedValue));
+                dsAccount = new FentaNia.BLL.AccountMaster().GetItemWiseKarigarStock(GV.CompanyID, Convert.ToInt64(this.cmbName.SelectedIndex < 0 ? 0 : this.cmbName.SelectedValue), Fromdate, Todate, Convert.ToInt64(this.cmbItemName.SelectedIndex < 0 ? 0 : this.cmbItemName.SelectedValue));
                 this.DtIssue = dsAccount.Tables[0];
                 // The grid must be bound before CalculateTotal runs, because CalculateTotal reads
                 // its sums from the grid cells, not from the table.
@@ -355,14 +355,14 @@ namespace FentaNia.LanvaRio
                 // The new row leaves KarigarName blank and shows "TOTAL" under ItemName. Its
                 // ItemID and CustID are left unset.
                 DataRow NewRow = BindGridTable.NewRow();
-                NewRow["KarigarName"] = (object)"";
-                NewRow["ItemName"] = (object)"TOTAL";
-                NewRow["IssueNet"] = (object)Net;
-                NewRow["ReceiptNet"] = (object)ReceiptNet;
-                NewRow["PendingNet"] = (object)Pendingnet;
-                NewRow["IssueQty"] = (object)quantity;
-                NewRow["ReceiptQty"] = (object)quantity2;
-                NewRow["PendingQty"] = (object)quantity3;
+                NewRow["KarigarName"] = "";
+                NewRow["ItemName"] = "TOTAL";
+                NewRow["IssueNet"] = Net;
+                NewRow["ReceiptNet"] = ReceiptNet;
+                NewRow["PendingNet"] = Pendingnet;
+                NewRow["IssueQty"] = quantity;
+                NewRow["ReceiptQty"] = quantity2;
+                NewRow["PendingQty"] = quantity3;
                 BindGridTable.Rows.Add(NewRow);
                 this.grdIssue.DataSource = BindGridTable;
                 // Tints the last grid row, which is the row just added, so the total stands out
@@ -514,7 +514,7 @@ namespace FentaNia.LanvaRio
                     // next Search is filtered to this karigar and item.
                     cmbItemName.SelectedValue = ItemID;
                     cmbName.SelectedValue = CustID;
-                    dsAccount = new FentaNia.BLL.AccountMaster().GetItemWiseKarigarStockDetails(GV.CompanyID, Convert.ToInt64(this.cmbName.SelectedIndex < 0 ? 0 : this.cmbName.SelectedValue), (System.Nullable<DateTime>)this.Fromdate, (System.Nullable<DateTime>)this.Todate, Convert.ToInt64(this.cmbItemName.SelectedIndex < 0 ? 0 : this.cmbItemName.SelectedValue));
+                    dsAccount = new FentaNia.BLL.AccountMaster().GetItemWiseKarigarStockDetails(GV.CompanyID, Convert.ToInt64(this.cmbName.SelectedIndex < 0 ? 0 : this.cmbName.SelectedValue), Fromdate, Todate, Convert.ToInt64(this.cmbItemName.SelectedIndex < 0 ? 0 : this.cmbItemName.SelectedValue));
                     this.DtIssue = dsAccount.Tables[0];
                     this.grdDetails.DataSource = this.DtIssue;
                 }

@@ -76,8 +76,8 @@ namespace FentaNia.LanvaRio
             ComboUtils.FillComboBox(this.cmbMLItemName, dtStone.Copy(), true, "ItemName", "ItemID");
 
             ComboUtils.FillComboBox(this.cmbLotNo, new LotSeries().GetProcessLotList(GV.CompanyID, 0, 0), true, "LotNo", "LotID");
-            ComboUtils.FillComboBox(this.cmbStatus, new ProcessNew().GetProcessStatus((int)GV.LanguageID), true, "Status", "StatusID");
-            ComboUtils.FillComboBox(this.cmbProcessStatus, new ProcessNew().GetProcessStatusForPro((int)GV.LanguageID), true, "Status", "StatusID");
+            ComboUtils.FillComboBox(this.cmbStatus, new ProcessNew().GetProcessStatus(GV.LanguageID), true, "Status", "StatusID");
+            ComboUtils.FillComboBox(this.cmbProcessStatus, new ProcessNew().GetProcessStatusForPro(GV.LanguageID), true, "Status", "StatusID");
 
             DataTable dtQty = GM.GetMUList(0);
             ComboUtils.FillComboBox(this.cmbQtyPerPackUnit, dtQty.Copy(), true, "MUName", "MUID");
@@ -664,7 +664,7 @@ namespace FentaNia.LanvaRio
                             if (dlResult == DialogResult.Yes)
                             {
                                 BLL.KarigarIR objIR = new BLL.KarigarIR();
-                                ((BOProperties.KarigarIR)objIR).CompID = GV.CompanyID;
+                                objIR.CompID = GV.CompanyID;
                                 String TableLogName = "KarigarIR Of " + grdSearch.CurrentRow.Cells["gcName"].Value.ToString();
                                 objIR.DeleteKarigarIR(ID, GV.SilverItemID, GV.RoundOffBase, this.grdSearch.CurrentRow.Cells["gcKarigarIRNo"].Value.ToString(), Convert.ToDateTime(this.grdSearch.CurrentRow.Cells["gcKarigarDate"].Value.ToString()), TableLogName, GV.UserFullName, GV.CompanyID);
                                 RefreshGrid();

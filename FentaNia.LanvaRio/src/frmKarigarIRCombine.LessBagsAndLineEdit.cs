@@ -83,7 +83,7 @@ namespace FentaNia.LanvaRio
             for (int i = 0; i < LessList.Count; i++)
             {
                 FentaNia.BOProperties.KarigarIRBags objIR1 = new FentaNia.BOProperties.KarigarIRBags();
-                objIR1 = (FentaNia.BOProperties.KarigarIRBags)LessList[i];
+                objIR1 = LessList[i];
 
                 if (BagInfo != null)
                 {
@@ -603,7 +603,7 @@ namespace FentaNia.LanvaRio
             for (int i = 0; i < LessList.Count; i++)
             {
                 FentaNia.BOProperties.KarigarIRBags objIR1 = new FentaNia.BOProperties.KarigarIRBags();
-                objIR1 = (FentaNia.BOProperties.KarigarIRBags)LessList[i];
+                objIR1 = LessList[i];
 
                 if (BagInfo != null)
                 {

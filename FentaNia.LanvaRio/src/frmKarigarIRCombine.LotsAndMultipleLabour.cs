@@ -526,7 +526,7 @@ namespace FentaNia.LanvaRio
         private void btnpopupQty_Click(object sender, EventArgs e)
         {
             pnlPack.Visible = true;
-            pnlPack.Top = (int)(gbPayRecDetail.Top) + 10;
+            pnlPack.Top = gbPayRecDetail.Top + 10;
             txtPack.Focus();
         }
 

@@ -63,8 +63,8 @@ namespace FentaNia.LanvaRio
         Cursor = Cursors.WaitCursor;
         // The same rights value feeds both the caption setup and EnableDisableButtons. It must be
         // copied into ButtonUserRights before EnableEditing below reads that array.
-        FormBgSettings.SetBg(this, "Location Master", UserMgmt.GetUserRightsforPage(GV.UserRights, (int)GV.Master.LocationMaster));   //Sets Caption and Image on top left
-        EnableDisableButtons(UserRightsMgmt.UserRights(UserMgmt.GetUserRightsforPage(GV.UserRights, (int)GV.Master.LocationMaster)));
+        FormBgSettings.SetBg(this, "Location Master", UserMgmt.GetUserRightsforPage(GV.UserRights, GV.Master.LocationMaster));   //Sets Caption and Image on top left
+        EnableDisableButtons(UserRightsMgmt.UserRights(UserMgmt.GetUserRightsforPage(GV.UserRights, GV.Master.LocationMaster)));
         SetLableText();
         FillComboBoxes();
         FormNavigation.EnableEditing(this, false, ButtonUserRights);

@@ -7,17 +7,17 @@ namespace FentaNia.LanvaRio
         // Casting entry kinds frmCasting takes.
         private enum Casting
         {
-            CastingTag = (int)FentaNia.BLL.Enumerations.ReferenceType.CastingIssue,
-            FineTag = (int)FentaNia.BLL.Enumerations.ReferenceType.CastingReceipt
+            CastingTag = BLL.Enumerations.ReferenceType.CastingIssue,
+            FineTag = BLL.Enumerations.ReferenceType.CastingReceipt
         }
         // RefType of the karigar widget's rows.
         private enum IRType
         {
-            Casting = (int)FentaNia.BLL.Enumerations.ReferenceType.KarigarIR,
-            MeltingKarigar = (int)FentaNia.BLL.Enumerations.ReferenceType.Melting,
-            VibratorClippingKarigar = (int)FentaNia.BLL.Enumerations.ReferenceType.Vibratore,
-            TourIssue = (int)FentaNia.BLL.Enumerations.ReferenceType.TourIssue,
-            TourReceipt = (int)FentaNia.BLL.Enumerations.ReferenceType.TourReceipt
+            Casting = BLL.Enumerations.ReferenceType.KarigarIR,
+            MeltingKarigar = BLL.Enumerations.ReferenceType.Melting,
+            VibratorClippingKarigar = BLL.Enumerations.ReferenceType.Vibratore,
+            TourIssue = BLL.Enumerations.ReferenceType.TourIssue,
+            TourReceipt = BLL.Enumerations.ReferenceType.TourReceipt
         }
         // Customer types the account statement takes: 0 all, 44 the manufacturing karigars cmbKarigarName lists.
         private enum UserType { All = 0, Karigar = 44 }

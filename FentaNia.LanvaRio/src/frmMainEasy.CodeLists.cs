@@ -7,15 +7,15 @@ namespace FentaNia.LanvaRio
         private enum EARegisterType { SALESREGISTER = 1, PURCHASEREGISTER = 2, ITEMREGISTER = 3 }
         private enum EAVoucherType
         {
-            PAYMENT = (int)FentaNia.BLL.EAEnumerations.VoucherType.Payment,
-            RECEIPT = (int)FentaNia.BLL.EAEnumerations.VoucherType.Receipt,
-            INTERESTPAY = (int)FentaNia.BLL.EAEnumerations.VoucherType.InterestVoucher,
-            INTERESTRECEIVED = (int)FentaNia.BLL.EAEnumerations.VoucherType.DepreciationVoucher
+            PAYMENT = BLL.EAEnumerations.VoucherType.Payment,
+            RECEIPT = BLL.EAEnumerations.VoucherType.Receipt,
+            INTERESTPAY = BLL.EAEnumerations.VoucherType.InterestVoucher,
+            INTERESTRECEIVED = BLL.EAEnumerations.VoucherType.DepreciationVoucher
         }
         private enum Invoicetype
         {
-            SALES = (int)FentaNia.BLL.EAEnumerations.InvoiceType.SalesInvoice,
-            PURCHASE = (int)FentaNia.BLL.EAEnumerations.InvoiceType.PurchaseInvoice
+            SALES = BLL.EAEnumerations.InvoiceType.SalesInvoice,
+            PURCHASE = BLL.EAEnumerations.InvoiceType.PurchaseInvoice
         }
         private enum InvoiceCreatedBy { Sales = 1, Purchase = 2 }
     }

@@ -8,12 +8,12 @@ namespace FentaNia.LanvaRio
         {
             public enum BillTypes
             {
-                PurchaseEstimate = (int)FentaNia.BLL.Enumerations.ReferenceType.PurchaseBill,
-                PurchaseReturn = (int)FentaNia.BLL.Enumerations.ReferenceType.PurchaseReturn,
-                BranchTransfer = (int)FentaNia.BLL.Enumerations.ReferenceType.BranchTransfer,
-                BranchTransferReturn = (int)FentaNia.BLL.Enumerations.ReferenceType.BranchPurchase,
-                SaleEstimate = (int)FentaNia.BLL.Enumerations.ReferenceType.SalesBill,
-                SaleReturn = (int)FentaNia.BLL.Enumerations.ReferenceType.SalesReturn
+                PurchaseEstimate = BLL.Enumerations.ReferenceType.PurchaseBill,
+                PurchaseReturn = BLL.Enumerations.ReferenceType.PurchaseReturn,
+                BranchTransfer = BLL.Enumerations.ReferenceType.BranchTransfer,
+                BranchTransferReturn = BLL.Enumerations.ReferenceType.BranchPurchase,
+                SaleEstimate = BLL.Enumerations.ReferenceType.SalesBill,
+                SaleReturn = BLL.Enumerations.ReferenceType.SalesReturn
             }
         }
 

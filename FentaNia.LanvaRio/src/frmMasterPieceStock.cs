@@ -323,7 +323,7 @@ namespace FentaNia.LanvaRio
         {
             // Limits the search categories to the two IDs joined with a comma; rubber ID 3 and wax
             // ID 8 would give "3,8".
-            FentaNiaLib.Utilities.ComboUtils.FillComboBox(cmbCategoryNameSearch, new FentaNia.BLL.Category().GetCategory(0, GV.CompanyID, (byte)1, GV.WithMfg, GV.RubberCatID + "," + GV.WaxCatID, ""), true, "CatName", "CatID");
+            FentaNiaLib.Utilities.ComboUtils.FillComboBox(cmbCategoryNameSearch, new FentaNia.BLL.Category().GetCategory(0, GV.CompanyID, 1, GV.WithMfg, GV.RubberCatID + "," + GV.WaxCatID, ""), true, "CatName", "CatID");
         }
 
         #endregion

@@ -36,7 +36,7 @@ namespace FentaNia.LanvaRio
             objM.LotNo = txtLotNo.Text.Trim();
             objM.LotDt = dtpDate.Value;
             // With no karigar picked the index is -1 and 0 is stored as the karigar key.
-            objM.CustID = Convert.ToInt64(cmbKarigar.SelectedIndex < 0 ? (object)0 : cmbKarigar.SelectedValue);            //-------(FK)
+            objM.CustID = Convert.ToInt64(cmbKarigar.SelectedIndex < 0 ? 0 : cmbKarigar.SelectedValue);            //-------(FK)
             objM.ReqTouch = Convert.ToDecimal(txtRequireTouch.Text.Trim() == "" ? "0" : txtRequireTouch.Text.Trim());
             objM.OrderTouch = Convert.ToDecimal(txtOrderTouch.Text.Trim() == "" ? "0" : txtOrderTouch.Text.Trim());
             objM.ReqWt = Convert.ToDecimal(txtTargetGross.Text.Trim() == "" ? "0" : txtTargetGross.Text.Trim());
@@ -57,7 +57,7 @@ namespace FentaNia.LanvaRio
                 objM.RecBagWt = Convert.ToDecimal(txtRecBagWt.Text.Trim() == "" ? "0" : txtRecBagWt.Text.Trim());
             }
             objM.Scrap = Convert.ToDecimal(txtScrap.Text.Trim() == "" ? "0" : txtScrap.Text.Trim());
-            objM.ReturnItemID = Convert.ToInt64(cmbReturnItem.SelectedIndex < 0 ? (object)0 : cmbReturnItem.SelectedValue);        //-------(FK)
+            objM.ReturnItemID = Convert.ToInt64(cmbReturnItem.SelectedIndex < 0 ? 0 : cmbReturnItem.SelectedValue);        //-------(FK)
             objM.LabTouch = Convert.ToDecimal(txtLabTouch.Text.Trim() == "" ? "0" : txtLabTouch.Text.Trim());
             objM.IssueTouch = Convert.ToDecimal(txtAvgIssueTouchFinal.Text.Trim() == "" ? "0" : txtAvgIssueTouchFinal.Text.Trim());
             // The fine-difference mode, labour rate unit and amount unit are stored as list
@@ -191,7 +191,7 @@ namespace FentaNia.LanvaRio
             // event.
             ChkReceived_CheckedChanged(null, null);
             cmbKarigar_Leave(null, null);
-            FormNavigation.EnableEditing((System.Windows.Forms.Form)this, true, ButtonUserRights);
+            FormNavigation.EnableEditing(this, true, ButtonUserRights);
 
             // Save stays disabled when the user lacks ButtonUserRights[1] or the lot is stored as
             // inactive, so such a lot can be viewed but not saved again.
@@ -310,7 +310,7 @@ namespace FentaNia.LanvaRio
                 this.Cursor = System.Windows.Forms.Cursors.WaitCursor;
                 FormNavigation.ClearControls(pnlMain.Controls);
                 FormNavigation.ClearControls(pnlReceived.Controls);
-                FormNavigation.EnableEditing((System.Windows.Forms.Form)this, true, ButtonUserRights);
+                FormNavigation.EnableEditing(this, true, ButtonUserRights);
                 FillComboBoxes();
                 if (OntheFlyAdd == true)
                 {
@@ -412,7 +412,7 @@ namespace FentaNia.LanvaRio
                         this.Close();
                     }
 
-                    FormNavigation.EnableEditing((Form)this, false, ButtonUserRights, ID);
+                    FormNavigation.EnableEditing(this, false, ButtonUserRights, ID);
 
                     if (!ButtonUserRights[0])
                     {

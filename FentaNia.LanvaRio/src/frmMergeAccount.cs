@@ -66,10 +66,10 @@ namespace FentaNia.LanvaRio
         private void frmMergeAccount_Load(object sender, EventArgs e)
         {
             SetLabelText();
-            FentaNiaLib.Utilities.FormBgSettings.SetBg((Form)this, "Merge Accounts", FentaNia.BLL.UserMgmt.GetUserRightsforPage(GV.UserRights, 114));
+            FentaNiaLib.Utilities.FormBgSettings.SetBg(this, "Merge Accounts", FentaNia.BLL.UserMgmt.GetUserRightsforPage(GV.UserRights, 114));
             EnableDisableButtons(FentaNiaLib.Utilities.UserRightsMgmt.UserRights(FentaNia.BLL.UserMgmt.GetUserRightsforPage(GV.UserRights, 114)));
             FillComboBoxes();
-            FormNavigation.EnableEditing((Form)this, false, ButtonUserRights);
+            FormNavigation.EnableEditing(this, false, ButtonUserRights);
 
         }
         /// <summary>

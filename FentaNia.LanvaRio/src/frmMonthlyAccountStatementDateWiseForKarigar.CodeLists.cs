@@ -8,14 +8,14 @@ namespace FentaNia.LanvaRio
     {
         private enum LM
         {
-            Payment = (int)Enumerations.ReferenceType.Payment, Receipt = (int)Enumerations.ReferenceType.Receipt,
-            PurchaseInvoice = (int)Enumerations.ReferenceType.PurchaseBill, PurchaseReturn = (int)Enumerations.ReferenceType.PurchaseReturn,
-            BillReturn = (int)Enumerations.ReferenceType.SalesReturn, KarigarIssue = (int)Enumerations.ReferenceType.KarigarIR,
-            BranchPurchase = (int)Enumerations.ReferenceType.BranchPurchase, BranchTransfer = (int)Enumerations.ReferenceType.BranchTransfer,
-            BranchPurchaseRawMaterial = (int)Enumerations.ReferenceType.BranchPurchaseRM,
-            BranchTransferRawMaterial = (int)Enumerations.ReferenceType.BranchTransferRM,
-            Melting = (int)Enumerations.ReferenceType.Melting, TourGatePassIssue = (int)Enumerations.ReferenceType.TourIssue,
-            Process = (int)Enumerations.ReferenceType.Process,
+            Payment = Enumerations.ReferenceType.Payment, Receipt = Enumerations.ReferenceType.Receipt,
+            PurchaseInvoice = Enumerations.ReferenceType.PurchaseBill, PurchaseReturn = Enumerations.ReferenceType.PurchaseReturn,
+            BillReturn = Enumerations.ReferenceType.SalesReturn, KarigarIssue = Enumerations.ReferenceType.KarigarIR,
+            BranchPurchase = Enumerations.ReferenceType.BranchPurchase, BranchTransfer = Enumerations.ReferenceType.BranchTransfer,
+            BranchPurchaseRawMaterial = Enumerations.ReferenceType.BranchPurchaseRM,
+            BranchTransferRawMaterial = Enumerations.ReferenceType.BranchTransferRM,
+            Melting = Enumerations.ReferenceType.Melting, TourGatePassIssue = Enumerations.ReferenceType.TourIssue,
+            Process = Enumerations.ReferenceType.Process,
             PurchaseEstimate = 200, RoughBill = 201, ChemicalRoughBill = 202, KarigarAadatIssue = 203, ReArrangementRFIDIssue = 204,
             ReArrangementRFIDReceive = 205, AadatReceive = 206, ReceiveAadatRFID = 207, ChemicalPurification = 208, ReArrangementRFID = 209
         }

@@ -38,14 +38,14 @@ namespace FentaNia.LanvaRio
         private string WtDecimal="0";
         private void SetLabelText()
         {
-            if (GV.LanguageID==(byte)LV.Language_enus_English)
+            if (GV.LanguageID== LV.Language_enus_English)
             {
             }
-            else if (GV.LanguageID==(byte)LV.Language_gujIN_Gujarati)
+            else if (GV.LanguageID== LV.Language_gujIN_Gujarati)
             {
 
             }
-            else if (GV.LanguageID == (byte)LV.Language_hinIN_Hindi)
+            else if (GV.LanguageID == LV.Language_hinIN_Hindi)
             {
 
             }
@@ -114,7 +114,7 @@ namespace FentaNia.LanvaRio
 		private void FillComboBoxes()
 		{
             FentaNia.BLL.CompanyProcess CMGrp = new FentaNia.BLL.CompanyProcess();
-            DataTable dt = CMGrp.GetProcessTypeList(GV.CompanyID, (int)GV.LanguageID);
+            DataTable dt = CMGrp.GetProcessTypeList(GV.CompanyID, GV.LanguageID);
             // btnSearch_Click and btnPreview_Click_1 read cmbProcess.Text, not its SelectedValue,
             // so the process filter is sent to the query as the displayed name.
             FentaNiaLib.Utilities.ComboUtils.FillComboBox(cmbProcess, dt.Copy(), true, "ProcessNameE", "ProcessTypeID");
@@ -260,7 +260,7 @@ namespace FentaNia.LanvaRio
                 // When no party is selected (SelectedIndex -1), 0 is passed as the party ID
                 // instead of SelectedValue. The dates go to the query with their full time parts,
                 // including the 23:59:59 end set on load.
-                dtSummary = prcNew.GetMonthlyAccountSummaryForKarigar(cmbProcess.Text.Trim(), Convert.ToInt64(cmbName.SelectedIndex < 0 ? 0 : cmbName.SelectedValue), dtpFromDateSearch.Value, dtpToDateSearch.Value, (int)GV.LanguageID, GV.CompanyID, GV.UserID);
+                dtSummary = prcNew.GetMonthlyAccountSummaryForKarigar(cmbProcess.Text.Trim(), Convert.ToInt64(cmbName.SelectedIndex < 0 ? 0 : cmbName.SelectedValue), dtpFromDateSearch.Value, dtpToDateSearch.Value, GV.LanguageID, GV.CompanyID, GV.UserID);
 
 
                 grdDetails.DataSource = dtSummary;
@@ -917,7 +917,7 @@ namespace FentaNia.LanvaRio
                 FentaNia.BLL.ProcessNew prcNew = new FentaNia.BLL.ProcessNew();
                 // The table is fetched fresh instead of reusing the grid's, so the report never
                 // contains the TOTAL row that CalculateTotal adds to the grid.
-                dtSummary = prcNew.GetMonthlyAccountSummaryForKarigar(cmbProcess.Text.Trim(), Convert.ToInt64(cmbName.SelectedIndex < 0 ? 0 : cmbName.SelectedValue), dtpFromDateSearch.Value, dtpToDateSearch.Value, (int)GV.LanguageID, GV.CompanyID, GV.UserID);
+                dtSummary = prcNew.GetMonthlyAccountSummaryForKarigar(cmbProcess.Text.Trim(), Convert.ToInt64(cmbName.SelectedIndex < 0 ? 0 : cmbName.SelectedValue), dtpFromDateSearch.Value, dtpToDateSearch.Value, GV.LanguageID, GV.CompanyID, GV.UserID);
 
                 if (dtSummary.Rows.Count <= 0)
                 {

@@ -202,7 +202,7 @@ namespace FentaNia.LanvaRio
         void RefreshCombo()
         {
             // Category names are shown and their IDs are the selected values.
-            FentaNiaLib.Utilities.ComboUtils.FillComboBox(cmbCategoryNameSearch, new Category().GetCategory(0, GV.CompanyID, (byte)1, GV.WithMfg, "0", ""), true, "CatName", "CatID");
+            FentaNiaLib.Utilities.ComboUtils.FillComboBox(cmbCategoryNameSearch, new Category().GetCategory(0, GV.CompanyID, 1, GV.WithMfg, "0", ""), true, "CatName", "CatID");
 
             // Each built-in rate source below is inserted at index 0, so the last one inserted
             // comes first. The final order is PURCHASE AVG RATE (0), LAST PURCHASE RATE (-1), LAST

@@ -210,7 +210,7 @@ namespace FentaNia.LanvaRio
                         this.Close();
                     }
 
-                    FormNavigation.EnableEditing(this, false, ButtonUserRights, (Int64)ID);
+                    FormNavigation.EnableEditing(this, false, ButtonUserRights, ID);
                     if (ButtonUserRights[0] == false) btnAddNew.Enabled = false;
                     // A form opened from the reminder main screen also closes after saving, once
                     // it has switched back to viewing mode.

@@ -253,7 +253,7 @@ namespace FentaNia.LanvaRio
                 }
             }
 
-            DataTable dtNextProc = new ProcessMaster().GetProcessList(1, GV.CompanyID, (int)GV.SubType);
+            DataTable dtNextProc = new ProcessMaster().GetProcessList(1, GV.CompanyID, GV.SubType);
             ComboUtils.FillCheckListBox(chkNextProcess, dtNextProc.Copy(), true, "ProcName", "ProcID");
             // NextProcess is split on commas and spaces. For example, "3, 5" gives "3", "" and
             // "5"; the empty piece is skipped by the loop condition, and the items with ProcID 3
@@ -292,7 +292,7 @@ namespace FentaNia.LanvaRio
         {
             DataTable dtKarigar = GM.GetCustomerList(44, 0, "", GV.ShowCityWithAccName, 0);
             ComboUtils.FillCheckListBox(chkKarigar, dtKarigar.Copy(), true, "CustName", "CustID");
-            ComboUtils.FillCheckListBox(chkNextProcess, new ProcessMaster().GetProcessList(1, GV.CompanyID,(int)GV.SubType), true, "ProcName", "ProcID");
+            ComboUtils.FillCheckListBox(chkNextProcess, new ProcessMaster().GetProcessList(1, GV.CompanyID, GV.SubType), true, "ProcName", "ProcID");
             ComboUtils.FillComboBox(cmbPer, GM.GetMUListByIDs("1,2,3,4,5,6,7,8,12,13,14,15,16,17,20,21,22"), true, "MUName", "MUID");
             RefreshComboBoxes();
         }

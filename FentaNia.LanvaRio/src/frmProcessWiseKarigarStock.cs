@@ -184,7 +184,7 @@ namespace FentaNia.LanvaRio
 			// using CustID as the selected value.
 			ComboUtils.FillComboBox(cmbKarigarName, KarigarList.Copy(), blankfirst: true, "CustName", "CustID");
 			ProcessMaster obj2 = new ProcessMaster();
-			DataTable processListForReport = obj2.GetProcessListForReport(1, GV.CompanyID, (int)GV.SubType);
+			DataTable processListForReport = obj2.GetProcessListForReport(1, GV.CompanyID, GV.SubType);
 			// The process combo likewise gets a blank first entry, with ProcName as text and
 			// ProcID as value.
 			ComboUtils.FillComboBox(cmbProcess, processListForReport, blankfirst: true, "ProcName", "ProcID");
@@ -341,7 +341,7 @@ namespace FentaNia.LanvaRio
 				// A combo with SelectedIndex below 0 is sent as 0. Otherwise SelectedValue is
 				// converted to long for the craftsman and int for the process, passed together
 				// with GV.SubType.
-				DtKarigarStock = accountMaster.GetProcessWiseKarigarStockSummary(Convert.ToInt64((cmbKarigarName.SelectedIndex < 0) ? ((object)0) : cmbKarigarName.SelectedValue), Convert.ToInt32((cmbProcess.SelectedIndex < 0) ? ((object)0) : cmbProcess.SelectedValue), (int)GV.SubType);
+				DtKarigarStock = accountMaster.GetProcessWiseKarigarStockSummary(Convert.ToInt64((cmbKarigarName.SelectedIndex < 0) ? 0 : cmbKarigarName.SelectedValue), Convert.ToInt32((cmbProcess.SelectedIndex < 0) ? 0 : cmbProcess.SelectedValue), GV.SubType);
 				// Rebinding replaces all rows; the designer columns map by DataPropertyName to
 				// ItemID, ItemName, Net and Qty, and ItemID is hidden.
 				grdIssue.DataSource = DtKarigarStock;

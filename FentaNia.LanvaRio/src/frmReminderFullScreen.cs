@@ -183,7 +183,7 @@ namespace FentaNia.LanvaRio
 
             if (RefTypeString != "000000000")
             {
-                dsAllDetailsForWidgets = new AccountMaster().GetAllDetailsForWidgets(GV.CompanyID, GV.LanguageID, GV.UserType, GV.UserID, fromDate, dTime, GV.RoundOffBase, RefTypeString, (int)GV.SubType, Convert.ToInt64(cmbNameSearch.SelectedValue), GV.ParentCompID);
+                dsAllDetailsForWidgets = new AccountMaster().GetAllDetailsForWidgets(GV.CompanyID, GV.LanguageID, GV.UserType, GV.UserID, fromDate, dTime, GV.RoundOffBase, RefTypeString, GV.SubType, Convert.ToInt64(cmbNameSearch.SelectedValue), GV.ParentCompID);
                 if (GV.IsChangeReminder)
                 {
                     DataTable dt = new DataTable();

@@ -367,7 +367,7 @@ namespace FentaNia.LanvaRio
                 {
                     // Moves forward through tab-stop controls, including nested ones, and wraps
                     // from the last control back to the first.
-                    this.SelectNextControl((Control)this.ActiveControl, true, true, true, true);
+                    this.SelectNextControl(ActiveControl, true, true, true, true);
                 }
             }
             else if (btnCancel.Visible && btnCancel.Enabled)
@@ -389,7 +389,7 @@ namespace FentaNia.LanvaRio
                 }
                 else if (e.KeyCode == Keys.Return)
                 {
-                    this.SelectNextControl((Control)this.ActiveControl, true, true, true, true);
+                    this.SelectNextControl(ActiveControl, true, true, true, true);
                 }
             }
         }
@@ -674,7 +674,7 @@ namespace FentaNia.LanvaRio
         {
             if (e.KeyCode == Keys.Return)
             {
-                this.SelectNextControl((Control)this.ActiveControl, true, true, true, true);
+                this.SelectNextControl(ActiveControl, true, true, true, true);
             }
             else
             {

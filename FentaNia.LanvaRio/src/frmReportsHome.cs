@@ -194,7 +194,7 @@ namespace FentaNia.LanvaRio
         {
             // Shows CustName in cmbAccount and stores CustID as SelectedValue, which
             // btnPrint_Click converts to the account ID.
-            FentaNiaLib.Utilities.ComboUtils.FillComboBox(this.cmbAccount, (object)GM.GetCustomerList(0, 0, "", GV.ShowCityWithAccName, 0), true, "CustName", "CustID");
+            FentaNiaLib.Utilities.ComboUtils.FillComboBox(this.cmbAccount, GM.GetCustomerList(0, 0, "", GV.ShowCityWithAccName, 0), true, "CustName", "CustID");
         }
 
         /// <summary>

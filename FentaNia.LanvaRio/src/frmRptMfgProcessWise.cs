@@ -360,7 +360,7 @@ namespace FentaNia.LanvaRio
                 rptViewer.Visible = false;
                 grdProcess.Visible = true;
                 decimal totratesale = 0;
-                DataSet ds = new ProcessNew().GetProcessWiseReport(cmbProcessNo.Text.Trim(), cmbKarigar.Text.Trim(), Convert.ToInt64(cmbLotNo.SelectedIndex < 0 ? 0 : cmbLotNo.SelectedValue), dtpFromDate.Value, dtpToDate.Value, (int)GV.LanguageID, GV.CompanyID, GV.UserID, cmbDateFilterOn.SelectedIndex);
+                DataSet ds = new ProcessNew().GetProcessWiseReport(cmbProcessNo.Text.Trim(), cmbKarigar.Text.Trim(), Convert.ToInt64(cmbLotNo.SelectedIndex < 0 ? 0 : cmbLotNo.SelectedValue), dtpFromDate.Value, dtpToDate.Value, GV.LanguageID, GV.CompanyID, GV.UserID, cmbDateFilterOn.SelectedIndex);
                 dtSearch = ds.Tables[0];
                 grdProcess.DataSource = dtSearch;
                 // Must follow the binding, because the totals are summed from the grid rows.

@@ -280,7 +280,7 @@ namespace FentaNia.LanvaRio
             }
             else if (MessageBox.Show("Note:- If you have modified price or quantity of any previous purchase bill, then only recalculation is required. If you will proceed further, you have to wait for some time. Are you sure, you want to Recalculate?", GV.MsgTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.Yes)
             {
-                new ProcessNew().ReCalculateCosting(Convert.ToInt64(this.cmbLotNo.SelectedIndex < 0 ? ((object)0) : ((object)this.cmbLotNo.SelectedValue)));
+                new ProcessNew().ReCalculateCosting(Convert.ToInt64(this.cmbLotNo.SelectedIndex < 0 ? 0 : cmbLotNo.SelectedValue));
                 MessageBox.Show("Costing Updated", GV.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 this.btnSearch_Click(null, null);
             }
@@ -504,7 +504,7 @@ namespace FentaNia.LanvaRio
             // This query runs only to read the result's column names; its rows are never shown.
             // The three helper columns are removed first so the checklist lists only displayable
             // columns.
-            DataSet set = new ProcessNew().GetProcessWiseReportForPro(this.cmbProcessNo.Text.Trim(), this.cmbKarigar.Text.Trim(), this.dtpFromDate.Value, this.dtpToDate.Value, 0, GV.UserID, Convert.ToInt32(this.cmbProcessName.SelectedIndex < 0 ? ((object)0) : ((object)this.cmbProcessName.SelectedValue)), this.IsGold, Convert.ToInt32(this.cmbLotNo.SelectedIndex < 0 ? ((object)0) : ((object)this.cmbLotNo.SelectedValue)));
+            DataSet set = new ProcessNew().GetProcessWiseReportForPro(this.cmbProcessNo.Text.Trim(), this.cmbKarigar.Text.Trim(), this.dtpFromDate.Value, this.dtpToDate.Value, 0, GV.UserID, Convert.ToInt32(this.cmbProcessName.SelectedIndex < 0 ? 0 : cmbProcessName.SelectedValue), this.IsGold, Convert.ToInt32(this.cmbLotNo.SelectedIndex < 0 ? 0 : cmbLotNo.SelectedValue));
             DataTable table = set.Tables[0];
             table.Columns.Remove("ProcessID");
             table.Columns.Remove("ProcessTypeID");
@@ -1805,7 +1805,7 @@ namespace FentaNia.LanvaRio
         /// </summary>
         private void PrintReport()
         {
-            DataSet processWiseReportForPro = new ProcessNew().GetProcessWiseReportForPro(this.cmbProcessNo.Text.Trim(), this.cmbKarigar.Text.Trim(), this.dtpFromDate.Value, this.dtpToDate.Value, GV.CompanyID, GV.UserID, Convert.ToInt32(this.cmbProcessName.SelectedIndex < 0 ? ((object)0) : ((object)this.cmbProcessName.SelectedValue)), this.IsGold, Convert.ToInt32(this.cmbLotNo.SelectedIndex < 0 ? ((object)0) : ((object)this.cmbLotNo.SelectedValue)));
+            DataSet processWiseReportForPro = new ProcessNew().GetProcessWiseReportForPro(this.cmbProcessNo.Text.Trim(), this.cmbKarigar.Text.Trim(), this.dtpFromDate.Value, this.dtpToDate.Value, GV.CompanyID, GV.UserID, Convert.ToInt32(this.cmbProcessName.SelectedIndex < 0 ? 0 : cmbProcessName.SelectedValue), this.IsGold, Convert.ToInt32(this.cmbLotNo.SelectedIndex < 0 ? 0 : cmbLotNo.SelectedValue));
             this.dtSearch = processWiseReportForPro.Tables[0];
             if (this.dtSearch.Rows.Count <= 0)
             {
@@ -1904,7 +1904,7 @@ namespace FentaNia.LanvaRio
         {
             this.rptViewer.Visible = false;
             this.grdProcess.Visible = true;
-            DataSet processWiseReportForPro = new ProcessNew().GetProcessWiseReportForPro(this.cmbProcessNo.Text.Trim(), this.cmbKarigar.Text.Trim(), this.dtpFromDate.Value, this.dtpToDate.Value, GV.CompanyID, GV.UserID, Convert.ToInt32(this.cmbProcessName.SelectedIndex < 0 ? ((object)0) : ((object)this.cmbProcessName.SelectedValue)), this.IsGold, Convert.ToInt32(this.cmbLotNo.SelectedIndex < 0 ? ((object)0) : ((object)this.cmbLotNo.SelectedValue)));
+            DataSet processWiseReportForPro = new ProcessNew().GetProcessWiseReportForPro(this.cmbProcessNo.Text.Trim(), this.cmbKarigar.Text.Trim(), this.dtpFromDate.Value, this.dtpToDate.Value, GV.CompanyID, GV.UserID, Convert.ToInt32(this.cmbProcessName.SelectedIndex < 0 ? 0 : cmbProcessName.SelectedValue), this.IsGold, Convert.ToInt32(this.cmbLotNo.SelectedIndex < 0 ? 0 : cmbLotNo.SelectedValue));
             this.dtSearch = processWiseReportForPro.Tables[0];
             this.grdProcess.DataSource = this.dtSearch.Copy();
             this.CalculateTotal();
@@ -2058,7 +2058,7 @@ namespace FentaNia.LanvaRio
         /// </summary>
         private void btnMeltingIssue_Click(object sender, EventArgs e)
         {
-            using (frmStockToProcess dlg = new frmStockToProcess { OntheFlyAdd = true, OntheFlyLotID = Convert.ToInt32(this.cmbLotNo.SelectedIndex < 0 ? ((object)0) : this.cmbLotNo.SelectedValue), OntheFlyProcessID = Convert.ToInt64(this.cmbProcessName.SelectedIndex < 0 ? ((object)0) : this.cmbProcessName.SelectedValue), OntheFlyCustID = Convert.ToInt64(this.cmbKarigar.SelectedIndex < 0 ? ((object)0) : this.cmbKarigar.SelectedValue) }) dlg.ShowDialog();
+            using (frmStockToProcess dlg = new frmStockToProcess { OntheFlyAdd = true, OntheFlyLotID = Convert.ToInt32(this.cmbLotNo.SelectedIndex < 0 ? 0 : this.cmbLotNo.SelectedValue), OntheFlyProcessID = Convert.ToInt64(this.cmbProcessName.SelectedIndex < 0 ? 0 : this.cmbProcessName.SelectedValue), OntheFlyCustID = Convert.ToInt64(this.cmbKarigar.SelectedIndex < 0 ? 0 : this.cmbKarigar.SelectedValue) }) dlg.ShowDialog();
             this.btnSearch_Click(null, null);
         }
     }

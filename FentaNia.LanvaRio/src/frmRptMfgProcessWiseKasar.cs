@@ -265,7 +265,7 @@ namespace FentaNia.LanvaRio
                 grdProcess.Visible = true;
                 // Process number and karigar go by their typed text, not by their ids. A lot with
                 // no selection (index -1) is sent as 0.
-                dtSearch = new ProcessNew().GetProcessWiseKasarReport(cmbProcessNo.Text.Trim(), cmbKarigar.Text.Trim(), Convert.ToInt64(cmbLotNo.SelectedIndex < 0 ? 0 : cmbLotNo.SelectedValue), dtpFromDate.Value, dtpToDate.Value, (int)GV.LanguageID, GV.CompanyID, GV.UserID);
+                dtSearch = new ProcessNew().GetProcessWiseKasarReport(cmbProcessNo.Text.Trim(), cmbKarigar.Text.Trim(), Convert.ToInt64(cmbLotNo.SelectedIndex < 0 ? 0 : cmbLotNo.SelectedValue), dtpFromDate.Value, dtpToDate.Value, GV.LanguageID, GV.CompanyID, GV.UserID);
                 grdProcess.DataSource = dtSearch;
                 pnlTotal.Visible = true;
                 // Runs after the grid is bound, because the totals are summed from the grid rows

@@ -241,13 +241,13 @@ namespace FentaNia.LanvaRio
         private void frmRptNonMovingItemReport_KeyPress(System.Object sender, System.Windows.Forms.KeyPressEventArgs e)
         {
             // The form has KeyPreview set, so Escape closes it whichever control has focus.
-            if ((int)e.KeyChar == (int)Keys.Escape)
+            if (e.KeyChar == (int)Keys.Escape)
             { imgClose_Click(sender, e); }
         }
         private void dtpFromDate_KeyPress(System.Object sender, System.Windows.Forms.KeyPressEventArgs e)
         {
             // Enter reruns the whole query and report build.
-            if ((int)e.KeyChar == (int)Keys.Enter)
+            if (e.KeyChar == (int)Keys.Enter)
             { btnPrint_Click(sender, e); }
         }
         private void cmbUser_KeyUp(Object sender, System.Windows.Forms.KeyEventArgs e)

@@ -351,7 +351,7 @@ namespace FentaNia.LanvaRio
 
             // The last filter argument is built by joining GV.RubberCatID and GV.WaxCatID with a
             // comma.
-            ComboUtils.FillComboBox(cmbCategory, new BLL.Category().GetCategory(0, GV.CompanyID, (Byte)1, GV.WithMfg, GV.RubberCatID + "," + GV.WaxCatID.ToString(),""), true, "CatName", "CatID");
+            ComboUtils.FillComboBox(cmbCategory, new BLL.Category().GetCategory(0, GV.CompanyID, 1, GV.WithMfg, GV.RubberCatID + "," + GV.WaxCatID.ToString(),""), true, "CatName", "CatID");
             DataTable dt = GM.GetItemListByCatIDs(2, "", "", -1);
             // The combo gets a copy of the item table, so later changes to dt do not reach the
             // combo's data source.

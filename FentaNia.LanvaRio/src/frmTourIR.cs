@@ -196,7 +196,7 @@ namespace FentaNia.LanvaRio
 				this.TIR.TourID = Convert.ToInt64(this.cmbTourName.SelectedValue);
 				// The customer is not entered on the form; it is taken from the first row of the
 				// selected tour, so a tour with no row throws here and the error is reported.
-				DataTable tourByID = this.objT.GetTourByID(this.TIR.TourID, (long)GV.UserID);
+				DataTable tourByID = this.objT.GetTourByID(this.TIR.TourID, GV.UserID);
 				this.TIR.CustID = Convert.ToInt64(tourByID.Rows[0]["CustID"].ToString());
 				this.TIR.Fine = Convert.ToDecimal((this.txtTotlaFine.Text.Trim() == "") ? this.WtDecimal : this.txtTotlaFine.Text.Trim());
 				this.TIR.Date = this.dtpDate.Value;
@@ -204,7 +204,7 @@ namespace FentaNia.LanvaRio
 				this.TIR.IRType = this.IRType;
 				this.TIR.RefTypeRec = 40;
 				this.TIR.RefTypePay = 39;
-				this.TIR.CompID = (long)GV.CompanyID;
+				this.TIR.CompID = GV.CompanyID;
 				this.TIR.ParcelCharge = Convert.ToDecimal((this.txtParcelCharge.Text.Trim() == "") ? this.WtDecimal : this.txtParcelCharge.Text.Trim());
 				this.TIR.IsActive = true;
 				this.TIR.Amount = Convert.ToDecimal((this.txtAmt.Text.Trim() == "") ? "0" : this.txtAmt.Text.Trim());
@@ -231,7 +231,7 @@ namespace FentaNia.LanvaRio
 					tourIRDetails.TIRType = this.IRType;
 					tourIRDetails.TIRDate = this.dtpDate.Value;
 					tourIRDetails.TourID = this.TIR.TourID;
-					tourIRDetails.CompID = (long)GV.CompanyID;
+					tourIRDetails.CompID = GV.CompanyID;
 					list.Add(tourIRDetails);
 				}
 				// SaveRecord returns the stored voucher ID, which is written back into TIR; Save
@@ -255,7 +255,7 @@ namespace FentaNia.LanvaRio
 		private void FillControls()
 		{
 			this.pnlItemStock.Visible = false;
-			DataSet tourByTourIRID = this.objTIR.GetTourByTourIRID(this.ID, (long)GV.CompanyID, GV.RoundOffBase);
+			DataSet tourByTourIRID = this.objTIR.GetTourByTourIRID(this.ID, GV.CompanyID, GV.RoundOffBase);
 			DataTable dataTable = tourByTourIRID.Tables[0];
 			this.txtTripNo.Text = dataTable.Rows[0]["TourIRNo"].ToString();
 			this.IsTourEnd = this.objTIR.GetEndTourStatusByTourID(Convert.ToInt64(dataTable.Rows[0]["TourID"]), "Tour", GV.CompanyID);
@@ -303,7 +303,7 @@ namespace FentaNia.LanvaRio
 		/// </summary>
 		private void FillComboBoxes()
 		{
-			ComboUtils.FillComboBox(this.cmbTourName, this.objT.GetTourList((long)GV.CompanyID, (long)GV.UserID, 0, 1), true, "TourName", "TourID");
+			ComboUtils.FillComboBox(this.cmbTourName, this.objT.GetTourList(GV.CompanyID, GV.UserID, 0, 1), true, "TourName", "TourID");
 			if (this.IRType == 39)
 			{
 				ComboUtils.FillComboBox(this.cmbItem, this.objItem.GetItemListForTour(GV.CompanyID, GV.IsMg, false), true, "MetalFrom", "ISID");
@@ -312,9 +312,9 @@ namespace FentaNia.LanvaRio
 			{
 				ComboUtils.FillComboBox(this.cmbItem, this.objItem.GetItemListForTour(GV.CompanyID, GV.IsMg, true), true, "MetalFrom", "ISID");
 			}
-			this.dtTourList = this.objT.GetTourList((long)GV.CompanyID, (long)GV.UserID, 0, 1);
+			this.dtTourList = this.objT.GetTourList(GV.CompanyID, GV.UserID, 0, 1);
 			ComboUtils.FillComboBox(this.cmbTourName, this.dtTourList.Copy(), true, "TourName", "TourID");
-			ComboUtils.FillComboBox(this.cmbNoSearch, this.objTIR.GetTourByIDurIRNumber((long)GV.CompanyID, (long)GV.UserID), true, "TourIRNo", "TourIRNo");
+			ComboUtils.FillComboBox(this.cmbNoSearch, this.objTIR.GetTourByIDurIRNumber(GV.CompanyID, GV.UserID), true, "TourIRNo", "TourIRNo");
 		}
 
 		/// <summary>
@@ -337,7 +337,7 @@ namespace FentaNia.LanvaRio
 					toDate = new DateTime?(this.dtpToDateSearch.Value.Date.AddDays(1.0).AddSeconds(-1.0));
 				}
 				DataTable dataTable = new DataTable();
-				dataTable = this.objTIR.GetTourIRDetailForSearch(this.cmbNoSearch.Text.Trim(), this.cmbNameSearch.Text.Trim(), fromDate, toDate, Convert.ToInt32(GV.CompanyID), this.IRType, (long)GV.UserID);
+				dataTable = this.objTIR.GetTourIRDetailForSearch(this.cmbNoSearch.Text.Trim(), this.cmbNameSearch.Text.Trim(), fromDate, toDate, Convert.ToInt32(GV.CompanyID), this.IRType, GV.UserID);
 				this.grdSearch.DataSource = dataTable;
 			}
 			catch (Exception ex)
@@ -1054,7 +1054,7 @@ namespace FentaNia.LanvaRio
 						// tour-end flag are passed so the removal can be applied to that tour.
 						if (this.ButtonUserRights[2] && MessageBox.Show("Are You Sure   You Want To Delete " + this.grdSearch.CurrentRow.Cells["gcTourName"].Value.ToString() + " ", GV.MsgTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
 						{
-							this.objTIR.CompID = (long)GV.CompanyID;
+							this.objTIR.CompID = GV.CompanyID;
 							this.objTIR.DeleteTourIR(Convert.ToInt64(this.grdSearch.CurrentRow.Cells["gcTourID"].Value.ToString()), Convert.ToInt64(this.grdSearch.CurrentRow.Cells["gcCustID"].Value.ToString()), GV.CompanyID, GV.RoundOffBase, this.ID, Convert.ToBoolean(this.IsTourEnd), this.IRType);
 							this.refreshgrid();
 							if (!this.ButtonUserRights[1])

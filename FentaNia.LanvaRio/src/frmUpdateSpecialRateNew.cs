@@ -426,8 +426,8 @@ namespace FentaNia.LanvaRio
             else if (cmbItem.SelectedIndex >= 0 || cmbAccount.SelectedIndex >= 0)
            {
                 frmRptUpdateSpecialRate frmReports = new frmRptUpdateSpecialRate();
-                frmReports.ItemID = Convert.ToInt64(cmbItem.SelectedIndex < 0 ? (object)0 : cmbItem.SelectedValue);
-                frmReports.AccountID = Convert.ToInt64(cmbAccount.SelectedIndex < 0 ? (object)0 : cmbAccount.SelectedValue);
+                frmReports.ItemID = Convert.ToInt64(cmbItem.SelectedIndex < 0 ? 0 : cmbItem.SelectedValue);
+                frmReports.AccountID = Convert.ToInt64(cmbAccount.SelectedIndex < 0 ? 0 : cmbAccount.SelectedValue);
                 frmReports.ShowDialog();
             }
             else
@@ -474,7 +474,7 @@ namespace FentaNia.LanvaRio
             {
                 // Replaces the shared table, so later Select All, Apply and Save work on these
                 // rows.
-                DtCustRate = new Customer2().GetCustRateForUpdateSpecialRate1(Convert.ToInt64(cmbItem.SelectedIndex < 0 ? (object)0 : cmbItem.SelectedValue), GV.CompanyID, GV.SubType, GV.WithMfg, Convert.ToInt64(cmbAccount.SelectedIndex < 0 ? (object)0 : cmbAccount.SelectedValue));
+                DtCustRate = new Customer2().GetCustRateForUpdateSpecialRate1(Convert.ToInt64(cmbItem.SelectedIndex < 0 ? 0 : cmbItem.SelectedValue), GV.CompanyID, GV.SubType, GV.WithMfg, Convert.ToInt64(cmbAccount.SelectedIndex < 0 ? 0 : cmbAccount.SelectedValue));
                 // When a customer is chosen, rows are per item, so item names show; when an item
                 // is chosen, rows are per customer, so customer names show.
                 if (cmbItem.SelectedIndex < 0)

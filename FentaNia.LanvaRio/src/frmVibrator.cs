@@ -969,7 +969,7 @@ namespace FentaNia.LanvaRio
 					{
 						if (btnAddNew.Enabled)
 						{
-							this.btnAddNew_Click(sender, (EventArgs)e);
+							this.btnAddNew_Click(sender, e);
 							return;
 						}
 					}
@@ -977,7 +977,7 @@ namespace FentaNia.LanvaRio
 					{
 						if (btnExit.Enabled)
 						{
-							this.imgClose_Click(sender, (EventArgs)e);
+							this.imgClose_Click(sender, e);
 							return;
 						}
 					}
@@ -990,7 +990,7 @@ namespace FentaNia.LanvaRio
 					{
 						if (btnSearch.Enabled)
 						{
-							btnSearch_Click_1(sender, (EventArgs)e);
+							btnSearch_Click_1(sender, e);
 							return;
 						}
 					}
@@ -1009,7 +1009,7 @@ namespace FentaNia.LanvaRio
 							}
 							else
 							{
-								this.btnSave_Click(sender, (EventArgs)e);
+								this.btnSave_Click(sender, e);
 								return;
 							}
 						}
@@ -1018,7 +1018,7 @@ namespace FentaNia.LanvaRio
 					{
 						if (btnCancel.Enabled)
 						{
-							this.btnCancel_Click(sender, (EventArgs)e);
+							this.btnCancel_Click(sender, e);
 							return;
 						}
 					}

@@ -572,7 +572,7 @@ namespace FentaNia.LanvaRio
                 }
                 objVouTrans.Note = grdDetail.Rows[i].Cells["gcNoteD"].Value.ToString();
                 objVouTrans.VoucherDate = dtpVoucherDate.Value;
-                objVouTrans.VoucherType = (int)Type;
+                objVouTrans.VoucherType = Type;
                 // Each line's narration is the voucher number, not the header narration typed by
                 // the user.
                 objVouTrans.Narration = "Voucher No: " + txtVoucherNo.Text;
@@ -607,7 +607,7 @@ namespace FentaNia.LanvaRio
                 }
                 objVouTrans1.IsLastTrans = true;
                 objVouTrans1.VoucherDate = dtpVoucherDate.Value;
-                objVouTrans1.VoucherType = (int)Type;
+                objVouTrans1.VoucherType = Type;
                 objVouTrans1.Narration = "Voucher No: " + txtVoucherNo.Text;
                 objVouTrans1.CompID = GV.CompanyID;
                 objVouTrans1.CompYearID = GV.CompanyYearID;
@@ -697,7 +697,7 @@ namespace FentaNia.LanvaRio
             if (tempBranchTransferRecID>0)
             {
                 BTID = tempBranchTransferRecID;
-                DataTable DtBranch = objVou.GetBTVoucherList(Convert.ToInt64(ds.Tables[1].Rows[0]["ACCOUNTID"]), GV.CompAccID, tempBranchTransferRecID, (int)Type);
+                DataTable DtBranch = objVou.GetBTVoucherList(Convert.ToInt64(ds.Tables[1].Rows[0]["ACCOUNTID"]), GV.CompAccID, tempBranchTransferRecID, Type);
                 ComboUtils.FillComboBox(cmbBTNo, DtBranch.Copy(), true, "VoucherNo", "VoucherID");
                 cmbBTNo.SelectedValue = tempBranchTransferRecID;
             }

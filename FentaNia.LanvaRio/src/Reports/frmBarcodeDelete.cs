@@ -182,7 +182,7 @@ namespace FentaNia.LanvaRio.Reports
         private void frmBarcodeDelete_KeyPress(object sender, KeyPressEventArgs e)
         {
             // This works for keys pressed in any control because KeyPreview is set on the form.
-            if ((int)e.KeyChar == (int)Keys.Escape)
+            if (e.KeyChar == (int)Keys.Escape)
             {
                 imgClose_Click(sender, e);
             }

@@ -202,7 +202,7 @@ namespace FentaNia.LanvaRio.Reports
 
             // Convert turns a null SelectedValue into 0, so an empty process or artisan choice is
             // passed as 0.
-            dt = new FentaNia.BLL.ProcessNew().GetKarigarOnlyIssueReport(Convert.ToInt32(cmbProcess.SelectedValue), Convert.ToInt64(cmbKarigarName.SelectedValue), dtpFromDateSearch.Value, dtpToDateSearch.Value, GV.CompanyID, (int)GV.LanguageID);
+            dt = new FentaNia.BLL.ProcessNew().GetKarigarOnlyIssueReport(Convert.ToInt32(cmbProcess.SelectedValue), Convert.ToInt64(cmbKarigarName.SelectedValue), dtpFromDateSearch.Value, dtpToDateSearch.Value, GV.CompanyID, GV.LanguageID);
 
             // After the warning the report is still built from the empty table. In report-only
             // mode the flag is cleared first and the form is closed.
@@ -240,7 +240,7 @@ namespace FentaNia.LanvaRio.Reports
         }
         private void FillComboBoxes()
         {
-            DataTable dt = new FentaNia.BLL.CompanyProcess().GetProcessTypeList(GV.CompanyID, (int)GV.LanguageID);
+            DataTable dt = new FentaNia.BLL.CompanyProcess().GetProcessTypeList(GV.CompanyID, GV.LanguageID);
             FentaNiaLib.Utilities.ComboUtils.FillComboBox(cmbProcess, dt.Copy(), true, "ProcessNameE", "ProcessTypeID");
             // The artisan list is filtered by the process chosen at fill time, or by 0 when the
             // process combo has no selection.
@@ -334,7 +334,7 @@ namespace FentaNia.LanvaRio.Reports
             rptView.Visible = false;
             grdDetails.Visible = true;
 
-            dt = new FentaNia.BLL.ProcessNew().GetKarigarOnlyIssueReport(Convert.ToInt32(cmbProcess.SelectedValue), Convert.ToInt64(cmbKarigarName.SelectedValue), dtpFromDateSearch.Value, dtpToDateSearch.Value, GV.CompanyID, (int)GV.LanguageID);
+            dt = new FentaNia.BLL.ProcessNew().GetKarigarOnlyIssueReport(Convert.ToInt32(cmbProcess.SelectedValue), Convert.ToInt64(cmbKarigarName.SelectedValue), dtpFromDateSearch.Value, dtpToDateSearch.Value, GV.CompanyID, GV.LanguageID);
             // Binding the freshly fetched table first means CalculateTotal sums only the new rows.
             grdDetails.DataSource = dt;
             CalculateTotal();

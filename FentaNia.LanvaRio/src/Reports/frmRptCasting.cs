@@ -282,7 +282,7 @@ namespace FentaNia.LanvaRio.Reports
             }
             else if (e.KeyCode == Keys.Return)
             {
-                this.SelectNextControl((Control)this.ActiveControl, true, true, true, true);
+                this.SelectNextControl(ActiveControl, true, true, true, true);
             }
         }
 

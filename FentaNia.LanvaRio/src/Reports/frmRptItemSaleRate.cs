@@ -99,7 +99,7 @@ namespace FentaNia.LanvaRio.Reports
 
                // Any error from the conversion or the query falls to the catch below and is shown
                // in a message box.
-               DataTable dtbl = hm.GetItemSaleRateForBranch((long)Convert.ToInt32((cmbItemNameSearch.SelectedIndex >= 0) ? cmbItemNameSearch.SelectedValue
+               DataTable dtbl = hm.GetItemSaleRateForBranch(Convert.ToInt32((cmbItemNameSearch.SelectedIndex >= 0) ? cmbItemNameSearch.SelectedValue
                                    : 0), GV.CompanyID);
 
                if (dtbl.Rows.Count == 0)

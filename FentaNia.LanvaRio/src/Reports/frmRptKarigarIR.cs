@@ -689,7 +689,7 @@ namespace FentaNia.LanvaRio.Reports
         /// </summary>
         private void frmRptKarigarIR_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if ((int)(e.KeyChar) == (int)(Keys.Escape))
+            if (e.KeyChar == (int)(Keys.Escape))
                 imgClose_Click(sender, e);
         }
 

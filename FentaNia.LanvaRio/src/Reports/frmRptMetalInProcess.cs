@@ -206,7 +206,7 @@ namespace FentaNia.LanvaRio.Reports
             ProcessNew objRpt = new ProcessNew();
             // The query receives only the company, the language and ProcessTypeIDs; the dates and
             // account set above are not among its arguments.
-            dtSummary= objRpt.GetRecieptMetalByProcessID(0, 0, GV.CompanyID, (int) GV.LanguageID, ProcessTypeIDs);
+            dtSummary= objRpt.GetRecieptMetalByProcessID(0, 0, GV.CompanyID, GV.LanguageID, ProcessTypeIDs);
           
            
             if (dtSummary.Rows.Count == 0)

@@ -45,9 +45,9 @@ namespace FentaNia.LanvaRio.Reports
             if (NCType == 32)
             {
                 lblFormCaption.Text = "Nachak Slip";
-                FormBgSettings.SetBg((Form)this, lblFormCaption.Text, UserMgmt.GetUserRightsforPage(GV.UserRights, 150));
+                FormBgSettings.SetBg(this, lblFormCaption.Text, UserMgmt.GetUserRightsforPage(GV.UserRights, 150));
             }
-            else { lblFormCaption.Text = "Cutting Slip"; FormBgSettings.SetBg((Form)this, lblFormCaption.Text, UserMgmt.GetUserRightsforPage(GV.UserRights, 151)); }
+            else { lblFormCaption.Text = "Cutting Slip"; FormBgSettings.SetBg(this, lblFormCaption.Text, UserMgmt.GetUserRightsforPage(GV.UserRights, 151)); }
             // The viewer takes the hidden panel's space: with the designer sizes, Top moves from
             // 87 to 26 and the height grows from 607 to 666 (607 + 59).
             if (ShowOnlyReport) { pnlPrint.Visible = false; rptView.Top = pnlPrint.Top; rptView.Height = rptView.Height + pnlPrint.Height; btnPrint_Click(null, null); }

@@ -140,8 +140,8 @@ namespace FentaNia.LanvaRio.Reports
                 // Merging with preserveChanges false copies the untyped rows into the typed tables
                 // the report schema is bound to.
                 DSPreCosting ds1 = new DSPreCosting();
-                ((DataTable)ds1.tblMain).Merge(ds.Tables[0], false);
-                ((DataTable)ds1.tblDetails).Merge(ds.Tables[1], false);
+                ds1.tblMain.Merge(ds.Tables[0], false);
+                ds1.tblDetails.Merge(ds.Tables[1], false);
 
                 GM.ShowReport(rptView, null);
                 

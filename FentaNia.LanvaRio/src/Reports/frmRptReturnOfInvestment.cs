@@ -116,7 +116,7 @@ namespace FentaNia.LanvaRio.Reports
 
         private void FillComboBoxes()
         {
-            DataTable dtCategories = new FentaNia.BLL.Category().GetCategory(0, GV.CompanyID, (byte)1, GV.WithMfg,"0");
+            DataTable dtCategories = new FentaNia.BLL.Category().GetCategory(0, GV.CompanyID, 1, GV.WithMfg,"0");
             DataRow dr = dtCategories.NewRow(); dr["CatID"] = 0; dr["CatName"] = "ALL"; dtCategories.Rows.InsertAt(dr, 0);
             FentaNiaLib.Utilities.ComboUtils.FillComboBox(cmbCategory, dtCategories.Copy(), true, "CatName", "CatID");
             FentaNiaLib.Utilities.ComboUtils.FillComboBox(cmbItemNameSearch, GM.GetItemListByCatIDs(1,"","11,91").Copy(), true, "ItemName", "ItemID");

@@ -341,7 +341,7 @@ namespace FentaNia.LanvaRio.Reports
                     if (ReportType == 0 || ReportType == 10)
                     {
                         FentaNia.Report.Reports.DSSalesRegisterForPartyAndItemWise ds = new FentaNia.Report.Reports.DSSalesRegisterForPartyAndItemWise();
-                        ((DataTable)ds.tblGetSalesRegisterForCustomer).Merge(dt, false);
+                        ds.tblGetSalesRegisterForCustomer.Merge(dt, false);
                         FentaNia.Report.Reports.rptSalesRegisterPartyAndItemWise rpt = new FentaNia.Report.Reports.rptSalesRegisterPartyAndItemWise();
                         rptView.ToolPanelView = CrystalDecisions.Windows.Forms.ToolPanelViewType.None;
                         // Each formula value is wrapped in single quotes so Crystal Reports reads
@@ -366,7 +366,7 @@ namespace FentaNia.LanvaRio.Reports
                         // typed dataset the detail layouts use, and print through the
                         // issue-summary report.
                         FentaNia.Report.Reports.DSSalesRegisterForPartyAndItemWise ds = new FentaNia.Report.Reports.DSSalesRegisterForPartyAndItemWise();
-                        ((DataTable)ds.tblGetPartyWiseIssueSummary).Merge(dt, false);
+                        ds.tblGetPartyWiseIssueSummary.Merge(dt, false);
                         FentaNia.Report.Reports.rptPartyWiseIssueSummary rpt = new FentaNia.Report.Reports.rptPartyWiseIssueSummary();
                         rptView.ToolPanelView = CrystalDecisions.Windows.Forms.ToolPanelViewType.None;
                         rpt.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text + "'";
@@ -384,7 +384,7 @@ namespace FentaNia.LanvaRio.Reports
                         // Group-wise layouts reuse the detail register table but print through the
                         // group-wise report.
                         FentaNia.Report.Reports.DSSalesRegisterForPartyAndItemWise ds = new FentaNia.Report.Reports.DSSalesRegisterForPartyAndItemWise();
-                        ((DataTable)ds.tblGetSalesRegisterForCustomer).Merge(dt, false);
+                        ds.tblGetSalesRegisterForCustomer.Merge(dt, false);
                         FentaNia.Report.Reports.rptPartyWiseGroupWiseSales rpt = new FentaNia.Report.Reports.rptPartyWiseGroupWiseSales();
                         rptView.ToolPanelView = CrystalDecisions.Windows.Forms.ToolPanelViewType.None;
                         rpt.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text + "'";
@@ -402,7 +402,7 @@ namespace FentaNia.LanvaRio.Reports
                         // Party-only sale and purchase reuse the issue-summary table with the
                         // party-wise register report.
                         FentaNia.Report.Reports.DSSalesRegisterForPartyAndItemWise ds = new FentaNia.Report.Reports.DSSalesRegisterForPartyAndItemWise();
-                        ((DataTable)ds.tblGetPartyWiseIssueSummary).Merge(dt, false);
+                        ds.tblGetPartyWiseIssueSummary.Merge(dt, false);
                         FentaNia.Report.Reports.rptSalesRegisterPartyWise rpt = new FentaNia.Report.Reports.rptSalesRegisterPartyWise();
                         rptView.ToolPanelView = CrystalDecisions.Windows.Forms.ToolPanelViewType.None;
                         rpt.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text + "'";
@@ -420,7 +420,7 @@ namespace FentaNia.LanvaRio.Reports
                         // Item-wise sale and purchase merge into the item summary table of the
                         // shared dataset.
                         FentaNia.Report.Reports.DSSalesRegisterForPartyAndItemWise ds = new FentaNia.Report.Reports.DSSalesRegisterForPartyAndItemWise();
-                        ((DataTable)ds.GetPartyWiseIssueSummaryForItem).Merge(dt, false);
+                        ds.GetPartyWiseIssueSummaryForItem.Merge(dt, false);
                         FentaNia.Report.Reports.rptSalesRegisterItemWise rpt = new FentaNia.Report.Reports.rptSalesRegisterItemWise();
                         rptView.ToolPanelView = CrystalDecisions.Windows.Forms.ToolPanelViewType.None;
                         rpt.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text + "'";
@@ -438,7 +438,7 @@ namespace FentaNia.LanvaRio.Reports
                         // Month-wise layouts use their own typed dataset and report, fed by the
                         // month-wise query chosen above.
                         FentaNia.Report.Reports.DSPartyWiseGroupWiseMonthWiseVelveTia ds = new FentaNia.Report.Reports.DSPartyWiseGroupWiseMonthWiseVelveTia();
-                        ((DataTable)ds.USP_GetPartyWiseGroupWiseMonthWise).Merge(dt, false);
+                        ds.USP_GetPartyWiseGroupWiseMonthWise.Merge(dt, false);
                         FentaNia.Report.Reports.rptPartyWiseGroupWiseMonthWiseVelveTia rpt = new FentaNia.Report.Reports.rptPartyWiseGroupWiseMonthWiseVelveTia();
                         rptView.ToolPanelView = CrystalDecisions.Windows.Forms.ToolPanelViewType.None;
                         rpt.DataDefinition.FormulaFields["Title"].Text = "'" + lblFormCaption.Text + "'";

@@ -161,7 +161,7 @@ namespace FentaNia.LanvaRio.Reports
 
             if (e.KeyCode == Keys.Return)
             {
-                this.SelectNextControl((Control)this.ActiveControl, true, true, true, true);
+                this.SelectNextControl(ActiveControl, true, true, true, true);
             }
         }
 

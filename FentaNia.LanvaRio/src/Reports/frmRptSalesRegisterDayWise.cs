@@ -53,12 +53,12 @@ namespace FentaNia.LanvaRio.Reports
                 }
                 if (OntheFly == true)
                 {
-                    this.dtpMonth.Value = new DateTime((int)Convert.ToInt16(Year2), (int)Convert.ToInt16(Year), 1);
+                    this.dtpMonth.Value = new DateTime(Convert.ToInt16(Year2), Convert.ToInt16(Year), 1);
                     cmbYear.Enabled = false;
                     this.dtpYear.Enabled = false;
                     this.label3.Enabled = false;
                     this.dtpMonth.Enabled = false;
-                    this.dtpYear.Value = new DateTime((int)Convert.ToInt16(Year2), (int)Convert.ToInt16(Year), 1);
+                    this.dtpYear.Value = new DateTime(Convert.ToInt16(Year2), Convert.ToInt16(Year), 1);
                     if (YeartType == 1)
                     {
                         if (MainMonth <= 3)
@@ -69,12 +69,12 @@ namespace FentaNia.LanvaRio.Reports
                         }
                         else
                         {
-                            this.dtpFromDate.MinDate = new DateTime((int)Convert.ToInt16(Year2), (int)Convert.ToInt16(Year), 1);
-                            this.dtpFromDate.MaxDate = new DateTime((int)Convert.ToInt16(Year2), (int)Convert.ToInt16(Year), DateTime.DaysInMonth((int)Convert.ToInt16(Year2), (int)Convert.ToInt16(Year)));
-                            this.dtpToDate.MaxDate = new DateTime((int)Convert.ToInt16(Year2), (int)Convert.ToInt16(Year), DateTime.DaysInMonth((int)Convert.ToInt16(Year2), (int)Convert.ToInt16(Year)));
-                            this.dtpToDate.MinDate = new DateTime((int)Convert.ToInt16(Year2), (int)Convert.ToInt16(Year), 1);
-                            this.dtpFromDate.Value = new DateTime((int)Convert.ToInt16(Year2), (int)Convert.ToInt16(Year), 1);
-                            this.dtpToDate.Value = new DateTime((int)Convert.ToInt16(Year2), (int)Convert.ToInt16(Year), DateTime.DaysInMonth((int)Convert.ToInt16(Year2), (int)Convert.ToInt16(Year)));
+                            this.dtpFromDate.MinDate = new DateTime(Convert.ToInt16(Year2), Convert.ToInt16(Year), 1);
+                            this.dtpFromDate.MaxDate = new DateTime(Convert.ToInt16(Year2), Convert.ToInt16(Year), DateTime.DaysInMonth(Convert.ToInt16(Year2), Convert.ToInt16(Year)));
+                            this.dtpToDate.MaxDate = new DateTime(Convert.ToInt16(Year2), Convert.ToInt16(Year), DateTime.DaysInMonth(Convert.ToInt16(Year2), Convert.ToInt16(Year)));
+                            this.dtpToDate.MinDate = new DateTime(Convert.ToInt16(Year2), Convert.ToInt16(Year), 1);
+                            this.dtpFromDate.Value = new DateTime(Convert.ToInt16(Year2), Convert.ToInt16(Year), 1);
+                            this.dtpToDate.Value = new DateTime(Convert.ToInt16(Year2), Convert.ToInt16(Year), DateTime.DaysInMonth(Convert.ToInt16(Year2), Convert.ToInt16(Year)));
                         }
                     }
                     else

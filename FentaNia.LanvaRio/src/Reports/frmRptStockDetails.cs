@@ -187,8 +187,8 @@ namespace FentaNia.LanvaRio.Reports
                 DateTime? ToDate = null;
 
                 // An unticked picker gives null, so either end of the date range can be left open.
-                FromDate = dtpFromDate.Checked ? dtpFromDate.Value : (DateTime?)null;
-                ToDate = dtpToDate.Checked ? dtpToDate.Value : (DateTime?)null;
+                FromDate = dtpFromDate.Checked ? dtpFromDate.Value : null;
+                ToDate = dtpToDate.Checked ? dtpToDate.Value : null;
 
                 DataTable dt = null;
 

@@ -255,7 +255,7 @@ namespace FentaNia.LanvaRio.Reports
         }
         private void frmRptTourIssue_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if ((Int32)e.KeyChar == 27) // Esc
+            if (e.KeyChar == 27) // Esc
             {
                 imgClose_Click(sender, e);
             }

@@ -385,7 +385,7 @@ namespace FentaNia.LanvaRio.Account.Report
                 return ;
 
             dtFromDate.Value  = GV.CompanyYearStartDate.Date;
-            dtToDate.Value  = (DateTime)(GV.CompanyYearEndDate);
+            dtToDate.Value  = GV.CompanyYearEndDate;
         }
         #region Validations
 
@@ -416,7 +416,7 @@ namespace FentaNia.LanvaRio.Account.Report
             EAFineDeposit obj = new EAFineDeposit();
             DataTable dtCollection;
 
-            dtCollection = (new EAAccounts()).GetAccountList((byte)2, 0 , GV.CompanyID);
+            dtCollection = (new EAAccounts()).GetAccountList(2, 0 , GV.CompanyID);
             ComboUtils.FillComboBox(cmbAccountName, dtCollection.Copy(), true, "ACCOUNTNAME", "ACCOUNTID");
         }
 

@@ -125,7 +125,7 @@ namespace FentaNia.LanvaRio.Account.Report
                             rptView.LocalReport.ReportEmbeddedResource = "FentaNia.LanvaRio.EasyAccount.Report." + GV.FineReceiveBillFormat;
                         }
                         rptView.LocalReport.DataSources.Clear();
-                        ReportDataSource dsRepDataSet = new ReportDataSource("DataSet1", (DataTable)dt);
+                        ReportDataSource dsRepDataSet = new ReportDataSource("DataSet1", dt);
                         rptView.LocalReport.DataSources.Add(dsRepDataSet);
 
                         i = 0;

@@ -179,7 +179,7 @@ namespace FentaNia.LanvaRio.Account.Report
                             rptView.LocalReport.ReportEmbeddedResource = "FentaNia.AEJewelSilverPro.EasyAccount.Report.RptRegister.rdlc";
                         }
                         this.rptView.LocalReport.DataSources.Clear();
-                        ReportDataSource reportDataSource1 = new ReportDataSource("DataSet1", (DataTable)dt);
+                        ReportDataSource reportDataSource1 = new ReportDataSource("DataSet1", dt);
                         this.rptView.LocalReport.DataSources.Add(reportDataSource1);
                         int i = 0;
                         ReportParameter[] param = new ReportParameter[24];

@@ -287,7 +287,7 @@ namespace FentaNia.AlveVoPro
         {
             // Character 27 is Escape, which closes the form through the same handler as the close
             // image.
-            if ((int)e.KeyChar == 27)
+            if (e.KeyChar == 27)
             {
                 imgClose_Click(sender, e);
             }

@@ -192,7 +192,7 @@ namespace FentaNia.CymeTro
                 obj.SelectPhoto2 = obj.ThumbnailPhoto2 = obj.SelectPhoto2Path = obj.ThumbnailPhoto2Path = "";
                 obj.SelectPhoto3 = obj.ThumbnailPhoto3 = obj.SelectPhoto3Path = obj.ThumbnailPhoto3Path = "";
                 obj.SelectPhoto4 = obj.ThumbnailPhoto4 = obj.SelectPhoto4Path = obj.ThumbnailPhoto4Path = "";
-                obj.SaveItemCatalog(obj, (DbTransaction)null);
+                obj.SaveItemCatalog(obj, null);
                 MessageBox.Show("Catalog item saved.", GV.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 if (OnTheFlyAdd)
                     this.Close();

@@ -908,7 +908,7 @@ namespace FentaNia.CymeTro
             }
             // Serializes Main, or loJSON, with default JsonConvert settings: no indentation, and
             // property names as the types declare them.
-            string sJSON = JsonConvert.SerializeObject(asList ? (object)loJSON : Main);
+            string sJSON = JsonConvert.SerializeObject(asList ? loJSON : Main);
             return sJSON;
         }
         #endregion

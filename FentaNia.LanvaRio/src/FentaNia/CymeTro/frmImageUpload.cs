@@ -381,7 +381,7 @@ namespace FentaNia.CymeTro
                             ItemMasterSaveCatalog.SelectPhoto4Path = "";
                             ItemMasterSaveCatalog.ThumbnailPhoto4 = "";
                             ItemMasterSaveCatalog.ThumbnailPhoto4Path = "";
-                            ItemMasterSaveCatalog.SaveItemCatalog(ItemMasterSaveCatalog, (DbTransaction)null);
+                            ItemMasterSaveCatalog.SaveItemCatalog(ItemMasterSaveCatalog, null);
                         }
                         #endregion
                         #region Create Folder
@@ -441,7 +441,7 @@ namespace FentaNia.CymeTro
                             ItemMaster1Save1.ThumbnailPhoto1 = Path.GetFileName(ThumbnailPhoto1Path);
                             ItemMaster1Save1.ThumbnailPhoto1Path = ThumbnailPhoto1Path;
                             ItemMaster1Save1.PhotoNo = PhotoNo;
-                            ID = ItemMaster1Save.UpdateItemCatalogImage(ItemMaster1Save1, (DbTransaction)null);
+                            ID = ItemMaster1Save.UpdateItemCatalogImage(ItemMaster1Save1, null);
 
                             // Hands the stored URL back to the caller.
                             ImageName = SelectPhoto1Path;

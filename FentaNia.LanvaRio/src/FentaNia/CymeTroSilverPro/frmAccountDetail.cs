@@ -1004,7 +1004,7 @@ namespace FentaNia.CymeTroSilverPro
             if (RefType == 1 || RefType == 2)//Voucher
             {
                 Voucher v = new global::FentaNia.BLL.Voucher();
-                DataSet ds1 = v.GetVoucherByID(ID, GV.CompanyID, GV.CompanyYearID, VouType, GV.CompAccID, GV.FinStartDate, GV.FinEndDate, (long)GV.UserID);
+                DataSet ds1 = v.GetVoucherByID(ID, GV.CompanyID, GV.CompanyYearID, VouType, GV.CompAccID, GV.FinStartDate, GV.FinEndDate, GV.UserID);
                 bool IsEdit = true;
                 if (ds1.Tables[0].Rows.Count > 0)
                 {

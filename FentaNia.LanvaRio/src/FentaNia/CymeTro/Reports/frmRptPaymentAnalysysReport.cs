@@ -345,7 +345,7 @@ namespace FentaNia.CymeTro.Reports
         {
             // Escape closes the window. KeyPreview is on, so the form sees the key even while a
             // child control has focus.
-            if ((int)(e.KeyChar) == (int)(Keys.Escape))
+            if (e.KeyChar == (int)(Keys.Escape))
             {
                 imgClose_Click(sender, e);
             }
