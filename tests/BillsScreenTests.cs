@@ -1214,7 +1214,7 @@ namespace FentaNia.Tests
                 Find<ComboBox>(f, "cmbAccountName").SelectedValue = party;
                 Find<ComboBox>(f, "cmbBank").SelectedValue = bank;
                 Find<TextBox>(f, "txtAmount").Text = "250";
-                Click((Form)f, "btnAddDetail_Click");
+                Click(f, "btnAddDetail_Click");
             });
             Assert.Equal(bank, Convert.ToInt64(Scalar("SELECT d.BankAccID FROM ReceiptDetail d JOIN Receipt r ON r.RecID = d.RecID WHERE r.CustID = @p0", party)));
         }
@@ -1230,7 +1230,7 @@ namespace FentaNia.Tests
                 Find<ComboBox>(f, "cmbPayRec").SelectedIndex = 0;
                 Find<ComboBox>(f, "cmbAccountName").SelectedValue = party;
                 Find<TextBox>(f, "txtAmount").Text = "100.75";
-                Click((Form)f, "btnAddDetail_Click");
+                Click(f, "btnAddDetail_Click");
             });
             Assert.Equal(100.75m, Balance(party));
         }

@@ -23,7 +23,7 @@ namespace FentaNia.Tests
         static Form OpenMain(bool ultimate)
         {
             StartUiTests.LogIn(ultimate ? "ultiowner" : "owner");
-            Form main = ultimate ? (Form)new frmMainUltimate() : new frmMainPro();
+            Form main = ultimate ? new frmMainUltimate() : new frmMainPro();
             Assert.Empty(StartUiTests.AnswerMessages(() => main.Show()));
             return main;
         }

@@ -678,14 +678,14 @@ namespace FentaNia.Tests
                     Find<ComboBox>(next, "cmbIssueProcessType").SelectedValue = (int)p2;
                     Call(next, "cmbIssueProcessType_Leave", next, EventArgs.Empty);
                     Find<ComboBox>(next, "cmbKarigarIssue").SelectedValue = k2;
-                    next.BeginInvoke((Action)(() => Find<Button>(next, "btnIssueItem").PerformClick())); // modal: not from the tick
+                    next.BeginInvoke(() => Find<Button>(next, "btnIssueItem").PerformClick()); // modal: not from the tick
                     sent = true;
                 }
                 else if (add != null && !issued)
                 {
                     issued = true;
                     Assert.Equal(2, Find<DataGridView>(add, "grdDetailsUdhar").Rows.Count);
-                    add.BeginInvoke((Action)(() => Find<Button>(add, "btnSave").PerformClick()));
+                    add.BeginInvoke(() => Find<Button>(add, "btnSave").PerformClick());
                 }
             };
             timer.Start();

@@ -800,7 +800,7 @@ namespace FentaNia.Tests
             {
                 Form upload = Application.OpenForms.OfType<FentaNia.CymeTro.frmImageUpload>().FirstOrDefault();
                 if (upload != null && step < 2 && !Application.OpenForms.Cast<Form>().Any(d => d.GetType().Name == "DialogForm"))
-                    upload.BeginInvoke((Action)(() => { if (step++ == 0) Press(Get<Button>(upload, "btnBrowse")); else { Get<Button>(upload, "btnSave").PerformClick(); upload.Close(); } }));
+                    upload.BeginInvoke(() => { if (step++ == 0) Press(Get<Button>(upload, "btnBrowse")); else { Get<Button>(upload, "btnSave").PerformClick(); upload.Close(); } });
             };
             timer.Start();
             List<string> shown = null;

@@ -433,7 +433,7 @@ namespace FentaNia.Tests
             long so = SaveOrder(order, buyer, item, "4");
             order.Close();
 
-            Form plan = costing ? (Form)new frmCostingPurchaseOrderAnalysis() : new frmPurchaseOrderAnalysis();
+            Form plan = costing ? new frmCostingPurchaseOrderAnalysis() : new frmPurchaseOrderAnalysis();
             Assert.Empty(StartUiTests.AnswerMessages(() => plan.Show()));
             Call(plan, "btnSearchOrder_Click", null, EventArgs.Empty);
             DataGridView orders = Find<DataGridView>(plan, "grdOrders");

@@ -84,7 +84,7 @@ namespace FentaNia.Report.Reports {
             get {
                 // The cast is an upcast, because ReportClass derives from ReportDocument, so it
                 // never fails. Index 0 is the first section in the layout's stored order.
-                return ((CrystalDecisions.CrystalReports.Engine.ReportDocument)(this)).ReportDefinition.Sections[0];
+                return this.ReportDefinition.Sections[0];
             }
         }
         
@@ -97,7 +97,7 @@ namespace FentaNia.Report.Reports {
             get {
                 // ReportHeaderSection1 and ReportHeaderSection2 sit at indexes 1 and 2, between
                 // Section1 and Section2, so this layout carries two report header bands.
-                return ((CrystalDecisions.CrystalReports.Engine.ReportDocument)(this)).ReportDefinition.Sections[1];
+                return this.ReportDefinition.Sections[1];
             }
         }
         
@@ -108,7 +108,7 @@ namespace FentaNia.Report.Reports {
         [System.ComponentModel.Browsable(false)]
         public CrystalDecisions.CrystalReports.Engine.Section ReportHeaderSection2 {
             get {
-                return ((CrystalDecisions.CrystalReports.Engine.ReportDocument)(this)).ReportDefinition.Sections[2];
+                return this.ReportDefinition.Sections[2];
             }
         }
         
@@ -119,7 +119,7 @@ namespace FentaNia.Report.Reports {
         [System.ComponentModel.Browsable(false)]
         public CrystalDecisions.CrystalReports.Engine.Section Section2 {
             get {
-                return ((CrystalDecisions.CrystalReports.Engine.ReportDocument)(this)).ReportDefinition.Sections[3];
+                return this.ReportDefinition.Sections[3];
             }
         }
         
@@ -133,7 +133,7 @@ namespace FentaNia.Report.Reports {
                 // PageHeaderSection1 and PageHeaderSection2 occupy indexes 4 and 5. Inserting a
                 // band earlier in the layout would shift these and every later index by one, and
                 // each property would then return its neighbour's section.
-                return ((CrystalDecisions.CrystalReports.Engine.ReportDocument)(this)).ReportDefinition.Sections[4];
+                return this.ReportDefinition.Sections[4];
             }
         }
         
@@ -144,7 +144,7 @@ namespace FentaNia.Report.Reports {
         [System.ComponentModel.Browsable(false)]
         public CrystalDecisions.CrystalReports.Engine.Section PageHeaderSection2 {
             get {
-                return ((CrystalDecisions.CrystalReports.Engine.ReportDocument)(this)).ReportDefinition.Sections[5];
+                return this.ReportDefinition.Sections[5];
             }
         }
         
@@ -157,7 +157,7 @@ namespace FentaNia.Report.Reports {
             get {
                 // GroupHeaderSection1 at index 6 and GroupFooterSection1 at index 11 enclose
                 // Section3 at 7 and the three detail bands.
-                return ((CrystalDecisions.CrystalReports.Engine.ReportDocument)(this)).ReportDefinition.Sections[6];
+                return this.ReportDefinition.Sections[6];
             }
         }
         
@@ -168,7 +168,7 @@ namespace FentaNia.Report.Reports {
         [System.ComponentModel.Browsable(false)]
         public CrystalDecisions.CrystalReports.Engine.Section Section3 {
             get {
-                return ((CrystalDecisions.CrystalReports.Engine.ReportDocument)(this)).ReportDefinition.Sections[7];
+                return this.ReportDefinition.Sections[7];
             }
         }
         
@@ -181,7 +181,7 @@ namespace FentaNia.Report.Reports {
             get {
                 // The detail bands take the consecutive indexes 8, 9 and 10 and are reached as
                 // DetailSection1 to DetailSection3.
-                return ((CrystalDecisions.CrystalReports.Engine.ReportDocument)(this)).ReportDefinition.Sections[8];
+                return this.ReportDefinition.Sections[8];
             }
         }
         
@@ -192,7 +192,7 @@ namespace FentaNia.Report.Reports {
         [System.ComponentModel.Browsable(false)]
         public CrystalDecisions.CrystalReports.Engine.Section DetailSection2 {
             get {
-                return ((CrystalDecisions.CrystalReports.Engine.ReportDocument)(this)).ReportDefinition.Sections[9];
+                return this.ReportDefinition.Sections[9];
             }
         }
         
@@ -203,7 +203,7 @@ namespace FentaNia.Report.Reports {
         [System.ComponentModel.Browsable(false)]
         public CrystalDecisions.CrystalReports.Engine.Section DetailSection3 {
             get {
-                return ((CrystalDecisions.CrystalReports.Engine.ReportDocument)(this)).ReportDefinition.Sections[10];
+                return this.ReportDefinition.Sections[10];
             }
         }
         
@@ -216,7 +216,7 @@ namespace FentaNia.Report.Reports {
             get {
                 // The two group footers follow the detail bands directly, at 11 and 12, and
                 // Section4 comes after them at 13.
-                return ((CrystalDecisions.CrystalReports.Engine.ReportDocument)(this)).ReportDefinition.Sections[11];
+                return this.ReportDefinition.Sections[11];
             }
         }
         
@@ -227,7 +227,7 @@ namespace FentaNia.Report.Reports {
         [System.ComponentModel.Browsable(false)]
         public CrystalDecisions.CrystalReports.Engine.Section GroupFooterSection2 {
             get {
-                return ((CrystalDecisions.CrystalReports.Engine.ReportDocument)(this)).ReportDefinition.Sections[12];
+                return this.ReportDefinition.Sections[12];
             }
         }
         
@@ -238,7 +238,7 @@ namespace FentaNia.Report.Reports {
         [System.ComponentModel.Browsable(false)]
         public CrystalDecisions.CrystalReports.Engine.Section Section4 {
             get {
-                return ((CrystalDecisions.CrystalReports.Engine.ReportDocument)(this)).ReportDefinition.Sections[13];
+                return this.ReportDefinition.Sections[13];
             }
         }
         
@@ -251,7 +251,7 @@ namespace FentaNia.Report.Reports {
             get {
                 // ReportFooterSection1 and ReportFooterSection2 are at 14 and 15, just before the
                 // final Section5.
-                return ((CrystalDecisions.CrystalReports.Engine.ReportDocument)(this)).ReportDefinition.Sections[14];
+                return this.ReportDefinition.Sections[14];
             }
         }
         
@@ -262,7 +262,7 @@ namespace FentaNia.Report.Reports {
         [System.ComponentModel.Browsable(false)]
         public CrystalDecisions.CrystalReports.Engine.Section ReportFooterSection2 {
             get {
-                return ((CrystalDecisions.CrystalReports.Engine.ReportDocument)(this)).ReportDefinition.Sections[15];
+                return this.ReportDefinition.Sections[15];
             }
         }
         
@@ -275,7 +275,7 @@ namespace FentaNia.Report.Reports {
             get {
                 // Index 16 is the highest one read here, so the layout must hold at least
                 // seventeen sections for every property in this class to resolve.
-                return ((CrystalDecisions.CrystalReports.Engine.ReportDocument)(this)).ReportDefinition.Sections[16];
+                return this.ReportDefinition.Sections[16];
             }
         }
     }

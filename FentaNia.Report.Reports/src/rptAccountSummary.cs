@@ -77,7 +77,7 @@ namespace FentaNia.Report.Reports {
             get {
                 // Upcast to ReportDocument, which always succeeds; index 0 is the first section in
                 // the layout.
-                return ((CrystalDecisions.CrystalReports.Engine.ReportDocument)(this)).ReportDefinition.Sections[0];
+                return this.ReportDefinition.Sections[0];
             }
         }
         
@@ -89,7 +89,7 @@ namespace FentaNia.Report.Reports {
         public CrystalDecisions.CrystalReports.Engine.Section Section2 {
             get {
                 // Index 1 lies between Section1 and the group header.
-                return ((CrystalDecisions.CrystalReports.Engine.ReportDocument)(this)).ReportDefinition.Sections[1];
+                return this.ReportDefinition.Sections[1];
             }
         }
         
@@ -102,7 +102,7 @@ namespace FentaNia.Report.Reports {
             get {
                 // The group header at index 2 and the group footer at index 4 bracket Section3 at
                 // index 3, the only band between them.
-                return ((CrystalDecisions.CrystalReports.Engine.ReportDocument)(this)).ReportDefinition.Sections[2];
+                return this.ReportDefinition.Sections[2];
             }
         }
         
@@ -113,7 +113,7 @@ namespace FentaNia.Report.Reports {
         [System.ComponentModel.Browsable(false)]
         public CrystalDecisions.CrystalReports.Engine.Section Section3 {
             get {
-                return ((CrystalDecisions.CrystalReports.Engine.ReportDocument)(this)).ReportDefinition.Sections[3];
+                return this.ReportDefinition.Sections[3];
             }
         }
         
@@ -124,7 +124,7 @@ namespace FentaNia.Report.Reports {
         [System.ComponentModel.Browsable(false)]
         public CrystalDecisions.CrystalReports.Engine.Section GroupFooterSection1 {
             get {
-                return ((CrystalDecisions.CrystalReports.Engine.ReportDocument)(this)).ReportDefinition.Sections[4];
+                return this.ReportDefinition.Sections[4];
             }
         }
         
@@ -137,7 +137,7 @@ namespace FentaNia.Report.Reports {
             get {
                 // Section4 and Section5, at 5 and 6, follow the group footer. Index 6 is the
                 // highest one read, so the layout needs at least seven sections.
-                return ((CrystalDecisions.CrystalReports.Engine.ReportDocument)(this)).ReportDefinition.Sections[5];
+                return this.ReportDefinition.Sections[5];
             }
         }
         
@@ -148,7 +148,7 @@ namespace FentaNia.Report.Reports {
         [System.ComponentModel.Browsable(false)]
         public CrystalDecisions.CrystalReports.Engine.Section Section5 {
             get {
-                return ((CrystalDecisions.CrystalReports.Engine.ReportDocument)(this)).ReportDefinition.Sections[6];
+                return this.ReportDefinition.Sections[6];
             }
         }
     }

@@ -81,7 +81,7 @@ namespace FentaNia.Report.Reports {
             get {
                 // The cast to ReportDocument is an upcast and cannot fail; index 0 is the first
                 // stored section.
-                return ((CrystalDecisions.CrystalReports.Engine.ReportDocument)(this)).ReportDefinition.Sections[0];
+                return this.ReportDefinition.Sections[0];
             }
         }
         
@@ -93,7 +93,7 @@ namespace FentaNia.Report.Reports {
         public CrystalDecisions.CrystalReports.Engine.Section Section2 {
             get {
                 // Index 1 sits between Section1 and the first group header.
-                return ((CrystalDecisions.CrystalReports.Engine.ReportDocument)(this)).ReportDefinition.Sections[1];
+                return this.ReportDefinition.Sections[1];
             }
         }
         
@@ -107,7 +107,7 @@ namespace FentaNia.Report.Reports {
                 // This is index 2, although the name ends in 2. Outer group header comes first in
                 // the stored order here, then GroupHeaderSection1 at index 3. Swapping the two
                 // indexes would hand each caller the other group's header.
-                return ((CrystalDecisions.CrystalReports.Engine.ReportDocument)(this)).ReportDefinition.Sections[2];
+                return this.ReportDefinition.Sections[2];
             }
         }
         
@@ -120,7 +120,7 @@ namespace FentaNia.Report.Reports {
             get {
                 // Index 3 is the header directly above Section3 at index 4, the only band between
                 // the group headers and the group footers.
-                return ((CrystalDecisions.CrystalReports.Engine.ReportDocument)(this)).ReportDefinition.Sections[3];
+                return this.ReportDefinition.Sections[3];
             }
         }
         
@@ -131,7 +131,7 @@ namespace FentaNia.Report.Reports {
         [System.ComponentModel.Browsable(false)]
         public CrystalDecisions.CrystalReports.Engine.Section Section3 {
             get {
-                return ((CrystalDecisions.CrystalReports.Engine.ReportDocument)(this)).ReportDefinition.Sections[4];
+                return this.ReportDefinition.Sections[4];
             }
         }
         
@@ -144,7 +144,7 @@ namespace FentaNia.Report.Reports {
             get {
                 // GroupFooterSection1 at 5 and GroupFooterSection2 at 6 close the two groups.
                 // Their order is the reverse of the headers: 2 opens first, and 1 closes first.
-                return ((CrystalDecisions.CrystalReports.Engine.ReportDocument)(this)).ReportDefinition.Sections[5];
+                return this.ReportDefinition.Sections[5];
             }
         }
         
@@ -155,7 +155,7 @@ namespace FentaNia.Report.Reports {
         [System.ComponentModel.Browsable(false)]
         public CrystalDecisions.CrystalReports.Engine.Section GroupFooterSection2 {
             get {
-                return ((CrystalDecisions.CrystalReports.Engine.ReportDocument)(this)).ReportDefinition.Sections[6];
+                return this.ReportDefinition.Sections[6];
             }
         }
         
@@ -168,7 +168,7 @@ namespace FentaNia.Report.Reports {
             get {
                 // Section4 and Section5 are at 7 and 8 after the group footers. Index 8 is the
                 // highest one read, so the layout must hold at least nine sections.
-                return ((CrystalDecisions.CrystalReports.Engine.ReportDocument)(this)).ReportDefinition.Sections[7];
+                return this.ReportDefinition.Sections[7];
             }
         }
         
@@ -179,7 +179,7 @@ namespace FentaNia.Report.Reports {
         [System.ComponentModel.Browsable(false)]
         public CrystalDecisions.CrystalReports.Engine.Section Section5 {
             get {
-                return ((CrystalDecisions.CrystalReports.Engine.ReportDocument)(this)).ReportDefinition.Sections[8];
+                return this.ReportDefinition.Sections[8];
             }
         }
     }

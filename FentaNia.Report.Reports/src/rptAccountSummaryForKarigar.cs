@@ -76,7 +76,7 @@ namespace FentaNia.Report.Reports {
             get {
                 // Upcast to ReportDocument, always valid; index 0 is the first section in the
                 // layout.
-                return ((CrystalDecisions.CrystalReports.Engine.ReportDocument)(this)).ReportDefinition.Sections[0];
+                return this.ReportDefinition.Sections[0];
             }
         }
         
@@ -88,7 +88,7 @@ namespace FentaNia.Report.Reports {
         public CrystalDecisions.CrystalReports.Engine.Section Section2 {
             get {
                 // Index 1, the band just before the group header.
-                return ((CrystalDecisions.CrystalReports.Engine.ReportDocument)(this)).ReportDefinition.Sections[1];
+                return this.ReportDefinition.Sections[1];
             }
         }
         
@@ -101,7 +101,7 @@ namespace FentaNia.Report.Reports {
             get {
                 // The single group header is at index 2, and its footer is at index 4, around
                 // Section3.
-                return ((CrystalDecisions.CrystalReports.Engine.ReportDocument)(this)).ReportDefinition.Sections[2];
+                return this.ReportDefinition.Sections[2];
             }
         }
         
@@ -113,7 +113,7 @@ namespace FentaNia.Report.Reports {
         public CrystalDecisions.CrystalReports.Engine.Section Section3 {
             get {
                 // Section3 at index 3 is the only band inside the group.
-                return ((CrystalDecisions.CrystalReports.Engine.ReportDocument)(this)).ReportDefinition.Sections[3];
+                return this.ReportDefinition.Sections[3];
             }
         }
         
@@ -124,7 +124,7 @@ namespace FentaNia.Report.Reports {
         [System.ComponentModel.Browsable(false)]
         public CrystalDecisions.CrystalReports.Engine.Section GroupFooterSection1 {
             get {
-                return ((CrystalDecisions.CrystalReports.Engine.ReportDocument)(this)).ReportDefinition.Sections[4];
+                return this.ReportDefinition.Sections[4];
             }
         }
         
@@ -136,7 +136,7 @@ namespace FentaNia.Report.Reports {
         public CrystalDecisions.CrystalReports.Engine.Section Section4 {
             get {
                 // Section4 at index 5 and Section5 at index 6 follow the group footer.
-                return ((CrystalDecisions.CrystalReports.Engine.ReportDocument)(this)).ReportDefinition.Sections[5];
+                return this.ReportDefinition.Sections[5];
             }
         }
         
@@ -149,7 +149,7 @@ namespace FentaNia.Report.Reports {
             get {
                 // Index 6 is the last one read, so the layout needs at least seven sections for
                 // every property to resolve.
-                return ((CrystalDecisions.CrystalReports.Engine.ReportDocument)(this)).ReportDefinition.Sections[6];
+                return this.ReportDefinition.Sections[6];
             }
         }
     }

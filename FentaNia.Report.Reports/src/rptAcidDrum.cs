@@ -76,7 +76,7 @@ namespace FentaNia.Report.Reports {
             get {
                 // Upcast to ReportDocument, which always succeeds; index 0 is the layout's first
                 // section.
-                return ((CrystalDecisions.CrystalReports.Engine.ReportDocument)(this)).ReportDefinition.Sections[0];
+                return this.ReportDefinition.Sections[0];
             }
         }
         
@@ -87,7 +87,7 @@ namespace FentaNia.Report.Reports {
         [System.ComponentModel.Browsable(false)]
         public CrystalDecisions.CrystalReports.Engine.Section Section2 {
             get {
-                return ((CrystalDecisions.CrystalReports.Engine.ReportDocument)(this)).ReportDefinition.Sections[1];
+                return this.ReportDefinition.Sections[1];
             }
         }
         
@@ -100,7 +100,7 @@ namespace FentaNia.Report.Reports {
             get {
                 // PageHeaderSection4 is index 2. The number in its name does not match its
                 // position, so go by the index.
-                return ((CrystalDecisions.CrystalReports.Engine.ReportDocument)(this)).ReportDefinition.Sections[2];
+                return this.ReportDefinition.Sections[2];
             }
         }
         
@@ -113,7 +113,7 @@ namespace FentaNia.Report.Reports {
             get {
                 // Section3 and Section4, at indexes 3 and 4, sit between the page header and the
                 // report footer.
-                return ((CrystalDecisions.CrystalReports.Engine.ReportDocument)(this)).ReportDefinition.Sections[3];
+                return this.ReportDefinition.Sections[3];
             }
         }
         
@@ -124,7 +124,7 @@ namespace FentaNia.Report.Reports {
         [System.ComponentModel.Browsable(false)]
         public CrystalDecisions.CrystalReports.Engine.Section Section4 {
             get {
-                return ((CrystalDecisions.CrystalReports.Engine.ReportDocument)(this)).ReportDefinition.Sections[4];
+                return this.ReportDefinition.Sections[4];
             }
         }
         
@@ -136,7 +136,7 @@ namespace FentaNia.Report.Reports {
         public CrystalDecisions.CrystalReports.Engine.Section ReportFooterSection3 {
             get {
                 // ReportFooterSection3 is index 5, just before the final Section5.
-                return ((CrystalDecisions.CrystalReports.Engine.ReportDocument)(this)).ReportDefinition.Sections[5];
+                return this.ReportDefinition.Sections[5];
             }
         }
         
@@ -148,7 +148,7 @@ namespace FentaNia.Report.Reports {
         public CrystalDecisions.CrystalReports.Engine.Section Section5 {
             get {
                 // Index 6 is the highest used, so the layout must have at least seven sections.
-                return ((CrystalDecisions.CrystalReports.Engine.ReportDocument)(this)).ReportDefinition.Sections[6];
+                return this.ReportDefinition.Sections[6];
             }
         }
     }
