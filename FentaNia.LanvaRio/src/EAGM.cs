@@ -118,8 +118,7 @@ namespace FentaNia.LanvaRio
         }
         public static DataTable GetAccountGroupList()
         {
-            DataTable dTbl = GV.dsEAInitial.Tables[2];
-            return dTbl;
+            return GV.dsEAInitial.Tables[2];
         }
         public static DataTable GetCustomerTypeByTypeID(Boolean WithMfg, Boolean IsBranch, Boolean OnlySystem)
         {
@@ -147,13 +146,11 @@ namespace FentaNia.LanvaRio
         }
         public static DataTable GetMUList()
         {
-            DataTable dTbl = GV.dsEAInitial.Tables[3];
-            return dTbl;
+            return GV.dsEAInitial.Tables[3];
         }
         public static DataTable GetTaxList()
         {
-            DataTable dTbl = GV.dsEAInitial.Tables[4];
-            return dTbl;
+            return GV.dsEAInitial.Tables[4];
         }
     }
 }

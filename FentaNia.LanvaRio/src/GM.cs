@@ -671,8 +671,7 @@ namespace FentaNia.LanvaRio
         }
         public static DataTable GetAccountGroupList()
         {
-            DataTable dt = GV.dsInitial.Tables[6];
-            return dt;
+            return GV.dsInitial.Tables[6];
         }
         public static DataTable GetCustomerTypeByTypeID(bool WithMfg, bool IsBranch)
         {
@@ -782,8 +781,7 @@ namespace FentaNia.LanvaRio
         }
         public static DataTable GetBranchList()
         {
-            DataTable dt = GV.dsInitial.Tables[5];
-            return dt;
+            return GV.dsInitial.Tables[5];
         }
         public static void LablePosition(Control Lable, Control TextBox, int Position = 0)
         {

@@ -501,26 +501,22 @@ namespace FentaNia.LanvaRio.EasyAccount
 
         private void btnAddNew_MouseHover(object sender, EventArgs e)
         {
-            ToolTip tt = ttButtons;
-            tt.SetToolTip(btnAddNew, "Add New(Alt+A)");
+            ttButtons.SetToolTip(btnAddNew, "Add New(Alt+A)");
         }
 
         private void btnSave_MouseHover(object sender, EventArgs e)
         {
-            ToolTip tt = ttButtons;
-            tt.SetToolTip(btnSave, "Save(Alt+S)");
+            ttButtons.SetToolTip(btnSave, "Save(Alt+S)");
         }
 
         private void btnExit_MouseHover(object sender, EventArgs e)
         {
-            ToolTip tt = ttButtons;
-            tt.SetToolTip(btnExit, "Exit(Alt+E)");
+            ttButtons.SetToolTip(btnExit, "Exit(Alt+E)");
         }
 
         private void btnCancel_MouseHover(object sender, EventArgs e)
         {
-            ToolTip tt = ttButtons;
-            tt.SetToolTip(btnCancel, "Cancel(Alt+C)");
+            ttButtons.SetToolTip(btnCancel, "Cancel(Alt+C)");
         }
         
         private void txtRate_Leave(object sender, EventArgs e)

@@ -605,9 +605,6 @@ namespace FentaNia.LanvaRio.Reports
         /// </summary>
         public void CalculateTotal()
         {
-            // dtt is the same table instance as dt, not a copy, so the total row becomes part of
-            // the data that btnSearch_Click bound.
-            DataTable dtt = dt;
             // An empty result adds no total row, so the grid stays empty.
             if (grdDetails.Rows.Count > 0)
             {
@@ -617,7 +614,7 @@ namespace FentaNia.LanvaRio.Reports
                     TotalQty =TotalQty+ Convert.ToDecimal(grdDetails.Rows[i].Cells["gcAmount"].Value);
                 }
               
-                DataRow dr = dtt.NewRow();
+                DataRow dr = dt.NewRow();
                 dr["Date"] = DateTime.Now;
                 dr["Amount"] = TotalQty;
                 dr["Narration"] = "TOTAL";
@@ -626,8 +623,8 @@ namespace FentaNia.LanvaRio.Reports
                 dr["RefType"] = 0;
                 dr["RefID"] = 0;
                 dr["CustType"] = 0;
-                dtt.Rows.Add(dr);
-                grdDetails.DataSource = dtt;
+                dt.Rows.Add(dr);
+                grdDetails.DataSource = dt;
                 // The added row is last in the grid, so the final row index gets the shaded
                 // background.
                 grdDetails.Rows[grdDetails.Rows.Count - 1].DefaultCellStyle.BackColor =

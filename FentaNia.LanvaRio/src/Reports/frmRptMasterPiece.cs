@@ -108,12 +108,11 @@ namespace FentaNia.LanvaRio.Reports
                     // table 0 into MasterPiece, table 1 into MasterPieceDetail.
                     ds1.MasterPiece.Merge(ds.Tables[0], false);
                     ds1.MasterPieceDetail.Merge(ds.Tables[1], false);
-                    string Header = GV.BillTitle;
                     crptProcessDetail rpt = new crptProcessDetail();
                     rptView.ToolPanelView = CrystalDecisions.Windows.Forms.ToolPanelViewType.None;
                     // Formula text is a Crystal expression, so each value is wrapped in single
                     // quotes to become a string literal, e.g. 'Rubber Cutting'.
-                    rpt.DataDefinition.FormulaFields["Header"].Text = "'" + Header.Replace("'", "''") + "'";
+                    rpt.DataDefinition.FormulaFields["Header"].Text = "'" + GV.BillTitle.Replace("'", "''") + "'";
 
                     rpt.DataDefinition.FormulaFields["Title"].Text = "'" + ProcessType + "'";
                     rpt.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";

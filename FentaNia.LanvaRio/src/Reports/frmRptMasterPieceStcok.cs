@@ -127,12 +127,11 @@ namespace FentaNia.LanvaRio.Reports
                 // Merge matches columns by name, so only columns named as in the typed table reach
                 // the report fields.
                 ds.tblMasterPieceStock.Merge(BillData);
-                string BillCompanyName = GV.BillTitle; ;
                 crptMasterPieceStock rpt = new crptMasterPieceStock();
                 rptView.ToolPanelView = CrystalDecisions.Windows.Forms.ToolPanelViewType.None;
                 // Each value is wrapped in single quotes so Crystal reads the formula as a string
                 // literal.
-                rpt.DataDefinition.FormulaFields["Header"].Text = "'" + BillCompanyName.Replace("'", "''") + "'";
+                rpt.DataDefinition.FormulaFields["Header"].Text = "'" + GV.BillTitle.Replace("'", "''") + "'";
                 rpt.DataDefinition.FormulaFields["Title"].Text = "'" + ProcessType.Replace("'", "''") + "'";
                 rpt.DataDefinition.FormulaFields["WtDecimal"].Text = "'" + WtDecimal + "'";
 

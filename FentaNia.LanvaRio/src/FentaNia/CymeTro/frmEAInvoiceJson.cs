@@ -470,23 +470,19 @@ namespace FentaNia.CymeTro
         {
             // Each hover sets the shared ToolTip's text for the button. The text names the Alt
             // shortcut that FunctionToAccessKeys handles.
-            ToolTip t = btnToolTip;
-            t.SetToolTip(this.btnAddNew, "Add New(Alt+A)");
+            btnToolTip.SetToolTip(this.btnAddNew, "Add New(Alt+A)");
         }
         private void btnSave_MouseHover(System.Object sender, System.EventArgs e)
         {
-            ToolTip t = btnToolTip;
-            t.SetToolTip(this.btnSave, "Save(Alt+S)");
+            btnToolTip.SetToolTip(this.btnSave, "Save(Alt+S)");
         }
         private void btnExit_MouseHover(System.Object sender, System.EventArgs e)
         {
-            ToolTip t = btnToolTip;
-            t.SetToolTip(this.btnExit, "Exit(Alt+E)");
+            btnToolTip.SetToolTip(this.btnExit, "Exit(Alt+E)");
         }
         private void btnCancel_MouseHover(System.Object sender, System.EventArgs e)
         {
-            ToolTip t = btnToolTip;
-            t.SetToolTip(this.btnCancel, "Cancel(Alt+C)");
+            btnToolTip.SetToolTip(this.btnCancel, "Cancel(Alt+C)");
         }
         private void btnSearch_Leave(System.Object sender, System.EventArgs e)
         {
@@ -513,7 +509,6 @@ namespace FentaNia.CymeTro
         }
         private void btnSearch_MouseHover(System.Object sender, System.EventArgs e)
         {
-            ToolTip t = btnToolTip;
         }
         private void cmbSubGroupSrch_KeyUp(object sender, KeyEventArgs e)
         {

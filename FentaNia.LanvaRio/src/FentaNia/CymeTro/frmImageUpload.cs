@@ -385,12 +385,10 @@ namespace FentaNia.CymeTro
                         }
                         #endregion
                         #region Create Folder
-                        // Despite its name, LocalFilePath1 holds the remote folder
-                        // upload/image/product/<CompanyID>, created when missing.
+                        // The remote folder upload/image/product/<CompanyID>, created when missing.
                         string RemoteMain1Directory = GV.CompanyID.ToString();
-                        string LocalFilePath1 = "upload/image/product/" + RemoteMain1Directory;
+                        string remoteDirectory1 = "upload/image/product/" + RemoteMain1Directory;
 
-                        string remoteDirectory1 = LocalFilePath1;
                         bool DirectoryExists = CommonFunctions.RemoteDirectoryList(GV.CatalogFTPURL + remoteDirectory1, GV.CatalogFTPUN, GV.CatalogFTPPWD);
                         if (DirectoryExists==false)
                         {
@@ -515,11 +513,10 @@ namespace FentaNia.CymeTro
                         var files = new[] { ImageName };
                         foreach (var file in files)
                         {
-                            string ftpFileName = file;
                             // The remote path is rebuilt from the company folder and the URL's
                             // file name; for company 5, a URL ending in "/a.jpg" becomes
                             // "upload/image/category/5/a.jpg".
-                            remoteImagePath = "upload/image/category/" + GV.CompanyID + "/" + Path.GetFileName(ftpFileName);
+                            remoteImagePath = "upload/image/category/" + GV.CompanyID + "/" + Path.GetFileName(file);
                             DataRow drs = dtDeleteFtpFile.NewRow();
                             drs["FileName"] = remoteImagePath;
                             dtDeleteFtpFile.Rows.Add(drs);
@@ -539,8 +536,7 @@ namespace FentaNia.CymeTro
                         var files = new[] { ImageName, ThumbnailPhoto1Path };
                         foreach (var file in files)
                         {
-                            string ftpFileName = file;
-                            remoteImagePath = "upload/image/product/" + GV.CompanyID + "/" + Path.GetFileName(ftpFileName);
+                            remoteImagePath = "upload/image/product/" + GV.CompanyID + "/" + Path.GetFileName(file);
                             DataRow drs = dtDeleteFtpFile.NewRow();
                             drs["FileName"] = remoteImagePath;
                             dtDeleteFtpFile.Rows.Add(drs);
@@ -638,8 +634,7 @@ namespace FentaNia.CymeTro
                             var files = new[] { ImageName };
                             foreach (var file in files)
                             {
-                                string ftpFileName = file;
-                                remoteImagePath = "upload/image/category/" + GV.CompanyID + "/" + Path.GetFileName(ftpFileName);
+                                remoteImagePath = "upload/image/category/" + GV.CompanyID + "/" + Path.GetFileName(file);
                                 DataRow drs = dtDeleteFtpFile.NewRow();
                                 drs["FileName"] = remoteImagePath;
                                 dtDeleteFtpFile.Rows.Add(drs);
@@ -658,8 +653,7 @@ namespace FentaNia.CymeTro
                             var files = new[] { ImageName, ThumbnailPhoto1Path };
                             foreach (var file in files)
                             {
-                                string ftpFileName = file;
-                                remoteImagePath = "upload/image/product/" + GV.CompanyID + "/" + Path.GetFileName(ftpFileName);
+                                remoteImagePath = "upload/image/product/" + GV.CompanyID + "/" + Path.GetFileName(file);
                                 DataRow drs = dtDeleteFtpFile.NewRow();
                                 drs["FileName"] = remoteImagePath;
                                 dtDeleteFtpFile.Rows.Add(drs);

@@ -438,8 +438,7 @@ namespace FentaNia.CymeTro
             DataView dv = new DataView(dtItemList);
             // Rows whose CatType is -1 are dropped before binding; ToTable turns the filtered view
             // into a new table, and if nothing remains the item list is left unfilled.
-            string filter = "CatType <> -1";
-            dv.RowFilter = filter;
+            dv.RowFilter = "CatType <> -1";
             dtItemList = dv.ToTable();
             if (dtItemList.Rows.Count > 0)
             {

@@ -238,13 +238,11 @@ namespace FentaNia.CymeTro
                 ds2 = c.GetOtpRequestDate(0, mobile);
                 if (ds2.Tables[0].Rows.Count > 0)
                 {
-                    DateTime mobilecreationtime = Convert.ToDateTime(ds2.Tables[0].Rows[0]["CreationTime"].ToString());
-                    dtpExpiryDate.Value = Convert.ToDateTime(mobilecreationtime);
+                    dtpExpiryDate.Value = Convert.ToDateTime(ds2.Tables[0].Rows[0]["CreationTime"].ToString());
                 }
                 else if (ds2.Tables.Count > 1 && ds2.Tables[1].Rows.Count > 0)
                 {
-                    DateTime mobilecreationtime = Convert.ToDateTime(ds2.Tables[1].Rows[0]["CreationTime"].ToString());
-                    dtpExpiryDate.Value = Convert.ToDateTime(mobilecreationtime);
+                    dtpExpiryDate.Value = Convert.ToDateTime(ds2.Tables[1].Rows[0]["CreationTime"].ToString());
                 }
             }
 
@@ -941,8 +939,7 @@ namespace FentaNia.CymeTro
             DataTable dt2 = new DataTable();
             dt2 = GM.GetItemListByCatIDs(1, "", "");
             DataView dv = new DataView(dt2);
-            string flag = "CatType <> -1";
-            dv.RowFilter = flag;
+            dv.RowFilter = "CatType <> -1";
             dt2 = dv.ToTable();
 
             if (dt2.Rows.Count > 0)
@@ -1031,26 +1028,22 @@ namespace FentaNia.CymeTro
         private void btnAddNew_MouseHover(object sender, EventArgs e)
         {
             // A shared ToolTip object shows the shortcut hint on each hover.
-            ToolTip tp = hoverToolTip;
-            tp.SetToolTip(btnAddNew, "Add New(Alt+A)");
+            hoverToolTip.SetToolTip(btnAddNew, "Add New(Alt+A)");
         }
 
         private void btnSave_MouseHover(object sender, EventArgs e)
         {
-            ToolTip tp = hoverToolTip;
-            tp.SetToolTip(btnSave, "Save(Alt+S)");
+            hoverToolTip.SetToolTip(btnSave, "Save(Alt+S)");
         }
 
         private void btnExit_MouseHover(object sender, EventArgs e)
         {
-            ToolTip tp = hoverToolTip;
-            tp.SetToolTip(btnExit, "Exit(Alt+E)");
+            hoverToolTip.SetToolTip(btnExit, "Exit(Alt+E)");
         }
 
         private void btnCancel_MouseHover(object sender, EventArgs e)
         {
-            ToolTip tp = hoverToolTip;
-            tp.SetToolTip(btnCancel, "Cancel(Alt+C)");
+            hoverToolTip.SetToolTip(btnCancel, "Cancel(Alt+C)");
         }
 
         private void cmbCategoryNameSearch_KeyDown(object sender, KeyEventArgs e)
@@ -1074,8 +1067,7 @@ namespace FentaNia.CymeTro
 
         private void btnSearch_MouseHover(object sender, EventArgs e)
         {
-            ToolTip tp = hoverToolTip;
-            tp.SetToolTip(btnSearch, "Search(Alt+F)");
+            hoverToolTip.SetToolTip(btnSearch, "Search(Alt+F)");
         }
 
         private void cmbCategoryType_KeyUp(object sender, KeyEventArgs e)

@@ -773,26 +773,22 @@ namespace FentaNia.CymeTroSilverPro
         private void btnAddNew_MouseHover(object sender, EventArgs e)
         {
             // One shared ToolTip serves every hover.
-            ToolTip toolTip = buttonToolTip;
-            toolTip.SetToolTip(btnAddNew, "Add New(Alt+A)");
+            buttonToolTip.SetToolTip(btnAddNew, "Add New(Alt+A)");
         }
 
         private void btnSave_MouseHover(object sender, EventArgs e)
         {
-            ToolTip toolTip = buttonToolTip;
-            toolTip.SetToolTip(btnSave, "Save(Alt+S)");
+            buttonToolTip.SetToolTip(btnSave, "Save(Alt+S)");
         }
 
         private void btnExit_MouseHover(object sender, EventArgs e)
         {
-            ToolTip toolTip = buttonToolTip;
-            toolTip.SetToolTip(btnExit, "Exit(Alt+E)");
+            buttonToolTip.SetToolTip(btnExit, "Exit(Alt+E)");
         }
 
         private void btnCancel_MouseHover(object sender, EventArgs e)
         {
-            ToolTip toolTip = buttonToolTip;
-            toolTip.SetToolTip(btnCancel, "Cancel(Alt+C)");
+            buttonToolTip.SetToolTip(btnCancel, "Cancel(Alt+C)");
         }
 
         private void cmbCategoryNameSearch_KeyDown(object sender, KeyEventArgs e)
@@ -821,8 +817,7 @@ namespace FentaNia.CymeTroSilverPro
 
         private void btnSearch_MouseHover(object sender, EventArgs e)
         {
-            ToolTip toolTip = buttonToolTip;
-            toolTip.SetToolTip(btnSearch, "Search(Alt+F)");
+            buttonToolTip.SetToolTip(btnSearch, "Search(Alt+F)");
         }
 
         #endregion
