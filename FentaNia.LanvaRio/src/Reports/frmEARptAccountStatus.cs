@@ -47,8 +47,8 @@ namespace FentaNia.LanvaRio.Reports
             if (ShowOnlyReport)
             {
                 pnlPrint.Visible = false;
-                this.dtFromDate.Value = Convert.ToDateTime(FromDate);
-                this.dtToDate.Value = Convert.ToDateTime(ToDate);
+                this.dtFromDate.Value = FromDate;
+                this.dtToDate.Value = ToDate;
                 this.cmbName.Text = AccountName;
                 btnPrint_Click(sender, e);
                 rptView.Top = pnlPrint.Top;

@@ -248,7 +248,7 @@ namespace FentaNia.LanvaRio.Reports
             // Amt2Wrds is given the absolute value, so -1250 and 1250 produce the same words; the
             // sign is carried separately by the Cr/Db formulas.
             string AmtInWordClosing = new CommonFunctions().Amt2Wrds(Math.Abs(ClosingOpeningAmt));
-            GrandTotalInWord = new CommonFunctions().Amt2Wrds(Math.Abs(Convert.ToDecimal(GrandTotal)));
+            GrandTotalInWord = new CommonFunctions().Amt2Wrds(Math.Abs(GrandTotal));
             
             rptView.ToolPanelView = CrystalDecisions.Windows.Forms.ToolPanelViewType.None;
             // Formula texts are Crystal formula expressions, so string values are wrapped in
@@ -666,7 +666,7 @@ namespace FentaNia.LanvaRio.Reports
 
                         // Balances are scaled once, after every source has been settled; fine
                         // balances stay as they are. At 60 percent, -5000 prints as -3000.
-                        PrvsOpeningAmt = Convert.ToDecimal(PrvsOpeningAmt) * GV.AmountPer / 100;
+                        PrvsOpeningAmt = PrvsOpeningAmt * GV.AmountPer / 100;
                         ClosingOpeningAmt = Convert.ToDecimal(ClosingOpeningAmt) * GV.AmountPer / 100;
 
                         DataTable dtRptDetails = new DataTable();
@@ -910,7 +910,7 @@ namespace FentaNia.LanvaRio.Reports
                             PrintClosingBal = 0;
                         }
 
-                        PrvsOpeningAmt = Convert.ToDecimal(PrvsOpeningAmt) * GV.AmountPer / 100;
+                        PrvsOpeningAmt = PrvsOpeningAmt * GV.AmountPer / 100;
                         ClosingOpeningAmt = Convert.ToDecimal(ClosingOpeningAmt) * GV.AmountPer / 100;
 
                         DataTable dtRptDetails = new DataTable();

@@ -220,7 +220,7 @@ namespace FentaNia.LanvaRio.Reports
                 Cursor = Cursors.WaitCursor;
                 // The date range comes from the pickers, and the party comes from the AccID field.
                 if (!Summory)
-                { dt = new Bill().GetRegisterForReport(Convert.ToInt64(Convert.ToInt64(AccID)), 0, ItemName, BillType, BillID, dtpFromDate.Value, dtpToDate.Value, GV.CompanyID, GV.RoundOffBase, 0, GV.UserID, SearchType, Category, SPTypeID); }
+                { dt = new Bill().GetRegisterForReport(AccID, 0, ItemName, BillType, BillID, dtpFromDate.Value, dtpToDate.Value, GV.CompanyID, GV.RoundOffBase, 0, GV.UserID, SearchType, Category, SPTypeID); }
                 else
                 {
                     if (BillType == 0)
@@ -232,7 +232,7 @@ namespace FentaNia.LanvaRio.Reports
                     }
                     else
                     {
-                        dt = new Bill().GetRegisterSummaryForReport(Convert.ToInt64(AccID), BillType, BillID, dtpFromDate.Value, dtpToDate.Value, GV.CompanyID, GV.RoundOffBase, GV.UserID, IncludingQty, SPTypeID);
+                        dt = new Bill().GetRegisterSummaryForReport(AccID, BillType, BillID, dtpFromDate.Value, dtpToDate.Value, GV.CompanyID, GV.RoundOffBase, GV.UserID, IncludingQty, SPTypeID);
                     }
                 }
 

@@ -44,8 +44,8 @@ namespace FentaNia.LanvaRio.Account.Report
             if (ShowOnlyReport == true)
             {
                 pnlPrint.Visible = false;
-                dtFromDate.Value = Convert.ToDateTime(FromDate);
-                dtToDate.Value = Convert.ToDateTime(ToDate);
+                dtFromDate.Value = FromDate;
+                dtToDate.Value = ToDate;
                 cmbAccountName.SelectedValue = AccountID;
                 btnPrint_Click(sender, e);
                 rptView.Top = pnlPrint.Top;

@@ -348,8 +348,8 @@ namespace FentaNia.CymeTro
                             ItemMasterSaveCatalog = new CatalogItem();
                             ItemMasterSaveCatalog.CatItemID = 0;
                             ItemMasterSaveCatalog.ItemName = ItemName.Trim();
-                            ItemMasterSaveCatalog.ItemID = Convert.ToInt64(CatID);
-                            ItemMasterSaveCatalog.CategoryID = Convert.ToInt64(CatID2);
+                            ItemMasterSaveCatalog.ItemID = CatID;
+                            ItemMasterSaveCatalog.CategoryID = CatID2;
                             ItemMasterSaveCatalog.categoryName = categoryName.Trim();
                             ItemMasterSaveCatalog.SubCategoryID = -1;
                             ItemMasterSaveCatalog.Description = "";
@@ -357,7 +357,7 @@ namespace FentaNia.CymeTro
                             ItemMasterSaveCatalog.DisplaySequence = 99999;
                             ItemMasterSaveCatalog.Touch = 0;
                             ItemMasterSaveCatalog.Wastage = 0;
-                            ItemMasterSaveCatalog.Labour = Convert.ToDecimal(ItemSaleRate);
+                            ItemMasterSaveCatalog.Labour = ItemSaleRate;
                             ItemMasterSaveCatalog.IsAvailable = true;
                             ItemMasterSaveCatalog.AvailabelQty = 0;
                             ItemMasterSaveCatalog.Unit = Convert.ToInt64(SalePackUnitID);

@@ -259,7 +259,7 @@ namespace FentaNia.CymeTro
 
             OpeningFine = TotalFine;
             OpeningGoldFine = TotalGoldFine;
-            OpeningCash = Convert.ToDecimal(TotalCash);
+            OpeningCash = TotalCash;
 
             foreach (Control c in ctl.Controls)
             {
@@ -436,7 +436,7 @@ namespace FentaNia.CymeTro
 
             OpeningFine = TotalFine;
             OpeningGoldFine = TotalGoldFine;
-            OpeningCash = Convert.ToDecimal(TotalCash);
+            OpeningCash = TotalCash;
 
             foreach (Control c in ctl.Controls)
             {
