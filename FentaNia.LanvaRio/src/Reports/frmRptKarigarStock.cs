@@ -326,22 +326,22 @@ namespace FentaNia.LanvaRio.Reports
             {
                 if (GV.WithMfg)
                 {
-                    DataTable dt44 = GM.GetCustomerList(44, 0, "", false, 0);
-                    ComboUtils.FillComboBox(cmbKarigarName, dt44.Copy(), true, "CustName", "CustID");
+                    DataTable dtKarigars = GM.GetCustomerList(44, 0, "", false, 0);
+                    ComboUtils.FillComboBox(cmbKarigarName, dtKarigars.Copy(), true, "CustName", "CustID");
                 
 
                 }
                 else
-                {DataTable dt33 = GM.GetCustomerList(33, 0, "", false, 0);
-                ComboUtils.FillComboBox(cmbKarigarName, dt33.Copy(), true, "CustName", "CustID");
+                {DataTable dtKarigars = GM.GetCustomerList(33, 0, "", false, 0);
+                ComboUtils.FillComboBox(cmbKarigarName, dtKarigars.Copy(), true, "CustName", "CustID");
 
                 }
 
             }
             else
             {
-                DataTable dt3344 = new FentaNia.BLL.Customer().GetKarigarList(GV.CompanyID, 44, GV.UserID, cmbKarigarName.Text.Trim(), GV.ShowCityWithAccName, 0, GV.QtyUnitInAcc,GV.ParentCompID);
-                ComboUtils.FillComboBox(cmbKarigarName, dt3344.Copy(), true, "CustName", "CustID");
+                DataTable dtKarigars = new FentaNia.BLL.Customer().GetKarigarList(GV.CompanyID, 44, GV.UserID, cmbKarigarName.Text.Trim(), GV.ShowCityWithAccName, 0, GV.QtyUnitInAcc,GV.ParentCompID);
+                ComboUtils.FillComboBox(cmbKarigarName, dtKarigars.Copy(), true, "CustName", "CustID");
 
 
             }

@@ -208,8 +208,8 @@ namespace FentaNia.LanvaRio.Reports
         {
             // Loads the customer list, passing GV.ShowCityWithAccName through; CustName is
             // displayed and CustID is the value.
-            DataTable ds = GM.GetCustomerList(0, 0, "", GV.ShowCityWithAccName, 0);
-            ComboUtils.FillComboBox(cmbAccountName, ds, true, "CustName", "CustID");
+            DataTable dtCustomers = GM.GetCustomerList(0, 0, "", GV.ShowCityWithAccName, 0);
+            ComboUtils.FillComboBox(cmbAccountName, dtCustomers, true, "CustName", "CustID");
         }
  
 

@@ -580,15 +580,15 @@ namespace FentaNia.CymeTro
         /// </summary>
         private string ChoseImageOriginal(string localpath)
         {
-            string temp1 = "";
+            string savedName = "";
             if (localpath != "")
             {
                 byte[] imagebytes = File.ReadAllBytes(localpath);
                 string base64String = Convert.ToBase64String(imagebytes);
                 string id = "";
-                temp1 = frmCatalogItem.ImageSaveOriginal.Save(base64String, id);
+                savedName = frmCatalogItem.ImageSaveOriginal.Save(base64String, id);
             }
-            return temp1;
+            return savedName;
         }
 
         /// <summary>
@@ -597,15 +597,15 @@ namespace FentaNia.CymeTro
         /// </summary>
         private string ChoseImage(string localpath)
         {
-            string temp1 = "";
+            string savedName = "";
             if (localpath != "")
             {
                 byte[] imagebytes = File.ReadAllBytes(localpath);
                 string base64String = Convert.ToBase64String(imagebytes);
                 string id = "";
-                temp1 = frmCatalogItem.ImageSaveThumbnail.Save(base64String, id);
+                savedName = frmCatalogItem.ImageSaveThumbnail.Save(base64String, id);
             }
-            return temp1;
+            return savedName;
         }
 
         private void btnClear_Click(object sender, EventArgs e)
