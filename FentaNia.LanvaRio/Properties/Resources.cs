@@ -5,8 +5,8 @@ using System.Resources;
 namespace FentaNia.LanvaRio.Properties
 {
     /// <summary>
-    /// The program's images, read from Properties/Resources.resx. Every image is the blank placeholder
-    /// Resources/blank.png, since the pictures themselves are missing.
+    /// The program's images, read from Properties/Resources.resx. Every image name there points to the
+    /// same picture, Resources/blank.png.
     /// </summary>
     internal class Resources
     {
