@@ -592,7 +592,7 @@ namespace FentaNia.LanvaRio.Reports
                         }
                         // GrandTotal = Amt + ParcelExp + TaxAmount - RecAmt - KasarAmount, using
                         // the already scaled values; e.g. 600 + 30 + 18 - 100 - 2 = 546.
-                        GrandTotal = Convert.ToDecimal(Convert.ToDecimal(dsobjEasy.Invoice.Rows[0]["Amt"]) + Convert.ToDecimal(dsobjEasy.Invoice.Rows[0]["ParcelExp"]) + Convert.ToDecimal(dsobjEasy.Invoice.Rows[0]["TaxAmount"]) - Convert.ToDecimal(dsobjEasy.Invoice.Rows[0]["RecAmt"]) - Convert.ToDecimal(dsobjEasy.Invoice.Rows[0]["KasarAmount"]));
+                        GrandTotal = Convert.ToDecimal(dsobjEasy.Invoice.Rows[0]["Amt"]) + Convert.ToDecimal(dsobjEasy.Invoice.Rows[0]["ParcelExp"]) + Convert.ToDecimal(dsobjEasy.Invoice.Rows[0]["TaxAmount"]) - Convert.ToDecimal(dsobjEasy.Invoice.Rows[0]["RecAmt"]) - Convert.ToDecimal(dsobjEasy.Invoice.Rows[0]["KasarAmount"]);
                         // Each bill type checks one user-right character.
                         // GV.UserRights.Substring(n, 1) is passed to UserRightsMgmt.UserRights,
                         // and element 3 of its result decides whether Close() is called; n is 23,

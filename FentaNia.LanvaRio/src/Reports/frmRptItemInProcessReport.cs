@@ -152,7 +152,7 @@ namespace FentaNia.LanvaRio.Reports
         private void FillCombo()
         {
             DataTable dtProcess = new DataTable();
-            dtProcess = objProcess.GetProcessListForUlti(Convert.ToInt32(GV.CompanyID), Convert.ToInt32(GV.LanguageID), true);
+            dtProcess = objProcess.GetProcessListForUlti(GV.CompanyID, Convert.ToInt32(GV.LanguageID), true);
             ComboUtils.FillComboBox(cmbItemNameSearch, GM.GetItemListByCatIDs(1, "", "", -1).Copy(), true, "ItemName", "ItemID");
             ComboUtils.FillComboBox(cmbProcess, dtProcess.Copy(), true, "ProcessName", "ProcessID");
             ComboUtils.FillComboBox(cmbCategory, new FentaNia.BLL.Category().GetSystemCategoryList(0, 2, GV.WithMfg, "0", GV.CompanyID).Copy(), true, "CatName", "CatID");

@@ -82,7 +82,7 @@ namespace FentaNia.LanvaRio.Reports
             ComboUtils.FillComboBox(cmbKarigar, new ProcessMaster().GetKarigarListByProcessID(0, GV.CompanyID, GV.UserID), true, "CustName", "CustID");
             // Items are limited to the rubber and wax categories, passed as one comma-separated ID
             // list.
-            ComboUtils.FillComboBox(cmbItemName, GM.GetItemListByCatIDs(1, GV.RubberCatID + "," + GV.WaxCatID.ToString().ToString(), "", -1), true, "ItemName", "ItemID");
+            ComboUtils.FillComboBox(cmbItemName, GM.GetItemListByCatIDs(1, GV.RubberCatID + "," + GV.WaxCatID.ToString(), "", -1), true, "ItemName", "ItemID");
         }
         #endregion
 

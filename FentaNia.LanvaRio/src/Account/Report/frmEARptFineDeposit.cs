@@ -102,8 +102,8 @@ namespace FentaNia.LanvaRio.Account.Report
                     int i = 0;
                     DataTable dt = new DataTable();
                     BLL.EAFineDeposit ECR = new BLL.EAFineDeposit();
-                    dt = ECR.GetFineDepositForReport(Convert.ToString(cmbFromFineDepositNo.Text.Trim()), Convert.ToString(cmbAccountName.Text.Trim()),
-                        DepositType, dtFromDate.Value.Date, dtToDate.Value.Date, Convert.ToInt32(GV.CompanyYearID), Convert.ToInt32(GV.CompanyID));
+                    dt = ECR.GetFineDepositForReport(cmbFromFineDepositNo.Text.Trim(), cmbAccountName.Text.Trim(),
+                        DepositType, dtFromDate.Value.Date, dtToDate.Value.Date, GV.CompanyYearID, GV.CompanyID);
 
                     for (i = 0; i < dt.Rows.Count; i++)
                     {

@@ -1017,7 +1017,7 @@ namespace FentaNia.CymeTroSilverPro
                 }
                 if (MessageBox.Show("Are you sure, you want to delete this record?", GV.MsgTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                 {
-                    v.DeleteVoucher(ID, Convert.ToByte(VouType), Convert.ToInt32(GV.CompanyYearID));
+                    v.DeleteVoucher(ID, Convert.ToByte(VouType), GV.CompanyYearID);
                     GV.IsChangeReceipt = true;
                     GV.IsChangePayment = true;
                     GV.IsChangeStock = true;
