@@ -159,18 +159,18 @@ namespace FentaNia.LanvaRio.Reports
                         // tokens. Within each group, token 0 is skipped, token 1 is the name,
                         // token 2 is the weight, token 3 is the piece count and token 4 is a
                         // free-text detail.
-                        string D = dsReport.Tables[1].Rows[i]["OrderDetails"].ToString();
-                        string[] DArr = D.Split('|', '#');
+                        string orderDetails = dsReport.Tables[1].Rows[i]["OrderDetails"].ToString();
+                        string[] DArr = orderDetails.Split('|', '#');
                         int index = 0;
-                        int Q = 0; //length
-                        // Whole groups only. Seven tokens give Q = 1 and the last two are ignored.
-                        // An empty string gives one token, so Q = 0 and the row's LessItem stays
+                        int groupCount = 0;
+                        // Whole groups only. Seven tokens give groupCount = 1 and the last two are ignored.
+                        // An empty string gives one token, so groupCount = 0 and the row's LessItem stays
                         // untouched.
-                        Q = DArr.Length / 5;
-                        if (Q != 0)
+                        groupCount = DArr.Length / 5;
+                        if (groupCount != 0)
                         {
                             string Details = "";
-                            for (int j = 0; j < Q; j++)
+                            for (int j = 0; j < groupCount; j++)
                             {
                                 // Example: "A|Stone|1.5|2|oval" becomes "Stone", then the weight
                                 // with " Gram", then "  2 PC", then "  DETAIL: oval", then a line
