@@ -503,26 +503,22 @@ namespace FentaNia.LanvaRio
         /// </summary>
         private void btnAddNew_MouseHover(object sender, EventArgs e)
         {
-            ToolTip tip = hoverToolTip;
-            tip.SetToolTip(btnAddNew, "Add New(Alt+A)");
+            hoverToolTip.SetToolTip(btnAddNew, "Add New(Alt+A)");
         }
 
         private void btnSave_MouseHover(object sender, EventArgs e)
         {
-            ToolTip tip = hoverToolTip;
-            tip.SetToolTip(btnSave, "Save(Alt+S)");
+            hoverToolTip.SetToolTip(btnSave, "Save(Alt+S)");
         }
 
         private void btnExit_MouseHover(object sender, EventArgs e)
         {
-            ToolTip tip = hoverToolTip;
-            tip.SetToolTip(btnPrint, "Exit(Escape)");
+            hoverToolTip.SetToolTip(btnPrint, "Exit(Escape)");
         }
         
         private void btnCancel_MouseHover(object sender, EventArgs e)
         {
-            ToolTip tip = hoverToolTip;
-            tip.SetToolTip(btnCancel, "Cancel(Alt+C)");
+            hoverToolTip.SetToolTip(btnCancel, "Cancel(Alt+C)");
         }
 
         private void frmCostingPurchaseOrderAnalysis_KeyDown(object sender, KeyEventArgs e)

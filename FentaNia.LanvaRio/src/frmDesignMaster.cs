@@ -574,27 +574,23 @@ namespace FentaNia.LanvaRio
         private void btnAddNew_MouseHover(object sender, EventArgs e)
         {
             // Sets the hover hint with the matching Alt shortcut handled in FunctionToAccessKeys.
-            ToolTip newToolTip = buttonToolTip;
-            newToolTip.SetToolTip(this.btnAddNew, "Add New(Alt+A)");
+            buttonToolTip.SetToolTip(this.btnAddNew, "Add New(Alt+A)");
 
         }
 
         private void btnSave_MouseHover(object sender, EventArgs e)
         {
-            ToolTip newToolTip = buttonToolTip;
-            newToolTip.SetToolTip(this.btnSave, "Save(Alt+S)");
+            buttonToolTip.SetToolTip(this.btnSave, "Save(Alt+S)");
         }
 
         private void btnExit_MouseHover(object sender, EventArgs e)
         {
-            ToolTip newToolTip = buttonToolTip;
-            newToolTip.SetToolTip(this.btnExit, "Exit(Alt+E)");
+            buttonToolTip.SetToolTip(this.btnExit, "Exit(Alt+E)");
         }
 
         private void btnCancel_MouseHover(object sender, EventArgs e)
         {
-            ToolTip newToolTip = buttonToolTip;
-            newToolTip.SetToolTip(this.btnCancel, "Cancel(Alt+C)");
+            buttonToolTip.SetToolTip(this.btnCancel, "Cancel(Alt+C)");
         }
 
         #endregion
@@ -627,8 +623,7 @@ namespace FentaNia.LanvaRio
 
         private void btnSearch_MouseHover(object sender, EventArgs e)
         {
-            ToolTip newToolTip = buttonToolTip;
-            newToolTip.SetToolTip(this.btnSearch, "Search(Alt+F)");
+            buttonToolTip.SetToolTip(this.btnSearch, "Search(Alt+F)");
         }
         #region Print
         private void btnPrint_Click(object sender, EventArgs e)

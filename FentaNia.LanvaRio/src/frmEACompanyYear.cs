@@ -593,26 +593,22 @@ namespace FentaNia.LanvaRio
 
         private void btnSave_MouseHover(object sender, EventArgs e)
         {
-            ToolTip tip = hoverToolTip;
-            tip.SetToolTip(btnSave, "Save(Alt+S)");
+            hoverToolTip.SetToolTip(btnSave, "Save(Alt+S)");
         }
 
         private void btnCancel_MouseHover(object sender, EventArgs e)
         {
-            ToolTip tip = hoverToolTip;
-            tip.SetToolTip(btnCancel, "Cancel(Alt+C)");
+            hoverToolTip.SetToolTip(btnCancel, "Cancel(Alt+C)");
         }
 
         private void btnAddNew_MouseHover(object sender, EventArgs e)
         {
-            ToolTip tip = hoverToolTip;
-            tip.SetToolTip(btnAddNew, "AddNew(Alt+A)");
+            hoverToolTip.SetToolTip(btnAddNew, "AddNew(Alt+A)");
         }
 
         private void btnExit_MouseHover(object sender, EventArgs e)
         {
-            ToolTip tip = hoverToolTip;
-            tip.SetToolTip(btnExit, "Exit(Escape)");
+            hoverToolTip.SetToolTip(btnExit, "Exit(Escape)");
         }
 
         private void pnlSearch_Paint(object sender, PaintEventArgs e)

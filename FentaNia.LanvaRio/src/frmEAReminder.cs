@@ -596,26 +596,22 @@ namespace FentaNia.LanvaRio
 
         private void btnAddNew_MouseHover(object sender, EventArgs e)
         {
-            ToolTip buttontip = hoverToolTip;
-            buttontip.SetToolTip(btnAddNew, "Add New(Alt+A)");
+            hoverToolTip.SetToolTip(btnAddNew, "Add New(Alt+A)");
         }
 
         private void btnSave_MouseHover(object sender, EventArgs e)
         {
-            ToolTip buttontip = hoverToolTip;
-            buttontip.SetToolTip(btnSave, "Save(Alt+S)");
+            hoverToolTip.SetToolTip(btnSave, "Save(Alt+S)");
         }
 
         private void btnCancel_MouseHover(object sender, EventArgs e)
         {
-            ToolTip buttontip = hoverToolTip;
-            buttontip.SetToolTip(btnCancel, "Cancel(Alt+C)");
+            hoverToolTip.SetToolTip(btnCancel, "Cancel(Alt+C)");
         }
 
         private void btnExit_MouseHover(object sender, EventArgs e)
         {
-            ToolTip buttontip = hoverToolTip;
-            buttontip.SetToolTip(btnExit, "Exit(Alt+E)");
+            hoverToolTip.SetToolTip(btnExit, "Exit(Alt+E)");
         }
 
         private void cmbReminderNameSearch_KeyDown(object sender, KeyEventArgs e)
@@ -662,8 +658,7 @@ namespace FentaNia.LanvaRio
 
         private void btnSearch_MouseLeave(object sender, EventArgs e)
         {
-            ToolTip buttontip = hoverToolTip;
-            buttontip.SetToolTip(btnSearch, "Search(Alt+F)");
+            hoverToolTip.SetToolTip(btnSearch, "Search(Alt+F)");
         }
 
         private void cmbName_KeyUp(object sender, KeyEventArgs e)

@@ -607,15 +607,13 @@ namespace FentaNia.LanvaRio.Reports
         /// </summary>
         public void CalculateTotal()
         {
-            // dtReg is the same table object as the dt field, not a copy.
-            DataTable dtReg = dt;
             decimal dcAmt = 0;
             decimal dcWeight = 0;
             long lQty = 0;
             long Box = 0;
             // The new row takes dt's current columns, so every column named below must be in the
             // query result or the assignment throws.
-            DataRow newRow = dtReg.NewRow();
+            DataRow newRow = dt.NewRow();
             // An empty result gets no totals row; the created row is never added.
             if (grdSalesItem.Rows.Count > 0)
             {
@@ -696,7 +694,7 @@ namespace FentaNia.LanvaRio.Reports
                 }
                 // Adding the row to dt changes the bound table; reassigning DataSource and
                 // refreshing redraws the grid with it.
-                dtReg.Rows.Add(newRow);
+                dt.Rows.Add(newRow);
                 grdSalesItem.DataSource = dt;
                 // The last grid row is the one just added, so only the totals row gets the beige
                 // background.

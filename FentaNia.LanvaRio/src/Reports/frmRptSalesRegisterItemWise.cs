@@ -781,10 +781,9 @@ namespace FentaNia.LanvaRio.Reports
             // load, nothing happens.
             if (grdSalesItem.Visible)
             {
-                DataTable dt = dtSaleItem;
                 // The row is created from the table's schema before the count check; it is only
                 // added when the grid has rows.
-                DataRow newRow = dt.NewRow();
+                DataRow newRow = dtSaleItem.NewRow();
                 if (grdSalesItem.Rows.Count > 0)
                 {
                     // Each branch fills only columns its query returns; writing a column name the
@@ -879,7 +878,7 @@ namespace FentaNia.LanvaRio.Reports
                     }
                     // The TOTAL row becomes part of dtSaleItem, so a later Print does not see it,
                     // since Print fetches its own table.
-                    dt.Rows.Add(newRow);
+                    dtSaleItem.Rows.Add(newRow);
                     grdSalesItem.Columns["gcLabor"].DefaultCellStyle.Format = GV.RateDigit;
                     grdSalesItem.DataSource = dtSaleItem;
                     // The last grid row is the TOTAL row just added, so it gets the shaded
@@ -892,8 +891,7 @@ namespace FentaNia.LanvaRio.Reports
             {
                 // The register total is built the same way on dtRegister, using the register
                 // grid's own column names.
-                DataTable dt = dtRegister;
-                DataRow newRow = dt.NewRow();
+                DataRow newRow = dtRegister.NewRow();
                 if (grdRegister.Rows.Count > 0)
                 {
                     // Only group-wise types fill the sums; for other types the appended row
@@ -921,7 +919,7 @@ namespace FentaNia.LanvaRio.Reports
                     }
                     // Adding the row then re-setting DataSource makes the grid show it as the last
                     // row for shading.
-                    dt.Rows.Add(newRow);
+                    dtRegister.Rows.Add(newRow);
                     grdRegister.DataSource = dtRegister;
                     grdRegister.Rows[grdRegister.Rows.Count - 1].DefaultCellStyle.BackColor = Color.FromArgb(210, 205, 188);
                     grdRegister.Refresh();

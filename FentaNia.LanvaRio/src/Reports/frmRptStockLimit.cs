@@ -300,7 +300,6 @@ namespace FentaNia.LanvaRio.Reports
         /// </summary>
         public void CalculateTotal()
         {
-            DataTable tmp = dt;
             if (grdRegister.Rows.Count > 0)
             {
                 decimal wStockBalance = 0;
@@ -329,17 +328,17 @@ namespace FentaNia.LanvaRio.Reports
                         grdRegister.Rows[i].DefaultCellStyle.BackColor = System.Drawing.Color.FromArgb(255, 192, 192);
                     }
                 }
-                // tmp is dt itself, so the total row becomes part of dt and is printed too
+                // The total row becomes part of dt and is printed too
                 // whenever its IsChk is true.
-                DataRow totalRow = tmp.NewRow();
+                DataRow totalRow = dt.NewRow();
                 totalRow["CatName"] = "";
                 totalRow["ItemName"] = "TOTAL";
                 totalRow["CurrentStock"] = wStockBalance;
                 totalRow["Qty"] = wQty;
                 totalRow["MinimumStock"] = wMinimumStock;
                 totalRow["MaximumStock"] = wMaximumStock;
-                tmp.Rows.Add(totalRow);
-                grdRegister.DataSource = tmp;
+                dt.Rows.Add(totalRow);
+                grdRegister.DataSource = dt;
                 // After rebinding, the last grid row is the total row, which gets its own
                 // background colour.
                 grdRegister.Rows[grdRegister.Rows.Count - 1].DefaultCellStyle.BackColor = System.Drawing.Color.FromArgb(210, 205, 188);

@@ -130,12 +130,11 @@ namespace FentaNia.LanvaRio.Reports
                     // TourDetails tables, matching columns by name.
                     dsECRRpt.Tour.Merge(ds.Tables[0], false);
                     dsECRRpt.TourDetails.Merge(ds.Tables[1], false);
-                    string heading = GV.BillTitle;
                     crptTourIR crp = new crptTourIR();
                     rptView.ToolPanelView = CrystalDecisions.Windows.Forms.ToolPanelViewType.None;
                     // Each value is wrapped in single quotes so that the Crystal formula text is a
                     // string literal.
-                    crp.DataDefinition.FormulaFields["Header"].Text = "'" + (heading ?? "").Replace("'", "''") + "'";
+                    crp.DataDefinition.FormulaFields["Header"].Text = "'" + (GV.BillTitle ?? "").Replace("'", "''") + "'";
                     crp.DataDefinition.FormulaFields["Title"].Text = "'" + (TourIRType ?? "").Replace("'", "''") + "'";
                     // The opening and closing balance formulas are set to empty literals, so those
                     // fields print blank.
