@@ -562,17 +562,15 @@ namespace FentaNia.LanvaRio
             // Starts empty so that only the rows ticked now go into the report.
             CustTypeIDs = "";
             var dtCloned = dtSummary.Copy();
-            var dtCloned1 = dtSummary.Copy();
             System.Data.DataView view1 = new System.Data.DataView(dtCloned);
             view1.RowFilter = "IsChk=True";
-            // Both variables end up referring to the same filtered table, which holds only the
-            // rows whose IsChk is True.
-            dtCloned1 = dtCloned = view1.ToTable();
-            for (int i = 0; i < dtCloned1.Rows.Count; i++)
+            // dtCloned becomes the filtered table, which holds only the rows whose IsChk is True.
+            dtCloned = view1.ToTable();
+            for (int i = 0; i < dtCloned.Rows.Count; i++)
             {
                 // The ID goes through decimal and back to text, so "12" stays "12". Ticked IDs 12
                 // and 45 give "12,45,".
-                CustTypeIDs = CustTypeIDs + Convert.ToDecimal(dtCloned1.Rows[i]["CustID"].ToString()) + ",";
+                CustTypeIDs = CustTypeIDs + Convert.ToDecimal(dtCloned.Rows[i]["CustID"].ToString()) + ",";
             }
 
             frmRptAccountSummary objfrm = new frmRptAccountSummary();
@@ -608,13 +606,12 @@ namespace FentaNia.LanvaRio
         {
             CustTypeIDs = "";
             var dtCloned = dtSummary.Copy();
-            var dtCloned1 = dtSummary.Copy();
             System.Data.DataView view1 = new System.Data.DataView(dtCloned);
             view1.RowFilter = "IsChk=True";
-            dtCloned1 = dtCloned = view1.ToTable();
-            for (int i = 0; i < dtCloned1.Rows.Count; i++)
+            dtCloned = view1.ToTable();
+            for (int i = 0; i < dtCloned.Rows.Count; i++)
             {
-                CustTypeIDs = CustTypeIDs + Convert.ToDecimal(dtCloned1.Rows[i]["CustID"].ToString()) + ",";
+                CustTypeIDs = CustTypeIDs + Convert.ToDecimal(dtCloned.Rows[i]["CustID"].ToString()) + ",";
             }
 
             if (cmbCriteria.SelectedIndex == 0)
