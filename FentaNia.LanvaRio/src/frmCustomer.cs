@@ -432,17 +432,17 @@ namespace FentaNia.LanvaRio
             // touch, wastage, wastage type and diamond rate are always sent as 0.
             for (int i = 0; i < grdCustRates.Rows.Count; i++)
             {
-                string tr = grdCustRates.Rows[i].Cells["gcLabor"].Value.ToString();
+                string laborText = grdCustRates.Rows[i].Cells["gcLabor"].Value.ToString();
                 // The cell text is formatted to two decimals and then parsed, so a cell holding
                 // 0.00 yields zero and its row is not saved.
-                decimal tnetWt = Convert.ToDecimal(NumChecking.GetFormattedValue(tr, 2));
+                decimal labor = Convert.ToDecimal(NumChecking.GetFormattedValue(laborText, 2));
 
-                if (tnetWt != 0)
+                if (labor != 0)
                 {
                     CustRate objCustRate = new CustRate();
                     objCustRate.CustID = ID;
                     objCustRate.ItemID = Convert.ToInt64(grdCustRates.Rows[i].Cells["gcItemID"].Value.ToString());
-                    objCustRate.Labor = tnetWt;
+                    objCustRate.Labor = labor;
                     objCustRate.Touch = 0;
                     objCustRate.Wastage = 0;
                     objCustRate.WastType = 0;

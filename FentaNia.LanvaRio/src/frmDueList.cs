@@ -784,12 +784,12 @@ namespace FentaNia.LanvaRio
                         if (chkCheckAll.Checked == true)
                         {
                             int result;
-                            DateTime dtTemp = System.Convert.ToDateTime(grdDetails.Rows[i].Cells["gcLastWhatsappDate"].Value);
+                            DateTime lastSentDate = System.Convert.ToDateTime(grdDetails.Rows[i].Cells["gcLastWhatsappDate"].Value);
                             // When ticking all, rows whose last WhatsApp date is today are
                             // skipped, because Compare returns 0 for equal dates. Unticking clears
                             // every row. Both gcChkSMS and IsChk, which the print filters read,
                             // are set here.
-                            result = DateTime.Compare(dtTemp.Date, DateTime.Now.Date);
+                            result = DateTime.Compare(lastSentDate.Date, DateTime.Now.Date);
                             if (result != 0)
                             {
                                 grdDetails.Rows[i].Cells["gcChkSMS"].Value = true;
@@ -914,8 +914,8 @@ namespace FentaNia.LanvaRio
                     if (WhatsappListCount < GV.WhatsappMaximumMsgLimitInDueList)
                     {
                         int result;
-                        DateTime dtTemp = System.Convert.ToDateTime(grdDetails.CurrentRow.Cells["gcLastWhatsappDate"].Value);
-                        result = DateTime.Compare(dtTemp.Date, DateTime.Now.Date);
+                        DateTime lastSentDate = System.Convert.ToDateTime(grdDetails.CurrentRow.Cells["gcLastWhatsappDate"].Value);
+                        result = DateTime.Compare(lastSentDate.Date, DateTime.Now.Date);
                         // Compare returns 0 or 1 when the last WhatsApp date is today or later.
                         // The user is warned, but the row is still ticked below.
                         if (result != -1)
@@ -1069,8 +1069,8 @@ namespace FentaNia.LanvaRio
                 if (e.Value != null && e.RowIndex != (grdDetails.Rows.Count - 1))
                 {
                     int result;
-                    DateTime dtTemp = System.Convert.ToDateTime(grdDetails.Rows[e.RowIndex].Cells["gcLastWhatsappDate"].Value);
-                    result = DateTime.Compare(dtTemp.Date, DateTime.Now.Date);
+                    DateTime lastSentDate = System.Convert.ToDateTime(grdDetails.Rows[e.RowIndex].Cells["gcLastWhatsappDate"].Value);
+                    result = DateTime.Compare(lastSentDate.Date, DateTime.Now.Date);
                     // Rows already messaged today get one fixed highlight colour on their visible
                     // cells, which marks the rows that check-all will skip.
                     if (result == 0)

@@ -755,13 +755,12 @@ namespace FentaNia.LanvaRio.Reports
                     grdRegister.Columns["gcDate"].DisplayIndex = 0;
                     grdRegister.Columns["gcDate"].Visible = true;
                 }
-                // A combo with no selected entry sends 0 rather than stale text; i is the customer
-                // ID and f the item ID, in the order the register fetch takes them.
-                long i = Convert.ToInt64(cmbCustName.SelectedIndex >= 0 ? cmbCustName.SelectedValue : 0), f = Convert.ToInt64(cmbName.SelectedIndex >= 0 ? cmbName.SelectedValue : 0);
+                // A combo with no selected entry sends 0 rather than stale text.
+                long partyID = Convert.ToInt64(cmbCustName.SelectedIndex >= 0 ? cmbCustName.SelectedValue : 0), itemID = Convert.ToInt64(cmbName.SelectedIndex >= 0 ? cmbName.SelectedValue : 0);
 
                 // The item text is passed as well as its ID, so free-typed item text reaches the
                 // register query even when it matched no list entry.
-                dtRegister = bl.GetRegisterforPartyWiseSaleOrPurchase(i, f, cmbName.Text.Trim(), BillType, 0, dtpFromDateSearch.Value, dtpToDateSearch.Value, GV.CompanyID, GV.RoundOffBase, 0, GV.UserID, 0, Convert.ToInt32(cmbCategory.SelectedValue));
+                dtRegister = bl.GetRegisterforPartyWiseSaleOrPurchase(partyID, itemID, cmbName.Text.Trim(), BillType, 0, dtpFromDateSearch.Value, dtpToDateSearch.Value, GV.CompanyID, GV.RoundOffBase, 0, GV.UserID, 0, Convert.ToInt32(cmbCategory.SelectedValue));
                 grdRegister.DataSource = dtRegister;
                 CalculateTotal();
             }
@@ -950,10 +949,10 @@ namespace FentaNia.LanvaRio.Reports
             // matches no entry, so its ID becomes 0.
             cmbName.Text = Convert.ToString(grdSalesItem.CurrentRow.Cells["gcItemName"].Value);
             // SelectedIndex below 0 means the text matched no entry, and the ID sent is 0.
-            long i = Convert.ToInt64(cmbName.SelectedIndex >= 0 ? cmbName.SelectedValue : 0);
+            long itemID = Convert.ToInt64(cmbName.SelectedIndex >= 0 ? cmbName.SelectedValue : 0);
 
             cmbCustName.Text = Convert.ToString(grdSalesItem.CurrentRow.Cells["gcCustomer"].Value);
-            long j = Convert.ToInt64(cmbCustName.SelectedIndex >= 0 ? cmbCustName.SelectedValue : 0);
+            long partyID = Convert.ToInt64(cmbCustName.SelectedIndex >= 0 ? cmbCustName.SelectedValue : 0);
 
             // The category ID is not checked here; an unmatched name leaves SelectedValue null,
             // which Convert.ToInt32 turns into 0.
@@ -961,7 +960,7 @@ namespace FentaNia.LanvaRio.Reports
 
             // Customer ID goes first and item ID second, matching the order Search uses for this
             // fetch.
-            dtRegister = bl.GetRegisterforPartyWiseSaleOrPurchase(j, i, cmbName.Text.Trim(), BillType, 0, dtpFromDateSearch.Value, dtpToDateSearch.Value, GV.CompanyID, GV.RoundOffBase, 0, GV.UserID, 0, Convert.ToInt32(cmbCategory.SelectedValue));
+            dtRegister = bl.GetRegisterforPartyWiseSaleOrPurchase(partyID, itemID, cmbName.Text.Trim(), BillType, 0, dtpFromDateSearch.Value, dtpToDateSearch.Value, GV.CompanyID, GV.RoundOffBase, 0, GV.UserID, 0, Convert.ToInt32(cmbCategory.SelectedValue));
 
             grdRegister.DataSource = dtRegister;
             // Totals run after the switch, so CalculateTotal sees the register grid as visible and
