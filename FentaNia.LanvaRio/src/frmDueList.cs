@@ -722,14 +722,14 @@ namespace FentaNia.LanvaRio
                             // Fills the template for each ticked row. The amount is the Jama
                             // rupees when they are non-zero, otherwise the Udhar rupees. Only
                             // <CUSTNAME> and <AMOUNT> are replaced.
-                            string Massage = txtMessage.Text; decimal Amount = 0;
+                            string message = txtMessage.Text; decimal Amount = 0;
                             if (Convert.ToDecimal(grdDetails.Rows[i].Cells["gcJamaRs"].Value) != 0)
                                 Amount = Convert.ToDecimal(grdDetails.Rows[i].Cells["gcJamaRs"].Value);
                             else
                                 Amount = Convert.ToDecimal(grdDetails.Rows[i].Cells["gcUdharRs"].Value);
 
                             string strCust = Convert.ToString(grdDetails.Rows[i].Cells["gcCustName"].Value); ;
-                            Massage = Massage.Replace("<CUSTNAME>", strCust)
+                            message = message.Replace("<CUSTNAME>", strCust)
                                 .Replace("<AMOUNT>", "Amount : " + Amount.ToString());
 
                             string MobileNo = Convert.ToString(grdDetails.Rows[i].Cells["gcContactNo"].Value);
@@ -746,7 +746,7 @@ namespace FentaNia.LanvaRio
                             }
                             else
                             {
-                                commonFunctions.SendSMS(MobileNo, Massage, "0", lblFormCaption.Text, GV.CompanyID, GV.UserID, true);
+                                commonFunctions.SendSMS(MobileNo, message, "0", lblFormCaption.Text, GV.CompanyID, GV.UserID, true);
                                 SendSMSCount = SendSMSCount + Convert.ToInt32(NoOfMsg);
                                 GV.RemainingMsg = GV.RemainingMsg - Convert.ToInt32(NoOfMsg);
                             }
