@@ -346,7 +346,7 @@ namespace FentaNia.CymeTro
                     // The stored otpExpireDate is parsed and set as the picker's value; the
                     // picker then shows it in its own custom format.
                     DateTime dt = Convert.ToDateTime(dtOtpExpDate.Rows[0]["otpExpireDate"].ToString());
-                    dtpExpiryDate.Value = dt;
+                    dtpExpiryDate.Value = Convert.ToDateTime(dt);
                     string cu_Otp = "";
                     cu_Otp = dtOtpExpDate.Rows[0]["otp"].ToString();
                     // The newer Update button only appears when the request already has a code,
@@ -401,7 +401,7 @@ namespace FentaNia.CymeTro
             DateTime creatTime = Convert.ToDateTime(dtOtpExpDate.Rows[0]["CreationTime"].ToString());
             int ExpDays = Convert.ToInt32(dsCompAPISetting.Tables[2].Rows[0]["DefaultExpiryDays"].ToString());
             DateTime dt = Convert.ToDateTime(dtOtpExpDate.Rows[0]["otpExpireDate"].ToString());
-            dtpExpiryDate.Value = dt;
+            dtpExpiryDate.Value = Convert.ToDateTime(dt);
             string cu_Otp = "";
             cu_Otp = dtOtpExpDate.Rows[0]["otp"].ToString();
             if (cu_Otp != "")

@@ -238,11 +238,13 @@ namespace FentaNia.CymeTro
                 ds2 = c.GetOtpRequestDate(0, mobile);
                 if (ds2.Tables[0].Rows.Count > 0)
                 {
-                    dtpExpiryDate.Value = Convert.ToDateTime(ds2.Tables[0].Rows[0]["CreationTime"].ToString());
+                    DateTime mobilecreationtime = Convert.ToDateTime(ds2.Tables[0].Rows[0]["CreationTime"].ToString());
+                    dtpExpiryDate.Value = Convert.ToDateTime(mobilecreationtime);
                 }
                 else if (ds2.Tables.Count > 1 && ds2.Tables[1].Rows.Count > 0)
                 {
-                    dtpExpiryDate.Value = Convert.ToDateTime(ds2.Tables[1].Rows[0]["CreationTime"].ToString());
+                    DateTime mobilecreationtime = Convert.ToDateTime(ds2.Tables[1].Rows[0]["CreationTime"].ToString());
+                    dtpExpiryDate.Value = Convert.ToDateTime(mobilecreationtime);
                 }
             }
 
