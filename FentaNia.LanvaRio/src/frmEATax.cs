@@ -554,26 +554,22 @@ namespace FentaNia.LanvaRio
 
         private void btnAddNew_MouseHover(object sender, EventArgs e)
         {
-            ToolTip ToolHosField1 = hoverToolTip;
-            ToolHosField1.SetToolTip(this.btnAddNew, "Add New(Alt+A)");
+            hoverToolTip.SetToolTip(this.btnAddNew, "Add New(Alt+A)");
         }
 
         private void btnSave_MouseHover(object sender, EventArgs e)
         {
-            ToolTip ToolHosField1 = hoverToolTip;
-            ToolHosField1.SetToolTip(this.btnSave, "Save(Alt+S)");
+            hoverToolTip.SetToolTip(this.btnSave, "Save(Alt+S)");
         }
 
         private void btnExit_MouseHover(object sender, EventArgs e)
         {
-            ToolTip ToolHosField1 = hoverToolTip;
-            ToolHosField1.SetToolTip(this.btnExit, "Exit(Alt+E)");
+            hoverToolTip.SetToolTip(this.btnExit, "Exit(Alt+E)");
         }
 
         private void btnCancel_MouseHover(object sender, EventArgs e)
         {
-            ToolTip ToolHosField1 = hoverToolTip;
-            ToolHosField1.SetToolTip(this.btnCancel, "Cancel(Alt+C)");
+            hoverToolTip.SetToolTip(this.btnCancel, "Cancel(Alt+C)");
         }
 
         private void btnAddToList_Click(object sender, EventArgs e)

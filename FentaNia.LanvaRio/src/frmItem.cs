@@ -796,23 +796,19 @@ namespace FentaNia.LanvaRio
 
         private void btnAddNew_MouseHover(object sender, EventArgs e)
         {
-            ToolTip ToolTip1 = hoverToolTip;
-            ToolTip1.SetToolTip(this.btnAddNew, "Add New(Alt+A)");
+            hoverToolTip.SetToolTip(this.btnAddNew, "Add New(Alt+A)");
         }
         private void btnSave_MouseHover(object sender, EventArgs e)
         {
-            ToolTip ToolTip1 = hoverToolTip;
-            ToolTip1.SetToolTip(this.btnSave, "Save(Alt+S)");
+            hoverToolTip.SetToolTip(this.btnSave, "Save(Alt+S)");
         }
         private void btnExit_MouseHover(object sender, EventArgs e)
         {
-            ToolTip ToolTip1 = hoverToolTip;
-            ToolTip1.SetToolTip(this.btnExit, "Exit(Alt+E)");
+            hoverToolTip.SetToolTip(this.btnExit, "Exit(Alt+E)");
         }
         private void btnCancel_MouseHover(object sender, EventArgs e)
         {
-            ToolTip ToolTip1 = hoverToolTip;
-            ToolTip1.SetToolTip(this.btnCancel, "Cancel(Alt+C)");
+            hoverToolTip.SetToolTip(this.btnCancel, "Cancel(Alt+C)");
         }
         private void grdSearch_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
@@ -1140,8 +1136,7 @@ namespace FentaNia.LanvaRio
         }
         private void btnSearch_MouseHover(object sender, EventArgs e)
         {
-            ToolTip ToolTip1 = hoverToolTip;
-            ToolTip1.SetToolTip(this.btnSearch, "Search(Alt+F)");
+            hoverToolTip.SetToolTip(this.btnSearch, "Search(Alt+F)");
         }
 
         private void txtItemName_Enter(object sender, EventArgs e)

@@ -417,8 +417,7 @@ namespace FentaNia.LanvaRio
 
         private void btnSearch_MouseHover(object sender, EventArgs e)
         {
-            ToolTip helpTip = hoverToolTip;
-            helpTip.SetToolTip(btnSearch, "Search(Alt+F)");
+            hoverToolTip.SetToolTip(btnSearch, "Search(Alt+F)");
         }
 
         private void grdSearch_CellDoubleClick(object sender, DataGridViewCellEventArgs e)

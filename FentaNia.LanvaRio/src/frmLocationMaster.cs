@@ -452,24 +452,20 @@ namespace FentaNia.LanvaRio
 
     private void btnAddNew_MouseHover(object sender, EventArgs e)
     {
-      ToolTip toolTip1 = hoverToolTip;
-      toolTip1.SetToolTip(this.btnAddNew, "Add New(Alt+A)");
+      hoverToolTip.SetToolTip(this.btnAddNew, "Add New(Alt+A)");
 
     }
     private void btnSave_MouseHover(object sender, EventArgs e)
     {
-      ToolTip toolTip1 = hoverToolTip;
-      toolTip1.SetToolTip(this.btnSave, "Save(Alt+S)");
+      hoverToolTip.SetToolTip(this.btnSave, "Save(Alt+S)");
     }
     private void btnExit_MouseHover(object sender, EventArgs e)
     {
-      ToolTip toolTip1 = hoverToolTip;
-      toolTip1.SetToolTip(this.btnExit, "Exit(Escape)");
+      hoverToolTip.SetToolTip(this.btnExit, "Exit(Escape)");
     }
     private void btnCancel_MouseHover(object sender, EventArgs e)
     {
-      ToolTip toolTip1 = hoverToolTip;
-      toolTip1.SetToolTip(this.btnCancel, "Cancel(Alt+C)");
+      hoverToolTip.SetToolTip(this.btnCancel, "Cancel(Alt+C)");
     }
     private void frmLocationMaster_KeyDown(object sender, KeyEventArgs e)
     {

@@ -656,23 +656,19 @@ namespace FentaNia.LanvaRio
         /// </summary>
         private void btnAddNew_MouseHover(object sender, EventArgs e)
         {
-            ToolTip toolTip1 = hoverToolTip;
-            toolTip1.SetToolTip(btnAddNew, "Add New(Alt+A)");
+            hoverToolTip.SetToolTip(btnAddNew, "Add New(Alt+A)");
         }
         private void btnSave_MouseHover(object sender, EventArgs e)
         {
-            ToolTip toolTip1 = hoverToolTip;
-            toolTip1.SetToolTip(btnSave, "Save(Alt+S)");
+            hoverToolTip.SetToolTip(btnSave, "Save(Alt+S)");
         }
         private void btnExit_MouseHover(object sender, EventArgs e)
         {
-            ToolTip toolTip1 = hoverToolTip;
-            toolTip1.SetToolTip(btnExit, "Exit(Alt+E)");
+            hoverToolTip.SetToolTip(btnExit, "Exit(Alt+E)");
         }
         private void btnCancel_MouseHover(object sender, EventArgs e)
         {
-            ToolTip toolTip1 = hoverToolTip;
-            toolTip1.SetToolTip(btnCancel, "Cancel(Alt+C)");
+            hoverToolTip.SetToolTip(btnCancel, "Cancel(Alt+C)");
         }
         #endregion Button Event
 
@@ -703,8 +699,7 @@ namespace FentaNia.LanvaRio
         }
         private void btnSearch_MouseHover(object sender, EventArgs e)
         {
-            ToolTip toolTip1 = hoverToolTip;
-            toolTip1.SetToolTip(btnSearch, "Search(Alt+F)");
+            hoverToolTip.SetToolTip(btnSearch, "Search(Alt+F)");
         }
 
         /// <summary>

@@ -122,13 +122,11 @@ namespace FentaNia.LanvaRio
 
         private void btnSave_MouseHover(object sender, EventArgs e)
         {
-            ToolTip tp = hoverToolTip;
-            tp.SetToolTip(this.btnSave, "Save(Alt+S)");
+            hoverToolTip.SetToolTip(this.btnSave, "Save(Alt+S)");
         }
         private void btnCancel_MouseHover(object sender, EventArgs e)
         {
-            ToolTip tp = hoverToolTip;
-            tp.SetToolTip(btnCancel, "Cancel(Alt+C)");
+            hoverToolTip.SetToolTip(btnCancel, "Cancel(Alt+C)");
         }
         /// <summary>
         /// KeyPreview is set in the designer, so the form sees keys before the focused control

@@ -603,26 +603,22 @@ namespace FentaNia.LanvaRio
         private void btnAddNew_MouseHover(object sender, EventArgs e)
         {
             // Each hover sets the form's one ToolTip to show the shortcut text.
-            ToolTip objToolTip = hoverToolTip;
-            objToolTip.SetToolTip(btnAddNew, "Add New(Alt+A)");
+            hoverToolTip.SetToolTip(btnAddNew, "Add New(Alt+A)");
         }
 
         private void btnSave_MouseHover(object sender, EventArgs e)
         {
-            ToolTip objToolTip = hoverToolTip;
-            objToolTip.SetToolTip(btnSave, "Save(Alt+S)");
+            hoverToolTip.SetToolTip(btnSave, "Save(Alt+S)");
         }
 
         private void btnExit_MouseHover(object sender, EventArgs e)
         {
-            ToolTip objToolTip = hoverToolTip;
-            objToolTip.SetToolTip(btnExit, "Exit(Alt+E)");
+            hoverToolTip.SetToolTip(btnExit, "Exit(Alt+E)");
         }
 
         private void btnCancel_MouseHover(object sender, EventArgs e)
         {
-            ToolTip objToolTip = hoverToolTip;
-            objToolTip.SetToolTip(btnCancel, "Cancel(Alt+C)");
+            hoverToolTip.SetToolTip(btnCancel, "Cancel(Alt+C)");
         }
 
         private void cmbStatus_KeyDown(object sender, KeyEventArgs e)
@@ -657,8 +653,7 @@ namespace FentaNia.LanvaRio
 
         private void btnSearch_MouseHover(object sender, EventArgs e)
         {
-            ToolTip objToolTip = hoverToolTip;
-            objToolTip.SetToolTip(btnSearch, "Search(Alt+F)");
+            hoverToolTip.SetToolTip(btnSearch, "Search(Alt+F)");
         }
 
         private void txtItemFilter_KeyUp(object sender, KeyEventArgs e)

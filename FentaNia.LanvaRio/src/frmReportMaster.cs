@@ -648,26 +648,22 @@ namespace FentaNia.LanvaRio
         /// </summary>
         private void btnAddNew_MouseHover(object sender, EventArgs e)
         {
-            ToolTip tt = hoverToolTip;
-            tt.SetToolTip(this.btnAddNew, "Add New(Alt+A)");
+            hoverToolTip.SetToolTip(this.btnAddNew, "Add New(Alt+A)");
         }
 
         private void btnSave_MouseHover(object sender, EventArgs e)
         {
-            ToolTip tt = hoverToolTip;
-            tt.SetToolTip(this.btnSave, "Save(Alt+S)");
+            hoverToolTip.SetToolTip(this.btnSave, "Save(Alt+S)");
         }
 
         private void btnExit_MouseHover(object sender, EventArgs e)
         {
-            ToolTip tt = hoverToolTip;
-            tt.SetToolTip(this.btnExit, "Exit(Alt+E)");
+            hoverToolTip.SetToolTip(this.btnExit, "Exit(Alt+E)");
         }
 
         private void btnCancel_MouseHover(object sender, EventArgs e)
         {
-            ToolTip tt = hoverToolTip;
-            tt.SetToolTip(this.btnCancel, "Cancel(Alt+C)");
+            hoverToolTip.SetToolTip(this.btnCancel, "Cancel(Alt+C)");
         }
 
         private void cmbCategoryNameSearch_KeyDown(object sender, KeyEventArgs e)
@@ -690,8 +686,7 @@ namespace FentaNia.LanvaRio
 
         private void btnSearch_MouseHover(object sender, EventArgs e)
         {
-            ToolTip tt = hoverToolTip;
-            tt.SetToolTip(this.btnSearch, "Search(Alt+F)");
+            hoverToolTip.SetToolTip(this.btnSearch, "Search(Alt+F)");
         }
 
         private void cmbCategoryNameSearch_KeyUp(object sender, KeyEventArgs e)

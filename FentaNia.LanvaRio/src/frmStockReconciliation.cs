@@ -597,9 +597,8 @@ namespace FentaNia.LanvaRio
 
         private void btnSearch_MouseHover(object sender, EventArgs e)
         {
-            ToolTip tt = hoverToolTip;
             // Sets the tooltip text with its shortcut on each hover.
-            tt.SetToolTip(this.btnSearch, "Search(Alt+F)");
+            hoverToolTip.SetToolTip(this.btnSearch, "Search(Alt+F)");
         }
 
         private void btnSearch_Click(object sender, EventArgs e)

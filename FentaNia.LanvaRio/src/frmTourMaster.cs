@@ -726,26 +726,22 @@ namespace FentaNia.LanvaRio
         /// </summary>
         private void btnAddNew_MouseHover(object sender, EventArgs e)
         {
-            ToolTip Tip = hoverToolTip;
-            Tip.SetToolTip(btnAddNew, "Add New(Alt+A)");
+            hoverToolTip.SetToolTip(btnAddNew, "Add New(Alt+A)");
         }
 
         private void btnSave_MouseHover(object sender, EventArgs e)
         {
-            ToolTip Tip = hoverToolTip;
-            Tip.SetToolTip(btnSave, "Save(Alt+S)");
+            hoverToolTip.SetToolTip(btnSave, "Save(Alt+S)");
         }
 
         private void btnExit_MouseHover(object sender, EventArgs e)
         {
-            ToolTip Tip = hoverToolTip;
-            Tip.SetToolTip(btnExit, "Exit(Alt+E)");
+            hoverToolTip.SetToolTip(btnExit, "Exit(Alt+E)");
         }
 
         private void btnCancel_MouseHover(object sender, EventArgs e)
         {
-            ToolTip Tip = hoverToolTip;
-            Tip.SetToolTip(btnCancel, "Cancel(Alt+C)");
+            hoverToolTip.SetToolTip(btnCancel, "Cancel(Alt+C)");
         }
 
         /// <summary>

@@ -261,8 +261,7 @@ namespace FentaNia.LanvaRio
 
         private void btnCancel_MouseHover(object sender, EventArgs e)
         {
-            ToolTip toolTip = hoverToolTip;
-            toolTip.SetToolTip(btnCancel, "Cancel(Alt+C)");
+            hoverToolTip.SetToolTip(btnCancel, "Cancel(Alt+C)");
         }
         /// <summary>
         /// Works because KeyPreview is set: Enter moves to the next control in tab order, wrapping
@@ -645,8 +644,7 @@ namespace FentaNia.LanvaRio
 
         private void btnExit_MouseHover(object sender, EventArgs e)
         {
-            ToolTip toolTip = hoverToolTip;
-            toolTip.SetToolTip(btnExit, "Exit(Alt+E)");
+            hoverToolTip.SetToolTip(btnExit, "Exit(Alt+E)");
         }
 
         /// <summary>

@@ -444,15 +444,13 @@ namespace FentaNia.LanvaRio
 
         private void btnSave_MouseHover(object sender, EventArgs e)
         {
-            ToolTip tt = hoverToolTip;
-            tt.SetToolTip(btnSav, "Search(Alt+S)");
+            hoverToolTip.SetToolTip(btnSav, "Search(Alt+S)");
 
         }
 
         private void btnExit_MouseHover(object sender, EventArgs e)
         {
-            ToolTip tt = hoverToolTip;
-            tt.SetToolTip(btnExit, "Search(Alt+E)");
+            hoverToolTip.SetToolTip(btnExit, "Search(Alt+E)");
         }
 
         private void cmbAccountType_Leave(object sender, EventArgs e)

@@ -1012,26 +1012,22 @@ namespace FentaNia.LanvaRio
 
         private void btnAddNew_MouseHover(object sender, EventArgs e)
         {
-            var aToolTip = hoverToolTip;
-            aToolTip.SetToolTip(btnAddNew, "Add New(Alt+A)");
+            hoverToolTip.SetToolTip(btnAddNew, "Add New(Alt+A)");
         }
 
         private void btnSave_MouseHover(object sender, EventArgs e)
         {
-            var aToolTip = hoverToolTip;
-            aToolTip.SetToolTip(btnSave, "Save(Alt+S)");
+            hoverToolTip.SetToolTip(btnSave, "Save(Alt+S)");
         }
 
         private void btnExit_MouseHover(object sender, EventArgs e)
         {
-            var aToolTip = hoverToolTip;
-            aToolTip.SetToolTip(btnExit, "Exit(Alt+E)");
+            hoverToolTip.SetToolTip(btnExit, "Exit(Alt+E)");
         }
 
         private void btnCancel_MouseHover(object sender, EventArgs e)
         {
-            var aToolTip = hoverToolTip;
-            aToolTip.SetToolTip(btnCancel, "Cancel(Alt+C)");
+            hoverToolTip.SetToolTip(btnCancel, "Cancel(Alt+C)");
         }
 
         private void pnlSearch_SizeChanged(object sender, EventArgs e)
@@ -1311,8 +1307,7 @@ namespace FentaNia.LanvaRio
 
         private void btnSearch_MouseHover(object sender, EventArgs e)
         {
-            var aToolTip = hoverToolTip;
-            aToolTip.SetToolTip(btnSearch, "Search(Alt+F)");
+            hoverToolTip.SetToolTip(btnSearch, "Search(Alt+F)");
         }
 
         #region For Contact Mapping
