@@ -270,41 +270,39 @@ namespace FentaNia.LanvaRio
             for (int i = 0; i < grdDetail.Rows.Count; i++)
             {
                 EAVoucherTrans objVouTran = new EAVoucherTrans();
-                var _with4 = objVouTran;
-                _with4.VoucherID = ID;
-                _with4.AccID = Convert.ToInt32(grdDetail.Rows[i].Cells["gcAccountID"].Value);
+                objVouTran.VoucherID = ID;
+                objVouTran.AccID = Convert.ToInt32(grdDetail.Rows[i].Cells["gcAccountID"].Value);
                 if (grdDetail.Rows[i].Cells["gcCreditDebit"].Value.ToString() == "Credit")
                 {
-                    _with4.Amount = Convert.ToDecimal(grdDetail.Rows[i].Cells["gcCrAmount"].Value);
-                    _with4.TransType = true;
+                    objVouTran.Amount = Convert.ToDecimal(grdDetail.Rows[i].Cells["gcCrAmount"].Value);
+                    objVouTran.TransType = true;
                 }
                 else if (grdDetail.Rows[i].Cells["gcCreditDebit"].Value.ToString() == "Debit")
                 {
-                    _with4.Amount = -Convert.ToDecimal(grdDetail.Rows[i].Cells["gcDbAmount"].Value);
-                    _with4.TransType = false;
+                    objVouTran.Amount = -Convert.ToDecimal(grdDetail.Rows[i].Cells["gcDbAmount"].Value);
+                    objVouTran.TransType = false;
                 }
-                _with4.Note = grdDetail.Rows[i].Cells["gcNoteD"].Value.ToString();
+                objVouTran.Note = grdDetail.Rows[i].Cells["gcNoteD"].Value.ToString();
                 list.Add(objVouTran);
             }
             if (Type == 0 || Type == 1 || Type == 2 || Type == 5)
             {
                 EAVoucherTrans objVouTran = new EAVoucherTrans();
-                var _with5 = objVouTran;
                 if (grdDetail.Rows[0].Cells["gcCreditDebit"].Value.ToString() == "Credit")
                 {
-                    _with5.VoucherID = ID;
+                    objVouTran.VoucherID = ID;
                 }
-                _with5.AccID = Convert.ToInt32(cmbCashBankAccount.SelectedValue);
-                _with5.Amount = CalculateAmount((grdDetail.Rows[0].Cells["gcCreditDebit"].Value.ToString() == "Credit" ? true : false));
+                objVouTran.AccID = Convert.ToInt32(cmbCashBankAccount.SelectedValue);
+                objVouTran.Amount = CalculateAmount((grdDetail.Rows[0].Cells["gcCreditDebit"].Value.ToString() == "Credit" ? true : false));
                 if (Type == 2 || (Type == 0 && grdDetail.Rows[0].Cells["gcCreditDebit"].Value.ToString() == "Credit"))
                 {
-                    _with5.TransType = false;
+                    objVouTran.TransType = false;
                 }
                 else
                 {
-                    _with5.TransType = true;
+                    objVouTran.TransType = true;
                 }
-                _with5.IsLastTrans = true;
+                objVouTran.IsLastTrans = true;
                 list.Add(objVouTran);
             }
             return list;

@@ -679,7 +679,7 @@ namespace FentaNia.LanvaRio
                         Int32 TotalDaysInYear1 = (int)TotalDays.TotalDays;
 
                         // The daily rate is the annual rate divided by 365, in every year.
-                        decimal ROIperDay = Convert.ToDecimal(ROI) / 365;
+                        decimal ROIperDay = ROI / 365;
                         if (Type == (byte)BLL.ENTbltable.DeprVoucher)
                         {
                             // Depreciation rows that start more than six months after

@@ -211,7 +211,7 @@ namespace FentaNia.LanvaRio
 
             objEntity.ParentCatID = Convert.ToInt64(cmbCategoryType.SelectedValue);
             objEntity.IsActive = Convert.ToBoolean(chkIsActive.Checked);
-            objEntity.IsStockMaintenance = (Convert.ToBoolean(false));
+            objEntity.IsStockMaintenance = false;
             objEntity.CompID = GV.CompanyID;
             objEntity.ParentCompID = GV.CompanyID;
 

@@ -797,7 +797,7 @@ namespace FentaNia.LanvaRio
                         }
                         var user = new UserSecurity();
                         user.ResetPassword(Convert.ToInt32(grdSearch.CurrentRow.Cells["gcUserID"].Value.ToString()), value.ToString());
-                        string contactNo = Convert.ToString(grdSearch.CurrentRow.Cells["gcMobileNo"].Value.ToString());
+                        string contactNo = grdSearch.CurrentRow.Cells["gcMobileNo"].Value.ToString();
                         if (contactNo != "")
                         {
                             string messageText = GV.SMSMasterList.Where(m => m.SmsID == 2).FirstOrDefault().Template;

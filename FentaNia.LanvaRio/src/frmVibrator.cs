@@ -536,7 +536,7 @@ namespace FentaNia.LanvaRio
 				}
 				else
 				{
-					((TextBox)sender).Text = FentaNia.BLL.CommonFunctions.FormatWt(System.Convert.ToDecimal(new decimal(0)), GV.IsMg);
+					((TextBox)sender).Text = FentaNia.BLL.CommonFunctions.FormatWt(new decimal(0), GV.IsMg);
 				}
 			}
 
