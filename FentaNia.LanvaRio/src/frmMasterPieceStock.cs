@@ -188,7 +188,7 @@ namespace FentaNia.LanvaRio
                 FormNavigation.EnableEditing(this, false, ButtonUserRights);
                 // Index 2 is "All" in the designer list, so the first search returns both active
                 // and inactive entries.
-                cmbStatusSearch.SelectedIndex = 2;
+                cmbStatusSearch.SelectedIndex = (int)Enumerations.ComboCategory.All;
                 if (IsItem)   //When Add button is click from other form
                 {
                     btnAddNew_Click(sender, e);
@@ -563,9 +563,9 @@ namespace FentaNia.LanvaRio
             {
                 cmbKarigar.SelectedValue = Convert.ToInt64(dt.Rows[0]["AccountID"]);
                 int ProcessTypeID = Convert.ToInt32(dt.Rows[0]["ProcessTypeID"]);
-                // A stored process ID of 24 selects the first process item; every other ID selects
+                // A stored RubberCuttingIssue (24) selects the first process item; every other ID selects
                 // the second.
-                if (ProcessTypeID == 24)
+                if (ProcessTypeID == (int)FentaNia.BLL.Enumerations.ProcessType.RubberCuttingIssue)
                 {
                     cmbProcessType.SelectedIndex = 0;
                 }

@@ -67,9 +67,9 @@ namespace FentaNia.LanvaRio
             try
             {
                 Cursor = Cursors.WaitCursor;
-                FormBgSettings.SetBg(this, "User", UserMgmt.GetUserRightsforPage(GV.UserRights, 65));
+                FormBgSettings.SetBg(this, "User", UserMgmt.GetUserRightsforPage(GV.UserRights, (int)GV.Forms.UserMaster));
                 // Rights
-                EnableDisableButtons(UserRightsMgmt.UserRights(UserMgmt.GetUserRightsforPage(GV.UserRights, 65)));
+                EnableDisableButtons(UserRightsMgmt.UserRights(UserMgmt.GetUserRightsforPage(GV.UserRights, (int)GV.Forms.UserMaster)));
                 if (GV.UserType == 1)
                 {
                     grdSearch.Columns[7].Visible = true;
