@@ -257,14 +257,14 @@ namespace FentaNia.LanvaRio
         /// </summary>
         private bool ValidateData()
         {
-            bool isTrue = false;
+            bool anySelected = false;
             // The loop bound comes from the grid while the values come from dtOrderDetails, which
             // relies on both having the same rows in the same order.
             for (int i = 0; i < grdOrdersDetail.Rows.Count; i++)
             {
                 if (Convert.ToBoolean(dtOrderDetails.Rows[i]["IsSelect"]))
                 {
-                    isTrue = true;
+                    anySelected = true;
                     if (Convert.ToInt64(dtOrderDetails.Rows[i]["Supplier"]) == 0)
                     {
                         MessageBox.Show("Please Select Supplier In " + dtOrderDetails.Rows[i]["ItemName"].ToString(), GV.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Stop);
@@ -278,7 +278,7 @@ namespace FentaNia.LanvaRio
                     return false;
                 }
             }
-            if (!isTrue)
+            if (!anySelected)
             {
                 MessageBox.Show("Please Select Record To Save", GV.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Stop);
                 return false;

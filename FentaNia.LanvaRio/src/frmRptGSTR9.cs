@@ -112,10 +112,10 @@ namespace FentaNia.LanvaRio
                     // These four running totals are shared by every subtotal group. They hold
                     // taxable, central, state/UT and integrated amounts, and are reset to zero
                     // each time a subtotal row is written.
-                    decimal sumNoError = Convert.ToDecimal(0);
-                    decimal sumNoError1 = Convert.ToDecimal(0);
-                    decimal sumNoError2 = Convert.ToDecimal(0);
-                    decimal sumNoError3 = Convert.ToDecimal(0);
+                    decimal taxableTotal = Convert.ToDecimal(0);
+                    decimal centralTaxTotal = Convert.ToDecimal(0);
+                    decimal stateTaxTotal = Convert.ToDecimal(0);
+                    decimal integratedTaxTotal = Convert.ToDecimal(0);
 
                     // One pass in row order: parts are added to the totals as they are met and
                     // written into the subtotal row when it is reached, so each subtotal row must
@@ -127,47 +127,47 @@ namespace FentaNia.LanvaRio
                         // total.
                         if (Convert.ToInt32(dsResult.Tables[0].Rows[i]["SrNo"]) == 1 || Convert.ToInt32(dsResult.Tables[0].Rows[i]["SrNo"]) == 2 || Convert.ToInt32(dsResult.Tables[0].Rows[i]["SrNo"]) == 7)
                         {
-                            sumNoError = sumNoError + Convert.ToDecimal(Convert.ToString(dsResult.Tables[0].Rows[i]["TaxableAmt"]) == "" ? 0 : dsResult.Tables[0].Rows[i]["TaxableAmt"]);
-                            sumNoError1 = sumNoError1 + Convert.ToDecimal(dsResult.Tables[0].Rows[i]["Central_Tax_Paid"]);
-                            sumNoError2 = sumNoError2 + Convert.ToDecimal(dsResult.Tables[0].Rows[i]["State_UT_Tax_Paid"]);
-                            sumNoError3 = sumNoError3 + Convert.ToDecimal(dsResult.Tables[0].Rows[i]["Integrated_Tax_Paid"]);
+                            taxableTotal = taxableTotal + Convert.ToDecimal(Convert.ToString(dsResult.Tables[0].Rows[i]["TaxableAmt"]) == "" ? 0 : dsResult.Tables[0].Rows[i]["TaxableAmt"]);
+                            centralTaxTotal = centralTaxTotal + Convert.ToDecimal(dsResult.Tables[0].Rows[i]["Central_Tax_Paid"]);
+                            stateTaxTotal = stateTaxTotal + Convert.ToDecimal(dsResult.Tables[0].Rows[i]["State_UT_Tax_Paid"]);
+                            integratedTaxTotal = integratedTaxTotal + Convert.ToDecimal(dsResult.Tables[0].Rows[i]["Integrated_Tax_Paid"]);
                         }
 
                         if (Convert.ToInt32(dsResult.Tables[0].Rows[i]["SrNo"]) == 8)
                         {
-                            dsResult.Tables[0].Rows[i]["TaxableAmt"] = sumNoError;
-                            dsResult.Tables[0].Rows[i]["Central_Tax_Paid"] = sumNoError1;
-                            dsResult.Tables[0].Rows[i]["State_UT_Tax_Paid"] = sumNoError2;
-                            dsResult.Tables[0].Rows[i]["Integrated_Tax_Paid"] = sumNoError3;
+                            dsResult.Tables[0].Rows[i]["TaxableAmt"] = taxableTotal;
+                            dsResult.Tables[0].Rows[i]["Central_Tax_Paid"] = centralTaxTotal;
+                            dsResult.Tables[0].Rows[i]["State_UT_Tax_Paid"] = stateTaxTotal;
+                            dsResult.Tables[0].Rows[i]["Integrated_Tax_Paid"] = integratedTaxTotal;
                             // AcceptChanges marks the written values as the rows' current
                             // unchanged state before the table is merged.
                             dsResult.AcceptChanges();
-                            sumNoError = Convert.ToDecimal(0);
-                            sumNoError1 = Convert.ToDecimal(0);
-                            sumNoError2 = Convert.ToDecimal(0);
-                            sumNoError3 = Convert.ToDecimal(0);
+                            taxableTotal = Convert.ToDecimal(0);
+                            centralTaxTotal = Convert.ToDecimal(0);
+                            stateTaxTotal = Convert.ToDecimal(0);
+                            integratedTaxTotal = Convert.ToDecimal(0);
                         }
 
                         // These rows start a fresh group because the totals were cleared at SrNo
                         // 8; the group is written out at SrNo 13.
                         if (Convert.ToInt32(dsResult.Tables[0].Rows[i]["SrNo"]) == 9 || Convert.ToInt32(dsResult.Tables[0].Rows[i]["SrNo"]) == 10)
                         {
-                            sumNoError = sumNoError + Convert.ToDecimal(dsResult.Tables[0].Rows[i]["TaxableAmt"]);
-                            sumNoError1 = sumNoError1 + Convert.ToDecimal(dsResult.Tables[0].Rows[i]["Central_Tax_Paid"]);
-                            sumNoError2 = sumNoError2 + Convert.ToDecimal(dsResult.Tables[0].Rows[i]["State_UT_Tax_Paid"]);
-                            sumNoError3 = sumNoError3 + Convert.ToDecimal(dsResult.Tables[0].Rows[i]["Integrated_Tax_Paid"]);
+                            taxableTotal = taxableTotal + Convert.ToDecimal(dsResult.Tables[0].Rows[i]["TaxableAmt"]);
+                            centralTaxTotal = centralTaxTotal + Convert.ToDecimal(dsResult.Tables[0].Rows[i]["Central_Tax_Paid"]);
+                            stateTaxTotal = stateTaxTotal + Convert.ToDecimal(dsResult.Tables[0].Rows[i]["State_UT_Tax_Paid"]);
+                            integratedTaxTotal = integratedTaxTotal + Convert.ToDecimal(dsResult.Tables[0].Rows[i]["Integrated_Tax_Paid"]);
                         }
                         if (Convert.ToInt32(dsResult.Tables[0].Rows[i]["SrNo"]) == 13)
                         {
-                            dsResult.Tables[0].Rows[i]["TaxableAmt"] = sumNoError;
-                            dsResult.Tables[0].Rows[i]["Central_Tax_Paid"] = sumNoError1;
-                            dsResult.Tables[0].Rows[i]["State_UT_Tax_Paid"] = sumNoError2;
-                            dsResult.Tables[0].Rows[i]["Integrated_Tax_Paid"] = sumNoError3;
+                            dsResult.Tables[0].Rows[i]["TaxableAmt"] = taxableTotal;
+                            dsResult.Tables[0].Rows[i]["Central_Tax_Paid"] = centralTaxTotal;
+                            dsResult.Tables[0].Rows[i]["State_UT_Tax_Paid"] = stateTaxTotal;
+                            dsResult.Tables[0].Rows[i]["Integrated_Tax_Paid"] = integratedTaxTotal;
                             dsResult.AcceptChanges();
-                            sumNoError = Convert.ToDecimal(0);
-                            sumNoError1 = Convert.ToDecimal(0);
-                            sumNoError2 = Convert.ToDecimal(0);
-                            sumNoError3 = Convert.ToDecimal(0);
+                            taxableTotal = Convert.ToDecimal(0);
+                            centralTaxTotal = Convert.ToDecimal(0);
+                            stateTaxTotal = Convert.ToDecimal(0);
+                            integratedTaxTotal = Convert.ToDecimal(0);
                         }
 
                         // No running totals are used here. The row is filled from fixed positions
@@ -186,23 +186,23 @@ namespace FentaNia.LanvaRio
                         // This row alone feeds the total written at SrNo 21.
                         if (Convert.ToInt32(dsResult.Tables[0].Rows[i]["SrNo"]) == 19)
                         {
-                            sumNoError = sumNoError + Convert.ToDecimal(dsResult.Tables[0].Rows[i]["TaxableAmt"]);
-                            sumNoError1 = sumNoError1 + Convert.ToDecimal(dsResult.Tables[0].Rows[i]["Central_Tax_Paid"]);
-                            sumNoError2 = sumNoError2 + Convert.ToDecimal(dsResult.Tables[0].Rows[i]["State_UT_Tax_Paid"]);
-                            sumNoError3 = sumNoError3 + Convert.ToDecimal(dsResult.Tables[0].Rows[i]["Integrated_Tax_Paid"]);
+                            taxableTotal = taxableTotal + Convert.ToDecimal(dsResult.Tables[0].Rows[i]["TaxableAmt"]);
+                            centralTaxTotal = centralTaxTotal + Convert.ToDecimal(dsResult.Tables[0].Rows[i]["Central_Tax_Paid"]);
+                            stateTaxTotal = stateTaxTotal + Convert.ToDecimal(dsResult.Tables[0].Rows[i]["State_UT_Tax_Paid"]);
+                            integratedTaxTotal = integratedTaxTotal + Convert.ToDecimal(dsResult.Tables[0].Rows[i]["Integrated_Tax_Paid"]);
                         }
 
                         if (Convert.ToInt32(dsResult.Tables[0].Rows[i]["SrNo"]) == 21)
                         {
-                            dsResult.Tables[0].Rows[i]["TaxableAmt"] = sumNoError;
-                            dsResult.Tables[0].Rows[i]["Central_Tax_Paid"] = sumNoError1;
-                            dsResult.Tables[0].Rows[i]["State_UT_Tax_Paid"] = sumNoError2;
-                            dsResult.Tables[0].Rows[i]["Integrated_Tax_Paid"] = sumNoError3;
+                            dsResult.Tables[0].Rows[i]["TaxableAmt"] = taxableTotal;
+                            dsResult.Tables[0].Rows[i]["Central_Tax_Paid"] = centralTaxTotal;
+                            dsResult.Tables[0].Rows[i]["State_UT_Tax_Paid"] = stateTaxTotal;
+                            dsResult.Tables[0].Rows[i]["Integrated_Tax_Paid"] = integratedTaxTotal;
                             dsResult.AcceptChanges();
-                            sumNoError = Convert.ToDecimal(0);
-                            sumNoError1 = Convert.ToDecimal(0);
-                            sumNoError2 = Convert.ToDecimal(0);
-                            sumNoError3 = Convert.ToDecimal(0);
+                            taxableTotal = Convert.ToDecimal(0);
+                            centralTaxTotal = Convert.ToDecimal(0);
+                            stateTaxTotal = Convert.ToDecimal(0);
+                            integratedTaxTotal = Convert.ToDecimal(0);
                         }
 
                         // The value is taken from fixed positions 12 plus 26 minus 6. Example: 500

@@ -1647,32 +1647,33 @@ namespace FentaNia.LanvaRio
 			}
 
             /// <summary>
-            /// The quantity the rate applies to follows cmbRatePer. Index 0 (Issue Net) uses total
-            /// issue net and index 1 (Receipt Net) total receipt net. Any other choice (Fix) passes
-            /// zero quantity with rounding base 15 instead of 3. The first argument is always zero,
-            /// the rate comes from txtRate, and the result is formatted with GV.AmountDigit.
+            /// The weight the rate applies to follows cmbRatePer. Index 0 (Issue Net) uses total
+            /// issue net and index 1 (Receipt Net) total receipt net, priced per Kg (rate unit 3).
+            /// Any other choice (Fix) passes zero weight with rate unit 15 instead of 3. The
+            /// quantity argument is always zero, the rate comes from txtRate, and the result is
+            /// formatted with GV.AmountDigit.
             /// </summary>
             private void CalculateAmount()
             {
-                decimal ratea = new decimal(0);
-                decimal qty = new decimal(0);
-                int roundOffBase = 3;
+                decimal pieceQty = new decimal(0);
+                decimal netWeight = new decimal(0);
+                int rateUnitID = 3;
                 if (cmbRatePer.SelectedIndex == 0)
                 {
-                    qty = Convert.ToDecimal(txtTotalIssueNet.Text.Trim() == "" ? WtDecimal : txtTotalIssueNet.Text.Trim());
+                    netWeight = Convert.ToDecimal(txtTotalIssueNet.Text.Trim() == "" ? WtDecimal : txtTotalIssueNet.Text.Trim());
                 }
                 else if (cmbRatePer.SelectedIndex == 1)
                 {
-                    qty = Convert.ToDecimal(txtTotalReceiptNet.Text.Trim() == "" ? WtDecimal : txtTotalReceiptNet.Text.Trim());
+                    netWeight = Convert.ToDecimal(txtTotalReceiptNet.Text.Trim() == "" ? WtDecimal : txtTotalReceiptNet.Text.Trim());
                 }
                 else
                 {
-                    roundOffBase = 15;
-                    qty = new decimal(0);
+                    rateUnitID = 15;
+                    netWeight = new decimal(0);
                 }
                 // A blank rate counts as zero.
                 decimal labourRate = Convert.ToDecimal(txtRate.Text.Trim() == "" ? "0.00" : txtRate.Text.Trim());
-                txtAmount.Text = new FentaNia.BLL.CommonFunctions().CalculateAmount(ratea, labourRate, GV.RoundOffBase,qty,roundOffBase).ToString(GV.AmountDigit);
+                txtAmount.Text = new FentaNia.BLL.CommonFunctions().CalculateAmount(pieceQty, labourRate, GV.RoundOffBase,netWeight,rateUnitID).ToString(GV.AmountDigit);
             }
             /// <summary>
             /// Receipt counterpart of the issue grid handler. The delete column removes the row at

@@ -809,21 +809,21 @@ namespace FentaNia.LanvaRio
         /// </summary>
         private void BankCashAccount()
         {
-            DataTable ttds = new DataTable();
+            DataTable cashBankAccounts = new DataTable();
             if (rbCash.Checked)
             {
-                ttds = GM.GetCustomerListByGroupID("8");
+                cashBankAccounts = GM.GetCustomerListByGroupID("8");
                 pnlPayMode.Visible = false;
 
             }
             else if (rbBank.Checked)
             {
-                ttds = GM.GetCustomerListByGroupID("4,5,6,43");
+                cashBankAccounts = GM.GetCustomerListByGroupID("4,5,6,43");
                 cmbCashBankAccount.Focus();
                 pnlPayMode.Visible = true;
             }
 
-            ComboUtils.FillComboBox(cmbCashBankAccount, ttds, true, "CustName", "CustID");
+            ComboUtils.FillComboBox(cmbCashBankAccount, cashBankAccounts, true, "CustName", "CustID");
             if (cmbCashBankAccount.Items.Count > 0)
             {
                 cmbCashBankAccount.SelectedIndex = 0;
@@ -1807,11 +1807,11 @@ namespace FentaNia.LanvaRio
             // group 4 and the new account selected.
             if (e.KeyCode == Keys.F2)
             {
-                DataTable ttds = new DataTable();
+                DataTable cashBankAccounts = new DataTable();
 
                 if (rbCash.Checked)
                 {
-                    ttds = GM.GetCustomerListByGroupID("8");
+                    cashBankAccounts = GM.GetCustomerListByGroupID("8");
                     pnlPayMode.Visible = false;
                 }
                 else if (rbBank.Checked)
