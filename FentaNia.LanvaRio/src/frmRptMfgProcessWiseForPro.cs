@@ -749,22 +749,21 @@ namespace FentaNia.LanvaRio
                     try
                     {
                         this.Cursor = Cursors.WaitCursor;
-                        long iD = result;
-                        DataTable karigarIRTable = new KarigarIR().GetKarigarIRByID(iD, GV.RoundOffBase).Tables[0];
+                        DataTable karigarIRTable = new KarigarIR().GetKarigarIRByID(result, GV.RoundOffBase).Tables[0];
                         // KarigarTypeID 1 opens frmKarigarIR with type 1, and 2 opens it with type
                         // 0. Any other value opens the combined form.
                         int karigarTypeID = Convert.ToInt32(karigarIRTable.Rows[0]["KarigarTypeID"]);
                         if (karigarTypeID == 1)
                         {
-                            using (frmKarigarIR dlg = new frmKarigarIR { ID = iD, KarigarIRTypeID = 1, OntheFly = true }) dlg.ShowDialog();
+                            using (frmKarigarIR dlg = new frmKarigarIR { ID = result, KarigarIRTypeID = 1, OntheFly = true }) dlg.ShowDialog();
                         }
                         else if (karigarTypeID == 2)
                         {
-                            using (frmKarigarIR dlg = new frmKarigarIR { ID = iD, KarigarIRTypeID = 0, OntheFly = true }) dlg.ShowDialog();
+                            using (frmKarigarIR dlg = new frmKarigarIR { ID = result, KarigarIRTypeID = 0, OntheFly = true }) dlg.ShowDialog();
                         }
                         else
                         {
-                            using (frmKarigarIRCombine dlg = new frmKarigarIRCombine { ID = iD, OntheFly = true }) dlg.ShowDialog();
+                            using (frmKarigarIRCombine dlg = new frmKarigarIRCombine { ID = result, OntheFly = true }) dlg.ShowDialog();
                         }
                     }
                     catch (Exception exception)
