@@ -210,7 +210,7 @@ namespace FentaNia.LanvaRio
             objEntity.CategoryName = txtCatagoryName.Text.Trim();
 
             objEntity.ParentCatID = Convert.ToInt64(cmbCategoryType.SelectedValue);
-            objEntity.IsActive = Convert.ToBoolean(chkIsActive.Checked);
+            objEntity.IsActive = chkIsActive.Checked;
             objEntity.IsStockMaintenance = false;
             objEntity.CompID = GV.CompanyID;
             objEntity.ParentCompID = GV.CompanyID;

@@ -188,7 +188,7 @@ namespace FentaNia.LanvaRio
       location.LocationName = txtLocation.Text.Trim();
      
 
-      location.IsActive = Convert.ToBoolean(chkIsActive.Checked);
+      location.IsActive = chkIsActive.Checked;
       location.CompID = GV.CompanyID;
 
      

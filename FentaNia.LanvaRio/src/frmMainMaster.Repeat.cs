@@ -300,7 +300,7 @@ public partial class frmMainMaster: Form
             objFormName.ExtraField = txtExtraField.Text.Trim();
             objFormName.FieldCode = txtFieldCode.Text.Trim();
             objFormName.ParentIDData = Convert.ToInt64(cmbParent.SelectedValue);
-            objFormName.IsActiveData = Convert.ToBoolean(chkIsActive.Checked);
+            objFormName.IsActiveData = chkIsActive.Checked;
             objFormName.CompID = GV.CompanyID;
             ID = objFormName.SaveMasterData(objFormName);
         }

@@ -449,7 +449,7 @@ namespace FentaNia.LanvaRio
                 objMaster.ExtraField = txtExtraField.Text.Trim();
                 objMaster.FieldCode = txtFieldCode.Text.Trim();
                 objMaster.ParentIDData = Convert.ToInt64(cmbParent.SelectedValue);
-                objMaster.IsActiveData = Convert.ToBoolean(chkIsActive.Checked);
+                objMaster.IsActiveData = chkIsActive.Checked;
                 objMaster.CompID = GV.CompanyID;
                 ID = objMaster.SaveMasterData(objMaster);
             }

@@ -234,13 +234,13 @@ namespace FentaNia.LanvaRio
             BO.ReportType = this.cmbType.Text.Trim();
             BO.PreviewImage = "";
             BO.FileName = this.txtFileName.Text.Trim();
-            BO.IsLocal = Convert.ToBoolean(chkIsLocal.Checked);
+            BO.IsLocal = chkIsLocal.Checked;
             BO.CompID = (GV.ParentCompID > 0) ? GV.ParentCompID : GV.CompanyID;
             BO.UserFullName = GV.UserFullName;
             string fldFormCaption = this.lblFormCaption.Text +
             ", Format is: ," + txtReportName.Text.Trim() + "File Is: " + txtFileName.Text.Trim();
             BO.OldCustomer = OldCustomer.Trim();
-            BO.SameAsPurchase = Convert.ToBoolean(chkSameAsPurchase.Checked);
+            BO.SameAsPurchase = chkSameAsPurchase.Checked;
             BO.IsActive = true;
 
             // Because ID takes the returned value, a second Save without Add New goes out with
