@@ -287,7 +287,7 @@ namespace FentaNia.LanvaRio
         {
             var fn = new EACommonFunctions();
             return fn.CheckDuplicate(AddEdit,
-                "tblEATax", "TaxName", Convert.ToString(txtTaxName.Text.Trim()), "TaxID", ID, "CompanyID", GV.CompanyID);
+                "tblEATax", "TaxName", txtTaxName.Text.Trim(), "TaxID", ID, "CompanyID", GV.CompanyID);
         }
 
         private void RefreshGrid()

@@ -584,7 +584,7 @@ namespace FentaNia.LanvaRio
                         if (MessageBox.Show("Are you sure, you want to delete this record?", GV.MsgTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                         {
                             ID = Convert.ToInt32(grdSearch.CurrentRow.Cells["gcID"].Value.ToString());
-                            new EAVoucher().DeleteVoucher(ID, Type, Convert.ToInt32(GV.CompanyYearID));
+                            new EAVoucher().DeleteVoucher(ID, Type, GV.CompanyYearID);
                             RefreshGrid();
                             GV.IsChangeReceiptForEasy = true;
 

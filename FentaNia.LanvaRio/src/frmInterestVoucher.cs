@@ -581,7 +581,7 @@ namespace FentaNia.LanvaRio
                                 ID = Convert.ToInt32(grdSearch.CurrentRow.Cells["gcID"].Value.ToString());
                                 // The grid is queried again so the deleted row disappears, and ID
                                 // still holds the deleted key.
-                                new FentaNia.BLL.IntVoucher().DeleteVoucher(ID, Type, Convert.ToInt32(GV.CompanyYearID));    
+                                new FentaNia.BLL.IntVoucher().DeleteVoucher(ID, Type, GV.CompanyYearID);    
                                 RefreshGrid();
                             }
                         }

@@ -142,7 +142,7 @@ namespace FentaNia.LanvaRio
                 ob.Amount = Dec(row.Cells["Amount"].Value);
                 ob.dtOpeningDate = dtpOpeningDate.Value.Date;
                 ob.CompID = GV.CompanyID;
-                ob.CompYearID = Convert.ToInt32(GV.CompanyYearID);
+                ob.CompYearID = GV.CompanyYearID;
                 list.Add(ob);
             }
             new OpeningBalance().SaveData(list, ItemID.ToString());

@@ -448,7 +448,7 @@ namespace FentaNia.LanvaRio
                 decimal lRate = Convert.ToDecimal(grdIssue.CurrentRow.Cells["gcRateI"].Value);
                 int lRateUnitID = Convert.ToInt32(grdIssue.CurrentRow.Cells["gcRateUnitIDI"].Value);
 
-                decimal lAmount = new CommonFunctions().CalculateAmount(Convert.ToDecimal(lQty), lRate, GV.RoundOffBase, lNet, lRateUnitID);
+                decimal lAmount = new CommonFunctions().CalculateAmount(lQty, lRate, GV.RoundOffBase, lNet, lRateUnitID);
                 grdIssue.CurrentRow.Cells["gcAmountI"].Value = lAmount.ToString("0.00");
                 decimal lSingleAmount = lAmount / (lQty == 0 ? 1 : lQty);
                 new AccountMaster().UpdateRateOfKarigar(GV.CompanyID, SearchedAccID, SearchedFromdate, SearchedTodate, SearchedIncludeOpening, false, lItemID, lRateUnitID, lRate, lSingleAmount);
@@ -480,7 +480,7 @@ namespace FentaNia.LanvaRio
                 decimal lRate = Convert.ToDecimal(grdReceipt.CurrentRow.Cells["gcRateR"].Value);
                 int lRateUnitID = Convert.ToInt32(grdReceipt.CurrentRow.Cells["gcRateUnitIDR"].Value);
 
-                decimal lAmount = new CommonFunctions().CalculateAmount(Convert.ToDecimal(lQty), lRate, GV.RoundOffBase, lNet, lRateUnitID);
+                decimal lAmount = new CommonFunctions().CalculateAmount(lQty, lRate, GV.RoundOffBase, lNet, lRateUnitID);
                 grdReceipt.CurrentRow.Cells["gcAmountR"].Value = lAmount.ToString("0.00");
                 decimal lSingleAmount = lAmount / (lQty == 0 ? 1 : lQty);
                 new AccountMaster().UpdateRateOfKarigar(GV.CompanyID, SearchedAccID, SearchedFromdate, SearchedTodate, SearchedIncludeOpening, true, lItemID, lRateUnitID, lRate, lSingleAmount);

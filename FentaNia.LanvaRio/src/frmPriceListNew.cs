@@ -826,7 +826,7 @@ namespace FentaNia.LanvaRio
             // A blank rate counts as 0; the rate is then rounded to the decimals in GV.RateDigit:
             // "0" gives 0, "0.0" gives 1, "0.00" gives 2, "0.000" gives 3, and any other format
             // gives 4.
-            decimal Rate = Convert.ToDecimal(NumChecking.GetFormattedValue(Convert.ToDecimal(txtRate.Text.ToString()=="" ? "0" : txtRate.Text.ToString()), GV.RateDigit == "0" ? 0 : GV.RateDigit == "0.0" ? 1 : GV.RateDigit == "0.00" ? 2 : GV.RateDigit == "0.000" ? 3 : 4));
+            decimal Rate = Convert.ToDecimal(NumChecking.GetFormattedValue(Convert.ToDecimal(txtRate.Text=="" ? "0" : txtRate.Text), GV.RateDigit == "0" ? 0 : GV.RateDigit == "0.0" ? 1 : GV.RateDigit == "0.00" ? 2 : GV.RateDigit == "0.000" ? 3 : 4));
             // Index 1 of the unit combo selects "Qty/Pack" (MUID 1); otherwise the rows get "Pack"
             // (MUID 0).
             if (cmbRate.SelectedIndex == 1)

@@ -144,7 +144,7 @@ namespace FentaNia.LanvaRio
         {
             DataTable dtCategory = new Category().GetAllCatList(GV.CompanyID);
             ComboUtils.FillComboBox(cmbCategory, dtCategory.Copy(), true, "CatName", "CatID");
-            DataTable dtItem = new CatalogItem().GetCatelogeItemListList(0,"",Convert.ToInt64(GV.CompanyID));
+            DataTable dtItem = new CatalogItem().GetCatelogeItemListList(0,"",GV.CompanyID);
             ComboUtils.FillComboBox(cmbItem, dtItem.Copy(), true, "Name", "ItemID");
         }
 
@@ -153,7 +153,7 @@ namespace FentaNia.LanvaRio
         /// </summary>
         private void RefressComboBoxes()
         {            
-            DataTable dtItem = new CatalogItem().GetCatelogeItemListList(CatID, "", Convert.ToInt64(GV.CompanyID));
+            DataTable dtItem = new CatalogItem().GetCatelogeItemListList(CatID, "", GV.CompanyID);
             ComboUtils.FillComboBox(cmbItem, dtItem.Copy(), true, "Name", "ItemID");
         }
 
@@ -240,7 +240,7 @@ namespace FentaNia.LanvaRio
             else
             {
                 // Item branch: filters by CatID and the trimmed text typed in cmbItem.
-                dtc = new CatalogItem().GetCatelogeItemListList(CatID, cmbItem.Text.Trim(), Convert.ToInt64(GV.CompanyID));
+                dtc = new CatalogItem().GetCatelogeItemListList(CatID, cmbItem.Text.Trim(), GV.CompanyID);
                 if (dtc.Rows.Count <= 0)
                 {
                     grdItem.DataSource = dtc;
@@ -301,7 +301,7 @@ namespace FentaNia.LanvaRio
                     // it.
                     CatID = Convert.ToInt64(grdCategory.CurrentRow.Cells["gcCatID"].Value.ToString());
                     RefressComboBoxes();
-                    DataTable dtc = new CatalogItem().GetCatelogeItemListList(CatID, cmbItem.Text.Trim(), Convert.ToInt64(GV.CompanyID));
+                    DataTable dtc = new CatalogItem().GetCatelogeItemListList(CatID, cmbItem.Text.Trim(), GV.CompanyID);
                     if (dtc.Rows.Count <= 0)
                     {
                         grdItem.DataSource = dtc;
@@ -411,7 +411,7 @@ namespace FentaNia.LanvaRio
                 f.Dispose();
                 // Requery with the current CatID and item text so the grid shows the state after
                 // the upload.
-                DataTable dtc = new CatalogItem().GetCatelogeItemListList(CatID, cmbItem.Text.Trim(), Convert.ToInt64(GV.CompanyID));
+                DataTable dtc = new CatalogItem().GetCatelogeItemListList(CatID, cmbItem.Text.Trim(), GV.CompanyID);
                 if (dtc.Rows.Count <= 0)
                 {
                     grdItem.DataSource = dtc;

@@ -337,7 +337,7 @@ namespace FentaNia.LanvaRio
 					toDate = new DateTime?(this.dtpToDateSearch.Value.Date.AddDays(1.0).AddSeconds(-1.0));
 				}
 				DataTable dataTable = new DataTable();
-				dataTable = this.objTIR.GetTourIRDetailForSearch(this.cmbNoSearch.Text.Trim(), this.cmbNameSearch.Text.Trim(), fromDate, toDate, Convert.ToInt32(GV.CompanyID), this.IRType, GV.UserID);
+				dataTable = this.objTIR.GetTourIRDetailForSearch(this.cmbNoSearch.Text.Trim(), this.cmbNameSearch.Text.Trim(), fromDate, toDate, GV.CompanyID, this.IRType, GV.UserID);
 				this.grdSearch.DataSource = dataTable;
 			}
 			catch (Exception ex)

@@ -370,7 +370,7 @@ namespace FentaNia.LanvaRio
                 DataTable dt = new DataTable();
                 // Maps the status combo to the query flag: Active (index 0) sends 1, Inactive
                 // (index 1) sends 0, and All (index 2) sends 2.
-                dt = obj.GetTourForSearch(Convert.ToByte(cmbStatus.SelectedIndex == 0 ? 1 : cmbStatus.SelectedIndex == 1 ? 0 : 2), cmbNoSearch.Text.Trim(), cmbNameSearch.Text.Trim(), FromDate, ToDate, Convert.ToInt32(GV.CompanyID), GV.UserID);
+                dt = obj.GetTourForSearch(Convert.ToByte(cmbStatus.SelectedIndex == 0 ? 1 : cmbStatus.SelectedIndex == 1 ? 0 : 2), cmbNoSearch.Text.Trim(), cmbNameSearch.Text.Trim(), FromDate, ToDate, GV.CompanyID, GV.UserID);
                 grdSearch.DataSource = dt;
             }
             catch (Exception ex)

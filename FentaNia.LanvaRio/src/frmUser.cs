@@ -389,7 +389,7 @@ namespace FentaNia.LanvaRio
         private string CreateWhereCaluse()
         {
             string whereClause = string.Empty;
-            whereClause = whereClause + " AND Username = '" + txtUserName.Text.ToString().Replace("'", "''") + "'";
+            whereClause = whereClause + " AND Username = '" + txtUserName.Text.Replace("'", "''") + "'";
             return whereClause;
         }
 

@@ -881,7 +881,7 @@ namespace FentaNia.LanvaRio
 						ToDt = dtpToDateSearch.Value.Date.AddDays(1).AddSeconds(-1);
 					}
 					DataTable dt = new DataTable();
-					dt = new FentaNia.BLL.Vibrator().GetVibratoreForSearch(cmbNoSearch.Text.Trim(), cmbNameSearch.Text.Trim(), GV.RoundOffBase, FromDt, ToDt, Convert.ToInt32(GV.CompanyID),GV.UserID);
+					dt = new FentaNia.BLL.Vibrator().GetVibratoreForSearch(cmbNoSearch.Text.Trim(), cmbNameSearch.Text.Trim(), GV.RoundOffBase, FromDt, ToDt, GV.CompanyID,GV.UserID);
 					grdSearch.DataSource = dt;
 				}
 				catch (Exception ex)

@@ -992,7 +992,7 @@ namespace FentaNia.LanvaRio
                             {
                                 // After deleting, the list is refreshed and the change flags
                                 // raised so other screens reload.
-                                new Voucher().DeleteVoucher(ID, Type, Convert.ToInt32(GV.CompanyYearID));
+                                new Voucher().DeleteVoucher(ID, Type, GV.CompanyYearID);
                                 RefreshGrid();
                                 GV.IsChangeReceipt = true;
                                 GV.IsChangePayment = true;
@@ -1828,7 +1828,7 @@ namespace FentaNia.LanvaRio
                 {
                     DataTable dtNew = GM.GetCustomerListByGroupID("4");
                     ComboUtils.FillComboBox(cmbCashBankAccount, dtNew.Copy(), true, "CustName", "CustID");
-                    cmbCashBankAccount.SelectedValue = Convert.ToInt64(objCustomer.ID);
+                    cmbCashBankAccount.SelectedValue = objCustomer.ID;
                 }
             }
             if (((ComboBox)sender).Text != "")
