@@ -112,14 +112,12 @@ namespace FentaNia.LanvaRio
 
         private void btnSave_MouseHover(object sender, EventArgs e)
         {
-            ToolTip toolTip = hoverToolTip;
-            toolTip.SetToolTip(btnSave, "Save(Alt+S)");
+            hoverToolTip.SetToolTip(btnSave, "Save(Alt+S)");
         }
 
         private void btnCancel_MouseHover(object sender, EventArgs e)
         {
-            ToolTip toolTip = hoverToolTip;
-            toolTip.SetToolTip(btnCancel, "Cancel(Alt+C)");
+            hoverToolTip.SetToolTip(btnCancel, "Cancel(Alt+C)");
         }
 
         private void frmCarryForwardAll_KeyDown(object sender, KeyEventArgs e)
@@ -156,8 +154,7 @@ namespace FentaNia.LanvaRio
 
         private void btnExit_MouseHover(object sender, EventArgs e)
         {
-            ToolTip toolTip = hoverToolTip;
-            toolTip.SetToolTip(btnExit, "Exit(Alt+E)");
+            hoverToolTip.SetToolTip(btnExit, "Exit(Alt+E)");
         }
 
         private void btnPrint_Click(object sender, EventArgs e)

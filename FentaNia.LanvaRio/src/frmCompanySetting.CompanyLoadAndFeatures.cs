@@ -15,8 +15,7 @@ namespace FentaNia.LanvaRio
 
         private void btnCancel_MouseHover(object sender, EventArgs e)
         {
-            ToolTip toolTip = hoverToolTip;
-            toolTip.SetToolTip(this.btnCancel, "Cancel(Alt+C)");
+            hoverToolTip.SetToolTip(this.btnCancel, "Cancel(Alt+C)");
 
         }
         private void cmbCategoryNameSearch_KeyDown(object sender, KeyEventArgs e)

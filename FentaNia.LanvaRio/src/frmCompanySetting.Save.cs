@@ -546,19 +546,16 @@ namespace FentaNia.LanvaRio
 
         private void btnAddNew_MouseHover(object sender, EventArgs e)
         {
-            ToolTip ToolTip1 = hoverToolTip;
-            ToolTip1.SetToolTip(this.btnAddNew, "Add New(Alt+A)");
+            hoverToolTip.SetToolTip(this.btnAddNew, "Add New(Alt+A)");
         }
 
         private void btnSave_MouseHover(object sender, EventArgs e)
         {
-            ToolTip ToolTip1 = hoverToolTip;
-            ToolTip1.SetToolTip(this.btnSave, "Save(Alt+S)");
+            hoverToolTip.SetToolTip(this.btnSave, "Save(Alt+S)");
         }
         private void btnExit_MouseHover(object sender, EventArgs e)
         {
-            ToolTip ToolTip1 = hoverToolTip;
-            ToolTip1.SetToolTip(this.btnExit, "Exit(Alt+E)");
+            hoverToolTip.SetToolTip(this.btnExit, "Exit(Alt+E)");
         }
         #endregion MouseHover
         #endregion Events

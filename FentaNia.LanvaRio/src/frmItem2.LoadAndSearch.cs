@@ -218,26 +218,22 @@ namespace FentaNia.LanvaRio
         {
             // The form's one ToolTip is used on every hover. This handler and the three below
             // each set the shortcut hint shown for their own button.
-            ToolTip ToolTip1 = hoverToolTip;
-            ToolTip1.SetToolTip(btnAddNew, "Add New(Alt+A)");
+            hoverToolTip.SetToolTip(btnAddNew, "Add New(Alt+A)");
         }
 
         private void btnSave_MouseHover(object sender, EventArgs e)
         {
-            ToolTip ToolTip1 = hoverToolTip;
-            ToolTip1.SetToolTip(btnSave, "Save(Alt+S)");
+            hoverToolTip.SetToolTip(btnSave, "Save(Alt+S)");
         }
 
         private void btnExit_MouseHover(object sender, EventArgs e)
         {
-            ToolTip ToolTip1 = hoverToolTip;
-            ToolTip1.SetToolTip(btnExit, "Exit(Alt+E)");
+            hoverToolTip.SetToolTip(btnExit, "Exit(Alt+E)");
         }
 
         private void btnCancel_MouseHover(object sender, EventArgs e)
         {
-            ToolTip ToolTip1 = hoverToolTip;
-            ToolTip1.SetToolTip(btnCancel, "Cancel(Alt+C)");
+            hoverToolTip.SetToolTip(btnCancel, "Cancel(Alt+C)");
         }
 
         /// <summary>

@@ -303,8 +303,7 @@ namespace FentaNia.LanvaRio
 
         private void btnSearch_MouseHover(object sender, EventArgs e)
         {
-            ToolTip ObjT = hoverToolTip;
-            ObjT.SetToolTip(btnSearch, "Search(Alt+F)");
+            hoverToolTip.SetToolTip(btnSearch, "Search(Alt+F)");
         }
 
         private void grdSearch_CellDoubleClick(object sender, DataGridViewCellEventArgs e)

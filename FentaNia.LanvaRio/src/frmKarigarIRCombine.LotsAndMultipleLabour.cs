@@ -77,8 +77,7 @@ namespace FentaNia.LanvaRio
 
         private void btnSearch_MouseHover_1(object sender, EventArgs e)
         {
-            ToolTip ToolTip1 = hoverToolTip;
-            ToolTip1.SetToolTip(this.btnSearch, "Search(Alt+F)");
+            hoverToolTip.SetToolTip(this.btnSearch, "Search(Alt+F)");
         }
 
         private void txtWtPerBagsLess_KeyPress(object sender, KeyPressEventArgs e)

@@ -410,44 +410,37 @@ namespace FentaNia.LanvaRio
 
         private void btnContacts_MouseHover(object sender, EventArgs e)
         {
-            ToolTip tp = hoverToolTip;
-            tp.SetToolTip(btnCustomer, "Customer(Ctrl + C)");
+            hoverToolTip.SetToolTip(btnCustomer, "Customer(Ctrl + C)");
         }
 
         private void btnItem_MouseHover(object sender, EventArgs e)
         {
-            ToolTip tp = hoverToolTip;
-            tp.SetToolTip(btnItem, "Item (Ctrl + I)");
+            hoverToolTip.SetToolTip(btnItem, "Item (Ctrl + I)");
         }
 
         private void btnPayment_MouseHover(object sender, EventArgs e)
         {
-            ToolTip tp = hoverToolTip;
-            tp.SetToolTip(btnPayment, "Payment (Ctrl + P)");
+            hoverToolTip.SetToolTip(btnPayment, "Payment (Ctrl + P)");
         }
 
         private void btnReceipt_MouseHover(object sender, EventArgs e)
         {
-            ToolTip tp = hoverToolTip;
-            tp.SetToolTip(btnReceipt, "Receipt (Ctrl + R)");
+            hoverToolTip.SetToolTip(btnReceipt, "Receipt (Ctrl + R)");
         }
 
         private void btnAccount_MouseHover(object sender, EventArgs e)
         {
-            ToolTip tp = hoverToolTip;
-            tp.SetToolTip(btnAccount, "Account (Ctrl + A)");
+            hoverToolTip.SetToolTip(btnAccount, "Account (Ctrl + A)");
         }
 
         private void btnReport_MouseHover(object sender, EventArgs e)
         {
-            ToolTip tp = hoverToolTip;
-            tp.SetToolTip(btnReport, "Report (Ctrl + E)");
+            hoverToolTip.SetToolTip(btnReport, "Report (Ctrl + E)");
         }
 
         private void btnExit_MouseHover(object sender, EventArgs e)
         {
-            ToolTip tp = hoverToolTip;
-            tp.SetToolTip(btnExit, "Exit (Ctrl + X)");
+            hoverToolTip.SetToolTip(btnExit, "Exit (Ctrl + X)");
         }
 
         private void mnuChangeUser_MouseHover(object sender, EventArgs e)
@@ -989,8 +982,7 @@ namespace FentaNia.LanvaRio
 
         private void btnSale_MouseHover(object sender, EventArgs e)
         {
-            ToolTip tp = hoverToolTip;
-            tp.SetToolTip(btnSale, "Sale Bill (Ctrl + B)");
+            hoverToolTip.SetToolTip(btnSale, "Sale Bill (Ctrl + B)");
         }
 
         #endregion [ btnSale_MouseHover  ]
@@ -999,8 +991,7 @@ namespace FentaNia.LanvaRio
 
         private void btnPurchase_MouseHover(object sender, EventArgs e)
         {
-            ToolTip tp = hoverToolTip;
-            tp.SetToolTip(btnPurchase, "Purchase (Ctrl + U)");
+            hoverToolTip.SetToolTip(btnPurchase, "Purchase (Ctrl + U)");
         }
 
         #endregion [ btnPurchase_MouseHover  ]

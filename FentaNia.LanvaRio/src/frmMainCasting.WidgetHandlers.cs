@@ -697,32 +697,27 @@ namespace FentaNia.LanvaRio
 
         private void btnAddAccountSearch_MouseHover(object sender, EventArgs e)
         {
-            ToolTip tp = hoverToolTip;
-            tp.SetToolTip(btnAddAccountSearch, "Account Search");
+            hoverToolTip.SetToolTip(btnAddAccountSearch, "Account Search");
         }
 
         private void btnShowAccount_MouseHover(object sender, EventArgs e)
         {
-            ToolTip tp = hoverToolTip;
-            tp.SetToolTip(btnShowAccount, "Show Account");
+            hoverToolTip.SetToolTip(btnShowAccount, "Show Account");
         }
 
         private void btnAddKarigarAccount_MouseHover(object sender, EventArgs e)
         {
-            ToolTip tp = hoverToolTip;
-            tp.SetToolTip(btnAddKarigarAccount, "Show Account");
+            hoverToolTip.SetToolTip(btnAddKarigarAccount, "Show Account");
         }
 
         private void btnAddLike_MouseHover(object sender, EventArgs e)
         {
-            ToolTip tp = hoverToolTip;
-            tp.SetToolTip(btnSave, "Save Notes");
+            hoverToolTip.SetToolTip(btnSave, "Save Notes");
         }
 
         private void btnAddUnlike_MouseHover(object sender, EventArgs e)
         {
-            ToolTip tp = hoverToolTip;
-            tp.SetToolTip(btnCancel, "Clear UnSaved Characters");
+            hoverToolTip.SetToolTip(btnCancel, "Clear UnSaved Characters");
         }
 
         private void lblNarration_DoubleClick(object sender, EventArgs e)

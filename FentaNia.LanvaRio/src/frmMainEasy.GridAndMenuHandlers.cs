@@ -128,8 +128,7 @@ namespace FentaNia.LanvaRio
 
         private void btnExit_MouseHover(object sender, EventArgs e)
         {
-            System.Windows.Forms.ToolTip objbutton = hoverToolTip;
-            objbutton.SetToolTip(btnExit, "Exit (Ctrl + X)");
+            hoverToolTip.SetToolTip(btnExit, "Exit (Ctrl + X)");
         }
 
         private void mnuChangeUser_MouseHover(object sender, EventArgs e)
@@ -625,8 +624,7 @@ namespace FentaNia.LanvaRio
 
         private void btnPurchase_MouseHover(object sender, EventArgs e)
         {
-            System.Windows.Forms.ToolTip objbutton = hoverToolTip;
-            objbutton.SetToolTip(btnPurchase, "Purchase (Ctrl + U)");
+            hoverToolTip.SetToolTip(btnPurchase, "Purchase (Ctrl + U)");
         }
 
         private void btnSale_Click(object sender, EventArgs e)

@@ -309,44 +309,37 @@ namespace FentaNia.LanvaRio
 
         private void btnContacts_MouseHover(object sender, EventArgs e)
         {
-            ToolTip toolTip1 = hoverToolTip;
-            toolTip1.SetToolTip(this.btnCustomer, "Customer(Ctrl + C)");
+            hoverToolTip.SetToolTip(this.btnCustomer, "Customer(Ctrl + C)");
         }
 
         private void btnItem_MouseHover(object sender, EventArgs e)
         {
-            ToolTip toolTip1 = hoverToolTip;
-            toolTip1.SetToolTip(this.btnItem, "Item (Ctrl + I)");
+            hoverToolTip.SetToolTip(this.btnItem, "Item (Ctrl + I)");
         }
 
         private void btnPayment_MouseHover(object sender, EventArgs e)
         {
-            ToolTip toolTip1 = hoverToolTip;
-            toolTip1.SetToolTip(this.btnPayment, "Payment (Ctrl + P)");
+            hoverToolTip.SetToolTip(this.btnPayment, "Payment (Ctrl + P)");
         }
 
         private void btnReceipt_MouseHover(object sender, EventArgs e)
         {
-            ToolTip toolTip1 = hoverToolTip;
-            toolTip1.SetToolTip(this.btnReceipt, "Receipt (Ctrl + R)");
+            hoverToolTip.SetToolTip(this.btnReceipt, "Receipt (Ctrl + R)");
         }
 
         private void btnAccount_MouseHover(object sender, EventArgs e)
         {
-            ToolTip toolTip1 = hoverToolTip;
-            toolTip1.SetToolTip(this.btnAccount, "Account (Ctrl + A)");
+            hoverToolTip.SetToolTip(this.btnAccount, "Account (Ctrl + A)");
         }
 
         private void btnReport_MouseHover(object sender, EventArgs e)
         {
-            ToolTip toolTip1 = hoverToolTip;
-            toolTip1.SetToolTip(this.btnReport, "Report (Ctrl + E)");
+            hoverToolTip.SetToolTip(this.btnReport, "Report (Ctrl + E)");
         }
 
         private void btnExit_MouseHover(object sender, EventArgs e)
         {
-            ToolTip toolTip1 = hoverToolTip;
-            toolTip1.SetToolTip(this.btnExit, "Exit (Ctrl + X)");
+            hoverToolTip.SetToolTip(this.btnExit, "Exit (Ctrl + X)");
 
         }
 
@@ -858,14 +851,12 @@ namespace FentaNia.LanvaRio
 
         private void btnSale_MouseHover(object sender, EventArgs e)
         {
-            ToolTip toolTip1 = hoverToolTip;
-            toolTip1.SetToolTip(this.btnSale, "Sale Bill (Ctrl + B)");
+            hoverToolTip.SetToolTip(this.btnSale, "Sale Bill (Ctrl + B)");
         }
 
         private void btnPurchase_MouseHover(object sender, EventArgs e)
         {
-            ToolTip toolTip1 = hoverToolTip;
-            toolTip1.SetToolTip(this.btnPurchase, "Purchase (Ctrl + U)");
+            hoverToolTip.SetToolTip(this.btnPurchase, "Purchase (Ctrl + U)");
         }
 
         private void btnSale_Click(object sender, EventArgs e)

@@ -556,28 +556,23 @@ namespace FentaNia.LanvaRio
 
         #region "Tool Tip Add"
         private void btnAddAccountSearch_MouseHover(object sender, EventArgs e) {
-            ToolTip toolTip1 = hoverToolTip;
-            toolTip1.SetToolTip(this.btnAddAccountSearch, "Account Search");
+            hoverToolTip.SetToolTip(this.btnAddAccountSearch, "Account Search");
         }
 
         private void btnShowAccount_MouseHover(object sender, EventArgs e) {
-            ToolTip toolTip1 = hoverToolTip;
-            toolTip1.SetToolTip(this.btnShowAccount, "Show Account");
+            hoverToolTip.SetToolTip(this.btnShowAccount, "Show Account");
         }
 
         private void btnAddKarigarAccount_MouseHover(object sender, EventArgs e) {
-            ToolTip toolTip1 = hoverToolTip;
-            toolTip1.SetToolTip(this.btnAddKarigarAccount, "Show Account");
+            hoverToolTip.SetToolTip(this.btnAddKarigarAccount, "Show Account");
         }
 
         private void btnAddLike_MouseHover(object sender, EventArgs e) {
-            ToolTip toolTip1 = hoverToolTip;
-            toolTip1.SetToolTip(this.btnAddLike, "Save Notes");
+            hoverToolTip.SetToolTip(this.btnAddLike, "Save Notes");
         }
 
         private void btnAddUnlike_MouseHover(object sender, EventArgs e) {
-            ToolTip toolTip1 = hoverToolTip;
-            toolTip1.SetToolTip(this.btnAddUnlike, "Clear UnSaved Characters");
+            hoverToolTip.SetToolTip(this.btnAddUnlike, "Clear UnSaved Characters");
         }
         #endregion
 

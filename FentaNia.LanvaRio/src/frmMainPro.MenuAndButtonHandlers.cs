@@ -67,8 +67,7 @@ namespace FentaNia.LanvaRio
 
         private void btnAccount_MouseHover(object sender, EventArgs e)
         {
-            ToolTip toolTip1 = hoverToolTip;
-            toolTip1.SetToolTip(this.btnAccount, "Account (Ctrl + A)");
+            hoverToolTip.SetToolTip(this.btnAccount, "Account (Ctrl + A)");
         }
 
         private void btnAddLike_Click(object sender, EventArgs e)
@@ -98,8 +97,7 @@ namespace FentaNia.LanvaRio
 
         private void btnContacts_MouseHover(object sender, EventArgs e)
         {
-            ToolTip toolTip1 = hoverToolTip;
-            toolTip1.SetToolTip(this.btnCustomer, "Customer(Ctrl + C)");
+            hoverToolTip.SetToolTip(this.btnCustomer, "Customer(Ctrl + C)");
         }
 
         private void btnCustomer_Click(object sender, EventArgs e)
@@ -115,8 +113,7 @@ namespace FentaNia.LanvaRio
 
         private void btnExit_MouseHover(object sender, EventArgs e)
         {
-            ToolTip toolTip1 = hoverToolTip;
-            toolTip1.SetToolTip(this.btnExit, "Exit (Ctrl + X)");
+            hoverToolTip.SetToolTip(this.btnExit, "Exit (Ctrl + X)");
         }
 
         private void btnItem_Click(object sender, EventArgs e)
@@ -127,8 +124,7 @@ namespace FentaNia.LanvaRio
 
         private void btnItem_MouseHover(object sender, EventArgs e)
         {
-            ToolTip toolTip1 = hoverToolTip;
-            toolTip1.SetToolTip(this.btnItem, "Item (Ctrl + I)");
+            hoverToolTip.SetToolTip(this.btnItem, "Item (Ctrl + I)");
         }
 
         private void btnJama_Click(object sender, EventArgs e)
@@ -156,8 +152,7 @@ namespace FentaNia.LanvaRio
 
         private void btnPayment_MouseHover(object sender, EventArgs e)
         {
-            ToolTip toolTip1 = hoverToolTip;
-            toolTip1.SetToolTip(this.btnPayment, "Payment (Ctrl + P)");
+            hoverToolTip.SetToolTip(this.btnPayment, "Payment (Ctrl + P)");
         }
 
         private void btnPurchase_Click(object sender, EventArgs e)
@@ -169,8 +164,7 @@ namespace FentaNia.LanvaRio
 
         private void btnPurchase_MouseHover(object sender, EventArgs e)
         {
-            ToolTip toolTip1 = hoverToolTip;
-            toolTip1.SetToolTip(this.btnPurchase, "Purchase (Ctrl + U)");
+            hoverToolTip.SetToolTip(this.btnPurchase, "Purchase (Ctrl + U)");
         }
 
         private void btnReceipt_Click(object sender, EventArgs e)
@@ -182,8 +176,7 @@ namespace FentaNia.LanvaRio
 
         private void btnReceipt_MouseHover(object sender, EventArgs e)
         {
-            ToolTip toolTip1 = hoverToolTip;
-            toolTip1.SetToolTip(this.btnReceipt, "Receipt (Ctrl + R)");
+            hoverToolTip.SetToolTip(this.btnReceipt, "Receipt (Ctrl + R)");
         }
 
         private void btnReport_Click(object sender, EventArgs e)
@@ -194,8 +187,7 @@ namespace FentaNia.LanvaRio
 
         private void btnReport_MouseHover(object sender, EventArgs e)
         {
-            ToolTip toolTip1 = hoverToolTip;
-            toolTip1.SetToolTip(this.btnReport, "Report (Ctrl + E)");
+            hoverToolTip.SetToolTip(this.btnReport, "Report (Ctrl + E)");
         }
 
         private void btnSale_Click(object sender, EventArgs e)
@@ -207,8 +199,7 @@ namespace FentaNia.LanvaRio
 
         private void btnSale_MouseHover(object sender, EventArgs e)
         {
-            ToolTip toolTip1 = hoverToolTip;
-            toolTip1.SetToolTip(this.btnSale, "Sale Bill (Ctrl + B)");
+            hoverToolTip.SetToolTip(this.btnSale, "Sale Bill (Ctrl + B)");
         }
 
         private void btnSupplier_Click(object sender, EventArgs e)
@@ -1590,8 +1581,7 @@ namespace FentaNia.LanvaRio
 
         private void btnAddLike_MouseHover(object sender, EventArgs e)
         {
-            ToolTip tp = hoverToolTip;
-            tp.SetToolTip(btnSave, "Save Notes");
+            hoverToolTip.SetToolTip(btnSave, "Save Notes");
         }
 
         private void btnAddUnlike_Click(object sender, EventArgs e)
@@ -1603,8 +1593,7 @@ namespace FentaNia.LanvaRio
 
         private void btnAddUnlike_MouseHover(object sender, EventArgs e)
         {
-            ToolTip tp = hoverToolTip;
-            tp.SetToolTip(btnCancel, "Clear UnSaved Characters");
+            hoverToolTip.SetToolTip(btnCancel, "Clear UnSaved Characters");
         }
 
         private void btnEmployee_Click(object sender, EventArgs e)
@@ -1941,8 +1930,7 @@ namespace FentaNia.LanvaRio
         // as btnReport_MouseHover
         private void btnKarigarAccount_MouseHover(object sender, EventArgs e)
         {
-            ToolTip toolTip1 = hoverToolTip;
-            toolTip1.SetToolTip(this.btnKarigarAccount, "Karigar");
+            hoverToolTip.SetToolTip(this.btnKarigarAccount, "Karigar");
         }
 
         private void cmbKarigarName_KeyDown(object sender, KeyEventArgs e)

@@ -174,14 +174,12 @@ namespace FentaNia.LanvaRio
 
         private void btnAccount_MouseHover(object sender, EventArgs e)
         {
-            ToolTip toolTip1 = hoverToolTip;
-            toolTip1.SetToolTip(this.btnAccount, "Account (Ctrl + A)");
+            hoverToolTip.SetToolTip(this.btnAccount, "Account (Ctrl + A)");
         }
 
         private void btnAddAccountSearch_MouseHover(object sender, EventArgs e)
         {
-            ToolTip toolTip1 = hoverToolTip;
-            toolTip1.SetToolTip(this.btnAddAccountSearch, "Account Search");
+            hoverToolTip.SetToolTip(this.btnAddAccountSearch, "Account Search");
         }
 
         private void btnAddDetail_Click(object sender, EventArgs e)
@@ -202,8 +200,7 @@ namespace FentaNia.LanvaRio
 
         private void btnContacts_MouseHover(object sender, EventArgs e)
         {
-            ToolTip toolTip1 = hoverToolTip;
-            toolTip1.SetToolTip(this.btnCustomer, "Customer(Ctrl + C)");
+            hoverToolTip.SetToolTip(this.btnCustomer, "Customer(Ctrl + C)");
         }
 
         private void btnCustomer_Click(object sender, EventArgs e)
@@ -219,8 +216,7 @@ namespace FentaNia.LanvaRio
 
         private void btnExit_MouseHover(object sender, EventArgs e)
         {
-            ToolTip toolTip1 = hoverToolTip;
-            toolTip1.SetToolTip(this.btnExit, "Exit (Ctrl + X)");
+            hoverToolTip.SetToolTip(this.btnExit, "Exit (Ctrl + X)");
         }
 
         private void btnItem_Click(object sender, EventArgs e)
@@ -231,8 +227,7 @@ namespace FentaNia.LanvaRio
 
         private void btnItem_MouseHover(object sender, EventArgs e)
         {
-            ToolTip toolTip1 = hoverToolTip;
-            toolTip1.SetToolTip(this.btnItem, "Item (Ctrl + I)");
+            hoverToolTip.SetToolTip(this.btnItem, "Item (Ctrl + I)");
         }
 
         private void btnKarigarAccount_Click(object sender, EventArgs e)
@@ -259,8 +254,7 @@ namespace FentaNia.LanvaRio
 
         private void btnPayment_MouseHover(object sender, EventArgs e)
         {
-            ToolTip toolTip1 = hoverToolTip;
-            toolTip1.SetToolTip(this.btnPayment, "Payment (Ctrl + P)");
+            hoverToolTip.SetToolTip(this.btnPayment, "Payment (Ctrl + P)");
         }
 
         private void btnPurchase_Click(object sender, EventArgs e)
@@ -272,8 +266,7 @@ namespace FentaNia.LanvaRio
 
         private void btnPurchase_MouseHover(object sender, EventArgs e)
         {
-            ToolTip toolTip1 = hoverToolTip;
-            toolTip1.SetToolTip(this.btnPurchase, "Purchase (Ctrl + U)");
+            hoverToolTip.SetToolTip(this.btnPurchase, "Purchase (Ctrl + U)");
         }
 
         private void btnReceipt_Click(object sender, EventArgs e)
@@ -285,8 +278,7 @@ namespace FentaNia.LanvaRio
 
         private void btnReceipt_MouseHover(object sender, EventArgs e)
         {
-            ToolTip toolTip1 = hoverToolTip;
-            toolTip1.SetToolTip(this.btnReceipt, "Receipt (Ctrl + R)");
+            hoverToolTip.SetToolTip(this.btnReceipt, "Receipt (Ctrl + R)");
         }
 
         private void btnReport_Click(object sender, EventArgs e)
@@ -297,8 +289,7 @@ namespace FentaNia.LanvaRio
 
         private void btnReport_MouseHover(object sender, EventArgs e)
         {
-            ToolTip toolTip1 = hoverToolTip;
-            toolTip1.SetToolTip(this.btnReport, "Report (Ctrl + E)");
+            hoverToolTip.SetToolTip(this.btnReport, "Report (Ctrl + E)");
         }
 
         private void btnSale_Click(object sender, EventArgs e)
@@ -310,14 +301,12 @@ namespace FentaNia.LanvaRio
 
         private void btnSale_MouseHover(object sender, EventArgs e)
         {
-            ToolTip toolTip1 = hoverToolTip;
-            toolTip1.SetToolTip(this.btnSale, "Sale Bill (Ctrl + B)");
+            hoverToolTip.SetToolTip(this.btnSale, "Sale Bill (Ctrl + B)");
         }
 
         private void btnShowAccount_MouseHover(object sender, EventArgs e)
         {
-            ToolTip toolTip1 = hoverToolTip;
-            toolTip1.SetToolTip(this.btnShowAccount, "Show Account");
+            hoverToolTip.SetToolTip(this.btnShowAccount, "Show Account");
         }
 
         private void cashBookToolStripMenuItem1_Click(object sender, EventArgs e)
@@ -1879,8 +1868,7 @@ namespace FentaNia.LanvaRio
 
         private void btnAddLike_MouseHover(object sender, EventArgs e)
         {
-            ToolTip tp = hoverToolTip;
-            tp.SetToolTip(btnSave, "Save Notes");
+            hoverToolTip.SetToolTip(btnSave, "Save Notes");
         }
 
         private void btnAddUnlike_Click(object sender, EventArgs e)
@@ -1896,8 +1884,7 @@ namespace FentaNia.LanvaRio
 
         private void btnAddUnlike_MouseHover(object sender, EventArgs e)
         {
-            ToolTip tp = hoverToolTip;
-            tp.SetToolTip(btnCancel, "Clear UnSaved Characters");
+            hoverToolTip.SetToolTip(btnCancel, "Clear UnSaved Characters");
         }
 
         private void btnAngadiaBill_Click(object sender, EventArgs e)
@@ -2879,8 +2866,7 @@ namespace FentaNia.LanvaRio
 
         private void grdMetalInProcess_MouseHover(object sender, EventArgs e)
         {
-            ToolTip toolTip1 = hoverToolTip;
-            toolTip1.SetToolTip(this.grdMetalInProcess, "Right click: issue to the next process");
+            hoverToolTip.SetToolTip(this.grdMetalInProcess, "Right click: issue to the next process");
         }
 
         private void grdMetalInProcess_MouseLeave(object sender, EventArgs e)

@@ -670,8 +670,7 @@ namespace FentaNia.LanvaRio
         /// </summary>
         private void btnAddNew_MouseHover(object sender, EventArgs e)
         {
-            ToolTip tt = hoverToolTip;
-            tt.SetToolTip(btnAddNew, "Add New(Alt+A)");
+            hoverToolTip.SetToolTip(btnAddNew, "Add New(Alt+A)");
         }
 
         /// <summary>
@@ -679,8 +678,7 @@ namespace FentaNia.LanvaRio
         /// </summary>
         private void btnSave_MouseHover(object sender, EventArgs e)
         {
-            ToolTip tt = hoverToolTip;
-            tt.SetToolTip(btnSave, "Save(Alt+S)");
+            hoverToolTip.SetToolTip(btnSave, "Save(Alt+S)");
         }
 
         /// <summary>
@@ -688,8 +686,7 @@ namespace FentaNia.LanvaRio
         /// </summary>
         private void btnExit_MouseHover(object sender, EventArgs e)
         {
-            ToolTip tt = hoverToolTip;
-            tt.SetToolTip(btnExit, "Exit(Alt+E)");
+            hoverToolTip.SetToolTip(btnExit, "Exit(Alt+E)");
         }
 
         /// <summary>
@@ -697,8 +694,7 @@ namespace FentaNia.LanvaRio
         /// </summary>
         private void btnCancel_MouseHover(object sender, EventArgs e)
         {
-            ToolTip tt = hoverToolTip;
-            tt.SetToolTip(btnCancel, "Cancel(Alt+C)");
+            hoverToolTip.SetToolTip(btnCancel, "Cancel(Alt+C)");
         }
         /// <summary>
         /// To Collapse Search Panel

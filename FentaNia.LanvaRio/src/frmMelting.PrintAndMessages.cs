@@ -142,8 +142,7 @@ namespace FentaNia.LanvaRio
         private void btnSearch_MouseHover(object sender, EventArgs e)
         {
             // Each hover attaches the text to the search button through the form's one ToolTip.
-            System.Windows.Forms.ToolTip toolTip4 = hoverToolTip;
-            toolTip4.SetToolTip(this.btnSearch, "Search(Alt+F)");
+            hoverToolTip.SetToolTip(this.btnSearch, "Search(Alt+F)");
         }
 
         private void btnAddIssueFine_Click(object sender, EventArgs e)

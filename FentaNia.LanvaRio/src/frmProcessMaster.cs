@@ -661,8 +661,7 @@ namespace FentaNia.LanvaRio
 
         private void btnSearch_MouseHover(object sender, EventArgs e)
         {
-            ToolTip tt = hoverToolTip;
-            tt.SetToolTip(btnSearch, "Search(Alt+F)");
+            hoverToolTip.SetToolTip(btnSearch, "Search(Alt+F)");
         }
 
         private void chkIsSameItemIssueReceipt_CheckedChanged(object sender, EventArgs e)

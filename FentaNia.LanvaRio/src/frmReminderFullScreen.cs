@@ -769,8 +769,7 @@ namespace FentaNia.LanvaRio
         private void btnCancel_MouseHover_1(object sender, EventArgs e)
         {
             // The form's one ToolTip attaches the Alt+C hint to btnCancel on every hover.
-            ToolTip ToolTip1 = hoverToolTip;
-            ToolTip1.SetToolTip(this.btnCancel, "Cancel(Alt+C)");
+            hoverToolTip.SetToolTip(this.btnCancel, "Cancel(Alt+C)");
         }
 
         /// <summary>

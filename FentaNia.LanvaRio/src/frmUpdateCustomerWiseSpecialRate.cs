@@ -190,8 +190,7 @@ namespace FentaNia.LanvaRio
         /// </summary>
         private void btnCancel_MouseHover(object sender, EventArgs e)
         {
-            System.Windows.Forms.ToolTip ToolTip1 = hoverToolTip;
-            ToolTip1.SetToolTip(this.btnCancel, "Cancel(Alt+C)");
+            hoverToolTip.SetToolTip(this.btnCancel, "Cancel(Alt+C)");
         }//End btnCancel MouseHover
         #endregion Button Events
 
