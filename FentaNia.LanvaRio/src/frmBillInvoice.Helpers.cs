@@ -71,7 +71,7 @@ namespace FentaNia.LanvaRio
                 if (dtpToDate.Checked)
                     ToDt = dtpToDate.Value.Date.AddDays(1).AddSeconds(-1);
                 DataTable dt = new DataTable();
-                dt = new FentaNia.BLL.Bill().GetBillForSearch(cmbNoSearch.Text.Trim(), BillType, cmbNameSearch.Text.Trim(), GV.RoundOffBase, FromDt, ToDt, Convert.ToInt32(GV.CompanyID), GV.UserID, IsRawMaterial); /*rawmaterial*/
+                dt = new FentaNia.BLL.Bill().GetBillForSearch(cmbNoSearch.Text.Trim(), BillType, cmbNameSearch.Text.Trim(), GV.RoundOffBase, FromDt, ToDt, GV.CompanyID, GV.UserID, IsRawMaterial); /*rawmaterial*/
                 grdSearch.DataSource = dt;
             }
             catch (Exception ex)

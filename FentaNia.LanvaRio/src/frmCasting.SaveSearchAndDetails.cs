@@ -184,7 +184,7 @@ namespace FentaNia.LanvaRio
                 DataTable dtMain = new DataTable();
                 // CastingType restricts the search to the current screen's type, and the company
                 // and user IDs are passed along with the typed filters.
-                dtMain = new BLL.Casting().GetCastingForSearch(cmbNoSearch.Text.Trim(), CastingType, cmbNameSearch.Text.Trim(), GV.RoundOffBase, FromDate, ToDate, Convert.ToInt32(GV.CompanyID), GV.UserID);
+                dtMain = new BLL.Casting().GetCastingForSearch(cmbNoSearch.Text.Trim(), CastingType, cmbNameSearch.Text.Trim(), GV.RoundOffBase, FromDate, ToDate, GV.CompanyID, GV.UserID);
                 grdSearch.DataSource = dtMain;
             }
             catch (Exception er)

@@ -110,7 +110,7 @@ namespace FentaNia.LanvaRio
             ObjUser.Username = GV.UserName;
             ObjUser.UserPass = txtCurrentPassword.Text.Trim();
             ObjUser.RegistrationID = null;
-            ObjUser.CompID = Convert.ToInt32(GV.CompanyID);
+            ObjUser.CompID = GV.CompanyID;
             ObjUser.IsMobileLogin = false;
             ObjUser.LanguageID = Convert.ToByte(GV.LanguageID);
             ObjUser.LogNote = "Change Password";

@@ -527,7 +527,7 @@ namespace FentaNia.LanvaRio
                 DataTable dt = new DataTable();
 
 
-                dt = objDO.GetOrderDesignForSearch(Convert.ToString(cmbBarcodeSearch.SelectedValue), cmbNameSearch.Text.Trim(), DateFrom, DateTo, Convert.ToInt32(GV.CompanyID), GV.UserID);
+                dt = objDO.GetOrderDesignForSearch(Convert.ToString(cmbBarcodeSearch.SelectedValue), cmbNameSearch.Text.Trim(), DateFrom, DateTo, GV.CompanyID, GV.UserID);
 
                 grdSearch.DataSource = dt;
             }

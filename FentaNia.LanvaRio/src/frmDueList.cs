@@ -1004,7 +1004,7 @@ namespace FentaNia.LanvaRio
                     {
                         Customer custObj = new Customer();
                         DataTable dtLastWhatsappTime = new DataTable();
-                        dtLastWhatsappTime = custObj.GetLastWhatsappTime(Convert.ToInt32(GV.CompanyID));
+                        dtLastWhatsappTime = custObj.GetLastWhatsappTime(GV.CompanyID);
                         // Reads the company's last WhatsApp batch time from the first returned
                         // row. An empty result throws, and the inner handler shows it.
                         LastWhatsappTime = Convert.ToDateTime(dtLastWhatsappTime.Rows[0]["LastWhatsappTime"].ToString());

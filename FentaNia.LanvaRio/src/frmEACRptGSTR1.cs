@@ -91,7 +91,7 @@ namespace FentaNia.LanvaRio
                     Cursor = Cursors.WaitCursor;
                     // One query returns every section for the range; the company, year and user
                     // come from GV and the range comes from the pickers with time of day removed.
-                    DataSet dsForm = new GSTReports().GetDataForGSTR1ForForm(GV.CompanyID, GV.CompanyYearID, dtpFromDate.Value.Date, dtpToDate.Value.Date, Convert.ToInt32(GV.UserID));
+                    DataSet dsForm = new GSTReports().GetDataForGSTR1ForForm(GV.CompanyID, GV.CompanyYearID, dtpFromDate.Value.Date, dtpToDate.Value.Date, GV.UserID);
                     // All six result tables are merged into the typed dataset whatever Type is, so
                     // every report class sees the same dataset. Table 0 goes to "B2B" and so on
                     // through table 5 to "CDNUR"; Merge with preserveChanges false lets incoming
@@ -396,7 +396,7 @@ namespace FentaNia.LanvaRio
         {
             // This path fetches the same six tables as Print but does not run DateValidation
             // first.
-            DataSet ds = new GSTReports().GetDataForGSTR1ForForm(GV.CompanyID, GV.CompanyYearID, dtpFromDate.Value.Date, dtpToDate.Value.Date, Convert.ToInt32(GV.UserID));
+            DataSet ds = new GSTReports().GetDataForGSTR1ForForm(GV.CompanyID, GV.CompanyYearID, dtpFromDate.Value.Date, dtpToDate.Value.Date, GV.UserID);
 
             SaveFileDialog SFD = new SaveFileDialog();
             SFD.Filter = "CSV File (*.csv)|*.csv";

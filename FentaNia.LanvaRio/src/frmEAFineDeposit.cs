@@ -451,7 +451,7 @@ namespace FentaNia.LanvaRio
             {
                 DataTable dtDeposit = new DataTable();
 
-                dtDeposit = new EAFineDeposit().GetFineDepositForSearch(Convert.ToString(cmbNameSearch.Text.Trim()), Convert.ToString(cmbDepositNo.Text.Trim()), DepositType, dtpFrom.Value.Date, dtpTo.Value.Date, Convert.ToInt32(GV.CompanyYearID), Convert.ToInt32(GV.CompanyID));
+                dtDeposit = new EAFineDeposit().GetFineDepositForSearch(Convert.ToString(cmbNameSearch.Text.Trim()), Convert.ToString(cmbDepositNo.Text.Trim()), DepositType, dtpFrom.Value.Date, dtpTo.Value.Date, GV.CompanyYearID, GV.CompanyID);
 
                 grdSearch.DataSource = dtDeposit;
             }

@@ -342,7 +342,7 @@ namespace FentaNia.LanvaRio
                         {
                             ID = Convert.ToInt32(grdSearch.CurrentRow.Cells["gcID"].Value.ToString());
                             EAIntVoucher objIntV = new EAIntVoucher();
-                            objIntV.DeleteVoucher(ID, Type,Convert.ToInt32(GV.CompanyYearID));
+                            objIntV.DeleteVoucher(ID, Type,GV.CompanyYearID);
                             RefreshGrid();
                         }
                     }

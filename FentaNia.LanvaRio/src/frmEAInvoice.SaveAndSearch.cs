@@ -492,7 +492,7 @@ namespace FentaNia.LanvaRio
                 {
                     
                         DataTable dtSearch = new DataTable();
-                    dtSearch = new BLL.EAInvoice().GetInvoiceForSearch(Convert.ToString(cmbNameSearch.Text.Trim()), Convert.ToString(cmbInvoiceNoSearch.Text.Trim()), this.InvoiceType, dtpFromDate.Value.Date, dtpToDate.Value.Date, Convert.ToInt32(GV.CompanyYearID), Convert.ToInt32(GV.CompanyID));
+                    dtSearch = new BLL.EAInvoice().GetInvoiceForSearch(Convert.ToString(cmbNameSearch.Text.Trim()), Convert.ToString(cmbInvoiceNoSearch.Text.Trim()), this.InvoiceType, dtpFromDate.Value.Date, dtpToDate.Value.Date, GV.CompanyYearID, GV.CompanyID);
                         grdSearch.DataSource = dtSearch;
                  
                 }

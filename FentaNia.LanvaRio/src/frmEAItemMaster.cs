@@ -567,7 +567,7 @@ namespace FentaNia.LanvaRio
                                                                 Convert.ToString(cmbItemNoSearch.Text.Trim()),
                                                                 Convert.ToString(cmbCategorySearch.Text.Trim()),
                                                                 Convert.ToByte(cmbStatus.SelectedIndex == 0 ? 1 : cmbStatus.SelectedIndex == 1 ? 0 : 2),
-                                                               Convert.ToInt32(GV.CompanyID)
+                                                               GV.CompanyID
                                                                 );
 
                 grdSearch.DataSource = dtbl;

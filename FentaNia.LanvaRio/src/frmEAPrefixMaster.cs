@@ -293,91 +293,91 @@ namespace FentaNia.LanvaRio
                     objData.TypeID = Convert.ToInt32(EAEnumerations.InvoiceType.JobWorkInvoice);
                     objData.Prefix = Convert.ToString(txtPrefix1.Text);
                     objData.FNo = Convert.ToInt32(txtFirstNo1.Text);
-                    objData.CompanyID = Convert.ToInt32(GV.CompanyID);
+                    objData.CompanyID = GV.CompanyID;
                 }
                 if (i == 2)
                 {
                     objData.TypeID = Convert.ToInt32(EAEnumerations.InvoiceType.SalesInvoice);
                     objData.Prefix = Convert.ToString(txtPrefix2.Text);
                     objData.FNo = Convert.ToInt32(txtFirstNo2.Text);
-                    objData.CompanyID = Convert.ToInt32(GV.CompanyID);
+                    objData.CompanyID = GV.CompanyID;
                 }
                 else if (i==4)
                 {
                     objData.TypeID = Convert.ToInt32(EAEnumerations.InvoiceType.PurchaseReturn);
                     objData.Prefix = Convert.ToString(txtPrefix4.Text);
                     objData.FNo = Convert.ToInt32(txtFirstNo4.Text);
-                    objData.CompanyID = Convert.ToInt32(GV.CompanyID);
+                    objData.CompanyID = GV.CompanyID;
                 }
                 else if (i == 5)
                 {
                     objData.TypeID = Convert.ToInt32(EAEnumerations.InvoiceType.JobWorkReceipt);
                     objData.Prefix = Convert.ToString(txtPrefix5.Text);
                     objData.FNo = Convert.ToInt32(txtFirstNo5.Text);
-                    objData.CompanyID = Convert.ToInt32(GV.CompanyID);
+                    objData.CompanyID = GV.CompanyID;
                 }
                 else if (i == 6)
                 {
                     objData.TypeID = Convert.ToInt32(EAEnumerations.InvoiceType.PurchaseInvoice);
                     objData.Prefix = Convert.ToString(txtPrefix6.Text);
                     objData.FNo = Convert.ToInt32(txtFirstNo6.Text);
-                    objData.CompanyID = Convert.ToInt32(GV.CompanyID);
+                    objData.CompanyID = GV.CompanyID;
                 }
                 else if (i == 8)
                 {
                     objData.TypeID = Convert.ToInt32(EAEnumerations.InvoiceType.SalesReturn);
                     objData.Prefix = Convert.ToString(txtPrefix8.Text);
                     objData.FNo = Convert.ToInt32(txtFirstNo8.Text);
-                    objData.CompanyID = Convert.ToInt32(GV.CompanyID);
+                    objData.CompanyID = GV.CompanyID;
                 }
                 else if (i == 9)
                 {
                     objData.TypeID = Convert.ToInt32(EAEnumerations.InvoiceType.GSTPurchase);
                     objData.Prefix = Convert.ToString(txtPrefix9.Text);
                     objData.FNo = Convert.ToInt32(txtFirstNo9.Text);
-                    objData.CompanyID = Convert.ToInt32(GV.CompanyID);
+                    objData.CompanyID = GV.CompanyID;
                 }
                 else if (i == 10)
                 {
                     objData.TypeID = Convert.ToInt32(EAEnumerations.InvoiceType.FineDepositReceipt);
                     objData.Prefix = Convert.ToString(txtPrefix10.Text);
                     objData.FNo = Convert.ToInt32(txtFirstNo10.Text);
-                    objData.CompanyID = Convert.ToInt32(GV.CompanyID);
+                    objData.CompanyID = GV.CompanyID;
                 }
                 else if (i == 11)
                 {
                     objData.TypeID = Convert.ToInt32(EAEnumerations.InvoiceType.FineDepositIssue);
                     objData.Prefix = Convert.ToString(txtPrefix11.Text);
                     objData.FNo = Convert.ToInt32(txtFirstNo11.Text);
-                    objData.CompanyID = Convert.ToInt32(GV.CompanyID);
+                    objData.CompanyID = GV.CompanyID;
                 }
                 else if (i == 12)
                 {
                     objData.TypeID = Convert.ToInt32(EAEnumerations.InvoiceType.Payment);
                     objData.Prefix = Convert.ToString(txtPrefix12.Text);
                     objData.FNo = Convert.ToInt32(txtFirstNo12.Text);
-                    objData.CompanyID = Convert.ToInt32(GV.CompanyID);
+                    objData.CompanyID = GV.CompanyID;
                 }
                 else if (i == 13)
                 {
                     objData.TypeID = Convert.ToInt32(EAEnumerations.InvoiceType.Reciept);
                     objData.Prefix = Convert.ToString(txtPrefix13.Text);
                     objData.FNo = Convert.ToInt32(txtFirstNo13.Text);
-                    objData.CompanyID = Convert.ToInt32(GV.CompanyID);
+                    objData.CompanyID = GV.CompanyID;
                 }
                 else if (i == 14)
                 {
                     objData.TypeID = Convert.ToInt32(EAEnumerations.InvoiceType.BankVoucher);
                     objData.Prefix = Convert.ToString(txtPrefix14.Text);
                     objData.FNo = Convert.ToInt32(txtFirstNo14.Text);
-                    objData.CompanyID = Convert.ToInt32(GV.CompanyID);
+                    objData.CompanyID = GV.CompanyID;
                 }
                 else if (i == 15)
                 {
                     objData.TypeID = Convert.ToInt32(EAEnumerations.InvoiceType.JournalVoucher);
                     objData.Prefix = Convert.ToString(txtPrefix15.Text);
                     objData.FNo = Convert.ToInt32(txtFirstNo15.Text);
-                    objData.CompanyID = Convert.ToInt32(GV.CompanyID);
+                    objData.CompanyID = GV.CompanyID;
                 }
                 prefixList.Add(objData);
             }

@@ -379,7 +379,7 @@ namespace FentaNia.LanvaRio
             this.IsEnvelopPrint = false;
 
 
-            ds = new EAInvoice().GetInvoiceForNewReport(Convert.ToString(cmbNameSearch.Text.Trim()), Convert.ToString(cmbInvoiceNoSearch.Text.Trim()), InvoiceType, dtpFromDate.Value.Date, dtpToDate.Value.Date, Convert.ToInt32(GV.CompanyYearID), Convert.ToInt32(GV.CompanyID));
+            ds = new EAInvoice().GetInvoiceForNewReport(Convert.ToString(cmbNameSearch.Text.Trim()), Convert.ToString(cmbInvoiceNoSearch.Text.Trim()), InvoiceType, dtpFromDate.Value.Date, dtpToDate.Value.Date, GV.CompanyYearID, GV.CompanyID);
 
             if (ds.Tables[0].Rows.Count <= 0)
             {

@@ -117,7 +117,7 @@ namespace FentaNia.LanvaRio
                     DataTable dtReport = new DataTable();
                     EAFineDeposit ObjEAFineDeposit = new EAFineDeposit();
                     dtReport = ObjEAFineDeposit.GetFineDepositForReport(Convert.ToString(cmbFromFineDepositNo.Text.Trim()), Convert.ToString(cmbAccountName.Text.Trim()),
-                       DepositType, dtFromDate.Value.Date, dtToDate.Value.Date, Convert.ToInt32(GV.CompanyYearID), Convert.ToInt32(GV.CompanyID));
+                       DepositType, dtFromDate.Value.Date, dtToDate.Value.Date, GV.CompanyYearID, GV.CompanyID);
                     dtReport.Columns.Add("CompanyAddress", typeof(string));
 
                     for (int i = 0; i < dtReport.Rows.Count; i++)

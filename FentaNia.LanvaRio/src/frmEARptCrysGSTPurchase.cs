@@ -410,7 +410,7 @@ namespace FentaNia.LanvaRio
 			IsParcelPrint = false;
 			IsEnvelopPrint = false;
 			EAInvoice eAInvoice = new EAInvoice();
-			dataSet = new EAGSTPurchase().GetEAGSTPurchaseForReport(Convert.ToInt32((cmbNameSearch.SelectedIndex >= 0) ? cmbNameSearch.SelectedValue : 0), Convert.ToInt64((cmbInvoiceNoSearch.SelectedIndex >= 0) ? cmbInvoiceNoSearch.SelectedValue : InvoiceID), dtpFromDate.Value.Date, dtpToDate.Value.Date, Convert.ToInt32(GV.CompanyID), Convert.ToInt32(GV.CompanyYearID));
+			dataSet = new EAGSTPurchase().GetEAGSTPurchaseForReport(Convert.ToInt32((cmbNameSearch.SelectedIndex >= 0) ? cmbNameSearch.SelectedValue : 0), Convert.ToInt64((cmbInvoiceNoSearch.SelectedIndex >= 0) ? cmbInvoiceNoSearch.SelectedValue : InvoiceID), dtpFromDate.Value.Date, dtpToDate.Value.Date, GV.CompanyID, GV.CompanyYearID);
 			if (dataSet.Tables[0].Rows.Count <= 0)
 			{
 				MessageBox.Show(NoRecordFoundMsg, GV.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);

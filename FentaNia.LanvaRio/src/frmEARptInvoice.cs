@@ -464,7 +464,7 @@ namespace FentaNia.LanvaRio
             IsParcelPrint = false;
             IsEnvelopPrint = false;
             EAInvoice objInvoice = new EAInvoice();
-            dsInvoice = objInvoice.GetInvoiceForReport(Convert.ToString(cmbNameSearch.Text.Trim()), Convert.ToString(cmbInvoiceNoSearch.Text.Trim()), InvoiceType, dtpFromDate.Value.Date, dtpToDate.Value.Date, Convert.ToInt32(GV.CompanyYearID), Convert.ToInt32(GV.CompanyID));
+            dsInvoice = objInvoice.GetInvoiceForReport(Convert.ToString(cmbNameSearch.Text.Trim()), Convert.ToString(cmbInvoiceNoSearch.Text.Trim()), InvoiceType, dtpFromDate.Value.Date, dtpToDate.Value.Date, GV.CompanyYearID, GV.CompanyID);
             if (dsInvoice.Tables[0].Rows.Count > 0)
             {
                 dtTaxDetails = new EATax().GetTaxDetailAmount(Convert.ToInt32(dsInvoice.Tables[0].Rows[0]["TaxID"]),Math.Round(Convert.ToDecimal(dsInvoice.Tables[0].Rows[0]["RecAmt"]),0));

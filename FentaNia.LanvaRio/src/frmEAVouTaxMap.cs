@@ -322,8 +322,8 @@ namespace FentaNia.LanvaRio
                     objEAVouTaxMap1.AccountID = Convert.ToInt64(cmbSalesTaxInvoiceAccont.SelectedValue);
                     objEAVouTaxMap1.FuncTypeID = 2;
                     objEAVouTaxMap1.STTypeID = (int)StockTransactionOperation.StockDecrease;
-                    objEAVouTaxMap1.CompanyID = Convert.ToInt32(GV.CompanyID);
-                    objEAVouTaxMap1.ModifiedBy = Convert.ToInt32(GV.UserID);     
+                    objEAVouTaxMap1.CompanyID = GV.CompanyID;
+                    objEAVouTaxMap1.ModifiedBy = GV.UserID;     
                 }
                  if (i == 2)
                 {
@@ -332,8 +332,8 @@ namespace FentaNia.LanvaRio
                     objEAVouTaxMap1.AccountID = Convert.ToInt64(cmbSalesRetailInvoceAccount.SelectedValue);
                     objEAVouTaxMap1.FuncTypeID = 3;
                     objEAVouTaxMap1.STTypeID = (int)StockTransactionOperation.StockDecrease;
-                    objEAVouTaxMap1.CompanyID = Convert.ToInt32(GV.CompanyID);
-                    objEAVouTaxMap1.ModifiedBy = Convert.ToInt32(GV.UserID);     
+                    objEAVouTaxMap1.CompanyID = GV.CompanyID;
+                    objEAVouTaxMap1.ModifiedBy = GV.UserID;     
                 }
                 else if (i == 3)
                 {
@@ -342,8 +342,8 @@ namespace FentaNia.LanvaRio
                     objEAVouTaxMap1.AccountID = Convert.ToInt64(cmbSalelsJobworkInvoiceAccount.SelectedValue);
                     objEAVouTaxMap1.FuncTypeID = 1;
                     objEAVouTaxMap1.STTypeID = (int)StockTransactionOperation.StockDecrease;
-                    objEAVouTaxMap1.CompanyID = Convert.ToInt32(GV.CompanyID);
-                    objEAVouTaxMap1.ModifiedBy = Convert.ToInt32(GV.UserID);     
+                    objEAVouTaxMap1.CompanyID = GV.CompanyID;
+                    objEAVouTaxMap1.ModifiedBy = GV.UserID;     
                 }
                 else if (i == 4)
                 {
@@ -352,8 +352,8 @@ namespace FentaNia.LanvaRio
                     objEAVouTaxMap1.AccountID = Convert.ToInt64(cmbPurchaseTaxInvoiceAccount.SelectedValue);
                     objEAVouTaxMap1.FuncTypeID = 12;
                     objEAVouTaxMap1.STTypeID = (int)StockTransactionOperation.StockIncrease;
-                    objEAVouTaxMap1.CompanyID = Convert.ToInt32(GV.CompanyID);
-                    objEAVouTaxMap1.ModifiedBy = Convert.ToInt32(GV.UserID);     
+                    objEAVouTaxMap1.CompanyID = GV.CompanyID;
+                    objEAVouTaxMap1.ModifiedBy = GV.UserID;     
                 }
                 else if (i == 5)
                 {
@@ -362,8 +362,8 @@ namespace FentaNia.LanvaRio
                     objEAVouTaxMap1.AccountID = Convert.ToInt64(cmbPurchaseRetailInvoiceAccount.SelectedValue);
                     objEAVouTaxMap1.FuncTypeID = 13;
                     objEAVouTaxMap1.STTypeID = (int)StockTransactionOperation.StockIncrease;
-                    objEAVouTaxMap1.CompanyID = Convert.ToInt32(GV.CompanyID);
-                    objEAVouTaxMap1.ModifiedBy = Convert.ToInt32(GV.UserID);     
+                    objEAVouTaxMap1.CompanyID = GV.CompanyID;
+                    objEAVouTaxMap1.ModifiedBy = GV.UserID;     
                 }
                 else if (i == 6)
                 {
@@ -372,8 +372,8 @@ namespace FentaNia.LanvaRio
                     objEAVouTaxMap1.AccountID = Convert.ToInt64(cmbPurchaseJobworkInvoiceAccount.SelectedValue);
                     objEAVouTaxMap1.FuncTypeID = 11;
                     objEAVouTaxMap1.STTypeID = (int)StockTransactionOperation.StockIncrease;
-                    objEAVouTaxMap1.CompanyID = Convert.ToInt32(GV.CompanyID);
-                    objEAVouTaxMap1.ModifiedBy = Convert.ToInt32(GV.UserID);     
+                    objEAVouTaxMap1.CompanyID = GV.CompanyID;
+                    objEAVouTaxMap1.ModifiedBy = GV.UserID;     
                 }
                 else if (i == 7)
                 {
@@ -382,8 +382,8 @@ namespace FentaNia.LanvaRio
                     objEAVouTaxMap1.AccountID = Convert.ToInt64(cmbSalesReturnAccount.SelectedValue);
                     objEAVouTaxMap1.FuncTypeID = 14;
                     objEAVouTaxMap1.STTypeID = (int)StockTransactionOperation.StockIncrease;
-                    objEAVouTaxMap1.CompanyID = Convert.ToInt32(GV.CompanyID);
-                    objEAVouTaxMap1.ModifiedBy = Convert.ToInt32(GV.UserID);     
+                    objEAVouTaxMap1.CompanyID = GV.CompanyID;
+                    objEAVouTaxMap1.ModifiedBy = GV.UserID;     
                 }
                 else if (i == 8)
                 {
@@ -392,8 +392,8 @@ namespace FentaNia.LanvaRio
                     objEAVouTaxMap1.AccountID = Convert.ToInt64(cmbPurchaseReturnAccount.SelectedValue);
                     objEAVouTaxMap1.FuncTypeID = 4;
                     objEAVouTaxMap1.STTypeID = (int)StockTransactionOperation.StockDecrease;
-                    objEAVouTaxMap1.CompanyID = Convert.ToInt32(GV.CompanyID);
-                    objEAVouTaxMap1.ModifiedBy = Convert.ToInt32(GV.UserID);     
+                    objEAVouTaxMap1.CompanyID = GV.CompanyID;
+                    objEAVouTaxMap1.ModifiedBy = GV.UserID;     
                 }
                 lstEAVouTaxMap.Add(objEAVouTaxMap1);
                }

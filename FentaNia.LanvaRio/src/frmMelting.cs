@@ -470,7 +470,7 @@ namespace FentaNia.LanvaRio
                     dtTodate = dtpToDateSearch.Value.Date.AddDays(1).AddSeconds(-1);
                 }
                 DataTable dt = new DataTable();
-                dt = new FentaNia.BLL.Melting().GetMeltingForSearch(cmbLotNoSearch.Text.Trim(), cmbKarigarSearch.Text.Trim(), GV.RoundOffBase, dtFromDate, dtTodate, Convert.ToInt32(GV.CompanyID), GV.UserID);
+                dt = new FentaNia.BLL.Melting().GetMeltingForSearch(cmbLotNoSearch.Text.Trim(), cmbKarigarSearch.Text.Trim(), GV.RoundOffBase, dtFromDate, dtTodate, GV.CompanyID, GV.UserID);
                 grdSearch.DataSource = dt;
             }
             catch (Exception ex)

@@ -448,7 +448,7 @@ namespace FentaNia.LanvaRio
             // Maps the status combo to the query value: index 0 "Active" sends 1, index 1
             // "Inactive" sends 0, and index 2 "All" sends 2. The name filter is the combo's
             // trimmed text, so typed text that is not in the list is still used.
-            dt = new ProcessMaster().GetProcessMasterForSearch(cmbProcessNameSearch.Text.Trim(), (cmbStatus.SelectedIndex == 0 ? 1 : (cmbStatus.SelectedIndex == 1 ? 0 : 2)), Convert.ToInt32(GV.CompanyID));
+            dt = new ProcessMaster().GetProcessMasterForSearch(cmbProcessNameSearch.Text.Trim(), (cmbStatus.SelectedIndex == 0 ? 1 : (cmbStatus.SelectedIndex == 1 ? 0 : 2)), GV.CompanyID);
             grdSearch.DataSource = dt;
         }
 

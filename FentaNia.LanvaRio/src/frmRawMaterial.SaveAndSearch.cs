@@ -379,7 +379,7 @@ namespace FentaNia.LanvaRio
                     dtFromDate = dtpFromDate.Value.Date;
                 if (dtpToDate.Checked)
                     dtToDate = dtpToDate.Value.Date.AddDays(1).AddSeconds(-1);
-                dtbillno = new FentaNia.BLL.Bill().GetBillForSearch(cmbNoSearch.Text.Trim(), BillType, cmbNameSearch.Text.Trim(), GV.RoundOffBase, dtFromDate, dtToDate, Convert.ToInt32(GV.CompanyID), GV.UserID, IsRawMaterial);
+                dtbillno = new FentaNia.BLL.Bill().GetBillForSearch(cmbNoSearch.Text.Trim(), BillType, cmbNameSearch.Text.Trim(), GV.RoundOffBase, dtFromDate, dtToDate, GV.CompanyID, GV.UserID, IsRawMaterial);
                 grdSearch.DataSource = dtbillno;
             }
             catch (Exception ex)

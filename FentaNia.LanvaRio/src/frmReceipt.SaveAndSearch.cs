@@ -615,7 +615,7 @@ namespace FentaNia.LanvaRio
                 if (dtpToDate.Checked)
                     ToDate = dtpToDate.Value.Date.AddDays(1).AddSeconds(-1);
                 DataTable dt = new DataTable();
-                dt = new Receipt().GetReceiptForSearch(Convert.ToString(cmbNameSearch.Text.Trim()), Convert.ToString(cmbRecNoSearch.Text.Trim()), PRType == (int)ActionType.PRType.Payment ? true : false, FromDate, ToDate, Convert.ToInt32(GV.CompanyID), GV.UserID, GV.IsCombinePaymentReceipt);
+                dt = new Receipt().GetReceiptForSearch(Convert.ToString(cmbNameSearch.Text.Trim()), Convert.ToString(cmbRecNoSearch.Text.Trim()), PRType == (int)ActionType.PRType.Payment ? true : false, FromDate, ToDate, GV.CompanyID, GV.UserID, GV.IsCombinePaymentReceipt);
                 grdSearch.DataSource = dt;
                 for (int i = 0; i <= grdSearch.Rows.Count - 1;i++ )
                 {

@@ -43,7 +43,7 @@ namespace FentaNia.LanvaRio.Reports
             DataTable dt;
             
             FentaNia.BLL.CustomerMasterExte customer = new FentaNia.BLL.CustomerMasterExte();
-            dt = customer.GetStateForReport(Convert.ToInt32(GV.CompanyID));
+            dt = customer.GetStateForReport(GV.CompanyID);
             ComboUtils.FillComboBox(cmbState, dt.Copy(), true, "STATENAME", "STATEID");
         }
         private void frmRptSalesRegisterMonthWise_Load(object sender, EventArgs e)
@@ -375,7 +375,7 @@ namespace FentaNia.LanvaRio.Reports
             DataTable dt1;
             long StateID = Convert.ToInt64(cmbState.SelectedValue);
             FentaNia.BLL.CustomerMasterExte customer = new FentaNia.BLL.CustomerMasterExte();
-            dt1 = customer.GetDisctrict(StateID, Convert.ToInt32(GV.CompanyID));
+            dt1 = customer.GetDisctrict(StateID, GV.CompanyID);
             ComboUtils.FillComboBox(cmbDisctrict, dt1.Copy(), true, "DisctrictNAME", "DisctrictID");
             cmbState.BackColor = Color.White;
         }
