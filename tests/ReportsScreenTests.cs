@@ -141,6 +141,7 @@ namespace FentaNia.Tests
             {
                 DataGridView grid = f.Controls.Find("grdCustomer", true).OfType<DataGridView>().First();
                 int row = grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToInt64(r.Cells["gcID"].Value) == k).Index;
+                grid.CurrentCell = grid.Rows[row].Cells["gcName"]; // a double-click makes its row current; the handler reads CurrentRow
                 Ui.Call(f, "grdCustomer_CellDoubleClick", grid, new DataGridViewCellEventArgs(grid.Columns["gcName"].Index, row));
                 f.Controls.Find("chkShowDetail", true).OfType<CheckBox>().First().Checked = true;
                 detail = f.Controls.Find("lblRunningNetCrDb", true).First().Text;
