@@ -39,7 +39,7 @@ BEGIN
   UPDATE tmpGstBill t JOIN tmpGstVal v ON v.BillID = t.BillID SET t.InvoiceValue = v.Val;
 END //
 
--- GSTR-1: B2B, B2CL, B2CS, HSN, CDNR, CDNUR (the tables frmEAGSTR1Mgmt and frmEACRptGSTR1 bind, in that order).
+-- GSTR-1: B2B, B2CL, B2CS, HSN, CDNR, CDNUR (the tables frmEAGSTR1 and frmEACRptGSTR1 bind, in that order).
 CREATE OR REPLACE PROCEDURE USP_GetDataForGSTR1ForForm(IN CompID INT, IN CompanyYearID INT, IN FromDate DATETIME, IN ToDate DATETIME,
   IN UserID BIGINT)
 BEGIN
@@ -79,7 +79,7 @@ BEGIN
   CALL USP_GetDataForGSTR1ForForm(CompID, CompanyYearID, FromDate, ToDate, 0);
 END //
 
--- The B2B invoices as the GSTR-1 JSON names them (frmEAGSTR1Mgmt: inum the bill number, num the line's serial in its bill), then the
+-- The B2B invoices as the GSTR-1 JSON names them (frmEAGSTR1: inum the bill number, num the line's serial in its bill), then the
 -- B2CS rows.
 CREATE OR REPLACE PROCEDURE USP_GetDataForGSTR1ForFormJSON(IN CompID INT, IN CompanyYearID INT, IN FromDate DATETIME, IN ToDate DATETIME,
   IN UserID BIGINT)
