@@ -64,10 +64,10 @@ namespace FentaNia.Tests
         }
 
         // Opens the form as its menu handler does, runs the action once it shows, and gives back the messages it showed.
-        static List<string> Open<T>(T form, Action<T> whenShown) where T : Form
+        static List<string> Open<T>(T form, Action<T> whenShown, DialogResult answer = DialogResult.No) where T : Form
         {
             form.Shown += (s, e) => { try { whenShown(form); } finally { form.Close(); } };
-            return StartUiTests.AnswerMessages(() => form.ShowDialog());
+            return StartUiTests.AnswerMessages(() => form.ShowDialog(), answer);
         }
 
         // Exit does what Escape does: from a party's account back to the list, then from the list it closes the window.
@@ -181,6 +181,35 @@ namespace FentaNia.Tests
                 Ui.Opened(() => Ui.Call(f, "grdPayment_CellDoubleClick", udhar, at(25, "gcPAmount")), s => opened = s.GetType().Name);
             });
             Assert.Equal("frmBill", opened);
+        }
+
+        // On frmAccount a user whose rights give no delete on the casting issue's page (27, as frmCasting's issue reads them) presses
+        // F11 (delete) on the party's casting issue and answers Yes to whatever is asked: the casting stays.
+        [Fact]
+        public void AccountDeleteOfACastingWithoutTheDeleteRightKeepsIt()
+        {
+            StartUiTests.LogIn();
+            long a = NewParty("");
+            long id = new Casting { CastNo = Name(), CastType = 7, CastDt = Day, AccTypeID = 34, CustID = a, Remarks = "", IsActive = true, CompID = Comp,
+                UserFullName = "t", TotalNet = 9.5m, TotalAmount = 50m, LogNote = "", LotStatusID = 1, Qty = 4, OldCustomer = "" }
+                .SaveRecord(new List<CastingDetail> { new CastingDetail { SrNo = 1, ItemID = NewItem(Name()), Gross = 10m, BagWt = 0.5m, Pairs = 4,
+                    Rate = 12.5m, LaborPer = 2, Amount = 50m, Remarks = "" } }, new List<CastingBags>(), new List<CastingMetRec>(), 0, 1m, 0);
+            string rights = GV.UserRights;
+            GV.UserRights = rights.Substring(0, 26) + "D" + rights.Substring(27); // add, modify and view, no delete
+            try
+            {
+                Open(new frmAccount(), f =>
+                {
+                    DataGridView grid = Ui.Find<DataGridView>(f, "grdCustomer");
+                    grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToInt64(r.Cells["gcID"].Value) == a).Cells["gcName"];
+                    Ui.Call(f, "grdCustomer_CellDoubleClick", grid, new DataGridViewCellEventArgs(grid.CurrentCell.ColumnIndex, grid.CurrentCell.RowIndex));
+                    DataGridView udhar = Ui.Find<DataGridView>(f, "grdPayment");
+                    udhar.CurrentCell = udhar.Rows.Cast<DataGridViewRow>().First(r => Convert.ToInt32(r.Cells["gcPRefType"].Value) == 7).Cells["gcPAmount"];
+                    Ui.Call(f, "grdPayment_KeyDown", udhar, new KeyEventArgs(Keys.F11));
+                }, DialogResult.Yes);
+            }
+            finally { GV.UserRights = rights; }
+            Assert.True(Convert.ToBoolean(Scalar("SELECT IsActive FROM Casting WHERE CastID = @p0", id)));
         }
 
         // frmAccountKarigar's WhatsApp > Item Wise Summary, for a karigar no item went to or came from: it says so and sends nothing.

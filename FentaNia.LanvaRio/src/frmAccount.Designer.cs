@@ -323,7 +323,7 @@ namespace FentaNia.LanvaRio
                         if (IsDelete)
                         {
                             IsDelete = false;
-                            if (MessageBox.Show("Are you sure,you want to Delete " + DeleteRefNo, GV.MsgTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+                            if (FentaNiaLib.Utilities.UserRightsMgmt.UserRights(GV.UserRights.Substring(26, 1))[2] && MessageBox.Show("Are you sure,you want to Delete " + DeleteRefNo, GV.MsgTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                             {
                                 new FentaNia.BLL.Casting().DeleteCasting(DeleteRefID, DeleteRefType, GV.SilverItemID, GV.RoundOffBase, DeleteRefNo, DeleteRefDate, "Delete " + DeleteRefNo + " From Account", GV.UserFullName, GV.CompanyID, gross, amount, pairs);
                                 GV.IsChangeReminder = true;
@@ -371,7 +371,7 @@ namespace FentaNia.LanvaRio
                         if (IsDelete)
                         {
                             IsDelete = false;
-                            if (MessageBox.Show("Are you sure,you want to Delete " + DeleteRefNo, GV.MsgTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+                            if (FentaNiaLib.Utilities.UserRightsMgmt.UserRights(GV.UserRights.Substring(14, 1))[2] && MessageBox.Show("Are you sure,you want to Delete " + DeleteRefNo, GV.MsgTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                             {
                                 new FentaNia.BLL.Casting().DeleteCasting(DeleteRefID, DeleteRefType, GV.SilverItemID, GV.RoundOffBase, DeleteRefNo, DeleteRefDate, "Delete " + DeleteRefNo + " From Account", GV.UserFullName, GV.CompanyID, gross, amount, pairs);
                                 GV.IsChangeReminder = true;
@@ -469,7 +469,7 @@ namespace FentaNia.LanvaRio
                         if (IsDelete)
                         {
                             IsDelete = false;
-                            if (MessageBox.Show("Are you sure,you want to Delete " + DeleteRefNo, GV.MsgTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+                            if (FentaNiaLib.Utilities.UserRightsMgmt.UserRights(GV.UserRights.Substring(25, 1))[2] && MessageBox.Show("Are you sure,you want to Delete " + DeleteRefNo, GV.MsgTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                             {
                                 new FentaNia.BLL.Melting().DeleteMelting(DeleteRefID, GV.SilverItemID, GV.SilverItemID, GV.RoundOffBase, GV.IsMg, DeleteRefNo, DeleteRefDate, "Delete KarigarIR No. " + DeleteRefNo + " From Account", GV.UserFullName, GV.CompanyID);
                                 GV.IsChangeReminder = true;

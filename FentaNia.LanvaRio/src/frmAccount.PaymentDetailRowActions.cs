@@ -546,7 +546,7 @@ namespace FentaNia.LanvaRio
                         {
                             IsDelete = false;
 
-                            if (MessageBox.Show("Are you sure,you want to Delete Casting Issue No. " + DeleteRefNo, GV.MsgTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+                            if (UserRightsMgmt.UserRights(GV.UserRights.Substring(26, 1))[2] && MessageBox.Show("Are you sure,you want to Delete Casting Issue No. " + DeleteRefNo, GV.MsgTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                             {
                                 new Casting().DeleteCasting(DeleteRefID, DeleteRefType, GV.SilverItemID, GV.RoundOffBase, DeleteRefNo, DeleteRefDate, "Delete Casting Issue No. " + DeleteRefNo + " From Account", GV.UserFullName, GV.CompanyID, Gross, Amount, Pairs);
                                 GV.IsChangeReminder = true;
@@ -600,7 +600,7 @@ namespace FentaNia.LanvaRio
                         {
                             IsDelete = false;
 
-                            if (MessageBox.Show("Are you sure,you want to Delete Casting Receipt No. " + DeleteRefNo, GV.MsgTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+                            if (UserRightsMgmt.UserRights(GV.UserRights.Substring(14, 1))[2] && MessageBox.Show("Are you sure,you want to Delete Casting Receipt No. " + DeleteRefNo, GV.MsgTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                             {
                                 new Casting().DeleteCasting(DeleteRefID, DeleteRefType, GV.SilverItemID, GV.RoundOffBase, DeleteRefNo, DeleteRefDate, "Delete Casting Receipt No. " + DeleteRefNo + " From Account", GV.UserFullName, GV.CompanyID, Gross, Amount, Pairs);
                                 GV.IsChangeReminder = true;
@@ -787,7 +787,7 @@ namespace FentaNia.LanvaRio
                     {
 
                         IsDelete = false;
-                        if (MessageBox.Show("Are you sure,you want to Delete Melting No. " + DeleteRefNo, GV.MsgTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+                        if (UserRightsMgmt.UserRights(GV.UserRights.Substring(25, 1))[2] && MessageBox.Show("Are you sure,you want to Delete Melting No. " + DeleteRefNo, GV.MsgTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                         {
                             new Melting().DeleteMelting(DeleteRefID, GV.SilverItemID, GV.SilverItemID, GV.RoundOffBase, GV.IsMg, DeleteRefNo, DeleteRefDate, "Delete Melting No. " + DeleteRefNo + " From Account", GV.UserFullName, GV.CompanyID);
                             GV.IsChangeReminder = true;

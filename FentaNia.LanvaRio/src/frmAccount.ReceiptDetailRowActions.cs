@@ -310,7 +310,7 @@ namespace FentaNia.LanvaRio
                         if (IsDelete)
                         {
                             IsDelete = false;
-                            if (MessageBox.Show("Are you sure,you want to Delete Casting Issue No. " + DeleteRefNo, GV.MsgTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+                            if (UserRightsMgmt.UserRights(GV.UserRights.Substring(26, 1))[2] && MessageBox.Show("Are you sure,you want to Delete Casting Issue No. " + DeleteRefNo, GV.MsgTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                             {
                                 new Casting().DeleteCasting(DeleteRefID, DeleteRefType, GV.SilverItemID, GV.RoundOffBase, DeleteRefNo, DeleteRefDate, "Delete Casting Issue No. " + DeleteRefNo + " From Account", GV.UserFullName, GV.CompanyID, totalGrwt, cashamt, pcs);
                                 GV.IsChangeReminder = true;
@@ -350,7 +350,7 @@ namespace FentaNia.LanvaRio
                         if (IsDelete)
                         {
                             IsDelete = false;
-                            if (MessageBox.Show("Are you sure,you want to Delete Casting Receipt No. " + DeleteRefNo, GV.MsgTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+                            if (UserRightsMgmt.UserRights(GV.UserRights.Substring(14, 1))[2] && MessageBox.Show("Are you sure,you want to Delete Casting Receipt No. " + DeleteRefNo, GV.MsgTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                             {
                                 new Casting().DeleteCasting(DeleteRefID, DeleteRefType, GV.SilverItemID, GV.RoundOffBase, DeleteRefNo, DeleteRefDate, "Delete Casting Receipt No. " + DeleteRefNo + " From Account", GV.UserFullName, GV.CompanyID, totalGrwt, cashamt, pcs);
                                 GV.IsChangeReminder = true;
@@ -660,7 +660,7 @@ namespace FentaNia.LanvaRio
                     else if (IsDelete)
                     {
                         IsDelete = false;
-                        if (MessageBox.Show("Are you sure,you want to Delete Melting No. " + DeleteRefNo, GV.MsgTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+                        if (UserRightsMgmt.UserRights(GV.UserRights.Substring(25, 1))[2] && MessageBox.Show("Are you sure,you want to Delete Melting No. " + DeleteRefNo, GV.MsgTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                         {
                             new Melting().DeleteMelting(DeleteRefID, GV.SilverItemID, GV.SilverItemID, GV.RoundOffBase, GV.IsMg, DeleteRefNo, DeleteRefDate, "Delete Melting No. " + DeleteRefNo + " From Account", GV.UserFullName, GV.CompanyID);
                             GV.IsChangeReminder = true;
