@@ -62,6 +62,28 @@ namespace FentaNia.Tests
             Click(form, "btnAdd_Click");
         }
 
+        // A sale added on the fly (as frmAccount's F10 opens it) by a user whose rights on the sale page give view alone: Save stays off.
+        [Fact]
+        public void SaleAddedOnTheFlyWithoutTheAddRightCannotBeSaved()
+        {
+            StartUiTests.LogIn();
+            string rights = GV.UserRights;
+            GV.UserRights = rights.Substring(0, GV.SalePage - 1) + "1" + rights.Substring(GV.SalePage); // view only
+            bool save = true;
+            try
+            {
+                StartUiTests.AnswerMessages(() =>
+                {
+                    frmBill form = new frmBill { BillType = 25, CustID = NewParty(34), OntheFlyAdd = true };
+                    form.Show();
+                    save = Find<Button>(form, "btnSave").Enabled;
+                    form.Close();
+                });
+            }
+            finally { GV.UserRights = rights; }
+            Assert.False(save);
+        }
+
         // Every bill menu's screen opens without a message (each bill type, and frmMainUltimate's Purchase).
         [Fact]
         public void EveryBillScreenOpensWithoutAMessage()

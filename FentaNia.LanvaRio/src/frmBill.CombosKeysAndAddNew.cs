@@ -477,7 +477,6 @@ namespace FentaNia.LanvaRio
                     btnSave.Enabled = true;
                 }
 
-                btnSave.Enabled = true;
                 btnExit.Enabled = false;
                 btnAdd.Enabled = true;
                 cmbName.Enabled = true;
