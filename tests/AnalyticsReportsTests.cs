@@ -510,6 +510,24 @@ namespace FentaNia.Tests
             Assert.Equal(Sum(after, "SumOfAmt", "Type = 0 AND Side = 'Assets'"), Sum(after, "SumOfAmt", "Type = 0 AND Side = 'Liabilities'"));
         }
 
+        // The balance sheet opened report-only (it prints at once) with weights in milligrams prints them with three decimals.
+        [Fact]
+        public void BalanceSheetShownAsReportOnlyWithMilligramsPrintsThreeDecimals()
+        {
+            StartUiTests.LogIn();
+            SaveBill(25, NewParty(), new DateTime(2024, 11, 5), (NewItem(0, 0), 4, 700, 0));
+            FentaNia.LanvaRio.GV.IsMg = true;
+            try
+            {
+                var f = new FentaNia.LanvaRio.Reports.frmEARptBalanceSheets { ShowOnlyReport = true,
+                    FromDate = FentaNia.LanvaRio.GV.CompanyYearStartDate, ToDate = FentaNia.LanvaRio.GV.CompanyYearEndDate };
+                Assert.Empty(StartUiTests.AnswerMessages(() => f.Show()));
+                Assert.Equal("0.000", Ui.ReportTables(f).Values.First().Select("Parameter = 'WtDecimal'").Single()["Value"]);
+                f.Close();
+            }
+            finally { FentaNia.LanvaRio.GV.IsMg = false; }
+        }
+
         // A message saved through SMS.SaveSMS is found in the SMS log with its form and status; the audit log lists logins.
         [Fact]
         public void SmsLogFindsTheSavedMessage()

@@ -31,7 +31,8 @@ namespace FentaNia.Tests
             }
         }
 
-        // A saved GST sale shows in the sales register's search with its party, taxable total and amount.
+        // A saved GST sale shows in the sales register's search with its party, taxable total and amount; with weights in
+        // milligrams the register's print shows them with three decimals.
         [Fact]
         public void SavedSaleAppearsInSalesRegisterWithItsAmount()
         {
@@ -47,6 +48,7 @@ namespace FentaNia.Tests
             EAGM.RefreshInitialTable(true, true, true, true, true); // as frmMainPro / frmMainUltimate load them at start
 
             DataTable found = null;
+            Dictionary<string, DataTable> printed = null;
             List<string> shown = StartUiTests.AnswerMessages(() =>
             {
                 var f = new frmEARegister { RegisterType = 1 };
@@ -54,6 +56,9 @@ namespace FentaNia.Tests
                 {
                     f.Controls.Find("btnSearch", true).OfType<Button>().First().PerformClick();
                     found = (DataTable)((DataGridView)f.Controls.Find("grdRegister", true)[0]).DataSource;
+                    GV.IsMg = true; // weights in milligrams: the print, report-only, shows them with three decimals
+                    try { printed = Ui.PrintedTables(() => StartUiTests.AnswerMessages(() => Ui.Call(f, "btnPrint_Click", null, EventArgs.Empty))); }
+                    finally { GV.IsMg = false; }
                     f.Close();
                 };
                 f.ShowDialog();
@@ -62,6 +67,7 @@ namespace FentaNia.Tests
             DataRow r = found.Select("InvoiceNo = '" + name + "'").Single();
             Assert.Equal(name, r["AccountName"]);
             Assert.Equal(new[] { 1000m, 1030m, 15m }, new[] { "ItemTotal", "Amount", "CGSTAmount" }.Select(c => Convert.ToDecimal(r[c])));
+            Assert.Equal("0.000", printed.Values.First().Select("Parameter = 'WtDecimal'").Single()["Value"]);
         }
 
         // Sales Register Details (frmMainEasy's menu) printed for a party without sales answers so and stays open for another filter.

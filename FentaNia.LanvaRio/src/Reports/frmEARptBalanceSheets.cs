@@ -37,6 +37,10 @@ namespace FentaNia.LanvaRio.Reports
 
             rptView.LocalReport.DisplayName = " Balance Sheet";
 
+            if (GV.IsMg)
+            {
+                WtDecimal = "0.000";
+            }
             if (ShowOnlyReport)
             {
                 pnlPrint.Visible = false;                
@@ -55,10 +59,6 @@ namespace FentaNia.LanvaRio.Reports
 
                 dtFromDate.Value = GV.CompanyYearStartDate.Date;
                 dtToDate.Value = GV.CompanyYearEndDate;                
-            }
-            if (GV.IsMg)
-            {
-                WtDecimal = "0.000";
             }
         }
 

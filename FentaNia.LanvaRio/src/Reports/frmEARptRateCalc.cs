@@ -213,6 +213,10 @@ namespace FentaNia.LanvaRio.Reports
             FormBgSettings.SetBg(this, "Rate Calculation", FentaNia.BLL.EAUserMgmt.GetUserRightsforPage(GV.UserRights, 83));
 
             rptView.LocalReport.DisplayName = DateTime.Now.ToString("yyyyMMddHHmmss") + " Rate Calculation";
+            if (GV.IsMg)
+            {
+                WtDecimal = "0.000";
+            }
             if (ShowOnlyReport)
             {
                 pnlPrint.Visible = false;
@@ -225,11 +229,6 @@ namespace FentaNia.LanvaRio.Reports
                 FillComboBoxes();
                 dtFromDate.Value = GV.CompanyYearStartDate.Date;
                 dtToDate.Value = GV.CompanyYearEndDate;
-            }
-
-            if (GV.IsMg)
-            {
-                WtDecimal = "0.000";
             }
 
          

@@ -57,6 +57,10 @@ namespace FentaNia.LanvaRio.Account.Report
 
             this.KeyPreview = true;
             FillComboBoxes();
+            if (GV.IsMg)
+            { 
+                WtDecimal = "0.000"; 
+            }
             if (ShowOnlyReport)
             {
                 this.pnlPrint.Visible = false;
@@ -76,10 +80,6 @@ namespace FentaNia.LanvaRio.Account.Report
                 rptView.Width = pnlPrint.Width;
                 dtFromDate.Value = GV.CompanyYearStartDate.Date;
                 dtToDate.Value = GV.CompanyYearEndDate;
-            }
-            if (GV.IsMg)
-            { 
-                WtDecimal = "0.000"; 
             }
         }
         private Boolean DateValidation()
