@@ -216,6 +216,13 @@ namespace FentaNia.Tests
             Assert.Equal(10, Convert.ToInt32(ds.Tables[2].Rows[0]["IssuePcs"]));
             Assert.Equal(16m, Sum("Net", "ItemStock", "ItemID", ring));
             Assert.Contains(new DiaFitting().GetDistinctListForCast(Comp).Tables[0].Rows.Cast<DataRow>(), r => (string)r["Cast"] == "C");
+            var dal = new FentaNiaLib.DAL.GenericDAL(); // the summary's own delete leaves the entry's lines
+            var tran = dal.BeginDBTransaction();
+            new FentaNia.DAL.dsDiamTotalSummary().DeleteDiamTotalSummaryByID(new[] { dal.PrepareParameter("DiaFittingID", DbType.Int64, id) }, tran);
+            tran.Commit();
+            ds = new DiaFitting().GetDiaFittingByID(id);
+            Assert.Single(ds.Tables[1].Rows);
+            Assert.Empty(ds.Tables[2].Rows);
 
             new DiaFitting().DeleteDiaFittingByID(id, "D1", Day, "", "t", Comp);
             Assert.Equal(20m, Sum("Net", "ItemStock", "ItemID", ring));

@@ -18,13 +18,13 @@ namespace FentaNia.DAL
             GenericDAL.ExecuteNonQuery("USP_IU_SaveDiamTotalSummary", true, param, DbTrans);
         }
         /// <summary>
-        /// Function to Delete DiaFittingDetails by DiaFittingID
+        /// Function to Delete DiamTotalSummary by DiaFittingID
         /// </summary>
         /// <param name="param"></param>
         /// <param name="DbTrans"></param>
         public void DeleteDiamTotalSummaryByID(DbParameter[] param, DbTransaction DbTrans)
         {
-            GenericDAL.ExecuteNonQuery("USP_DeleteDiaFittingDetailsByID", true, param, DbTrans);
+            GenericDAL.ExecuteNonQuery("USP_DeleteDiamTotalSummaryByID", true, param, DbTrans);
         }
     }
 }
