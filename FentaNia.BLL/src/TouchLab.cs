@@ -133,9 +133,10 @@ namespace FentaNia.BLL
             try
             {
                 int i = 0;
-                DbParameter[] param = new DbParameter[Convert.ToInt32(6)];
+                DbParameter[] param = new DbParameter[Convert.ToInt32(7)];
                 param[i++] = GenericDAL.PrepareParameter("TouchLabID", DbType.Int64, TouchLabID);
                 param[i++] = GenericDAL.PrepareParameter("CompID", DbType.Int32, CompID);
+                param[i++] = GenericDAL.PrepareParameter("GroupID", DbType.Int64, GrouID);
                 param[i++] = GenericDAL.PrepareParameter("AccID", DbType.Int64, AccID);
                 param[i++] = GenericDAL.PrepareParameter("TouchLabTestID", DbType.Int64, TouchTestID);
                 param[i++] = GenericDAL.PrepareParameter("FromDate", DbType.DateTime, FromDate);
