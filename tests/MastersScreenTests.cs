@@ -533,6 +533,13 @@ namespace FentaNia.Tests
             Assert.Equal(DateTime.Today, Get<DateTimePicker>(otp, "dtpExpiryDate").Value.Date);
             Assert.Empty(StartUiTests.AnswerMessages(() => Press(Get<Button>(otp, "btnUpdate"))));
             Assert.Equal(1L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM CatalogContact WHERE ContactNo = @p0", mobile)));
+            // Send OTP sends the contact its code by WhatsApp.
+            var sent = new List<string>();
+            CommonFunctions.wSender = new WhatsApp.WhatsAppSender();
+            CommonFunctions.wSender.OnMessageProcess += (s, e) => sent.Add(e.MobileNumber + ": " + e.MessageText);
+            Assert.Empty(StartUiTests.AnswerMessages(() => Press(Get<Button>(otp, "btnSendOtpNew"))));
+            Assert.StartsWith(mobile + ": Congratulations!", Assert.Single(sent));
+            Assert.Contains(" " + Db.Scalar("SELECT Otp FROM CatalogOTPRequest WHERE MobileNumber = @p0", mobile) + " as OTP", sent[0]);
             otp.Close();
             // The Catalog Category report lists the contact's category; a double-click opens the OTP screen on the contact's request.
             var report = new FentaNia.LanvaRio.Reports.frmRptCatalogCategory();

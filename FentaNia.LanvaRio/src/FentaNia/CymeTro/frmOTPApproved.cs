@@ -512,9 +512,9 @@ namespace FentaNia.CymeTro
         }
 
         /// <summary>
-        /// Saves the request and contact, builds the login message and checks the number and save
-        /// result like btnSendOtp_Click. It then reloads the request table into dtDetail and the
-        /// grid so the list shows the saved changes.
+        /// Saves the request and contact, builds the login message, checks the number and save
+        /// result and sends the message by WhatsApp like btnSendOtp_Click. It then reloads the
+        /// request table into dtDetail and the grid so the list shows the saved changes.
         /// </summary>
         private void btnSendOtpNew_Click(object sender, EventArgs e)
         {
@@ -553,6 +553,7 @@ namespace FentaNia.CymeTro
                                     CommonFunctions objCommon = new CommonFunctions();
 
                                     this.Cursor = Cursors.WaitCursor;
+                                    objCommon.WhatsAppSingleMessage(MobileNumber, Msg, "", "");
                                     this.Cursor = Cursors.Arrow;
                                 }
                             }
