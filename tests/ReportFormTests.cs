@@ -76,5 +76,20 @@ namespace FentaNia.Tests
             Assert.Equal(id, Convert.ToInt64(row["ItemID"]));
             Assert.Equal(12.5m, Convert.ToDecimal(row["SaleRate"]));
         }
+
+        // The barcode label window, as a box's detail list, shows the barcode rows its caller gives it.
+        [Fact]
+        public void ItemBarcodeDetailListShowsTheGivenBarcodes()
+        {
+            StartUiTests.LogIn();
+            DataTable barcodes = new DataTable();
+            barcodes.Columns.Add("Barcode");
+            barcodes.Rows.Add("BX" + DateTime.Now.Ticks);
+            frmRptItemBarcode frm = new frmRptItemBarcode { ShowOnlyReport = true, IsDetailListReport = true, dtBarcode = barcodes };
+            Assert.Empty(StartUiTests.AnswerMessages(() => frm.Show()));
+            TabPage shown = Ui.Find<Control>(frm, "crptReportViewer").Controls[0].Controls.Cast<TabPage>().Single(p => p.Text == "tblBarcodeList");
+            Assert.Equal(barcodes.Rows[0]["Barcode"], ((DataTable)shown.Controls.OfType<DataGridView>().First().DataSource).Rows.Cast<DataRow>().Single()["Barcode"]);
+            frm.Close();
+        }
     }
 }

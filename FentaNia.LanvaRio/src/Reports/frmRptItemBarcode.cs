@@ -190,6 +190,8 @@ namespace FentaNia.LanvaRio.Reports
                     // existing ones for matching rows.
                     DsBarcodeList dsBarcodelist = new DsBarcodeList();
                     dsBarcodelist.tblBarcodeList.Merge(dtBarcode, false);
+                    rptBoxDetails1.SetDataSource(dsBarcodelist);
+                    crptReportViewer.ReportSource = rptBoxDetails1;
                 }
                 else
                 {
