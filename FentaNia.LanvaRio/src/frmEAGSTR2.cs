@@ -372,7 +372,7 @@ namespace FentaNia.LanvaRio
                     sheets = excelWorkBook.Sheets;
                     // Each new sheet is inserted before the current first sheet, so the final
                     // order is HSN, B2BUR, B2B, followed by the blank starting sheet.
-                    excelWorkSheet = sheets.Add(sheets[1]);
+                    excelWorkSheet = (Excel.Worksheet)sheets.Add(sheets[1]);
                     if (iTable == 0)
                         excelWorkSheet.Name = "B2B";
                     else if (iTable == 1)
@@ -455,7 +455,7 @@ namespace FentaNia.LanvaRio
                     }
                 }
 
-                excelApp.ActiveWorkbook.Sheets[excelApp.ActiveWorkbook.Sheets.Count].Delete();
+                (excelApp.ActiveWorkbook.Sheets[excelApp.ActiveWorkbook.Sheets.Count] as Excel.Worksheet).Delete();
                 // Before saving, the line above has deleted the last sheet, which the inserts
                 // pushed to the end: the blank sheet the workbook started with.
                 excelWorkBook.SaveAs(fileName, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, Microsoft.Office.Interop.Excel.XlSaveAsAccessMode.xlNoChange, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value);

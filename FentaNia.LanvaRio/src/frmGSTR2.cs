@@ -385,7 +385,7 @@ namespace FentaNia.LanvaRio
                     // Each new sheet is inserted before sheet 1, so the order ends up reversed.
                     // With three tables the tabs read HSN, B2BUR, B2B, with the template sheet
                     // still last. Tables past index 2 keep Excel's default sheet name.
-                    worksheet = sheets.Add(sheets[1]);
+                    worksheet = (Microsoft.Office.Interop.Excel.Worksheet)sheets.Add(sheets[1]);
                     if (i == 0)
                     {
                         worksheet.Name = "B2B";
@@ -457,7 +457,7 @@ namespace FentaNia.LanvaRio
                 }
                 // Because every table sheet went in at the front, the last sheet is the one the
                 // template created. Deleting it leaves only the table sheets.
-                Microsoft.Office.Interop.Excel.Worksheet worksheetS = application.ActiveWorkbook.Sheets[application.ActiveWorkbook.Sheets.Count];//Get last sheet in active workbook
+                Microsoft.Office.Interop.Excel.Worksheet worksheetS = (Microsoft.Office.Interop.Excel.Worksheet)application.ActiveWorkbook.Sheets[application.ActiveWorkbook.Sheets.Count];//Get last sheet in active workbook
                 worksheetS.Delete();
             
                 book.SaveAs(fileName, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Microsoft.Office.Interop.Excel.XlSaveAsAccessMode.xlNoChange,  Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value);

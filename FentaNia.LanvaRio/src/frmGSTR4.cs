@@ -317,7 +317,7 @@ namespace FentaNia.LanvaRio
                     // [blank] becomes [Manufacturing to Job Work, blank] after table 0, then [Job
                     // Work to Manufacturing, Manufacturing to Job Work, blank] after table 1. The
                     // sheet order is therefore the reverse of the table order.
-                    xlWorksheet = xlSheets.Add(xlSheets[1]);
+                    xlWorksheet = (Microsoft.Office.Interop.Excel.Worksheet)xlSheets.Add(xlSheets[1]);
             
                     // Only the first two tables get names; any further table keeps the default
                     // sheet name.

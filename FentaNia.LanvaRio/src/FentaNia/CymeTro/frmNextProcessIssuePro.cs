@@ -1068,7 +1068,7 @@ namespace FentaNia.CymeTro
                 xlWorkSheets = xlWorkBook.Sheets;
                 // Sheets.Add inserts the new sheet before xlWorkSheets[1] and makes it active,
                 // which is why the Export_App.Cells references below point into it.
-                Microsoft.Office.Interop.Excel.Worksheet worksheet = xlWorkSheets.Add(xlWorkSheets[1]);
+                Microsoft.Office.Interop.Excel.Worksheet worksheet = (Microsoft.Office.Interop.Excel.Worksheet)xlWorkSheets.Add(xlWorkSheets[1]);
                 worksheet.Name = "DATA";
                 int rowCount = DtData.Rows.Count;
                 int colCount = DtData.Columns.Count;
@@ -1141,7 +1141,7 @@ namespace FentaNia.CymeTro
                     }//end switch
                     worksheet.Range[Export_App.Cells[2, i], Export_App.Cells[rowCount, i]].NumberFormat = table_data;
                 }
-                Export_App.ActiveWorkbook.Sheets[Export_App.ActiveWorkbook.Sheets.Count].Delete();
+                ((Microsoft.Office.Interop.Excel.Worksheet)Export_App.ActiveWorkbook.Sheets[Export_App.ActiveWorkbook.Sheets.Count]).Delete();
                 // Just before this save, the last sheet of the active workbook is deleted; that is
                 // the default sheet, since DATA was inserted in front of it. Close, Quit and
                 // GC.Collect then let go of the workbook, the Excel instance and the COM wrappers
