@@ -191,7 +191,7 @@ namespace FentaNia.CymeTro
                         btnSave.Enabled = false;
                     btnAddNew.Enabled = false;
 
-                    cmbCompanyName.SelectedValue = CustID;
+                    cmbCompanyName.SelectedValue = Convert.ToInt64(CustID);
                     cmbSelectGroup.SelectedValue = Convert.ToInt32(AccountTypeID);
                 }
                 GetOTPExpiryDate();
