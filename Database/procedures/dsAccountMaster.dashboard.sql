@@ -1,5 +1,6 @@
 -- The main forms' dashboard (frmMainPro, frmMainUltimate and their siblings; frmReminderFullScreen reads its reminders):
--- USP_GetAllDetailsForWidgets of dsAccountMaster (its reports are in dsAccountMaster.sql).
+-- USP_GetAllDetailsForWidgets of dsAccountMaster (its other procedures are in dsAccountMaster.sql and
+-- dsAccountMaster.karigarstock.sql).
 DELIMITER //
 
 -- Rate cuts: postings that turn an account's fine into money (Fine and Cash of opposite signs) in a period, with the

@@ -1,4 +1,4 @@
--- Procedures of dsCustomer beside those of dsCustomer.sql.
+-- Procedures of dsCustomer beside those of dsCustomer.sql and dsCustomer.reports.sql.
 -- Account opening balances (frmAccOpeningStock) and the age-wise due list (frmRptAgeWiseDueList, the main forms' due widget).
 DELIMITER //
 

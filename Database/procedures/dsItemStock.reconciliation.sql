@@ -1,5 +1,5 @@
--- Procedures of dsItemStock beside those of dsItemStock.sql (frmStockReconciliationNewForUlti, frmCarryForwardAll,
--- frmMergeItemStock). Booked stock = the item's opening on ItemMaster plus its ItemStock rows, by pack size.
+-- Procedures of dsItemStock beside those of dsItemStock.sql (frmStockReconciliationNew, frmStockReconciliationNewForUlti,
+-- frmCarryForwardAll, frmMergeItemStock). Booked stock = the item's opening on ItemMaster plus its ItemStock rows, by pack size.
 DELIMITER //
 
 -- Booked stock of each item (Item 0: all; Category: CatID comma list, '' all) per pack size, with Current... columns to count

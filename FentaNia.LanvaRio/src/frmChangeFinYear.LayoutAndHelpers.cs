@@ -86,7 +86,7 @@ namespace FentaNia.LanvaRio
             this.Load += new EventHandler(this.frmEAChangeFinYear_Load);
         }
 
-        // Whether the CFID-th digit (from 1) of the feature string is 1.
+        // Whether the CFID-th digit (from 1) of the feature string is not 0.
         public Boolean CompanyFeatures(String CompanyFeatures, Int32 CFID)
         {
             string pos = CompanyFeatures.Substring(CFID - 1, 1);

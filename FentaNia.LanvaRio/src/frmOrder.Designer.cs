@@ -2,7 +2,8 @@ namespace FentaNia.LanvaRio
 {
     // The designer part of frmOrder: creates the controls frmOrder.cs declares, places them, binds the grid columns to the
     // columns USP_GetOrderForSearch / USP_GetOrderByIDNew / USP_GetPriceListByBarcodeOrItem (table 1) return, and wires the
-    // handlers (where a handler has a _1 twin: btnAddItem_Click, cmbPackUnit_Leave_1, txtRate_Leave_1, cmbRatePer_Leave_1).
+    // handlers (where a handler has a _1 twin, the one wired: btnAddItem_Click, cmbPackUnit_Leave_1, txtRate_Leave_1,
+    // cmbRatePer_Leave_1).
     public partial class frmOrder
     {
         private void InitializeComponent()

@@ -938,8 +938,8 @@ namespace FentaNia.LanvaRio
 
         /// <summary>
         /// Limits what can be typed into the rate box: three decimals when rates show three digits,
-        /// otherwise 2, 3 or 4 decimals by GV.RateDigit, and whole numbers only for any other
-        /// format, "0.0" included.
+        /// otherwise 1, 2, 3 or 4 decimals by GV.RateDigit ("0.0" to "0.0000"), and whole numbers
+        /// only for any other format.
         /// </summary>
         private void txtRate_KeyPress(object sender, KeyPressEventArgs e)
         {

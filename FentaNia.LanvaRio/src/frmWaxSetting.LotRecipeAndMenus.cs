@@ -386,8 +386,8 @@ namespace FentaNia.LanvaRio
         }
 
         /// <summary>
-        /// Narrows the recipe lines in table 0 to the item selected in cmbItemStock, binds a copy
-        /// to grdRecipe and recalculates the totals. It needs DsProcessRecipe filled by
+        /// Narrows the recipe lines in table 0 to the item selected in cmbItemStock, binds it to
+        /// grdRecipe and recalculates the totals. It needs DsProcessRecipe filled by
         /// GetProcessRecipe, an Int64 ItemID column for Field&lt;Int64&gt; and at least one
         /// matching row, because CopyToDataTable throws on an empty sequence. When nothing is
         /// selected, the grid and dtFilter stay as they were.

@@ -82,8 +82,7 @@ namespace FentaNia.Report.Reports {
         [System.ComponentModel.Browsable(false)]
         public CrystalDecisions.CrystalReports.Engine.Section Section1 {
             get {
-                // The cast is an upcast, because ReportClass derives from ReportDocument, so it
-                // never fails. Index 0 is the first section in the layout's stored order.
+                // Index 0 is the first section in the layout's stored order.
                 return this.ReportDefinition.Sections[0];
             }
         }

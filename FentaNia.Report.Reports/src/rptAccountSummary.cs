@@ -75,8 +75,7 @@ namespace FentaNia.Report.Reports {
         [System.ComponentModel.Browsable(false)]
         public CrystalDecisions.CrystalReports.Engine.Section Section1 {
             get {
-                // Upcast to ReportDocument, which always succeeds; index 0 is the first section in
-                // the layout.
+                // Index 0 is the first section in the layout.
                 return this.ReportDefinition.Sections[0];
             }
         }

@@ -79,8 +79,7 @@ namespace FentaNia.Report.Reports {
         [System.ComponentModel.Browsable(false)]
         public CrystalDecisions.CrystalReports.Engine.Section Section1 {
             get {
-                // The cast to ReportDocument is an upcast and cannot fail; index 0 is the first
-                // stored section.
+                // Index 0 is the first stored section.
                 return this.ReportDefinition.Sections[0];
             }
         }

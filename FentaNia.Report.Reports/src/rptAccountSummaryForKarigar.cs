@@ -74,8 +74,7 @@ namespace FentaNia.Report.Reports {
         [System.ComponentModel.Browsable(false)]
         public CrystalDecisions.CrystalReports.Engine.Section Section1 {
             get {
-                // Upcast to ReportDocument, always valid; index 0 is the first section in the
-                // layout.
+                // Index 0 is the first section in the layout.
                 return this.ReportDefinition.Sections[0];
             }
         }

@@ -74,8 +74,7 @@ namespace FentaNia.Report.Reports {
         [System.ComponentModel.Browsable(false)]
         public CrystalDecisions.CrystalReports.Engine.Section Section1 {
             get {
-                // Upcast to ReportDocument, which always succeeds; index 0 is the layout's first
-                // section.
+                // Index 0 is the layout's first section.
                 return this.ReportDefinition.Sections[0];
             }
         }
