@@ -644,6 +644,46 @@ namespace FentaNia.Tests
             Assert.Equal(20m, Convert.ToDecimal(shown.Select("PayModeLabel = '     Total:'").Single()["Gross"]));
         }
 
+        // A row of the T format that pairs a process entry's issue (left) with a karigar voucher (right) opens, on a double-click
+        // of either half, that half's own entry: the process in frmProcessNew, the voucher in frmKarigarIRCombine.
+        [Fact]
+        public void KarigarTFormatOpensEachHalfsOwnEntry()
+        {
+            var day = new DateTime(2024, 9, 10);
+            long k = NewRow("INSERT INTO Customer (CustName, CustType, CompID) VALUES (@p0, 44, @p1)", Name(), Comp), item = NewItem(0, 0);
+            string no = Name(), rec = Name();
+            long process = new ProcessNew { ProcessNo = no, ProcessDate = day, ProcessTypeID = 2, AccountID = k, Status = 2, Remarks = "", RefType = 38,
+                CompID = Comp, TotalAmount = 0m, Narration = "", UserFullName = "t", LogNote = "", OldCustomer = "", NewCustomer = "", LotNo = "" }
+                .SaveProcess(new List<ProcessDetailNew> { new ProcessDetailNew { IRTypeID = 0, IRDate = day, ISID = item, ItemID = item, Gross = 20m,
+                Pcs = 4, RefType = 38, CompID = Comp, AccID = k, ProcessNo = no } }, "", "", "");
+            long voucher = new KarigarIR { KarigarIRNo = rec, KarigarIRDate = day, CustID = k, FirstDt = day, LastDt = day, IsActive = true, CompID = Comp,
+                UserFullName = "t", Remarks = "", LogNote = "", ProcessStatusID = 1 }.SaveRecord(new List<KarigarIRDetail> { new KarigarIRDetail { SrNo = 1,
+                KarigarIRType = 2, KarigarIRDt = day, ItemID = item, Gross = 9m, NetWt = 9m, UnitID = 3, Qty = 5, Remarks = "", BagInfo = "",
+                MulLabourString = "", CustID = k, RefType = 9, Narration = "", CompID = Comp } }, new List<KarigarIRBags>(), 1m, "[]");
+            StartUiTests.LogIn();
+            var f = new FentaNia.LanvaRio.frmRptKarigarAcTFormat();
+            var opened = new List<string>();
+            f.Shown += (s, e) =>
+            {
+                Ui.Find<System.Windows.Forms.ComboBox>(f, "cmbKarigar").SelectedValue = k;
+                foreach (string d in new[] { "dtpFromDate", "dtpToDate", "dtpRFromDate", "dtpRToDate" })
+                    Ui.Find<System.Windows.Forms.DateTimePicker>(f, d).Value = day;
+                Ui.Find<System.Windows.Forms.Button>(f, "btnSearch").PerformClick();
+                var grid = Ui.Find<System.Windows.Forms.DataGridView>(f, "grdReceiptDetail");
+                var table = (DataTable)grid.DataSource;
+                int row = table.Rows.IndexOf(table.Select("RecNo = '" + no + "' AND JRecNo = '" + rec + "'").Single());
+                foreach (string column in new[] { "RecNo", "gcRecNo" })
+                {
+                    grid.CurrentCell = grid.Rows[row].Cells[column];
+                    Ui.Opened(() => Ui.Call(f, "grdReport_CellDoubleClick", grid, new System.Windows.Forms.DataGridViewCellEventArgs(grid.Columns[column].Index, row)),
+                        screen => opened.Add(screen.GetType().Name + " " + screen.GetType().GetField("ID").GetValue(screen)));
+                }
+                f.Close();
+            };
+            StartUiTests.AnswerMessages(() => f.ShowDialog());
+            Assert.Equal(new[] { "frmProcessNew " + process, "frmKarigarIRCombine " + voucher }, opened);
+        }
+
         // A sale edited and then deleted by the logged-in user (Bill.SaveRecord with its id, Bill.DeleteBill, as frmBill does) is in
         // the audit log that frmRptLog searches, with the note, the old and new amount; another day's log does not list it. The Log
         // Report opened by frmMainPro's menu offers the user by the name the log carries and shows the edit, the delete and the login.

@@ -4,7 +4,7 @@
  * other entry fills the J-prefixed right-hand columns of the same rows. ProcessSearch writes the
  * result into the shared dtCrDB table, which the grid binds to. Search then colours both sides and
  * appends a totals row, while Print rebuilds dtCrDB and hands it to a Crystal report.
- * Double-clicking a cell uses the row's RefType and record id to open the matching editor form or
+ * Double-clicking a cell uses its side's RefType and record id to open the matching editor form or
  * report form.
  */
 using System;
@@ -685,16 +685,16 @@ namespace FentaNia.LanvaRio
                             dtFinal.Rows[dPaymentRow]["JLabour"] = Convert.ToDecimal(dtNewProcess.Rows[j]["Labour"].ToString() == "" ? "0" : dtNewProcess.Rows[j]["Labour"]);
                             dtFinal.Rows[dPaymentRow]["JAmount"] = Convert.ToDecimal(dtNewProcess.Rows[j]["Amount"].ToString() == "" ? "0" : dtNewProcess.Rows[j]["Amount"]);
                             dtFinal.Rows[dPaymentRow]["JNarration"] = Convert.ToString(dtNewProcess.Rows[j]["Narration"].ToString() == "" ? "" : dtNewProcess.Rows[j]["Narration"]);
-                            // PayMode, PRTypeID, RefType, DataType and IsOrnament are single
-                            // columns shared by both sides, so the right entry's values overwrite
-                            // the left entry's here. On a paired row, the double-click dispatch
-                            // therefore sees the right entry's RefType and PRTypeID.
+                            // PayMode, DataType and IsOrnament are single columns shared by both
+                            // sides, so the right entry's values overwrite the left entry's here.
+                            // Its RefType and PRTypeID go to JRefType and JPRTypeID, so the
+                            // double-click dispatch opens each half by its own type.
                             dtFinal.Rows[dPaymentRow]["PayMode"] = Convert.ToDecimal(dtNewProcess.Rows[j]["PayMode"].ToString() == "" ? "0" : dtNewProcess.Rows[j]["PayMode"]);
-                            dtFinal.Rows[dPaymentRow]["PRTypeID"] = Convert.ToString(dtNewProcess.Rows[j]["PRTypeID"].ToString() == "" ? "0" : dtNewProcess.Rows[j]["PRTypeID"]);
+                            dtFinal.Rows[dPaymentRow]["JPRTypeID"] = Convert.ToString(dtNewProcess.Rows[j]["PRTypeID"].ToString() == "" ? "0" : dtNewProcess.Rows[j]["PRTypeID"]);
                             // The right entry keeps its own id in JRecID, which double-clicks on
                             // columns past index 11 read.
                             dtFinal.Rows[dPaymentRow]["JRecID"] = Convert.ToDecimal(dtNewProcess.Rows[j]["RecID"].ToString() == "" ? "0" : dtNewProcess.Rows[j]["RecID"]);
-                            dtFinal.Rows[dPaymentRow]["RefType"] = Convert.ToDecimal(dtNewProcess.Rows[j]["RefType"].ToString() == "" ? "0" : dtNewProcess.Rows[j]["RefType"]);
+                            dtFinal.Rows[dPaymentRow]["JRefType"] = Convert.ToDecimal(dtNewProcess.Rows[j]["RefType"].ToString() == "" ? "0" : dtNewProcess.Rows[j]["RefType"]);
                             dtFinal.Rows[dPaymentRow]["DataType"] = Convert.ToString(dtNewProcess.Rows[j]["DataType"].ToString() == "" ? "0" : dtNewProcess.Rows[j]["DataType"]);
                             dtFinal.Rows[dPaymentRow]["IsOrnament"] = Convert.ToDecimal(dtNewProcess.Rows[j]["IsOrnament"].ToString() == "" ? "0" : dtNewProcess.Rows[j]["IsOrnament"]);
                         }
@@ -715,9 +715,9 @@ namespace FentaNia.LanvaRio
                             paymentRow["JAmount"] = Convert.ToDecimal(dtNewProcess.Rows[j]["Amount"].ToString() == "" ? "0" : dtNewProcess.Rows[j]["Amount"]);
                             paymentRow["JNarration"] = Convert.ToString(dtNewProcess.Rows[j]["Narration"].ToString() == "" ? "" : dtNewProcess.Rows[j]["Narration"]);
                             paymentRow["PayMode"] = Convert.ToDecimal(dtNewProcess.Rows[j]["PayMode"].ToString() == "" ? "0" : dtNewProcess.Rows[j]["PayMode"]);
-                            paymentRow["PRTypeID"] = Convert.ToString(dtNewProcess.Rows[j]["PRTypeID"].ToString() == "" ? "0" : dtNewProcess.Rows[j]["PRTypeID"]);
+                            paymentRow["JPRTypeID"] = Convert.ToString(dtNewProcess.Rows[j]["PRTypeID"].ToString() == "" ? "0" : dtNewProcess.Rows[j]["PRTypeID"]);
                             paymentRow["JRecID"] = Convert.ToDecimal(dtNewProcess.Rows[j]["RecID"].ToString() == "" ? "0" : dtNewProcess.Rows[j]["RecID"]);
-                            paymentRow["RefType"] = Convert.ToDecimal(dtNewProcess.Rows[j]["RefType"].ToString() == "" ? "0" : dtNewProcess.Rows[j]["RefType"]);
+                            paymentRow["JRefType"] = Convert.ToDecimal(dtNewProcess.Rows[j]["RefType"].ToString() == "" ? "0" : dtNewProcess.Rows[j]["RefType"]);
                             paymentRow["DataType"] = Convert.ToString(dtNewProcess.Rows[j]["DataType"].ToString() == "" ? "0" : dtNewProcess.Rows[j]["DataType"]);
                             paymentRow["IsOrnament"] = Convert.ToDecimal(dtNewProcess.Rows[j]["IsOrnament"].ToString() == "" ? "0" : dtNewProcess.Rows[j]["IsOrnament"]);
 
@@ -817,7 +817,7 @@ namespace FentaNia.LanvaRio
 
         #endregion
         /// <summary>
-        /// Works out which record the clicked cell belongs to, then dispatches on the row's RefType
+        /// Works out which record the clicked cell belongs to, then dispatches on that side's RefType
         /// to open an editor form, or a report form when the print column was clicked. Every form
         /// opens modally, and any exception is shown in a message box. The header and the total row
         /// open nothing.
@@ -828,6 +828,8 @@ namespace FentaNia.LanvaRio
             try
             {
                 long MainID = 0;
+                // The clicked side's RefType and PRTypeID columns: J for the right side.
+                string Side = "";
                 // Columns past index 11 (the gcB spacer) belong to the right side, so their id
                 // comes from gcJRecID; indexes 0 to 11 use gcRecID. ColumnIndex follows designer
                 // order, so a user reordering columns on screen does not change which side is
@@ -835,11 +837,13 @@ namespace FentaNia.LanvaRio
                 if (e.ColumnIndex > 11)
                 {
                     MainID = Convert.ToInt64(grdReceiptDetail.CurrentRow.Cells["gcJRecID"].Value);
+                    Side = "J";
                 }
                 else
                 {
                     MainID = Convert.ToInt64(grdReceiptDetail.CurrentRow.Cells["gcRecID"].Value);
                 }
+                DataRowView ClickedRow = (DataRowView)grdReceiptDetail.CurrentRow.DataBoundItem;
 
                 this.Cursor = Cursors.WaitCursor;
                 try
@@ -857,7 +861,7 @@ namespace FentaNia.LanvaRio
                 // The first branch whose value matches RefType wins. If an Account value and a
                 // ChkType value are equal, this chain's order decides which form opens. A RefType
                 // matched by no branch does nothing.
-                if (Convert.ToByte(grdReceiptDetail.CurrentRow.Cells["gcDRefType"].Value) == (byte)Account.Payment)
+                if (Convert.ToByte(ClickedRow[Side + "RefType"]) == (byte)Account.Payment)
                 {
                     if (IsPrint)
                     {
@@ -917,7 +921,7 @@ namespace FentaNia.LanvaRio
                         }
                     }
                 }
-                else if (Convert.ToByte(grdReceiptDetail.CurrentRow.Cells["gcDRefType"].Value) == (byte)Account.Receipt)
+                else if (Convert.ToByte(ClickedRow[Side + "RefType"]) == (byte)Account.Receipt)
                 {
                     if (IsPrint)
                     {
@@ -979,7 +983,7 @@ namespace FentaNia.LanvaRio
                         }
                     }
                 }
-                else if (Convert.ToByte(grdReceiptDetail.CurrentRow.Cells["gcDRefType"].Value) == (byte)Account.Purchase)
+                else if (Convert.ToByte(ClickedRow[Side + "RefType"]) == (byte)Account.Purchase)
                 {
                     if (IsPrint)
                     {
@@ -1017,7 +1021,7 @@ namespace FentaNia.LanvaRio
                         frm.Dispose();
                     }
                 }
-                else if (Convert.ToByte(grdReceiptDetail.CurrentRow.Cells["gcDRefType"].Value) == (byte)Account.Sales)
+                else if (Convert.ToByte(ClickedRow[Side + "RefType"]) == (byte)Account.Sales)
                 {
                     if (IsPrint)
                     {
@@ -1051,7 +1055,7 @@ namespace FentaNia.LanvaRio
                     }
                 }
 
-                else if (Convert.ToByte(grdReceiptDetail.CurrentRow.Cells["gcDRefType"].Value) == (byte)Account.StockToKarigar)
+                else if (Convert.ToByte(ClickedRow[Side + "RefType"]) == (byte)Account.StockToKarigar)
                 {
                     if (IsPrint)
                     {
@@ -1086,7 +1090,7 @@ namespace FentaNia.LanvaRio
                         frm.Dispose();
                     }
                 }
-                else if (Convert.ToByte(grdReceiptDetail.CurrentRow.Cells["gcDRefType"].Value) == (byte)Account.StockFromKarigar)
+                else if (Convert.ToByte(ClickedRow[Side + "RefType"]) == (byte)Account.StockFromKarigar)
                 {
                     if (IsPrint)
                     {
@@ -1118,7 +1122,7 @@ namespace FentaNia.LanvaRio
                         frm.Dispose();
                     }
                 }
-                else if (Convert.ToByte(grdReceiptDetail.CurrentRow.Cells["gcDRefType"].Value) == (byte)Account.KarigarIssue)
+                else if (Convert.ToByte(ClickedRow[Side + "RefType"]) == (byte)Account.KarigarIssue)
                 {
                     if (IsPrint)
                     {
@@ -1139,7 +1143,7 @@ namespace FentaNia.LanvaRio
                         // PRTypeID picks the editor: 1 opens frmKarigarIR with KarigarIRTypeID 1,
                         // 2 opens it with KarigarIRTypeID 0, and any other value opens
                         // frmKarigarIRCombine.
-                        if (Convert.ToInt32(grdReceiptDetail.CurrentRow.Cells["gcPRTypeID"].Value.ToString()) == 1)
+                        if (Convert.ToInt32(ClickedRow[Side + "PRTypeID"].ToString()) == 1)
                         {
                             frmKarigarIR frm = new frmKarigarIR();
                             frm.OntheFly = true;
@@ -1155,7 +1159,7 @@ namespace FentaNia.LanvaRio
                             frm.ShowDialog();
                             frm.Dispose();
                         }
-                        else if (Convert.ToInt32(grdReceiptDetail.CurrentRow.Cells["gcPRTypeID"].Value.ToString()) == 2)
+                        else if (Convert.ToInt32(ClickedRow[Side + "PRTypeID"].ToString()) == 2)
                         {
                             frmKarigarIR frm = new frmKarigarIR();
                             frm.OntheFly = true;
@@ -1188,7 +1192,7 @@ namespace FentaNia.LanvaRio
                         }
                     }
                 }
-                else if (Convert.ToByte(grdReceiptDetail.CurrentRow.Cells["gcDRefType"].Value) == (byte)Account.KarigarReceive)
+                else if (Convert.ToByte(ClickedRow[Side + "RefType"]) == (byte)Account.KarigarReceive)
                 {
                     // Same report and the same PRTypeID-based editor choice as the issue branch
                     // above.
@@ -1206,7 +1210,7 @@ namespace FentaNia.LanvaRio
                     }
                     else
                     {
-                        if (Convert.ToInt32(grdReceiptDetail.CurrentRow.Cells["gcPRTypeID"].Value.ToString()) == 1)
+                        if (Convert.ToInt32(ClickedRow[Side + "PRTypeID"].ToString()) == 1)
                         {
                             frmKarigarIR frm = new frmKarigarIR();
                             frm.OntheFly = true;
@@ -1222,7 +1226,7 @@ namespace FentaNia.LanvaRio
                             frm.ShowDialog();
                             frm.Dispose();
                         }
-                        else if (Convert.ToInt32(grdReceiptDetail.CurrentRow.Cells["gcPRTypeID"].Value.ToString()) == 2)
+                        else if (Convert.ToInt32(ClickedRow[Side + "PRTypeID"].ToString()) == 2)
                         {
                             frmKarigarIR frm = new frmKarigarIR();
                             frm.OntheFly = true;
@@ -1257,7 +1261,7 @@ namespace FentaNia.LanvaRio
                         }
                     }
                 }
-                else if (Convert.ToByte(grdReceiptDetail.CurrentRow.Cells["gcDRefType"].Value) == (byte)ChkType.Mfg_Melting)
+                else if (Convert.ToByte(ClickedRow[Side + "RefType"]) == (byte)ChkType.Mfg_Melting)
                 {
                     if (IsPrint)
                     {
@@ -1287,7 +1291,7 @@ namespace FentaNia.LanvaRio
                         frm.Dispose();
                     }
                 }
-                else if (Convert.ToByte(grdReceiptDetail.CurrentRow.Cells["gcDRefType"].Value) == (byte)ChkType.Mfg_Vibratore)
+                else if (Convert.ToByte(ClickedRow[Side + "RefType"]) == (byte)ChkType.Mfg_Vibratore)
                 {
                     if (IsPrint)
                     {
@@ -1318,7 +1322,7 @@ namespace FentaNia.LanvaRio
                     }
 
                 }
-                else if (Convert.ToByte(grdReceiptDetail.CurrentRow.Cells["gcDRefType"].Value) == (byte)ChkType.Mfg_Mel_Vib)
+                else if (Convert.ToByte(ClickedRow[Side + "RefType"]) == (byte)ChkType.Mfg_Mel_Vib)
                 {
                     // Uses the same report and editor as the Mfg_Vibratore branch; only the delete
                     // caption prefix differs.
@@ -1351,7 +1355,7 @@ namespace FentaNia.LanvaRio
                     }
 
                 }
-                else if (Convert.ToByte(grdReceiptDetail.CurrentRow.Cells["gcDRefType"].Value) == (byte)Account.SalesReturn)
+                else if (Convert.ToByte(ClickedRow[Side + "RefType"]) == (byte)Account.SalesReturn)
                 {
                     if (IsPrint)
                     {
@@ -1384,7 +1388,7 @@ namespace FentaNia.LanvaRio
                         frm.Dispose();
                     }
                 }
-                else if (Convert.ToByte(grdReceiptDetail.CurrentRow.Cells["gcDRefType"].Value) == (byte)Account.PurchaseReturn)
+                else if (Convert.ToByte(ClickedRow[Side + "RefType"]) == (byte)Account.PurchaseReturn)
                 {
                     if (IsPrint)
                     {
@@ -1417,8 +1421,8 @@ namespace FentaNia.LanvaRio
                         frm.Dispose();
                     }
                 }
-                else if (Convert.ToByte(grdReceiptDetail.CurrentRow.Cells["gcDRefType"].Value) == (byte)Account.Journal &&
-                    Convert.ToByte(grdReceiptDetail.CurrentRow.Cells["gcPRTypeID"].Value) != 0)
+                else if (Convert.ToByte(ClickedRow[Side + "RefType"]) == (byte)Account.Journal &&
+                    Convert.ToByte(ClickedRow[Side + "PRTypeID"]) != 0)
                 {
                     // Journal rows open frmCustomer2 only when PRTypeID is non-zero. They have no
                     // print path, so a journal row with PRTypeID 0 opens nothing.
@@ -1429,7 +1433,7 @@ namespace FentaNia.LanvaRio
                     frm.Dispose();
                 }
 
-                else if (Convert.ToByte(grdReceiptDetail.CurrentRow.Cells["gcDRefType"].Value) == (byte)Account.ProcessReceive)
+                else if (Convert.ToByte(ClickedRow[Side + "RefType"]) == (byte)Account.ProcessReceive)
                 {
                     
                     // The process type is not in the grid row, so the process master is loaded by

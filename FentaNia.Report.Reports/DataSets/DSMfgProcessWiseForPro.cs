@@ -21,6 +21,9 @@ namespace FentaNia.Report.Reports
                 tbl_GetAccountDetailsForAccounts.Columns.Add(c, typeof(decimal));
             tbl_GetAccountDetailsForAccounts.Columns.Add("PRTypeID", typeof(string));
             tbl_GetAccountDetailsForAccounts.Columns.Add("DataType", typeof(string));
+            // The right entry's own RefType and PRTypeID, by which a double-click on the right half opens it.
+            tbl_GetAccountDetailsForAccounts.Columns.Add("JRefType", typeof(decimal));
+            tbl_GetAccountDetailsForAccounts.Columns.Add("JPRTypeID", typeof(string));
             GetProcessWiseReportForPro = Tables.Add("GetProcessWiseReportForPro");
         }
 
