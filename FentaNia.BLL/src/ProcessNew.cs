@@ -109,7 +109,7 @@ namespace FentaNia.BLL
             }
         }
 
-        public DataTable GetPackingStockReport(long CustTypeID, long ItemID, DateTime FromDate, DateTime ToDate, int CompID)
+        public DataTable GetPackingStockReport(long CustTypeID, long ItemID, DateTime? FromDate, DateTime? ToDate, int CompID)
         {
             int i = 0;
             System.Data.Common.DbParameter[] Params = new System.Data.Common.DbParameter[5];

@@ -202,7 +202,7 @@ namespace FentaNia.LanvaRio.Reports
             // A combo with nothing selected (index -1) sends 0 as the karigar or item filter.
             CustTypeID = Convert.ToInt64((cmbAccountName.SelectedIndex >= 0) ? cmbAccountName.SelectedValue : 0);
             FentaNia.BLL.ProcessNew obj = new FentaNia.BLL.ProcessNew();
-            dtSummary = obj.GetPackingStockReport(CustTypeID, Convert.ToInt64((cmbItemName.SelectedIndex >= 0) ? cmbItemName.SelectedValue : 0), dtFromDate.Value, dtToDate.Value,GV.CompanyID);
+            dtSummary = obj.GetPackingStockReport(CustTypeID, Convert.ToInt64((cmbItemName.SelectedIndex >= 0) ? cmbItemName.SelectedValue : 0), FromDate, ToDate,GV.CompanyID);
             if (dtSummary.Rows.Count == 0)
             {
                 MessageBox.Show(NoRecordMatcheswithSelectedCriteria, GV.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Warning);
