@@ -438,6 +438,29 @@ namespace FentaNia.Tests
             Assert.Equal(3, slip["ProcessNewDetail"].Rows.Count);
         }
 
+        [Fact] // An Advance Melting issue line added with its gross left blank is added with no weight, as a blank box counts elsewhere.
+        public void AdvanceMeltingIssueWithTheGrossLeftBlank()
+        {
+            StartUiTests.LogIn("ultiowner");
+            long item = NewRow("INSERT INTO ItemMaster (ItemName, CatID, CompID) VALUES (@p0, 1, @p1)", Name(), GV.CompanyID);
+            Scalar("INSERT INTO ItemStock (ItemID, Date, RefType, Net, Gross, Qty, CompID) VALUES (@p0, @p1, 21, 50, 50, 0, @p2)", item, DateTime.Today, GV.CompanyID);
+            GM.RefreshInitialTable(true, true, true, true, true, false);
+            frmAdvMelting f = new frmAdvMelting { ProcessTypeID = (int)FentaNia.BLL.Enumerations.ProcessType.Melting };
+            Assert.Empty(StartUiTests.AnswerMessages(() => f.Show()));
+            Assert.Empty(StartUiTests.AnswerMessages(() =>
+            {
+                Find<Button>(f, "btnAddNew").PerformClick();
+                Find<ComboBox>(f, "cmbTypeI").SelectedIndex = 7;
+                Find<ComboBox>(f, "cmbItemNameI").SelectedValue = item;
+                Call(f, "cmbItemNameI_Leave", f, EventArgs.Empty);
+                Find<TextBox>(f, "txtGrossI").Text = "";
+                Find<Button>(f, "btnAddDetails").PerformClick();
+            }));
+            DataTable issued = f.dtIssue;
+            f.Close();
+            Assert.Equal(0m, Convert.ToDecimal(issued.Rows.Cast<DataRow>().Single()["Gross"]));
+        }
+
         [Fact] // An Advance Melting returned as two items, the next day: the job's cost is spread over the pieces returned and
         // the return rows carry the return date.
         public void AdvanceMeltingOfTwoReturnedItemsSharesItsCost()

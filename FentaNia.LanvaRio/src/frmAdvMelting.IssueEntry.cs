@@ -533,7 +533,7 @@ namespace FentaNia.LanvaRio
                         }
 
                         Int64 nitemid = Convert.ToInt64(cmbItemNameI.SelectedValue);
-                        decimal ngross = Convert.ToDecimal(txtGrossI.Text.Trim());
+                        decimal ngross = Convert.ToDecimal(txtGrossI.Text.Trim() == "" ? "0" : txtGrossI.Text.Trim());
                         Int64 nItemPc = Convert.ToInt64(txtPcI.Text.Trim() == "" ? "0" : txtPcI.Text.Trim());
                         DataRow[] tempRow = DtMetal.Select("ISID = '" + nitemid + "'");
                         if (tempRow.Length > 0)
@@ -601,7 +601,7 @@ namespace FentaNia.LanvaRio
             }
 
             Int64 nitemid = Convert.ToInt64(cmbItemNameI.SelectedValue);
-            decimal ngross = Convert.ToDecimal(txtGrossI.Text.Trim());
+            decimal ngross = Convert.ToDecimal(txtGrossI.Text.Trim() == "" ? "0" : txtGrossI.Text.Trim());
             DataRow[] tempRow = DtMetal.Select("ISID = '" + nitemid + "'");
             if (tempRow.Length > 0)
             {
