@@ -97,6 +97,21 @@ namespace FentaNia.Tests
             form.Close();
         }
 
+        // Company Process opened on the fly (for a company, ultiowner's): Cancel answered No keeps the screen open with its entry;
+        // answered Yes it closes.
+        [Fact]
+        public void CompanyProcessOnTheFlyCancelAnsweredNoStaysOpen()
+        {
+            StartUiTests.LogIn("ultiowner");
+            var f = new FentaNia.LanvaRio.frmCompanyProcess { OnTheFly = true, CompID = 2 };
+            StartUiTests.AnswerMessages(() => f.Show());
+            StartUiTests.AnswerMessages(() => Ui.Call(f, "btnCancel_Click", f, EventArgs.Empty));
+            bool kept = f.Visible;
+            StartUiTests.AnswerMessages(() => Ui.Call(f, "btnCancel_Click", f, EventArgs.Empty), DialogResult.Yes);
+            Assert.True(kept);
+            Assert.False(f.Visible);
+        }
+
         [Fact]
         public void DecimalKeyFilterStopsAtTheGivenPlaces()
         {

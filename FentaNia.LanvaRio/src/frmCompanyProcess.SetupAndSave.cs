@@ -37,10 +37,10 @@ namespace FentaNia.LanvaRio
                     MessageBox.Show(exp.Message, GV.MsgTitle, MessageBoxButtons.OK);
                 }
                 finally { Cursor = Cursors.Default; }
-            }
-            if (OnTheFly)
-            {
-                this.Close();
+                if (OnTheFly)
+                {
+                    this.Close();
+                }
             }
         }
         private void frmCompanyProcessMgmt_Load(object sender, System.EventArgs e)
