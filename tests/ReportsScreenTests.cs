@@ -288,6 +288,34 @@ namespace FentaNia.Tests
             Assert.Equal(DateTime.Today, Convert.ToDateTime(Scalar("SELECT LastWhatsappDate FROM Customer WHERE CustID = @p0", a)).Date);
         }
 
+        // Due List's WhatsApp with a full batch (the company's limit, here 1) before the wait since the last batch has passed:
+        // nothing goes out, and the wait does not start again (no party is stamped with the time).
+        [Fact]
+        public void DueListWhatsAppInTheWaitKeepsTheWait()
+        {
+            StartUiTests.LogIn();
+            long a = NewRow("INSERT INTO Customer (CustName, CustType, CompID, Mobile, LastWhatsappDate) VALUES (@p0, 34, @p1, '9876500033', " +
+                "NOW() - INTERVAL 1 MINUTE)", Name(), Comp), b = NewParty("");
+            SaveBill(25, a, NewItem(Name()), 500, 0);
+            int limit = GV.WhatsappMaximumMsgLimitInDueList;
+            GV.WhatsappMaximumMsgLimitInDueList = 1;
+            List<string> shown;
+            try
+            {
+                shown = Open(new frmDueList(), f =>
+                {
+                    Ui.Call(f, "btnSearch_Click", null, EventArgs.Empty);
+                    DataGridView grid = f.Controls.Find("grdDetails", true).OfType<DataGridView>().First();
+                    grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToInt64(r.Cells["gcCustID"].Value) == a).Cells["gcChkSMS"].Value = true;
+                    f.Controls.Find("txtMessage", true).First().Text = "Dear <CUSTNAME>, <AMOUNT> is due";
+                    Ui.Call(f, "btnWhatsapp_Click", null, EventArgs.Empty);
+                });
+            }
+            finally { GV.WhatsappMaximumMsgLimitInDueList = limit; }
+            Assert.Contains(shown, m => m.Contains("You Can Send Message After"));
+            Assert.Equal(DBNull.Value, Scalar("SELECT LastWhatsappDate FROM Customer WHERE CustID = @p0", b));
+        }
+
         // Account > Account Ledger > Print > Account Detail prints the account's postings of the year.
         [Fact]
         public void AccountDetailPrintsTheAccountsPostings()

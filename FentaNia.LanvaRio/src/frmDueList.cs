@@ -1032,11 +1032,12 @@ namespace FentaNia.LanvaRio
                             MessageBox.Show("You Can Send Message After " + (Convert.ToInt32(GV.IntervalBetweenWhatsappMsgInDueList) - Convert.ToInt32(span.TotalMinutes.ToString("0"))) + " Minutes."
                                 , GV.MsgTitle, MessageBoxButtons.OK
                                         , MessageBoxIcon.Hand);
+                            return;
                         }
                     }
                     // A batch at or above the configured maximum stores the current time as the
                     // company's last WhatsApp time, which the interval check above measures
-                    // against. This check runs whether or not the send branch ran.
+                    // against. A batch that check held back returns before this, unsent and unstamped.
                     if (multiMsg.Count >= GV.WhatsappMaximumMsgLimitInDueList)
                     {
                         Customer custObj = new Customer();
