@@ -874,6 +874,21 @@ namespace FentaNia.Tests
             Assert.Equal(10m, form.Weight);
         }
 
+        // Save on that rate calculator before a rate to bill is worked out hands nothing back and leaves the screen as it was:
+        // its Cancel (which Escape and the Alt keys wait on) still closes it.
+        [Fact]
+        public void RateCalculatorSaveWithoutARateKeepsCancel()
+        {
+            StartUiTests.LogIn();
+            EAGM.RefreshInitialTable(true, true, true, true, true);
+            var form = new frmEARateCalc { OnTheFly = true, Weight = 10, Touch = 0, PerID = 4, CatID = 1 };
+            Assert.Empty(StartUiTests.AnswerMessages(() => { form.Show(); Click(form, "btnSave_Click"); }));
+            bool cancel = Find<Button>(form, "btnCancel").Enabled;
+            form.Close();
+            Assert.True(cancel);
+            Assert.Equal(0m, form.RateToBill);
+        }
+
         // A supplier added from the GST invoice's new-account button (frmEAAccounts, AccFlag 4, on the fly) is saved under the
         // supplier group and handed back to the invoice.
         [Fact]

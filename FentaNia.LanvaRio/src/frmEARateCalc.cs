@@ -333,6 +333,7 @@ namespace FentaNia.LanvaRio
                         Weight = Convert.ToDecimal(txtWeightGm.Text.Trim() == "" ? "0" : txtWeightGm.Text.Trim());
                         RateToBill = Convert.ToDecimal(txtRateToBill.Text.Trim() == "" ? "0.00" : txtRateToBill.Text.Trim());
                         RateToUnit = cmbRateToBillPer.Text.Trim();
+                        FormNavigation.EnableEditing(this, false, ButtonUserRights);
                         Close();
                     }
                 }
@@ -344,7 +345,6 @@ namespace FentaNia.LanvaRio
             finally
             {
                 this.Cursor = Cursors.Arrow;
-                FormNavigation.EnableEditing(this, false, ButtonUserRights);
             }
         }
 
