@@ -151,6 +151,48 @@ namespace FentaNia.Tests
             Assert.Equal(1L, Db.Scalar("SELECT COUNT(*) FROM ItemMaster WHERE ItemName = @p0", "Toe Ring " + Tag));
         }
 
+        [Fact] // The wax piece screen opened to add on the fly (as the Manufacturing menu opens it, with the add flag) stays in entry.
+        public void WaxPieceOpenedToAddOnTheFlyStaysInEntry()
+        {
+            StartUiTests.LogIn("ultiowner");
+            GV.WaxItemID = Db.NewRow("INSERT INTO ItemMaster (ItemName, CatID, CompID) VALUES (@p0, 1, @p1)", "Wax " + Tag, GV.CompanyID); // Company Setting's wax item
+            var f = new frmMasterPiece { ProcessTypeID = (int)Enumerations.ProcessType.WaxPiece, OnTheFlyAdd = true };
+            Assert.Empty(StartUiTests.AnswerMessages(() => f.Show()));
+            Assert.True(Get<Button>(f, "btnSave").Enabled);
+            Assert.True(Get<Button>(f, "btnCancel").Enabled);
+            StartUiTests.AnswerMessages(() => f.Close());
+        }
+
+        [Fact] // A tour receipt the save refuses (more than the tour still holds) shows the refusal, not "saved", and stays in entry.
+        public void TourReceiptRefusedBySaveStaysInEntry()
+        {
+            StartUiTests.LogIn("ultiowner");
+            int comp = GV.CompanyID;
+            long man = Db.NewRow("INSERT INTO Customer (CustName, CustType, CompID) VALUES (@p0, 18, @p1)", "Tour man " + Tag, comp);
+            long tour = Db.NewRow("INSERT INTO Tour (TourName, CustID, StartDate, CompID) VALUES (@p0, @p1, @p2, @p3)", "Tour " + Tag, man, DateTime.Today, comp);
+            long item = Db.NewRow("INSERT INTO ItemMaster (ItemName, CatID, CompID) VALUES (@p0, 1, @p1)", "Tour chain " + Tag, comp);
+            long issue = Db.NewRow("INSERT INTO TourIR (TourID, IRType, IRDate, CustID, CompID) VALUES (@p0, 39, @p1, @p2, @p3)", tour, DateTime.Today, man, comp);
+            Db.Scalar("INSERT INTO TourIRDetails (TourIRID, TourID, IRType, IRDate, ItemID, Gross, Net, CompID) VALUES (@p0, @p1, 39, @p2, @p3, 5, 5, @p4)",
+                issue, tour, DateTime.Today, item, comp);
+            var f = new frmTourIR { IRType = 40 }; // as frmMainCasting's Tour Receipt menu opens it
+            List<string> shown = StartUiTests.AnswerMessages(() =>
+            {
+                f.Show();
+                Press(Get<Button>(f, "btnAddNew"));
+                Get<ComboBox>(f, "cmbTourName").SelectedValue = tour;
+                Get<ComboBox>(f, "cmbItem").SelectedValue = item;
+                Ui.Call(f, "cmbItem_Leave", f, EventArgs.Empty);
+                Get<TextBox>(f, "txtGross").Text = "6";
+                Ui.Call(f, "CalculateNet");
+                Press(Get<Button>(f, "btnAdd"));
+                Press(Get<Button>(f, "btnSave"));
+            });
+            Assert.Contains(shown, m => m.Contains("Receipt is more than the goods issued on this tour"));
+            Assert.DoesNotContain(shown, m => m.Contains("Record Saved Successfully"));
+            Assert.True(Get<Button>(f, "btnCancel").Enabled);
+            StartUiTests.AnswerMessages(() => f.Close());
+        }
+
         [Fact] // A group taken up for editing and refused a name in use is renamed, not added anew, when saved under a free name.
         public void AccountGroupRefusedNameThenRenamedIsUpdated()
         {

@@ -9,7 +9,7 @@ using static FentaNia.Tests.Db;
 
 namespace FentaNia.Tests
 {
-    // Procedures behind frmCompany, frmStockToProcess and frmItemOpeningBalance, through the BLL as those screens call it.
+    // Procedures behind frmCompany, frmStockToProcess, frmItemOpeningBalance and frmCatalogItem, through the BLL as those screens call it.
     public class SaveProceduresTests
     {
         const int Comp = 1;
@@ -47,6 +47,17 @@ namespace FentaNia.Tests
                 Assert.Equal(-4.5m, Convert.ToDecimal(Scalar("SELECT SUM(Net) FROM ItemStock WHERE ItemID = @p0", item)));
                 Assert.Equal(-4.5m, Convert.ToDecimal(Scalar("SELECT SUM(Gross) FROM AccountTrans WHERE AccID = @p0", karigar)));
             }
+        }
+
+        // frmCatalogItem: a new catalogue item's save gives back the catalogue item's new key, not the item's.
+        [Fact]
+        public void CatalogItemSaveReturnsTheNewCatalogItemsKey()
+        {
+            long item = NewRow("INSERT INTO ItemMaster (ItemName, CompID) VALUES (@p0, @p1)", Name(), Comp);
+            var c = new CatalogItem { ItemID = item, ItemName = Name(), NewArrivalStartDate = DateTime.Today, NewArrivalEndDate = DateTime.Today };
+            long id = c.SaveItemCatalog(c, null);
+            Assert.Equal(item, Convert.ToInt64(Scalar("SELECT ItemID FROM CatalogItem WHERE CatItemID = @p0", id)));
+            Assert.Equal(c.CatItemID, id);
         }
 
         // frmItemOpeningBalance: saving the openings again replaces the item's earlier ones, and they load back.

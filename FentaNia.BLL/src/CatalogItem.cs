@@ -72,7 +72,7 @@ namespace FentaNia.BLL
                 //commit transaction.
 
                 Mydbtrans.Commit();
-                return ItemID; 
+                return objItem.CatItemID;
             }
             catch (Exception ex)
             {

@@ -21,6 +21,7 @@ namespace FentaNia.BLL
                 this.AccID = objAccBLL.SaveAccountMaster(objAcc, dbTrans); //insert into accountMaster//
                 if (this.AccID == 0)
                 {
+                    dbTrans.Rollback();
                     return this.AccID;
                 }
 

@@ -330,7 +330,7 @@ namespace FentaNia.LanvaRio
         }
         /// <summary>
         /// Order matters here. The layout and rights come first, then SetDataTables and
-        /// SetWtDecimals, then the optional AddNew, view mode, dates, process number and combos.
+        /// SetWtDecimals, then the optional AddNew or else view mode, dates, process number and combos.
         /// Only after that is one of the prefill paths applied. Any exception is shown in a message
         /// box, and the finally block always restores the arrow cursor.
         /// </summary>
@@ -470,9 +470,10 @@ namespace FentaNia.LanvaRio
                     btnAddNew_Click(null, null);
                 }
 
-                // The form always drops to view mode here, including after the on-the-fly AddNew.
-                // The prefill branches below switch editing back on when they need it.
-                FormNavigation.EnableEditing(this, false, ButtonUserRights);
+                // The form drops to view mode here, except after the on-the-fly AddNew, which stays
+                // in entry. The prefill branches below switch editing back on when they need it.
+                if (OnTheFlyAdd == false)
+                    FormNavigation.EnableEditing(this, false, ButtonUserRights);
                 btnAddNew.Focus();
 
                 dtpDate.Value = DateTime.Now;

@@ -184,8 +184,8 @@ namespace FentaNia.LanvaRio
 		/// <summary>
 		/// Builds the voucher header in TIR from the controls and one TourIRDetails per Dts row,
 		/// then saves both through objTIR.SaveRecord. An empty box falls back to WtDecimal ("0" or
-		/// "0.000"), which Convert.ToDecimal parses as zero. Errors are shown in a message box and
-		/// are not rethrown.
+		/// "0.000"), which Convert.ToDecimal parses as zero. Errors are rethrown, so btnSave_Click
+		/// shows them and does not report the voucher saved.
 		/// </summary>
 		private void SaveData()
 		{
@@ -240,7 +240,7 @@ namespace FentaNia.LanvaRio
 			}
 			catch (Exception ex)
 			{
-				MessageBox.Show(ex.Message);
+				throw ex;
 			}
 			finally
 			{
