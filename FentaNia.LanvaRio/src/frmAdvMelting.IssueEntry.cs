@@ -609,7 +609,7 @@ namespace FentaNia.LanvaRio
                 {
                     if (Convert.ToInt64(dr["ISID"]) == nitemid)
                     {
-                        if (Convert.ToDecimal(dr["Gross"]) < Convert.ToDecimal(txtGrossI.Text.Trim() == "" ? "0" : txtGrossI.Text.Trim()))
+                        if (Convert.ToDecimal(dr["Gross"]) < ngross)
                         {
                             MessageBox.Show("Available Stock : " + dr["Gross"].ToString(), GV.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Hand);
                             cmbItemNameI.Focus();

@@ -465,15 +465,16 @@ namespace FentaNia.LanvaRio
 
                 SetDataTables();
                 SetWtDecimals();
+                // The form drops to view mode here, except after the on-the-fly AddNew, which stays
+                // in entry. The prefill branches below switch editing back on when they need it.
                 if (OnTheFlyAdd == true)
                 {
                     btnAddNew_Click(null, null);
                 }
-
-                // The form drops to view mode here, except after the on-the-fly AddNew, which stays
-                // in entry. The prefill branches below switch editing back on when they need it.
-                if (OnTheFlyAdd == false)
+                else
+                {
                     FormNavigation.EnableEditing(this, false, ButtonUserRights);
+                }
                 btnAddNew.Focus();
 
                 dtpDate.Value = DateTime.Now;

@@ -861,7 +861,8 @@ namespace FentaNia.LanvaRio
                 // The first branch whose value matches RefType wins. If an Account value and a
                 // ChkType value are equal, this chain's order decides which form opens. A RefType
                 // matched by no branch does nothing.
-                if (Convert.ToByte(ClickedRow[Side + "RefType"]) == (byte)Account.Payment)
+                byte ClickedRefType = Convert.ToByte(ClickedRow[Side + "RefType"]);
+                if (ClickedRefType == (byte)Account.Payment)
                 {
                     if (IsPrint)
                     {
@@ -921,7 +922,7 @@ namespace FentaNia.LanvaRio
                         }
                     }
                 }
-                else if (Convert.ToByte(ClickedRow[Side + "RefType"]) == (byte)Account.Receipt)
+                else if (ClickedRefType == (byte)Account.Receipt)
                 {
                     if (IsPrint)
                     {
@@ -983,7 +984,7 @@ namespace FentaNia.LanvaRio
                         }
                     }
                 }
-                else if (Convert.ToByte(ClickedRow[Side + "RefType"]) == (byte)Account.Purchase)
+                else if (ClickedRefType == (byte)Account.Purchase)
                 {
                     if (IsPrint)
                     {
@@ -1021,7 +1022,7 @@ namespace FentaNia.LanvaRio
                         frm.Dispose();
                     }
                 }
-                else if (Convert.ToByte(ClickedRow[Side + "RefType"]) == (byte)Account.Sales)
+                else if (ClickedRefType == (byte)Account.Sales)
                 {
                     if (IsPrint)
                     {
@@ -1055,7 +1056,7 @@ namespace FentaNia.LanvaRio
                     }
                 }
 
-                else if (Convert.ToByte(ClickedRow[Side + "RefType"]) == (byte)Account.StockToKarigar)
+                else if (ClickedRefType == (byte)Account.StockToKarigar)
                 {
                     if (IsPrint)
                     {
@@ -1090,7 +1091,7 @@ namespace FentaNia.LanvaRio
                         frm.Dispose();
                     }
                 }
-                else if (Convert.ToByte(ClickedRow[Side + "RefType"]) == (byte)Account.StockFromKarigar)
+                else if (ClickedRefType == (byte)Account.StockFromKarigar)
                 {
                     if (IsPrint)
                     {
@@ -1122,7 +1123,7 @@ namespace FentaNia.LanvaRio
                         frm.Dispose();
                     }
                 }
-                else if (Convert.ToByte(ClickedRow[Side + "RefType"]) == (byte)Account.KarigarIssue)
+                else if (ClickedRefType == (byte)Account.KarigarIssue)
                 {
                     if (IsPrint)
                     {
@@ -1192,7 +1193,7 @@ namespace FentaNia.LanvaRio
                         }
                     }
                 }
-                else if (Convert.ToByte(ClickedRow[Side + "RefType"]) == (byte)Account.KarigarReceive)
+                else if (ClickedRefType == (byte)Account.KarigarReceive)
                 {
                     // Same report and the same PRTypeID-based editor choice as the issue branch
                     // above.
@@ -1261,7 +1262,7 @@ namespace FentaNia.LanvaRio
                         }
                     }
                 }
-                else if (Convert.ToByte(ClickedRow[Side + "RefType"]) == (byte)ChkType.Mfg_Melting)
+                else if (ClickedRefType == (byte)ChkType.Mfg_Melting)
                 {
                     if (IsPrint)
                     {
@@ -1291,7 +1292,7 @@ namespace FentaNia.LanvaRio
                         frm.Dispose();
                     }
                 }
-                else if (Convert.ToByte(ClickedRow[Side + "RefType"]) == (byte)ChkType.Mfg_Vibratore)
+                else if (ClickedRefType == (byte)ChkType.Mfg_Vibratore)
                 {
                     if (IsPrint)
                     {
@@ -1322,7 +1323,7 @@ namespace FentaNia.LanvaRio
                     }
 
                 }
-                else if (Convert.ToByte(ClickedRow[Side + "RefType"]) == (byte)ChkType.Mfg_Mel_Vib)
+                else if (ClickedRefType == (byte)ChkType.Mfg_Mel_Vib)
                 {
                     // Uses the same report and editor as the Mfg_Vibratore branch; only the delete
                     // caption prefix differs.
@@ -1355,7 +1356,7 @@ namespace FentaNia.LanvaRio
                     }
 
                 }
-                else if (Convert.ToByte(ClickedRow[Side + "RefType"]) == (byte)Account.SalesReturn)
+                else if (ClickedRefType == (byte)Account.SalesReturn)
                 {
                     if (IsPrint)
                     {
@@ -1388,7 +1389,7 @@ namespace FentaNia.LanvaRio
                         frm.Dispose();
                     }
                 }
-                else if (Convert.ToByte(ClickedRow[Side + "RefType"]) == (byte)Account.PurchaseReturn)
+                else if (ClickedRefType == (byte)Account.PurchaseReturn)
                 {
                     if (IsPrint)
                     {
@@ -1421,7 +1422,7 @@ namespace FentaNia.LanvaRio
                         frm.Dispose();
                     }
                 }
-                else if (Convert.ToByte(ClickedRow[Side + "RefType"]) == (byte)Account.Journal &&
+                else if (ClickedRefType == (byte)Account.Journal &&
                     Convert.ToByte(ClickedRow[Side + "PRTypeID"]) != 0)
                 {
                     // Journal rows open frmCustomer2 only when PRTypeID is non-zero. They have no
@@ -1433,7 +1434,7 @@ namespace FentaNia.LanvaRio
                     frm.Dispose();
                 }
 
-                else if (Convert.ToByte(ClickedRow[Side + "RefType"]) == (byte)Account.ProcessReceive)
+                else if (ClickedRefType == (byte)Account.ProcessReceive)
                 {
                     
                     // The process type is not in the grid row, so the process master is loaded by

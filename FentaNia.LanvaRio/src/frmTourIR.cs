@@ -184,7 +184,7 @@ namespace FentaNia.LanvaRio
 		/// <summary>
 		/// Builds the voucher header in TIR from the controls and one TourIRDetails per Dts row,
 		/// then saves both through objTIR.SaveRecord. An empty box falls back to WtDecimal ("0" or
-		/// "0.000"), which Convert.ToDecimal parses as zero. Errors are rethrown, so btnSave_Click
+		/// "0.000"), which Convert.ToDecimal parses as zero. Errors go on to btnSave_Click, which
 		/// shows them and does not report the voucher saved.
 		/// </summary>
 		private void SaveData()
@@ -237,10 +237,6 @@ namespace FentaNia.LanvaRio
 				// SaveRecord returns the stored voucher ID, which is written back into TIR; Save
 				// reads TIR.TourIRID, TourID and CustID afterwards.
 				this.TIR.TourIRID = this.objTIR.SaveRecord(this.TIR, list, GV.RoundOffBase);
-			}
-			catch (Exception ex)
-			{
-				throw ex;
 			}
 			finally
 			{
