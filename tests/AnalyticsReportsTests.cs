@@ -623,18 +623,8 @@ namespace FentaNia.Tests
                 KarigarIRDt = day, ItemID = item, Gross = 9m, NetWt = 9m, UnitID = 3, Qty = 5, Labor = 100m, LaborPer = 1, Amount = 500m, Remarks = "",
                 BagInfo = "", MulLabourString = "", CustID = k, RefType = 9, Narration = "", CompID = Comp } }, new List<KarigarIRBags>(), 1m, "[]");
             StartUiTests.LogIn();
-            var f = new FentaNia.LanvaRio.frmRptKarigarAcTFormat();
             DataTable shown = null;
-            f.Shown += (s, e) =>
-            {
-                Ui.Find<System.Windows.Forms.ComboBox>(f, "cmbKarigar").SelectedValue = k;
-                foreach (string d in new[] { "dtpFromDate", "dtpToDate", "dtpRFromDate", "dtpRToDate" })
-                    Ui.Find<System.Windows.Forms.DateTimePicker>(f, d).Value = day;
-                Ui.Find<System.Windows.Forms.Button>(f, "btnSearch").PerformClick();
-                shown = ((DataTable)Ui.Find<System.Windows.Forms.DataGridView>(f, "grdReceiptDetail").DataSource).Copy();
-                f.Close();
-            };
-            Assert.Empty(StartUiTests.AnswerMessages(() => f.ShowDialog()));
+            Assert.Empty(SearchTFormat(k, day, (f, grid) => shown = ((DataTable)grid.DataSource).Copy()));
             DataRow r = shown.Select("RecNo = '" + no + "'").Single();
             Assert.Equal(new[] { 20m, 12m }, new[] { "Gross", "JGross" }.Select(c => Convert.ToDecimal(r[c])));
             Assert.Equal(no, r["JRecNo"]);
@@ -642,6 +632,23 @@ namespace FentaNia.Tests
             Assert.Equal(new[] { 9m, 100m, 500m }, new[] { "JNet", "JLabour", "JAmount" }.Select(c => Convert.ToDecimal(j[c])));
             Assert.Equal("Pcs", j["JPer"]);
             Assert.Equal(20m, Convert.ToDecimal(shown.Select("PayModeLabel = '     Total:'").Single()["Gross"]));
+        }
+
+        // The karigar account in T format, opened as the main forms open it, searched for karigar k on day: gives the form and its
+        // grid to use, closes the form and returns the messages it showed.
+        static List<string> SearchTFormat(long k, DateTime day, Action<System.Windows.Forms.Form, System.Windows.Forms.DataGridView> use)
+        {
+            var f = new FentaNia.LanvaRio.frmRptKarigarAcTFormat();
+            f.Shown += (s, e) =>
+            {
+                Ui.Find<System.Windows.Forms.ComboBox>(f, "cmbKarigar").SelectedValue = k;
+                foreach (string d in new[] { "dtpFromDate", "dtpToDate", "dtpRFromDate", "dtpRToDate" })
+                    Ui.Find<System.Windows.Forms.DateTimePicker>(f, d).Value = day;
+                Ui.Find<System.Windows.Forms.Button>(f, "btnSearch").PerformClick();
+                use(f, Ui.Find<System.Windows.Forms.DataGridView>(f, "grdReceiptDetail"));
+                f.Close();
+            };
+            return StartUiTests.AnswerMessages(() => f.ShowDialog());
         }
 
         // A row of the T format that pairs a process entry's issue (left) with a karigar voucher (right) opens, on a double-click
@@ -661,15 +668,9 @@ namespace FentaNia.Tests
                 KarigarIRType = 2, KarigarIRDt = day, ItemID = item, Gross = 9m, NetWt = 9m, UnitID = 3, Qty = 5, Remarks = "", BagInfo = "",
                 MulLabourString = "", CustID = k, RefType = 9, Narration = "", CompID = Comp } }, new List<KarigarIRBags>(), 1m, "[]");
             StartUiTests.LogIn();
-            var f = new FentaNia.LanvaRio.frmRptKarigarAcTFormat();
             var opened = new List<string>();
-            f.Shown += (s, e) =>
+            SearchTFormat(k, day, (f, grid) =>
             {
-                Ui.Find<System.Windows.Forms.ComboBox>(f, "cmbKarigar").SelectedValue = k;
-                foreach (string d in new[] { "dtpFromDate", "dtpToDate", "dtpRFromDate", "dtpRToDate" })
-                    Ui.Find<System.Windows.Forms.DateTimePicker>(f, d).Value = day;
-                Ui.Find<System.Windows.Forms.Button>(f, "btnSearch").PerformClick();
-                var grid = Ui.Find<System.Windows.Forms.DataGridView>(f, "grdReceiptDetail");
                 var table = (DataTable)grid.DataSource;
                 int row = table.Rows.IndexOf(table.Select("RecNo = '" + no + "' AND JRecNo = '" + rec + "'").Single());
                 foreach (string column in new[] { "RecNo", "gcRecNo" })
@@ -678,9 +679,7 @@ namespace FentaNia.Tests
                     Ui.Opened(() => Ui.Call(f, "grdReport_CellDoubleClick", grid, new System.Windows.Forms.DataGridViewCellEventArgs(grid.Columns[column].Index, row)),
                         screen => opened.Add(screen.GetType().Name + " " + screen.GetType().GetField("ID").GetValue(screen)));
                 }
-                f.Close();
-            };
-            StartUiTests.AnswerMessages(() => f.ShowDialog());
+            });
             Assert.Equal(new[] { "frmProcessNew " + process, "frmKarigarIRCombine " + voucher }, opened);
         }
 

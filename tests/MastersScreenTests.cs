@@ -151,7 +151,7 @@ namespace FentaNia.Tests
             Assert.Equal(1L, Db.Scalar("SELECT COUNT(*) FROM ItemMaster WHERE ItemName = @p0", "Toe Ring " + Tag));
         }
 
-        [Fact] // The wax piece screen opened to add on the fly (as the Manufacturing menu opens it, with the add flag) stays in entry.
+        [Fact] // The wax piece screen (the Manufacturing menu's process type) opened with its add-on-the-fly flag stays in entry.
         public void WaxPieceOpenedToAddOnTheFlyStaysInEntry()
         {
             StartUiTests.LogIn("ultiowner");

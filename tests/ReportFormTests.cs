@@ -87,8 +87,7 @@ namespace FentaNia.Tests
             barcodes.Rows.Add("BX" + DateTime.Now.Ticks);
             frmRptItemBarcode frm = new frmRptItemBarcode { ShowOnlyReport = true, IsDetailListReport = true, dtBarcode = barcodes };
             Assert.Empty(StartUiTests.AnswerMessages(() => frm.Show()));
-            TabPage shown = Ui.Find<Control>(frm, "crptReportViewer").Controls[0].Controls.Cast<TabPage>().Single(p => p.Text == "tblBarcodeList");
-            Assert.Equal(barcodes.Rows[0]["Barcode"], ((DataTable)shown.Controls.OfType<DataGridView>().First().DataSource).Rows.Cast<DataRow>().Single()["Barcode"]);
+            Assert.Equal(barcodes.Rows[0]["Barcode"], Ui.ReportTables(frm, "crptReportViewer")["tblBarcodeList"].Rows.Cast<DataRow>().Single()["Barcode"]);
             frm.Close();
         }
     }

@@ -51,9 +51,10 @@ namespace FentaNia.Tests
             return shown;
         }
 
-        // The data tables a report window shows (the viewer stand-in keeps one tab with a grid per table), by table name.
-        public static Dictionary<string, DataTable> ReportTables(Form report) =>
-            report.Controls.Find("rptView", true)[0].Controls[0].Controls.Cast<TabPage>()
+        // The data tables a report window shows in its viewer (rptView unless named; the stand-in keeps one tab with a grid per
+        // table), by table name.
+        public static Dictionary<string, DataTable> ReportTables(Form report, string viewer = "rptView") =>
+            report.Controls.Find(viewer, true)[0].Controls[0].Controls.Cast<TabPage>()
                 .ToDictionary(p => p.Text, p => (DataTable)p.Controls.OfType<DataGridView>().First().DataSource);
 
         // Runs open (which gives back the messages it showed: none expected), which opens a report window modally; gives the
