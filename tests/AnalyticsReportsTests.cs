@@ -604,6 +604,50 @@ namespace FentaNia.Tests
                 Assert.Contains(wb.Worksheet(1).RowsUsed(), r => r.Cells().Any(c => c.GetString() == "TOTAL :"));
         }
 
+        // frmRptRegister left as it starts (BillType 0, summary) gives its stock summary in the stock summary form, as the branch
+        // register does: the item's opening stock shows there.
+        [Fact]
+        public void ItemRegisterSummaryOpensTheStockSummary()
+        {
+            StartUiTests.LogIn();
+            long item = NewRow("INSERT INTO ItemMaster (ItemName, CompID, CatID, QtyN, Amount, PurRate) VALUES (@p0, @p1, 1, 5, 50, 10)", Name(), Comp);
+            string shown = null;
+            DataTable stock = null;
+            Assert.Empty(Ui.Opened(() => new FentaNia.LanvaRio.Reports.frmRptRegister().ShowDialog(), f =>
+            {
+                shown = f.GetType().Name;
+                stock = Ui.ReportTables(f)["tbl_GetItemStockForStockSummary"];
+            }));
+            Assert.Equal("frmRptStockSummary", shown);
+            Assert.Equal(5m, Convert.ToDecimal(stock.Select("ItemID = " + item).Single()["Qty"]));
+        }
+
+        // Non-Moving Item Detail (ReportType 6) of frmRptSalesDetails and of frmRptSalesRegisterItemWise: Print shows the chosen
+        // item's sale in the register layout of the detail types.
+        [Fact]
+        public void NonMovingItemDetailPrintsTheItemsSale()
+        {
+            StartUiTests.LogIn();
+            var day = new DateTime(2024, 8, 6);
+            long item = NewItem(0, 0), bill = SaveBill(25, NewParty(), day, (item, 2, 300, 0));
+            foreach (var f in new System.Windows.Forms.Form[] { new FentaNia.LanvaRio.Reports.frmRptSalesDetails { ReportType = 6 },
+                new FentaNia.LanvaRio.Reports.frmRptSalesRegisterItemWise { ReportType = 6 } })
+            {
+                Dictionary<string, DataTable> tables = null;
+                f.Shown += (s, e) =>
+                {
+                    Ui.Find<System.Windows.Forms.ComboBox>(f, "cmbName").SelectedValue = item;
+                    Ui.Find<System.Windows.Forms.DateTimePicker>(f, "dtpFromDateSearch").Value = day;
+                    Ui.Find<System.Windows.Forms.DateTimePicker>(f, "dtpToDateSearch").Value = day.AddHours(23);
+                    Ui.Find<System.Windows.Forms.Button>(f, "btnPrint").PerformClick();
+                    tables = Ui.ReportTables(f);
+                    f.Close();
+                };
+                Assert.Empty(StartUiTests.AnswerMessages(() => f.ShowDialog()));
+                Assert.Equal(bill, Convert.ToInt64(tables["tblGetSalesRegisterForCustomer"].Rows.Cast<DataRow>().Single()["BillID"]));
+            }
+        }
+
         // The karigar account in T format, opened as the main forms open it, lists the karigar (of the karigar screens' type, 44)
         // and shows a process entry's issue on the left (udhar) and its return on the right (jama) of one row, with the totals row
         // under them; a karigar receipt (frmKarigarIR) with labour shows on the right with its labour, per and amount.

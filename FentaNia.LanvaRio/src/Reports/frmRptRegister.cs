@@ -4,8 +4,9 @@
  * the party combo from a customer list chosen by BillType and calls btnPrint_Click once, so a
  * report appears without a click. btnPrint_Click fetches a DataTable through Bill or ItemStock
  * according to Summory and BillType, then binds it to one of four report classes whose formula
- * fields receive the caption, date range, company headers and WtDecimal. Callers must set the
- * public fields before showing the form, because Load reads them.
+ * fields receive the caption, date range, company headers and WtDecimal, or, for the stock
+ * summary, opens frmRptStockSummary. Callers must set the public fields before showing the form,
+ * because Load reads them.
  */
 using FentaNia.Report;
 using System;
@@ -246,8 +247,9 @@ namespace FentaNia.LanvaRio.Reports
                 }
                 else
                 {
-                    // Three outcomes follow: a summary register layout, the details layout for any
-                    // non-zero BillType, or the item register for BillType 0 in detail mode.
+                    // Four outcomes follow: a summary register layout, the details layout for any
+                    // non-zero BillType, the item register for BillType 0 in detail mode, or the
+                    // stock summary form for BillType 0 in summary mode.
                     if (Summory && BillType != 0)
                     {
                         // GV.RegisterSummory must hold exactly this text; any other value shows a
@@ -343,6 +345,15 @@ namespace FentaNia.LanvaRio.Reports
                             GM.ShowReport(rptView, rpt);
                         }
                         else { MessageBox.Show("Report Format Not Available", GV.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Error); Close(); }
+                    }
+                    else
+                    {
+                        // The stock summary of BillType 0 is shown by the stock summary form,
+                        // which this form waits for and then closes.
+                        frmRptStockSummary frm = new frmRptStockSummary();
+                        frm.IsNoBranch = true;
+                        frm.ShowDialog();
+                        Close();
                     }
                 }
             }

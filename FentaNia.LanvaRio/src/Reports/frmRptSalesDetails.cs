@@ -338,7 +338,8 @@ namespace FentaNia.LanvaRio.Reports
                     // Every layout below does the same steps: merge the rows into the typed
                     // dataset table the report was built on, create the report, fill its formula
                     // fields, then bind it to the viewer.
-                    if (ReportType == 0 || ReportType == 10)
+                    // The non-moving detail (6) has the register rows of the detail layouts.
+                    if (ReportType == 0 || ReportType == 10 || ReportType == 6)
                     {
                         FentaNia.Report.Reports.DSSalesRegisterForPartyAndItemWise ds = new FentaNia.Report.Reports.DSSalesRegisterForPartyAndItemWise();
                         ds.tblGetSalesRegisterForCustomer.Merge(dt, false);

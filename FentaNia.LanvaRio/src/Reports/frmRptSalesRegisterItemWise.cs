@@ -365,8 +365,9 @@ namespace FentaNia.LanvaRio.Reports
                     ReportDocument oldRpt = rptView.ReportSource as ReportDocument;
 
                     // Each branch fills the typed table its report expects, sets the same seven
-                    // formula fields, binds the dataset and hands the report to the viewer.
-                    if (ReportType == 0 || ReportType == 10)
+                    // formula fields, binds the dataset and hands the report to the viewer. The
+                    // non-moving detail (6) has the register rows of the detail types.
+                    if (ReportType == 0 || ReportType == 10 || ReportType == 6)
                     {
                         DSSalesRegisterForPartyAndItemWise ds = new DSSalesRegisterForPartyAndItemWise();
                         // Turned off so rows from the fetch that break the typed table's keys or
