@@ -773,6 +773,32 @@ namespace FentaNia.Tests
             Assert.NotEmpty(shown["Login"].Rows);
         }
 
+        // The Log Report, opened by frmMainPro's menu with its dates unticked (its print then names no period), lists an edit logged
+        // two months ago; with the from date ticked (the screen sets it a month back) it does not.
+        [Fact]
+        public void LogReportWithItsDatesUntickedListsOlderEntries()
+        {
+            StartUiTests.LogIn();
+            string no = Name(), user = FentaNia.LanvaRio.GV.UserFullName;
+            NewRow("INSERT INTO tblLog (LogDate, Operation, VocherNo, UserName, CompID) VALUES (@p0, 'Edit', @p1, @p2, @p3)",
+                DateTime.Today.AddMonths(-2), no, user, Comp);
+            var listed = new List<int>();
+            Assert.Empty(Ui.Opened(() => Ui.Call(new FentaNia.LanvaRio.frmMainPro(), "logReportToolStripMenuItem_Click", null, EventArgs.Empty), f =>
+            {
+                var users = Ui.Find<System.Windows.Forms.ComboBox>(f, "cmbUser");
+                users.SelectedIndex = users.FindStringExact(user);
+                var operations = Ui.Find<System.Windows.Forms.ComboBox>(f, "cmbOperation");
+                operations.SelectedIndex = operations.FindStringExact("Edit");
+                foreach (bool fromTicked in new[] { false, true })
+                {
+                    Ui.Find<System.Windows.Forms.DateTimePicker>(f, "dtpFromDate").Checked = fromTicked;
+                    Ui.Find<System.Windows.Forms.Button>(f, "btnSearch").PerformClick();
+                    listed.Add(((DataTable)Ui.Find<System.Windows.Forms.DataGridView>(f, "grdLog").DataSource).Select("VocherNo = '" + no + "'").Length);
+                }
+            }));
+            Assert.Equal(new[] { 1, 0 }, listed);
+        }
+
         // The process-wise karigar stock without a karigar chosen sums the karigars of the company of the edition it is
         // given (GV.SubType: 5 the Ultimate company 2, 3 the Pro company 1), not the karigars whose account type equals it.
         [Fact]

@@ -1,6 +1,6 @@
 -- Report procedures of dsUserMgmt: the audit log (tblLog and the logins of LoginLog) and the SMS log (LogSMS).
--- An empty name / operation / form / status means all. A user is named by the full name the saving screens log (GV.UserFullName),
--- or the login name when that is empty.
+-- An empty name / operation / form / status means all; an audit log date left out (NULL) leaves that end of the range open.
+-- A user is named by the full name the saving screens log (GV.UserFullName), or the login name when that is empty.
 DELIMITER //
 CREATE OR REPLACE PROCEDURE USP_GetLogForSearch(IN FromDate DATETIME, IN ToDate DATETIME, IN UserName VARCHAR(100), IN Operation VARCHAR(100),
   IN CompID INT)
@@ -13,7 +13,7 @@ BEGIN
     SELECT g.LogID, g.LogDate, 'Login', '', NULL, '', '', 0, 0, 0, 0, 0, 0, g.LogNote, IFNULL(NULLIF(u.FullName, ''), IFNULL(u.Username, '')), g.CompID
     FROM LoginLog g LEFT JOIN Users u ON u.UserID = g.UserID WHERE g.CompID = CompID) x
   LEFT JOIN Company c ON c.CompID = x.CompID
-  WHERE DATE(x.LogDate) BETWEEN DATE(FromDate) AND DATE(ToDate)
+  WHERE (FromDate IS NULL OR DATE(x.LogDate) >= DATE(FromDate)) AND (ToDate IS NULL OR DATE(x.LogDate) <= DATE(ToDate))
     AND (IFNULL(UserName, '') = '' OR x.UserName = UserName) AND (IFNULL(Operation, '') = '' OR x.Operation = Operation)
   ORDER BY x.LogDate, x.LogID;
 END //

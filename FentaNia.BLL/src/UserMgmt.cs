@@ -141,7 +141,7 @@ namespace FentaNia.BLL
         /// <param name="Operation">Operation</param>
         /// <param name="CompanyID">Compnay ID</param>
         /// <returns>Data Table</returns>
-        public DataTable GetLogReport(DateTime FromDate, DateTime ToDate, string UserName, string Operation, int CompanyID)
+        public DataTable GetLogReport(DateTime? FromDate, DateTime? ToDate, string UserName, string Operation, int CompanyID)
         {
             int i = 0;
             DbParameter[] dbParams = new DbParameter[5];

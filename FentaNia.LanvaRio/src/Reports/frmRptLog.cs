@@ -301,10 +301,10 @@ namespace FentaNia.LanvaRio.Reports
                 this.Cursor = Cursors.WaitCursor;
                 rptView.Visible = false;
                 grdLog.Visible = true;
-                // Both picker values are sent whether or not their boxes are checked. User and
+                // An unchecked picker sends no date, so that end of the range is open. User and
                 // operation are sent as typed text. The company falls back to GV.CompanyID when
                 // nothing is selected.
-                dtSearch = new FentaNia.BLL.UserMgmt().GetLogReport(Convert.ToDateTime(dtpFromDate.Value), Convert.ToDateTime(dtpToDate.Value), cmbUser.Text.ToString(), cmbOperation.Text.ToString(), Convert.ToInt32(cmbCompany.SelectedIndex < 0 ? GV.CompanyID : cmbCompany.SelectedValue));                
+                dtSearch = new FentaNia.BLL.UserMgmt().GetLogReport(dtpFromDate.Checked ? dtpFromDate.Value : (DateTime?)null, dtpToDate.Checked ? dtpToDate.Value : (DateTime?)null, cmbUser.Text.ToString(), cmbOperation.Text.ToString(), Convert.ToInt32(cmbCompany.SelectedIndex < 0 ? GV.CompanyID : cmbCompany.SelectedValue));                
                 searchFromDate = dtpFromDate.Value;
                 searchToDate = dtpToDate.Value;
                 // Old amounts get two decimals on every search. New amounts get N2 from the
