@@ -81,11 +81,12 @@ namespace FentaNia.BLL
             dsMasterPieceStock dsMasterPieceStock = new dsMasterPieceStock();
             return dsMasterPieceStock.GetMasterPieceStockByID(myParam);
         }
-        public DataTable GetMasterPieceStockForReport(long CustID,int CompID)
+        public DataTable GetMasterPieceStockForReport(long CustID, long ItemID, int CompID)
         {
             int i = 0;
-            DbParameter[] myParam = new DbParameter[2];
+            DbParameter[] myParam = new DbParameter[3];
             myParam[i++] = GenericDAL.PrepareParameter("CustID", DbType.Int64, CustID);
+            myParam[i++] = GenericDAL.PrepareParameter("ItemID", DbType.Int64, ItemID);
             myParam[i++] = GenericDAL.PrepareParameter("CompID", DbType.Int32, CompID);
 
             dsMasterPieceStock dsMasterPieceStock = new dsMasterPieceStock();

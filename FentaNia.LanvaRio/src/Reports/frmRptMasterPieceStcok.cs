@@ -58,7 +58,8 @@ namespace FentaNia.LanvaRio.Reports
             {
                 WtDecimal = "0.000";
             }
-            // Runs before the combos are filled, so this render uses an unset karigar combo.
+            // Runs before the combos are filled, so this render uses unset karigar and item
+            // combos.
             btnPrint_Click(null, null);            
             if (ShowOnlyReport)
             {
@@ -78,7 +79,8 @@ namespace FentaNia.LanvaRio.Reports
 
         private void FillComboBoxes()
         {
-            // Its selected CustID is the only filter value btnPrint_Click reads.
+            // Its selected CustID and the item combo's ItemID are the filter values btnPrint_Click
+            // reads.
             ComboUtils.FillComboBox(cmbKarigar, new ProcessMaster().GetKarigarListByProcessID(0, GV.CompanyID, GV.UserID), true, "CustName", "CustID");
             // Items are limited to the rubber and wax categories, passed as one comma-separated ID
             // list.
@@ -109,8 +111,8 @@ namespace FentaNia.LanvaRio.Reports
                 this.Cursor = Cursors.WaitCursor;
                 DataTable BillData=new DataTable();
                 // Convert.ToInt64 turns a null SelectedValue into 0, so an unselected karigar
-                // still produces a query.
-                BillData = new MasterPieceStock().GetMasterPieceStockForReport(Convert.ToInt64(cmbKarigar.SelectedValue), GV.CompanyID);
+                // or item still produces a query.
+                BillData = new MasterPieceStock().GetMasterPieceStockForReport(Convert.ToInt64(cmbKarigar.SelectedValue), Convert.ToInt64(cmbItemName.SelectedValue), GV.CompanyID);
 
                 if (BillData.Rows.Count <= 0)
                 {
