@@ -388,6 +388,83 @@ namespace FentaNia.Tests
             f.Close();
         }
 
+        [Fact] // The order panel's Load Recipe on the return side with no order lines yet (the panel, opened from the issue side,
+        // stays open while a return row is taken up, which turns the panel's mode to the return side): on the Die Cutting
+        // (frmWaxSetting) and Packing (frmProcessNew) screens the item's recipe line is added as a return line with no extra return.
+        public void LoadRecipeOnTheReturnSideWithNoOrderLines()
+        {
+            StartUiTests.LogIn("ultiowner");
+            long product = NewRow("INSERT INTO ItemMaster (ItemName, CatID, CompID) VALUES (@p0, 1, @p1)", Name(), GV.CompanyID);
+            long part = NewRow("INSERT INTO ItemMaster (ItemName, CatID, CompID) VALUES (@p0, 1, @p1)", Name(), GV.CompanyID);
+            new FentaNia.BLL.ProcessRecipe { ItemID = product, IsActive = true, CompID = GV.CompanyID, UnitID = 1 }.SaveRecord(
+                new List<FentaNia.BLL.ProcessRecipeDetail> { new FentaNia.BLL.ProcessRecipeDetail { ItemID = part, Pc = 3, Weight = 1.5m, Remark = "x" } });
+            GM.RefreshInitialTable(true, true, true, true, true, false);
+            var process = new frmProcessNew { ProcessTypeID = (int)FentaNia.BLL.Enumerations.ProcessType.Packing };
+            Assert.Empty(StartUiTests.AnswerMessages(() => process.Show()));
+            foreach (Form f in new Form[] { OpenDieCutting(), process })
+            {
+                try
+                {
+                    Assert.Empty(StartUiTests.AnswerMessages(() =>
+                    {
+                        Find<Button>(f, "btnAddNew").PerformClick();
+                        Call(f, "btnpopupLesswt_Click", f, EventArgs.Empty);
+                    }));
+                    Assert.Empty(Field<DataTable>(f, "dtOrder").Rows.Cast<DataRow>());
+                    f.GetType().GetField("IsOrderFromIssue", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(f, false);
+                    Find<ComboBox>(f, "cmbItemNameOrder").SelectedValue = product;
+                    Assert.Empty(StartUiTests.AnswerMessages(() => Call(f, "btnLoadRecipe_Click", f, EventArgs.Empty)));
+                    DataRow line = Field<DataTable>(f, "dtOrder").Rows.Cast<DataRow>().Single();
+                    Assert.Equal(part, Convert.ToInt64(line["ItemID"]));
+                    Assert.Equal(1, Convert.ToInt32(line["IRTypeID"]));
+                    Assert.Equal(0L, Convert.ToInt64(line["ExRQty"]));
+                    Assert.Equal(0m, Convert.ToDecimal(line["ExRWt"]));
+                }
+                finally { f.Close(); }
+            }
+        }
+
+        [Fact] // Opened for melting (type 4), frmWaxSetting and frmProcessNew take melting's own process settings, not roll press's:
+        // with the same entry for issue and receipt and an outside karigar set for melting alone, the entry is one for issue and
+        // receipt and, Return ticked for the karigar, the outside karigar's box can be filled.
+        public void MeltingTypeTakesTheMeltingSettings()
+        {
+            StartUiTests.LogIn("ultiowner");
+            long k = NewRow("INSERT INTO Customer (CustName, CustType, CompID) VALUES (@p0, 3, @p1)", Name(), GV.CompanyID);
+            Scalar("INSERT INTO ProcessCustMap (CustID, ProcessID) VALUES (@p0, 4)", k);
+            bool[] kept = { GV.IsSameIssueReceiptMelting, GV.IsInternalMelting, GV.IsSameIssueReceiptRollPress, GV.IsInternalRollPress };
+            GV.IsSameIssueReceiptMelting = true;
+            GV.IsInternalMelting = false;
+            GV.IsSameIssueReceiptRollPress = false;
+            GV.IsInternalRollPress = true;
+            try
+            {
+                foreach (Form f in new Form[] { new frmWaxSetting { ProcessTypeID = 4 }, new frmProcessNew { ProcessTypeID = 4 } })
+                {
+                    try
+                    {
+                        Assert.Empty(StartUiTests.AnswerMessages(() => f.Show()));
+                        Assert.True((bool)f.GetType().GetField("IsSameIssueReceipt", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).GetValue(f));
+                        Assert.Empty(StartUiTests.AnswerMessages(() =>
+                        {
+                            Find<Button>(f, "btnAddNew").PerformClick();
+                            Find<ComboBox>(f, "cmbKarigar").SelectedValue = k;
+                            Find<CheckBox>(f, "chkReturn").Checked = true;
+                        }));
+                        Assert.True(Find<Panel>(f, "pnlExternal").Enabled);
+                    }
+                    finally { f.Close(); }
+                }
+            }
+            finally
+            {
+                GV.IsSameIssueReceiptMelting = kept[0];
+                GV.IsInternalMelting = kept[1];
+                GV.IsSameIssueReceiptRollPress = kept[2];
+                GV.IsInternalRollPress = kept[3];
+            }
+        }
+
         [Fact] // frmMainUltimate's Advance Melting (frmAdvMelting, type 4): two ornaments melted by a karigar into one item; an
         // issue above the stock is refused with the stock held; the stock and his metal follow and the slip prints.
         public void AdvanceMeltingOfTwoItemsOnTheScreen()
@@ -974,6 +1051,56 @@ namespace FentaNia.Tests
                     Call(f, "btnAddIssue_Click", f, EventArgs.Empty);
                 }));
                 Assert.Equal(1, Field<DataGridView>(f, "grdDetails").Rows.Count);
+            }
+            finally { f.Close(); }
+        }
+
+        [Fact] // On frmMelting a user without delete rights, editing one lot, double-clicks the delete column of another lot: nothing
+        // is deleted, and the save that follows writes the lot being edited, not the clicked one.
+        public void MeltingDeleteWithoutRightsLeavesTheEditedLot()
+        {
+            StartUiTests.LogIn();
+            string karigar = Name();
+            long k = NewRow("INSERT INTO Customer (CustName, CustType, UnderGroupID, CompID) VALUES (@p0, 44, 33, @p1)", karigar, GV.CompanyID);
+            GM.RefreshInitialTable(true, true, true, true, true, false);
+            frmMelting f = new frmMelting();
+            Assert.Empty(StartUiTests.AnswerMessages(() => f.Show()));
+            try
+            {
+                long[] lots = new long[2];
+                for (int i = 0; i < 2; i++)
+                {
+                    Assert.Empty(StartUiTests.AnswerMessages(() =>
+                    {
+                        Call(f, "btnAddNew_Click", f, EventArgs.Empty);
+                        Field<ComboBox>(f, "cmbKarigar").SelectedValue = k;
+                        Field<TextBox>(f, "txtRequireTouch").Text = "92.50";
+                        Field<ComboBox>(f, "cmbType").SelectedIndex = 0;
+                        Field<TextBox>(f, "txtIssueFine").Text = "100";
+                        Call(f, "btnAddIssue_Click", f, EventArgs.Empty);
+                        Field<TextBox>(f, "txtRemarks").Text = "lot " + i;
+                    }));
+                    Assert.Contains(StartUiTests.AnswerMessages(() => Call(f, "btnSave_Click", f, EventArgs.Empty)), m => m.Contains("Record Saved Successfully"));
+                    lots[i] = f.ID;
+                }
+                Assert.NotEqual(lots[0], lots[1]);
+                DataGridView grid = Field<DataGridView>(f, "grdSearch");
+                Field<ComboBox>(f, "cmbKarigarSearch").Text = karigar;
+                Assert.Empty(StartUiTests.AnswerMessages(() => Call(f, "btnSearch_Click", f, EventArgs.Empty)));
+                DataGridViewRow Row(long lot) => grid.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToInt64(r.Cells["gcLotID"].Value) == lot);
+                void DoubleClick(long lot, string column)
+                {
+                    grid.CurrentCell = Row(lot).Cells[column];
+                    Assert.Empty(StartUiTests.AnswerMessages(() => Call(f, "grdSearch_CellDoubleClick", grid, new DataGridViewCellEventArgs(grid.Columns[column].Index, Row(lot).Index))));
+                }
+                DoubleClick(lots[0], "gcLotNo");
+                Assert.Equal(lots[0], f.ID);
+                Field<bool[]>(f, "ButtonUserRights")[2] = false;
+                DoubleClick(lots[1], "gcDeleteSearch");
+                Field<TextBox>(f, "txtRemarks").Text = "edited";
+                Assert.Contains(StartUiTests.AnswerMessages(() => Call(f, "btnSave_Click", f, EventArgs.Empty)), m => m.Contains("Record Saved Successfully"));
+                Assert.Equal("edited", Scalar("SELECT Remarks FROM Melting WHERE LotID = @p0", lots[0]));
+                Assert.Equal("lot 1", Scalar("SELECT Remarks FROM Melting WHERE LotID = @p0", lots[1]));
             }
             finally { f.Close(); }
         }

@@ -507,10 +507,11 @@ namespace FentaNia.LanvaRio
                     }
                     else if (grdSearch.Columns[e.ColumnIndex].Name == "gcDeleteSearch")
                     {
+                        // As for print, ID points at the clicked lot only while it is deleted, so
+                        // a later save still writes the lot being edited.
+                        long editID = ID;
                         strID = grdSearch.CurrentRow.Cells["gcLotID"].Value.ToString();
                         ID = Convert.ToInt64(strID);
-                        // Without ButtonUserRights[2] nothing is deleted, but ID has already been
-                        // set to the clicked lot.
                         if (ButtonUserRights[2])
                         {
                             if (MessageBox.Show(Areyousure + "  " + youwanttoDelete + " " + grdSearch.CurrentRow.Cells["gcLotNo"].Value.ToString() + " " + QueMark, GV.MsgTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
@@ -534,6 +535,7 @@ namespace FentaNia.LanvaRio
                                 }
                             }
                         }
+                        ID = editID;
                         return;
                     }
                     // Only the main panel is cleared here. SetInitialValues then runs before ID is

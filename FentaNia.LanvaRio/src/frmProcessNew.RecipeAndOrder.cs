@@ -242,11 +242,11 @@ namespace FentaNia.LanvaRio
                             WeightStockCReturn = Convert.ToDecimal(DsProcessRecipe.Tables[1].Rows[i]["WeightStockC"].ToString());
                             WtPerQtyIDReturn = Convert.ToInt32(DsProcessRecipe.Tables[1].Rows[i]["WtPerQtyID"].ToString());
                             WtPerQtyReturn = Convert.ToDecimal(DsProcessRecipe.Tables[1].Rows[i]["WtPerQty"].ToString());
-                            // The return side also takes the extra return quantity, the extra
-                            // return weight and the auto flag from the order grid's current row.
-                            ExRQtyReturn =Convert.ToInt64(grdOrder.CurrentRow.Cells["gcExRQtyO"].Value.ToString());
-                            ExRWtReturn =Convert.ToDecimal(grdOrder.CurrentRow.Cells["gcExRWtO"].Value.ToString());
-                            chkAutoExR.Checked = Convert.ToBoolean(grdOrder.CurrentRow.Cells["gcAutoExRO"].Value.ToString());
+                            // On the return side the line is a new order row (this branch runs
+                            // only while the order table is empty): it starts with no extra return
+                            // and takes the auto flag as the box stands, as a line added by hand does.
+                            ExRQtyReturn = 0;
+                            ExRWtReturn = 0;
                         }
                         // Each recipe line is added through the same handler as a manual add, with
                         // null arguments.

@@ -43,8 +43,8 @@ namespace FentaNia.LanvaRio
                     lblFormCaption.Text = GV.LanguageID == 0 ? GV.MeltingProcessNameG : (GV.LanguageID == 2 ? GV.MeltingProcessNameH : GV.MeltingProcessNameE);
                     FormBgSettings.SetBg(this, lblFormCaption.Text, UserMgmt.GetUserRightsforPage(GV.UserRights, 82), GV.LanguageID);
                     EnableDisableButtons(UserRightsMgmt.UserRights(UserMgmt.GetUserRightsforPage(GV.UserRights, 82)));
-                    IsSameIssueReceipt = GV.IsSameIssueReceiptRollPress;
-                    if (!GV.IsInternalRollPress)
+                    IsSameIssueReceipt = GV.IsSameIssueReceiptMelting;
+                    if (!GV.IsInternalMelting)
                     {
                         pnlExternal.Enabled = true;
                     }

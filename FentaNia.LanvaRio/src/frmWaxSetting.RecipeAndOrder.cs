@@ -256,8 +256,9 @@ namespace FentaNia.LanvaRio
                         txtTotalPcO.Text = TotPc;
                         txtDetailO.Text = DsProcessRecipe.Tables[1].Rows[i]["Remark"].ToString();
                         // The mode decides which set of conversion fields receives the row's stock
-                        // values; the return path also takes extra-return values and the auto flag
-                        // from grdOrder's current row.
+                        // values. On the return path the line is a new order row (this branch runs
+                        // only while the order table is empty): it starts with no extra return and
+                        // takes the auto flag as the box stands, as a line added by hand does.
                         if (IsOrderFromIssue)
                         {
                             QtyStockCIssue = Convert.ToInt64(DsProcessRecipe.Tables[1].Rows[i]["QtyStockC"].ToString());
@@ -271,9 +272,8 @@ namespace FentaNia.LanvaRio
                             WeightStockCReturn = Convert.ToDecimal(DsProcessRecipe.Tables[1].Rows[i]["WeightStockC"].ToString());
                             WtPerQtyIDReturn = Convert.ToInt32(DsProcessRecipe.Tables[1].Rows[i]["WtPerQtyID"].ToString());
                             WtPerQtyReturn = Convert.ToDecimal(DsProcessRecipe.Tables[1].Rows[i]["WtPerQty"].ToString());
-                            ExRQtyReturn = Convert.ToInt64(grdOrder.CurrentRow.Cells["gcExRQtyO"].Value.ToString());
-                            ExRWtReturn = Convert.ToDecimal(grdOrder.CurrentRow.Cells["gcExRWtO"].Value.ToString());
-                            chkAutoExR.Checked = Convert.ToBoolean(grdOrder.CurrentRow.Cells["gcAutoExRO"].Value.ToString());
+                            ExRQtyReturn = 0;
+                            ExRWtReturn = 0;
                         }
                         // Called once per recipe row, after every input box for that row is
                         // filled, because it reads those boxes.
