@@ -746,6 +746,25 @@ namespace FentaNia.Tests
             Assert.Equal(GV.CrTerm, again.Cells["gcCashCrDb"].Value.ToString());
             f.Close();
         }
+            [Fact] // On frmAccOpeningStock an opening amount with paise, typed in the grid and left, keeps them (weights are whole grams).
+        public void AccountOpeningScreenKeepsPaiseOfAnAmount()
+        {
+            string name = Name();
+            long party = NewRow("INSERT INTO Customer (CustName, CustType, CompID) VALUES (@p0, 34, 1)", name);
+            StartUiTests.LogIn();
+            var f = new frmAccOpeningStock();
+            Assert.Empty(Yes(() => f.Show()));
+            Find<ComboBox>(f, "cmbAccountSearch").Text = name;
+            Call(f, "btnSearch_Click", f, EventArgs.Empty);
+            DataGridView grid = Find<DataGridView>(f, "grdDetails");
+            DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().Single();
+            row.Cells["gcAmount"].Value = "1250.75";
+            row.Cells["gcCashCrDb"].Value = GV.CrTerm;
+            Call(f, "grdDetails_CellLeave", grid, new DataGridViewCellEventArgs(grid.Columns["gcAmount"].Index, row.Index));
+            Assert.Contains(Yes(() => Call(f, "btnSave_Click", f, EventArgs.Empty)), m => m.Contains("Account Opening Updated Successfully."));
+            Assert.Equal(1250.75m, Convert.ToDecimal(Scalar("SELECT SUM(Cash) FROM AccountTrans WHERE AccID = @p0 AND RefType = 13", party)));
+            f.Close();
+        }
             [Fact] // frmEACompanyYear refuses a year the company has (kept as '2025-2026') and saves a new one, which its search lists.
         public void CompanyYearScreenRefusesDuplicateAndSaves()
         {

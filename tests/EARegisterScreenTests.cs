@@ -89,6 +89,23 @@ namespace FentaNia.Tests
             f.Close();
         }
 
+        // ITC-04 (frmEAGSTR4) takes its print right from its own page (105): a user who may print there but has no right on page 63
+        // (a voucher page) gets the report window.
+        [Fact]
+        public void Itc4PrintTakesTheRightOfItsOwnPage()
+        {
+            StartUiTests.LogIn();
+            string rights = GV.UserRights;
+            GV.UserRights = rights.Substring(0, 62) + "0" + rights.Substring(63); // page 63: none; page 105 as it was: all
+            var f = new frmEAGSTR4 { Type = 1 };
+            try
+            {
+                StartUiTests.AnswerMessages(() => f.Show());
+                Ui.Opened(() => Ui.Call(f, "btnPrint_Click", f, EventArgs.Empty), report => { }, "ITC-04's print");
+            }
+            finally { GV.UserRights = rights; f.Close(); }
+        }
+
         // A GST sale printed from its invoice window (frmEARptInvoice) and printed again there shows its tax lines once.
         [Fact]
         public void InvoicePrintedTwiceShowsItsTaxLinesOnce()

@@ -223,6 +223,44 @@ namespace FentaNia.Tests
             Assert.Equal(hints[1], remarks);
         }
 
+        [Fact] // Master > Hint Text Master takes its buttons' rights from its own menu's page (7): a user who may add there but not on page 6
+               // (Tax Group's) may add a hint text.
+        public void HintTextMasterTakesTheRightsOfItsOwnPage()
+        {
+            Form main = OpenMain(false);
+            string rights = GV.UserRights;
+            GV.UserRights = rights.Substring(0, 5) + "0" + rights.Substring(6); // page 6: none; page 7 (the menu's) as it was: all
+            bool canAdd = false;
+            try { FromMenu(main, "hintTextMasterToolStripMenuItem_Click", f => canAdd = Find<Button>(f, "btnAddNew").Enabled); }
+            finally { GV.UserRights = rights; main.Close(); }
+            Assert.True(canAdd);
+        }
+
+        [Fact] // The strip's Financial Year: the password typed and left on frmEAChangeFinYear, then Cancel, leaves the session on its year.
+        public void FinancialYearPasswordLeftThenCancelledKeepsTheYear()
+        {
+            frmLogin login = StartUiTests.OpenLogin("owner", "demo123");
+            ComboBox years = Find<ComboBox>(login, "cmbCompYear");
+            years.SelectedIndex = years.FindStringExact("2023-2024");
+            Assert.True((bool)Call(login, "VerifyLogin"));
+            login.Close();
+            GM.RefreshInitialTable(true, true, true, true, true, false);
+            int year = GV.CompanyYearID;
+            Form main = new frmMainPro();
+            Assert.Empty(StartUiTests.AnswerMessages(() => main.Show()));
+            try
+            {
+                Assert.Empty(FromMenu(main, "fToolStripMenuItem_Click", f =>
+                {
+                    Find<TextBox>(f, "txtPassword").Text = "demo123";
+                    Call(f, "txtPassword_Leave", f, EventArgs.Empty);
+                })); // then closed, as Cancel does
+            }
+            finally { main.Close(); }
+            Assert.Equal(year, GV.CompanyYearID);
+            Assert.Equal(new DateTime(2023, 4, 1), GV.CompanyYearStartDate);
+        }
+
         [Fact] // Master > Process Recipe: the process and item are chosen on frmProcessRecipe, its two lines saved for them; opened again,
                // the recipe saved for that process and item is loaded.
         public void RecipeChosenOnItsScreenIsSavedAndLoaded()

@@ -151,6 +151,35 @@ namespace FentaNia.Tests
             Assert.Equal(1L, Db.Scalar("SELECT COUNT(*) FROM ItemMaster WHERE ItemName = @p0", "Toe Ring " + Tag));
         }
 
+        [Fact] // An item open for editing, then another row's print cell double-clicked (the column is hidden in the designer, so the
+               // grid's handler is called with it), is the one the save renames; the other item keeps its name.
+        public void ItemPrintCellKeepsTheItemOpenForEditing()
+        {
+            StartUiTests.LogIn();
+            var f = new frmItem2();
+            StartUiTests.AnswerMessages(() => f.Show());
+            string a = "Anklet " + Tag, b = "Bangle " + Tag;
+            foreach (string n in new[] { a, b })
+                StartUiTests.AnswerMessages(() =>
+                {
+                    Press(Get<Button>(f, "btnAddNew"));
+                    Get<TextBox>(f, "txtItemName").Text = n;
+                    Get<ComboBox>(f, "cmbCategory").SelectedIndex = 0;
+                    Press(Get<Button>(f, "btnSave"));
+                });
+            Func<string, DataGridViewRow> find = n => { StartUiTests.AnswerMessages(() => Press(Get<Button>(f, "btnSearch")), DialogResult.Yes); return Row(f, "ItemName", n); };
+            Assert.Empty(DoubleClick(f, find(a), "gcItemName", DialogResult.No));
+            DataGridView grid = Get<DataGridView>(f, "grdSearch");
+            DataGridViewRow other = find(b);
+            grid.CurrentCell = other.Cells["gcItemName"];
+            Ui.Call(f, "grdSearch_CellDoubleClick", grid, new DataGridViewCellEventArgs(grid.Columns["gcPrint"].Index, other.Index));
+            Get<TextBox>(f, "txtItemName").Text = a + " II";
+            Assert.Equal(new[] { "Record Saved Successfully" }, StartUiTests.AnswerMessages(() => Press(Get<Button>(f, "btnSave"))).Select(t => t.Split('|')[0]));
+            f.Close();
+            Assert.Equal(1L, Db.Scalar("SELECT COUNT(*) FROM ItemMaster WHERE ItemName = @p0", a + " II"));
+            Assert.Equal(1L, Db.Scalar("SELECT COUNT(*) FROM ItemMaster WHERE ItemName = @p0", b));
+        }
+
         [Fact] // The wax piece screen (the Manufacturing menu's process type) opened with its add-on-the-fly flag stays in entry.
         public void WaxPieceOpenedToAddOnTheFlyStaysInEntry()
         {
@@ -160,6 +189,18 @@ namespace FentaNia.Tests
             Assert.Empty(StartUiTests.AnswerMessages(() => f.Show()));
             Assert.True(Get<Button>(f, "btnSave").Enabled);
             Assert.True(Get<Button>(f, "btnCancel").Enabled);
+            StartUiTests.AnswerMessages(() => f.Close());
+        }
+
+        [Fact] // The tour issue screen opened with its add-on-the-fly flag stays in entry.
+        public void TourIssueOpenedToAddOnTheFlyStaysInEntry()
+        {
+            StartUiTests.LogIn("ultiowner");
+            var f = new frmTourIR { IRType = 39, OnTheFlyAdd = true };
+            Assert.Empty(StartUiTests.AnswerMessages(() => f.Show()));
+            Assert.True(Get<Button>(f, "btnSave").Enabled);
+            Assert.True(Get<Button>(f, "btnCancel").Enabled);
+            Assert.True(Get<ComboBox>(f, "cmbTourName").Enabled);
             StartUiTests.AnswerMessages(() => f.Close());
         }
 

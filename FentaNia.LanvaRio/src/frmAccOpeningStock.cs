@@ -36,8 +36,8 @@ namespace FentaNia.LanvaRio
         /// </summary>
         DataTable dtDetails;
         /// <summary>
-        /// Numeric format for fine and amount cells; "0" shows whole numbers until SetWtDecimals
-        /// switches it to three decimals.
+        /// Numeric format for fine cells; "0" shows whole numbers until SetWtDecimals switches it
+        /// to three decimals.
         /// </summary>
         public string WtDecimal = "0";
         /// <summary>
@@ -103,8 +103,8 @@ namespace FentaNia.LanvaRio
         }
         /// <summary>
         /// Chooses the weight format: "0" rounds to whole numbers, and "0.000" keeps three places
-        /// when GV.IsMg is set. grdDetails_CellLeave formats both fine and amount with the same
-        /// string.
+        /// when GV.IsMg is set. grdDetails_CellLeave formats the fine cells with it (the amount
+        /// cells keep two places).
         /// </summary>
         void SetWtDecimals()
         {
@@ -598,9 +598,9 @@ namespace FentaNia.LanvaRio
                     {
                         MessageBox.Show("Please Enter proper value.", GV.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
                     }
-                    // Amount is formatted with the same WtDecimal string as fine, so under the
-                    // default "0" it is rounded to a whole number.
-                    grdDetails.Rows[e.RowIndex].Cells["gcAmount"].Value = amount1.ToString(WtDecimal);
+                    // Amount is money, not weight: it keeps two places (as AccountTrans.Cash does)
+                    // whatever the weight format.
+                    grdDetails.Rows[e.RowIndex].Cells["gcAmount"].Value = amount1.ToString("0.00");
 
                 }
             }

@@ -601,7 +601,9 @@ namespace FentaNia.LanvaRio
 
             if (txtUserName.Text.Trim() != "")
             {
-                if (VerifyLogin())
+                // Only the name and password are checked here (the year list answers only to them);
+                // the session (GV) changes when Login is pressed, through VerifyLogin.
+                if (new FentaNia.BLL.EACompanyYear().GetCompanyYearListByUserNameAndPassword(txtUserName.Text.Trim(), txtPassword.Text.Trim(), 0).Tables[1].Rows.Count > 0)
                 {
                     FillCompanyYear();
                     if (cmbCompYear.Items.Count > 0)

@@ -50,7 +50,7 @@ namespace FentaNia.LanvaRio
                 FormBgSettings.SetBg(this, "GSTR-1 Job Work to Manufacturing", EAUserMgmt.GetUserRightsforPage(GV.UserRights, (int)REPORT_NAMES.GSTR_JOB));
                 Title = "Job Work to Manufacturing";
             }
-            EnableDisableButtons(UserRightsMgmt.UserRights(EAUserMgmt.GetUserRightsforPage(GV.UserRights, (int)Forms.Setup.CompanySetting)));
+            EnableDisableButtons(UserRightsMgmt.UserRights(EAUserMgmt.GetUserRightsforPage(GV.UserRights, (int)REPORT_NAMES.GSTR_JOB)));
             FormNavigation.EnableEditing(this, false, ButtonUserRights);
 
             pnlMain.Top = pnlSearch.Top;

@@ -65,11 +65,11 @@ namespace FentaNia.LanvaRio
             try
             {
                 Cursor = Cursors.WaitCursor;
-                // Rights are looked up in GV.UserRights under the FormFunctionalities.Employee
+                // Rights are looked up in GV.UserRights under the FormFunctionalities.HintTextMaster
                 // page entry, and the same lookup feeds both the background setup and the button
                 // flags.
-                FormBgSettings.SetBg(this, "Hint Text Master", UserMgmt.GetUserRightsforPage(GV.UserRights, (int)FormFunctionalities.Employee));
-                EnableDisableButtons(UserRightsMgmt.UserRights(UserMgmt.GetUserRightsforPage(GV.UserRights, (int)FormFunctionalities.Employee)));
+                FormBgSettings.SetBg(this, "Hint Text Master", UserMgmt.GetUserRightsforPage(GV.UserRights, (int)FormFunctionalities.HintTextMaster));
+                EnableDisableButtons(UserRightsMgmt.UserRights(UserMgmt.GetUserRightsforPage(GV.UserRights, (int)FormFunctionalities.HintTextMaster)));
                 SetLableText();
                 FillComboBoxes();
               

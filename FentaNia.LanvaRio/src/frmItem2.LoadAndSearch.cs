@@ -770,7 +770,7 @@ namespace FentaNia.LanvaRio
         }
 
         /// <summary>
-        /// Dispatches on the clicked column. gcPrint only records the row's ID, gcDel deletes after
+        /// Dispatches on the clicked column. gcPrint hands the row's ID to the print, gcDel deletes after
         /// checks, and gcIsActive toggles the active flag. Any other column opens the row for
         /// editing when the editing right allows it. Header clicks, with row index -1, are ignored.
         /// </summary>
@@ -783,7 +783,13 @@ namespace FentaNia.LanvaRio
                     {
                         if (grdSearch.Columns[e.ColumnIndex].Name == "gcPrint")
                         {
+                            // The row's ID is lent to the print (as frmItem does; btnPrint_Click
+                            // prints nothing yet), then the item open for editing gets its ID
+                            // back, so a later save does not write over the clicked one.
+                            long editID = ID;
                             ID = Convert.ToInt64(grdSearch.CurrentRow.Cells["gcID"].Value.ToString());
+                            btnPrint_Click(sender, e);
+                            ID = editID;
                         }
                         else if (grdSearch.Columns[e.ColumnIndex].Name == "gcDel")
                         {

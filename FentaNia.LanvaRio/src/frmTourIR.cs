@@ -86,11 +86,16 @@ namespace FentaNia.LanvaRio
 				this.pnlItemStock.Visible = false;
 				this.SetWtDecimals();
 				this.FillComboBoxes();
+				// The form drops to view mode here, except after the on-the-fly AddNew, which stays
+				// in entry.
 				if (this.OnTheFlyAdd)
 				{
 					this.btnAddNew_Click(null, null);
 				}
-				FentaNiaLib.Utilities.FormNavigation.EnableEditing(this, false, this.ButtonUserRights);
+				else
+				{
+					FentaNiaLib.Utilities.FormNavigation.EnableEditing(this, false, this.ButtonUserRights);
+				}
 				this.btnAddNew.Focus();
 				// These column names must match the DataPropertyName of each dgvTourDetails column
 				// and the keys read in SaveData, btnAdd_Click and total_Count. FillControls later
