@@ -139,6 +139,58 @@ namespace FentaNia.Tests
             form.Close();
         }
 
+        // A sale with a kasar amount keeps it as kasar: the balance left (20 - 5) is all cash, the bank part stays 0 when saved
+        // and loaded back.
+        [Fact]
+        public void SaleKasarIsNotSavedAsItsBankBalance()
+        {
+            long party = NewParty(34), ring = NewItem();
+            StartUiTests.LogIn();
+            frmBill form = OpenBill(25);
+            string bank = null;
+            List<string> shown = StartUiTests.AnswerMessages(() =>
+            {
+                Find<ComboBox>(form, "cmbName").SelectedValue = party;
+                AddLine(form, ring, "2", "10");
+                Find<TextBox>(form, "txtKasarAmount").Text = "5";
+                Click(form, "txtKasarAmount_Leave");
+                Click(form, "btnSave_Click");
+                Find<ComboBox>(form, "cmbNameSearch").SelectedValue = party;
+                Click(form, "btnSearch_Click");
+                OpenFound(form, "gcBillNoSearch");
+                bank = Find<TextBox>(form, "txtBankBal").Text;
+            });
+            form.Close();
+            Assert.Empty(shown);
+            Assert.Equal("5.00 15.00 0.00", Scalar("SELECT CONCAT_WS(' ', KasarAmount, BillCashBal, BillBankBal) FROM Bill WHERE CustID = @p0", party));
+            Assert.Equal("0.00", bank);
+        }
+
+        // On a purchase, Alt+U in the rate box opens the item's special rates; the rates copied there from another item, one
+        // of them changed, are saved for the bill's item, and the other item keeps its own.
+        [Fact]
+        public void SpecialRatesCopiedFromAnotherItemAreSavedForTheBillsItem()
+        {
+            long supplier = NewParty(33), item = NewItem(), source = NewItem();
+            Scalar("INSERT INTO CustRate (CustID, ItemID, Labor, CustRatePer, CompID) VALUES (@p0, @p1, 7, 1, 1)", supplier, source);
+            Func<long, decimal> rate = i => Convert.ToDecimal(Scalar("SELECT IFNULL(MAX(Labor), 0) FROM CustRate WHERE CustID = @p0 AND ItemID = @p1", supplier, i));
+            StartUiTests.LogIn();
+            frmBill form = OpenBill(21);
+            Find<ComboBox>(form, "cmbItemName").SelectedValue = item;
+            List<string> shown = Opened(() => Click(form, "txtRate_KeyDown", null, new KeyEventArgs(Keys.Alt | Keys.U)), rates =>
+            {
+                Find<ComboBox>(rates, "cmbNameCopy").SelectedValue = source;
+                Click(rates, "cmbNameCopy_Leave");
+                DataGridView grid = Find<DataGridView>(rates, "grdCustRates");
+                grid.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToInt64(r.Cells["gcCustID"].Value) == supplier).Cells["gcNewRate"].Value = 9m;
+                Click(rates, "btnUpdate_Click");
+            });
+            form.Close();
+            Assert.Equal(new[] { "Rate Update Successfully||" }, shown);
+            Assert.Equal(9m, rate(item));
+            Assert.Equal(7m, rate(source));
+        }
+
         // A sale is found, loaded back from the search grid, edited (a third line) and saved over itself; printed from the
         // screen (the report stand-in shows the bill's lines) and exported to PDF as the WhatsApp PDF menu does.
         [Fact]

@@ -104,7 +104,7 @@ namespace FentaNia.LanvaRio
 
             bs.BillCashBal = Convert.ToDecimal(txtCashBal.Text.Trim() == "" ? "0" : txtCashBal.Text.Trim());
             bs.BillCashAccID = Convert.ToInt32(cmbCashAccount.SelectedIndex < 0 ? 0 : cmbCashAccount.SelectedValue);
-            bs.BillBankBal = Convert.ToDecimal(txtKasarAmount.Text.Trim() == "" ? "0" : txtKasarAmount.Text.Trim());
+            bs.BillBankBal = Convert.ToDecimal(txtBankBal.Text.Trim() == "" ? "0" : txtBankBal.Text.Trim());
             bs.BillBankAccID = Convert.ToInt32(cmbBankAccount.SelectedIndex < 0 ? 0 : cmbBankAccount.SelectedValue);
             bs.BalanceAmount = Convert.ToDecimal(txtBalanceAmount.Text.Trim() == "" ? "0" : txtBalanceAmount.Text.Trim());
 

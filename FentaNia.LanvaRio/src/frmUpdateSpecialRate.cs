@@ -674,14 +674,17 @@ namespace FentaNia.LanvaRio
 
         /// <summary>
         /// Loads another contact's or item's rates with the same call as cmbItem_Leave, but leaves
-        /// cmbName as it is. Save takes CustID and ItemID from the grid rows, so they come from
-        /// this table, while the log names the cmbName text.
+        /// cmbName as it is. Save takes CustID and ItemID from the grid rows, so the rows' own
+        /// contact (Type 0) or item (any other Type) is set to cmbName's, whose rates are saved
+        /// and whose text the log names.
         /// </summary>
         private void cmbNameCopy_Leave(object sender, EventArgs e)
         {
             if (Convert.ToInt32(cmbNameCopy.SelectedValue) > 0)
             {
                 DtCustRate = new Customer().GetCustRateForUpdateSpecialRate(Convert.ToInt64(cmbNameCopy.SelectedIndex < 0 ? 0 : cmbNameCopy.SelectedValue), GV.CompanyID, Convert.ToInt64(cmbNameCopy.SelectedIndex < 0 ? 0 : cmbNameCopy.SelectedValue), Type);
+                foreach (DataRow dr in DtCustRate.Rows)
+                    dr[Type == 0 ? "CustID" : "ItemID"] = Convert.ToInt64(cmbName.SelectedIndex < 0 ? 0 : cmbName.SelectedValue);
                 grdCustRates.DataSource = DtCustRate;
                 DtCustRate.AcceptChanges();
                 // Puts the RateDigit pattern itself, such as 0.00, into the rate box; it parses as
