@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Configuration;
 using System.Data;
+using System.Linq;
 using FentaNia.BLL;
 using MySqlConnector;
 using Newtonsoft.Json;
@@ -122,6 +123,17 @@ namespace FentaNia.Tests
             Assert.True(found(true));
             Assert.False(found(false));
             Assert.True(Convert.ToBoolean(new Bill().GetBillByID(id, 1, true).Tables[0].Rows[0]["IsRawMaterialPurchase"]));
+        }
+
+        // A party's balance read through the price list leaves out of its open reminders (table 3) the one it is asked to.
+        [Fact]
+        public void PartySumThroughThePriceListLeavesOutTheReminderAsked()
+        {
+            long party = NewParty();
+            Func<long> reminder = () => NewRow("INSERT INTO Remainder (AccID, RemDt, Remarks, CompanyID) VALUES (@p0, @p1, 'call', @p2)", party, Day, Comp);
+            long shown = reminder(), left = reminder();
+            DataTable open = new PriceList().GetAccountSumByDateAndAccountID(null, party, Comp, left).Tables[3];
+            Assert.Equal(new[] { shown }, open.Rows.Cast<DataRow>().Select(r => Convert.ToInt64(r["RemID"])).ToArray());
         }
 
         // frmReceipt.SaveData — a receipt lowers what the party owes, a payment raises it, deleting undoes it.

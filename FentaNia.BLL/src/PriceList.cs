@@ -41,10 +41,11 @@ namespace FentaNia.BLL
             try
             {
                 int iParamCounter = 0;
-                System.Data.Common.DbParameter[] prmPricelist = new System.Data.Common.DbParameter[3];
+                System.Data.Common.DbParameter[] prmPricelist = new System.Data.Common.DbParameter[4];
                 prmPricelist[iParamCounter++] = GenericDAL.PrepareParameter("Date", DbType.DateTime, Date);
                 prmPricelist[iParamCounter++] = GenericDAL.PrepareParameter("CustID", DbType.Int64, AccID);
-                prmPricelist[iParamCounter] = GenericDAL.PrepareParameter("CompID", DbType.Int32, CompID);
+                prmPricelist[iParamCounter++] = GenericDAL.PrepareParameter("CompID", DbType.Int32, CompID);
+                prmPricelist[iParamCounter] = GenericDAL.PrepareParameter("NotInRemID", DbType.Int64, NotInRemID);
 
                 dsPriceList da = new dsPriceList();
                 dt = da.GetAccountSumByDateAndAccountID(prmPricelist);

@@ -62,7 +62,7 @@ namespace FentaNia.BLL
                 parms[ParIndex++] = GenericDAL.PrepareParameter("CustID", DbType.Int64, CustID);
                 parms[ParIndex++] = GenericDAL.PrepareParameter("CompID", DbType.Int64, CompID);
                 parms[ParIndex++] = GenericDAL.PrepareParameter("RefType", DbType.Int32, RefType);
-                parms[ParIndex++] = GenericDAL.PrepareParameter("RoundOffBase", DbType.Int64, RoundOffBase);
+                parms[ParIndex++] = GenericDAL.PrepareParameter("RoundOffBase", DbType.Decimal, RoundOffBase);
                 parms[ParIndex++] = GenericDAL.PrepareParameter("TourIRID", DbType.Int64,TourIRID);
                 parms[ParIndex++] = GenericDAL.PrepareParameter("IsTourEnd", DbType.Int64, IsTourEnd);
                 dsToorIRDetails objDS = new dsToorIRDetails();
