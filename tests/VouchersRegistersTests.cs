@@ -328,6 +328,39 @@ namespace FentaNia.Tests
             Assert.Equal(5m, Convert.ToDecimal(Assert.Single(printed["USP_GetOrderByIDForReport1"].Rows.Cast<DataRow>())["Qty"]));
         }
 
+        // frmOrder: with one order opened from the search grid, Delete on another order's row (answered No) or Print on it leaves
+        // that order alone: Save then writes the opened order over itself.
+        [Theory]
+        [InlineData("gcDeleteS")]
+        [InlineData("gcPrint")]
+        public void OrderOpenedSavesOverItselfAfterAnotherOrdersRowIsDeletedOrPrinted(string column)
+        {
+            long party = NewRow("INSERT INTO Customer (CustName, CustType, CompID) VALUES (@p0, 34, @p1)", Name(), Comp);
+            long other = NewRow("INSERT INTO Customer (CustName, CustType, CompID) VALUES (@p0, 34, @p1)", Name(), Comp), item = NewItem();
+            StartUiTests.LogIn();
+            var form = new frmOrder { OrderType = 1 };
+            form.Show();
+            long opened = SaveOrder(form, party, item, "5"), kept = SaveOrder(form, other, item, "3");
+            Call(form, "btnSearch_Click", null, EventArgs.Empty);
+            DataGridView grid = Find<DataGridView>(form, "grdSearch");
+            Action<long, string> click = (id, name) =>
+            {
+                DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToInt64(r.Cells["gcOrderIDS"].Value) == id);
+                grid.CurrentCell = row.Cells[name];
+                Call(form, "grdSearch_CellDoubleClick", null, new DataGridViewCellEventArgs(grid.Columns[name].Index, row.Index));
+            };
+            Assert.Empty(StartUiTests.AnswerMessages(() => click(opened, "gcOrderNoS")));
+            if (column == "gcPrint")
+                PrintedTables(() => StartUiTests.AnswerMessages(() => click(kept, column)));
+            else
+                Assert.Contains("Delete Order No.", Assert.Single(StartUiTests.AnswerMessages(() => click(kept, column))));
+            Assert.Contains(StartUiTests.AnswerMessages(() => Call(form, "btnSave_Click", null, EventArgs.Empty)), m => m.Contains("Record Saved Successfully"));
+            form.Close();
+            Assert.Equal(other, Convert.ToInt64(Scalar("SELECT CustID FROM tblOrder WHERE OrderID = @p0", kept)));
+            Assert.Equal(3m, Convert.ToDecimal(Scalar("SELECT QtyTotal FROM tblOrder WHERE OrderID = @p0", kept)));
+            Assert.Equal(party, Convert.ToInt64(Scalar("SELECT CustID FROM tblOrder WHERE OrderID = @p0", opened)));
+        }
+
         // frmOrder: the order's total amount keeps the paise of its lines (3 packs at 10.25 make 30.75, not 31).
         [Fact]
         public void OrderTotalAmountKeepsThePaiseOfItsLines()

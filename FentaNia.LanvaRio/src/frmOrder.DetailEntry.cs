@@ -333,7 +333,8 @@ namespace FentaNia.LanvaRio
             {
                 if (e.RowIndex >= 0)
                 {
-                    ID = Convert.ToInt64(grdSearch.CurrentRow.Cells["gcOrderIDS"].Value.ToString());
+                    // The clicked order; the form's ID (what Save writes) becomes it only when it is opened.
+                    long SearchID = Convert.ToInt64(grdSearch.CurrentRow.Cells["gcOrderIDS"].Value.ToString());
                     string UserDesc = lblFormCaption.Text + " OrderOf " + grdSearch.CurrentRow.Cells["gcNameS"].Value.ToString();
                     if (grdSearch.Columns[e.ColumnIndex].Name == "gcDeleteS")
                     {
@@ -344,7 +345,7 @@ namespace FentaNia.LanvaRio
                                 if (MessageBox.Show("Are you sure you wan to Delete Order No." + grdSearch.CurrentRow.Cells["gcOrderNoS"].Value.ToString() + " ?", GV.MsgTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                                 {
                                     Order objOrder = new Order();
-                                    objOrder.DeleteOrder(this.ID, OldCustomer, UserDesc, GV.UserFullName, GV.CompanyID, OldNet, OldTotalQty);
+                                    objOrder.DeleteOrder(SearchID, grdSearch.CurrentRow.Cells["gcNameS"].Value.ToString(), UserDesc, GV.UserFullName, GV.CompanyID, OldNet, OldTotalQty);
                                     btnSearch_Click(sender, e);
                                 }
                             }
@@ -354,10 +355,14 @@ namespace FentaNia.LanvaRio
                     }
                     else if (grdSearch.Columns[e.ColumnIndex].Name == "gcPrint")
                     {
+                        long EditID = ID;
+                        ID = SearchID;
                         btnPrint_Click(null, null);//Print
+                        ID = EditID;
                     }
                     else
                     {
+                        ID = SearchID;
                         FormNavigation.ClearControls(pnlMain.Controls);
                         UserDesc = "OrderOf " + grdSearch.CurrentRow.Cells["gcNameS"].Value.ToString();
                         OldCustomer = grdSearch.CurrentRow.Cells["gcNameS"].Value.ToString();
