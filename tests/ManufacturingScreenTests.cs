@@ -582,6 +582,61 @@ namespace FentaNia.Tests
                 "AND StockValue = 600 AND DATE(IRDate) = @p2", bar1, bar2, returned)));
         }
 
+        [Fact] // On Advance Melting a user without delete rights, editing one job, double-clicks the delete column of another job:
+        // nothing is deleted, and the save that follows writes the job being edited, not the clicked one.
+        public void AdvanceMeltingDeleteWithoutRightsLeavesTheEditedJob()
+        {
+            StartUiTests.LogIn("ultiowner");
+            int comp = GV.CompanyID;
+            string karigar = Name();
+            long k = NewRow("INSERT INTO Customer (CustName, CustType, CompID) VALUES (@p0, 3, @p1)", karigar, comp);
+            Scalar("INSERT INTO ProcessCustMap (CustID, ProcessID) VALUES (@p0, 4)", k);
+            long metal = NewRow("INSERT INTO ItemMaster (ItemName, CatID, CompID) VALUES (@p0, 1, @p1)", Name(), comp);
+            Scalar("INSERT INTO ItemStock (ItemID, Date, RefType, Net, Gross, Qty, CompID) VALUES (@p0, @p1, 21, 50, 50, 0, @p2)", metal, DateTime.Today, comp);
+            GM.RefreshInitialTable(true, true, true, true, true, false);
+            frmAdvMelting f = new frmAdvMelting { ProcessTypeID = (int)FentaNia.BLL.Enumerations.ProcessType.Melting };
+            Assert.Empty(StartUiTests.AnswerMessages(() => f.Show()));
+            try
+            {
+                long[] jobs = new long[2];
+                for (int i = 0; i < 2; i++)
+                {
+                    Assert.Empty(StartUiTests.AnswerMessages(() =>
+                    {
+                        Find<Button>(f, "btnAddNew").PerformClick();
+                        Find<ComboBox>(f, "cmbKarigar").SelectedValue = k;
+                        Find<ComboBox>(f, "cmbTypeI").SelectedIndex = 7;
+                        Find<ComboBox>(f, "cmbItemNameI").SelectedValue = metal;
+                        Call(f, "cmbItemNameI_Leave", f, EventArgs.Empty);
+                        Find<TextBox>(f, "txtGrossI").Text = "10.000";
+                        Find<Button>(f, "btnAddDetails").PerformClick();
+                        Find<TextBox>(f, "txtRemarks").Text = "job " + i;
+                    }));
+                    Assert.Contains(StartUiTests.AnswerMessages(() => Find<Button>(f, "btnSave").PerformClick()), m => m.Contains("Save Record Successfully"));
+                    jobs[i] = f.ID;
+                }
+                Assert.NotEqual(jobs[0], jobs[1]);
+                DataGridView grid = Find<DataGridView>(f, "grdSearch");
+                Find<ComboBox>(f, "cmbKarigarSearch").Text = karigar;
+                Assert.Empty(StartUiTests.AnswerMessages(() => Call(f, "btnSearch_Click", f, EventArgs.Empty)));
+                DataGridViewRow Row(long job) => grid.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToInt64(r.Cells["gcProcessID"].Value) == job);
+                void DoubleClick(long job, string column)
+                {
+                    grid.CurrentCell = Row(job).Cells[column];
+                    Assert.Empty(StartUiTests.AnswerMessages(() => Call(f, "grdSearch_CellDoubleClick", grid, new DataGridViewCellEventArgs(grid.Columns[column].Index, Row(job).Index))));
+                }
+                DoubleClick(jobs[0], "gcProcessNo");
+                Assert.Equal(jobs[0], f.ID);
+                Field<bool[]>(f, "ButtonUserRights")[2] = false;
+                DoubleClick(jobs[1], "gcDeleteSearch");
+                Find<TextBox>(f, "txtRemarks").Text = "edited";
+                Assert.Contains(StartUiTests.AnswerMessages(() => Find<Button>(f, "btnSave").PerformClick()), m => m.Contains("Save Record Successfully"));
+                Assert.Equal("edited", Scalar("SELECT Remarks FROM ProcessNew WHERE ProcessID = @p0", jobs[0]));
+                Assert.Equal("job 1", Scalar("SELECT Remarks FROM ProcessNew WHERE ProcessID = @p0", jobs[1]));
+            }
+            finally { f.Close(); }
+        }
+
         [Fact] // frmMainUltimate's Vibratore process (frmVibratorProcess, type 15): two items issued to a karigar and returned
         // polished; the stock and his metal and pieces follow and the slip prints.
         public void VibratoreProcessOfTwoItemsOnTheScreen()

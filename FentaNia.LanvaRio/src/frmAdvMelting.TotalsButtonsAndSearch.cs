@@ -529,8 +529,8 @@ namespace FentaNia.LanvaRio
         /// <summary>
         /// The column that is double-clicked decides the action: the print column prints, the
         /// delete column deletes after confirmation, and any other column opens the job. A RowIndex
-        /// of -1, the header row, is ignored. ID is set from the row in every branch, so later
-        /// print, save or delete act on that job.
+        /// of -1, the header row, is ignored. Only opening a job leaves ID set from the row; print
+        /// and delete put back the ID of the job being edited, so a later save still writes it.
         /// </summary>
         private void grdSearch_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
@@ -550,9 +550,10 @@ namespace FentaNia.LanvaRio
                     }
                     else if (grdSearch.Columns[e.ColumnIndex].Name == "gcDeleteSearch")
                     {
+                        // As for print, ID points at the clicked job only while it is deleted, so
+                        // a later save still writes the job being edited.
+                        long editID = ID;
                         ID = Convert.ToInt64(grdSearch.CurrentRow.Cells["gcProcessID"].Value.ToString());
-                        // Without Delete rights, double-clicking the delete column only changes
-                        // ID.
                         if (ButtonUserRights[(int)AccessRight.Delete])
                         {
                             if (MessageBox.Show("Are You Sure, You Want To Delete " + grdSearch.CurrentRow.Cells["gcProcessNo"].Value.ToString() + " ?", GV.MsgTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
@@ -597,6 +598,7 @@ namespace FentaNia.LanvaRio
                                 }
                             }
                         }
+                        ID = editID;
                     }
 
                     else
