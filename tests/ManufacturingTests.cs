@@ -2,10 +2,14 @@ using System;
 using System.Collections.Generic;
 using System.Configuration;
 using System.Data;
+using System.Linq;
+using System.Windows.Forms;
 using FentaNia.BLL;
+using FentaNia.LanvaRio;
 using MySqlConnector;
 using Xunit;
 using static FentaNia.Tests.Db;
+using static FentaNia.Tests.Ui;
 
 namespace FentaNia.Tests
 {
@@ -102,6 +106,59 @@ namespace FentaNia.Tests
             Assert.Equal(0m, Sum("Net", "ItemStock", "ItemID", item));
         }
 
+        // The double-click on a row's cell of a screen's search grid (column) whose key column is key; the grid takes the focus
+        // first, as the user's click gives it.
+        static void SearchCell(Form f, string key, long id, string column)
+        {
+            DataGridView grid = Find<DataGridView>(f, "grdSearch");
+            grid.Focus();
+            DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToInt64(r.Cells[key].Value) == id);
+            grid.CurrentCell = row.Cells[column];
+            Call(f, "grdSearch_CellDoubleClick", grid, new DataGridViewCellEventArgs(grid.Columns[column].Index, row.Index));
+        }
+
+        [Theory] // On frmKarigarIRCombine a voucher open for editing, then another voucher's delete cell (by a user without the
+        // delete right) or print cell double-clicked: the save that follows writes the voucher open, not the clicked one.
+        [InlineData("gcDelete")]
+        [InlineData("gcPrint")]
+        public void KarigarVoucherOpenSavesOverItselfAfterAnotherVouchersDeleteOrPrint(string column)
+        {
+            StartUiTests.LogIn();
+            string karigar = Name();
+            long k = NewRow("INSERT INTO Customer (CustName, CustType, UnderGroupID, CompID) VALUES (@p0, 44, 33, @p1)", karigar, GV.CompanyID);
+            long ring = NewRow("INSERT INTO ItemMaster (ItemName, CatID, CompID) VALUES (@p0, 1, @p1)", Name(), GV.CompanyID);
+            GM.RefreshInitialTable(true, true, true, true, true, false);
+            long[] ids = new long[2];
+            for (int i = 0; i < 2; i++)
+            {
+                var g = new frmKarigarIRCombine(); // as frmMainPro's Karigar Issue/Receipt menu
+                Assert.Empty(StartUiTests.AnswerMessages(() => g.Show()));
+                Assert.Empty(StartUiTests.AnswerMessages(() => Find<Button>(g, "btnAddNew").PerformClick()));
+                Find<ComboBox>(g, "cmbKarigar").SelectedValue = k;
+                ManufacturingScreenTests.KarigarLine(g, 1, ring, "10", "2");
+                Find<TextBox>(g, "txtRemarks").Text = "voucher " + i;
+                Assert.Contains(StartUiTests.AnswerMessages(() => Find<Button>(g, "btnSave").PerformClick()), m => m.Contains("Record Saved Successfully"));
+                ids[i] = g.ID;
+                g.Close();
+            }
+            var f = new frmKarigarIRCombine();
+            Assert.Empty(StartUiTests.AnswerMessages(() => f.Show()));
+            try
+            {
+                Assert.NotEqual(ids[0], ids[1]);
+                Find<ComboBox>(f, "cmbNameSearch").Text = karigar;
+                Assert.Empty(StartUiTests.AnswerMessages(() => Call(f, "btnSearch_Click", f, EventArgs.Empty)));
+                Assert.Empty(StartUiTests.AnswerMessages(() => SearchCell(f, "gcKarigarIRID", ids[0], "gcKarigarIRNo")));
+                ManufacturingScreenTests.Field<bool[]>(f, "ButtonUserRights")[2] = false;
+                PrintedTables(() => StartUiTests.AnswerMessages(() => SearchCell(f, "gcKarigarIRID", ids[1], column)));
+                Find<TextBox>(f, "txtRemarks").Text = "edited";
+                Assert.Contains(StartUiTests.AnswerMessages(() => Find<Button>(f, "btnSave").PerformClick()), m => m.Contains("Record Saved Successfully"));
+            }
+            finally { f.Close(); }
+            Assert.Equal("edited", Scalar("SELECT Remarks FROM KarigarIR WHERE KarigarIRID = @p0", ids[0]));
+            Assert.Equal("voucher 1", Scalar("SELECT Remarks FROM KarigarIR WHERE KarigarIRID = @p0", ids[1]));
+        }
+
         // frmCasting: an issue (CastType 7); Casting.SaveRecord posts the stock and the party's account itself.
         [Fact]
         public void CastingIssueIsSavedPostedAndFound()
@@ -157,6 +214,49 @@ namespace FentaNia.Tests
             Assert.Equal(-0.2m, Sum("Gross", "AccountTrans", "AccID", k));
             Assert.Equal(25m, Sum("Cash", "AccountTrans", "AccID", k));
             Assert.Equal(-0.2m, Sum("Net", "ItemStock", "ItemID", item));
+        }
+
+        [Fact] // On frmVibrator a batch open for editing, then another batch's delete cell double-clicked by a user without the
+        // delete right: nothing is deleted, and the save that follows writes the batch open, not the clicked one.
+        public void VibratorDeleteWithoutRightsLeavesTheEditedBatch()
+        {
+            StartUiTests.LogIn();
+            string karigar = Name();
+            long k = NewRow("INSERT INTO Customer (CustName, CustType, CompID) VALUES (@p0, 3, @p1)", karigar, GV.CompanyID), item = NewItem();
+            GM.RefreshInitialTable(true, true, true, true, true, false);
+            var f = new frmVibrator();
+            Assert.Empty(StartUiTests.AnswerMessages(() => f.Show()));
+            long[] ids = new long[2];
+            try
+            {
+                Action<string> rate = r => { Find<TextBox>(f, "txtRate").Text = r; Call(f, "txtRate_Leave", Find<TextBox>(f, "txtRate"), EventArgs.Empty); };
+                for (int i = 0; i < 2; i++)
+                {
+                    Assert.Empty(StartUiTests.AnswerMessages(() =>
+                    {
+                        Call(f, "btnAddNew_Click", f, EventArgs.Empty);
+                        Find<ComboBox>(f, "cmbName").SelectedValue = k;
+                        Call(f, "cmbName_Leave", f, EventArgs.Empty);
+                        Find<ComboBox>(f, "cmbIssueItem").SelectedValue = item;
+                        Find<TextBox>(f, "txtIssueGross").Text = "10";
+                        Find<TextBox>(f, "txtIssueQty").Text = "2";
+                        Call(f, "btnAddIssue_Click", f, EventArgs.Empty);
+                        rate("5000");
+                    }));
+                    Assert.Contains(StartUiTests.AnswerMessages(() => Call(f, "btnSave_Click", f, EventArgs.Empty)), m => m.Contains("Record Saved Successfully"));
+                    ids[i] = f.ID;
+                }
+                Find<ComboBox>(f, "cmbNameSearch").Text = karigar;
+                Assert.Empty(StartUiTests.AnswerMessages(() => Call(f, "btnSearch_Click_1", f, EventArgs.Empty)));
+                Assert.Empty(StartUiTests.AnswerMessages(() => SearchCell(f, "gcVibratoreID", ids[0], "gcVibratoreNo")));
+                ManufacturingScreenTests.Field<bool[]>(f, "ButtonUserRights")[2] = false;
+                Assert.Empty(StartUiTests.AnswerMessages(() => SearchCell(f, "gcVibratoreID", ids[1], "gcDeleteSearch")));
+                rate("6000");
+                Assert.Contains(StartUiTests.AnswerMessages(() => Call(f, "btnSave_Click", f, EventArgs.Empty)), m => m.Contains("Record Saved Successfully"));
+            }
+            finally { f.Close(); }
+            Assert.Equal(6000m, Convert.ToDecimal(Scalar("SELECT Rate FROM Vibratore WHERE VibratoreID = @p0", ids[0])));
+            Assert.Equal(5000m, Convert.ToDecimal(Scalar("SELECT Rate FROM Vibratore WHERE VibratoreID = @p0", ids[1])));
         }
 
         // frmMelting: 100 of 92.5 issued, 99.5 received; the slip lists the metal.

@@ -192,6 +192,36 @@ namespace FentaNia.Tests
             StartUiTests.AnswerMessages(() => f.Close());
         }
 
+        [Fact] // A wax piece entry open for editing, then another entry's delete cell double-clicked by a user without the delete
+               // right: nothing is deleted, and the save writes the entry open, not the clicked one.
+        public void WaxPieceDeleteWithoutRightsLeavesTheEditedEntry()
+        {
+            StartUiTests.LogIn("ultiowner");
+            int comp = GV.CompanyID;
+            string karigar = "Wax karigar " + Tag;
+            long k = Db.NewRow("INSERT INTO Customer (CustName, CustType, CompID) VALUES (@p0, 3, @p1)", karigar, comp);
+            Db.Scalar("INSERT INTO ProcessCustMap (CustID, ProcessID) VALUES (@p0, 3)", k); // a wax piece karigar
+            long die = Db.NewRow("INSERT INTO ItemMaster (ItemName, CatID, CompID) VALUES (@p0, 11, @p1)", "Wax die " + Tag, comp);
+            GV.WaxItemID = Db.NewRow("INSERT INTO ItemMaster (ItemName, CatID, CompID) VALUES (@p0, 1, @p1)", "Wax " + Tag, comp);
+            GM.RefreshInitialTable(true, true, true, true, true, false);
+            long[] ids = new[] { "W1", "W2" }.Select(no => new MasterPiece { ProcessNo = no, ProcessDate = DateTime.Today, ProcessTypeID = (int)Enumerations.ProcessType.WaxPiece,
+                AccountID = k, Remarks = no, CompID = comp, IsActive = true, RefType = 41, ItemID = GV.WaxItemID, LogNote = "", UserFullName = "t" }
+                .SaveMasterPiece(new List<FentaNia.BOProperties.MasterPieceDetails> {
+                    new FentaNia.BOProperties.MasterPieceDetails { IRTypeID = 0, IRDate = DateTime.Today, ItemID = die, Pcs = 3, CompID = comp, Note = "" } })).ToArray();
+            var f = new frmMasterPiece { ProcessTypeID = (int)Enumerations.ProcessType.WaxPiece };
+            Assert.Empty(StartUiTests.AnswerMessages(() => f.Show()));
+            Get<ComboBox>(f, "cmbKarigarSearch").Text = karigar;
+            Assert.Empty(StartUiTests.AnswerMessages(() => Press(Get<Button>(f, "btnSearch"))));
+            Assert.Empty(DoubleClick(f, Row(f, "ProcessID", ids[0].ToString()), "gcProcessNo", DialogResult.No));
+            Get<bool[]>(f, "ButtonUserRights")[2] = false;
+            Assert.Empty(DoubleClick(f, Row(f, "ProcessID", ids[1].ToString()), "gcDeleteSearch", DialogResult.No));
+            Get<TextBox>(f, "txtRemarks").Text = "edited";
+            Assert.Contains(StartUiTests.AnswerMessages(() => Press(Get<Button>(f, "btnSave"))), m => m.Contains("Save Record Successfully"));
+            StartUiTests.AnswerMessages(() => f.Close());
+            Assert.Equal("edited", Db.Scalar("SELECT Remarks FROM MasterPiece WHERE ProcessID = @p0", ids[0]));
+            Assert.Equal("W2", Db.Scalar("SELECT Remarks FROM MasterPiece WHERE ProcessID = @p0", ids[1]));
+        }
+
         [Fact] // The tour issue screen opened with its add-on-the-fly flag stays in entry.
         public void TourIssueOpenedToAddOnTheFlyStaysInEntry()
         {

@@ -649,11 +649,15 @@ namespace FentaNia.LanvaRio
             {
                 if (e.RowIndex >= 0)
                 {
+                    // Print and delete lend the clicked voucher's ID and give the voucher being
+                    // edited its ID back, so a later save still writes that voucher.
+                    long editID = ID;
                     if (grdSearch.Columns[e.ColumnIndex].Name == "gcPrint")
                     {
                         ID = Convert.ToInt64(grdSearch.CurrentRow.Cells["gcKarigarIRID"].Value.ToString());
                         IsGridToReport = true;
                         this.btnPrint_Click(sender, e);
+                        ID = editID;
                     }
                     else if (grdSearch.Columns[e.ColumnIndex].Name == "gcDelete")
                     {
@@ -677,6 +681,7 @@ namespace FentaNia.LanvaRio
                                 GV.IsChangeStock = true;
                             }
                         }
+                        ID = editID;
                     }
                     else
                     {

@@ -161,6 +161,9 @@ namespace FentaNia.LanvaRio
                     }
                     else if (grdSearch.Columns[e.ColumnIndex].Name == "gcDeleteSearch")
                     {
+                        // As for print, ID points at the clicked entry only while it is deleted,
+                        // so a later save still writes the entry being edited.
+                        long editID = ID;
                         ID = Convert.ToInt64(grdSearch.CurrentRow.Cells["gcProcessID"].Value.ToString());
                         // Index 2 of ButtonUserRights gates deleting. Without that right, the
                         // double-click does nothing.
@@ -190,7 +193,7 @@ namespace FentaNia.LanvaRio
                                 }
                             }
                         }
-
+                        ID = editID;
                     }
 
                     else

@@ -915,6 +915,9 @@ namespace FentaNia.LanvaRio
                         }
 					   	else if (grdSearch.Columns[e.ColumnIndex].Name == "gcDeleteSearch")
 						{
+							// As for print, ID points at the clicked batch only while it is deleted,
+							// so a later save still writes the batch being edited.
+							long editID = ID;
 							ID = Convert.ToInt64(grdSearch.CurrentRow.Cells["gcVibratoreID"].Value.ToString());
 							if (ButtonUserRights[2])
 							{
@@ -935,6 +938,7 @@ namespace FentaNia.LanvaRio
 									}
 								}
 							}
+							ID = editID;
 						}
 						else
 						{
