@@ -237,6 +237,113 @@ namespace FentaNia.Tests
             form.Close();
         }
 
+        // A sale opened from the search grid is still the one Save writes after another sale's delete cell is double-clicked,
+        // whether the delete is refused (no delete right) or done (answered Yes): the other sale is not overwritten, nor the open
+        // sale saved again as a new bill.
+        [Fact]
+        public void SaleOpenedSavesOverItselfAfterAnotherSalesDeleteCell()
+        {
+            long party = NewParty(34), ring = NewItem();
+            StartUiTests.LogIn();
+            frmBill form = OpenBill(25);
+            DataGridView found = Find<DataGridView>(form, "grdSearch");
+            var ids = new Dictionary<string, long>();
+            Action<string, string> doubleClick = (remarks, column) =>
+            {
+                DataGridViewRow row = found.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToInt64(r.Cells["gcBillID"].Value) == ids[remarks]);
+                found.CurrentCell = row.Cells[column];
+                Click(form, "grdSearch_CellDoubleClick", found, new DataGridViewCellEventArgs(found.Columns[column].Index, row.Index));
+            };
+            Action<string> save = remarks => { Find<TextBox>(form, "txtRemarks").Text = remarks; Click(form, "btnSave_Click"); };
+            Func<string, object> remarksOf = sale => Scalar("SELECT Remarks FROM Bill WHERE BillID = @p0", ids[sale]);
+            List<string> shown = StartUiTests.AnswerMessages(() =>
+            {
+                foreach (string sale in new[] { "first", "second", "third" })
+                {
+                    Click(form, "btnAddNew_Click");
+                    Find<ComboBox>(form, "cmbName").SelectedValue = party;
+                    AddLine(form, ring, "1", "10");
+                    save(sale);
+                    ids[sale] = form.ID;
+                }
+                Find<ComboBox>(form, "cmbNameSearch").SelectedValue = party;
+                Click(form, "btnSearch_Click");
+                doubleClick("first", "gcBillNoSearch");
+                ManufacturingScreenTests.Field<bool[]>(form, "ButtonUserRights")[2] = false;
+                doubleClick("second", "gcDeleteSearch");
+                save("edited");
+            });
+            Assert.Empty(shown);
+            Assert.Equal("edited", remarksOf("first"));
+            Assert.Equal("second", remarksOf("second"));
+
+            ManufacturingScreenTests.Field<bool[]>(form, "ButtonUserRights")[2] = true;
+            shown = StartUiTests.AnswerMessages(() =>
+            {
+                Click(form, "btnSearch_Click");
+                doubleClick("first", "gcBillNoSearch");
+                doubleClick("third", "gcDeleteSearch");
+                save("edited again");
+            }, DialogResult.Yes);
+            form.Close();
+            Assert.Single(shown); // the delete's question
+            Assert.Equal("edited again", remarksOf("first"));
+            Assert.Equal(2L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM Bill WHERE CustID = @p0 AND IsActive = 1", party)));
+        }
+
+        // On the second bill screen (frmBill2) a sale opened from the search grid is still the one Save writes after another
+        // sale's delete cell is double-clicked without the delete right: the other sale is not overwritten. (The line's box,
+        // quantity and rate are typed; the item box's Leave is not run, as its price lookup reads a Box column that
+        // USP_GetPriceListForPurchase does not return.)
+        [Fact]
+        public void SecondBillScreenSaleOpenedSavesOverItselfAfterAnothersDeleteIsRefused()
+        {
+            long party = NewParty(34), ring = NewItem();
+            StartUiTests.LogIn();
+            var form = new frmBill2 { BillType = 25 };
+            var ids = new List<long>();
+            DataGridView found = Find<DataGridView>(form, "grdSearch");
+            Action<long, string> doubleClick = (id, column) =>
+            {
+                DataGridViewRow row = found.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToInt64(r.Cells["gcBillID"].Value) == id);
+                found.CurrentCell = row.Cells[column];
+                Click(form, "grdSearch_CellDoubleClick", found, new DataGridViewCellEventArgs(found.Columns[column].Index, row.Index));
+            };
+            List<string> shown = StartUiTests.AnswerMessages(() =>
+            {
+                form.Show();
+                for (int i = 0; i < 2; i++)
+                {
+                    Click(form, "btnAddNew_Click");
+                    Find<ComboBox>(form, "cmbAccountType").SelectedValue = 34;
+                    Click(form, "cmbAccountType_Leave");
+                    Find<ComboBox>(form, "cmbName").SelectedValue = party;
+                    Click(form, "cmbName_Leave");
+                    Find<ComboBox>(form, "cmbItemName").SelectedValue = ring;
+                    Find<TextBox>(form, "txtPacket").Text = "1";
+                    Find<TextBox>(form, "txtQtyPerPkt").Text = "1";
+                    Find<TextBox>(form, "txtRate").Text = "10";
+                    Click(form, "btnAdd_Click");
+                    Find<TextBox>(form, "txtRemarks").Text = "sale " + i;
+                    Click(form, "btnSave_Click");
+                    ids.Add(form.ID);
+                }
+                Find<ComboBox>(form, "cmbAccTypeSearch").SelectedValue = 34;
+                Click(form, "cmbAccTypeSearch_Leave");
+                Find<ComboBox>(form, "cmbNameSearch").SelectedValue = party;
+                Click(form, "btnSearch_Click");
+                doubleClick(ids[0], "gcBillNoSearch");
+                ManufacturingScreenTests.Field<bool[]>(form, "ButtonUserRights")[2] = false;
+                doubleClick(ids[1], "gcDeleteSearch");
+                Find<TextBox>(form, "txtRemarks").Text = "edited";
+                Click(form, "btnSave_Click");
+            });
+            form.Close();
+            Assert.Equal(Enumerable.Repeat("Record Saved Successfully||", 3), shown);
+            Assert.Equal("edited", Scalar("SELECT Remarks FROM Bill WHERE BillID = @p0", ids[0]));
+            Assert.Equal("sale 1", Scalar("SELECT Remarks FROM Bill WHERE BillID = @p0", ids[1]));
+        }
+
         // A saved sale's line, opened on a new sale screen (found, then double-clicked) and added back as it is, saves without
         // a message in a company that keeps the pack stock (feature 227) or the weight stock (feature 201) from going negative:
         // the line's quantity per pack comes back as "1.000", and the line's own weight counts back into the stock.
@@ -664,6 +771,58 @@ namespace FentaNia.Tests
             form.Close();
         }
 
+        // A GST purchase invoice opened from the search grid is still the one Save writes after another invoice's delete cell is
+        // double-clicked without the delete right: the other invoice is not overwritten.
+        [Fact]
+        public void GstPurchaseInvoiceOpenedSavesOverItselfAfterAnothersDeleteIsRefused()
+        {
+            DateTime day = new DateTime(2024, 6, 11);
+            long acc = NewRow("INSERT INTO tblEAAccount (AccountName, GroupID, CompanyID) VALUES (@p0, 33, 1)", Name());
+            long ring = new BLL.EAItem { ItemName = Name(), StockMaintenance = true, IsActive = true, CompanyID = 1, CompYearID = 1, Date = day }.SaveRecord();
+            StartUiTests.LogIn();
+            EAGM.RefreshInitialTable(true, true, true, true, true); // as frmMainPro loads them at start
+            frmEAInvoice form = new frmEAInvoice { InvoiceType = 12 };
+            var ids = new List<long>();
+            DataGridView found = Find<DataGridView>(form, "grdSearch");
+            Action<long, string> doubleClick = (id, column) =>
+            {
+                DataGridViewRow row = found.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToInt64(r.Cells["gcInvoiceID"].Value) == id);
+                found.CurrentCell = row.Cells[column];
+                Click(form, "grdSearch_CellDoubleClick", found, new DataGridViewCellEventArgs(found.Columns[column].Index, row.Index));
+            };
+            List<string> shown = StartUiTests.AnswerMessages(() =>
+            {
+                form.Show();
+                for (int i = 0; i < 2; i++)
+                {
+                    Click(form, "btnAddNew_Click");
+                    Find<DateTimePicker>(form, "dtpDate").Value = day;
+                    Find<ComboBox>(form, "cmbName").SelectedValue = (int)acc;
+                    Click(form, "cmbName_Leave");
+                    Find<ComboBox>(form, "cmbItemName").SelectedValue = ring;
+                    Click(form, "cmbItemName_Leave");
+                    Find<ComboBox>(form, "cmbPer").SelectedValue = 4;
+                    Find<TextBox>(form, "txtWeight").Text = "10";
+                    Find<TextBox>(form, "txtLabor").Text = "40";
+                    Click(form, "btnAdd_Click");
+                    Find<TextBox>(form, "txtNarration").Text = "invoice " + i;
+                    Click(form, "btnSave_Click");
+                    ids.Add(form.ID);
+                }
+                Find<ComboBox>(form, "cmbNameSearch").SelectedValue = (int)acc;
+                Click(form, "btnSearch_Click");
+                doubleClick(ids[0], "gcInvoiceNo");
+                ManufacturingScreenTests.Field<bool[]>(form, "ButtonUserRights")[2] = false;
+                doubleClick(ids[1], "gcDelete");
+                Find<TextBox>(form, "txtNarration").Text = "edited";
+                Click(form, "btnSave_Click");
+            });
+            form.Close();
+            Assert.Equal(Enumerable.Repeat("Record saved successfully||", 3), shown);
+            Assert.Equal("edited", Scalar("SELECT Narration FROM tblEAInvoice WHERE InvoiceID = @p0", ids[0]));
+            Assert.Equal("invoice 1", Scalar("SELECT Narration FROM tblEAInvoice WHERE InvoiceID = @p0", ids[1]));
+        }
+
         // On frmGSTPurchase a line opened for editing is the one rewritten after an earlier line is deleted.
         [Fact]
         public void GstPurchaseLineBeingEditedSurvivesDeletingAnEarlierLine()
@@ -1084,6 +1243,58 @@ namespace FentaNia.Tests
             Assert.Equal(new[] { "Record Saved Successfully||" }, StartUiTests.AnswerMessages(() => Click(form, "btnSave_Click")));
             Assert.Equal(700m, Balance(party));
             form.Close();
+        }
+
+        // A weight purchase opened from the search grid is still the one Save writes after another bill's print cell (it prints)
+        // and its delete cell without the delete right are double-clicked: the other bill is not overwritten.
+        [Fact]
+        public void WeightBillOpenedSavesOverItselfAfterAnotherIsPrintedOrItsDeleteRefused()
+        {
+            long party = NewParty(33), ring = NewItem();
+            StartUiTests.LogIn();
+            var form = new frmRawMaterial { BillType = 21 };
+            var ids = new List<long>();
+            DataGridView found = Find<DataGridView>(form, "grdSearch");
+            Action<long, string> doubleClick = (id, column) =>
+            {
+                DataGridViewRow row = found.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToInt64(r.Cells["gcBillID"].Value) == id);
+                found.CurrentCell = row.Cells[column];
+                Click(form, "grdSearch_CellDoubleClick", found, new DataGridViewCellEventArgs(found.Columns[column].Index, row.Index));
+            };
+            List<string> shown = StartUiTests.AnswerMessages(() =>
+            {
+                form.Show();
+                for (int i = 0; i < 2; i++)
+                {
+                    Click(form, "btnAddNew_Click");
+                    Find<ComboBox>(form, "cmbName").SelectedValue = party;
+                    Find<ComboBox>(form, "cmbItemName").SelectedValue = ring;
+                    Click(form, "cmbItemName_Leave");
+                    Find<TextBox>(form, "txtGross").Text = Find<TextBox>(form, "txtNet").Text = Find<TextBox>(form, "txtQty").Text = "1";
+                    Find<TextBox>(form, "txtLabor").Text = "10";
+                    Find<ComboBox>(form, "cmbPer").SelectedValue = 1;
+                    Click(form, "btnAdd_Click");
+                    Find<TextBox>(form, "txtRemarks").Text = "bill " + i;
+                    Click(form, "btnSave_Click");
+                    ids.Add(form.ID);
+                }
+                Find<ComboBox>(form, "cmbNameSearch").SelectedValue = party;
+                Click(form, "btnSearch_Click");
+                doubleClick(ids[0], "gcBillNoSearch");
+            });
+            Assert.Equal(new[] { "Record Saved Successfully||", "Record Saved Successfully||" }, shown);
+            Assert.NotNull(PrintedTables(() => StartUiTests.AnswerMessages(() => doubleClick(ids[1], "gcPrint")))["BillDetails"]);
+            ManufacturingScreenTests.Field<bool[]>(form, "ButtonUserRights")[2] = false;
+            shown = StartUiTests.AnswerMessages(() =>
+            {
+                doubleClick(ids[1], "gcDeleteSearch");
+                Find<TextBox>(form, "txtRemarks").Text = "edited";
+                Click(form, "btnSave_Click");
+            });
+            form.Close();
+            Assert.Equal(new[] { "Record Saved Successfully||" }, shown);
+            Assert.Equal("edited", Scalar("SELECT Remarks FROM Bill WHERE BillID = @p0", ids[0]));
+            Assert.Equal("bill 1", Scalar("SELECT Remarks FROM Bill WHERE BillID = @p0", ids[1]));
         }
 
         // In a weight purchase whose lines are sorted by a header, the delete icon removes the line clicked.

@@ -1489,9 +1489,12 @@ namespace FentaNia.LanvaRio
             {
                 if (e.RowIndex < 0)
                     return;
-                ID = Convert.ToInt64(grdSearch.CurrentRow.Cells["gcBillID"].Value.ToString());
+                // The clicked bill; the form's ID (what Save writes) becomes it only when it is printed or
+                // opened, so a delete declined, refused or of another bill leaves the bill being edited.
+                long SearchID = Convert.ToInt64(grdSearch.CurrentRow.Cells["gcBillID"].Value.ToString());
                 if (grdSearch.Columns[e.ColumnIndex].Name == "gcPrint")
                 {
+                    ID = SearchID;
                     IsGridToReport = true;
                     btnPrint_Click_1(sender, e);
                 }
@@ -1499,7 +1502,7 @@ namespace FentaNia.LanvaRio
                 {
                     if (!ButtonUserRights[2])
                         return;
-                    DataSet dsResult = new FentaNia.BLL.Bill().GetBillByID(ID, GV.RoundOffBase, false);
+                    DataSet dsResult = new FentaNia.BLL.Bill().GetBillByID(SearchID, GV.RoundOffBase, false);
                     if (dsResult.Tables[0].Rows.Count > 0 && !Convert.ToBoolean(dsResult.Tables[0].Rows[0]["IsEdit"]))
                     {
                         MessageBox.Show("You can not delete this record.", GV.MsgTitle, MessageBoxButtons.OK);
@@ -1508,10 +1511,11 @@ namespace FentaNia.LanvaRio
                     if (MessageBox.Show((AreYouSurePrefix + "  " + youwanttoDelete + " " + BillNoDisplay + " " + grdSearch.CurrentRow.Cells["gcBillNoSearch"].Value.ToString() + " " + QuestionMark), GV.MsgTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                     {
                         DateTime BillDate = Convert.ToDateTime(grdSearch.CurrentRow.Cells["gcBillDate"].Value);
-                        new FentaNia.BLL.Bill().DeleteBill(ID, BillType, grdSearch.CurrentRow.Cells["gcBillNoSearch"].Value.ToString(), BillDate,
+                        new FentaNia.BLL.Bill().DeleteBill(SearchID, BillType, grdSearch.CurrentRow.Cells["gcBillNoSearch"].Value.ToString(), BillDate,
                             "Delete " + grdSearch.CurrentRow.Cells["gcBillNoSearch"].Value.ToString(), grdSearch.CurrentRow.Cells["gcNameSearch"].Value.ToString(), BillDate,
                             Convert.ToDecimal(grdSearch.CurrentRow.Cells["gcQtyTotal"].Value), GV.UserFullName, GV.CompanyID, GV.StockOnlyInPcAndGm);
-                        ID = 0;
+                        if (ID == SearchID)
+                            ID = 0;
                         RefreshGrid();
                         GV.IsChangeSales = GV.IsChangePurchase = GV.IsChangeReminder = GV.IsChangeStock = true;
                     }

@@ -496,6 +496,9 @@ namespace FentaNia.LanvaRio
                     }
                     else if (grdSearch.Columns[e.ColumnIndex].Name == "gcDeleteSearch")
                     {
+                        // ID points at the clicked bill only while it is deleted, so a later save
+                        // still writes the bill being edited.
+                        long editID = ID;
                         ID = Convert.ToInt64(grdSearch.CurrentRow.Cells["gcBillID"].Value.ToString());
                         if (ButtonUserRights[2])
                         {
@@ -507,6 +510,7 @@ namespace FentaNia.LanvaRio
                                 if (!IsEdit)
                                 {
                                     MessageBox.Show("You can not delete this record.", GV.MsgTitle, MessageBoxButtons.OK);
+                                    ID = editID;
                                     return;
                                 }
                             }
@@ -537,6 +541,7 @@ namespace FentaNia.LanvaRio
                                 GV.IsChangeStock = true;
                             }
                         }
+                        ID = editID;
                     }
                     else
                     {

@@ -519,6 +519,9 @@ namespace FentaNia.LanvaRio
                     }
                     else if (grdSearch.Columns[e.ColumnIndex].Name == "gcDelete")
                     {
+                        // ID points at the clicked invoice only while it is deleted, so a later save
+                        // still writes the invoice being edited.
+                        long editID = ID;
                         ID = Convert.ToInt64(grdSearch.CurrentRow.Cells["gcInvoiceID"].Value.ToString());
                         {
                             if (ButtonUserRights[Convert.ToInt32(GV.UserAccessRights.Delete)])
@@ -541,7 +544,7 @@ namespace FentaNia.LanvaRio
                                 }
                             }
                         }
-
+                        ID = editID;
                     }
                     else
                     {

@@ -701,7 +701,9 @@ namespace FentaNia.LanvaRio
                     if (grdSearch.Columns[e.ColumnIndex].Name == "gcPrint")
                     {
                         // ID is set from the grid row before loading, and the loaded bill's CustID
-                        // is stored before the print handler runs with IsGridToReport set.
+                        // is stored before the print handler runs with IsGridToReport set. ID goes
+                        // back to the bill being edited after the print, so a later save still writes it.
+                        long editID = ID;
                         ID = Convert.ToInt64(grdSearch.CurrentRow.Cells["gcBillID"].Value.ToString());
 
                         DataSet ds = new DataSet();
@@ -713,9 +715,12 @@ namespace FentaNia.LanvaRio
                       
                         IsGridToReport = true;
                         btnPrint_Click(sender, e);
+                        ID = editID;
                     }
                     else if (grdSearch.Columns[e.ColumnIndex].Name == "gcDeleteSearch")
                     {                        
+                        // As for print, ID points at the clicked bill only while it is deleted.
+                        long editID = ID;
                         ID = Convert.ToInt64(grdSearch.CurrentRow.Cells["gcBillID"].Value.ToString());
                         // Without the delete right the click does nothing and shows no message.
                         if (ButtonUserRights[(int)DetailForm.Delete] == true)
@@ -731,6 +736,7 @@ namespace FentaNia.LanvaRio
                                 if (IsEdit == false)
                                 {
                                     MessageBox.Show("You can not delete this record.", GV.MsgTitle, MessageBoxButtons.OK);
+                                    ID = editID;
                                     return;
                                 }
                             }
@@ -775,6 +781,7 @@ namespace FentaNia.LanvaRio
                                 GV.IsChangeStock = true;
                             }
                         }
+                        ID = editID;
                     }
                     else
                     {
