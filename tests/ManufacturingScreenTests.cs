@@ -321,6 +321,71 @@ namespace FentaNia.Tests
             Assert.Equal(30m, Convert.ToDecimal(Scalar("SELECT ProcessCostAmount FROM ProcessNew WHERE ProcessID = @p0", f.ID)));
         }
 
+        // On a process screen with two saved entries of the karigar: the first is opened from the search grid and a user without
+        // delete rights double-clicks the delete cell of the second (nothing is deleted); the save that follows writes the
+        // entry being edited, and the clicked one keeps its remarks.
+        internal static void DeleteCellWithoutRightsLeavesTheEditedEntry(Form f, string karigar)
+        {
+            DataGridView grid = Find<DataGridView>(f, "grdSearch");
+            Find<ComboBox>(f, "cmbKarigarSearch").Text = karigar;
+            Assert.Empty(StartUiTests.AnswerMessages(() => Call(f, "btnSearch_Click", f, EventArgs.Empty)));
+            long[] ids = grid.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToInt64(r.Cells["gcProcessID"].Value)).OrderBy(i => i).ToArray();
+            Assert.Equal(2, ids.Length);
+            object kept = Scalar("SELECT Remarks FROM ProcessNew WHERE ProcessID = @p0", ids[1]);
+            void DoubleClick(long id, string column)
+            {
+                DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToInt64(r.Cells["gcProcessID"].Value) == id);
+                grid.CurrentCell = row.Cells[column];
+                Assert.Empty(StartUiTests.AnswerMessages(() => Call(f, "grdSearch_CellDoubleClick", grid, new DataGridViewCellEventArgs(grid.Columns[column].Index, row.Index))));
+            }
+            DoubleClick(ids[0], "gcProcessNo");
+            Field<bool[]>(f, "ButtonUserRights")[2] = false;
+            DoubleClick(ids[1], "gcDeleteSearch");
+            Find<TextBox>(f, "txtRemarks").Text = "edited";
+            Assert.Contains(StartUiTests.AnswerMessages(() => Call(f, "btnSave_Click", f, EventArgs.Empty)), m => m.Contains("Save Record Successfully"));
+            Assert.Equal("edited", Scalar("SELECT Remarks FROM ProcessNew WHERE ProcessID = @p0", ids[0]));
+            Assert.Equal(kept, Scalar("SELECT Remarks FROM ProcessNew WHERE ProcessID = @p0", ids[1]));
+        }
+
+        // Two entries of one issue line each, saved on a process screen (frmWaxSetting, frmProcessNew) for a new karigar of the type.
+        static string SaveTwoIssues(Form f, int type)
+        {
+            string karigar = Name();
+            long k = NewRow("INSERT INTO Customer (CustName, CustType, CompID) VALUES (@p0, 3, @p1)", karigar, GV.CompanyID);
+            Scalar("INSERT INTO ProcessCustMap (CustID, ProcessID) VALUES (@p0, @p1)", k, type);
+            long item = NewRow("INSERT INTO ItemMaster (ItemName, CatID, CompID) VALUES (@p0, 1, @p1)", Name(), GV.CompanyID);
+            Scalar("INSERT INTO ItemStock (ItemID, Date, RefType, Net, Gross, Qty, CompID) VALUES (@p0, @p1, 21, 50, 50, 10, @p2)", item, DateTime.Today, GV.CompanyID);
+            GM.RefreshInitialTable(true, true, true, true, true, false);
+            Assert.Empty(StartUiTests.AnswerMessages(() => f.Show()));
+            for (int i = 0; i < 2; i++)
+            {
+                Assert.Empty(StartUiTests.AnswerMessages(() => Call(f, "btnAddNew_Click", f, EventArgs.Empty)));
+                Find<ComboBox>(f, "cmbKarigar").SelectedValue = k;
+                Issue(f, item, "5.000", "1");
+                Find<TextBox>(f, "txtRemarks").Text = "entry " + i;
+                Assert.Contains(StartUiTests.AnswerMessages(() => Call(f, "btnSave_Click", f, EventArgs.Empty)), m => m.Contains("Save Record Successfully"));
+            }
+            return karigar;
+        }
+
+        [Fact] // Packing (frmProcessNew): a delete cell clicked without delete rights leaves the save on the entry being edited.
+        public void PackingDeleteWithoutRightsLeavesTheEditedEntry()
+        {
+            StartUiTests.LogIn("ultiowner");
+            frmProcessNew f = new frmProcessNew { ProcessTypeID = (int)FentaNia.BLL.Enumerations.ProcessType.Packing };
+            try { DeleteCellWithoutRightsLeavesTheEditedEntry(f, SaveTwoIssues(f, f.ProcessTypeID)); }
+            finally { f.Close(); }
+        }
+
+        [Fact] // The same on Die Cutting (frmWaxSetting).
+        public void DieCuttingDeleteWithoutRightsLeavesTheEditedEntry()
+        {
+            StartUiTests.LogIn("ultiowner");
+            frmWaxSetting f = new frmWaxSetting { ProcessTypeID = 2 };
+            try { DeleteCellWithoutRightsLeavesTheEditedEntry(f, SaveTwoIssues(f, 2)); }
+            finally { f.Close(); }
+        }
+
         [Fact] // Alt+W in the pieces box of frmProcessNew's item panel opens frmRecipeCalC with the item's stock conversion
         // (60 pieces weigh 20 g): 15 pieces give 5.000 g, and Done writes both back into the panel.
         public void RecipeCalculatorTurnsPiecesIntoWeight()
@@ -687,6 +752,43 @@ namespace FentaNia.Tests
             Dictionary<string, DataTable> slip = PrintedTables(() => StartUiTests.AnswerMessages(() => Find<Button>(f, "btnPrint").PerformClick()));
             f.Close();
             Assert.Equal(4, slip["ProcessNewDetail"].Rows.Count);
+        }
+
+        [Fact] // The same on Vibratore (frmVibratorProcess): a delete cell clicked without delete rights leaves the save on the entry
+        // being edited.
+        public void VibratoreDeleteWithoutRightsLeavesTheEditedEntry()
+        {
+            StartUiTests.LogIn("ultiowner");
+            string karigar = Name();
+            long k = NewRow("INSERT INTO Customer (CustName, CustType, CompID) VALUES (@p0, 3, @p1)", karigar, GV.CompanyID);
+            Scalar("INSERT INTO ProcessCustMap (CustID, ProcessID) VALUES (@p0, 15)", k);
+            long item = NewRow("INSERT INTO ItemMaster (ItemName, CatID, CompID) VALUES (@p0, 1, @p1)", Name(), GV.CompanyID);
+            Scalar("INSERT INTO ItemStock (ItemID, Date, RefType, Net, Gross, Qty, CompID) VALUES (@p0, @p1, 21, 50, 50, 10, @p2)", item, DateTime.Today, GV.CompanyID);
+            GM.RefreshInitialTable(true, true, true, true, true, false);
+            foreach (string remarks in new[] { "entry 0", "entry 1" }) // each on a screen of its own: Add New after a save starts with the saved lines
+            {
+                frmVibratorProcess entry = new frmVibratorProcess { ProcessTypeID = 15 };
+                Assert.Empty(StartUiTests.AnswerMessages(() =>
+                {
+                    entry.Show();
+                    Find<Button>(entry, "btnAddNew").PerformClick();
+                    Find<ComboBox>(entry, "cmbKarigar").SelectedValue = k;
+                    Find<ComboBox>(entry, "cmbItemNameI").SelectedValue = item;
+                    Call(entry, "cmbItemNameI_Leave", entry, EventArgs.Empty);
+                    Find<TextBox>(entry, "txtStockValueI").Text = "60";
+                    Call(entry, "txtStockValueI_Leave", entry, EventArgs.Empty);
+                    Find<TextBox>(entry, "txtGrossI").Text = "5.000";
+                    Find<TextBox>(entry, "txtPcI").Text = "1";
+                    Find<Button>(entry, "btnAddDetails").PerformClick();
+                    Find<TextBox>(entry, "txtRemarks").Text = remarks;
+                }));
+                Assert.Contains(StartUiTests.AnswerMessages(() => Find<Button>(entry, "btnSave").PerformClick()), m => m.Contains("Save Record Successfully"));
+                entry.Close();
+            }
+            frmVibratorProcess f = new frmVibratorProcess { ProcessTypeID = 15 };
+            Assert.Empty(StartUiTests.AnswerMessages(() => f.Show()));
+            try { DeleteCellWithoutRightsLeavesTheEditedEntry(f, karigar); }
+            finally { f.Close(); }
         }
 
         [Fact] // The screen refuses an entry with no karigar, no issued line, or marked returned with no returned line.

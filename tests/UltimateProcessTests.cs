@@ -577,6 +577,27 @@ namespace FentaNia.Tests
             Assert.Equal(20m, Convert.ToDecimal(Scalar("SELECT ProcessCostAmount FROM ProcessNew WHERE ProcessID = @p0", id)));
         }
 
+        [Fact] // On frmCastingProcess (opened as the register opens it), a delete cell clicked without delete rights leaves the save
+        // on the entry being edited: two entries of a karigar as the screen saves them (type 0, RefType 42).
+        public void CastingProcessDeleteWithoutRightsLeavesTheEditedEntry()
+        {
+            StartUiTests.LogIn("ultiowner");
+            int comp = GV.CompanyID;
+            string karigar = Name();
+            long k = NewRow("INSERT INTO Customer (CustName, CustType, CompID) VALUES (@p0, 3, @p1)", karigar, comp);
+            long metal = NewRow("INSERT INTO ItemMaster (ItemName, CatID, CompID) VALUES (@p0, 1, @p1)", Name(), comp);
+            GM.RefreshInitialTable(true, true, true, true, true, false);
+            int refType = (int)GV.TranType.STlacturnCOST;
+            long[] ids = new[] { "entry 0", "entry 1" }.Select(remarks => new CastingProcess { ProcessNo = Name(), ProcessDate = DateTime.Today,
+                ProcessTypeID = 0, AccountID = k, Status = 2, Remarks = remarks, RefType = refType, CompID = comp, Narration = "", UserFullName = "t",
+                LogNote = "", LotNo = "" }.SaveProcess(new List<CastingProcessDetails> { new CastingProcessDetails { IRTypeID = 0, IRDate = DateTime.Today,
+                    ISID = metal, ItemID = metal, Gross = 5m, RefType = refType, CompID = comp, AccID = k, ProcessTypeID = 0 } })).ToArray();
+            var casting = new frmCastingProcess { ID = ids[0], ProcessTypeID = 0, OntheFly = true };
+            Assert.Empty(StartUiTests.AnswerMessages(() => casting.Show()));
+            try { ManufacturingScreenTests.DeleteCellWithoutRightsLeavesTheEditedEntry(casting, karigar); }
+            finally { casting.Close(); }
+        }
+
         // A casting process entry as frmCastingProcess saves it (RefType 42, GV.TranType.STlacturnCOST): 25 issued, 5 returned.
         static (string no, string itemName) SaveCastingOrder()
         {

@@ -24,6 +24,9 @@ namespace FentaNia.LanvaRio
                     }
                     else if (grdSearch.Columns[e.ColumnIndex].Name == "gcDeleteSearch")
                     {
+                        // As for print, ID points at the clicked entry only while it is deleted, so
+                        // a later save still writes the entry being edited.
+                        long editID = ID;
                         ID = Convert.ToInt64(grdSearch.CurrentRow.Cells["gcProcessID"].Value.ToString());
                         if (ButtonUserRights[2] == true)
                         {
@@ -58,6 +61,7 @@ namespace FentaNia.LanvaRio
                                 }
                             }
                         }
+                        ID = editID;
                     }
                     else
                     {

@@ -162,9 +162,12 @@ namespace FentaNia.LanvaRio
                     }
                     else if (grdSearch.Columns[e.ColumnIndex].Name == "gcDeleteSearch")
                     {
+                        // As for print, ID points at the clicked entry only while it is deleted, so
+                        // a later save still writes the entry being edited.
+                        long editID = ID;
                         ID = Convert.ToInt64(grdSearch.CurrentRow.Cells["gcProcessID"].Value.ToString());
                         // Deletion requires the rights flag at index 2; without it the click does
-                        // nothing beyond setting ID.
+                        // nothing.
                         if (ButtonUserRights[2])
                         {
                             if (MessageBox.Show("Are You Sure, You Want To Delete " + grdSearch.CurrentRow.Cells["gcProcessNo"].Value.ToString() + " ?", GV.MsgTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
@@ -187,6 +190,7 @@ namespace FentaNia.LanvaRio
                                     btnSave.Enabled = false;
                             }
                         }
+                        ID = editID;
                     }
                     else
                     {

@@ -505,6 +505,9 @@ namespace FentaNia.LanvaRio
                     }
                     else if (grdSearch.Columns[e.ColumnIndex].Name == "gcDeleteSearch")
                     {
+                        // As for print, ID points at the clicked entry only while it is deleted, so
+                        // a later save still writes the entry being edited.
+                        long editID = ID;
                         ID = Convert.ToInt64(grdSearch.CurrentRow.Cells["gcProcessID"].Value.ToString());
 
                         if (ButtonUserRights[2])
@@ -560,6 +563,7 @@ namespace FentaNia.LanvaRio
                                 }
                             }
                         }
+                        ID = editID;
                     }
                     else
                     {
