@@ -955,6 +955,70 @@ namespace FentaNia.Tests
             Assert.Empty(opened);
         }
 
+        // An other GST purchase opened from the search grid is still the one Save writes after another purchase's print cell is
+        // double-clicked, and after its delete cell is double-clicked without the delete right: the other purchase is not overwritten.
+        [Fact]
+        public void OtherGstPurchaseOpenedSavesOverItselfAfterAnothersPrintOrRefusedDelete()
+        {
+            long supplier = NewParty(33), purchases = NewParty(12);
+            long tax = NewRow("INSERT INTO tblEATax (TaxName, EffectiveTax, CompanyID) VALUES (@p0, 18, 1)", Name());
+            StartUiTests.LogIn();
+            frmGSTPurchase form = new frmGSTPurchase();
+            var ids = new List<long>();
+            DataGridView found = Find<DataGridView>(form, "grdSearch");
+            Action<long, string> doubleClick = (id, column) =>
+            {
+                DataGridViewRow row = found.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToInt64(r.Cells["gcPurchaseID"].Value) == id);
+                found.CurrentCell = row.Cells[column];
+                Click(form, "grdSearch_CellDoubleClick", found, new DataGridViewCellEventArgs(found.Columns[column].Index, row.Index));
+            };
+            Func<long, object> narrationOf = id => Scalar("SELECT Narration FROM tblGSTPurchase WHERE PurchaseID = @p0", id);
+            List<string> shown = StartUiTests.AnswerMessages(() =>
+            {
+                form.Show();
+                for (int i = 0; i < 2; i++)
+                {
+                    Click(form, "btnAddNew_Click");
+                    Find<DateTimePicker>(form, "dtpDate").Value = new DateTime(2024, 6, 11);
+                    Find<ComboBox>(form, "cmbName").SelectedValue = supplier;
+                    Find<ComboBox>(form, "cmbPurchaseAccount").SelectedValue = purchases;
+                    Find<ComboBox>(form, "cmbItemName").Text = "Paper";
+                    Click(form, "cmbItemName_Leave_1");
+                    Find<TextBox>(form, "txtQuantity").Text = "1";
+                    Find<TextBox>(form, "txtRate").Text = "10";
+                    Find<ComboBox>(form, "cmbTax").SelectedValue = (int)tax;
+                    Click(form, "cmbTax_Leave");
+                    Click(form, "btnAddItem_Click");
+                    Find<TextBox>(form, "txtNarration").Text = "purchase " + i;
+                    Click(form, "btnSave_Click");
+                    ids.Add(form.ID);
+                }
+                Find<ComboBox>(form, "cmbNameSearch").SelectedValue = supplier;
+                Find<DateTimePicker>(form, "dtpFromDateSearch").Value = new DateTime(2024, 4, 1); // the seed's company year
+                Click(form, "btnSearch_Click");
+                doubleClick(ids[0], "gcPurchaseNo");
+                doubleClick(ids[1], "gcPrint");
+                Find<TextBox>(form, "txtNarration").Text = "edited";
+                Click(form, "btnSave_Click");
+            });
+            Assert.Equal("edited", narrationOf(ids[0]));
+            Assert.Equal("purchase 1", narrationOf(ids[1]));
+            shown.AddRange(StartUiTests.AnswerMessages(() =>
+            {
+                Find<DateTimePicker>(form, "dtpFromDateSearch").Value = new DateTime(2024, 4, 1);
+                Click(form, "btnSearch_Click");
+                doubleClick(ids[0], "gcPurchaseNo");
+                ManufacturingScreenTests.Field<bool[]>(form, "ButtonUserRights")[2] = false;
+                doubleClick(ids[1], "gcDel");
+                Find<TextBox>(form, "txtNarration").Text = "edited again";
+                Click(form, "btnSave_Click");
+            }));
+            form.Close();
+            Assert.Equal(Enumerable.Repeat("Record Saved Successfully.||", 4), shown);
+            Assert.Equal("edited again", narrationOf(ids[0]));
+            Assert.Equal("purchase 1", narrationOf(ids[1]));
+        }
+
         // A double-entry company (feature 63) makes a tax group of two of its Duties & Taxes accounts on Master > Tax Group; the
         // group reopens with them, and an other GST purchase under it posts each tax to the account the group names.
         [Fact]

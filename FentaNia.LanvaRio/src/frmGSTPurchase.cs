@@ -1013,7 +1013,8 @@ namespace FentaNia.LanvaRio
         /// <summary>
         /// The clicked column decides the action. The print column checks rights only, the delete
         /// column needs the Delete right and a confirmation, and any other column opens the bill
-        /// for editing. ID is taken from the current row before the column is checked.
+        /// for editing. The current row's ID is taken before the column is checked, and becomes
+        /// the form's ID (what Save writes) only when the bill is opened.
         /// </summary>
         private void grdSearch_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
@@ -1023,7 +1024,7 @@ namespace FentaNia.LanvaRio
                 FentaNia.BLL.EasyAccount.GSTPurchase purchase = new FentaNia.BLL.EasyAccount.GSTPurchase();
                 if (e.RowIndex >= 0)
                 {
-                    ID = Convert.ToInt32(grdSearch.CurrentRow.Cells["gcPurchaseID"].Value.ToString());
+                    long SearchID = Convert.ToInt32(grdSearch.CurrentRow.Cells["gcPurchaseID"].Value.ToString());
                     if (grdSearch.Columns[e.ColumnIndex].Name == "gcPrint")
                     {
                         if (ButtonUserRights[(int)AEConstants.Rights.Print])
@@ -1042,7 +1043,7 @@ namespace FentaNia.LanvaRio
                                 string LogData = lblFormCaption.Text + " :, Delete PurchaseNo:  " + grdSearch.CurrentRow.Cells["gcPurchaseNo"].Value.ToString() + "Of " + grdSearch.CurrentRow.Cells["gcName"].Value.ToString();
                                 OldCustomer = grdSearch.CurrentRow.Cells["gcName"].Value.ToString();
                                 OldAmount = Convert.ToDecimal(grdSearch.CurrentRow.Cells["gcTotalAmount"].Value.ToString());
-                                (new FentaNia.BLL.EasyAccount.GSTPurchase()).DeleteEAGSTPurchase(ID, GV.CompanyYearID, GV.UserFullName, OldCustomer, OldAmount, LogData, grdSearch.CurrentRow.Cells["gcPurchaseNo"].Value.ToString(), Convert.ToDateTime(grdSearch.CurrentRow.Cells["gcDate"].Value.ToString()), GV.CompanyID);
+                                (new FentaNia.BLL.EasyAccount.GSTPurchase()).DeleteEAGSTPurchase(SearchID, GV.CompanyYearID, GV.UserFullName, OldCustomer, OldAmount, LogData, grdSearch.CurrentRow.Cells["gcPurchaseNo"].Value.ToString(), Convert.ToDateTime(grdSearch.CurrentRow.Cells["gcDate"].Value.ToString()), GV.CompanyID);
                                 RefreshGridSearch();
                                 RefreshCombo();
                             }
@@ -1054,6 +1055,7 @@ namespace FentaNia.LanvaRio
                         // over, and captures OldCustomer and OldAmount for the next save. It then
                         // loads the record and unlocks editing, disabling Save without the Edit
                         // right.
+                        ID = SearchID;
                         FormNavigation.ClearControls(this.pnlMain.Controls);
                         string LogData = lblFormCaption.Text + " :, PurchaseNo:  " + grdSearch.CurrentRow.Cells["gcPurchaseNo"].Value.ToString() + "Of" + grdSearch.CurrentRow.Cells["gcName"].Value.ToString();
                         OldCustomer = grdSearch.CurrentRow.Cells["gcName"].Value.ToString();

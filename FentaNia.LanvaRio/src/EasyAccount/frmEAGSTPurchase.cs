@@ -652,12 +652,14 @@ namespace FentaNia.LanvaRio.EasyAccount
                 this.Cursor = Cursors.WaitCursor;
                 if (e.RowIndex >= 0)
                 {
-                    ID = Convert.ToInt32(grdSearch.CurrentRow.Cells["gcPurchaseID"].Value.ToString());
+                    // The clicked purchase; the form's ID (what Save writes) becomes it only when it is opened,
+                    // so a print or a delete (done, declined or without the right) leaves the purchase being edited.
+                    long SearchID = Convert.ToInt32(grdSearch.CurrentRow.Cells["gcPurchaseID"].Value.ToString());
                     if (grdSearch.Columns[e.ColumnIndex].Name == "gcPrint")
                     {
                         if (ButtonUserRights[3])
                         {
-                            new FentaNia.LanvaRio.frmEARptCrysGSTPurchase(){InvoiceID = Convert.ToInt32(ID), IsPrint = true}.ShowDialog();
+                            new FentaNia.LanvaRio.frmEARptCrysGSTPurchase(){InvoiceID = Convert.ToInt32(SearchID), IsPrint = true}.ShowDialog();
                         }
 
                     }
@@ -667,7 +669,7 @@ namespace FentaNia.LanvaRio.EasyAccount
                             if (MessageBox.Show("Are you sure, you want to Delete PurchaseNo " + grdSearch.CurrentRow.Cells["gcPurchaseNo"].Value.ToString() + "?", GV.MsgTitle,
                                 MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                             {
-                                new EAGSTPurchase().DeleteEAGSTPurchase(ID, GV.CompanyYearID);
+                                new EAGSTPurchase().DeleteEAGSTPurchase(SearchID, GV.CompanyYearID);
                                 RefreshGridSearch();
                                 RefreshCombo();
                             }
@@ -676,6 +678,7 @@ namespace FentaNia.LanvaRio.EasyAccount
                     {
                         if (ButtonUserRights[1])
                         {
+                            ID = SearchID;
                             FormNavigation.ClearControls(pnlMain.Controls);
                             EditRecord();
                             pnlSearch.Collapse = true;
