@@ -779,6 +779,10 @@ namespace FentaNia.Tests
             DateTime day = new DateTime(2024, 6, 11);
             long acc = NewRow("INSERT INTO tblEAAccount (AccountName, GroupID, CompanyID) VALUES (@p0, 33, 1)", Name());
             long ring = new BLL.EAItem { ItemName = Name(), StockMaintenance = true, IsActive = true, CompanyID = 1, CompYearID = 1, Date = day }.SaveRecord();
+            long tax = NewRow("INSERT INTO tblEATax (TaxName, EffectiveTax, CompanyID) VALUES (@p0, 3, 1)", Name());
+            long purchases = NewRow("INSERT INTO tblEAAccount (AccountName, GroupID, CompanyID) VALUES (@p0, 13, 1)", Name());
+            new BLL.EAVouTaxMap().SaveVouTaxMap(new List<BLL.EAVouTaxMap> { new BLL.EAVouTaxMap { FuncTypeID = 13, FuncName = "Purchase", TaxID = tax,
+                AccountID = purchases, CompanyID = 1, ModifiedBy = 1 } });
             StartUiTests.LogIn();
             EAGM.RefreshInitialTable(true, true, true, true, true); // as frmMainPro loads them at start
             frmEAInvoice form = new frmEAInvoice { InvoiceType = 12 };
