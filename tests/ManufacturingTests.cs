@@ -192,6 +192,55 @@ namespace FentaNia.Tests
             Assert.Equal(0L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM ItemStock WHERE ItemID = @p0", fine)));
         }
 
+        [Theory] // On frmCasting a casting open for editing, then another casting's delete cell (the question answered No) or print
+        // cell double-clicked: the save that follows writes the casting open, not the clicked one.
+        [InlineData("gcDeleteSearch")]
+        [InlineData("gcPrint")]
+        public void CastingOpenSavesOverItselfAfterAnotherCastingsDeleteOrPrint(string column)
+        {
+            StartUiTests.LogIn();
+            string karigar = Name();
+            long k = NewRow("INSERT INTO Customer (CustName, CustType, CompID) VALUES (@p0, 3, @p1)", karigar, GV.CompanyID), item = NewItem();
+            GM.RefreshInitialTable(true, true, true, true, true, false);
+            var f = new frmCasting { CastingType = 7 }; // as frmMainPro's Casting Issue menu
+            Assert.Empty(StartUiTests.AnswerMessages(() => f.Show()));
+            long[] ids = new long[2];
+            try
+            {
+                for (int i = 0; i < 2; i++)
+                {
+                    Assert.Empty(StartUiTests.AnswerMessages(() =>
+                    {
+                        Call(f, "btnAddNew_Click", f, EventArgs.Empty);
+                        Find<ComboBox>(f, "cmbAccountType").SelectedValue = 3;
+                        Call(f, "cmbAccountType_Leave", f, EventArgs.Empty);
+                        Find<ComboBox>(f, "cmbName").SelectedValue = k;
+                        Call(f, "cmbName_Leave", f, EventArgs.Empty);
+                        Find<ComboBox>(f, "cmbItemName").SelectedValue = item;
+                        Call(f, "cmbItemName_Leave", f, EventArgs.Empty);
+                        Find<TextBox>(f, "txtGross").Text = "10";
+                        Find<TextBox>(f, "txtQty").Text = "2";
+                        Call(f, "btnAddDetail_Click", f, EventArgs.Empty);
+                        Find<TextBox>(f, "txtMainRemarks").Text = "casting " + i;
+                    }));
+                    Assert.Contains(StartUiTests.AnswerMessages(() => Call(f, "btnSave_Click", f, EventArgs.Empty)), m => m.Contains("Record Saved Successfully"));
+                    ids[i] = f.ID;
+                }
+                Assert.NotEqual(ids[0], ids[1]);
+                Find<ComboBox>(f, "cmbNameSearch").Text = karigar;
+                Assert.Empty(StartUiTests.AnswerMessages(() => Call(f, "btnSearch_Click", f, EventArgs.Empty)));
+                Assert.Empty(StartUiTests.AnswerMessages(() => SearchCell(f, "gcCastID", ids[0], "gcCastNo")));
+                List<string> shown = null;
+                PrintedTables(() => { shown = StartUiTests.AnswerMessages(() => SearchCell(f, "gcCastID", ids[1], column)); return new List<string>(); });
+                Assert.All(shown, m => Assert.StartsWith("Are you sure", m)); // only the delete's question, answered No
+                Find<TextBox>(f, "txtMainRemarks").Text = "edited";
+                Assert.Contains(StartUiTests.AnswerMessages(() => Call(f, "btnSave_Click", f, EventArgs.Empty)), m => m.Contains("Record Saved Successfully"));
+            }
+            finally { f.Close(); }
+            Assert.Equal("edited", Scalar("SELECT Remarks FROM Casting WHERE CastID = @p0", ids[0]));
+            Assert.Equal("casting 1", Scalar("SELECT Remarks FROM Casting WHERE CastID = @p0", ids[1]));
+        }
+
         static long SaveVibrator(long karigar, params (int type, long item, decimal net, long qty)[] lines)
         {
             var v = new Vibrator { VibratoreNo = "V1", CustID = karigar, VibratoreDate = Day, FirstDate = Day, LastDate = Day, Amount = 25m,

@@ -264,6 +264,33 @@ namespace FentaNia.Tests
             StartUiTests.AnswerMessages(() => f.Close());
         }
 
+        [Fact] // A tour issue open for editing, then another issue's delete cell double-clicked by a user without the delete right:
+               // nothing is deleted, and the save writes the issue open, not the clicked one.
+        public void TourIssueDeleteWithoutRightsLeavesTheEditedIssue()
+        {
+            StartUiTests.LogIn("ultiowner");
+            int comp = GV.CompanyID;
+            long man = Db.NewRow("INSERT INTO Customer (CustName, CustType, CompID) VALUES (@p0, 18, @p1)", "Tour man D " + Tag, comp);
+            long tour = Db.NewRow("INSERT INTO Tour (TourName, CustID, StartDate, CompID) VALUES (@p0, @p1, @p2, @p3)", "Tour D " + Tag, man, DateTime.Today, comp);
+            long item = Db.NewRow("INSERT INTO ItemMaster (ItemName, CatID, CompID) VALUES (@p0, 1, @p1)", "Tour ring " + Tag, comp);
+            long[] ids = new[] { "V1", "V2" }.Select(r => new TourIRDetails().SaveRecord(new FentaNia.BOProperties.TourIR { TourID = tour, TourIRNo = r, IRType = 39,
+                RefTypeRec = 40, RefTypePay = 39, Date = DateTime.Today, CompID = comp, Remarks = r, IsActive = true, CustID = man },
+                new List<TourIRDetails> { new TourIRDetails { ISID = item, ItemID = item, Gross = 5, Net = 5, TIRType = 39, TIRDate = DateTime.Today, TourID = tour,
+                    CompID = comp, CustID = man, TourNo = r } }, 1m)).ToArray();
+            var f = new frmTourIR { IRType = 39 }; // as frmMainCasting's Tour Issue menu opens it
+            Assert.Empty(StartUiTests.AnswerMessages(() => f.Show()));
+            Get<ComboBox>(f, "cmbNameSearch").Text = "Tour D " + Tag;
+            Assert.Empty(StartUiTests.AnswerMessages(() => Press(Get<Button>(f, "btnSearch"))));
+            Assert.Empty(DoubleClick(f, Row(f, "TourIRID", ids[0].ToString()), "gcTourName", DialogResult.No));
+            Get<bool[]>(f, "ButtonUserRights")[2] = false;
+            Assert.Empty(DoubleClick(f, Row(f, "TourIRID", ids[1].ToString()), "gcDel", DialogResult.No));
+            Get<TextBox>(f, "txtRemarks").Text = "edited";
+            Assert.Contains(StartUiTests.AnswerMessages(() => Press(Get<Button>(f, "btnSave"))), m => m.Contains("Record Saved Successfully"));
+            StartUiTests.AnswerMessages(() => f.Close());
+            Assert.Equal("edited", Db.Scalar("SELECT Remarks FROM TourIR WHERE TourIRID = @p0", ids[0]));
+            Assert.Equal("V2", Db.Scalar("SELECT Remarks FROM TourIR WHERE TourIRID = @p0", ids[1]));
+        }
+
         [Fact] // A group taken up for editing and refused a name in use is renamed, not added anew, when saved under a free name.
         public void AccountGroupRefusedNameThenRenamedIsUpdated()
         {

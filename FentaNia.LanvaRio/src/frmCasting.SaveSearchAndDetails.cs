@@ -227,6 +227,9 @@ namespace FentaNia.LanvaRio
 
                 if (e.RowIndex >= 0)
                 {
+                    // Print and delete lend the clicked record's ID and give the record being
+                    // edited its ID back, so a later save still writes that record.
+                    long editID = ID;
                     if (grdSearch.Columns[e.ColumnIndex].Name == "gcPrint")
                     {
                         // IsGridToReport marks the print as coming from the grid; btnPrint_Click
@@ -234,11 +237,12 @@ namespace FentaNia.LanvaRio
                         ID = Convert.ToInt64(grdSearch.CurrentRow.Cells["gcCastID"].Value.ToString());
                         IsGridToReport = true;
                         btnPrint_Click(sender, e);
+                        ID = editID;
                     }
                     else if (grdSearch.Columns[e.ColumnIndex].Name == "gcDeleteSearch")
                     {
-                        // ID is set to the clicked row before the confirmation, so it keeps that
-                        // value even if the user answers No.
+                        // ID is set to the clicked row before the confirmation and given back
+                        // after the branch, whether the user answers Yes or No.
                         ID = Convert.ToInt64(grdSearch.CurrentRow.Cells["gcCastID"].Value.ToString());
                         if (MessageBox.Show(Areyousure + "  " + youwanttoDelete + " " + grdSearch.CurrentRow.Cells["gcCastNo"].Value.ToString() + " " + QueMark, GV.MsgTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                         {
@@ -263,6 +267,7 @@ namespace FentaNia.LanvaRio
                             GV.IsChangeSales = true;
                             GV.IsChangePurchase = true;
                         }
+                        ID = editID;
                     }
                     else
                     {
