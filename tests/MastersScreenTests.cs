@@ -291,6 +291,32 @@ namespace FentaNia.Tests
             Assert.Equal("V2", Db.Scalar("SELECT Remarks FROM TourIR WHERE TourIRID = @p0", ids[1]));
         }
 
+        [Fact] // A line of an opened tour issue taken up by a double-click, changed and saved: the issue itself keeps the new line.
+        public void TourIssueLineEditedIsSavedUnderItsIssue()
+        {
+            StartUiTests.LogIn("ultiowner");
+            int comp = GV.CompanyID;
+            long man = Db.NewRow("INSERT INTO Customer (CustName, CustType, CompID) VALUES (@p0, 18, @p1)", "Tour man L " + Tag, comp);
+            long tour = Db.NewRow("INSERT INTO Tour (TourName, CustID, StartDate, CompID) VALUES (@p0, @p1, @p2, @p3)", "Tour L " + Tag, man, DateTime.Today, comp);
+            long item = Db.NewRow("INSERT INTO ItemMaster (ItemName, CatID, CompID) VALUES (@p0, 1, @p1)", "Tour bangle " + Tag, comp);
+            Db.Scalar("INSERT INTO ItemStock (ItemID, Date, RefType, Net, Gross, Qty, CompID) VALUES (@p0, @p1, 21, 50, 50, 0, @p2)", item, DateTime.Today, comp);
+            long id = new TourIRDetails().SaveRecord(new FentaNia.BOProperties.TourIR { TourID = tour, TourIRNo = "L1", IRType = 39, RefTypeRec = 40,
+                RefTypePay = 39, Date = DateTime.Today, CompID = comp, Remarks = "L1", IsActive = true, CustID = man },
+                new List<TourIRDetails> { new TourIRDetails { ISID = item, ItemID = item, Gross = 5, Net = 5, TIRType = 39, TIRDate = DateTime.Today,
+                    TourID = tour, CompID = comp, CustID = man, TourNo = "L1" } }, 1m);
+            var f = new frmTourIR { IRType = 39 };
+            Assert.Empty(StartUiTests.AnswerMessages(() => f.Show()));
+            Get<ComboBox>(f, "cmbNameSearch").Text = "Tour L " + Tag;
+            Assert.Empty(StartUiTests.AnswerMessages(() => Press(Get<Button>(f, "btnSearch"))));
+            Assert.Empty(DoubleClick(f, Row(f, "TourIRID", id.ToString()), "gcTourName", DialogResult.No));
+            Assert.Empty(DoubleClick(f, Get<DataGridView>(f, "dgvTourDetails").Rows[0], "gcItemNM", DialogResult.No, "dgvTourDetails"));
+            Get<TextBox>(f, "txtGross").Text = Get<TextBox>(f, "txtNet").Text = "6";
+            Assert.Empty(StartUiTests.AnswerMessages(() => Click(f, "btnAdd_Click")));
+            Assert.Contains(StartUiTests.AnswerMessages(() => Press(Get<Button>(f, "btnSave"))), m => m.Contains("Record Saved Successfully"));
+            StartUiTests.AnswerMessages(() => f.Close());
+            Assert.Equal(6m, Convert.ToDecimal(Db.Scalar("SELECT SUM(Gross) FROM TourIRDetails WHERE TourIRID = @p0", id)));
+        }
+
         [Fact] // A group taken up for editing and refused a name in use is renamed, not added anew, when saved under a free name.
         public void AccountGroupRefusedNameThenRenamedIsUpdated()
         {

@@ -1139,7 +1139,7 @@ namespace FentaNia.LanvaRio
 					{
 						this.UpdateNew = 1;
 						this.selectedRow = this.Dts.Rows.IndexOf(((DataRowView)this.dgvTourDetails.Rows[e.RowIndex].DataBoundItem).Row);
-						this.ID = Convert.ToInt64(this.Dts.Rows[this.selectedRow]["TIRDetailsID"].ToString());
+						this.TIRDetailsID = Convert.ToInt64(this.Dts.Rows[this.selectedRow]["TIRDetailsID"].ToString());
 						this.cmbItem.SelectedValue = Convert.ToInt64(this.Dts.Rows[this.selectedRow]["ISID"]);
 						this.ItemID = Convert.ToInt64(this.Dts.Rows[this.selectedRow]["ItemID"]);
 						this.txtGross.Text = NumChecking.GetFormattedValue(this.Dts.Rows[this.selectedRow]["Gross"], (this.WtDecimal == "0") ? 0 : 3);
@@ -2311,6 +2311,11 @@ namespace FentaNia.LanvaRio
 		/// Voucher being edited; 0 means a new voucher, which is when SetCode generates a number.
 		/// </summary>
 		public long ID;
+
+		/// <summary>
+		/// Line taken up for editing by a double-click on the lines grid; the voucher's ID stays as it is.
+		/// </summary>
+		private long TIRDetailsID;
 
 		public long TourID;
 
