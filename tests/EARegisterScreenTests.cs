@@ -129,5 +129,44 @@ namespace FentaNia.Tests
             f.Close();
             Assert.Single(tabs, p => p.Text == "DataSet3");
         }
+
+        // Fine Deposit Receipt (frmMainEasy's job work receipt menu, AccFlag 16): with one deposit opened from the search grid, a
+        // deposit an invoice has used is neither deleted nor opened from its Delete cell, and Save writes the opened deposit.
+        [Fact]
+        public void FineDepositOpenedIsSavedOverItselfAfterAUsedOnesDeleteIsRefused()
+        {
+            StartUiTests.LogIn();
+            string name = "R" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            long acc = NewAccount(name), item = Db.NewRow("INSERT INTO tblEAItemMaster (ItemName, CompanyID) VALUES (@p0, @p1)", name, Comp);
+            long[] ids = new long[2];
+            for (int i = 0; i < 2; i++)
+                ids[i] = new EAFineDeposit { DepositNo = name + i, DepositType = 2, DepositDate = Day, AccountID = acc, ItemID = item, RetItemID = item,
+                    Weight = 10, Touch = 90, Fine = 9, Narration = "deposit " + i, CompanyID = Comp, CompanyYearID = Year }
+                    .SaveRecord(new List<EAFineDepositDetails> { new EAFineDepositDetails { ItemID = item, Weight = 10, Touch = 90, Fine = 9 } });
+            Db.Scalar("INSERT INTO tblEAInvoiceDepositMap (InvoiceID, DepositID, Minus, CompanyID) VALUES (0, @p0, 1, @p1)", ids[1], Comp);
+            EAGM.RefreshInitialTable(true, true, true, true, true);
+            var f = new frmEAFineDeposit { AccFlag = 16 };
+            try
+            {
+                Assert.Empty(StartUiTests.AnswerMessages(() => f.Show()));
+                Ui.Find<ComboBox>(f, "cmbNameSearch").Text = name;
+                Ui.Find<DateTimePicker>(f, "dtpDate").Value = Day; // the search checks the entry date against the company year too
+                Assert.Empty(StartUiTests.AnswerMessages(() => Ui.Call(f, "btnSearch_Click", null, EventArgs.Empty)));
+                DataGridView grid = Ui.Find<DataGridView>(f, "grdSearch");
+                List<string> DoubleClick(long id, string column)
+                {
+                    DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToInt64(r.Cells["gcDepositID"].Value) == id);
+                    grid.CurrentCell = row.Cells[column];
+                    return StartUiTests.AnswerMessages(() => Ui.Call(f, "grdSearch_CellDoubleClick", grid, new DataGridViewCellEventArgs(grid.Columns[column].Index, row.Index)));
+                }
+                Assert.Empty(DoubleClick(ids[0], "gcDepositNo"));
+                Assert.Contains("Fine Deposit Used", Assert.Single(DoubleClick(ids[1], "gcDel")));
+                Ui.Find<TextBox>(f, "txtNarration").Text = "edited";
+                StartUiTests.AnswerMessages(() => Ui.Call(f, "btnSave_Click", null, EventArgs.Empty));
+            }
+            finally { StartUiTests.AnswerMessages(() => f.Close()); }
+            Assert.Equal("edited", Db.Scalar("SELECT Narration FROM tblEAFineDeposit WHERE DepositID = @p0", ids[0]));
+            Assert.Equal("deposit 1", Db.Scalar("SELECT Narration FROM tblEAFineDeposit WHERE DepositID = @p0", ids[1]));
+        }
     }
 }

@@ -17,7 +17,7 @@ using static FentaNia.Tests.Ui;
 
 namespace FentaNia.Tests
 {
-    // Vouchers (frmEAVoucher, frmEAInterestVoucher, frmVoucher, frmInterestVoucher), orders (frmOrder and its plans),
+    // Vouchers (frmEAVoucher, frmEAInterestVoucher, frmVoucher, frmInterestVoucher, frmReceipt), orders (frmOrder and its plans),
     // registers and account summaries, through the BLL classes and the screens as frmMainPro's handlers open them. Voucher lines and their postings in tblEAAccountTrans
     // carry Amount > 0 for a credit, as frmEAVoucher builds them; an account's balance is their sum.
     [Collection("UI")]
@@ -38,6 +38,15 @@ namespace FentaNia.Tests
         {
             var v = new EAVoucher { VoucherID = id, VoucherNo = no, VoucherType = type, VoucherDate = Day, Narration = "test", CompanyID = Comp, CompanyYearID = Year };
             return v.SaveRecord(v, lines.ToList(), id == 0);
+        }
+
+        // A double-click on the cell of a search grid's row (found by its id column), as a user gives it; the messages shown.
+        static List<string> DoubleClick(Form form, string idColumn, long id, string column, DialogResult answer = DialogResult.No)
+        {
+            DataGridView grid = Find<DataGridView>(form, "grdSearch");
+            DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToInt64(r.Cells[idColumn].Value) == id);
+            grid.CurrentCell = row.Cells[column];
+            return StartUiTests.AnswerMessages(() => Call(form, "grdSearch_CellDoubleClick", grid, new DataGridViewCellEventArgs(grid.Columns[column].Index, row.Index)), answer);
         }
 
 
@@ -180,6 +189,36 @@ namespace FentaNia.Tests
             interest.Close();
         }
 
+        // frmEAInterestVoucher: with one interest voucher opened from the search grid and another deleted from its row, Save
+        // writes the opened voucher; nothing goes under the deleted one.
+        [Fact]
+        public void InterestVoucherOpenedIsSavedAfterAnotherIsDeletedFromTheGrid()
+        {
+            long capital = NewAccount(7), interest = NewAccount(16);
+            long[] ids = new long[2];
+            for (int i = 0; i < 2; i++)
+            {
+                var v = new EAIntVoucher { IntVoucherNo = "I" + Name(), VoucherType = 9, VoucherDate = Day, Narration = "voucher " + i, CompanyID = Comp,
+                    CompanyYearID = Year, FromDate = new DateTime(2024, 4, 1), ToDate = Day, ROI = 12m, AccountID = capital, OnAccountID = interest, TotIntAmt = 100m };
+                ids[i] = v.SaveRecord(v, new List<EAIntVoucherDetail> { new EAIntVoucherDetail { SrNo = "1", CrDbAmt = 1000m, FromDate = v.FromDate,
+                    ToDate = Day, Principal = 1000m, ROI = 12m, IntAmt = 100m } }, true);
+            }
+            StartUiTests.LogIn();
+            EAGM.RefreshInitialTable(true, true, true, true, true);
+            var form = new frmEAInterestVoucher { Type = 9 };
+            form.Show();
+            Find<DateTimePicker>(form, "dtpFromDateSearch").Value = new DateTime(2024, 4, 1);
+            Find<DateTimePicker>(form, "dtpToDateSearch").Value = new DateTime(2025, 3, 31);
+            Call(form, "btnSearch_Click", null, EventArgs.Empty);
+            Assert.Empty(DoubleClick(form, "gcID", ids[0], "gcVoucherNo"));
+            DoubleClick(form, "gcID", ids[1], "gcDel", DialogResult.Yes);
+            Find<TextBox>(form, "txtNarration").Text = "edited";
+            Assert.Contains(StartUiTests.AnswerMessages(() => Call(form, "btnSave_Click", null, EventArgs.Empty)), m => m.Contains("Record Saved Sucessfully."));
+            form.Close();
+            Assert.Equal("edited", Scalar("SELECT Narration FROM tblEAIntVoucher WHERE IntVoucherID = @p0", ids[0]));
+            Assert.Equal(0L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM tblEAIntVoucherDetail WHERE IntVoucherID = @p0", ids[1])));
+        }
+
         // frmEAVoucher as the Opening menu opens it (13): an opening balance has no cash/bank line and loads again for editing.
         [Fact]
         public void OpeningBalanceVoucherLoadsAgain()
@@ -213,6 +252,28 @@ namespace FentaNia.Tests
             Assert.Contains(StartUiTests.AnswerMessages(() => Call(form, "btnSave_Click", null, EventArgs.Empty)), m => m.Contains("Record Saved Sucessfully."));
             form.Close();
             Assert.Equal(2L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM tblEAVoucherTrans WHERE VoucherID = @p0 AND TransType = (Amount > 0)", form.ID)));
+        }
+
+        // frmEAVoucher: with one journal opened from the search grid and another deleted from its row, Save writes the opened
+        // journal; no lines go under the deleted one, so the party's balance holds the opened journal alone.
+        [Fact]
+        public void EAVoucherOpenedIsSavedAfterAnotherIsDeletedFromTheGrid()
+        {
+            long party = NewAccount(34), expense = NewAccount(16);
+            long opened = SaveVoucher(0, 3, "J" + Name(), Line(party, -500m), Line(expense, 500m));
+            long deleted = SaveVoucher(0, 3, "J" + Name(), Line(party, -200m), Line(expense, 200m));
+            StartUiTests.LogIn();
+            var form = new frmEAVoucher { Type = 3 };
+            form.Show();
+            Call(form, "btnSearch_Click", null, EventArgs.Empty);
+            Assert.Empty(DoubleClick(form, "gcID", opened, "gcVoucherNo"));
+            DoubleClick(form, "gcID", deleted, "gcDel", DialogResult.Yes);
+            Find<TextBox>(form, "txtNarration").Text = "edited";
+            Assert.Contains(StartUiTests.AnswerMessages(() => Call(form, "btnSave_Click", null, EventArgs.Empty)), m => m.Contains("Record Saved Sucessfully."));
+            form.Close();
+            Assert.Equal("edited", Scalar("SELECT Narration FROM tblEAVoucher WHERE VoucherID = @p0", opened));
+            Assert.Equal(0L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM tblEAVoucherTrans WHERE VoucherID = @p0", deleted)));
+            Assert.Equal(-500m, Balance(party));
         }
 
         // frmVoucher as frmMainPro's voucher menus open it: two lines entered through the line box, saved, found in the search
@@ -257,6 +318,71 @@ namespace FentaNia.Tests
             // A found cash voucher comes back with its cash account, so it can be saved again.
             if (type <= 2) Assert.True(Find<ComboBox>(form, "cmbCashBankAccount").SelectedIndex >= 0);
             form.Close();
+        }
+
+        // frmVoucher: with one payment opened from the search grid, Delete on another's row answered No leaves that one alone:
+        // Save writes the opened payment.
+        [Fact]
+        public void VoucherOpenedIsSavedOverItselfAfterAnothersDeleteIsAnsweredNo()
+        {
+            long party = NewRow("INSERT INTO Customer (CustName, CustType, CompID) VALUES (@p0, 34, @p1)", Name(), Comp);
+            StartUiTests.LogIn();
+            var form = new frmVoucher { Type = 1 };
+            form.Show();
+            long[] ids = new long[2];
+            for (int i = 0; i < 2; i++)
+            {
+                Call(form, "btnAddNew_Click", null, EventArgs.Empty);
+                Find<RadioButton>(form, "rbCash").Checked = true;
+                Find<ComboBox>(form, "cmbAccount").SelectedValue = party;
+                Find<TextBox>(form, "txtAmount").Text = "250";
+                Call(form, "btnAddDetail_Click", null, EventArgs.Empty);
+                Find<TextBox>(form, "txtNarration").Text = "voucher " + i;
+                Assert.Contains(StartUiTests.AnswerMessages(() => Call(form, "btnSave_Click", null, EventArgs.Empty)), m => m.Contains("Record Saved Sucessfully."));
+                ids[i] = form.ID;
+            }
+            Call(form, "btnSearch_Click", null, EventArgs.Empty);
+            Assert.Empty(DoubleClick(form, "gcID", ids[0], "gcVoucherNo"));
+            Assert.Contains("delete this record", Assert.Single(DoubleClick(form, "gcID", ids[1], "gcDel")));
+            Find<TextBox>(form, "txtNarration").Text = "edited";
+            Assert.Contains(StartUiTests.AnswerMessages(() => Call(form, "btnSave_Click", null, EventArgs.Empty)), m => m.Contains("Record Saved Sucessfully."));
+            form.Close();
+            Assert.Equal("edited", Scalar("SELECT Narration FROM tblVoucher WHERE VoucherID = @p0", ids[0]));
+            Assert.Equal("voucher 1", Scalar("SELECT Narration FROM tblVoucher WHERE VoucherID = @p0", ids[1]));
+        }
+
+        // frmReceipt (mnuReceipt): with one party's receipt opened from the search grid, Delete on another's row by a user without
+        // the delete right leaves that one alone: Save writes the opened receipt.
+        [Fact]
+        public void ReceiptOpenedIsSavedOverItselfAfterAnothersDeleteWithoutTheRight()
+        {
+            long[] parties = { NewRow("INSERT INTO Customer (CustName, CustType, CompID) VALUES (@p0, 34, @p1)", Name(), Comp),
+                NewRow("INSERT INTO Customer (CustName, CustType, CompID) VALUES (@p0, 34, @p1)", Name(), Comp) }, ids = new long[2];
+            StartUiTests.LogIn();
+            var form = new frmReceipt { PRType = 6 };
+            form.Show();
+            for (int i = 0; i < 2; i++)
+            {
+                Assert.Contains(StartUiTests.AnswerMessages(() =>
+                {
+                    Call(form, "btnAddNew_Click", null, EventArgs.Empty);
+                    Find<ComboBox>(form, "cmbName").SelectedValue = parties[i];
+                    Find<ComboBox>(form, "cmbType").SelectedIndex = 0;
+                    Find<TextBox>(form, "txtAmount").Text = "250";
+                    Call(form, "btnAddDetail_Click", null, EventArgs.Empty);
+                    Call(form, "btnSave_Click", null, EventArgs.Empty);
+                }), m => m.Contains("Record Saved Successfully"));
+                ids[i] = form.ID;
+            }
+            Call(form, "btnSearch_Click", null, EventArgs.Empty);
+            Assert.Empty(DoubleClick(form, "gcRecID", ids[0], "gcRecNo"));
+            ManufacturingScreenTests.Field<bool[]>(form, "ButtonUserRights")[2] = false;
+            Assert.Empty(DoubleClick(form, "gcRecID", ids[1], "gcPayecDelete"));
+            Find<TextBox>(form, "txtNote").Text = "edited";
+            Assert.Contains(StartUiTests.AnswerMessages(() => Call(form, "btnSave_Click", null, EventArgs.Empty)), m => m.Contains("Record Saved Successfully"));
+            form.Close();
+            Assert.Equal("edited", Scalar("SELECT Remarks FROM Receipt WHERE RecID = @p0", ids[0]));
+            Assert.Equal(parties[1], Convert.ToInt64(Scalar("SELECT CustID FROM Receipt WHERE RecID = @p0", ids[1])));
         }
 
         // frmInterestVoucher (interest 9, depreciation 10) as a user fills it: the account's movements come in on leaving the

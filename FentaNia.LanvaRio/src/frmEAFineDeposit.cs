@@ -478,6 +478,9 @@ namespace FentaNia.LanvaRio
                     }
                     else
                     {
+                        // A deposit used elsewhere is neither deleted nor opened: ID goes back to the
+                        // deposit being edited, so a later save does not write over the used one.
+                        long editID = ID;
                         ID = Convert.ToInt64(grdSearch.CurrentRow.Cells["gcDepositID"].Value.ToString());
                         DataTable dtChange = new EAFineDeposit().GetFineDepositDetailsForChange(ID);
                         if (Convert.ToBoolean(dtChange.Rows[0]["IsEditable"]) == true)
@@ -511,6 +514,7 @@ namespace FentaNia.LanvaRio
                         else
                         {
                             MessageBox.Show("Unable to Perform Operation on Fine Deposit No- " + grdSearch.CurrentRow.Cells["gcDepositNo"].Value.ToString() + " SomeWhere Fine Deposit Used.", GV.MsgTitle, MessageBoxButtons.OKCancel);
+                            ID = editID;
                         }
                     }
                 }

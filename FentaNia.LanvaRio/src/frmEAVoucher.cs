@@ -583,8 +583,12 @@ namespace FentaNia.LanvaRio
                     {
                         if (MessageBox.Show("Are you sure, you want to delete this record?", GV.MsgTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                         {
+                            // ID points at the clicked voucher only while it is deleted, so a later
+                            // save still writes the voucher being edited.
+                            long editID = ID;
                             ID = Convert.ToInt32(grdSearch.CurrentRow.Cells["gcID"].Value.ToString());
                             new EAVoucher().DeleteVoucher(ID, Type, GV.CompanyYearID);
+                            ID = editID;
                             RefreshGrid();
                             GV.IsChangeReceiptForEasy = true;
 

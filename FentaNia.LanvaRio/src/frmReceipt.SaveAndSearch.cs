@@ -652,6 +652,9 @@ namespace FentaNia.LanvaRio
                     }
                     else if (grdSearch.Columns[e.ColumnIndex].Name == "gcPayecDelete")
                     {
+                        // As for print, ID points at the clicked voucher only while the branch runs,
+                        // so a later save still writes the voucher being edited.
+                        long editID = ID;
                         ID = Convert.ToInt64(grdSearch.CurrentRow.Cells["gcRecID"].Value.ToString());
                         if (ButtonUserRights[2])
                         {
@@ -662,6 +665,7 @@ namespace FentaNia.LanvaRio
                             {
 
                                 MessageBox.Show("You can not delete this record.", GV.MsgTitle, MessageBoxButtons.OK);
+                                ID = editID;
                                 return;
                             }
 
@@ -685,6 +689,7 @@ namespace FentaNia.LanvaRio
                                 GV.IsChangeStock = true;
                             }
                         }
+                        ID = editID;
                     }
                     else
                     {

@@ -972,7 +972,9 @@ namespace FentaNia.LanvaRio
                     {
                         // Delete needs right index 2, and a voucher whose IsEdit column is false
                         // is refused; the local IsEdit here is separate from the form field of the
-                        // same name.
+                        // same name. ID points at the clicked voucher only while the branch runs, so a
+                        // later save still writes the voucher being edited.
+                        long editID = ID;
                         if (ButtonUserRights[2])
                         {
                             ID = Convert.ToInt32(grdSearch.CurrentRow.Cells["gcID"].Value.ToString());
@@ -985,6 +987,7 @@ namespace FentaNia.LanvaRio
                                 if (!IsEdit)
                                 {
                                     MessageBox.Show("You can not delete this record.", GV.MsgTitle, MessageBoxButtons.OK);
+                                    ID = editID;
                                     return;
                                 }
                             }
@@ -999,6 +1002,7 @@ namespace FentaNia.LanvaRio
                                 GV.IsChangeStock = true;
                             }
                         }
+                        ID = editID;
                     }
                     else
                     {
