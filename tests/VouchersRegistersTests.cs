@@ -352,7 +352,7 @@ namespace FentaNia.Tests
         }
 
         // frmReceipt (mnuReceipt): with one party's receipt opened from the search grid, Delete on another's row by a user without
-        // the delete right leaves that one alone: Save writes the opened receipt.
+        // the delete right leaves that one alone: Save writes the opened receipt; with the right, the same Delete deletes it.
         [Fact]
         public void ReceiptOpenedIsSavedOverItselfAfterAnothersDeleteWithoutTheRight()
         {
@@ -380,9 +380,12 @@ namespace FentaNia.Tests
             Assert.Empty(DoubleClick(form, "gcRecID", ids[1], "gcPayecDelete"));
             Find<TextBox>(form, "txtNote").Text = "edited";
             Assert.Contains(StartUiTests.AnswerMessages(() => Call(form, "btnSave_Click", null, EventArgs.Empty)), m => m.Contains("Record Saved Successfully"));
+            ManufacturingScreenTests.Field<bool[]>(form, "ButtonUserRights")[2] = true;
+            Assert.Single(DoubleClick(form, "gcRecID", ids[1], "gcPayecDelete", DialogResult.Yes)); // the question, answered Yes
             form.Close();
             Assert.Equal("edited", Scalar("SELECT Remarks FROM Receipt WHERE RecID = @p0", ids[0]));
             Assert.Equal(parties[1], Convert.ToInt64(Scalar("SELECT CustID FROM Receipt WHERE RecID = @p0", ids[1])));
+            Assert.Equal(0, Convert.ToInt32(Scalar("SELECT IsActive FROM Receipt WHERE RecID = @p0", ids[1])));
         }
 
         // frmInterestVoucher (interest 9, depreciation 10) as a user fills it: the account's movements come in on leaving the

@@ -70,10 +70,11 @@ END //
 
 -- A voucher: header (with the mirror's party as HavalaCustID and the party's PrintBal) and lines, named as frmReceipt's
 -- cmbPayRec names them (the company's terms 4 CrTerm for PayRec 0, 5 DbTerm for 1). RecID 0 gives the empty lines table a new
--- voucher starts with.
+-- voucher starts with. IsDelete, which the screens' deletes ask before deleting, is true: nothing here locks a voucher.
 CREATE OR REPLACE PROCEDURE USP_GetReceiptByID(IN RecID BIGINT)
 BEGIN
-  SELECT r.*, IFNULL(c.CustName, '') AS CustName, IFNULL(c.PrintBal, 0) AS PrintBal, IFNULL(h.CustID, 0) AS HavalaCustID
+  SELECT r.*, IFNULL(c.CustName, '') AS CustName, IFNULL(c.PrintBal, 0) AS PrintBal, IFNULL(h.CustID, 0) AS HavalaCustID,
+    AsBool(1) AS IsDelete
   FROM Receipt r LEFT JOIN Customer c ON c.CustID = r.CustID LEFT JOIN Receipt h ON h.RecID = r.HavaloRecID AND r.HavaloRecID > 0
   WHERE r.RecID = RecID;
   SELECT d.RecDetID, CAST(d.PayRec AS SIGNED) AS PayRec, IFNULL(m.TermName, '') AS PayRecName, CAST(d.PayMode AS SIGNED) AS PayMode,
