@@ -1050,28 +1050,19 @@ namespace FentaNia.LanvaRio
 					}
 					else if (this.grdSearch.Columns[e.ColumnIndex].Name == "gcDel")
 					{
-						// As for print, ID points at the clicked voucher only while it is deleted (a
-						// refused delete included), so a later save still writes the voucher being edited.
-						long editID = this.ID;
-						this.ID = Convert.ToInt64(this.grdSearch.CurrentRow.Cells["gcID"].Value.ToString());
-						try
+						// The clicked voucher; the form's ID (what Save writes) stays on the voucher being edited.
+						long SearchID = Convert.ToInt64(this.grdSearch.CurrentRow.Cells["gcID"].Value.ToString());
+						// Deleting needs right slot 2 and a confirmation. The tour, customer and
+						// tour-end flag are passed so the removal can be applied to that tour.
+						if (this.ButtonUserRights[2] && MessageBox.Show("Are You Sure   You Want To Delete " + this.grdSearch.CurrentRow.Cells["gcTourName"].Value.ToString() + " ", GV.MsgTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
 						{
-							// Deleting needs right slot 2 and a confirmation. The tour, customer and
-							// tour-end flag are passed so the removal can be applied to that tour.
-							if (this.ButtonUserRights[2] && MessageBox.Show("Are You Sure   You Want To Delete " + this.grdSearch.CurrentRow.Cells["gcTourName"].Value.ToString() + " ", GV.MsgTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+							this.objTIR.CompID = GV.CompanyID;
+							this.objTIR.DeleteTourIR(Convert.ToInt64(this.grdSearch.CurrentRow.Cells["gcTourID"].Value.ToString()), Convert.ToInt64(this.grdSearch.CurrentRow.Cells["gcCustID"].Value.ToString()), GV.CompanyID, GV.RoundOffBase, SearchID, Convert.ToBoolean(this.IsTourEnd), this.IRType);
+							this.refreshgrid();
+							if (!this.ButtonUserRights[1])
 							{
-								this.objTIR.CompID = GV.CompanyID;
-								this.objTIR.DeleteTourIR(Convert.ToInt64(this.grdSearch.CurrentRow.Cells["gcTourID"].Value.ToString()), Convert.ToInt64(this.grdSearch.CurrentRow.Cells["gcCustID"].Value.ToString()), GV.CompanyID, GV.RoundOffBase, this.ID, Convert.ToBoolean(this.IsTourEnd), this.IRType);
-								this.refreshgrid();
-								if (!this.ButtonUserRights[1])
-								{
-									this.btnSave.Enabled = false;
-								}
+								this.btnSave.Enabled = false;
 							}
-						}
-						finally
-						{
-							this.ID = editID;
 						}
 					}
 					else
