@@ -43,6 +43,15 @@ namespace FentaNia.Tests
             Click(form, "grdSearch_CellDoubleClick", found, new DataGridViewCellEventArgs(found.Columns[column].Index, 0));
         }
 
+        // The user double-clicks, in the given column, the search grid's row whose idColumn holds id.
+        static void DoubleClickFound(Form form, string idColumn, long id, string column)
+        {
+            DataGridView found = Find<DataGridView>(form, "grdSearch");
+            DataGridViewRow row = found.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToInt64(r.Cells[idColumn].Value) == id);
+            found.CurrentCell = row.Cells[column];
+            Click(form, "grdSearch_CellDoubleClick", found, new DataGridViewCellEventArgs(found.Columns[column].Index, row.Index));
+        }
+
         // frmBill as mnuSale / mnuPurchase open it (frmMainPro; frmMainUltimate's Purchase too).
         static frmBill OpenBill(int billType)
         {
@@ -246,14 +255,7 @@ namespace FentaNia.Tests
             long party = NewParty(34), ring = NewItem();
             StartUiTests.LogIn();
             frmBill form = OpenBill(25);
-            DataGridView found = Find<DataGridView>(form, "grdSearch");
             var ids = new Dictionary<string, long>();
-            Action<string, string> doubleClick = (remarks, column) =>
-            {
-                DataGridViewRow row = found.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToInt64(r.Cells["gcBillID"].Value) == ids[remarks]);
-                found.CurrentCell = row.Cells[column];
-                Click(form, "grdSearch_CellDoubleClick", found, new DataGridViewCellEventArgs(found.Columns[column].Index, row.Index));
-            };
             Action<string> save = remarks => { Find<TextBox>(form, "txtRemarks").Text = remarks; Click(form, "btnSave_Click"); };
             Func<string, object> remarksOf = sale => Scalar("SELECT Remarks FROM Bill WHERE BillID = @p0", ids[sale]);
             List<string> shown = StartUiTests.AnswerMessages(() =>
@@ -268,9 +270,9 @@ namespace FentaNia.Tests
                 }
                 Find<ComboBox>(form, "cmbNameSearch").SelectedValue = party;
                 Click(form, "btnSearch_Click");
-                doubleClick("first", "gcBillNoSearch");
+                DoubleClickFound(form, "gcBillID", ids["first"], "gcBillNoSearch");
                 ManufacturingScreenTests.Field<bool[]>(form, "ButtonUserRights")[2] = false;
-                doubleClick("second", "gcDeleteSearch");
+                DoubleClickFound(form, "gcBillID", ids["second"], "gcDeleteSearch");
                 save("edited");
             });
             Assert.Empty(shown);
@@ -281,8 +283,8 @@ namespace FentaNia.Tests
             shown = StartUiTests.AnswerMessages(() =>
             {
                 Click(form, "btnSearch_Click");
-                doubleClick("first", "gcBillNoSearch");
-                doubleClick("third", "gcDeleteSearch");
+                DoubleClickFound(form, "gcBillID", ids["first"], "gcBillNoSearch");
+                DoubleClickFound(form, "gcBillID", ids["third"], "gcDeleteSearch");
                 save("edited again");
             }, DialogResult.Yes);
             form.Close();
@@ -302,13 +304,6 @@ namespace FentaNia.Tests
             StartUiTests.LogIn();
             var form = new frmBill2 { BillType = 25 };
             var ids = new List<long>();
-            DataGridView found = Find<DataGridView>(form, "grdSearch");
-            Action<long, string> doubleClick = (id, column) =>
-            {
-                DataGridViewRow row = found.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToInt64(r.Cells["gcBillID"].Value) == id);
-                found.CurrentCell = row.Cells[column];
-                Click(form, "grdSearch_CellDoubleClick", found, new DataGridViewCellEventArgs(found.Columns[column].Index, row.Index));
-            };
             List<string> shown = StartUiTests.AnswerMessages(() =>
             {
                 form.Show();
@@ -332,9 +327,9 @@ namespace FentaNia.Tests
                 Click(form, "cmbAccTypeSearch_Leave");
                 Find<ComboBox>(form, "cmbNameSearch").SelectedValue = party;
                 Click(form, "btnSearch_Click");
-                doubleClick(ids[0], "gcBillNoSearch");
+                DoubleClickFound(form, "gcBillID", ids[0], "gcBillNoSearch");
                 ManufacturingScreenTests.Field<bool[]>(form, "ButtonUserRights")[2] = false;
-                doubleClick(ids[1], "gcDeleteSearch");
+                DoubleClickFound(form, "gcBillID", ids[1], "gcDeleteSearch");
                 Find<TextBox>(form, "txtRemarks").Text = "edited";
                 Click(form, "btnSave_Click");
             });
@@ -787,13 +782,6 @@ namespace FentaNia.Tests
             EAGM.RefreshInitialTable(true, true, true, true, true); // as frmMainPro loads them at start
             frmEAInvoice form = new frmEAInvoice { InvoiceType = 12 };
             var ids = new List<long>();
-            DataGridView found = Find<DataGridView>(form, "grdSearch");
-            Action<long, string> doubleClick = (id, column) =>
-            {
-                DataGridViewRow row = found.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToInt64(r.Cells["gcInvoiceID"].Value) == id);
-                found.CurrentCell = row.Cells[column];
-                Click(form, "grdSearch_CellDoubleClick", found, new DataGridViewCellEventArgs(found.Columns[column].Index, row.Index));
-            };
             List<string> shown = StartUiTests.AnswerMessages(() =>
             {
                 form.Show();
@@ -815,9 +803,9 @@ namespace FentaNia.Tests
                 }
                 Find<ComboBox>(form, "cmbNameSearch").SelectedValue = (int)acc;
                 Click(form, "btnSearch_Click");
-                doubleClick(ids[0], "gcInvoiceNo");
+                DoubleClickFound(form, "gcInvoiceID", ids[0], "gcInvoiceNo");
                 ManufacturingScreenTests.Field<bool[]>(form, "ButtonUserRights")[2] = false;
-                doubleClick(ids[1], "gcDelete");
+                DoubleClickFound(form, "gcInvoiceID", ids[1], "gcDelete");
                 Find<TextBox>(form, "txtNarration").Text = "edited";
                 Click(form, "btnSave_Click");
             });
@@ -969,13 +957,6 @@ namespace FentaNia.Tests
             StartUiTests.LogIn();
             frmGSTPurchase form = new frmGSTPurchase();
             var ids = new List<long>();
-            DataGridView found = Find<DataGridView>(form, "grdSearch");
-            Action<long, string> doubleClick = (id, column) =>
-            {
-                DataGridViewRow row = found.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToInt64(r.Cells["gcPurchaseID"].Value) == id);
-                found.CurrentCell = row.Cells[column];
-                Click(form, "grdSearch_CellDoubleClick", found, new DataGridViewCellEventArgs(found.Columns[column].Index, row.Index));
-            };
             Func<long, object> narrationOf = id => Scalar("SELECT Narration FROM tblGSTPurchase WHERE PurchaseID = @p0", id);
             List<string> shown = StartUiTests.AnswerMessages(() =>
             {
@@ -1000,8 +981,8 @@ namespace FentaNia.Tests
                 Find<ComboBox>(form, "cmbNameSearch").SelectedValue = supplier;
                 Find<DateTimePicker>(form, "dtpFromDateSearch").Value = new DateTime(2024, 4, 1); // the seed's company year
                 Click(form, "btnSearch_Click");
-                doubleClick(ids[0], "gcPurchaseNo");
-                doubleClick(ids[1], "gcPrint");
+                DoubleClickFound(form, "gcPurchaseID", ids[0], "gcPurchaseNo");
+                DoubleClickFound(form, "gcPurchaseID", ids[1], "gcPrint");
                 Find<TextBox>(form, "txtNarration").Text = "edited";
                 Click(form, "btnSave_Click");
             });
@@ -1011,9 +992,9 @@ namespace FentaNia.Tests
             {
                 Find<DateTimePicker>(form, "dtpFromDateSearch").Value = new DateTime(2024, 4, 1);
                 Click(form, "btnSearch_Click");
-                doubleClick(ids[0], "gcPurchaseNo");
+                DoubleClickFound(form, "gcPurchaseID", ids[0], "gcPurchaseNo");
                 ManufacturingScreenTests.Field<bool[]>(form, "ButtonUserRights")[2] = false;
-                doubleClick(ids[1], "gcDel");
+                DoubleClickFound(form, "gcPurchaseID", ids[1], "gcDel");
                 Find<TextBox>(form, "txtNarration").Text = "edited again";
                 Click(form, "btnSave_Click");
             }));
@@ -1322,13 +1303,6 @@ namespace FentaNia.Tests
             StartUiTests.LogIn();
             var form = new frmRawMaterial { BillType = 21 };
             var ids = new List<long>();
-            DataGridView found = Find<DataGridView>(form, "grdSearch");
-            Action<long, string> doubleClick = (id, column) =>
-            {
-                DataGridViewRow row = found.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToInt64(r.Cells["gcBillID"].Value) == id);
-                found.CurrentCell = row.Cells[column];
-                Click(form, "grdSearch_CellDoubleClick", found, new DataGridViewCellEventArgs(found.Columns[column].Index, row.Index));
-            };
             List<string> shown = StartUiTests.AnswerMessages(() =>
             {
                 form.Show();
@@ -1348,14 +1322,14 @@ namespace FentaNia.Tests
                 }
                 Find<ComboBox>(form, "cmbNameSearch").SelectedValue = party;
                 Click(form, "btnSearch_Click");
-                doubleClick(ids[0], "gcBillNoSearch");
+                DoubleClickFound(form, "gcBillID", ids[0], "gcBillNoSearch");
             });
             Assert.Equal(new[] { "Record Saved Successfully||", "Record Saved Successfully||" }, shown);
-            Assert.NotNull(PrintedTables(() => StartUiTests.AnswerMessages(() => doubleClick(ids[1], "gcPrint")))["BillDetails"]);
+            Assert.NotNull(PrintedTables(() => StartUiTests.AnswerMessages(() => DoubleClickFound(form, "gcBillID", ids[1], "gcPrint")))["BillDetails"]);
             ManufacturingScreenTests.Field<bool[]>(form, "ButtonUserRights")[2] = false;
             shown = StartUiTests.AnswerMessages(() =>
             {
-                doubleClick(ids[1], "gcDeleteSearch");
+                DoubleClickFound(form, "gcBillID", ids[1], "gcDeleteSearch");
                 Find<TextBox>(form, "txtRemarks").Text = "edited";
                 Click(form, "btnSave_Click");
             });

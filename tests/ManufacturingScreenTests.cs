@@ -681,23 +681,8 @@ namespace FentaNia.Tests
                     jobs[i] = f.ID;
                 }
                 Assert.NotEqual(jobs[0], jobs[1]);
-                DataGridView grid = Find<DataGridView>(f, "grdSearch");
-                Find<ComboBox>(f, "cmbKarigarSearch").Text = karigar;
-                Assert.Empty(StartUiTests.AnswerMessages(() => Call(f, "btnSearch_Click", f, EventArgs.Empty)));
-                DataGridViewRow Row(long job) => grid.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToInt64(r.Cells["gcProcessID"].Value) == job);
-                void DoubleClick(long job, string column)
-                {
-                    grid.CurrentCell = Row(job).Cells[column];
-                    Assert.Empty(StartUiTests.AnswerMessages(() => Call(f, "grdSearch_CellDoubleClick", grid, new DataGridViewCellEventArgs(grid.Columns[column].Index, Row(job).Index))));
-                }
-                DoubleClick(jobs[0], "gcProcessNo");
+                DeleteCellWithoutRightsLeavesTheEditedEntry(f, karigar);
                 Assert.Equal(jobs[0], f.ID);
-                Field<bool[]>(f, "ButtonUserRights")[2] = false;
-                DoubleClick(jobs[1], "gcDeleteSearch");
-                Find<TextBox>(f, "txtRemarks").Text = "edited";
-                Assert.Contains(StartUiTests.AnswerMessages(() => Find<Button>(f, "btnSave").PerformClick()), m => m.Contains("Save Record Successfully"));
-                Assert.Equal("edited", Scalar("SELECT Remarks FROM ProcessNew WHERE ProcessID = @p0", jobs[0]));
-                Assert.Equal("job 1", Scalar("SELECT Remarks FROM ProcessNew WHERE ProcessID = @p0", jobs[1]));
             }
             finally { f.Close(); }
         }

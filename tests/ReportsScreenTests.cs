@@ -268,6 +268,16 @@ namespace FentaNia.Tests
             Assert.DoesNotContain(c, listed);
         }
 
+        // On Due List, the user searches, ticks the party, writes the reminder and presses WhatsApp; gives back the messages shown.
+        static List<string> SendDueListWhatsApp(long party) => Open(new frmDueList(), f =>
+        {
+            Ui.Call(f, "btnSearch_Click", null, EventArgs.Empty);
+            DataGridView grid = f.Controls.Find("grdDetails", true).OfType<DataGridView>().First();
+            grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToInt64(r.Cells["gcCustID"].Value) == party).Cells["gcChkSMS"].Value = true;
+            f.Controls.Find("txtMessage", true).First().Text = "Dear <CUSTNAME>, <AMOUNT> is due";
+            Ui.Call(f, "btnWhatsapp_Click", null, EventArgs.Empty);
+        });
+
         // Due List's WhatsApp (Reports > Due List): the ticked party is sent the reminder and its last WhatsApp date is stamped.
         [Fact]
         public void DueListWhatsAppStampsThePartysDate()
@@ -277,14 +287,7 @@ namespace FentaNia.Tests
             SaveBill(25, a, NewItem(Name()), 500, 0);
             Scalar("UPDATE Customer SET LastWhatsappDate = '2000-01-01' WHERE CompID = @p0", Comp); // none went out in the last minutes
             CommonFunctions.wSender = new WhatsApp.WhatsAppSender(); // as Program.Main makes it
-            Open(new frmDueList(), f =>
-            {
-                Ui.Call(f, "btnSearch_Click", null, EventArgs.Empty);
-                DataGridView grid = f.Controls.Find("grdDetails", true).OfType<DataGridView>().First();
-                grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToInt64(r.Cells["gcCustID"].Value) == a).Cells["gcChkSMS"].Value = true;
-                f.Controls.Find("txtMessage", true).First().Text = "Dear <CUSTNAME>, <AMOUNT> is due";
-                Ui.Call(f, "btnWhatsapp_Click", null, EventArgs.Empty);
-            });
+            SendDueListWhatsApp(a);
             Assert.Equal(DateTime.Today, Convert.ToDateTime(Scalar("SELECT LastWhatsappDate FROM Customer WHERE CustID = @p0", a)).Date);
         }
 
@@ -302,14 +305,7 @@ namespace FentaNia.Tests
             List<string> shown;
             try
             {
-                shown = Open(new frmDueList(), f =>
-                {
-                    Ui.Call(f, "btnSearch_Click", null, EventArgs.Empty);
-                    DataGridView grid = f.Controls.Find("grdDetails", true).OfType<DataGridView>().First();
-                    grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToInt64(r.Cells["gcCustID"].Value) == a).Cells["gcChkSMS"].Value = true;
-                    f.Controls.Find("txtMessage", true).First().Text = "Dear <CUSTNAME>, <AMOUNT> is due";
-                    Ui.Call(f, "btnWhatsapp_Click", null, EventArgs.Empty);
-                });
+                shown = SendDueListWhatsApp(a);
             }
             finally { GV.WhatsappMaximumMsgLimitInDueList = limit; }
             Assert.Contains(shown, m => m.Contains("You Can Send Message After"));

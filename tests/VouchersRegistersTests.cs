@@ -471,18 +471,11 @@ namespace FentaNia.Tests
             form.Show();
             long opened = SaveOrder(form, party, item, "5"), kept = SaveOrder(form, other, item, "3");
             Call(form, "btnSearch_Click", null, EventArgs.Empty);
-            DataGridView grid = Find<DataGridView>(form, "grdSearch");
-            Action<long, string> click = (id, name) =>
-            {
-                DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToInt64(r.Cells["gcOrderIDS"].Value) == id);
-                grid.CurrentCell = row.Cells[name];
-                Call(form, "grdSearch_CellDoubleClick", null, new DataGridViewCellEventArgs(grid.Columns[name].Index, row.Index));
-            };
-            Assert.Empty(StartUiTests.AnswerMessages(() => click(opened, "gcOrderNoS")));
+            Assert.Empty(DoubleClick(form, "gcOrderIDS", opened, "gcOrderNoS"));
             if (column == "gcPrint")
-                PrintedTables(() => StartUiTests.AnswerMessages(() => click(kept, column)));
+                PrintedTables(() => DoubleClick(form, "gcOrderIDS", kept, column));
             else
-                Assert.Contains("Delete Order No.", Assert.Single(StartUiTests.AnswerMessages(() => click(kept, column))));
+                Assert.Contains("Delete Order No.", Assert.Single(DoubleClick(form, "gcOrderIDS", kept, column)));
             Assert.Contains(StartUiTests.AnswerMessages(() => Call(form, "btnSave_Click", null, EventArgs.Empty)), m => m.Contains("Record Saved Successfully"));
             form.Close();
             Assert.Equal(other, Convert.ToInt64(Scalar("SELECT CustID FROM tblOrder WHERE OrderID = @p0", kept)));
