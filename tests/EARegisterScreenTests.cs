@@ -106,6 +106,17 @@ namespace FentaNia.Tests
             finally { GV.UserRights = rights; f.Close(); }
         }
 
+        // GSTR-2 ITCR (Type 4), opened on the fly as frmEAGSTR2's Print opens it, has no data or layout: it says so, as its CSV does.
+        [Fact]
+        public void Gstr2ItcrPrintSaysNoRecordsAvailable()
+        {
+            StartUiTests.LogIn();
+            var f = new frmEARptGSTR2 { Type = 4, OnTheFly = true, FromDate = Day, ToDate = Day };
+            List<string> shown = StartUiTests.AnswerMessages(() => f.Show());
+            f.Close();
+            Assert.Contains(shown, m => m.Contains("No Records Available."));
+        }
+
         // A GST sale printed from its invoice window (frmEARptInvoice) and printed again there shows its tax lines once.
         [Fact]
         public void InvoicePrintedTwiceShowsItsTaxLinesOnce()

@@ -165,6 +165,10 @@ namespace FentaNia.LanvaRio
                             rptView.RefreshReport();
                         }
                     }
+                    else
+                    {
+                        MessageBox.Show("No Records Available.", GV.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Stop);
+                    }
                 }
                 catch (Exception ex)
                 {
