@@ -338,6 +338,49 @@ namespace FentaNia.Tests
             Assert.Equal(tourName, slip["Tour"].Rows[0]["TourName"]);
             Assert.Equal(12m, Convert.ToDecimal(slip["TourDetails"].Rows.Cast<DataRow>().Single()["Net"]));
         }
+
+        [Fact] // An issue opened from the search grid and cancelled, then Add New: the new issue gets its own number and holds
+        // only the line entered for it.
+        public void TourIssueAddedAfterViewingAnotherHasItsNumberAndOnlyItsLines()
+        {
+            StartUiTests.LogIn("ultiowner");
+            int comp = GV.CompanyID;
+            long man = NewRow("INSERT INTO Customer (CustName, CustType, CompID) VALUES (@p0, 18, @p1)", Name(), comp);
+            long tour = NewRow("INSERT INTO Tour (TourName, CustID, StartDate, CompID) VALUES (@p0, @p1, @p2, @p3)", Name(), man, DateTime.Today, comp);
+            long chain = NewRow("INSERT INTO ItemMaster (ItemName, CatID, CompID) VALUES (@p0, 1, @p1)", Name(), comp);
+            Scalar("INSERT INTO ItemStock (ItemID, Date, RefType, Net, Gross, CompID) VALUES (@p0, @p1, 21, 50, 50, @p2)", chain, DateTime.Today, comp);
+            Assert.Contains("Record Saved Successfully", string.Join("/", TourVoucher(39, tour, (chain, "5"))));
+            long first = Convert.ToInt64(Scalar("SELECT MAX(TourIRID) FROM TourIR WHERE TourID = @p0", tour));
+
+            frmTourIR f = new frmTourIR { IRType = 39 };
+            Assert.Empty(StartUiTests.AnswerMessages(() =>
+            {
+                f.Show();
+                Find<Button>(f, "btnSearch").PerformClick();
+                DataGridView search = Find<DataGridView>(f, "grdSearch");
+                DataGridViewRow row = search.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToInt64(r.Cells["gcID"].Value) == first);
+                search.CurrentCell = row.Cells["gcTourName"];
+                Call(f, "grdSearch_CellDoubleClick", search, new DataGridViewCellEventArgs(search.CurrentCell.ColumnIndex, row.Index));
+            }));
+            StartUiTests.AnswerMessages(() => Find<Button>(f, "btnCancel").PerformClick(), DialogResult.Yes);
+            Assert.Empty(StartUiTests.AnswerMessages(() => Find<Button>(f, "btnAddNew").PerformClick()));
+            Assert.NotEqual("", Find<TextBox>(f, "txtTripNo").Text);
+            Assert.Contains("Record Saved Successfully", string.Join("/", StartUiTests.AnswerMessages(() =>
+            {
+                Find<ComboBox>(f, "cmbTourName").SelectedValue = tour;
+                Find<ComboBox>(f, "cmbItem").SelectedValue = chain;
+                Call(f, "cmbItem_Leave", f, EventArgs.Empty);
+                Find<TextBox>(f, "txtGross").Text = "2";
+                Call(f, "CalculateNet");
+                Find<Button>(f, "btnAdd").PerformClick();
+                Find<Button>(f, "btnSave").PerformClick();
+            })));
+            f.Close();
+            long second = Convert.ToInt64(Scalar("SELECT MAX(TourIRID) FROM TourIR WHERE TourID = @p0", tour));
+            Assert.NotEqual(first, second);
+            Assert.Equal(2m, Convert.ToDecimal(Scalar("SELECT SUM(Gross) FROM TourIRDetails WHERE TourIRID = @p0", second)));
+            Assert.Equal(5m, Convert.ToDecimal(Scalar("SELECT SUM(Gross) FROM TourIRDetails WHERE TourIRID = @p0", first)));
+        }
         [Fact] // The Ultimate company's Master menu offers the tour screen (the seed allows tours); a tour for the seed's
         // Sales Person is made on it; its stock summary, of a tour with no goods yet, says so.
         public void UltimateMenuMakesATourForTheSeedSalesPersonAndPrintsItsStock()

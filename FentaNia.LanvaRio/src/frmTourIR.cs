@@ -560,9 +560,9 @@ namespace FentaNia.LanvaRio
 		}
 
 		/// <summary>
-		/// Starts a blank voucher: generates the number, clears pnlMain, unlocks editing, reloads
-		/// the combos and resets ID, the dates and the tour-end flag. Focus goes to the date when
-		/// GV.FocusOnDate is set, otherwise to the tour.
+		/// Starts a blank voucher: clears pnlMain and the item rows, unlocks editing, resets ID
+		/// before generating the number, reloads the combos and resets the dates and the tour-end
+		/// flag. Focus goes to the date when GV.FocusOnDate is set, otherwise to the tour.
 		/// </summary>
 		private void btnAddNew_Click(object sender, EventArgs e)
 		{
@@ -571,6 +571,7 @@ namespace FentaNia.LanvaRio
 				this.SetCode();
 				this.pnlItemStock.Visible = false;
 				FentaNiaLib.Utilities.FormNavigation.ClearControls(this.pnlMain.Controls);
+				this.Dts.Rows.Clear();
 				FentaNiaLib.Utilities.FormNavigation.EnableEditing(this, true, this.ButtonUserRights);
 				if (this.OnTheFlyAdd)
 				{
@@ -587,6 +588,7 @@ namespace FentaNia.LanvaRio
 				{
 					this.cmbTourName.Focus();
 				}
+				this.ID = 0L;
 				this.SetCode();
 				// A new voucher can be saved only with right slot 0.
 				if (this.ButtonUserRights[0])
@@ -595,7 +597,6 @@ namespace FentaNia.LanvaRio
 				}
 				this.IsTourEnd = false;
 				this.FillComboBoxes();
-				this.ID = 0L;
 				this.dtpDate.Value = DateTime.Now;
 				this.dtpFromDateSearch.Value = DateTime.Today.AddMonths(-1);
 				this.dtpToDateSearch.Value = DateTime.Today.AddHours(23.0).AddMinutes(59.0).AddSeconds(59.0);
