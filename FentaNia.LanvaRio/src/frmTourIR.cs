@@ -553,7 +553,7 @@ namespace FentaNia.LanvaRio
 						this.btnAdd_Click(sender, e);
 						// After the add, the combo is set back to the last grid row's item, so
 						// Alt+R can be repeated for the same item.
-						this.cmbItem.SelectedValue = Convert.ToInt64(this.dgvTourDetails.Rows[this.dgvTourDetails.RowCount - 1].Cells["gcItemId"].Value);
+						this.cmbItem.SelectedValue = Convert.ToInt64(this.dgvTourDetails.Rows[this.dgvTourDetails.RowCount - 1].Cells["gcISID"].Value);
 					}
 				}
 			}
@@ -766,7 +766,7 @@ namespace FentaNia.LanvaRio
 		}
 
 		/// <summary>
-		/// Returns false when any Dts row's ItemID equals the item combo's SelectedValue. The loop
+		/// Returns false when any Dts row's ISID equals the item combo's SelectedValue. The loop
 		/// uses the grid's row count to index Dts, relying on the grid being bound to Dts so the
 		/// counts agree, and it scans every row without stopping early.
 		/// </summary>
@@ -775,8 +775,8 @@ namespace FentaNia.LanvaRio
 			int duplicate = 0;
 			for (int i = 0; i <= this.dgvTourDetails.Rows.Count - 1; i++)
 			{
-				long itemID = Convert.ToInt64(this.Dts.Rows[i]["ItemID"]);
-				if (itemID == Convert.ToInt64(this.cmbItem.SelectedValue))
+				long isid = Convert.ToInt64(this.Dts.Rows[i]["ISID"]);
+				if (isid == Convert.ToInt64(this.cmbItem.SelectedValue))
 				{
 					duplicate = 1;
 				}
@@ -820,7 +820,7 @@ namespace FentaNia.LanvaRio
 				if (this.gridcheck() && this.UpdateNew == 0)
 				{
 					DataRow dataRow = this.Dts.NewRow();
-					dataRow["TIRDetailsID"] = this.ID;
+					dataRow["TIRDetailsID"] = 0L;
 					dataRow["ItemName"] = this.cmbItem.Text;
 					dataRow["ISID"] = this.cmbItem.SelectedValue;
 					dataRow["ItemID"] = this.ItemID;
@@ -874,14 +874,14 @@ namespace FentaNia.LanvaRio
 
 		/// <summary>
 		/// Overwrites row selectedRow in place with the entry boxes. Unlike the append path there
-		/// is no empty-text fallback, so every weight box must hold a number. ItemID is taken
-		/// directly from the combo's SelectedValue.
+		/// is no empty-text fallback, so every weight box must hold a number. ItemID is looked up
+		/// from the stock row of the combo's SelectedValue (an ISID), as the append path does.
 		/// </summary>
 		private void update()
 		{
 			this.Dts.Rows[this.selectedRow]["ItemName"] = this.cmbItem.Text;
 			this.Dts.Rows[this.selectedRow]["ISID"] = this.cmbItem.SelectedValue;
-			this.Dts.Rows[this.selectedRow]["ItemID"] = Convert.ToInt64(this.cmbItem.SelectedValue);
+			this.Dts.Rows[this.selectedRow]["ItemID"] = Convert.ToInt64(new ItemStock().GetItemStockByISID(Convert.ToInt64(this.cmbItem.SelectedValue)).Rows[0]["ItemID"]);
 			this.Dts.Rows[this.selectedRow]["Gross"] = Convert.ToDecimal(this.txtGross.Text.Trim());
 			this.Dts.Rows[this.selectedRow]["Less"] = Convert.ToDecimal(this.txtLess.Text.Trim());
 			this.Dts.Rows[this.selectedRow]["Net"] = Convert.ToDecimal(this.txtNet.Text.Trim());
