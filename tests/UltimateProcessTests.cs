@@ -339,8 +339,8 @@ namespace FentaNia.Tests
             Assert.Equal(12m, Convert.ToDecimal(slip["TourDetails"].Rows.Cast<DataRow>().Single()["Net"]));
         }
 
-        [Fact] // An issue opened from the search grid and cancelled, then Add New: the new issue gets its own number and holds
-        // only the line entered for it.
+        [Fact] // An issue opened from the search grid, its line taken up for editing and the edit cancelled, then Add New: the
+        // new issue gets its own number and holds only the line entered for it.
         public void TourIssueAddedAfterViewingAnotherHasItsNumberAndOnlyItsLines()
         {
             StartUiTests.LogIn("ultiowner");
@@ -361,6 +361,8 @@ namespace FentaNia.Tests
                 DataGridViewRow row = search.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToInt64(r.Cells["gcID"].Value) == first);
                 search.CurrentCell = row.Cells["gcTourName"];
                 Call(f, "grdSearch_CellDoubleClick", search, new DataGridViewCellEventArgs(search.CurrentCell.ColumnIndex, row.Index));
+                DataGridView lines = Find<DataGridView>(f, "dgvTourDetails");
+                Call(f, "dgvTourDetails_CellDoubleClick", lines, new DataGridViewCellEventArgs(lines.Columns["gcItemNM"].Index, 0));
             }));
             StartUiTests.AnswerMessages(() => Find<Button>(f, "btnCancel").PerformClick(), DialogResult.Yes);
             Assert.Empty(StartUiTests.AnswerMessages(() => Find<Button>(f, "btnAddNew").PerformClick()));

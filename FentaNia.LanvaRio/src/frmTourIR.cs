@@ -560,9 +560,10 @@ namespace FentaNia.LanvaRio
 		}
 
 		/// <summary>
-		/// Starts a blank voucher: clears pnlMain and the item rows, unlocks editing, resets ID
-		/// before generating the number, reloads the combos and resets the dates and the tour-end
-		/// flag. Focus goes to the date when GV.FocusOnDate is set, otherwise to the tour.
+		/// Starts a blank voucher: clears pnlMain and the item rows (ending any line edit), unlocks
+		/// editing, resets ID before generating the number, reloads the combos and resets the dates
+		/// and the tour-end flag. Focus goes to the date when GV.FocusOnDate is set, otherwise to
+		/// the tour.
 		/// </summary>
 		private void btnAddNew_Click(object sender, EventArgs e)
 		{
@@ -572,6 +573,7 @@ namespace FentaNia.LanvaRio
 				this.pnlItemStock.Visible = false;
 				FentaNiaLib.Utilities.FormNavigation.ClearControls(this.pnlMain.Controls);
 				this.Dts.Rows.Clear();
+				this.UpdateNew = 0;
 				FentaNiaLib.Utilities.FormNavigation.EnableEditing(this, true, this.ButtonUserRights);
 				if (this.OnTheFlyAdd)
 				{
