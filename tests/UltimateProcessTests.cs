@@ -383,6 +383,48 @@ namespace FentaNia.Tests
             Assert.Equal(2m, Convert.ToDecimal(Scalar("SELECT SUM(Gross) FROM TourIRDetails WHERE TourIRID = @p0", second)));
             Assert.Equal(5m, Convert.ToDecimal(Scalar("SELECT SUM(Gross) FROM TourIRDetails WHERE TourIRID = @p0", first)));
         }
+
+        [Fact] // A line of one issue taken up for editing, then another issue opened from the search grid and an item added to
+        // it: the item is a new line of that issue and its own line stays.
+        public void TourIssueOpenedWhileALineOfAnotherWasTakenUpGetsTheAddedLine()
+        {
+            StartUiTests.LogIn("ultiowner");
+            int comp = GV.CompanyID;
+            long man = NewRow("INSERT INTO Customer (CustName, CustType, CompID) VALUES (@p0, 18, @p1)", Name(), comp);
+            long tour = NewRow("INSERT INTO Tour (TourName, CustID, StartDate, CompID) VALUES (@p0, @p1, @p2, @p3)", Name(), man, DateTime.Today, comp);
+            long chain = NewRow("INSERT INTO ItemMaster (ItemName, CatID, CompID) VALUES (@p0, 1, @p1)", Name(), comp);
+            long ring = NewRow("INSERT INTO ItemMaster (ItemName, CatID, CompID) VALUES (@p0, 1, @p1)", Name(), comp);
+            foreach (long item in new[] { chain, ring })
+                Scalar("INSERT INTO ItemStock (ItemID, Date, RefType, Net, Gross, CompID) VALUES (@p0, @p1, 21, 50, 50, @p2)", item, DateTime.Today, comp);
+            Assert.Contains("Record Saved Successfully", string.Join("/", TourVoucher(39, tour, (chain, "5"))));
+            Assert.Contains("Record Saved Successfully", string.Join("/", TourVoucher(39, tour, (ring, "3"))));
+            long[] ids = Scalar("SELECT GROUP_CONCAT(TourIRID ORDER BY TourIRID) FROM TourIR WHERE TourID = @p0", tour).ToString().Split(',').Select(long.Parse).ToArray();
+
+            frmTourIR f = new frmTourIR { IRType = 39 };
+            Assert.Contains("Record Saved Successfully", string.Join("/", StartUiTests.AnswerMessages(() =>
+            {
+                f.Show();
+                Find<Button>(f, "btnSearch").PerformClick();
+                DataGridView search = Find<DataGridView>(f, "grdSearch"), lines = Find<DataGridView>(f, "dgvTourDetails");
+                foreach (long id in ids)
+                {
+                    DataGridViewRow row = search.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToInt64(r.Cells["gcID"].Value) == id);
+                    search.CurrentCell = row.Cells["gcTourName"];
+                    Call(f, "grdSearch_CellDoubleClick", search, new DataGridViewCellEventArgs(search.CurrentCell.ColumnIndex, row.Index));
+                    if (id == ids[0])
+                        Call(f, "dgvTourDetails_CellDoubleClick", lines, new DataGridViewCellEventArgs(lines.Columns["gcItemNM"].Index, 0));
+                }
+                Find<ComboBox>(f, "cmbItem").SelectedValue = chain;
+                Call(f, "cmbItem_Leave", f, EventArgs.Empty);
+                Find<TextBox>(f, "txtGross").Text = "2";
+                Call(f, "CalculateNet");
+                Find<Button>(f, "btnAdd").PerformClick();
+                Find<Button>(f, "btnSave").PerformClick();
+            })));
+            f.Close();
+            Assert.Equal(3m, Convert.ToDecimal(Scalar("SELECT SUM(Gross) FROM TourIRDetails WHERE TourIRID = @p0 AND ItemID = @p1", ids[1], ring)));
+            Assert.Equal(2m, Convert.ToDecimal(Scalar("SELECT SUM(Gross) FROM TourIRDetails WHERE TourIRID = @p0 AND ItemID = @p1", ids[1], chain)));
+        }
         [Fact] // The Ultimate company's Master menu offers the tour screen (the seed allows tours); a tour for the seed's
         // Sales Person is made on it; its stock summary, of a tour with no goods yet, says so.
         public void UltimateMenuMakesATourForTheSeedSalesPersonAndPrintsItsStock()

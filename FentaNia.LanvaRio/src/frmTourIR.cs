@@ -277,8 +277,9 @@ namespace FentaNia.LanvaRio
 			}
 			this.cmbTourName.SelectedValue = dataTable.Rows[0]["TourID"];
 			// Dts now refers to the database table itself; later adds, edits and deletes work on
-			// that table.
+			// that table, so a line taken up from the voucher shown before is let go.
 			this.Dts = tourByTourIRID.Tables[1];
+			this.UpdateNew = 0;
 			this.dgvTourDetails.DataSource = this.Dts;
 			this.SetSerialNo();
 			this.total_Count();
