@@ -433,6 +433,27 @@ namespace FentaNia.Tests
             Assert.Equal("700 " + GV.CrTerm, Find<Label>(f, "lblOpeningCashCrDb").Text);
             f.Close();
         }
+
+        [Fact] // A contact's open reminder made from karigar voucher 1 (RefType 9), double-clicked in frmReminder's list of its other
+        // reminders, opens that voucher on frmKarigarIRCombine, the screen a karigar voucher (RefType 9) opens on from the registers.
+        public void ReminderOfKarigarVoucherOneOpensTheKarigarVoucherScreen()
+        {
+            long party = NewRow("INSERT INTO Customer (CustName, CustType, CompID) VALUES (@p0, 44, 1)", Name());
+            Scalar("INSERT IGNORE INTO KarigarIR (KarigarIRID, KarigarIRNo, KarigarIRDate, CustID, CompID) VALUES (1, @p0, '2024-06-01', @p1, 1)", Name(), party);
+            NewRow("INSERT INTO Remainder (AccID, RemDt, Remarks, RefType, RefID, CompanyID) VALUES (@p0, CURDATE(), @p1, 9, 1, 1)", party, Name());
+            StartUiTests.LogIn();
+            var f = new frmReminder();
+            Assert.Empty(Yes(() => f.Show()));
+            Find<ComboBox>(f, "cmbName").SelectedValue = party;
+            Call(f, "cmbName_Leave", f, EventArgs.Empty);
+            DataGridView grid = Find<DataGridView>(f, "grdReminder");
+            grid.CurrentCell = grid.Rows[0].Cells["gcReminderReminder"];
+            string opened = null;
+            Opened(() => Call(f, "grdReminder_CellDoubleClick", grid, new DataGridViewCellEventArgs(grid.Columns["gcReminderReminder"].Index, 0)),
+                screen => opened = screen.GetType().Name + " " + screen.GetType().GetField("ID").GetValue(screen));
+            f.Close();
+            Assert.Equal("frmKarigarIRCombine 1", opened);
+        }
             [Fact] // A footer saved on frmCompanySetting (ultiowner) is read back at the next login; the save keeps the other
         // settings, those it shows (its item combos, loaded from the row; they list the company's items only) and the on/off ones it
         // does not set (SMSService, Setting2 = tours, AutoOpenDropDown, IsMg, Setting1, DblConfDel).

@@ -905,7 +905,9 @@ namespace FentaNia.LanvaRio
                     {
                         if (Convert.ToInt32(grdReminder.CurrentRow.Cells["gcRRefType"].Value.ToString()) == 9)
                         {
-                            if (Convert.ToInt32(grdReminder.CurrentRow.Cells["gcRRefID"].Value.ToString()) == 1)
+                            // The row holds no issue/receipt type of its own, so a karigar voucher
+                            // opens on frmKarigarIRCombine, as the registers open RefType 9.
+                            if (Convert.ToInt32(grdReminder.CurrentRow.Cells["gcRRefType"].Value.ToString()) == 1)
                             {
                                 frmKarigarIR obj = new frmKarigarIR();
                                 obj.ID = Convert.ToInt64(grdReminder.CurrentRow.Cells["gcRRefID"].Value.ToString());
