@@ -351,6 +351,30 @@ namespace FentaNia.Tests
             Assert.Equal("voucher 1", Scalar("SELECT Narration FROM tblVoucher WHERE VoucherID = @p0", ids[1]));
         }
 
+        // frmVoucher: a saved payment (debit lines only) sent by SMS (the company holding an SMS pack, the party's mobile given
+        // to the screen) reaches the SMS gateway with the company's payment text and the voucher's total.
+        [Fact]
+        public void PaymentVoucherSmsCarriesItsTotal()
+        {
+            string mobile = "95" + (DateTime.Now.Ticks % 100000000).ToString("00000000");
+            long party = NewRow("INSERT INTO Customer (CustName, CustType, CompID, Mobile) VALUES (@p0, 34, @p1, @p2)", Name(), Comp, mobile);
+            Scalar("UPDATE CompanySetting SET RemainingMsg = 1 WHERE CompID = 1");
+            try { StartUiTests.LogIn(); }
+            finally { Scalar("UPDATE CompanySetting SET RemainingMsg = 0 WHERE CompID = 1"); }
+            var form = new frmVoucher { Type = 1, MobileNumber = mobile };
+            form.Show();
+            Call(form, "btnAddNew_Click", null, EventArgs.Empty);
+            Find<RadioButton>(form, "rbCash").Checked = true;
+            Find<ComboBox>(form, "cmbAccount").SelectedValue = party;
+            Find<TextBox>(form, "txtAmount").Text = "250";
+            Call(form, "btnAddDetail_Click", null, EventArgs.Empty);
+            Assert.Contains(StartUiTests.AnswerMessages(() => Call(form, "btnSave_Click", null, EventArgs.Empty)), m => m.Contains("Record Saved Sucessfully."));
+            Assert.Equal(new[] { "SMS send successfully.||" }, StartUiTests.AnswerMessages(() => Call(form, "btnSendSMS_Click", null, EventArgs.Empty)));
+            form.Close();
+            string sms = System.IO.File.ReadLines((Environment.GetEnvironmentVariable("FENTANIA_STUBS_DATA") ?? "/tmp/fentania-stubs") + "/sms-outbox.jsonl").Last(l => l.Contains(mobile));
+            Assert.StartsWith("Dear Sir,Cash Payment,of Rs.250.00is Paid", Newtonsoft.Json.Linq.JObject.Parse(sms)["message"].ToString());
+        }
+
         // frmReceipt (mnuReceipt): with one party's receipt opened from the search grid, Delete on another's row by a user without
         // the delete right leaves that one alone: Save writes the opened receipt; with the right, the same Delete deletes it.
         [Fact]

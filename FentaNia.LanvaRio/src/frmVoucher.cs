@@ -1742,14 +1742,15 @@ namespace FentaNia.LanvaRio
                         string SMSTemplate = "";
                         // The template is picked by voucher type; other types keep an empty
                         // template, and the placeholders are filled with the voucher number,
-                        // company name and credit total while Gross, Net and Fine are blanked.
+                        // company name and total (the debit total of a payment, else the credit
+                        // total) while Gross, Net and Fine are blanked.
                         if (Type == (int)EnumVoucherType.Receipt)
                         {
-                            SMSTemplate = GV.PSMSTemplate;
+                            SMSTemplate = GV.RSMSTemplate;
                         }
                         else if (Type == (int)EnumVoucherType.Payment)
                         {
-                            SMSTemplate = GV.RSMSTemplate;
+                            SMSTemplate = GV.PSMSTemplate;
                         }
 
                         SMSTemplate = SMSTemplate.Replace("<No>", txtVoucherNo.Text);
@@ -1757,7 +1758,7 @@ namespace FentaNia.LanvaRio
                         SMSTemplate = SMSTemplate.Replace("<Gross>", "");
                         SMSTemplate = SMSTemplate.Replace("<Net>", "");
                         SMSTemplate = SMSTemplate.Replace("<Fine>", "");
-                        SMSTemplate = SMSTemplate.Replace("<Amount>", txtTotalCreditAmount.Text);
+                        SMSTemplate = SMSTemplate.Replace("<Amount>", Type == (int)EnumVoucherType.Payment ? txtTotalDebitAmount.Text : txtTotalCreditAmount.Text);
 
                         // The remaining message count is checked before sending and lowered by one
                         // after a send succeeds.
@@ -1907,11 +1908,11 @@ namespace FentaNia.LanvaRio
                         string SMSTemplate = "";
                         if (Type == (int)EnumVoucherType.Receipt)
                         {
-                            SMSTemplate = GV.PSMSTemplate;
+                            SMSTemplate = GV.RSMSTemplate;
                         }
                         else if (Type == (int)EnumVoucherType.Payment)
                         {
-                            SMSTemplate = GV.RSMSTemplate;
+                            SMSTemplate = GV.PSMSTemplate;
                         }
 
                         SMSTemplate = SMSTemplate.Replace("<No>", txtVoucherNo.Text);
@@ -1919,7 +1920,7 @@ namespace FentaNia.LanvaRio
                         SMSTemplate = SMSTemplate.Replace("<Gross>", "");
                         SMSTemplate = SMSTemplate.Replace("<Net>", "");
                         SMSTemplate = SMSTemplate.Replace("<Fine>", "");
-                        SMSTemplate = SMSTemplate.Replace("<Amount>", txtTotalCreditAmount.Text);
+                        SMSTemplate = SMSTemplate.Replace("<Amount>", Type == (int)EnumVoucherType.Payment ? txtTotalDebitAmount.Text : txtTotalCreditAmount.Text);
                         this.Cursor = Cursors.WaitCursor;
 
                         objCF.WhatsAppSingleMessage(MobileNumber, SMSTemplate, "", "");
