@@ -757,6 +757,31 @@ namespace FentaNia.Tests
             Assert.Equal(1L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM CatalogOTPRequest WHERE MobileNumber = @p0", mobile)));
         }
 
+        // On the OTP screen a category ticked, then another found by the category search box and ticked, and the search cleared:
+        // both stay ticked, and they are what its update writes for the contact.
+        [Fact]
+        public void OtpScreenCategorySearchKeepsTheTicks()
+        {
+            long ring = Db.NewRow("INSERT INTO Category (CatName, CatType, CompID, IsActive) VALUES (@p0, 0, 1, 1)", "Showcase Ring " + Tag); // after Ornament, as above
+            long chain = Db.NewRow("INSERT INTO Category (CatName, CatType, CompID, IsActive) VALUES (@p0, 0, 1, 1)", "Showcase Chain " + Tag);
+            StartUiTests.LogIn();
+            var otp = new FentaNia.CymeTro.frmOTPApproved();
+            StartUiTests.AnswerMessages(() => otp.Show());
+            CheckedListBox categories = Get<CheckedListBox>(otp, "clbAssignCategory");
+            TextBox search = Get<TextBox>(otp, "txtSearchAssignCategory");
+            Func<long, int> index = id => categories.Items.Cast<DataRowView>().ToList().FindIndex(v => Convert.ToInt64(v["CatID"]) == id);
+            categories.SetItemChecked(index(ring), true);
+            foreach (string text in new[] { "Showcase Chain " + Tag, "" })
+            {
+                search.Text = text;
+                Ui.Call(otp, "txtSearchAssignCategory_KeyUp", search, new KeyEventArgs(Keys.A));
+                if (text != "") categories.SetItemChecked(index(chain), true);
+            }
+            string ticked = FentaNiaLib.Utilities.ComboUtils.GetIDStringFromChkList(categories);
+            otp.Close();
+            Assert.Equal(new[] { ring, chain }.OrderBy(i => i), ticked.Split(',').Select(long.Parse).OrderBy(i => i));
+        }
+
         [Fact] // A double-entry hint text is saved, searched and listed for the voucher screens.
         public void DoubleEntryHintTexts()
         {

@@ -446,17 +446,20 @@ namespace FentaNia.CymeTro
             }
         }
         /// <summary>
-        /// Rebinds the category list to table 6 of GV.dsInitial on every key release and filters it
-        /// by CatName. Quotes, square brackets, * and % are stripped so the typed text cannot break
-        /// the filter expression; for example, ab'[c] filters on abc.
+        /// Filters the category list's own table by CatName on every key release; the ticked
+        /// categories stay listed and ticked, since a filter clears the list's ticks and a save
+        /// reads the ticked items listed. Quotes, square brackets, * and % are stripped so the typed
+        /// text cannot break the filter expression; for example, ab'[c] filters on abc.
         /// </summary>
         private void txtSearchAssignCategory_KeyUp(object sender, KeyEventArgs e)
         {
-            DataTable dt = GV.dsInitial.Tables[6];
+            DataTable dt = (DataTable)clbAssignCategory.DataSource;
+            string ticked = ComboUtils.GetIDStringFromChkList(clbAssignCategory);
             clbAssignCategory.DataSource = dt;
             string txt = txtSearchAssignCategory.Text.Trim();
             (clbAssignCategory.DataSource as DataTable).DefaultView.RowFilter = string.Format("CatName like '%{0}%' ",
-                                                                                      txtSearchAssignCategory.Text.Trim().Replace("'", "").Replace("[", "").Replace("]", "").Replace("*", "").Replace("%", ""));
+                                                                                      txtSearchAssignCategory.Text.Trim().Replace("'", "").Replace("[", "").Replace("]", "").Replace("*", "").Replace("%", "")) + (ticked != "" ? "OR CatID IN (" + ticked + ")" : "");
+            ComboUtils.CheckItemsInListBoxByIDs(clbAssignCategory, ticked);
             txtSearchAssignCategory.Text = txt;
         }
 
@@ -474,16 +477,18 @@ namespace FentaNia.CymeTro
         }
 
         /// <summary>
-        /// Same search as the category list, but over table 1 of GV.dsInitial and the ItemName
-        /// column.
+        /// Same search as the category list, over the item list's own table (table 1 of
+        /// GV.dsInitial while the list is unfilled) and the ItemName column.
         /// </summary>
         private void txtSearchCheckList1_KeyUp(object sender, KeyEventArgs e)
         {
-            DataTable dt = GV.dsInitial.Tables[1];
+            DataTable dt = clbAssignProduct.DataSource as DataTable ?? GV.dsInitial.Tables[1];
+            string ticked = ComboUtils.GetIDStringFromChkList(clbAssignProduct);
             clbAssignProduct.DataSource = dt;
             string txt = txtSearchCheckList1.Text.Trim();
             (clbAssignProduct.DataSource as DataTable).DefaultView.RowFilter = string.Format("ItemName like '%{0}%' ",
-                                                                                      txtSearchCheckList1.Text.Trim().Replace("'", "").Replace("[", "").Replace("]", "").Replace("*", "").Replace("%", ""));
+                                                                                      txtSearchCheckList1.Text.Trim().Replace("'", "").Replace("[", "").Replace("]", "").Replace("*", "").Replace("%", "")) + (ticked != "" ? "OR ItemID IN (" + ticked + ")" : "");
+            ComboUtils.CheckItemsInListBoxByIDs(clbAssignProduct, ticked);
             txtSearchCheckList1.Text = txt;
         }
 
