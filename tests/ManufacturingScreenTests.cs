@@ -1077,6 +1077,39 @@ namespace FentaNia.Tests
             }
         }
 
+        [Fact] // On the weight purchase (frmRawMaterial) with the company's scale in bills on, a reading the scale sends fills the
+        // gross weight of the line being entered, and its net.
+        public void WeightPurchaseReadsTheWeighingScale()
+        {
+            StartUiTests.LogIn();
+            GV.IsWeightScaleInBill = true;
+            string port = "/dev/ttyUSB" + System.Diagnostics.Process.GetCurrentProcess().Id;
+            string[] keys = { "Port", "BitRate", "Bit", "parity", "inKg" }, values = { port, "9600", "8", "None", "0" };
+            int scale = posix_openpt(0x102);
+            Assert.True(scale >= 0 && grantpt(scale) == 0 && unlockpt(scale) == 0);
+            unlink(port);
+            Assert.Equal(0, symlink(Marshal.PtrToStringAnsi(ptsname(scale)), port));
+            for (int i = 0; i < keys.Length; i++) Setting(keys[i], values[i]);
+            frmRawMaterial f = new frmRawMaterial { BillType = 21 };
+            try
+            {
+                Assert.Empty(StartUiTests.AnswerMessages(() => f.Show()));
+                byte[] reading = System.Text.Encoding.ASCII.GetBytes("  18.000\r\n");
+                write(scale, reading, (IntPtr)reading.Length);
+                Assert.Empty(StartUiTests.AnswerMessages(() => Call(f, "timer1_Tick", f, EventArgs.Empty)));
+                Assert.Equal("18", Find<TextBox>(f, "txtGross").Text); // whole grams: the company does not weigh in mg
+                Assert.Equal("18", Find<TextBox>(f, "txtNet").Text);
+            }
+            finally
+            {
+                f.Close();
+                GV.IsWeightScaleInBill = false;
+                foreach (string key in keys) Setting(key, null);
+                unlink(port);
+                close(scale);
+            }
+        }
+
         [Fact] // A scale that is on but sends nothing holds the karigar screen for one timer interval (1 s), not until it
         // speaks: the tick gives up, says so and stops the timer. (A reading sent after 5 s ends a read that would not give up.)
         public void KarigarScreenDoesNotWaitForASilentScale()

@@ -332,7 +332,8 @@ namespace FentaNia.LanvaRio
         /// <summary>
         /// Runs only while IsComAvailable is set. Each tick closes and disposes the previous port
         /// and opens a new one from Port, BitRate, Bit and the parity text, always with one stop
-        /// bit. ReadLine waits for a full line from the device, at most one timer interval.
+        /// bit. ReadLine waits for a full line from the device, at most one timer interval. The
+        /// reading (grams, or kilograms when inKg is "1") goes to Gross, and Net follows.
         /// </summary>
         private void timer1_Tick(object sender, EventArgs e)
         {
@@ -378,6 +379,9 @@ namespace FentaNia.LanvaRio
                             strvalue = strvalue.Replace(chars[i].ToString(), "0");
                         }
                     }
+                    decimal Wt = Convert.ToDecimal(FentaNiaLib.Utilities.NumChecking.GetFormattedValue(strvalue, 3));
+                    txtGross.Text = (inKg == "1" ? Wt * 1000 : Wt).ToString(WtDecimal);
+                    CalculateNet();
                     _serialPort.Close();
                 }
                 catch (Exception ex)
