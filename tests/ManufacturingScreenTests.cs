@@ -453,6 +453,30 @@ namespace FentaNia.Tests
             f.Close();
         }
 
+        [Fact] // An order line whose detail holds the order text's separators ('#', '|') is saved from the order panel and reopens
+        // as one line: the separators are kept as spaces, and the line's other fields stay in place.
+        public void OrderLineWithSeparatorsInItsDetailReopensWhole()
+        {
+            StartUiTests.LogIn("ultiowner");
+            frmProcessNew f = new frmProcessNew { ProcessTypeID = (int)FentaNia.BLL.Enumerations.ProcessType.Packing };
+            Assert.Empty(StartUiTests.AnswerMessages(() => f.Show()));
+            Find<Button>(f, "btnAddNew").PerformClick();
+            Assert.Empty(StartUiTests.AnswerMessages(() =>
+            {
+                Call(f, "btnpopupLesswt_Click", f, EventArgs.Empty);
+                Find<ComboBox>(f, "cmbItemNameO").SelectedIndex = 0;
+                Find<TextBox>(f, "txtPcO").Text = "2";
+                Find<TextBox>(f, "txtDetailO").Text = "box #2|red";
+                Call(f, "btnAddDetail_Click", f, EventArgs.Empty);
+                Call(f, "btnOrderSave_Click", f, EventArgs.Empty);
+                Call(f, "btnpopupLesswt_Click", f, EventArgs.Empty);
+            }));
+            DataRow line = Assert.Single(Field<DataTable>(f, "dtOrder").Rows.Cast<DataRow>());
+            Assert.Equal("box  2 red", line["Detail"]);
+            Assert.Equal(2L, Convert.ToInt64(line["Pc"]));
+            f.Close();
+        }
+
         [Fact] // The order panel's Load Recipe on the return side with no order lines yet (the panel, opened from the issue side,
         // stays open while a return row is taken up, which turns the panel's mode to the return side): on the Die Cutting
         // (frmWaxSetting) and Packing (frmProcessNew) screens the item's recipe line is added as a return line with no extra return.

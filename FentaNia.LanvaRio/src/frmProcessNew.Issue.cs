@@ -165,6 +165,7 @@ namespace FentaNia.LanvaRio
             }
         }
 
+        // A '|' or '#' in an order line's item name or detail is written as a space, since the reading splits on both.
         private void MakeOrderTableToString()
         {
             if (IsOrderFromIssue)
@@ -174,15 +175,15 @@ namespace FentaNia.LanvaRio
                 {
                     if (OrderDetailsIssue != "")
                     {
-                        OrderDetailsIssue = OrderDetailsIssue + "#" + dtOrder.Rows[i]["ItemID"] + "|" + dtOrder.Rows[i]["ItemName"] + "|" + dtOrder.Rows[i]["Pc"] + "|" + dtOrder.Rows[i]["Weight"] + "|" + dtOrder.Rows[i]["TotalPc"] + "|" + dtOrder.Rows[i]["TotalWeight"] + "|" +
-                           dtOrder.Rows[i]["IssuePc"] + "|" + dtOrder.Rows[i]["IssueWeight"] + "|" + dtOrder.Rows[i]["Detail"] + "|" + dtOrder.Rows[i]["RecipeSrNo"] + "|" +
+                        OrderDetailsIssue = OrderDetailsIssue + "#" + dtOrder.Rows[i]["ItemID"] + "|" + dtOrder.Rows[i]["ItemName"].ToString().Replace("|", " ").Replace("#", " ") + "|" + dtOrder.Rows[i]["Pc"] + "|" + dtOrder.Rows[i]["Weight"] + "|" + dtOrder.Rows[i]["TotalPc"] + "|" + dtOrder.Rows[i]["TotalWeight"] + "|" +
+                           dtOrder.Rows[i]["IssuePc"] + "|" + dtOrder.Rows[i]["IssueWeight"] + "|" + dtOrder.Rows[i]["Detail"].ToString().Replace("|", " ").Replace("#", " ") + "|" + dtOrder.Rows[i]["RecipeSrNo"] + "|" +
                            dtOrder.Rows[i]["IRTypeID"] + "|" + dtOrder.Rows[i]["QtyStockC"] + "|" + dtOrder.Rows[i]["WeightStockC"] + "|" + dtOrder.Rows[i]["WtPerQtyID"] + "|" +
                            dtOrder.Rows[i]["WtPerQty"] + "|" + dtOrder.Rows[i]["ExRQty"] + "|" + dtOrder.Rows[i]["ExRWt"] + "|" + dtOrder.Rows[i]["AutoExR"];
                     }
                     else
                     {
-                        OrderDetailsIssue = dtOrder.Rows[i]["ItemID"] + "|" + dtOrder.Rows[i]["ItemName"] + "|" + dtOrder.Rows[i]["Pc"] + "|" + dtOrder.Rows[i]["Weight"] + "|" + dtOrder.Rows[i]["TotalPc"] + "|" + dtOrder.Rows[i]["TotalWeight"] + "|" +
-                           dtOrder.Rows[i]["IssuePc"] + "|" + dtOrder.Rows[i]["IssueWeight"] + "|" + dtOrder.Rows[i]["Detail"] + "|" + dtOrder.Rows[i]["RecipeSrNo"] + "|" +
+                        OrderDetailsIssue = dtOrder.Rows[i]["ItemID"] + "|" + dtOrder.Rows[i]["ItemName"].ToString().Replace("|", " ").Replace("#", " ") + "|" + dtOrder.Rows[i]["Pc"] + "|" + dtOrder.Rows[i]["Weight"] + "|" + dtOrder.Rows[i]["TotalPc"] + "|" + dtOrder.Rows[i]["TotalWeight"] + "|" +
+                           dtOrder.Rows[i]["IssuePc"] + "|" + dtOrder.Rows[i]["IssueWeight"] + "|" + dtOrder.Rows[i]["Detail"].ToString().Replace("|", " ").Replace("#", " ") + "|" + dtOrder.Rows[i]["RecipeSrNo"] + "|" +
                            dtOrder.Rows[i]["IRTypeID"] + "|" + dtOrder.Rows[i]["QtyStockC"] + "|" + dtOrder.Rows[i]["WeightStockC"] + "|" + dtOrder.Rows[i]["WtPerQtyID"] + "|" +
                            dtOrder.Rows[i]["WtPerQty"] + "|" + dtOrder.Rows[i]["ExRQty"] + "|" + dtOrder.Rows[i]["ExRWt"] + "|" + dtOrder.Rows[i]["AutoExR"];
                     }
@@ -195,15 +196,15 @@ namespace FentaNia.LanvaRio
                 {
                     if (OrderDetailsReturn != "")
                     {
-                        OrderDetailsReturn = OrderDetailsReturn + "#" + dtOrder.Rows[i]["ItemID"] + "|" + dtOrder.Rows[i]["ItemName"] + "|" + dtOrder.Rows[i]["Pc"] + "|" + dtOrder.Rows[i]["Weight"] + "|" + dtOrder.Rows[i]["TotalPc"] + "|" + dtOrder.Rows[i]["TotalWeight"] + "|" +
-                           dtOrder.Rows[i]["IssuePc"] + "|" + dtOrder.Rows[i]["IssueWeight"] + "|" + dtOrder.Rows[i]["Detail"] + "|" + dtOrder.Rows[i]["RecipeSrNo"] + "|" +
+                        OrderDetailsReturn = OrderDetailsReturn + "#" + dtOrder.Rows[i]["ItemID"] + "|" + dtOrder.Rows[i]["ItemName"].ToString().Replace("|", " ").Replace("#", " ") + "|" + dtOrder.Rows[i]["Pc"] + "|" + dtOrder.Rows[i]["Weight"] + "|" + dtOrder.Rows[i]["TotalPc"] + "|" + dtOrder.Rows[i]["TotalWeight"] + "|" +
+                           dtOrder.Rows[i]["IssuePc"] + "|" + dtOrder.Rows[i]["IssueWeight"] + "|" + dtOrder.Rows[i]["Detail"].ToString().Replace("|", " ").Replace("#", " ") + "|" + dtOrder.Rows[i]["RecipeSrNo"] + "|" +
                            dtOrder.Rows[i]["IRTypeID"] + "|" + dtOrder.Rows[i]["QtyStockC"] + "|" + dtOrder.Rows[i]["WeightStockC"] + "|" + dtOrder.Rows[i]["WtPerQtyID"] + "|" +
                            dtOrder.Rows[i]["WtPerQty"] + "|" + dtOrder.Rows[i]["ExRQty"] + "|" + dtOrder.Rows[i]["ExRWt"] + "|" + dtOrder.Rows[i]["AutoExR"];
                     }
                     else
                     {
-                        OrderDetailsReturn = dtOrder.Rows[i]["ItemID"] + "|" + dtOrder.Rows[i]["ItemName"] + "|" + dtOrder.Rows[i]["Pc"] + "|" + dtOrder.Rows[i]["Weight"] + "|" + dtOrder.Rows[i]["TotalPc"] + "|" + dtOrder.Rows[i]["TotalWeight"] + "|" +
-                           dtOrder.Rows[i]["IssuePc"] + "|" + dtOrder.Rows[i]["IssueWeight"] + "|" + dtOrder.Rows[i]["Detail"] + "|" + dtOrder.Rows[i]["RecipeSrNo"] + "|" +
+                        OrderDetailsReturn = dtOrder.Rows[i]["ItemID"] + "|" + dtOrder.Rows[i]["ItemName"].ToString().Replace("|", " ").Replace("#", " ") + "|" + dtOrder.Rows[i]["Pc"] + "|" + dtOrder.Rows[i]["Weight"] + "|" + dtOrder.Rows[i]["TotalPc"] + "|" + dtOrder.Rows[i]["TotalWeight"] + "|" +
+                           dtOrder.Rows[i]["IssuePc"] + "|" + dtOrder.Rows[i]["IssueWeight"] + "|" + dtOrder.Rows[i]["Detail"].ToString().Replace("|", " ").Replace("#", " ") + "|" + dtOrder.Rows[i]["RecipeSrNo"] + "|" +
                            dtOrder.Rows[i]["IRTypeID"] + "|" + dtOrder.Rows[i]["QtyStockC"] + "|" + dtOrder.Rows[i]["WeightStockC"] + "|" + dtOrder.Rows[i]["WtPerQtyID"] + "|" +
                            dtOrder.Rows[i]["WtPerQty"] + "|" + dtOrder.Rows[i]["ExRQty"] + "|" + dtOrder.Rows[i]["ExRWt"] + "|" + dtOrder.Rows[i]["AutoExR"];
                     }
