@@ -3443,6 +3443,7 @@ namespace FentaNia.LanvaRio
             txtBagWtR.Text = BagWt.ToString("0.000");
         }
 
+        // A '|' or '#' in a labour item's name is written as a space, since the reading splits on both.
         private void MakeMulLabourTableToString()
         {
             decimal AmountR = 0;
@@ -3452,7 +3453,7 @@ namespace FentaNia.LanvaRio
                 if (MulLabourString != "")
                 {
                     MulLabourString = MulLabourString + "#" + dtMulLabour.Rows[i]["ItemID"]
-                                                      + "|" + dtMulLabour.Rows[i]["ItemName"]
+                                                      + "|" + dtMulLabour.Rows[i]["ItemName"].ToString().Replace("|", " ").Replace("#", " ")
                                                       + "|" + dtMulLabour.Rows[i]["Qty"]
                                                       + "|" + dtMulLabour.Rows[i]["Rate"]
                                                       + "|" + dtMulLabour.Rows[i]["Amount"]
@@ -3463,7 +3464,7 @@ namespace FentaNia.LanvaRio
                 else
                 {
                     MulLabourString = dtMulLabour.Rows[i]["ItemID"]
-                                                      + "|" + dtMulLabour.Rows[i]["ItemName"]
+                                                      + "|" + dtMulLabour.Rows[i]["ItemName"].ToString().Replace("|", " ").Replace("#", " ")
                                                       + "|" + dtMulLabour.Rows[i]["Qty"]
                                                       + "|" + dtMulLabour.Rows[i]["Rate"]
                                                       + "|" + dtMulLabour.Rows[i]["Amount"]

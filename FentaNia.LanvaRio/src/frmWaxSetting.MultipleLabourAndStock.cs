@@ -282,6 +282,7 @@ namespace FentaNia.LanvaRio
             }
         }
 
+        // A '|' or '#' in a labour item's name is written as a space, since the reading splits on both.
         private void MakeMulLabourTableToString()
         {
             decimal AmountR = 0;
@@ -291,7 +292,7 @@ namespace FentaNia.LanvaRio
                 if (MulLabourString != "")
                 {
                     MulLabourString = MulLabourString + "#" + dtMulLabour.Rows[i]["ItemID"]
-                                                      + "|" + dtMulLabour.Rows[i]["ItemName"]
+                                                      + "|" + dtMulLabour.Rows[i]["ItemName"].ToString().Replace("|", " ").Replace("#", " ")
                                                       + "|" + dtMulLabour.Rows[i]["Qty"]
                                                       + "|" + dtMulLabour.Rows[i]["Rate"]
                                                       + "|" + dtMulLabour.Rows[i]["Amount"]
@@ -302,7 +303,7 @@ namespace FentaNia.LanvaRio
                 else
                 {
                     MulLabourString = dtMulLabour.Rows[i]["ItemID"]
-                                                      + "|" + dtMulLabour.Rows[i]["ItemName"]
+                                                      + "|" + dtMulLabour.Rows[i]["ItemName"].ToString().Replace("|", " ").Replace("#", " ")
                                                       + "|" + dtMulLabour.Rows[i]["Qty"]
                                                       + "|" + dtMulLabour.Rows[i]["Rate"]
                                                       + "|" + dtMulLabour.Rows[i]["Amount"]
