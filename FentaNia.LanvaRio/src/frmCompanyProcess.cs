@@ -300,7 +300,7 @@ namespace FentaNia.LanvaRio
                     {
                         if ((IsEdit || rowindex < 0) && grdDetails.Rows[i].Cells["gcIssueReceipr"].Value.ToBool() == false)
                         {
-                            rowindex = fGridCheck("gcProcessTypeID", grdDetails.Rows[i].Cells["gcProcessTypeID"].Value.ToString());
+                            rowindex = fGridCheck("gcProcessTypeID", grdDetails.Rows[i].Cells["gcProcessTypeID"].Value.ToString(), 1);
                             if (rowindex >= 0 && rowindex != GridIndex)
                             {
                                 MessageBox.Show(ProcessName + " And " + grdDetails.Rows[i].Cells["gcProcessTypeE"].Value.ToString() + " Cannot Same!", "AE", MessageBoxButtons.OK, MessageBoxIcon.Stop);
