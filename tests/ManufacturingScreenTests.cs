@@ -801,7 +801,7 @@ namespace FentaNia.Tests
             long item = NewRow("INSERT INTO ItemMaster (ItemName, CatID, CompID) VALUES (@p0, 1, @p1)", Name(), GV.CompanyID);
             Scalar("INSERT INTO ItemStock (ItemID, Date, RefType, Net, Gross, Qty, CompID) VALUES (@p0, @p1, 21, 50, 50, 10, @p2)", item, DateTime.Today, GV.CompanyID);
             GM.RefreshInitialTable(true, true, true, true, true, false);
-            foreach (string remarks in new[] { "entry 0", "entry 1" }) // each on a screen of its own: Add New after a save starts with the saved lines
+            foreach (string remarks in new[] { "entry 0", "entry 1" }) // each on a screen of its own
             {
                 frmVibratorProcess entry = new frmVibratorProcess { ProcessTypeID = 15 };
                 Assert.Empty(StartUiTests.AnswerMessages(() =>
@@ -825,6 +825,37 @@ namespace FentaNia.Tests
             Assert.Empty(StartUiTests.AnswerMessages(() => f.Show()));
             try { DeleteCellWithoutRightsLeavesTheEditedEntry(f, karigar); }
             finally { f.Close(); }
+        }
+
+        [Fact] // On Vibratore (frmVibratorProcess) Add New after a save starts an entry with no lines: the saved entry's issue line
+        // is not carried into the next one.
+        public void VibratoreAddNewAfterASaveStartsWithNoLines()
+        {
+            StartUiTests.LogIn("ultiowner");
+            long k = NewRow("INSERT INTO Customer (CustName, CustType, CompID) VALUES (@p0, 3, @p1)", Name(), GV.CompanyID);
+            Scalar("INSERT INTO ProcessCustMap (CustID, ProcessID) VALUES (@p0, 15)", k);
+            long item = NewRow("INSERT INTO ItemMaster (ItemName, CatID, CompID) VALUES (@p0, 1, @p1)", Name(), GV.CompanyID);
+            Scalar("INSERT INTO ItemStock (ItemID, Date, RefType, Net, Gross, Qty, CompID) VALUES (@p0, @p1, 21, 50, 50, 10, @p2)", item, DateTime.Today, GV.CompanyID);
+            GM.RefreshInitialTable(true, true, true, true, true, false);
+            frmVibratorProcess f = new frmVibratorProcess { ProcessTypeID = 15 };
+            Assert.Empty(StartUiTests.AnswerMessages(() =>
+            {
+                f.Show();
+                Find<Button>(f, "btnAddNew").PerformClick();
+                Find<ComboBox>(f, "cmbKarigar").SelectedValue = k;
+                Find<ComboBox>(f, "cmbItemNameI").SelectedValue = item;
+                Call(f, "cmbItemNameI_Leave", f, EventArgs.Empty);
+                Find<TextBox>(f, "txtStockValueI").Text = "60";
+                Call(f, "txtStockValueI_Leave", f, EventArgs.Empty);
+                Find<TextBox>(f, "txtGrossI").Text = "5.000";
+                Find<TextBox>(f, "txtPcI").Text = "1";
+                Find<Button>(f, "btnAddDetails").PerformClick();
+            }));
+            Assert.Contains(StartUiTests.AnswerMessages(() => Find<Button>(f, "btnSave").PerformClick()), m => m.Contains("Save Record Successfully"));
+            Assert.Empty(StartUiTests.AnswerMessages(() => Find<Button>(f, "btnAddNew").PerformClick()));
+            Assert.Equal(0, Find<DataGridView>(f, "grdIssue").Rows.Count);
+            Assert.Equal(0L, f.ID);
+            f.Close();
         }
 
         [Fact] // The screen refuses an entry with no karigar, no issued line, or marked returned with no returned line.

@@ -502,7 +502,7 @@ namespace FentaNia.LanvaRio {
             try {
                 DataSet dsPF = new DataSet();
                 ProcessNew objSalesAdjustment = new ProcessNew();
-                dsPF = objSalesAdjustment.GetProcessNewByID(ID,IsSameIssueReceipt);
+                dsPF = objSalesAdjustment.GetProcessNewByID(0,IsSameIssueReceipt);
                 dtIssue = dsPF.Tables[1];
                 dtReturn = dsPF.Tables[2];
                 grdIssue.DataSource = dtIssue;
