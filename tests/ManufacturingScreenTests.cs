@@ -478,30 +478,34 @@ namespace FentaNia.Tests
         }
 
         [Fact] // A labour item whose name holds '#' taken into the multiple labour panel of the Die Cutting screen (frmWaxSetting)
-        // reopens as one line with its quantity and rate: the name's separator is kept as a space.
+        // and of the Karigar Issue/Receipt screen (frmKarigarIRCombine) reopens as one line with its quantity and rate: the
+        // name's separator is kept as a space.
         public void MultipleLabourOfAnItemNamedWithAHashReopensWhole()
         {
-            StartUiTests.LogIn("ultiowner");
-            string name = Name();
-            long labour = NewRow("INSERT INTO ItemMaster (ItemName, CatID, CompID) VALUES (@p0, 4, @p1)", name + " #1", GV.CompanyID);
-            GM.RefreshInitialTable(true, true, true, true, true, false);
-            frmWaxSetting f = OpenDieCutting();
-            Find<Button>(f, "btnAddNew").PerformClick();
-            Assert.Empty(StartUiTests.AnswerMessages(() =>
+            foreach (string user in new[] { "ultiowner", "owner" })
             {
-                Call(f, "btnAddMulLab_Click", f, EventArgs.Empty);
-                Find<ComboBox>(f, "cmbMLItemName").SelectedValue = labour;
-                Find<TextBox>(f, "txtMLQty").Text = "2";
-                Find<TextBox>(f, "txtMLRate").Text = "5";
-                Find<ComboBox>(f, "cmbMLPer").SelectedIndex = 0;
-                Call(f, "btnAddML_Click", f, EventArgs.Empty);
-                Call(f, "button1_Click", f, EventArgs.Empty);
-                Call(f, "btnAddMulLab_Click", f, EventArgs.Empty);
-            }));
-            DataRow line = Assert.Single(Field<DataTable>(f, "dtMulLabour").Rows.Cast<DataRow>());
-            Assert.Equal(name + "  1", line["ItemName"]);
-            Assert.Equal(new[] { 2m, 5m }, new[] { line["Qty"], line["Rate"] }.Select(Convert.ToDecimal));
-            f.Close();
+                StartUiTests.LogIn(user);
+                string name = Name();
+                long labour = NewRow("INSERT INTO ItemMaster (ItemName, CatID, CompID) VALUES (@p0, 4, @p1)", name + " #1", GV.CompanyID);
+                GM.RefreshInitialTable(true, true, true, true, true, false);
+                Form f = user == "owner" ? KarigarVoucher(-1) : (Form)OpenDieCutting();
+                Find<Button>(f, "btnAddNew").PerformClick();
+                Assert.Empty(StartUiTests.AnswerMessages(() =>
+                {
+                    Call(f, "btnAddMulLab_Click", f, EventArgs.Empty);
+                    Find<ComboBox>(f, "cmbMLItemName").SelectedValue = labour;
+                    Find<TextBox>(f, "txtMLQty").Text = "2";
+                    Find<TextBox>(f, "txtMLRate").Text = "5";
+                    Find<ComboBox>(f, "cmbMLPer").SelectedIndex = 0;
+                    Call(f, "btnAddML_Click", f, EventArgs.Empty);
+                    Call(f, "button1_Click", f, EventArgs.Empty);
+                    Call(f, "btnAddMulLab_Click", f, EventArgs.Empty);
+                }));
+                DataRow line = Assert.Single(Field<DataTable>(f, "dtMulLabour").Rows.Cast<DataRow>());
+                Assert.Equal(name + "  1", line["ItemName"]);
+                Assert.Equal(new[] { 2m, 5m }, new[] { line["Qty"], line["Rate"] }.Select(Convert.ToDecimal));
+                f.Close();
+            }
         }
 
         [Fact] // The order panel's Load Recipe on the return side with no order lines yet (the panel, opened from the issue side,

@@ -659,6 +659,7 @@ namespace FentaNia.LanvaRio
 
         #region "Multiple Labour"
 
+        // A '|' or '#' in a labour item's name is written as a space, since the reading splits on both.
         private void MakeMulLabourTableToString()
         {
             decimal amt = 0;
@@ -667,7 +668,7 @@ namespace FentaNia.LanvaRio
             {
                 if (MulLabourString != "")
                 {
-                    MulLabourString = MulLabourString + "#" + dtMulLabour.Rows[i]["ItemID"].ToString() + "|" + dtMulLabour.Rows[i]["ItemName"].ToString() + "|"
+                    MulLabourString = MulLabourString + "#" + dtMulLabour.Rows[i]["ItemID"].ToString() + "|" + dtMulLabour.Rows[i]["ItemName"].ToString().Replace("|", " ").Replace("#", " ") + "|"
                         + dtMulLabour.Rows[i]["Qty"].ToString() + "|" + dtMulLabour.Rows[i]["Rate"].ToString() + "|"
                         + dtMulLabour.Rows[i]["Amount"].ToString() + "|" + dtMulLabour.Rows[i]["Point"].ToString() + "|"
                         + dtMulLabour.Rows[i]["PerID"].ToString() + "|" + dtMulLabour.Rows[i]["Per"].ToString();
@@ -675,7 +676,7 @@ namespace FentaNia.LanvaRio
                 }
                 else
                 {
-                    MulLabourString = dtMulLabour.Rows[i]["ItemID"].ToString() + "|" + dtMulLabour.Rows[i]["ItemName"].ToString() + "|"
+                    MulLabourString = dtMulLabour.Rows[i]["ItemID"].ToString() + "|" + dtMulLabour.Rows[i]["ItemName"].ToString().Replace("|", " ").Replace("#", " ") + "|"
                         + dtMulLabour.Rows[i]["Qty"].ToString() + "|" + dtMulLabour.Rows[i]["Rate"].ToString() + "|"
                         + dtMulLabour.Rows[i]["Amount"].ToString() + "|" + dtMulLabour.Rows[i]["Point"].ToString() + "|"
                         + dtMulLabour.Rows[i]["PerID"].ToString() + "|" + dtMulLabour.Rows[i]["Per"].ToString();
