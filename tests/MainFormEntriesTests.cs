@@ -374,6 +374,17 @@ namespace FentaNia.Tests
             Assert.Equal(format, GV.PurchaseReportID);
         }
 
+        [Fact] // Master > Custom Print: Print before a format is picked asks for one, as Save does, and marks no print as asked for.
+        public void PrintWithNoFormatPickedOnCustomPrintAsksForOne()
+        {
+            Form main = OpenMain(false);
+            GV.IsReportPrint = false;
+            List<string> shown = FromMenu(main, "toolStripMenuItem7_Click_1", f => Find<Button>(f, "btnPrint").PerformClick());
+            main.Close();
+            Assert.Equal(new[] { "Please Select Format||" }, shown);
+            Assert.False(GV.IsReportPrint);
+        }
+
         [Fact] // frmMainUltimate's process page: Can Issue lists the stock; its two items ticked and Issue Selected Item > Die Cutting open
                // the entry with both lines for the karigar chosen, saved; the entry then shows under Can Receipt, and its double-click
                // opens it on its screen; Home goes back to the dashboard.

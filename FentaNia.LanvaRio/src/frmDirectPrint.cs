@@ -114,7 +114,7 @@ namespace FentaNia.LanvaRio
             {
                 ComboUtils.FillComboBox(cmbSilverBill, new FentaNia.BLL.ReportMaster().GetReportFormatNameList(GV.CompanyID, "Bill"), true, "ReportName", "ReportID");
                 // If the stored ID is not in the list, nothing is selected and SelectedIndex stays
-                // -1, which ValidateData rejects on Save.
+                // -1, which ValidateData rejects on Print and Save.
                 cmbSilverBill.SelectedValue = GV.BillReportID;
                 cmbSilverBill.Focus();
             }
@@ -346,10 +346,14 @@ namespace FentaNia.LanvaRio
 
         /// <summary>
         /// Print only updates GV for this session and never calls SaveData, so the company default
-        /// stays as it was.
+        /// stays as it was. With no format selected it asks for one, as Save does, and the form stays open.
         /// </summary>
         private void btnPrint_Click(object sender, EventArgs e)
         {
+            if (ValidateData() == false)
+            {
+                return;
+            }
             if ((BillType == 25 || BillType == 28 || BillType == 23 || BillType == 61) && IsRawMaterial == false)            
             {
                 GV.BillReportID = Convert.ToInt64(cmbSilverBill.SelectedValue);
