@@ -3,24 +3,28 @@
 DELIMITER //
 
 -- Booked stock of each item (Item 0: all; Category: CatID comma list, '' all) per pack size, with Current... columns to count
--- into (starting equal). IncludingZero keeps items without stock.
+-- into (starting equal) and the pack and quantity units of its stock rows. IncludingZero keeps items without stock.
 CREATE PROCEDURE USP_GetItemStockForReconciliation(IN CompID INT, IN Item INT, IN Category TEXT, IN IncludingZero VARCHAR(10))
 BEGIN
   SELECT i.CatID, IFNULL(c.CatName, '') AS CatName, i.ItemID, i.ItemName, s.QtyPerPack, s.Gross, s.Gross AS CurrentGross,
          s.Less, s.Less AS CurrentLess, s.Net, s.Net AS CurrentNet, s.Pack, s.Pack AS CurrentPack, s.Qty, s.Qty AS CurrentQty,
          s.Amount AS StockValue, s.Amount AS CurrentStockValue, IFNULL(u.MUName, '') AS StockUnit, s.Amount AS `Value`,
-         s.Amount AS CurrentValue, 0 AS ProcessTypeID, '' AS ProcessTypeName, s.ISID
+         s.Amount AS CurrentValue, 0 AS ProcessTypeID, '' AS ProcessTypeName, s.ISID, s.PackUnitID, IFNULL(pu.MUName, '') AS PackUnit,
+         s.QtyPerPackUnitID, IFNULL(qu.MUName, '') AS QtyPerPackUnit
   FROM ItemMaster i
   JOIN (SELECT x.ItemID, x.QtyPerPack, SUM(x.Gross) AS Gross, SUM(x.Less) AS Less, SUM(x.Net) AS Net, SUM(x.Pack) AS Pack,
-               SUM(x.Qty) AS Qty, SUM(x.Amount) AS Amount, MAX(x.ISID) AS ISID
+               SUM(x.Qty) AS Qty, SUM(x.Amount) AS Amount, MAX(x.ISID) AS ISID, MAX(x.PackUnitID) AS PackUnitID,
+               MAX(x.QtyUnitID) AS QtyPerPackUnitID
         FROM (SELECT m.ItemID, m.QtyPerPack, m.Weight AS Gross, 0 AS Less, m.Weight AS Net, m.OpeningPack AS Pack, m.QtyN AS Qty,
-                     m.Amount, 0 AS ISID FROM ItemMaster m
+                     m.Amount, 0 AS ISID, 0 AS PackUnitID, 0 AS QtyUnitID FROM ItemMaster m
               UNION ALL
-              SELECT t.ItemID, t.QtyPerPack, t.Gross, t.Less, t.Net, t.Pack, t.Qty, t.Amount, t.ISID FROM ItemStock t
+              SELECT t.ItemID, t.QtyPerPack, t.Gross, t.Less, t.Net, t.Pack, t.Qty, t.Amount, t.ISID, t.PackUnitID, t.QtyUnitID FROM ItemStock t
               WHERE t.CompID = CompID) x
         GROUP BY x.ItemID, x.QtyPerPack) s ON s.ItemID = i.ItemID
   LEFT JOIN Category c ON c.CatID = i.CatID
   LEFT JOIN MU u ON u.MUID = i.StockUnitID
+  LEFT JOIN MU pu ON pu.MUID = s.PackUnitID
+  LEFT JOIN MU qu ON qu.MUID = s.QtyPerPackUnitID
   WHERE i.IsActive = 1 AND (IFNULL(Item, 0) = 0 OR i.ItemID = Item)
     AND (IFNULL(Category, '') = '' OR FIND_IN_SET(i.CatID, REPLACE(Category, ' ', '')) > 0)
     AND (IncludingZero IN ('True', '1') OR s.Gross <> 0 OR s.Qty <> 0 OR s.Pack <> 0)
