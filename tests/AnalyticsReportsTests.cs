@@ -817,5 +817,26 @@ namespace FentaNia.Tests
             Assert.Equal(8m, Convert.ToDecimal(am.GetProcessWiseKarigarStockSummary(0, 0, 5).Select("ItemID = " + item).Single()["Net"]));
             Assert.Empty(am.GetProcessWiseKarigarStockSummary(0, 0, 3).Select("ItemID = " + item));
         }
+
+        // Stock Reconciliation: an item booked at 10.4 counted as 12.6 (three-decimal weights) and saved stands at 12.6.
+        [Fact]
+        public void StockReconciliationBooksTheCountedFraction()
+        {
+            long item = NewItem(0, 0);
+            Scalar("UPDATE ItemMaster SET CatID = 1 WHERE ItemID = @p0", item);
+            Scalar("INSERT INTO ItemStock (ItemID, Date, RefType, Gross, Net, CompID) VALUES (@p0, @p1, 21, 10.4, 10.4, @p2)", item, DateTime.Today, Comp);
+            StartUiTests.LogIn();
+            var f = new FentaNia.LanvaRio.Reports.frmStockReconciliationNew { IsNoBranch = true };
+            Assert.Empty(StartUiTests.AnswerMessages(() => f.Show()));
+            Assert.Empty(StartUiTests.AnswerMessages(() => Ui.Call(f, "btnPreview_Click", null, EventArgs.Empty)));
+            var row = Ui.Find<System.Windows.Forms.DataGridView>(f, "grdDetails").Rows.Cast<System.Windows.Forms.DataGridViewRow>()
+                .Single(r => Convert.ToInt64(r.Cells["gcItemID"].Value) == item);
+            row.Cells["gcCurrentGross"].Value = row.Cells["gcCurrentNet"].Value = 12.6m;
+            row.Cells["gcChk"].Value = true;
+            List<string> shown = StartUiTests.AnswerMessages(() => Ui.Call(f, "btnReconcilation_Click", null, EventArgs.Empty));
+            f.Close();
+            Assert.Single(shown, m => m.StartsWith("Item Stock Update Successfully"));
+            Assert.Equal(new[] { 12.6m, 12.6m }, new[] { "Gross", "Net" }.Select(c => Convert.ToDecimal(Scalar("SELECT SUM(" + c + ") FROM ItemStock WHERE ItemID = @p0", item))));
+        }
     }
 }

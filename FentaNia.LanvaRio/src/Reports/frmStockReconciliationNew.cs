@@ -786,29 +786,27 @@ namespace FentaNia.LanvaRio.Reports
                             StkRec.CatID = Convert.ToInt32(grdDetails.Rows[i].Cells["gcCatID"].Value);
                             StkRec.ItemName = Convert.ToString(grdDetails.Rows[i].Cells["gcItemName"].Value);
                             StkRec.ItemID = Convert.ToInt32(grdDetails.Rows[i].Cells["gcItemID"].Value);
-                            StkRec.Gross = Convert.ToInt64(grdDetails.Rows[i].Cells["gcGross"].Value);
+                            StkRec.Gross = Convert.ToDecimal(grdDetails.Rows[i].Cells["gcGross"].Value);
                             // Each cell goes through Convert, so null gives 0, while a DBNull or
                             // non-numeric text throws and aborts the whole save before SaveRecord
-                            // runs; fractional weights are rounded to whole numbers, with ties
-                            // going to even.
-                            StkRec.CurrentGross = Convert.ToInt64(grdDetails.Rows[i].Cells["gcCurrentGross"].Value);
-                            StkRec.Less = Convert.ToInt64(grdDetails.Rows[i].Cells["gcLess"].Value);
-                            StkRec.CurrentLess = Convert.ToInt64(grdDetails.Rows[i].Cells["gcCurrentLess"].Value);
-                            StkRec.Net = Convert.ToInt64(grdDetails.Rows[i].Cells["gcNet"].Value);
-                            StkRec.CurrentNet = Convert.ToInt64(grdDetails.Rows[i].Cells["gcCurrentNet"].Value);
-                            StkRec.Pack = Convert.ToInt64(grdDetails.Rows[i].Cells["gcPack"].Value);
-                            StkRec.CurrentPack = Convert.ToInt64(grdDetails.Rows[i].Cells["gcCurrentPack"].Value);
+                            // runs; fractional weights are kept as they are.
+                            StkRec.CurrentGross = Convert.ToDecimal(grdDetails.Rows[i].Cells["gcCurrentGross"].Value);
+                            StkRec.Less = Convert.ToDecimal(grdDetails.Rows[i].Cells["gcLess"].Value);
+                            StkRec.CurrentLess = Convert.ToDecimal(grdDetails.Rows[i].Cells["gcCurrentLess"].Value);
+                            StkRec.Net = Convert.ToDecimal(grdDetails.Rows[i].Cells["gcNet"].Value);
+                            StkRec.CurrentNet = Convert.ToDecimal(grdDetails.Rows[i].Cells["gcCurrentNet"].Value);
+                            StkRec.Pack = Convert.ToDecimal(grdDetails.Rows[i].Cells["gcPack"].Value);
+                            StkRec.CurrentPack = Convert.ToDecimal(grdDetails.Rows[i].Cells["gcCurrentPack"].Value);
                             StkRec.PackUnitID = Convert.ToInt32(grdDetails.Rows[i].Cells["gcPackUnitID"].Value);
-                            // QtyPerPack is the one numeric field kept as decimal, so its fraction
-                            // is sent unchanged.
+                            // QtyPerPack, too, is sent with its fraction unchanged.
                             StkRec.QtyPerPack = Convert.ToDecimal(grdDetails.Rows[i].Cells["gcQtyPerPack"].Value);
                             StkRec.QtyPerPackUnitID = Convert.ToInt32(grdDetails.Rows[i].Cells["gcQtyPerPackUnitID"].Value);
-                            StkRec.Qty = Convert.ToInt64(grdDetails.Rows[i].Cells["gcQty"].Value);
-                            StkRec.CurrentQty = Convert.ToInt64(grdDetails.Rows[i].Cells["gcCurrentQty"].Value);
-                            StkRec.StockValue = Convert.ToInt64(grdDetails.Rows[i].Cells["gcStockValue"].Value);
-                            StkRec.CurrentStockValue = Convert.ToInt64(grdDetails.Rows[i].Cells["gcCurrentStockValue"].Value);
-                            StkRec.Value = Convert.ToInt64(grdDetails.Rows[i].Cells["gcValue"].Value);
-                            StkRec.CurrentValue = Convert.ToInt64(grdDetails.Rows[i].Cells["gcCurrentValue"].Value);
+                            StkRec.Qty = Convert.ToDecimal(grdDetails.Rows[i].Cells["gcQty"].Value);
+                            StkRec.CurrentQty = Convert.ToDecimal(grdDetails.Rows[i].Cells["gcCurrentQty"].Value);
+                            StkRec.StockValue = Convert.ToDecimal(grdDetails.Rows[i].Cells["gcStockValue"].Value);
+                            StkRec.CurrentStockValue = Convert.ToDecimal(grdDetails.Rows[i].Cells["gcCurrentStockValue"].Value);
+                            StkRec.Value = Convert.ToDecimal(grdDetails.Rows[i].Cells["gcValue"].Value);
+                            StkRec.CurrentValue = Convert.ToDecimal(grdDetails.Rows[i].Cells["gcCurrentValue"].Value);
                             // Every record carries the current company ID, so one save always
                             // belongs to a single company.
                             StkRec.CompID = GV.CompanyID;

@@ -44,8 +44,8 @@ namespace FentaNia.LanvaRio.Reports
 
         public long FineItemID = 2;
         /// <summary>
-        /// Load sets this to "0.000" when GV.IsMg is set. Only the report's WtDecimal formula reads
-        /// it, as a quoted string.
+        /// Load sets this to "0.000" when GV.IsMg is set. The report's WtDecimal formula reads it, as
+        /// a quoted string, and CalculateNet formats the net weight with it.
         /// </summary>
         string WtDecimal = "0";
         /// <summary>
@@ -641,10 +641,9 @@ namespace FentaNia.LanvaRio.Reports
             // When the grid is empty, no TOTAL row is added.
             if (grdDetails.Rows.Count > 0)
             {
-                // Each cell is converted with Convert.ToInt64, which rounds to the nearest whole
-                // number with ties going to the even number. Gross cells of 10.4 and 5.6 add as 10
-                // + 6 = 16. A DBNull cell throws InvalidCastException.
-                Int64 Gross = 0; Int64 Less = 0; Int64 Net = 0; long Pack = 0, Qty = 0, Amount = 0; 
+                // Each cell is added as it is: Gross cells of 10.4 and 5.6 add as 16.0. A DBNull
+                // cell throws InvalidCastException.
+                decimal Gross = 0; decimal Less = 0; decimal Net = 0; decimal Pack = 0, Qty = 0, Amount = 0; 
                 
 
                 for (Int32 i = 0; i <= (grdDetails.Rows.Count - 1); i++)
@@ -655,13 +654,13 @@ namespace FentaNia.LanvaRio.Reports
                     {
                         grdDetails.Rows[i].Cells["gcChk"].Value = true;
                     }
-                    Gross = Gross + Convert.ToInt64(grdDetails.Rows[i].Cells["gcGross"].Value);
-                    Less = Less + Convert.ToInt64(grdDetails.Rows[i].Cells["gcLess"].Value);
-                    Net = Net + Convert.ToInt64(grdDetails.Rows[i].Cells["gcNet"].Value);
-                     Pack = Pack + Convert.ToInt64(grdDetails.Rows[i].Cells["gcPack"].Value);
+                    Gross = Gross + Convert.ToDecimal(grdDetails.Rows[i].Cells["gcGross"].Value);
+                    Less = Less + Convert.ToDecimal(grdDetails.Rows[i].Cells["gcLess"].Value);
+                    Net = Net + Convert.ToDecimal(grdDetails.Rows[i].Cells["gcNet"].Value);
+                     Pack = Pack + Convert.ToDecimal(grdDetails.Rows[i].Cells["gcPack"].Value);
 
-                    Qty = Qty + Convert.ToInt64(grdDetails.Rows[i].Cells["gcQty"].Value);
-                    Amount = Amount + Convert.ToInt64(grdDetails.Rows[i].Cells["gcValue"].Value);
+                    Qty = Qty + Convert.ToDecimal(grdDetails.Rows[i].Cells["gcQty"].Value);
+                    Amount = Amount + Convert.ToDecimal(grdDetails.Rows[i].Cells["gcValue"].Value);
                 }
                 // The TOTAL row has ItemID 0, which is what makes the ItemID > 0 test in
                 // btnReconcilation_Click and btnReconcilationZero_Click skip it. Its Current
@@ -749,26 +748,25 @@ namespace FentaNia.LanvaRio.Reports
                         St.ItemName = Convert.ToString(grdDetails.Rows[i].Cells["gcItemName"].Value);
                         St.ItemID = Convert.ToInt32(grdDetails.Rows[i].Cells["gcItemID"].Value);
                          // The weight, pack, quantity and value figures go through
-                         // Convert.ToInt64, so decimals are rounded. QtyPerPack alone keeps its
-                         // decimal value.
-                         St.Gross = Convert.ToInt64(grdDetails.Rows[i].Cells["gcGross"].Value);
-                        St.CurrentGross = Convert.ToInt64(grdDetails.Rows[i].Cells["gcCurrentGross"].Value);
-                        St.Less = Convert.ToInt64(grdDetails.Rows[i].Cells["gcLess"].Value);
-                        St.CurrentLess = Convert.ToInt64(grdDetails.Rows[i].Cells["gcCurrentLess"].Value);
-                        St.Net = Convert.ToInt64(grdDetails.Rows[i].Cells["gcNet"].Value);
-                        St.CurrentNet = Convert.ToInt64(grdDetails.Rows[i].Cells["gcCurrentNet"].Value);
-                        St.Pack = Convert.ToInt64(grdDetails.Rows[i].Cells["gcPack"].Value);
-                        St.CurrentPack = Convert.ToInt64(grdDetails.Rows[i].Cells["gcCurrentPack"].Value); 
+                         // Convert.ToDecimal, so their decimals are kept.
+                         St.Gross = Convert.ToDecimal(grdDetails.Rows[i].Cells["gcGross"].Value);
+                        St.CurrentGross = Convert.ToDecimal(grdDetails.Rows[i].Cells["gcCurrentGross"].Value);
+                        St.Less = Convert.ToDecimal(grdDetails.Rows[i].Cells["gcLess"].Value);
+                        St.CurrentLess = Convert.ToDecimal(grdDetails.Rows[i].Cells["gcCurrentLess"].Value);
+                        St.Net = Convert.ToDecimal(grdDetails.Rows[i].Cells["gcNet"].Value);
+                        St.CurrentNet = Convert.ToDecimal(grdDetails.Rows[i].Cells["gcCurrentNet"].Value);
+                        St.Pack = Convert.ToDecimal(grdDetails.Rows[i].Cells["gcPack"].Value);
+                        St.CurrentPack = Convert.ToDecimal(grdDetails.Rows[i].Cells["gcCurrentPack"].Value); 
                         // The pack unit and the quantity-per-pack unit are always sent as PCS.
                         St.PackUnitID = (Byte)CRUtility.PackQtyType.PCS;
                           St.QtyPerPack = Convert.ToDecimal(grdDetails.Rows[i].Cells["gcQtyPerPack"].Value);
                         St.QtyPerPackUnitID = (Byte)CRUtility.PackQtyType.PCS;
-                        St.Qty = Convert.ToInt64(grdDetails.Rows[i].Cells["gcQty"].Value);
-                        St.CurrentQty = Convert.ToInt64(grdDetails.Rows[i].Cells["gcCurrentQty"].Value);
-                        St.StockValue = Convert.ToInt64(grdDetails.Rows[i].Cells["gcStockValue"].Value);
-                        St.CurrentStockValue = Convert.ToInt64(grdDetails.Rows[i].Cells["gcCurrentStockValue"].Value);
-                        St.Value = Convert.ToInt64(grdDetails.Rows[i].Cells["gcValue"].Value);
-                        St.CurrentValue = Convert.ToInt64(grdDetails.Rows[i].Cells["gcCurrentValue"].Value);
+                        St.Qty = Convert.ToDecimal(grdDetails.Rows[i].Cells["gcQty"].Value);
+                        St.CurrentQty = Convert.ToDecimal(grdDetails.Rows[i].Cells["gcCurrentQty"].Value);
+                        St.StockValue = Convert.ToDecimal(grdDetails.Rows[i].Cells["gcStockValue"].Value);
+                        St.CurrentStockValue = Convert.ToDecimal(grdDetails.Rows[i].Cells["gcCurrentStockValue"].Value);
+                        St.Value = Convert.ToDecimal(grdDetails.Rows[i].Cells["gcValue"].Value);
+                        St.CurrentValue = Convert.ToDecimal(grdDetails.Rows[i].Cells["gcCurrentValue"].Value);
                         St.CompID = GV.CompanyID;
                         // ISID is 0 for rows that were added on screen and came from no stored
                         // stock record.
@@ -841,13 +839,13 @@ namespace FentaNia.LanvaRio.Reports
         }
 
         /// <summary>
-        /// Net is Gross minus Less, with blank boxes read as 0 and the result rounded to a whole
-        /// number: 12.6 − 2.3 = 10.3, which shows as "10". Text that is not a number makes
-        /// Convert.ToDecimal throw FormatException.
+        /// Net is Gross minus Less, with blank boxes read as 0 and the result shown in the weight
+        /// format: 12.6 − 2.3 = 10.3 shows as "10", or as "10.300" when GV.IsMg is set. Text that is
+        /// not a number makes Convert.ToDecimal throw FormatException.
         /// </summary>
         private void CalculateNet()
         {
-            txtNet.Text = (Convert.ToDecimal(txtGross.Text.Trim() == "" ? "0" : txtGross.Text.Trim()) - Convert.ToDecimal(txtLess.Text.Trim() == "" ? "0" : txtLess.Text.Trim())).ToString("0");
+            txtNet.Text = (Convert.ToDecimal(txtGross.Text.Trim() == "" ? "0" : txtGross.Text.Trim()) - Convert.ToDecimal(txtLess.Text.Trim() == "" ? "0" : txtLess.Text.Trim())).ToString(WtDecimal);
         }
 
         private void txtGross_Leave(object sender, EventArgs e)
