@@ -838,5 +838,20 @@ namespace FentaNia.Tests
             Assert.Single(shown, m => m.StartsWith("Item Stock Update Successfully"));
             Assert.Equal(new[] { 12.6m, 12.6m }, new[] { "Gross", "Net" }.Select(c => Convert.ToDecimal(Scalar("SELECT SUM(" + c + ") FROM ItemStock WHERE ItemID = @p0", item))));
         }
+
+        // Stock Reconciliation (Ultimate): a word typed in the Gross box and left is answered with the digits message, and the
+        // screen goes on.
+        [Fact]
+        public void StockReconciliationForUltiAsksForDigitsInTheGrossBox()
+        {
+            StartUiTests.LogIn("ultiowner");
+            var f = new FentaNia.LanvaRio.Reports.frmStockReconciliationNewForUlti();
+            StartUiTests.AnswerMessages(() => f.Show());
+            var gross = Ui.Find<System.Windows.Forms.TextBox>(f, "txtGross");
+            gross.Text = "ten";
+            List<string> shown = StartUiTests.AnswerMessages(() => Ui.Raise(gross, "OnLeave"));
+            f.Close();
+            Assert.Single(shown, m => m.StartsWith("Please Enter Only Digits"));
+        }
     }
 }

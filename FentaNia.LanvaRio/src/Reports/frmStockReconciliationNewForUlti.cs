@@ -835,13 +835,22 @@ namespace FentaNia.LanvaRio.Reports
 
         private void txtLess_Leave(object sender, EventArgs e)
         {
-            CalculateNet();
+            try
+            {
+                CalculateNet();
+            }
+            catch (FormatException)
+            {
+                MessageBox.Show("Please Enter Only Digits", GV.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                ((TextBox)sender).Focus();
+            }
         }
 
         /// <summary>
         /// Net is Gross minus Less, with blank boxes read as 0 and the result shown in the weight
         /// format: 12.6 − 2.3 = 10.3 shows as "10", or as "10.300" when GV.IsMg is set. Text that is
-        /// not a number makes Convert.ToDecimal throw FormatException.
+        /// not a number makes Convert.ToDecimal throw FormatException, which the Leave handlers
+        /// answer with a message, putting the focus back in the box.
         /// </summary>
         private void CalculateNet()
         {
@@ -850,13 +859,29 @@ namespace FentaNia.LanvaRio.Reports
 
         private void txtGross_Leave(object sender, EventArgs e)
         {
-            CalculateNet();
+            try
+            {
+                CalculateNet();
+            }
+            catch (FormatException)
+            {
+                MessageBox.Show("Please Enter Only Digits", GV.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                ((TextBox)sender).Focus();
+            }
         }
 
 
         private void txtPack_Leave(object sender, EventArgs e)
         {
-            CalTotalQty();
+            try
+            {
+                CalTotalQty();
+            }
+            catch (FormatException)
+            {
+                MessageBox.Show("Please Enter Only Digits", GV.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                ((TextBox)sender).Focus();
+            }
         }
 
         /// <summary>
@@ -872,7 +897,15 @@ namespace FentaNia.LanvaRio.Reports
 
         private void txtQtyPerPack_Leave(object sender, EventArgs e)
         {
-            CalTotalQty();
+            try
+            {
+                CalTotalQty();
+            }
+            catch (FormatException)
+            {
+                MessageBox.Show("Please Enter Only Digits", GV.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                ((TextBox)sender).Focus();
+            }
         }
 
         /// <summary>
