@@ -352,6 +352,21 @@ namespace FentaNia.Tests
             branch.Close();
         }
 
+        // Account Summary's compact statement of a party, run with its from-date left unticked (its heading prints no from-date):
+        // a sale of two years ago is listed in it, as from the first entry.
+        [Fact]
+        public void CompactStatementWithNoFromDateListsTheOlderSale()
+        {
+            StartUiTests.LogIn();
+            long a = NewParty("");
+            SaveBill(25, a, NewItem(Name()), 700, 0);
+            var summary = new FentaNia.LanvaRio.Reports.frmRptAccountSummary { ReportType = 1, AccID = a };
+            Assert.Empty(StartUiTests.AnswerMessages(() => summary.Show()));
+            DataRow[] rows = Ui.ReportTables(summary).Values.Single(t => t.Columns.Contains("Udhar")).Select("CustID = " + a);
+            summary.Close();
+            Assert.Equal(700m, Convert.ToDecimal(rows.Single()["Udhar"]));
+        }
+
         // Reports > Credit Report, Payment Analysis Report and Company Position Report: the party and the period chosen on each
         // menu's screen, Print gives the report of a sale of 1000 of which 400 came in ten days later.
         [Fact]

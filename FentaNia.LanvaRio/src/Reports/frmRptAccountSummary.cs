@@ -427,11 +427,14 @@ namespace FentaNia.LanvaRio.Reports
                 }
 
                 // In report-only mode the caller's dates are kept. Otherwise the pickers' values
-                // replace them, even when a picker is unchecked, because Value is still read.
+                // replace them; an unchecked from-picker gives no from-date, as its blank heading
+                // says.
                 if (!ShowOnlyReport)
                 {
                     FromDate = dtFromDate.Value;
                     ToDate = dtToDate.Value;
+                    if (!dtFromDate.Checked)
+                        FromDate = null;
                 }
 
                 this.Cursor = Cursors.WaitCursor;

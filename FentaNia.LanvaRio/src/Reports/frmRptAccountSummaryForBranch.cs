@@ -557,12 +557,14 @@ namespace FentaNia.LanvaRio.Reports
                     }
                 }
 
-                // In normal mode the pickers' values win over whatever the caller set, even when
-                // the pickers are unchecked.
+                // In normal mode the pickers' values win over whatever the caller set; an
+                // unchecked from-picker gives no from-date, as its blank heading says.
                 if (ShowOnlyReport == false)
                 {
                     FromDate = dtFromDate.Value;
                     ToDate = dtToDate.Value;
+                    if (!dtFromDate.Checked)
+                        FromDate = null;
                 }
                 // Reset in the finally block, so even a failed build does not leave the wait
                 // cursor showing.
