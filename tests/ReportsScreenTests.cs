@@ -367,6 +367,31 @@ namespace FentaNia.Tests
             Assert.Equal(700m, Convert.ToDecimal(rows.Single()["Udhar"]));
         }
 
+        // A party's bill printed at an amount share of 50 % (GV.AmountPer) after an earlier bill: the receipt between the two
+        // prints at that share too, as the bill and the balances do.
+        [Fact]
+        public void BillPrintedAtAShareScalesTheReceiptsSinceTheEarlierBill()
+        {
+            long a = NewParty(""), item = NewItem(Name());
+            SaveBill(25, a, item, 1000, 0);
+            string no = SaveBill(25, a, item, 600, 0);
+            Scalar("UPDATE Bill SET BillDt = @p0 WHERE BillNo = @p1", Day.AddDays(5), no);
+            new Receipt { RecNo = Name(), RecDt = Day.AddDays(2), CustID = a, PayRec = false, PRType = 6, RefType = 6, CompID = Comp, IsActive = true,
+                TotalAmount = 400 }.SaveRecord(new List<ReceiptDetail> { new ReceiptDetail { RecAmt = 400, PayMode = 0, TransDt = Day.AddDays(2), CompID = Comp, CustID = a } },
+                false, false, 0, "");
+            StartUiTests.LogIn();
+            GV.AmountPer = 50;
+            try
+            {
+                var bill = new FentaNia.LanvaRio.Reports.frmRptBill { ShowOnlyReport = true, BillID = Convert.ToInt64(Scalar("SELECT BillID FROM Bill WHERE BillNo = @p0", no)) };
+                Assert.Empty(StartUiTests.AnswerMessages(() => bill.Show()));
+                DataTable receipts = Ui.ReportTables(bill).Values.Single(t => t.TableName == "Receipt");
+                bill.Close();
+                Assert.Equal(200m, Convert.ToDecimal(receipts.Rows.Cast<DataRow>().Single()["Amount"]));
+            }
+            finally { GV.AmountPer = 100; }
+        }
+
         // Reports > Credit Report, Payment Analysis Report and Company Position Report: the party and the period chosen on each
         // menu's screen, Print gives the report of a sale of 1000 of which 400 came in ten days later.
         [Fact]

@@ -535,6 +535,10 @@ namespace FentaNia.LanvaRio.Reports
                             PrvsOpeningDate = BillDt;
                             DataTable dtReceipt = ds.Tables[5];
                             dsobjEasy.Receipt.Merge(dtReceipt, false);
+                            for (int i = 0; i <= dsobjEasy.Receipt.Rows.Count - 1; i++)
+                            {
+                                dsobjEasy.Receipt.Rows[i]["Amount"] = Convert.ToDecimal(dsobjEasy.Receipt.Rows[i]["Amount"]) * GV.AmountPer / 100;
+                            }
                             if (dtReceipt.Rows.Count > 0)
                             {
                                 ReceiptShowHide = true;
@@ -553,8 +557,8 @@ namespace FentaNia.LanvaRio.Reports
                                 DataTable dtReceiptOpening = ds.Tables[7];
                                 dsobjEasy.Receipt.Merge(dtReceiptOpening, false);
 
-                                // Receipt amounts are scaled only in this branch; receipts merged
-                                // from ds.Tables[5] keep their stored values.
+                                // Receipt amounts are scaled here as those merged from
+                                // ds.Tables[5] are above.
                                 for (int i = 0; i <= dsobjEasy.Receipt.Rows.Count - 1; i++) 
                                 {
                                     dsobjEasy.Receipt.Rows[i]["Amount"] = Convert.ToDecimal(dsobjEasy.Receipt.Rows[i]["Amount"]) * GV.AmountPer / 100;
@@ -799,6 +803,10 @@ namespace FentaNia.LanvaRio.Reports
                             PrvsOpeningDate = BillDt;
                             DataTable dtReceipt = ds.Tables[5];
                             dsObj.Receipt.Merge(dtReceipt, false);
+                            for (int i = 0; i <= dsObj.Receipt.Rows.Count - 1; i++)
+                            {
+                                dsObj.Receipt.Rows[i]["Amount"] = Convert.ToDecimal(dsObj.Receipt.Rows[i]["Amount"]) * GV.AmountPer / 100;
+                            }
                             if (dtReceipt.Rows.Count > 0)
                             {
                                 ReceiptShowHide = true;
