@@ -833,11 +833,15 @@ namespace FentaNia.LanvaRio.Reports
             ComboUtils.FillComboBox(cmbItemName,  dtItem.Copy(), true, "ItemName", "ItemID");
         }
 
-        private void txtLess_Leave(object sender, EventArgs e)
+        /// <summary>
+        /// Runs a box's Leave calculation; text that is not a number is answered with a message
+        /// and the focus goes back to the box left, so the text cannot reach Add.
+        /// </summary>
+        private void CalculateOnLeave(Action calculate, object sender)
         {
             try
             {
-                CalculateNet();
+                calculate();
             }
             catch (FormatException)
             {
@@ -846,11 +850,15 @@ namespace FentaNia.LanvaRio.Reports
             }
         }
 
+        private void txtLess_Leave(object sender, EventArgs e)
+        {
+            CalculateOnLeave(CalculateNet, sender);
+        }
+
         /// <summary>
         /// Net is Gross minus Less, with blank boxes read as 0 and the result shown in the weight
         /// format: 12.6 − 2.3 = 10.3 shows as "10", or as "10.300" when GV.IsMg is set. Text that is
-        /// not a number makes Convert.ToDecimal throw FormatException, which the Leave handlers
-        /// answer with a message, putting the focus back in the box.
+        /// not a number makes Convert.ToDecimal throw FormatException, which CalculateOnLeave answers.
         /// </summary>
         private void CalculateNet()
         {
@@ -859,29 +867,13 @@ namespace FentaNia.LanvaRio.Reports
 
         private void txtGross_Leave(object sender, EventArgs e)
         {
-            try
-            {
-                CalculateNet();
-            }
-            catch (FormatException)
-            {
-                MessageBox.Show("Please Enter Only Digits", GV.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
-                ((TextBox)sender).Focus();
-            }
+            CalculateOnLeave(CalculateNet, sender);
         }
 
 
         private void txtPack_Leave(object sender, EventArgs e)
         {
-            try
-            {
-                CalTotalQty();
-            }
-            catch (FormatException)
-            {
-                MessageBox.Show("Please Enter Only Digits", GV.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
-                ((TextBox)sender).Focus();
-            }
+            CalculateOnLeave(CalTotalQty, sender);
         }
 
         /// <summary>
@@ -897,15 +889,7 @@ namespace FentaNia.LanvaRio.Reports
 
         private void txtQtyPerPack_Leave(object sender, EventArgs e)
         {
-            try
-            {
-                CalTotalQty();
-            }
-            catch (FormatException)
-            {
-                MessageBox.Show("Please Enter Only Digits", GV.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
-                ((TextBox)sender).Focus();
-            }
+            CalculateOnLeave(CalTotalQty, sender);
         }
 
         /// <summary>
