@@ -44,7 +44,7 @@ namespace FentaNia.Tests
         }
 
         // The user double-clicks, in the given column, the search grid's row whose idColumn holds id.
-        static void DoubleClickFound(Form form, string idColumn, long id, string column)
+        internal static void DoubleClickFound(Form form, string idColumn, long id, string column)
         {
             DataGridView found = Find<DataGridView>(form, "grdSearch");
             DataGridViewRow row = found.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToInt64(r.Cells[idColumn].Value) == id);

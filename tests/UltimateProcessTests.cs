@@ -263,19 +263,23 @@ namespace FentaNia.Tests
                 Find<Button>(f, "btnAddNew").PerformClick();
                 Find<ComboBox>(f, "cmbTourName").SelectedValue = tour;
                 foreach (var l in lines)
-                {
-                    Find<ComboBox>(f, "cmbItem").SelectedValue = l.item;
-                    Call(f, "cmbItem_Leave", f, EventArgs.Empty);
-                    Find<TextBox>(f, "txtGross").Text = l.gross;
-                    Call(f, "CalculateNet");
-                    Find<TextBox>(f, "txtTouch").Text = "50";
-                    Call(f, "txtTouch_Leave", Find<TextBox>(f, "txtTouch"), EventArgs.Empty);
-                    Find<Button>(f, "btnAdd").PerformClick();
-                }
+                    TourLine(f, l.item, l.gross);
                 Find<Button>(f, "btnSave").PerformClick();
             });
             f.Close();
             return shown;
+        }
+
+        // A line typed on frmTourIR (item, gross, touch 50) and added.
+        static void TourLine(frmTourIR f, long item, string gross)
+        {
+            Find<ComboBox>(f, "cmbItem").SelectedValue = item;
+            Call(f, "cmbItem_Leave", f, EventArgs.Empty);
+            Find<TextBox>(f, "txtGross").Text = gross;
+            Call(f, "CalculateNet");
+            Find<TextBox>(f, "txtTouch").Text = "50";
+            Call(f, "txtTouch_Leave", Find<TextBox>(f, "txtTouch"), EventArgs.Empty);
+            Find<Button>(f, "btnAdd").PerformClick();
         }
 
         [Fact] // A tour made on the tour screen (Master menu), goods issued and part returned on the tour voucher screen; the
@@ -357,10 +361,7 @@ namespace FentaNia.Tests
             {
                 f.Show();
                 Find<Button>(f, "btnSearch").PerformClick();
-                DataGridView search = Find<DataGridView>(f, "grdSearch");
-                DataGridViewRow row = search.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToInt64(r.Cells["gcID"].Value) == first);
-                search.CurrentCell = row.Cells["gcTourName"];
-                Call(f, "grdSearch_CellDoubleClick", search, new DataGridViewCellEventArgs(search.CurrentCell.ColumnIndex, row.Index));
+                BillsScreenTests.DoubleClickFound(f, "gcID", first, "gcTourName");
                 DataGridView lines = Find<DataGridView>(f, "dgvTourDetails");
                 Call(f, "dgvTourDetails_CellDoubleClick", lines, new DataGridViewCellEventArgs(lines.Columns["gcItemNM"].Index, 0));
             }));
@@ -370,11 +371,7 @@ namespace FentaNia.Tests
             Assert.Contains("Record Saved Successfully", string.Join("/", StartUiTests.AnswerMessages(() =>
             {
                 Find<ComboBox>(f, "cmbTourName").SelectedValue = tour;
-                Find<ComboBox>(f, "cmbItem").SelectedValue = chain;
-                Call(f, "cmbItem_Leave", f, EventArgs.Empty);
-                Find<TextBox>(f, "txtGross").Text = "2";
-                Call(f, "CalculateNet");
-                Find<Button>(f, "btnAdd").PerformClick();
+                TourLine(f, chain, "2");
                 Find<Button>(f, "btnSave").PerformClick();
             })));
             f.Close();
@@ -405,20 +402,14 @@ namespace FentaNia.Tests
             {
                 f.Show();
                 Find<Button>(f, "btnSearch").PerformClick();
-                DataGridView search = Find<DataGridView>(f, "grdSearch"), lines = Find<DataGridView>(f, "dgvTourDetails");
+                DataGridView lines = Find<DataGridView>(f, "dgvTourDetails");
                 foreach (long id in ids)
                 {
-                    DataGridViewRow row = search.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToInt64(r.Cells["gcID"].Value) == id);
-                    search.CurrentCell = row.Cells["gcTourName"];
-                    Call(f, "grdSearch_CellDoubleClick", search, new DataGridViewCellEventArgs(search.CurrentCell.ColumnIndex, row.Index));
+                    BillsScreenTests.DoubleClickFound(f, "gcID", id, "gcTourName");
                     if (id == ids[0])
                         Call(f, "dgvTourDetails_CellDoubleClick", lines, new DataGridViewCellEventArgs(lines.Columns["gcItemNM"].Index, 0));
                 }
-                Find<ComboBox>(f, "cmbItem").SelectedValue = chain;
-                Call(f, "cmbItem_Leave", f, EventArgs.Empty);
-                Find<TextBox>(f, "txtGross").Text = "2";
-                Call(f, "CalculateNet");
-                Find<Button>(f, "btnAdd").PerformClick();
+                TourLine(f, chain, "2");
                 Find<Button>(f, "btnSave").PerformClick();
             })));
             f.Close();
