@@ -1120,6 +1120,33 @@ namespace FentaNia.Tests
             if (value != null) loaded.AppSettings.Settings.Add(key, value);
         }
 
+        static readonly string[] ScaleKeys = { "Port", "BitRate", "Bit", "parity", "inKg" };
+
+        // The scale's stand-in: a pseudo-terminal named as a USB serial port; its name is given back in port.
+        static int OpenScale(out string port)
+        {
+            port = "/dev/ttyUSB" + System.Diagnostics.Process.GetCurrentProcess().Id;
+            int scale = posix_openpt(0x102); // O_RDWR | O_NOCTTY
+            Assert.True(scale >= 0 && grantpt(scale) == 0 && unlockpt(scale) == 0);
+            unlink(port);
+            Assert.Equal(0, symlink(Marshal.PtrToStringAnsi(ptsname(scale)), port));
+            return scale;
+        }
+
+        // App.config's scale settings for that port: 9600 baud, 8 bits, no parity, in grams.
+        static void ScaleSettings(string port)
+        {
+            string[] values = { port, "9600", "8", "None", "0" };
+            for (int i = 0; i < ScaleKeys.Length; i++) Setting(ScaleKeys[i], values[i]);
+        }
+
+        static void CloseScale(int scale, string port)
+        {
+            foreach (string key in ScaleKeys) Setting(key, null);
+            unlink(port);
+            close(scale);
+        }
+
         [Fact] // With the company's weighing scale on, "Use Weight Scale" opens the port of App.config's Port setting: with no
         // such port the screen says so; with the scale's stand-in (a pseudo-terminal named as a USB serial port) each reading
         // the scale sends fills the gross weight.
@@ -1127,12 +1154,7 @@ namespace FentaNia.Tests
         {
             StartUiTests.LogIn();
             GV.IsWeightScaleInProcess = true; // company feature 199, as the login reads it
-            string port = "/dev/ttyUSB" + System.Diagnostics.Process.GetCurrentProcess().Id;
-            string[] keys = { "Port", "BitRate", "Bit", "parity", "inKg" };
-            int scale = posix_openpt(0x102); // O_RDWR | O_NOCTTY
-            Assert.True(scale >= 0 && grantpt(scale) == 0 && unlockpt(scale) == 0);
-            unlink(port);
-            Assert.Equal(0, symlink(Marshal.PtrToStringAnsi(ptsname(scale)), port));
+            int scale = OpenScale(out string port);
             frmKarigarIRCombine f = KarigarVoucher(-1);
             try
             {
@@ -1143,8 +1165,7 @@ namespace FentaNia.Tests
                 Assert.False(Field<Timer>(f, "timer1").Enabled);
                 use.Checked = false;
 
-                string[] values = { port, "9600", "8", "None", "0" };
-                for (int i = 0; i < keys.Length; i++) Setting(keys[i], values[i]);
+                ScaleSettings(port);
                 Assert.Empty(StartUiTests.AnswerMessages(() => use.Checked = true));
                 Assert.True(Field<Timer>(f, "timer1").Enabled);
                 byte[] reading = System.Text.Encoding.ASCII.GetBytes("  18.000\r\n");
@@ -1157,9 +1178,7 @@ namespace FentaNia.Tests
             {
                 f.Close();
                 GV.IsWeightScaleInProcess = false;
-                foreach (string key in keys) Setting(key, null);
-                unlink(port);
-                close(scale);
+                CloseScale(scale, port);
             }
         }
 
@@ -1169,13 +1188,8 @@ namespace FentaNia.Tests
         {
             StartUiTests.LogIn();
             GV.IsWeightScaleInBill = true;
-            string port = "/dev/ttyUSB" + System.Diagnostics.Process.GetCurrentProcess().Id;
-            string[] keys = { "Port", "BitRate", "Bit", "parity", "inKg" }, values = { port, "9600", "8", "None", "0" };
-            int scale = posix_openpt(0x102);
-            Assert.True(scale >= 0 && grantpt(scale) == 0 && unlockpt(scale) == 0);
-            unlink(port);
-            Assert.Equal(0, symlink(Marshal.PtrToStringAnsi(ptsname(scale)), port));
-            for (int i = 0; i < keys.Length; i++) Setting(keys[i], values[i]);
+            int scale = OpenScale(out string port);
+            ScaleSettings(port);
             frmRawMaterial f = new frmRawMaterial { BillType = 21 };
             try
             {
@@ -1190,9 +1204,7 @@ namespace FentaNia.Tests
             {
                 f.Close();
                 GV.IsWeightScaleInBill = false;
-                foreach (string key in keys) Setting(key, null);
-                unlink(port);
-                close(scale);
+                CloseScale(scale, port);
             }
         }
 
@@ -1202,18 +1214,13 @@ namespace FentaNia.Tests
         {
             StartUiTests.LogIn();
             GV.IsWeightScaleInProcess = true;
-            string port = "/dev/ttyUSB" + System.Diagnostics.Process.GetCurrentProcess().Id;
-            string[] keys = { "Port", "BitRate", "Bit", "parity", "inKg" }, values = { port, "9600", "8", "None", "0" };
-            int scale = posix_openpt(0x102);
-            Assert.True(scale >= 0 && grantpt(scale) == 0 && unlockpt(scale) == 0);
-            unlink(port);
-            Assert.Equal(0, symlink(Marshal.PtrToStringAnsi(ptsname(scale)), port));
+            int scale = OpenScale(out string port);
             byte[] reading = System.Text.Encoding.ASCII.GetBytes("  18.000\r\n");
             var late = new System.Threading.Thread(() => { System.Threading.Thread.Sleep(5000); write(scale, reading, (IntPtr)reading.Length); });
             frmKarigarIRCombine f = KarigarVoucher(-1);
             try
             {
-                for (int i = 0; i < keys.Length; i++) Setting(keys[i], values[i]);
+                ScaleSettings(port);
                 Assert.Empty(StartUiTests.AnswerMessages(() => Find<CheckBox>(f, "chkUseWeightScale").Checked = true));
                 late.Start();
                 var clock = System.Diagnostics.Stopwatch.StartNew();
@@ -1226,9 +1233,7 @@ namespace FentaNia.Tests
                 f.Close();
                 if (late.IsAlive) late.Join();
                 GV.IsWeightScaleInProcess = false;
-                foreach (string key in keys) Setting(key, null);
-                unlink(port);
-                close(scale);
+                CloseScale(scale, port);
             }
         }
 
